@@ -1,0 +1,11 @@
+using System;
+
+namespace ELTATO.DataTransform.Models
+{
+    [Serializable]
+    public class RoomDataList
+    {
+        public string roomId { get; set; }
+        public string name { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
+{
+    public partial class ApsResponseDataManager
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using pelvoVan.Utilities;
+
+namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
+{
+    /// <summary>
+    /// Adds nothing to RecordBase; the type alone marks the record kind.
+    /// </summary>
+    public class Prm3Record : RecordBase
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace pelvoVan.Application.ViewModels
+{
+    public class RootHelper
+    {
+        public HOCONFIG HOCONFIG { get; set; }
+    }
+}

@@ -1,0 +1,63 @@
+using Volo.Abp.Application.Dtos;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.BasicSetup.Areas
+{
+    /// <summary>
+    /// A region node; a null ParentId makes it a root.
+    /// </summary>
+    public class AreaCreateDto
+    {
+
+        public Guid? ParentId { get; set; }
+
+        public int LevelType { get; set; }
+        public string LevelTree { get; set; }
+
+        
+        /// <summary>
+        /// The only mandatory member, limited to 256 characters.
+        /// </summary>
+        [Required]
+        [StringLength(256)]
+        public string Name { get; set; }
+
+        [StringLength(256)]
+        public string MergerName { get; set; }
+        
+        [StringLength(64)]
+        public string CityCode { get; set; }
+        
+        [StringLength(64)]
+        public string ZipCode { get; set; }
+        
+        [StringLength(64)]
+        public string ShortName { get; set; }
+        
+        [StringLength(64)]
+        public string MergerShortName { get; set; }
+        
+        [StringLength(256)]
+        public string Pinyin { get; set; }
+        
+        [StringLength(64)]
+        public string Jianpin { get; set; }
+        
+        [StringLength(64)]
+        public string FirstChar { get; set; }
+        
+        /// <summary>
+        /// Coordinates are held as text up to 128 characters, not as numbers.
+        /// </summary>
+        [StringLength(128)]
+        public string Lng { get; set; }
+        
+        [StringLength(128)]
+        public string Lat { get; set; }
+        
+        [StringLength(512)]
+        public string Remark { get; set; }
+        
+    }
+}

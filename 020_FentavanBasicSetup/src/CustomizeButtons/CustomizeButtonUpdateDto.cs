@@ -1,0 +1,62 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.BasicSetup.CustomizeButtons
+{
+    public class CustomizeButtonUpdateDto
+    {
+        [Required]
+        [StringLength(30)]
+        public string ButtonName { get; set; }
+
+        [StringLength(250)]
+        public string ButtonImage { get; set; }
+
+        [Required]
+        public ButtonType ButtonType { get; set; }
+
+        public ExportFileType? ExportFileType { get; set; }
+
+        [StringLength(120)]
+        public string ReportName { get; set; }
+
+        [StringLength(4000)]
+        public string SQLExpression { get; set; }
+
+        /// <summary>
+        /// PermissionName must be present and non-empty, up to 500 characters.
+        /// </summary>
+        [Required]
+        [StringLength(500)]
+        public string PermissionName { get; set; }
+
+        [StringLength(200)]
+        public string RolePermission { get; set; }
+
+        [StringLength(200)]
+        public string UserPermission { get; set; }
+
+        [StringLength(200)]
+        public string ParameterName { get; set; }
+
+        [StringLength(255)]
+        public string ExportFilePath { get; set; }
+
+        [StringLength(120)]
+        public string ReportPrinter { get; set; }
+
+        [StringLength(120)]
+        public string ReportOutputName { get; set; }
+
+        [StringLength(200)]
+        public string IPCName { get; set; }
+
+        [StringLength(4000)]
+        public string ResultSQLExpression { get; set; }
+
+        public bool IsGroup { get; set; }
+
+        [StringLength(120)]
+        public string UploadSalesOrderField { get; set; }
+
+    }
+}

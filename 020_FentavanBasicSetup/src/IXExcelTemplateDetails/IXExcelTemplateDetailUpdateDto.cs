@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.BasicSetup.IXExcelTemplateDetails
+{
+    public class IXExcelTemplateDetailUpdateDto
+    {
+		[StringLength(200)]
+		public string EntityName { get; set; }
+		
+		[StringLength(200)]
+		public string PropertyName { get; set; }
+		
+		public bool IsRequired { get; set; }
+		
+		[StringLength(200)]
+		public string DefaultValue { get; set; }
+		
+		public int ShowIndex { get; set; }
+		
+		/// <summary>
+		/// Passing null can leave the row detached from any template.
+		/// </summary>
+		public Guid? IXExcelTemplateId { get; set; }
+		
+		
+    }
+}

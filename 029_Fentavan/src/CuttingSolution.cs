@@ -1,0 +1,542 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Algorithms.Cutting.Extension;
+using Fentavan.DataCutting.Data;
+using Fentavan.DataCutting.Data.CuttingArea;
+using Fentavan.DataCutting.Data.CuttingElement;
+using Fentavan.DataCutting.Data.CuttingElement.Enum;
+using Fentavan.DataCutting.Data.CuttingElement.Event;
+using Fentavan.DataCutting.Data.CuttingElement.Name;
+using Fentavan.DataCutting.Data.CuttingGoal;
+using Fentavan.DataCutting.Data.CuttingSaw;
+using Fentavan.DataCutting.Data.CuttingSetting;
+using Fentavan.DataCutting.Data.CuttingStrategy;
+using Fentavan.DataCutting.Data.PartType;
+using Fentavan.DataCutting.Data.Pool;
+using Fentavan.DataCutting.Helper;
+using Fentavan.DataCutting.Structures;
+
+[DefaultMember("Item")]
+[ComVisible(false)]
+public sealed class CuttingSolution
+{
+	public List<FentavanGClass55> Items = new List<FentavanGClass55>();
+
+	/// <summary>
+	/// Only the first item with a matching key takes the patterns. On a match, count and weight of
+	/// the incoming data are ignored.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void AddOrMerge(int count, int key, FentavanGClass140 patterns, bool copy, double weight)
+	{
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			FentavanGClass55 item = this.Items[i];
+			if (item.int_1 == key)
+			{
+				item.gclass140_0.method_9(patterns, copy);
+				return;
+			}
+		}
+		this.Items.Add(new FentavanGClass55(count, key, patterns, weight));
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Merge(CuttingSolution other, bool copy)
+	{
+		for (int i = 0; i < other.Items.Count; i++)
+		{
+			this.AddOrMerge(other.GetItem(i), copy);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void AddOrMerge(FentavanGClass55 item, bool copy)
+	{
+		if (item != null)
+		{
+			// The incoming pattern instance itself is passed only when copy is false.
+			this.AddOrMerge(item.int_0, item.int_1, copy ? item.gclass140_0.method_5() : item.gclass140_0, copy, item.double_0);
+		}
+	}
+
+	/// <summary>
+	/// Only the first matching item is reduced. It is removed when its count reaches exactly zero;
+	/// a negative result stays in the list.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Reduce(int key, int amount)
+	{
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			FentavanGClass55 item = this.Items[i];
+			if (item.int_1 == key)
+			{
+				FentavanGClass140 patterns = item.gclass140_0;
+				patterns.method_21(patterns.method_20() - amount);
+				if (item.gclass140_0.method_20() != 0)
+				{
+					return;
+				}
+				this.Items.RemoveAt(i);
+				return;
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void ResetPatterns()
+	{
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			this.Items[i].gclass140_0.method_10();
+		}
+	}
+
+	/// <summary>
+	/// order.method_33(j) gives the source index for slot j, so order must hold a permutation of
+	/// 0..Count-1.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Reorder(FentavanGClass121 order)
+	{
+		// The snapshot is needed because writing Items in place would overwrite entries still to
+		// be read.
+		FentavanGClass55[] array = new FentavanGClass55[this.Items.Count];
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			array[i] = this.Items[i];
+		}
+		for (int j = 0; j < this.Items.Count; j++)
+		{
+			int index = order.method_33(j);
+			this.Items[j] = array[index];
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Sort()
+	{
+		FentavanGClass123 keys = new FentavanGClass123();
+		keys.method_28(this.Items.Count);
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			keys.method_33(i, this.Items[i].method_9());
+		}
+		FentavanGClass121 order = new FentavanGClass121();
+		order.method_29(this.Items.Count);
+		// The ordering is built from each item's method_9() value and then applied through
+		// Reorder.
+		keys.method_19(order, false);
+		this.Reorder(order);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public CuttingSolution Clone()
+	{
+		// Merging into an empty solution with copy set yields one item per key.
+		CuttingSolution result = new CuttingSolution();
+		result.Merge(this, true);
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double GetTotalWaste()
+	{
+		double num = 0.0;
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			num += this.Items[i].method_5();
+		}
+		return num;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double GetTotalArea()
+	{
+		double num = 0.0;
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			num += this.Items[i].method_7();
+		}
+		return num;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int GetPatternCount(int key)
+	{
+		FentavanGClass55 item = this.Find(key);
+		if (item != null)
+		{
+			return item.gclass140_0.method_20();
+		}
+		return 0;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass55 Find(int key)
+	{
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			FentavanGClass55 item = this.Items[i];
+			if (item.int_1 == key)
+			{
+				return item;
+			}
+		}
+		return null;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int GetPartCount()
+	{
+		int num = 0;
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			num += this.Items[i].gclass140_0.method_17();
+		}
+		return num;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int GetPatternCount()
+	{
+		int num = 0;
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			num += this.Items[i].gclass140_0.method_20();
+		}
+		return num;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int GetCutCount()
+	{
+		int num = 0;
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			num += this.Items[i].gclass140_0.int_0;
+		}
+		return num;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void PrepareItems(FentavanGClass49 settings)
+	{
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			this.Items[i].method_13(settings);
+		}
+	}
+
+	/// <summary>
+	/// A negative lookup marks the whole sum invalid through valid. The caller must then ignore the
+	/// returned total.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private double SumPartValues(FentavanGClass55 item, SamePart part, FentavanGClass49 settings, ref bool valid)
+	{
+		if (part == null || part.method_0())
+		{
+			return 0.0;
+		}
+		long key = FentavanGClass54.smethod_0(settings.vmethod_1(part), settings.vmethod_0(part));
+		double value = item.gclass54_0.method_2(key);
+		if (value < 0.0)
+		{
+			valid = false;
+			return -1.0;
+		}
+		// Recurses into both linked parts, so each chain is summed to its end.
+		return value + (this.SumPartValues(item, part.method_3(), settings, ref valid) + this.SumPartValues(item, part.GetSameLengthPart(), settings, ref valid));
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private double SumNodeValues(FentavanGClass55 item, FentavanGClass139 node, FentavanGClass49 settings, ref bool valid)
+	{
+		if (node == null)
+		{
+			return 0.0;
+		}
+		return this.SumPartValues(item, node.gclass137_0, settings, ref valid) + this.SumNodeValues(item, node.method_2(), settings, ref valid) + this.SumNodeValues(item, node.method_0(), settings, ref valid);
+	}
+
+	/// <summary>
+	/// Takes the minimum over all items with a different key. It returns -1 when none of them can
+	/// value every part, and 0 for a null node.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private double GetBestAlternativeValue(int key, FentavanGClass139 node, FentavanGClass49 settings)
+	{
+		if (node == null)
+		{
+			return 0.0;
+		}
+		double best = -1.0;
+		for (int i = 0; i < this.Items.Count; i++)
+		{
+			if (this.Items[i].int_1 == key)
+			{
+				continue;
+			}
+			bool valid = true;
+			double value = this.SumNodeValues(this.Items[i], node, settings, ref valid);
+			if (!valid)
+			{
+				continue;
+			}
+			if (best < 0.0)
+			{
+				best = value;
+			}
+			else
+			{
+				best = Math.Min(best, value);
+			}
+		}
+		return best;
+	}
+
+	/// <summary>
+	/// Stores the length of the list produced by method_47 as the item's cut count.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void UpdateCutCount(FentavanGClass32 context, FentavanGClass55 item)
+	{
+		FentavanGClass52 fentavanGClass = new FentavanGClass52();
+		List<FentavanGStruct3> list = new List<FentavanGStruct3>();
+		fentavanGClass.method_30(context);
+		fentavanGClass.gclass140_0 = item.gclass140_0;
+		fentavanGClass.gclass74_0 = context.method_9().gclass74_0;
+		fentavanGClass.method_47(list);
+		fentavanGClass.int_5 = context.method_9().method_37();
+		fentavanGClass.method_45(item.int_0);
+		item.gclass140_0.int_0 = list.Count;
+	}
+
+	/// <summary>
+	/// A pattern is dropped when another material covers its parts for less than this item's own
+	/// value. For example, an alternative of 8 against an own value of 10 gives -2, so the pattern
+	/// is nulled.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void RemoveDominatedPatterns(FentavanGClass55 item, FentavanGClass32 context)
+	{
+		// This runs before the value lookups below and uses the same settings they read.
+		this.PrepareItems(context.method_9().method_43());
+		FentavanGClass123 values = new FentavanGClass123();
+		values.method_28(item.gclass140_0.method_20());
+		for (int i = 0; i < item.gclass140_0.method_20(); i++)
+		{
+			values.method_33(i, this.GetBestAlternativeValue(item.int_1, item.gclass140_0.method_15(i), context.method_9().method_43()));
+			// A negative best alternative means no other item could price the pattern, so it is
+			// kept.
+			if (values.method_32(i) >= 0.0)
+			{
+				values.method_33(i, values.method_32(i) - item.method_10(i));
+				if (values.method_32(i) < 0.0)
+				{
+					item.gclass140_0.method_16(i, null);
+				}
+			}
+		}
+		// Nulled slots are handled only after the loop, so indexes stay stable while it runs.
+		item.gclass140_0.method_13();
+		// The cut count is recomputed because the pattern set may have shrunk.
+		this.UpdateCutCount(context, item);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static double GetQuality(CuttingSolution solution, bool useLastPattern)
+	{
+		if (!useLastPattern)
+		{
+			return solution.GetTotalWaste() / solution.GetTotalArea();
+		}
+		double result = 1.0;
+		foreach (FentavanGClass55 item in solution.Items)
+		{
+			FentavanGClass140 patterns = item.gclass140_0;
+			double value = patterns.method_14().method_32(patterns.method_20() - 1);
+			if (value < result)
+			{
+				result = value;
+			}
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static bool HasMarkedPattern(CuttingSolution solution)
+	{
+		foreach (FentavanGClass55 item in solution.Items)
+		{
+			if (item.gclass140_0.method_25())
+			{
+				return true;
+			}
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static double GetSecondaryScore(CuttingSolution solution)
+	{
+		double num = 0.0;
+		foreach (FentavanGClass55 item in solution.Items)
+		{
+			num += FentavanGClass55.smethod_6(item);
+		}
+		return num;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static double GetTertiaryScore(CuttingSolution solution)
+	{
+		double num = 0.0;
+		foreach (FentavanGClass55 item in solution.Items)
+		{
+			num += FentavanGClass55.smethod_9(item);
+		}
+		return num;
+	}
+
+	/// <summary>
+	/// A null solution, or one with no parts, is never acceptable.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static bool IsAcceptable(CuttingSolution solution, int minPartCount, bool checkMinPartCount)
+	{
+		if (solution == null || solution.GetPartCount() == 0)
+		{
+			return false;
+		}
+		if (checkMinPartCount)
+		{
+			return solution.GetPartCount() >= minPartCount;
+		}
+		return true;
+	}
+
+	/// <summary>
+	/// Tests run in a fixed order and the first that separates the two decides: acceptability, a
+	/// marked pattern (first is checked before second), part count, cut count, waste ratio,
+	/// last-pattern value, secondary score, tertiary score.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static CuttingSolution SelectBetter(CuttingSolution first, CuttingSolution second, int minPartCount, bool checkMinPartCount, bool preferFewerCuts, bool useLastPattern)
+	{
+		if (first == null && second == null)
+		{
+			return null;
+		}
+		if (!CuttingSolution.IsAcceptable(first, minPartCount, checkMinPartCount))
+		{
+			if (CuttingSolution.IsAcceptable(second, minPartCount, checkMinPartCount))
+			{
+				return second;
+			}
+			return null;
+		}
+		if (!CuttingSolution.IsAcceptable(second, minPartCount, checkMinPartCount))
+		{
+			return first;
+		}
+		// A marked pattern wins over every later score, including part and cut counts.
+		if (CuttingSolution.HasMarkedPattern(first))
+		{
+			return first;
+		}
+		if (CuttingSolution.HasMarkedPattern(second))
+		{
+			return second;
+		}
+		if (checkMinPartCount)
+		{
+			if (first.GetPartCount() < minPartCount && second.GetPartCount() < minPartCount)
+			{
+				return null;
+			}
+			if (first.GetPartCount() < minPartCount)
+			{
+				return second;
+			}
+			if (second.GetPartCount() < minPartCount)
+			{
+				return first;
+			}
+		}
+		else if (first.GetPartCount() != second.GetPartCount())
+		{
+			if (first.GetPartCount() > second.GetPartCount())
+			{
+				return first;
+			}
+			return second;
+		}
+		if (preferFewerCuts)
+		{
+			if (first.GetCutCount() < second.GetCutCount())
+			{
+				return first;
+			}
+			if (first.GetCutCount() > second.GetCutCount())
+			{
+				return second;
+			}
+		}
+		double num = CuttingSolution.GetQuality(first, false);
+		double num2 = CuttingSolution.GetQuality(second, false);
+		// A later score is only used when the earlier pair is judged equal by smethod_10.
+		if (FentavanMathHelper.smethod_10(num, num2))
+		{
+			num = CuttingSolution.GetQuality(first, true);
+			num2 = CuttingSolution.GetQuality(second, true);
+			if (FentavanMathHelper.smethod_10(num, num2))
+			{
+				num = CuttingSolution.GetSecondaryScore(first);
+				num2 = CuttingSolution.GetSecondaryScore(second);
+				if (FentavanMathHelper.smethod_10(num, num2))
+				{
+					num = CuttingSolution.GetTertiaryScore(first);
+					num2 = CuttingSolution.GetTertiaryScore(second);
+				}
+			}
+		}
+		// An exact tie after every score returns second, so the argument order matters.
+		if (num < num2)
+		{
+			return first;
+		}
+		return second;
+	}
+
+	/// <summary>
+	/// Folds the items pairwise through smethod_10. The result is null for an empty list.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass55 SelectBestItem(int minPartCount, bool checkMinPartCount, bool preferFewerCuts, bool useLastPattern)
+	{
+		FentavanGClass55 best = null;
+		foreach (FentavanGClass55 current in this.Items)
+		{
+			best = FentavanGClass55.smethod_10(best, current, minPartCount, checkMinPartCount, preferFewerCuts, useLastPattern);
+		}
+		return best;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Clear()
+	{
+		this.Items.Clear();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass55 GetItem(int index)
+	{
+		return this.Items[index];
+	}
+}

@@ -1,0 +1,424 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using IL.FentavanGroup.Data;
+using std;
+
+namespace DataCutting.Optimize.Nest
+{
+	[ComVisible(false)]
+	public class FentavanGClass40 : FentavanOptimizeNest
+	{
+		private int scaledLength;
+		protected int int_8;
+		protected double double_8;
+		protected FentavanGClass74[] gclass74_0;
+		protected int int_9;
+		protected BitArray bitArray_0;
+		protected int int_10;
+		protected int int_11;
+		public int maxDecimalPoint;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected int method_51()
+		{
+		    return scaledLength;
+		}
+
+	    [MethodImpl(MethodImplOptions.NoInlining)]
+		protected void method_52(int length)
+		{
+			scaledLength = length;
+			int_8 = scaledLength;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void PrepareRemainingParts()
+		{
+			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
+			{
+				FentavanGClass102 part =
+				    (FentavanGClass102) GetRemainingItems().GetParts(index);
+				part.method_43(false);
+				// Parts that may be rotated are turned to lie wide, height not exceeding width,
+				// before sorting.
+				if (part.GetPartHeight() > part.GetPartWidth() &&
+				    part.method_38())
+					part.WidthAndHeightSwap();
+			}
+			// Order: non-rotatable parts first, then by width, height and part number, each
+			// descending.
+			GetRemainingItems().method_10(new PartComparer());
+			bitArray_0 = new BitArray(GetRemainingItems().GetPartCount());
+			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
+			{
+				FentavanGClass102 part =
+					(FentavanGClass102) GetRemainingItems().GetParts(index);
+				// Records per sorted index whether the part ended up rotated; indices must match
+				// the sorted order.
+				bitArray_0[index] = part.GetRotated();
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ActivatePartItems()
+		{
+			GetPartItem().method_37(true);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected bool method_55(double scale, ref double value, out int units)
+		{
+			// Snaps value to the decimal grid. Example: scale 100, value 12.345 gives units 1235
+			// and value 12.35.
+			units = (int) Math.Round(value * scale);
+			value = units / scale;
+			// A size that rounds to zero units is rejected, which makes TryRoundDimensions fail
+			// for the current precision.
+			return value > 0.0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool TryRoundDimensions()
+		{
+			FentavanGClass48 class48 = new FentavanGClass48();
+			double scale = Math.Pow(10.0, maxDecimalPoint);
+			int units;
+			if (CrossSection > 0.0)
+			{
+				double crossSection = CrossSection;
+				if (!method_55(scale, ref crossSection, out units))
+					return false;
+				class48.method_1(units);
+			}
+			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
+			{
+				FentavanGClass102 part =
+					(FentavanGClass102) GetRemainingItems().GetParts(index);
+				double value = part.GetPartWidth();
+				if (!method_55(scale, ref value, out units))
+					return false;
+				part.SetPartWidthReduceSawWidth(value);
+				class48.method_1(units);
+				value = part.GetPartHeight();
+				if (!method_55(scale, ref value, out units))
+					return false;
+				part.SetPartHeightReduceSawWidth(value);
+				class48.method_1(units);
+			}
+			if (vmethod_3())
+			{
+				for (int index = 0; index < GetPartItem().GetPartCount(); ++index)
+				{
+					FentavanActivePart activePartById = 
+						GetPartItem().GetActivePartById(index);
+					double value = activePartById.GetPartWidth();
+					if (!method_55(scale, ref value, out units))
+						return false;
+					activePartById.SetPartWidthReduceSawWidth(value);
+					class48.method_1(units);
+					value = activePartById.GetPartHeight();
+					if (!method_55(scale, ref value, out units))
+						return false;
+					activePartById.SetPartHeightReduceSawWidth(value);
+					class48.method_1(units);
+				}
+			}
+			vmethod_14();
+			units = 0;
+			while (vmethod_13(scale, ref units))
+				class48.method_1(units);
+			double div = class48.method_3() / scale;
+			double_8 = div;
+			// The grid cell is the common divisor of all rounded sizes (class48 collects the unit
+			// counts), so the width measured in cells must stay at or below 1E+07; otherwise the
+			// caller retries with one decimal fewer.
+			return method_21().GetPartWidth() / div <= 1E+07;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual bool vmethod_13(double scale, ref int units)
+		{
+			units = 0;
+			return false;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void vmethod_14()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void DetermineScale()
+		{
+			// Retry with coarser rounding until the grid fits; stops at one decimal place even if
+			// the check still fails, leaving double_8 from the last attempt.
+			while (!TryRoundDimensions())
+			{
+				if (maxDecimalPoint <= 1)
+					break;
+				maxDecimalPoint--;
+			}
+			// With a border cut the grid cell is capped at 0.001, so the cut itself stays
+			// resolvable.
+			if (CrossSection > 0.0 && double_8 > 0.001)
+				double_8 = 0.001;
+			double_4 = double_8 * 0.1;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected FentavanGClass121 method_58()
+		{
+			FentavanGClass121 hClass121 = new FentavanGClass121();
+			double lastWidth = 0.0;
+			double lastHeight = 0.0;
+			for (int index = 0; index < GetPartItem().GetPartCount(); ++index)
+			{
+				FentavanActivePart activePartById = 
+					GetPartItem().GetActivePartById(index);
+				// Starts a new group whenever the size differs from the previous area; only
+				// consecutive equal sizes merge, so areas should already be grouped by size.
+				if (!FentavanMathHelper.smethod_10(activePartById.GetPartWidth(), lastWidth) ||
+				    !FentavanMathHelper.smethod_10(activePartById.GetPartHeight(), lastHeight))
+				{
+					lastWidth = activePartById.GetPartWidth();
+					lastHeight = activePartById.GetPartHeight();
+					hClass121.method_30(index);
+				}
+			}
+			return hClass121;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void vmethod_1()
+		{
+			method_59();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected bool method_59()
+		{
+			// Width of the first placement area in grid cells; this becomes the scaled length.
+			double num = method_21().GetPartWidth() / double_8;
+			if (num > 1E+07)
+			{
+				// Without a border cut the grid cannot be coarsened here, so the job fails with a
+				// message.
+				if (CrossSection == 0.0)
+				{
+				    string_0 = string.Format("ERROR: Branchschnitt/Schnittfuge (CrossSection/SawWidth) zu hoch {0}!", num);
+				    return false;
+				}
+				// With a border cut the cell is widened so the width is exactly 1E+07 cells; num
+				// keeps the old count.
+				double_8 = method_21().GetPartWidth() / 1E+07;
+				double_4 = double_8 * 0.1;
+			}
+			method_52((int) Math.Round(num));
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void BuildScaledParts()
+		{
+			gclass74_0 = new FentavanGClass74[GetRemainingItems().GetPartCount()];
+			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
+			{
+				FentavanGClass102 part =
+					(FentavanGClass102) GetRemainingItems().GetParts(index);
+				part.method_43(false);
+				// Sizes are converted to whole grid cells using double_8 from DetermineScale.
+				FentavanGClass74 hClass74 = new FentavanGClass74((int) Math.Round(part.GetPartWidth() / double_8), (int) Math.Round(part.GetPartHeight() / double_8));
+				hClass74.method_6(part.method_38());
+				hClass74.double_0 = part.double_6;
+				hClass74.double_1 = part.double_7;
+				gclass74_0[index] = hClass74;
+			}
+			// Saw width and border cut are converted to the same grid cells as the parts.
+			int_11 = (int) Math.Round(SawWidth / double_8);
+			int_10 = (int) Math.Round(CrossSection / double_8);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private double SumFittingArea(FentavanGClass121 groups, double width, double height, bool canRotate)
+		{
+			double num = 0.0;
+			// Groups are given by start indices; a group runs to the next start or to the end of
+			// the area list.
+			for (int index = 0; index < groups.method_27(); ++index)
+			{
+				int first = groups.method_33(index);
+				int count;
+				if (index < groups.method_27() - 1)
+					count = groups.method_33(index + 1) - first;
+				else
+					count = GetPartItem().GetPartCount() - first;
+				FentavanActivePart activePartById = GetPartItem().GetActivePartById(first);
+				// All areas in a group share one size, so the first one decides for the whole
+				// group and its area counts count times.
+				if ((activePartById.GetPartWidth() >= width && activePartById.GetPartHeight() >= height) ||
+				    (canRotate && activePartById.GetPartWidth() >= height && activePartById.GetPartHeight() >= width))
+					num += activePartById.GetArea() * count;
+			}
+			return num;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private Int64 GetSizeKey(FentavanGClass74 item)
+		{
+			// Packs scaled width into the high 32 bits and height into the low ones, so equal grid
+			// sizes share one key.
+			Int64 num = (long) item.int_2;
+			return (num << 32) + item.int_3;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+    private void CollectFittingAreas(FentavanGClass121 groups, Dictionary<long, int> counts, Dictionary<long, double> areas, out double minArea)
+    {
+      minArea = 0.0;
+      for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
+      {
+        FentavanGClass74 hClass74 = gclass74_0[index];
+        Int64 key = GetSizeKey(hClass74);
+        int num;
+        // The fitting area is computed once per distinct scaled size; later duplicates only raise
+        // the count.
+        if (counts.TryGetValue(key, out num))
+        {
+          num++;
+          counts[key] = num;
+        }
+        else
+        {
+          counts.Add(key, 1);
+          FentavanGClass102 part = (FentavanGClass102) GetRemainingItems().GetParts(index);
+          double area = SumFittingArea(groups, part.GetPartWidth(), part.GetPartHeight(), part.method_38());
+          areas.Add(key, area);
+          // Zero is treated as unset, so a size that fits nowhere does not become the minimum, and
+          // a later size replaces a zero minimum.
+          if (minArea == 0.0 || minArea > area)
+            minArea = area;
+        }
+      }
+    }
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void MarkHardToFitParts()
+		{
+		    FentavanGClass121 hClass121 = method_58();
+		    // With one or no size group every part fits the same areas, so nothing is flagged.
+		    if (hClass121.method_27() <= 1)
+		        return;
+		    Dictionary<Int64, int> counts = new Dictionary<long, int>();
+		    Dictionary<Int64, double> areas = new Dictionary<long, double>();
+		    double minArea;
+		    CollectFittingAreas(hClass121, counts, areas, out minArea);
+		    // Parts whose total fitting area is below 120% of the smallest are flagged as hard to
+		    // place.
+		    minArea *= 1.2;
+            for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
+            {
+                Int64 key = GetSizeKey(gclass74_0[index]);
+                double num = areas[key];
+                gclass74_0[index].bool_4 = num < minArea;
+            }
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void method_65()
+		{
+			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
+				((FentavanGClass102) GetRemainingItems().GetParts(index)).method_43(gclass74_0[index].bool_2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void vmethod_4()
+		{
+			DetermineScale();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void vmethod_6()
+		{
+			method_65();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override bool CalcNestData()
+		{
+			// Parts must be oriented and sorted before scaling, since gclass74_0 and bitArray_0
+			// follow that order.
+			PrepareRemainingParts();
+			GetPartItem().method_29();
+			ActivatePartItems();
+			gclass103_0 = GetPartItem().GetActivePartById(GetPartItem().method_39(false));
+			// Scaling is checked before parts are converted, so no grid sizes are built for a
+			// failed job.
+			if (!method_59())
+				return false;
+			BuildScaledParts();
+			MarkHardToFitParts();
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void vmethod_15()
+		{
+			int_4 = gclass74_0.Length;
+			for (int index = 0; index < gclass74_0.Length; ++index)
+				gclass74_0[index].method_0();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void vmethod_7()
+		{
+			if (!aIsLinear)
+			{
+				if (method_21() != null)
+					gclass114_0 = new FentavanGClass115(GetRemainingItems(), GetPartItem(), method_21().GetPartWidth(), method_21().GetPartHeight(), double_8);
+				else
+					gclass114_0 = new FentavanGClass115(GetRemainingItems(), GetPartItem(), 0.0, 0.0, double_8);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int method_66()
+		{
+		    int num = 0;
+			for (int index = 0; index < gclass74_0.Length; ++index)
+			{
+				if (!gclass74_0[index].bool_2)
+					++num;
+			}
+			return num;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public double method_67()
+		{
+			return double_8;
+		}
+
+		private sealed class PartComparer : IComparer<FentavanPart>
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public int Compare(FentavanPart a, FentavanPart b)
+			{
+				FentavanGClass102 hClass102_1 = (FentavanGClass102) a;
+				FentavanGClass102 hClass102_2 = (FentavanGClass102) b;
+				if (hClass102_1.method_38() != hClass102_2.method_38())
+					return hClass102_1.method_38() ? 1 : -1;
+				// Descending order: b minus a, so wider parts come first.
+				int num = Math.Sign(hClass102_2.GetPartWidth() - hClass102_1.GetPartWidth());
+				if (num != 0)
+					return num;
+				num = Math.Sign(hClass102_2.GetPartHeight() - hClass102_1.GetPartHeight());
+				if (num == 0)
+					num = Math.Sign(hClass102_2.GetPartNumber() - hClass102_1.GetPartNumber());
+				return num;
+			}
+		}
+	}
+}

@@ -1,0 +1,307 @@
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass12 : FentavanGClass7
+{
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_0()
+	{
+		bool_0 = false;
+		int position = gclass84_0.method_58();
+		if (gclass84_0.method_101() > 0)
+		{
+			position = gclass84_0.method_68(0);
+		}
+		bool flag = false;
+		while (position != -1)
+		{
+			int counterpart;
+			if (gclass84_0.method_101() > 0)
+			{
+				// With a nonzero count, the lookup also reports a flag that is passed on when the
+				// pair is linked.
+				counterpart = gclass84_0.method_52(position, out flag);
+			}
+			else
+			{
+				counterpart = gclass84_0.method_41(gclass84_0.method_77().method_33(position));
+			}
+			if (counterpart == -1)
+			{
+				// When no counterpart is found, a new one is created and linked with the flag
+				// false.
+				counterpart = gclass84_0.method_30(gclass84_0.method_77().method_33(position));
+				gclass84_0.method_17(position, counterpart, false);
+			}
+			else
+			{
+				gclass84_0.method_17(position, counterpart, flag);
+			}
+			if (gclass84_0.method_101() > 0)
+			{
+				position = gclass84_0.method_69(gclass84_0.method_96().method_33(position), position, ref counterpart);
+			}
+			else
+			{
+				gclass84_0.method_63(ref counterpart, ref position);
+			}
+		}
+	}
+}
+[DefaultMember("Item"), ComVisible(false)]
+public sealed class FentavanGClass120 : FentavanGClass119
+{
+	public byte[] byte_0;
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_0(int int_2, int int_3)
+	{
+		if (int_2 > 0)
+		{
+			// On a grow or shrink with existing entries, the first min(old length, new size) bytes
+			// are kept; growing 3 bytes to 5 gives {x,y,z,0,0}.
+			int length = this.byte_0.Length;
+			byte[] array = new byte[length];
+			for (int i = 0; i < length; i++)
+			{
+				array[i] = this.byte_0[i];
+			}
+			this.byte_0 = new byte[int_3];
+			if (length > int_3)
+			{
+				length = int_3;
+			}
+			for (int j = 0; j < length; j++)
+			{
+				this.byte_0[j] = array[j];
+			}
+		}
+		else
+		{
+			// With a count of zero or less, old content is discarded and the new array is all
+			// zeros.
+			this.byte_0 = new byte[int_3];
+		}
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_1(FentavanGClass119 gclass119_0)
+	{
+		if (gclass119_0 is FentavanGClass120)
+		{
+			FentavanGClass120 byteColumn = (FentavanGClass120)gclass119_0;
+			// The loop runs to the source count, so this column must already hold at least that
+			// many entries.
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				this.byte_0[i] = byteColumn.byte_0[i];
+			}
+		}
+		else if (gclass119_0 is FentavanGClass121)
+		{
+			FentavanGClass121 intColumn = (FentavanGClass121)gclass119_0;
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				// Casting to byte keeps only the low 8 bits, so 300 becomes 44 and -1 becomes 255.
+				this.byte_0[i] = (byte)intColumn.int_2[i];
+			}
+		}
+		else if (gclass119_0 is FentavanGClass122)
+		{
+			FentavanGClass122 floatColumn = (FentavanGClass122)gclass119_0;
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				this.byte_0[i] = (byte)floatColumn.float_0[i];
+			}
+		}
+		else if (gclass119_0 is FentavanGClass123)
+		{
+			FentavanGClass123 doubleColumn = (FentavanGClass123)gclass119_0;
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				this.byte_0[i] = (byte)doubleColumn.double_0[i];
+			}
+		}
+		else if (gclass119_0 is FentavanGClass124)
+		{
+			FentavanGClass124 structColumn = (FentavanGClass124)gclass119_0;
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				this.byte_0[i] = (byte)structColumn.method_31(structColumn.gstruct0_0[i]);
+			}
+		}
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_2(FentavanGClass119 gclass119_0, FentavanGClass121 gclass121_1)
+	{
+		if (gclass119_0 is FentavanGClass120)
+		{
+			FentavanGClass120 byteColumn = (FentavanGClass120)gclass119_0;
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				// Entry i takes the source value at index map position i; the map must be at least
+				// as long as the source count.
+				this.byte_0[i] = byteColumn.byte_0[gclass121_1.int_2[i]];
+			}
+		}
+		else if (gclass119_0 is FentavanGClass121)
+		{
+			FentavanGClass121 intColumn = (FentavanGClass121)gclass119_0;
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				this.byte_0[i] = (byte)intColumn.int_2[gclass121_1.int_2[i]];
+			}
+		}
+		else if (gclass119_0 is FentavanGClass122)
+		{
+			FentavanGClass122 floatColumn = (FentavanGClass122)gclass119_0;
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				this.byte_0[i] = (byte)floatColumn.float_0[gclass121_1.int_2[i]];
+			}
+		}
+		else if (gclass119_0 is FentavanGClass123)
+		{
+			FentavanGClass123 doubleColumn = (FentavanGClass123)gclass119_0;
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				this.byte_0[i] = (byte)doubleColumn.double_0[gclass121_1.int_2[i]];
+			}
+		}
+		else if (gclass119_0 is FentavanGClass124)
+		{
+			FentavanGClass124 structColumn = (FentavanGClass124)gclass119_0;
+			for (int i = 0; i < gclass119_0.method_27(); i++)
+			{
+				this.byte_0[i] = (byte)structColumn.method_31(structColumn.gstruct0_0[gclass121_1.int_2[i]]);
+			}
+		}
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override int vmethod_3(int int_2, int int_3)
+	{
+		// Byte values widened to int give a difference between -255 and 255 that cannot overflow.
+		return (int)this.byte_0[int_2] - (int)this.byte_0[int_3];
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_4(int int_2, int int_3, int int_4)
+	{
+		if (int_2 == int_3)
+		{
+			return;
+		}
+		if (int_2 < int_3)
+		{
+			// Copying from the highest offset down keeps an overlapping source from being
+			// overwritten before it is read when the block moves toward higher indices.
+			for (int offset = int_4 - 1; offset >= 0; offset--)
+			{
+				this.byte_0[int_3 + offset] = this.byte_0[int_2 + offset];
+			}
+			return;
+		}
+		// Moving toward lower indices, copying from the lowest offset up keeps overlapping ranges
+		// correct.
+		for (int offset = 0; offset < int_4; offset++)
+		{
+			this.byte_0[int_3 + offset] = this.byte_0[int_2 + offset];
+		}
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_5(FentavanGClass119 gclass119_0, BitArray bitArray_0)
+	{
+		FentavanGClass120 fentavanGClass = (FentavanGClass120)gclass119_0;
+		int num = 0;
+		// Kept entries are packed to the front in source order; slots past the number of set bits
+		// keep their old values.
+		for (int i = 0; i < fentavanGClass.method_27(); i++)
+		{
+			if (bitArray_0[i])
+			{
+				this.byte_0[num] = fentavanGClass.byte_0[i];
+				num++;
+			}
+		}
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_29(int int_2)
+	{
+		this.method_28(int_2);
+		for (int i = 0; i < this.method_27(); i++)
+		{
+			// The cast wraps past 255, so index 256 stores 0.
+			this.byte_0[i] = (byte)i;
+		}
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override void vmethod_7(int int_2, int int_3)
+	{
+		byte b = this.byte_0[int_3];
+		this.byte_0[int_3] = this.byte_0[int_2];
+		this.byte_0[int_2] = b;
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_30(byte byte_1)
+	{
+		// When the used count reaches capacity, the column is grown before writing; the returned
+		// value is the index just filled.
+		if (this.int_0 == this.int_1)
+		{
+			this.method_7();
+		}
+		this.byte_0[this.int_0] = byte_1;
+		return this.int_0++;
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override void vmethod_8(int int_2)
+	{
+		// Later entries shift down one slot, then the count drops by one.
+		for (int num = int_2 + 1; num < this.method_27(); num++)
+		{
+			this.byte_0[num - 1] = this.byte_0[num];
+		}
+		this.method_28(this.method_27() - 1);
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override void vmethod_6(FentavanGClass121 gclass121_1)
+	{
+		gclass121_1.method_27();
+		// The snapshot is needed because the permutation reads any position, and writing in place
+		// would overwrite entries still to be read.
+		byte[] array = new byte[this.method_27()];
+		for (int i = 0; i < this.method_27(); i++)
+		{
+			array[i] = this.byte_0[i];
+		}
+		for (int i = 0; i < this.method_27(); i++)
+		{
+			// Entry i receives the old value at map[i]; with map {2,0,1} and values {a,b,c} the
+			// result is {c,a,b}.
+			this.byte_0[i] = array[gclass121_1.int_2[i]];
+		}
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_31(int int_2, byte byte_1)
+	{
+		// The count is raised first so the shift has room for the last entry.
+		this.method_28(this.method_27() + 1);
+		// Shifting from the end upward frees slot int_2 without overwriting entries still to be
+		// moved.
+		for (int i = this.method_27() - 1; i >= int_2 + 1; i--)
+		{
+			this.byte_0[i] = this.byte_0[i - 1];
+		}
+		this.byte_0[int_2] = byte_1;
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public byte method_32(int int_2)
+	{
+		return this.byte_0[int_2];
+	}
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_33(int int_2, byte byte_1)
+	{
+		this.byte_0[int_2] = byte_1;
+	}
+}

@@ -1,0 +1,21 @@
+using Fentavan.DataCutting.Application.Shared;
+
+namespace Fentavan.DataCutting.Application.Contracts
+{
+    /// <summary>
+    /// Outcome of an operation. Data is untyped, so callers must cast it to the type they expect.
+    /// </summary>
+    public class OperationResult
+    {
+        /// <summary>
+        /// 错误类型
+        /// </summary>
+        public OperationResultType ResultType { get; set; }
+        /// <summary>
+        /// 错误消息 
+        /// </summary>
+        public string Message { get; set; }
+
+        public object Data { get; set; }
+    }
+}

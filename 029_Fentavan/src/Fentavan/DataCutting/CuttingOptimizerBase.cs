@@ -1,0 +1,216 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Fentavan.DataCutting
+{
+	[ComVisible(false)]
+	public abstract class CuttingOptimizerBase : FentavanGClass6
+	{
+		protected abstract bool Solve();
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ClearList(FentavanGClass121 list)
+		{
+			// Both calls run on every list so that each group list starts empty before Prepare
+			// rebuilds it.
+			list.method_26(this.parts.Length);
+			list.method_28(0);
+		}
+
+		/// <summary>
+		/// Builds the group lists from runs of consecutive parts that share int_2 and int_3. Equal
+		/// sizes that are not adjacent form separate groups. Parts with bool_2 set are skipped
+		/// entirely.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void Prepare()
+		{
+			this.ClearList(this.groupLengths);
+			this.ClearList(this.groupWidths);
+			this.ClearList(this.groupStarts);
+			this.ClearList(this.groupCounts);
+			this.ClearList(this.plainGroupCounts);
+			int length = 0;
+			int width = 0;
+			int count = 0;
+			int rotatableCount = 0;
+			for (int i = 0; i < this.parts.Length; i++)
+			{
+				FentavanGClass74 part = this.parts[i];
+				if (part.bool_2)
+				{
+					continue;
+				}
+				if (part.int_2 != length || part.int_3 != width)
+				{
+					// The first part meets length 0 and must not close a group, because no group
+					// has been opened yet.
+					if (length > 0)
+					{
+						this.groupCounts.method_30(count);
+						// plainGroupCounts receives only the unturned count, so it has one entry
+						// per size group. groupCounts also gets the turned entries.
+						this.plainGroupCounts.method_30(count);
+						if (rotatableCount > 0)
+						{
+							// Adds a turned copy of the group just closed. Its count is only the
+							// rotatable parts, and its length and width are swapped.
+							this.groupCounts.method_30(rotatableCount);
+							int last = this.groupStarts.method_27() - 1;
+							// A turned group's start is stored as -start-1, so start 0 becomes -1
+							// and still reads as negative. Example: start 5 is stored as -6.
+							this.groupStarts.method_30(-this.groupStarts.method_33(last) - 1);
+							this.groupLengths.method_30(this.groupWidths.method_33(last));
+							this.groupWidths.method_30(this.groupLengths.method_33(last));
+						}
+					}
+					rotatableCount = 0;
+					count = 0;
+					length = part.int_2;
+					width = part.int_3;
+					this.groupStarts.method_30(i);
+					this.groupLengths.method_30(length);
+					this.groupWidths.method_30(width);
+				}
+				count++;
+				if (part.method_5())
+				{
+					rotatableCount++;
+				}
+			}
+			// This closes the last open group. With no usable parts it still appends a count of 0.
+			this.groupCounts.method_30(count);
+			this.plainGroupCounts.method_30(count);
+			if (rotatableCount > 0)
+			{
+				this.groupCounts.method_30(rotatableCount);
+				int last = this.groupStarts.method_27() - 1;
+				this.groupStarts.method_30(-this.groupStarts.method_33(last) - 1);
+				this.groupLengths.method_30(this.groupWidths.method_33(last));
+				this.groupWidths.method_30(this.groupLengths.method_33(last));
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private int CountAvailableParts()
+		{
+			int num = 0;
+			for (int i = 0; i < this.parts.Length; i++)
+			{
+				if (this.IsPartAvailable(i))
+				{
+					num++;
+				}
+			}
+			return num;
+		}
+
+		/// <summary>
+		/// A positive mark equal to markLevel means used. A negative mark means released, and
+		/// IsPartAvailable treats it as free again.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void MarkPart(int index, bool used)
+		{
+			if (used)
+			{
+				this.usageMarks.method_34(index, this.markLevel);
+				return;
+			}
+			this.usageMarks.method_34(index, -this.markLevel);
+		}
+
+		/// <summary>
+		/// Only marks equal to level are flipped negative. Marks set at other levels are left as
+		/// they are.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ReleaseMarks(int level)
+		{
+			for (int i = 0; i < this.usageMarks.method_27(); i++)
+			{
+				if (this.usageMarks.method_33(i) == level)
+				{
+					this.usageMarks.method_34(i, -level);
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void ReleaseCurrentMarks()
+		{
+			this.ReleaseMarks(this.markLevel);
+		}
+
+		/// <summary>
+		/// Zeroes every mark and restarts the level at 1. A level of 0 would make used and released
+		/// marks look the same.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ResetMarks()
+		{
+			this.usageMarks.method_28(this.parts.Length);
+			for (int i = 0; i < this.usageMarks.method_27(); i++)
+			{
+				this.usageMarks.method_34(i, 0);
+			}
+			this.markLevel = 1;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool IsPartAvailable(int index)
+		{
+			// A part counts only if bool_2 is clear and its mark is zero or negative.
+			return !this.parts[index].bool_2 && this.usageMarks.method_33(index) <= 0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool Run()
+		{
+			// Group lists must be rebuilt before Solve reads them.
+			this.Prepare();
+			return this.Solve();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public List<FentavanGClass121> GetResults()
+		{
+			return this.results;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int GetAvailablePartCount()
+		{
+			return this.CountAvailableParts();
+		}
+
+		protected bool busy;
+
+		public FentavanGClass74[] parts;
+
+		public int firstParameter;
+
+		public int secondParameter;
+
+		public int thirdParameter;
+
+		protected int markLevel;
+
+		public bool isEnabled;
+
+		protected FentavanGClass121 usageMarks;
+
+		protected FentavanGClass121 groupLengths;
+
+		protected FentavanGClass121 groupWidths;
+
+		protected FentavanGClass121 groupStarts;
+
+		protected FentavanGClass121 groupCounts;
+
+		protected FentavanGClass121 plainGroupCounts;
+
+		protected List<FentavanGClass121> results;
+	}
+}

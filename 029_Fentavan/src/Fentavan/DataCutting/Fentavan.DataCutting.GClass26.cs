@@ -1,0 +1,295 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+using Fentavan.DataCutting;
+
+#pragma warning disable CS1591
+
+namespace Fentavan.DataCutting
+{
+	[ComVisible(false)]
+	public sealed class FentavanGClass28 : FentavanGClass26
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void SearchAll(int itemIndex, int total)
+		{
+			if (itemIndex < method_28())
+			{
+				if (method_0())
+				{
+					return;
+				}
+				currentMask &= clearMasks[itemIndex];
+				SearchAll(itemIndex + 1, total);
+				// The exclude branch has already been explored. The include branch runs only if
+				// method_7 permits the item, and method_3 and method_4 bracket that recursion.
+				if (!method_7(itemIndex))
+				{
+					return;
+				}
+				method_3(itemIndex);
+				currentMask |= bitMasks[itemIndex];
+				SearchAll(itemIndex + 1, total + gclass121_0.method_33(itemIndex));
+				method_4(itemIndex);
+				return;
+			}
+			if (!method_10(total))
+			{
+				return;
+			}
+			int_2 = total;
+			int_5 = int_4;
+			bestMask = currentMask;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitializeHalves()
+		{
+			halfItemCount = method_28() / 2;
+			if (method_28() % 2 != 0)
+			{
+				halfItemCount++;
+			}
+			// Both halves use the rounded-up size, so the second half may fill fewer entries. With
+			// 13 items, halfItemCount is 7 and there are 128 slots, but the second half enumerates
+			// only 6 items and fills at most 64. Unfilled entries keep a zero mask, sum and extra.
+			halfCombinationCount = (int)Math.Pow(2.0, halfItemCount);
+			firstHalfMasks = new uint[halfCombinationCount];
+			secondHalfMasks = new uint[halfCombinationCount];
+			firstHalfSums.method_28(halfCombinationCount);
+			secondHalfSums.method_28(halfCombinationCount);
+			firstHalfExtras.method_28(halfCombinationCount);
+			secondHalfExtras.method_28(halfCombinationCount);
+			for (int i = 0; i < halfCombinationCount; i++)
+			{
+				firstHalfMasks[i] = 0u;
+				secondHalfMasks[i] = 0u;
+				firstHalfSums.method_34(i, 0);
+				secondHalfSums.method_34(i, 0);
+				firstHalfExtras.method_34(i, 0);
+				secondHalfExtras.method_34(i, 0);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void EnumerateHalf(int itemIndex, int total)
+		{
+			if (itemIndex > lastItemIndex)
+			{
+				// Each leaf fills the next slot. combinationIndex cannot exceed 2^(items in the
+				// half), because pruning only removes leaves.
+				currentMasks[combinationIndex] = currentMask;
+				currentSums.method_34(combinationIndex, total);
+				currentExtras.method_34(combinationIndex, int_4);
+				combinationIndex++;
+				return;
+			}
+			if (method_0())
+			{
+				return;
+			}
+			currentMask &= clearMasks[itemIndex];
+			EnumerateHalf(itemIndex + 1, total);
+			if (!method_7(itemIndex))
+			{
+				return;
+			}
+			method_3(itemIndex);
+			currentMask |= bitMasks[itemIndex];
+			EnumerateHalf(itemIndex + 1, total + gclass121_0.method_33(itemIndex));
+			method_4(itemIndex);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void SearchByHalves()
+		{
+			InitializeHalves();
+
+			currentMasks = firstHalfMasks;
+			currentSums = firstHalfSums;
+			currentExtras = firstHalfExtras;
+			combinationIndex = 0;
+			firstItemIndex = 0;
+			lastItemIndex = halfItemCount - 1;
+			// currentMask and int_4 are reset before each half so one half's state never carries
+			// into the other.
+			currentMask = 0u;
+			int_4 = 0;
+			EnumerateHalf(firstItemIndex, 0);
+
+			currentMasks = secondHalfMasks;
+			currentSums = secondHalfSums;
+			currentExtras = secondHalfExtras;
+			combinationIndex = 0;
+			firstItemIndex = halfItemCount;
+			lastItemIndex = method_28() - 1;
+			currentMask = 0u;
+			int_4 = 0;
+			EnumerateHalf(firstItemIndex, 0);
+
+			CombineHalves();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool AreMasksCompatible(uint firstMask, uint secondMask)
+		{
+			// With no constraint object, every pair of halves is allowed.
+			if (gclass134_0 == null)
+			{
+				return true;
+			}
+			gclass134_0.method_12();
+			uint bit = 1u;
+			for (int i = 0; i < method_28(); i++)
+			{
+				if ((firstMask & bit) > 0u)
+				{
+					gclass134_0.method_4(i);
+				}
+				bit <<= 1;
+			}
+			bit = 1u;
+			for (int j = 0; j < method_28(); j++)
+			{
+				if ((secondMask & bit) > 0u && !gclass134_0.method_0(j))
+				{
+					return false;
+				}
+				bit <<= 1;
+			}
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CombineHalves()
+		{
+			FentavanGClass121 firstOrder = new FentavanGClass121();
+			FentavanGClass121 secondOrder = new FentavanGClass121();
+			firstOrder.method_28(halfCombinationCount);
+			secondOrder.method_28(halfCombinationCount);
+			for (int i = 0; i < halfCombinationCount; i++)
+			{
+				firstOrder.method_34(i, i);
+				secondOrder.method_34(i, i);
+			}
+			// The pointer moves below treat both orders as sorted by sum. first walks upward and
+			// second walks downward from the last entry.
+			firstHalfSums.method_19(firstOrder, false);
+			secondHalfSums.method_19(secondOrder, false);
+
+			int first = 0;
+			int second = halfCombinationCount - 1;
+			int matchStart = -1;
+			while (first < halfCombinationCount && second >= 0)
+			{
+				int firstIndex = firstOrder.method_33(first);
+				int secondIndex = secondOrder.method_33(second);
+				int sum = firstHalfSums.method_33(firstIndex) + secondHalfSums.method_33(secondIndex);
+				int_4 = firstHalfExtras.method_33(firstIndex) + secondHalfExtras.method_33(secondIndex);
+				// A pair is recorded only when method_10 accepts the sum and the constraint check
+				// passes. Because a later accepted pair overwrites an earlier one, method_10 must
+				// reject anything that is not an improvement.
+				if (method_10(sum) && AreMasksCompatible(firstHalfMasks[firstIndex], secondHalfMasks[secondIndex]))
+				{
+					int_2 = sum;
+					bestMask = firstHalfMasks[firstIndex] | secondHalfMasks[secondIndex];
+					int_5 = int_4;
+				}
+				// When the sum equals int_1, second keeps stepping down and matchStart remembers
+				// where that run began. The next non-matching pair then advances first and rewinds
+				// second, so each first entry is tried against every equal-sum partner.
+				if (sum == int_1)
+				{
+					if (matchStart == -1)
+					{
+						matchStart = second;
+					}
+					second--;
+				}
+				else if (matchStart != -1)
+				{
+					first++;
+					second = matchStart;
+				}
+				else if (sum > int_1)
+				{
+					first++;
+				}
+				else
+				{
+					second--;
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void vmethod_0()
+		{
+			bitMasks = new uint[method_28()];
+			clearMasks = new uint[method_28()];
+			for (int i = 0; i < method_28(); i++)
+			{
+				// Item i owns bit i of a uint. C# masks the shift count to 5 bits, so from 32
+				// items onward bits would repeat.
+				bitMasks[i] = 1u << i;
+				clearMasks[i] = ~bitMasks[i];
+			}
+			// If no candidate is accepted, bestMask stays zero and every bit in bitArray_0 ends up
+			// false.
+			bestMask = 0u;
+			// More than 12 items switches from full enumeration to splitting the set into halves.
+			if (gclass121_0.method_27() > 12)
+			{
+				SearchByHalves();
+			}
+			else
+			{
+				currentMask = 0u;
+				SearchAll(0, 0);
+			}
+			currentMask = 1u;
+			for (int j = 0; j < method_28(); j++)
+			{
+				bitArray_0[j] = (bestMask & currentMask) != 0u;
+				currentMask <<= 1;
+			}
+		}
+
+		private uint[] bitMasks;
+
+		private uint[] clearMasks;
+
+		private uint bestMask;
+
+		private uint currentMask;
+
+		private uint[] firstHalfMasks;
+
+		private uint[] secondHalfMasks;
+
+		private FentavanGClass121 firstHalfSums;
+
+		private FentavanGClass121 secondHalfSums;
+
+		private FentavanGClass121 firstHalfExtras;
+
+		private FentavanGClass121 secondHalfExtras;
+
+		private int halfCombinationCount;
+
+		private int halfItemCount;
+
+		private int combinationIndex;
+
+		private int firstItemIndex;
+
+		private int lastItemIndex;
+
+		private uint[] currentMasks;
+
+		private FentavanGClass121 currentSums;
+
+		private FentavanGClass121 currentExtras;
+	}
+}

@@ -1,0 +1,8 @@
+using System.Runtime.InteropServices;
+
+namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+
+[ComVisible(false)]
+public sealed class FentavanGClass71 : FentavanGClass70<long>
+{
+}

@@ -1,0 +1,49 @@
+using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass87;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.Fentavan;
+
+namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass68;
+
+[ComVisible(false)]
+public sealed class FentavanGClass8 : FentavanGClass7
+{
+    /// <summary>
+    /// Walks items until the index becomes -1. Each item is assigned a code before the next index
+    /// is chosen.
+    /// </summary>
+    protected override void vmethod_0()
+    {
+        bool_0 = false;
+        int index = gclass84_0.method_58();
+        if (gclass84_0.method_101() > 0)
+        {
+            index = gclass84_0.method_68(0);
+        }
+        int code;
+        while (index != -1)
+        {
+            code = gclass84_0.method_55(index, out bool flag);
+            // With no stored code, one is computed from method_77's entry and the flag is forced
+            // to false.
+            if (code == -1)
+            {
+                code = gclass84_0.method_30(gclass84_0.method_77().method_33(index));
+                gclass84_0.method_17(index, code, false);
+            }
+            else
+            {
+                gclass84_0.method_17(index, code, flag);
+            }
+            // The step follows method_69 while method_101 is positive. Otherwise method_63
+            // advances both code and index together.
+            if (gclass84_0.method_101() > 0)
+            {
+                index = gclass84_0.method_69(gclass84_0.method_96().method_33(index), index, ref code);
+            }
+            else
+            {
+                gclass84_0.method_63(ref code, ref index);
+            }
+        }
+    }
+}

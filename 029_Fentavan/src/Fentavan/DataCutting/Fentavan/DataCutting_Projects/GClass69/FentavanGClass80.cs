@@ -1,0 +1,61 @@
+using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass87;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.Fentavan;
+
+namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
+
+[ComVisible(false)]
+public sealed class FentavanGClass80 : FentavanAbstractWriteExportFile
+{
+    private bool writeSolidText;
+
+    /// <summary>
+    /// A positive width writes a horizontal line from x to x + width at y. Otherwise a vertical
+    /// line runs from y to y + height. The label always spans the full rectangle.
+    /// </summary>
+    private void WritePart(FentavanGClass102 part)
+    {
+        string_2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+        string_3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+        if (part.GetPartWidth() > 0.0)
+        {
+            string_4 = (part.GetPartX() + part.GetPartWidth()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            string_5 = string_3;
+        }
+        else
+        {
+            string_4 = string_2;
+            string_5 = (part.GetPartY() + part.GetPartHeight()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+        }
+        WirteTextLine(string_2, string_3, string_4, string_5);
+        WriteText(part.GetPartX(), part.GetPartY(), part.GetPartX() + part.GetPartWidth(), part.GetPartY() + part.GetPartHeight(), part.GetPartId());
+    }
+
+    protected override void AddContent(int int_0)
+    {
+        FentavanGClass121 gClass = gclass72_0.method_16(gclass102_0.method_36());
+        // int_0 is zero-based, so the written number starts at 1.
+        string_1 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
+        // Solid text setup is written before any part so it applies to all of them.
+        if (writeSolidText)
+        {
+            WriteTextSolid();
+        }
+        for (int i = 0; i < gClass.method_27(); i++)
+        {
+            int key = gClass.method_33(i);
+            FentavanGClass102 part = (FentavanGClass102)GetParts().GetParts(key);
+            WritePart(part);
+        }
+    }
+
+    /// <summary>
+    /// The base header sets partSize first. Halving it afterwards is what makes the smaller value
+    /// stick.
+    /// </summary>
+    protected override void AddHeader()
+    {
+        base.AddHeader();
+        partSize *= 0.5;
+    }
+}

@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+
+namespace Fentavan.DataCutting
+{
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public sealed partial class FentavanGClass24 : FentavanGClass20
+    {
+        private sealed partial class CalculationWorker : FentavanGClass6
+        {
+            private Thread thread;
+
+            public FentavanGClass84 Plan;
+
+            public int Demand;
+
+            public FentavanGClass17 calculator;
+
+            /// <summary>
+            /// Runs on the worker's own thread when started, so the calculator must belong to this
+            /// worker alone; parallel workers must not share one.
+            /// </summary>
+            private void Run()
+            {
+                this.calculator.SetCalcData(base.method_1());
+                this.calculator.gclass84_0 = this.Plan;
+                this.calculator.method_8();
+            }
+
+            public void RunSynchronously()
+            {
+                // Clearing the thread makes IsFinished report true at once, since the work has
+                // already run on the caller's thread.
+                this.thread = null;
+                this.Run();
+            }
+
+            public void Start()
+            {
+                this.thread = null;
+                this.thread = new Thread(new ThreadStart(this.Run));
+                this.thread.Start();
+            }
+
+            public bool IsFinished()
+            {
+                if (this.thread == null)
+                {
+                    return true;
+                }
+                // The short sleep keeps the polling loop in WaitForWorkers from spinning a core at
+                // full speed.
+                Thread.Sleep(1);
+                return this.thread.ThreadState == ThreadState.Stopped;
+            }
+        }
+
+        private sealed partial class PartGroup
+        {
+            private int assignedCount;
+
+            private int requiredCount;
+
+            public FentavanGClass121 Items;
+
+            public void Add(int a)
+            {
+                this.Items.method_30(a);
+                this.assignedCount += a;
+            }
+
+            public int GetRequiredCount()
+            {
+                return this.requiredCount;
+            }
+
+            public int GetAssignedCount()
+            {
+                return this.assignedCount;
+            }
+
+            public double GetFillRatio()
+            {
+                // A requiredCount of zero gives infinity or NaN here rather than an exception, and
+                // that value then feeds the sort.
+                return (double)this.assignedCount / (double)this.requiredCount;
+            }
+        }
+
+        private List<PartGroup> groups;
+
+        private List<CalculationWorker> workers;
+
+        private void StartWorkers(int a, int b)
+        {
+            for (int i = a; i < b; i++)
+            {
+                this.workers[i].Start();
+            }
+        }
+
+        /// <summary>
+        /// Busy-waits until every worker in the half-open range [a, b) has stopped; it returns only
+        /// then, so results are read after all threads end.
+        /// </summary>
+        private void WaitForWorkers(int a, int b)
+        {
+            bool allFinished = false;
+            while (!allFinished)
+            {
+                allFinished = true;
+                for (int i = a; i < b; i++)
+                {
+                    if (!this.workers[i].IsFinished())
+                    {
+                        allFinished = false;
+                    }
+                }
+            }
+        }
+
+        private void ApplyPlan(FentavanGClass84 a)
+        {
+            for (int num = 0; num < a.method_80().method_27(); num++)
+            {
+                this.gclass85_0.method_31(a.method_79());
+                FentavanGClass121 items = a.method_90(num);
+                for (int i = 0; i < items.method_27(); i++)
+                {
+                    int num2 = items.method_33(i);
+                    this.gclass85_0.method_17(num2, num, a.method_109()[num2]);
+                }
+            }
+        }
+
+        private void ApplyInitialPlans()
+        {
+            int level = this.gclass85_0.method_60();
+            for (int num = 0; num < this.workers.Count; num++)
+            {
+                FentavanGClass84 a = this.workers[num].Plan;
+                // A plan is adopted up front only at the current level, when it has no leftover
+                // count and the worker's demand covers its quantity.
+                if (a.method_92() == level && a.method_60() == 0 && this.workers[num].Demand >= a.method_78())
+                {
+                    this.gclass85_0.vmethod_2();
+                    this.ApplyPlan(a);
+                    if (this.gclass85_0.method_72())
+                    {
+                        this.gclass85_0.method_74();
+                    }
+                }
+            }
+        }
+
+        private void CalculateCandidates()
+        {
+            this.workers.Clear();
+            int num;
+            int current = this.gclass85_0.method_133().method_17(out num);
+            while (!FentavanGClass70<int>.smethod_2(current))
+            {
+                // Outstanding demand is the required count minus the count already met; entries
+                // with none left start no worker.
+                int num2 = this.gclass85_0.method_131().method_33(num) - this.gclass85_0.method_132().method_33(num);
+                if (num2 > 0)
+                {
+                    CalculationWorker worker = new CalculationWorker(this.gclass85_0.method_127(current, null), num2);
+                    // Plans that report nothing from method_60 are dropped, so an empty workers
+                    // list means no candidates remain.
+                    if (worker.Plan.method_60() > 0)
+                    {
+                        this.workers.Add(worker);
+                    }
+                }
+                current = this.gclass85_0.method_133().method_13(current - 1, out num);
+            }
+            int num3;
+            // Workers run in batches of at most int_1 threads; for example 10 workers with int_1 =
+            // 4 run as 4, 4, then 2.
+            for (int i = 0; i < this.workers.Count; i += num3)
+            {
+                num3 = Math.Min(this.workers.Count - i, this.int_1);
+                this.StartWorkers(i, i + num3);
+                this.WaitForWorkers(i, i + num3);
+            }
+        }
+
+        private void CollectGroups(FentavanGClass84 a)
+        {
+            // Group indexes in the plan are local to it, so they are offset by the number of
+            // groups already collected from earlier plans.
+            int num2 = this.groups.Count;
+            for (int num3 = 0; num3 < a.method_80().method_27(); num3++)
+            {
+                this.groups.Add(new PartGroup(a.method_81().method_33(num3)));
+            }
+            for (int num = 0; num < a.method_89().method_27(); num++)
+            {
+                // A negative group index marks an entry that belongs to no group and is skipped.
+                if (a.method_89().method_33(num) >= 0)
+                {
+                    int index = num2 + a.method_89().method_33(num);
+                    this.groups[index].Add(a.method_77().method_33(num));
+                }
+            }
+        }
+
+        private int CompareByFillRatio(PartGroup a, PartGroup b)
+        {
+            // Sorts in descending order of fill ratio, so the most fully met groups are assigned
+            // first.
+            return Math.Sign(b.GetFillRatio() - a.GetFillRatio());
+        }
+
+        private void BuildGroups()
+        {
+            this.groups.Clear();
+            for (int num = 0; num < this.workers.Count; num++)
+            {
+                this.CollectGroups(this.workers[num].Plan);
+            }
+            this.groups.Sort(new Comparison<PartGroup>(this.CompareByFillRatio));
+        }
+
+        private void AssignGroups()
+        {
+            for (int num = 0; num < this.groups.Count; num++)
+            {
+                PartGroup group = this.groups[num];
+                int num2 = this.gclass85_0.method_30(group.GetRequiredCount());
+                if (num2 == -1)
+                {
+                    // With no slot left for this group, assignment stops for every remaining group
+                    // as well.
+                    return;
+                }
+                for (int num5 = 0; num5 < group.Items.method_27(); num5++)
+                {
+                    int num4 = this.gclass85_0.method_121(group.Items.method_33(num5), 0, 0);
+                    if (num4 == -1)
+                    {
+                        // When an item is no longer available, assignment stops partway through
+                        // the group; earlier items stay assigned.
+                        this.gclass85_0.method_22(1);
+                        return;
+                    }
+                    this.gclass85_0.method_17(num4, num2, this.gclass85_0.method_109()[num4]);
+                }
+            }
+        }
+
+        private bool AreAllAvailable(FentavanGClass121 a)
+        {
+            for (int num = 0; num < a.method_27(); num++)
+            {
+                if (this.gclass85_0.method_121(a.method_33(num), 0, 0) == -1)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        protected override void vmethod_0()
+        {
+            bool initialPlansApplied = false;
+            // Loops while something is outstanding and the met total is below the target; each
+            // pass recalculates candidates against the updated state.
+            while (this.gclass85_0.method_60() > 0 && this.gclass85_0.method_78() < this.gclass85_0.vmethod_4())
+            {
+                this.CalculateCandidates();
+                // Initial plans are adopted only once, after the first batch of candidates has
+                // been calculated.
+                if (!initialPlansApplied)
+                {
+                    this.ApplyInitialPlans();
+                    initialPlansApplied = true;
+                    this.gclass85_0.vmethod_2();
+                }
+                if (this.workers.Count == 0)
+                {
+                    // Stops when no candidate plans remain, even if demand is still unmet.
+                    break;
+                }
+                this.BuildGroups();
+                this.AssignGroups();
+            }
+            if (this.gclass85_0.method_72())
+            {
+                this.gclass85_0.method_74();
+            }
+            this.gclass85_0.method_75();
+        }
+    }
+}

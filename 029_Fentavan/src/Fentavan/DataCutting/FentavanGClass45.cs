@@ -1,0 +1,1059 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Fentavan.DataCutting
+{
+	[ComVisible(false)]
+	public abstract partial class FentavanGClass45 : FentavanGClass44
+	{
+		private sealed partial class MergeCandidate
+		{
+			public FentavanGClass138 Part;
+
+			public FentavanGClass139 Node;
+
+			public FentavanGClass87 Strip;
+
+			public bool IsHorizontal;
+
+			public int PositionX;
+
+			public int PositionY;
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public int EndX()
+			{
+				return PositionX + Part.method_18();
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public int EndY()
+			{
+				return PositionY + Part.method_16();
+			}
+
+			/// <summary>
+			/// Returns the int_4 of the board cell at column x that spans y. The board edges (0 and
+			/// method_35()) always give 0, and -1 means no cell covers y.
+			/// </summary>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private int LookupColumn(FentavanGClass53 board, int x, int y)
+			{
+				if (x == 0 || x == board.method_35())
+				{
+					return 0;
+				}
+				FentavanGClass121 cells = board.method_81().method_16(x);
+				for (int i = 0; i < cells.method_27(); i++)
+				{
+					FentavanGClass143 cell = board.method_79()[cells.method_33(i)];
+					if (cell.int_2 <= y && cell.int_3 >= y)
+					{
+						return cell.int_4;
+					}
+				}
+				return -1;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private int LookupRow(FentavanGClass53 board, int x, int y)
+			{
+				if (y == 0 || y == board.method_33())
+				{
+					return 0;
+				}
+				FentavanGClass121 cells = board.method_80().method_16(y);
+				for (int i = 0; i < cells.method_27(); i++)
+				{
+					FentavanGClass143 cell = board.method_79()[cells.method_33(i)];
+					if (cell.int_0 <= x && cell.int_1 >= x)
+					{
+						return cell.int_4;
+					}
+				}
+				return -1;
+			}
+
+			/// <summary>
+			/// Merging is allowed only if the own cell does not come after the other's start cell,
+			/// and the start does not come before the end. Any lookup miss (-1) refuses the merge.
+			/// </summary>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private bool CheckColumnOrder(FentavanGClass53 board, int ownX, int otherX, int otherEndX)
+			{
+				int own = LookupColumn(board, ownX, PositionY + 1);
+				int start = LookupColumn(board, otherX, PositionY + 1);
+				int end = LookupColumn(board, otherEndX, PositionY + 1);
+				if (own == -1 || start == -1 || end == -1 || own > start)
+				{
+					return false;
+				}
+				return start >= end;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			private bool CheckRowOrder(FentavanGClass53 board, int ownY, int otherY, int otherEndY)
+			{
+				int own = LookupRow(board, PositionX + 1, ownY);
+				int start = LookupRow(board, PositionX + 1, otherY);
+				int end = LookupRow(board, PositionX + 1, otherEndY);
+				if (own == -1 || start == -1 || end == -1 || own > start)
+				{
+					return false;
+				}
+				return start >= end;
+			}
+
+			/// <summary>
+			/// Joins other into this candidate when the two are adjacent. They count as adjacent
+			/// when they share a Y, have equal method_16 sizes and this one ends where other starts
+			/// in X; or when they share an X, have equal method_18 sizes and touch in Y. The
+			/// board's cell order must also allow it. On success the size is grown and other's part
+			/// is unlinked from its node; the caller then nulls other.
+			/// </summary>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool TryMerge(FentavanGClass53 board, MergeCandidate other)
+			{
+				if (PositionY == other.PositionY)
+				{
+					if (Part.method_16() != other.Part.method_16())
+					{
+						return false;
+					}
+					if (PositionX + Part.method_18() != other.PositionX)
+					{
+						return false;
+					}
+					if (!CheckColumnOrder(board, PositionX, other.PositionX, other.EndX()))
+					{
+						return false;
+					}
+					FentavanGClass138 part = Part;
+					part.method_19(part.method_18() + other.Part.method_18());
+					// Which link is cleared depends on which side of the node held other's part.
+					if (other.IsHorizontal)
+					{
+						other.Node.method_3(null);
+					}
+					else
+					{
+						other.Node.method_1(null);
+					}
+					return true;
+				}
+				if (PositionX != other.PositionX)
+				{
+					return false;
+				}
+				if (Part.method_18() != other.Part.method_18())
+				{
+					return false;
+				}
+				if (PositionY + Part.method_16() != other.PositionY)
+				{
+					return false;
+				}
+				if (!CheckRowOrder(board, PositionY, other.PositionY, other.EndY()))
+				{
+					return false;
+				}
+				FentavanGClass138 mergedPart = Part;
+				mergedPart.method_17(mergedPart.method_16() + other.Part.method_16());
+				if (other.IsHorizontal)
+				{
+					other.Node.method_3(null);
+				}
+				else
+				{
+					other.Node.method_1(null);
+				}
+				return true;
+			}
+
+			/// <summary>
+			/// Only for the candidate that reaches the far board corner, on the last pass. It hands
+			/// this offcut's extent to the neighbouring part when the cell order at the strip
+			/// corner allows it, and then shrinks this part back to the strip's own size.
+			/// </summary>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public void MergeWithNeighbour(FentavanGClass53 board)
+			{
+				// The node needs both links, because the neighbour is taken from one of them
+				// depending on IsHorizontal.
+				if (Node.method_0() == null || Node.method_2() == null)
+				{
+					return;
+				}
+				if (EndY() <= Strip.method_5() || EndX() <= Strip.method_1())
+				{
+					return;
+				}
+				SamePart neighbour = IsHorizontal ? Node.method_0().gclass137_0 : Node.method_2().gclass137_0;
+				if (!neighbour.method_0())
+				{
+					return;
+				}
+				FentavanGClass138 neighbourPart = (FentavanGClass138)neighbour;
+				if (PositionY == Strip.int_3)
+				{
+					if (Strip.int_0 + Part.method_18() != neighbourPart.method_18() && Strip.int_1 + neighbourPart.method_16() != Part.method_16())
+					{
+						return;
+					}
+				}
+				else if (PositionX == Strip.int_2)
+				{
+					if (Strip.int_1 + Part.method_16() != neighbourPart.method_16() && Strip.int_0 + neighbourPart.method_18() != Part.method_18())
+					{
+						return;
+					}
+				}
+				int rowValue = LookupRow(board, Strip.method_1() + 1, Strip.method_5());
+				int columnValue = LookupColumn(board, Strip.method_1(), Strip.method_5() + 1);
+				// A row value below the column value means the row is cut first, so the extra goes
+				// along method_18. Either value being -1 means the cell was not found, and nothing
+				// is moved.
+				if (rowValue != -1 && rowValue < columnValue)
+				{
+					if (PositionY == Strip.int_3)
+					{
+						neighbourPart.method_19(neighbourPart.method_18() + Part.method_18());
+						Part.method_17(Strip.int_1);
+					}
+					return;
+				}
+				if (columnValue != -1 && columnValue < rowValue && PositionX == Strip.int_2)
+				{
+					neighbourPart.method_17(neighbourPart.method_16() + Part.method_16());
+					Part.method_19(Strip.int_0);
+				}
+			}
+		}
+
+		private int totalLength;
+
+		private int totalWidth;
+
+		protected FentavanGEnum3 genum3_0;
+
+		private FentavanGClass71 visitedSizes;
+
+		private FentavanGClass108 layoutHelper;
+
+		private FentavanGClass53 board;
+
+		private List<MergeCandidate> mergeCandidates;
+
+		private FentavanGClass72 candidatesByY;
+
+		private FentavanGClass72 candidatesByX;
+
+		private MergeCandidate cornerCandidate;
+
+		private FentavanGClass121 sortedBucket;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private SamePart CreatePart(int length, int width)
+		{
+			if (length <= 0 || width <= 0)
+			{
+				return null;
+			}
+			if (int_7 > 0)
+			{
+				if (!method_40(length))
+				{
+					throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7926));
+				}
+				if (totalWidth > width && !method_40(width))
+				{
+					throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7926));
+				}
+			}
+			return new FentavanGClass138(length, width);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private FentavanGClass139 CreateNode(int length, int width, bool horizontal)
+		{
+			if (length <= 0 || width <= 0)
+			{
+				return null;
+			}
+			FentavanGClass139 obj = new FentavanGClass139
+			{
+				bool_0 = horizontal,
+				gclass137_0 = CreatePart(length, width)
+			};
+			return obj;
+		}
+
+		/// <summary>
+		/// Recursively grows child parts so that each part chain fills firstLimit along one axis
+		/// and secondLimit along the other. Missing remainders become new parts. The axis flips
+		/// when stepping into a child, but not along same-length siblings.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillPart(SamePart part, bool horizontal, int firstLimit, int secondLimit)
+		{
+			int firstSize = method_13(part);
+			int secondSize = method_12(part);
+			if (horizontal)
+			{
+				if (firstSize < firstLimit)
+				{
+					if (part.method_3() != null)
+					{
+						FillPart(part.method_3(), !horizontal, firstLimit - firstSize, secondSize);
+					}
+					else
+					{
+						part.method_4(CreatePart(firstLimit - firstSize, secondSize));
+					}
+				}
+				if (part.GetSameLengthPart() != null)
+				{
+					FillPart(part.GetSameLengthPart(), horizontal, firstLimit, method_12(part.GetSameLengthPart()));
+				}
+				return;
+			}
+			if (secondSize < secondLimit)
+			{
+				if (part.method_3() != null)
+				{
+					FillPart(part.method_3(), !horizontal, firstSize, secondLimit - secondSize);
+				}
+				else
+				{
+					part.method_4(CreatePart(firstSize, secondLimit - secondSize));
+				}
+			}
+			if (part.GetSameLengthPart() != null)
+			{
+				FillPart(part.GetSameLengthPart(), horizontal, method_13(part.GetSameLengthPart()), secondLimit);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void FillStrip(FentavanGClass87 strip)
+		{
+			FillPart(strip.gclass139_0.gclass137_0, strip.gclass139_0.bool_0, strip.int_0, strip.int_1);
+		}
+
+		/// <summary>
+		/// Packs length into the high 32 bits and width into the low bits, so (3, 5) becomes 3 *
+		/// 2^32 + 5. Returns false if the pair was already seen, which keeps each free-area size
+		/// from being used more than once per pass.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool TryRegisterSize(int length, int width)
+		{
+			long num = length;
+			num <<= 32;
+			num += width;
+			if (visitedSizes.method_4(num))
+			{
+				return false;
+			}
+			visitedSizes.method_1(num);
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void AddLengthRemainder(FentavanGClass139 node, int offset)
+		{
+			FentavanGClass138 fentavanGClass138 = (FentavanGClass138)node.gclass137_0;
+			// Remainder left on the board after offset and this part, for example int_5 = 2800,
+			// offset = 1000 and length 1500 give 300. Zero, negative and sizes rejected by
+			// method_40 add nothing.
+			int num = int_5 - (offset + fentavanGClass138.method_18());
+			if (num > 0 && method_40(num))
+			{
+				FentavanGClass139 fentavanGClass139 = CreateNode(num, int_6, true);
+				if (node.bool_0)
+				{
+					node.method_1(fentavanGClass139);
+				}
+				else
+				{
+					node.method_3(fentavanGClass139);
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void AddWidthRemainder(FentavanGClass139 node, int offset)
+		{
+			FentavanGClass138 fentavanGClass138 = (FentavanGClass138)node.gclass137_0;
+			int num = int_6 - (offset + fentavanGClass138.method_16());
+			if (num > 0 && method_40(num))
+			{
+				FentavanGClass139 fentavanGClass139 = CreateNode(int_5, num, false);
+				if (node.bool_0)
+				{
+					node.method_3(fentavanGClass139);
+				}
+				else
+				{
+					node.method_1(fentavanGClass139);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Cuts the target chain to match the sizes in the source chain until remaining is used up.
+		/// Extra parts are created as needed, and any leftover is added to the last part, so the
+		/// total always equals the target's starting size.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void AlignPartChain(FentavanGClass138 target, SamePart source, bool byWidth, bool asChild)
+		{
+			FentavanGClass138 current = target;
+			int remaining = byWidth ? target.method_16() : target.method_18();
+			while (source != null && remaining > 0)
+			{
+				if (current == null)
+				{
+					current = new FentavanGClass138(target.method_18(), target.method_16());
+					if (asChild)
+					{
+						target.method_4(current);
+						// Only the first created part is attached as a child; the ones after it
+						// are siblings.
+						asChild = false;
+					}
+					else
+					{
+						target.method_2(current);
+					}
+				}
+				if (byWidth)
+				{
+					int width = method_12(source);
+					if (width < current.method_16())
+					{
+						current.method_17(width);
+					}
+					remaining -= current.method_16();
+				}
+				else
+				{
+					int length = method_13(source);
+					if (length < current.method_18())
+					{
+						current.method_19(length);
+					}
+					remaining -= current.method_18();
+				}
+				target = current;
+				current = (FentavanGClass138)(current.method_3() != null ? current.method_3() : current.GetSameLengthPart());
+				if (asChild)
+				{
+					source = source.method_3();
+				}
+				else
+				{
+					source = source.GetSameLengthPart();
+				}
+			}
+			if (remaining > 0)
+			{
+				if (byWidth)
+				{
+					target.method_17(target.method_16() + remaining);
+				}
+				else
+				{
+					target.method_19(target.method_18() + remaining);
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool CanExtendLength(FentavanGClass87 strip)
+		{
+			if (!strip.bool_0 || strip.method_36())
+			{
+				return false;
+			}
+			if (strip.method_1() == int_5)
+			{
+				return strip.method_41();
+			}
+			return true;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool CanExtendWidth(FentavanGClass87 strip)
+		{
+			if (!strip.bool_1 || strip.method_38())
+			{
+				return false;
+			}
+			if (strip.method_5() != int_6)
+			{
+				return true;
+			}
+			return !strip.method_41();
+		}
+
+		/// <summary>
+		/// Fills the strip, then adds offcut nodes for the free areas past its width and its
+		/// length, and recurses into both child strips. Order matters: widthNode is linked before
+		/// lengthNode, and each takes over the existing link so no chain is lost.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ExtendStrips(FentavanGClass87 strip)
+		{
+			if (strip == null)
+			{
+				return;
+			}
+			FillStrip(strip);
+			FentavanGClass139 widthNode = null;
+			FentavanGClass139 lengthNode = null;
+			int offset;
+			FentavanGClass107 freeArea = layoutHelper.method_37(strip.int_2, strip.method_5(), out offset);
+			if (freeArea != null)
+			{
+				int size = layoutHelper.method_38(freeArea);
+				if (TryRegisterSize(freeArea.int_0, freeArea.int_1))
+				{
+					lengthNode = CreateNode(offset, size, strip.gclass139_0.bool_0);
+					if (lengthNode != null && method_92() && freeArea.int_1 < layoutHelper.method_40())
+					{
+						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Length && freeArea.int_0 + offset == layoutHelper.method_39() && freeArea.int_1 + size == layoutHelper.method_40();
+						if (fillsCorner || CanExtendLength(strip))
+						{
+							AlignPartChain((FentavanGClass138)lengthNode.gclass137_0, strip.gclass139_0.gclass137_0, false, strip.gclass139_0.bool_0);
+							// Once the length side has absorbed the strip's parts, width extension
+							// is turned off for this strip; the mirror applies at the width step
+							// below.
+							strip.bool_1 = false;
+						}
+					}
+				}
+			}
+			freeArea = layoutHelper.method_36(strip.method_1(), strip.int_3, out offset);
+			if (freeArea != null)
+			{
+				int size = layoutHelper.method_38(freeArea);
+				if (TryRegisterSize(freeArea.int_0, freeArea.int_1))
+				{
+					widthNode = CreateNode(size, offset, strip.gclass139_0.bool_0);
+					if (widthNode != null && method_92() && freeArea.int_0 < layoutHelper.method_39())
+					{
+						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Width && freeArea.int_1 + offset == layoutHelper.method_40() && freeArea.int_0 + size == layoutHelper.method_39();
+						if (fillsCorner || CanExtendWidth(strip))
+						{
+							AlignPartChain((FentavanGClass138)widthNode.gclass137_0, strip.gclass139_0.gclass137_0, true, !strip.gclass139_0.bool_0);
+							strip.bool_0 = false;
+						}
+					}
+				}
+			}
+			if (widthNode != null)
+			{
+				if (strip.gclass139_0.bool_0)
+				{
+					if (strip.gclass87_1 != null)
+					{
+						widthNode.method_1(strip.gclass139_0.method_0());
+					}
+					strip.gclass139_0.method_1(widthNode);
+				}
+				else
+				{
+					if (strip.gclass139_0.method_2() != null)
+					{
+						widthNode.method_3(strip.gclass139_0.method_2());
+					}
+					strip.gclass139_0.method_3(widthNode);
+				}
+				if (genum3_0 == FentavanGEnum3.Length && strip.int_3 == 0 && widthNode.method_2() == null && widthNode.method_0() == null)
+				{
+					AddLengthRemainder(widthNode, strip.method_1());
+				}
+			}
+			if (lengthNode != null)
+			{
+				if (strip.gclass139_0.bool_0)
+				{
+					if (strip.gclass139_0.method_2() != null)
+					{
+						lengthNode.method_3(strip.gclass139_0.method_2());
+					}
+					strip.gclass139_0.method_3(lengthNode);
+				}
+				else
+				{
+					if (strip.gclass87_2 != null)
+					{
+						lengthNode.method_1(strip.gclass139_0.method_0());
+					}
+					strip.gclass139_0.method_1(lengthNode);
+				}
+				if (genum3_0 == FentavanGEnum3.Width && strip.int_2 == 0 && lengthNode.method_2() == null && lengthNode.method_0() == null)
+				{
+					AddWidthRemainder(lengthNode, strip.method_5());
+				}
+			}
+			ExtendStrips(strip.gclass87_1);
+			ExtendStrips(strip.gclass87_2);
+		}
+
+		/// <summary>
+		/// Removes every waste part (method_0 true) whose successor is also waste by linking past
+		/// it, then recurses. Only one level is skipped per call, so waste runs longer than that
+		/// are left in place.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void RemoveWasteParts(SamePart part)
+		{
+			if (part == null)
+			{
+				return;
+			}
+			if (part.GetSameLengthPart() != null && part.GetSameLengthPart().method_0())
+			{
+				part.method_2(part.GetSameLengthPart().GetSameLengthPart() != null ? part.GetSameLengthPart().GetSameLengthPart() : part.GetSameLengthPart().method_3());
+			}
+			if (part.method_3() != null && part.method_3().method_0())
+			{
+				part.method_4(part.method_3().GetSameLengthPart() != null ? part.method_3().GetSameLengthPart() : part.method_3().method_3());
+			}
+			RemoveWasteParts(part.method_3());
+			RemoveWasteParts(part.GetSameLengthPart());
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void RemoveWasteNodes(FentavanGClass139 node)
+		{
+			if (node == null)
+			{
+				return;
+			}
+			RemoveWasteParts(node.gclass137_0);
+			if (node.method_2() != null && node.method_2().gclass137_0.method_0())
+			{
+				node.method_3(node.method_2().method_0() != null ? node.method_2().method_0() : node.method_2().method_2());
+			}
+			if (node.method_0() != null && node.method_0().gclass137_0.method_0())
+			{
+				node.method_1(node.method_0().method_0() != null ? node.method_0().method_0() : node.method_0().method_2());
+			}
+			RemoveWasteNodes(node.method_2());
+			RemoveWasteNodes(node.method_0());
+		}
+
+		/// <summary>
+		/// A node counts as waste when its own part is waste and every existing link also leads to
+		/// a waste part.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool IsWasteNode(FentavanGClass139 node)
+		{
+			if (node == null || !node.gclass137_0.method_0())
+			{
+				return false;
+			}
+			if (node.method_0() != null && !node.method_0().gclass137_0.method_0())
+			{
+				return false;
+			}
+			if (node.method_2() == null)
+			{
+				return true;
+			}
+			return node.method_2().gclass137_0.method_0();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CollectCandidates(FentavanGClass87 strip)
+		{
+			if (strip == null)
+			{
+				return;
+			}
+			FentavanGClass139 node = strip.gclass139_0;
+			if (IsWasteNode(node.method_2()))
+			{
+				MergeCandidate candidate = new MergeCandidate(strip, node, node.method_2().gclass137_0 as FentavanGClass138, true);
+				if (node.bool_0)
+				{
+					candidate.PositionY = strip.method_5();
+					candidate.PositionX = strip.int_2;
+				}
+				else
+				{
+					candidate.PositionY = strip.int_3;
+					candidate.PositionX = strip.method_1();
+				}
+				mergeCandidates.Add(candidate);
+				candidatesByY.method_0(candidate.PositionY, mergeCandidates.Count - 1);
+				candidatesByX.method_0(candidate.PositionX, mergeCandidates.Count - 1);
+				// The candidate ending exactly at (int_5, int_6) is kept for MergeWithNeighbour.
+				// If several reach that corner, the last one found is kept.
+				if (candidate.EndY() == int_6 && candidate.EndX() == int_5)
+				{
+					cornerCandidate = candidate;
+				}
+			}
+			if (IsWasteNode(node.method_0()))
+			{
+				MergeCandidate candidate2 = new MergeCandidate(strip, node, node.method_0().gclass137_0 as FentavanGClass138, false);
+				if (node.bool_0)
+				{
+					candidate2.PositionY = strip.int_3;
+					candidate2.PositionX = strip.method_1();
+				}
+				else
+				{
+					candidate2.PositionY = strip.method_5();
+					candidate2.PositionX = strip.int_2;
+				}
+				mergeCandidates.Add(candidate2);
+				candidatesByY.method_0(candidate2.PositionY, mergeCandidates.Count - 1);
+				candidatesByX.method_0(candidate2.PositionX, mergeCandidates.Count - 1);
+				if (candidate2.EndY() == int_6 && candidate2.EndX() == int_5)
+				{
+					cornerCandidate = candidate2;
+				}
+			}
+			CollectCandidates(strip.gclass87_1);
+			CollectCandidates(strip.gclass87_2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private int CompareCandidates(int first, int second)
+		{
+			MergeCandidate candidate = mergeCandidates[sortedBucket.method_33(first)];
+			MergeCandidate candidate2 = mergeCandidates[sortedBucket.method_33(second)];
+			int result = Math.Sign(candidate.PositionY - candidate2.PositionY);
+			if (result != 0)
+			{
+				return result;
+			}
+			return Math.Sign(candidate.PositionX - candidate2.PositionX);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void SortBuckets(FentavanGClass72 buckets)
+		{
+			for (int num = buckets.method_20(); !FentavanGClass70<int>.smethod_2(num); num = buckets.method_14(num + 1))
+			{
+				sortedBucket = buckets.method_16(num);
+				sortedBucket.method_15(new FentavanGDelegate3(CompareCandidates));
+			}
+		}
+
+		/// <summary>
+		/// Walks one sorted bucket and folds each run of mergeable neighbours into its first
+		/// candidate. Merged entries are set to null in mergeCandidates, so indexes in other
+		/// buckets stay valid and skip them. A null entry inside a run does not break the run.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void MergeBucket(FentavanGClass121 bucket)
+		{
+			int position = 0;
+			while (position < bucket.method_27())
+			{
+				int index = bucket.method_33(position);
+				MergeCandidate candidate = mergeCandidates[index];
+				if (candidate != null)
+				{
+					position++;
+					bool merged = false;
+					while (position < bucket.method_27())
+					{
+						int otherIndex = bucket.method_33(position);
+						MergeCandidate other = mergeCandidates[otherIndex];
+						if (other != null && !candidate.TryMerge(board, other))
+						{
+							break;
+						}
+						mergeCandidates[otherIndex] = null;
+						position++;
+						merged = true;
+					}
+					if (merged)
+					{
+						mergeCandidates[index] = null;
+					}
+				}
+				position++;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void MergeBuckets(FentavanGClass72 buckets)
+		{
+			for (int num = buckets.method_20(); !FentavanGClass70<int>.smethod_2(num); num = buckets.method_14(num + 1))
+			{
+				FentavanGClass121 fentavanGClass = buckets.method_16(num);
+				if (fentavanGClass.method_27() > 1)
+				{
+					MergeBucket(fentavanGClass);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Buckets are sorted by (Y, X) before merging, so that TryMerge sees neighbours in order.
+		/// Y buckets are merged before X buckets, so a part merged along a row is then offered for
+		/// merging along a column.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void MergeStrips(FentavanGClass87 strip, bool lastPass)
+		{
+			mergeCandidates.Clear();
+			candidatesByY.method_5();
+			candidatesByX.method_5();
+			cornerCandidate = null;
+			CollectCandidates(strip);
+			// method_77 is called here only for its side effects on board; the result is not used.
+			board.method_77(strip, int_5, int_6, lastPass);
+			if (lastPass && cornerCandidate != null)
+			{
+				cornerCandidate.MergeWithNeighbour(board);
+			}
+			SortBuckets(candidatesByY);
+			SortBuckets(candidatesByX);
+			MergeBuckets(candidatesByY);
+			MergeBuckets(candidatesByX);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool IsComplete(FentavanGClass87 strip, bool lastPass)
+		{
+			return string.IsNullOrEmpty(board.method_77(strip, int_5, int_6, lastPass));
+		}
+
+		/// <summary>
+		/// Up to two rounds of merging, clearing waste and extending again. Each round stops early
+		/// once method_77 returns an empty result. Only the second round passes lastPass = true.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void Optimize(FentavanGClass87 strip)
+		{
+			MergeStrips(strip, false);
+			if (IsComplete(strip, false))
+			{
+				return;
+			}
+			RemoveWasteNodes(strip.gclass139_0);
+			visitedSizes.method_5();
+			ExtendStrips(strip);
+			MergeStrips(strip, true);
+			if (IsComplete(strip, true))
+			{
+				return;
+			}
+			RemoveWasteNodes(strip.gclass139_0);
+			visitedSizes.method_5();
+			ExtendStrips(strip);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool ResetAndCheck(FentavanGClass87 strip)
+		{
+			mergeCandidates.Clear();
+			candidatesByY.method_5();
+			candidatesByX.method_5();
+			cornerCandidate = null;
+			CollectCandidates(strip);
+			return string.IsNullOrEmpty(board.method_77(strip, int_5, int_6, false));
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool CheckArea(FentavanGClass139 node)
+		{
+			return FentavanMathHelper.CheckDouble((double)totalLength * (double)totalWidth - method_9(node, true));
+		}
+
+		/// <summary>
+		/// Walks source and target in step, replacing target links with copies of source waste
+		/// parts. Both trees must have the same shape, or a null target would be reached.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CopyWaste(SamePart source, SamePart target)
+		{
+			if (source.method_3() != null)
+			{
+				if (source.method_3().method_0())
+				{
+					target.method_4(source.method_3().vmethod_3());
+				}
+				else
+				{
+					CopyWaste(source.method_3(), target.method_3());
+				}
+			}
+			if (source.GetSameLengthPart() != null)
+			{
+				if (source.GetSameLengthPart().method_0())
+				{
+					target.method_2(source.GetSameLengthPart().vmethod_3());
+				}
+				else
+				{
+					CopyWaste(source.GetSameLengthPart(), target.GetSameLengthPart());
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CopyNode(FentavanGClass139 source, FentavanGClass139 target)
+		{
+			target.int_1 = source.int_1;
+			target.int_0 = source.int_0;
+			CopyWaste(source.gclass137_0, target.gclass137_0);
+			if (source.method_2() != null)
+			{
+				if (source.method_2().gclass137_0.method_0())
+				{
+					// The copied waste node takes over the target's existing link on the same side
+					// as the source, so the target's subtree is kept below it. The recursion then
+					// runs on the target's original link.
+					FentavanGClass139 copy = source.method_2().method_10(true);
+					if (source.method_2().method_0() != null)
+					{
+						copy.method_1(target.method_2());
+					}
+					else
+					{
+						copy.method_3(target.method_2());
+					}
+					target.method_3(copy);
+				}
+				CopyNode(source.method_2(), target.method_2());
+			}
+			if (source.method_0() != null)
+			{
+				if (source.method_0().gclass137_0.method_0())
+				{
+					FentavanGClass139 copy2 = source.method_0().method_10(true);
+					if (source.method_0().method_0() != null)
+					{
+						copy2.method_1(target.method_0());
+					}
+					else
+					{
+						copy2.method_3(target.method_0());
+					}
+					target.method_1(copy2);
+				}
+				CopyNode(source.method_0(), target.method_0());
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CopyStripOffsets(FentavanGClass87 strip)
+		{
+			if (strip == null)
+			{
+				return;
+			}
+			strip.gclass139_0.int_1 = strip.int_2;
+			strip.gclass139_0.int_0 = strip.int_3;
+			CopyStripOffsets(strip.gclass87_1);
+			CopyStripOffsets(strip.gclass87_2);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void MarkFullParts(SamePart part, int length, int width)
+		{
+			if (part == null)
+			{
+				return;
+			}
+			if (part.method_0())
+			{
+				FentavanGClass138 obj = (FentavanGClass138)part;
+				obj.bool_0 = obj.method_18() == length || obj.method_16() == width;
+			}
+			MarkFullParts(part.GetSameLengthPart(), length, width);
+			MarkFullParts(part.method_3(), length, width);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void MarkFullNodes(FentavanGClass139 node, int length, int width)
+		{
+			if (node == null)
+			{
+				return;
+			}
+			MarkFullParts(node.gclass137_0, length, width);
+			MarkFullNodes(node.method_2(), length, width);
+			MarkFullNodes(node.method_0(), length, width);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override bool vmethod_2(FentavanGClass140 gclass140_0, int int_12, int int_13, int int_14, int int_15, bool bool_8)
+		{
+			// Lays out the board at index int_12, checks it, then copies its offcut layout onto
+			// the next int_13 - 1 boards. Returns false when the final consistency check reports a
+			// problem; throws when the covered area does not match int_14 * int_15.
+			FentavanGClass139 root = gclass140_0.method_15(int_12);
+			totalLength = int_14;
+			totalWidth = int_15;
+			// Size registrations from an earlier board must not suppress offcuts on this one, so
+			// the set is cleared before any extension.
+			visitedSizes.method_5();
+			FentavanGClass87 strip = gclass91_0.method_14(root, false, int_14, int_15, int_7);
+			layoutHelper.bool_3 = method_92();
+			// With bool_8 false and both bool_4 and bool_3 set, the helper runs with
+			// FentavanGEnum3.None instead of this instance's mode.
+			if (!bool_8 && bool_4 && bool_3)
+			{
+				layoutHelper.genum3_0 = FentavanGEnum3.None;
+			}
+			else
+			{
+				layoutHelper.genum3_0 = genum3_0;
+			}
+			layoutHelper.method_35(strip, int_14, int_15, int_7);
+			ExtendStrips(strip);
+			// The merge-and-retry pass runs only when method_92() and bool_7 are both false;
+			// otherwise the plan from the first extension is checked as it stands.
+			if (!method_92() && !bool_7)
+			{
+				Optimize(strip);
+			}
+			// Rebuilds the candidate lists before checking, because Optimize may have nulled
+			// entries or changed parts since they were collected.
+			if (!ResetAndCheck(strip))
+			{
+				return false;
+			}
+			// Compared as doubles so a large board such as 100000 x 100000 does not overflow int
+			// before the subtraction.
+			if (!CheckArea(root))
+			{
+				throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8124));
+			}
+			// Offsets must be stored on the nodes before CopyNode runs, since CopyNode copies
+			// int_0 and int_1 from the source nodes.
+			CopyStripOffsets(strip);
+			FentavanGEnum3 mode = genum3_0;
+			// In Length mode a length of 0 never matches, so only pieces as wide as int_15 are
+			// marked; Width mode is the mirror case.
+			if (mode == FentavanGEnum3.Length)
+			{
+				MarkFullNodes(root, 0, int_15);
+			}
+			else if (mode == FentavanGEnum3.Width)
+			{
+				MarkFullNodes(root, int_14, 0);
+			}
+			// Starts at 1 because the board at int_12 is the one just laid out.
+			for (int i = 1; i < int_13; i++)
+			{
+				CopyNode(root, gclass140_0.method_15(int_12 + i));
+			}
+			return true;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Fentavan.DataCutting
+{
+	/// <summary>
+	/// Entry whose configuration items are created as FentavanPriorityPartXmlConfig.
+	/// </summary>
+	[ComVisible(false)]
+	public sealed class FentavanGClass63 : FentavanXmlConfigEntity
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override FentavanPartXmlConfig vmethod_4()
+		{
+			return new FentavanPriorityPartXmlConfig();
+		}
+	}
+}

@@ -1,0 +1,281 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Fentavan.DataCutting;
+
+[DefaultMember("Item")]
+[ComVisible(false)]
+public abstract class FentavanGClass7 : FentavanGClass6
+{
+    private int elapsedMilliseconds;
+
+    private long startTicks;
+
+    private int timeLimitMilliseconds;
+
+    private int lookBack;
+
+    protected bool bool_0;
+
+    public FentavanGClass84 gclass84_0;
+
+    protected abstract void vmethod_0();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected bool method_3()
+    {
+        // Ticks are 100 ns units, so dividing by 10000 gives milliseconds. The check is strict, so
+        // a run exactly at the limit has not yet timed out.
+        return (DateTime.Now.Ticks - startTicks) / 10000 > timeLimitMilliseconds;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void CollectAffected(FentavanGClass121 added, FentavanGClass121 positions, FentavanGClass84 reduced)
+    {
+        FentavanGClass121 candidates = new FentavanGClass121();
+        int level = gclass84_0.method_93().method_12(lookBack - 1);
+        while (!FentavanGClass70<int>.smethod_2(level) && level > 0)
+        {
+            candidates.method_9(gclass84_0.method_93().method_16(level));
+            for (int i = 0; i < candidates.method_27(); i++)
+            {
+                // Stops collecting as soon as method_0 reports true, leaving the lists partly
+                // filled.
+                if (method_0())
+                {
+                    return;
+                }
+
+                int item = candidates.method_33(i);
+                added.method_30(item);
+                for (int position = 0; position < gclass84_0.method_92(); position++)
+                {
+                    if (gclass84_0.method_91(position) == item)
+                    {
+                        gclass84_0.method_21(position, item);
+                        reduced.method_37(gclass84_0.method_77().method_33(position));
+                        positions.method_30(position);
+                    }
+                }
+            }
+
+            level = gclass84_0.method_93().method_12(level - 1);
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void MergeResults(FentavanGClass121 added, FentavanGClass121 positions, FentavanGClass84 reduced)
+    {
+        // Starts at the count already collected, so only entries the reduced solve added beyond
+        // the copied ones are mapped back.
+        for (int i = added.method_27(); i < reduced.method_78(); i++)
+        {
+            added.method_30(gclass84_0.method_30(reduced.method_81().method_33(i)));
+        }
+
+        for (int i = 0; i < reduced.method_92(); i++)
+        {
+            int position = positions.method_33(i);
+            int item = reduced.method_91(i);
+            // Translates the reduced plan's item index into the full plan's index through the
+            // added list.
+            item = added.method_33(item);
+            gclass84_0.method_17(position, item, false);
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Refine()
+    {
+        // FentavanGClass85 plans are never refined.
+        if (gclass84_0 is FentavanGClass85)
+        {
+            return;
+        }
+
+        FentavanGClass121 added = new FentavanGClass121();
+        FentavanGClass121 positions = new FentavanGClass121();
+        // The reduced plan's size is method_79 shortened by lookBack, e.g. 100 with a lookBack of
+        // 10 gives 90.
+        FentavanGClass84 reduced = new FentavanGClass84(gclass84_0.method_79() - lookBack);
+        CollectAffected(added, positions, reduced);
+        // With zero or one affected position a re-solve cannot change the layout, so it is
+        // skipped.
+        if (positions.method_27() <= 1)
+        {
+            return;
+        }
+
+        FentavanGClass84 original = gclass84_0;
+        try
+        {
+            reduced.method_26();
+            gclass84_0 = reduced;
+            vmethod_0();
+            // On abort, the finally restores the original plan and the merge is skipped, keeping
+            // the first solve's result.
+            if (method_0())
+            {
+                return;
+            }
+
+            gclass84_0.method_39();
+            reduced.method_27();
+        }
+        finally
+        {
+            // Restored in finally so an abort or exception inside vmethod_0 never leaves the
+            // reduced plan installed in place of the full one.
+            gclass84_0 = original;
+        }
+
+        MergeResults(added, positions, reduced);
+        gclass84_0.method_100(lookBack);
+        gclass84_0.method_39();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private bool HasValidSpacing()
+    {
+        for (int i = 0; i < gclass84_0.method_77().method_27(); i++)
+        {
+            int distance = gclass84_0.method_79() - gclass84_0.method_77().method_33(i);
+            // A distance of 0 is allowed; any other distance below lookBack breaks the spacing.
+            if (distance != 0 && distance < lookBack)
+            {
+                return false;
+            }
+        }
+
+        return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_8()
+    {
+        elapsedMilliseconds = 0;
+        startTicks = DateTime.Now.Ticks;
+        lookBack = gclass84_0.method_99();
+        // Zeroed so the first solve runs without the look-back setting; Refine and the finally
+        // block restore it.
+        gclass84_0.method_100(0);
+        try
+        {
+            // With a single position the solver is skipped and that position is filled directly,
+            // so elapsedMilliseconds stays 0.
+            if (gclass84_0.method_92() == 1)
+            {
+                gclass84_0.method_16(0, gclass84_0.method_30(gclass84_0.method_79()));
+                return;
+            }
+
+            vmethod_0();
+            if (method_0())
+            {
+                return;
+            }
+
+            gclass84_0.method_39();
+            if (lookBack > 0)
+            {
+                Refine();
+            }
+
+            // startTicks is reused to hold the elapsed ticks, so method_3 must not be called after
+            // this point in the same run.
+            startTicks = DateTime.Now.Ticks - startTicks;
+            elapsedMilliseconds = (int)(startTicks / 10000);
+        }
+        finally
+        {
+            // Runs even on early return or exception, so the lookBack value read on entry is
+            // always put back after being zeroed for the main solve.
+            gclass84_0.method_100(lookBack);
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_9()
+    {
+        int maximum = 0;
+        for (int i = 0; i < gclass84_0.method_81().method_27(); i++)
+        {
+            maximum = System.Math.Max(maximum, gclass84_0.method_81().method_33(i));
+        }
+
+        for (int position = 0; position < gclass84_0.method_92(); position++)
+        {
+            int item = gclass84_0.method_89().method_33(position);
+            // An unassigned position (-1) is only accepted when lookBack is positive and its value
+            // lies within lookBack of the maximum.
+            if (item == -1)
+            {
+                if (lookBack <= 0)
+                {
+                    return false;
+                }
+
+                if (gclass84_0.method_77().method_33(position) <= maximum - lookBack)
+                {
+                    return false;
+                }
+            }
+            else if (gclass84_0.method_80().method_33(item) > gclass84_0.method_81().method_33(item))
+            {
+                return false;
+            }
+        }
+
+        return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_10()
+    {
+        return gclass84_0.method_78();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_11(int index)
+    {
+        return gclass84_0.method_89().method_33(index);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_12()
+    {
+        return gclass84_0.method_92();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_13()
+    {
+        return elapsedMilliseconds;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_14()
+    {
+        return timeLimitMilliseconds;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_15(int value)
+    {
+        timeLimitMilliseconds = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool AlwaysTrue()
+    {
+        return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool AlwaysFalse()
+    {
+        return false;
+    }
+}

@@ -1,0 +1,104 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Fentavan.DataCutting;
+
+/// <summary>
+/// Four parallel series of doubles that grow together, one value per series on each add, so a
+/// shared index refers to one entry in all four.
+/// </summary>
+[ComVisible(false)]
+public sealed class FentavanGClass90
+{
+	private FentavanGClass123 firstValues;
+
+	private FentavanGClass123 secondValues;
+
+	private FentavanGClass123 thirdValues;
+
+	private FentavanGClass123 fourthValues;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_0()
+	{
+		firstValues.method_13();
+		secondValues.method_13();
+		thirdValues.method_13();
+		fourthValues.method_13();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_1(double double_0, double double_1, double double_2, double double_3)
+	{
+		firstValues.method_29(double_0);
+		secondValues.method_29(double_1);
+		thirdValues.method_29(double_2);
+		fourthValues.method_29(double_3);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_2(double double_0, double double_1)
+	{
+		// Fills the third and fourth series with zero so all four keep the same length.
+		firstValues.method_29(double_0);
+		secondValues.method_29(double_1);
+		thirdValues.method_29(0.0);
+		fourthValues.method_29(0.0);
+	}
+
+	/// <summary>
+	/// The count comes from the first series alone and relies on all four being the same length.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_3()
+	{
+		return firstValues.method_27();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_4(int int_0, out double double_0, out double double_1, out double double_2, out double double_3)
+	{
+        // Outputs are set to zero before the range check, so they hold zeros whenever false is
+        // returned.
+        double_0 = 0.0;
+        double_1 = 0.0;
+        double_2 = 0.0;
+        double_3 = 0.0;
+        // Only the upper bound is checked; a negative index is passed on unchanged.
+        if (int_0 >= method_3())
+        {
+            return false;
+        }
+        double_0 = firstValues.method_32(int_0);
+        double_1 = secondValues.method_32(int_0);
+        double_2 = thirdValues.method_32(int_0);
+        double_3 = fourthValues.method_32(int_0);
+        return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_5(int int_0, out double double_0, out double double_1)
+	{
+        double_0 = 0.0;
+        double_1 = 0.0;
+        if (int_0 >= method_3())
+        {
+            return false;
+        }
+        double_0 = firstValues.method_32(int_0);
+        double_1 = secondValues.method_32(int_0);
+        return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	internal static bool l9ZqO23JGKWlDb2OVdR()
+	{
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	internal static bool GNBavC3Q0w9I8KGXytH()
+	{
+		return false;
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Fentavan.DataCutting.Hardware.Base
+{
+	[ComVisible(false)]
+	public abstract class FentavanGClass20 : FentavanGClass6
+	{
+		private int elapsedMilliseconds;
+
+		private long elapsedTicks;
+
+		protected int int_1;
+
+		public FentavanGClass85 gclass85_0;
+
+		protected abstract void vmethod_0();
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void UpdateProcessorCount()
+		{
+			// Read on every run so the batch size follows the current processor count.
+			int_1 = Environment.ProcessorCount;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void method_4()
+		{
+			UpdateProcessorCount();
+			elapsedMilliseconds = 0;
+			// Wall-clock time via DateTime.Now, so clock changes during a run skew the result.
+			elapsedTicks = DateTime.Now.Ticks;
+			vmethod_0();
+			elapsedTicks = DateTime.Now.Ticks - elapsedTicks;
+			// A tick is 100 ns, so 10000 ticks make one millisecond; 25000 ticks give 2.
+			elapsedMilliseconds = (int)(elapsedTicks / 10000);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int method_5()
+		{
+			return elapsedMilliseconds;
+		}
+	}
+}

@@ -1,0 +1,483 @@
+using HKjoW4krm6ArEvFAZLA;
+using System;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace Fentavan.DataCutting.Internal
+{
+    [ComVisible(false)]
+    public class FentavanGClass149 : FentavanGClass147
+    {
+        private string fontName;
+        private int fontSize;
+        private int idFontSize;
+        private bool showHeight;
+        private bool showWidth;
+        private bool showPartId;
+        private bool showIndex;
+        private FentavanGClass116 verticalFont;
+        private FentavanGClass116 textFont;
+        private FentavanGClass116 idFont;
+        private FentavanGClass104 textMeasurer;
+        private FentavanGClass104 idMeasurer;
+        private int idTextHeight;
+        private int textHeight;
+        private int verticalTextHeight;
+        private int partIdHeight;
+        private int partIdWidth;
+        private int widthTextHeight;
+        private int widthTextWidth;
+        private int heightTextLength;
+        private int heightTextWidth;
+        private string partId;
+
+        private int currentIndex;
+        private int indexCount;
+        private Color fillColor;
+        private Color lineColor;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [SecuritySafeCritical]
+        private void CreateFonts(IntPtr hdc)
+        {
+            // Each font is created once and kept. It is only rebuilt if its field is set back to
+            // null, so later changes to the font name or sizes have no effect until then.
+            if (this.verticalFont == null)
+            {
+                // Only this font gets 900 where the others pass 0. Its measured height is later
+                // used as the thickness of the vertical height text.
+                this.verticalFont = new FentavanGClass116(hdc, this.method_36(), (float) this.method_38(), 900);
+                IntPtr oldFont = FentavanGClass142.SelectObject(hdc, this.verticalFont.method_1());
+                this.verticalTextHeight = FentavanGClass82.smethod_2(hdc,
+                    ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x6c4));
+                FentavanGClass142.SelectObject(hdc, oldFont);
+            }
+            if (this.textFont == null)
+            {
+                this.textFont = new FentavanGClass116(hdc, this.method_36(), (float) this.method_38(), 0);
+                IntPtr oldFont = FentavanGClass142.SelectObject(hdc, this.textFont.method_1());
+                this.textHeight = FentavanGClass82.smethod_2(hdc,
+                    ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x174c));
+                FentavanGClass142.SelectObject(hdc, oldFont);
+                // The measurers are bound to the font that is also used for drawing, so measured
+                // widths match the drawn text.
+                this.textMeasurer.method_2(hdc, this.textFont.method_1());
+            }
+            if (this.idFont == null)
+            {
+                this.idFont = new FentavanGClass116(hdc, this.method_36(), (float) this.method_40(), 0, true, false, false,
+                    false);
+                IntPtr oldFont = FentavanGClass142.SelectObject(hdc, this.idFont.method_1());
+                this.idTextHeight = FentavanGClass82.smethod_2(hdc,
+                    ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x174c));
+                FentavanGClass142.SelectObject(hdc, oldFont);
+                this.idMeasurer.method_2(hdc, this.idFont.method_1());
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override string vmethod_0()
+        {
+            return ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x1754);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void vmethod_10(IntPtr intptr_0)
+        {
+            this.CreateFonts(intptr_0);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [SecuritySafeCritical]
+        private void DrawPartId(IntPtr hdc, FentavanGClass142.GStruct7 area)
+        {
+            if (this.showPartId)
+            {
+                // The ID needs room beside the height text and below the width text. When it does
+                // not fit, its sizes are zeroed and nothing is drawn.
+                if ((area.method_1() < (this.partIdWidth + this.heightTextWidth)) |
+                    (area.method_0() < (this.partIdHeight + this.widthTextHeight)))
+                {
+                    this.partIdHeight = 0;
+                    this.partIdWidth = 0;
+                    return;
+                }
+                IntPtr ptr = FentavanGClass142.SelectObject(hdc, this.idFont.method_1());
+                // The ID is centred in the area left after removing heightTextWidth on the left
+                // and widthTextHeight at the top. The vertical start is shifted by half of
+                // widthTextHeight.
+                FentavanGClass82.ExtTextOut(hdc,
+                    area.int_0 + this.heightTextWidth + ((area.method_1() - this.partIdWidth) - this.heightTextWidth)/2,
+                    (area.int_1 + (this.widthTextHeight/2)) + ((area.method_0() - this.partIdHeight) - this.widthTextHeight)/2, 0,
+                    IntPtr.Zero, this.partId, this.partId.Length, IntPtr.Zero);
+                FentavanGClass142.SelectObject(hdc, ptr);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [SecuritySafeCritical]
+        private void DrawWidthText(IntPtr hdc, string text, FentavanGClass142.GStruct7 area)
+        {
+            if (!this.showWidth)
+            {
+                return;
+            }
+            this.widthTextWidth = this.textMeasurer.method_3(text);
+            this.widthTextHeight = this.textHeight;
+            // The width text needs a horizontal margin of one text height on each side and three
+            // text heights of vertical room. For example, with textHeight 12 and a text 40 px
+            // wide, the area must be at least 64 wide and 36 tall. When it does not fit, both
+            // sizes are zeroed so the ID layout reserves no space for it.
+            if ((area.method_1() < (this.widthTextWidth + (this.widthTextHeight*2))) |
+                (area.method_0() < (this.widthTextHeight*3)))
+            {
+                this.widthTextHeight = 0;
+                this.widthTextWidth = 0;
+            }
+            else
+            {
+                IntPtr ptr = FentavanGClass142.SelectObject(hdc, this.textFont.method_1());
+                FentavanGClass82.ExtTextOut(hdc, area.int_0 + ((area.method_1() - this.widthTextWidth)/2), area.int_1, 0, IntPtr.Zero, text,
+                    text.Length, IntPtr.Zero);
+                FentavanGClass142.SelectObject(hdc, ptr);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [SecuritySafeCritical]
+        private void DrawPartialSizeText(IntPtr hdc, string text, FentavanGClass142.GStruct7 area, bool alignRight)
+        {
+            if (!this.showWidth)
+            {
+                return;
+            }
+            // A strip shorter than one text line gets no partial text.
+            if (area.method_0() < this.textHeight)
+            {
+                return;
+            }
+            // Right alignment places the text so that it ends at the strip's right edge.
+            int num2 = alignRight ? (area.int_2 - this.textMeasurer.method_3(text)) : area.int_0;
+            IntPtr ptr = FentavanGClass142.SelectObject(hdc, this.textFont.method_1());
+            FentavanGClass82.ExtTextOut(hdc, num2, area.int_1, 0, IntPtr.Zero, text, text.Length, IntPtr.Zero);
+            FentavanGClass142.SelectObject(hdc, ptr);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [SecuritySafeCritical]
+        private void DrawHeightText(IntPtr hdc, string text, FentavanGClass142.GStruct7 area)
+        {
+            if (!this.showHeight)
+            {
+                return;
+            }
+            this.heightTextLength = this.textMeasurer.method_3(text);
+            this.heightTextWidth = this.verticalTextHeight;
+            // The vertical text's font height is its horizontal thickness and its measured length
+            // runs vertically. The area must hold two thicknesses plus the ID width across, and
+            // the length plus two thicknesses down. On failure both sizes are zeroed for the ID
+            // layout.
+            if ((area.method_1() < ((this.heightTextWidth*2) + this.partIdWidth)) |
+                (area.method_0() < (this.heightTextLength + (this.heightTextWidth*2))))
+            {
+                this.heightTextLength = 0;
+                this.heightTextWidth = 0;
+                return;
+            }
+            IntPtr ptr2 = FentavanGClass142.SelectObject(hdc, this.verticalFont.method_1());
+            // Vertical text grows upward from its start point, so the start is the lower end. For
+            // example, with area height 100 and length 40, y = top + 70, and the text spans top+30
+            // to top+70, centred.
+            FentavanGClass82.ExtTextOut(hdc, area.int_0, area.int_1 + ((area.method_0() + this.heightTextLength)/2), 0,
+                IntPtr.Zero, text, text.Length, IntPtr.Zero);
+            FentavanGClass142.SelectObject(hdc, ptr2);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void UpdatePartStates()
+        {
+            // Marks every part whose method_36 differs from the current plan number by passing
+            // true to method_25. The part matching the current plan gets false.
+            foreach (FentavanGClass102 part in this.dictionary_0.Values)
+            {
+                part.method_25(!(part.method_36() == this.method_28()));
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [SecuritySafeCritical]
+        private void DrawIndexBadge(IntPtr hdc)
+        {
+            // The badge appears only with more than one plan. It also needs idFont, which exists
+            // only after CreateFonts has run.
+            if ((this.showIndex && (this.idFont != null)) && (this.method_30() > 1))
+            {
+                // The badge fills the corner margin from (1,1) to the plot area's left and top
+                // edges.
+                FentavanGClass142.GStruct7 gStruct = new FentavanGClass142.GStruct7(1, 1,
+                    this.method_8().method_12().Left, this.method_8().method_12().Top);
+                IntPtr ptr = FentavanGClass142.CreateSolidBrush(
+                    FentavanGClass142.smethod_3(Color.LightGoldenrodYellow));
+                ptr = FentavanGClass142.SelectObject(hdc, ptr);
+                IntPtr ptr3 = FentavanGClass142.CreatePen(0, 1, FentavanGClass142.smethod_3(Color.Navy));
+                ptr3 = FentavanGClass142.SelectObject(hdc, ptr3);
+                FentavanGClass142.smethod_0(hdc, gStruct);
+                FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(hdc, ptr3));
+                FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(hdc, ptr));
+                IntPtr obj = FentavanGClass142.SelectObject(hdc, this.textFont.method_1());
+                // The badge shows the plan number counting from 1, while currentIndex counts from
+                // 0.
+                int index = this.method_28() + 1;
+                string s = index.ToString();
+                int length = this.textMeasurer.method_3(s);
+                FentavanGClass142.SetBkMode(hdc, FentavanGClass142.GEnum7.TRANSPARENT);
+                FentavanGClass142.SetTextColor(hdc, FentavanGClass142.smethod_3(Color.Navy));
+                // The number is centred across the badge width, 2 px from the top.
+                FentavanGClass82.ExtTextOut(hdc, (gStruct.int_2 - length)/2, 2, 0, IntPtr.Zero, s, s.Length, IntPtr.Zero);
+                FentavanGClass142.SelectObject(hdc, obj);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [SecuritySafeCritical]
+        public override void vmethod_9(FentavanPart gclass100_0, IntPtr intptr_0, int int_14, int int_15, int int_16,
+            int int_17)
+        {
+            // Builds the part's screen box in device pixels. Plan coordinates are shifted by the
+            // plot area's top-left corner and by the scroll offsets int_14/int_15. The right and
+            // bottom edges get +1 so the box covers the last pixel of the part.
+            Rectangle rectangle = this.method_8().method_12();
+            int rectangleLeft = rectangle.X;
+            rectangle = this.method_8().method_12();
+            int rectangleTop = rectangle.Y;
+            FentavanGClass142.GStruct7 gStruct = new FentavanGClass142.GStruct7(
+                (rectangleLeft + gclass100_0.GetPartStruct().PartX) - int_14,
+                (rectangleTop + gclass100_0.GetPartStruct().PartY) - int_15,
+                ((rectangleLeft + gclass100_0.GetPartStruct().method_0()) - int_14) + 1,
+                ((rectangleTop + gclass100_0.GetPartStruct().method_1()) - int_15) + 1);
+            // From here on, int_16/int_17 are the right and bottom limits in the same device
+            // space. The +1 matches the +1 on the box's right and bottom edges.
+            int_16 += rectangleLeft + 1;
+            int_17 += rectangleTop + 1;
+            // Clips the box to the plot area. Only the label box is clipped; the outline below is
+            // drawn from the part's own point array, so a part that is partly off-screen still
+            // gets its labels placed inside the visible piece.
+            if (gStruct.int_0 < rectangleLeft)
+            {
+                gStruct.int_0 = rectangleLeft;
+            }
+            if (gStruct.int_1 < rectangleTop)
+            {
+                gStruct.int_1 = rectangleTop;
+            }
+            if (gStruct.int_2 > int_16)
+            {
+                gStruct.int_2 = int_16;
+            }
+            if (gStruct.int_3 > int_17)
+            {
+                gStruct.int_3 = int_17;
+            }
+            // The brush and pen are selected in and the previous objects are kept. Each
+            // DeleteObject(SelectObject(old)) restores the DC first and then deletes the object it
+            // created. Deleting while the object is still selected would leave the DC holding a
+            // dead handle.
+            IntPtr ptr = FentavanGClass142.CreateSolidBrush(FentavanGClass142.smethod_3(
+                this.fillColor));
+            ptr = FentavanGClass142.SelectObject(intptr_0, ptr);
+            IntPtr ptr4 = FentavanGClass142.CreatePen(0, 1, FentavanGClass142.smethod_3(this.lineColor));
+            ptr4 = FentavanGClass142.SelectObject(intptr_0, ptr4);
+            FentavanGClass142.smethod_1(intptr_0, gclass100_0.InitPartBindArray());
+            FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(intptr_0, ptr4));
+            FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(intptr_0, ptr));
+            // Labels are skipped when the visible box is 10 px or less on either side. Then no
+            // width, height, ID or partial text is drawn, and the size fields keep their values
+            // from the previous part.
+            if ((gStruct.method_0() > 10) & (gStruct.method_1() > 10))
+            {
+                FentavanGClass142.SetBkMode(intptr_0, FentavanGClass142.GEnum7.TRANSPARENT);
+                FentavanGClass142.SetTextColor(intptr_0, FentavanGClass142.smethod_3(Color.Black));
+                FentavanGClass102 part = (FentavanGClass102) (object) gclass100_0;
+                // The ID size must be set before DrawHeightText, because its fit test reserves
+                // partIdWidth. DrawPartId runs last because it centres the ID in the space left
+                // after the width and height texts. If this order changes, those texts overlap.
+                this.partId = part.GetPartId();
+                this.partIdWidth = this.idMeasurer.method_3(this.partId);
+                this.partIdHeight = this.idTextHeight;
+                this.DrawWidthText(intptr_0,
+                    string.IsNullOrEmpty(part.string_2) ? part.GetPartWidth().ToString() : part.string_2,
+                    part.method_28(gStruct));
+                this.DrawHeightText(intptr_0,
+                    string.IsNullOrEmpty(part.string_3) ? gclass100_0.GetPartHeight().ToString() : part.string_3, gStruct);
+                // Partial-size texts are drawn only when both double_6 and double_7 are positive.
+                if ((part.double_6 > 0.0) && (part.double_7 > 0.0))
+                {
+                    int height = gStruct.method_0();
+                    FentavanGClass142.GStruct7 partialSize = part.method_30(gStruct, height, this.textHeight);
+                    partialSize = part.method_31(partialSize, height, this.textHeight);
+                    // Both partial texts share one strip, one flush left and one flush right. They
+                    // are drawn only if their combined width is strictly less than the strip
+                    // width, so they can never touch.
+                    if ((this.textMeasurer.method_3(part.method_46()) + this.textMeasurer.method_3(part.method_47())) <
+                        partialSize.method_1())
+                    {
+                        this.DrawPartialSizeText(intptr_0, part.method_46(), partialSize, false);
+                        this.DrawPartialSizeText(intptr_0, part.method_47(), partialSize, true);
+                    }
+                }
+                // The ID is drawn in the outline colour. The width, height and partial texts above
+                // use black.
+                FentavanGClass142.SetTextColor(intptr_0, FentavanGClass142.smethod_3(this.lineColor));
+                this.DrawPartId(intptr_0, part.method_29(gStruct));
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void vmethod_11(IntPtr intptr_0)
+        {
+            base.vmethod_11(intptr_0);
+            // The badge is drawn after the base drawing so it sits on top.
+            if (base.method_5())
+            {
+                this.DrawIndexBadge(intptr_0);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int method_28()
+        {
+            return this.currentIndex;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_29(int int_14)
+        {
+            // The index must be stored before UpdatePartStates, which compares each part against
+            // it.
+            this.currentIndex = int_14;
+            this.UpdatePartStates();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int method_30()
+        {
+            return this.indexCount;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_31(int int_14)
+        {
+            this.indexCount = int_14;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Color method_32()
+        {
+            return this.fillColor;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_33(Color color_2)
+        {
+            this.fillColor = color_2;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Color method_34()
+        {
+            return this.lineColor;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_35(Color color_2)
+        {
+            this.lineColor = color_2;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string method_36()
+        {
+            return this.fontName;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_37(string string_3)
+        {
+            this.fontName = string_3;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int method_38()
+        {
+            return this.fontSize;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_39(int int_14)
+        {
+            this.fontSize = int_14;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int method_40()
+        {
+            return this.idFontSize;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_41(int int_14)
+        {
+            this.idFontSize = int_14;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool method_42()
+        {
+            return this.showHeight;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_43(bool bool_7)
+        {
+            this.showHeight = bool_7;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool method_44()
+        {
+            return this.showWidth;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_45(bool bool_7)
+        {
+            this.showWidth = bool_7;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool method_46()
+        {
+            return this.showPartId;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_47(bool bool_7)
+        {
+            this.showPartId = bool_7;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool method_48()
+        {
+            return this.showIndex;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void method_49(bool bool_7)
+        {
+            this.showIndex = bool_7;
+        }
+    }
+}

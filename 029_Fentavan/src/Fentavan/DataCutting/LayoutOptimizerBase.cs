@@ -1,0 +1,366 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Fentavan.DataCutting
+{
+	[ComVisible(false)]
+	[DefaultMember("Item")]
+	public abstract class LayoutOptimizerBase : CuttingOptimizerBase
+	{
+		/// <summary>
+		/// The length argument is passed to MarkPart as the part index. It also lowers
+		/// remainingParts by one.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected SamePart CreateSamePart(int length, bool orientation)
+		{
+			this.MarkPart(length, true);
+			this.remainingParts--;
+			return new SamePart(length, orientation);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void Prepare()
+		{
+			// Base groups are built first, and then the solution is pointed at the parts and the
+			// layout list.
+			base.Prepare();
+			this.solution.gclass74_0 = this.parts;
+			this.solution.gclass140_0 = this.GetLayouts();
+		}
+
+		/// <summary>
+		/// Nodes where method_0 is true are not marked and do not change remainingParts. The
+		/// method_3 branch always follows same-length links, and only the top level can skip them.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void MarkSamePartTree(SamePart part, bool used, bool includeSameLength)
+		{
+			if (part == null)
+			{
+				return;
+			}
+			if (!part.method_0())
+			{
+				this.MarkPart(part.method_7(), used);
+				if (used)
+				{
+					this.remainingParts--;
+				}
+				else
+				{
+					this.remainingParts++;
+				}
+			}
+			this.MarkSamePartTree(part.method_3(), used, true);
+			if (includeSameLength)
+			{
+				this.MarkSamePartTree(part.GetSameLengthPart(), used, includeSameLength);
+			}
+		}
+
+		/// <summary>
+		/// Same walk as MarkSamePartTree, but remainingParts is left unchanged.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void MarkSameParts(SamePart part, bool used)
+		{
+			if (part == null)
+			{
+				return;
+			}
+			if (!part.method_0())
+			{
+				this.MarkPart(part.method_7(), used);
+			}
+			this.MarkSameParts(part.method_3(), used);
+			this.MarkSameParts(part.GetSameLengthPart(), used);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void MarkNode(FentavanGClass139 node, bool used)
+		{
+			if (node == null)
+			{
+				return;
+			}
+			this.MarkSameParts(node.gclass137_0, used);
+			this.MarkNode(node.method_2(), used);
+			this.MarkNode(node.method_0(), used);
+		}
+
+		/// <summary>
+		/// The range includes both from and to.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void MarkLayouts(FentavanGClass140 layouts, int from, int to, bool used)
+		{
+			for (int i = from; i <= to; i++)
+			{
+				this.MarkNode(layouts.method_15(i), used);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void MarkAllLayouts(FentavanGClass140 layouts, bool used)
+		{
+			// An empty layout list gives to = -1, so nothing is marked.
+			this.MarkLayouts(layouts, 0, layouts.method_20() - 1, used);
+		}
+
+		/// <summary>
+		/// Returns int.MaxValue when the part fits neither as given nor turned, so a minimum search
+		/// ranks it last.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected int GetFitDimension(FentavanGClass74 part, int length, int width, bool useWidth)
+		{
+			bool fits = part.int_2 <= length && part.int_3 <= width;
+			bool fitsRotated = part.method_5() && part.int_2 <= width && part.int_3 <= length;
+			if (!fits && !fitsRotated)
+			{
+				return int.MaxValue;
+			}
+			int result;
+			// Rotatable parts report their smaller side. Example: a rotatable 600x400 part gives
+			// 400 either way, while a fixed one gives 400 for width and 600 for length.
+			if (useWidth)
+			{
+				result = part.int_3;
+				if (part.method_5() && part.int_2 < result)
+				{
+					result = part.int_2;
+				}
+			}
+			else
+			{
+				result = part.int_2;
+				if (part.method_5() && part.int_3 < result)
+				{
+					result = part.int_3;
+				}
+			}
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected virtual void OnLayoutMinimizationChanged()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void UpdatePart(SamePart part)
+		{
+			// Does nothing unless busy is set.
+			if (!this.busy)
+			{
+				return;
+			}
+			part.method_7();
+			part.method_6();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void Complete()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int GetMaxCutLevel()
+		{
+			return this.maxCutLevel;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetMaxCutLevel(int value)
+		{
+			this.maxCutLevel = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool GetIsVerticalOrientation()
+		{
+			return this.isVerticalOrientation;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetIsVritiacalOrientation(bool value)
+		{
+			this.isVerticalOrientation = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool GetIsHorizontalOrientation()
+		{
+			return this.isHorizontalOrientation;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetIsHorizontalOrientation(bool value)
+		{
+			this.isHorizontalOrientation = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool GetAdditionalOption()
+		{
+			return this.additionalOption;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetAdditionalOption(bool value)
+		{
+			this.additionalOption = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int GetNumericOption()
+		{
+			return this.numericOption;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetNumericOption(int value)
+		{
+			this.numericOption = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool GetLayoutMinimization()
+		{
+			return this.layoutMinimization;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void LayoutMinimization(bool value)
+		{
+			// The change handler runs only when the value actually changes.
+			if (this.layoutMinimization != value)
+			{
+				this.layoutMinimization = value;
+				this.OnLayoutMinimizationChanged();
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool GetIsOptionEnabled()
+		{
+			return this.isOptionEnabled;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetIsOptionEnabled(bool value)
+		{
+			this.isOptionEnabled = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool GetMinimizeSheetRotation()
+		{
+			return this.minimizeSheetRotation;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetMinimizeSheetRotation(bool value)
+		{
+			this.minimizeSheetRotation = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int GetMaxLayoutSize()
+		{
+			return this.maxLayoutSize;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetmaxLayoutSize(int value)
+		{
+			this.maxLayoutSize = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public double GetFactor()
+		{
+			return this.factor;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetFactor(double value)
+		{
+			this.factor = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool GetSecondaryOption()
+		{
+			return this.secondaryOption;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetSecondaryOption(bool value)
+		{
+			this.secondaryOption = value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FentavanGClass49 GetSolution()
+		{
+			return this.solution;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FentavanGClass140 GetLayouts()
+		{
+			return this.layouts;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void AddLayouts(FentavanGClass140 other)
+		{
+			this.layouts.method_0(other);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int GetLayoutCount()
+		{
+			return this.layouts.method_20();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FentavanGClass139 GetLayout(int index)
+		{
+			return this.layouts.method_15(index);
+		}
+
+		private bool isVerticalOrientation;
+
+		private bool isHorizontalOrientation;
+
+		private int maxCutLevel;
+
+		private bool additionalOption;
+
+		public bool isOptionEnabled;
+
+		private int numericOption;
+
+		private bool layoutMinimization;
+
+		private int maxLayoutSize;
+
+		private double factor;
+
+		private bool minimizeSheetRotation;
+
+		private bool secondaryOption;
+
+		protected FentavanGClass140 layouts;
+
+		protected FentavanGClass49 solution;
+
+		protected int remainingParts;
+
+		public bool isMarked;
+	}
+}

@@ -1,0 +1,255 @@
+using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching;
+using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.InternalGraph;
+using Fentavan.DataCutting.Utility;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
+{
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public sealed class FentavanGClass47 : FentavanGClass46
+	{
+		private FentavanGClass121 sizeCounts;
+
+		private FentavanGClass121 assignedCounts;
+
+		private FentavanGClass123 sizeAreas;
+
+		private global::System.Collections.Generic.Dictionary<long, int> sizeIndexByKey;
+
+		private global::System.Collections.BitArray allowedParts;
+
+		private int sheetCount;
+
+		private FentavanGClass72 countQueue;
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private long GetSizeKey(int part)
+		{
+			int parent = this.gclass121_13.method_33(part);
+			if (parent < 0)
+			{
+				// A negative entry is resolved through its group to a representative part, whose
+				// size is then used for the key.
+				parent = this.method_50(parent);
+				part = this.gclass121_0.method_33(parent);
+			}
+			int first = this.method_42(part);
+			int second = this.method_44(part);
+			return this.method_52(first, second);
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private int GetSizeIndex(int part)
+		{
+			long key = this.GetSizeKey(part);
+			int index;
+			if (!this.sizeIndexByKey.TryGetValue(key, out index))
+			{
+				// A size never collected (for instance one that does not fit the sheet) returns
+				// -1, which callers skip.
+				index = -1;
+			}
+			return index;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void CollectSizes()
+		{
+			this.sizeIndexByKey.Clear();
+			this.sizeCounts.method_28(0);
+			this.sizeAreas.method_28(0);
+			this.allowedParts = new global::System.Collections.BitArray(this.bitArray_0.Length, false);
+			for (int i = 0; i < this.gclass121_13.method_27(); i++)
+			{
+				// Only parts with a non-negative entry that fit the sheet in at least one allowed
+				// orientation get a size slot.
+				if (this.gclass121_13.method_33(i) >= 0 && this.FitsSheet(i))
+				{
+					long key = this.GetSizeKey(i);
+					int index;
+					if (this.sizeIndexByKey.TryGetValue(key, out index))
+					{
+						this.sizeCounts.method_34(index, this.sizeCounts.method_33(index) + 1);
+					}
+					else
+					{
+						// A new size starts with a count of 1 and stores its area at the same
+						// index, keeping both lists aligned with the key map.
+						index = this.sizeCounts.method_30(1);
+						this.sizeAreas.method_29((double)this.method_44(i) * (double)this.method_42(i));
+						this.sizeIndexByKey[key] = index;
+					}
+				}
+			}
+			// Sized to the number of distinct sizes so each has an assigned counter.
+			this.assignedCounts.method_28(this.sizeCounts.method_27());
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected override bool vmethod_3()
+		{
+			return true;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected override void vmethod_5()
+		{
+			this.CollectSizes();
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected override bool vmethod_1(int int_14, bool bool_8)
+		{
+			// With one sheet or fewer, or when the flag is set, every part passes without the
+			// per-sheet check.
+			if (bool_8 || this.sheetCount <= 1)
+			{
+				return true;
+			}
+			int group = this.method_50(this.gclass121_13.method_33(int_14));
+			return this.allowedParts[group];
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void RecountSizes()
+		{
+			// No sizes were collected, so there is nothing to recount.
+			if (this.sizeCounts.method_27() == 0)
+			{
+				return;
+			}
+			for (int i = 0; i < this.sizeCounts.method_27(); i++)
+			{
+				this.sizeCounts.method_34(i, 0);
+			}
+			for (int i = 0; i < this.gclass121_13.method_27(); i++)
+			{
+				if (this.method_32(i, true) && this.gclass121_13.method_33(i) >= 0)
+				{
+					int index = this.GetSizeIndex(i);
+					if (index != -1)
+					{
+						this.sizeCounts.method_34(index, this.sizeCounts.method_33(index) + 1);
+					}
+				}
+			}
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private double GetAreaShare(int index, int sheets)
+		{
+			// The count is divided by sheets as integers before scaling by area, so a remainder is
+			// dropped: 7 parts of area 2.5 over 3 sheets give 2.5 * 2 = 5.0.
+			return this.sizeAreas.method_32(index) * (this.sizeCounts.method_33(index) / sheets);
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private double GetTotalArea(int sheets)
+		{
+			double total = 0.0;
+			int item;
+			// Only sizes with at least as many parts as sheets are summed, since a smaller count
+			// would give each sheet a zero share.
+			for (int count = this.countQueue.method_17(out item); !FentavanGClass70<int>.smethod_2(count) && count >= sheets; count = this.countQueue.method_12(count - 1))
+			{
+				global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching.FentavanGClass121 indices = this.countQueue.method_16(count);
+				item = 0;
+				while (item < indices.method_27())
+				{
+					total += this.GetAreaShare(indices.method_33(item), sheets);
+					item++;
+				}
+			}
+			return total;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void DetermineSheetCount()
+		{
+			int count = this.countQueue.method_18();
+			this.sheetCount = 1;
+			// A positive limit caps the candidate sheet count; zero or below means no cap.
+			if (this.int_9 > 0)
+			{
+				count = Math.Min(count, this.int_9);
+			}
+			while (count > 1)
+			{
+				// Tries the largest sheet count first and stops at the first whose even share
+				// reaches the threshold; if none does, the count stays 1.
+				if (this.GetTotalArea(count) >= this.double_3 * this.double_1)
+				{
+					this.sheetCount = count;
+					return;
+				}
+				count--;
+			}
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private bool FitsSheet(int part)
+		{
+			int first = this.method_42(part);
+			int second = this.method_44(part);
+			if (!this.bitArray_2[part])
+			{
+				return this.method_54(first, second, this.int_5, this.int_6, true, false);
+			}
+			// Rotation is tried only when the part's flag allows it.
+			return this.method_54(first, second, this.int_5, this.int_6, true, false) || this.method_54(second, first, this.int_5, this.int_6, true, false);
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void DistributeParts()
+		{
+			// Assigned counts are cleared first because each pass recounts from zero over the
+			// current parts.
+			for (int i = 0; i < this.assignedCounts.method_27(); i++)
+			{
+				this.assignedCounts.method_34(i, 0);
+			}
+			for (int i = 0; i < this.gclass121_13.method_27(); i++)
+			{
+				if (this.gclass121_13.method_33(i) >= 0 && this.method_32(i, true))
+				{
+					int index = this.GetSizeIndex(i);
+					if (index != -1)
+					{
+						// Integer share per sheet; with 7 parts and 3 sheets each size allows 2,
+						// so the third and later parts of that size are marked not allowed.
+						int share = this.sizeCounts.method_33(index) / this.sheetCount;
+						int group = this.method_50(this.gclass121_13.method_33(i));
+						// Parts are visited in index order, so the earliest parts of each size
+						// take the allowed slots.
+						this.allowedParts[group] = (this.assignedCounts.method_33(index) < share);
+						this.assignedCounts.method_34(index, this.assignedCounts.method_33(index) + 1);
+					}
+				}
+			}
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected override FentavanGClass72 vmethod_6()
+		{
+			// Counts must be refreshed before the queue is rebuilt, since the queue is keyed by
+			// current counts.
+			this.RecountSizes();
+			this.countQueue.method_5();
+			for (int i = 0; i < this.sizeCounts.method_27(); i++)
+			{
+				this.countQueue.method_0(this.sizeCounts.method_33(i), i);
+			}
+			this.DetermineSheetCount();
+			// Parts are only distributed when more than one sheet is used; otherwise the allowed
+			// flags are never consulted.
+			if (this.sheetCount > 1)
+			{
+				this.DistributeParts();
+			}
+			return base.vmethod_6();
+		}
+	}
+}

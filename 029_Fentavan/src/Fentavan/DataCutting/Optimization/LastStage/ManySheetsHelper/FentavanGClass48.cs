@@ -1,0 +1,95 @@
+using Fentavan.DataCutting.Utility;
+
+namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
+{
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public sealed class FentavanGClass48
+	{
+		private global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching.FentavanGClass121 values;
+
+		private global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching.FentavanGClass121 divisors;
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private bool IsMissing(int value, global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching.FentavanGClass121 list)
+		{
+			for (int i = 0; i < list.method_27(); i++)
+			{
+				if (list.method_33(i) == value)
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void method_1(int int_0)
+		{
+			// Stored as an absolute value so signs do not create duplicate entries.
+			if (int_0 < 0)
+			{
+				int_0 = -int_0;
+			}
+			// Duplicate values are ignored.
+			if (this.IsMissing(int_0, this.values))
+			{
+				this.values.method_30(int_0);
+			}
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public void method_2(int int_0)
+		{
+			if (this.IsMissing(int_0, this.divisors))
+			{
+				this.divisors.method_30(int_0);
+			}
+		}
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public int method_3()
+		{
+			// With fewer than two values and no divisors the result stays int.MaxValue.
+			int result = int.MaxValue;
+			// Divisors from earlier calls are cleared before the search.
+			this.divisors.method_13();
+			for (int i = 0; i < this.values.method_27(); i++)
+			{
+				for (int j = i + 1; j < this.values.method_27(); j++)
+				{
+					int divisor = global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.FentavanMathHelper.smethod_15(this.values.method_33(i), this.values.method_33(j));
+					if (divisor < result)
+					{
+						// Each new smallest pairwise result is recorded so the second pass can
+						// test it against every value.
+						this.method_2(divisor);
+						result = divisor;
+					}
+					// One cannot get smaller, so the search stops early.
+					if (result == 1)
+					{
+						return 1;
+					}
+				}
+			}
+			// Second pass checks each value against the recorded divisors, which can lower the
+			// result further.
+			for (int i = 0; i < this.values.method_27(); i++)
+			{
+				for (int k = 0; k < this.divisors.method_27(); k++)
+				{
+					int divisor = global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.FentavanMathHelper.smethod_15(this.values.method_33(i), this.divisors.method_33(k));
+					if (divisor < result)
+					{
+						result = divisor;
+					}
+					if (result == 1)
+					{
+						return 1;
+					}
+				}
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,60 @@
+namespace Fentavan {
+[System.Runtime.InteropServices.ComVisible(false)]
+public sealed class FentavanGClass32 : FentavanGClass6 {
+    private FentavanGClass31 calculator;
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private bool Calculate(int firstValue, int secondValue, int thirdValue, bool firstOption, bool secondOption) {
+        // The calculator is reset before any setting is applied, so values from an earlier run
+        // cannot leak into this one.
+        this.calculator.vmethod_3();
+        this.calculator.int_1 = secondValue;
+        this.calculator.int_0 = firstValue;
+        this.calculator.method_30(thirdValue);
+        this.calculator.method_28(firstOption);
+        this.calculator.method_34(secondOption);
+        // Calculation data is handed over last, after every setting has been applied.
+        this.calculator.SetCalcData(this.method_1());
+        if (this.calculator.method_10()) {
+            // Success needs both a finished run and a result holding at least one entry; a run
+            // that finishes with an empty result still counts as failure.
+            return this.calculator.method_44().method_20() > 0;
+        }
+        return false;
+    }
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public bool method_4(int int_0, int int_1, int int_2, bool bool_0, bool bool_1) {
+        return this.Calculate(int_0, int_1, int_2, bool_0, bool_1);
+    }
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public void method_5(FentavanGClass139 gclass139_0, bool bool_0) {
+        this.calculator.method_16(gclass139_0, bool_0);
+    }
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public void method_6(SamePart gclass137_0, bool bool_0) {
+        this.calculator.method_15(gclass137_0, bool_0);
+    }
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public void method_7(FentavanGClass140 gclass140_0, bool bool_0) {
+        // Each entry is passed on one at a time with the same flag.
+        for (int index = 0; index < gclass140_0.method_20(); index++) {
+            this.calculator.method_16(gclass140_0.method_15(index), bool_0);
+        }
+    }
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public void method_8(FentavanGClass140 gclass140_0, int int_0) {
+        // A start index at or past the end adds nothing and leaves the collection untouched.
+        if (int_0 < gclass140_0.method_20()) {
+            for (int index = int_0; index < gclass140_0.method_20(); index++) {
+                this.calculator.method_16(gclass140_0.method_15(index), false);
+            }
+            // Entries from the start index onward are first handed to the calculator, then passed
+            // to method_21 with the same index.
+            gclass140_0.method_21(int_0);
+        }
+    }
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public FentavanGClass30 method_9() {
+        return this.calculator;
+    }
+}
+}

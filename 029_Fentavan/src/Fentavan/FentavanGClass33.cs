@@ -1,0 +1,71 @@
+namespace Fentavan {
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+[ComVisible(false)]
+public abstract class FentavanGClass33 : FentavanGClass6 {
+    private Thread workerThread;
+    protected FentavanGClass84 gclass84_0;
+    private FentavanGClass85 output;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void method_3() {
+        // Rows added for this batch are numbered after the output's existing count, so merging
+        // several batches keeps earlier rows in place.
+        int num = this.output.method_78();
+        for (int i = 0; i < this.gclass84_0.method_78(); i++)
+        {
+            this.output.method_31(this.gclass84_0.method_79());
+            int num2 = num + i;
+            FentavanGClass121 gclass2 = this.gclass84_0.method_90(i);
+            for (int j = 0; j < gclass2.method_27(); j++)
+            {
+                int num4 = gclass2.method_33(j);
+                // The same index selects the entry in all three source tables, which are taken
+                // together to produce the output key.
+                int num5 = this.output.method_121(this.gclass84_0.method_77().method_33(num4), this.gclass84_0.method_95().method_33(num4), this.gclass84_0.method_96().method_33(num4));
+                this.output.method_17(num5, num2, this.gclass84_0.method_109()[num4]);
+            }
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_4()
+    {
+        // Running inline drops any earlier thread reference, so method_6 reports completion at
+        // once.
+        this.workerThread = null;
+        this.vmethod_0();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_5()
+    {
+        this.workerThread = null;
+        // method_5 starts a new thread without waiting for an earlier one.
+        this.workerThread = new Thread(new ThreadStart(this.vmethod_0));
+        this.workerThread.Start();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_6()
+    {
+        // With no worker thread (inline run or never started) the work counts as finished.
+        if (this.workerThread == null)
+        {
+            return true;
+        }
+        // Each poll yields briefly, so callers polling in a loop do not spin at full speed.
+        Thread.Sleep(1);
+        return (this.workerThread.ThreadState == ThreadState.Stopped);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass85 method_7()
+    {
+        return this.output;
+    }
+
+    protected abstract void vmethod_0();
+}
+}

@@ -1,0 +1,69 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Diagnostics.Contracts;
+using System.Drawing.Drawing2D;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using System.Security.Permissions;
+using Fentavan.Opt.Datacutting.Client;
+using Newtonsoft.Json;
+
+namespace Fentavan.Opt.Datacutting.Onlineversion
+{
+	[ComVisible(false)]
+	public sealed class OrderingStep : FentavanGClass7
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void vmethod_0()
+		{
+			bool_0 = false;
+			int current = gclass84_0.method_58();
+			if (gclass84_0.method_101() > 0)
+			{
+				current = gclass84_0.method_68(0);
+			}
+			int index = gclass84_0.method_78() - 1;
+			// Runs until the next element lookup yields -1.
+			while (current != -1)
+			{
+				bool isLine = false;
+				int difference;
+				// An index of -1 means no current position, so one is looked up from the element
+				// itself.
+				if (index == -1)
+				{
+					index = gclass84_0.method_30(gclass84_0.method_77().method_33(current));
+					difference = gclass84_0.method_81().method_33(index) - gclass84_0.method_77().method_33(current);
+				}
+				else
+				{
+					difference = gclass84_0.method_46(index, current, true, ref isLine);
+				}
+				// A zero difference places the element and resets the index, forcing a fresh
+				// lookup next pass.
+				if (difference == 0)
+				{
+					gclass84_0.method_17(current, index, isLine);
+					index = -1;
+				}
+				else if (difference > 0)
+				{
+					gclass84_0.method_17(current, index, isLine);
+				}
+				else
+				{
+					index = gclass84_0.method_30(gclass84_0.method_77().method_33(current));
+					gclass84_0.method_17(current, index, isLine);
+				}
+				if (gclass84_0.method_101() > 0)
+				{
+					current = gclass84_0.method_69(gclass84_0.method_96().method_33(current), current, ref index);
+				}
+				else
+				{
+					gclass84_0.method_63(ref index, ref current);
+				}
+			}
+		}
+	}
+}

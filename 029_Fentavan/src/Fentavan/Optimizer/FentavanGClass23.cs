@@ -1,0 +1,159 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+#nullable disable
+namespace Fentavan.Optimizer;
+
+[ComVisible(false)]
+public sealed partial class FentavanGClass23 : FentavanGClass21
+{
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  protected override void vmethod_1()
+  {
+    this.list_0.Clear();
+    // With at most one entry there is nothing to reorder, so a single strategy with a zero
+    // threshold is enough.
+    if (this.gclass85_0.method_130().method_27() <= 1)
+    {
+      this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
+      return;
+    }
+    // Thresholds run from strict to permissive, so each strategy trades fill ratio against
+    // reaching the quantity differently.
+    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.99, this.method_1()));
+    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.97, this.method_1()));
+    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.95, this.method_1()));
+    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.92, this.method_1()));
+    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.9, this.method_1()));
+    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.5, this.method_1()));
+    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.2, this.method_1()));
+    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
+  }
+
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  public FentavanGClass23()
+  {
+  }
+
+  private sealed partial class FillStrategy : FentavanGClass33
+  {
+    private FentavanGClass17 calculator;
+    private double startThreshold;
+    private FentavanGClass121 order;
+    private FentavanGClass121 buffer;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private bool TryPlace(int a)
+    {
+      int itemIndex = this.method_7().method_130().method_33(a);
+      int quantity = this.method_7().method_131().method_33(a) - this.method_7().method_132().method_33(a);
+      // Nothing is left to place for this entry.
+      if (quantity == 0)
+        return false;
+      this.buffer.method_28(0);
+      this.gclass84_0 = this.method_7().method_127(itemIndex, this.buffer);
+      if (this.gclass84_0.method_60() == 0)
+        return false;
+      FentavanGClass121 savedList = null;
+      if (this.gclass84_0.method_114() != null)
+      {
+        savedList = this.gclass84_0.method_114().method_10();
+        this.gclass84_0.method_114().method_11(this.buffer);
+        this.gclass84_0.method_114().gclass121_7 = this.gclass84_0.method_89();
+        this.gclass84_0.method_114().int_1 = itemIndex;
+      }
+      this.calculator.gclass84_0 = this.gclass84_0;
+      this.calculator.SetCalcData(this.method_1());
+      this.calculator.method_8();
+      if (this.method_0())
+        return false;
+      if (this.gclass84_0.method_114() != null)
+      {
+        this.gclass84_0.method_114().method_11(savedList);
+        this.gclass84_0.method_114().gclass121_7 = null;
+      }
+      this.gclass84_0.method_29(null);
+      // The layout is capped at the remaining quantity. For example, 5 layouts against 3 still
+      // needed drops 2.
+      if (this.gclass84_0.method_78() > quantity)
+        this.gclass84_0.method_22(this.gclass84_0.method_78() - quantity);
+      return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void TrimBelowRatio(double a)
+    {
+      for (int index = 0; index < this.gclass84_0.method_80().method_27(); ++index)
+      {
+        // Both values are cast to double so the ratio is not truncated by integer division. The
+        // first index whose ratio falls below the threshold triggers the cut, and the scan stops
+        // there.
+        if ((double) this.gclass84_0.method_80().method_33(index) / (double) this.gclass84_0.method_79() < a)
+        {
+          this.gclass84_0.method_22(this.gclass84_0.method_78() - index);
+          break;
+        }
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void PlaceAll(double a)
+    {
+      for (int index = 0; index < this.order.method_27(); ++index)
+      {
+        if (this.TryPlace(this.order.method_33(index)))
+        {
+          this.TrimBelowRatio(a);
+          // The layout is committed only when at least one repetition survives the trim.
+          if (this.gclass84_0.method_78() > 0)
+            this.method_3();
+        }
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void RunPasses()
+    {
+      this.method_7().vmethod_2();
+      double threshold = this.startThreshold;
+      while (this.method_7().method_60() > 0 && this.method_7().method_78() < this.method_7().vmethod_4())
+      {
+        // Cancellation is checked before every pass.
+        if (this.method_0())
+          return;
+        this.PlaceAll(threshold);
+        // The threshold shrinks by 3% per pass. From 0.99 it takes 76 passes to fall below 0.1;
+        // from 0.2 it takes 23; a start of 0.0 gives exactly one pass.
+        threshold *= 0.97;
+        if (threshold < 0.1)
+          break;
+      }
+      if (this.method_7().method_72())
+        this.method_7().method_74();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected override void vmethod_0()
+    {
+      this.order.method_29(this.order.method_27());
+      this.order.method_16(false);
+      this.RunPasses();
+      // The second ordering is run only when there is more than one entry.
+      if (this.method_7().method_130().method_27() > 1)
+      {
+        this.order.method_16(true);
+        this.RunPasses();
+        // A random order is tried only with more than two entries. The draws start from 1, and
+        // index 0 is the first argument of every call.
+        if (this.order.method_27() > 2)
+        {
+          FentavanGClass106 fentavanGclass106_0 = new FentavanGClass106();
+          for (int index = 1; index < this.order.method_27(); ++index)
+            this.order.vmethod_7(0, fentavanGclass106_0.method_1(1, this.order.method_27() - 1));
+          this.RunPasses();
+        }
+      }
+      this.method_7().method_75();
+    }
+  }
+}

@@ -1,0 +1,63 @@
+using System.Globalization;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
+{
+    protected FentavanGClass72 gclass72_0;
+    protected FentavanRemainingItemList _parts;
+    protected FentavanGClass102 gclass102_0;
+    /// <summary>
+    /// The invariant culture-independent en-US format keeps decimal separators as "." regardless of
+    /// the machine's current culture; useFUserOverride false ignores local user overrides.
+    /// </summary>
+    protected static NumberFormatInfo numberFormatInfo_0 = new CultureInfo("en-US", false).NumberFormat;
+
+    protected abstract void AddContent(int partId);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void IndexParts()
+    {
+        this.gclass72_0.method_5();
+        int num = 0;
+        while (true)
+        {
+            // The count is re-read on each pass; an empty list writes only header and end section.
+            if (num >= GetParts().GetPartCount())
+            {
+                return;
+            }
+            this.gclass72_0.method_0(((FentavanGClass102) GetParts().GetParts(num)).method_36(), num);
+            num++;
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected virtual void AddHeader()
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected virtual void WriteEOF()
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected override void VirtualWriteFile()
+    {
+        // Indexing runs first so AddHeader and AddContent can look up any part's position by id.
+        this.IndexParts();
+        this.AddHeader();
+        int i = 0;
+        while (i < this._parts.GetPartCount())
+        {
+            // gclass102_0 is set before AddContent so overrides can read the current part through
+            // the field, not only through the id passed in.
+            this.gclass102_0 = (FentavanGClass102) this._parts.GetParts(i);
+            this.AddContent(this.gclass102_0.method_36());
+            i++;
+        }
+        this.WriteEOF();
+    }
+}

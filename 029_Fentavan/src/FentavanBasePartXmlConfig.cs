@@ -1,0 +1,70 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public class FentavanBasePartXmlConfig : FentavanBaseXmlConfig
+{
+	private FentavanNumberDataModel xValue;
+
+	private FentavanNumberDataModel yValue;
+
+	private string stockId;
+
+	/// <summary>
+	/// These attribute names must stay the same as those in WirteXmlConfigInfo, or saved values
+	/// will not read back.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void ReadXmlConfigInfo()
+	{
+		// A missing attribute comes back as an empty string, so stockId is never null after a
+		// read.
+		stockId = GetAttribute("stockid");
+		xValue.method_4(GetAttribute("X"));
+		yValue.method_4(GetAttribute("Y"));
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void WirteXmlConfigInfo()
+	{
+		WriteAttribute("stockid", stockId);
+		WriteAttribute("X", xValue.method_3());
+		WriteAttribute("Y", yValue.method_3());
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double GetX()
+	{
+		return xValue.GetNumberData();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetX(double x)
+	{
+		xValue.method_10(x);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double GetY()
+	{
+		return yValue.GetNumberData();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetY(double y)
+	{
+		yValue.method_10(y);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public string GetStockId()
+	{
+		return stockId;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetStockId(string stockId)
+	{
+		this.stockId = stockId;
+	}
+}

@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanExportCsvFile : FentavanAbstractExportFile
+{
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanExportCsvFile(FentavanRemainingItemList aStocks)
+		: base(aStocks)
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void AddHeader()
+	{
+		streamWriter.WriteLine("Sheet;Part Id;X;Y;Width;Height;Rotated");
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void AddContent(int sheetId)
+	{
+		// Every sheet scans the whole part list, so the export takes time in proportion to sheets
+		// times parts.
+		for (int index = 0; index < GetParts().GetPartCount(); index++)
+		{
+			FentavanGClass102 part = (FentavanGClass102)GetParts().GetParts(index);
+			if (part.method_36() == sheetId)
+			{
+				// The sheet number is written one-based, so sheetId 0 shows as 1. Numbers use the
+				// export's shared format, and the bool is written as the literal "True" or
+				// "False".
+				streamWriter.WriteLine(string.Format("{0};{1};{2};{3};{4};{5};{6}", sheetId + 1, part.GetPartId(), part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0), part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0), part.GetPartWidth().ToString(FentavanAbstractExportFile.numberFormatInfo_0), part.GetPartHeight().ToString(FentavanAbstractExportFile.numberFormatInfo_0), part.GetRotated() ? "True" : "False"));
+			}
+		}
+	}
+}

@@ -1,0 +1,194 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass10 : FentavanGClass9
+{
+	private FentavanGClass121 candidateParts;
+
+	private FentavanGClass121 bestParts;
+
+	private FentavanGClass121 currentParts;
+
+	private List<FentavanGClass121> groupParts;
+
+	private int maxDepth;
+
+	/// <summary>
+	/// Refills a group's list by walking its linked chain: int_10 holds the first part of each
+	/// group, int_11 the next part, and -1 ends the chain.
+	/// </summary>
+	private void RebuildGroup(int group)
+	{
+		FentavanGClass121 parts = groupParts[group];
+		parts.method_28(0);
+		int part = int_10[group];
+		while (part != -1)
+		{
+			parts.method_30(part);
+			part = int_11[part];
+		}
+		gclass84_0.method_77().method_19(parts, true);
+	}
+
+	private void RebuildAllGroups()
+	{
+		groupParts.Clear();
+		for (int group = 0; group < gclass84_0.method_78(); group++)
+		{
+			groupParts.Add(new FentavanGClass121());
+			RebuildGroup(group);
+		}
+	}
+
+	private void SearchCombination(int group, int target, int tolerance, int sum, int startIndex, ref int bestSum, FentavanGClass121 current, FentavanGClass121 best)
+	{
+		// With a nonzero tolerance a sum is accepted only if it is strictly above target minus
+		// tolerance, e.g. target 50 and tolerance 20 accept 31 to 50.
+		int minimum = target - tolerance;
+		FentavanGClass121 parts = groupParts[group];
+		for (int index = startIndex; index < parts.method_27(); index++)
+		{
+			int part = parts.method_33(index);
+			int newSum = sum + gclass84_0.method_77().method_33(part);
+			// Sums over target are skipped rather than ending the loop, since the list order is
+			// not known to be ascending by size.
+			if (newSum > target)
+			{
+				continue;
+			}
+			current.method_30(part);
+			bool accepted = tolerance == 0 ? newSum == target : tolerance > 0 && newSum > minimum;
+			if (accepted && newSum > bestSum)
+			{
+				best.method_9(current);
+				bestSum = newSum;
+			}
+			if (current.method_27() < maxDepth)
+			{
+				SearchCombination(group, target, tolerance, newSum, index + 1, ref bestSum, current, best);
+			}
+			// Takes the part just added off again so that current matches sum for the next index.
+			current.method_28(current.method_27() - 1);
+			if (!method_17())
+			{
+				return;
+			}
+		}
+	}
+
+	private bool FindBestFit(int level, int space, int excludedGroup, int tolerance, FentavanGClass121 result, out int bestGroup, out int remaining)
+	{
+		bestGroup = -1;
+		int bestSum = 0;
+		currentParts.method_28(0);
+		result.method_28(0);
+		remaining = space;
+		for (int group = 0; group < gclass84_0.method_78(); group++)
+		{
+			if (group == excludedGroup)
+			{
+				continue;
+			}
+			int groupLevel = gclass84_0.method_80().method_33(group);
+			int groupCapacity = gclass84_0.method_81().method_33(group);
+			// Groups that are exactly full are never drawn from.
+			if (groupLevel == groupCapacity)
+			{
+				continue;
+			}
+			// Skips partly filled groups whose level is above this group's level.
+			if (groupLevel > level && groupLevel < groupCapacity)
+			{
+				continue;
+			}
+			int previousSum = bestSum;
+			// bestSum carries over between groups, so a later group wins only with a strictly
+			// larger fill.
+			SearchCombination(group, space, tolerance, 0, 0, ref bestSum, currentParts, result);
+			if (bestSum > previousSum)
+			{
+				bestGroup = group;
+				remaining = space - bestSum;
+			}
+			if (!method_17())
+			{
+				return false;
+			}
+		}
+		return bestGroup != -1;
+	}
+
+	private bool TryImprove(bool exactFit)
+	{
+		for (int group = 0; group < gclass84_0.method_78(); group++)
+		{
+			int level = gclass84_0.method_80().method_33(group);
+			if (level >= gclass84_0.method_81().method_33(group))
+			{
+				continue;
+			}
+			int free = gclass84_0.method_81().method_33(group) - level;
+			int bestRemaining = free;
+			FentavanGClass121 parts = groupParts[group];
+			bestParts.method_28(0);
+			int bestPart = -1;
+			int bestGroup = -1;
+			// Each part of this group is tried as the one given away; the space is its size plus
+			// the free space, e.g. 30 free and a part of 20 gives 50.
+			for (int index = parts.method_27() - 1; index >= 0; index--)
+			{
+				int part = parts.method_33(index);
+				int space = free + gclass84_0.method_77().method_33(part);
+				// Non-exact mode uses the free space as tolerance, so any fill must leave less
+				// offcut than now.
+				if (FindBestFit(level, space, group, exactFit ? 0 : free, candidateParts, out int otherGroup, out int remaining) && remaining < bestRemaining)
+				{
+					bestGroup = otherGroup;
+					bestParts.method_9(candidateParts);
+					bestPart = part;
+					bestRemaining = remaining;
+				}
+				if (!method_17())
+				{
+					return false;
+				}
+			}
+			if (bestParts.method_27() > 0)
+			{
+				// The first chosen part is exchanged with the part given away, and the rest are
+				// moved into this group; both part lists must then be rebuilt.
+				method_26(bestPart, bestParts.method_33(0), group, bestGroup);
+				for (int i = 1; i < bestParts.method_27(); i++)
+				{
+					method_25(bestParts.method_33(i), bestGroup, group);
+				}
+				RebuildGroup(group);
+				RebuildGroup(bestGroup);
+				return true;
+			}
+		}
+		return false;
+	}
+
+	protected override void vmethod_1()
+	{
+		base.vmethod_1();
+		RebuildAllGroups();
+	}
+
+	protected override bool vmethod_2()
+	{
+		return TryImprove(false);
+	}
+
+	internal static bool hEYg1ewo0UCxITmjxg()
+	{
+		return true;
+	}
+
+	internal static bool Ten3Z5YRm85YvkID9T()
+	{
+		return false;
+	}
+}

@@ -1,0 +1,403 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass113 : FentavanGClass110
+{
+	private FentavanGClass93 plan;
+
+	private int startIndex;
+
+	private int endIndex;
+
+	private int fittedCount;
+
+	private int minStart;
+
+	private int maxEnd;
+
+	private int remainingLength;
+
+	private int baseWidth;
+
+	private int bestWidth;
+
+	private int searchSteps;
+
+	private int minimumWidth;
+
+	private FentavanGClass121 selection;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void InitializePlan()
+	{
+		plan.method_10(method_13());
+		plan.method_12(method_15());
+		plan.method_14(method_17());
+		plan.method_7();
+		startIndex = plan.method_16();
+		endIndex = plan.method_17();
+		// Pieces before startIndex are treated as already fitted. The loop then adds pieces in
+		// order until the next one would exceed the remaining length.
+		fittedCount = startIndex;
+		int_3 = plan.method_15();
+		remainingLength = method_17() - int_3;
+		minStart = startIndex;
+		maxEnd = endIndex;
+		for (int i = fittedCount; i < method_21(); i++)
+		{
+			int length = method_13().method_33(plan.method_24().method_33(i));
+			if (length > remainingLength)
+			{
+				break;
+			}
+			remainingLength -= length;
+			fittedCount++;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int SumWidths(int first, int last)
+	{
+		int result = 0;
+		for (int i = first; i <= last; i++)
+		{
+			result += method_15().method_33(plan.method_24().method_33(i));
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int SumLengths(int first, int last)
+	{
+		int result = 0;
+		for (int i = first; i <= last; i++)
+		{
+			result += method_13().method_33(plan.method_24().method_33(i));
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void TryAddSinglePiece()
+	{
+		for (int i = fittedCount; i < method_21(); i++)
+		{
+			int piece = plan.method_24().method_33(i);
+			if (int_3 + method_13().method_33(piece) > method_17())
+			{
+				continue;
+			}
+			int width = int_4 + method_15().method_33(piece);
+			if (width <= bestWidth)
+			{
+				continue;
+			}
+			bestWidth = width;
+			// A new best replaces the whole selection, so only one candidate piece is kept.
+			selection.method_28(0);
+			selection.method_30(piece);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void TrySwapPiece()
+	{
+		int piece = plan.method_24().method_33(fittedCount);
+		int width = int_4 + method_15().method_33(piece);
+		int length = int_3 + method_13().method_33(piece);
+		for (int i = 0; i < fittedCount; i++)
+		{
+			int other = plan.method_24().method_33(i);
+			// Swap candidate: add the first unfitted piece and drop one fitted piece, but only if
+			// the result fits within the limit.
+			if (length - method_13().method_33(other) > method_17())
+			{
+				continue;
+			}
+			int newWidth = width - method_15().method_33(other);
+			if (newWidth <= bestWidth)
+			{
+				continue;
+			}
+			bestWidth = newWidth;
+			selection.method_28(0);
+			selection.method_30(piece);
+			selection.method_30(other);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void ImproveSelection()
+	{
+		TryAddSinglePiece();
+		TrySwapPiece();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdateRange(int first, int last)
+	{
+		// Ranges entirely below fittedCount are stored with 0. Later ranges are stored with the
+		// length limit from method_17.
+		if (last < fittedCount)
+		{
+			plan.method_8(first, last, 0);
+		}
+		else
+		{
+			plan.method_8(first, last, method_17());
+		}
+		if (minStart > plan.method_16())
+		{
+			minStart = plan.method_16();
+		}
+		if (maxEnd < plan.method_17())
+		{
+			maxEnd = plan.method_17();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void Partition(ref int first, ref int last)
+	{
+		// The first unfitted piece is the reference ratio. Pieces that cannot beat bestWidth by at
+		// least 1 against this ratio are moved out of the searched range, and their bitArray_0
+		// flag is set to match.
+		int refWidth = gclass121_3.method_33(plan.method_24().method_33(fittedCount));
+		int refLength = gclass121_2.method_33(plan.method_24().method_33(fittedCount));
+		if (last >= fittedCount)
+		{
+			int target = maxEnd + 1;
+			while (first <= last && target < method_21())
+			{
+				int piece = plan.method_24().method_33(first);
+				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth - gclass121_3.method_33(piece), remainingLength - gclass121_2.method_33(piece), refWidth, refLength) <= 0)
+				{
+					plan.method_24().vmethod_7(first, target);
+					first++;
+					target++;
+				}
+				else
+				{
+					plan.method_24().vmethod_7(first, last);
+					bitArray_0[piece] = false;
+					last--;
+				}
+			}
+			// If no piece qualified, one piece is still moved in so the range grows by at least
+			// one. Without this, NextRange could return true with nothing new added.
+			if (target == maxEnd + 1)
+			{
+				plan.method_24().vmethod_7(first, target);
+				target++;
+			}
+			first = maxEnd + 1;
+			last = target - 1;
+		}
+		else
+		{
+			int target = minStart - 1;
+			while (first <= last && target >= 0)
+			{
+				int piece = plan.method_24().method_33(last);
+				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth + gclass121_3.method_33(piece), remainingLength + gclass121_2.method_33(piece), refWidth, refLength) <= 0)
+				{
+					plan.method_24().vmethod_7(last, target);
+					last--;
+					target--;
+				}
+				else
+				{
+					plan.method_24().vmethod_7(first, last);
+					bitArray_0[piece] = true;
+					first++;
+				}
+			}
+			if (target == minStart - 1)
+			{
+				plan.method_24().vmethod_7(last, target);
+				target--;
+			}
+			first = target + 1;
+			last = minStart - 1;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool NextRange(bool forward)
+	{
+		int first = 0;
+		int last = 0;
+		if (forward)
+		{
+			int index = plan.method_21() - 1;
+			if (index < 0)
+			{
+				return false;
+			}
+			plan.method_22(index, ref first, ref last);
+			plan.method_23(index);
+		}
+		else
+		{
+			int index = plan.method_18() - 1;
+			if (index < 0)
+			{
+				return false;
+			}
+			plan.method_19(index, ref first, ref last);
+			plan.method_20(index);
+		}
+		Partition(ref first, ref last);
+		UpdateRange(first, last);
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MarkFittedPieces()
+	{
+		for (int i = 0; i < fittedCount; i++)
+		{
+			int piece = plan.method_24().method_33(i);
+			bitArray_0[piece] = true;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetWidthAt(int index)
+	{
+		if (index < 0)
+		{
+			// Sentinels for the search bounds. Before index 0, width 1 and length 0 are returned;
+			// past the end, width 0 and length 1. This keeps the smethod_17 test well-defined at
+			// both edges.
+			return 1;
+		}
+		if (index >= method_21())
+		{
+			return 0;
+		}
+		index = plan.method_24().method_33(index);
+		return method_15().method_33(index);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetLengthAt(int index)
+	{
+		if (index < 0)
+		{
+			return 0;
+		}
+		if (index >= method_21())
+		{
+			return 1;
+		}
+		index = plan.method_24().method_33(index);
+		return method_13().method_33(index);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool Search(int width, int length, int removeIndex, int addIndex)
+	{
+		bool result = false;
+		// Recursion is capped at 10000 steps. Branches narrower than the narrowest single piece
+		// are also abandoned.
+		if (searchSteps > 10000 || width < minimumWidth)
+		{
+			return false;
+		}
+		searchSteps++;
+		if (length <= method_17())
+		{
+			if (width > bestWidth)
+			{
+				selection.method_28(0);
+				result = true;
+				bestWidth = width;
+			}
+			// Add phase: the plan is within the limit, so it tries to extend past the current
+			// right edge. When the loaded range runs out, NextRange(true) pulls in the next stored
+			// range before the loop gives up.
+			while ((addIndex <= maxEnd || NextRange(true) || addIndex <= method_21())
+				&& FentavanMathHelper.smethod_17(width - bestWidth - 1, length - method_17(), GetWidthAt(addIndex), GetLengthAt(addIndex)) >= 0)
+			{
+				if (Search(width + GetWidthAt(addIndex), length + GetLengthAt(addIndex), removeIndex, addIndex + 1))
+				{
+					result = true;
+					// Pieces are added to selection only while unwinding from a call that improved
+					// bestWidth. Line 301 clears the list on each new best, so it ends holding the
+					// pieces that produced the final best.
+					selection.method_30(plan.method_24().method_33(addIndex));
+				}
+				addIndex++;
+			}
+		}
+		else
+		{
+			// Remove phase: the length is over the limit, so it drops fitted pieces leftwards from
+			// removeIndex. Once below minStart, NextRange(false) widens the range to the left.
+			while ((removeIndex >= minStart || NextRange(false) || removeIndex >= 0)
+				&& FentavanMathHelper.smethod_17(width - bestWidth - 1, length - method_17(), GetWidthAt(removeIndex), GetLengthAt(removeIndex)) >= 0)
+			{
+				if (Search(width - GetWidthAt(removeIndex), length - GetLengthAt(removeIndex), removeIndex - 1, addIndex))
+				{
+					result = true;
+					selection.method_30(plan.method_24().method_33(removeIndex));
+				}
+				removeIndex--;
+			}
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void RecalculateTotals()
+	{
+		int_4 = 0;
+		int_3 = 0;
+		for (int i = 0; i < bitArray_0.Count; i++)
+		{
+			if (bitArray_0[i])
+			{
+				int_4 += gclass121_3.method_33(i);
+				int_3 += gclass121_2.method_33(i);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void ToggleSelection()
+	{
+		for (int i = 0; i < selection.method_27(); i++)
+		{
+			int piece = selection.method_33(i);
+			bitArray_0[piece] = !bitArray_0[piece];
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_0()
+	{
+		InitializePlan();
+		MarkFittedPieces();
+		// The search runs only if some pieces beyond the greedy prefix remain.
+		if (fittedCount < int_5)
+		{
+			selection.method_26(int_5);
+			selection.method_28(0);
+			RecalculateTotals();
+			// bestWidth starts at the greedy width, so only strict improvements are recorded.
+			bestWidth = int_4;
+			baseWidth = int_4;
+			ImproveSelection();
+			searchSteps = 0;
+			minimumWidth = gclass121_3.method_33(gclass121_3.method_23());
+			Search(int_4, int_3, fittedCount - 1, fittedCount);
+			// The selection lists pieces whose fitted state differs from the greedy plan, so
+			// flipping each one gives the best plan. RecalculateTotals then rebuilds int_3 and
+			// int_4 from the flags.
+			ToggleSelection();
+		}
+		RecalculateTotals();
+	}
+}

@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass131
+{
+	private FentavanGClass72 indexGroups;
+
+	private Dictionary<int, int> valueCounts;
+
+	private int valueTotal;
+
+	private FentavanGClass121 baseValues;
+
+	private FentavanGClass121 selection;
+
+	private FentavanGClass121 indexMap;
+
+	private FentavanGClass121 inverseIndexMap;
+
+	private double averageValue;
+
+	public FentavanGClass121 gclass121_4;
+
+	public FentavanGClass121 gclass121_5;
+
+	public int int_1;
+
+	public int int_2;
+
+	public double double_1;
+
+	public FentavanGClass121 gclass121_6;
+
+	public FentavanGClass121 gclass121_7;
+
+	/// <summary>
+	/// Sized to the base value count; entry at indexMap[i] holds i, so it maps a mapped index back
+	/// to its position.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void BuildInverseIndexMap()
+	{
+		this.inverseIndexMap = new FentavanGClass121();
+		this.inverseIndexMap.method_28(this.baseValues.method_27());
+		for (int i = 0; i < this.indexMap.method_27(); i++)
+		{
+			this.inverseIndexMap.method_34(this.indexMap.method_33(i), i);
+		}
+	}
+
+	/// <summary>
+	/// Groups every base index under its combined value.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void RebuildGroups()
+	{
+		this.indexGroups.method_5();
+		for (int i = 0; i < this.baseValues.method_27(); i++)
+		{
+			this.indexGroups.method_0(this.GetCombinedValue(i), i);
+		}
+	}
+
+	/// <summary>
+	/// Base value plus the two optional extra lists; a null list adds 0. Base 5, extras 2 and null
+	/// gives 7.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetCombinedValue(int index)
+	{
+		return this.baseValues.method_33(index) + ((this.gclass121_4 != null) ? this.gclass121_4.method_33(index) : 0) + ((this.gclass121_5 != null) ? this.gclass121_5.method_33(index) : 0);
+	}
+
+	/// <summary>
+	/// Counts and totals are reset first, so a null selection leaves them at zero.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void CountValues(FentavanGClass121 items)
+	{
+		this.valueCounts.Clear();
+		this.valueTotal = 0;
+		if (items == null)
+		{
+			return;
+		}
+		for (int i = 0; i < items.method_27(); i++)
+		{
+			int index = this.MapIndex(items.method_33(i));
+			int value = this.GetCombinedValue(index);
+			this.valueTotal += value;
+			int count;
+			if (this.valueCounts.TryGetValue(value, out count))
+			{
+				this.valueCounts[value] = count + 1;
+			}
+			else
+			{
+				this.valueCounts.Add(value, 1);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int MapIndex(int index)
+	{
+		if (this.method_10() == null)
+		{
+			return index;
+		}
+		return this.method_10().method_33(index);
+	}
+
+	/// <summary>
+	/// Maps the index through indexMap when one is set before looking up its combined value.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_5(int index)
+	{
+		int mappedIndex = this.MapIndex(index);
+		int value = this.GetCombinedValue(mappedIndex);
+		return this.method_6(value);
+	}
+
+	/// <summary>
+	/// A value already counted, or any value while fewer than int_2 distinct values exist, is
+	/// accepted.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_6(int value)
+	{
+		if (this.valueCounts.ContainsKey(value))
+		{
+			return true;
+		}
+		if (this.valueCounts.Count < this.int_2)
+		{
+			return true;
+		}
+		// Past the distinct-value limit, an average above double_1 rejects the value.
+		if (this.averageValue > this.double_1)
+		{
+			return false;
+		}
+		// Otherwise every counted value must have each index in its group already marked in
+		// gclass121_6 or, through the inverse map, in gclass121_7.
+		foreach (int key in this.valueCounts.Keys)
+		{
+			int matched = this.valueCounts[key];
+			FentavanGClass121 group = this.indexGroups.method_16(key);
+			for (int i = 0; i < group.method_27(); i++)
+			{
+				int index = group.method_33(i);
+				if (this.gclass121_6.method_33(index) >= 0)
+				{
+					matched++;
+				}
+				else if (this.gclass121_7 != null)
+				{
+					// gclass121_7 is addressed by indexMap position, so the index is translated
+					// back first.
+					index = this.inverseIndexMap.method_33(index);
+					if (this.gclass121_7.method_33(index) >= 0)
+					{
+						matched++;
+					}
+				}
+			}
+			if (matched < group.method_27())
+			{
+				return false;
+			}
+		}
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_7(FentavanGClass121 items)
+	{
+		// Groups are rebuilt only when method_23 reports it; this must come before counting uses
+		// them.
+		if (this.indexGroups.method_23())
+		{
+			this.RebuildGroups();
+		}
+		this.selection = items;
+		this.CountValues(items);
+		// The total is divided by int_1 as a double, so int_1 of zero gives infinity or NaN rather
+		// than an exception.
+		this.averageValue = this.valueTotal / (double)this.int_1;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass121 method_8()
+	{
+		return this.baseValues;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_9(FentavanGClass121 values)
+	{
+		this.baseValues = values;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass121 method_10()
+	{
+		return this.indexMap;
+	}
+
+	/// <summary>
+	/// Setting a map rebuilds its inverse; baseValues must already be set since it sizes the
+	/// inverse.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_11(FentavanGClass121 map)
+	{
+		this.indexMap = map;
+		if (this.indexMap != null)
+		{
+			this.BuildInverseIndexMap();
+		}
+	}
+}

@@ -1,0 +1,319 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[DefaultMember("Item"), ComVisible(false)]
+public sealed class FentavanGClass140
+{
+    // Fields
+    private List<FentavanGClass139> items;
+    private FentavanGClass123 values;
+    private bool state;
+    public int int_0;
+
+    // Methods
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_0(FentavanGClass140 source)
+    {
+        this.items.Clear();
+        this.items.Capacity = source.method_20();
+        this.values.method_9(source.method_14());
+        for (int index = 0; index < source.method_20(); index++)
+        {
+            // Items are added by reference, not cloned.
+            this.items.Add(source.method_15(index));
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_1(FentavanGClass139 item)
+    {
+        this.items.Add(item);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_2(FentavanGClass139 item, double value)
+    {
+        this.items.Add(item);
+        this.values.method_29(value);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_3(int index)
+    {
+        this.items.RemoveAt(index);
+        this.values.vmethod_8(index);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_4()
+    {
+        this.items.Clear();
+        this.values.method_28(0);
+        this.int_0 = 0;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass140 method_5()
+    {
+        // On an empty list this is method_6(0, -1), which returns an empty copy with capacity 0.
+        return this.method_6(0, this.items.Count - 1);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass140 method_6(int first, int last)
+    {
+        FentavanGClass140 copy = new FentavanGClass140();
+        copy.items.Clear();
+        copy.items.Capacity = (last - first) + 1;
+        copy.values.method_13();
+        copy.values.method_26(copy.items.Capacity);
+        for (int index = first; index <= last; index++)
+        {
+            // Items are cloned through method_11, so the copy does not share pieces with this
+            // list.
+            copy.items.Add(this.method_15(index).method_11());
+            // Items added through method_1 carry no value, so the values list can be shorter. The
+            // copy only takes values that exist.
+            if (this.values.method_27() > index)
+            {
+                copy.values.method_29(this.values.method_32(index));
+            }
+        }
+        // int_0 is copied as is, not recomputed.
+        copy.int_0 = this.int_0;
+        return copy;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_7(IComparer<FentavanGClass139> comparer)
+    {
+        this.items.Sort(comparer);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_8(FentavanGClass121 order)
+    {
+        // Both arrays are snapshots taken before any write, because order gives source positions
+        // in the old layout and writing in place would read entries already overwritten.
+        FentavanGClass139[] oldItems = new FentavanGClass139[this.method_20()];
+        // Values are moved only when there is exactly one per item. Otherwise they are left as
+        // they are, and only the items are reordered.
+        bool hasValues = this.values.method_27() == this.method_20();
+        double[] oldValues = null;
+        if (hasValues)
+        {
+            oldValues = new double[this.method_20()];
+        }
+        for (int index = 0; index < this.method_20(); index++)
+        {
+            oldItems[index] = this.method_15(index);
+            if (hasValues)
+            {
+                oldValues[index] = this.values.method_32(index);
+            }
+        }
+        for (int index = 0; index < this.method_20(); index++)
+        {
+            // Entry index receives the old entry at sourceIndex. An order of 2,0,1 turns A,B,C
+            // into C,A,B.
+            int sourceIndex = order.method_33(index);
+            this.items[index] = oldItems[sourceIndex];
+            if (hasValues)
+            {
+                this.values.method_33(index, oldValues[sourceIndex]);
+            }
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_9(FentavanGClass140 other, bool clone)
+    {
+        if (other == null)
+        {
+            return;
+        }
+        // Counts are summed. With 3 here and 2 in other, the result is 5.
+        this.int_0 += other.int_0;
+        for (int index = 0; index < other.method_20(); index++)
+        {
+            // With clone false, both lists hold the same piece objects.
+            this.method_1(clone ? other.method_15(index).method_11() : other.method_15(index));
+            // Expects other to hold a value for every item.
+            this.values.method_29(other.method_14().method_32(index));
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_10()
+    {
+        FentavanGClass121 order = new FentavanGClass121();
+        // The identity order 0..n-1 is sorted together with the values. The resulting permutation
+        // is then applied to the items.
+        order.method_28(this.values.method_27());
+        for (int index = 0; index < this.values.method_27(); index++)
+        {
+            order.method_34(index, index);
+        }
+        this.values.method_19(order, false);
+        this.method_8(order);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_11(bool descending)
+    {
+        FentavanGClass121 order = new FentavanGClass121();
+        FentavanGClass121 sizes = new FentavanGClass121();
+        order.method_28(this.items.Count);
+        sizes.method_28(order.method_27());
+        for (int index = 0; index < this.items.Count; index++)
+        {
+            order.method_34(index, index);
+            // Each size sits at its item's position, so sorting sizes together with order gives
+            // the permutation for method_8.
+            sizes.method_34(index, this.items[index].method_20());
+        }
+        sizes.method_19(order, descending);
+        this.method_8(order);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_12()
+    {
+        for (int index = 0; index < this.method_20(); index++)
+        {
+            this.method_15(index).method_5();
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_13()
+    {
+        // Walks backwards so each removal shifts only entries already visited.
+        for (int index = this.method_20() - 1; index >= 0; index--)
+        {
+            if (this.items[index] == null)
+            {
+                // Drops the item and its value at the same index, so the two lists stay aligned.
+                this.method_3(index);
+            }
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass123 method_14()
+    {
+        return this.values;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass139 method_15(int index)
+    {
+        return this.items[index];
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_16(int index, FentavanGClass139 item)
+    {
+        this.items[index] = item;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_17()
+    {
+        int total = 0;
+        for (int index = 0; index < this.items.Count; index++)
+        {
+            // Same total as method_22. Null items throw here too.
+            total += this.method_15(index).method_20();
+        }
+        return total;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_18()
+    {
+        return this.items.Capacity;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_19(int capacity)
+    {
+        this.items.Capacity = capacity;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_20()
+    {
+        return this.items.Count;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_21(int count)
+    {
+        if (count < this.items.Count)
+        {
+            // Shrinking drops entries from the end. Growing pads with null items, which method_13
+            // can later remove.
+            this.items.RemoveRange(count, this.items.Count - count);
+        }
+        for (int index = this.items.Count; index < count; index++)
+        {
+            this.items.Add(null);
+        }
+        // The values list is resized to the same count.
+        this.values.method_28(count);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_22()
+    {
+        int total = 0;
+        for (int index = 0; index < this.items.Count; index++)
+        {
+            // Throws on a null item, for example padding left by method_21.
+            total += this.items[index].method_20();
+        }
+        return total;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_23()
+    {
+        return this.state;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_24(bool value)
+    {
+        this.state = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_25()
+    {
+        for (int index = 0; index < this.items.Count; index++)
+        {
+            // Returns at the first item whose bool_1 is set. An empty list gives false.
+            if (this.items[index].bool_1)
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool hpfRr9jzvA8LDgfR9dX()
+    {
+        return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool jKu7RLucGynjcwKvVU4()
+    {
+        return false;
+    }
+}

@@ -1,0 +1,78 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Places parts in batches: each batch runs a layout search over every part still unplaced and
+/// moves the chosen ones to one target.
+/// </summary>
+[ComVisible(false)]
+public sealed class FentavanGClass15 : FentavanGClass7
+{
+	private FentavanGClass121 _sourceIds;
+
+	private FentavanGClass121 _indices;
+
+	private FentavanGClass131 _context;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void FillIndexLists()
+	{
+		_sourceIds.method_28(0);
+		_indices.method_28(0);
+		// Rebuilt per batch so list position i in both lists refers to the same unplaced item.
+		for (int index = gclass84_0.method_58(); index != -1; index = gclass84_0.method_62(index))
+		{
+			_sourceIds.method_30(gclass84_0.method_77().method_33(index));
+			_indices.method_30(index);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AssignSelected()
+	{
+		FillIndexLists();
+		// The last argument is true only when no context was built, so the search runs without
+		// one.
+		FentavanGClass26 selection = FentavanGClass105.smethod_0(_sourceIds, gclass84_0.method_79(), gclass84_0.method_110() == 0);
+		selection.int_6 = gclass84_0.method_99();
+		selection.gclass131_0 = _context;
+		selection.method_20();
+		int target = gclass84_0.method_30(0);
+		for (int i = 0; i < selection.method_28(); i++)
+		{
+			if (selection.method_29(i))
+			{
+				// Selection results are positional, so position i maps back through the saved
+				// indices.
+				gclass84_0.method_16(_indices.method_33(i), target);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_0()
+	{
+		bool_0 = false;
+		_sourceIds.method_26(gclass84_0.method_92());
+		_indices.method_26(gclass84_0.method_92());
+		if (gclass84_0.method_110() > 0)
+		{
+			_context = new FentavanGClass131();
+			_context.method_9(gclass84_0.method_77());
+			_context.int_1 = gclass84_0.method_79();
+			_context.int_2 = gclass84_0.method_110();
+			_context.double_1 = gclass84_0.method_112();
+			_context.gclass121_6 = gclass84_0.method_89();
+			_context.method_11(_indices);
+		}
+		else
+		{
+			_context = null;
+		}
+		// Loops until no items remain; if a batch selects nothing, this never ends.
+		while (gclass84_0.method_60() > 0)
+		{
+			AssignSelected();
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass150 : FentavanGClass149
+{
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override string vmethod_0()
+	{
+		// Returns a fixed name looked up by number.
+		return HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6038);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override void vmethod_11(IntPtr intptr_0)
+	{
+		// Resets this step's state before the base handling runs.
+		method_31(0);
+		base.vmethod_11(intptr_0);
+	}
+}

@@ -1,0 +1,765 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed partial class FentavanGClass17 : FentavanGClass7
+{
+	private sealed partial class PatternStore
+	{
+		private sealed partial class PatternNode
+		{
+			public byte[] Counts;
+
+			public PatternNode Next;
+		}
+
+		private FentavanGClass121 sizeClassOfItem;
+
+		private int sizeClassCount;
+
+		private PatternNode head;
+
+		private PatternNode tail;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CountSizeClasses(ref byte[] counts, FentavanGClass121 pattern)
+		{
+			for (int i = 0; i < sizeClassCount; i++)
+			{
+				counts[i] = 0;
+			}
+			for (int j = 0; j < pattern.method_27(); j++)
+			{
+				// Items are mapped to their size class, so two patterns that differ only in which
+				// equal-sized items they use produce the same counts.
+				int sizeClass = sizeClassOfItem.method_33(pattern.method_33(j));
+				// Counts are bytes, so a class holding more than 255 items of one pattern would
+				// wrap; BuildSizeClasses refuses inputs where a size repeats more than 255 times.
+				counts[sizeClass]++;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool Contains(FentavanGClass121 pattern)
+		{
+			PatternNode node = head;
+			byte[] counts = new byte[sizeClassCount];
+			CountSizeClasses(ref counts, pattern);
+			while (node != null)
+			{
+				bool matches = true;
+				for (int i = 0; i < sizeClassCount; i++)
+				{
+					// A zero count in the queried pattern is not compared, so a stored node
+					// matches whenever it agrees on every class the pattern uses, even if it holds
+					// extra classes.
+					if (counts[i] != 0 && counts[i] != node.Counts[i])
+					{
+						matches = false;
+						break;
+					}
+				}
+				if (matches)
+				{
+					return true;
+				}
+				node = node.Next;
+			}
+			return false;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Add(FentavanGClass121 pattern)
+		{
+			// PatternNode is constructed with the size-class count; Counts holds one entry per
+			// size class, filled by CountSizeClasses.
+			PatternNode node = new PatternNode(sizeClassCount);
+			CountSizeClasses(ref node.Counts, pattern);
+			if (head == null)
+			{
+				head = node;
+			}
+			else
+			{
+				// Nodes are appended at the tail, so Contains scans patterns in insertion order.
+				tail.Next = node;
+			}
+			tail = node;
+		}
+	}
+
+	private sealed class PatternSizeComparer : IComparer<FentavanGClass121>
+	{
+		private FentavanGClass84 data;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int Compare(FentavanGClass121 a, FentavanGClass121 b)
+		{
+			if (a == null)
+			{
+				if (b == null)
+				{
+					return 0;
+				}
+				// Null patterns sort after every non-null pattern.
+				return 1;
+			}
+			if (b == null)
+			{
+				return -1;
+			}
+			int sizeA = 0;
+			int sizeB = 0;
+			for (int i = 0; i < a.method_27(); i++)
+			{
+				sizeA += data.method_77().method_33(a.method_33(i));
+			}
+			for (int j = 0; j < b.method_27(); j++)
+			{
+				sizeB += data.method_77().method_33(b.method_33(j));
+			}
+			// Larger total size sorts first; on equal size, the pattern with fewer items comes
+			// first.
+			int result = sizeB - sizeA;
+			if (result != 0)
+			{
+				return result;
+			}
+			result = a.method_27() - b.method_27();
+			return result;
+		}
+	}
+
+	private FentavanGClass14 initialHeuristic;
+
+	private FentavanGClass38 simpleBound;
+
+	private FentavanGClass36 improvedBound;
+
+	private FentavanGClass37 reduction;
+
+	private FentavanGClass9 firstImprovement;
+
+	private FentavanGClass10 secondImprovement;
+
+	private PatternSizeComparer patternComparer;
+
+	private int lowerBound;
+
+	private int upperBound;
+
+	private int allowedWaste;
+
+	private int totalSize;
+
+	private int markStamp;
+
+	private bool optimumReached;
+
+	private bool aborted;
+
+	private FentavanGClass121 candidateItems;
+
+	private FentavanGClass121 itemMarks;
+
+	private FentavanGClass121 sizeClassOfItem;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void InitializeProcedures()
+	{
+		initialHeuristic.gclass84_0 = gclass84_0;
+		reduction.gclass84_0 = gclass84_0;
+		simpleBound.gclass84_0 = gclass84_0;
+		improvedBound.gclass84_0 = gclass84_0;
+		improvedBound.gclass38_0 = simpleBound;
+		improvedBound.gclass37_0 = reduction;
+		firstImprovement.gclass84_0 = gclass84_0;
+		secondImprovement.gclass84_0 = gclass84_0;
+		initialHeuristic.SetCalcData(method_1());
+		reduction.SetCalcData(method_1());
+		simpleBound.SetCalcData(method_1());
+		improvedBound.SetCalcData(method_1());
+		// improvedBound receives the same calculation data three times in a row; each call is
+		// shown as written.
+		improvedBound.SetCalcData(method_1());
+		improvedBound.SetCalcData(method_1());
+		firstImprovement.SetCalcData(method_1());
+		secondImprovement.SetCalcData(method_1());
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool IsExactSearchEnabled()
+	{
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AssignPatternToBin(FentavanGClass121 pattern, int bin)
+	{
+		for (int i = 0; i < pattern.method_27(); i++)
+		{
+			int item = pattern.method_33(i);
+			gclass84_0.method_16(item, bin);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool BuildSizeClasses()
+	{
+		sizeClassOfItem.method_28(gclass84_0.method_92());
+		int sameSizeCount = 0;
+		int item = gclass84_0.method_58();
+		int lastSize = -1;
+		int sizeClass = -1;
+		while (item != -1)
+		{
+			if (gclass84_0.method_77().method_33(item) == lastSize)
+			{
+				sameSizeCount++;
+			}
+			else
+			{
+				lastSize = gclass84_0.method_77().method_33(item);
+				sizeClass++;
+				// The run length is checked only when a new size begins, so a run of equal sizes
+				// that ends the list is never checked against 255.
+				if (sameSizeCount > 255)
+				{
+					return false;
+				}
+				sameSizeCount = 0;
+			}
+			// Items are visited in list order and a class number increases only when the size
+			// changes, so equal sizes must be adjacent in that order for each size to get a single
+			// class.
+			sizeClassOfItem.method_34(item, sizeClass);
+			item = gclass84_0.method_62(item);
+		}
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int CollectCandidateItems()
+	{
+		candidateItems.method_28(0);
+		int item = gclass84_0.method_58();
+		int total = 0;
+		while (item != -1)
+		{
+			total += gclass84_0.method_77().method_33(item);
+			candidateItems.method_30(item);
+			item = gclass84_0.method_62(item);
+		}
+		return total;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool IsDominatedByFreeItem(FentavanGClass121 pattern)
+	{
+		if (pattern.method_27() < 2)
+		{
+			return false;
+		}
+		// Patterns are assumed sorted by decreasing size, so the last two entries are the two
+		// smallest items; for sizes 50, 30, 20 this sum is 50.
+		int twoSmallest = gclass84_0.method_77().method_33(pattern.method_33(pattern.method_27() - 1)) + gclass84_0.method_77().method_33(pattern.method_33(pattern.method_27() - 2));
+		for (int item = gclass84_0.method_58(); item != -1; item = gclass84_0.method_62(item))
+		{
+			// An item whose mark is below the current stamp belongs to no kept pattern.
+			if (itemMarks.method_33(item) < markStamp)
+			{
+				// This compares the size of the first item in the list, not the unmarked item that
+				// was found.
+				return gclass84_0.method_77().method_33(gclass84_0.method_58()) >= twoSmallest;
+			}
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MarkPattern(FentavanGClass121 pattern)
+	{
+		for (int i = 0; i < pattern.method_27(); i++)
+		{
+			itemMarks.method_34(pattern.method_33(i), markStamp);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool Dominates(FentavanGClass121 a, FentavanGClass121 b)
+	{
+		if (b.method_27() < 2)
+		{
+			return false;
+		}
+		// Bumping the stamp invalidates all earlier marks without clearing the array.
+		markStamp++;
+		for (int i = 0; i < b.method_27(); i++)
+		{
+			itemMarks.method_34(b.method_33(i), markStamp);
+		}
+		int twoSmallest = gclass84_0.method_77().method_33(b.method_33(b.method_27() - 1)) + gclass84_0.method_77().method_33(b.method_33(b.method_27() - 2));
+		for (int j = 0; j < a.method_27(); j++)
+		{
+			if (itemMarks.method_33(a.method_33(j)) != markStamp)
+			{
+				// Only the first item of a that is not in b decides: a dominates b when that item
+				// alone is at least as large as b's two smallest items together.
+				return gclass84_0.method_77().method_33(a.method_33(j)) >= twoSmallest;
+			}
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private List<FentavanGClass121> FilterPatterns(List<FentavanGClass121> a)
+	{
+		a.Sort(patternComparer);
+		// After sorting, only the five largest patterns are kept before dominance checks.
+		int maxCount = 5;
+		if (a.Count > 5)
+		{
+			a.RemoveRange(maxCount, a.Count - maxCount);
+		}
+		for (int i = 0; i < a.Count; i++)
+		{
+			FentavanGClass121 first = a[i];
+			if (first == null)
+			{
+				continue;
+			}
+			for (int j = i + 1; j < a.Count; j++)
+			{
+				FentavanGClass121 second = a[j];
+				if (second == null)
+				{
+					continue;
+				}
+				if (Dominates(first, second))
+				{
+					a[j] = null;
+				}
+				else if (Dominates(second, first))
+				{
+					a[i] = null;
+					// Once the outer pattern is removed, the remaining comparisons for it are
+					// skipped.
+					break;
+				}
+			}
+		}
+		// A fresh stamp so only patterns that survived dominance are marked as used.
+		markStamp++;
+		for (int k = 0; k < a.Count; k++)
+		{
+			FentavanGClass121 pattern = a[k];
+			if (pattern != null)
+			{
+				MarkPattern(pattern);
+			}
+		}
+		for (int l = 0; l < a.Count; l++)
+		{
+			FentavanGClass121 pattern2 = a[l];
+			if (pattern2 != null && IsDominatedByFreeItem(pattern2))
+			{
+				a[l] = null;
+			}
+		}
+		List<FentavanGClass121> list = new List<FentavanGClass121>();
+		for (int m = 0; m < a.Count; m++)
+		{
+			if (a[m] != null)
+			{
+				list.Add(a[m]);
+			}
+		}
+		return list;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddPatternCopy(List<FentavanGClass121> a, FentavanGClass121 b)
+	{
+		FentavanGClass121 fentavanGClass = new FentavanGClass121();
+		fentavanGClass.method_28(b.method_27());
+		for (int i = 0; i < b.method_27(); i++)
+		{
+			fentavanGClass.method_34(i, b.method_33(i));
+		}
+		a.Add(fentavanGClass);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetSmallestFreeItemSize(FentavanGClass121 pattern)
+	{
+		// Walks the pattern from its smallest item backward against the item list from its end;
+		// the first mismatch is the smallest item not in the pattern. Returns 0 when every
+		// compared item is in the pattern, which then blocks recording it.
+		int index = pattern.method_27() - 1;
+		int item = gclass84_0.method_59();
+		while (item != -1 && index >= 0)
+		{
+			if (item != pattern.method_33(index))
+			{
+				return gclass84_0.method_77().method_33(item);
+			}
+			item = gclass84_0.method_66(item);
+			index--;
+		}
+		return 0;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void EnumeratePatterns(List<FentavanGClass121> a, FentavanGClass121 b, int c, int d)
+	{
+		if (d >= candidateItems.method_27())
+		{
+			int num = GetSmallestFreeItemSize(b);
+			// A pattern is kept only if the remaining capacity cannot take the smallest free item,
+			// so every stored pattern is maximal.
+			if (c < num)
+			{
+				AddPatternCopy(a, b);
+			}
+			return;
+		}
+		bool flag = false;
+		// Enumeration stops adding branches once 100000 patterns have been collected.
+		for (; d < candidateItems.method_27() && a.Count < 100000; d++)
+		{
+			int num3 = candidateItems.method_33(d);
+			if (gclass84_0.method_77().method_33(num3) <= c)
+			{
+				int count = b.method_27();
+				b.method_30(num3);
+				int num4 = gclass84_0.method_77().method_33(num3);
+				EnumeratePatterns(a, b, c - num4, d + 1);
+				// Truncating back to the previous length undoes the item added for this branch
+				// before trying the next candidate.
+				b.method_28(count);
+				flag = true;
+			}
+		}
+		// When no further candidate fits, the current pattern is a leaf and is tested for
+		// maximality.
+		if (!flag)
+		{
+			int num5 = GetSmallestFreeItemSize(b);
+			if (c < num5)
+			{
+				AddPatternCopy(a, b);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private List<FentavanGClass121> GeneratePatterns()
+	{
+		int num = CollectCandidateItems();
+		List<FentavanGClass121> list = new List<FentavanGClass121>();
+		FentavanGClass121 fentavanGClass = new FentavanGClass121();
+		// If everything left fits in one unit, the single pattern of all remaining items is the
+		// only one needed.
+		if (num <= gclass84_0.method_79())
+		{
+			for (int num2 = gclass84_0.method_58(); num2 != -1; num2 = gclass84_0.method_62(num2))
+			{
+				fentavanGClass.method_30(num2);
+			}
+			list.Add(fentavanGClass);
+		}
+		else
+		{
+			// Every pattern contains the first candidate item, which removes symmetric choices of
+			// which unit that item goes into.
+			fentavanGClass.method_30(candidateItems.method_33(0));
+			int num3 = gclass84_0.method_79() - GetPatternSize(fentavanGClass);
+			// Enumeration starts at candidate index 1 because index 0 is already placed.
+			EnumeratePatterns(list, fentavanGClass, num3, 1);
+			list = FilterPatterns(list);
+		}
+		return list;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdateBestSolution()
+	{
+		// The solution is copied only when the check on the current state succeeds.
+		if (gclass84_0.method_72())
+		{
+			gclass84_0.method_74();
+		}
+		// Reaching the lower bound proves the solution optimal.
+		if (gclass84_0.method_78() <= lowerBound)
+		{
+			optimumReached = true;
+		}
+		if (gclass84_0.method_78() < upperBound)
+		{
+			upperBound = gclass84_0.method_78();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetPatternSize(FentavanGClass121 pattern)
+	{
+		int size = 0;
+		for (int i = 0; i < pattern.method_27(); i++)
+		{
+			size += gclass84_0.method_77().method_33(pattern.method_33(i));
+		}
+		return size;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetTotalFreeSpace()
+	{
+		int free = 0;
+		for (int i = 0; i < gclass84_0.method_80().method_27(); i++)
+		{
+			free += gclass84_0.method_79() - gclass84_0.method_80().method_33(i);
+		}
+		return free;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetRemainingBinBound()
+	{
+		double value = 0.0;
+		for (int item = gclass84_0.method_58(); item != -1; item = gclass84_0.method_62(item))
+		{
+			value += (double)gclass84_0.method_77().method_33(item);
+		}
+		// Rounds up so any fractional remainder needs a whole unit; total 250 with capacity 100
+		// gives 3.
+		value = Math.Ceiling(value / (double)gclass84_0.method_79());
+		return (int)value;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void BranchOnPattern(FentavanGClass121 a, int b)
+	{
+		aborted = aborted || method_3();
+		if (aborted)
+		{
+			return;
+		}
+		if (method_0())
+		{
+			return;
+		}
+		// The state is saved so the assignment and reduction below can be rolled back on every
+		// return path that does not stop the search.
+		int state = gclass84_0.method_94();
+		gclass84_0.method_70();
+		AssignPatternToBin(a, gclass84_0.method_30(0));
+		reduction.method_5();
+		if (gclass84_0.method_60() == 0)
+		{
+			UpdateBestSolution();
+			gclass84_0.method_71(state);
+			return;
+		}
+		// Prune when units used plus the bound for what remains cannot beat the best known count.
+		if (gclass84_0.method_78() + GetRemainingBinBound() >= upperBound)
+		{
+			gclass84_0.method_71(state);
+			return;
+		}
+		List<FentavanGClass121> d = GeneratePatterns();
+		int[] array = new int[d.Count];
+		int freeSpace = GetTotalFreeSpace();
+		for (int i = 0; i < d.Count; i++)
+		{
+			array[i] = GetPatternSize(d[i]);
+			// Patterns whose waste fits within the current free space are tried first; the rest
+			// follow in the second loop.
+			if (gclass84_0.method_79() - array[i] <= freeSpace)
+			{
+				BranchOnPattern(d[i], b + 1);
+				if (aborted || optimumReached)
+				{
+					return;
+				}
+			}
+		}
+		for (int j = 0; j < d.Count; j++)
+		{
+			if (gclass84_0.method_79() - array[j] > freeSpace)
+			{
+				BranchOnPattern(d[j], b + 1);
+				if (aborted || optimumReached)
+				{
+					return;
+				}
+			}
+		}
+		// When the optimum was found the state is left as is, keeping the optimal assignment.
+		if (!optimumReached)
+		{
+			gclass84_0.method_71(state);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void RunExactSearch()
+	{
+		// Waste allowed if the lower bound is to be met; capacity 100, bound 3, total 270 gives
+		// 30.
+		allowedWaste = lowerBound * gclass84_0.method_79() - totalSize;
+		List<FentavanGClass121> list = GeneratePatterns();
+		int[] array = new int[list.Count];
+		for (int i = 0; i < list.Count; i++)
+		{
+			array[i] = GetPatternSize(list[i]);
+			if (gclass84_0.method_79() - array[i] <= allowedWaste)
+			{
+				BranchOnPattern(list[i], 1);
+				if (aborted || optimumReached)
+				{
+					return;
+				}
+			}
+		}
+		// All patterns within the allowed waste failed to reach the bound, so the bound can be
+		// raised by one.
+		lowerBound++;
+		for (int j = 0; j < list.Count; j++)
+		{
+			if (gclass84_0.method_79() - array[j] > allowedWaste)
+			{
+				BranchOnPattern(list[j], 1);
+				if (aborted || optimumReached)
+				{
+					return;
+				}
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void ComputeTotalSize()
+	{
+		totalSize = 0;
+		for (int i = 0; i < gclass84_0.method_77().method_27(); i++)
+		{
+			// Each item contributes its size minus the value at the same index of the second list.
+			totalSize += gclass84_0.method_77().method_33(i) - gclass84_0.method_95().method_33(i);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_0()
+	{
+		bool_0 = true;
+		method_15(20000);
+		InitializeProcedures();
+		ComputeTotalSize();
+		// Set first so every early return below reports the result as proven optimal; only this
+		// method and UpdateBestSolution set it.
+		optimumReached = true;
+		if (gclass84_0.method_101() == 0 && gclass84_0.method_110() == 0)
+		{
+			reduction.method_5();
+			if (gclass84_0.method_60() == 0)
+			{
+				return;
+			}
+		}
+		if (method_0())
+		{
+			return;
+		}
+		// Rounded-up total size divided by capacity is a valid lower bound on units.
+		lowerBound = (int)Math.Ceiling((double)totalSize / (double)gclass84_0.method_79());
+		simpleBound.method_5();
+		lowerBound = Math.Max(lowerBound, simpleBound.method_13());
+		if (method_0())
+		{
+			return;
+		}
+		initialHeuristic.method_8();
+		upperBound = gclass84_0.method_78();
+		// The heuristic already meets the lower bound, so its solution is optimal.
+		if (upperBound <= lowerBound)
+		{
+			return;
+		}
+		if (gclass84_0.method_101() > 0)
+		{
+			return;
+		}
+		if (gclass84_0.method_110() > 0)
+		{
+			return;
+		}
+		if (method_0())
+		{
+			return;
+		}
+		// This call comes before the improved bound procedure, which then runs on its result.
+		gclass84_0.vmethod_2();
+		improvedBound.method_5();
+		if (improvedBound.method_8())
+		{
+			return;
+		}
+		if (method_0())
+		{
+			return;
+		}
+		lowerBound = Math.Max(lowerBound, improvedBound.method_7());
+		if (upperBound <= lowerBound)
+		{
+			gclass84_0.method_75();
+			return;
+		}
+		firstImprovement.int_12 = lowerBound;
+		firstImprovement.int_13 = upperBound;
+		firstImprovement.method_8();
+		if (firstImprovement.method_28())
+		{
+			return;
+		}
+		if (method_0())
+		{
+			return;
+		}
+		// An improvement procedure may lower the upper bound; the better solution is kept before
+		// the next procedure starts.
+		if (firstImprovement.int_13 < upperBound)
+		{
+			gclass84_0.method_74();
+			upperBound = firstImprovement.int_13;
+		}
+		secondImprovement.int_12 = lowerBound;
+		secondImprovement.int_13 = upperBound;
+		secondImprovement.method_8();
+		if (secondImprovement.method_28())
+		{
+			return;
+		}
+		if (method_0())
+		{
+			return;
+		}
+		if (secondImprovement.int_13 < upperBound)
+		{
+			gclass84_0.method_74();
+			upperBound = secondImprovement.int_13;
+		}
+		if (IsExactSearchEnabled())
+		{
+			RunExactSearch();
+		}
+		gclass84_0.method_75();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_36()
+	{
+		return optimumReached;
+	}
+}

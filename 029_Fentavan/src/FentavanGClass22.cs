@@ -1,0 +1,291 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed partial class FentavanGClass22 : FentavanGClass21
+{
+	private enum RatingMode
+	{
+		Coverage,
+		CoverageAndInverseCost,
+		LogMean,
+		LogMeanAndInverseCost,
+		CoverageAndLogMean,
+		Combined
+	}
+
+	private sealed partial class RatingRun : FentavanGClass33
+	{
+		private sealed partial class Candidate : FentavanGClass6
+		{
+			private int count;
+
+			private int slot;
+
+			private int hitCount;
+
+			public FentavanGClass121 Values;
+
+			public FentavanGClass121 Items;
+
+			public BitArray Selected;
+
+			public int Limit;
+
+			public double Score;
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public double GetCost(FentavanGClass38 calculator)
+			{
+				FentavanGClass84 values = new FentavanGClass84(count);
+				for (int i = 0; i < Values.method_27(); i++)
+				{
+					values.method_37(Values.method_33(i));
+				}
+				calculator.gclass84_0 = values;
+				calculator.SetCalcData(method_1());
+				calculator.method_5();
+				// The cost from the calculator is scaled by count, so larger groups cost
+				// proportionally more.
+				return calculator.method_13() * count;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public bool Evaluate()
+			{
+				Score = 0.0;
+				hitCount = 0;
+				if (Values.method_27() > 0)
+				{
+					FentavanGClass26 solver = FentavanGClass105.smethod_0(Values, count, true);
+					solver.int_6 = Limit;
+					solver.SetCalcData(method_1());
+					solver.method_20();
+					// Selected is indexed in parallel with Values and Items, as GetLogMean and
+					// CopySelection read it.
+					Selected = new BitArray(solver.method_30());
+					hitCount = solver.method_26();
+				}
+				else
+				{
+					Selected = null;
+				}
+				// Returns true only when the solver selected at least one item. Empty Values
+				// always gives false.
+				return hitCount > 0;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public int GetSlot()
+			{
+				return slot;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public int GetCount()
+			{
+				return count;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public int GetHitCount()
+			{
+				return hitCount;
+			}
+		}
+
+		private List<Candidate> candidates;
+
+		private FentavanGClass121 selection;
+
+		private RatingMode mode;
+
+		private FentavanGClass38 costCalculator;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CollectCandidates()
+		{
+			candidates.Clear();
+			int key;
+			int index = method_7().method_133().method_17(out key);
+			while (!FentavanGClass70<int>.smethod_2(index))
+			{
+				// Only slots where method_131 exceeds method_132 become candidates. The same test
+				// is repeated on every rating pass.
+				if (method_7().method_131().method_33(key) > method_7().method_132().method_33(key))
+				{
+					Candidate candidate = new Candidate(index, key, method_1());
+					candidate.Limit = method_7().method_99();
+					candidates.Add(candidate);
+				}
+				// The walk continues from index - 1, so candidates are collected in descending
+				// index order until the sentinel test in the while condition is met.
+				index = method_7().method_133().method_13(index - 1, out key);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private double GetLogMean(Candidate candidate)
+		{
+			double selectedCount = 0.0;
+			double sum = 0.0;
+			for (int i = 0; i < candidate.Values.method_27(); i++)
+			{
+				if (candidate.Selected[i])
+				{
+					sum += candidate.Values.method_33(i);
+					selectedCount++;
+				}
+			}
+			// Nothing guards this division: a Selected bitmap with no set bits gives 0/0, which is
+			// NaN. Callers reach it only after Evaluate reported hits, which is assumed to mean at
+			// least one bit is set.
+			return System.Math.Log(sum / selectedCount);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void RateCandidate(Candidate candidate, RatingMode ratingMode)
+		{
+			candidate.Score = 0.0;
+			if (candidate.GetHitCount() == 0)
+			{
+				return;
+			}
+			// Coverage is the fraction of the candidate's count that the solver hit. For example,
+			// 3 hits out of 4 gives 0.75.
+			double coverage = (double)candidate.GetHitCount() / (double)candidate.GetCount();
+			switch (ratingMode)
+			{
+			case RatingMode.Coverage:
+				candidate.Score = coverage;
+				break;
+			case RatingMode.CoverageAndInverseCost:
+				// Adding the inverse cost favours cheaper groups. For example, a cost of 2 adds
+				// 0.5 to the score.
+				candidate.Score = coverage + 1.0 / candidate.GetCost(costCalculator);
+				break;
+			case RatingMode.LogMean:
+				candidate.Score = GetLogMean(candidate);
+				break;
+			case RatingMode.LogMeanAndInverseCost:
+				candidate.Score = GetLogMean(candidate) + 1.0 / candidate.GetCost(costCalculator);
+				break;
+			case RatingMode.CoverageAndLogMean:
+				candidate.Score = coverage + GetLogMean(candidate);
+				break;
+			case RatingMode.Combined:
+				candidate.Score = coverage + GetLogMean(candidate) + 1.0 / candidate.GetCost(costCalculator);
+				break;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool RateCandidates(RatingMode ratingMode)
+		{
+			bool found = false;
+			for (int i = 0; i < candidates.Count; i++)
+			{
+				Candidate candidate = candidates[i];
+				// Values and Items are refilled only while the slot's method_131 count still
+				// exceeds its method_132 count. Otherwise they are emptied, Evaluate sets Selected
+				// to null and hitCount to 0, and the candidate scores 0.
+				if (method_7().method_131().method_33(candidate.GetSlot()) > method_7().method_132().method_33(candidate.GetSlot()))
+				{
+					method_7().method_128(candidate.Values, candidate.Items, candidate.GetCount());
+				}
+				else
+				{
+					candidate.Values.method_28(0);
+					candidate.Items.method_28(0);
+				}
+				if (candidate.Evaluate())
+				{
+					found = true;
+					RateCandidate(candidate, ratingMode);
+				}
+			}
+			return found;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CopySelection(Candidate candidate, FentavanGClass121 target)
+		{
+			// The target is cleared first, so it holds only the chosen items of this candidate.
+			target.method_28(0);
+			for (int i = 0; i < candidate.Items.method_27(); i++)
+			{
+				if (candidate.Selected[i])
+				{
+					target.method_30(candidate.Items.method_33(i));
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ApplyBestCandidate()
+		{
+			Candidate best = null;
+			double bestScore = 0.0;
+			for (int i = 0; i < candidates.Count; i++)
+			{
+				Candidate candidate = candidates[i];
+				// A candidate with a zero, negative or NaN score is never chosen. A negative
+				// LogMean score, which a mean below 1 produces, can lose every comparison, and
+				// then nothing is applied this pass.
+				if (candidate.Score > 0.0 && candidate.Score > bestScore)
+				{
+					best = candidate;
+					bestScore = candidate.Score;
+				}
+			}
+			if (best != null)
+			{
+				CopySelection(best, selection);
+				method_7().method_18(selection, method_7().method_31(best.GetCount()));
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void vmethod_0()
+		{
+			method_7().vmethod_2();
+			CollectCandidates();
+			int lastValue = method_7().method_60();
+			costCalculator.SetCalcData(method_1());
+			while (method_7().method_60() > 0 && method_7().method_78() < method_7().vmethod_4() && RateCandidates(mode))
+			{
+				ApplyBestCandidate();
+				// The loop stops as soon as applying the best candidate leaves method_60
+				// unchanged. Without this check, a pass that rates candidates but changes nothing
+				// would repeat forever.
+				if (lastValue == method_7().method_60())
+				{
+					break;
+				}
+				lastValue = method_7().method_60();
+			}
+			// The method_74 step runs after the loop whether it ended by a limit, by stalling, or
+			// by finding no candidate.
+			if (method_7().method_72())
+			{
+				method_7().method_74();
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_1()
+	{
+		// One run is built per rating mode, so all six strategies are tried from the same
+		// gclass85_0.
+		list_0.Clear();
+		list_0.Add(new RatingRun(gclass85_0, RatingMode.Coverage, method_1()));
+		list_0.Add(new RatingRun(gclass85_0, RatingMode.CoverageAndInverseCost, method_1()));
+		list_0.Add(new RatingRun(gclass85_0, RatingMode.LogMean, method_1()));
+		list_0.Add(new RatingRun(gclass85_0, RatingMode.LogMeanAndInverseCost, method_1()));
+		list_0.Add(new RatingRun(gclass85_0, RatingMode.CoverageAndLogMean, method_1()));
+		list_0.Add(new RatingRun(gclass85_0, RatingMode.Combined, method_1()));
+	}
+}

@@ -1,0 +1,118 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass25 : FentavanGClass20 {
+    private FentavanGClass24 secondaryStep;
+
+    private FentavanGClass22 tertiaryStep;
+
+    private FentavanGClass23 primaryStep;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void RunSinglePass() {
+        int sourceIndex = gclass85_0.method_130().method_33(0);
+        FentavanGClass121 indexMap = new FentavanGClass121();
+        FentavanGClass84 measurement = gclass85_0.method_127(sourceIndex, indexMap);
+        // An empty result from method_77 means there is nothing to pack, so the plan is left
+        // untouched and method_124 still runs afterwards.
+        if (measurement.method_77().method_27() == 0) {
+            return;
+        }
+
+        FentavanGClass7 calculation;
+        if (gclass85_0.method_101() > 0) {
+            calculation = new FentavanGClass17();
+        } else {
+            calculation = new FentavanGClass15();
+        }
+
+        // The list from method_114 is swapped for indexMap only for the duration of the
+        // calculation. It is restored below, so these two blocks must stay paired.
+        FentavanGClass121 savedList = null;
+        if (measurement.method_114() != null) {
+            savedList = measurement.method_114().method_10();
+            measurement.method_114().method_11(indexMap);
+            measurement.method_114().gclass121_7 = measurement.method_89();
+        }
+
+        calculation.gclass84_0 = measurement;
+        calculation.SetCalcData(ReturnsFalse());
+        calculation.method_8();
+
+        if (measurement.method_114() != null) {
+            measurement.method_114().method_11(savedList);
+            measurement.method_114().gclass121_7 = null;
+        }
+
+        // Both the measurement's pattern count and the plan's limit cap the loop, so any patterns
+        // beyond the plan's limit are dropped.
+        int count = Math.Min(measurement.method_78(), gclass85_0.method_131().method_33(0));
+        for (int i = 0; i < count; i++) {
+            gclass85_0.method_31(sourceIndex);
+            FentavanGClass121 items = measurement.method_90(i);
+            for (int j = 0; j < items.method_27(); j++) {
+                int index = items.method_33(j);
+                // Item indices are local to the measurement. indexMap, filled by method_127, maps
+                // each one back to its plan index.
+                int mappedIndex = indexMap.method_33(index);
+                gclass85_0.method_17(mappedIndex, i, measurement.method_109()[index]);
+            }
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected override void vmethod_0() {
+        gclass85_0.method_122();
+        gclass85_0.vmethod_2();
+
+        // This also covers a plan with zero sources.
+        if (gclass85_0.method_130().method_27() <= 1) {
+            RunSinglePass();
+        } else {
+            primaryStep = new FentavanGClass23();
+            primaryStep.gclass85_0 = gclass85_0;
+            primaryStep.SetCalcData(ReturnsFalse());
+            primaryStep.method_4();
+            if (ReturnsTrue()) {
+                return;
+            }
+
+            // Larger plans run fewer stages. For example, 3 sources × 5000 gives 15000, which
+            // qualifies for the second stage but not the third (below 10000). The second stage
+            // also requires method_101 and method_110 both to be zero.
+            int num = gclass85_0.method_130().method_27() * gclass85_0.method_92();
+            if (num < 20000 && gclass85_0.method_101() == 0 && gclass85_0.method_110() == 0) {
+                secondaryStep = new FentavanGClass24();
+                secondaryStep.gclass85_0 = gclass85_0;
+                secondaryStep.SetCalcData(ReturnsFalse());
+                secondaryStep.method_4();
+                if (ReturnsTrue()) {
+                    return;
+                }
+
+                if (num < 10000) {
+                    tertiaryStep = new FentavanGClass22();
+                    tertiaryStep.gclass85_0 = gclass85_0;
+                    tertiaryStep.SetCalcData(ReturnsFalse());
+                    tertiaryStep.method_4();
+                }
+            }
+        }
+
+        if (!ReturnsTrue()) {
+            gclass85_0.method_124();
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool ReturnsTrue() {
+        return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool ReturnsFalse() {
+        return false;
+    }
+}

@@ -1,0 +1,107 @@
+#nullable disable
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+
+[ComVisible(false)]
+public abstract class FentavanGClass34 : FentavanGClass6
+{
+    public FentavanGClass84 gclass84_0;
+
+    protected abstract void vmethod_0();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int smethod_0(
+        int int_0,
+        FentavanGClass121 gclass121_0,
+        double double_0)
+    {
+        return FentavanGClass34.smethod_1(0, int_0, gclass121_0, double_0);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int smethod_1(
+        int int_0,
+        int int_1,
+        FentavanGClass121 gclass121_0,
+        double double_0)
+    {
+        // Expects values in non-increasing order and returns the last index in [int_0, int_1)
+        // whose value exceeds double_0. Example: 9,7,5,3 with 5 gives 1.
+        int index3 = 0;
+        int index1 = int_0;
+        int index2 = int_1 - 1;
+        while (index1 <= index2)
+        {
+            index3 = index1 + index2 >> 1;
+            if (gclass121_0.method_33(index3) > double_0)
+                index1 = index3 + 1;
+            else
+                index2 = index3 - 1;
+        }
+        if (gclass121_0.method_33(index3) > double_0)
+            return index3;
+        return index3 - 1;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int smethod_2(
+        int int_0,
+        FentavanGClass121 gclass121_0,
+        double double_0)
+    {
+        return FentavanGClass34.smethod_3(0, int_0, gclass121_0, double_0);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static int smethod_3(
+        int int_0,
+        int int_1,
+        FentavanGClass121 gclass121_0,
+        double double_0)
+    {
+        // Same search, but returns the first index whose value is at most double_0. Example:
+        // 9,7,5,3 with 5 gives 2.
+        int index3 = 0;
+        int index1 = int_0;
+        int index2 = int_1 - 1;
+        while (index1 <= index2)
+        {
+            index3 = index1 + index2 >> 1;
+            if (gclass121_0.method_33(index3) > double_0)
+                index1 = index3 + 1;
+            else
+                index2 = index3 - 1;
+        }
+        if (gclass121_0.method_33(index3) > double_0)
+            return index3 + 1;
+        return index3;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static void smethod_4(FentavanGClass121 gclass121_0)
+    {
+        // -1 marks a part as unassigned, which is the value method_4 tests.
+        for (int index = 0; index < gclass121_0.method_27(); ++index)
+            gclass121_0.method_34(index, -1);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void method_3(FentavanGClass121 gclass121_0)
+    {
+        // Copies only the sizes of parts that are still unassigned, in their original order.
+        gclass121_0.method_26(gclass84_0.method_77().method_25());
+        gclass121_0.method_28(0);
+        for (int index = 0; index < gclass84_0.method_77().method_27(); ++index)
+        {
+            if (method_4(index))
+                gclass121_0.method_30(gclass84_0.method_77().method_33(index));
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected bool method_4(int int_0) => gclass84_0.method_89().method_33(int_0) == -1;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_5() => this.vmethod_0();
+}

@@ -1,0 +1,133 @@
+#nullable disable
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+
+/// <summary>
+/// Lower-bound bin estimate. Parts over half the stock length are large, parts over a third are
+/// medium, and large-medium pairs that fit are counted once.
+/// </summary>
+[ComVisible(false)]
+public sealed class FentavanGClass35 : FentavanGClass34
+{
+    private int binCount;
+
+    private double largeItemCount;
+
+    private double mediumItemCount;
+
+    private double additionalBins;
+
+    private int mediumItemTotal;
+
+    private int lastLargeItem;
+
+    private int lastMediumItem;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private bool ClassifyItems()
+    {
+        // Example: stock 100 gives large above 50 and medium above 33.33. Two large parts can
+        // never share a board.
+        double num1 = gclass84_0.method_79() * 0.5;
+        double num2 = gclass84_0.method_79() / 3.0;
+        int dimension = gclass84_0.method_58();
+        largeItemCount = 0.0;
+        mediumItemCount = 0.0;
+        lastLargeItem = -1;
+        lastMediumItem = -1;
+        mediumItemTotal = 0;
+        // Walks the list from method_58 through method_62. The last large and medium parts seen
+        // mark where each group ends for the later passes.
+        while (dimension != -1)
+        {
+            if (gclass84_0.method_77().method_33(dimension) > num1)
+            {
+                ++largeItemCount;
+                lastLargeItem = dimension;
+            }
+            else if (gclass84_0.method_77().method_33(dimension) > num2)
+            {
+                ++mediumItemCount;
+                mediumItemTotal += gclass84_0.method_77().method_33(dimension);
+                lastMediumItem = dimension;
+            }
+            dimension = gclass84_0.method_62(dimension);
+        }
+        // With no large or no medium parts the estimate is not built, and vmethod_0 leaves
+        // binCount at 0.
+        if (lastLargeItem == -1)
+            return false;
+        return lastMediumItem != -1;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void MatchLargeWithMedium()
+    {
+        // Large parts are walked backward from the last one, and medium parts forward from just
+        // after it. Each medium part that fits beside the current large part is paired and moves
+        // on to the previous large part.
+        int dimension1 = lastLargeItem;
+        int dimension2 = gclass84_0.method_62(lastLargeItem);
+        while (dimension1 != -1 && dimension2 <= lastMediumItem)
+        {
+            if (gclass84_0.method_77().method_33(dimension1) + gclass84_0.method_77().method_33(dimension2) <= gclass84_0.method_79())
+            {
+                --mediumItemCount;
+                dimension1 = gclass84_0.method_66(dimension1);
+            }
+            dimension2 = gclass84_0.method_62(dimension2);
+        }
+        // Two medium parts each at most half the stock fit together, so the unpaired ones need
+        // half a board each. Example: 5 medium with 2 paired gives 1.5.
+        mediumItemCount *= 0.5;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void EstimateAdditionalBins()
+    {
+        int num1 = 0;
+        int num2 = 0;
+        int num3 = 0;
+        int dimension1 = lastLargeItem;
+        // Scans the parts after the last medium one. It adds the length of those that cannot go
+        // with a large part to the paired total, less the boards already counted.
+        int dimension2 = gclass84_0.method_62(lastMediumItem);
+        additionalBins = 0.0;
+        while (dimension1 != -1 && dimension2 != -1)
+        {
+            int num4 = gclass84_0.method_77().method_33(dimension2);
+            if (gclass84_0.method_77().method_33(dimension1) <= gclass84_0.method_79() - num4)
+            {
+                num1 += gclass84_0.method_77().method_33(dimension1);
+                ++num3;
+                dimension1 = gclass84_0.method_66(dimension1);
+            }
+            num2 += num4;
+            dimension2 = gclass84_0.method_62(dimension2);
+            // Keeps the largest shortfall over all prefixes, because any prefix alone already
+            // forces this many extra boards.
+            double val2 = (num1 + num2) / gclass84_0.method_79() - num3 - mediumItemCount;
+            if (val2 > additionalBins)
+                additionalBins = val2;
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected override void vmethod_0()
+    {
+        binCount = 0;
+        if (gclass84_0.method_60() == 0)
+            return;
+        if (!ClassifyItems())
+            return;
+        MatchLargeWithMedium();
+        EstimateAdditionalBins();
+        // Example: 2 large + 1.5 medium + 0.3 extra = 3.8, rounded up to 4.
+        binCount = (int)Math.Ceiling(largeItemCount + mediumItemCount + additionalBins);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_9() => binCount;
+}

@@ -1,0 +1,85 @@
+#nullable disable
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+
+[ComVisible(false)]
+public sealed class FentavanGClass36 : FentavanGClass34
+{
+    private FentavanGClass19 fallbackSolver;
+
+    /// <summary>
+    /// Upper estimate from repeated heuristic passes.
+    /// </summary>
+    private int binEstimate;
+
+    private bool stalled;
+
+    public FentavanGClass37 gclass37_0;
+
+    public FentavanGClass38 gclass38_0;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void RunFallbackSolver()
+    {
+        if (gclass84_0.method_60() == 0)
+            return;
+        // The id is restored only if the fallback advanced method_78. Otherwise the result is
+        // marked stalled and left as it stands.
+        int newLaId = gclass84_0.method_94();
+        gclass84_0.method_70();
+        int dataGoalNumber = gclass84_0.method_78();
+        fallbackSolver.gclass84_0 = gclass84_0;
+        fallbackSolver.SetCalcData(method_1());
+        fallbackSolver.method_8();
+        if (dataGoalNumber >= gclass84_0.method_78())
+        {
+            stalled = true;
+            return;
+        }
+        gclass84_0.method_71(newLaId);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected override void vmethod_0()
+    {
+        gclass37_0.gclass84_0 = gclass84_0;
+        gclass37_0.SetCalcData(method_1());
+        gclass38_0.gclass84_0 = gclass84_0;
+        binEstimate = 0;
+        stalled = false;
+        int num = 0;
+        int index = 0;
+        // Stops when no parts remain or after 10 passes in a row that placed nothing. Any progress
+        // resets the counter.
+        while (gclass84_0.method_60() > 0 && index < 10)
+        {
+            gclass37_0.method_5();
+            num += gclass37_0.method_8();
+            if (gclass37_0.method_8() != 0)
+                index = 0;
+            else
+                ++index;
+            int a1 = 0;
+            if (gclass84_0.method_60() > 0)
+            {
+                gclass38_0.method_5();
+                // Boards the second heuristic would add for the rest, counted beyond method_78.
+                // Its work is then undone so the next pass starts from the same state.
+                a1 = gclass38_0.method_13() - gclass84_0.method_78();
+                gclass84_0.method_23(gclass84_0.method_59());
+            }
+            // The estimate is the worst total seen across passes, never lowered.
+            binEstimate = Math.Max(binEstimate, num + a1);
+        }
+        gclass84_0.method_24();
+        RunFallbackSolver();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_7() => binEstimate;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_8() => stalled;
+}

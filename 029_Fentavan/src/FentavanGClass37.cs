@@ -1,0 +1,161 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass37 : FentavanGClass34
+{
+    private FentavanGClass121 selectedItems;
+    private int binCount;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int CountFittingItems(int capacity, int excludedItem)
+    {
+        int count = 0;
+        // Stops once capacity is used up; an item that overshoots still reduces capacity but is
+        // not counted, so the count can lag after an overshoot.
+        for (int item = this.gclass84_0.method_59(); item != -1; item = this.gclass84_0.method_66(item))
+        {
+            if (capacity <= 0)
+                break;
+            if (item != excludedItem)
+            {
+                capacity -= this.gclass84_0.method_77().method_33(item);
+                if (capacity >= 0)
+                    ++count;
+            }
+        }
+        return count;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void FindBestPair(int capacity, int excludedItem, ref int first, ref int second)
+    {
+        int bestSum = 0;
+        int front = first;
+        int back = second;
+        if (front == excludedItem)
+            front = this.gclass84_0.method_62(front);
+        if (back == excludedItem)
+            back = this.gclass84_0.method_66(back);
+        // Two-pointer search from both ends; the loop stops early on an exact fill, otherwise
+        // first and second keep the largest sum not above capacity.
+        while (front < back)
+        {
+            int sum = this.gclass84_0.method_77().method_33(front) + this.gclass84_0.method_77().method_33(back);
+            if (sum == capacity)
+            {
+                first = front;
+                second = back;
+                return;
+            }
+            if (sum > capacity)
+            {
+                front = this.gclass84_0.method_62(front);
+                if (front == excludedItem)
+                    front = this.gclass84_0.method_62(front);
+            }
+            else
+            {
+                if (sum > bestSum)
+                {
+                    bestSum = sum;
+                    first = front;
+                    second = back;
+                }
+                back = this.gclass84_0.method_66(back);
+                if (back == excludedItem)
+                    back = this.gclass84_0.method_66(back);
+            }
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected override void vmethod_0()
+    {
+        this.selectedItems.method_26(3);
+        this.binCount = 0;
+        int current = this.gclass84_0.method_58();
+        this.gclass84_0.method_70();
+        while (current != -1)
+        {
+            bool currentPacked = false;
+            this.selectedItems.method_28(0);
+            int item = current;
+            int residual = this.gclass84_0.method_79() - this.gclass84_0.method_77().method_33(item);
+            int fitCount = this.CountFittingItems(residual, item);
+            if (fitCount <= 0)
+            {
+                // No other item fits beside this one, so it gets a bin of its own.
+                this.selectedItems.method_30(item);
+            }
+            else
+            {
+                // The partner is searched among indices below method_92 with the residual as
+                // limit; if it returns the current item, the next item after it is used.
+                int partner = this.gclass84_0.method_15(0, this.gclass84_0.method_92(), residual);
+                if (item == partner)
+                    partner = this.gclass84_0.method_62(item);
+                // With a single fitting item, or when item and partner fill the capacity exactly,
+                // no other choice can do better, so the pair is packed at once.
+                if (fitCount == 1 || this.gclass84_0.method_77().method_33(item) + this.gclass84_0.method_77().method_33(partner) == this.gclass84_0.method_79())
+                {
+                    this.selectedItems.method_30(item);
+                    this.selectedItems.method_30(partner);
+                }
+                else if (fitCount == 2)
+                {
+                    int first = this.gclass84_0.method_58();
+                    int second = this.gclass84_0.method_59();
+                    this.FindBestPair(residual, item, ref first, ref second);
+                    // Only replace the partner with the best pair when that pair fills more of the
+                    // residual than the partner alone.
+                    if (this.gclass84_0.method_77().method_33(partner) < this.gclass84_0.method_77().method_33(first) + this.gclass84_0.method_77().method_33(second))
+                    {
+                        int third = this.gclass84_0.method_66(second);
+                        int fourth = this.gclass84_0.method_66(third);
+                        // The pair is taken only if its larger member equals the partner and no
+                        // third item could join the current one instead.
+                        if (this.gclass84_0.method_77().method_33(partner) == this.gclass84_0.method_77().method_33(first)
+                            && (fourth <= first || this.gclass84_0.method_77().method_33(item) + this.gclass84_0.method_77().method_33(third) + this.gclass84_0.method_77().method_33(fourth) > this.gclass84_0.method_79()))
+                        {
+                            this.selectedItems.method_30(item);
+                            this.selectedItems.method_30(first);
+                            this.selectedItems.method_30(second);
+                        }
+                    }
+                    else
+                    {
+                        this.selectedItems.method_30(item);
+                        this.selectedItems.method_30(partner);
+                    }
+                }
+            }
+            if (this.selectedItems.method_27() > 0)
+            {
+                int bin = this.gclass84_0.method_30(0);
+                ++this.binCount;
+                for (int p = 0; p < this.selectedItems.method_27(); ++p)
+                {
+                    // When the current item is packed, current moves on before it is assigned a
+                    // bin, so the outer loop still has a valid next item.
+                    if (this.selectedItems.method_33(p) == current)
+                    {
+                        current = this.gclass84_0.method_62(current);
+                        currentPacked = true;
+                    }
+                    this.gclass84_0.method_16(this.selectedItems.method_33(p), bin);
+                }
+            }
+            // If nothing holding current was packed, current is skipped over here so the loop
+            // always advances and ends at -1.
+            if (!currentPacked)
+                current = this.gclass84_0.method_62(current);
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_8()
+    {
+        return this.binCount;
+    }
+}

@@ -1,0 +1,308 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public class FentavanGClass41 : FentavanGClass40
+{
+	private int maxCutLevel;
+
+	private FentavanRemainingItemList remainingItemList;
+
+	protected int int_14;
+
+	protected double double_9;
+
+	protected FentavanGClass129 gclass129_0;
+
+	protected int int_15;
+
+	protected int int_16;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void CalcWasteSizeSteps()
+	{
+		if (method_34() != FentavanWastePartControlEnum.Yes)
+		{
+			// Converts the minimum waste size into whole grid steps of double_8, rounded to
+			// nearest. For example, 30 / 5 gives 6 steps and 32 / 5 rounds to 6 as well.
+			int_15 = (int)Math.Round(GetWasteSizeMin() / double_8);
+			int_16 = (int)Math.Round(method_38() / double_8);
+		}
+		else
+		{
+			// When method_34 reports Yes, both waste step limits are zero.
+			int_15 = 0;
+			int_16 = 0;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected bool method_69()
+	{
+		// The waste steps are derived only after the base nest data succeeds, because they divide
+		// by double_8, which that call is expected to have set.
+		if (base.CalcNestData())
+		{
+			CalcWasteSizeSteps();
+			return true;
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private string CheckCutLine(FentavanGClass92 cutPlan, bool isVertical, int partIndex, double x1, double y1, double x2, double y2)
+	{
+		// A partIndex of -1 selects the plan's global cut lines. Any other value selects the lines
+		// recorded for that part.
+		int lineCount;
+		if (partIndex != -1)
+		{
+			lineCount = cutPlan.method_3(partIndex);
+		}
+		else
+		{
+			lineCount = cutPlan.method_11();
+		}
+		for (int n = 0; n < lineCount; n++)
+		{
+			double lineX1;
+			double lineY1;
+			double lineX2;
+			double lineY2;
+			if (partIndex != -1)
+			{
+				cutPlan.method_4(partIndex, n, out lineX1, out lineY1, out lineX2, out lineY2);
+			}
+			else
+			{
+				cutPlan.method_6(n, out var lineLevel, out lineX1, out lineY1, out lineX2, out lineY2);
+			}
+			bool lineVertical = method_3(lineX1, lineX2);
+			// Only lines with the same orientation as the edge are compared, and orientation is
+			// judged by comparing the two x coordinates with method_3.
+			if (isVertical != lineVertical)
+			{
+				continue;
+			}
+			if (lineVertical)
+			{
+				if (!method_3(x1, lineX1))
+				{
+					continue;
+				}
+				// The edge start must lie at or beyond the line start, allowing double_4 of slack
+				// or a method_3 match.
+				if (!(y1 + double_4 >= lineY1) && !method_3(y1, lineY1))
+				{
+					continue;
+				}
+				// The edge end must not pass the line end by more than double_4. When both ends
+				// are covered, the edge lies on this line and no error is returned.
+				if (!(y2 > lineY2 + double_4) || method_3(y2, lineY2))
+				{
+					return string.Empty;
+				}
+			}
+			else
+			{
+				if (!method_3(y1, lineY1))
+				{
+					continue;
+				}
+				if (!(x1 + double_4 >= lineX1) && !method_3(x1, lineX1))
+				{
+					continue;
+				}
+				if (x2 <= lineX2 + double_4 || method_3(x2, lineX2))
+				{
+					return string.Empty;
+				}
+			}
+		}
+		// An empty string means the edge is covered. Otherwise the returned message carries the
+		// number of lines that were searched.
+		return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6616), lineCount);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool CheckPartEdge(int partIndex, double x1, double y1, double x2, double y2, string edgeName)
+	{
+		bool isVertical = method_3(x1, x2);
+		if (isVertical)
+		{
+			if (method_3(x1, 0.0))
+			{
+				return true;
+			}
+			if (method_3(x2, GetPartItem().GetPartWidth()))
+			{
+				return true;
+			}
+		}
+		else
+		{
+			double partHeight = method_21().GetPartHeight();
+			// When method_46 is positive, the bound part item's height replaces the height from
+			// method_21 as the bottom border.
+			if (GetPartItem().method_46() > 0)
+			{
+				partHeight = GetPartItem().GetPartHeight();
+			}
+			if (method_3(y1, 0.0))
+			{
+				return true;
+			}
+			if (method_3(y2, partHeight))
+			{
+				return true;
+			}
+		}
+		// string_0 receives the message from CheckCutLine and is then wrapped with the edge
+		// coordinates and name, so callers read the full reason from string_0.
+		string_0 = CheckCutLine(method_73().method_17(), isVertical, partIndex, x1, y1, x2, y2);
+		if (string.IsNullOrEmpty(string_0))
+		{
+			return true;
+		}
+		string_0 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6648), x1, x2, y1, y2, edgeName, string_0);
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool CheckPartCuts(int index, FentavanGClass102 part, FentavanGClass92 cutPlan, string caption, string detail)
+	{
+		int cutCount = cutPlan.method_3(part.method_36());
+		string partName = part.GetPartId();
+		if (string.IsNullOrEmpty(partName))
+		{
+			partName = index.ToString();
+		}
+		for (int i = 0; i < cutCount; i++)
+		{
+			cutPlan.method_4(part.method_36(), i, out var pdX, out var pdY, out var pdX2, out var pdY2);
+			// The first cut for which method_17 returns true stops the check and is reported with
+			// its part, cut index and coordinates.
+			if (!method_17(part, part.method_36(), pdX, pdY, pdX2, pdY2))
+			{
+				continue;
+			}
+			string_0 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6742), caption, partName, part.method_36(), i, detail, pdX, pdY, pdX2, pdY2);
+			return false;
+		}
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override bool vmethod_9()
+	{
+		// Linear plans skip all cut line checks.
+		if (aIsLinear)
+		{
+			return true;
+		}
+		if (!base.vmethod_9())
+		{
+			return false;
+		}
+		for (int num = 0; num < GetRemainingItems().GetPartCount(); num++)
+		{
+			FentavanGClass102 fentavanGClass = (FentavanGClass102)(object)GetRemainingItems().GetParts(num);
+			if (fentavanGClass.method_42() && !CheckPartCuts(num, fentavanGClass, method_73().method_17(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7040), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
+			{
+				return false;
+			}
+		}
+		// Parts in the optional remaining item list are always checked, without the method_42
+		// filter that applies to the main items.
+		if (method_75() != null)
+		{
+			for (int j = 0; j < method_75().GetPartCount(); j++)
+			{
+				FentavanGClass102 remainingPart = (FentavanGClass102)(object)method_75().GetParts(j);
+				if (!CheckPartCuts(j, remainingPart, method_73().method_17(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7074), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
+				{
+					return false;
+				}
+			}
+		}
+		string text = string.Empty;
+		for (int i = 0; i < GetRemainingItems().GetPartCount(); i++)
+		{
+			FentavanGClass102 fentavanGClass2 = (FentavanGClass102)(object)GetRemainingItems().GetParts(i);
+			if (!fentavanGClass2.method_42())
+			{
+				continue;
+			}
+			// With a positive method_46, the part binding must be initialised before method_8, so
+			// that method_8 receives the bound index from method_40 rather than the raw part
+			// index.
+			if (GetPartItem().method_46() > 0)
+			{
+				GetPartItem().InitPartBind(fentavanGClass2.method_36());
+				method_8(GetPartItem().method_40());
+			}
+			else
+			{
+				method_8(fentavanGClass2.method_36());
+			}
+			// All four outline edges (left, bottom, right, top in y-up terms) must lie on cut
+			// lines or board borders. The && operator stops at the first failing edge, which
+			// leaves that edge's message in string_0.
+			if (CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7092))
+				&& CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7104))
+				&& CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7114))
+				&& CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7128)))
+			{
+				continue;
+			}
+			if (string.IsNullOrEmpty(fentavanGClass2.GetPartId()))
+			{
+				text = i.ToString();
+			}
+			else
+			{
+				text = fentavanGClass2.GetPartId();
+			}
+			string_0 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7144), text, fentavanGClass2.method_36(), string_0, double_4);
+			return false;
+		}
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass129 method_73()
+	{
+		return gclass129_0;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_74(FentavanGClass129 gclass129_1)
+	{
+		gclass129_0 = gclass129_1;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanRemainingItemList method_75()
+	{
+		return remainingItemList;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetRemainingItemList(FentavanRemainingItemList gclass125_2)
+	{
+		remainingItemList = gclass125_2;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int GetMaxCutLevel()
+	{
+		return maxCutLevel;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetMaxCutLevel(int int_17)
+	{
+		maxCutLevel = int_17;
+	}
+}

@@ -1,0 +1,185 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public class FentavanGClass42 : FentavanGClass41
+{
+	private int trimIndex;
+
+	private double trimLeft;
+
+	private double trimTop;
+
+	private double trimRight;
+
+	private double trimBottom;
+
+	protected int int_18;
+
+	protected int int_19;
+
+	protected int int_20;
+
+	protected int int_21;
+
+	protected int int_22;
+
+	protected int int_23;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected void method_79()
+	{
+		int_18 = (int)Math.Round(method_21().GetPartHeight() / double_8);
+		// double_9 is the board height in whole steps times int_8. For example, a height of 2070
+		// with a step of 10 gives 207 steps.
+		double_9 = (double)int_18 * int_8;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool CheckStripSetup()
+	{
+		method_79();
+		// An empty gclass74_0 array fails the setup check and leaves a message in string_0.
+		// method_79 still runs first.
+		if (gclass74_0.Length != 0)
+		{
+			return true;
+		}
+		string_0 = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7332);
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override bool vmethod_3()
+	{
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_14()
+	{
+		// Resets the sequence used by vmethod_13, so the next trim read is the left one.
+		trimIndex = 0;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override bool vmethod_13(double double_14, ref int int_24)
+	{
+		// Successive calls fill the trims in the order left, right, top, bottom. This is not the
+		// same order as the setters.
+		if (trimIndex == 0)
+		{
+			method_55(double_14, ref trimLeft, out int_24);
+		}
+		else if (trimIndex == 1)
+		{
+			method_55(double_14, ref trimRight, out int_24);
+		}
+		else if (trimIndex == 2)
+		{
+			method_55(double_14, ref trimTop, out int_24);
+		}
+		else
+		{
+			method_55(double_14, ref trimBottom, out int_24);
+		}
+		trimIndex++;
+		// Returns true for the first three trims and false once the bottom trim is read. Further
+		// calls keep overwriting the bottom trim.
+		return trimIndex <= 3;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_4()
+	{
+		base.vmethod_4();
+		// Trims are converted into grid steps only after the base setup, because they use
+		// double_8.
+		int_19 = (int)Math.Round(trimLeft / double_8);
+		int_20 = (int)Math.Round(trimTop / double_8);
+		int_21 = (int)Math.Round(trimRight / double_8);
+		int_22 = (int)Math.Round(trimBottom / double_8);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override bool vmethod_8()
+	{
+		for (int num = 0; num < GetRemainingItems().GetPartCount(); num++)
+		{
+			FentavanGClass102 fentavanGClass = (FentavanGClass102)(object)GetRemainingItems().GetParts(num);
+			bool flag = false;
+			for (int num2 = 0; num2 < GetPartItem().GetPartCount(); num2++)
+			{
+				FentavanActivePart activePartById = GetPartItem().GetActivePartById(num2);
+				// A part fits if its width and height each fit some board. If method_38 allows it,
+				// the part is also tried rotated 90 degrees. The trims are not subtracted here.
+				if (fentavanGClass.GetPartWidth() <= activePartById.GetPartWidth() && fentavanGClass.GetPartHeight() <= activePartById.GetPartHeight())
+				{
+					flag = true;
+					break;
+				}
+				if (fentavanGClass.method_38() && fentavanGClass.GetPartWidth() <= activePartById.GetPartHeight() && fentavanGClass.GetPartHeight() <= activePartById.GetPartWidth())
+				{
+					flag = true;
+					break;
+				}
+			}
+			// The first part that fits no board stops the check, and its id goes into string_0.
+			if (!flag)
+			{
+				string_0 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7400), fentavanGClass.GetPartId());
+				return false;
+			}
+		}
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double GetTrimLeft()
+	{
+		return trimLeft;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetTrimLeft(double _TrimLeft)
+	{
+		trimLeft = _TrimLeft;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double GetTrimTop()
+	{
+		return trimTop;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetTirmTop(double _trimTop)
+	{
+		trimTop = _trimTop;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double GetTrimRight()
+	{
+		return trimRight;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetTrimRight(double _TrimRight)
+	{
+		trimRight = _TrimRight;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double GetTrimBottom()
+	{
+		return trimBottom;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetTrimBottom(double _TrimBottom)
+	{
+		trimBottom = _TrimBottom;
+	}
+}

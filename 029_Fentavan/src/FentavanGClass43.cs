@@ -1,0 +1,653 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Fentavan.DataCutting.FentavanGcode;
+
+[ComVisible(false)]
+public sealed class FentavanGClass43 : FentavanGClass42
+{
+	private delegate void LayoutAdjuster(FentavanGClass55 layout);
+
+	private FentavanGClass32 nestCalculator;
+
+	private FentavanGClass53 partNester;
+
+	private FentavanGClass56 bestLayouts;
+
+	private FentavanGClass25 linearCalculator;
+
+	private FentavanGClass51 linearNester;
+
+	private FentavanGClass121 groupStarts;
+
+	private FentavanGClass121 groupCounts;
+
+	private Dictionary<int, int> stockToGroup = new Dictionary<int, int>();
+
+	private FentavanGClass121 groupStocks;
+
+	private FentavanGClass121 groupOptions;
+
+	private FentavanGClass56 candidateLayouts;
+
+	private double fillRatio = 0.9;
+
+	private void ConfigureCalculator(FentavanGClass32 calculator)
+	{
+		calculator.method_9().SetMaxCutLevel(GetMaxCutLevel());
+		calculator.method_9().gclass74_0 = gclass74_0;
+		calculator.method_9().method_43().gclass74_0 = gclass74_0;
+		if (method_34() == FentavanWastePartControlEnum.Yes)
+		{
+			// With waste-part control on, int_2 is set to 0 instead of int_15.
+			calculator.method_9().int_2 = 0;
+		}
+		else
+		{
+			calculator.method_9().int_2 = int_15;
+		}
+		calculator.method_9().SetIsHorizontalOrientation(IsHorizontalOrientation());
+		calculator.method_9().SetIsVritiacalOrientation(IsVriticalOrientation());
+		calculator.method_9().SetMaxCutLevel(GetMaxCutLevel());
+		calculator.method_9().method_8();
+		calculator.method_9().LayoutMinimization(GetLayoutMinimization());
+		calculator.method_9().SetMinimizeSheetRotation(MinimizeSheetRotation);
+		calculator.method_9().SetmaxLayoutSize(maxLayoutSize);
+		if (aIsLinear)
+		{
+			calculator.method_9().method_40(fillRatio);
+		}
+		calculator.method_9().method_42(method_46());
+		calculator.method_9().bool_9 = method_32();
+		calculator.SetCalcData(method_1());
+	}
+
+	private void ConfigureNesters()
+	{
+		partNester.gclass129_0 = gclass129_0;
+		partNester.gclass74_0 = gclass74_0;
+		partNester.gclass125_0 = GetRemainingItems();
+		partNester.bitArray_0 = bitArray_0;
+		partNester.Multiple = double_8;
+		partNester.gclass125_1 = method_75();
+		partNester.method_30(nestCalculator);
+		linearNester.gclass74_0 = gclass74_0;
+		linearNester.method_30(nestCalculator);
+	}
+
+	private void ApplyLayout(FentavanGClass140 layout, int firstPart)
+	{
+		if (layout.method_20() == 0)
+		{
+			return;
+		}
+		method_8(firstPart);
+		method_79();
+		partNester.gclass140_0 = layout;
+		method_106(partNester.gclass140_0, firstPart);
+		partNester.int_7 = firstPart;
+		partNester.method_34(int_18);
+		partNester.method_36(int_8);
+		partNester.int_8 = int_10;
+		partNester.SawRadius = SawWidth;
+		partNester.bool_0 = aIsLinear;
+		// A non-empty string from PartCalcNest is an error; in that case the counts and part
+		// states are left as they were.
+		string_0 = partNester.PartCalcNest();
+		if (!string.IsNullOrEmpty(string_0))
+		{
+			return;
+		}
+		int_4 -= partNester.method_78();
+		int_2 += partNester.gclass140_0.method_20();
+		// Parts from firstPart up to the layout's method_20 count are set active.
+		for (int i = firstPart; i < firstPart + partNester.gclass140_0.method_20(); i++)
+		{
+			GetPartItem().GetActivePartById(i).SetActive(true);
+		}
+		method_92(partNester.gclass140_0, true);
+	}
+
+	protected override void vmethod_6()
+	{
+	}
+
+	protected void method_92(FentavanGClass140 gclass140_0, bool bool_7)
+	{
+		nestCalculator.method_7(gclass140_0, bool_7);
+	}
+
+	private FentavanGClass56 SelectBetter(FentavanGClass56 first, FentavanGClass56 second)
+	{
+		return FentavanGClass56.smethod_6(first, second, int_4, method_46(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation());
+	}
+
+	private FentavanGClass85 CreateLinearJob()
+	{
+		FentavanGClass85 fentavanGClass = new FentavanGClass85();
+		fentavanGClass.method_100(int_15);
+		fentavanGClass.method_102(int_10);
+		fentavanGClass.method_104(int_11);
+		fentavanGClass.method_108(LinearAllowRotate);
+		fentavanGClass.method_106(LinearExactAngle);
+		fentavanGClass.method_111(LinearMaxSizePerStock);
+		fentavanGClass.method_113(LinearMaxSizePerStockThreshold);
+		for (int num = 0; num < groupCounts.method_27(); num++)
+		{
+			int count = groupCounts.method_33(num);
+			int start = groupStarts.method_33(num);
+			method_8(start);
+			method_79();
+			fentavanGClass.method_120(int_8, count);
+		}
+		for (int i = 0; i < gclass74_0.Length; i++)
+		{
+			FentavanGClass74 fentavanGClass2 = gclass74_0[i];
+			fentavanGClass.method_35(fentavanGClass2.int_2, fentavanGClass2.double_0, fentavanGClass2.double_1);
+		}
+		return fentavanGClass;
+	}
+
+	private void CalcLinear()
+	{
+		FentavanGClass85 fentavanGClass = CreateLinearJob();
+		fentavanGClass.method_26();
+		linearCalculator.gclass85_0 = fentavanGClass;
+		linearCalculator.SetCalcData(method_1());
+		linearCalculator.method_4();
+		fentavanGClass.method_27();
+		if (method_0())
+		{
+			return;
+		}
+		FentavanGClass56 fentavanGClass2 = new FentavanGClass56();
+		linearNester.method_34(int_18);
+		for (int i = 0; i < fentavanGClass.method_132().method_27(); i++)
+		{
+			int stockId = fentavanGClass.method_130().method_33(i);
+			FentavanGClass140 fentavanGClass3 = linearNester.method_43(fentavanGClass, stockId, GetRemainingItems());
+			if (fentavanGClass3 != null)
+			{
+				int group = stockToGroup[stockId];
+				int start = groupStarts.method_33(group);
+				fentavanGClass2.method_0(start, group, fentavanGClass3, true, stockId);
+			}
+		}
+		KeepBest(fentavanGClass2);
+	}
+
+	private FentavanGClass140 CalcGroup(FentavanGClass56 target, FentavanGClass56 placed, int group, int cutLevel, bool minimize, bool optionA, bool optionB, bool countActive)
+	{
+		FentavanGClass140 result = null;
+		int used = ((placed == null) ? 0 : placed.method_10(group));
+		// Parts already taken by the placed layouts for this group are skipped, so the count is
+		// what is left; "used" is 0 when nothing has been placed yet.
+		int count = groupCounts.method_33(group) - used;
+		// With countActive, only parts whose number is above zero are counted, and the group is
+		// skipped when none remain.
+		if (count > 0 & countActive)
+		{
+			count = 0;
+			int end = groupStarts.method_33(group) + groupCounts.method_33(group);
+			for (int i = groupStarts.method_33(group) + used; i < end; i++)
+			{
+				if (GetPartItem().GetActivePartById(i).GetNumber() > 0)
+				{
+					count++;
+				}
+			}
+		}
+		if (count > 0)
+		{
+			int start = groupStarts.method_33(group) + used;
+			result = CalcLayout(target, start, group, count, cutLevel, minimize, optionA, optionB);
+		}
+		return result;
+	}
+
+	private FentavanGClass55 FindBestCandidate(int cutLevel, FentavanGClass56 placed, bool minimize, bool allowFallback, bool optionA, bool optionB, bool countActive)
+	{
+		candidateLayouts.method_22();
+		for (int j = 0; j < groupCounts.method_27(); j++)
+		{
+			FentavanGClass56 fentavanGClass = new FentavanGClass56();
+			CalcGroup(fentavanGClass, placed, j, cutLevel, minimize, optionA, optionB, countActive);
+			candidateLayouts.method_1(fentavanGClass, false);
+			MarkLayouts(fentavanGClass, false);
+		}
+		// The first pick asks for a layout with a nonzero method_17 result; the fallback pick runs
+		// only when allowFallback is set.
+		FentavanGClass55 fentavanGClass2 = candidateLayouts.method_21(int_4, method_46() & allowFallback, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
+		if (fentavanGClass2 != null && fentavanGClass2.gclass140_0.method_17() != 0)
+		{
+			return fentavanGClass2;
+		}
+		// Only the first search of a pass may fall back to any candidate, so a pass keeps at least
+		// one layout when one exists.
+		if (candidateLayouts.list_0.Count > 0 & allowFallback)
+		{
+			return candidateLayouts.method_21(int_4, false, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
+		}
+		return null;
+	}
+
+	private void CollectCandidates(int cutLevel, bool minimize, bool optionA, bool optionB, FentavanGClass56 layouts)
+	{
+		while (true)
+		{
+			// Candidates are taken one at a time and marked as used, so each later search sees
+			// fewer free parts; the loop ends when no group yields a candidate.
+			FentavanGClass55 fentavanGClass = FindBestCandidate(cutLevel, layouts, minimize, false, optionA, optionB, true);
+			if (fentavanGClass == null)
+			{
+				break;
+			}
+			MarkLayout(fentavanGClass, true);
+			layouts.method_2(fentavanGClass, true);
+		}
+	}
+
+	private void CalcPass(int cutLevel, LayoutAdjuster adjust, bool minimize, bool optionA, bool optionB)
+	{
+		FentavanGClass56 fentavanGClass = new FentavanGClass56();
+		CollectCandidates(cutLevel, minimize, optionA, optionB, fentavanGClass);
+		bool allowFallback = true;
+		while (true)
+		{
+			FentavanGClass55 fentavanGClass2 = FindBestCandidate(cutLevel, fentavanGClass, minimize, allowFallback, optionA, optionB, false);
+			if (fentavanGClass2 == null)
+			{
+				FinishLayouts(fentavanGClass);
+				KeepBest(fentavanGClass);
+				MarkLayouts(fentavanGClass, false);
+				return;
+			}
+			// Fallback is turned off after the first layout is accepted, so later rounds only take
+			// candidates that pass the first check.
+			allowFallback = false;
+			MarkLayout(fentavanGClass2, true);
+			fentavanGClass.method_2(fentavanGClass2, true);
+			// The best result is saved before the adjuster runs, so a worse adjusted layout cannot
+			// replace a good one already kept.
+			KeepBest(fentavanGClass);
+			if (adjust != null)
+			{
+				// The layout is unmarked and taken out of the set before it is changed, then
+				// marked and added again, so the used parts match the adjusted layout.
+				MarkLayout(fentavanGClass2, false);
+				fentavanGClass.method_3(fentavanGClass2.int_1, fentavanGClass2.gclass140_0.method_20());
+				adjust(fentavanGClass2);
+				MarkLayout(fentavanGClass2, true);
+				fentavanGClass.method_2(fentavanGClass2, false);
+			}
+			if (method_0())
+			{
+				return;
+			}
+		}
+	}
+
+	private void ShiftLayout(FentavanGClass55 layout)
+	{
+		// The shift is 0.35 times the value at index 0 of the layout's method_14 list; for
+		// example, 10 becomes 3.5.
+		layout.method_3(nestCalculator, layout.gclass140_0.method_14().method_32(0) * 0.35);
+	}
+
+	private void NudgeLayout(FentavanGClass55 layout)
+	{
+		double dx = 0.01;
+		layout.method_4(nestCalculator, dx);
+	}
+
+	private void AlignLayout(FentavanGClass55 layout)
+	{
+		if (layout != null)
+		{
+			candidateLayouts.method_20(layout, nestCalculator);
+		}
+	}
+
+	private bool TryCutLevel(int cutLevel, bool optionB)
+	{
+		CalcAllOrientations(cutLevel, ShiftLayout, optionB);
+		// With a single group and layout minimization on, a second run without an adjuster is also
+		// tried, and KeepBest keeps the better of the two.
+		if (groupCounts.method_27() == 1 && GetLayoutMinimization())
+		{
+			CalcAllOrientations(cutLevel, null, optionB);
+		}
+		if (bestLayouts == null)
+		{
+			return false;
+		}
+		bestLayouts.method_4();
+		return true;
+	}
+
+	private bool KeepMultiStockLayouts(ref FentavanGClass140 layout, int firstPart)
+	{
+		List<FentavanGStruct3> list = new List<FentavanGStruct3>();
+		method_107(layout, 0, list);
+		FentavanGClass140 obj = new FentavanGClass140();
+		bool flag = false;
+		for (int i = 0; i < list.Count; i++)
+		{
+			// Nothing changes unless some entry covers more than one stock; then only those
+			// entries are copied and single-stock entries are dropped.
+			if (list[i].stockCount > 1)
+			{
+				flag = true;
+				break;
+			}
+		}
+		if (!flag)
+		{
+			return flag;
+		}
+		for (int i = 0; i < list.Count; i++)
+		{
+			FentavanGStruct3 fentavanGStruct = list[i];
+			if (fentavanGStruct.stockCount <= 1)
+			{
+				continue;
+			}
+			for (int j = 0; j < fentavanGStruct.stockCount; j++)
+			{
+				int index = fentavanGStruct.firstStock + j;
+				obj.method_2(layout.method_15(index), layout.method_14().method_32(index));
+			}
+			// int_0 counts the multi-stock entries copied into the new layout.
+			obj.int_0++;
+		}
+		layout = obj;
+		return flag;
+	}
+
+	private FentavanGClass140 CalcLayout(FentavanGClass56 target, int firstPart, int group, int count, int cutLevel, bool minimize, bool optionA, bool optionB)
+	{
+		// The cut level and the minimization flag are set for each call, because each pass and
+		// each cut level tries different values on the same calculator.
+		nestCalculator.method_9().SetMaxCutLevel(cutLevel);
+		nestCalculator.method_9().LayoutMinimization(minimize);
+		int_3 = firstPart;
+		method_8(int_3);
+		method_79();
+		FentavanGClass140 fentavanGClass = null;
+		if (!nestCalculator.method_4(int_8, int_18, count, optionA, optionB))
+		{
+			return fentavanGClass;
+		}
+		fentavanGClass = nestCalculator.method_9().method_44();
+		if (fentavanGClass == null)
+		{
+			return fentavanGClass;
+		}
+		fentavanGClass = fentavanGClass.method_5();
+		double num;
+		// The weight passed with the layout is the group's stock value for linear cutting, and the
+		// width times the height of the first part otherwise; for example, 200 × 50 gives 10000.
+		if (aIsLinear)
+		{
+			num = groupStocks.method_33(group);
+		}
+		else
+		{
+			num = GetPartItem().GetActivePartById(firstPart).GetPartWidth() * GetPartItem().GetActivePartById(firstPart).GetPartHeight();
+		}
+		if (minimize && GetLayoutMinimization())
+		{
+			// The layout is unmarked before it is trimmed to multi-stock entries, then marked
+			// again at the next step, so the marks match the layout that is kept.
+			method_92(fentavanGClass, false);
+			KeepMultiStockLayouts(ref fentavanGClass, int_3);
+		}
+		method_92(fentavanGClass, true);
+		target.method_0(firstPart, group, fentavanGClass, false, num);
+		return fentavanGClass;
+	}
+
+	protected void method_106(FentavanGClass140 gclass140_0, int int_24)
+	{
+		method_107(gclass140_0, int_24, method_42());
+	}
+
+	protected void method_107(FentavanGClass140 gclass140_0, int int_24, List<FentavanGStruct3> list_1)
+	{
+		FentavanGClass52 obj = new FentavanGClass52();
+		obj.method_30(nestCalculator);
+		obj.gclass140_0 = gclass140_0;
+		obj.gclass74_0 = gclass74_0;
+		obj.method_47(list_1);
+		obj.int_5 = maxLayoutSize;
+		obj.method_45(int_24);
+	}
+
+	protected override void vmethod_12()
+	{
+	}
+
+	private void ApplyLayouts(FentavanGClass56 layouts)
+	{
+		// int_4 is reset to the full remaining part count before the layouts are applied, and
+		// ApplyLayout then takes off what each layout places.
+		int_4 = GetRemainingItems().GetPartCount();
+		for (int i = 0; i < layouts.list_0.Count; i++)
+		{
+			FentavanGClass55 fentavanGClass = layouts.list_0[i];
+			ApplyLayout(fentavanGClass.gclass140_0, fentavanGClass.int_0);
+			// Applying stops at the first layout that returns an error, and layouts after it are
+			// not applied.
+			if (!string.IsNullOrEmpty(string_0))
+			{
+				return;
+			}
+		}
+	}
+
+	private void MarkLayouts(FentavanGClass56 layouts, bool used)
+	{
+		if (layouts == null)
+		{
+			return;
+		}
+		for (int i = 0; i < layouts.list_0.Count; i++)
+		{
+			MarkLayout(layouts.list_0[i], used);
+		}
+	}
+
+	private void MarkLayout(FentavanGClass55 layout, bool used)
+	{
+		if (layout != null)
+		{
+			method_92(layout.gclass140_0, used);
+		}
+	}
+
+	private void BuildGroups()
+	{
+		// Groups are runs of parts between the boundaries in method_58: each boundary opens a
+		// group that ends at the next boundary, and the last group runs to the part count.
+		vmethod_15();
+		GetPartItem().method_37(true);
+		FentavanGClass121 fentavanGClass = method_58();
+		groupStarts.method_28(0);
+		groupCounts.method_28(0);
+		// -1 means no boundary has been seen yet, so the first boundary does not close a group.
+		int start = -1;
+		for (int num = 0; num < fentavanGClass.method_27(); num++)
+		{
+			if (start > -1)
+			{
+				groupStarts.method_30(start);
+				groupCounts.method_30(fentavanGClass.method_33(num) - start);
+			}
+			start = fentavanGClass.method_33(num);
+		}
+		groupStarts.method_30(start);
+		groupCounts.method_30(GetPartItem().GetPartCount() - start);
+		stockToGroup.Clear();
+		groupStocks.method_13();
+		groupOptions.method_13();
+		for (int num4 = 0; num4 < groupStarts.method_27(); num4++)
+		{
+			method_8(groupStarts.method_33(num4));
+			method_79();
+			groupOptions.method_30(int_18);
+			// When two groups share a stock, the later group overwrites the earlier one in this
+			// map.
+			stockToGroup[int_8] = num4;
+			groupStocks.method_30(int_8);
+		}
+	}
+
+	private void FinishLayouts(FentavanGClass56 layouts)
+	{
+		new FentavanGClass50
+		{
+			gclass32_1 = nestCalculator,
+			gclass56_0 = layouts,
+			gclass121_0 = groupStarts,
+			gclass121_1 = groupCounts,
+			gclass121_3 = groupStocks,
+			gclass121_4 = groupOptions
+		}.method_56();
+	}
+
+	private void KeepBest(FentavanGClass56 layouts)
+	{
+		// The new set replaces the best one only when smethod_6 returns it; the best set is
+		// cleared first and then filled.
+		if (FentavanGClass56.smethod_6(bestLayouts, layouts, int_4, method_46(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation()) == layouts)
+		{
+			bestLayouts.method_22();
+			bestLayouts.method_1(layouts, true);
+		}
+	}
+
+	private void CalcAllOrientations(int cutLevel, LayoutAdjuster adjust, bool optionB)
+	{
+		// Four passes run in order, covering both minimization settings with optionA on and then
+		// off; method_0 is checked between passes and stops the rest when it returns true.
+		CalcPass(cutLevel, adjust, false, true, optionB);
+		if (!method_0())
+		{
+			CalcPass(cutLevel, adjust, false, false, optionB);
+			if (!method_0())
+			{
+				CalcPass(cutLevel, adjust, true, true, optionB);
+				if (!method_0())
+				{
+					CalcPass(cutLevel, adjust, true, false, optionB);
+					method_0();
+				}
+			}
+		}
+	}
+
+	private void CalcNest()
+	{
+		int_2 = 0;
+		if (aIsLinear)
+		{
+			// The sheet-style fallback runs after the linear calculation only when int_10 is 0 and
+			// LinearMaxSizePerStock is 0.
+			bool isLim = int_10 == 0 && LinearMaxSizePerStock == 0;
+			CalcLinear();
+			if (method_0() || !isLim)
+			{
+				return;
+			}
+			// A fill ratio of 0.65 is tried first; 0.9 is tried again only when layout
+			// minimization is on. ConfigureCalculator passes the fill ratio to the calculator.
+			fillRatio = 0.65;
+			TryCutLevel(3, false);
+			if (method_0())
+			{
+				return;
+			}
+			TryCutLevel(3, true);
+			if (method_0())
+			{
+				return;
+			}
+			if (GetLayoutMinimization())
+			{
+				fillRatio = 0.9;
+				TryCutLevel(3, false);
+				if (method_0())
+				{
+					return;
+				}
+				TryCutLevel(3, true);
+				if (method_0())
+				{
+					return;
+				}
+			}
+			linearNester.method_47(bestLayouts);
+			linearNester.method_50(bestLayouts, int_11);
+			return;
+		}
+		// When the maximum cut level is above 2, cut level 2 is tried first, and the full level
+		// still runs after it unless method_0 returns true.
+		if (GetMaxCutLevel() > 2)
+		{
+			TryCutLevel(2, false);
+			if (method_0())
+			{
+				return;
+			}
+			TryCutLevel(2, true);
+			if (method_0())
+			{
+				return;
+			}
+		}
+		TryCutLevel(GetMaxCutLevel(), false);
+		if (method_0())
+		{
+			return;
+		}
+		TryCutLevel(GetMaxCutLevel(), true);
+		method_0();
+	}
+
+	protected override bool CalcNestData()
+	{
+		if (!method_69())
+		{
+			return false;
+		}
+		BuildGroups();
+		ConfigureCalculator(nestCalculator);
+		ConfigureNesters();
+		if (method_75() != null)
+		{
+			method_75().ClearRemainingItem();
+		}
+		method_42().Clear();
+		bestLayouts.method_22();
+		method_73().Init();
+		method_73().method_7(GetPartItem().GetPartCount());
+		CalcNest();
+		// When no layout is found and method_46 is true, error "0710" is set only under waste-part
+		// control; otherwise the error string is cleared.
+		if (bestLayouts.method_12() == 0 && method_46())
+		{
+			if (method_34() == FentavanWastePartControlEnum.Yes)
+			{
+				string_0 = "0710";
+			}
+			else
+			{
+				string_0 = string.Empty;
+			}
+		}
+		else
+		{
+			ApplyLayouts(bestLayouts);
+		}
+		return string.IsNullOrEmpty(string_0);
+	}
+}

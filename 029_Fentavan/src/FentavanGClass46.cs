@@ -1,0 +1,1755 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Fentavan.DataSign;
+
+[ComVisible(false)]
+public class FentavanGClass46 : FentavanGClass45
+{
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SwapIfOrderDiffers(int first, int second, FentavanGClass121 keys, FentavanGClass121 values)
+	{
+		if (keys.method_33(first) == keys.method_33(second))
+		{
+			return;
+		}
+		if (keys.method_33(first) > keys.method_33(second))
+		{
+			if (values.method_33(first) <= values.method_33(second))
+			{
+				return;
+			}
+		}
+		else if (values.method_33(first) >= values.method_33(second))
+		{
+			return;
+		}
+		int num = values.method_33(first);
+		values.method_34(first, values.method_33(second));
+		values.method_34(second, num);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AlignGroupOrder(FentavanGClass121 group, FentavanGClass121 keys, FentavanGClass121 values)
+	{
+		// Every pair in the group is compared once, from i < j, so the cost is quadratic in the
+		// group size. Groups are small buckets of equal keys, which keeps this cheap.
+		for (int i = 0; i < group.method_27(); i++)
+		{
+			for (int j = i + 1; j < group.method_27(); j++)
+			{
+				this.SwapIfOrderDiffers(group.method_33(i), group.method_33(j), keys, values);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AlignOrderByKey(FentavanGClass121 sizes, FentavanGClass121 keys, FentavanGClass121 values)
+	{
+		FentavanGClass72 lookup = new FentavanGClass72();
+		for (int i = 0; i < sizes.method_27(); i++)
+		{
+			lookup.method_0(sizes.method_33(i), i);
+		}
+		FentavanGClass121 group = new FentavanGClass121();
+		int key = lookup.method_20();
+		// smethod_2 marks the end of the keys. method_14(key + 1) jumps to the next key at or
+		// above the given value, so the keys are visited in ascending order.
+		while (!FentavanGClass70<int>.smethod_2(key))
+		{
+			group = lookup.method_16(key);
+			if (group.method_27() > 1)
+			{
+				this.AlignGroupOrder(group, keys, values);
+			}
+			key = lookup.method_14(key + 1);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int BuildStripLayout(int width, int length, bool crosswise, FentavanGClass121 layout)
+	{
+		int size = length;
+		if (crosswise)
+		{
+			size = width;
+		}
+		FentavanGClass84 strip = new FentavanGClass84(size);
+		for (int i = 0; i < this.gclass121_5.method_27(); i++)
+		{
+			if (!crosswise)
+			{
+				strip.method_37(this.gclass121_6.method_33(i));
+			}
+			else
+			{
+				strip.method_37(this.gclass121_5.method_33(i));
+			}
+		}
+		strip.method_100(this.int_7);
+		this.stripSolver.gclass84_0 = strip;
+		this.stripSolver.SetCalcData(this.method_1());
+		strip.method_26();
+		this.stripSolver.method_8();
+		strip.method_27();
+		// method_0 reports a stop request. Returning 0 makes the caller treat the layout as
+		// failed, and layout is left untouched.
+		if (this.method_0())
+		{
+			return 0;
+		}
+		layout.method_28(strip.method_92());
+		for (int i = 0; i < strip.method_92(); i++)
+		{
+			layout.method_34(i, strip.method_91(i));
+		}
+		// Patterns with equal sizes along the strip are interchangeable, so the slots of each
+		// equal-size group are reordered to follow the ascending order of the cross sizes.
+		this.AlignOrderByKey(crosswise ? this.gclass121_5 : this.gclass121_6, crosswise ? this.gclass121_6 : this.gclass121_5, layout);
+		return strip.method_78();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdateFillRatios(FentavanGClass140 result)
+	{
+		result.method_14().method_28(result.method_20());
+		for (int i = 0; i < result.method_20(); i++)
+		{
+			// Each slot's ratio is the filled area divided by the full board area, so a full sheet
+			// scores 1.0.
+			result.method_14().method_33(i, this.method_10(result.method_15(i)) / this.double_3);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 FindInsertionNode(FentavanGClass139 node, bool direction)
+	{
+		if (node.bool_0 == direction)
+		{
+			if (node.method_0() == null)
+			{
+				return node;
+			}
+			return this.FindInsertionNode(node.method_0(), direction);
+		}
+		if (node.method_2() == null)
+		{
+			return node;
+		}
+		return this.FindInsertionNode(node.method_2(), direction);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AppendToTree(FentavanGClass139 root, FentavanGClass139 pattern, bool direction)
+	{
+		FentavanGClass139 node = this.FindInsertionNode(root, direction);
+		if (node.bool_0 == direction)
+		{
+			node.method_1(pattern);
+			return;
+		}
+		if (node.method_2() != null)
+		{
+			node.method_2().method_18().method_1(pattern);
+			return;
+		}
+		node.method_3(pattern);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass140 BuildResult(List<FentavanGClass139> patterns, FentavanGClass121 slots, bool crosswise)
+	{
+		FentavanGClass140 result = new FentavanGClass140();
+		for (int i = 0; i < patterns.Count; i++)
+		{
+			int slot = slots.method_33(i);
+			FentavanGClass139 pattern = patterns[i];
+			// The result grows on demand to cover the highest slot used. Several patterns can
+			// share one slot; they are chained onto that slot's tree in the cutting direction.
+			if (result.method_20() <= slot)
+			{
+				result.method_21(slot + 1);
+			}
+			if (result.method_15(slot) == null)
+			{
+				result.method_16(slot, pattern);
+			}
+			else
+			{
+				this.AppendToTree(result.method_15(slot), pattern, crosswise);
+			}
+		}
+		this.UpdateFillRatios(result);
+		result.method_10();
+		// The sheet count is capped at int_8. Then, walking from the end, each slot whose fill is
+		// under double_2 removes the last slot. This assumes method_10 ordered the slots so that
+		// weak ones end up last.
+		if (result.method_20() > this.int_8)
+		{
+			result.method_21(this.int_8);
+		}
+		for (int i = result.method_20() - 1; i >= 0; i--)
+		{
+			if (result.method_14().method_32(i) < this.double_2)
+			{
+				result.method_21(result.method_20() - 1);
+			}
+		}
+		result.int_0 = this.RegisterResult(result);
+		if (this.genum3_0 == FentavanGEnum3.None)
+		{
+			// genum3_0 is only set here while still None, so a direction already chosen by
+			// TryShrink takes precedence.
+			this.genum3_0 = (crosswise ? FentavanGEnum3.Lengthwise : FentavanGEnum3.Crosswise);
+		}
+		// The result is returned only when method_81 accepts it against int_5, int_6 and the
+		// collected items. Otherwise null is returned, and the caller treats that the same as a
+		// failed build.
+		if (this.method_81(result, this.int_5, this.int_6, this.collectedItems))
+		{
+			return result;
+		}
+		return null;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void PrepareLookup()
+	{
+		this.gclass72_6.method_5();
+		// partnerIndex has int_0 + 1 entries, all starting at -1, meaning no partner. A negative
+		// value v in gclass121_13 encodes slot -1 - v; for example, -3 refers to slot 2.
+		this.partnerIndex.method_28(this.int_0 + 1);
+		for (int i = 0; i < this.partnerIndex.method_27(); i++)
+		{
+			this.partnerIndex.method_34(i, -1);
+		}
+		for (int i = 0; i < this.gclass121_13.method_27(); i++)
+		{
+			int index = this.gclass121_13.method_33(i);
+			if (index < 0)
+			{
+				index = -1 - index;
+				if (this.bitArray_2[index])
+				{
+					this.partnerIndex.method_34(index, i);
+				}
+			}
+			// Items are bucketed by area, width times length, so BuildFromLargest can walk from
+			// the largest area downward.
+			this.gclass72_6.method_0(this.gclass121_11.method_33(i) * this.gclass121_12.method_33(i), i);
+		}
+		FentavanGClass121 keys = new FentavanGClass121();
+		int firstItem;
+		int key = this.gclass72_6.method_19(out firstItem);
+		while (!FentavanGClass70<int>.smethod_2(key))
+		{
+			keys.method_30(key);
+			key = this.gclass72_6.method_14(key + 1);
+		}
+		// With three or more distinct areas, the threshold is the area one third of the way up the
+		// ascending list. For example, with 6 distinct areas it is the key at index 2. With fewer
+		// than three, it is 0.
+		if (keys.method_27() > 2)
+		{
+			this.thresholdArea = keys.method_33(keys.method_27() / 3);
+		}
+		else
+		{
+			this.thresholdArea = 0;
+		}
+		this.vmethod_5();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected virtual void vmethod_5()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 SelectBetter(FentavanGClass139 first, FentavanGClass139 second, double firstFill, double secondFill)
+	{
+		if (first == null)
+		{
+			return second;
+		}
+		if (second == null)
+		{
+			return first;
+		}
+		// smethod_10 is taken as a near-equality test on the fills. On a tie, the pattern with the
+		// smaller method_21 wins, and first wins when those are also equal.
+		if (FentavanMathHelper.smethod_10(firstFill, secondFill))
+		{
+			if (first.method_21() > second.method_21())
+			{
+				return second;
+			}
+			return first;
+		}
+		if (firstFill > secondFill)
+		{
+			return first;
+		}
+		return second;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool IsDirectionDisabled(bool lengthwise)
+	{
+		if (lengthwise)
+		{
+			return !this.bool_3;
+		}
+		return !this.bool_4;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 BuildPattern(int depth, int length, bool crosswise, bool nested, ref int remaining, out double fill)
+	{
+		fill = 0.0;
+		// Recursion stops once depth passes method_88, which bounds the nesting of sub-patterns.
+		if (depth > this.method_88())
+		{
+			return null;
+		}
+		FentavanGClass139 pattern = this.method_72(this.selectedItems, !crosswise);
+		if (!nested)
+		{
+			pattern.gclass137_0.method_9();
+			pattern.bool_0 = crosswise;
+		}
+		this.method_29(pattern, false);
+		int usedWidth = this.method_14(pattern, true);
+		int usedLength = this.method_17(pattern, true);
+		int width;
+		int height;
+		// When not nested, the strip's own extent is used up from remaining, which is passed by
+		// ref so that sibling groups in CombineGroups share it. A nested group instead takes
+		// whatever remains.
+		if (crosswise)
+		{
+			if (nested)
+			{
+				width = remaining;
+			}
+			else
+			{
+				width = usedWidth;
+				remaining = remaining - usedWidth;
+			}
+			height = length - usedLength;
+		}
+		else
+		{
+			width = length - usedWidth;
+			if (nested)
+			{
+				height = remaining;
+			}
+			else
+			{
+				height = usedLength;
+				remaining = remaining - usedLength;
+			}
+		}
+		double crossFill = 0.0;
+		double lengthFill = 0.0;
+		FentavanGClass139 lengthPart = null;
+		FentavanGClass139 crossPart = null;
+		if (nested && depth < this.method_88())
+		{
+			if (this.bool_4)
+			{
+				// method_29(pattern, false) is called again after the cross attempt so the
+				// lengthwise attempt starts from the same item state. The lengthwise fill does not
+				// reset it afterward.
+				crossPart = this.FillArea(pattern.method_11(), depth + 1, width, height, true, out crossFill);
+				this.method_29(pattern, false);
+			}
+			if (this.bool_3)
+			{
+				lengthPart = this.FillArea(pattern.method_11(), depth + 1, width, height, false, out lengthFill);
+			}
+			pattern = this.SelectBetter(lengthPart, crossPart, lengthFill, crossFill);
+		}
+		else
+		{
+			if (this.bool_4)
+			{
+				crossPart = this.FillArea(null, depth + 1, width, height, true, out crossFill);
+			}
+			if (this.bool_3)
+			{
+				lengthPart = this.FillArea(null, depth + 1, width, height, false, out lengthFill);
+			}
+			pattern.method_3(this.SelectBetter(lengthPart, crossPart, lengthFill, crossFill));
+		}
+		fill = this.method_10(pattern);
+		if (crosswise)
+		{
+			// Fill is measured against the strip's own band, width or height times length, not the
+			// whole board.
+			fill = fill / ((double)width * (double)length);
+		}
+		else
+		{
+			fill = fill / ((double)height * (double)length);
+		}
+		this.method_29(pattern, true);
+		return pattern;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 BuildPatternFor(int item, int depth, int width, int length, bool crosswise, out double fill)
+	{
+		this.selectedItems.method_28(0);
+		this.selectedItems.method_30(item);
+		int remaining = 0;
+		return this.BuildPattern(depth, crosswise ? length : width, crosswise, false, ref remaining, out fill);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SortItemsBySize(FentavanGClass121 items, int size, bool byWidth)
+	{
+		this.method_4(items, false);
+		this.gclass121_1.method_28(items.method_27());
+		this.gclass121_4.method_28(items.method_27());
+		for (int i = 0; i < items.method_27(); i++)
+		{
+			this.gclass121_1.method_34(i, byWidth ? this.method_42(items.method_33(i)) : this.method_44(items.method_33(i)));
+			this.gclass121_4.method_34(i, i);
+		}
+		this.gclass121_1.method_19(this.gclass121_4, false);
+		items.vmethod_6(this.gclass121_4);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 FindBestFill(int depth, int length, int width, ref double score)
+	{
+		if (depth > this.method_88())
+		{
+			return null;
+		}
+		FentavanGClass139 best = null;
+		double crossFill;
+		FentavanGClass139 crossPart = this.FillArea(null, depth, width, length, true, out crossFill);
+		double lengthFill;
+		FentavanGClass139 lengthPart = this.FillArea(null, depth, width, length, false, out lengthFill);
+		// When the two fills tie and exceed the running score, the part with the smaller method_21
+		// is chosen, the same rule as SelectBetter. The result stays null unless one fill beats
+		// score.
+		if (FentavanMathHelper.smethod_10(crossFill, lengthFill) && crossFill > score)
+		{
+			if (crossPart.method_21() > lengthPart.method_21())
+			{
+				best = lengthPart;
+			}
+			else
+			{
+				best = crossPart;
+			}
+			score = crossFill;
+		}
+		else if (crossFill > lengthFill)
+		{
+			if (crossFill > score)
+			{
+				best = crossPart;
+				score = crossFill;
+			}
+		}
+		else if (lengthFill > crossFill && lengthFill > score)
+		{
+			best = lengthPart;
+			score = lengthFill;
+		}
+		return best;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void CollectSizes(FentavanGClass139 node, FentavanGClass121 sizes)
+	{
+		bool lengthwise = node.bool_0;
+		sizes.method_28(0);
+		while (node != null)
+		{
+			sizes.method_30(lengthwise ? this.method_17(node, true) : this.method_14(node, true));
+			node = node.method_0();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetEffectiveSize(FentavanGClass121 sizes, int index)
+	{
+		// The last strip has no followers, so its own size is returned. Otherwise int_7 is added
+		// as soon as a later strip differs in a way method_40 rejects, which leaves room for the
+		// cut between them.
+		if (index == sizes.method_27() - 1)
+		{
+			return sizes.method_33(index);
+		}
+		for (int i = index + 1; i < sizes.method_27(); i++)
+		{
+			int difference = sizes.method_33(index) - sizes.method_33(i);
+			if (!this.method_40(difference))
+			{
+				return sizes.method_33(index) + this.int_7;
+			}
+		}
+		return sizes.method_33(index);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void FillRemainders(FentavanGClass139 parent, int depth, int width, int length)
+	{
+		// Areas narrower or shorter than int_2 are skipped, since no part is expected to fit them.
+		if (depth > this.method_88() || width < this.int_2 || length < this.int_2)
+		{
+			return;
+		}
+		FentavanGClass139 node = parent;
+		FentavanGClass139 bestPart = null;
+		int bestIndex = 0;
+		bool lengthwise = parent.bool_0;
+		int remaining = lengthwise ? width : length;
+		double score = 0.0;
+		double bestScore = 0.0;
+		FentavanGClass139 bestNode = null;
+		FentavanGClass121 sizes = new FentavanGClass121();
+		this.CollectSizes(parent, sizes);
+		for (int i = 0; node != null; i++)
+		{
+			int size = this.GetEffectiveSize(sizes, i);
+			int partLength;
+			int partWidth;
+			if (lengthwise)
+			{
+				partLength = length - size;
+				partWidth = remaining;
+				remaining -= this.method_14(node, true);
+			}
+			else
+			{
+				partLength = remaining;
+				partWidth = width - size;
+				remaining -= this.method_17(node, true);
+			}
+			score = 0.0;
+			FentavanGClass139 part = this.FindBestFill(depth, partLength, partWidth, ref score);
+			if (part != null)
+			{
+				// Candidates are weighted by fill times area, so a well-filled large remainder
+				// beats a perfectly filled small one. For example, 0.9 over 100 by 100 gives 9000,
+				// which beats 1.0 over 50 by 50 at 2500.
+				double weighted = score * partLength * partWidth;
+				if (weighted > bestScore)
+				{
+					bestPart = part;
+					bestNode = node;
+					bestIndex = i;
+					bestScore = weighted;
+				}
+			}
+			node = node.method_0();
+		}
+		if (bestPart == null)
+		{
+			return;
+		}
+		// Only the single best remainder along the chain is filled freely. Strips after it get
+		// just the step between consecutive sizes, sizes[i-1] - sizes[i].
+		bestNode.method_3(bestPart);
+		this.method_29(bestPart, false);
+		node = bestNode.method_0();
+		for (int i = bestIndex + 1; node != null; i++)
+		{
+			sizes.method_33(i);
+			int partLength;
+			int partWidth;
+			if (lengthwise)
+			{
+				partLength = sizes.method_33(i - 1) - sizes.method_33(i);
+				partWidth = this.method_14(node, true);
+			}
+			else
+			{
+				partWidth = sizes.method_33(i - 1) - sizes.method_33(i);
+				partLength = this.method_17(node, true);
+			}
+			score = 0.0;
+			FentavanGClass139 part = this.FindBestFill(depth, partLength, partWidth, ref score);
+			if (part != null)
+			{
+				node.method_3(part);
+				this.method_29(part, false);
+			}
+			node = node.method_0();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void InsertNode(FentavanGClass139 node, FentavanGClass139 child)
+	{
+		if (node.bool_0 == child.bool_0)
+		{
+			if (node.method_0() == null)
+			{
+				node.method_1(child);
+				return;
+			}
+			this.InsertNode(node.method_0(), child);
+			return;
+		}
+		if (node.method_2() == null)
+		{
+			node.method_3(child);
+			return;
+		}
+		this.InsertNode(node.method_2(), child);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 FillArea(FentavanGClass139 parent, int depth, int width, int length, bool lengthwise, out double fill)
+	{
+		fill = 0.0;
+		if (depth > this.method_88())
+		{
+			return null;
+		}
+		double baseArea = (parent != null) ? this.method_10(parent) : 0.0;
+		// A zero-sized area adds nothing, so the parent comes back with its own area as the fill.
+		if (parent != null && (width == 0 || length == 0))
+		{
+			fill = baseArea;
+			return parent;
+		}
+		int parentWidth = this.method_14(parent, true);
+		int parentLength = this.method_17(parent, true);
+		int extent = 0;
+		if (parent != null && parent.bool_0 != lengthwise)
+		{
+			extent = lengthwise ? parentWidth : parentLength;
+		}
+		FentavanGClass139 result = this.method_71(width, length, lengthwise, depth == this.method_88(), extent);
+		if (result == null)
+		{
+			result = parent;
+		}
+		else
+		{
+			FentavanGClass139 previous = result.method_11();
+			if (parent != null && parent.bool_0 == lengthwise)
+			{
+				if (lengthwise)
+				{
+					width += parentWidth;
+				}
+				else
+				{
+					length += parentLength;
+				}
+				if (result.method_0() == null)
+				{
+					result.method_1(parent);
+				}
+				else
+				{
+					result.method_0().method_18().method_1(parent);
+				}
+			}
+			// method_77 may reject the layout by setting result to null. The items taken by the
+			// discarded layout are then released through previous, and the parent is kept.
+			this.method_77(ref result, lengthwise, extent);
+			if (result == null)
+			{
+				this.method_29(previous, true);
+				result = parent;
+			}
+			else
+			{
+				// Remainders are always refilled at depth two or less. Deeper down, the refill
+				// happens only when the current direction is enabled.
+				if (depth <= 2 || (lengthwise ? this.bool_3 : this.bool_4))
+				{
+					this.FillRemainders(result, depth + 1, width, length);
+				}
+				if (parent != null && parent.bool_0 != lengthwise)
+				{
+					if (parent.bool_0)
+					{
+						int restWidth = (this.int_7 > 0) ? parentWidth : (width + parentWidth - this.method_78(result, false, 0, 0));
+						this.FillRemainders(parent, depth + 1, restWidth, length);
+					}
+					else
+					{
+						int restLength = (this.int_7 > 0) ? parentLength : (length + parentLength - this.method_78(result, true, 0, 0));
+						this.FillRemainders(parent, depth + 1, width, restLength);
+					}
+					if (lengthwise)
+					{
+						length += parentLength;
+					}
+					else
+					{
+						width += parentWidth;
+					}
+					this.InsertNode(result, parent);
+				}
+			}
+		}
+		if (result != null)
+		{
+			if (this.int_1 > 0)
+			{
+				// Only the added area counts toward the fill. When int_1 is 0 there is nothing
+				// left to place, so fill is reported as 1.0.
+				fill = (this.method_10(result) - baseArea) / ((double)width * (double)length);
+			}
+			else
+			{
+				fill = 1.0;
+			}
+			this.method_29(result, true);
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 CombineGroups(FentavanGClass121 items, FentavanGClass121 groupSizes, int depth, int width, int length, bool crosswise, out double fill)
+	{
+		fill = 0.0;
+		FentavanGClass139 result = null;
+		int position = 0;
+		int remaining = crosswise ? width : length;
+		for (int i = 0; i < groupSizes.method_27(); i++)
+		{
+			this.selectedItems.method_28(0);
+			for (int count = groupSizes.method_33(i); count > 0; count--)
+			{
+				this.selectedItems.method_30(items.method_33(position));
+				position++;
+			}
+			// Only the last group is nested. When one direction is disabled, it is nested only if
+			// it is not the sole group.
+			bool nested = i == groupSizes.method_27() - 1;
+			if (nested && (!this.bool_4 || !this.bool_3))
+			{
+				nested = groupSizes.method_27() > 1;
+			}
+			double partFill;
+			FentavanGClass139 part = this.BuildPattern(depth, crosswise ? length : width, crosswise, nested, ref remaining, out partFill);
+			this.method_29(part, false);
+			if (result == null)
+			{
+				result = part;
+			}
+			else
+			{
+				result.method_18().method_1(part);
+			}
+		}
+		double area = (double)width * (double)length;
+		fill = this.method_10(result) / area;
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 BuildFromItem(int item, int depth, int width, int length, bool crosswise, bool multiple, out double fill)
+	{
+		fill = 0.0;
+		int restWidth = width;
+		int restLength = length;
+		if (item >= 0)
+		{
+			if (crosswise)
+			{
+				restWidth -= this.method_42(item);
+				restLength = this.method_44(item);
+			}
+			else
+			{
+				restWidth = this.method_42(item);
+				restLength -= this.method_44(item);
+			}
+			this.method_3(item, false);
+		}
+		this.method_57(restWidth, restLength, !crosswise, false);
+		this.method_58(this.gclass121_1, !crosswise, this.gclass121_4);
+		FentavanGClass121 items;
+		int first;
+		int second;
+		if (this.method_64(this.gclass121_1, crosswise ? restWidth : restLength, !crosswise, multiple, out items, out first, out second))
+		{
+			this.SortItemsBySize(items, crosswise ? restLength : restWidth, !crosswise);
+		}
+		else
+		{
+			items = new FentavanGClass121();
+		}
+		if (item >= 0)
+		{
+			// The seed item is placed first so the first group starts from it.
+			items.method_32(0, item);
+		}
+		if (items.method_27() <= 0)
+		{
+			return null;
+		}
+		return this.GroupAndCombine(items, depth, width, length, crosswise, out fill);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 GroupAndCombine(FentavanGClass121 items, int depth, int width, int length, bool crosswise, out double fill)
+	{
+		FentavanGClass121 groupSizes = new FentavanGClass121();
+		int index = 0;
+		while (index < items.method_27())
+		{
+			int count = 0;
+			int key = this.method_48(items.method_33(index), crosswise);
+			// At the depth limit, or when bool_7 is set, each item forms its own group. Otherwise
+			// consecutive items sharing the method_48 key are grouped, which relies on items being
+			// sorted so equal keys sit together.
+			if (depth >= this.method_88() || this.bool_7)
+			{
+				count++;
+				index++;
+			}
+			else
+			{
+				while (index < items.method_27() && this.method_48(items.method_33(index), crosswise) == key)
+				{
+					count++;
+					index++;
+				}
+			}
+			groupSizes.method_30(count);
+		}
+		return this.CombineGroups(items, groupSizes, depth, width, length, crosswise, out fill);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool TryBuildPattern(int item, int depth, int width, int length, bool tryBoth, bool crosswise, out FentavanGClass139 pattern, out double fill)
+	{
+		fill = 0.0;
+		pattern = null;
+		if (!tryBoth)
+		{
+			pattern = this.BuildPatternFor(item, depth, width, length, crosswise, out fill);
+		}
+		else
+		{
+			double singleFill;
+			FentavanGClass139 single = this.BuildFromItem(item, depth, width, length, crosswise, false, out singleFill);
+			if (this.method_0())
+			{
+				return false;
+			}
+			this.method_29(single, true);
+			double multipleFill;
+			FentavanGClass139 multiple = this.BuildFromItem(item, depth, width, length, crosswise, true, out multipleFill);
+			if (this.method_0())
+			{
+				return false;
+			}
+			this.method_29(multiple, true);
+			pattern = this.SelectBetter(single, multiple, singleFill, multipleFill);
+			// fill must follow whichever pattern SelectBetter returned. ReferenceEquals decides
+			// this because both candidates can be null or tie.
+			fill = object.ReferenceEquals(pattern, single) ? singleFill : multipleFill;
+		}
+		if (this.method_0())
+		{
+			return false;
+		}
+		if (pattern == null)
+		{
+			fill = 0.0;
+			return false;
+		}
+		this.method_29(pattern, true);
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void CollectPatternSizes(List<FentavanGClass139> patterns, int width, int length)
+	{
+		this.gclass121_6.method_13();
+		this.gclass121_5.method_13();
+		for (int i = 0; i < patterns.Count; i++)
+		{
+			FentavanGClass139 task = patterns[i];
+			int num = this.method_78(task, true, width, length);
+			// method_40 rejects a pattern whose measured size breaks the length or width
+			// allowance, and such a pattern aborts the whole build with an exception.
+			if (!this.method_40(length - num))
+			{
+				throw new Exception(string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8276), num, length));
+			}
+			if (num > length)
+			{
+				num = this.method_78(task, true, width, length);
+			}
+			this.gclass121_6.method_30(num);
+			num = this.method_78(task, false, width, length);
+			if (!this.method_40(width - num))
+			{
+				throw new Exception(string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8388), width, width));
+			}
+			if (num > width)
+			{
+				num = this.method_78(task, false, width, length);
+			}
+			this.gclass121_5.method_30(num);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void NormalizeTree(FentavanGClass139 node)
+	{
+		if (!this.bool_3 || !this.bool_4 || node == null)
+		{
+			return;
+		}
+		if (node.method_2() != null && node.method_0() == null)
+		{
+			node.method_6();
+		}
+		this.NormalizeTree(node.method_2());
+		this.NormalizeTree(node.method_0());
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int CollectRepeats(FentavanGClass139 pattern, List<FentavanGClass139> patterns, bool collect)
+	{
+		int count = 1;
+		this.NormalizeTree(pattern);
+		if (collect)
+		{
+			patterns.Add(pattern);
+		}
+		this.method_29(pattern, false);
+		for (FentavanGClass139 repeat = this.method_84(pattern); repeat != null; repeat = this.method_84(pattern))
+		{
+			if (collect)
+			{
+				// When int_9 is positive, it caps how many copies of one pattern are collected.
+				if (this.int_9 > 0 && count >= this.int_9)
+				{
+					break;
+				}
+				patterns.Add(repeat);
+				count++;
+			}
+			this.method_29(repeat, false);
+		}
+		return count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void ApplyAll(List<FentavanGClass139> patterns, bool value)
+	{
+		for (int i = 0; i < patterns.Count; i++)
+		{
+			FentavanGClass139 task = patterns[i];
+			this.method_29(task, value);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 BuildWithPartner(int item, int depth, int width, int length, bool withPartner, bool tryBoth, bool crosswise, out double fill)
+	{
+		FentavanGClass139 pattern = null;
+		FentavanGClass139 partnerPattern = null;
+		double patternFill = 0.0;
+		double partnerFill = 0.0;
+		fill = 0.0;
+		if (this.vmethod_3())
+		{
+			tryBoth = true;
+		}
+		this.TryBuildPattern(item, depth, width, length, tryBoth, crosswise, out pattern, out patternFill);
+		if (this.method_0())
+		{
+			return null;
+		}
+		if (withPartner)
+		{
+			// The partner is tried only when the item has a slot and that slot has a registered
+			// partner. A pattern that places exactly int_1 items wins outright; otherwise the
+			// higher fill wins, with ties going to the item's own pattern.
+			int slot = this.gclass121_13.method_33(item);
+			if (slot >= 0)
+			{
+				int partner = this.partnerIndex.method_33(slot);
+				if (partner != -1 && this.method_55(partner, width, length, crosswise))
+				{
+					this.TryBuildPattern(partner, depth, width, length, tryBoth, crosswise, out partnerPattern, out partnerFill);
+				}
+				if (this.method_0())
+				{
+					return null;
+				}
+			}
+		}
+		if (pattern != null && pattern.method_20() == this.int_1)
+		{
+			fill = patternFill;
+			return pattern;
+		}
+		if (partnerPattern != null && partnerPattern.method_20() == this.int_1)
+		{
+			fill = partnerFill;
+			return partnerPattern;
+		}
+		if (patternFill >= partnerFill)
+		{
+			fill = patternFill;
+			return pattern;
+		}
+		fill = partnerFill;
+		return partnerPattern;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected virtual FentavanGClass72 vmethod_6()
+	{
+		return this.gclass72_6;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 BuildFromLargest(int depth, int width, int length, bool withPartner, bool tryBoth, bool crosswise, out double fill)
+	{
+		fill = 0.0;
+		FentavanGClass72 lookup = this.vmethod_6();
+		int item;
+		int key = lookup.method_17(out item);
+		// Buckets are walked from the largest area key downward. The first usable item that fits
+		// decides the whole call, and later buckets are not tried.
+		while (!FentavanGClass70<int>.smethod_2(key))
+		{
+			FentavanGClass121 bucket = lookup.method_16(key);
+			for (int i = 0; i < bucket.method_27(); i++)
+			{
+				item = bucket.method_33(i);
+				if (this.method_34(item) && this.method_55(item, width, length, crosswise))
+				{
+					return this.BuildWithPartner(item, depth, width, length, withPartner, tryBoth, crosswise, out fill);
+				}
+			}
+			key = lookup.method_13(key - 1, out item);
+		}
+		return null;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MarkUsedParts(SamePart part, BitArray used)
+	{
+		if (part == null || part.method_0())
+		{
+			return;
+		}
+		if (used[part.method_7()])
+		{
+			return;
+		}
+		used[part.method_7()] = true;
+		this.MarkUsedParts(part.method_3(), used);
+		this.MarkUsedParts(part.GetSameLengthPart(), used);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MarkUsedNodes(FentavanGClass139 node, BitArray used)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		this.MarkUsedParts(node.gclass137_0, used);
+		this.MarkUsedNodes(node.method_2(), used);
+		this.MarkUsedNodes(node.method_0(), used);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MarkUsed(List<FentavanGClass139> patterns)
+	{
+		BitArray bitArray = new BitArray(this.bitArray_0.Length, false);
+		foreach (FentavanGClass139 task in patterns)
+		{
+			this.MarkUsedNodes(task, bitArray);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdateMinimumSize(SamePart part, bool byWidth, ref int minimum)
+	{
+		if (part == null || part.method_0())
+		{
+			return;
+		}
+		int size = byWidth ? this.method_13(part) : this.method_12(part);
+		if (this.method_31(part.method_8()))
+		{
+			size = Math.Min(size, byWidth ? this.method_12(part) : this.method_13(part));
+		}
+		minimum = Math.Min(minimum, size);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void FindMinimumSize(FentavanGClass139 node, bool byWidth, ref int minimum)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		this.UpdateMinimumSize(node.gclass137_0, byWidth, ref minimum);
+		this.FindMinimumSize(node.method_2(), byWidth, ref minimum);
+		this.FindMinimumSize(node.method_0(), byWidth, ref minimum);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void TryShrink(ref FentavanGClass139 pattern, int depth, int width, int length, bool tryBoth, bool crosswise, ref double fill)
+	{
+		if (crosswise ? !this.bool_3 : !this.bool_4)
+		{
+			return;
+		}
+		// The starting size is scaled by the share of the board already filled, rounded up, and
+		// then grown in steps until a pattern with the same item count fits.
+		double ratio = this.method_10(pattern) / this.double_3;
+		int currentWidth = crosswise ? (int)Math.Ceiling(width * ratio) : width;
+		int currentLength = crosswise ? length : (int)Math.Ceiling(length * ratio);
+		int step = crosswise ? width : length;
+		this.FindMinimumSize(pattern, crosswise, ref step);
+		int divisions = 20;
+		int widthStep = crosswise ? ((width - currentWidth) / divisions) : 0;
+		int lengthStep = crosswise ? 0 : ((length - currentLength) / divisions);
+		// The step is at least the smallest part size in the pattern and at least one twentieth of
+		// the gap. For example, a 2000 gap with a smallest part of 60 gives a step of 100.
+		step = Math.Max(step, Math.Max(widthStep, lengthStep));
+		widthStep = crosswise ? step : 0;
+		lengthStep = crosswise ? 0 : step;
+		while (width >= currentWidth && length >= currentLength && this.method_40(width - currentWidth))
+		{
+			if (!this.method_40(length - currentLength))
+			{
+				return;
+			}
+			double candidateFill;
+			FentavanGClass139 candidate;
+			if (tryBoth)
+			{
+				candidate = this.BuildWithPartner(-1, depth, currentWidth, currentLength, false, tryBoth, crosswise, out candidateFill);
+			}
+			else
+			{
+				candidate = this.BuildFromLargest(depth, currentWidth, currentLength, true, tryBoth, crosswise, out candidateFill);
+			}
+			// The search stops at the first size that places as many items as the original. That
+			// candidate is kept only if it fills better.
+			if (candidate != null && candidate.method_20() == pattern.method_20())
+			{
+				if (candidateFill > fill)
+				{
+					pattern = candidate;
+					fill = candidateFill;
+					this.genum3_0 = (crosswise ? FentavanGEnum3.Lengthwise : FentavanGEnum3.Crosswise);
+				}
+				return;
+			}
+			currentWidth += widthStep;
+			currentLength += lengthStep;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int CollectPatterns(int depth, int width, int length, bool tryBoth, bool crosswise, List<FentavanGClass139> patterns)
+	{
+		double fill = 0.0;
+		int found = 0;
+		// Collection stops after int_8 + 5 sheets, counted as whole boards of area or as patterns,
+		// leaving spare sheets beyond the cap applied in BuildResult.
+		int limit = this.int_8 + 5;
+		while (this.int_1 > 0)
+		{
+			FentavanGClass139 task;
+			if (!tryBoth)
+			{
+				task = this.BuildFromLargest(depth, width, length, true, tryBoth, crosswise, out fill);
+			}
+			else
+			{
+				task = this.BuildWithPartner(-1, depth, width, length, false, tryBoth, crosswise, out fill);
+			}
+			if (task == null)
+			{
+				return found;
+			}
+			if (this.method_0())
+			{
+				return 0;
+			}
+			// The comparison is written negated so that a NaN fill also stops collection.
+			if (!(fill >= this.double_2))
+			{
+				return found;
+			}
+			this.genum3_0 = FentavanGEnum3.None;
+			// Only a final pattern that holds every remaining item and fills under 75% is shrunk,
+			// first across and then along.
+			if (task.method_20() == this.int_1 && fill < 0.75)
+			{
+				FentavanGClass87 layout = this.gclass91_0.method_14(task, false, width, length, this.int_7);
+				int usedWidth = this.gclass91_0.method_12(layout);
+				int usedLength = this.gclass91_0.method_13(layout);
+				this.TryShrink(ref task, depth, usedWidth, length, tryBoth, true, ref fill);
+				this.TryShrink(ref task, depth, width, usedLength, tryBoth, false, ref fill);
+			}
+			this.CollectRepeats(task, patterns, true);
+			found++;
+			if (!tryBoth)
+			{
+				if (this.CountFullSheets(patterns) >= limit)
+				{
+					return found;
+				}
+			}
+			else if (patterns.Count == limit)
+			{
+				return found;
+			}
+		}
+		return found;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void CollectStrips(int width, int length, bool crosswise, int key, List<FentavanGClass139> patterns, double minimumFill)
+	{
+		FentavanGClass121 group = crosswise ? this.gclass72_0.method_16(key) : this.gclass72_1.method_16(key);
+		FentavanGClass84 strip = new FentavanGClass84(crosswise ? length : width);
+		strip.method_100(this.int_7);
+		this.gclass121_1.method_28(0);
+		for (int j = 0; j < group.method_27(); j++)
+		{
+			int num = group.method_33(j);
+			if (this.method_34(num) && this.method_55(num, width, length, crosswise))
+			{
+				strip.method_37(crosswise ? this.method_44(num) : this.method_42(num));
+				this.gclass121_1.method_30(num);
+			}
+		}
+		if (strip.method_92() == 0)
+		{
+			return;
+		}
+		this.stripSolver.gclass84_0 = strip;
+		strip.method_26();
+		this.stripSolver.method_8();
+		strip.method_27();
+		for (int j = 0; j < this.stripSolver.method_10(); j++)
+		{
+			group = this.stripSolver.gclass84_0.method_90(j);
+			for (int k = 0; k < group.method_27(); k++)
+			{
+				group.method_34(k, this.gclass121_1.method_33(group.method_33(k)));
+			}
+			FentavanGClass139 pattern = this.method_72(group, crosswise);
+			// A strip is kept only if it uses at least minimumFill of the strip length. The strip
+			// passes use 0.85.
+			if ((double)(crosswise ? this.method_18(pattern) : this.method_15(pattern)) / (double)strip.method_79() >= minimumFill)
+			{
+				this.method_29(pattern, false);
+				patterns.Add(pattern);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void CollectStripPatterns(int depth, int width, int length, bool crosswise, List<FentavanGClass139> patterns, bool reverse)
+	{
+		FentavanGClass121 keys = crosswise ? this.gclass121_7 : this.gclass121_8;
+		if (reverse)
+		{
+			keys.method_16(false);
+		}
+		for (int j = 0; j < keys.method_27(); j++)
+		{
+			this.CollectStrips(width, length, crosswise, keys.method_33(j), patterns, 0.85);
+		}
+		this.CollectPatterns(depth, width, length, false, crosswise, patterns);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private string DescribePart(SamePart part)
+	{
+		if (!part.method_0())
+		{
+			return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8496), this.method_13(part), this.method_12(part));
+		}
+		return string.Empty;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int RegisterResult(FentavanGClass140 result)
+	{
+		this.resultCollector.gclass140_0 = result;
+		this.resultCollector.gdelegate4_0 = new FentavanGDelegate4(this.DescribePart);
+		this.collectedItems = new List<FentavanGStruct3>();
+		this.resultCollector.method_47(this.collectedItems);
+		this.resultCollector.int_5 = this.int_9;
+		this.resultCollector.method_45(0);
+		return this.collectedItems.Count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int CompareBySortKeys(int first, int second)
+	{
+		first = this.sortOrder.method_33(first);
+		second = this.sortOrder.method_33(second);
+		// The subtraction runs second minus first, so larger keys sort first, a descending order.
+		// Math.Sign folds the difference to -1, 0 or 1.
+		int num = Math.Sign(this.primarySortKeys.method_33(second) - this.primarySortKeys.method_33(first));
+		if (num == 0)
+		{
+			num = Math.Sign(this.secondarySortKeys.method_33(second) - this.secondarySortKeys.method_33(first));
+		}
+		return num;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SortPatterns(List<FentavanGClass139> patterns, FentavanGClass121 primary, FentavanGClass121 secondary)
+	{
+		// sortOrder holds positions into patterns, and the comparer reads them through sortOrder
+		// before indexing the key lists. Both key lists must therefore have one entry per pattern,
+		// in pattern order.
+		this.sortOrder.method_29(primary.method_27());
+		this.primarySortKeys = primary;
+		this.secondarySortKeys = secondary;
+		this.sortOrder.method_15(new FentavanGDelegate3(this.CompareBySortKeys));
+		FentavanGClass139[] array = new FentavanGClass139[patterns.Count];
+		for (int i = 0; i < this.sortOrder.method_27(); i++)
+		{
+			array[i] = patterns[this.sortOrder.method_33(i)];
+		}
+		for (int i = 0; i < this.sortOrder.method_27(); i++)
+		{
+			patterns[i] = array[i];
+		}
+		// Both size lists are permuted by the same order as patterns, so entry i of gclass121_5
+		// and gclass121_6 keeps describing patterns[i]. BuildStripLayout and BuildResult depend on
+		// this alignment.
+		this.gclass121_5.vmethod_6(this.sortOrder);
+		this.gclass121_6.vmethod_6(this.sortOrder);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool TryBuildCombined(int width, int length, bool tryBoth, bool exclusive, bool crosswise, List<FentavanGClass139> patterns, FentavanGClass121 layout)
+	{
+		this.bool_0 = exclusive;
+		patterns.Clear();
+		this.CollectPatterns(1, width, length, tryBoth, crosswise, patterns);
+		if (patterns.Count == 0)
+		{
+			return false;
+		}
+		this.CollectPatternSizes(patterns, width, length);
+		this.SortPatterns(patterns, crosswise ? this.gclass121_6 : this.gclass121_5, crosswise ? this.gclass121_5 : this.gclass121_6);
+		this.ApplyAll(patterns, true);
+		// The patterns are marked with method_29(true) before the strip layout runs.
+		// BuildStripLayout reads the per-pattern sizes that CollectPatternSizes filled, so the
+		// steps must keep this order.
+		return this.BuildStripLayout(width, length, crosswise, layout) > 0;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool TryBuildStrips(int width, int length, bool crosswise, bool reverse, List<FentavanGClass139> patterns, FentavanGClass121 layout)
+	{
+		this.bool_0 = false;
+		patterns.Clear();
+		this.CollectStripPatterns(1, width, length, crosswise, patterns, reverse);
+		if (patterns.Count == 0)
+		{
+			return false;
+		}
+		this.CollectPatternSizes(patterns, width, length);
+		this.SortPatterns(patterns, crosswise ? this.gclass121_6 : this.gclass121_5, crosswise ? this.gclass121_5 : this.gclass121_6);
+		this.ApplyAll(patterns, true);
+		return this.BuildStripLayout(width, length, crosswise, layout) > 0;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private double GetAverageFill(FentavanGClass140 result, bool lastOnly)
+	{
+		if (lastOnly)
+		{
+			// This returns the inverse of the last sheet's fill, so a lighter last sheet scores
+			// higher when it is compared as a tie-breaker.
+			return 1.0 / result.method_14().method_32(result.method_20() - 1);
+		}
+		if (result.method_14().method_27() == 1)
+		{
+			return result.method_14().method_32(0);
+		}
+		// Unless bool_6 is set, the last sheet is left out of the average, since it often holds
+		// the leftovers.
+		int num = this.bool_6 ? result.method_14().method_27() : (result.method_14().method_27() - 1);
+		double num2 = 0.0;
+		for (int i = 0; i < num; i++)
+		{
+			num2 += result.method_14().method_32(i);
+		}
+		num2 /= num;
+		return num2;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdateMinimumAspect(SamePart part, ref double minimum)
+	{
+		if (part == null)
+		{
+			return;
+		}
+		if (part.method_0())
+		{
+			FentavanGClass138 piece = (FentavanGClass138)part;
+			double ratio = (piece.method_18() > piece.method_16()) ? ((double)piece.method_16() / (double)piece.method_18()) : ((double)piece.method_18() / (double)piece.method_16());
+			if (ratio < minimum)
+			{
+				minimum = ratio;
+			}
+		}
+		this.UpdateMinimumAspect(part.method_3(), ref minimum);
+		this.UpdateMinimumAspect(part.GetSameLengthPart(), ref minimum);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void FindMinimumAspect(FentavanGClass139 node, ref double minimum)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		this.UpdateMinimumAspect(node.gclass137_0, ref minimum);
+		this.FindMinimumAspect(node.method_2(), ref minimum);
+		this.FindMinimumAspect(node.method_0(), ref minimum);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private double GetMinimumAspect(FentavanGClass140 result)
+	{
+		// The start value of 1E+10 stays when the tree has no pieces.
+		double minimum = 1E+10;
+		this.FindMinimumAspect(result.method_15(result.method_20() - 1), ref minimum);
+		return minimum;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdateMaximumLength(SamePart part, ref double maximum)
+	{
+		if (part == null)
+		{
+			return;
+		}
+		if (part.method_0())
+		{
+			FentavanGClass138 piece = (FentavanGClass138)part;
+			if (piece.bool_0 && piece.method_20() > maximum)
+			{
+				maximum = piece.method_20();
+			}
+		}
+		this.UpdateMaximumLength(part.method_3(), ref maximum);
+		this.UpdateMaximumLength(part.GetSameLengthPart(), ref maximum);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void FindMaximumLength(FentavanGClass139 node, ref double maximum)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		this.UpdateMaximumLength(node.gclass137_0, ref maximum);
+		this.FindMaximumLength(node.method_2(), ref maximum);
+		this.FindMaximumLength(node.method_0(), ref maximum);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private double GetMaximumLength(FentavanGClass140 result)
+	{
+		double maximum = 0.0;
+		this.FindMaximumLength(result.method_15(result.method_20() - 1), ref maximum);
+		return maximum;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void CountParts(SamePart part, ref double count)
+	{
+		if (part == null)
+		{
+			return;
+		}
+		if (part.method_0())
+		{
+			count += 1.0;
+		}
+		this.CountParts(part.method_3(), ref count);
+		this.CountParts(part.GetSameLengthPart(), ref count);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void CountTreeParts(FentavanGClass139 node, ref double count)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		this.CountParts(node.gclass137_0, ref count);
+		this.CountTreeParts(node.method_2(), ref count);
+		this.CountTreeParts(node.method_0(), ref count);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private double GetInversePartCount(FentavanGClass140 result)
+	{
+		double count = 0.0;
+		this.CountTreeParts(result.method_15(result.method_20() - 1), ref count);
+		if (count > 0.0)
+		{
+			return 1.0 / count;
+		}
+		// An empty last sheet scores 1E+10, which ranks it above any sheet with pieces.
+		return 1E+10;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass140 SelectBetterResult(FentavanGClass140 first, FentavanGClass140 second)
+	{
+		if (first == null)
+		{
+			return second;
+		}
+		if (second == null)
+		{
+			return first;
+		}
+		if (first.method_20() == 0)
+		{
+			return second;
+		}
+		if (second.method_20() == 0)
+		{
+			return first;
+		}
+		// A result flagged by method_25 wins outright. When vmethod_3 is set, the lower collected
+		// item count wins. Otherwise the comparison falls through a chain of tie-breakers: average
+		// fill, last-sheet fill, the longest piece, then fewer parts.
+		if (first.method_25())
+		{
+			return first;
+		}
+		if (second.method_25())
+		{
+			return second;
+		}
+		if (this.vmethod_3())
+		{
+			if (first.int_0 < second.int_0)
+			{
+				return first;
+			}
+			return second;
+		}
+		double num = this.GetAverageFill(first, false);
+		double num2 = this.GetAverageFill(second, false);
+		if (FentavanMathHelper.smethod_10(num, num2))
+		{
+			num = this.GetAverageFill(first, true);
+			num2 = this.GetAverageFill(second, true);
+			if (FentavanMathHelper.smethod_10(num, num2))
+			{
+				num = this.GetMaximumLength(first);
+				num2 = this.GetMaximumLength(second);
+				if (FentavanMathHelper.smethod_10(num, num2))
+				{
+					num = this.GetInversePartCount(first);
+					num2 = this.GetInversePartCount(second);
+				}
+			}
+		}
+		if (num > num2)
+		{
+			return first;
+		}
+		return second;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass140 BuildBestResult(int width, int length, bool crosswise)
+	{
+		List<FentavanGClass139> exclusivePatterns = new List<FentavanGClass139>();
+		FentavanGClass121 exclusiveLayout = new FentavanGClass121();
+		List<FentavanGClass139> sharedPatterns = new List<FentavanGClass139>();
+		FentavanGClass121 sharedLayout = new FentavanGClass121();
+		FentavanGClass140 exclusiveResult = null;
+		FentavanGClass140 sharedResult = null;
+		// Combined patterns are only tried when nesting deeper than two is allowed. method_90
+		// skips every attempt except the exclusive one.
+		if (this.method_88() > 2)
+		{
+			if (this.TryBuildCombined(width, length, !this.vmethod_3(), true, crosswise, exclusivePatterns, exclusiveLayout))
+			{
+				exclusiveResult = this.BuildResult(exclusivePatterns, exclusiveLayout, crosswise);
+			}
+			if (this.method_0())
+			{
+				return null;
+			}
+			if (!this.method_90())
+			{
+				if (this.TryBuildCombined(width, length, !this.vmethod_3(), false, crosswise, sharedPatterns, sharedLayout))
+				{
+					sharedResult = this.BuildResult(sharedPatterns, sharedLayout, crosswise);
+				}
+				if (this.method_0())
+				{
+					return null;
+				}
+			}
+		}
+		FentavanGClass140 stripResult = null;
+		if (!this.vmethod_3() && !this.method_90())
+		{
+			List<FentavanGClass139> singlePatterns = new List<FentavanGClass139>();
+			FentavanGClass121 singleLayout = new FentavanGClass121();
+			if (this.TryBuildCombined(width, length, false, false, crosswise, singlePatterns, singleLayout))
+			{
+				stripResult = this.BuildResult(singlePatterns, singleLayout, crosswise);
+			}
+			if (this.method_0())
+			{
+				return null;
+			}
+			List<FentavanGClass139> forwardPatterns = new List<FentavanGClass139>();
+			FentavanGClass121 forwardLayout = new FentavanGClass121();
+			FentavanGClass140 forwardResult = null;
+			if (this.TryBuildStrips(width, length, crosswise, false, forwardPatterns, forwardLayout))
+			{
+				forwardResult = this.BuildResult(forwardPatterns, forwardLayout, crosswise);
+			}
+			if (this.method_0())
+			{
+				return null;
+			}
+			List<FentavanGClass139> reversePatterns = new List<FentavanGClass139>();
+			FentavanGClass121 reverseLayout = new FentavanGClass121();
+			FentavanGClass140 reverseResult = null;
+			if (this.TryBuildStrips(width, length, crosswise, true, reversePatterns, reverseLayout))
+			{
+				reverseResult = this.BuildResult(reversePatterns, reverseLayout, crosswise);
+			}
+			if (this.method_0())
+			{
+				return null;
+			}
+			stripResult = this.SelectBetterResult(stripResult, this.SelectBetterResult(forwardResult, reverseResult));
+		}
+		FentavanGClass140 result = this.SelectBetterResult(exclusiveResult, this.SelectBetterResult(sharedResult, stripResult));
+		if (result == null)
+		{
+			return null;
+		}
+		// The fill ratios are recomputed, since the chosen result may have been trimmed or
+		// reordered in BuildResult.
+		this.UpdateFillRatios(result);
+		result.method_10();
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int CountFullSheets(List<FentavanGClass139> patterns)
+	{
+		double num = 0.0;
+		for (int i = 0; i < patterns.Count; i++)
+		{
+			num += this.method_10(patterns[i]);
+		}
+		return (int)Math.Floor(num / this.double_3);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_4(int width, int length)
+	{
+		// double_3 holds the full board area, the denominator of every sheet fill ratio; it must
+		// be set before PrepareLookup and any pattern build reads it. Multiplying as doubles keeps
+		// a large board, such as 50000 by 50000, from overflowing int.
+		this.double_3 = (double)width * (double)length;
+		this.PrepareLookup();
+		this.resultList.method_4();
+		// A direction only counts as usable when it is enabled and the board is wider or longer
+		// than int_7. With both usable, bool_2 picks the direction; otherwise the one usable flag
+		// is passed, so crosswise is false when neither fits.
+		bool fitsWidth = this.bool_3 && this.int_7 < width;
+		bool fitsLength = this.bool_4 && this.int_7 < length;
+		FentavanGClass140 result;
+		if (fitsWidth && fitsLength)
+		{
+			result = this.BuildBestResult(width, length, this.bool_2);
+		}
+		else
+		{
+			result = this.BuildBestResult(width, length, fitsWidth);
+		}
+		if (result != null)
+		{
+			this.resultList.method_9(result, true);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass140 method_183()
+	{
+		return this.resultList;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	internal static bool plNNk5XHGMulxrxlsSO()
+	{
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	internal static bool Gt8bbaXDuNHbBRuToFb()
+	{
+		return false;
+	}
+
+	private FentavanGClass7 stripSolver;
+
+	private FentavanGClass52 resultCollector;
+
+	private List<FentavanGStruct3> collectedItems;
+
+	private FentavanGClass121 partnerIndex;
+
+	protected FentavanGClass72 gclass72_6;
+
+	private int thresholdArea;
+
+	private FentavanGClass121 spareItems;
+
+	private FentavanGClass121 selectedItems;
+
+	private FentavanGClass140 resultList;
+
+	protected double double_3;
+
+	private FentavanGClass121 primarySortKeys;
+
+	private FentavanGClass121 secondarySortKeys;
+
+	private FentavanGClass121 sortOrder;
+}

@@ -1,0 +1,331 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass50 : FentavanGClass49
+{
+	public FentavanGClass56 gclass56_0;
+
+	public FentavanGClass121 gclass121_0;
+
+	public FentavanGClass121 gclass121_1;
+
+	private FentavanGClass121 remainingCounts = new FentavanGClass121();
+
+	public FentavanGClass121 gclass121_3;
+
+	public FentavanGClass121 gclass121_4;
+
+	public FentavanGClass32 gclass32_1;
+
+	private List<FentavanGClass55> groups = new List<FentavanGClass55>();
+
+	/// <summary>
+	/// Layout builder whose size callbacks are pointed at this class before any pattern is
+	/// measured.
+	/// </summary>
+	private FentavanGClass91 layoutCalculator = new FentavanGClass91();
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdateRemainingCounts()
+	{
+		remainingCounts.method_28(gclass121_1.method_27());
+		foreach (FentavanGClass55 item in gclass56_0.list_0)
+		{
+			// Can go negative when a group already holds more patterns than requested.
+			int num = gclass121_1.method_33(item.int_1) - item.gclass140_0.method_20();
+			remainingCounts.method_34(item.int_1, num);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void BuildGroups()
+	{
+		remainingCounts.method_28(gclass121_1.method_27());
+		groups.Clear();
+		for (int index = 0; index < gclass121_1.method_27(); index++)
+		{
+			int id = gclass121_0.method_33(index);
+			FentavanGClass55 group = gclass56_0.method_11(index);
+			if (group == null)
+			{
+				// Board area is length times width for this index, e.g. 2440 by 1220 gives
+				// 2976800.
+				double area = (double)gclass121_3.method_33(index) * (double)gclass121_4.method_33(index);
+				group = new FentavanGClass55(id, index, new FentavanGClass140(), area);
+			}
+			groups.Add(group);
+			int remaining = gclass121_1.method_33(index) - group.gclass140_0.method_20();
+			remainingCounts.method_34(index, remaining);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool IsAllWaste(SamePart part)
+	{
+		if (part == null)
+		{
+			return true;
+		}
+		if (!part.method_0())
+		{
+			return false;
+		}
+		if (IsAllWaste(part.GetSameLengthPart()))
+		{
+			return IsAllWaste(part.method_3());
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool IsWasteOnly(FentavanGClass139 node)
+	{
+		if (node == null)
+		{
+			return true;
+		}
+		if (!IsAllWaste(node.gclass137_0))
+		{
+			return false;
+		}
+		if (!IsWasteOnly(node.method_0()))
+		{
+			return false;
+		}
+		return IsWasteOnly(node.method_2());
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass139 CopyWithoutWaste(FentavanGClass139 source)
+	{
+		if (IsWasteOnly(source))
+		{
+			return null;
+		}
+		FentavanGClass139 fentavanGClass139 = new FentavanGClass139
+		{
+			bool_0 = source.bool_0,
+			int_0 = source.int_0,
+			int_1 = source.int_1,
+			bool_1 = source.bool_1
+		};
+		fentavanGClass139.method_1(CopyWithoutWaste(source.method_0()));
+		fentavanGClass139.method_3(CopyWithoutWaste(source.method_2()));
+		// The node's own part is copied through vmethod_3 rather than shared with the source.
+		fentavanGClass139.gclass137_0 = source.gclass137_0.vmethod_3();
+		return fentavanGClass139;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MeasurePattern(FentavanGClass139 pattern, out int length, out int width)
+	{
+		FentavanGClass139 copy = CopyWithoutWaste(pattern);
+		FentavanGClass87 layout = layoutCalculator.method_14(copy, false, 0, 0, 0);
+		width = layoutCalculator.method_13(layout);
+		length = layoutCalculator.method_12(layout);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool IsValidWasteSize(int size)
+	{
+		// A trimmed offcut must either vanish or stay at least the minimum size from method_31;
+		// sizes in between are rejected.
+		return size == 0 || size >= method_31();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SetWasteLength(SamePart part, int length)
+	{
+		if (part != null && part.method_0())
+		{
+			((FentavanGClass138)part).method_19(length);
+			SetWasteLength(part.GetSameLengthPart(), length);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SetWasteWidth(SamePart part, int width)
+	{
+		if (part != null && part.method_0())
+		{
+			((FentavanGClass138)part).method_17(width);
+			SetWasteWidth(part.GetSameLengthPart(), width);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool TrimWaste(FentavanGClass87 node, int maxLength, int maxWidth)
+	{
+		if (node == null)
+		{
+			return true;
+		}
+		if (node.gclass139_0.gclass137_0.method_0())
+		{
+			int excessWidth = node.method_5() - maxWidth;
+			int excessLength = node.method_1() - maxLength;
+			FentavanGClass138 waste = (FentavanGClass138)node.gclass139_0.gclass137_0;
+			if (excessLength > 0)
+			{
+				if (!IsValidWasteSize(waste.method_18() - excessLength))
+				{
+					return false;
+				}
+				// Every part sharing this length gets the same new length so the strip stays
+				// consistent.
+				waste.method_19(waste.method_18() - excessLength);
+				SetWasteLength(waste.method_3(), waste.method_18());
+			}
+			if (excessWidth > 0)
+			{
+				if (!IsValidWasteSize(waste.method_16() - excessWidth))
+				{
+					return false;
+				}
+				waste.method_17(waste.method_16() - excessWidth);
+				SetWasteWidth(waste.method_3(), waste.method_16());
+			}
+		}
+		if (!TrimWaste(node.gclass87_2, maxLength, maxWidth))
+		{
+			return false;
+		}
+		return TrimWaste(node.gclass87_1, maxLength, maxWidth);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool TryFitPattern(ref FentavanGClass139 pattern, int maxLength, int maxWidth, out double ratio)
+	{
+		ratio = 0.0;
+		// Trims a copy, so a failed fit leaves the caller's pattern untouched.
+		FentavanGClass139 candidate = pattern.method_11();
+		FentavanGClass87 layout = layoutCalculator.method_14(candidate, false, 0, 0, 0);
+		if (!TrimWaste(layout, maxLength, maxWidth))
+		{
+			return false;
+		}
+		pattern = candidate;
+		// Ratio is target board area over the pattern's method_19 value, e.g. 6000000 over 5000000
+		// gives 1.2.
+		ratio = (double)maxLength * (double)maxWidth;
+		ratio = ratio / method_19(pattern);
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void RefreshSolution()
+	{
+		gclass56_0.method_4();
+		foreach (FentavanGClass55 group in gclass56_0.list_0)
+		{
+			gclass56_0.method_19(gclass32_1, group);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool TryMovePattern(FentavanGClass140 source, FentavanGClass140 target, int patternIndex, int maxLength, int maxWidth)
+	{
+		FentavanGClass139 pattern = source.method_15(patternIndex);
+		MeasurePattern(pattern, out int length, out int width);
+		// Cheap check on the waste-free size before the costlier copy and trim.
+		if (length > maxLength || width > maxWidth)
+		{
+			return false;
+		}
+		if (!TryFitPattern(ref pattern, maxLength, maxWidth, out double ratio))
+		{
+			return false;
+		}
+		target.method_2(pattern, ratio);
+		// Removing by index is safe because MovePatterns walks indices from the end.
+		source.method_3(patternIndex);
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MovePatterns(FentavanGClass140 source, FentavanGClass140 target, int sourceIndex, int targetIndex)
+	{
+		for (int patternIndex = source.method_20() - 1; patternIndex >= 0; patternIndex--)
+		{
+			// Stops once the target group needs no more boards.
+			if (remainingCounts.method_33(targetIndex) == 0)
+			{
+				return;
+			}
+			if (TryMovePattern(source, target, patternIndex, gclass121_3.method_33(targetIndex), gclass121_4.method_33(targetIndex)))
+			{
+				// Each move lowers the target's remaining count and raises the source's by one
+				// board.
+				remainingCounts.method_34(targetIndex, remainingCounts.method_33(targetIndex) - 1);
+				remainingCounts.method_34(sourceIndex, remainingCounts.method_33(sourceIndex) + 1);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetPatternSize(FentavanGClass139 pattern, bool alongLength)
+	{
+		if (!alongLength)
+		{
+			return method_8(pattern);
+		}
+		return method_6(pattern);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetPartSize(SamePart part, bool alongLength)
+	{
+		if (!alongLength)
+		{
+			return vmethod_0(part);
+		}
+		return vmethod_1(part);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MoveToSmallerBoards(FentavanGClass55 group, int groupIndex)
+	{
+		int length = gclass121_3.method_33(groupIndex);
+		int width = gclass121_4.method_33(groupIndex);
+		for (int index = 0; index < groupIndex; index++)
+		{
+			FentavanGClass55 target = groups[index];
+			// Target must be strictly smaller in one dimension and no larger in the other.
+			if ((length > gclass121_3.method_33(index) && width >= gclass121_4.method_33(index)) || (length == gclass121_3.method_33(index) && width > gclass121_4.method_33(index)))
+			{
+				MovePatterns(group.gclass140_0, target.gclass140_0, groupIndex, index);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_56()
+	{
+		gclass74_0 = gclass32_1.method_9().gclass74_0;
+		method_32(gclass32_1.method_9().int_2);
+		// Size callbacks must be set before BuildGroups and any layout call uses them.
+		layoutCalculator.gdelegate1_0 = new FentavanGDelegate1(GetPatternSize);
+		layoutCalculator.gdelegate0_0 = new FentavanGDelegate0(GetPartSize);
+		BuildGroups();
+		// Walks from the last group down so each group only gives patterns to groups with lower
+		// indices.
+		for (int index = gclass121_1.method_27() - 1; index >= 0; index--)
+		{
+			FentavanGClass55 group = groups[index];
+			MoveToSmallerBoards(group, index);
+		}
+		gclass56_0.method_22();
+		for (int index = gclass121_1.method_27() - 1; index >= 0; index--)
+		{
+			FentavanGClass55 group = groups[index];
+			// Groups left with no patterns are not added back.
+			if (group.gclass140_0.method_20() > 0)
+			{
+				gclass56_0.method_2(group, false);
+			}
+		}
+		RefreshSolution();
+	}
+}

@@ -1,0 +1,1231 @@
+using Fentavan.DataCutting.Optimize;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass53 : FentavanGClass49
+{
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override int vmethod_0(SamePart gclass137_0)
+	{
+		int result;
+		if (gclass137_0 == null)
+		{
+			result = 0;
+		}
+		else
+		{
+			if (gclass137_0.method_0())
+			{
+				result = ((FentavanGClass138)gclass137_0).method_16();
+			}
+			else
+			{
+				result = this.gclass74_0[gclass137_0.method_7()].int_3;
+			}
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override int vmethod_1(SamePart gclass137_0)
+	{
+		int result;
+		if (gclass137_0 == null)
+		{
+			result = 0;
+		}
+		else
+		{
+			if (gclass137_0.method_0())
+			{
+				result = ((FentavanGClass138)gclass137_0).method_18();
+			}
+			else
+			{
+				result = this.gclass74_0[gclass137_0.method_7()].int_2;
+			}
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private string BuildLineKey(int x1, int y1, int x2, int y2)
+	{
+		return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8628), new object[]
+		{
+			x1,
+			x2,
+			y1,
+			y2
+		});
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddLine(int x1, int y1, int x2, int y2)
+	{
+		// Lines lying on one of the four sheet borders are dropped: a border needs no saw cut.
+		// method_35 is the sheet width and method_33 the sheet height, as used across this class.
+		if (x1 == 0)
+		{
+			if (x2 == 0)
+			{
+				return;
+			}
+		}
+		if (y1 == 0)
+		{
+			if (y2 == 0)
+			{
+				return;
+			}
+		}
+		if (x1 == this.method_35())
+		{
+			if (x2 == this.method_35())
+			{
+				return;
+			}
+		}
+		if (y1 == this.method_33())
+		{
+			if (y2 == this.method_33())
+			{
+				return;
+			}
+		}
+		// The key lets the same segment, met twice, for example as the shared edge of two
+		// neighbouring parts, be stored only once. rawLines and lineKeys must always be cleared
+		// together, or the stored indexes point at the wrong entries.
+		string key = this.BuildLineKey(x1, y1, x2, y2);
+		if (!this.lineKeys.ContainsKey(key))
+		{
+			int index = this.rawLines.Count;
+			this.rawLines.Add(new FentavanGClass143(x1, y1, x2, y2));
+			this.lineKeys.Add(key, index);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddAngleLine(int x, double angle)
+	{
+		// Upright or flat angled lines on the left or right sheet border are border cuts and are
+		// skipped like in AddLine.
+		if (x == 0)
+		{
+			if (angle == 0.0)
+			{
+				return;
+			}
+			if (angle == 90.0)
+			{
+				return;
+			}
+		}
+		if (x == this.method_35())
+		{
+			if (angle == 0.0)
+			{
+				return;
+			}
+			if (angle == 90.0)
+			{
+				return;
+			}
+		}
+		string key = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8662), x, angle);
+		if (!this.lineKeys.ContainsKey(key))
+		{
+			int index = this.rawLines.Count;
+			this.rawLines.Add(new FentavanGClass143(x, angle));
+			this.lineKeys.Add(key, index);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddRectangleLines(int x, int y, int width, int height)
+	{
+		this.AddLine(x, y, x + width, y);
+		this.AddLine(x, y + height, x + width, y + height);
+		this.AddLine(x, y, x, y + height);
+		this.AddLine(x + width, y, x + width, y + height);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddAngledPartLines(int x, int shift, FentavanGClass74 part, bool mirrored)
+	{
+		int startOffset = FentavanMathHelper.smethod_27(part.double_0, this.int_8);
+		int endOffset = FentavanMathHelper.smethod_27(part.double_1, this.int_8);
+		if (mirrored)
+		{
+			startOffset = -startOffset;
+			endOffset = -endOffset;
+		}
+		// Saw shift for the start edge less the shift already taken off x by the caller. When a
+		// positive remainder is left and the caller took nothing off, the sign is flipped so the
+		// line moves left and not into the part.
+		int kerf = this.GetSawKerfShift(part.double_0, this.SawRadius) - shift;
+		if (kerf > 0)
+		{
+			if (shift == 0)
+			{
+				kerf = -kerf;
+			}
+		}
+		// A negative offset means the slant leans the other way, so the line is moved right by its
+		// size to keep the angled cut inside the part width.
+		if (startOffset >= 0)
+		{
+			this.AddAngleLine(x + kerf, mirrored ? (180.0 - part.double_0) : part.double_0);
+		}
+		else
+		{
+			this.AddAngleLine(x - startOffset + kerf, mirrored ? (180.0 - part.double_0) : part.double_0);
+		}
+		// The end edge gets its full kerf shift; the start shift is not taken off it, because it
+		// applies only to the first edge.
+		kerf = this.GetSawKerfShift(part.double_1, this.SawRadius);
+		int endX = x + part.int_2 + kerf;
+		if (endOffset >= 0)
+		{
+			this.AddAngleLine(endX - endOffset, mirrored ? (180.0 - part.double_1) : part.double_1);
+		}
+		else
+		{
+			this.AddAngleLine(endX, mirrored ? (180.0 - part.double_1) : part.double_1);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int CompareLinePosition(FentavanGClass143 first, FentavanGClass143 second)
+	{
+		// Vertical lines sort by x first and then by the start y. Horizontal lines sort by y first
+		// and then by the start x. A mixed pair falls through to the x-then-y order.
+		if (!first.bool_0)
+		{
+			if (!second.bool_0)
+			{
+				if (first.int_0 == second.int_0)
+				{
+					return Math.Sign(first.int_2 - second.int_2);
+				}
+				return Math.Sign(first.int_0 - second.int_0);
+			}
+		}
+		else
+		{
+			if (second.bool_0)
+			{
+				if (first.int_2 == second.int_2)
+				{
+					return Math.Sign(first.int_0 - second.int_0);
+				}
+				return Math.Sign(first.int_2 - second.int_2);
+			}
+		}
+		if (first.int_0 == second.int_0)
+		{
+			return Math.Sign(first.int_2 - second.int_2);
+		}
+		return Math.Sign(first.int_0 - second.int_0);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int CompareLineLevel(FentavanGClass143 first, FentavanGClass143 second)
+	{
+		// Lower levels go first. Within one level vertical lines come before horizontal ones, then
+		// sort by position, so the chain follows the cutting order.
+		int result = Math.Sign(first.int_4 - second.int_4);
+		if (result == 0)
+		{
+			if (first.bool_0 == second.bool_0)
+			{
+				result = this.CompareLinePosition(first, second);
+			}
+			else
+			{
+				if (first.bool_0)
+				{
+					result = -1;
+				}
+				else
+				{
+					result = 1;
+				}
+			}
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void IndexLines(List<FentavanGClass143> lines)
+	{
+		this.horizontalLines.method_5();
+		this.verticalLines.method_5();
+		for (int i = 0; i < lines.Count; i++)
+		{
+			FentavanGClass143 line = lines[i];
+			if (line.bool_0)
+			{
+				this.verticalLines.method_0(line.int_0, i);
+			}
+			else
+			{
+				this.horizontalLines.method_0(line.int_2, i);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MergeLines(FentavanGClass72 index)
+	{
+		int key = index.method_20();
+		List<FentavanGClass143> bucket = new List<FentavanGClass143>();
+		// Goes through the index keys in rising order, x for vertical lines and y for horizontal
+		// ones, until the end marker is reached. Inside each key the lines are sorted by position
+		// so that method_0 can fold touching or overlapping pieces into the current one. Each key
+		// that is reached holds at least one line, so bucket[0] is there.
+		while (!FentavanGClass70<int>.smethod_2(key))
+		{
+			FentavanGClass121 entries = index.method_16(key);
+			bucket.Clear();
+			for (int i = 0; i < entries.method_27(); i++)
+			{
+				bucket.Add(this.rawLines[entries.method_33(i)]);
+			}
+			bucket.Sort(new Comparison<FentavanGClass143>(this.CompareLinePosition));
+			FentavanGClass143 current = bucket[0];
+			this.cutLines.Add(current);
+			for (int k = 1; k < bucket.Count; k++)
+			{
+				FentavanGClass143 next = bucket[k];
+				if (!current.method_0(next))
+				{
+					current = next;
+					this.cutLines.Add(current);
+				}
+			}
+			key = index.method_14(key + 1);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SplitAtCrossing(FentavanGClass143 first, FentavanGClass143 second)
+	{
+		if (first.bool_0)
+		{
+			if (first.int_0 >= second.int_1)
+			{
+				return;
+			}
+			if (first.int_0 <= second.int_0)
+			{
+				return;
+			}
+			if (first.int_2 >= second.int_2)
+			{
+				return;
+			}
+			if (first.int_3 <= second.int_2)
+			{
+				return;
+			}
+			// The horizontal line is cut at the vertical x. The right piece is added at the end of
+			// the list, so the outer loops, which read Count again on each step, will visit it
+			// later.
+			this.cutLines.Add(new FentavanGClass143(first.int_0, second.int_2, second.int_1, second.int_2));
+			second.int_1 = first.int_0;
+		}
+		else
+		{
+			if (second.int_0 >= first.int_1)
+			{
+				return;
+			}
+			if (second.int_0 <= first.int_0)
+			{
+				return;
+			}
+			if (second.int_2 >= first.int_2)
+			{
+				return;
+			}
+			if (second.int_3 <= first.int_2)
+			{
+				return;
+			}
+			this.cutLines.Add(new FentavanGClass143(second.int_0, first.int_2, second.int_0, second.int_3));
+			second.int_3 = first.int_2;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SplitAllCrossings()
+	{
+		// The first pass only splits lines that method_1 marks, those that reach across the sheet,
+		// at lines that do not reach across. The second pass then splits every line. In both
+		// passes a line is checked only against lines that come before it in the list.
+		for (int i = 0; i < this.cutLines.Count; i++)
+		{
+			FentavanGClass143 line = this.cutLines[i];
+			if (!line.method_1(this.method_35(), this.method_33()))
+			{
+				continue;
+			}
+			for (int j = 0; j < i; j++)
+			{
+				FentavanGClass143 other = this.cutLines[j];
+				if (other.bool_0 != line.bool_0 && !other.method_1(this.method_35(), this.method_33()))
+				{
+					this.SplitAtCrossing(line, other);
+				}
+			}
+		}
+		for (int i = 0; i < this.cutLines.Count; i++)
+		{
+			FentavanGClass143 line = this.cutLines[i];
+			for (int j = 0; j < i; j++)
+			{
+				FentavanGClass143 other = this.cutLines[j];
+				if (other.bool_0 != line.bool_0 && !other.method_1(this.method_35(), this.method_33()))
+				{
+					this.SplitAtCrossing(line, other);
+				}
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AssignHorizontalLevel(int level, int left, int top, int right, int bottom)
+	{
+		// This and AssignVerticalLevel call each other, going down through the guillotine tree. A
+		// line that fits no span keeps level -1.
+		int y = this.horizontalLines.method_14(top);
+		int previousY = -1;
+		while (!FentavanGClass70<int>.smethod_2(y) && y <= bottom)
+		{
+			FentavanGClass121 entries = this.horizontalLines.method_16(y);
+			int found = -1;
+			for (int i = 0; i < entries.method_27(); i++)
+			{
+				int index = entries.method_33(i);
+				FentavanGClass143 line = this.cutLines[index];
+				// Skips lines outside this span and lines that already have a level. Parts
+				// sticking out past the span are split off as new lines and added to the same
+				// index bucket, so a later span can still claim them.
+				if (line.int_1 <= left || line.int_0 >= right || line.int_4 != -1)
+				{
+					continue;
+				}
+				if (line.int_0 < left)
+				{
+					FentavanGClass143 head = new FentavanGClass143(line.int_0, line.int_2, left, line.int_3);
+					line.int_0 = left;
+					this.cutLines.Add(head);
+					entries.method_30(this.cutLines.Count - 1);
+				}
+				if (line.int_1 > right)
+				{
+					FentavanGClass143 tail = new FentavanGClass143(right, line.int_2, line.int_1, line.int_3);
+					line.int_1 = right;
+					this.cutLines.Add(tail);
+					entries.method_30(this.cutLines.Count - 1);
+				}
+				if (line.int_0 == left && line.int_1 == right)
+				{
+					line.int_4 = level;
+					found = index;
+					break;
+				}
+			}
+			// Each full-width cut closes a band, from the previous cut or from the top, which is
+			// then cut the other way one level deeper. The band below the last cut is handled
+			// after the loop.
+			if (found != -1)
+			{
+				if (previousY == -1)
+				{
+					previousY = top;
+				}
+				FentavanGClass143 cut = this.cutLines[found];
+				this.AssignVerticalLevel(level + 1, left, previousY, right, cut.int_2);
+				previousY = cut.int_2;
+			}
+			y = this.horizontalLines.method_14(y + 1);
+		}
+		if (previousY != -1 && previousY < bottom)
+		{
+			this.AssignVerticalLevel(level + 1, left, previousY, right, bottom);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AssignVerticalLevel(int level, int left, int top, int right, int bottom)
+	{
+		int x = this.verticalLines.method_14(left);
+		int previousX = -1;
+		while (!FentavanGClass70<int>.smethod_2(x) && x <= right)
+		{
+			FentavanGClass121 entries = this.verticalLines.method_16(x);
+			int found = -1;
+			for (int i = 0; i < entries.method_27(); i++)
+			{
+				int index = entries.method_33(i);
+				FentavanGClass143 line = this.cutLines[index];
+				if (line.int_3 <= top || line.int_2 >= bottom || line.int_4 != -1)
+				{
+					continue;
+				}
+				if (line.int_2 < top)
+				{
+					FentavanGClass143 upper = new FentavanGClass143(line.int_0, line.int_2, line.int_1, top);
+					line.int_2 = top;
+					this.cutLines.Add(upper);
+					entries.method_30(this.cutLines.Count - 1);
+				}
+				if (line.int_3 > bottom)
+				{
+					FentavanGClass143 lower = new FentavanGClass143(line.int_0, bottom, line.int_1, line.int_3);
+					line.int_3 = bottom;
+					this.cutLines.Add(lower);
+					entries.method_30(this.cutLines.Count - 1);
+				}
+				if (line.int_2 == top && line.int_3 == bottom)
+				{
+					line.int_4 = level;
+					found = index;
+					break;
+				}
+			}
+			if (found != -1)
+			{
+				if (previousX == -1)
+				{
+					previousX = left;
+				}
+				FentavanGClass143 cut = this.cutLines[found];
+				this.AssignHorizontalLevel(level + 1, previousX, top, cut.int_0, bottom);
+				previousX = cut.int_0;
+			}
+			x = this.verticalLines.method_14(x + 1);
+		}
+		if (previousX != -1 && previousX < right)
+		{
+			this.AssignHorizontalLevel(level + 1, previousX, top, right, bottom);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool StartsWithVerticalCut()
+	{
+		foreach (FentavanGClass143 line in this.cutLines)
+		{
+			if (line.method_1(this.method_35(), this.method_33()))
+			{
+				return line.bool_0;
+			}
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void CheckUnassignedLines()
+	{
+		// After sorting, lines still at level -1 come first, so checking only the first line is
+		// enough to see that some cut could not be given a level.
+		if (this.cutLines.Count > 0 && this.cutLines[0].int_4 == -1)
+		{
+			this.errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8686), this.method_35(), this.method_33(), this.cutLines.Count);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void BuildCutSequence()
+	{
+		this.cutLines.Clear();
+		if (this.rawLines.Count == 0)
+		{
+			return;
+		}
+		// In this mode the raw lines are passed on as they are, with no merging and no levels.
+		if (this.bool_0)
+		{
+			this.cutLines.AddRange(this.rawLines);
+			return;
+		}
+		this.IndexLines(this.rawLines);
+		this.MergeLines(this.horizontalLines);
+		this.MergeLines(this.verticalLines);
+		// The index is built again over the merged list, because the level pass looks lines up by
+		// their place in cutLines and not in rawLines.
+		this.IndexLines(this.cutLines);
+		// The first line in cutLines that method_1 marks decides whether level 0 uses vertical or
+		// horizontal cuts.
+		if (this.StartsWithVerticalCut())
+		{
+			this.AssignVerticalLevel(0, 0, 0, this.method_35(), this.method_33());
+		}
+		else
+		{
+			this.AssignHorizontalLevel(0, 0, 0, this.method_35(), this.method_33());
+		}
+		this.cutLines.Sort(new Comparison<FentavanGClass143>(this.CompareLineLevel));
+		this.CheckUnassignedLines();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass130 BuildCutChain()
+	{
+		if (this.cutLines.Count == 0)
+		{
+			return null;
+		}
+		FentavanGClass130 first = this.CreateCutNode(this.cutLines[0]);
+		FentavanGClass130 current = first;
+		for (int i = 1; i < this.cutLines.Count; i++)
+		{
+			current.method_8(this.CreateCutNode(this.cutLines[i]));
+			current = current.method_7();
+		}
+		return first;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void PlaceNeighbours(SamePart part, int x, int y, int width, int height, bool vertical, ref int partNumber)
+	{
+		if (part.method_3() != null)
+		{
+			if (vertical)
+			{
+				this.PlacePart(part, part.method_3(), x + width, y, !vertical, ref partNumber);
+			}
+			else
+			{
+				this.PlacePart(part, part.method_3(), x, y + height, !vertical, ref partNumber);
+			}
+		}
+		if (part.GetSameLengthPart() != null)
+		{
+			if (vertical)
+			{
+				this.PlacePart(part, part.GetSameLengthPart(), x, y + height, vertical, ref partNumber);
+			}
+			else
+			{
+				this.PlacePart(part, part.GetSameLengthPart(), x + width, y, vertical, ref partNumber);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetAngleShift(SamePart part, double angle, bool mirrored)
+	{
+		if (part == null)
+		{
+			return 0;
+		}
+		if (!(angle >= 1.0))
+		{
+			return 0;
+		}
+		FentavanGClass74 info = this.gclass74_0[part.method_7()];
+		int partShift = FentavanMathHelper.smethod_27(info.double_1, this.int_8);
+		if (info.bool_3)
+		{
+			partShift = -partShift;
+		}
+		int angleShift = FentavanMathHelper.smethod_27(angle, this.int_8);
+		if (mirrored)
+		{
+			angleShift = -angleShift;
+		}
+		// The part edge and the neighbouring cut must slant the same way to overlap. Opposite
+		// signs mean the angled edges do not meet, so no shift is taken; otherwise only the
+		// smaller overlap is shared.
+		if (Math.Sign(partShift) != Math.Sign(angleShift))
+		{
+			return 0;
+		}
+		return Math.Min(Math.Abs(partShift), Math.Abs(angleShift));
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetSawAngleShift(SamePart part, double angle, double sawWidth)
+	{
+		if (part == null)
+		{
+			return 0;
+		}
+		if (!(angle >= 1.0))
+		{
+			return 0;
+		}
+		FentavanGClass74 info = this.gclass74_0[part.method_7()];
+		if (!(sawWidth > 0.0))
+		{
+			return 0;
+		}
+		double partAngle;
+		if (info.double_1 > 90.0)
+		{
+			partAngle = 180.0 - info.double_1;
+		}
+		else
+		{
+			partAngle = info.double_1;
+		}
+		double cutAngle;
+		if (angle > 90.0)
+		{
+			cutAngle = 180.0 - angle;
+		}
+		else
+		{
+			cutAngle = angle;
+		}
+		// When only one of the two folded angles passes smethod_28, that one is used; when both
+		// pass, the smaller one is used, since it has the smaller sine and so the larger shift;
+		// when neither passes there is no shift.
+		if (!FentavanMathHelper.smethod_28(partAngle))
+		{
+			if (!FentavanMathHelper.smethod_28(cutAngle))
+			{
+				return 0;
+			}
+			partAngle = cutAngle;
+		}
+		else if (FentavanMathHelper.smethod_28(cutAngle))
+		{
+			partAngle = Math.Min(partAngle, cutAngle);
+		}
+		// Extra run along the edge when a saw of width w cuts at angle a from the edge: w/sin(a) -
+		// w, in grid units. Example: w = 4, a = 30 gives 4/0.5 - 4 = 4, divided by Multiple.
+		// Angles past 90 are folded to 180 - angle, so 120 and 60 give the same shift.
+		return (int)Math.Round((sawWidth / Math.Sin(partAngle * 3.141592653589793 / 180.0) - sawWidth) / this.Multiple);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetSawKerfShift(double angle, double sawWidth)
+	{
+		if (!(sawWidth > 0.0))
+		{
+			return 0;
+		}
+		if (!FentavanMathHelper.smethod_28(angle))
+		{
+			return 0;
+		}
+		if (angle > 90.0)
+		{
+			angle = 180.0 - angle;
+		}
+		// Half of the extra kerf run, because only one side of the blade eats into this part.
+		// Example: w = 4, a = 30 gives (8 - 4) * 0.5 = 2, divided by Multiple. A zero or negative
+		// saw width returns 0 before the sine is taken.
+		return (int)Math.Round((sawWidth / Math.Sin(angle * 3.141592653589793 / 180.0) - sawWidth) * 0.5 / this.Multiple);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void PlacePart(SamePart parent, SamePart part, int x, int y, bool vertical, ref int partNumber)
+	{
+		if (part.method_0())
+		{
+			FentavanGClass138 strip = (FentavanGClass138)part;
+			this.AddOffcut(strip, x, y);
+			int childNumber = 0;
+			if (part.GetSameLengthPart() != null)
+			{
+				if (vertical)
+				{
+					this.PlacePart(part, part.GetSameLengthPart(), x, y + strip.method_16(), vertical, ref childNumber);
+				}
+				else
+				{
+					this.PlacePart(part, part.GetSameLengthPart(), x + strip.method_18(), y, vertical, ref childNumber);
+				}
+			}
+			if (part.method_3() != null)
+			{
+				if (vertical)
+				{
+					this.PlacePart(part, part.method_3(), x + strip.method_18(), y, !vertical, ref childNumber);
+				}
+				else
+				{
+					this.PlacePart(part, part.method_3(), x, y + strip.method_16(), !vertical, ref childNumber);
+				}
+			}
+			return;
+		}
+		int partIndex = part.method_7();
+		FentavanGClass74 info = this.gclass74_0[partIndex];
+		FentavanGClass102 placed = (FentavanGClass102)this.gclass125_0.GetParts(partIndex);
+		if (this.bool_0)
+		{
+			placed.bool_8 = part.method_6();
+		}
+		else
+		{
+			// The stored rotation is brought in line with bitArray_0, and then swapped again if
+			// this placement is rotated.
+			if (this.bitArray_0[partIndex] != placed.GetRotated())
+			{
+				placed.WidthAndHeightSwap();
+			}
+			if (part.method_6())
+			{
+				placed.WidthAndHeightSwap();
+			}
+		}
+		int sawShift = this.GetSawAngleShift(parent, placed.double_6, this.SawRadius);
+		int angleShift = this.GetAngleShift(parent, placed.double_6, part.method_6()) - sawShift;
+		placed.SetPartXPlusTrimLeft((double)(x - angleShift) * this.Multiple);
+		placed.SetPartYPlusTrimTop((double)y * this.Multiple);
+		// If the shifted x comes out negative, the shifts are worked out again and x is set once
+		// more.
+		if (placed.GetPartX() < 0.0)
+		{
+			sawShift = this.GetSawAngleShift(parent, placed.double_6, this.SawRadius);
+			angleShift = this.GetAngleShift(parent, placed.double_6, part.method_6()) - sawShift;
+			placed.SetPartXPlusTrimLeft((double)(x - angleShift) * this.Multiple);
+		}
+		placed.method_37(this.layoutIndex + this.int_7);
+		placed.int_5 = partNumber;
+		// partNumber counts the placements inside one layout. Strips start their children from a
+		// separate counter at 0.
+		partNumber = partNumber + 1;
+		info.bool_2 = true;
+		placed.method_43(true);
+		this.placedPartCount++;
+		if (this.int_8 <= 0)
+		{
+			// With int_8 at 0 or below, parts get plain rectangle edges. Otherwise the two angled
+			// edges are added.
+			this.AddRectangleLines(x, y, info.int_2 - angleShift, info.int_3);
+		}
+		else
+		{
+			this.AddAngledPartLines(x - angleShift, sawShift, info, part.method_6());
+		}
+		this.PlaceNeighbours(part, x, y, info.int_2 - angleShift, info.int_3, vertical, ref partNumber);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void PlacePartTree(SamePart parent, FentavanGClass87 node, ref int partNumber)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		this.PlacePart(parent, node.gclass139_0.gclass137_0, node.int_2, node.int_3, node.gclass139_0.bool_0, ref partNumber);
+		this.PlacePartTree(node.gclass139_0.gclass137_0, node.gclass87_1, ref partNumber);
+		this.PlacePartTree(node.gclass139_0.gclass137_0, node.gclass87_2, ref partNumber);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddOffcut(FentavanGClass138 strip, int x, int y)
+	{
+		if (this.gclass125_1 != null)
+		{
+			FentavanGClass102 offcut = new FentavanGClass102(strip.method_18() * this.Multiple, strip.method_16() * this.Multiple);
+			offcut.SetPartXPlusTrimLeft((double)x * this.Multiple);
+			offcut.SetPartYPlusTrimTop((double)y * this.Multiple);
+			offcut.method_37(this.layoutIndex + this.int_7);
+			offcut.method_43(true);
+			offcut.double_6 = strip.double_0;
+			offcut.double_8 = (double)this.int_8 * this.Multiple;
+			if (this.int_8 > 0)
+			{
+				// With int_8 above zero, the offcut is moved left by its slant offset so it lines
+				// up with the angled cut.
+				offcut.SetPartXPlusTrimLeft(offcut.GetPartX() - Math.Abs(FentavanMathHelper.smethod_27(offcut.double_6, this.int_8)) * this.Multiple);
+			}
+			this.gclass125_1.AddPartToRemainingItem(offcut);
+			offcut.SetPartId(this.gclass125_1.GetPartCount().ToString());
+		}
+		if (!this.bool_0)
+		{
+			this.AddRectangleLines(x, y, strip.method_18(), strip.method_16());
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass130 CreateCutNode(FentavanGClass143 line)
+	{
+		FentavanGClass130 node = new FentavanGClass130();
+		// Angled lines store x and angle. Straight lines store both end points. Both are scaled by
+		// Multiple.
+		if (line.bool_1)
+		{
+			node.gstruct0_0.double_0 = line.int_0 * this.Multiple;
+			node.gstruct0_0.double_1 = line.double_0;
+			node.gstruct0_1.double_0 = 0.0;
+			node.gstruct0_1.double_1 = 0.0;
+			node.genum5_0 = FentavanGEnum5.const_3;
+		}
+		else
+		{
+			node.gstruct0_0.double_0 = line.int_0 * this.Multiple;
+			node.gstruct0_1.double_0 = line.int_1 * this.Multiple;
+			node.gstruct0_0.double_1 = line.int_2 * this.Multiple;
+			node.gstruct0_1.double_1 = line.int_3 * this.Multiple;
+			node.genum5_0 = FentavanGEnum5.const_1;
+		}
+		return node;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SyncPartRotation(SamePart part)
+	{
+		if (part == null)
+		{
+			return;
+		}
+		if (part.method_0())
+		{
+			return;
+		}
+		FentavanGClass74 info = this.gclass74_0[part.method_7()];
+		if (this.bool_0)
+		{
+			info.bool_3 = part.method_6();
+		}
+		else if (info.method_3() != part.method_6())
+		{
+			info.method_1();
+		}
+		this.SyncPartRotation(part.method_3());
+		this.SyncPartRotation(part.GetSameLengthPart());
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SyncStripRotation(FentavanGClass139 strip)
+	{
+		while (strip != null)
+		{
+			this.SyncPartRotation(strip.gclass137_0);
+			if (strip.method_2() != null)
+			{
+				this.SyncStripRotation(strip.method_2());
+			}
+			strip = strip.method_0();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void SyncAllRotations()
+	{
+		for (int i = 0; i < this.gclass140_0.method_20(); i++)
+		{
+			this.SyncStripRotation(this.gclass140_0.method_15(i));
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void UpdateLayoutCount()
+	{
+		this.layoutCount = this.gclass140_0.method_20();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private FentavanGClass130 BuildLayoutCuts(FentavanGClass139 layout)
+	{
+		// Line data is reset for each layout so that keys from one sheet never hide lines on the
+		// next.
+		this.rawLines.Clear();
+		this.lineKeys.Clear();
+		FentavanGClass87 tree = this.gclass91_0.method_14(layout, false, 0, 0, 0);
+		int partNumber = 0;
+		this.PlacePartTree(null, tree, ref partNumber);
+		this.BuildCutSequence();
+		return this.BuildCutChain();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private string ValidateInput()
+	{
+		string result;
+		if (this.gclass125_0.GetPartCount() == 0)
+		{
+			result = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8928);
+		}
+		else
+		{
+			if (this.gclass140_0.method_20() == 0)
+			{
+				result = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(9008);
+			}
+			else
+			{
+				result = string.Empty;
+			}
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetStripSize(FentavanGClass139 strip, bool width)
+	{
+		int result;
+		if (!width)
+		{
+			result = this.method_8(strip);
+		}
+		else
+		{
+			result = this.method_6(strip);
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int GetPartSize(SamePart part, bool width)
+	{
+		int result;
+		if (!width)
+		{
+			result = this.vmethod_0(part);
+		}
+		else
+		{
+			result = this.vmethod_1(part);
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool IsOffcutStrip(FentavanGClass139 strip)
+	{
+		if (strip == null)
+		{
+			return false;
+		}
+		if (!strip.gclass137_0.method_0())
+		{
+			return false;
+		}
+		if (strip.method_0() != null)
+		{
+			if (!strip.method_0().gclass137_0.method_0())
+			{
+				return false;
+			}
+		}
+		if (strip.method_2() == null)
+		{
+			return true;
+		}
+		return strip.method_2().gclass137_0.method_0();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private bool ReachesSheetCorner(int x, int y, int width, int height)
+	{
+		return x + width == this.method_35() && y + height == this.method_33();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddOffcutTree(FentavanGClass138 strip, int x, int y, bool vertical)
+	{
+		if (strip == null)
+		{
+			return;
+		}
+		this.AddOffcut(strip, x, y);
+		if (vertical)
+		{
+			if (strip.method_3() != null)
+			{
+				this.AddOffcutTree((FentavanGClass138)strip.method_3(), x + strip.method_18(), y, !vertical);
+			}
+			if (strip.GetSameLengthPart() != null)
+			{
+				this.AddOffcutTree((FentavanGClass138)strip.GetSameLengthPart(), x, y + strip.method_16(), vertical);
+			}
+		}
+		else
+		{
+			if (strip.method_3() != null)
+			{
+				this.AddOffcutTree((FentavanGClass138)strip.method_3(), x, y + strip.method_16(), !vertical);
+			}
+			if (strip.GetSameLengthPart() != null)
+			{
+				this.AddOffcutTree((FentavanGClass138)strip.GetSameLengthPart(), x + strip.method_18(), y, vertical);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddStripLines(FentavanGClass87 node, bool closeEdges)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		this.AddRectangleLines(node.int_2, node.int_3, node.int_0, node.int_1);
+		FentavanGClass139 strip = node.gclass139_0;
+		// Offcut strips next to this node are cut as well. When one reaches the sheet corner and
+		// closeEdges is set, a closing line is added from the node to the sheet border.
+		if (this.IsOffcutStrip(strip.method_2()))
+		{
+			FentavanGClass138 offcut = (FentavanGClass138)strip.method_2().gclass137_0;
+			if (strip.bool_0)
+			{
+				this.AddOffcutTree(offcut, node.int_2, node.method_5(), strip.bool_0);
+				if (closeEdges && this.ReachesSheetCorner(node.int_2, node.method_5(), offcut.method_18(), offcut.method_16()))
+				{
+					this.AddLine(node.method_1(), node.method_5(), node.method_1(), this.method_33());
+				}
+			}
+			else
+			{
+				this.AddOffcutTree(offcut, node.method_1(), node.int_3, strip.bool_0);
+				if (closeEdges && this.ReachesSheetCorner(node.method_1(), node.int_3, offcut.method_18(), offcut.method_16()))
+				{
+					this.AddLine(node.method_1(), node.method_5(), this.method_35(), node.method_5());
+				}
+			}
+		}
+		if (this.IsOffcutStrip(strip.method_0()))
+		{
+			FentavanGClass138 offcut = (FentavanGClass138)strip.method_0().gclass137_0;
+			if (strip.bool_0)
+			{
+				this.AddOffcutTree(offcut, node.method_1(), node.int_3, strip.bool_0);
+				if (closeEdges && this.ReachesSheetCorner(node.method_1(), node.int_3, offcut.method_18(), offcut.method_16()))
+				{
+					this.AddLine(node.method_1(), node.method_5(), this.method_35(), node.method_5());
+				}
+			}
+			else
+			{
+				this.AddOffcutTree(offcut, node.int_2, node.method_5(), strip.bool_0);
+				if (closeEdges && this.ReachesSheetCorner(node.int_2, node.method_5(), offcut.method_18(), offcut.method_16()))
+				{
+					this.AddLine(node.method_1(), node.method_5(), node.method_1(), this.method_33());
+				}
+			}
+		}
+		this.AddStripLines(node.gclass87_1, closeEdges);
+		this.AddStripLines(node.gclass87_2, closeEdges);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public string PartCalcNest()
+	{
+		this.placedPartCount = 0;
+		this.errorMessage = this.ValidateInput();
+		if (this.errorMessage != string.Empty)
+		{
+			return this.errorMessage;
+		}
+		this.gclass129_0.method_19(false);
+		this.gclass129_0.double_0 = this.Multiple;
+		this.SyncAllRotations();
+		this.UpdateLayoutCount();
+		this.gclass91_0.gdelegate1_0 = new FentavanGDelegate1(this.GetStripSize);
+		this.gclass91_0.gdelegate0_0 = new FentavanGDelegate0(this.GetPartSize);
+		this.layoutIndex = 0;
+		while (this.layoutIndex < this.layoutCount)
+		{
+			FentavanGClass130 sheetNode = this.gclass129_0.method_12(this.int_7 + this.layoutIndex);
+			int index = this.layoutIndex;
+			if (this.gclass140_0.method_20() > index)
+			{
+				FentavanGClass130 cutChain = this.BuildLayoutCuts(this.gclass140_0.method_15(index));
+				sheetNode.method_9().method_8(cutChain);
+			}
+			// Stops at the first layout that leaves an error and returns that error, so the later
+			// layouts are not built.
+			if (!string.IsNullOrEmpty(this.errorMessage))
+			{
+				return this.errorMessage;
+			}
+			this.layoutIndex++;
+		}
+		return this.errorMessage;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public string method_77(FentavanGClass87 gclass87_0, int int_9, int int_10, bool bool_1)
+	{
+		this.errorMessage = string.Empty;
+		this.method_36(int_9);
+		this.method_34(int_10);
+		this.gclass125_1 = null;
+		this.rawLines.Clear();
+		this.lineKeys.Clear();
+		this.AddStripLines(gclass87_0, bool_1);
+		this.BuildCutSequence();
+		// The index is built again because the level pass added split lines to cutLines. Callers
+		// read the index through method_80 and method_81.
+		this.IndexLines(this.cutLines);
+		return this.errorMessage;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_78()
+	{
+		return this.placedPartCount;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public List<FentavanGClass143> method_79()
+	{
+		return this.cutLines;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass72 method_80()
+	{
+		return this.horizontalLines;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass72 method_81()
+	{
+		return this.verticalLines;
+	}
+
+	private List<FentavanGClass143> rawLines;
+
+	private Dictionary<string, int> lineKeys;
+
+	private List<FentavanGClass143> cutLines;
+
+	private FentavanGClass72 horizontalLines;
+
+	private FentavanGClass72 verticalLines;
+
+	private int layoutIndex;
+
+	private int placedPartCount;
+
+	private int layoutCount;
+
+	private string errorMessage;
+
+	protected FentavanGClass91 gclass91_0;
+
+	public FentavanGClass129 gclass129_0;
+
+	public FentavanRemainingItemList gclass125_0;
+
+	public FentavanRemainingItemList gclass125_1;
+
+	public double Multiple;
+
+	public BitArray bitArray_0;
+
+	public int int_7;
+
+	public int int_8;
+
+	public double SawRadius;
+
+	public bool bool_0;
+}

@@ -1,0 +1,442 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+[ComVisible(false)]
+public sealed partial class FentavanGClass55
+{
+	public int int_0;
+
+	public int int_1;
+
+	public FentavanGClass140 gclass140_0;
+
+	public double double_0;
+
+	public FentavanGClass54 gclass54_0;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass55 method_0()
+	{
+		return new FentavanGClass55(int_0, int_1, gclass140_0.method_5(), double_0);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_1(double double_1)
+	{
+		double threshold = gclass140_0.method_14().method_32(0)*(1.0 - double_1);
+		for (int index = 0; index < gclass140_0.method_20(); index++)
+		{
+			if (gclass140_0.method_14().method_32(index) < threshold)
+			{
+				gclass140_0.method_21(index);
+				return;
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_2(FentavanGClass32 gclass32_0, FentavanGClass140 gclass140_1)
+	{
+		FentavanGClass52 layout = new FentavanGClass52();
+		List<FentavanGStruct3> list = new List<FentavanGStruct3>();
+		layout.method_30(gclass32_0);
+		// The plan and gclass74_0 are assigned before method_47 fills the list, and the list's
+		// count is stored afterwards in int_0.
+		layout.gclass140_0 = gclass140_1;
+		layout.gclass74_0 = gclass32_0.method_9().gclass74_0;
+		layout.method_47(list);
+		layout.int_5 = gclass32_0.method_9().method_37();
+		layout.method_45(0);
+		gclass140_1.int_0 = list.Count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_3(FentavanGClass32 gclass32_0, double double_1)
+	{
+		// Example: 10 entries with double_1 = 0.5 give 5. The value is clamped so at least one
+		// entry is passed to method_21.
+		int count = (int)System.Math.Floor((double)gclass140_0.method_20()*double_1);
+		if (count < 1)
+		{
+			count = 1;
+		}
+		gclass140_0.method_21(count);
+		method_2(gclass32_0, gclass140_0);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_4(FentavanGClass32 gclass32_0, double double_1)
+	{
+		// Threshold example: a first value of 0.9 and double_1 of 0.1 give 0.81.
+		double threshold = gclass140_0.method_14().method_32(0)*(1.0 - double_1);
+		// The scan starts at 1, so entry 0, which sets the threshold, is never the cut point. The
+		// layout is rebuilt only when a cut happens.
+		for (int index = 1; index < gclass140_0.method_20(); index++)
+		{
+			if (gclass140_0.method_14().method_32(index) < threshold)
+			{
+				gclass140_0.method_21(index);
+				method_2(gclass32_0, gclass140_0);
+				return;
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double method_5()
+	{
+		return double_0*(double)gclass140_0.method_20();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double method_6(int int_2)
+	{
+		return double_0*(double)gclass140_0.method_14().method_32(int_2);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double method_7()
+	{
+		double num = 0.0;
+		for (int i = 0; i < gclass140_0.method_14().method_27(); i++)
+		{
+			num += method_6(i);
+		}
+		return num;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double method_8(double double_1)
+	{
+		double sum = 0.0;
+		// Example: 10 entries at 0.618 give 6. The value is clamped to at least 1, which keeps the
+		// divisor above zero.
+		int count = (int)System.Math.Floor((double)gclass140_0.method_14().method_27()*double_1);
+		if (count < 1)
+		{
+			count = 1;
+		}
+		for (int i = 0; i < count - 1; i++)
+		{
+			sum += (double)gclass140_0.method_14().method_32(i);
+		}
+		return sum/(double)count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double method_9()
+	{
+		return method_8(0.618);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double method_10(int int_2)
+	{
+		return double_0*(1.0 - (double)gclass140_0.method_14().method_32(int_2));
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AccumulatePart(SamePart part, double weight, FentavanGClass49 evaluator)
+	{
+		// Parts for which method_0() is true are skipped here, while the other walks count or
+		// inspect only those parts.
+		if (part == null || part.method_0())
+		{
+			return;
+		}
+		// The key is built from the evaluator's vmethod_1 and vmethod_0 values, so parts with
+		// equal values share one accumulated weight.
+		long key = FentavanGClass54.smethod_0(evaluator.vmethod_1(part), evaluator.vmethod_0(part));
+		gclass54_0.method_1(key, weight);
+		AccumulatePart(part.method_3(), weight, evaluator);
+		AccumulatePart(part.GetSameLengthPart(), weight, evaluator);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AccumulateNode(FentavanGClass139 node, double weight, FentavanGClass49 evaluator)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		AccumulatePart(node.gclass137_0, weight, evaluator);
+		AccumulateNode(node.method_2(), weight, evaluator);
+		AccumulateNode(node.method_0(), weight, evaluator);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_13(FentavanGClass49 gclass49_0)
+	{
+		// The accumulator is cleared first, so repeated calls do not add weights twice.
+		gclass54_0.method_0();
+		for (int index = 0; index < gclass140_0.method_20(); index++)
+		{
+			// Each entry is weighted by method_10, which is double_0 * (1 - method_32(index)).
+			AccumulateNode(gclass140_0.method_15(index), method_10(index), gclass49_0);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static double GetScore(FentavanGClass55 solution, bool lastStage)
+	{
+		// Stages other than the last are scored by the ratio method_5()/method_7(); the last stage
+		// uses the method_32 value of the final index. In both cases the lower score is preferred.
+		double result = ((!lastStage) ? ((double)solution.method_5()/solution.method_7()) : solution.gclass140_0.method_14().method_32(solution.gclass140_0.method_20() - 1));
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static void FindMinAspectPart(SamePart part, ref double minimum)
+	{
+		if (part == null)
+		{
+			return;
+		}
+		if (part.method_0())
+		{
+			FentavanGClass138 piece = (FentavanGClass138)part;
+			double ratio = ((piece.method_18() <= piece.method_16()) ? ((double)piece.method_18()/(double)piece.method_16()) : ((double)piece.method_16()/(double)piece.method_18()));
+			if (ratio < minimum)
+			{
+				minimum = ratio;
+			}
+		}
+		FindMinAspectPart(part.method_3(), ref minimum);
+		FindMinAspectPart(part.GetSameLengthPart(), ref minimum);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static void FindMinAspectNode(FentavanGClass139 node, ref double minimum)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		FindMinAspectPart(node.gclass137_0, ref minimum);
+		FindMinAspectNode(node.method_2(), ref minimum);
+		FindMinAspectNode(node.method_0(), ref minimum);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static double smethod_3(FentavanGClass55 gclass55_0)
+	{
+		// The start value is returned as 1e-10 when the last node holds no pieces. Each ratio is
+		// at most 1, so the result is at least 1: a 200 by 400 piece gives ratio 0.5 and a result
+		// of 2.
+		double minimum = 10000000000.0;
+		FentavanGClass140 plan = gclass55_0.gclass140_0;
+		// Only the node at the last index (method_20() - 1) is inspected.
+		FindMinAspectNode(plan.method_15(plan.method_20() - 1), ref minimum);
+		return 1.0/minimum;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static void FindMaxValuePart(SamePart part, ref double maximum)
+	{
+		if (part == null)
+		{
+			return;
+		}
+		if (part.method_0())
+		{
+			FentavanGClass138 piece = (FentavanGClass138)part;
+			if (piece.bool_0 && piece.method_20() > maximum)
+			{
+				maximum = piece.method_20();
+			}
+		}
+		FindMaxValuePart(part.method_3(), ref maximum);
+		FindMaxValuePart(part.GetSameLengthPart(), ref maximum);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static void FindMaxValueNode(FentavanGClass139 node, ref double maximum)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		FindMaxValuePart(node.gclass137_0, ref maximum);
+		FindMaxValueNode(node.method_2(), ref maximum);
+		FindMaxValueNode(node.method_0(), ref maximum);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static double smethod_6(FentavanGClass55 gclass55_0)
+	{
+		double maximum = 0.0;
+		FentavanGClass140 plan = gclass55_0.gclass140_0;
+		FindMaxValueNode(plan.method_15(plan.method_20() - 1), ref maximum);
+		// With no flagged piece the maximum stays 0. The large constant then makes such plans lose
+		// the smethod_6 comparison.
+		if (maximum > 0.0)
+		{
+			return 1.0/maximum;
+		}
+		return 10000000000.0;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static void CountParts(SamePart part, ref double count)
+	{
+		if (part == null)
+		{
+			return;
+		}
+		if (part.method_0())
+		{
+			count++;
+		}
+		CountParts(part.method_3(), ref count);
+		CountParts(part.GetSameLengthPart(), ref count);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static void CountPartsInNode(FentavanGClass139 node, ref double count)
+	{
+		if (node == null)
+		{
+			return;
+		}
+		CountParts(node.gclass137_0, ref count);
+		CountPartsInNode(node.method_2(), ref count);
+		CountPartsInNode(node.method_0(), ref count);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static double smethod_9(FentavanGClass55 gclass55_0)
+	{
+		double count = 0.0;
+		FentavanGClass140 plan = gclass55_0.gclass140_0;
+		CountPartsInNode(plan.method_15(plan.method_20() - 1), ref count);
+		return count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static FentavanGClass55 smethod_10(FentavanGClass55 gclass55_0, FentavanGClass55 gclass55_1, int int_2, bool bool_0, bool bool_1, bool bool_2)
+	{
+		// The checks run in a fixed order. Null plans and plans whose method_17() is zero are
+		// dropped first, so method_25 is only asked of two non-empty plans.
+		if (gclass55_0 == null && gclass55_1 == null)
+		{
+			return null;
+		}
+		if (gclass55_0 == null)
+		{
+			return gclass55_1;
+		}
+		if (gclass55_0.gclass140_0.method_17() == 0)
+		{
+			return gclass55_1;
+		}
+		if (gclass55_1 == null)
+		{
+			return gclass55_0;
+		}
+		if (gclass55_1.gclass140_0.method_17() == 0)
+		{
+			return gclass55_0;
+		}
+		if (gclass55_0.gclass140_0.method_25())
+		{
+			return gclass55_0;
+		}
+		if (gclass55_1.gclass140_0.method_25())
+		{
+			return gclass55_1;
+		}
+		if (bool_0)
+		{
+			bool firstReached = gclass55_0.gclass140_0.method_17() >= int_2;
+			bool secondReached = gclass55_1.gclass140_0.method_17() >= int_2;
+			// When bool_0 is set and neither plan reaches int_2, the result is null even though
+			// both plans exist.
+			if (!firstReached && !secondReached)
+			{
+				return null;
+			}
+			if (!firstReached)
+			{
+				return gclass55_1;
+			}
+			if (!secondReached)
+			{
+				return gclass55_0;
+			}
+		}
+		if (bool_1)
+		{
+			// With bool_1, the plan with the smaller int_0 (the list count stored by method_2)
+			// wins before any score is compared.
+			if (gclass55_0.gclass140_0.int_0 < gclass55_1.gclass140_0.int_0)
+			{
+				return gclass55_0;
+			}
+			if (gclass55_0.gclass140_0.int_0 > gclass55_1.gclass140_0.int_0)
+			{
+				return gclass55_1;
+			}
+		}
+		double first = GetScore(gclass55_0, false);
+		double second = GetScore(gclass55_1, false);
+		// A score decides only when smethod_10 rejects the pair. Otherwise the next criterion is
+		// tried.
+		if (!FentavanMathHelper.smethod_10(first, second))
+		{
+			if (first < second)
+			{
+				return gclass55_0;
+			}
+			return gclass55_1;
+		}
+		first = GetScore(gclass55_0, true);
+		second = GetScore(gclass55_1, true);
+		if (!FentavanMathHelper.smethod_10(first, second))
+		{
+			if (first < second)
+			{
+				return gclass55_0;
+			}
+			return gclass55_1;
+		}
+		// bool_2 picks the tie-break chain. When set, smethod_6 is compared, then smethod_9.
+		// Otherwise smethod_9 is compared, then smethod_3.
+		if (bool_2)
+		{
+			first = smethod_6(gclass55_0);
+			second = smethod_6(gclass55_1);
+			if (!FentavanMathHelper.smethod_10(first, second))
+			{
+				if (first < second)
+				{
+					return gclass55_0;
+				}
+				return gclass55_1;
+			}
+			first = smethod_9(gclass55_0);
+			second = smethod_9(gclass55_1);
+		}
+		else
+		{
+			first = smethod_9(gclass55_0);
+			second = smethod_9(gclass55_1);
+			if (!FentavanMathHelper.smethod_10(first, second))
+			{
+				if (first < second)
+				{
+					return gclass55_0;
+				}
+				return gclass55_1;
+			}
+			first = smethod_3(gclass55_0);
+			second = smethod_3(gclass55_1);
+		}
+		// The final comparison has no tolerance. Equal values return the second plan.
+		if (first < second)
+		{
+			return gclass55_0;
+		}
+		return gclass55_1;
+	}
+}

@@ -1,0 +1,1954 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+[DefaultMember("Item")]
+public partial class FentavanGClass84
+{
+    private FentavanGClass121 binUsedLengths;
+
+    private FentavanGClass121 pieceLengths;
+
+    private FentavanGClass121 pieceStartOffsets;
+
+    private FentavanGClass121 pieceEndOffsets;
+
+    private FentavanGClass121 pieceLeadingGaps;
+
+    private FentavanGClass121 pieceTrailingGaps;
+
+    private FentavanGClass121 pieceBins;
+
+    private FentavanGClass121 pieceOrder;
+
+    private FentavanGClass121 binLengths;
+
+    private FentavanGClass144 binPieces;
+
+    private FentavanGClass121 workList;
+
+    private BitArray pieceFlipped;
+
+    private int minimumRemnant;
+
+    private bool exactAngles;
+
+    private bool allowFlip;
+
+    private int angleScale;
+
+    private int gapScale;
+
+    private int constraintLimit;
+
+    private double constraintFactor;
+
+    private FentavanGClass131 binConstraint;
+
+    private FentavanGClass121 nextFree;
+
+    private FentavanGClass121 previousFree;
+
+    private int firstFree;
+
+    private int lastFree;
+
+    private FentavanGClass121 pieceStages;
+
+    private FentavanGClass121 binStages;
+
+    private int currentStage;
+
+    private FentavanGClass121 savedAssignments;
+
+    private FentavanGClass121 savedBinLengths;
+
+    private BitArray savedFlipped;
+
+    private int savedBinCount;
+
+    private int savedFreeCount;
+
+    private double savedUtilization;
+
+    protected int int_9;
+
+    private int freeCount;
+
+    private bool needsRebuild;
+
+    private FentavanGClass72 binsByRemaining;
+
+    private bool optionFlag;
+
+    /// <summary>
+    /// Unlinks a piece from the doubly linked free list. Only its neighbours and the list ends are
+    /// updated; the piece's own next and previous entries are left stale, so they must not be read
+    /// until InsertFree or RebuildFreeList rewrites them.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void RemoveFree(int piece)
+    {
+        int previous = previousFree.method_33(piece);
+        int next = nextFree.method_33(piece);
+        if (firstFree == piece)
+        {
+            firstFree = next;
+        }
+        if (lastFree == piece)
+        {
+            lastFree = previous;
+        }
+        if (previous != -1)
+        {
+            // The neighbour is re-read from nextFree rather than using the cached next; both hold
+            // the same value here.
+            nextFree.method_34(previous, nextFree.method_33(piece));
+        }
+        if (next != -1)
+        {
+            previousFree.method_34(next, previousFree.method_33(piece));
+        }
+    }
+
+    /// <summary>
+    /// When a constraint exists, a candidate is checked against it only if the reference piece is
+    /// already in a bin. A free or missing reference piece, or no constraint at all, always counts
+    /// as compatible.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private bool IsCompatible(int piece, int candidate)
+    {
+        if (binConstraint == null)
+        {
+            return true;
+        }
+        if (piece == -1 || candidate == -1)
+        {
+            return true;
+        }
+        if (pieceBins.method_33(piece) == -1)
+        {
+            return true;
+        }
+        return binConstraint.method_5(candidate);
+    }
+
+    /// <summary>
+    /// Asks the constraint whether the piece may join the bin. When loadBin is true the bin's
+    /// current pieces are loaded into the constraint first; callers that pass false rely on an
+    /// earlier SelectConstraintBin call for the same bin.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_2(int bin, int piece, bool loadBin)
+    {
+        if (binConstraint == null)
+        {
+            return true;
+        }
+        if (bin == -1)
+        {
+            return true;
+        }
+        if (loadBin)
+        {
+            SelectConstraintBin(bin);
+        }
+        return binConstraint.method_5(piece);
+    }
+
+    /// <summary>
+    /// With a constraint and a real bin, the constraint is reloaded for that bin before the length
+    /// is tested; every other case accepts the length.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private bool BinAcceptsLength(int bin, int length)
+    {
+        if (binConstraint != null)
+        {
+            if (bin != -1)
+            {
+                SelectConstraintBin(bin);
+                return binConstraint.method_6(length);
+            }
+            return true;
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// Builds the constraint object lazily, and only when constraintLimit is positive. An existing
+    /// constraint is kept, so settings changed afterwards do not reach it.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void method_4()
+    {
+        if (method_110() <= 0)
+        {
+            return;
+        }
+        if (binConstraint != null)
+        {
+            return;
+        }
+        binConstraint = new FentavanGClass131();
+        binConstraint.int_1 = int_9;
+        binConstraint.int_2 = constraintLimit;
+        binConstraint.double_1 = constraintFactor;
+        // The constraint receives the live piece lists, not copies made here, so later assignments
+        // are seen through the same references.
+        binConstraint.gclass121_6 = pieceBins;
+        binConstraint.method_9(pieceLengths);
+        binConstraint.gclass121_4 = pieceStartOffsets;
+        binConstraint.gclass121_5 = pieceEndOffsets;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void SelectConstraintForPiece(int piece)
+    {
+        if (binConstraint == null)
+        {
+            return;
+        }
+        SelectConstraintBin(pieceBins.method_33(piece));
+    }
+
+    /// <summary>
+    /// Loads the pieces of a bin into the constraint; bin -1 loads null, meaning an empty context.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void SelectConstraintBin(int bin)
+    {
+        FentavanGClass121 pieces;
+        if (bin != -1)
+        {
+            pieces = new FentavanGClass121();
+            binPieces.method_7(bin, pieces);
+        }
+        else
+        {
+            pieces = null;
+        }
+        binConstraint.method_7(pieces);
+    }
+
+    /// <summary>
+    /// Linear scan upward for the next unassigned piece, ignoring the link arrays. Pieces marked -2
+    /// (removed) are skipped like assigned ones. Returns -1 when nothing after the piece up to
+    /// lastFree qualifies.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int FindNextFree(int piece, bool restrict, bool loadConstraint)
+    {
+        // The constraint is loaded only when filtering is asked for, a constraint exists and the
+        // caller has not already loaded it.
+        bool restricted = restrict && binConstraint != null;
+        if (restricted & loadConstraint)
+        {
+            SelectConstraintForPiece(piece);
+        }
+        for (int candidate = piece + 1; candidate <= lastFree; candidate++)
+        {
+            if (pieceBins.method_33(candidate) != -1)
+            {
+                continue;
+            }
+            if (!restrict || IsCompatible(piece, candidate))
+            {
+                return candidate;
+            }
+        }
+        return -1;
+    }
+
+    /// <summary>
+    /// Mirror of FindNextFree scanning down to firstFree; it always reloads the constraint when
+    /// filtering.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int FindPreviousFree(int piece, bool restrict)
+    {
+        if (restrict && binConstraint != null)
+        {
+            SelectConstraintForPiece(piece);
+        }
+        for (int candidate = piece - 1; candidate >= firstFree; candidate--)
+        {
+            if (pieceBins.method_33(candidate) != -1)
+            {
+                continue;
+            }
+            if (!restrict || IsCompatible(piece, candidate))
+            {
+                return candidate;
+            }
+        }
+        return -1;
+    }
+
+    /// <summary>
+    /// Links a piece back into the free list in index order. The list must be sorted by index
+    /// because lookups walk it by index.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void InsertFree(int piece)
+    {
+        // An empty list becomes a single-entry list.
+        if (firstFree == -1 || lastFree == -1)
+        {
+            firstFree = piece;
+            lastFree = piece;
+            nextFree.method_34(piece, -1);
+            previousFree.method_34(piece, -1);
+            return;
+        }
+        if (firstFree > piece)
+        {
+            nextFree.method_34(piece, firstFree);
+            previousFree.method_34(firstFree, piece);
+            previousFree.method_34(piece, -1);
+            firstFree = piece;
+            return;
+        }
+        if (lastFree < piece)
+        {
+            nextFree.method_34(lastFree, piece);
+            previousFree.method_34(piece, lastFree);
+            nextFree.method_34(piece, -1);
+            lastFree = piece;
+            return;
+        }
+        // Already at an end means already linked; relinking would corrupt the ends.
+        if (firstFree == piece || lastFree == piece)
+        {
+            return;
+        }
+        // For an index strictly between the ends, the next free index above it must exist because
+        // lastFree is free and larger. The piece's own bin entry is not read by this search, so it
+        // may still be assigned when this runs.
+        int following = FindNextFree(piece, false, true);
+        int preceding = previousFree.method_33(following);
+        nextFree.method_34(preceding, piece);
+        previousFree.method_34(following, piece);
+        nextFree.method_34(piece, following);
+        previousFree.method_34(piece, preceding);
+    }
+
+    /// <summary>
+    /// Frees every piece, including those marked -2, then rebuilds the list.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void ClearAssignments()
+    {
+        for (int i = 0; i < pieceBins.method_27(); i++)
+        {
+            pieceBins.method_34(i, -1);
+        }
+        RebuildFreeList(false);
+    }
+
+    /// <summary>
+    /// Rebuilds the free list, count and ends from pieceBins alone. Value -1 means free, -2 means
+    /// removed from play, and any other value is a bin index. With releaseRemoved, removed pieces
+    /// return to the free pool first.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void RebuildFreeList(bool releaseRemoved)
+    {
+        int previous = -1;
+        lastFree = -1;
+        firstFree = -1;
+        freeCount = 0;
+        for (int i = 0; i < pieceBins.method_27(); i++)
+        {
+            if (releaseRemoved && pieceBins.method_33(i) == -2)
+            {
+                pieceBins.method_34(i, -1);
+            }
+            if (pieceBins.method_33(i) != -1)
+            {
+                continue;
+            }
+            if (previous != -1)
+            {
+                nextFree.method_34(previous, i);
+                previousFree.method_34(i, previous);
+            }
+            else
+            {
+                firstFree = i;
+                previousFree.method_34(i, -1);
+            }
+            previous = i;
+            freeCount++;
+        }
+        if (previous != -1)
+        {
+            nextFree.method_34(previous, -1);
+            lastFree = previous;
+        }
+        // Clears the deferred-rebuild flag that vmethod_2 sets; every public query checks it
+        // before trusting the list.
+        needsRebuild = false;
+        EnsureFlagArrays();
+        method_4();
+    }
+
+    /// <summary>
+    /// Searches the length-sorted pieces and steps down to the nearest free piece at or below the
+    /// search result; -1 when none is free.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_12(int high, double length)
+    {
+        return method_13(0, high, length);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_13(int low, int high, double length)
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        int index = FentavanGClass34.smethod_1(low, high, pieceLengths, length);
+        if (index >= pieceBins.method_27() || index <= -1)
+        {
+            return index;
+        }
+        // Assigned and removed pieces are skipped, so the result may be shorter than the requested
+        // length.
+        while (index >= 0 && pieceBins.method_33(index) != -1)
+        {
+            index--;
+        }
+        return index;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_14(int high, double length)
+    {
+        return method_15(0, high, length);
+    }
+
+    /// <summary>
+    /// Like method_13 but steps upward to the nearest free piece; returns -1 when the scan runs off
+    /// the end.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_15(int low, int high, double length)
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        int index = FentavanGClass34.smethod_3(low, high, pieceLengths, length);
+        if (index >= pieceBins.method_27() || index <= -1)
+        {
+            return index;
+        }
+        while (pieceBins.method_33(index) != -1)
+        {
+            index++;
+            if (index >= pieceBins.method_27())
+            {
+                return -1;
+            }
+        }
+        return index;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_16(int piece, int bin)
+    {
+        method_17(piece, bin, false);
+    }
+
+    /// <summary>
+    /// Places a piece into a bin. The bin is removed from binsByRemaining under its old remaining
+    /// length before anything changes and reinserted under the new one afterwards. Reversing this
+    /// order would leave a stale key.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_17(int piece, int bin, bool flipped)
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        int remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
+        binsByRemaining.method_3(remaining, bin);
+        // With angles, the cost comes from method_46 and may be reduced by a shared cut with the
+        // bin's last piece. For example, bin 6000, used 2000, piece needing 480 leaves 3520, and
+        // used becomes 2480.
+        if (angleScale > 0)
+        {
+            remaining = method_46(bin, piece, false, ref flipped);
+            binUsedLengths.method_34(bin, binLengths.method_33(bin) - remaining);
+            // The first piece in a bin has no neighbour to share a cut with, so it is never stored
+            // as flipped.
+            if (binPieces.method_3(bin) == -1)
+            {
+                flipped = false;
+            }
+            pieceFlipped[piece] = flipped;
+        }
+        else
+        {
+            binUsedLengths.method_34(bin, binUsedLengths.method_33(bin) + pieceLengths.method_33(piece));
+            remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
+        }
+        pieceBins.method_34(piece, bin);
+        pieceStages.method_34(piece, currentStage);
+        // RemoveFree reads the free links, so it must run while the piece is still linked. The
+        // freeCount decrement assumes the piece was free.
+        RemoveFree(piece);
+        binPieces.method_4(bin, piece);
+        binsByRemaining.method_0(remaining, bin);
+        freeCount--;
+    }
+
+    /// <summary>
+    /// Adds every listed piece to one bin unflipped, in list order.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_18(FentavanGClass121 pieces, int bin)
+    {
+        for (int i = 0; i < pieces.method_27(); i++)
+        {
+            method_17(pieces.method_33(i), bin, false);
+        }
+    }
+
+    /// <summary>
+    /// Recomputes a bin's used length from scratch. Each piece contributes its length minus the cut
+    /// shared with the previous piece's end, plus the gap between them; the first piece shares with
+    /// an end of 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_19(int bin)
+    {
+        binPieces.method_7(bin, workList);
+        int total = 0;
+        int previousEnd = 0;
+        int previous = -1;
+        for (int i = 0; i < workList.method_27(); i++)
+        {
+            int piece = workList.method_33(i);
+            bool flipped = pieceFlipped[piece];
+            total += pieceLengths.method_33(piece) - SharedCut(previousEnd, pieceStartOffsets.method_33(piece), false, ref flipped);
+            previousEnd = SignedEnd(piece);
+            if (i > 0)
+            {
+                total += Gap(previous, piece);
+            }
+            previous = piece;
+        }
+        binUsedLengths.method_34(bin, total);
+    }
+
+    /// <summary>
+    /// Total angled waste of a bin: the absolute first start offset, plus each mismatch between a
+    /// piece's end and the next piece's start, plus the gaps. An empty bin gives 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_20(int bin)
+    {
+        int total = 0;
+        binPieces.method_7(bin, workList);
+        if (workList.method_27() == 0)
+        {
+            return 0;
+        }
+        int previous = workList.method_33(0);
+        total = Math.Abs(SignedStart(previous));
+        for (int i = 1; i < workList.method_27(); i++)
+        {
+            int piece = workList.method_33(i);
+            total += Math.Abs(SignedEnd(previous) - SignedStart(piece));
+            total += Gap(previous, piece);
+            previous = piece;
+        }
+        return total;
+    }
+
+    /// <summary>
+    /// Takes a piece out of a bin and frees it. The call is ignored when the piece is not in that
+    /// bin. With angles the whole bin is recomputed, because removing a middle piece changes which
+    /// ends meet.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_21(int piece, int bin)
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        if (pieceBins.method_33(piece) != bin)
+        {
+            return;
+        }
+        int remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
+        binsByRemaining.method_3(remaining, bin);
+        binPieces.method_5(bin, piece);
+        if (angleScale > 0)
+        {
+            method_19(bin);
+            remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
+        }
+        else
+        {
+            binUsedLengths.method_34(bin, binUsedLengths.method_33(bin) - pieceLengths.method_33(piece));
+            remaining += pieceLengths.method_33(piece);
+        }
+        pieceBins.method_34(piece, -1);
+        pieceStages.method_34(piece, -1);
+        InsertFree(piece);
+        binsByRemaining.method_0(remaining, bin);
+        freeCount++;
+    }
+
+    /// <summary>
+    /// Pops the given number of bins from the end, freeing all their pieces. Only the last bins can
+    /// be dropped, because bin indices are positions in these lists.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_22(int count)
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        while (count > 0)
+        {
+            int bin = binUsedLengths.method_27() - 1;
+            binPieces.method_7(bin, workList);
+            for (int i = 0; i < workList.method_27(); i++)
+            {
+                int piece = workList.method_33(i);
+                // InsertFree runs before the bin entry is reset, and its search starts after the
+                // piece, so the piece's own entry does not affect it.
+                InsertFree(piece);
+                pieceBins.method_34(piece, -1);
+                pieceStages.method_34(piece, -1);
+                freeCount++;
+            }
+            vmethod_0(binLengths.method_33(bin), -1);
+            int remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
+            // The bin leaves the remaining-length index under the key it was stored with.
+            binsByRemaining.method_3(remaining, bin);
+            binUsedLengths.method_28(binUsedLengths.method_27() - 1);
+            binLengths.method_28(binLengths.method_27() - 1);
+            binStages.method_28(binStages.method_27() - 1);
+            binPieces.method_10();
+            count--;
+        }
+    }
+
+    /// <summary>
+    /// Hook called with +1 when a bin of the given length is opened and -1 when it is dropped;
+    /// empty here.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected virtual void vmethod_0(int binLength, int change)
+    {
+    }
+
+    /// <summary>
+    /// Marks a free piece as removed (-2) and unlinks it. It stays out of every search until
+    /// method_24 or ClearAssignments releases it.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_23(int piece)
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        pieceBins.method_34(piece, -2);
+        RemoveFree(piece);
+        freeCount--;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_24()
+    {
+        RebuildFreeList(true);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void EnsureFlagArrays()
+    {
+        if (pieceFlipped == null || pieceFlipped.Count != pieceBins.method_27())
+        {
+            pieceFlipped = new BitArray(pieceBins.method_27(), false);
+            savedFlipped = new BitArray(pieceBins.method_27(), false);
+        }
+    }
+
+    /// <summary>
+    /// Sorts pieces by length and records the permutation in pieceOrder so method_27 can undo it.
+    /// It does nothing when a permutation of the current size already exists. pieceBins is not
+    /// permuted, so this should run before any piece is assigned.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_26()
+    {
+        if (pieceOrder.method_27() == pieceBins.method_27())
+        {
+            return;
+        }
+        pieceOrder.method_28(pieceBins.method_27());
+        for (int i = 0; i < pieceOrder.method_27(); i++)
+        {
+            pieceOrder.method_34(i, i);
+        }
+        pieceLengths.method_19(pieceOrder, false);
+        pieceLengths.vmethod_6(pieceOrder);
+        pieceStartOffsets.vmethod_6(pieceOrder);
+        pieceEndOffsets.vmethod_6(pieceOrder);
+        pieceTrailingGaps.vmethod_6(pieceOrder);
+        pieceLeadingGaps.vmethod_6(pieceOrder);
+        EnsureFlagArrays();
+    }
+
+    /// <summary>
+    /// Undoes method_26 by building the inverse permutation: workList[original] = sorted position.
+    /// It then reorders every piece array, the bin contents and the flip bits back.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_27()
+    {
+        if (pieceOrder.method_27() == 0)
+        {
+            return;
+        }
+        workList.method_28(pieceOrder.method_27());
+        for (int i = 0; i < pieceOrder.method_27(); i++)
+        {
+            int original = pieceOrder.method_33(i);
+            workList.method_34(original, i);
+        }
+        pieceLengths.vmethod_6(workList);
+        pieceBins.vmethod_6(workList);
+        pieceStartOffsets.vmethod_6(workList);
+        pieceEndOffsets.vmethod_6(workList);
+        pieceTrailingGaps.vmethod_6(workList);
+        pieceLeadingGaps.vmethod_6(workList);
+        binPieces.method_12(workList, pieceOrder);
+        FentavanGClass119.smethod_0(pieceFlipped, workList);
+        pieceOrder.method_28(0);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_28()
+    {
+        method_29(null);
+    }
+
+    /// <summary>
+    /// Reorders bins by used length, or by the given comparer, and renumbers every reference to
+    /// them. Piece entries are remapped through the inverse order, so piece-to-bin links stay
+    /// consistent.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_29(FentavanGDelegate3 comparer)
+    {
+        FentavanGClass121 order = new FentavanGClass121();
+        order.method_29(binUsedLengths.method_27());
+        if (comparer != null)
+        {
+            binUsedLengths.method_20(order, comparer);
+        }
+        else
+        {
+            binUsedLengths.method_19(order, false);
+        }
+        binUsedLengths.vmethod_6(order);
+        binLengths.vmethod_6(order);
+        binPieces.method_13(order);
+        binsByRemaining.method_5();
+        for (int i = 0; i < binUsedLengths.method_27(); i++)
+        {
+            // Remaining is rebuilt as int_9 minus used, not from each bin's own length, so this is
+            // only exact when every bin has length int_9.
+            binsByRemaining.method_0(method_79() - binUsedLengths.method_33(i), i);
+        }
+        FentavanGClass121 newIndex = new FentavanGClass121();
+        newIndex.method_28(order.method_27());
+        for (int j = 0; j < order.method_27(); j++)
+        {
+            newIndex.method_34(order.method_33(j), j);
+        }
+        for (int k = 0; k < pieceBins.method_27(); k++)
+        {
+            int bin = pieceBins.method_33(k);
+            if (bin != -1)
+            {
+                pieceBins.method_34(k, newIndex.method_33(bin));
+            }
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected virtual int vmethod_1(int index)
+    {
+        return int_9;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_30(int index)
+    {
+        return method_32(vmethod_1(index));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_31(int length)
+    {
+        return method_32(length);
+    }
+
+    /// <summary>
+    /// Opens an empty bin of the given length at the end and returns its index. A length of 0 opens
+    /// nothing and returns -1.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected int method_32(int length)
+    {
+        if (length == 0)
+        {
+            return -1;
+        }
+        int bin = binUsedLengths.method_30(0);
+        binLengths.method_30(length);
+        binStages.method_30(currentStage);
+        binPieces.method_0();
+        binsByRemaining.method_0(length, bin);
+        vmethod_0(length, 1);
+        return bin;
+    }
+
+    /// <summary>
+    /// Length two adjoining angled cuts can share. Offsets carry a sign for the cut direction. When
+    /// the signs differ and flipping is allowed, the new piece's start is negated and flipped is
+    /// set. With exactAngles any mismatch returns -100000000, which callers treat as "cannot
+    /// follow".
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int SharedCut(int previousEnd, int start, bool tryFlip, ref bool flipped)
+    {
+        if (tryFlip)
+        {
+            flipped = false;
+        }
+        if (Math.Sign(previousEnd) != Math.Sign(start) && allowFlip && (tryFlip || flipped))
+        {
+            start = -start;
+            flipped = true;
+        }
+        int shared = 0;
+        if (exactAngles)
+        {
+            if (previousEnd != start)
+            {
+                // The large negative value stays negative after any piece length is added back, so
+                // every fit test rejects it.
+                return -100000000;
+            }
+            shared = Math.Abs(previousEnd);
+        }
+        // Opposite directions share nothing without exactAngles. For example, with ends 30 and -20
+        // the result is 0, while with 30 and 20 it is 20.
+        if (Math.Sign(previousEnd) != Math.Sign(start))
+        {
+            return shared;
+        }
+        return Math.Min(Math.Abs(previousEnd), Math.Abs(start));
+    }
+
+    /// <summary>
+    /// Adjacent pieces need the larger of the first's trailing and the second's leading gap, not
+    /// their sum.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int Gap(int before, int after)
+    {
+        return Math.Max(pieceTrailingGaps.method_33(before), pieceLeadingGaps.method_33(after));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_35(int length, double startAngle, double endAngle)
+    {
+        method_36(length, FentavanMathHelper.smethod_27(startAngle, angleScale), FentavanMathHelper.smethod_27(endAngle, angleScale), FentavanMathHelper.smethod_26(startAngle, gapScale), FentavanMathHelper.smethod_26(endAngle, gapScale));
+    }
+
+    /// <summary>
+    /// Appends a piece, free and with no stage. The free-list link arrays only grow here;
+    /// needsRebuild is not set, so a rebuild must follow before the list is used.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_36(int length, int startOffset, int endOffset, int leadingGap, int trailingGap)
+    {
+        pieceLengths.method_30(length);
+        binPieces.method_1();
+        pieceBins.method_30(-1);
+        pieceStages.method_30(-1);
+        pieceStartOffsets.method_30(startOffset);
+        pieceEndOffsets.method_30(endOffset);
+        pieceLeadingGaps.method_30(leadingGap);
+        pieceTrailingGaps.method_30(trailingGap);
+        nextFree.method_28(nextFree.method_27() + 1);
+        previousFree.method_28(previousFree.method_27() + 1);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_37(int length)
+    {
+        method_35(length, 0.0, 0.0);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_38(int capacity)
+    {
+        pieceLengths.method_26(capacity);
+        workList.method_26(capacity);
+        pieceStartOffsets.method_26(capacity);
+        pieceEndOffsets.method_26(capacity);
+        pieceLeadingGaps.method_26(capacity);
+        pieceTrailingGaps.method_26(capacity);
+        pieceBins.method_26(capacity);
+        pieceStages.method_26(capacity);
+        nextFree.method_26(capacity);
+        previousFree.method_26(capacity);
+    }
+
+    /// <summary>
+    /// Empties every bin and frees all pieces, then defers the free-list rebuild. Pieces marked -2
+    /// are reset to free as well, and the stage counter restarts at 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public virtual void vmethod_2()
+    {
+        for (int i = 0; i < pieceBins.method_27(); i++)
+        {
+            pieceBins.method_34(i, -1);
+            pieceStages.method_34(i, -1);
+        }
+        binUsedLengths.method_28(0);
+        binLengths.method_28(0);
+        binStages.method_28(0);
+        needsRebuild = true;
+        binsByRemaining.method_5();
+        binPieces.method_11();
+        currentStage = 0;
+    }
+
+    /// <summary>
+    /// Tries to move each piece out of the last bin into another bin whose leftover stays
+    /// acceptable. The last bin is dropped if it ends up empty. This is skipped for one bin, angled
+    /// cuts or constraints, because moves here use plain lengths only.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_39()
+    {
+        if (method_78() <= 1)
+        {
+            return;
+        }
+        if (angleScale > 0)
+        {
+            return;
+        }
+        if (constraintLimit > 0)
+        {
+            return;
+        }
+        int lastBin = method_78() - 1;
+        binPieces.method_7(lastBin, workList);
+        for (int i = 0; i < workList.method_27(); i++)
+        {
+            int piece = workList.method_33(i);
+            int key = binsByRemaining.method_14(pieceLengths.method_33(piece));
+            int target = -1;
+            // Keys are visited in increasing remaining length from the piece's length upward, so
+            // the tightest acceptable fit other than the last bin wins.
+            while (target == -1 && !FentavanGClass70<int>.smethod_2(key))
+            {
+                if (method_85(key - pieceLengths.method_33(piece)))
+                {
+                    FentavanGClass121 bins = binsByRemaining.method_16(key);
+                    for (int k = 0; k < bins.method_27(); k++)
+                    {
+                        if (bins.method_33(k) != lastBin)
+                        {
+                            target = bins.method_33(k);
+                            break;
+                        }
+                    }
+                }
+                key = binsByRemaining.method_14(key + 1);
+            }
+            if (target != -1)
+            {
+                method_21(piece, lastBin);
+                method_16(piece, target);
+            }
+        }
+        if (binUsedLengths.method_33(lastBin) == 0)
+        {
+            method_22(1);
+        }
+    }
+
+    /// <summary>
+    /// Counts trailing bins opened after the given stage. Bins are opened in stage order, so the
+    /// scan stops at the first older bin.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int CountBinsAfterStage(int stage)
+    {
+        int count = 0;
+        for (int i = binStages.method_27() - 1; i >= 0; i--)
+        {
+            if (binStages.method_33(i) <= stage)
+            {
+                break;
+            }
+            count++;
+        }
+        return count;
+    }
+
+    /// <summary>
+    /// First bin, by increasing remaining length from the given length, that the constraint accepts
+    /// for that length; -1 if none.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_41(int length)
+    {
+        int bin;
+        int key = binsByRemaining.method_15(length, out bin);
+        while (!FentavanGClass70<int>.smethod_2(key))
+        {
+            FentavanGClass121 bins = binsByRemaining.method_16(key);
+            for (int i = 0; i < bins.method_27(); i++)
+            {
+                bin = bins.method_33(i);
+                if (BinAcceptsLength(bin, length))
+                {
+                    return bin;
+                }
+            }
+            key = binsByRemaining.method_15(key + 1, out bin);
+        }
+        return -1;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int SignedEnd(int piece)
+    {
+        return pieceFlipped[piece] ? (-pieceEndOffsets.method_33(piece)) : pieceEndOffsets.method_33(piece);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int EndOffset(int piece, bool flipped)
+    {
+        return flipped ? (-pieceEndOffsets.method_33(piece)) : pieceEndOffsets.method_33(piece);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int SignedStart(int piece)
+    {
+        return pieceFlipped[piece] ? (-pieceStartOffsets.method_33(piece)) : pieceStartOffsets.method_33(piece);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int StartOffset(int piece, bool flipped)
+    {
+        return flipped ? (-pieceStartOffsets.method_33(piece)) : pieceStartOffsets.method_33(piece);
+    }
+
+    /// <summary>
+    /// Remaining length of the bin after the piece would be added. A negative result from
+    /// method_50, meaning the piece cannot follow, is passed through unchanged.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_46(int bin, int piece, bool tryFlip, ref bool flipped)
+    {
+        int needed = method_50(bin, piece, tryFlip, ref flipped);
+        if (needed >= 0)
+        {
+            needed = binLengths.method_33(bin) - binUsedLengths.method_33(bin) - needed;
+        }
+        return needed;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_47(int bin, int firstPiece, int secondPiece, out bool firstFlipped, out bool secondFlipped)
+    {
+        int needed = method_51(bin, firstPiece, secondPiece, out firstFlipped, out secondFlipped);
+        if (needed >= 0)
+        {
+            needed = binLengths.method_33(bin) - binUsedLengths.method_33(bin) - needed;
+        }
+        return needed;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_48(int bin, int firstPiece, int secondPiece)
+    {
+        if (binConstraint != null)
+        {
+            SelectConstraintBin(bin);
+            if (!binConstraint.method_5(firstPiece))
+            {
+                return false;
+            }
+            return binConstraint.method_5(secondPiece);
+        }
+        return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_49(int bin, int piece, out bool flipped)
+    {
+        flipped = false;
+        return method_50(bin, piece, true, ref flipped);
+    }
+
+    /// <summary>
+    /// Length the piece would add to the bin: its full length without angles or in an empty bin,
+    /// otherwise its length minus the shared cut plus the gap. For example, 500 - 20 + 3 = 483.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_50(int bin, int piece, bool tryFlip, ref bool flipped)
+    {
+        int last = ((angleScale > 0) ? binPieces.method_3(bin) : (-1));
+        if (last == -1)
+        {
+            return pieceLengths.method_33(piece);
+        }
+        int shared = SharedCut(SignedEnd(last), pieceStartOffsets.method_33(piece), tryFlip, ref flipped);
+        return (shared >= 0) ? (pieceLengths.method_33(piece) - shared + Gap(last, piece)) : shared;
+    }
+
+    /// <summary>
+    /// Cost of appending two pieces in sequence; each one's flip is decided by SharedCut trying
+    /// both directions. Only the second join is checked with the first piece's chosen flip.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_51(int bin, int firstPiece, int secondPiece, out bool firstFlipped, out bool secondFlipped)
+    {
+        firstFlipped = false;
+        secondFlipped = false;
+        int shared = 0;
+        int gaps = 0;
+        if (angleScale > 0)
+        {
+            int last = binPieces.method_3(bin);
+            if (last != -1)
+            {
+                shared = SharedCut(SignedEnd(last), pieceStartOffsets.method_33(firstPiece), true, ref firstFlipped);
+                gaps = Gap(last, firstPiece);
+            }
+            shared += SharedCut(EndOffset(firstPiece, firstFlipped), pieceStartOffsets.method_33(secondPiece), true, ref secondFlipped);
+            gaps += Gap(firstPiece, secondPiece);
+        }
+        return pieceLengths.method_33(firstPiece) + pieceLengths.method_33(secondPiece) - shared + gaps;
+    }
+
+    /// <summary>
+    /// Tightest bin that keeps the leftover acceptable and satisfies the constraint. The search
+    /// starts at the piece's length minus its start offset, the least it could need after a shared
+    /// cut. flipped holds the last tried value, which matches the returned bin when one is found.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_52(int piece, out bool flipped)
+    {
+        flipped = false;
+        int bin;
+        int key = binsByRemaining.method_15(pieceLengths.method_33(piece) - pieceStartOffsets.method_33(piece), out bin);
+        while (!FentavanGClass70<int>.smethod_2(key))
+        {
+            FentavanGClass121 bins = binsByRemaining.method_16(key);
+            for (int i = 0; i < bins.method_27(); i++)
+            {
+                bin = bins.method_33(i);
+                int remaining = method_46(bin, piece, true, ref flipped);
+                if (remaining >= 0 && method_85(remaining) && method_2(bin, piece, true))
+                {
+                    return bin;
+                }
+            }
+            key = binsByRemaining.method_15(key + 1, out bin);
+        }
+        return -1;
+    }
+
+    /// <summary>
+    /// Returns the bin under the first key of the index when its remaining is negative or at least
+    /// limit. With limit -1 every key passes, so method_54 returns that bin whenever one exists.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_53(int limit)
+    {
+        int bin;
+        int key = binsByRemaining.method_17(out bin);
+        if (FentavanGClass70<int>.smethod_2(bin))
+        {
+            return -1;
+        }
+        if (key < 0 || key >= limit)
+        {
+            return bin;
+        }
+        return -1;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_54()
+    {
+        return method_53(-1);
+    }
+
+    /// <summary>
+    /// Among the bins under the first key only, picks the one leaving the most acceptable remaining
+    /// length, and returns the flip chosen for it.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_55(int piece, out bool flipped)
+    {
+        flipped = false;
+        int best = -1;
+        int bin;
+        int key = binsByRemaining.method_17(out bin);
+        if (FentavanGClass70<int>.smethod_2(key))
+        {
+            return best;
+        }
+        FentavanGClass121 bins = binsByRemaining.method_16(key);
+        int bestRemaining = -1;
+        bool bestFlipped = false;
+        for (int i = 0; i < bins.method_27(); i++)
+        {
+            bin = bins.method_33(i);
+            int remaining = method_46(bin, piece, true, ref flipped);
+            if (remaining >= 0 && method_85(remaining) && method_2(bin, piece, true) && remaining > bestRemaining)
+            {
+                best = bin;
+                bestRemaining = remaining;
+                bestFlipped = flipped;
+            }
+        }
+        flipped = bestFlipped;
+        return best;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_56()
+    {
+        binsByRemaining.method_19(out var bin);
+        return FentavanGClass70<int>.smethod_2(bin) ? (-1) : bin;
+    }
+
+    /// <summary>
+    /// Copies the full state of another instance, including saved best plan and settings, into this
+    /// one. The constraint object itself is not copied.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_57(FentavanGClass84 other)
+    {
+        binUsedLengths.method_9(other.binUsedLengths);
+        pieceLengths.method_9(other.pieceLengths);
+        pieceStartOffsets.method_9(other.pieceStartOffsets);
+        pieceEndOffsets.method_9(other.pieceEndOffsets);
+        pieceLeadingGaps.method_9(other.pieceLeadingGaps);
+        pieceTrailingGaps.method_9(other.pieceTrailingGaps);
+        pieceBins.method_9(other.pieceBins);
+        pieceOrder.method_9(other.pieceOrder);
+        binLengths.method_9(other.binLengths);
+        minimumRemnant = other.minimumRemnant;
+        nextFree.method_9(other.nextFree);
+        previousFree.method_9(other.previousFree);
+        firstFree = other.firstFree;
+        lastFree = other.lastFree;
+        pieceStages.method_9(other.pieceStages);
+        binStages.method_9(other.binStages);
+        currentStage = other.currentStage;
+        savedAssignments.method_9(other.savedAssignments);
+        savedBinLengths.method_9(other.savedBinLengths);
+        savedBinCount = other.savedBinCount;
+        savedFreeCount = other.savedFreeCount;
+        savedUtilization = other.savedUtilization;
+        int_9 = other.int_9;
+        freeCount = other.freeCount;
+        needsRebuild = other.needsRebuild;
+        binsByRemaining.method_22(other.binsByRemaining);
+        binPieces.method_8(other.binPieces);
+        method_102(other.method_101());
+        method_104(other.method_103());
+        method_106(other.method_105());
+        method_108(other.method_107());
+        // The flip bits are copied into a new array so the two instances do not share them.
+        pieceFlipped = new BitArray(other.method_109());
+        method_111(other.method_110());
+        method_113(other.method_112());
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public virtual FentavanGClass84 vmethod_3()
+    {
+        FentavanGClass84 copy = new FentavanGClass84(int_9);
+        copy.method_57(this);
+        return copy;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_58()
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        return firstFree;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_59()
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        return lastFree;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_60()
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        return freeCount;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_61(int piece, bool loadConstraint)
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        return FindNextFree(piece, true, loadConstraint);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_62(int piece)
+    {
+        return method_61(piece, true);
+    }
+
+    /// <summary>
+    /// Advances to the next compatible free piece. When none is left and a constraint exists, it
+    /// wraps to the first free piece with no bin.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_63(ref int bin, ref int piece)
+    {
+        method_64(true, ref bin, ref piece);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_64(bool loadConstraint, ref int bin, ref int piece)
+    {
+        piece = method_61(piece, loadConstraint);
+        if (piece != -1)
+        {
+            return;
+        }
+        if (method_114() == null)
+        {
+            return;
+        }
+        piece = method_58();
+        bin = -1;
+    }
+
+    /// <summary>
+    /// Next free piece the constraint allows in the given bin; falls back like method_64.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void NextCandidate(bool loadConstraint, ref int bin, ref int piece)
+    {
+        if (binConstraint != null && loadConstraint)
+        {
+            SelectConstraintBin(bin);
+        }
+        for (int candidate = piece + 1; candidate <= lastFree; candidate++)
+        {
+            if (pieceBins.method_33(candidate) == -1 && method_2(bin, candidate, false))
+            {
+                piece = candidate;
+                return;
+            }
+        }
+        piece = -1;
+        if (method_114() == null)
+        {
+            return;
+        }
+        piece = method_58();
+        bin = -1;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_66(int piece)
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        return FindPreviousFree(piece, true);
+    }
+
+    /// <summary>
+    /// How far a piece's angle is from the target. When flipping is allowed only magnitudes are
+    /// compared. With exactAngles any difference returns int_9 as a large penalty.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int AngleDistance(int piece, int angle, bool atStart)
+    {
+        int difference;
+        if (method_107())
+        {
+            if (atStart)
+            {
+                difference = Math.Abs(pieceStartOffsets.method_33(piece)) - Math.Abs(angle);
+            }
+            else
+            {
+                difference = Math.Abs(pieceEndOffsets.method_33(piece)) - Math.Abs(angle);
+            }
+        }
+        else
+        {
+            if (atStart)
+            {
+                difference = pieceStartOffsets.method_33(piece) - angle;
+            }
+            else
+            {
+                difference = pieceEndOffsets.method_33(piece) - angle;
+            }
+        }
+        if (method_105() && difference != 0)
+        {
+            return method_79();
+        }
+        return Math.Abs(difference);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_68(int angle)
+    {
+        int bin = -1;
+        return method_69(angle, -1, ref bin);
+    }
+
+    /// <summary>
+    /// Free piece whose start angle is closest to the target, skipping excludedPiece. An exact
+    /// match that the constraint allows is returned at once. On return, bin holds the bin chosen
+    /// with the result.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_69(int angle, int excludedPiece, ref int bin)
+    {
+        if (needsRebuild)
+        {
+            RebuildFreeList(false);
+        }
+        int best = firstFree;
+        if (best == -1)
+        {
+            return best;
+        }
+        int bestBin = bin;
+        bool unrestricted = bin == -1;
+        if (binConstraint != null)
+        {
+            SelectConstraintBin(bin);
+        }
+        if (best == excludedPiece || !method_2(bin, best, false))
+        {
+            NextCandidate(false, ref bestBin, ref best);
+        }
+        if (best == -1)
+        {
+            return best;
+        }
+        int bestDistance = AngleDistance(best, angle, true);
+        int candidate = best;
+        while (candidate != -1 && (unrestricted || bin != -1))
+        {
+            int distance = AngleDistance(candidate, angle, true);
+            if (distance == 0)
+            {
+                if (IsCompatible(excludedPiece, candidate))
+                {
+                    bin = bestBin;
+                    return candidate;
+                }
+                // An exact match that is not compatible gets the worst distance so it can never
+                // become the best.
+                distance = int.MaxValue;
+            }
+            if (distance < bestDistance)
+            {
+                bestBin = bin;
+                best = candidate;
+                bestDistance = distance;
+            }
+            if (unrestricted)
+            {
+                candidate = method_61(candidate, false);
+                if (candidate != -1 && candidate == excludedPiece)
+                {
+                    candidate = method_61(candidate, false);
+                }
+            }
+            else
+            {
+                NextCandidate(false, ref bin, ref candidate);
+                if (candidate != -1 && candidate == excludedPiece)
+                {
+                    NextCandidate(false, ref bin, ref candidate);
+                }
+            }
+        }
+        bin = bestBin;
+        return best;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_70()
+    {
+        currentStage++;
+    }
+
+    /// <summary>
+    /// Rolls back to a stage: newer bins are popped first, then pieces placed after the stage are
+    /// taken out of their remaining bins. Popping first keeps method_21 from touching bins that no
+    /// longer exist.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_71(int stage)
+    {
+        method_22(CountBinsAfterStage(stage));
+        for (int i = pieceStages.method_27() - 1; i >= 0; i--)
+        {
+            if (pieceStages.method_33(i) <= stage)
+            {
+                continue;
+            }
+            method_21(i, pieceBins.method_33(i));
+        }
+        currentStage = stage;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_72()
+    {
+        return method_73(savedBinCount, savedFreeCount, savedUtilization);
+    }
+
+    /// <summary>
+    /// True when the current plan beats the given one. No saved plan always loses. While any pieces
+    /// are unplaced, fewer unplaced pieces wins; otherwise higher utilization wins.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_73(int binCount, int freePieces, double utilization)
+    {
+        if (binCount == 0)
+        {
+            return true;
+        }
+        double current = method_88();
+        if (freePieces != 0 || method_60() != 0)
+        {
+            return freePieces > method_60();
+        }
+        return current > utilization;
+    }
+
+    /// <summary>
+    /// Saves the plan as pieces bin by bin, each bin ended by -1, plus bin lengths, counts,
+    /// utilization and flip bits.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_74()
+    {
+        savedBinCount = method_78();
+        savedFreeCount = method_60();
+        savedAssignments.method_28(0);
+        for (int i = 0; i < binPieces.method_6(); i++)
+        {
+            binPieces.method_7(i, workList);
+            for (int j = 0; j < workList.method_27(); j++)
+            {
+                savedAssignments.method_30(workList.method_33(j));
+            }
+            savedAssignments.method_30(-1);
+        }
+        savedBinLengths.method_28(binLengths.method_27());
+        for (int k = 0; k < binLengths.method_27(); k++)
+        {
+            savedBinLengths.method_34(k, binLengths.method_33(k));
+        }
+        savedUtilization = method_88();
+        savedFlipped = new BitArray(pieceFlipped);
+    }
+
+    /// <summary>
+    /// Rebuilds the saved plan from scratch. Bins are reopened in saved order, so the bin counter
+    /// can follow the -1 separators.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_75()
+    {
+        if (savedBinCount == 0)
+        {
+            return;
+        }
+        vmethod_2();
+        for (int i = 0; i < savedBinLengths.method_27(); i++)
+        {
+            method_32(savedBinLengths.method_33(i));
+        }
+        // SetAll then And copies the saved bits into the existing array; both arrays must have the
+        // same length.
+        pieceFlipped.SetAll(true);
+        pieceFlipped.And(savedFlipped);
+        int bin = 0;
+        for (int j = 0; j < savedAssignments.method_27(); j++)
+        {
+            int piece = savedAssignments.method_33(j);
+            if (piece == -1)
+            {
+                bin++;
+                continue;
+            }
+            method_17(piece, bin, pieceFlipped[piece]);
+        }
+    }
+
+    /// <summary>
+    /// Counts free pieces with a lower index than the given one.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_76(int piece)
+    {
+        piece = FindPreviousFree(piece, false);
+        int count = 0;
+        while (piece != -1)
+        {
+            count++;
+            piece = FindPreviousFree(piece, false);
+        }
+        return count;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_77()
+    {
+        return pieceLengths;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_78()
+    {
+        return binUsedLengths.method_27();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_79()
+    {
+        return int_9;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_80()
+    {
+        return binUsedLengths;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_81()
+    {
+        return binLengths;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private double SumBinLengths(int start, bool includeLast)
+    {
+        double total = 0.0;
+        int end = (includeLast || binLengths.method_27() == 1) ? binLengths.method_27() : (binLengths.method_27() - 1);
+        for (int i = start; i < end; i++)
+        {
+            double length = binLengths.method_33(i);
+            total += length;
+        }
+        return total;
+    }
+
+    /// <summary>
+    /// Usage per bin is used length minus 1.1 times its angled waste, so waste counts slightly more
+    /// than its length.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private double SumBinUsage(int start, bool includeLast)
+    {
+        double total = 0.0;
+        int end = (includeLast || binUsedLengths.method_27() == 1) ? binUsedLengths.method_27() : (binUsedLengths.method_27() - 1);
+        for (int i = start; i < end; i++)
+        {
+            double cutLoss = method_20(i) * 1.1;
+            total += binUsedLengths.method_33(i) - cutLoss;
+        }
+        return total;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_84(int piece)
+    {
+        return method_89().method_33(piece) == -1;
+    }
+
+    /// <summary>
+    /// A leftover is acceptable when it is zero or at least minimumRemnant in magnitude. For
+    /// example, with minimum 100, the values 0, 100 and -150 pass and 50 fails.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_85(int remaining)
+    {
+        if (remaining < 0)
+        {
+            remaining = -remaining;
+        }
+        if (remaining == 0)
+        {
+            return true;
+        }
+        return remaining >= minimumRemnant;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public double method_86()
+    {
+        return SumBinLengths(0, true);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public double method_87()
+    {
+        return SumBinUsage(0, true);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public double method_88()
+    {
+        double total = method_86();
+        if (total > 0.0)
+        {
+            return method_87() / total;
+        }
+        return 0.0;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_89()
+    {
+        return pieceBins;
+    }
+
+    /// <summary>
+    /// Returns the shared work list, which the next bin query overwrites.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_90(int bin)
+    {
+        binPieces.method_7(bin, workList);
+        return workList;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_91(int piece)
+    {
+        return pieceBins.method_33(piece);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_92()
+    {
+        return pieceBins.method_27();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass72 method_93()
+    {
+        return binsByRemaining;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_94()
+    {
+        return currentStage;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_95()
+    {
+        return pieceStartOffsets;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_96()
+    {
+        return pieceEndOffsets;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_97()
+    {
+        return pieceLeadingGaps;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_98()
+    {
+        return pieceTrailingGaps;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_99()
+    {
+        return minimumRemnant;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_100(int value)
+    {
+        minimumRemnant = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public virtual int vmethod_4()
+    {
+        return method_78();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_101()
+    {
+        return angleScale;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_102(int value)
+    {
+        angleScale = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_103()
+    {
+        return gapScale;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_104(int value)
+    {
+        gapScale = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_105()
+    {
+        return exactAngles;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_106(bool value)
+    {
+        exactAngles = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_107()
+    {
+        return allowFlip;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_108(bool value)
+    {
+        allowFlip = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public BitArray method_109()
+    {
+        return pieceFlipped;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_110()
+    {
+        return constraintLimit;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_111(int value)
+    {
+        constraintLimit = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public double method_112()
+    {
+        return constraintFactor;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_113(double value)
+    {
+        constraintFactor = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass131 method_114()
+    {
+        return binConstraint;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_115(FentavanGClass131 constraint)
+    {
+        binConstraint = constraint;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool method_116()
+    {
+        return optionFlag;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_117(bool value)
+    {
+        optionFlag = value;
+    }
+}

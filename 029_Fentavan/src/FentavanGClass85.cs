@@ -1,0 +1,298 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Part list keyed by part key; _keys, _requiredCounts and _usedCounts are parallel lists, and
+/// _keyIndexMap maps a key to its row in all three, so any reorder must move all of them together.
+/// </summary>
+[ComVisible(false)]
+public sealed class FentavanGClass85 : FentavanGClass84
+{
+	private FentavanGClass121 _keys;
+
+	private FentavanGClass121 _requiredCounts;
+
+	private FentavanGClass121 _usedCounts;
+
+	private FentavanGClass72 _keyIndexMap;
+
+	private int _totalCount;
+
+	private FentavanGClass72 _valueIndexMap;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_0(int key, int count)
+	{
+		_keyIndexMap.method_15(key, out var index);
+		_usedCounts.method_34(index, _usedCounts.method_33(index) + count);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override void vmethod_2()
+	{
+		base.vmethod_2();
+		for (int i = 0; i < _usedCounts.method_27(); i++)
+		{
+			_usedCounts.method_34(i, 0);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override int vmethod_1(int start)
+	{
+		return method_118(start);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_118(int start)
+	{
+		int position = start;
+		while (true)
+		{
+			// The lookup returns the position it landed on, which becomes the next starting point;
+			// a null index from smethod_2 ends the search with 0.
+			position = _keyIndexMap.method_15(position, out int index);
+			if (FentavanGClass70<int>.smethod_2(index))
+			{
+				return 0;
+			}
+			// A position qualifies only while its part still has unmet demand (used below
+			// required) and method_85 accepts the distance from start.
+			if (_usedCounts.method_33(index) < _requiredCounts.method_33(index) && method_85(position - start))
+			{
+				return position;
+			}
+			position++;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_119(int key, bool checkContains)
+	{
+		// With checkContains false the map is queried directly, so callers such as CompareEntries
+		// rely on the key already being present.
+		if (checkContains && !_keyIndexMap.method_4(key))
+		{
+			return -1;
+		}
+		_keyIndexMap.method_15(key, out int index);
+		if (!FentavanGClass70<int>.smethod_2(index))
+		{
+			return index;
+		}
+		return -1;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_120(int key, int count)
+	{
+		// The total grows for every call, including repeat keys, so it counts all demanded parts
+		// rather than distinct keys.
+		_totalCount += count;
+		int index = method_119(key, true);
+		if (index != -1)
+		{
+			_requiredCounts.method_34(index, _requiredCounts.method_33(index) + count);
+			return;
+		}
+		// The first key ever added is also stored in int_9.
+		if (_keys.method_27() == 0)
+		{
+			int_9 = key;
+		}
+		_keys.method_30(key);
+		_requiredCounts.method_30(count);
+		// The row index is the last position of _requiredCounts, taken after the append, so for
+		// the third new key it is 2.
+		_keyIndexMap.method_0(key, _requiredCounts.method_27() - 1);
+		// A new key starts with nothing used, which keeps the three lists the same length.
+		_usedCounts.method_30(0);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_121(int value, int first, int second)
+	{
+		// The value-to-index map is built lazily from method_77 on first use; later changes to
+		// method_77 are not reflected until it is rebuilt.
+		if (_valueIndexMap.method_23())
+		{
+			for (int i = 0; i < method_77().method_27(); i++)
+			{
+				_valueIndexMap.method_0(method_77().method_33(i), i);
+			}
+		}
+		FentavanGClass121 candidates = _valueIndexMap.method_16(value);
+		if (candidates == null || candidates.method_27() == 0)
+		{
+			return -1;
+		}
+		for (int i = 0; i < candidates.method_27(); i++)
+		{
+			int index = candidates.method_33(i);
+			// Only entries whose method_89 value is -1 and whose method_95 and method_96 match
+			// both given values are returned.
+			if (method_89().method_33(index) == -1 && method_95().method_33(index) == first && method_96().method_33(index) == second)
+			{
+				return index;
+			}
+		}
+		return -1;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_122()
+	{
+		FentavanGClass121 order = new FentavanGClass121();
+		order.method_29(_keys.method_27());
+		// The sort fills order with the permutation, which is then applied to each parallel list
+		// before the key map is rebuilt from the new positions.
+		_keys.method_19(order, false);
+		_keys.vmethod_6(order);
+		_requiredCounts.vmethod_6(order);
+		_usedCounts.vmethod_6(order);
+		_keyIndexMap.method_5();
+		for (int i = 0; i < _keys.method_27(); i++)
+		{
+			_keyIndexMap.method_0(_keys.method_33(i), i);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private int CompareEntries(int a, int b)
+	{
+		int indexA = method_119(method_81().method_33(a), false);
+		int indexB = method_119(method_81().method_33(b), false);
+		// Compares b against a so larger keys sort first; ties fall back to method_80, also
+		// descending.
+		int result = _keys.method_33(indexB) - _keys.method_33(indexA);
+		if (result == 0)
+		{
+			result = method_80().method_33(b) - method_80().method_33(a);
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_124()
+	{
+		method_29(CompareEntries);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_125(FentavanGClass85 gclass85_0)
+	{
+		method_57(gclass85_0);
+		_keys.method_9(gclass85_0._keys);
+		_requiredCounts.method_9(gclass85_0._requiredCounts);
+		_usedCounts.method_9(gclass85_0._usedCounts);
+		_keyIndexMap.method_22(gclass85_0._keyIndexMap);
+		_totalCount = gclass85_0._totalCount;
+		_valueIndexMap.method_22(gclass85_0._valueIndexMap);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass85 method_126()
+	{
+		FentavanGClass85 copy = new FentavanGClass85();
+		copy.method_125(this);
+		return copy;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass84 method_127(int limit, FentavanGClass121 indices)
+	{
+		FentavanGClass84 result = new FentavanGClass84(limit);
+		if (indices != null)
+		{
+			indices.method_28(0);
+		}
+		result.method_100(method_99());
+		result.method_111(method_110());
+		result.method_113(method_112());
+		// method_4 is called first so that method_114 is filled in before it is copied into the
+		// result.
+		if (method_110() > 0 && method_114() == null)
+		{
+			method_4();
+		}
+		result.method_115(method_114());
+		result.method_102(method_101());
+		result.method_104(method_103());
+		result.method_106(method_105());
+		result.method_108(method_107());
+		for (int i = method_58(); i != -1; i = method_62(i))
+		{
+			// Entries whose value exceeds limit are skipped; indices, when given, records the
+			// source position of every entry that was kept.
+			if (method_77().method_33(i) <= limit)
+			{
+				if (indices != null)
+				{
+					indices.method_30(i);
+				}
+				result.method_36(method_77().method_33(i), method_95().method_33(i), method_96().method_33(i), method_97().method_33(i), method_98().method_33(i));
+			}
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_128(FentavanGClass121 values, FentavanGClass121 indices, int limit)
+	{
+		values.method_26(method_77().method_25());
+		values.method_28(0);
+		if (indices != null)
+		{
+			indices.method_26(values.method_25());
+			indices.method_28(0);
+		}
+		for (int i = 0; i < method_77().method_27(); i++)
+		{
+			if (method_77().method_33(i) <= limit && method_84(i))
+			{
+				values.method_30(method_77().method_33(i));
+				if (indices != null)
+				{
+					indices.method_30(i);
+				}
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_129(FentavanGClass121 values)
+	{
+		// int.MaxValue as the limit means no value is excluded, so only method_84 filters.
+		method_128(values, null, int.MaxValue);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass121 method_130()
+	{
+		return _keys;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass121 method_131()
+	{
+		return _requiredCounts;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass121 method_132()
+	{
+		return _usedCounts;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass72 method_133()
+	{
+		return _keyIndexMap;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override int vmethod_4()
+	{
+		return _totalCount;
+	}
+}

@@ -1,0 +1,171 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+[ComVisible(false)]
+public sealed class FentavanGClass92
+{
+	private List<FentavanGClass90> _groups;
+
+	private FentavanGClass121 _groupSizes;
+
+	private int _totalCount;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void ResolveIndex(int index, out int group, out int localIndex)
+	{
+		localIndex = index;
+		group = 0;
+		for (int i = 0; i < _groupSizes.method_27(); i++)
+		{
+			int size = _groupSizes.method_33(i);
+			if (size > localIndex)
+			{
+				return;
+			}
+			localIndex -= size;
+			group++;
+		}
+		// Reached only when the index is at or past the sum of all group counts. Both outputs are
+		// then -1.
+		group = -1;
+		localIndex = -1;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_1(int group, double x1, double y1, double x2, double y2)
+	{
+		if (group >= method_9() || group < 0)
+		{
+			return false;
+		}
+		_groups[group].method_1(x1, y1, x2, y2);
+		// The count for the group and the total are both raised by one on every add, so the
+		// running numbers stay consistent with ResolveIndex.
+		_groupSizes.method_34(group, _groupSizes.method_33(group) + 1);
+		_totalCount++;
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_2(int group, double x, double y)
+	{
+		if (group >= method_9() || group < 0)
+		{
+			return false;
+		}
+		_groups[group].method_2(x, y);
+		_groupSizes.method_34(group, _groupSizes.method_33(group) + 1);
+		_totalCount++;
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_3(int group)
+	{
+		int result = 0;
+		// An out-of-range group reports zero elements rather than failing.
+		if (group < method_9() && group >= 0)
+		{
+			return _groups[group].method_3();
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_4(int group, int index, out double x1, out double y1, out double x2, out double y2)
+	{
+		x1 = 0.0;
+		y1 = 0.0;
+		x2 = 0.0;
+		y2 = 0.0;
+		if (group < method_9() && group >= 0)
+		{
+			return _groups[group].method_4(index, out x1, out y1, out x2, out y2);
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_5(int group, int index, out double x, out double y)
+	{
+		x = 0.0;
+		y = 0.0;
+		if (group < method_9() && group >= 0)
+		{
+			return _groups[group].method_5(index, out x, out y);
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_6(int index, out int group, out double x1, out double y1, out double x2, out double y2)
+	{
+		group = 0;
+		x1 = 0.0;
+		y1 = 0.0;
+		x2 = 0.0;
+		y2 = 0.0;
+		// The running number is checked against the total first, so an out-of-range index returns
+		// false before any group is resolved.
+		if (index >= _totalCount || index < 0)
+		{
+			return false;
+		}
+		int localIndex = 0;
+		ResolveIndex(index, out group, out localIndex);
+		return _groups[group].method_4(localIndex, out x1, out y1, out x2, out y2);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_7(int index, out int group, out double x, out double y)
+	{
+		group = 0;
+		x = 0.0;
+		y = 0.0;
+		if (index >= _totalCount || index < 0)
+		{
+			return false;
+		}
+		int localIndex = 0;
+		ResolveIndex(index, out group, out localIndex);
+		return _groups[group].method_5(localIndex, out x, out y);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Init()
+	{
+		_groups.Clear();
+		_groupSizes.method_13();
+		_totalCount = 0;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_9()
+	{
+		return _groups.Count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_10(int groupCount)
+	{
+		int count = _groups.Count;
+		// Groups are removed from the end, so the groups that remain keep their numbers. New
+		// groups start empty.
+		for (int i = count - 1; i >= groupCount; i--)
+		{
+			_groups.RemoveAt(i);
+		}
+		for (int j = count; j < groupCount; j++)
+		{
+			_groups.Add(new FentavanGClass90());
+		}
+		_groupSizes.method_28(groupCount);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_11()
+	{
+		return _totalCount;
+	}
+}

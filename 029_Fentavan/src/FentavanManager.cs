@@ -1,0 +1,876 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+[ComVisible(false)]
+public sealed class FentavanManager
+{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public string InternalCalculate(bool aIsLinear)
+    {
+        this.elapsedTime = 0.0;
+        DateTime now = DateTime.Now;
+        long num = now.Ticks;
+        bool flag = this.GetXmlConfigOperation().GetAllPartList().GetDicBoardsCount() == 0;
+        if (flag)
+        {
+            // Nothing is calculated when no parts have been added; the returned text is the only
+            // result in that case.
+            return HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8928);
+        }
+
+        // This runs before the nest data is built, so the minimum waste size is checked against
+        // the current settings before they are copied into it.
+        this.GetXmlConfigOperation().CheckWasterSizeMinToSum();
+        FentavanOptimizeNest fentavanOptimzeNest = FentavanOptimizeCutUility.InitOptimizeData(aIsLinear, this.GetXmlConfigOperation().GetMaxCutLevel(), this.method_25(), this.GetRemainingItemList(), this.GetLayoutInfo(), this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetTrimRight(), this.GetXmlConfigOperation().GetTrimBottom(), this.GetXmlConfigOperation().GetWasteSizeMin(), this.GetXmlConfigOperation().GetUseLayoutMinimization(), this.GetXmlConfigOperation().GetMaxLayoutSize(), this.GetXmlConfigOperation().MaxDecimalPoint, this.GetXmlConfigOperation().GetCrossSection(), this.GetXmlConfigOperation().GetSawWidth(), this.GetXmlConfigOperation().GetLinearAllowRotate(), this.GetXmlConfigOperation().GetLinearExactAngle(), this.GetXmlConfigOperation().GetMinimizeSheetRotation(), this.GetXmlConfigOperation().GetLinearMaxSizePerStock(), this.GetXmlConfigOperation().GetLinearMaxSizePerStockThreshold());
+        fentavanOptimzeNest.SetCompleteMode(this.GetXmlConfigOperation().GetCompleteMode());
+        // Remnants and placed parts from an earlier run are cleared here, so each call starts from
+        // the current part and stock lists only.
+        this.remainingItemList.ClearRemainingItem();
+        this.GetXmlConfigOperation().AddCurentPartsList(this.partItemList);
+        fentavanOptimzeNest.InitRemainingItemList(this.partItemList);
+        this.GetXmlConfigOperation().InitActivePart(this.partItem);
+        fentavanOptimzeNest.InitPartItem(this.partItem);
+        this.boardLayout = null;
+        this.cutResult.Init();
+        fentavanOptimzeNest.SetOrientation(this.GetXmlConfigOperation().GetOrientation());
+        fentavanOptimzeNest.method_33(this.GetXmlConfigOperation().GetRollMode());
+        FentavanCalcUtility onCalcState = new FentavanCalcUtility();
+        bool flag8 = this.onCalcStateEvent != null;
+        if (flag8)
+        {
+            onCalcState.onCalcState_0 = this.onCalcStateEvent;
+            fentavanOptimzeNest.SetCalcData(onCalcState);
+        }
+
+        // On failure the placed-part list is cleared and the nest's message is returned. A
+        // non-empty return always means failure, and an empty one means success.
+        bool flag13 = !fentavanOptimzeNest.StartCalcNest();
+        if (flag13)
+        {
+            this.partItemList.ClearRemainingItem();
+            // The timing, index maps and per-stock lists are not updated on this path, so they
+            // still hold the values from the last successful run.
+            return fentavanOptimzeNest.method_26();
+        }
+
+        this.resultRatio = ((FentavanGClass40)(object)fentavanOptimzeNest).method_67();
+        this.placedPartCount = fentavanOptimzeNest.method_50();
+        // The steps from here to the timing read results out of the nest. Part positions must be
+        // filled in before the cut result and the layout use them.
+        this.GetXmlConfigOperation().CheckWasterSizeToReduce();
+        this.GetXmlConfigOperation().InitPartXAndY(this.GetPartItemList(), aIsLinear, false);
+        this.GetXmlConfigOperation().InitPartXAndY(this.GetRemainingItemList(), aIsLinear, true);
+        this.GetXmlConfigOperation().method_39(fentavanOptimzeNest.GetPartItem());
+        this.cutResult.method_11(this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetSawWidth(), fentavanOptimzeNest.GetPartItem());
+        bool flag12 = fentavanOptimzeNest.method_29() != null;
+        if (flag12)
+        {
+            fentavanOptimzeNest.method_29().OptimizeBoard(this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetSawWidth());
+        }
+
+        bool flag9 = fentavanOptimzeNest.method_21() != null;
+        if (flag9)
+        {
+            this.GetXmlConfigOperation().method_46().method_29(fentavanOptimzeNest.method_21().GetPartHeight());
+        }
+        else
+        {
+            this.GetXmlConfigOperation().method_46().method_29(0.0);
+        }
+
+        this.GetXmlConfigOperation().method_46().SetCount(fentavanOptimzeNest.method_27());
+        this.GetXmlConfigOperation().method_76(fentavanOptimzeNest.method_28());
+        this.boardLayout = fentavanOptimzeNest.method_29();
+        this.GetXmlConfigOperation().method_35(fentavanOptimzeNest.GetPartItem(), this.method_26(), this.GetXmlConfigOperation().GetSawWidth(), this.GetXmlConfigOperation().GetOrientation() == OrientationEnum.VerticalCut);
+        now = DateTime.Now;
+        num = now.Ticks - num;
+        // DateTime ticks are 100 ns, so dividing by 10,000,000 gives seconds. For example,
+        // 25,000,000 ticks gives 2.5.
+        this.elapsedTime = (double)num / 10000000.0;
+        // The maps and per-stock lists are rebuilt from the final placement, so they must follow
+        // every step that sets a part's stock or position.
+        this.BuildPartIndexMaps();
+        this.BuildStockPartLists();
+        if (!aIsLinear)
+        {
+            return string.Empty;
+        }
+
+        // Only linear runs without a cross section go on to reorder matching parts. Every other
+        // mode returns here with success.
+        bool flag10 = this.GetXmlConfigOperation().GetCrossSection() != 0.0;
+        if (flag10)
+        {
+            return string.Empty;
+        }
+
+        this.SortMatchingParts();
+        // SortMatchingParts moves parts between stocks, so the per-stock lists are built again to
+        // match.
+        this.BuildStockPartLists();
+        return string.Empty;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_38(int value)
+    {
+        this.maxPartSizes = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_40(int value)
+    {
+        this.maxStockSizes = value;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Clear()
+    {
+        xmlConfigOperation.InitXmlConfigData();
+        remainingItemList.ClearRemainingItem();
+        partItemList.ClearRemainingItem();
+        cutResult.Init();
+        method_26().Init();
+        partItem.method_32();
+        GetLayoutInfo().Clear();
+        partSizeKeys.Clear();
+        stockSizeKeys.Clear();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool AddPart(double width, double height, int count, string id, bool rotateAviable)
+    {
+        return this.AddPart(width, height, count, id, string.Empty, string.Empty, rotateAviable);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool AddPart(double width, double height, int count, string id, string extraInfo1, string extraInfo2, bool ratateEnable)
+    {
+        // At most 100,000,000 part entries are accepted; past that every add returns false.
+        if (this.GetXmlConfigOperation().GetAllPartList().GetDicBoardsCount() >= 100000000)
+        {
+            return false;
+        }
+
+        if (FentavanMathHelper.CheckDouble(width))
+        {
+            return false;
+        }
+
+        if (FentavanMathHelper.CheckDouble(height))
+        {
+            return false;
+        }
+
+        // The size is registered before the limit is checked. A size rejected here stays counted,
+        // so a later add of the same size is also rejected.
+        bool flag = this.RegisterSizeKey(this.partSizeKeys, width, height) > this.maxPartSizes;
+        if (flag)
+        {
+            return false;
+        }
+
+        this.GetXmlConfigOperation().method_33(width, height, count, id, extraInfo1, extraInfo2, ratateEnable);
+        return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool AddLinearPart(double length, int count, double extraValue1, double extraValue2, string id, string extraInfo1, string extraInfo2)
+    {
+        bool flag2 = this.GetXmlConfigOperation().GetAllPartList().GetDicBoardsCount() >= 100000000;
+        if (flag2)
+        {
+            return false;
+        }
+
+        if (FentavanMathHelper.CheckDouble(length))
+        {
+            return false;
+        }
+
+        // A linear part is keyed as length × 1, so it shares the distinct-size limit with panel
+        // parts.
+        bool flag = this.RegisterSizeKey(this.partSizeKeys, length, 1.0) > this.maxPartSizes;
+        if (flag)
+        {
+            return false;
+        }
+
+        this.GetXmlConfigOperation().method_34(length, count, extraValue1, extraValue2, id, extraInfo1, extraInfo2);
+        return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool AddStock(double stockWidth, double stockHeight, int stockCount, string stockId, int priority)
+    {
+        bool flag2 = this.GetXmlConfigOperation().GetXmlConfig().GetDicBoardsCount() >= 100000000;
+        if (flag2)
+        {
+            return false;
+        }
+
+        if (FentavanMathHelper.CheckDouble(stockWidth))
+        {
+            return false;
+        }
+
+        if (FentavanMathHelper.CheckDouble(stockHeight))
+        {
+            return false;
+        }
+
+        // Stock sizes are counted in their own key set and limit, apart from part sizes.
+        bool flag3 = this.RegisterSizeKey(this.stockSizeKeys, stockWidth, stockHeight) > this.maxStockSizes;
+        if (flag3)
+        {
+            return false;
+        }
+
+        this.GetXmlConfigOperation().InitStockList(stockWidth, stockHeight, stockCount, stockId, priority);
+        return true;
+    }
+
+    /// <summary>
+    /// A non-negative index asks for a placed part. A negative index asks for an unplaced part at
+    /// position -1 - index, so -1 reads entry 0 and -3 reads entry 2. The return value is true only
+    /// for a placed part, even when the lookup succeeds.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool GetResultPart(int index, out int stockIndex, out double width, out double height, out double x, out double y, out bool rotated, out string id)
+    {
+        rotated = false;
+        stockIndex = -1;
+        x = 0.0;
+        y = 0.0;
+        height = 0.0;
+        width = 0.0;
+        id = string.Empty;
+        bool isPlaced = index >= 0;
+        if (!isPlaced)
+        {
+            index = -1 - index;
+        }
+
+        if (!this.IsPartCountThanZero())
+        {
+            return false;
+        }
+
+        if (index < 0 || index >= this.partItemList.GetPartCount())
+        {
+            return false;
+        }
+
+        var part = (FentavanGClass102)this.partItemList.GetParts(index);
+        if (isPlaced)
+        {
+            rotated = part.GetRotated();
+            stockIndex = part.method_36();
+            x = part.GetPartX();
+            y = part.GetPartY();
+            id = part.GetPartId();
+            // When rotated, width and height are swapped, so they give the part's extent as laid
+            // on the stock.
+            if (rotated)
+            {
+                width = part.GetPartHeight();
+                height = part.GetPartWidth();
+            }
+            else
+            {
+                height = part.GetPartHeight();
+                width = part.GetPartWidth();
+            }
+        }
+        else
+        {
+            id = part.GetPartId();
+            height = part.GetPartHeight();
+            width = part.GetPartWidth();
+            // For an unplaced part, rotated reports the part's own flag, not a placement.
+            rotated = part.method_38();
+        }
+
+        return isPlaced;
+    }
+
+    /// <summary>
+    /// This uses the same negative-index encoding as GetResultPart. Only placed parts report a
+    /// stock, a position and the flag value.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool GetResultLinearPart(int index, out int stockIndex, out double length, out double extraValue1, out double extraValue2, out double position, out string id, out bool flagValue)
+    {
+        stockIndex = -1;
+        position = 0.0;
+        length = 0.0;
+        extraValue1 = 0.0;
+        extraValue2 = 0.0;
+        id = string.Empty;
+        flagValue = false;
+        bool isPlaced = index >= 0;
+        if (!isPlaced)
+        {
+            index = -1 - index;
+        }
+
+        if (!this.IsPartCountThanZero())
+        {
+            return false;
+        }
+
+        if (index < 0 || index >= this.partItemList.GetPartCount())
+        {
+            return false;
+        }
+
+        FentavanGClass102 part = (FentavanGClass102)this.partItemList.GetParts(index);
+        if (isPlaced)
+        {
+            stockIndex = part.method_36();
+            position = part.GetPartX();
+            id = part.GetPartId();
+            length = part.GetPartWidth();
+            extraValue1 = part.double_6;
+            extraValue2 = part.double_7;
+            flagValue = part.bool_8;
+        }
+        else
+        {
+            id = part.GetPartId();
+            length = part.GetPartWidth();
+            extraValue1 = part.double_6;
+            extraValue2 = part.double_7;
+        }
+
+        return isPlaced;
+    }
+
+    /// <summary>
+    /// This gives the usage ratio of one stock. Without a cross section it is 1 minus the length of
+    /// the stock's first remnant over the stock width; a 600 remnant on a 6000 stock gives 0.9.
+    /// With a cross section it is the summed part value over stock width × cross section. The index
+    /// is not range-checked here.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public double method_14(int stockIndex)
+    {
+        var gclass = this.stockRemainingLists[stockIndex];
+        double l = 0.0;
+        bool flag4 = gclass.method_27() > 0;
+        if (flag4)
+        {
+            l = this.remainingItemList.GetParts(gclass.method_33(0)).GetPartWidth();
+        }
+
+        double stockWidth = this.partItem.GetActivePartById(stockIndex).GetPartWidth();
+        bool flag3 = this.xmlConfigOperation.GetCrossSection() != 0.0;
+        if (!flag3)
+        {
+            return 1.0 - l / stockWidth;
+        }
+
+        var gclass2 = new FentavanGClass121();
+        this.method_17(stockIndex, gclass2);
+        var num = 0.0;
+        for (var i = 0; i < gclass2.method_27(); i++)
+        {
+            var gstruct = (FentavanGClass102)this.partItemList.GetParts(gclass2.method_33(i));
+            num += gstruct.method_48();
+        }
+
+        return num / (stockWidth * this.xmlConfigOperation.GetCrossSection());
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool GetRemainingLinearPart(int index, out int stockIndex, out double length, out double extraValue1, out double position, out string id)
+    {
+        stockIndex = -1;
+        length = 0.0;
+        extraValue1 = 0.0;
+        position = 0.0;
+        id = string.Empty;
+        if (!this.IsPartCountThanZero())
+        {
+            return false;
+        }
+
+        // Only the upper bound is checked, so the index must not be negative.
+        bool flag3 = index >= this.remainingItemList.GetPartCount();
+        if (flag3)
+        {
+            return false;
+        }
+
+        FentavanGClass102 part = (FentavanGClass102)this.remainingItemList.GetParts(index);
+        stockIndex = part.method_36();
+        position = part.GetPartX();
+        id = part.GetPartId();
+        length = part.GetPartWidth();
+        extraValue1 = part.double_6;
+        return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool GetRemainingPart(int index, out int stockIndex, out double width, out double height, out double x, out double y, out string id)
+    {
+        stockIndex = -1;
+        x = 0.0;
+        y = 0.0;
+        height = 0.0;
+        width = 0.0;
+        id = string.Empty;
+        bool flag = this.IsPartCountThanZero();
+        if (!flag)
+        {
+            return false;
+        }
+
+        bool flag2 = index >= this.remainingItemList.GetPartCount();
+        if (flag2)
+        {
+            return false;
+        }
+
+        FentavanGClass102 part = (FentavanGClass102)this.remainingItemList.GetParts(index);
+        stockIndex = part.method_36();
+        x = part.GetPartX();
+        y = part.GetPartY();
+        id = part.GetPartId();
+        height = part.GetPartHeight();
+        width = part.GetPartWidth();
+        return true;
+    }
+
+    /// <summary>
+    /// This fills the target with the part indexes placed on the stock, or clears it when the stock
+    /// index is out of range.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_17(int stockIndex, FentavanGClass121 target)
+    {
+        bool flag = stockIndex >= 0 && stockIndex < this.stockPartLists.Count;
+        if (flag)
+        {
+            target.method_9(this.stockPartLists[stockIndex]);
+        }
+        else
+        {
+            target.method_13();
+        }
+    }
+
+    /// <summary>
+    /// This works the same way for remnant indexes of a stock.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void method_18(int stockIndex, FentavanGClass121 target)
+    {
+        bool flag = stockIndex >= 0 && stockIndex < this.stockRemainingLists.Count;
+        if (flag)
+        {
+            target.method_9(this.stockRemainingLists[stockIndex]);
+        }
+        else
+        {
+            target.method_13();
+        }
+    }
+
+    /// <summary>
+    /// This returns the stored list itself, not a copy, or null when the stock index is out of
+    /// range.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 GetPartCount(int aStock)
+    {
+        bool flag = aStock >= 0 && aStock < this.stockPartLists.Count;
+        FentavanGClass121 result;
+        if (flag)
+        {
+            result = this.stockPartLists[aStock];
+        }
+        else
+        {
+            result = null;
+        }
+        return result;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 GetRemainingPartCount(int stockIndex)
+    {
+        bool flag = stockIndex >= 0 && stockIndex < this.stockRemainingLists.Count;
+        FentavanGClass121 result;
+        if (flag)
+        {
+            result = this.stockRemainingLists[stockIndex];
+        }
+        else
+        {
+            result = null;
+        }
+        return result;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_21(int stockIndex)
+    {
+        bool flag = stockIndex >= 0 && stockIndex < this.stockPartLists.Count;
+        int result;
+        if (flag)
+        {
+            result = this.stockPartLists[stockIndex].method_27();
+        }
+        else
+        {
+            result = 0;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// This returns the index in the part list of the part at the given position on the stock, or
+    /// -1 when either index is out of range.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int method_22(int stockIndex, int position)
+    {
+        int num = -1;
+        bool flag = stockIndex >= 0;
+        if (flag)
+        {
+            bool flag2 = stockIndex >= this.stockPartLists.Count;
+            if (flag2)
+            {
+                return num;
+            }
+
+            var gclass = this.stockPartLists[stockIndex];
+            bool flag3 = position >= 0;
+            if (flag3)
+            {
+                bool flag4 = position >= gclass.method_27();
+                if (flag4)
+                {
+                    return num;
+                }
+
+                num = gclass.method_33(position);
+            }
+        }
+        return num;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int GetPlacedPartCount()
+    {
+        return this.placedPartCount;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int GetUserdStockCount()
+    {
+        return this.partItem.method_46();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass129 method_25()
+    {
+        return this.cutResult;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass92 method_26()
+    {
+        return this.resultSummary;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanRemainingItemList GetPartItemList()
+    {
+        return this.partItemList;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanRemainingItemList GetRemainingItemList()
+    {
+        return this.remainingItemList;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanPartItem GetPartItem()
+    {
+        return this.partItem;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public List<FentavanGStruct3> GetLayoutInfo()
+    {
+        return this.layoutInfo;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanXmlConfigOperation GetXmlConfigOperation()
+    {
+        return this.xmlConfigOperation;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void SetXmlConfigOperation(FentavanXmlConfigOperation xmlConfigOperation)
+    {
+        this.xmlConfigOperation = xmlConfigOperation;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass114 method_33()
+    {
+        return this.boardLayout;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public double GetElapsedTime()
+    {
+        return this.elapsedTime;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_35()
+    {
+        return this.partIndexMap;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass121 method_36()
+    {
+        return this.partOrderMap;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int GetMaxPartSizes()
+    {
+        return this.maxPartSizes;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int GetMaxSizeSizes()
+    {
+        return this.maxStockSizes;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool IsPartCountThanZero()
+    {
+        return this.partItemList.GetPartCount() > 0;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public double method_42()
+    {
+        return this.resultRatio;
+    }
+
+    /// <summary>
+    /// The maps are indexed by the part's object number. A placed part stores its list index i, and
+    /// an unplaced part stores -1 - i, which is the encoding GetResultPart expects.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void BuildPartIndexMaps()
+    {
+        this.partIndexMap.method_28(this.partItemList.GetPartCount());
+        this.partOrderMap.method_28(this.partItemList.GetPartCount());
+        for (int i = 0; i < this.partItemList.GetPartCount(); i++)
+        {
+            var gclass = (FentavanGClass102)this.partItemList.GetParts(i);
+            int num = (int)gclass.GetPartObjectNumber();
+            bool isPlaced = gclass.method_42();
+            if (isPlaced)
+            {
+                this.partIndexMap.int_2[num] = i;
+                this.partOrderMap.method_34(i, num);
+            }
+            else
+            {
+                this.partIndexMap.int_2[num] = -1 - i;
+                this.partOrderMap.method_34(i, -1 - num);
+            }
+        }
+    }
+
+    /// <summary>
+    /// For linear results, parts with equal length, equal extra values and an equal flag swap
+    /// positions and stocks, so that their ids follow the order CompareIds gives. Only x and the
+    /// stock index are exchanged; the ids stay with their parts.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void SortMatchingParts()
+    {
+        var swapBuffer = new FentavanGClass102(0.0, 0.0);
+        // The array holds exactly placedPartCount entries, so the number of placed parts found in
+        // the stock lists must equal that count.
+        var array = new FentavanGClass102[this.placedPartCount];
+        int count = 0;
+        for (int j = 0; j < this.partItem.GetPartCount(); j++)
+        {
+            var gclass = this.stockPartLists[j];
+            for (int i = 0; i < gclass.method_27(); i++)
+            {
+                var gstruct = (FentavanGClass102)this.partItemList.GetParts(gclass.method_33(i));
+                if (gstruct.method_42())
+                {
+                    array[count] = gstruct;
+                    count++;
+                }
+            }
+        }
+
+        for (int l = 0; l < this.placedPartCount; l++)
+        {
+            FentavanGClass102 aBoard = array[l];
+            for (int m = 0; m < this.placedPartCount; m++)
+            {
+                var other = array[m];
+                bool flag = FentavanMathHelper.smethod_10(aBoard.GetPartWidth(), other.GetPartWidth()) && FentavanMathHelper.smethod_10(aBoard.double_6, other.double_6) && FentavanMathHelper.smethod_10(aBoard.double_7, other.double_7);
+                if (!flag || aBoard.bool_8 != other.bool_8)
+                {
+                    continue;
+                }
+
+                bool flag2 = this.CompareIds(aBoard.GetPartId(), other.GetPartId()) < 0;
+                if (!flag2)
+                {
+                    continue;
+                }
+
+                // The buffer keeps the first part's position and stock while the two are
+                // exchanged.
+                swapBuffer.InitPartBind((FentavanPart)aBoard);
+                aBoard.SetPartXPlusTrimLeft(other.GetPartX());
+                aBoard.method_37(other.method_36());
+                other.SetPartXPlusTrimLeft(swapBuffer.GetPartX());
+                other.method_37(swapBuffer.method_36());
+                array[m] = aBoard;
+                aBoard = other;
+                array[l] = aBoard;
+            }
+        }
+    }
+
+    /// <summary>
+    /// There is one list per stock, holding indexes into the part list and the remnant list. Each
+    /// entry goes to the list of the stock that part was placed on.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void BuildStockPartLists()
+    {
+        this.stockPartLists.Clear();
+        this.stockRemainingLists.Clear();
+        for (int a = 0; a < this.partItem.GetPartCount(); a++)
+        {
+            this.stockPartLists.Add(new FentavanGClass121());
+            this.stockRemainingLists.Add(new FentavanGClass121());
+        }
+
+        for (int b = 0; b < this.partItemList.GetPartCount(); b++)
+        {
+            var gclass = (FentavanGClass102)this.partItemList.GetParts(b);
+            if (gclass.method_42())
+            {
+                this.stockPartLists[gclass.method_36()].method_30(b);
+            }
+        }
+
+        for (int d = 0; d < this.remainingItemList.GetPartCount(); d++)
+        {
+            var gclass2 = (FentavanGClass102)this.remainingItemList.GetParts(d);
+            if (gclass2.method_42())
+            {
+                this.stockRemainingLists[gclass2.method_36()].method_30(d);
+            }
+        }
+    }
+
+    /// <summary>
+    /// This scales the value to six significant digits. For 1234.5678 the exponent is 3 - 5 = -2,
+    /// which gives 123457; for 600 it gives 600000.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	private long RoundToSignificant(double value)
+	{
+        double exponent = (Math.Floor(Math.Log10(value)) - 5.0);
+        return (long)Math.Round(value / Math.Pow(10.0, exponent));
+	}
+
+    /// <summary>
+    /// The key combines both rounded sizes as first × 10,000,000 + second. For 1234.5678 × 600 that
+    /// is 1234570600000. Repeating a size does not add a key, so the returned count is the number
+    /// of distinct sizes.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private int RegisterSizeKey(Dictionary<long, long> sizeKeys, double first, double second)
+    {
+        var num = RoundToSignificant(first) * 10000000L + RoundToSignificant(second);
+        bool flag = !sizeKeys.ContainsValue(num);
+        if (flag)
+        {
+            sizeKeys.Add(num, num);
+        }
+        return sizeKeys.Count;
+    }
+
+    /// <summary>
+    /// A shorter id sorts first and equal lengths compare as strings, so "9" comes before "10".
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private int CompareIds(string first, string second)
+    {
+        int num = Math.Sign(first.Length - second.Length);
+        if (num == 0)
+        {
+            num = string.Compare(first, second);
+        }
+        return num;
+    }
+
+	private FentavanGClass129 cutResult;
+
+	private FentavanGClass92 resultSummary;
+
+	private FentavanRemainingItemList partItemList;
+
+	private FentavanRemainingItemList remainingItemList;
+
+	private FentavanPartItem partItem;
+
+	private List<FentavanGStruct3> layoutInfo;
+
+	private FentavanXmlConfigOperation xmlConfigOperation;
+
+	private FentavanGClass114 boardLayout;
+
+	private List<FentavanGClass121> stockPartLists;
+
+	private List<FentavanGClass121> stockRemainingLists;
+
+	private double elapsedTime;
+
+	private int placedPartCount;
+
+	private int maxPartSizes;
+
+	private int maxStockSizes;
+
+	private FentavanGClass121 partIndexMap;
+
+	private FentavanGClass121 partOrderMap;
+
+	private Dictionary<long, long> partSizeKeys;
+
+	private Dictionary<long, long> stockSizeKeys;
+
+    private double resultRatio;
+
+    public CommonLib.FentavanOnCalcState onCalcStateEvent;
+}

@@ -1,0 +1,345 @@
+using System;
+using System.Globalization;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Text;
+
+[ComVisible(false)]
+public sealed class FentavanNumberDataModel
+{
+	private FentavanGClass95 fraction;
+
+	private FentavanGClass96 compound;
+
+	private double numberValue;
+
+	private string format;
+
+	private HomgGEnum1 kind;
+
+	private bool isEmpty;
+
+	private bool syncCompound;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static bool smethod_0(string text)
+	{
+		bool result = false;
+		for (int num = 0; num < text.Length; num++)
+		{
+			char c = text[num];
+			if (char.IsNumber(c))
+			{
+				continue;
+			}
+			// Any character that the compound type accepts marks the text as compound, which makes
+			// this check run before the plain fraction check.
+			if (FentavanGClass96.smethod_0(c) || FentavanGClass96.smethod_1(c))
+			{
+				result = true;
+				continue;
+			}
+			// Digits, spaces and slashes alone do not make a compound value, so a simple fraction
+			// like "3/8" returns false.
+			if (c != ' ' && c != '/')
+			{
+				return false;
+			}
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static bool smethod_1(string text)
+	{
+		return text.IndexOf('/') != -1;
+	}
+
+	private void ApplyPrecision(string text)
+	{
+		int num = text.IndexOf('/');
+		int num2 = FentavanGClass96.smethod_3(text);
+		if (num2 == -1)
+		{
+			// Precision is the number of characters after the slash, up to the end or up to the
+			// index the compound helper returns; "1/16" gives 2.
+			num = text.Length - num - 1;
+		}
+		else
+		{
+			num = num2 - num - 1;
+		}
+		fraction.method_21(num);
+		compound.method_23(num);
+	}
+
+	private void Reset()
+	{
+		fraction.method_3();
+		numberValue = 0.0;
+		isEmpty = true;
+	}
+
+	private string FilterNumericChars(string text)
+	{
+		StringBuilder stringBuilder = new StringBuilder(text.Length);
+		string allowed = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(10466) + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+		for (int num = 0; num != text.Length; num++)
+		{
+			if (allowed.IndexOf(text[num]) != -1)
+			{
+				stringBuilder.Append(text[num]);
+			}
+		}
+		return stringBuilder.ToString();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public string method_3()
+	{
+		if (isEmpty)
+		{
+			return HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(10498);
+		}
+		string result;
+		switch (kind)
+		{
+		case HomgGEnum1.Fraction:
+			result = fraction.method_4();
+			break;
+		case HomgGEnum1.Compound:
+			result = compound.method_5();
+			break;
+		default:
+			result = numberValue.ToString();
+			break;
+		}
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_4(string text)
+	{
+		// Both the sentinel text and an empty string clear the value.
+		if (!(text != HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(10498)) || text == string.Empty)
+		{
+			Reset();
+		}
+		else
+		{
+			isEmpty = false;
+			if (FentavanNumberDataModel.smethod_0(text))
+			{
+				method_12(HomgGEnum1.Compound);
+				compound.method_6(text);
+			}
+			else if (FentavanNumberDataModel.smethod_1(text))
+			{
+				method_12(HomgGEnum1.Fraction);
+				fraction.method_5(text);
+			}
+			else
+			{
+				method_12(HomgGEnum1.Decimal);
+				// Decimal text is parsed with the current culture and throws on bad input.
+				numberValue = double.Parse(text);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public string method_5()
+	{
+		if (isEmpty)
+		{
+			return string.Empty;
+		}
+		switch (kind)
+		{
+		case HomgGEnum1.Fraction:
+			return fraction.method_6();
+		case HomgGEnum1.Compound:
+			return compound.method_7();
+		}
+		if (!(format != string.Empty))
+		{
+			return numberValue.ToString();
+		}
+		string empty = string.Empty;
+		try
+		{
+			empty = numberValue.ToString(format);
+			// A format that .NET echoes back unchanged is treated as no format, and the default
+			// text is used.
+			if (empty.Equals(format, StringComparison.OrdinalIgnoreCase))
+			{
+				empty = numberValue.ToString();
+			}
+			return empty;
+		}
+		catch
+		{
+			return numberValue.ToString();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_6(string text)
+	{
+		if (text == string.Empty)
+		{
+			Reset();
+		}
+		else
+		{
+			isEmpty = false;
+			if (FentavanNumberDataModel.smethod_0(text))
+			{
+				method_12(HomgGEnum1.Compound);
+				compound.method_8(text);
+			}
+			else if (FentavanNumberDataModel.smethod_1(text))
+			{
+				method_12(HomgGEnum1.Fraction);
+				fraction.method_7(text);
+			}
+			else
+			{
+				method_12(HomgGEnum1.Decimal);
+				// Unlike method_4, characters outside the allowed set and the culture's decimal
+				// separator are stripped before parsing.
+				numberValue = double.Parse(this.FilterNumericChars(text));
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass95 method_7()
+	{
+		return fraction;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_8(FentavanGClass95 newFraction)
+	{
+		// The decimal value is taken from the new fraction; the kind is not changed.
+		fraction = newFraction;
+		numberValue = fraction.method_11();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double GetNumberData()
+	{
+		// An empty value reads as zero whatever the kind.
+		if (this.method_13())
+		{
+			return 0.0;
+		}
+		switch (kind)
+		{
+		case HomgGEnum1.Fraction:
+			return fraction.method_11();
+		case HomgGEnum1.Compound:
+			return compound.method_13();
+		}
+		return this.numberValue;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_10(double newValue)
+	{
+		// NaN marks the value empty and leaves the stored parts untouched.
+		isEmpty = double.IsNaN(newValue);
+		if (!isEmpty)
+		{
+			numberValue = newValue;
+			fraction.method_12(newValue);
+			// The compound part is kept in step only when the flag is set.
+			if (syncCompound)
+			{
+				compound.method_14(newValue);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public HomgGEnum1 method_11()
+	{
+		return kind;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_12(HomgGEnum1 newKind)
+	{
+		kind = newKind;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_13()
+	{
+		return isEmpty;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_14()
+	{
+		return syncCompound;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_15(bool enabled)
+	{
+		syncCompound = enabled;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_16()
+	{
+		return fraction.method_18();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_17(int precision)
+	{
+		fraction.method_19(precision);
+		compound.method_21(precision);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public string method_18()
+	{
+		return format;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_19(string newFormat)
+	{
+		format = newFormat.Trim();
+		// A format with no slash forces decimal display; otherwise precision comes from the format
+		// before the kind is chosen.
+		if (!FentavanNumberDataModel.smethod_1(format))
+		{
+			method_12(HomgGEnum1.Decimal);
+			return;
+		}
+		this.ApplyPrecision(format);
+		if (FentavanNumberDataModel.smethod_0(format))
+		{
+			method_12(HomgGEnum1.Compound);
+		}
+		else
+		{
+			method_12(HomgGEnum1.Fraction);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_20()
+	{
+		if (this.method_11() == HomgGEnum1.Compound)
+		{
+			return compound.method_22();
+		}
+		return fraction.method_20();
+	}
+}

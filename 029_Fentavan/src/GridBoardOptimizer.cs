@@ -1,0 +1,329 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComVisible(false)]
+public sealed class GridBoardOptimizer : BoardOptimizer
+{
+	#region private method
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void FillColumnHeights(int value)
+	{
+		for (int i = 0; i < columnHeights.Length; i++)
+		{
+			columnHeights[i] = value;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void ClearColumns()
+	{
+		int i = 0;
+		while (i < columnOccupancy.Length)
+		{
+			columnOccupancy[i] = null;
+			i++;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private BitArray GetColumn(int column)
+	{
+		BitArray bits = columnOccupancy[column];
+		if (bits == null)
+		{
+			// Column bitsets are created lazily, the first time a column is touched.
+			bits = (columnOccupancy[column] = new BitArray(rowCount));
+		}
+		return bits;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void MarkCurrentPart()
+	{
+		// A part on the last row or column borders the board edge and needs no top or right cut.
+		currentPart.HasTopCut = currentPart.Top < rowCount - 1;
+		currentPart.HasRightCut = currentPart.Right < columnCount - 1;
+		for (int column = currentPart.Left; column <= currentPart.Right; column++)
+		{
+			columnHeights[column] = currentPart.Top;
+		}
+		// Only the rightmost column records occupied rows. AddLeftCuts reads the column just left
+		// of a later part, so it must sit right of this one.
+		BitArray bits = GetColumn(currentPart.Right);
+		for (int row = currentPart.Bottom; row <= currentPart.Top; row++)
+		{
+			bits[row] = true;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddHorizontalCut(int from, int to)
+	{
+		currentPart.XCoordinates.method_30(from);
+		currentPart.YCoordinates.method_30(currentPart.Bottom);
+		currentPart.XCoordinates.method_30(to);
+		currentPart.YCoordinates.method_30(currentPart.Bottom);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddVerticalCut(int from, int to)
+	{
+		currentPart.XCoordinates.method_30(currentPart.Left);
+		currentPart.YCoordinates.method_30(from);
+		currentPart.XCoordinates.method_30(currentPart.Left);
+		currentPart.YCoordinates.method_30(to);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddBottomCuts()
+	{
+		int high = currentPart.Right;
+		int low = high;
+		for (int column = currentPart.Right; column >= currentPart.Left; column--)
+		{
+			// A column whose height sits just below Bottom already has a neighbour directly under
+			// it. Only runs of other columns need a horizontal cut, collected from right to left.
+			if (columnHeights[column] != currentPart.Bottom - 1)
+			{
+				low = column - 1;
+			}
+			else
+			{
+				if (low < high)
+				{
+					// Run ends are stored one column right, so cuts span cell edges rather than
+					// cell indices.
+					AddHorizontalCut(high + 1, low + 1);
+				}
+				high = column - 1;
+			}
+		}
+		if (low < high)
+		{
+			AddHorizontalCut(high + 1, low + 1);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddLeftCuts()
+	{
+		int start = currentPart.Bottom;
+		int end = start;
+		BitArray bits = GetColumn(currentPart.Left - 1);
+		for (int row = currentPart.Bottom; row <= currentPart.Top; row++)
+		{
+			// Rows already marked in the column to the left have a neighbour there. Only free runs
+			// of rows get a vertical cut.
+			if (!bits[row])
+			{
+				end = row + 1;
+			}
+			else
+			{
+				if (end > start)
+				{
+					AddVerticalCut(start, end);
+				}
+				start = row + 1;
+				end = start;
+			}
+		}
+		if (end > start)
+		{
+			AddVerticalCut(start, end);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void AddCurrentPartCuts()
+	{
+		if (currentPart.Bottom > 0)
+		{
+			AddBottomCuts();
+		}
+		if (currentPart.Left > 0)
+		{
+			AddLeftCuts();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void LayoutPart(int partIndex, double width, double height)
+	{
+		// Rounding to whole cells assumes the part sizes are multiples of cellSize.
+		rowCount = (int)Math.Round(height / cellSize);
+		columnCount = (int)Math.Round(width / cellSize);
+		columnHeights = new int[columnCount];
+		columnOccupancy = new BitArray[columnCount];
+		// A height of -1 means the column is empty, so parts with Bottom 0 match it. AddBottomCuts
+		// is skipped for them anyway.
+		FillColumnHeights(-1);
+		ClearColumns();
+		for (int i = 0; i < remainingItems.GetPartCount(); i++)
+		{
+			if (((FentavanGClass102)remainingItems.GetParts(i)).method_42())
+			{
+				currentPart = placedParts[i];
+				if (currentPart.PartIndex == partIndex)
+				{
+					// Cuts must be computed before marking, so the part does not see its own cells
+					// as neighbours.
+					AddCurrentPartCuts();
+					MarkCurrentPart();
+				}
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private void LayoutActiveParts(FentavanPartItem partItem)
+	{
+		for (int i = 0; i < partItem.GetPartCount(); i++)
+		{
+			if (partItem.GetActivePartById(i).IsActive())
+			{
+				partItem.InitPartBind(i);
+				LayoutPart(i, partItem.GetPartWidth(), partItem.GetPartHeight());
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override void OptimizeBoard(double trimLeft, double trimTop, double sawWidth)
+	{
+		// The saw is centred on the cut line, so every coordinate moves back by half its width.
+		kerfOffset = -sawWidth / 2.0;
+		this.trimLeft = trimLeft;
+		this.trimTop = trimTop;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override string GetPartName(int index)
+	{
+		return placedParts[index].Name;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override int GetPartIndex(int index)
+	{
+		return placedParts[index].PartIndex;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override int GetCutCount(int index)
+	{
+		return placedParts[index].GetCutCount();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override void GetCut(int index, int cutIndex, ref FentavanGStruct0 start, ref FentavanGStruct0 end)
+	{
+		placedParts[index].GetCut(cutIndex, cellSize, kerfOffset, trimLeft, trimTop, ref start, ref end);
+	}
+	#endregion
+
+	#region private field
+	private int[] columnHeights;
+	private BitArray[] columnOccupancy;
+	private PlacedPart[] placedParts;
+	private double cellSize;
+	private int rowCount;
+	private PlacedPart currentPart;
+	private int columnCount;
+	private double kerfOffset;
+	private double trimLeft;
+	private double trimTop;
+	#endregion
+
+	#region private class
+	private sealed class PlacedPart
+	{
+		public FentavanGClass121 XCoordinates;
+		public FentavanGClass121 YCoordinates;
+		public string Name;
+		public int PartIndex;
+		public int Left;
+		public int Bottom;
+		public int Right;
+		public int Top;
+		public bool HasTopCut;
+		public bool HasRightCut;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int GetCutCount()
+		{
+			// Each stored cut has two points, so the coordinate count halves into a cut count.
+			int count = XCoordinates.method_27() / 2;
+			if (HasTopCut)
+			{
+				count++;
+			}
+			if (HasRightCut)
+			{
+				count++;
+			}
+			return count;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void GetCut(int cutIndex, double cellSize, double kerfOffset, double trimLeft, double trimTop, ref FentavanGStruct0 start, ref FentavanGStruct0 end)
+		{
+			// Cuts are read in pairs: the stored coordinate cuts first, then the top cut, then the
+			// right cut. Past all three an exception is thrown.
+			int offset = cutIndex * 2;
+			int remaining = XCoordinates.method_27() - offset - 2;
+			if (remaining >= 0)
+			{
+				start.double_0 = XCoordinates.int_2[offset] * cellSize;
+				start.double_1 = YCoordinates.int_2[offset] * cellSize;
+				end.double_0 = XCoordinates.int_2[offset + 1] * cellSize;
+				end.double_1 = YCoordinates.int_2[offset + 1] * cellSize;
+			}
+			else if (remaining >= -2 && HasTopCut)
+			{
+				start.double_0 = Left * cellSize;
+				start.double_1 = (Top + 1) * cellSize;
+				end.double_0 = (Right + 1) * cellSize;
+				end.double_1 = (Top + 1) * cellSize;
+			}
+			else if (HasRightCut)
+			{
+				start.double_0 = (Right + 1) * cellSize;
+				start.double_1 = (Top + 1) * cellSize;
+				end.double_0 = (Right + 1) * cellSize;
+				end.double_1 = Bottom * cellSize;
+			}
+			else
+			{
+				throw new Exception(string.Format("収録できない配列による配置[{0}]", cutIndex));
+			}
+			// Moving by half the kerf centres the saw on the cell line. Trims shift into board
+			// space. Cell 2 at size 10 with a 4 kerf and trim 5 gives 20 - 2 + 5 = 23.
+			start.double_0 += kerfOffset + trimLeft;
+			start.double_1 += kerfOffset + trimTop;
+			end.double_0 += kerfOffset + trimLeft;
+			end.double_1 += kerfOffset + trimTop;
+			// Clamping keeps cuts on the board edge when the kerf shift would push them below
+			// zero.
+			if (start.double_0 < 0.0)
+			{
+				start.double_0 = 0.0;
+			}
+			if (start.double_1 < 0.0)
+			{
+				start.double_1 = 0.0;
+			}
+			if (end.double_0 < 0.0)
+			{
+				end.double_0 = 0.0;
+			}
+			if (end.double_1 < 0.0)
+			{
+				end.double_1 = 0.0;
+			}
+		}
+	}
+	#endregion
+}

@@ -1,0 +1,299 @@
+using System;
+using HjnCGQkWR24XCgj44mL;
+using System.Text;
+using System.Collections.Generic;
+using Fentavan.DataCutting.PostProcessProvider;
+using System.Runtime.CompilerServices;
+
+namespace HjnCGQkWR24XCgj44mL
+{
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public sealed class FentavanGClass51 : FentavanGClass49
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private int FindLengthIndex(FentavanGClass85 data, int length)
+		{
+			for (int i = 0; i < data.method_81().method_27(); i++)
+			{
+				if (data.method_81().method_33(i) == length)
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void AppendPartKey(StringBuilder builder, SamePart part)
+		{
+			// Leftover pieces add nothing themselves but their links are still followed.
+			if (!part.method_0())
+			{
+				builder.Append(string.Format("{0},{1},{2},", this.vmethod_1(part), this.method_0(part), this.method_1(part)));
+			}
+			if (part.method_3() != null)
+			{
+				this.AppendPartKey(builder, part.method_3());
+			}
+			if (part.GetSameLengthPart() != null)
+			{
+				this.AppendPartKey(builder, part.GetSameLengthPart());
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void AppendNodeKey(StringBuilder builder, FentavanGClass139 node)
+		{
+			while (node != null)
+			{
+				this.AppendPartKey(builder, node.gclass137_0);
+				if (node.method_2() != null)
+				{
+					this.AppendNodeKey(builder, node.method_2());
+				}
+				node = node.method_0();
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private int CountDistinctPatterns(FentavanGClass140 patterns)
+		{
+			Dictionary<string, int> dictionary = new Dictionary<string, int>();
+			StringBuilder stringBuilder = new StringBuilder();
+			int count = 0;
+			for (int i = 0; i < patterns.method_20(); i++)
+			{
+				// The builder is reused; clearing it keeps keys from running together.
+				stringBuilder.Length = 0;
+				this.AppendNodeKey(stringBuilder, patterns.method_15(i));
+				string key = stringBuilder.ToString();
+				// Only the first index of each key is stored; later duplicates are not counted.
+				if (!dictionary.ContainsKey(key))
+				{
+					dictionary[key] = i;
+					count++;
+				}
+			}
+			return count;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FentavanGClass140 method_43(FentavanGClass85 data, int length, FentavanRemainingItemList remainingItems)
+		{
+			// Returns null when the length is unknown or has zero patterns, so callers must handle
+			// null.
+			int index = data.method_119(length, true);
+			if (index == -1)
+			{
+				return null;
+			}
+			if (data.method_132().method_33(index) == 0)
+			{
+				return null;
+			}
+			FentavanGClass140 result = new FentavanGClass140();
+			result.method_21(data.method_132().method_33(index));
+			// Groups for this length are read as a contiguous run starting at the first index
+			// whose method_81 entry equals the length; a -1 here would read from index -1.
+			int start = this.FindLengthIndex(data, length);
+			for (int i = 0; i < result.method_20(); i++)
+			{
+				FentavanGClass121 group = data.method_90(start + i);
+				FentavanGClass139 node = new FentavanGClass139();
+				node.bool_0 = false;
+				result.method_16(i, node);
+				int partIndex = group.method_33(0);
+				node.gclass137_0 = new SamePart(partIndex, data.method_109()[partIndex]);
+				SamePart last = node.gclass137_0;
+				// Parts of one pattern are chained in group order, first part on the node.
+				for (int j = 1; j < group.method_27(); j++)
+				{
+					partIndex = group.method_33(j);
+					last.method_2(new SamePart(partIndex, data.method_109()[partIndex]));
+					last = last.GetSameLengthPart();
+				}
+			}
+			for (int i = 0; i < result.method_20(); i++)
+			{
+				FentavanGClass139 node = result.method_15(i);
+				int rest = length - data.method_80().method_33(start + i);
+				// A pattern whose parts fill or exceed the stock length counts as fully used and
+				// gets no leftover piece.
+				if (rest <= 0)
+				{
+					result.method_14().method_33(i, 1.0);
+					continue;
+				}
+				int lastIndex = node.gclass137_0.method_5().method_7();
+				// When the last part has no value in method_98, the whole method_103 amount is
+				// subtracted; otherwise that value plus half of method_103 (integer division) is
+				// subtracted.
+				if (data.method_98().method_33(lastIndex) == 0)
+				{
+					rest -= data.method_103();
+				}
+				else
+				{
+					rest -= data.method_98().method_33(lastIndex) + data.method_103() / 2;
+				}
+				// Usage ratio is the covered share of the stock length, capped at 1.0. Example:
+				// length 6000, rest 600 after the cut allowance gives 1 - 600/6000 = 0.9.
+				result.method_14().method_33(i, Math.Min(1.0, 1.0 - (double)rest / (double)length));
+				// The leftover piece is measured after the ratio is stored, so the magnitude of
+				// the last part's value from method_96 lengthens the leftover but never raises the
+				// usage ratio.
+				rest += Math.Abs(data.method_96().method_33(lastIndex));
+				if (rest > 0)
+				{
+					FentavanGClass138 remnant = new FentavanGClass138(rest, this.method_33());
+					if (data.method_101() > 0)
+					{
+						remnant.double_0 = ((FentavanGClass102)((object)remainingItems.GetParts(lastIndex))).double_7;
+						// For parts flagged in method_109 the leftover angle is mirrored, so 30
+						// becomes 150.
+						if (data.method_109()[lastIndex])
+						{
+							remnant.double_0 = 180.0 - remnant.double_0;
+						}
+					}
+					node.gclass137_0.method_5().method_2(remnant);
+				}
+			}
+			// Recounted after leftovers are attached, so two patterns differing only by leftover
+			// still share a key.
+			result.int_0 = this.CountDistinctPatterns(result);
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CollectParts(SamePart[] parts, SamePart part, ref int count, ref SamePart remnant)
+		{
+			if (part == null)
+			{
+				return;
+			}
+			if (part.method_0())
+			{
+				// Only one leftover is kept; a later one overwrites an earlier one.
+				remnant = part;
+				return;
+			}
+			// The array must hold every non-leftover part; its size comes from node.method_20().
+			parts[count] = part;
+			count++;
+			this.CollectParts(parts, part.method_3(), ref count, ref remnant);
+			this.CollectParts(parts, part.GetSameLengthPart(), ref count, ref remnant);
+			// Links are cleared after both branches are visited, so the tree can be rebuilt in
+			// sorted order.
+			part.method_4(null);
+			part.method_2(null);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void CollectNodeParts(SamePart[] parts, FentavanGClass139 node, ref int count, ref SamePart remnant)
+		{
+			if (node == null)
+			{
+				return;
+			}
+			this.CollectParts(parts, node.gclass137_0, ref count, ref remnant);
+			this.CollectNodeParts(parts, node.method_2(), ref count, ref remnant);
+			this.CollectNodeParts(parts, node.method_0(), ref count, ref remnant);
+			node.method_3(null);
+			node.method_1(null);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void SortNodeParts(FentavanGClass139 node)
+		{
+			SamePart[] array = new SamePart[node.method_20()];
+			int count = 0;
+			SamePart remnant = null;
+			this.CollectNodeParts(array, node, ref count, ref remnant);
+			FentavanGClass121 lengths = new FentavanGClass121();
+			lengths.method_28(array.Length);
+			for (int i = 0; i < lengths.method_27(); i++)
+			{
+				lengths.method_34(i, this.vmethod_1(array[i]));
+			}
+			FentavanGClass121 order = new FentavanGClass121();
+			order.method_29(lengths.method_27());
+			// Fills order with indices by length; the false flag is passed through as method_19
+			// defines it.
+			lengths.method_19(order, false);
+			node.bool_0 = false;
+			node.gclass137_0 = array[order.method_33(0)];
+			SamePart current = node.gclass137_0;
+			for (int i = 1; i < lengths.method_27(); i++)
+			{
+				current.method_2(array[order.method_33(i)]);
+				current = current.GetSameLengthPart();
+			}
+			// The leftover, or null, always ends the rebuilt chain.
+			current.method_2(remnant);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void method_47(FentavanGClass56 results)
+		{
+			for (int i = 0; i < results.list_0.Count; i++)
+			{
+				FentavanGClass55 item = results.method_23(i);
+				for (int j = 0; j < item.gclass140_0.method_20(); j++)
+				{
+					this.SortNodeParts(item.gclass140_0.method_15(j));
+				}
+				// Sorting can make patterns identical, so the distinct count is refreshed.
+				item.gclass140_0.int_0 = this.CountDistinctPatterns(item.gclass140_0);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShortenRemnants(SamePart part, int amount)
+		{
+			if (part == null)
+			{
+				return;
+			}
+			if (part.method_0())
+			{
+				FentavanGClass138 remnant = (FentavanGClass138)part;
+				// Subtracts with no lower bound, so a leftover shorter than the amount becomes
+				// negative.
+				remnant.method_19(remnant.method_18() - amount);
+			}
+			this.ShortenRemnants(part.GetSameLengthPart(), amount);
+			this.ShortenRemnants(part.method_3(), amount);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShortenNodeRemnants(FentavanGClass139 node, int amount)
+		{
+			if (node == null)
+			{
+				return;
+			}
+			this.ShortenRemnants(node.gclass137_0, amount);
+			this.ShortenNodeRemnants(node.method_0(), amount);
+			this.ShortenNodeRemnants(node.method_2(), amount);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void method_50(FentavanGClass56 results, int amount)
+		{
+			for (int i = 0; i < results.list_0.Count; i++)
+			{
+				FentavanGClass55 item = results.method_23(i);
+				for (int j = 0; j < item.gclass140_0.method_20(); j++)
+				{
+					this.ShortenNodeRemnants(item.gclass140_0.method_15(j), amount);
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FentavanGClass51()
+		{
+		}
+	}
+}

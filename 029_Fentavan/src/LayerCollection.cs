@@ -1,0 +1,291 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[DefaultMember("Item")]
+[ComVisible(false)]
+public sealed class LayerCollection : ElementBase
+{
+	/// <summary>
+	/// Sorts elements ascending by their method_12 order value, so the lowest order comes first in
+	/// the list.
+	/// </summary>
+	private sealed class OrderComparer : IComparer
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int Compare(object a, object b)
+		{
+			FentavanGClass147 obj = (FentavanGClass147)a;
+			FentavanGClass147 fentavanGClass = (FentavanGClass147)b;
+			return obj.method_12() - fentavanGClass.method_12();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public OrderComparer()
+		{
+			HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
+		}
+	}
+
+	private ArrayList items;
+
+	private Hashtable itemsByName;
+
+	private FentavanGClass118 owner;
+
+	private FentavanGStruct1 bounds;
+
+	private int updateCount;
+
+	private bool boundsFixed;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override string GetName()
+	{
+		return HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(5900);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SortByOrder()
+	{
+		OrderComparer comparer = new OrderComparer();
+		items.Sort(comparer);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass147 Find(string string_0)
+	{
+		return (FentavanGClass147)itemsByName[string_0];
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Add(FentavanGClass147 gclass147_0)
+	{
+		gclass147_0.method_13(Count());
+		gclass147_0.method_9(GetOwner());
+		gclass147_0.SetHandlers(GetHandlers());
+		itemsByName.Add(gclass147_0.imethod_0(), gclass147_0);
+		items.Add(gclass147_0);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool Remove(string string_0)
+	{
+		FentavanGClass147 fentavanGClass = Find(string_0);
+		if (fentavanGClass == null)
+		{
+			return false;
+		}
+		itemsByName.Remove(string_0);
+		items.Remove(fentavanGClass);
+		fentavanGClass.SetHandlers(null);
+		fentavanGClass.method_9(null);
+		for (int num = 0; num < Count(); num++)
+		{
+			FentavanGClass147 fentavanGClass2 = GetAt(num);
+			if (fentavanGClass2.method_12() > fentavanGClass.method_12())
+			{
+				fentavanGClass2.method_13(fentavanGClass2.method_12() - 1);
+			}
+		}
+		UpdateBounds();
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool Move(string string_0, int int_1)
+	{
+		FentavanGClass147 fentavanGClass = Find(string_0);
+		if (fentavanGClass == null)
+		{
+			return false;
+		}
+		int num = fentavanGClass.method_12();
+		// The new order is clamped to 0..Count-1. With three elements, order 1 moved by +5 ends at
+		// 2; moved by -5 it ends at 0.
+		fentavanGClass.method_13(fentavanGClass.method_12() + int_1);
+		if (fentavanGClass.method_12() < 0)
+		{
+			fentavanGClass.method_13(0);
+		}
+		else if (fentavanGClass.method_12() > Count() - 1)
+		{
+			fentavanGClass.method_13(Count() - 1);
+		}
+		// Returns false when clamping leaves the element where it was, for example moving the top
+		// element further up.
+		if (fentavanGClass.method_12() == num)
+		{
+			return false;
+		}
+		// Moving down shifts the elements between the new and old order up by one; the next loop
+		// handles moving up.
+		for (int num2 = fentavanGClass.method_12(); num2 < num; num2++)
+		{
+			FentavanGClass147 fentavanGClass2 = GetAt(num2);
+			fentavanGClass2.method_13(fentavanGClass2.method_12() + 1);
+		}
+		for (int num3 = num + 1; num3 <= fentavanGClass.method_12(); num3++)
+		{
+			FentavanGClass147 fentavanGClass3 = GetAt(num3);
+			fentavanGClass3.method_13(fentavanGClass3.method_12() - 1);
+		}
+		return true;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool MoveDown(string string_0)
+	{
+		return Move(string_0, -1);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool MoveUp(string string_0)
+	{
+		return Move(string_0, 1);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void PrepareItems()
+	{
+		for (int num = 0; num < Count(); num++)
+		{
+			GetAt(num).vmethod_6();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void ReleaseItems()
+	{
+		for (int num = 0; num < Count(); num++)
+		{
+			GetAt(num).vmethod_8();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void RenderItems(nint intptr_0)
+	{
+		for (int num = 0; num < Count(); num++)
+		{
+			GetAt(num).vmethod_11(intptr_0);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void Clear()
+	{
+		for (int num = 0; num < Count(); num++)
+		{
+			FentavanGClass147 fentavanGClass = GetAt(num);
+			fentavanGClass.SetHandlers(null);
+			fentavanGClass.method_9(null);
+		}
+		itemsByName.Clear();
+		items.Clear();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void BeginUpdate()
+	{
+		updateCount++;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void EndUpdate()
+	{
+		updateCount--;
+		// Extra EndUpdate calls are clamped at zero rather than going negative.
+		if (updateCount < 0)
+		{
+			updateCount = 0;
+		}
+		if (updateCount == 0)
+		{
+			UpdateBounds();
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void UpdateBounds()
+	{
+		// Skipped while an update is open or when bounds are fixed, so bounds set through
+		// SetBounds stay unchanged.
+		if (updateCount == 0 && !IsBoundsFixed())
+		{
+			// The minimum corner starts at 1E+10 and the size at zero. With no elements, these
+			// start values remain as the bounds.
+			bounds.double_1 = 1E+10;
+			bounds.double_0 = 1E+10;
+			bounds.double_2 = 0.0;
+			bounds.double_3 = 0.0;
+			for (int num = 0; num < Count(); num++)
+			{
+				FentavanGClass147 fentavanGClass = GetAt(num);
+				// Each element refreshes its own bounds before they are read.
+				fentavanGClass.vmethod_12();
+				FentavanGStruct1 fentavanGStruct = fentavanGClass.method_14();
+				if (fentavanGStruct.double_0 < bounds.double_0)
+				{
+					bounds.double_0 = fentavanGStruct.double_0;
+				}
+				if (fentavanGStruct.double_1 < bounds.double_1)
+				{
+					bounds.double_1 = fentavanGStruct.double_1;
+				}
+				if (fentavanGStruct.method_0() > bounds.method_0())
+				{
+					bounds.double_2 = fentavanGStruct.method_0() - bounds.double_0;
+				}
+				if (fentavanGStruct.method_1() > bounds.method_1())
+				{
+					bounds.double_3 = fentavanGStruct.method_1() - bounds.double_1;
+				}
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass147 GetAt(int int_1)
+	{
+		return (FentavanGClass147)items[int_1];
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int Count()
+	{
+		return itemsByName.Count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass118 GetOwner()
+	{
+		return owner;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGStruct1 GetBounds()
+	{
+		return bounds;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetBounds(FentavanGStruct1 gstruct1_1)
+	{
+		bounds = gstruct1_1;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool IsBoundsFixed()
+	{
+		return boundsFixed;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetBoundsFixed(bool bool_1)
+	{
+		boundsFixed = bool_1;
+	}
+}

@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Base for a layer that holds parts keyed by part number and lays them out, draws them and
+/// hit-tests them against the view set by SetView; GetView must be set before scaling, positioning,
+/// drawing or hit-testing.
+/// </summary>
+[ComVisible(false)]
+public abstract class PartLayerBase : FentavanGClass145
+{
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected virtual void ExtensionPoint1()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected virtual void ExtensionPoint2()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected virtual void ExtensionPoint3()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected virtual void ExtensionPoint4()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void ApplyScale()
+	{
+		// Every part gets the view's current method_11 value, so call this again after that value
+		// changes.
+		foreach (FentavanPart part in this.parts.Values)
+		{
+			part.SetPartStruct(GetView().method_11());
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void PositionPart(FentavanPart part, int offsetX, int offsetY, int width, int height)
+	{
+		part.vmethod_3(offsetX, offsetY, width, height);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void PositionParts()
+	{
+		// The view offset is multiplied by method_11 and rounded to whole pixels; for example 12.4
+		// * 2.0 = 24.8 becomes 25.
+		int x = (int)Math.Round(GetView().method_22() * GetView().method_11());
+		int y = (int)Math.Round(GetView().method_23() * GetView().method_11());
+		// Set before the loop as well, so a layer with no parts still counts as positioned and
+		// DrawParts will run for it.
+		this.isPositioned = true;
+		foreach (FentavanPart part in this.parts.Values)
+		{
+			PositionPart(part, x, y, GetView().method_12().Width, GetView().method_12().Height);
+			this.isPositioned = true;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void DrawPart(FentavanPart part, IntPtr hdc, int offsetX, int offsetY, int width, int height)
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected virtual void OnBeforeDrawParts(IntPtr hdc)
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void DrawParts(IntPtr hdc)
+	{
+		// Non-short-circuit &, so both flags are read; nothing is drawn until PositionParts has
+		// run at least once.
+		if (IsVisible() & this.isPositioned)
+		{
+			OnBeforeDrawParts(hdc);
+			int x = (int)Math.Round(GetView().method_22() * GetView().method_11());
+			int y = (int)Math.Round(GetView().method_23() * GetView().method_11());
+			Rectangle rectangle = GetView().method_12();
+			// The draw area is the view rectangle widened by method_24 and heightened by
+			// method_25, unlike PositionParts, which passes the bare rectangle size.
+			int width = rectangle.Width + GetView().method_24();
+			rectangle = GetView().method_12();
+			int height = rectangle.Height + GetView().method_25();
+			foreach (FentavanPart part in this.parts.Values)
+			{
+				DrawPart(part, hdc, x, y, width, height);
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public virtual void CalculateBounds()
+	{
+		// The minimums start at 1E+10 so the first part replaces them. With no parts the bounds
+		// stay at 1E+10 origin and zero size.
+		this.bounds.double_1 = 1E+10;
+		this.bounds.double_0 = 1E+10;
+		this.bounds.double_2 = 0.0;
+		this.bounds.double_3 = 0.0;
+		foreach (FentavanPart part in this.parts.Values)
+		{
+			if (part.GetPartX() < this.bounds.double_0)
+			{
+				this.bounds.double_0 = part.GetPartX();
+			}
+			if (part.GetPartY() < this.bounds.double_1)
+			{
+				this.bounds.double_1 = part.GetPartY();
+			}
+			// double_2 and double_3 hold the extent from the running minimum, not an absolute
+			// edge, so each right or bottom edge is compared through method_0 and method_1.
+			if (part.GetPartXPlusWidth() > this.bounds.method_0())
+			{
+				this.bounds.double_2 = part.GetPartXPlusWidth() - this.bounds.double_0;
+			}
+			if (part.GetPartYPlusHeight2() > this.bounds.method_1())
+			{
+				this.bounds.double_3 = part.GetPartYPlusHeight2() - this.bounds.double_1;
+			}
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool IsEnabled()
+	{
+		return this.isEnabled;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetEnabled(bool value)
+	{
+		this.isEnabled = value;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool IsVisible()
+	{
+		return this.isVisible;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetVisible(bool value)
+	{
+		this.isVisible = value;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int GetPartCount()
+	{
+		return this.parts.Count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass118 GetView()
+	{
+		return this.view;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetView(FentavanGClass118 value)
+	{
+		this.view = value;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public string GetName()
+	{
+		return this.name;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetName(string value)
+	{
+		this.name = value;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int GetLayerId()
+	{
+		return this.layerId;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void SetLayerId(int value)
+	{
+		this.layerId = value;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGStruct1 GetBounds()
+	{
+		return this.bounds;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanPart GetPart(int partNumber)
+	{
+		FentavanPart result;
+		// Returns null when the number is absent rather than throwing.
+		this.parts.TryGetValue(partNumber, out result);
+		return result;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanPart GetPartAt(double x, double y)
+	{
+		// A point left of or above the view origin is rejected before any part is tested; the
+		// parts themselves are tested with the unscaled x and y.
+		double scaledX = (x - GetView().method_22()) * GetView().method_11();
+		double scaledY = (y - GetView().method_23()) * GetView().method_11();
+		if (scaledX >= 0.0 && scaledY >= 0.0)
+		{
+			foreach (FentavanPart part in this.parts.Values)
+			{
+				// Parts for which method_24 is true are skipped. The first match in dictionary
+				// order wins, so overlapping parts have no defined priority.
+				if (!part.method_24() && part.vmethod_5(x, y))
+				{
+					return part;
+				}
+			}
+		}
+		return null;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void AddPart(FentavanPart part)
+	{
+		// A duplicate part number is ignored silently; the part already stored is kept.
+		if (GetPart(part.GetPartNumber()) == null)
+		{
+			this.parts.Add(part.GetPartNumber(), part);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void ClearParts()
+	{
+		this.parts.Clear();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool RemovePart(int partNumber)
+	{
+		if (GetPart(partNumber) != null)
+		{
+			this.parts.Remove(partNumber);
+			return true;
+		}
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public Dictionary<int, FentavanPart> GetParts()
+	{
+		return this.parts;
+	}
+
+	private bool isEnabled;
+
+	private bool isVisible;
+
+	private FentavanGClass118 view;
+
+	private bool isPositioned;
+
+	private string name;
+
+	private int layerId;
+
+	protected Dictionary<int, FentavanPart> parts;
+
+	protected FentavanGStruct1 bounds;
+}

@@ -1,0 +1,239 @@
+using e8tT5hUfQcVs7V7uQ7N;
+using hpMaoJovkBlJB9WJdwu;
+using NestingLibPort.Data;
+using NestingLibPort.Model;
+using NestingLibPort.RectUtil.Model;
+using NestingLibPort.Util;
+using O47hB9oS33JRGof0osn;
+using Svg;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+
+namespace bSBv80oQqIF5K4DvoAe
+{
+    internal partial class F712jGo6jxSYN7MkCEE
+    {
+        /// <summary>
+        /// Nests the parts of one material: fills the current board while it is judged usable, then
+        /// moves to other boards, then to one final board for the rest. Returns the chosen result
+        /// list, also kept in a field.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private List<ResultNestingEntity> NestBlocks(string material, List<NestPath> parts, ref int sequence)
+        {
+            List<Dictionary<PartMerge, ResultNestingEntity>> results = new List<Dictionary<PartMerge, ResultNestingEntity>>();
+            // With one attempt the outer loop runs once. Raising it repeats the whole plan from
+            // the same starting sequence and keeps the attempt with the fewest boards.
+            int attempts = 1;
+            List<int> sequences = new List<int>();
+            this.jYKt7BMrCv = new List<List<CuttingHeaderInfo>>();
+            for (int i = 0; i < attempts; i++)
+            {
+                // Each attempt numbers from the same start value. Only the kept attempt's final
+                // value is written back through the ref parameter.
+                int currentSequence = sequence;
+                List<CuttingHeaderInfo> headers = new List<CuttingHeaderInfo>();
+                List<BolckSize> blocks = sy9gXGoRT3ngssljglK.U61cdZ0t8g(parts);
+                // Reloads the board list from a stored source each attempt, so boards used up by
+                // an earlier attempt are restored.
+                this.fjItsVGI6B = pXZ4yIUF6uedJIZDJF5.YNxpXhSBjG<List<BoardEntity>>(this.HKqtDleavy);
+                Dictionary<PartMerge, ResultNestingEntity> dictionary = new Dictionary<PartMerge, ResultNestingEntity>();
+                while (blocks.Count<BolckSize>() > 0 && this.NodtMVkJAx(blocks, material))
+                {
+                    ResultNestingEntity resultNestingEntity = new ResultNestingEntity();
+                    string text = string.Empty;
+                    IEnumerable<BolckSize> bolckPath = this.DNVtNBHdbm(blocks, this.vDstTNxl7x, ref text);
+                    List<NestPath> paths = bolckPath.Select((BolckSize subItem) => new NestPath(subItem)).ToList<NestPath>();
+                    this.DLUtFu7ndq = this.L60t8bZAVA(this.vDstTNxl7x);
+                    List<LjJ1Q4o7M9HmQAYfFik> nesters = new List<LjJ1Q4o7M9HmQAYfFik>();
+                    LjJ1Q4o7M9HmQAYfFik nester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, paths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
+                    // Tries all 8 combinations of the three boolean options and keeps the best
+                    // nester by the sort below.
+                    for (int j = 0; j < 2; j++)
+                    {
+                        for (int k = 0; k < 2; k++)
+                        {
+                            for (int l = 0; l < 2; l++)
+                            {
+                                nester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, paths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
+                                nester.itTVy26dvd(F712jGo6jxSYN7MkCEE.BDhtQdXZu8.LoopCount, j == 1, k == 1, l == 0);
+                                nesters.Add(nester);
+                            }
+                        }
+                    }
+                    // FirstOrDefault gives null when no variant passes the filter. The next line
+                    // then throws NullReferenceException.
+                    nester = (from c2 in nesters
+                              where c2.CSPbctarroF()
+                              orderby c2.cHFbc0dTsYl() descending, c2.Ro7bcWlEkde(), c2.RlvbclS64xe(), c2.knBbc5d05MA() descending
+                              select c2).FirstOrDefault<LjJ1Q4o7M9HmQAYfFik>();
+                    PartMerge partMerge = nester.ddRYEB3qMH();
+                    headers.AddRange(nester.GmLYfHpVra());
+                    nester.jF3VA8tRCf();
+                    nester.xiSV7HNNqM();
+                    // Numbering happens before drawing and must finish before the SVG is made,
+                    // since it advances currentSequence for this board.
+                    this.nbStbVeDdT(headers, partMerge, ref currentSequence);
+                    global::Svg.SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(partMerge.treeMergeResult, BDhtQdXZu8.sawRadius, this.vDstTNxl7x.Grain);
+                    svgDocument = this.j40txAv2pP(svgDocument, partMerge);
+                    partMerge.svgDocResult = svgDocument;
+                    resultNestingEntity.svgDocument = svgDocument;
+                    resultNestingEntity.partMerge = partMerge;
+                    resultNestingEntity.BoardEntity = this.vDstTNxl7x;
+                    // Removes placed blocks by reference. A block that is not the same instance as
+                    // one in blocks stays behind and is nested again.
+                    foreach (BolckSize placed in partMerge.bolckSizes)
+                    {
+                        blocks.RemoveAll((BolckSize subItem) => subItem == placed);
+                    }
+                    // One board of this stock has been used. The condition of the loop decides
+                    // when this board type stops being offered.
+                    this.vDstTNxl7x.BoardNumber--;
+                    dictionary.Add(partMerge, resultNestingEntity);
+                }
+                while (blocks.Count<BolckSize>() > 0 && this.grktIBWKUw(material, blocks))
+                {
+                    // Stock count taken before nesting. It caps how many board layouts below can
+                    // be accepted.
+                    int boardNumber = this.vDstTNxl7x.BoardNumber;
+                    List<NestPath> remainingPaths = blocks.Select((BolckSize c3) => new NestPath(c3)).ToList<NestPath>();
+                    this.DLUtFu7ndq = this.L60t8bZAVA(this.vDstTNxl7x);
+                    List<LjJ1Q4o7M9HmQAYfFik> boardNesters = new List<LjJ1Q4o7M9HmQAYfFik>();
+                    LjJ1Q4o7M9HmQAYfFik boardNester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, remainingPaths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
+                    for (int m = 0; m < 2; m++)
+                    {
+                        for (int n = 0; n < 2; n++)
+                        {
+                            for (int o = 0; o < 2; o++)
+                            {
+                                boardNester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, remainingPaths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
+                                boardNester.RnpVkqkmEI(F712jGo6jxSYN7MkCEE.BDhtQdXZu8.LoopCount, this.vDstTNxl7x, m == 1, n == 1, false, o == 0);
+                                boardNesters.Add(boardNester);
+                            }
+                        }
+                    }
+                    boardNester = (from c4 in boardNesters
+                                   where c4.xilbcFx5g7j()
+                                   orderby c4.lN5bcQxEhjI(), c4.sNZbcAhMUxw(), c4.vS8bcymie9b(), c4.Ed2bcpkiVYd() descending
+                                   select c4).FirstOrDefault<LjJ1Q4o7M9HmQAYfFik>();
+                    List<PartMerge> merges = boardNester.STbYxNch8o();
+                    // The nester may lay out more boards than remain in stock. Only the first
+                    // boardNumber are kept. For example, 5 layouts with 3 boards left keeps 3. The
+                    // unkept parts stay in blocks for the next pass.
+                    if (boardNumber < merges.Count<PartMerge>())
+                    {
+                        merges = merges.Take(boardNumber).ToList<PartMerge>();
+                    }
+                    boardNester.jF3VA8tRCf();
+                    boardNester.xiSV7HNNqM();
+                    // Headers are added before numbering, so nbStbVeDdT sees them in the list.
+                    headers.AddRange(boardNester.GmLYfHpVra());
+                    foreach (PartMerge partMerge2 in merges)
+                    {
+                        ResultNestingEntity resultNestingEntity2 = new ResultNestingEntity();
+                        this.nbStbVeDdT(headers, partMerge2, ref currentSequence);
+                        global::Svg.SvgDocument svgDocument2 = MergBolcksSvgDocument.drawBolckResultSVG(partMerge2.treeMergeResult, BDhtQdXZu8.sawRadius, this.vDstTNxl7x.Grain);
+                        svgDocument2 = this.j40txAv2pP(svgDocument2, partMerge2);
+                        resultNestingEntity2.svgDocument = svgDocument2;
+                        partMerge2.svgDocResult = svgDocument2;
+                        resultNestingEntity2.BoardEntity = this.vDstTNxl7x;
+                        resultNestingEntity2.partMerge = partMerge2;
+                        // Duplicate PartMerge keys would throw ArgumentException from
+                        // Dictionary.Add.
+                        dictionary.Add(partMerge2, resultNestingEntity2);
+                        foreach (BolckSize placed in partMerge2.bolckSizes)
+                        {
+                            blocks.RemoveAll((BolckSize subItem) => subItem == placed);
+                        }
+                    }
+                    int usedBoards = merges.Count<PartMerge>();
+                    // Subtracts only the layouts actually kept, so the count never goes below zero
+                    // here.
+                    this.vDstTNxl7x.BoardNumber -= usedBoards;
+                }
+                // Leftover parts go to one board chosen for the material and blocks. If none is
+                // found, the parts stay unplaced and are not reported.
+                if (blocks.Count<BolckSize>() > 0)
+                {
+                    // Clears the board field before the lookup, so a failed lookup leaves null
+                    // rather than the previous board.
+                    this.vDstTNxl7x = null;
+                    this.vDstTNxl7x = this.TA1t6JZltH(material, blocks);
+                    if (this.vDstTNxl7x != null)
+                    {
+                        List<NestPath> restPaths = blocks.Select((BolckSize c5) => new NestPath(c5)).ToList<NestPath>();
+                        this.DLUtFu7ndq = this.L60t8bZAVA(this.vDstTNxl7x);
+                        List<LjJ1Q4o7M9HmQAYfFik> restNesters = new List<LjJ1Q4o7M9HmQAYfFik>();
+                        LjJ1Q4o7M9HmQAYfFik restNester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, restPaths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
+                        for (int p = 0; p < 2; p++)
+                        {
+                            for (int q = 0; q < 2; q++)
+                            {
+                                for (int r = 0; r < 2; r++)
+                                {
+                                    restNester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, restPaths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
+                                    restNester.RnpVkqkmEI(F712jGo6jxSYN7MkCEE.BDhtQdXZu8.LoopCount, this.vDstTNxl7x, p == 1, q == 1, false, r == 0);
+                                    restNesters.Add(restNester);
+                                }
+                            }
+                        }
+                        restNester = (from c6 in restNesters
+                                      where c6.YdVbcC5duWL()
+                                      orderby c6.m6RbcTwjIqV(), c6.K3Bbcuvnwkm(), c6.DwYbcDC2hPq(), c6.Unmbcjycm5v() descending
+                                      select c6).FirstOrDefault<LjJ1Q4o7M9HmQAYfFik>();
+                        // No cap on count here, unlike the stock loop. Every layout the nester
+                        // makes becomes a result.
+                        List<PartMerge> restMerges = restNester.STbYxNch8o();
+                        restNester.jF3VA8tRCf();
+                        restNester.xiSV7HNNqM();
+                        headers.AddRange(restNester.GmLYfHpVra());
+                        foreach (PartMerge partMerge3 in restMerges)
+                        {
+                            ResultNestingEntity resultNestingEntity3 = new ResultNestingEntity();
+                            this.nbStbVeDdT(headers, partMerge3, ref currentSequence);
+                            global::Svg.SvgDocument svgDocument3 = MergBolcksSvgDocument.drawBolckResultSVG(partMerge3.treeMergeResult, BDhtQdXZu8.sawRadius, this.vDstTNxl7x.Grain);
+                            svgDocument3 = this.j40txAv2pP(svgDocument3, partMerge3);
+                            resultNestingEntity3.svgDocument = svgDocument3;
+                            partMerge3.svgDocResult = svgDocument3;
+                            resultNestingEntity3.BoardEntity = this.vDstTNxl7x;
+                            resultNestingEntity3.partMerge = partMerge3;
+                            dictionary.Add(partMerge3, resultNestingEntity3);
+                            foreach (BolckSize placed in partMerge3.bolckSizes)
+                            {
+                                blocks.RemoveAll((BolckSize subItem) => subItem == placed);
+                            }
+                        }
+                    }
+                }
+                sequences.Add(currentSequence);
+                results.Add(dictionary);
+                this.jYKt7BMrCv.Add(headers);
+            }
+            // Picks the attempt that used the fewest boards (one dictionary entry per board). On a
+            // tie the first such attempt wins, and its headers and sequence are the ones kept.
+            int minCount = results.Min((Dictionary<PartMerge, ResultNestingEntity> subItem) => subItem.Count);
+            IEnumerable<Dictionary<PartMerge, ResultNestingEntity>> enumerable = from subItem in results
+                                                                                 where subItem.Count == minCount
+                                                                                 select subItem;
+            if (enumerable != null && enumerable.Count<Dictionary<PartMerge, ResultNestingEntity>>() > 0)
+            {
+                this.xsDtpUrwIB = enumerable.First<Dictionary<PartMerge, ResultNestingEntity>>().Values.ToList<ResultNestingEntity>();
+                // Uses the first header list, not the one for the chosen attempt. The two only
+                // match while attempts is 1.
+                this.b2Lty7HVxQ.AddRange(this.jYKt7BMrCv.First<List<CuttingHeaderInfo>>());
+                // Writes back the sequence reached by the first attempt, so numbering goes on from
+                // there in the next call.
+                sequence = sequences.First<int>();
+            }
+            else
+            {
+                // Reached only if results is empty. With attempts of at least 1, Min has already
+                // run, so an empty results list throws InvalidOperationException first.
+                throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(16454));
+            }
+            return this.xsDtpUrwIB;
+        }
+    }
+}

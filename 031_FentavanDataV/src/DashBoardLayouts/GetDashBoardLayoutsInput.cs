@@ -1,0 +1,29 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.DataV.DashBoardLayouts;
+
+/// <summary>
+/// Paged, sorted query over layouts.
+/// </summary>
+public class GetDashBoardLayoutsInput : PagedAndSortedResultRequestDto
+{
+    public string? FilterText { get; set; }
+
+    public string? BoardCode { get; set; }
+
+    public string? BoardName { get; set; }
+
+    public BoardTypeEnum? BoardType { get; set; }
+
+    public string? BoardHeader { get; set; }
+
+    public string? BoardBody { get; set; }
+
+    public string? BoardFooter { get; set; }
+
+    public Skin? Skin { get; set; }
+
+    public Guid? DashBoardMenuId { get; set; }
+
+}

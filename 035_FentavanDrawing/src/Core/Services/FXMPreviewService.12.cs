@@ -1,0 +1,6 @@
+namespace Fentavan.Drawing.Core.Services
+{
+    public partial class FXMPreviewService
+    {
+    }
+}

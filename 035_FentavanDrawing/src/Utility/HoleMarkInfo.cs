@@ -1,0 +1,34 @@
+using System.Drawing;
+using Fentavan.Drawing.Domain.Dtos;
+using Fentavan.Drawing.Domain.Enums;
+using Fentavan.Drawing.Helper;
+
+namespace Fentavan.Drawing.Utility
+{
+    /// <summary>
+    /// Plain data holder for one hole's placement and size. Nothing is validated or derived here,
+    /// so callers fill in every field they need.
+    /// </summary>
+    internal class HoleMarkInfo
+    {
+        public PointF Location { get; set; }
+
+        public float Diameter { get; set; }
+
+        public float Depth { get; set; }
+
+        public float Width { get; set; }
+
+        public float Length { get; set; }
+
+        public Wmo1ip2xds3CwjAxTH.OMOKTyXmWEZ3CvTmEo Kind { get; set; }
+
+        public bool IsThrough { get; set; }
+
+        public float OffsetX { get; set; }
+
+        public float OffsetY { get; set; }
+
+        public float Angle { get; set; }
+    }
+}

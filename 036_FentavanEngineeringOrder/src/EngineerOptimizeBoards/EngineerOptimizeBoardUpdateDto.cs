@@ -1,0 +1,55 @@
+using Fentavan.Intergration.Domain.Shared.Optimizations.Boards;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.EngineeringOrder.EngineerOptimizeBoards
+{
+    /// <summary>
+    /// Update payload that mirrors the board create DTO, including the 30-character PlanNo limit.
+    /// </summary>
+    public class EngineerOptimizeBoardUpdateDto
+    {
+        [Required]
+        public int BatchIndex { get; set; }
+        [Required]
+        public double BoardsAreaM2 { get; set; }
+        [Required]
+        public double BoardsCost { get; set; }
+        [Required]
+        public double BoardsCost2 { get; set; }
+        [Required]
+        public double BoardsLength { get; set; }
+        [StringLength(200)]
+        public string BoardsMaterialCode { get; set; }
+        [Required]
+        public int BoardsOrderQuantity { get; set; }
+        [Required]
+        public int BoardsStockQuantity { get; set; }
+        [Required]
+        public double BoardsTotalCost { get; set; }
+        [Required]
+        public int BoardsType { get; set; }
+        [Required]
+        public double BoardsWidth { get; set; }
+        [Required]
+        public double BoardTotalLength { get; set; }
+        [StringLength(200)]
+        public string Information { get; set; }
+        [Required]
+        public int MaterialIndex { get; set; }
+        [StringLength(30)]
+        public string OptimizeParameter { get; set; }
+        [StringLength(200)]
+        public string Parameter { get; set; }
+        [Required]
+        [StringLength(30)]
+        public string PlanNo { get; set; }
+        [Required]
+        public int Qty { get; set; }
+        [Required]
+        [StringLength(30)]
+        public string Wono { get; set; }
+        public Guid? EngineerWorkOrderId { get; set; }
+        public virtual ProcessingType ProcessingType { get; set; }
+    }
+}

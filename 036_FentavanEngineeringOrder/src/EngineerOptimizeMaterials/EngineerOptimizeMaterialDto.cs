@@ -1,0 +1,50 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.EngineerOptimizeMaterials
+{
+    /// <summary>
+    /// Read model for a material result. Id and the creation and modification audit fields come
+    /// from AuditedEntityDto&lt;Guid&gt;. It carries no validation attributes, so length limits
+    /// apply only on create and update.
+    /// </summary>
+    public class EngineerOptimizeMaterialDto : AuditedEntityDto<Guid>
+    {
+        public int BatchIndex { get; set; }
+        public double BoardArea { get; set; }
+        public int BoardQtys { get; set; }
+        public double BoardsArea { get; set; }
+        public double BoardsM2 { get; set; }
+        public double BoardsM3 { get; set; }
+        /// <summary>
+        /// BoardsQty is a double while BoardQtys is an int, so the board count may be fractional
+        /// here.
+        /// </summary>
+        public double BoardsQty { get; set; }
+        public double BoardsUtilization { get; set; }
+        public double BoardsWorkpiece { get; set; }
+        public double BoardWorkpiece { get; set; }
+        public double CutCost { get; set; }
+        public int CutPictureQtys { get; set; }
+        public double CutTime { get; set; }
+        public int Cycle { get; set; }
+        public string MaterialCode { get; set; }
+        public int MaterialIndex { get; set; }
+        public string OptimizeParameter { get; set; }
+        public double PartsArea { get; set; }
+        public double PartsLength { get; set; }
+        public int PartsQty { get; set; }
+        public double PartsWorkpiece { get; set; }
+        public string PlanNo { get; set; }
+        public double Remaining { get; set; }
+        public double RemainingArea { get; set; }
+        public double RemainingM2 { get; set; }
+        public double RemainingM3 { get; set; }
+        public int RemainingQty { get; set; }
+        public double RemainingWorkpiece { get; set; }
+        public double Scrap { get; set; }
+        public double Scrap2 { get; set; }
+        public string Wono { get; set; }
+        public Guid? EngineerWorkOrderId { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.EngineerOptimizePartsSawPictures
+{
+    /// <summary>
+    /// Output shape of a saw picture part row, with Id and audit fields from the base DTO.
+    /// </summary>
+    public class EngineerOptimizePartsSawPictureDto : AuditedEntityDto<Guid>
+    {
+        public short? BatchIndex { get; set; }
+        public string EdgeBanding { get; set; }
+        public double? Length { get; set; }
+        public short? MaterialIndex { get; set; }
+        public string OptimizeParameter { get; set; }
+        public string PartDescription { get; set; }
+        public string PartName { get; set; }
+        public string PictureDescription { get; set; }
+        public string PictureNumber { get; set; }
+        public string PlanNo { get; set; }
+        public int? Qty { get; set; }
+        public string SawFileName { get; set; }
+        public int? ScannedQty { get; set; }
+        public int? TotalQty { get; set; }
+        public string UPI { get; set; }
+        public double? Width { get; set; }
+        public string Wono { get; set; }
+        public Guid? EngineerWorkOrderId { get; set; }
+        /// <summary>
+        /// False unless set by the caller or by stored data.
+        /// </summary>
+        public bool IsCancel { get; set; }
+    }
+}

@@ -1,0 +1,273 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Volo.Abp.Application.Dtos;
+using Volo.Abp.Auditing;
+
+namespace Fentavan.EngineeringOrder.ProofingOrders
+{
+    /// <summary>
+    /// Create payload. StringLength limits are checked by ABP validation before the service runs,
+    /// so longer values are rejected rather than truncated.
+    /// </summary>
+    public class ProofingOrderCreateDto 
+    {
+        [StringLength(300)]
+        public string Address { get; set; }
+
+        public DateTime? AdmitDate { get; set; }
+
+        [StringLength(256)]
+        public string Admiter { get; set; }
+
+        [StringLength(30)]
+        public string Articleno { get; set; }
+
+        [StringLength(50)]
+        public string AuditName { get; set; }
+
+        /// <summary>
+        /// Required has no effect on non-nullable value types, because a missing int binds to 0 and
+        /// still passes. The same holds for the other Required ints, bools and the decimal.
+        /// </summary>
+        [Required]
+        public int AuditStatus { get; set; }
+
+        [Required]
+        public int CheckChangeCount { get; set; }
+
+        [Required]
+        public int CheckMetailErrorCount { get; set; }
+
+        [Required]
+        public int CheckMetailPassCount { get; set; }
+
+        [Required]
+        public int CheckPxmCount { get; set; }
+
+        [StringLength(80)]
+        public string Client { get; set; }
+
+        [StringLength(256)]
+        public string ClosingPerson { get; set; }
+
+        public DateTime? ClosingTime { get; set; }
+
+        [StringLength(80)]
+        public string Colour1 { get; set; }
+
+        [StringLength(80)]
+        public string Colour2 { get; set; }
+
+        [StringLength(80)]
+        public string Colour3 { get; set; }
+
+        [StringLength(80)]
+        public string Colour4 { get; set; }
+
+        [StringLength(80)]
+        public string Colour5 { get; set; }
+
+        [StringLength(80)]
+        public string Comm { get; set; }
+
+        [StringLength(256)]
+        public string Consignee { get; set; }
+
+        [StringLength(300)]
+        public string Contact { get; set; }
+
+        [StringLength(80)]
+        public string Customer { get; set; }
+
+        /// <summary>
+        /// The 20-character limit here is shorter than the 256 allowed for Admiter and
+        /// ClosingPerson. Person-name fields do not share one length.
+        /// </summary>
+        [StringLength(20)]
+        public string DataAuditor { get; set; }
+
+        public DateTime? DateCreate { get; set; }
+
+        public Guid? DealerId { get; set; }
+
+        [StringLength(256)]
+        public string DealerShipName { get; set; }
+
+        public DateTime? DeliveryDate { get; set; }
+
+        [StringLength(50)]
+        public string DeliveryWay { get; set; }
+
+        [StringLength(30)]
+        public string Design { get; set; }
+
+        [StringLength(80)]
+        public string DoorColour { get; set; }
+
+        [StringLength(20)]
+        public string DwgAuditor { get; set; }
+
+        [StringLength(30)]
+        public string Employee { get; set; }
+
+        public DateTime? ExceptionDate { get; set; }
+
+        [StringLength(300)]
+        public string ExpressDeliveryAddress { get; set; }
+
+        /// <summary>
+        /// No length limit is set, so any string length passes validation.
+        /// </summary>
+        public string ExtraProperties { get; set; }
+
+        public Guid? FactoryId { get; set; }
+
+        [StringLength(20)]
+        public string FCode { get; set; }
+
+        /// <summary>
+        /// This is a non-nullable decimal, so an omitted payment becomes 0.
+        /// </summary>
+        [Required]
+        public decimal FinalPayment { get; set; }
+
+        [StringLength(20)]
+        public string Handler { get; set; }
+
+        /// <summary>
+        /// The nullable counts here, unlike the Required ints, keep "not supplied" distinct from 0.
+        /// </summary>
+        public int? InBoundCount { get; set; }
+
+        [Required]
+        public bool IsClose { get; set; }
+
+        [Required]
+        public bool IsCreateProductionSolution { get; set; }
+
+        [Required]
+        public bool IsEdited { get; set; }
+
+        public bool? IsException { get; set; }
+
+        [Required]
+        public bool IsStandardPart { get; set; }
+
+        [Required]
+        public bool IsUrgent { get; set; }
+
+        [Required]
+        public bool IsWccOrder { get; set; }
+
+        public DateTime? Lchange { get; set; }
+
+        [StringLength(300)]
+        public string LogDeliveryAddress { get; set; }
+
+        [StringLength(50)]
+        public string Logistics { get; set; }
+
+        [StringLength(50)]
+        public string LogisticsTel { get; set; }
+
+        [Required]
+        public int OrderCnt { get; set; }
+
+        public Guid? OrderExtendId { get; set; }
+
+        /// <summary>
+        /// This is the only string that is Required. Null or empty fails validation, and at most 30
+        /// characters are allowed.
+        /// </summary>
+        [Required]
+        [StringLength(30)]
+        public string OrderId { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo1 { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo10 { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo2 { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo3 { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo4 { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo5 { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo6 { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo7 { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo8 { get; set; }
+
+        [StringLength(80)]
+        public string OrderInfo9 { get; set; }
+
+        public Guid? OrderStatusId { get; set; }
+
+        public int? OutBoundCount { get; set; }
+
+        public int? PackageQtys { get; set; }
+
+        public int? PackageType { get; set; }
+
+        /// <summary>
+        /// The 30-character limit matches OrderId, so any OrderId value fits here.
+        /// </summary>
+        [StringLength(30)]
+        public string ParentOrderId { get; set; }
+
+        [Required]
+        public int ProductCnt { get; set; }
+
+        [Required]
+        public int ProductionType { get; set; }
+
+        [StringLength(80)]
+        public string Program { get; set; }
+
+        [StringLength(150)]
+        public string Remark { get; set; }
+
+        public DateTime? ShippingDate { get; set; }
+
+        /// <summary>
+        /// Allows 32 characters, unlike the 30 allowed for the order number fields.
+        /// </summary>
+        [StringLength(32)]
+        public string StandardPartCode { get; set; }
+
+        [Required]
+        public int Status { get; set; }
+
+        [StringLength(255)]
+        public string TextLong { get; set; }
+
+        [StringLength(255)]
+        public string TextShort { get; set; }
+
+        public DateTime? WarehousDate { get; set; }
+
+        [StringLength(50)]
+        public string WSCode { get; set; }
+
+        [StringLength(30)]
+        public string SalesOrderNo { get; set; }
+
+        /// <summary>
+        /// This field has no counterpart in GetProofingOrdersInput, so it cannot be filtered on. An
+        /// omitted value binds to false.
+        /// </summary>
+        public Boolean IsCreateExtendData { get; set; }
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.EngineeringOrder.StandardOrderAssemblies
+{
+    /// <summary>
+    /// Input for creating an assembly. The StringLength limits are checked by data-annotation
+    /// validation before the call is handled, so they should be kept in line with the column sizes.
+    /// </summary>
+    public class StandardOrderAssemblieCreateDto
+    {
+        public float? CutLeng { get; set; }
+        public float? CutWidth { get; set; }
+        public float? DrillHxnCnt { get; set; }
+        public float? DrillHxpCnt { get; set; }
+        public float? DrillHynCnt { get; set; }
+        public float? DrillHypCnt { get; set; }
+        public int? DrillType { get; set; }
+        public float? DrillVbCnt { get; set; }
+        public float? DrillVtCnt { get; set; }
+        public int? EdgeCnt { get; set; }
+        public float? EdgeLength { get; set; }
+        /// <summary>
+        /// At most 255 characters, a shorter limit than the hole and groove text fields.
+        /// </summary>
+        [StringLength(255)]
+        public string EdgePath { get; set; }
+        public string ExtraProperties { get; set; }
+        public float? GrcutHxnCnt { get; set; }
+        public float? GrcutHxpCnt { get; set; }
+        public float? GrcutHynCnt { get; set; }
+        public float? GrcutHypCnt { get; set; }
+        /// <summary>
+        /// Each face's groove data is stored as text and is capped at 1500 characters.
+        /// </summary>
+        [StringLength(1500)]
+        public string GrooveBack { get; set; }
+        [StringLength(1500)]
+        public string GrooveBottom { get; set; }
+        [StringLength(1500)]
+        public string GrooveFront { get; set; }
+        [StringLength(1500)]
+        public string GrooveLeft { get; set; }
+        [StringLength(1500)]
+        public string GrooveRight { get; set; }
+        [StringLength(1500)]
+        public string GrooveTop { get; set; }
+        public bool? HasDrill { get; set; }
+        public bool? HasGroove { get; set; }
+        public float? HasGrooveD { get; set; }
+        public float? HasGrooveR { get; set; }
+        public bool? HasThroughGroove { get; set; }
+        public bool? HasThroughHole { get; set; }
+        [StringLength(1500)]
+        public string HoleBack { get; set; }
+        [StringLength(1500)]
+        public string HoleBottom { get; set; }
+        [StringLength(1500)]
+        public string HoleFront { get; set; }
+        [StringLength(1500)]
+        public string HoleLeft { get; set; }
+        [StringLength(1500)]
+        public string HoleRight { get; set; }
+        [StringLength(1500)]
+        public string HoleTop { get; set; }
+        /// <summary>
+        /// Required on a non-nullable int is always met, because an omitted value arrives as 0.
+        /// These counts therefore default to 0 and are never rejected.
+        /// </summary>
+        [Required]
+        public int HorizontalBreakingGrooveCnt { get; set; }
+        [Required]
+        public int HorizontalTroughGrooveCnt { get; set; }
+        /// <summary>
+        /// Required on a non-nullable bool is likewise always met. An omitted flag arrives as
+        /// false.
+        /// </summary>
+        [Required]
+        public bool IsHXDrill { get; set; }
+        [Required]
+        public bool IsHXYDrill { get; set; }
+        public bool? IsHYDrill { get; set; }
+        public bool? IsHYGrcut { get; set; }
+        public bool? IsMat { get; set; }
+        public int? LabelDirection { get; set; }
+        public float? LCleng { get; set; }
+        public float? LCwidth { get; set; }
+        public float? MaxDia { get; set; }
+        public float? MinDia { get; set; }
+        /// <summary>
+        /// At most 30 characters.
+        /// </summary>
+        [StringLength(30)]
+        public string OrderId { get; set; }
+        [Required]
+        public bool Orientation { get; set; }
+        public int? ThickEdgeCnt { get; set; }
+        [Required]
+        public int VerticalBreakingGrooveCnt { get; set; }
+        [Required]
+        public int VerticalTroughGrooveCnt { get; set; }
+        [StringLength(1500)]
+        public string ABDHole { get; set; }
+        public Guid? StandardOrderItemDetailId { get; set; }
+        [StringLength(500)]
+        public string TrimNext { get; set; }
+        /// <summary>
+        /// These fields have no length limit or Required, unlike the older fields above. The value
+        /// types among them default to 0 or false when omitted.
+        /// </summary>
+        public string GrooveTop1 { get; set; }
+        public string GrooveBottom1 { get; set; }
+        public int FOrientation { get; set; }
+        public int GrcutVtCnt { get; set; }
+        public int GrcutVbCnt { get; set; }
+        public bool IsTopDRGroove { get; set; }
+        public bool IsBottomDRGroove { get; set; }
+        public bool IsTroughDRGroove { get; set; }
+    }
+}

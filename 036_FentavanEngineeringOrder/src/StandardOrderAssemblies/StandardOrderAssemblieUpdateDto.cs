@@ -1,0 +1,116 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.EngineeringOrder.StandardOrderAssemblies
+{
+    /// <summary>
+    /// Input for updating an assembly. It has the same fields and limits as the create input, so a
+    /// change to one must be made in the other.
+    /// </summary>
+    public class StandardOrderAssemblieUpdateDto
+    {
+        public float? CutLeng { get; set; }
+        public float? CutWidth { get; set; }
+        public float? DrillHxnCnt { get; set; }
+        public float? DrillHxpCnt { get; set; }
+        public float? DrillHynCnt { get; set; }
+        public float? DrillHypCnt { get; set; }
+        public int? DrillType { get; set; }
+        public float? DrillVbCnt { get; set; }
+        public float? DrillVtCnt { get; set; }
+        public int? EdgeCnt { get; set; }
+        public float? EdgeLength { get; set; }
+        /// <summary>
+        /// At most 255 characters.
+        /// </summary>
+        [StringLength(255)]
+        public string EdgePath { get; set; }
+        public string ExtraProperties { get; set; }
+        public float? GrcutHxnCnt { get; set; }
+        public float? GrcutHxpCnt { get; set; }
+        public float? GrcutHynCnt { get; set; }
+        public float? GrcutHypCnt { get; set; }
+        /// <summary>
+        /// Each face's groove and hole text is capped at 1500 characters.
+        /// </summary>
+        [StringLength(1500)]
+        public string GrooveBack { get; set; }
+        [StringLength(1500)]
+        public string GrooveBottom { get; set; }
+        [StringLength(1500)]
+        public string GrooveFront { get; set; }
+        [StringLength(1500)]
+        public string GrooveLeft { get; set; }
+        [StringLength(1500)]
+        public string GrooveRight { get; set; }
+        [StringLength(1500)]
+        public string GrooveTop { get; set; }
+        public bool? HasDrill { get; set; }
+        public bool? HasGroove { get; set; }
+        public float? HasGrooveD { get; set; }
+        public float? HasGrooveR { get; set; }
+        public bool? HasThroughGroove { get; set; }
+        public bool? HasThroughHole { get; set; }
+        [StringLength(1500)]
+        public string HoleBack { get; set; }
+        [StringLength(1500)]
+        public string HoleBottom { get; set; }
+        [StringLength(1500)]
+        public string HoleFront { get; set; }
+        [StringLength(1500)]
+        public string HoleLeft { get; set; }
+        [StringLength(1500)]
+        public string HoleRight { get; set; }
+        [StringLength(1500)]
+        public string HoleTop { get; set; }
+        /// <summary>
+        /// Required on non-nullable value types never fails. An omitted field overwrites the stored
+        /// value with 0 or false, not with the old value.
+        /// </summary>
+        [Required]
+        public int HorizontalBreakingGrooveCnt { get; set; }
+        [Required]
+        public int HorizontalTroughGrooveCnt { get; set; }
+        [Required]
+        public bool IsHXDrill { get; set; }
+        [Required]
+        public bool IsHXYDrill { get; set; }
+        public bool? IsHYDrill { get; set; }
+        public bool? IsHYGrcut { get; set; }
+        public bool? IsMat { get; set; }
+        public int? LabelDirection { get; set; }
+        public float? LCleng { get; set; }
+        public float? LCwidth { get; set; }
+        public float? MaxDia { get; set; }
+        public float? MinDia { get; set; }
+        /// <summary>
+        /// At most 30 characters.
+        /// </summary>
+        [StringLength(30)]
+        public string OrderId { get; set; }
+        [Required]
+        public bool Orientation { get; set; }
+        public int? ThickEdgeCnt { get; set; }
+        [Required]
+        public int VerticalBreakingGrooveCnt { get; set; }
+        [Required]
+        public int VerticalTroughGrooveCnt { get; set; }
+        [StringLength(1500)]
+        public string ABDHole { get; set; }
+        public Guid? StandardOrderItemDetailId { get; set; }
+        [StringLength(500)]
+        public string TrimNext { get; set; }
+        /// <summary>
+        /// These fields have no validation. The value types among them are reset to 0 or false when
+        /// the caller omits them.
+        /// </summary>
+        public string GrooveTop1 { get; set; }
+        public string GrooveBottom1 { get; set; }
+        public int FOrientation { get; set; }
+        public int GrcutVtCnt { get; set; }
+        public int GrcutVbCnt { get; set; }
+        public bool IsTopDRGroove { get; set; }
+        public bool IsBottomDRGroove { get; set; }
+        public bool IsTroughDRGroove { get; set; }
+    }
+}

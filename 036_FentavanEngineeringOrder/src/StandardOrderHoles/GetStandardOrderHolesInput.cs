@@ -1,0 +1,106 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.StandardOrderHoles
+{
+    /// <summary>
+    /// Paging and sorting input for holes. Null fields are not filtered. Each numeric field is
+    /// split into Min and Max so a range can be open at either end; for example, DIAMin 5 with
+    /// DIAMax null asks for diameters of at least 5.
+    /// </summary>
+    public class GetStandardOrderHolesInput : PagedAndSortedResultRequestDto
+    {
+        public string FilterText { get; set; }
+
+        public float? DEMin { get; set; }
+
+        public float? DEMax { get; set; }
+
+        public float? DIAMin { get; set; }
+
+        public float? DIAMax { get; set; }
+
+        public float? EPXMin { get; set; }
+
+        public float? EPXMax { get; set; }
+
+        public float? EPYMin { get; set; }
+
+        public float? EPYMax { get; set; }
+
+        public float? EPZMin { get; set; }
+
+        public float? EPZMax { get; set; }
+
+        public string Info1 { get; set; }
+
+        public string Info2 { get; set; }
+
+        public float? IPXMin { get; set; }
+
+        public float? IPXMax { get; set; }
+
+        public float? IPYMin { get; set; }
+
+        public float? IPYMax { get; set; }
+
+        public float? IPZMin { get; set; }
+
+        public float? IPZMax { get; set; }
+
+        public float? LengthMin { get; set; }
+
+        public float? LengthMax { get; set; }
+
+        /// <summary>
+        /// MachClass and WgType are integer ranges; the other measurements are float ranges.
+        /// </summary>
+        public int? MachClassMin { get; set; }
+
+        public int? MachClassMax { get; set; }
+
+        public string Name1 { get; set; }
+
+        public string OrderId { get; set; }
+
+        /// <summary>
+        /// OrderItemDetailId and StandardOrderItemDetailId are separate filters, and either, both
+        /// or neither may be set.
+        /// </summary>
+        public Guid? OrderItemDetailId { get; set; }
+
+        public string ORTYPE { get; set; }
+
+        public float? ORXMin { get; set; }
+
+        public float? ORXMax { get; set; }
+
+        public float? ORYMin { get; set; }
+
+        public float? ORYMax { get; set; }
+
+        public float? ORZMin { get; set; }
+
+        public float? ORZMax { get; set; }
+
+        public float? SizeXMin { get; set; }
+
+        public float? SizeXMax { get; set; }
+
+        public float? SizeYMin { get; set; }
+
+        public float? SizeYMax { get; set; }
+
+        public float? SizeZMin { get; set; }
+
+        public float? SizeZMax { get; set; }
+
+        public string WgName { get; set; }
+
+        public int? WgTypeMin { get; set; }
+
+        public int? WgTypeMax { get; set; }
+
+        public Guid? StandardOrderItemDetailId { get; set; }
+    }
+}

@@ -1,0 +1,149 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.StandardOrderItemDetailInformations
+{
+    /// <summary>
+    /// Read model for free-form item information on a part: DrillDE plus sixty ItemInfo text slots,
+    /// with audit fields and a Guid Id from the base class.
+    /// </summary>
+    public class StandardOrderItemDetailInformationDto : AuditedEntityDto<Guid>
+    {
+        public string DrillDE { get; set; }
+
+        /// <summary>
+        /// The ItemInfo properties are declared in string order (1, 10, 11 … 19, 2, 20, 3 … 9) and
+        /// then 21 to 60. Any serializer or exporter that follows declaration order will emit them
+        /// in this sequence, not numeric order.
+        /// </summary>
+        public string ItemInfo1 { get; set; }
+
+        public string ItemInfo10 { get; set; }
+
+        public string ItemInfo11 { get; set; }
+
+        public string ItemInfo12 { get; set; }
+
+        public string ItemInfo13 { get; set; }
+
+        public string ItemInfo14 { get; set; }
+
+        public string ItemInfo15 { get; set; }
+
+        public string ItemInfo16 { get; set; }
+
+        public string ItemInfo17 { get; set; }
+
+        public string ItemInfo18 { get; set; }
+
+        public string ItemInfo19 { get; set; }
+
+        public string ItemInfo2 { get; set; }
+
+        public string ItemInfo20 { get; set; }
+
+        public string ItemInfo3 { get; set; }
+
+        public string ItemInfo4 { get; set; }
+
+        public string ItemInfo5 { get; set; }
+
+        public string ItemInfo6 { get; set; }
+
+        public string ItemInfo7 { get; set; }
+
+        public string ItemInfo8 { get; set; }
+
+        public string ItemInfo9 { get; set; }
+
+        public string ItemInfo21 { get; set; }
+
+        public string ItemInfo22 { get; set; }
+
+        public string ItemInfo23 { get; set; }
+
+        public string ItemInfo24 { get; set; }
+
+        public string ItemInfo25 { get; set; }
+
+        public string ItemInfo26 { get; set; }
+
+        public string ItemInfo27 { get; set; }
+
+        public string ItemInfo28 { get; set; }
+
+        public string ItemInfo29 { get; set; }
+
+        public string ItemInfo30 { get; set; }
+
+        public string ItemInfo31 { get; set; }
+
+        public string ItemInfo32 { get; set; }
+
+        public string ItemInfo33 { get; set; }
+
+        public string ItemInfo34 { get; set; }
+
+        public string ItemInfo35 { get; set; }
+
+        public string ItemInfo36 { get; set; }
+
+        public string ItemInfo37 { get; set; }
+
+        public string ItemInfo38 { get; set; }
+
+        public string ItemInfo39 { get; set; }
+
+        public string ItemInfo40 { get; set; }
+
+        public string ItemInfo41 { get; set; }
+
+        public string ItemInfo42 { get; set; }
+
+        public string ItemInfo43 { get; set; }
+
+        public string ItemInfo44 { get; set; }
+
+        public string ItemInfo45 { get; set; }
+
+        public string ItemInfo46 { get; set; }
+
+        public string ItemInfo47 { get; set; }
+
+        public string ItemInfo48 { get; set; }
+
+        public string ItemInfo49 { get; set; }
+
+        public string ItemInfo50 { get; set; }
+
+        public string ItemInfo51 { get; set; }
+
+        public string ItemInfo52 { get; set; }
+
+        public string ItemInfo53 { get; set; }
+
+        public string ItemInfo54 { get; set; }
+
+        public string ItemInfo55 { get; set; }
+
+        public string ItemInfo56 { get; set; }
+
+        public string ItemInfo57 { get; set; }
+
+        public string ItemInfo58 { get; set; }
+
+        public string ItemInfo59 { get; set; }
+
+        public string ItemInfo60 { get; set; }
+
+        /// <summary>
+        /// OrderId is text rather than a Guid. The update contract caps it at 30 characters; the
+        /// create contract does not cap it.
+        /// </summary>
+        public string OrderId { get; set; }
+        /// <summary>
+        /// Nullable link to the parent detail. Null leaves this information unattached.
+        /// </summary>
+        public Guid? StandardOrderItemDetailId { get; set; }
+    }
+}

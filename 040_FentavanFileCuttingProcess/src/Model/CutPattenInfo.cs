@@ -1,0 +1,18 @@
+using Fentavan.FileCuttingProcess.Ex;
+
+namespace Fentavan.FileCuttingProcess.Model
+{
+    public class CutPattenInfo
+    {
+        public System.Int32 BoardNum { get; set; }
+        /// <summary>
+        /// isRotate defaults to false, so a pattern is unrotated unless marked.
+        /// </summary>
+        public System.Boolean isRotate { get; set; } = false;
+        public System.Int32 PanelQuantity { get; set; }
+        public System.Int32 NumberOfCycles { get; set; }
+        public CutPattenInfo()
+		{
+		}
+    }
+}

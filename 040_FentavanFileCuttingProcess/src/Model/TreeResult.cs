@@ -1,0 +1,14 @@
+namespace Fentavan.FileCuttingProcess.Model
+{
+    /// <summary>
+    /// 图像中的一个块
+    /// </summary>
+    public class TreeResult
+    {
+        /// <summary>
+        /// Identifies one block of the drawing.
+        /// </summary>
+        public int Id { get; set; }
+        public SawTreeBlockResult SawTreeBlockResult { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using Fentavan.BasicSetup.Application.Contracts.StoreHouses;
+using Fentavan.iShare.Application.Contracts.Optimization.BoardOffcutStorage;
+using Fentavan.iShare.Application.Contracts.Optimization.BoardOffcutStorage.Dto;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Optimization.MaterialStoreHouse;
+using Fentavan.iShare.Client.Forms.Optimization.PackBoardOffcut;
+using Fentavan.iShare.Client.Forms.Optimization.PackBoardOffcut.ViewModel;
+using Fentavan.iShare.Client.Forms.PlanManagement.SplitManagement.ViewModel;
+using System.Windows.Forms;
+using Volo.Abp.DependencyInjection;
+
+namespace Fentavan.iShare.Client.Forms.Optimization.BoardOffcutStorage.ViewModel
+{
+    /// <summary>
+    /// Entry for a board status choice: Id is the stored value, Name the text shown to the user.
+    /// </summary>
+    public class BoardStatusViewModel
+    {
+        /// <summary>
+        /// Id is object, so comparing two entries needs Equals rather than ==, which would compare
+        /// references for boxed values.
+        /// </summary>
+        public object Id { get; set; }
+
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels
+{
+    public class FillSettingViewModel
+    {
+        public string SawPathAfterFilling { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs
+{
+    /// <summary>
+    /// Holds a work order number and a material stack number as plain strings.
+    /// </summary>
+    public class bb
+    {
+        /// <summary>
+        /// 生产工单号
+        /// </summary>
+        public string PlanNo { get; set; }
+
+        /// <summary>
+        /// 料垛号
+        /// </summary>
+        public string StackId { get; set; }
+    }
+}

@@ -1,0 +1,64 @@
+namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
+{
+    partial class OrderPxmModelDilog
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.OrderInfoLabel = new DevExpress.XtraEditors.LabelControl();
+            this.order3D = new System.Windows.Forms.Integration.ElementHost();
+            this.fentavan3D = new Fentavan.GraphicDisplay.Core.Fentavan3D();
+            this.SuspendLayout();
+            // 
+            // OrderInfoLabel
+            // 
+            this.OrderInfoLabel.Location = new System.Drawing.Point(2, 606);
+            this.OrderInfoLabel.Name = "OrderInfoLabel";
+            this.OrderInfoLabel.Size = new System.Drawing.Size(7, 14);
+            this.OrderInfoLabel.TabIndex = 1;
+            this.OrderInfoLabel.Text = "S";
+            // 
+            // order3D
+            // 
+            this.order3D.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.order3D.BackColor = System.Drawing.Color.White;
+            this.order3D.Location = new System.Drawing.Point(2, 6);
+            this.order3D.Name = "order3D";
+            this.order3D.Size = new System.Drawing.Size(1108, 614);
+            this.order3D.TabIndex = 0;
+            this.order3D.Text = "elementHost1";
+            this.order3D.Child = this.fentavan3D;
+            // 
+            // OrderPxmModelDilog
+            // 
+            this.Appearance.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Appearance.Options.UseBackColor = true;
+            this.ClientSize = new System.Drawing.Size(1113, 622);
+            this.Controls.Add(this.OrderInfoLabel);
+            this.Controls.Add(this.order3D);
+            this.Name = "OrderPxmModelDilog";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OrderPxmModelDilog_FormClosing);
+            this.Shown += new System.EventHandler(this.OrderPxmModelDilog_Shown);
+            this.SizeChanged += new System.EventHandler(this.OrderPxmModelDilog_SizeChanged);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.Integration.ElementHost order3D;
+        private Fentavan.GraphicDisplay.Core.Fentavan3D fentavan3D;
+        private DevExpress.XtraEditors.LabelControl OrderInfoLabel;
+    }
+}

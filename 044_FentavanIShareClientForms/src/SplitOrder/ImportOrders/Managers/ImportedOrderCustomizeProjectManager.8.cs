@@ -1,0 +1,8 @@
+using Volo.Abp.DependencyInjection;
+
+namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
+{
+    public partial class ImportedOrderCustomizeProjectManager : ITransientDependency
+    {
+    }
+}

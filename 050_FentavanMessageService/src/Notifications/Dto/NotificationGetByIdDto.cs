@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.MessageService.Notifications.Dto
+{
+    public class NotificationGetByIdDto
+    {
+        [Required]
+        public long NotificationId { get; set; }
+    }
+}

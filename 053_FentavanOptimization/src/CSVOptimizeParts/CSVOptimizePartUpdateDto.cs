@@ -1,0 +1,37 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.Optimization.CSVOptimizeParts
+{
+    /// <summary>
+    /// Update input for a part row; its fields and limits match the create input.
+    /// </summary>
+    public class CSVOptimizePartUpdateDto
+    {
+        public double? BatchIndex { get; set; }
+        [StringLength(200)]
+        public string EdgeBanding { get; set; }
+        public string LabelQtys { get; set; }
+        public double? Length { get; set; }
+        public double? MaterialIndex { get; set; }
+        [StringLength(200)]
+        public string Matgrid { get; set; }
+        [StringLength(100)]
+        public string OptimizeParameter { get; set; }
+        public double? PartArea { get; set; }
+        [StringLength(200)]
+        public string PartDescription { get; set; }
+        public double? PartMaterialCost { get; set; }
+        [Required]
+        [StringLength(100)]
+        public string PlanNo { get; set; }
+        [StringLength(200)]
+        public string ProductionQtys { get; set; }
+        public int? Qty { get; set; }
+        public int? StorageQtys { get; set; }
+        public double? TotalArea { get; set; }
+        public double? TotalPartMaterialCost { get; set; }
+        public int? TotalProductionQtys { get; set; }
+        public int? TotalQty { get; set; }
+        public double? Width { get; set; }
+    }
+}

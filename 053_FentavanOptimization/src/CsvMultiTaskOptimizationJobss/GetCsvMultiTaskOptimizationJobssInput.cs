@@ -1,0 +1,43 @@
+using System;
+using Volo.Abp.Application.Dtos;
+using Fentavan.Optimization.CsvMultitaskOptimizations;
+using Fentavan.Optimization;
+using Fentavan.Optimization;
+
+namespace Fentavan.Optimization.CsvMultiTaskOptimizationJobss
+{
+    /// <summary>
+    /// Filter for jobs; null properties are ignored.
+    /// </summary>
+    public class GetCsvMultiTaskOptimizationJobssInput : PagedAndSortedResultRequestDto
+    {
+        public string FilterText { get; set; }
+
+        public string PlanNo { get; set; }
+        public string FileName { get; set; }
+        public string FileData { get; set; }
+        public double? BoardsUtilizationMin { get; set; }
+        public double? BoardsUtilizationMax { get; set; }
+        /// <summary>
+        /// The count bounds are doubles even though the counts are ints, so fractional bounds
+        /// compare against whole counts.
+        /// </summary>
+        public double? OptimizationBoardCountMin { get; set; }
+        public double? OptimizationBoardCountMax { get; set; }
+        public double? OptimizationBoardAreaProportionMin { get; set; }
+        public double? OptimizationBoardAreaProportionMax { get; set; }
+        public double? OffcutCountMin { get; set; }
+        public double? OffcutCountMax { get; set; }
+        public double? OffcutAreaProportionMin { get; set; }
+        public double? OffcutAreaProportionMax { get; set; }
+        /// <summary>
+        /// Only applied when set, so null returns recommended and non-recommended jobs alike.
+        /// </summary>
+        public bool? IsRecommend { get; set; }
+        public string OptParams { get; set; }
+        public string SawParams { get; set; }
+        public OptimizeState? OptimizeState { get; set; }
+        public string ErrorMsg { get; set; }
+        public Guid? CsvMultitaskOptimizationId { get; set; }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.Optimization.OutputBoardResults
+{
+    /// <summary>
+    /// 基础表板统计
+    /// </summary>
+    public class OutputBoardResultCreateDto
+    {
+
+        /// <summary>
+        /// Counts and sequence numbers are nullable ints with no range limit, so zero or negative
+        /// values pass.
+        /// </summary>
+        public int? batch_opz_seq { get; set; }
+
+        [StringLength(100)]
+        public string board_code { get; set; }
+
+        public int? board_seq { get; set; }
+
+        [StringLength(100)]
+        public string board_type { get; set; }
+
+        public DateTime? create_time { get; set; }
+
+        /// <summary>
+        /// Capped at 36 characters, the same limit as oid and opt_batch_id.
+        /// </summary>
+        [StringLength(36)]
+        public string ishare_supply_plate_log { get; set; }
+
+        [StringLength(36)]
+        public string opt_batch_id { get; set; }
+
+        public double? length { get; set; }
+
+        [StringLength(100)]
+        public string mtl_code { get; set; }
+
+        [StringLength(100)]
+        public string mtl_name { get; set; }
+
+        public double? new_surplus_area { get; set; }
+
+        /// <summary>
+        /// The only required field; a missing oid rejects the whole board result.
+        /// </summary>
+        [Required]
+        [StringLength(36)]
+        public string oid { get; set; }
+
+        public double? panel_area { get; set; }
+
+        public int? panel_count { get; set; }
+
+        public int? plate_c_count { get; set; }
+
+        public int? qty { get; set; }
+
+        public int? sawing_count { get; set; }
+
+        public double? sawing_time { get; set; }
+
+        public double? std_area { get; set; }
+
+        public int? std_qty { get; set; }
+
+        /// <summary>
+        /// Yield and waste figures are accepted as sent and are not checked against each other or
+        /// against the areas.
+        /// </summary>
+        public double? surplus_percent { get; set; }
+
+        public double? thick { get; set; }
+
+        public double? total_use_rate { get; set; }
+
+        public double? use_rate { get; set; }
+
+        public double? waste_area { get; set; }
+
+        public double? waste_percent { get; set; }
+
+        public double? width { get; set; }
+
+        public double? work_piece_area { get; set; }
+    }
+}

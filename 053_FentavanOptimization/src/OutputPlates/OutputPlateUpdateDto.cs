@@ -1,0 +1,61 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+
+namespace Fentavan.Optimization.OutputPlates
+{
+    /// <summary>
+    /// 异形板信息实体更新Dto
+    /// </summary>
+    public class OutputPlateUpdateDto
+    {
+
+
+		[StringLength(100)]
+		public string batch_num { get; set; }
+
+
+		[StringLength(100)]
+		public string batch_num_as { get; set; }
+
+
+		public DateTime? create_time { get; set; }
+
+
+		[StringLength(100)]
+		public string material_id { get; set; }
+
+
+        /// <summary>
+        /// oid is required on update as well, with the same 36-character cap as on create.
+        /// </summary>
+        [Required]
+		[StringLength(36)]
+		public string oid { get; set; }
+
+
+		[StringLength(100)]
+		public string opt_ask_num { get; set; }
+
+
+		[StringLength(100)]
+		public string pattern_id { get; set; }
+
+
+		public int? plate_type { get; set; }
+
+
+		[StringLength(100)]
+		public string running_id { get; set; }
+
+
+		[StringLength(100)]
+		public string upi { get; set; }
+
+
+		[StringLength(100)]
+		public string wcc_num { get; set; }
+
+
+    }
+}

@@ -1,0 +1,33 @@
+namespace Fentavan.Optimization.EngineSettings.Enums
+{
+    /// <summary>
+    /// 工位状态
+    /// </summary>
+    public enum WorkStationStatus
+    {
+        /// <summary>
+        /// 空闲
+        /// </summary>
+        Free,
+
+        /// <summary>
+        /// 占用
+        /// </summary>
+        Occupancy,
+
+        /// <summary>
+        /// 离线
+        /// </summary>
+        Offline,
+
+        /// <summary>
+        /// 在线
+        /// </summary>
+        Online,
+
+        /// <summary>
+        /// 暂停
+        /// </summary>
+        Stop
+    }
+}

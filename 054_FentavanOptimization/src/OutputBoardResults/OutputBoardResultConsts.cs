@@ -1,0 +1,25 @@
+namespace Fentavan.Optimization.OutputBoardResults
+{
+    public static class OutputBoardResultConsts
+    {
+        /// <summary>
+        /// batch_opz_seq is the default order, the same as OutputMaterialResult.
+        /// </summary>
+        private const string DefaultSorting = "{0}batch_opz_seq asc";
+
+        public const int board_codeMaxLength = 100;
+        public const int board_typeMaxLength = 100;
+        /// <summary>
+        /// The 36-character limit matches a GUID in its text form.
+        /// </summary>
+        public const int ishare_supply_plate_logMaxLength = 36;
+        public const int mtl_codeMaxLength = 100;
+        public const int mtl_nameMaxLength = 100;
+        public const int oidMaxLength = 36;
+
+        public static string GetDefaultSorting(bool withEntityName)
+        {
+            return string.Format(DefaultSorting, withEntityName ? "OutputBoardResult." : string.Empty);
+        }
+    }
+}

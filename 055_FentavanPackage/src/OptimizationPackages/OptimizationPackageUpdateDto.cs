@@ -1,0 +1,107 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.Package.OptimizationPackages
+{
+    /// <summary>
+    /// Carries the same fields and limits as OptimizationPackageCreateDto; keep the two in step.
+    /// </summary>
+    public class OptimizationPackageUpdateDto
+    {
+		[Required]
+		public float BoxHeight { get; set; }
+		[Required]
+		public float BoxLength { get; set; }
+		[Required]
+		public float BoxWidth { get; set; }
+        [StringLength(50)]
+        public string CartonCode { get; set; }
+		[Required]
+		public bool IsAppointmentCompleted { get; set; }
+		[Required]
+		public bool IsInBound { get; set; }
+		[Required]
+		public bool IsOutBound { get; set; }
+		[Required]
+		public bool IsScanInBound { get; set; }
+		[Required]
+		public bool IsScanOutBound { get; set; }
+		[Required]
+		public int LevelType { get; set; }
+		[Required]
+		[StringLength(30)]
+		public string OrderId { get; set; }
+        [StringLength(30)]
+        public string PACategory { get; set; }
+		[Required]
+		public float PackageArea { get; set; }
+		[Required]
+		public int PackageCnt { get; set; }
+		/// <summary>
+		/// Required and limited to 50 characters, the same cap as the log package codes.
+		/// </summary>
+		[Required]
+		[StringLength(50)]
+		public string PackageCode { get; set; }
+        [StringLength(4)]
+        public string PackageCodePrefix { get; set; }
+        [StringLength(4)]
+        public string PackageCodeSuffix { get; set; }
+		[Required]
+		public int PackageStatus { get; set; }
+		[Required]
+		public float PackageUtilizationRatio { get; set; }
+		[Required]
+		public float PackageWeight { get; set; }
+		[Required]
+		public int PackingMode { get; set; }
+		[Required]
+		public int PackScanCnt { get; set; }
+		[Required]
+		public int PackTotalCnt { get; set; }
+		/// <summary>
+		/// ParentId stays optional on update, so it may be null.
+		/// </summary>
+		public Guid? ParentId { get; set; }
+		[Required]
+		public int SequenceNo { get; set; }
+		[Required]
+		public int SetNo { get; set; }
+		/// <summary>
+		/// Required and up to 100 characters, the same as in the create DTO.
+		/// </summary>
+		[Required]
+        [StringLength(100)]
+        public string SolutionConfigCode { get; set; }
+		[Required]
+		public int SubSequenceNo { get; set; }
+        [StringLength(30)]
+        public string TypeName { get; set; }
+		/// <summary>
+		/// Not marked Required, so omitting these sets them to false.
+		/// </summary>
+		public bool IsManuallyGenerated { get; set; }
+		public bool IsChangeSize { get; set; }
+        [StringLength(50)]
+        public string Info1 { set; get; }
+        [StringLength(50)]
+        public string Info2 { set; get; }
+        [StringLength(50)]
+        public string Info3 { set; get; }
+        [StringLength(50)]
+        public string Info4 { set; get; }
+        [StringLength(50)]
+        public string Info5 { set; get; }
+        [StringLength(30)]
+        public string SalesOrderId { set; get; }
+        /// <summary>
+        /// 分包商
+        /// </summary>
+        [StringLength(256)]
+        public string? Subcontractor { get; set; }
+        /// <summary>
+        /// 分包商转待发时的时间点
+        /// </summary>
+        public DateTime? TransferTime { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System.ComponentModel;
+
+namespace Fentavan.ProductionScheduling.Settings
+{
+    /// <summary>
+    /// Settings for one scanning station. Baudrate is kept as a string, so any conversion to a
+    /// number happens where the setting is read.
+    /// </summary>
+    public class CUSettingDto
+    {
+        [Description("机器码")]
+        public virtual string Machine { get; set; }
+
+        [Description("扫描枪端口")]
+        public virtual string ComPort { get; set; }
+
+        [Description("扫描枪波特率")]
+        public virtual string Baudrate { get; set; }
+
+        [Description("扫描完成打印报表")]
+        public virtual string CUPrinterReport { get; set; }
+
+        [Description("补打标签模板")]
+        public virtual string CUSupplementaryReport { get; set; }
+
+        [Description("打印机")]
+        public virtual string CUPrinter { get; set; }
+
+        [Description("工作组")]
+        public virtual string WorkGroupCode { get; set; }
+
+        /// <summary>
+        /// When true, scanning a code may change the active work order instead of only recording
+        /// the scan.
+        /// </summary>
+        [Description("是否扫描切换工单")]
+        public virtual bool IsScanSwitchWorkOrder { get; set; }
+
+        [Description("自动打印扫描完成报表")]
+        public virtual bool IsAutoCUPrinterReport { get; set; }
+
+    }
+}

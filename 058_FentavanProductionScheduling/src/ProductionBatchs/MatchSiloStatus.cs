@@ -1,0 +1,12 @@
+namespace Fentavan.ProductionScheduling.ProductionBatchs
+{
+    /// <summary>
+    /// Values follow the order not sent, sent, written back.
+    /// </summary>
+    public enum MatchSiloStatus
+    {
+        NotSent = 0,                    //0 : 未下发
+        Sended = 1,                     //1 : 下发
+        WritedBack = 2,                    //2 : 回写
+    }
+}

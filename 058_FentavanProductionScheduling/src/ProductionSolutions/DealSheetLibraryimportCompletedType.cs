@@ -1,0 +1,11 @@
+namespace Fentavan.ProductionScheduling.ProductionSolutions
+{
+    /// <summary>
+    /// 0 handles a production solution, 1 handles a production batch.
+    /// </summary>
+    public enum DealSheetLibraryimportCompletedType
+    {
+        OptimizeProductionSolution = 0,                       //0 : 处理生产方案
+        OptimizeProductionBatch = 1                           //1 : 处理生产批次
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.Report.ReportOutput.Dto
+{
+    /// <summary>
+    /// One step of a batch output; OutputSeq orders the steps and OutputType picks print or an
+    /// export format.
+    /// </summary>
+    public class CreateReportOutputChildInput
+    {
+        /// <summary>
+        /// 名称
+        /// </summary>
+        [Required]
+        [StringLength(120)]
+        public string Name { get; set; }
+        /// <summary>
+        /// 报表Id
+        /// </summary>
+        public Guid ReportId { get; set; }
+        /// <summary>
+        /// 输出类型（print/pdf/xls/html/rptfile）
+        /// </summary>
+        public string OutputType { get; set; }
+
+        /// <summary>
+        /// 是否导出
+        /// </summary>
+        public bool IsDownload { get; set; }
+        /// <summary>
+        /// 输出序号
+        /// </summary>
+        public int OutputSeq { get; set; }
+        /// <summary>
+        /// 输出路径
+        /// </summary>
+        [StringLength(255)]
+        public string OutputPath { get; set; }
+        
+        /// <summary>
+        /// 是否启用（默认为false）
+        /// </summary>
+        public bool IsEnable { get; set; }
+
+        /// <summary>
+        /// 参数信息
+        /// </summary>
+        public List<UpdateReportOutputChildSqlInput> Parameter { get; set; }
+        /// <summary>
+        /// 输出文件Id
+        /// </summary>
+        public Guid OutputFileId { get; set; }
+        /// <summary>
+        /// 组Key
+        /// </summary>
+        [StringLength(120)]
+        public string GroupKey { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.SalesOrder.Customers
+{
+    /// <summary>
+    /// Adds nothing, so update uses the shared rules without CustomerCode.
+    /// </summary>
+    public class CustomerUpdateDto : CustomerCreateOrUpdateDto
+    {
+    }
+}

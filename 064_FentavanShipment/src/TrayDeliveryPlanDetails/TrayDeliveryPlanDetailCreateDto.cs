@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.Shipment.TrayDeliveryPlanDetails;
+
+/// <summary>
+/// OrderId is limited to 30 characters, and TrayDeliveryPlanNo to 50, the same as on the plan.
+/// </summary>
+public class TrayDeliveryPlanDetailCreateDto
+{
+    [StringLength(50)]
+    public string CatalogPackageCode { get; set; }
+    public DateTime? DeliveryDate { get; set; }
+    public Guid? FactotyId { get; set; }
+    [StringLength(20)]
+    public string FCode { get; set; }
+    public int? OrderCnt { get; set; }
+    [StringLength(30)]
+    public string OrderId { get; set; }
+    public int? OutBoundPackCnt { get; set; }
+    [StringLength(200)]
+    public string ProductName { get; set; }
+    public int? State { get; set; }
+    [StringLength(20)]
+    public string StoreCode { get; set; }
+    [StringLength(20)]
+    public string TrayCode { get; set; }
+    [StringLength(50)]
+    public string TrayDeliveryPlanNo { get; set; }
+    [StringLength(50)]
+    public string TrayInfoCode { get; set; }
+    public int? TrayPlanPackCnt { get; set; }
+    public int? TrayTotalPackCnt { get; set; }
+    /// <summary>
+    /// Links the item to its plan by Id; TrayDeliveryPlanNo is a separate copy of the plan number.
+    /// </summary>
+    public Guid? TrayDeliveryPlanId { get; set; }
+    public DateTime? OutboundDate { get; set; }
+    public DateTime? LoadingDate { get; set; }
+    /// <summary>
+    /// No length check, unlike the other text fields.
+    /// </summary>
+    public string PackageSize { get; set; }
+}

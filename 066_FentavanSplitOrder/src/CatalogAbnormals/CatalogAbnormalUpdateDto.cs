@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.SplitOrder.CatalogAbnormals
+{
+    /// <summary>
+    /// 异常报表数据
+    /// </summary>
+    public class CatalogAbnormalUpdateDto
+    {
+        /// <summary>
+        /// Mirrors the create form's limits except on FCode and Creator.
+        /// </summary>
+        [StringLength(500)]
+        public string Description { get; set; }
+        [StringLength(255)]
+        public string DetailName { get; set; }
+        public DateTime? ExportDate { get; set; }
+        [StringLength(256)]
+        public string Exporter { get; set; }
+        public int? OrderCnt { get; set; }
+        [Required]
+        [StringLength(100)]
+        public string OrderId { get; set; }
+        [Required]
+        [StringLength(100)]
+        public string PlanNo { get; set; }
+        [StringLength(100)]
+        public string ProductName { get; set; }
+        public int? ReplacementCnt { get; set; }
+        public int? Status { get; set; }
+        [StringLength(50)]
+        public string UPI { get; set; }
+        /// <summary>
+        /// 工厂编码
+        /// </summary>
+        public string FCode { get; set; }
+        public string Creator { get; set; }
+    }
+}

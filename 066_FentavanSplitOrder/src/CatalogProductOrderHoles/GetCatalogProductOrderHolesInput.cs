@@ -1,0 +1,63 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.SplitOrder.CatalogProductOrderHoles
+{
+    /// <summary>
+    /// Paged query for holes. Each numeric field has a Min and Max pair that forms a range, and
+    /// either end may be null to leave it open.
+    /// </summary>
+    public class GetCatalogProductOrderHolesInput : PagedAndSortedResultRequestDto
+    {
+        public string FilterText { get; set; }
+
+        public float? DEMin { get; set; }
+        public float? DEMax { get; set; }
+        public float? DIAMin { get; set; }
+        public float? DIAMax { get; set; }
+        public float? EPXMin { get; set; }
+        public float? EPXMax { get; set; }
+        public float? EPYMin { get; set; }
+        public float? EPYMax { get; set; }
+        public float? EPZMin { get; set; }
+        public float? EPZMax { get; set; }
+        public string Info1 { get; set; }
+        public string Info2 { get; set; }
+        public float? IPXMin { get; set; }
+        public float? IPXMax { get; set; }
+        public float? IPYMin { get; set; }
+        public float? IPYMax { get; set; }
+        public float? IPZMin { get; set; }
+        public float? IPZMax { get; set; }
+        public float? LengthMin { get; set; }
+        public float? LengthMax { get; set; }
+        /// <summary>
+        /// Integer bounds, unlike the float bounds used for the geometry fields.
+        /// </summary>
+        public int? MachClassMin { get; set; }
+        public int? MachClassMax { get; set; }
+        public string Name1 { get; set; }
+        public string OrderId { get; set; }
+        public string ORTYPE { get; set; }
+        public float? ORXMin { get; set; }
+        public float? ORXMax { get; set; }
+        public float? ORYMin { get; set; }
+        public float? ORYMax { get; set; }
+        public float? ORZMin { get; set; }
+        public float? ORZMax { get; set; }
+        public float? SizeXMin { get; set; }
+        public float? SizeXMax { get; set; }
+        public float? SizeYMin { get; set; }
+        public float? SizeYMax { get; set; }
+        public float? SizeZMin { get; set; }
+        public float? SizeZMax { get; set; }
+        public string WgName { get; set; }
+        public int? WgTypeMin { get; set; }
+        public int? WgTypeMax { get; set; }
+
+        /// <summary>
+        /// Filters by the parent item detail when set.
+        /// </summary>
+        public Guid? CatalogProductOrderItemDetailId { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.SplitOrder.EdgeMachiningSequences
+{
+    /// <summary>
+    /// Uses the same limits as create. EdgeProcessTemplateId must be sent again on every update.
+    /// </summary>
+    public class EdgeMachiningSequenceUpdateDto
+    {
+        public bool Orientation { get; set; }
+
+        [StringLength(10)]
+        public string DrFlipY { get; set; }
+
+        public float GrooveDE1 { get; set; }
+
+        public float GrooveWI1 { get; set; }
+
+        public float GrooveDE2 { get; set; }
+
+        public float GrooveWI2 { get; set; }
+
+        [StringLength(1)]
+        public string Edge1 { get; set; }
+
+        [StringLength(1)]
+        public string Edge2 { get; set; }
+
+        [StringLength(1)]
+        public string Edge3 { get; set; }
+
+        [StringLength(1)]
+        public string Edge4 { get; set; }
+
+        public bool Flip { get; set; }
+
+        [StringLength(50)]
+        public string Machine { get; set; }
+
+        public Guid EdgeProcessTemplateId { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.SplitOrder.ItemDetailTransformContours
+{
+/// <summary>
+/// Read model for a contour segment, keyed by Guid.
+/// </summary>
+public class ItemDetailTransformContourDto : EntityDto<Guid>
+{
+public string OrderId { get; set; }
+
+public float StartX { get; set; }
+
+public float StartY { get; set; }
+
+public float StartZ { get; set; }
+
+public float SegX { get; set; }
+
+public float SegY { get; set; }
+
+public int SCid { get; set; }
+
+public int SSId { get; set; }
+
+public float? SBulge { get; set; }
+
+public bool SBulgeSpecified { get; set; }
+
+public Guid? ItemDetailTransformId { get; set; }
+}
+}

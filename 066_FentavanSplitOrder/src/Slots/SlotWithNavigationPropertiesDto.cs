@@ -1,0 +1,18 @@
+using Fentavan.SplitOrder.OrderItemDetails;
+using Fentavan.SplitOrder.Panels;
+using Fentavan.SplitOrder.RuleEngineEntitys;
+using Fentavan.SplitOrder.Sites;
+using Fentavan.SplitOrder.Solutions;
+
+namespace Fentavan.SplitOrder.Slots
+{
+    /// <summary>
+    /// Pairs a slot with the order item detail it belongs to. Either member may be null when
+    /// nothing was loaded.
+    /// </summary>
+    public class SlotWithNavigationPropertiesDto
+    {
+        public SlotDto Slot { get; set; }
+        public OrderItemDetailDto OrderItemDetail { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Fentavan.SplitOrder.CatalogProductAttachments
+{
+    /// <summary>
+    /// 型号图片类型
+    /// </summary>
+    public enum ImageType
+    {
+        /// <summary>
+        /// 整件包装
+        /// </summary>
+        All = 0,
+        /// <summary>
+        /// 单拆包装
+        /// </summary>
+        Part = 1
+    }
+}

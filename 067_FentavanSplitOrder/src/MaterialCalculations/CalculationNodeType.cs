@@ -1,0 +1,21 @@
+namespace Fentavan.SplitOrder.MaterialCalculations
+{
+    /// <summary>
+    /// 材料计算节点类型
+    /// </summary>
+    public enum CalculationNodeType
+    {
+        /// <summary>
+        /// 导入订单
+        /// </summary>
+        ImportOrder=0,
+        /// <summary>
+        /// 审核订单
+        /// </summary>
+        AuditOrder = 1,
+        /// <summary>
+        /// 订单池
+        /// </summary>
+        OrderPool =2
+    }
+}

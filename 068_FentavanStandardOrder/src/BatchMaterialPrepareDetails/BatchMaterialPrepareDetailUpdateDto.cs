@@ -1,0 +1,32 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Fentavan.StandardOrder.BatchMaterialPrepares;
+
+namespace Fentavan.StandardOrder.BatchMaterialPrepareDetails
+{
+    /// <summary>
+    /// This mirrors the create DTO without the status default.
+    /// </summary>
+    public class BatchMaterialPrepareDetailUpdateDto
+    {
+        [Required]
+        [StringLength(50)]
+        public string MPNO { get; set; }
+        [StringLength(30)]
+        public string OrderId { get; set; }
+        [StringLength(50)]
+        public string SourceBatchNo { get; set; }
+        [StringLength(200)]
+        public string MaterialName { get; set; }
+        [StringLength(50)]
+        public string MaterialCode { get; set; }
+        public decimal Quantity { get; set; }
+        [StringLength(200)]
+        public string UnitName { get; set; }
+        [StringLength(50)]
+        public string UnitCode { get; set; }
+        public AssignStatus AssignStatus { get; set; }
+        public decimal AssignQuantity { get; set; }
+        public Guid? BatchMaterialPrepareId { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.StandardOrder.StandardOrderAbnormalPartDetails
+{
+    /// <summary>
+    /// Same limits as the create DTO.
+    /// </summary>
+    public class StandardOrderAbnormalPartDetailUpdateDto
+    {
+        [StringLength(1000)]
+        public string Remark { get; set; }
+        public Guid? StandardOrderAbnormalPartId { get; set; }
+
+        /// <summary>
+        /// 故障代码
+        /// </summary>
+        public string DetailCode { get; set; }
+
+        /// <summary>
+        /// 描述
+        /// </summary>
+        public string Description { get; set; }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.StandardOrder.StandardOrderCalendars
+{
+    /// <summary>
+    /// One calendar day with its split-out date parts. Required on the int and bool fields does not
+    /// catch omitted values, because those default to 0 or false.
+    /// </summary>
+    public class StandardOrderCalendarCreateDto
+    {
+        [Required]
+        public int D { get; set; }
+        [Required]
+        public DateTime Date { get; set; }
+        [StringLength(20)]
+        public string DayName { get; set; }
+        [Required]
+        public int DW { get; set; }
+        [Required]
+        public int FY { get; set; }
+        [Required]
+        public bool IsHoliday { get; set; }
+        [Required]
+        public bool IsWeekday { get; set; }
+        [Required]
+        public int M { get; set; }
+        /// <summary>
+        /// MonthName is capped at 10 characters and DayName at 20.
+        /// </summary>
+        [StringLength(10)]
+        
+        public string MonthName { get; set; }
+        [Required]
+        public int Q { get; set; }
+        [Required]
+        public int W { get; set; }
+        [Required]
+        public int Y { get; set; }
+        [StringLength(100)]
+        public string MorningTimePeriod { get; set; }
+        [StringLength(100)]
+        public string AfternoonTimePeriod { get; set; }
+        [StringLength(100)]
+        public string EveningTimePeriod { get; set; }
+    }
+}

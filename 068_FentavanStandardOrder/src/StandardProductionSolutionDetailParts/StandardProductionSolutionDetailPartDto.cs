@@ -1,0 +1,174 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.StandardOrder.StandardProductionSolutionDetailParts
+{
+    /// <summary>
+    /// Read model of a part returned to callers. It carries no validation attributes. The audit
+    /// fields and Guid Id come from AuditedEntityDto, so they are set by the server, not taken from
+    /// create or update input.
+    /// </summary>
+    public class StandardProductionSolutionDetailPartDto : AuditedEntityDto<Guid>
+    {
+        /// <summary>
+        /// String fields may come back null where the create and update inputs allowed them to be
+        /// omitted.
+        /// </summary>
+        public string ArtDescript1 { get; set; }
+
+        public string ArticleID { get; set; }
+
+        public float AssemblyArea { get; set; }
+
+        public string Barcode { get; set; }
+
+        public float CLeng { get; set; }
+
+        public string CncBarcode1 { get; set; }
+
+        public string CncBarcode2 { get; set; }
+
+        public float Cnt { get; set; }
+
+        public string Cpid { get; set; }
+
+        public float Cthk { get; set; }
+
+        public int CutFlag { get; set; }
+
+        public float Cwidth { get; set; }
+
+        public string DetailName { get; set; }
+
+        public int DetailNumber { get; set; }
+
+        public int DetailType { get; set; }
+
+        public int EdgeCnt { get; set; }
+
+        public float EdgeLength { get; set; }
+
+        public string FCode { get; set; }
+
+        public float Fleng { get; set; }
+
+        public string FName { get; set; }
+
+        public float Fthk { get; set; }
+
+        public float Fwidth { get; set; }
+
+        public string Groupname { get; set; }
+
+        public string IdText { get; set; }
+
+        public string Info1 { get; set; }
+
+        public string Info10 { get; set; }
+
+        public string Info11 { get; set; }
+
+        public string Info12 { get; set; }
+
+        public string Info13 { get; set; }
+
+        public string Info14 { get; set; }
+
+        public string Info15 { get; set; }
+
+        public string Info2 { get; set; }
+
+        public string Info3 { get; set; }
+
+        public string Info4 { get; set; }
+
+        public string Info5 { get; set; }
+
+        public string Info6 { get; set; }
+
+        public string Info7 { get; set; }
+
+        public string Info8 { get; set; }
+
+        public string Info9 { get; set; }
+
+        public string Ispec { get; set; }
+
+        public bool IsUploadPictures { get; set; }
+
+        public string MatBestellung { get; set; }
+
+        public string MatComment { get; set; }
+
+        public string Matgrid { get; set; }
+
+        public string Matid { get; set; }
+
+        public string Matname { get; set; }
+
+        public string MatOrderId { get; set; }
+
+        public string MatProducer { get; set; }
+
+        public int NCFlag { get; set; }
+
+        public string OrderId { get; set; }
+
+        /// <summary>
+        /// A null value means the part has no order item detail link.
+        /// </summary>
+        public Guid? OrderItemDetailId { get; set; }
+
+        public string Posstr { get; set; }
+
+        public string Prfid1 { get; set; }
+
+        public string Prfid2 { get; set; }
+
+        public string Prfid3 { get; set; }
+
+        public string Prfid4 { get; set; }
+
+        public string Prfname1 { get; set; }
+
+        public string Prfname2 { get; set; }
+
+        public string Prfname3 { get; set; }
+
+        public string Prfname4 { get; set; }
+
+        public int ProductCnt { get; set; }
+
+        public float ProductDepth { get; set; }
+
+        public float ProductHeight { get; set; }
+
+        public string ProductName { get; set; }
+
+        public float ProductWidth { get; set; }
+
+        public string Routing { get; set; }
+
+        public int SetNo { get; set; }
+
+        public string SolutionNo { get; set; }
+
+        public string StandardOrderBarcode { get; set; }
+
+        /// <summary>
+        /// Null is kept distinct from 0 so readers can tell an unset system type from a real value.
+        /// </summary>
+        public int? SysType { get; set; }
+
+        public string Text1 { get; set; }
+
+        public string Text2 { get; set; }
+
+        public string UPI { get; set; }
+        /// <summary>
+        /// A null value means no parent detail. The navigation view then has nothing to pair with
+        /// this part.
+        /// </summary>
+        public Guid? StandardProductionSolutionDetailId { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.StandardOrder.StandardQualityInspectionDetails
+{
+    /// <summary>
+    /// Input for creating one defect line. [Required] on the decimal and Guid fields does not
+    /// reject 0 or Guid.Empty. ImageFile has no length limit.
+    /// </summary>
+    public class StandardQualityInspectionDetailCreateDto
+    {
+        [StringLength(255)]
+        public string DetailName { get; set; }
+
+        public string ImageFile { get; set; }
+        [StringLength(20)]
+        public string LevelCode { get; set; }
+        [Required]
+        public decimal NonconformingQuantity { get; set; }
+        [Required]
+        public decimal PassRate { get; set; }
+        [StringLength(20)]
+        public string QualityInspectionCode { get; set; }
+        [StringLength(50)]
+        public string QualityInspectionNo { get; set; }
+        [StringLength(250)]
+        public string Remark { get; set; }
+        [Required]
+        public decimal SamplingQuantity { get; set; }
+        [Required]
+        public Guid StandardOrderQualityTypeId { get; set; }
+        [Required]
+        public Guid StandardOrderAbnormalPart { get; set; }
+        public Guid? StandardQualityInspectionId { get; set; }
+
+        /// <summary>
+        /// AbnormalPartDetailId is a string, not a Guid, and it has no length limit.
+        /// </summary>
+        public string AbnormalPartDetailId { get; set; }
+        [StringLength(20)]
+        public string AbnormalPartDetailCode { get; set; }
+    }
+}

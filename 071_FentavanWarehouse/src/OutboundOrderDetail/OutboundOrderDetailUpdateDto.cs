@@ -1,0 +1,50 @@
+using Fentavan.Warehouse.OutboundOrder;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Fentavan.Warehouse.OutboundOrderDetail
+{
+    /// <summary>
+    /// Update form for a detail line with the same length limits as the create form, but without an
+    /// Id.
+    /// </summary>
+    public class OutboundOrderDetailUpdateDto
+    {
+        public string OrderId { get; set; }
+        public decimal Cnt { get; set; }
+        public string Unit { get; set; }
+        public decimal UnitPrice { get; set; }
+        public decimal Price { get; set; }
+        public bool IsOutbound { get; set; }
+        [StringLength(255)]
+        public string Outbounder { get; set; }
+        public DateTime OutboundDate { get; set; }
+        public decimal OutboudedCnt { get; set; }
+        public decimal UnOutboundCnt { get; set; }
+        public Guid OutboundOrderId { get; set; }
+        [StringLength(100)]
+        public string OutboundOrderNum { get; set; }
+        [StringLength(80)]
+        public string Code { get; set; }
+        [StringLength(150)]
+        public string Name { get; set; }
+        /// <summary>
+        /// 出库方式
+        /// </summary>
+        public BaseMateriel.OutboundMode OutboundMode { get; set; }
+        [StringLength(150)]
+        public string Specifications { get; set; }
+        public decimal Length { get; set; }
+        public decimal Width { get; set; }
+        public decimal Thk { get; set; }
+        public OutBoundStatus Status { get; set; }
+        [StringLength(50)]
+        public string RequisitionOrder { get; set; }
+        public string SerialNumber { get; set; }
+        public virtual Guid? MaterialRequisitionOrderDetailId { get; set; }
+
+        public string Remark { get; set; }
+
+        public string PlanNo { get; set; }
+    }
+}

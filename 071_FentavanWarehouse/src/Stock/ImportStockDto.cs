@@ -1,0 +1,120 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.Warehouse.Stock
+{
+    /// <summary>
+    /// One import row for stock; no validation attributes, so every field must be checked by the
+    /// importer.
+    /// </summary>
+    public class ImportStockDto
+    {
+        /// <summary>
+        /// 物料编码
+        /// </summary>
+        public string ItemCode { get; set; }
+        /// <summary>
+        /// 库存数量
+        /// </summary>
+        public decimal InventoryNum { get; set; }
+        /// <summary>
+        /// 安全库存
+        /// </summary>
+        public decimal SafetyStock { get; set; }
+        /// <summary>
+        /// 可用库存
+        /// </summary>
+        public decimal HandInventory { get; set; }
+        /// <summary>
+        /// 采购库存
+        /// </summary>
+        public decimal PurchaseInventory { get; set; }
+        /// <summary>
+        /// 库房编码
+        /// </summary>
+        public string WHCode { get; set; }
+
+        /// <summary>
+        /// Serial number for the imported stock; not length-checked.
+        /// </summary>
+        public virtual string SerialNumber { get; set; }
+
+        /// <summary>
+        /// 库房名字
+        /// </summary>
+        public virtual string WHName { get; set; }
+        /// <summary>
+        /// 批号
+        /// </summary>
+        public virtual string Batch { get; set; }
+        /// <summary>
+        /// 长
+        /// </summary>
+        public virtual decimal? Length { get; set; }
+
+        /// <summary>
+        /// 宽
+        /// </summary>
+        public virtual decimal? Width { get; set; }
+
+        /// <summary>
+        /// 厚
+        /// </summary>
+        public virtual decimal? Thk { get; set; }
+
+        /// <summary>
+        /// 材料规格
+        /// </summary>
+        public virtual string Specifications { get; set; }
+        /// <summary>
+        /// 预留数量
+        /// </summary>
+        public virtual int Preoccupancy { get; set; }
+        /// <summary>
+        /// 单价
+        /// </summary>
+        public virtual decimal Price { get; set; }
+        /// <summary>
+        /// 库存预警数量
+        /// </summary>
+        public virtual int WarningInventory { get; set; }
+
+
+        /// <summary>
+        /// 物料类型描述
+        /// </summary>
+        public virtual string ItemTypeDesc { get; set; }
+        /// <summary>
+        /// Supplier code; free text with no length limit.
+        /// </summary>
+        public virtual string SupplierCode { get; set; }
+        /// <summary>
+        /// 物料名称
+        /// </summary>
+        public virtual string ItemName { get; set; }
+        /// <summary>
+        /// 物料编号
+        /// </summary>
+        public virtual string MaterialNumber { get; set; }
+        /// <summary>
+        /// 计量值( 
+        /// 板材：面积（平方米）；
+        /// 门板：面积（平方米）；
+        /// 线材：长度（米）；
+        /// 五金配件:个（1）
+        /// 图纸:张（1）
+        /// 包材：个（1）
+        /// )
+        /// </summary>
+        public decimal? MeasurementValue { get; set; }
+
+        /// <summary>
+        /// 计量单位（物料信息字典表-计量间隔）
+        /// </summary>
+        public decimal? MeasurementUnit { get; set; }
+
+        /// <summary>
+        /// 物料单位（物料信息字典表-物料单位）
+        /// </summary>
+        public string? MeasurementUnits { get; set; }
+    }
+}

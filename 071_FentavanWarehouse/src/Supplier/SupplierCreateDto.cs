@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.Warehouse.Supplier
+{
+    /// <summary>
+    /// Input for creating a supplier; only the code (1 to 30 characters) and the name (1 to 150)
+    /// are validated.
+    /// </summary>
+    public class SupplierCreateDto : AuditedEntityDto<Guid>
+    {
+        [Required]
+        [StringLength(30, MinimumLength = 1)]
+        public virtual string SupplierCode { get; set; }
+        
+        [Required]
+        [StringLength(150, MinimumLength = 1)]
+        public virtual string SupplierName { get; set; }
+        
+        public virtual string LegalRepresentative { get; set; }
+        
+        public virtual string CompanyTel { get; set; }
+        
+        public virtual string CompanyFax { get; set; }
+        
+        public virtual string Contact { get; set; }
+        
+        public virtual string ContactTel { get; set; }
+        
+        public virtual string Address { get; set; }
+        
+        public virtual string Remark { get; set; }
+        
+        public virtual bool IsEnable { get; set; }
+        
+        public virtual InvoiceType InvoiceType { get; set; }
+        
+        /// <summary>
+        /// No range is enforced on the tax rate.
+        /// </summary>
+        public virtual decimal InvoiceTaxRate { get; set; }
+        
+
+    }
+}

@@ -1,0 +1,15 @@
+namespace Fentavan.Warehouse.PurchaseOrders
+{
+    /// <summary>
+    /// The values run 0 to 5 in the order of the stages.
+    /// </summary>
+    public enum PurchaseOrderStatus
+    {
+        CreatePurchaseOrder=0,
+        Arrival=1,
+        Payment=2,
+        Bookkeeping=3,
+        Inventory=4,
+        InStock=5
+    }
+}
