@@ -181,7 +181,7 @@ namespace Fentavan.FileCuttingProcess.Converter
                         result.isRecut = true;
 
                         //连续两次切割在边上
-                        if (item.cutDirectStyle == CutDirectStyle.Left)
+                        if (item.cutDirectStyle == CutDirectStyle.LeftRight)
                         {
                             if (cutResult.minDepth - depth >= 2 && isTheLastOne)
                             {
@@ -392,7 +392,7 @@ namespace Fentavan.FileCuttingProcess.Converter
                         maxSideSize = Math.Max(maxSideSize, surfaceStPointTL.X);
                         SetBladeSize(ref sawBladeRect, maxSideSize, sawBladeSawthkmm);
                     }
-                    else if (g.cutDirectStyle == CutDirectStyle.Left)
+                    else if (g.cutDirectStyle == CutDirectStyle.LeftRight)
                     {
                         maxSideSize = Math.Max(maxSideSize, surfaceStPointTL.Y);
                         SetBladeSize(ref sawBladeRect, sawBladeSawthkmm, maxSideSize);
@@ -631,7 +631,7 @@ namespace Fentavan.FileCuttingProcess.Converter
             int fonterSize = 28;
             // Fill precedence: cut direction first, then the leftover pattern, then Cpart or
             // Stripe, each overriding the one before.
-            if (brother.cutDirectStyle == CutDirectStyle.Left)
+            if (brother.cutDirectStyle == CutDirectStyle.LeftRight)
             {
                 fillColor =
                     new SvgColourServer(ColorTranslator.FromHtml("#93AECD"));

@@ -235,29 +235,29 @@ namespace Fentavan.FileCuttingProcess.Converter
                 string[] strs = strReplace.Split(',');
                 switch (strs[0])
                 {
-                    case "BRD" when strs[0].Length == 4:
+                    case "BRD1":
                         returnVal.PartHeader.Add(BRD1(strs));
                         break;
-                    case "BRD" when strs[0].Length == 5:
+                    case "BRD2":
                         returnVal.BoardList.Add(BRD2(strs));
                         break;
-                    case "PNL" when strs[0].Length == 4:
+                    case "PNL2":
                         returnVal.PartList.Add(PNL2(strs, partIndex));
                         partIndex++;
                         break;
-                    case "PTN" when strs[0].Length == 5:
+                    case "PTNR":
                         returnVal.SawStrs.Add(PTNR(strReplace));
                         break;
-                    case "PTN" when strs[0].Length == 4:
+                    case "PTN2":
                         returnVal.CutPattenInfos.Add(PTN2(strs));
                         break;
-                    case "MAT" when strs[0].Length == 4:
+                    case "MAT2":
                         CutImageConfig cutimageconfig = MAT2(strs, matIndex);
                         // A later MAT line with the same material name replaces the earlier entry.
                         returnVal.CutImageConfig[cutimageconfig.MatName] = cutimageconfig;
                         matIndex++;
                         break;
-                    case "XBRD" when strs[0].Length == 5:
+                    case "XBRD2":
                         returnVal.RemanBoardList.Add(XBRD2(strs));
                         break;
                 }
@@ -755,7 +755,7 @@ namespace Fentavan.FileCuttingProcess.Converter
                 foreach (var item in treeResult.sawTreeBlockResults)
                 {
                     PointF temp = GetPonitFromTreeResult(item, lineWidth, trimCutForFrontRecut, trim, deep + 1);
-                    if (treeResult.cutDirectStyle == CutDirectStyle.Horizon)
+                    if (treeResult.cutDirectStyle == CutDirectStyle.LeftRight)
                     {
                         returnVal.Y = Math.Max(returnVal.Y, temp.Y);
                         // Children along the cut direction are summed with one blade width after
@@ -770,7 +770,7 @@ namespace Fentavan.FileCuttingProcess.Converter
                     }
                 }
 
-                if (treeResult.cutDirectStyle == CutDirectStyle.Horizon)
+                if (treeResult.cutDirectStyle == CutDirectStyle.LeftRight)
                 {
                     returnVal.X -= lineWidth;
                     // Inner groups deeper than level 1 that are not blocks get a recut trim on

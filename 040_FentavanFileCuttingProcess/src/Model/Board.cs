@@ -1,4 +1,3 @@
-using Fentavan.FileCuttingProcess.Ex;
 
 namespace Fentavan.FileCuttingProcess.Model
 {

@@ -1,5 +1,4 @@
 using Fentavan.FileCuttingProcess.Enums;
-using Fentavan.FileCuttingProcess.Ex;
 
 namespace Fentavan.FileCuttingProcess.Model
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Fentavan.FileCuttingProcess.Enums;
-using Fentavan.FileCuttingProcess.Ex;
 
 namespace Fentavan.FileCuttingProcess.Model
 {

@@ -16,7 +16,7 @@ namespace Fentavan.FileCuttingProcess.Model
             sawTree = new SawTreeBlockResult();
             // TopButton makes later siblings stack downward in Y, and any other style lines them
             // up along X.
-            sawTree.cutDirectStyle = isTopBottom ? Enums.CutDirectStyle.TopButton : Enums.CutDirectStyle.CenterButton;
+            sawTree.cutDirectStyle = isTopBottom ? Enums.CutDirectStyle.TopButton : Enums.CutDirectStyle.LeftRight;
             sawTree.VerticalValue = 0;
             sawTree.HorizontalValue = 0;
 
