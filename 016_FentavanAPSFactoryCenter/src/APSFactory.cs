@@ -2,7 +2,6 @@ using Fentavan.APSFactoryCenter.Frepple.APSModule.Solve;
 using Fentavan.APSModel;
 using Fentavan.APSModel.APSUtility.DateModule;
 using Fentavan.APSModel.Frepple;
-using Fentavan.APSModel.Satisfaction;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using Fentavan.APSFactoryCenter.Frepple.APSModule.AutoRecipe;
 using Fentavan.APSFactoryCenter.Frepple.APSModule.Problem;
 using Fentavan.APSModel.APSUtility.DateModule;
 using Fentavan.APSModel.Frepple;

@@ -9,7 +9,10 @@ namespace Fentavan.APSModel.Frepple.Enum
         /// Explicit values, so that stored numbers keep their meaning.
         /// </summary>
         EffectiveFirst=0,
-        TimeFirst=1
+        TimeFirst=1,
+        DemandBased=2,
+        MTO=3,
+        计划和约束=4
     }
 
     /// <summary>

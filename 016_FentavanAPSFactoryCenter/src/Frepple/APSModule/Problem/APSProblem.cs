@@ -152,7 +152,7 @@ namespace Fentavan.APSFactoryCenter.Frepple.APSModule.Problem
                 EscapePythonString(opertionMakeItem.Description), opertionMakeItem.Location.Name);
             OperationMakesString.Add(operationstring);
 
-            if (opertionMakeItem.OpeationTimePerType == OpeationTimePerType.Alternate)
+            if (opertionMakeItem.OpeationTimePerType == OpeationTimePerType.operation_alternate)
             {
                 string operationSearchString = string.Format(@"{0}.search = ""{1}"" ",
              opertionMakeItem.Name, opertionMakeItem.OperationSearchType.ToString());
