@@ -108,7 +108,7 @@ namespace Fentavan.Drawing
         /// <param name="fxmString"></param>
         /// <param name="backFxmString"></param>
         /// <returns></returns>
-        string ConvertFxmStringToZaldalioXml(string fxmString, string backFxmString);
+        string ConvertFxmStringToNanxingXml(string fxmString, string backFxmString);
 
 
         /// <summary>

@@ -1,12 +1,7 @@
 using AutoMapper;
 using Fentavan.Drawing.Core;
-using Fentavan.Drawing.Core.Extentions;
 using Fentavan.Drawing.Core.Helpers;
-using Fentavan.Drawing.Core.Rules;
-using Fentavan.Drawing.Core.Rules.Trimbles;
-using Fentavan.Drawing.Domain.Entities;
 using Fentavan.Drawing.Domain.Models;
-using Fentavan.Drawing.Service;
 using Fentavan.Drawing.ViewModels;
 using Svg;
 using System;

@@ -1,7 +1,4 @@
 using System;
-using Fentavan.Drawing.Geometry;
-using Fentavan.Drawing.Geometry.Fonts;
-using Fentavan.Drawing.Geometry.Entities;
 using System.Runtime.CompilerServices;
 
 namespace Fentavan.Drawing.Uility

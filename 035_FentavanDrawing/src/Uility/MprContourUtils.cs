@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using Fentavan.Drawing.Geometry;
-using Fentavan.Drawing.Geometry.Entities;
 using System.Linq;
 
 

@@ -1,7 +1,6 @@
 using System.Drawing;
 using Fentavan.Drawing.Domain.Dtos;
 using Fentavan.Drawing.Domain.Enums;
-using Fentavan.Drawing.Helper;
 
 namespace Fentavan.Drawing.Utility
 {

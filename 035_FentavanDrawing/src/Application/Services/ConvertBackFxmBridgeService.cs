@@ -1,10 +1,8 @@
 using AutoMapper;
 using Fentavan.Drawing.Core.Enums;
-using Fentavan.Drawing.Core.Interfaces.Loaders;
 using Fentavan.Drawing.Core.Loaders;
 using Fentavan.Drawing.Domain.Dtos;
 using Fentavan.Drawing.Domain.Models;
-using Fentavan.Drawing.Services;
 using Fentavan.Drawing.ViewModels;
 using System.Collections.Generic;
 using System.Linq;

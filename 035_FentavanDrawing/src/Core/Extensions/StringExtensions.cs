@@ -1,5 +1,3 @@
-using Fentavan.Drawing.Core.Config;
-using Fentavan.Drawing.Core.FileParameters;
 using Fentavan.Drawing.Core.Helpers;
 using Fentavan.Drawing.Domain.Enums;
 using Fentavan.Drawing.Domain.Models;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Fentavan.Drawing.Uility;
-using static Fentavan.Drawing.Uility.Constant;
 
 namespace Fentavan.Drawing.Core.Helpers
 {

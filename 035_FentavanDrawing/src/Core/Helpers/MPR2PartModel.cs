@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Fentavan.Drawing.Domain.Enums;
-using Fentavan.Drawing.Domain.Extensions;
 using Fentavan.Drawing.Uility;
 using ProcessingType = Fentavan.Drawing.Domain.Enums.ProcessingType;
 

@@ -1,4 +1,3 @@
-using Fentavan.Drawing.Core.Config;
 using Fentavan.Drawing.Domain.Models;
 using Fentavan.Drawing.ViewModels;
 using Fentavan.Drawing.Uility;

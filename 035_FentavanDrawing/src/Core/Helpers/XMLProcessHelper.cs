@@ -1,4 +1,3 @@
-using Fentavan.Drawing.Core.Config;
 using Fentavan.Drawing.Domain.Enums;
 using Fentavan.Drawing.Uility;
 using System;

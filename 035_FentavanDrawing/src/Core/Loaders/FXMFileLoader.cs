@@ -5,6 +5,7 @@ using Fentavan.Drawing.Domain.Models;
 using Fentavan.Drawing.Uility;
 using Fentavan.Drawing.ViewModels;
 using System;
+using System.Collections.Generic;
 using System.Text;
 
 namespace Fentavan.Drawing.Core.Loaders
@@ -119,6 +120,21 @@ namespace Fentavan.Drawing.Core.Loaders
             // The preview uses the font size from the parameters given at construction.
             data.Svg = newService.Load(data.Part, _fileParameter.FontSize);
             return data;
+        }
+
+        public List<FxmEntity> LoadXml(DisplayType type)
+        {
+            throw new NotSupportedException();
+        }
+
+        public FxmEntity LoadXmlFromString(DisplayType type)
+        {
+            throw new NotSupportedException();
+        }
+
+        public List<pxmPart> LoadPxmXml()
+        {
+            throw new NotSupportedException();
         }
     }
 }

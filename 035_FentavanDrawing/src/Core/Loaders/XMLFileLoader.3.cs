@@ -4,17 +4,9 @@ namespace Fentavan.Drawing.Core.Loaders
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
-    using Fentavan.Drawing.Core.Accessors;
-    using Fentavan.Drawing.Core.Extension;
-    using Fentavan.Loader;
     using Fentavan.Drawing.Uility;
     using Fentavan.Drawing.Domain.Models;
-    using Fentavan.Drawing.Converter;
-    using Fentavan.Drawing.Infrastructure;
-    using Fentavan.Drawing.Model;
     using Fentavan.Drawing.Core.Services;
-    using Fentavan.Drawing.Domain.Entities.SVGExtender;
-    using Fentavan.Plugin.SVG.Converter.INMemory;
     using Svg;
     using Svg.DataTypes;
     using Svg.Pathing;

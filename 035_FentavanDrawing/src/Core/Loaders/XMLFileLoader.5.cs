@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using Fentavan.Drawing.Core.Geometries;
 using Fentavan.Drawing.Core.Services;
 using Fentavan.Drawing.Domain.Models;
-using Fentavan.Drawing.Domain.Msg;
 using Fentavan.Drawing.Uility;
 using MathNet;
 using MathNet.Numerics.LinearAlgebra;

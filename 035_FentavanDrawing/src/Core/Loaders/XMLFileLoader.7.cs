@@ -1,8 +1,6 @@
-using Fentavan.Drawing.Core.Models;
 
 using Fentavan.Drawing.Uility;
 
-using Fentavan.GSTransform.GSProgram.Exceptions;
 
 
 using System.Collections.Generic;

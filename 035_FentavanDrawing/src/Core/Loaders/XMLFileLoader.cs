@@ -6,11 +6,9 @@ using System;
 using System.Diagnostics;
 using Fentavan.Drawing.Core.Enums;
 using Fentavan.Drawing.Core.Helpers;
-using PXMLibrary.Models;
 using Fentavan.Drawing.ViewModels;
 using System.Drawing;
 using Fentavan.Drawing.Uility;
-using Fentavan.Drawing.Data;
 using SkiaSharp;
 using System.Xml.Linq;
 using MathNet.Numerics.LinearAlgebra;
@@ -357,6 +355,16 @@ namespace Fentavan.Drawing.Core.Loaders
                 Wgtype = 4;
             }
             return Wgtype;
+        }
+
+        FxmEntity IFileLoader.Load(DisplayType type)
+        {
+            throw new NotSupportedException();
+        }
+
+        FxmEntity IFileLoader.LoadString(DisplayType type)
+        {
+            throw new NotSupportedException();
         }
     }
 }

@@ -1,4 +1,3 @@
-using Fentavan.Drawing.Core.Services.Common;
 using SkiaSharp;
 using Svg;
 using System;
@@ -9,8 +8,6 @@ using System.Text;
 using Fentavan.Drawing.Core.Maths;
 using Fentavan.Drawing.Uility;
 using System.Runtime.CompilerServices;
-using Fentavan.Drawing.Domain.NestViewService;
-using Fentavan.Drawing.Core.Services.Common.SVG;
 using Fentavan.Drawing.Domain.Dtos;
 using Fentavan.Drawing.Domain.Enums;
 using Svg.Transforms;

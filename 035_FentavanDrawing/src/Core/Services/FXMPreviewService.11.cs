@@ -1,6 +1,5 @@
 using Fentavan.Drawing.Core.Enums;
 using Fentavan.Drawing.Core.Maths;
-using Fentavan.Drawing.Domain.BO;
 using Fentavan.Drawing.Domain.Dtos;
 using Fentavan.Drawing.Domain.Enums;
 using Fentavan.Drawing.Domain.Models;
@@ -17,13 +16,8 @@ using System.Text;
 using Svg.DataTypes;
 using Svg.Transforms;
 using Svg.Pathing;
-using cnn.sdk.ProcessData;
 using Fentavan.Drawing.Core.Extensions;
-using Fentavan.Drawing.Core.Utility.Excel.Models;
-using Fentavan.Drawing.Core.Utility.Excel;
-using static Fentavan.Drawing.ViewModels.DataInfoExportViewModel;
 using Fentavan.Drawing.Uility;
-using Fentavan.Drawing.Core.Exceptions;
 using AutoMapper;
 
 namespace Fentavan.Drawing.Core.Services

@@ -1,8 +1,5 @@
-using AngleService.DomainModel.Items;
 using AutoMapper;
-using Fentavan.Drawing.Core.Controllers;
 using Fentavan.Drawing.Core.Helpers;
-using Fentavan.Drawing.Core.Worker;
 using Fentavan.Drawing.Domain.Enums;
 using Fentavan.Drawing.Domain.Models;
 using Newtonsoft.Json.Linq;

@@ -5,7 +5,6 @@ using Fentavan.Drawing.Core.Helpers;
 using Fentavan.Drawing.Domain.Enums;
 using Fentavan.Drawing.Domain.Models;
 using Newtonsoft.Json;
-using Fentavan.Drawing.Domain.ViewModel;
 using Svg.Pathing;
 using System;
 

@@ -1,13 +1,7 @@
 using AutoMapper;
-using Fentavan.Drawing.Core.Consts;
 using Fentavan.Drawing.Core.Enums;
-using Fentavan.Drawing.Core.IReadS;
-using Fentavan.Drawing.Core.Tools.AutomapperToolsW.DoubleFuction;
-using Fentavan.Drawing.Core.Tools.AutomapperToolsW.SingleFuction;
-using Fentavan.Drawing.Core.Tools.XMLToolsNamespace;
 using Fentavan.Drawing.Domain.Enums;
 using Fentavan.Drawing.Domain.Models;
-using Fentavan.Drawing.PreviewType;
 using Fentavan.Drawing.ViewModels;
 using Newtonsoft.Json;
 using Svg;

@@ -1,9 +1,6 @@
-using Fentavan.Domain.Interfaces;
-using Fentavan.Drawing.Core.HelperClasses;
 using Fentavan.Drawing.Domain.Enums;
 using Fentavan.Drawing.Domain.Models;
 using Fentavan.Drawing.Uility;
-using Fentavan.Service;
 using MathNet.Numerics.LinearAlgebra;
 using SkiaSharp;
 using Svg;

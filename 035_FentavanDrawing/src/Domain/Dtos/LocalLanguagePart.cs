@@ -1,4 +1,3 @@
-using Fentavan.Drawing.Domain.Helpers;
 using System.Runtime.CompilerServices;
 
 namespace Fentavan.Drawing.Domain.Dtos
