@@ -1,0 +1,140 @@
+// Stand-in server: one in-memory store per app-service interface, seeded at start from
+// seed/<interface full name>.json. A call is answered from its method name and the kind of result
+// it asks for (StubWireFormat): Create* stores what was sent with a new id, Get*(id) returns that
+// item, a Get* for a list or page returns the stored items (paged by SkipCount/MaxResultCount),
+// Update* changes an item, Delete* removes it; any other call gets an empty result of its kind.
+using System.Collections.Concurrent;
+using Newtonsoft.Json.Linq;
+using Volo.Abp.Http;
+
+class Stores
+{
+    public record NotFound(Guid Id);
+
+    private readonly ConcurrentDictionary<string, List<JObject>> _stores = new();
+
+    public Stores(string seedFolder)
+    {
+        foreach (var file in Directory.Exists(seedFolder) ? Directory.GetFiles(seedFolder, "*.json") : Array.Empty<string>())
+        {
+            _stores[Path.GetFileNameWithoutExtension(file)] = JArray.Parse(File.ReadAllText(file)).OfType<JObject>().ToList();
+        }
+    }
+
+    private List<JObject> Of(string service) => _stores.GetOrAdd(service, _ => new List<JObject>());
+
+    /// <summary>Returns the answer, null for no content, or NotFound.</summary>
+    public object Call(string service, string method, JArray arguments, string kind)
+    {
+        var name = method.EndsWith("Async") ? method[..^5] : method;
+        var store = Of(service);
+        var values = arguments.SelectMany(a => a is JArray many ? many.Children() : new[] { a }.AsEnumerable()).ToList();
+        var ids = values.Select(GuidOf).Where(id => id != null).ToList();
+        var objects = values.OfType<JObject>().ToList();
+        lock (store)
+        {
+            if (name.StartsWith("Create"))
+            {
+                var created = objects.Select(o => (JObject)o.DeepClone()).ToList();
+                foreach (var item in created)
+                {
+                    SetId(item, Guid.NewGuid());
+                    store.Add(item);
+                }
+                return Result(kind, created, created.FirstOrDefault(), null);
+            }
+            if (name.StartsWith("Update"))
+            {
+                var updated = new List<JObject>();
+                foreach (var input in objects)
+                {
+                    var id = ids.Count > 0 && objects.Count == 1 ? ids[0] : IdOf(input);
+                    var item = store.FirstOrDefault(o => IdOf(o) == id);
+                    if (item == null)
+                    {
+                        return new NotFound(id ?? Guid.Empty);
+                    }
+                    item.Merge(input, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
+                    SetId(item, id.Value);
+                    updated.Add(item);
+                }
+                return Result(kind, updated, updated.FirstOrDefault(), null);
+            }
+            if (name.StartsWith("Delete"))
+            {
+                store.RemoveAll(o => ids.Contains(IdOf(o)));
+                return Result(kind, new List<JObject>(), null, null);
+            }
+            if (name.StartsWith("Get") && kind == StubWireFormat.Dto && ids.Count == 1 && arguments.Count == 1)
+            {
+                return (object)store.FirstOrDefault(o => IdOf(o) == ids[0]) ?? new NotFound(ids[0].Value);
+            }
+            if (name.StartsWith("Get"))
+            {
+                return Result(kind, store.ToList(), null, objects.FirstOrDefault());
+            }
+            return Result(kind, new List<JObject>(), null, null);
+        }
+    }
+
+    /// <summary>The stored items whose properties equal the given values (case-insensitive), paged.</summary>
+    public JToken Query(string service, Dictionary<string, string> filters)
+    {
+        var store = Of(service);
+        lock (store)
+        {
+            var paging = new JObject();
+            var items = store.Where(o => filters.All(f => IsPaging(f.Key, paging, f.Value)
+                || string.Equals((string)Property(o, f.Key)?.Value, f.Value, StringComparison.OrdinalIgnoreCase))).ToList();
+            return Result(StubWireFormat.Paged, items, null, paging);
+        }
+    }
+
+    private static bool IsPaging(string key, JObject paging, string value)
+    {
+        var isPaging = key.Equals("SkipCount", StringComparison.OrdinalIgnoreCase) || key.Equals("MaxResultCount", StringComparison.OrdinalIgnoreCase);
+        if (isPaging)
+        {
+            paging[key] = value;
+        }
+        return isPaging;
+    }
+
+    private static JToken Result(string kind, List<JObject> items, JObject single, JObject input)
+    {
+        switch (kind)
+        {
+            case StubWireFormat.Dto:
+                return single ?? new JObject();
+            case StubWireFormat.List:
+                return new JArray(items);
+            case StubWireFormat.Paged:
+                var skip = (int?)Property(input, "SkipCount")?.Value ?? 0;
+                var max = (int?)Property(input, "MaxResultCount")?.Value ?? int.MaxValue;
+                return new JObject { ["items"] = new JArray(items.Skip(skip).Take(max)), ["totalCount"] = items.Count };
+            default:
+                return null;
+        }
+    }
+
+    private static JProperty Property(JObject item, string name) =>
+        item?.Properties().FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
+
+    private static Guid? GuidOf(JToken token) =>
+        token.Type is JTokenType.String or JTokenType.Guid && Guid.TryParse(token.ToString(), out var id) ? id : null;
+
+    private static Guid? IdOf(JObject item) => Property(item, "Id") is { } id ? GuidOf(id.Value) : null;
+
+    private static void SetId(JObject item, Guid id)
+    {
+        var property = Property(item, "Id");
+        if (property != null)
+        {
+            property.Value = id.ToString();
+        }
+        else
+        {
+            item["Id"] = id.ToString();
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp;
+using Volo.Abp.Http.Client;
+using Volo.Abp.Http.Client.IdentityModel;
+using Volo.Abp.IdentityModel;
+using Volo.Abp.Modularity;
+using Xunit;
+
+namespace Fentavan.Tests.Http
+{
+    public interface IStandInNoteAppService : IRemoteService
+    {
+        Task<NoteDto> CreateAsync(NoteDto input);
+
+        Task<NoteDto> GetAsync(Guid id);
+
+        Task<NotePage> GetListAsync(NotePageInput input);
+    }
+
+    public class NoteDto
+    {
+        public Guid Id { get; set; }
+
+        public string Text { get; set; }
+    }
+
+    public class NotePage
+    {
+        public List<NoteDto> Items { get; set; }
+
+        public long TotalCount { get; set; }
+    }
+
+    public class NotePageInput
+    {
+        public int SkipCount { get; set; }
+
+        public int MaxResultCount { get; set; } = 10;
+    }
+
+    [DependsOn(typeof(AbpHttpClientIdentityModelModule))]
+    public class StandInNoteClientModule : AbpModule
+    {
+        public override void ConfigureServices(ServiceConfigurationContext context)
+        {
+            context.Services.AddHttpClientProxy(typeof(IStandInNoteAppService));
+        }
+    }
+
+    public class HttpClientProxyTests : IClassFixture<StandInServer>, IDisposable
+    {
+        private readonly StandInServer _server;
+        private readonly IAbpApplicationWithInternalServiceProvider _application;
+
+        public HttpClientProxyTests(StandInServer server)
+        {
+            _server = server;
+            Environment.SetEnvironmentVariable("Abp__Telemetry__IsEnabled", "false");
+            var configuration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string>
+            {
+                ["RemoteServices:Default:BaseUrl"] = server.BaseUrl,
+                ["IdentityClients:Default:Authority"] = server.BaseUrl,
+                ["IdentityClients:Default:GrantType"] = "password",
+                ["IdentityClients:Default:ClientId"] = "client",
+                ["IdentityClients:Default:UserName"] = StandInServer.UserName,
+                ["IdentityClients:Default:UserPassword"] = StandInServer.Password,
+                ["IdentityClients:Default:RequireHttps"] = "false"
+            }).Build();
+            _application = AbpApplicationFactory.Create<StandInNoteClientModule>(options => options.Services.ReplaceConfiguration(configuration));
+            _application.Initialize();
+        }
+
+        [Fact]
+        public async Task A_created_item_is_stored_on_the_server_and_listed()
+        {
+            var notes = _application.ServiceProvider.GetRequiredService<IStandInNoteAppService>();
+
+            var created = await notes.CreateAsync(new NoteDto { Text = "cut list 12" });
+            var page = await notes.GetListAsync(new NotePageInput());
+
+            Assert.NotEqual(Guid.Empty, created.Id);
+            Assert.Equal("cut list 12", created.Text);
+            Assert.Contains(page.Items, n => n.Id == created.Id && n.Text == "cut list 12");
+            Assert.Equal(page.Items.Count, page.TotalCount);
+            Assert.Equal("cut list 12", (await notes.GetAsync(created.Id)).Text);
+        }
+
+        [Fact]
+        public async Task The_token_is_refused_for_a_wrong_password_and_granted_for_the_configured_user()
+        {
+            var tokens = _application.ServiceProvider.GetRequiredService<IIdentityModelAuthenticationService>();
+            var client = new IdentityClientConfiguration
+            {
+                Authority = _server.BaseUrl, GrantType = "password", ClientId = "client", UserName = StandInServer.UserName, RequireHttps = false
+            };
+
+            client.UserPassword = "wrong";
+            var refused = await Assert.ThrowsAsync<AbpException>(() => tokens.GetAccessTokenAsync(client));
+            client.UserPassword = StandInServer.Password;
+
+            Assert.Contains("invalid_grant", refused.Message);
+            Assert.False(string.IsNullOrEmpty(await tokens.GetAccessTokenAsync(client)));
+        }
+
+        [Fact]
+        public async Task An_error_answer_becomes_a_remote_call_exception_with_the_servers_message()
+        {
+            var notes = _application.ServiceProvider.GetRequiredService<IStandInNoteAppService>();
+            var missing = Guid.NewGuid();
+
+            var error = await Assert.ThrowsAsync<AbpRemoteCallException>(() => notes.GetAsync(missing));
+
+            Assert.Equal(404, error.HttpStatusCode);
+            Assert.Contains(missing.ToString(), error.Message);
+        }
+
+        public void Dispose()
+        {
+            _application.Dispose();
+        }
+    }
+}
