@@ -11,7 +11,6 @@ using System.Xml.Linq;
 using ELTATO.DataTransform.Helpers;
 using ELTATO.DataTransform.Facade;
 using System.Xml.XPath;
-using Log = pelvoVan.Domain.Log;
 using ELTATO.DataTransform.Extens;
 
 namespace ELTATO.DataTransform.Services

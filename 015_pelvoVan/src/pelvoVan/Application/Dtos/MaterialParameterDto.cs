@@ -2,6 +2,7 @@ using AutoMapper;
 using pelvoVan.Application.Mapping;
 using pelvoVan.Domain.Attributes;
 using pelvoVan.Domain.Entities;
+using pelvoVan.Application.Enums;
 using pelvoVan.Domain.Enums;
 using System;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 
 using pelvoVan.Application.Models.Configurations.AutoPanelSizers;
-using pelvoVan.Application.Models.Part.Import;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.Data
 {

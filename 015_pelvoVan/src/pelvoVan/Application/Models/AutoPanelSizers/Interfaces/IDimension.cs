@@ -3,6 +3,7 @@ using pelvoVan.Application.Models.AutoPanelSizers.Constraints;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using ValidationResult = System.ComponentModel.DataAnnotations.ValidationResult;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.Interfaces
 {

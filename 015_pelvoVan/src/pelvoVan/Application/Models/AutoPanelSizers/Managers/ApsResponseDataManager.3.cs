@@ -14,6 +14,8 @@ using pelvoVan.Application.Providers;
 using System.Globalization;
 using System.Runtime.CompilerServices;
 
+using Part = pelvoVan.Application.Models.AutoPanelSizers.Data.Part;
+
 namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
 {
     public partial class ApsResponseDataManager

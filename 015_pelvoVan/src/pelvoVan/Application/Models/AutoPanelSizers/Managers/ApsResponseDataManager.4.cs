@@ -17,9 +17,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
 {
     public partial class ApsResponseDataManager
     {
-        private readonly UnitOfLength _UnitOfLength;
 
-        private readonly SawMaterialConfiguration _SawMaterialConfiguration;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CreateBoards(Result result, JobDetail jobDetail, SawFile sawFile, bool allowMm)

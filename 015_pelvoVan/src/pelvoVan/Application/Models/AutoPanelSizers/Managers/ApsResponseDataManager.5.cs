@@ -17,6 +17,8 @@ using pelvoVan.Application.ViewModels;
 using pelvoVan.Application.Enums;
 using pelvoVan.Application.Models.AutoPanelSizers;
 
+using Part = pelvoVan.Application.Models.AutoPanelSizers.Data.Part;
+
 namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
 {
     public partial class ApsResponseDataManager

@@ -20,8 +20,6 @@ using pelvoVan.Application.Tools.GlobalParameters;
 using pelvoVan.Application.ViewModels;
 using pelvoVan.Domain.Managers.APS.v2;
 using pelvoVan.Domain.Models.AutoPanelSize.Bases;
-using JobDetail = pelvoVan.Domain.Models.AutoPanelSize.Bases.JobDetail;
-using SourceStripsLayout = pelvoVan.Domain.Models.AutoPanelSize.Bases.SourceStripsLayout;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
 {

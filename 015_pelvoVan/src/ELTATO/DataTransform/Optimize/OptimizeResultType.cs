@@ -1,0 +1,13 @@
+namespace ELTATO.DataTransform.Optimize
+{
+    /// <summary>
+    /// 优化结果类型; 通过 is the same value as Success.
+    /// </summary>
+    public enum OptimizeResultType
+    {
+        Success,
+        Failed,
+        Error,
+        通过 = Success
+    }
+}

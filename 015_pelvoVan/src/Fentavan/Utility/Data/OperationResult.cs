@@ -1,0 +1,29 @@
+namespace Fentavan.Utility.Data
+{
+    /// <summary>
+    /// 系统操作结果信息
+    /// </summary>
+    public class OperationResult
+    {
+        public OperationResult(OperationResultType resultType)
+        {
+            ResultType = resultType;
+        }
+
+        public OperationResult(OperationResultType resultType, string message)
+            : this(resultType)
+        {
+            Message = message;
+        }
+
+        /// <summary>
+        /// 返回的类型
+        /// </summary>
+        public OperationResultType ResultType { get; set; }
+
+        /// <summary>
+        /// 返回的消息
+        /// </summary>
+        public string Message { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Fentavan.Utility.Data
+{
+    /// <summary>
+    /// 业务操作结果的类型
+    /// </summary>
+    public enum OperationResultType
+    {
+        /// <summary>
+        /// 成功
+        /// </summary>
+        Success,
+
+        /// <summary>
+        /// 失败
+        /// </summary>
+        Failed,
+
+        /// <summary>
+        /// 异常
+        /// </summary>
+        Error
+    }
+}

@@ -1,0 +1,9 @@
+namespace pelvoVan.Application.Enums
+{
+    /// <summary>
+    /// Kind of a column header.
+    /// </summary>
+    public enum HeaderType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace pelvoVan.Application.Enums
+{
+    /// <summary>
+    /// Icon shown in a column.
+    /// </summary>
+    public enum IconType
+    {
+    }
+}

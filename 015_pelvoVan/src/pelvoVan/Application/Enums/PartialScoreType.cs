@@ -1,0 +1,9 @@
+namespace pelvoVan.Application.Enums
+{
+    /// <summary>
+    /// Kind of a partial score.
+    /// </summary>
+    public enum PartialScoreType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace pelvoVan.Application.Enums
+{
+    /// <summary>
+    /// Rotation of a part.
+    /// </summary>
+    public enum RotationAngle
+    {
+    }
+}

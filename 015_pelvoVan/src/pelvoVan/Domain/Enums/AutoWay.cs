@@ -1,0 +1,9 @@
+namespace pelvoVan.Domain.Enums
+{
+    /// <summary>
+    /// Where optimised cutting patterns place the offcut.
+    /// </summary>
+    public enum AutoWay
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace pelvoVan.Domain.Enums
+{
+    /// <summary>
+    /// How a saw collects strips.
+    /// </summary>
+    public enum Pattern
+    {
+    }
+}
