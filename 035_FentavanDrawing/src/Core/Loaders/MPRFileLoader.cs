@@ -245,7 +245,7 @@ namespace Fentavan.Drawing.Core.Loaders
             display.Part.MACHININGITEMS.MDR_VXYB = mdrVxyb.ToArray();
 
             // The Xfm display type returns the model without rendering the SVG.
-            if (type == DisplayType.Xfm)
+            if (type == DisplayType.XML)
                 return display;
 
             // With the contour ignored there is no outer contour to draw, so no SVG is produced.
