@@ -70,7 +70,12 @@ namespace Fentavan.Tests.Http
                 ["IdentityClients:Default:UserPassword"] = StandInServer.Password,
                 ["IdentityClients:Default:RequireHttps"] = "false"
             }).Build();
-            _application = AbpApplicationFactory.Create<StandInNoteClientModule>(options => options.Services.ReplaceConfiguration(configuration));
+            // The program builds its container with Autofac.
+            _application = AbpApplicationFactory.Create<StandInNoteClientModule>(options =>
+            {
+                options.UseAutofac();
+                options.Services.ReplaceConfiguration(configuration);
+            });
             _application.Initialize();
         }
 
