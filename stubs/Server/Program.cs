@@ -142,7 +142,8 @@ abstract class UserHub<THub>(ConcurrentDictionary<string, string> tokens) : Hub
 
     public override Task OnConnectedAsync()
     {
-        var token = Context.GetHttpContext()?.Request.Query["access_token"].ToString();
+        var request = Context.GetHttpContext()?.Request;
+        var token = request?.Headers.Authorization.ToString().Replace("Bearer ", "") is { Length: > 0 } header ? header : request?.Query["access_token"].ToString();
         Users[Context.ConnectionId] = token != null && tokens.TryGetValue(token, out var name) ? name : "";
         return base.OnConnectedAsync();
     }

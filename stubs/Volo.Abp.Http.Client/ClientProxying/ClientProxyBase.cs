@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -13,6 +14,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Volo.Abp.Content;
 using Volo.Abp.Http.Client.Authentication;
 
 namespace Volo.Abp.Http.Client.ClientProxying
@@ -29,7 +31,7 @@ namespace Volo.Abp.Http.Client.ClientProxying
         protected virtual string RemoteServiceName => ServiceProvider.GetRequiredService<IOptions<AbpHttpClientOptions>>()
             .Value.HttpClientProxies[typeof(TService)].RemoteServiceName;
 
-        /// <summary>Returns the answer as resultType (null for void and Task).</summary>
+        /// <summary>Returns the answer as resultType (null for void and Task; a stream content holds the answer's body).</summary>
         public virtual async Task<object> RequestAsync(MethodInfo method, object[] arguments, Type resultType)
         {
             var remoteServiceName = RemoteServiceName;
@@ -48,7 +50,8 @@ namespace Volo.Abp.Http.Client.ClientProxying
 
             using (var response = await client.SendAsync(request).ConfigureAwait(false))
             {
-                var body = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                var bytes = await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
+                var body = Encoding.UTF8.GetString(bytes);
                 if (!response.IsSuccessStatusCode)
                 {
                     throw CreateException(response, body);
@@ -56,6 +59,10 @@ namespace Volo.Abp.Http.Client.ClientProxying
                 if (resultType == typeof(void))
                 {
                     return null;
+                }
+                if (typeof(IRemoteStreamContent).IsAssignableFrom(resultType))
+                {
+                    return new RemoteStreamContent(new MemoryStream(bytes), null, response.Content.Headers.ContentType?.MediaType);
                 }
                 var token = body.IsNullOrWhiteSpace() ? JValue.CreateNull() : JToken.Parse(body);
                 if (token.Type == JTokenType.Null)
@@ -83,7 +90,7 @@ namespace Volo.Abp.Http.Client.ClientProxying
 
         public static string GetResultKind(Type resultType)
         {
-            if (resultType == typeof(void))
+            if (resultType == typeof(void) || typeof(IRemoteStreamContent).IsAssignableFrom(resultType))
             {
                 return StubWireFormat.None;
             }
