@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Fentavan.AssemblyDataAnalysis.Models;
-using Fentavan.AssemblyDataAnalysis.Extend;
 
 namespace Fentavan.AssemblyDataAnalysis.Helper
 {

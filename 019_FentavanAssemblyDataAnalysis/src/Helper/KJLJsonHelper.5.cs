@@ -1,7 +1,5 @@
 using Fentavan.AssemblyDataAnalysis.Helper;
-using Fentavan.AssemblyDataAnalysis.KJLData;
 using Fentavan.AssemblyDataAnalysis.Models;
-using Fentavan.AssemblyDataAnalysis.Models.Record;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json.Linq;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Fentavan.AssemblyDataAnalysis.Models;
-using Fentavan.AssemblyDataAnalysis.Uow.Repository;
 using Fentavan.AssemblyDataAnalysis.Views;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;

@@ -1,4 +1,3 @@
-using Fentavan.AssemblyDataAnalysis.Helper.Func;
 using Fentavan.AssemblyDataAnalysis.Models;
 using Fentavan.AssemblyDataAnalysis.Views;
 using Newtonsoft.Json.Linq;
@@ -6,7 +5,6 @@ using System;
 
 using Newtonsoft.Json;
 
-using Fentavan.AssemblyDataAnalysis.Models.Types;
 
 using System.Text;
 

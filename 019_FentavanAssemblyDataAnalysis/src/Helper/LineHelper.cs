@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Resources;
 using AutoMapper;
-using Fentavan.AssemblyDataAnalysis.Constants;
 using Fentavan.AssemblyDataAnalysis.Models;
-using Fentavan.AssemblyDataAnalysis.Models.Mongodb;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using System;

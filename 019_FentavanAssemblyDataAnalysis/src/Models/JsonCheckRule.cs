@@ -31,9 +31,9 @@ namespace Fentavan.AssemblyDataAnalysis.Models
         public DateTime? CheckEndTime { get; set; }
 
         /// <summary>
-        /// Only constructor, so the DTO cannot be built without every field.
+        /// Only constructor; the end time may be left out and set when the run finishes.
         /// </summary>
-        public JsonCheckRuleLogDto(Guid? requestId, string salesOrderId, string orderId, string jsonVersion, string jsonCheckRuleId, string title, bool isTimeout, DateTime checkStartTime, DateTime? checkEndTime)
+        public JsonCheckRuleLogDto(Guid? requestId, string salesOrderId, string orderId, string jsonVersion, string jsonCheckRuleId, string title, bool isTimeout, DateTime checkStartTime, DateTime? checkEndTime = null)
         {
             RequestId = requestId;
             SalesOrderId = salesOrderId;

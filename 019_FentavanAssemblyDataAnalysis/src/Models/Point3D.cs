@@ -4,10 +4,15 @@ namespace Fentavan.AssemblyDataAnalysis.Models {
     public class Point3D {
         public const double PRECISION = 0.0001;
         public Vector3 vector = new Vector3();
+        [Newtonsoft.Json.JsonIgnore]
+        public Vector3 normalize => vector.normalize;
         public Point3D() {
             vector = new Vector3();
         }
         public Point3D(double x, double y, double z) {
+            vector = new Vector3(x, y, z);
+        }
+        public Point3D(int x, int y, int z) {
             vector = new Vector3(x, y, z);
         }
         public Point3D(decimal x, decimal y, decimal z) {

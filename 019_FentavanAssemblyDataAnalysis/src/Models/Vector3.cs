@@ -70,6 +70,10 @@ namespace Fentavan.AssemblyDataAnalysis.Models
             Z = (double)z;
         }
 
+        public Vector3(int x, int y, int z) : this((double)x, (double)y, (double)z)
+        {
+        }
+
         public Vector3(double value)
         {
             X = Y = Z = value;
@@ -204,6 +208,11 @@ namespace Fentavan.AssemblyDataAnalysis.Models
         }
 
         public static Vector3 operator *(Vector3 vector, double factor)
+        {
+            return vector * (decimal)factor;
+        }
+
+        public static Vector3 operator *(Vector3 vector, int factor)
         {
             return vector * (decimal)factor;
         }
