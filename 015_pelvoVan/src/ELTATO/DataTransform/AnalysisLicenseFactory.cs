@@ -1,10 +1,7 @@
-using ELTATO.DataTransform.Msg;
 using ELTATO.DataTransform.Optimize;
 using ELTATO.DataTransform.Services;
 using ELTATO.DataTransform.ViewModels;
-using ELTATO.Entities;
 using ELTATO.Register;
-using ELTATO.Register.Interfaces;
 using pelvoVan.Application.Enums;
 using pelvoVan.Application.Services;
 using System;

@@ -1,12 +1,8 @@
 using ELTATO.DataTransform.Interfaces;
-using ELTATO.DataTransform.Msg;
 using ELTATO.DataTransform.Services;
 using ELTATO.DataTransform.ViewModels;
-using ELTATO.Entities;
 using ELTATO.Register;
-using ELTATO.Register.Interfaces;
 using Fentavan.Utility.Serialization;
-using pelvoVan.Application.CalculationMaterials.Interfaces;
 using System;
 
 namespace ELTATO.DataTransform
@@ -24,7 +20,7 @@ namespace ELTATO.DataTransform
         {
             // The name is fully qualified because this class is also called RegisterFactory. An
             // unqualified call would resolve here instead of to Fentavan.Utility.Register.
-            ILicenseRegisterContract licenseContract = Fentavan.Utility.Register.RegisterFactory.Create(key);
+            Fentavan.Utility.Register.ILicenseManage licenseContract = Fentavan.Utility.Register.RegisterFactory.Create(key);
             return new LicenseManageViewModel(licenseContract);
         }
         /// <summary>

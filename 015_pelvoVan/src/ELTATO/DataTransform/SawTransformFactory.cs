@@ -1,6 +1,5 @@
 using ELTATO.DataTransform.Interfaces;
 using ELTATO.DataTransform.Optimize;
-using ELTATO.DataTransform.Repositories;
 using ELTATO.DataTransform.Services;
 using ELTATO.DataTransform.ViewModels;
 using pelvoVan.Application.ViewModels;

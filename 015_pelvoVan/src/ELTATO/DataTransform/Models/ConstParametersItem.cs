@@ -17,6 +17,9 @@ namespace ELTATO.DataTransform.Models
         public string step { get; set; }
         public string globalId { get; set; }
         public string paramTypeId { get; set; }
+        public string key { get; set; }
+        public string paramCode { get; set; }
+        public string parameterId { get; set; }
         public List<string> recommends { get; set; }
         public bool Fixed { get; set; }
         public bool editable { get; set; }

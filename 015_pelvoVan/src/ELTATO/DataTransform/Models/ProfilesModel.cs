@@ -12,6 +12,11 @@ namespace ELTATO.DataTransform.Models
     public class ProfilesItem
     {
         /// <summary>
+        /// 型材类型 (a Profiles value)
+        /// </summary>
+        public string type { get; set; }
+
+        /// <summary>
         /// 型材ID
         /// </summary>
         public string obsProfileAccountId { get; set; }

@@ -6,6 +6,7 @@ namespace ELTATO.DataTransform.Models
     public class RoomDataList
     {
         public string roomId { get; set; }
+        public string id { get; set; }
         public string name { get; set; }
     }
 }

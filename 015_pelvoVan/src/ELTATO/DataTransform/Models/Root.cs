@@ -49,6 +49,8 @@ namespace ELTATO.DataTransform.Models
     [Serializable]
     public class PatternsItem
     {
+        public string id { get; set; }
+        public string number { get; set; }
         public string obsBrandGoodId { get; set; }
         public string brandGoodName { get; set; }
         public string obsRootAccountId { get; set; }

@@ -2,24 +2,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using ELTATO.DataTransform.ConstTable;
-using ELTATO.DataTransform.Events;
-using ELTATO.DataTransform.Exceptions;
-using ELTATO.DataTransform.Infrastructure;
 using ELTATO.DataTransform.Interfaces;
 using ELTATO.DataTransform.Models;
 using Fentavan.Utility.IO;
 using Fentavan.Utility.Secutiry;
-using Fentavan.Utility.Security;
-using Fentavan.Utility.Security.Helper;
-using Fentavan.Utility.TraceEx;
 using pelvoVan.Domain;
-using pelvoVan.Domain.Constants;
-using pelvoVan.Domain.CsvExchange;
-using pelvoVan.Domain.Models;
-using pelvoVan.Domain.Models.LabelDesign;
-using pelvoVan.Domain.StandardExchange;
-using pelvoVan.Domain.Utils;
 using Newtonsoft.Json;
+
+using Path = System.IO.Path;
 
 namespace ELTATO.DataTransform.Services {
     public partial class JsonOrderFileAnalysisService : IOrderFileAnalysis {

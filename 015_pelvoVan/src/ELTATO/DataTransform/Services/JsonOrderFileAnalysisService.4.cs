@@ -1,17 +1,14 @@
 using ELTATO.DataTransform.Interfaces;
 using ELTATO.DataTransform.Models;
 using Fentavan.Utility;
+using Fentavan.Utility.Extensions;
 using Newtonsoft.Json;
 using pelvoVan.Application.Services.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ELTATO.DataTransform.Services.ClusterService;
 using System.Xml.Linq;
-using ELTATO.DataTransform.Helpers;
-using ELTATO.DataTransform.Facade;
 using System.Xml.XPath;
-using ELTATO.DataTransform.Extens;
 
 namespace ELTATO.DataTransform.Services
 {

@@ -1,4 +1,3 @@
-using ELTATO.DataTransform.Helpers;
 using ELTATO.DataTransform.Interfaces;
 using ELTATO.DataTransform.Models;
 using ELTATO.Register;
@@ -6,8 +5,6 @@ using Fentavan.Utility.Data;
 using Fentavan.Utility.Extensions;
 using pelvoVan.Application.Services.Extensions;
 using pelvoVan.Domain.Enums;
-using pelvoVan.Domain.Extensions;
-using pelvoVan.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,20 +1,14 @@
-using Eltato.Utility.File;
 using ELTATO.DataTransform.Interfaces;
 using ELTATO.DataTransform.Models;
 using ELTATO.DataTransform.ViewModels;
 using ELTATO.Register;
-using Fentavan.Utility.Cache;
 using Fentavan.Utility.Extensions;
-using Fentavan.Utility.Text.Json;
-using Fentavan.Utility.Xml;
-using Macs.Core.Infrastructure.Logger;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Xml.Linq;
-using ELTATO.DataTransform.Consts;
 using Ionic.Zip;
 
 namespace ELTATO.DataTransform.Services

@@ -6,12 +6,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using ELTATO.DataTransform.ViewModels;
-using ELTATO.DataTransform.Services.Mapper;
 using Fentavan.Utility.Data;
 using pelvoVan.Application.Services.Extensions;
-using ELTATO.DataTransform.Utility;
-using ELTATO.DataTransform.Algorithm;
-using ELTATO.DataTransform.Services.Mapper.OrderInfo;
 
 namespace ELTATO.DataTransform.Services
 {

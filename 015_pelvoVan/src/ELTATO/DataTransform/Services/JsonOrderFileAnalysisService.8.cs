@@ -6,8 +6,6 @@ using Fentavan.Utility;
 using Fentavan.Utility.Data;
 using Fentavan.Utility.Extensions;
 using pelvoVan.Application.Services.Extensions;
-using pelvoVan.Business.Common;
-using pelvoVan.Domain.Modelo;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

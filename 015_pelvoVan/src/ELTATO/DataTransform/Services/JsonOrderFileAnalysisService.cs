@@ -20,6 +20,8 @@ using Fentavan.Utility.Serialization;
 using Fentavan.Utility.DataAnnotations;
 using pelvoVan.Application.Models;
 
+using Path = System.IO.Path;
+
 namespace ELTATO.DataTransform.Services
 {
     public partial class JsonOrderFileAnalysisService : IOrderFileAnalysis

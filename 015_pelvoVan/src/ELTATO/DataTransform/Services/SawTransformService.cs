@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using ELTATO.DataTransform.Interfaces;
-using pelvoVan.Domain.Utility;
 using System.IO;
 using System.Runtime.CompilerServices;
 using pelvoVan.Application.ViewModels;

@@ -41,9 +41,8 @@ namespace Fentavan.Utility.Collections
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static IEqualityComparer<T> CreateComparer<TV>(Func<T, TV> keySelector)
     {      
-      // This overload passes no key comparer, so it depends on a single-argument constructor of
-      // the comparer.
-      return new CommonEqualityComparer<TV>(keySelector);
+      // This overload compares keys with their default equality.
+      return new CommonEqualityComparer<TV>(keySelector, EqualityComparer<TV>.Default);
     }
     
     [MethodImpl(MethodImplOptions.NoInlining)]

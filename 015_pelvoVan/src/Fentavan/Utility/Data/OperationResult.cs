@@ -25,5 +25,10 @@ namespace Fentavan.Utility.Data
         /// 返回的消息
         /// </summary>
         public string Message { get; set; }
+
+        /// <summary>
+        /// 返回的数据
+        /// </summary>
+        public object Data { get; set; }
     }
 }

@@ -1,5 +1,4 @@
 using AutoMapper;
-using pelvoVan.Application.Mapping;
 using pelvoVan.Domain.Attributes;
 using pelvoVan.Domain.Entities;
 using pelvoVan.Application.Enums;

@@ -1,7 +1,8 @@
 namespace pelvoVan.Application.Enums
 {
     /// <summary>
-    /// Kind of an element of the optimizer response tree.
+    /// Kind of an element of the optimizer response tree. The saw-file builders read some kinds under
+    /// a second name: a part is a panel, a rest an offcut and a tension trim a spacer.
     /// </summary>
     public enum APSResponseChildType
     {
@@ -10,14 +11,14 @@ namespace pelvoVan.Application.Enums
         Block,
         Part,
         Rest,
+        TensionTrim,
         Waste,
         Cut,
-        TensionTrim,
-        Offcut,
-        Panel,
-        Spacer,
         Dado,
         RebateXDado,
-        RebateYDado
+        RebateYDado,
+        Panel = Part,
+        Offcut = Rest,
+        Spacer = TensionTrim
     }
 }

@@ -5,7 +5,6 @@ using System.Xml;
 using pelvoVan.Application.Enums;
 using pelvoVan.Application.Models.AutoPanelSizers.Response;
 using pelvoVan.Application.Models.Response;
-using pelvoVan.Application.Models.Response.Settings;
 using Newtonsoft.Json;
 
 namespace pelvoVan.Application.Helpers

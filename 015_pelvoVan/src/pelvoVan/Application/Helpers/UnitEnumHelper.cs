@@ -213,7 +213,7 @@ namespace pelvoVan.Application.Helpers
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static IUnit ToIUnit(Unit unit, Int32? decimalPlaces, string displayMappingName = null)
+        public static IUnit ToIUnit(this Unit unit, Int32? decimalPlaces = null, string displayMappingName = null)
         {
             // Assigned in every case below. The default case throws, so an unassigned value can
             // never reach the return.

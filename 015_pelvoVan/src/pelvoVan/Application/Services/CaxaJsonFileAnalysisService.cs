@@ -13,6 +13,8 @@ using Fentavan.Utility.IO;
 using Fentavan.Utility.DataAnnotations;
 using System.Text;
 
+using Path = System.IO.Path;
+
 namespace pelvoVan.Application.Services
 {
     public class CaxaJsonFileAnalysisService : ELTATO.DataTransform.Interfaces.IOrderFileAnalysis

@@ -1,5 +1,4 @@
 using AutoMapper;
-using pelvoVan.Application.Common.Exceptions;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
@@ -57,11 +56,14 @@ namespace pelvoVan.Application.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         static void MapperCreate()
         {
-            //MaterialParameterDto-->MaterialParameter
-            Mapper.CreateMap<MaterialParameterDto, MaterialParameter>();
-            // These maps must exist before the material parameter service calls Mapper.Map.
-            // Otherwise AutoMapper throws for an unmapped pair.
-            Mapper.CreateMap<BasicSetupDto, BasicSetup>();
+            Mapper.Initialize(cfg =>
+            {
+                //MaterialParameterDto-->MaterialParameter
+                cfg.CreateMap<MaterialParameterDto, MaterialParameter>();
+                // These maps must exist before the material parameter service calls Mapper.Map.
+                // Otherwise AutoMapper throws for an unmapped pair.
+                cfg.CreateMap<BasicSetupDto, BasicSetup>();
+            });
 
         }
     }

@@ -1,4 +1,5 @@
 using pelvoVan.Domain.Entities;
+using pelvoVan.Application.Enums;
 using pelvoVan.Domain.Enums;
 using System;
 using System.Reflection;

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using pelvoVan.Application.Configurations;
-using Fentavan.Utility.Business;
 using System.Threading;
 using Fentavan.Utility.Extensions;
 

@@ -4,7 +4,6 @@ using Fentavan.Utility.IO;
 using pelvoVan.Application.Models.AutoPanelSizers.Data;
 using pelvoVan.Application.Models.AutoPanelSizers.Managers;
 using pelvoVan.Application.Models.AutoPanelSizers.SawData;
-using pelvoVan.Application.Models.Parameters;
 using pelvoVan.Application.Models.Response;
 using pelvoVan.Application.Optimize.Contracts;
 using pelvoVan.Application.ViewModels;

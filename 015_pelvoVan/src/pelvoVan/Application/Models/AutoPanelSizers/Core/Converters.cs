@@ -34,6 +34,13 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core {
         /// <param name="value">The value.</param>
         /// <returns>Converted value, or null if the value could not be converted.</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
+        /// <summary>
+        /// TryTo for a value type given as type argument; null when the value does not convert.
+        /// </summary>
+        public static T? TryTo<T>(Object value) where T : struct {
+            return (T?)TryTo(typeof(T), value);
+        }
+
         public static Object TryTo(Type destinationType, Object value) {
             // A null value yields null for every destination type, including value types.
             if (value == null) {

@@ -8,7 +8,6 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
     using pelvoVan.Application.Enums;
     using pelvoVan.Application.Models.AutoPanelSizers.Data;
     using pelvoVan.Application.Models.AutoPanelSizers.Interfaces;
-    using SafeUI.Core;
 
     #endregion
 

@@ -9,9 +9,10 @@ using pelvoVan.Application.Models.Request;
 using pelvoVan.Application.Configurations;
 using pelvoVan.Application.Models.AutoPanelSizers.SawData;
 using pelvoVan.Application.Models.AutoPanelSizers.Data;
-using pelvoVan.Domain.Models;
 using System.IO;
 using pelvoVan.Application.Helpers;
+
+using Part = pelvoVan.Application.Models.AutoPanelSizers.Data.Part;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
 {
@@ -39,8 +40,8 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
 
                         // Single throws unless exactly one board matches the block size within
                         // 0.00001.
-                        var board = jobDetail.Boards.Single(x => Math.Abs(x.Length - layout.Block.SizeL1) < 0.00001 && Math.Abs(x.Width - layout.Block.SizeW1) < 0.00001);
-                        var material = jobDetail.Materials.Single(x => x.MaterialCode == layout.Materials.First().MaterialCode);
+                        var board = jobDetail.Boards.Single(x => Math.Abs(x.Length.GetValueOrDefault() - layout.Block.Length) < 0.00001 && Math.Abs(x.Width.GetValueOrDefault() - layout.Block.Width) < 0.00001);
+                        var material = jobDetail.Materials.Single(x => x.Id == layout.MaterialId);
                         ComponentBase lastChild = null;
                         // lastChild remains null when the root holds no child block, so HasHead is
                         // then false.
@@ -62,7 +63,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
 
                         // The saw-file board record is matched by the same size tolerance and must
                         // be unique.
-                        var brd2Record = sawFile.Brd2Records.Single(x => Math.Abs(x.SizeL1 - layout.Block.SizeL1) < 0.00001 && Math.Abs(x.SizeW1 - layout.Block.SizeW1) < 0.00001);
+                        var brd2Record = sawFile.Brd2Records.Single(x => x.BoardId == board.Id);
 
                         // When the plan holds more than one distinct layout id, this layout's own
                         // sheet count is used; otherwise the plan's total is used.
@@ -116,7 +117,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                                     // The batch size is MaxNumberSheets of the run material whose
                                     // RunMaterialId matches the layout's first material. A missing
                                     // match throws when read through the null package.
-                                    int SingleCycleModeMaxSheet = (job.Run.Materials.FirstOrDefault(x => x.RunMaterialId == layout.Materials.First().MaterialId)?.PackageCut).MaxNumberSheets;
+                                    int SingleCycleModeMaxSheet = (job.Run.Materials.FirstOrDefault(x => x.Id == layout.MaterialId)?.PackageCut).MaxNumberSheets;
                                     // The first MaxNumberSheets - 1 similar patterns merge into
                                     // the main record. The main record's quantity becomes k + 1
                                     // and its package count becomes 1. With a batch size of 3, k =

@@ -4,13 +4,9 @@ using System.Linq;
 using pelvoVan.Application.Models.AutoPanelSizers.Data;
 using pelvoVan.Application.Models.AutoPanelSizers.SawData;
 using pelvoVan.Application.Models.Response;
-using pelvoVan.Domain.Core.ObjectA0;
-using pelvoVan.Domain.Core.Common;
-using pelvoVan.Application.Models.AutoPanelSizers.DataModel;
 using pelvoVan.Application.Enums;
 using System.Security.Permissions;
 using pelvoVan.Application.Helpers;
-using pelvoVan.Application.Providers;
 using System.Globalization;
 using System.Runtime.CompilerServices;
 
@@ -98,7 +94,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                 {
                     // Single throws if no board, or more than one board, has this layout's
                     // ComponentId.
-                    var boardChild = jobDetail.Boards.Single(x => x.ComponentId == lay.ComponentId);
+                    var boardChild = jobDetail.Boards.Single(x => x.Id == lay.SheetId);
                     Ptn2Record currentLayout = new Ptn2Record()
                     {
                         InternalId = lay.Id,
@@ -108,7 +104,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                     sawFile.Ptn2Records.Add(currentLayout);
                     // Boards are matched by Name, so duplicate or missing names in Brd2Records
                     // make Single throw.
-                    var childBoard = sawFile.Brd2Records.Single(x => x.Name == boardChild.Name);
+                    var childBoard = sawFile.Brd2Records.Single(x => x.BoardId == boardChild.Id);
 
                     currentLayout.Quantity = lay.NumSheets;
 
@@ -189,7 +185,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
             foreach (var part in jobDetail.Parts)
             {
                 // Single throws unless exactly one material matches the part's MaterialId.
-                var material = jobDetail.Materials.Single(x => x.ComponentId == part.MaterialId);
+                var material = jobDetail.Materials.Single(x => x.Id == part.MaterialId);
                 sawFile.Pnl2Records.Add(CreatePnl2Record(part, material));
             }
         }
@@ -203,7 +199,9 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
         {
             var sawBlock = new SawDataBlock
             {
-                BlockIndex = itemsOrder.BlockIndex
+                BlockIndex = itemsOrder.BlockIndex,
+                Width = block.Width,
+                Length = block.Length
             };
             // The block is added before its children are walked, so a parent always comes before
             // its nested elements.

@@ -7,11 +7,9 @@ using pelvoVan.Application.Configurations;
 using pelvoVan.Application.Enums;
 using pelvoVan.Application.Models.AutoPanelSizers.Core;
 using pelvoVan.Application.Models.AutoPanelSizers.Data;
-using pelvoVan.Application.Models.AutoPanelSizers.Helpers;
 using pelvoVan.Application.Models.AutoPanelSizers.SawData;
 using pelvoVan.Application.Models.Request;
 using pelvoVan.Application.Models.Response;
-using pelvoVan.Application.Models.Response.Interfaces;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
 {
@@ -28,8 +26,8 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                 {
                     // Single throws if a layout names a board or material id that is missing from
                     // the job or appears twice.
-                    var board = jobDetail.Boards.Single(config => config.Id == sheet.BoardUsed);
-                    var material = jobDetail.Materials.Single(m => m.Id == sheet.MaterialUsed);
+                    var board = jobDetail.Boards.Single(config => config.Id == sheet.SheetId);
+                    var material = jobDetail.Materials.Single(m => m.Id == sheet.MaterialId);
                     // One board record per board id across all plans; later layouts using the same
                     // board are skipped, so grain and material come from the first layout that
                     // uses it.
@@ -41,6 +39,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                         // The record is added before its fields are filled, so it is already in
                         // the list while the fields below are set.
                         sawFile.Brd2Records.Add(brd2Record);
+                        brd2Record.BrdId = sawFile.Brd2Records.Count.ToString();
                         brd2Record[1] = board.Id;
                         // The larger of length and width always goes in field 2 and the smaller in
                         // field 3. A 600 by 2800 board writes 2800 then 600, the same as a 2800 by
@@ -87,8 +86,8 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
             {
                 foreach (Layout sheet in resultPlan.Layouts)
                 {
-                    var board = jobDetail.Boards.Single(config => config.Id == sheet.BoardUsed);
-                    var material = jobDetail.Materials.Single(m => m.Id == sheet.MaterialUsed);
+                    var board = jobDetail.Boards.Single(config => config.Id == sheet.SheetId);
+                    var material = jobDetail.Materials.Single(m => m.Id == sheet.MaterialId);
 
                     MaterialDependingOffcutItem materialDependingOffcut = MaterialDependingOffcuts.GetMaterialDependingOffcut(material, _SawMaterialConfiguration, _UnitOfLength, hasLicenseAccess);
                     MaterialDependingTrimItem dependingTrims = MaterialDependingTrims.GetMaterialDependingTrims(material, _SawMaterialConfiguration, _UnitOfLength, hasLicenseAccess);
@@ -96,7 +95,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                     TensionTrimParameters dependingTensionTrim = MaterialDependingTensionTrims.GetMaterialDependingTensionTrim(material, _SawMaterialConfiguration, _UnitOfLength, hasLicenseAccess);
                     // One material record per material id; the lookups above still run for every
                     // layout, even when the record already exists.
-                    if (!sawFile.Mat2Records.Any(b => b.Id == material.Id))
+                    if (!sawFile.Mat2Records.Any(b => b[1] == material.Id))
                     {
                         Mat2Record mat2Record = new Mat2Record();
                         sawFile.Mat2Records.Add(mat2Record);
@@ -251,11 +250,11 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
             if (parent.ChildType == APSResponseChildType.Block)
             {
                 Block parent1 = parent as Block;
-                Recut = parent1.Direction == BlockDirection.Width ? part.Width < parent1.Width : part.Length < parent1.Length;
+                Recut = parent1.Direction == Direction.width ? part.Width < parent1.Width : part.Length < parent1.Length;
             }
             else
             {
-                Recut = layout.Block.Direction == BlockDirection.Width ? part.Width < layout.Block.Width : part.Length < layout.Block.Length;
+                Recut = layout.Block.Direction == Direction.width ? part.Width < layout.Block.Width : part.Length < layout.Block.Length;
             }
             // The sheet direction passed here comes from the layout's top block, not from the
             // parent, so a part inside a nested block still takes its turn flag from the layout.
@@ -278,16 +277,18 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
         {
             SawDataPart sawDataPart = new SawDataPart();
             sawDataPart.ResponsePartIndex = responsePartIndex;
+            sawDataPart.Width = responsePart.Width;
+            sawDataPart.Length = responsePart.Length;
             ptnrRecordElements.Add(sawDataPart);
             // A response part with no matching job part still adds a SawDataPart with its response
             // index, but with no panel index or flags set; SingleOrDefault throws if two job parts
             // share the same default id.
-            var part = parts.SingleOrDefault(x => x.DefaultId() == responsePart.Id);
+            var part = parts.SingleOrDefault(x => x.SanitizedId == responsePart.Id);
             if (part != null)
             {
                 // Panels are matched by response part id, so a part cut on several layouts reuses
                 // one panel record and every cut points to the same index.
-                int index = sawFile.Pnl2Records.ToList().FindIndex(t => t.Id == responsePart.Id);
+                int index = sawFile.Pnl2Records.ToList().FindIndex(t => t.PartId == responsePart.Id);
                 if (index < 0)
                 {
                     var pnl2Record = CreatePnl2Record(part, material);

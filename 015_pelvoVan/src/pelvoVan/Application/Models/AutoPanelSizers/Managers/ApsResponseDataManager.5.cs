@@ -523,9 +523,9 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
             // when the part has none. Single throws if the part holds more than one such value.
             for (int i = (int)PartFields.CustomItem1; i <= maxExportField; i++)
             {
-                if (part.InfoFieldValues.Where(x => x.InfoFieldId == (int)InfoFieldId.SawReportModel).Any())
+                if (part.InfoFieldValues.Where(x => x.InfoFieldId == ((int)InfoFieldId.SawReportModel).ToString()).Any())
                 {
-                    var fieldValue = part.InfoFieldValues.Where(x => x.InfoFieldId == (int)InfoFieldId.SawReportModel).Single().Value;
+                    var fieldValue = part.InfoFieldValues.Where(x => x.InfoFieldId == ((int)InfoFieldId.SawReportModel).ToString()).Single().Value;
                     pnl2Record[i] = fieldValue.ToString();
                 }
                 else

@@ -1,10 +1,7 @@
 using pelvoVan.Application.Enums;
 using pelvoVan.Application.Models.AutoPanelSizers.Data;
-using pelvoVan.Application.Models.AutoPanelSizers.Helpers;
 using pelvoVan.Application.Models.AutoPanelSizers.Interfaces;
 using pelvoVan.Application.Models.AutoPanelSizers.SawData;
-using pelvoVan.Application.Models.Drawing;
-using pelvoVan.Application.Models.PanelData;
 using pelvoVan.Application.Models.Request;
 using pelvoVan.Application.Models.Response;
 using System;

@@ -9,17 +9,8 @@ using pelvoVan.Application.Enums;
 using pelvoVan.Application.Models.AutoPanelSizers.Data;
 using pelvoVan.Application.Models.AutoPanelSizers.Response;
 using pelvoVan.Application.Models.AutoPanelSizers.SawData;
-using pelvoVan.Application.Models.Public.PanelPromptForMissingMachine;
 using pelvoVan.Application.Models.Response;
-using pelvoVan.Application.Services.AutoPanelSizers;
-using pelvoVan.Application.Services.AutoPanelSizers.ServiceParameters;
-using pelvoVan.Application.Services.AutoPanelSizers.ServiceResults;
-using pelvoVan.Application.Services.InfoService;
-using pelvoVan.Application.Strings;
-using pelvoVan.Application.Tools.GlobalParameters;
 using pelvoVan.Application.ViewModels;
-using pelvoVan.Domain.Managers.APS.v2;
-using pelvoVan.Domain.Models.AutoPanelSize.Bases;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
 {
@@ -247,6 +238,26 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
             }
 
             return result;
+        }
+
+        /// <summary>
+        /// A main cut (cut, dado or rebate) of the layout's top block makes one strip of the
+        /// pattern: an empty block element, numbered like the blocks.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void GetMainCutItems(Job job, ComponentBase cut, ComponentBase parent, Layout layout, ItemsOrder itemsOrder, List<IPtnrRecordElement> ptnrRecordElements, ICollection<Data.Part> parts, Board board, Material material, SawFile sawFile, bool hasPremiumOrAdvancedLicenseAccess, string planName)
+        {
+            ptnrRecordElements.Add(new SawDataBlock { BlockIndex = itemsOrder.BlockIndex });
+            itemsOrder.BlockIndex++;
+        }
+
+        /// <summary>
+        /// Sizes compared when marking repeated blocks and parts, rounded so that float noise does
+        /// not tell equal sizes apart.
+        /// </summary>
+        private static double CleanValue(double value)
+        {
+            return Math.Round(value, 2);
         }
         #endregion
     }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using pelvoVan.Utilities;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
 {
@@ -9,6 +8,16 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
     public class Brd2Record : RecordBase
     {
         public string BoardId { get; set; } 
+
+        /// <summary>
+        /// The board's number in the saw file, which patterns refer to.
+        /// </summary>
+        public string BrdId { get; set; }
+
+        /// <summary>
+        /// Kind of the board (field 12, a BoardTypeDetail code).
+        /// </summary>
+        public string BoardTypeDetail => this[12];
 
         public override object Clone()
         {

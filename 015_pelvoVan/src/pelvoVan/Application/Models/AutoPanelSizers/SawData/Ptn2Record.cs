@@ -1,4 +1,3 @@
-using pelvoVan.Utilities;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
 {
@@ -11,6 +10,21 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
         public PtnrRecord PtnrRecord { get; set; }
         public int Quantity { get; set; }
         public string InternalId { get; set; }
+
+        /// <summary>
+        /// Stock the pattern is cut from (PatternType code); patterns are cut from boards unless set otherwise.
+        /// </summary>
+        public string PatternType { get; set; } = pelvoVan.Application.Enums.SawConstantExtensions.ToSawConstantString(pelvoVan.Application.Enums.PatternType.UseBoard);
+
+        /// <summary>
+        /// The board reference of the pattern (field 1).
+        /// </summary>
+        public string BrdId => this[1];
+
+        /// <summary>
+        /// Stack sequence number; patterns with the same number are written together.
+        /// </summary>
+        public int StseqNo { get; set; }
 
         public Ptn2Record()
         {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using pelvoVan.Application.Enums;
-using pelvoVan.Utilities;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
 {

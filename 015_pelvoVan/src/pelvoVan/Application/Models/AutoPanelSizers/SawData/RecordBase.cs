@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using pelvoVan.Utilities;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
 {
@@ -9,6 +8,11 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
     /// </summary>
     public class RecordBase : System.ICloneable
     {
+        /// <summary>
+        /// Separates the fields of a record line.
+        /// </summary>
+        public const string RecordSplitChar = ",";
+
         public List<string> Fields { get; protected set; }
 
         public string this[int index]

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using pelvoVan.Application.Enums;
-using pelvoVan.Utilities;
 
 namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
 {
@@ -14,6 +13,21 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
         public List<IPtnrRecordElement> PtnrRecordElements { get; set; }
         public int BlockIndex { get; set; }
         public bool IsHead { get; set; }
+
+        /// <summary>
+        /// Size and cut data of the block, compared when repeated blocks are marked.
+        /// </summary>
+        public double Width { get; set; }
+        public double Length { get; set; }
+        public bool IsOffcut { get; set; }
+        public List<double> CutLines { get; set; }
+        public double DefectiveWidth { get; set; }
+        public double DefectiveLength { get; set; }
+        public double RemainingWidth { get; set; }
+        public double RemainingLength { get; set; }
+        public string PartitionType { get; set; }
+        public double TrimSum { get; set; }
+        public SawDataOffset Offset { get; set; } = new SawDataOffset();
         public int Priority { get; set; }
 
         public SawDataBlock()

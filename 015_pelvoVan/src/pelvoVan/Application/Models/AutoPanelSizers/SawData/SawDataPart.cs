@@ -19,6 +19,19 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.SawData
         public bool IsRecut { get; set; }
         public int ResponsePartIndex { get; set; }
         public int Priority { get; set; }
+
+        /// <summary>
+        /// Size data of the part, compared when repeated parts are marked.
+        /// </summary>
+        public double Width { get; set; }
+        public double Length { get; set; }
+        public double NominalWidth { get; set; }
+        public double NominalLength { get; set; }
+        public double ActualTrimTop { get; set; }
+        public double ActualTrimLeft { get; set; }
+        public double ActualTrimRight { get; set; }
+        public double ActualTrimBottom { get; set; }
+        public string MaterialId { get; set; }
         public SawDataPart()
         {
             DuplicatePartIndexes = new List<Tuple<int,int>>();

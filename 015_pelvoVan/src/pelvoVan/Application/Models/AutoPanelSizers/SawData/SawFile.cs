@@ -6,7 +6,6 @@ using System.IO;
 using pelvoVan.Application.Models;
 using pelvoVan.Application.Models.AutoPanelSizers.SawData;
 using Newtonsoft.Json;
-using pelvoVan.Application.ExtensionMethods;
 using pelvoVan.Application.Models.AutoPanelSizers.Response;
 using pelvoVan.Application.Helpers;
 

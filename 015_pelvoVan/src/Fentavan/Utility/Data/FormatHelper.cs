@@ -1,0 +1,43 @@
+using System;
+
+namespace Fentavan.Utility.Data
+{
+    /// <summary>
+    /// 格式转换: text to values, with a fallback when the text does not parse.
+    /// </summary>
+    public static class FormatHelper
+    {
+        /// <summary>
+        /// "true"/"1"/"是" give true; anything else false.
+        /// </summary>
+        public static bool FormateBoolean(string strBool)
+        {
+            if (string.IsNullOrEmpty(strBool))
+            {
+                return false;
+            }
+            var value = strBool.Trim();
+            return value == "1" || value == "是" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Unparseable text gives the current time.
+        /// </summary>
+        public static DateTime FormatDateTime(string strDate)
+        {
+            return DateTime.TryParse(strDate, out var result) ? result : DateTime.Now;
+        }
+
+        public static double FormatDouble(string strDouble)
+        {
+            double.TryParse(strDouble, out var result);
+            return result;
+        }
+
+        public static int FormatInteger(string strInteger)
+        {
+            int.TryParse(strInteger, out var result);
+            return result;
+        }
+    }
+}
