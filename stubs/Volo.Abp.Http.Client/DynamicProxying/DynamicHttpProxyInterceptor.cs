@@ -23,7 +23,7 @@ namespace Volo.Abp.Http.Client.DynamicProxying
 
         public void Intercept(IInvocation invocation)
         {
-            var method = invocation.Method;
+            var method = invocation.GetConcreteMethod();
             var returnType = method.ReturnType;
             if (returnType == typeof(Task))
             {
