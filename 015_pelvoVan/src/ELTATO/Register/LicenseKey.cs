@@ -14,6 +14,6 @@ namespace ELTATO.Register
 
         public string MaxUsedTimes { get; set; }
 
-        public string DataContent { get; set; }
+        public string DataContent { get; set; } = string.Empty;
     }
 }
