@@ -76,5 +76,33 @@ namespace Fentavan.Tests.APSModel
             Assert.Equal(new DateTime(2026, 12, 18, 17, 0, 0), result.EndTime());
             Assert.False(result.IsOutTime);
         }
+
+        [Fact]
+        public void Time_the_machine_has_booked_and_days_off_are_skipped_when_planning_back()
+        {
+            var calendar = new Calendar("Saw 1");
+            calendar.CreateCalendarException(At(18, 0), false);                    // Friday off
+            calendar.AddOccupiedTimeSlot(new DateRange(At(17, 14), At(17, 17)));  // booked by an earlier plan
+
+            var result = Solve(calendar, At(14, 8), ("A", 2, At(18, 17)));
+            Dump(result);
+
+            var slots = result.resourceRecords.OrderBy(r => r.StartTime).ToList();
+            Assert.Equal(new[] { new DateTime(2026, 12, 17, 12, 0, 0), new DateTime(2026, 12, 17, 13, 0, 0) }, slots.Select(s => s.StartTime));
+            Assert.Equal(new DateTime(2026, 12, 17, 14, 0, 0), slots.Last().EndTime);
+        }
+
+        [Fact]
+        public void An_order_that_cannot_be_done_before_its_due_time_is_reported_late()
+        {
+            var result = Solve(new Calendar("Saw 1"), At(18, 14), ("A", 5, At(18, 17)));
+            Dump(result);
+
+            Assert.True(result.IsOutTime);
+            // Five hours back from 17:00 start at 12:00, two hours before now.
+            Assert.Equal(new DateTime(2026, 12, 18, 12, 0, 0), result.StartTime());
+            Assert.Equal(-2 * 3600, result.OutTimeSeconds);
+            Assert.Contains(result.Message, m => m.StartsWith("排产超时"));
+        }
     }
 }
