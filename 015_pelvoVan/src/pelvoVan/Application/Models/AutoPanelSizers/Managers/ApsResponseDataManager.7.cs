@@ -1,6 +1,0 @@
-namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
-{
-    public partial class ApsResponseDataManager
-    {
-    }
-}
