@@ -1,0 +1,151 @@
+// Stand-in for DevExpress.XtraEditors: the editor base. An editor hosts one Windows Forms control and keeps
+// EditValue, Text and Properties in step with it.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>Something that styles the editors placed on it (a layout control); styling has no effect here.</summary>
+    public interface IStyleController { }
+
+    public class BaseControl : Control
+    {
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public ToolTipAnchor ToolTipAnchor { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    /// <summary>
+    /// An editor. EditValue is the value; the hosted control shows it. A change made in the hosted control
+    /// (typing, picking) sets EditValue and raises EditValueChanging and EditValueChanged with the editor as sender.
+    /// </summary>
+    public class BaseEdit : BaseControl
+    {
+        readonly RepositoryItem properties;
+        protected readonly Control Inner;
+        object editValue;
+        bool syncing;
+
+        public BaseEdit()
+        {
+            properties = CreateRepositoryItem();
+            properties.OwnerEdit = this;
+            Inner = CreateInner();
+            Size = new Size(100, 20);
+            if (Inner == null) return;
+            Inner.Dock = DockStyle.Fill;
+            Controls.Add(Inner);
+            Inner.Enabled = Properties.Enabled;
+            Inner.KeyDown += (s, e) => OnKeyDown(e);
+            Inner.KeyUp += (s, e) => OnKeyUp(e);
+            Inner.KeyPress += (s, e) => OnKeyPress(e);
+            Inner.Click += (s, e) => { OnClick(e); Properties.RaiseClick(this, e); };
+            Inner.DoubleClick += (s, e) => OnDoubleClick(e);
+            Inner.MouseDown += (s, e) => OnMouseDown(e);
+            Inner.MouseUp += (s, e) => OnMouseUp(e);
+            Inner.MouseWheel += (s, e) => Properties.RaiseMouseWheel(this, e);
+            Inner.MouseMove += (s, e) => Properties.RaiseMouseMove(this, e);
+            Inner.KeyPress += (s, e) => Properties.RaiseKeyPress(this, e);
+            Inner.TextChanged += (s, e) => OnTextChanged(e);
+        }
+
+        protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
+        protected virtual Control CreateInner() => null;
+
+        public RepositoryItem Properties => properties;
+
+        public virtual object EditValue { get => editValue; set => SetEditValue(value, true); }
+        public object OldEditValue { get; private set; }
+        public bool IsModified { get; set; }
+
+        public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
+        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
+        public event CustomDisplayTextEventHandler CustomDisplayText { add => Properties.CustomDisplayText += value; remove => Properties.CustomDisplayText -= value; }
+
+        void SetEditValue(object value, bool toInner)
+        {
+            if (LookUpHelper.ValuesEqual(value, editValue) && (value == null) == (editValue == null) && value?.GetType() == editValue?.GetType())
+            {
+                if (toInner) UpdateInner();
+                return;
+            }
+            var e = new ChangingEventArgs(editValue, value);
+            Properties.RaiseEditValueChanging(this, e);
+            if (e.Cancel) { UpdateInner(); return; }
+            OldEditValue = editValue;
+            editValue = e.NewValue;
+            if (!toInner) IsModified = true;
+            if (toInner || !Equals(e.NewValue, value)) UpdateInner();
+            OnEditValueChanged();
+        }
+
+        protected virtual void OnEditValueChanged() => Properties.RaiseEditValueChanged(this);
+
+        /// <summary>Called by the subclass when the hosted control's value changed through the user.</summary>
+        protected void InnerValueChanged()
+        {
+            if (!syncing) SetEditValue(ValueFromInner(), false);
+        }
+
+        /// <summary>Shows the current EditValue in the hosted control without raising change events.</summary>
+        protected void UpdateInner()
+        {
+            if (Inner == null) return;
+            var was = syncing;
+            syncing = true;
+            try { ValueToInner(editValue); } finally { syncing = was; }
+        }
+
+        protected bool Syncing => syncing;
+        protected virtual object ValueFromInner() => Inner?.Text;
+        protected virtual void ValueToInner(object value) => Inner.Text = Properties.GetDisplayText(value);
+
+        /// <summary>Applies changed Properties (read-only state, items, data source) to the hosted control.</summary>
+        protected internal virtual void OnPropertiesChanged() => UpdateInner();
+
+        public override string Text
+        {
+            get => Inner != null ? Inner.Text : base.Text;
+            set => EditValue = value;
+        }
+
+        public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
+
+        /// <summary>Sets EditValue from what the hosted control shows.</summary>
+        public void RefreshEditValue() => SetEditValue(ValueFromInner(), false);
+
+        ErrorProvider errorProvider;
+        string errorText = "";
+
+        /// <summary>An error shown by an icon beside the editor; empty for none.</summary>
+        public string ErrorText
+        {
+            get => errorText;
+            set
+            {
+                errorText = value ?? "";
+                if (errorProvider == null && errorText == "") return;
+                (errorProvider ?? (errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, errorText);
+            }
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            Inner?.Focus();
+        }
+    }
+}
