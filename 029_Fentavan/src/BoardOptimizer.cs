@@ -32,7 +32,7 @@ public abstract class BoardOptimizer
 
 	public abstract int GetCutCount(int index);
 
-	public abstract void GetCut(int index, int cutIndex, ref FentavanGStruct0 start, ref FentavanGStruct0 end);
+	public abstract void GetCut(int index, int cutIndex, ref PointD start, ref PointD end);
 
 	protected FentavanRemainingItemList remainingItems;
 }

@@ -24,6 +24,27 @@ public sealed class CutLine
 
     public int Index;
 
+    /// <summary>A straight segment between two points; its start is the smaller end.</summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public CutLine(int x1, int y1, int x2, int y2)
+    {
+        IsVertical = x1 == x2;
+        StartX = x1 < x2 ? x1 : x2;
+        EndX = x1 < x2 ? x2 : x1;
+        StartY = y1 < y2 ? y1 : y2;
+        EndY = y1 < y2 ? y2 : y1;
+    }
+
+    /// <summary>An angled cut through x: it is placed at x and carries its angle as its value.</summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public CutLine(int x, double angle)
+    {
+        StartX = x;
+        EndX = x;
+        IsVertical = true;
+        Value = angle;
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public bool TryExtend(CutLine other)
     {

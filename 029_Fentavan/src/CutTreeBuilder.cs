@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using Sharpnest;
 
 [ComVisible(false)]
 public sealed class CutTreeBuilder
@@ -17,9 +18,9 @@ public sealed class CutTreeBuilder
             return;
         // One flagged part anywhere in the pattern disables shifting and compaction for the whole
         // build, since the flag is never cleared during recursion.
-        if (part.method_0())
+        if (part.IsLeaf())
             _skipOptimization = true;
-        CheckSameParts(part.method_3());
+        CheckSameParts(part.GetChild());
         CheckSameParts(part.GetSameLengthPart());
     }
 
@@ -315,7 +316,7 @@ public sealed class CutTreeBuilder
             pattern.method_3(nextPattern.method_0());
             if (!nextPattern.bool_0)
                 nextPattern.method_6();
-            last.method_2(nextPattern.gclass137_0);
+            last.SetSameLengthPart(nextPattern.gclass137_0);
             last = nextPattern.gclass137_0.method_5();
             next = next.gclass87_2;
             // Unlinks the merged node so the tree skips it; its parts now hang from this node's
@@ -361,7 +362,7 @@ public sealed class CutTreeBuilder
             pattern.method_3(nextPattern.method_0());
             if (nextPattern.bool_0)
                 nextPattern.method_6();
-            last.method_2(nextPattern.gclass137_0);
+            last.SetSameLengthPart(nextPattern.gclass137_0);
             last = nextPattern.gclass137_0.method_5();
             next = next.gclass87_1;
             node.gclass87_1 = next;

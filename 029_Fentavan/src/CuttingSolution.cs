@@ -18,6 +18,9 @@ using Fentavan.DataCutting.Data.PartType;
 using Fentavan.DataCutting.Data.Pool;
 using Fentavan.DataCutting.Helper;
 using Fentavan.DataCutting.Structures;
+using Fentavan;
+using Sharpnest;
+using Fentavan.DataCutting;
 
 [DefaultMember("Item")]
 [ComVisible(false)]
@@ -239,19 +242,19 @@ public sealed class CuttingSolution
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private double SumPartValues(FentavanGClass55 item, SamePart part, FentavanGClass49 settings, ref bool valid)
 	{
-		if (part == null || part.method_0())
+		if (part == null || part.IsLeaf())
 		{
 			return 0.0;
 		}
-		long key = FentavanGClass54.smethod_0(settings.vmethod_1(part), settings.vmethod_0(part));
-		double value = item.gclass54_0.method_2(key);
+		long key = RunningAverageTable.MakeKey(settings.vmethod_1(part), settings.vmethod_0(part));
+		double value = item.gclass54_0.GetAverage(key);
 		if (value < 0.0)
 		{
 			valid = false;
 			return -1.0;
 		}
 		// Recurses into both linked parts, so each chain is summed to its end.
-		return value + (this.SumPartValues(item, part.method_3(), settings, ref valid) + this.SumPartValues(item, part.GetSameLengthPart(), settings, ref valid));
+		return value + (this.SumPartValues(item, part.GetChild(), settings, ref valid) + this.SumPartValues(item, part.GetSameLengthPart(), settings, ref valid));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -307,7 +310,7 @@ public sealed class CuttingSolution
 	public void UpdateCutCount(FentavanGClass32 context, FentavanGClass55 item)
 	{
 		FentavanGClass52 fentavanGClass = new FentavanGClass52();
-		List<FentavanGStruct3> list = new List<FentavanGStruct3>();
+		List<StockRange> list = new List<StockRange>();
 		fentavanGClass.method_30(context);
 		fentavanGClass.gclass140_0 = item.gclass140_0;
 		fentavanGClass.gclass74_0 = context.method_9().gclass74_0;

@@ -7,9 +7,17 @@ using System.Runtime.InteropServices;
 [ComVisible(false)]
 public sealed class DatObjectList
 {
-	private List<DatObject> items;
+	private List<FentavanUnitType> items;
 
 	private ushort firstId;
+
+	/// <summary>A list whose ids start at firstId (the family's base unit id).</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public DatObjectList(ushort firstId)
+	{
+		this.firstId = firstId;
+		items = new List<FentavanUnitType>();
+	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int IndexOf(ushort id)
@@ -38,11 +46,11 @@ public sealed class DatObjectList
 		{
 			EnsureCount(index + 1);
 		}
-		items[index] = new DatValueObject(name, description, value);
+		items[index] = new FentavanGClass5(name, description, value);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void Set(ushort id, DatObject datObject)
+	public void Set(ushort id, FentavanUnitType datObject)
 	{
 		int index = IndexOf(id);
 		if (items.Count <= index)
@@ -59,7 +67,7 @@ public sealed class DatObjectList
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public DatObject Get(ushort id)
+	public FentavanUnitType Get(ushort id)
 	{
 		int index = IndexOf(id);
 		return items[index];
@@ -72,7 +80,7 @@ public sealed class DatObjectList
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public DatObject GetAt(int index)
+	public FentavanUnitType GetAt(int index)
 	{
 		return items[index];
 	}

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting;
 
 [ComVisible(false)]
 public sealed class FentavanGClass12 : FentavanGClass7
@@ -107,12 +108,12 @@ public sealed class FentavanGClass120 : FentavanGClass119
 				this.byte_0[i] = (byte)intColumn.int_2[i];
 			}
 		}
-		else if (gclass119_0 is FentavanGClass122)
+		else if (gclass119_0 is FloatColumn)
 		{
-			FentavanGClass122 floatColumn = (FentavanGClass122)gclass119_0;
+			FloatColumn floatColumn = (FloatColumn)gclass119_0;
 			for (int i = 0; i < gclass119_0.method_27(); i++)
 			{
-				this.byte_0[i] = (byte)floatColumn.float_0[i];
+				this.byte_0[i] = (byte)floatColumn.Values[i];
 			}
 		}
 		else if (gclass119_0 is FentavanGClass123)
@@ -153,12 +154,12 @@ public sealed class FentavanGClass120 : FentavanGClass119
 				this.byte_0[i] = (byte)intColumn.int_2[gclass121_1.int_2[i]];
 			}
 		}
-		else if (gclass119_0 is FentavanGClass122)
+		else if (gclass119_0 is FloatColumn)
 		{
-			FentavanGClass122 floatColumn = (FentavanGClass122)gclass119_0;
+			FloatColumn floatColumn = (FloatColumn)gclass119_0;
 			for (int i = 0; i < gclass119_0.method_27(); i++)
 			{
-				this.byte_0[i] = (byte)floatColumn.float_0[gclass121_1.int_2[i]];
+				this.byte_0[i] = (byte)floatColumn.Values[gclass121_1.int_2[i]];
 			}
 		}
 		else if (gclass119_0 is FentavanGClass123)

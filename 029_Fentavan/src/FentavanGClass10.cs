@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting;
 
 [ComVisible(false)]
 public sealed class FentavanGClass10 : FentavanGClass9

@@ -142,72 +142,72 @@ public sealed partial class FentavanGClass102 : FentavanPart
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass142.GStruct7 method_28(FentavanGClass142.GStruct7 gstruct7_0)
+	public GdiNative.NativeRect method_28(GdiNative.NativeRect gstruct7_0)
 	{
-		FentavanGClass142.GStruct7 rect = gstruct7_0;
+		GdiNative.NativeRect rect = gstruct7_0;
 		if (_startOffset > 0)
 		{
-			rect.int_0 += _startOffset;
+			rect.Left += _startOffset;
 		}
 		if (_endOffset < 0)
 		{
-			rect.int_2 += _endOffset;
+			rect.Right += _endOffset;
 		}
 		return rect;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass142.GStruct7 method_29(FentavanGClass142.GStruct7 gstruct7_0)
+	public GdiNative.NativeRect method_29(GdiNative.NativeRect gstruct7_0)
 	{
-		FentavanGClass142.GStruct7 rect = gstruct7_0;
+		GdiNative.NativeRect rect = gstruct7_0;
 		if (_startOffset > 0)
 		{
 			// Same rule as method_28 but with half the offset, using integer division, so an
 			// offset of 7 moves the edge by 3.
-			rect.int_0 += _startOffset / 2;
+			rect.Left += _startOffset / 2;
 		}
 		if (_endOffset < 0)
 		{
-			rect.int_2 += _endOffset / 2;
+			rect.Right += _endOffset / 2;
 		}
 		return rect;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass142.GStruct7 method_30(FentavanGClass142.GStruct7 gstruct7_0, int int_6, int int_7)
+	public GdiNative.NativeRect method_30(GdiNative.NativeRect gstruct7_0, int int_6, int int_7)
 	{
-		FentavanGClass142.GStruct7 rect = gstruct7_0;
+		GdiNative.NativeRect rect = gstruct7_0;
 		if (_startOffset > 0)
 		{
 			// The offset is scaled by int_7/int_6 with integer arithmetic; multiplying first keeps
 			// precision, and int_6 must not be zero.
-			rect.int_0 += _startOffset * int_7 / int_6;
+			rect.Left += _startOffset * int_7 / int_6;
 		}
 		else
 		{
-			rect.int_0 -= _startOffset;
+			rect.Left -= _startOffset;
 		}
 		// A fixed two-unit inset is applied after the offset in both branches.
-		rect.int_0 += 2;
-		rect.int_1 = gstruct7_0.int_3 - int_7;
+		rect.Left += 2;
+		rect.Top = gstruct7_0.Bottom - int_7;
 		return rect;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass142.GStruct7 method_31(FentavanGClass142.GStruct7 gstruct7_0, int int_6, int int_7)
+	public GdiNative.NativeRect method_31(GdiNative.NativeRect gstruct7_0, int int_6, int int_7)
 	{
-		FentavanGClass142.GStruct7 rect = gstruct7_0;
+		GdiNative.NativeRect rect = gstruct7_0;
 		if (_endOffset < 0)
 		{
-			rect.int_2 += _endOffset * int_7 / int_6;
+			rect.Right += _endOffset * int_7 / int_6;
 		}
 		else
 		{
-			rect.int_2 -= _endOffset;
+			rect.Right -= _endOffset;
 		}
 		// Mirrors the start-side inset of two units.
-		rect.int_2 -= 2;
-		rect.int_1 = gstruct7_0.int_3 - int_7;
+		rect.Right -= 2;
+		rect.Top = gstruct7_0.Bottom - int_7;
 		return rect;
 	}
 

@@ -10,12 +10,12 @@ public sealed class FentavanGClass104
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	[SecuritySafeCritical]
-	private int MeasureCharWidth(string text, IntPtr hdc, FentavanGClass142.GStruct7 rect)
+	private int MeasureCharWidth(string text, IntPtr hdc, GdiNative.NativeRect rect)
 	{
 		// The rect is passed by value, so each measurement starts from the same zero rectangle;
 		// the width is read back from the adjusted right and left edges.
 		FentavanGClass82.DrawText(hdc, text, 1, ref rect, 1056u);
-		return rect.int_2 - rect.int_0;
+		return rect.Right - rect.Left;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -63,10 +63,10 @@ public sealed class FentavanGClass104
 	[SecuritySafeCritical]
 	public void method_2(IntPtr intptr_0, IntPtr intptr_1)
 	{
-		FentavanGClass142.GStruct7 rect = new FentavanGClass142.GStruct7(0, 0, 0, 0);
+		GdiNative.NativeRect rect = new GdiNative.NativeRect(0, 0, 0, 0);
 		// The previous object is restored in the finally block even if a measurement throws, so
 		// the device context is left as it was.
-		IntPtr previous = FentavanGClass142.SelectObject(intptr_0, intptr_1);
+		IntPtr previous = GdiNative.SelectObject(intptr_0, intptr_1);
 		try
 		{
 			// Entries 0 to 14 must be filled in the same order as the indices returned by
@@ -89,7 +89,7 @@ public sealed class FentavanGClass104
 		}
 		finally
 		{
-			FentavanGClass142.SelectObject(intptr_0, previous);
+			GdiNative.SelectObject(intptr_0, previous);
 		}
 	}
 

@@ -3,6 +3,8 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Fentavan.DataCutting;
 
 [ComVisible(false), DefaultMember("Item")]
 public abstract class FentavanGClass110
@@ -19,7 +21,7 @@ public abstract class FentavanGClass110
 	protected int int_4;
 	protected BitArray bitArray_0;
 	protected int int_5;
-	public FentavanGClass134 gclass134_0;
+	public LinkGraph gclass134_0;
 
 	protected abstract void vmethod_0();
 
@@ -166,7 +168,7 @@ public abstract class FentavanGClass110
 	{
 		if (this.gclass134_0 != null)
 		{
-			this.gclass134_0.method_4(int_6);
+			this.gclass134_0.Mark(int_6);
 		}
 	}
 
@@ -175,7 +177,7 @@ public abstract class FentavanGClass110
 	{
 		if (this.gclass134_0 != null)
 		{
-			this.gclass134_0.method_4(int_6);
+			this.gclass134_0.Mark(int_6);
 			this.markedIndices.method_30(int_6);
 		}
 	}
@@ -193,7 +195,7 @@ public abstract class FentavanGClass110
 		{
 			for (int i = 0; i < this.markedIndices.method_27(); i++)
 			{
-				this.gclass134_0.method_6(this.markedIndices.method_33(i));
+				this.gclass134_0.Unmark(this.markedIndices.method_33(i));
 			}
 			this.markedIndices.method_28(0);
 		}
@@ -204,14 +206,14 @@ public abstract class FentavanGClass110
 	{
 		if (this.gclass134_0 != null)
 		{
-			this.gclass134_0.method_6(int_6);
+			this.gclass134_0.Unmark(int_6);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected bool method_11(int int_6)
 	{
-		return this.gclass134_0 == null || this.gclass134_0.method_0(int_6);
+		return this.gclass134_0 == null || this.gclass134_0.IsAvailable(int_6);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

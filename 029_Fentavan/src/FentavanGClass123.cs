@@ -44,12 +44,12 @@ public sealed class FentavanGClass123 : FentavanGClass119
 				this.double_0[i] = intColumn.int_2[i];
 			}
 		}
-		else if (source is FentavanGClass122)
+		else if (source is FloatColumn)
 		{
-			FentavanGClass122 floatColumn = (FentavanGClass122)source;
+			FloatColumn floatColumn = (FloatColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
-				this.double_0[i] = floatColumn.float_0[i];
+				this.double_0[i] = floatColumn.Values[i];
 			}
 		}
 		else if (source is FentavanGClass123)
@@ -83,12 +83,12 @@ public sealed class FentavanGClass123 : FentavanGClass119
 				this.double_0[i] = intColumn.int_2[order.int_2[i]];
 			}
 		}
-		else if (source is FentavanGClass122)
+		else if (source is FloatColumn)
 		{
-			FentavanGClass122 floatColumn = (FentavanGClass122)source;
+			FloatColumn floatColumn = (FloatColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
-				this.double_0[i] = floatColumn.float_0[order.int_2[i]];
+				this.double_0[i] = floatColumn.Values[order.int_2[i]];
 			}
 		}
 		else if (source is FentavanGClass123)

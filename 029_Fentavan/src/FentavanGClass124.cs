@@ -10,7 +10,7 @@ public sealed class FentavanGClass124 : FentavanGClass119
 {
     private FentavanGEnum4 sortMode;
 
-    public FentavanGStruct0[] gstruct0_0;
+    public PointD[] gstruct0_0;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void vmethod_0(int currentSize, int newSize)
@@ -29,24 +29,24 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 }
                 // The old rows are copied to a temporary array because gstruct0_0 is replaced
                 // before they are restored.
-                FentavanGStruct0[] array = new FentavanGStruct0[keep];
+                PointD[] array = new PointD[keep];
                 int i = 0;
                 while (i < keep)
                 {
-                    array[i].double_0 = gstruct0_0[i].double_0;
-                    array[i].double_1 = gstruct0_0[i].double_1;
+                    array[i].X = gstruct0_0[i].X;
+                    array[i].Y = gstruct0_0[i].Y;
                     i++;
                 }
-                gstruct0_0 = new FentavanGStruct0[newSize];
+                gstruct0_0 = new PointD[newSize];
                 for (int j = 0; j < keep; j++)
                 {
-                    gstruct0_0[j].double_0 = array[j].double_0;
-                    gstruct0_0[j].double_1 = array[j].double_1;
+                    gstruct0_0[j].X = array[j].X;
+                    gstruct0_0[j].Y = array[j].Y;
                 }
             }
             else
             {
-                gstruct0_0 = new FentavanGStruct0[newSize];
+                gstruct0_0 = new PointD[newSize];
             }
         }
     }
@@ -64,21 +64,21 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 int i = 0;
                 while (i < source.method_27())
                 {
-                    gstruct0_0[i].double_0 = intColumn.int_2[i];
+                    gstruct0_0[i].X = intColumn.int_2[i];
                     // A single-valued source puts the same value in both coordinates. For example,
                     // 5 becomes (5,5).
-                    gstruct0_0[i].double_1 = gstruct0_0[i].double_0;
+                    gstruct0_0[i].Y = gstruct0_0[i].X;
                     i++;
                 }
             }
-            else if (source is FentavanGClass122)
+            else if (source is FloatColumn)
             {
-                FentavanGClass122 floatColumn = (FentavanGClass122)source;
+                FloatColumn floatColumn = (FloatColumn)source;
                 int i = 0;
                 while (i < source.method_27())
                 {
-                    gstruct0_0[i].double_0 = floatColumn.float_0[i];
-                    gstruct0_0[i].double_1 = gstruct0_0[i].double_0;
+                    gstruct0_0[i].X = floatColumn.Values[i];
+                    gstruct0_0[i].Y = gstruct0_0[i].X;
                     i++;
                 }
             }
@@ -88,8 +88,8 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 int i = 0;
                 while (i < source.method_27())
                 {
-                    gstruct0_0[i].double_0 = doubleColumn.double_0[i];
-                    gstruct0_0[i].double_1 = gstruct0_0[i].double_0;
+                    gstruct0_0[i].X = doubleColumn.double_0[i];
+                    gstruct0_0[i].Y = gstruct0_0[i].X;
                     i++;
                 }
             }
@@ -99,8 +99,8 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 int i = 0;
                 while (i < source.method_27())
                 {
-                    gstruct0_0[i].double_0 = pointColumn.gstruct0_0[i].double_0;
-                    gstruct0_0[i].double_1 = pointColumn.gstruct0_0[i].double_1;
+                    gstruct0_0[i].X = pointColumn.gstruct0_0[i].X;
+                    gstruct0_0[i].Y = pointColumn.gstruct0_0[i].Y;
                     i++;
                 }
             }
@@ -120,19 +120,19 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 {
                     // indices.int_2[i] names the source row that fills row i, so it must be a
                     // valid source index.
-                    gstruct0_0[i].double_0 = intColumn.int_2[indices.int_2[i]];
-                    gstruct0_0[i].double_1 = gstruct0_0[i].double_0;
+                    gstruct0_0[i].X = intColumn.int_2[indices.int_2[i]];
+                    gstruct0_0[i].Y = gstruct0_0[i].X;
                     i++;
                 }
             }
-            else if (source is FentavanGClass122)
+            else if (source is FloatColumn)
             {
-                FentavanGClass122 floatColumn = (FentavanGClass122)source;
+                FloatColumn floatColumn = (FloatColumn)source;
                 int i = 0;
                 while (i < source.method_27())
                 {
-                    gstruct0_0[i].double_0 = floatColumn.float_0[indices.int_2[i]];
-                    gstruct0_0[i].double_1 = gstruct0_0[i].double_0;
+                    gstruct0_0[i].X = floatColumn.Values[indices.int_2[i]];
+                    gstruct0_0[i].Y = gstruct0_0[i].X;
                     i++;
                 }
             }
@@ -142,8 +142,8 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 int i = 0;
                 while (i < source.method_27())
                 {
-                    gstruct0_0[i].double_0 = doubleColumn.double_0[indices.int_2[i]];
-                    gstruct0_0[i].double_1 = gstruct0_0[i].double_0;
+                    gstruct0_0[i].X = doubleColumn.double_0[indices.int_2[i]];
+                    gstruct0_0[i].Y = gstruct0_0[i].X;
                     i++;
                 }
             }
@@ -153,8 +153,8 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 int i = 0;
                 while (i < source.method_27())
                 {
-                    gstruct0_0[i].double_0 = pointColumn.gstruct0_0[indices.int_2[i]].double_0;
-                    gstruct0_0[i].double_1 = pointColumn.gstruct0_0[indices.int_2[i]].double_1;
+                    gstruct0_0[i].X = pointColumn.gstruct0_0[indices.int_2[i]].X;
+                    gstruct0_0[i].Y = pointColumn.gstruct0_0[indices.int_2[i]].Y;
                     i++;
                 }
             }
@@ -165,31 +165,31 @@ public sealed class FentavanGClass124 : FentavanGClass119
     protected override int vmethod_3(int first, int second)
     {
         int result = 0;
-        FentavanGStruct0 gstruct = gstruct0_0[first];
-        FentavanGStruct0 gstruct2 = gstruct0_0[second];
+        PointD gstruct = gstruct0_0[first];
+        PointD gstruct2 = gstruct0_0[second];
         if (method_34() == FentavanGEnum4.const_1)
         {
             // Math.Sign turns the difference into -1, 0 or 1. A tie on the first value falls back
             // to the second. Math.Sign throws ArithmeticException if the difference is NaN.
-            result = Math.Sign(gstruct.double_0 - gstruct2.double_0);
+            result = Math.Sign(gstruct.X - gstruct2.X);
             if (result == 0)
             {
-                result = Math.Sign(gstruct.double_1 - gstruct2.double_1);
+                result = Math.Sign(gstruct.Y - gstruct2.Y);
             }
         }
         else if (method_34() == FentavanGEnum4.const_2)
         {
-            result = Math.Sign(gstruct.double_1 - gstruct2.double_1);
+            result = Math.Sign(gstruct.Y - gstruct2.Y);
             if (result == 0)
             {
-                result = Math.Sign(gstruct.double_0 - gstruct2.double_0);
+                result = Math.Sign(gstruct.X - gstruct2.X);
             }
         }
         else if (method_34() == FentavanGEnum4.const_3)
         {
             // Product mode has no tie-break. For example, (2,3) and (1,6) both give 6 and compare
             // equal.
-            result = Math.Sign(gstruct.double_0 * gstruct.double_1 - gstruct2.double_0 * gstruct2.double_1);
+            result = Math.Sign(gstruct.X * gstruct.Y - gstruct2.X * gstruct2.Y);
         }
         else if (method_34() == FentavanGEnum4.const_3)
         {
@@ -214,8 +214,8 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 int i = 0;
                 while (i < length)
                 {
-                    gstruct0_0[toIndex + i].double_0 = gstruct0_0[fromIndex + i].double_0;
-                    gstruct0_0[toIndex + i].double_1 = gstruct0_0[fromIndex + i].double_1;
+                    gstruct0_0[toIndex + i].X = gstruct0_0[fromIndex + i].X;
+                    gstruct0_0[toIndex + i].Y = gstruct0_0[fromIndex + i].Y;
                     i++;
                 }
             }
@@ -225,8 +225,8 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 int j = length - 1;
                 while (j >= 0)
                 {
-                    gstruct0_0[toIndex + j].double_0 = gstruct0_0[fromIndex + j].double_0;
-                    gstruct0_0[toIndex + j].double_1 = gstruct0_0[fromIndex + j].double_1;
+                    gstruct0_0[toIndex + j].X = gstruct0_0[fromIndex + j].X;
+                    gstruct0_0[toIndex + j].Y = gstruct0_0[fromIndex + j].Y;
                     j--;
                 }
             }
@@ -248,8 +248,8 @@ public sealed class FentavanGClass124 : FentavanGClass119
                 {
                     // Kept rows are packed from 0 in source order, so target never passes i. Rows
                     // past the last kept one keep their old values.
-                    gstruct0_0[target].double_0 = pointColumn.gstruct0_0[i].double_0;
-                    gstruct0_0[target].double_1 = pointColumn.gstruct0_0[i].double_1;
+                    gstruct0_0[target].X = pointColumn.gstruct0_0[i].X;
+                    gstruct0_0[target].Y = pointColumn.gstruct0_0[i].Y;
                     target++;
                 }
             }
@@ -261,14 +261,14 @@ public sealed class FentavanGClass124 : FentavanGClass119
     {
         // Both rows are copied into locals before either is written, so the swap holds even when
         // first equals second.
-        FentavanGStruct0 gstruct = default(FentavanGStruct0);
-        FentavanGStruct0 gstruct2 = default(FentavanGStruct0);
+        PointD gstruct = default(PointD);
+        PointD gstruct2 = default(PointD);
         gstruct = gstruct0_0[first];
         gstruct2 = gstruct0_0[second];
-        gstruct0_0[first].double_0 = gstruct2.double_0;
-        gstruct0_0[second].double_0 = gstruct.double_0;
-        gstruct0_0[first].double_1 = gstruct2.double_1;
-        gstruct0_0[second].double_1 = gstruct.double_1;
+        gstruct0_0[first].X = gstruct2.X;
+        gstruct0_0[second].X = gstruct.X;
+        gstruct0_0[first].Y = gstruct2.Y;
+        gstruct0_0[second].Y = gstruct.Y;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -280,8 +280,8 @@ public sealed class FentavanGClass124 : FentavanGClass119
             // Removing the last row only shrinks the count.
             for (int i = index + 1; i < method_27(); i++)
             {
-                gstruct0_0[i - 1].double_0 = gstruct0_0[i].double_0;
-                gstruct0_0[i - 1].double_1 = gstruct0_0[i].double_1;
+                gstruct0_0[i - 1].X = gstruct0_0[i].X;
+                gstruct0_0[i - 1].Y = gstruct0_0[i].Y;
             }
             method_28(method_27() - 1);
         }
@@ -296,7 +296,7 @@ public sealed class FentavanGClass124 : FentavanGClass119
             // The rows are copied out first because order can point at a position the loop below
             // has already overwritten. For example, order {1,0} would copy row 1 over row 0 and
             // then read that copy back.
-            FentavanGStruct0[] array = new FentavanGStruct0[method_27()];
+            PointD[] array = new PointD[method_27()];
             int i = 0;
             while (i < method_27())
             {
@@ -308,15 +308,15 @@ public sealed class FentavanGClass124 : FentavanGClass119
             {
                 // Row j takes the old row at order.int_2[j]. Order needs at least as many entries
                 // as this column has rows, each a valid old index.
-                gstruct0_0[j].double_0 = array[order.int_2[j]].double_0;
-                gstruct0_0[j].double_1 = array[order.int_2[j]].double_1;
+                gstruct0_0[j].X = array[order.int_2[j]].X;
+                gstruct0_0[j].Y = array[order.int_2[j]].Y;
                 j++;
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_29(FentavanGStruct0 value)
+    public int method_29(PointD value)
     {
         checked
         {
@@ -326,8 +326,8 @@ public sealed class FentavanGClass124 : FentavanGClass119
             {
                 method_7();
             }
-            gstruct0_0[int_0].double_0 = value.double_0;
-            gstruct0_0[int_0].double_1 = value.double_1;
+            gstruct0_0[int_0].X = value.X;
+            gstruct0_0[int_0].Y = value.Y;
             int index = int_0;
             int_0 = index + 1;
             return index;
@@ -335,7 +335,7 @@ public sealed class FentavanGClass124 : FentavanGClass119
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_30(int index, FentavanGStruct0 value)
+    public void method_30(int index, PointD value)
     {
         checked
         {
@@ -345,48 +345,48 @@ public sealed class FentavanGClass124 : FentavanGClass119
             int i = method_27() - 1;
             while (i >= index + 1)
             {
-                gstruct0_0[i].double_0 = gstruct0_0[i - 1].double_0;
-                gstruct0_0[i].double_1 = gstruct0_0[i - 1].double_1;
+                gstruct0_0[i].X = gstruct0_0[i - 1].X;
+                gstruct0_0[i].Y = gstruct0_0[i - 1].Y;
                 i--;
             }
-            gstruct0_0[index].double_0 = value.double_0;
-            gstruct0_0[index].double_1 = value.double_1;
+            gstruct0_0[index].X = value.X;
+            gstruct0_0[index].Y = value.Y;
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_31(FentavanGStruct0 point)
+    public double method_31(PointD point)
     {
         // This gives the sort key for the current mode. A mode not handled here gives 0.
         if (method_34() == FentavanGEnum4.const_1)
         {
-            return point.double_0;
+            return point.X;
         }
         if (method_34() == FentavanGEnum4.const_2)
         {
-            return point.double_1;
+            return point.Y;
         }
         if (method_34() == FentavanGEnum4.const_3)
         {
-            return point.double_0 * point.double_1;
+            return point.X * point.Y;
         }
         if (method_34() == FentavanGEnum4.const_3)
         {
-            return Math.Sqrt(point.double_0 * point.double_0 + point.double_1 * point.double_1);
+            return Math.Sqrt(point.X * point.X + point.Y * point.Y);
         }
         return 0.0;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGStruct0 method_32(int index)
+    public PointD method_32(int index)
     {
-        // FentavanGStruct0 is a value type, so callers get a copy. Changing it does not change the
+        // PointD is a value type, so callers get a copy. Changing it does not change the
         // column until it is passed to method_33.
         return gstruct0_0[index];
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_33(int index, FentavanGStruct0 value)
+    public void method_33(int index, PointD value)
     {
         gstruct0_0[index] = value;
     }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Items;
 
 [DefaultMember("Item")]
 [ComVisible(false)]
@@ -40,7 +41,7 @@ public sealed class FentavanGClass129
       return true;
     // Counts as having extent only when the two end points are more than 1E-08 apart, so
     // zero-length elements are left out of the drawing.
-    return Math.Sqrt(Math.Pow(item.gstruct0_0.double_0 - item.gstruct0_1.double_0, 2.0) + Math.Pow(item.gstruct0_0.double_1 - item.gstruct0_1.double_1, 2.0)) > 1E-08;
+    return Math.Sqrt(Math.Pow(item.gstruct0_0.X - item.gstruct0_1.X, 2.0) + Math.Pow(item.gstruct0_0.Y - item.gstruct0_1.Y, 2.0)) > 1E-08;
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
@@ -56,9 +57,9 @@ public sealed class FentavanGClass129
     {
       FentavanGEnum5 kind = item.genum5_0;
       if (kind == FentavanGEnum5.const_1)
-        this.geometry.method_1(this.currentIndex, item.gstruct0_0.double_0, item.gstruct0_0.double_1, item.gstruct0_1.double_0, item.gstruct0_1.double_1);
+        this.geometry.method_1(this.currentIndex, item.gstruct0_0.X, item.gstruct0_0.Y, item.gstruct0_1.X, item.gstruct0_1.Y);
       else if (kind == FentavanGEnum5.const_3)
-        this.geometry.method_2(this.currentIndex, item.gstruct0_0.double_0, item.gstruct0_0.double_1);
+        this.geometry.method_2(this.currentIndex, item.gstruct0_0.X, item.gstruct0_0.Y);
     }
     // Walks the elements reached through method_10 and method_7, each under the same part index; a
     // cycle among them would recurse without end.

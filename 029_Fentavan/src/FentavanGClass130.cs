@@ -10,9 +10,9 @@ public sealed partial class FentavanGClass130
 
 	public FentavanGEnum5 genum5_0;
 
-	public FentavanGStruct0 gstruct0_0;
+	public PointD gstruct0_0;
 
-	public FentavanGStruct0 gstruct0_1;
+	public PointD gstruct0_1;
 
 	public bool bool_0;
 
@@ -67,10 +67,10 @@ public sealed partial class FentavanGClass130
 	{
 		this.firstChild = null;
 		this.secondChild = null;
-		this.gstruct0_1.double_0 = 0.0;
-		this.gstruct0_1.double_1 = 0.0;
-		this.gstruct0_0.double_0 = 0.0;
-		this.gstruct0_0.double_1 = 0.0;
+		this.gstruct0_1.X = 0.0;
+		this.gstruct0_1.Y = 0.0;
+		this.gstruct0_0.X = 0.0;
+		this.gstruct0_0.Y = 0.0;
 		this.int_0 = 0;
 		this.genum5_0 = FentavanGEnum5.const_1;
 	}
@@ -84,54 +84,54 @@ public sealed partial class FentavanGClass130
 	{
 		if (this.bool_0)
 		{
-			this.gstruct0_0.double_0 += spacing + offsetX;
+			this.gstruct0_0.X += spacing + offsetX;
 			// A const_3 node has only its first X moved; it is not clamped or checked against the
 			// limits.
 			if (this.genum5_0 != FentavanGEnum5.const_3)
 			{
-				this.gstruct0_1.double_0 += spacing + offsetX;
-				this.gstruct0_0.double_1 += spacing + offsetY;
-				this.gstruct0_1.double_1 += spacing + offsetY;
+				this.gstruct0_1.X += spacing + offsetX;
+				this.gstruct0_0.Y += spacing + offsetY;
+				this.gstruct0_1.Y += spacing + offsetY;
 				// Coordinates below zero are clamped to 0, so an offset of -5 on an X of 3 gives
 				// 0, not -2.
-				if (this.gstruct0_0.double_0 < 0.0)
+				if (this.gstruct0_0.X < 0.0)
 				{
-					this.gstruct0_0.double_0 = 0.0;
+					this.gstruct0_0.X = 0.0;
 				}
-				if (this.gstruct0_0.double_1 < 0.0)
+				if (this.gstruct0_0.Y < 0.0)
 				{
-					this.gstruct0_0.double_1 = 0.0;
+					this.gstruct0_0.Y = 0.0;
 				}
-				if (this.gstruct0_1.double_0 < 0.0)
+				if (this.gstruct0_1.X < 0.0)
 				{
-					this.gstruct0_1.double_0 = 0.0;
+					this.gstruct0_1.X = 0.0;
 				}
-				if (this.gstruct0_1.double_1 < 0.0)
+				if (this.gstruct0_1.Y < 0.0)
 				{
-					this.gstruct0_1.double_1 = 0.0;
+					this.gstruct0_1.Y = 0.0;
 				}
 				// Which limit is checked depends on smethod_10 over the two X values; the other
 				// branch checks Y.
-				if (FentavanMathHelper.smethod_10(this.gstruct0_0.double_0, this.gstruct0_1.double_0))
+				if (FentavanMathHelper.smethod_10(this.gstruct0_0.X, this.gstruct0_1.X))
 				{
 					// A node whose edge plus spacing meets the limit within 1e-8 is deactivated,
 					// so later shifts no longer move it.
-					if (FentavanMathHelper.smethod_11(this.gstruct0_0.double_0 + spacing, limitX, 1E-08))
+					if (FentavanMathHelper.smethod_11(this.gstruct0_0.X + spacing, limitX, 1E-08))
 					{
 						this.bool_0 = false;
 					}
-					else if (this.gstruct0_0.double_0 > limitX)
+					else if (this.gstruct0_0.X > limitX)
 					{
 						this.xOverflowNodes.Add(this);
 					}
 				}
 				else
 				{
-					if (FentavanMathHelper.smethod_11(this.gstruct0_0.double_1 + spacing, limitY, 1E-08))
+					if (FentavanMathHelper.smethod_11(this.gstruct0_0.Y + spacing, limitY, 1E-08))
 					{
 						this.bool_0 = false;
 					}
-					else if (this.gstruct0_0.double_1 > limitY)
+					else if (this.gstruct0_0.Y > limitY)
 					{
 						this.yOverflowNodes.Add(this);
 					}
@@ -171,10 +171,10 @@ public sealed partial class FentavanGClass130
 	public void method_4(FentavanGClass130 source)
 	{
 		this.genum5_0 = source.genum5_0;
-		this.gstruct0_0.double_0 = source.gstruct0_0.double_0;
-		this.gstruct0_0.double_1 = source.gstruct0_0.double_1;
-		this.gstruct0_1.double_0 = source.gstruct0_1.double_0;
-		this.gstruct0_1.double_1 = source.gstruct0_1.double_1;
+		this.gstruct0_0.X = source.gstruct0_0.X;
+		this.gstruct0_0.Y = source.gstruct0_0.Y;
+		this.gstruct0_1.X = source.gstruct0_1.X;
+		this.gstruct0_1.Y = source.gstruct0_1.Y;
 		this.int_0 = source.int_0;
 		// Children are shared with source, not copied; method_0 replaces them afterwards.
 		this.firstChild = source.method_7();
@@ -188,14 +188,14 @@ public sealed partial class FentavanGClass130
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_5()
 	{
-		double temp = this.gstruct0_0.double_0;
+		double temp = this.gstruct0_0.X;
 		if (temp >= 0.0)
 		{
-			this.gstruct0_0.double_0 = this.gstruct0_0.double_1;
-			this.gstruct0_0.double_1 = temp;
-			temp = this.gstruct0_1.double_0;
-			this.gstruct0_1.double_0 = this.gstruct0_1.double_1;
-			this.gstruct0_1.double_1 = temp;
+			this.gstruct0_0.X = this.gstruct0_0.Y;
+			this.gstruct0_0.Y = temp;
+			temp = this.gstruct0_1.X;
+			this.gstruct0_1.X = this.gstruct0_1.Y;
+			this.gstruct0_1.Y = temp;
 		}
 		if (this.firstChild != null)
 		{
@@ -270,9 +270,9 @@ public sealed partial class FentavanGClass130
 		{
 			if (this.compareByX)
 			{
-				return (int)Math.Round(first.gstruct0_0.double_0 - second.gstruct0_0.double_0);
+				return (int)Math.Round(first.gstruct0_0.X - second.gstruct0_0.X);
 			}
-			return (int)Math.Round(first.gstruct0_0.double_1 - second.gstruct0_0.double_1);
+			return (int)Math.Round(first.gstruct0_0.Y - second.gstruct0_0.Y);
 		}
 	}
 }

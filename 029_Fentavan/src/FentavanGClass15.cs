@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting;
 
 /// <summary>
 /// Places parts in batches: each batch runs a layout search over every part still unplaced and

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Internal;
 
 [ComVisible(false)]
 public sealed class FentavanGClass150 : FentavanGClass149

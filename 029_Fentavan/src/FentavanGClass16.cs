@@ -1,5 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting;
+using Fentavan.DataCutting.Hardware.Base;
 
 [ComVisible(false)]
 public sealed class FentavanGClass16 : FentavanGClass7

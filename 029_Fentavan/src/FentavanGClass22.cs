@@ -2,6 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan;
+using Fentavan.DataCutting;
+using Fentavan.DataCutting.Hardware.Base;
 
 [ComVisible(false)]
 public sealed partial class FentavanGClass22 : FentavanGClass21

@@ -1,6 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting;
+using Fentavan.DataCutting.Hardware.Base;
+using Fentavan.Optimizer;
 
 [ComVisible(false)]
 public sealed class FentavanGClass25 : FentavanGClass20 {

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Fentavan.DataCutting;
 using Fentavan.DataSign;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 
 [ComVisible(false)]
 [DefaultMember("Item")]
@@ -32,7 +33,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 
 	private FentavanGClass121 searchPath;
 
-	public FentavanGClass134 gclass134_0;
+	public LinkGraph gclass134_0;
 
 	public int int_6;
 
@@ -45,7 +46,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	{
 		if (gclass134_0 != null)
 		{
-			gclass134_0.method_4(int_7);
+			gclass134_0.Mark(int_7);
 		}
 		int_4++;
 	}
@@ -55,7 +56,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	{
 		if (gclass134_0 != null)
 		{
-			gclass134_0.method_6(int_7);
+			gclass134_0.Unmark(int_7);
 		}
 		int_4--;
 	}
@@ -65,7 +66,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	{
 		if (gclass134_0 != null)
 		{
-			gclass134_0.method_12();
+			gclass134_0.UnmarkAll();
 		}
 		int_4 = 0;
 	}
@@ -77,9 +78,9 @@ public abstract class FentavanGClass26 : FentavanGClass6
 		// gclass134_0 ends unchanged.
 		if (gclass134_0 != null)
 		{
-			gclass134_0.method_4(int_7);
-			bool result = gclass134_0.method_0(int_8);
-			gclass134_0.method_6(int_7);
+			gclass134_0.Mark(int_7);
+			bool result = gclass134_0.IsAvailable(int_8);
+			gclass134_0.Unmark(int_7);
 			return result;
 		}
 		return true;
@@ -88,7 +89,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected bool method_7(int int_7)
 	{
-		return gclass134_0 == null || gclass134_0.method_0(int_7);
+		return gclass134_0 == null || gclass134_0.IsAvailable(int_7);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -173,7 +174,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	{
 		// A linked partner enters or leaves lengthIndex together with the piece, so neither can be
 		// offered on its own.
-		int partner = (gclass134_0 != null) ? gclass134_0.method_10(index) : -1;
+		int partner = (gclass134_0 != null) ? gclass134_0.GetFirstNeighbor(index) : -1;
 		if (select)
 		{
 			method_3(index);

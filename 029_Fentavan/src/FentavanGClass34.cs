@@ -2,6 +2,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
+using Fentavan.DataCutting;
 
 [ComVisible(false)]
 public abstract class FentavanGClass34 : FentavanGClass6

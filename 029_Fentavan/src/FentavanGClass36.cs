@@ -3,6 +3,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
+using Fentavan.DataCutting.Hardware.Base;
 
 [ComVisible(false)]
 public sealed class FentavanGClass36 : FentavanGClass34

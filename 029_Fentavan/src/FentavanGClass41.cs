@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using DataCutting.Optimize.Nest;
 
 [ComVisible(false)]
 public class FentavanGClass41 : FentavanGClass40

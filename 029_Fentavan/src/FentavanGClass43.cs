@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Fentavan.DataCutting.FentavanGcode;
+using Fentavan;
+using HjnCGQkWR24XCgj44mL;
 
 [ComVisible(false)]
 public sealed class FentavanGClass43 : FentavanGClass42
@@ -326,7 +328,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	private bool KeepMultiStockLayouts(ref FentavanGClass140 layout, int firstPart)
 	{
-		List<FentavanGStruct3> list = new List<FentavanGStruct3>();
+		List<StockRange> list = new List<StockRange>();
 		method_107(layout, 0, list);
 		FentavanGClass140 obj = new FentavanGClass140();
 		bool flag = false;
@@ -346,7 +348,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		}
 		for (int i = 0; i < list.Count; i++)
 		{
-			FentavanGStruct3 fentavanGStruct = list[i];
+			StockRange fentavanGStruct = list[i];
 			if (fentavanGStruct.stockCount <= 1)
 			{
 				continue;
@@ -411,7 +413,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		method_107(gclass140_0, int_24, method_42());
 	}
 
-	protected void method_107(FentavanGClass140 gclass140_0, int int_24, List<FentavanGStruct3> list_1)
+	protected void method_107(FentavanGClass140 gclass140_0, int int_24, List<StockRange> list_1)
 	{
 		FentavanGClass52 obj = new FentavanGClass52();
 		obj.method_30(nestCalculator);

@@ -5,6 +5,9 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Fentavan.DataSign;
+using Fentavan.DataCutting;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Sharpnest;
 
 [ComVisible(false)]
 public class FentavanGClass46 : FentavanGClass45
@@ -1048,16 +1051,16 @@ public class FentavanGClass46 : FentavanGClass45
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void MarkUsedParts(SamePart part, BitArray used)
 	{
-		if (part == null || part.method_0())
+		if (part == null || part.IsLeaf())
 		{
 			return;
 		}
-		if (used[part.method_7()])
+		if (used[part.GetIndex()])
 		{
 			return;
 		}
-		used[part.method_7()] = true;
-		this.MarkUsedParts(part.method_3(), used);
+		used[part.GetIndex()] = true;
+		this.MarkUsedParts(part.GetChild(), used);
 		this.MarkUsedParts(part.GetSameLengthPart(), used);
 	}
 
@@ -1086,12 +1089,12 @@ public class FentavanGClass46 : FentavanGClass45
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void UpdateMinimumSize(SamePart part, bool byWidth, ref int minimum)
 	{
-		if (part == null || part.method_0())
+		if (part == null || part.IsLeaf())
 		{
 			return;
 		}
 		int size = byWidth ? this.method_13(part) : this.method_12(part);
-		if (this.method_31(part.method_8()))
+		if (this.method_31(part.GetRawIndex()))
 		{
 			size = Math.Min(size, byWidth ? this.method_12(part) : this.method_13(part));
 		}
@@ -1202,9 +1205,9 @@ public class FentavanGClass46 : FentavanGClass45
 			// first across and then along.
 			if (task.method_20() == this.int_1 && fill < 0.75)
 			{
-				FentavanGClass87 layout = this.gclass91_0.method_14(task, false, width, length, this.int_7);
-				int usedWidth = this.gclass91_0.method_12(layout);
-				int usedLength = this.gclass91_0.method_13(layout);
+				FentavanGClass87 layout = this.gclass91_0.Build(task, false, width, length, this.int_7);
+				int usedWidth = this.gclass91_0.GetHeight(layout);
+				int usedLength = this.gclass91_0.GetWidth(layout);
 				this.TryShrink(ref task, depth, usedWidth, length, tryBoth, true, ref fill);
 				this.TryShrink(ref task, depth, width, usedLength, tryBoth, false, ref fill);
 			}
@@ -1285,7 +1288,7 @@ public class FentavanGClass46 : FentavanGClass45
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private string DescribePart(SamePart part)
 	{
-		if (!part.method_0())
+		if (!part.IsLeaf())
 		{
 			return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8496), this.method_13(part), this.method_12(part));
 		}
@@ -1297,7 +1300,7 @@ public class FentavanGClass46 : FentavanGClass45
 	{
 		this.resultCollector.gclass140_0 = result;
 		this.resultCollector.gdelegate4_0 = new FentavanGDelegate4(this.DescribePart);
-		this.collectedItems = new List<FentavanGStruct3>();
+		this.collectedItems = new List<StockRange>();
 		this.resultCollector.method_47(this.collectedItems);
 		this.resultCollector.int_5 = this.int_9;
 		this.resultCollector.method_45(0);
@@ -1412,16 +1415,16 @@ public class FentavanGClass46 : FentavanGClass45
 		{
 			return;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
-			FentavanGClass138 piece = (FentavanGClass138)part;
-			double ratio = (piece.method_18() > piece.method_16()) ? ((double)piece.method_16() / (double)piece.method_18()) : ((double)piece.method_18() / (double)piece.method_16());
+			SamePartLeaf piece = (SamePartLeaf)part;
+			double ratio = (piece.GetLength() > piece.GetWidth()) ? ((double)piece.GetWidth() / (double)piece.GetLength()) : ((double)piece.GetLength() / (double)piece.GetWidth());
 			if (ratio < minimum)
 			{
 				minimum = ratio;
 			}
 		}
-		this.UpdateMinimumAspect(part.method_3(), ref minimum);
+		this.UpdateMinimumAspect(part.GetChild(), ref minimum);
 		this.UpdateMinimumAspect(part.GetSameLengthPart(), ref minimum);
 	}
 
@@ -1453,15 +1456,15 @@ public class FentavanGClass46 : FentavanGClass45
 		{
 			return;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
-			FentavanGClass138 piece = (FentavanGClass138)part;
-			if (piece.bool_0 && piece.method_20() > maximum)
+			SamePartLeaf piece = (SamePartLeaf)part;
+			if (piece.Flag && piece.GetArea() > maximum)
 			{
-				maximum = piece.method_20();
+				maximum = piece.GetArea();
 			}
 		}
-		this.UpdateMaximumLength(part.method_3(), ref maximum);
+		this.UpdateMaximumLength(part.GetChild(), ref maximum);
 		this.UpdateMaximumLength(part.GetSameLengthPart(), ref maximum);
 	}
 
@@ -1492,11 +1495,11 @@ public class FentavanGClass46 : FentavanGClass45
 		{
 			return;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
 			count += 1.0;
 		}
-		this.CountParts(part.method_3(), ref count);
+		this.CountParts(part.GetChild(), ref count);
 		this.CountParts(part.GetSameLengthPart(), ref count);
 	}
 
@@ -1731,7 +1734,7 @@ public class FentavanGClass46 : FentavanGClass45
 
 	private FentavanGClass52 resultCollector;
 
-	private List<FentavanGStruct3> collectedItems;
+	private List<StockRange> collectedItems;
 
 	private FentavanGClass121 partnerIndex;
 

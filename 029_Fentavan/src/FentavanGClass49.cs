@@ -1,5 +1,8 @@
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using Fentavan;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+using Sharpnest;
 
 [ComVisible(false)]
 public class FentavanGClass49
@@ -25,15 +28,15 @@ public class FentavanGClass49
 		{
 			return 0;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
-			return ((FentavanGClass138)part).method_16();
+			return ((SamePartLeaf)part).GetWidth();
 		}
-		if (part.method_6())
+		if (part.IsRotated())
 		{
-			return gclass74_0[part.method_7()].int_2;
+			return gclass74_0[part.GetIndex()].int_2;
 		}
-		return gclass74_0[part.method_7()].int_3;
+		return gclass74_0[part.GetIndex()].int_3;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -43,13 +46,13 @@ public class FentavanGClass49
 		{
 			return 0.0;
 		}
-		// A FentavanGClass138 part has no angle here, so it reports 0.0.
-		if (part.method_0())
+		// A SamePartLeaf part has no angle here, so it reports 0.0.
+		if (part.IsLeaf())
 		{
 			return 0.0;
 		}
-		int index = part.method_7();
-		if (part.method_6())
+		int index = part.GetIndex();
+		if (part.IsRotated())
 		{
 			return 180.0 - gclass74_0[index].double_0;
 		}
@@ -63,12 +66,12 @@ public class FentavanGClass49
 		{
 			return 0.0;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
 			return 0.0;
 		}
-		int index = part.method_7();
-		if (part.method_6())
+		int index = part.GetIndex();
+		if (part.IsRotated())
 		{
 			return 180.0 - gclass74_0[index].double_1;
 		}
@@ -92,15 +95,15 @@ public class FentavanGClass49
 		{
 			return 0;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
-			return ((FentavanGClass138)part).method_18();
+			return ((SamePartLeaf)part).GetLength();
 		}
-		if (part.method_6())
+		if (part.IsRotated())
 		{
-			return gclass74_0[part.method_7()].int_3;
+			return gclass74_0[part.GetIndex()].int_3;
 		}
-		return gclass74_0[part.method_7()].int_2;
+		return gclass74_0[part.GetIndex()].int_2;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -121,7 +124,7 @@ public class FentavanGClass49
 		{
 			return total;
 		}
-		for (part = part.method_3(); part != null; part = part.GetSameLengthPart())
+		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
 			total += vmethod_0(part);
 		}
@@ -136,7 +139,7 @@ public class FentavanGClass49
 		{
 			return total;
 		}
-		for (part = part.method_3(); part != null; part = part.GetSameLengthPart())
+		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
 			total += vmethod_1(part);
 		}
@@ -210,11 +213,11 @@ public class FentavanGClass49
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public bool method_10(SamePart part)
 	{
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
 			return true;
 		}
-		for (part = part.method_3(); part != null; part = part.GetSameLengthPart())
+		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
 			if (method_10(part))
 			{
@@ -232,12 +235,12 @@ public class FentavanGClass49
 		{
 			return area;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
-			FentavanGClass138 piece = (FentavanGClass138)part;
-			area = piece.method_16() * piece.method_18();
+			SamePartLeaf piece = (SamePartLeaf)part;
+			area = piece.GetWidth() * piece.GetLength();
 		}
-		for (part = part.method_3(); part != null; part = part.GetSameLengthPart())
+		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
 			area += method_11(part);
 		}
@@ -252,11 +255,11 @@ public class FentavanGClass49
 		{
 			return count;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
 			count++;
 		}
-		for (part = part.method_3(); part != null; part = part.GetSameLengthPart())
+		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
 			count += method_12(part);
 		}
@@ -288,14 +291,14 @@ public class FentavanGClass49
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double method_15(SamePart part)
 	{
-		// Only parts that are not FentavanGClass138 contribute a gclass74_0 entry. Pieces add only
+		// Only parts that are not SamePartLeaf contribute a gclass74_0 entry. Pieces add only
 		// what their children contribute.
 		double total = 0.0;
-		if (!part.method_0())
+		if (!part.IsLeaf())
 		{
-			total = gclass74_0[part.method_7()].method_4();
+			total = gclass74_0[part.GetIndex()].method_4();
 		}
-		for (part = part.method_3(); part != null; part = part.GetSameLengthPart())
+		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
 			total += method_15(part);
 		}
@@ -317,7 +320,7 @@ public class FentavanGClass49
 	public int method_17(SamePart part)
 	{
 		int total = vmethod_0(part);
-		for (part = part.method_3(); part != null; part = part.GetSameLengthPart())
+		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
 			total += vmethod_0(part);
 		}
@@ -328,7 +331,7 @@ public class FentavanGClass49
 	public int method_18(SamePart part)
 	{
 		int total = vmethod_1(part);
-		for (part = part.method_3(); part != null; part = part.GetSameLengthPart())
+		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
 			total += vmethod_1(part);
 		}
@@ -452,11 +455,11 @@ public class FentavanGClass49
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public bool method_28(SamePart part)
 	{
-		if (!part.method_0() && !gclass74_0[part.method_7()].method_5())
+		if (!part.IsLeaf() && !gclass74_0[part.GetIndex()].method_5())
 		{
 			return false;
 		}
-		part.vmethod_4();
+		part.Rotate();
 		return true;
 	}
 

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass5 : FentavanGClass0
+public sealed class FentavanGClass5 : FentavanUnitType
 {
 	/// <summary>
 	/// Scale factor shared by both conversions; a zero factor makes the reverse conversion divide
@@ -10,14 +10,23 @@ public sealed class FentavanGClass5 : FentavanGClass0
 	/// </summary>
 	private double factor;
 
+	/// <summary>A unit that is factor base units, with its name and symbol.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override double vmethod_0(double double_1)
+	public FentavanGClass5(string name, string symbol, double factor)
+	{
+		unitName = name;
+		unitSymbol = symbol;
+		this.factor = factor;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public override double ConvertValue(double double_1)
 	{
 		return double_1 * factor;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override double vmethod_1(double double_1)
+	public override double ConvertValueBack(double double_1)
 	{
 		return double_1 / factor;
 	}

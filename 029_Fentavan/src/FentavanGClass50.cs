@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan;
+using Sharpnest;
 
 [ComVisible(false)]
 public sealed class FentavanGClass50 : FentavanGClass49
@@ -25,7 +27,7 @@ public sealed class FentavanGClass50 : FentavanGClass49
 	/// Layout builder whose size callbacks are pointed at this class before any pattern is
 	/// measured.
 	/// </summary>
-	private FentavanGClass91 layoutCalculator = new FentavanGClass91();
+	private CutTreeBuilder layoutCalculator = new CutTreeBuilder();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void UpdateRemainingCounts()
@@ -68,13 +70,13 @@ public sealed class FentavanGClass50 : FentavanGClass49
 		{
 			return true;
 		}
-		if (!part.method_0())
+		if (!part.IsLeaf())
 		{
 			return false;
 		}
 		if (IsAllWaste(part.GetSameLengthPart()))
 		{
-			return IsAllWaste(part.method_3());
+			return IsAllWaste(part.GetChild());
 		}
 		return false;
 	}
@@ -122,9 +124,9 @@ public sealed class FentavanGClass50 : FentavanGClass49
 	private void MeasurePattern(FentavanGClass139 pattern, out int length, out int width)
 	{
 		FentavanGClass139 copy = CopyWithoutWaste(pattern);
-		FentavanGClass87 layout = layoutCalculator.method_14(copy, false, 0, 0, 0);
-		width = layoutCalculator.method_13(layout);
-		length = layoutCalculator.method_12(layout);
+		FentavanGClass87 layout = layoutCalculator.Build(copy, false, 0, 0, 0);
+		width = layoutCalculator.GetWidth(layout);
+		length = layoutCalculator.GetHeight(layout);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -138,9 +140,9 @@ public sealed class FentavanGClass50 : FentavanGClass49
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SetWasteLength(SamePart part, int length)
 	{
-		if (part != null && part.method_0())
+		if (part != null && part.IsLeaf())
 		{
-			((FentavanGClass138)part).method_19(length);
+			((SamePartLeaf)part).SetLength(length);
 			SetWasteLength(part.GetSameLengthPart(), length);
 		}
 	}
@@ -148,9 +150,9 @@ public sealed class FentavanGClass50 : FentavanGClass49
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SetWasteWidth(SamePart part, int width)
 	{
-		if (part != null && part.method_0())
+		if (part != null && part.IsLeaf())
 		{
-			((FentavanGClass138)part).method_17(width);
+			((SamePartLeaf)part).SetWidth(width);
 			SetWasteWidth(part.GetSameLengthPart(), width);
 		}
 	}
@@ -166,26 +168,26 @@ public sealed class FentavanGClass50 : FentavanGClass49
 		{
 			int excessWidth = node.method_5() - maxWidth;
 			int excessLength = node.method_1() - maxLength;
-			FentavanGClass138 waste = (FentavanGClass138)node.gclass139_0.gclass137_0;
+			SamePartLeaf waste = (SamePartLeaf)node.gclass139_0.gclass137_0;
 			if (excessLength > 0)
 			{
-				if (!IsValidWasteSize(waste.method_18() - excessLength))
+				if (!IsValidWasteSize(waste.GetLength() - excessLength))
 				{
 					return false;
 				}
 				// Every part sharing this length gets the same new length so the strip stays
 				// consistent.
-				waste.method_19(waste.method_18() - excessLength);
-				SetWasteLength(waste.method_3(), waste.method_18());
+				waste.SetLength(waste.GetLength() - excessLength);
+				SetWasteLength(waste.GetChild(), waste.GetLength());
 			}
 			if (excessWidth > 0)
 			{
-				if (!IsValidWasteSize(waste.method_16() - excessWidth))
+				if (!IsValidWasteSize(waste.GetWidth() - excessWidth))
 				{
 					return false;
 				}
-				waste.method_17(waste.method_16() - excessWidth);
-				SetWasteWidth(waste.method_3(), waste.method_16());
+				waste.SetWidth(waste.GetWidth() - excessWidth);
+				SetWasteWidth(waste.GetChild(), waste.GetWidth());
 			}
 		}
 		if (!TrimWaste(node.gclass87_2, maxLength, maxWidth))
@@ -201,7 +203,7 @@ public sealed class FentavanGClass50 : FentavanGClass49
 		ratio = 0.0;
 		// Trims a copy, so a failed fit leaves the caller's pattern untouched.
 		FentavanGClass139 candidate = pattern.method_11();
-		FentavanGClass87 layout = layoutCalculator.method_14(candidate, false, 0, 0, 0);
+		FentavanGClass87 layout = layoutCalculator.Build(candidate, false, 0, 0, 0);
 		if (!TrimWaste(layout, maxLength, maxWidth))
 		{
 			return false;
@@ -306,8 +308,8 @@ public sealed class FentavanGClass50 : FentavanGClass49
 		gclass74_0 = gclass32_1.method_9().gclass74_0;
 		method_32(gclass32_1.method_9().int_2);
 		// Size callbacks must be set before BuildGroups and any layout call uses them.
-		layoutCalculator.gdelegate1_0 = new FentavanGDelegate1(GetPatternSize);
-		layoutCalculator.gdelegate0_0 = new FentavanGDelegate0(GetPartSize);
+		layoutCalculator.SizeProvider = new FentavanGDelegate1(GetPatternSize);
+		layoutCalculator.Callback = new FentavanGDelegate0(GetPartSize);
 		BuildGroups();
 		// Walks from the last group down so each group only gives patterns to groups with lower
 		// indices.

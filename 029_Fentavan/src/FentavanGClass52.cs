@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using ns2;
+using Sharpnest;
 
 [ComVisible(false)]
 public sealed class FentavanGClass52 : FentavanGClass49
@@ -14,7 +15,7 @@ public sealed class FentavanGClass52 : FentavanGClass49
 	
 	private FentavanGClass121 _order;
 	
-	private List<FentavanGStruct3> _groups;
+	private List<StockRange> _groups;
 	
 	public FentavanGDelegate4 gdelegate4_0;
 	
@@ -28,7 +29,7 @@ public sealed class FentavanGClass52 : FentavanGClass49
 		{
 			text = gdelegate4_0(part);
 		}
-		else if (part.method_0())
+		else if (part.IsLeaf())
 		{
 			text = string.Format("#{0}/{1} ", method_29().method_9().method_43().vmethod_1(part), method_29().method_9().method_43().vmethod_0(part));
 		}
@@ -37,12 +38,12 @@ public sealed class FentavanGClass52 : FentavanGClass49
 			text = string.Format("#{0}/{1} X{2} {3} ", method_29().method_9().method_43().vmethod_1(part), method_29().method_9().method_43().vmethod_0(part), method_29().method_9().method_43().method_0(part), method_29().method_9().method_43().method_1(part));
 		}
 		builder.Append(text);
-		if (part.method_3() != null)
+		if (part.GetChild() != null)
 		{
 			// The 'C' marker keeps a linked part's text apart from a same-length part's text,
 			// which is appended without a marker.
 			builder.Append('C');
-			AppendPart(builder, part.method_3());
+			AppendPart(builder, part.GetChild());
 		}
 		if (part.GetSameLengthPart() != null)
 		{
@@ -133,7 +134,7 @@ public sealed class FentavanGClass52 : FentavanGClass49
 				{
 					// Batch starts are offset by _startIndex. The count is the run length of the
 					// previous key.
-					_groups.Add(new FentavanGStruct3(_startIndex + start, i - start));
+					_groups.Add(new StockRange(_startIndex + start, i - start));
 				}
 				start = i;
 			}
@@ -142,12 +143,12 @@ public sealed class FentavanGClass52 : FentavanGClass49
 			// give batches of 3, 3 and 1.
 			if (int_5 > 0 && count == int_5)
 			{
-				_groups.Add(new FentavanGStruct3(_startIndex + start, i - start));
+				_groups.Add(new StockRange(_startIndex + start, i - start));
 				start = i;
 			}
 		}
 		// This closes the last run, which the loop never ends on its own.
-		_groups.Add(new FentavanGStruct3(_startIndex + start, gclass140_0.method_20() - start));
+		_groups.Add(new StockRange(_startIndex + start, gclass140_0.method_20() - start));
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -162,13 +163,13 @@ public sealed class FentavanGClass52 : FentavanGClass49
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public List<FentavanGStruct3> method_46()
+	public List<StockRange> method_46()
 	{
 		return _groups;
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_47(List<FentavanGStruct3> list_1)
+	public void method_47(List<StockRange> list_1)
 	{
 		_groups = list_1;
 	}

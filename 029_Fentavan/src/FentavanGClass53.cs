@@ -4,6 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+using Sharpnest;
 
 [ComVisible(false)]
 public sealed class FentavanGClass53 : FentavanGClass49
@@ -18,13 +21,13 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		}
 		else
 		{
-			if (gclass137_0.method_0())
+			if (gclass137_0.IsLeaf())
 			{
-				result = ((FentavanGClass138)gclass137_0).method_16();
+				result = ((SamePartLeaf)gclass137_0).GetWidth();
 			}
 			else
 			{
-				result = this.gclass74_0[gclass137_0.method_7()].int_3;
+				result = this.gclass74_0[gclass137_0.GetIndex()].int_3;
 			}
 		}
 		return result;
@@ -40,13 +43,13 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		}
 		else
 		{
-			if (gclass137_0.method_0())
+			if (gclass137_0.IsLeaf())
 			{
-				result = ((FentavanGClass138)gclass137_0).method_18();
+				result = ((SamePartLeaf)gclass137_0).GetLength();
 			}
 			else
 			{
-				result = this.gclass74_0[gclass137_0.method_7()].int_2;
+				result = this.gclass74_0[gclass137_0.GetIndex()].int_2;
 			}
 		}
 		return result;
@@ -104,7 +107,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		if (!this.lineKeys.ContainsKey(key))
 		{
 			int index = this.rawLines.Count;
-			this.rawLines.Add(new FentavanGClass143(x1, y1, x2, y2));
+			this.rawLines.Add(new CutLine(x1, y1, x2, y2));
 			this.lineKeys.Add(key, index);
 		}
 	}
@@ -140,7 +143,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		if (!this.lineKeys.ContainsKey(key))
 		{
 			int index = this.rawLines.Count;
-			this.rawLines.Add(new FentavanGClass143(x, angle));
+			this.rawLines.Add(new CutLine(x, angle));
 			this.lineKeys.Add(key, index);
 		}
 	}
@@ -200,54 +203,54 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int CompareLinePosition(FentavanGClass143 first, FentavanGClass143 second)
+	private int CompareLinePosition(CutLine first, CutLine second)
 	{
 		// Vertical lines sort by x first and then by the start y. Horizontal lines sort by y first
 		// and then by the start x. A mixed pair falls through to the x-then-y order.
-		if (!first.bool_0)
+		if (!first.IsVertical)
 		{
-			if (!second.bool_0)
+			if (!second.IsVertical)
 			{
-				if (first.int_0 == second.int_0)
+				if (first.StartX == second.StartX)
 				{
-					return Math.Sign(first.int_2 - second.int_2);
+					return Math.Sign(first.StartY - second.StartY);
 				}
-				return Math.Sign(first.int_0 - second.int_0);
+				return Math.Sign(first.StartX - second.StartX);
 			}
 		}
 		else
 		{
-			if (second.bool_0)
+			if (second.IsVertical)
 			{
-				if (first.int_2 == second.int_2)
+				if (first.StartY == second.StartY)
 				{
-					return Math.Sign(first.int_0 - second.int_0);
+					return Math.Sign(first.StartX - second.StartX);
 				}
-				return Math.Sign(first.int_2 - second.int_2);
+				return Math.Sign(first.StartY - second.StartY);
 			}
 		}
-		if (first.int_0 == second.int_0)
+		if (first.StartX == second.StartX)
 		{
-			return Math.Sign(first.int_2 - second.int_2);
+			return Math.Sign(first.StartY - second.StartY);
 		}
-		return Math.Sign(first.int_0 - second.int_0);
+		return Math.Sign(first.StartX - second.StartX);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int CompareLineLevel(FentavanGClass143 first, FentavanGClass143 second)
+	private int CompareLineLevel(CutLine first, CutLine second)
 	{
 		// Lower levels go first. Within one level vertical lines come before horizontal ones, then
 		// sort by position, so the chain follows the cutting order.
-		int result = Math.Sign(first.int_4 - second.int_4);
+		int result = Math.Sign(first.Index - second.Index);
 		if (result == 0)
 		{
-			if (first.bool_0 == second.bool_0)
+			if (first.IsVertical == second.IsVertical)
 			{
 				result = this.CompareLinePosition(first, second);
 			}
 			else
 			{
-				if (first.bool_0)
+				if (first.IsVertical)
 				{
 					result = -1;
 				}
@@ -261,20 +264,20 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void IndexLines(List<FentavanGClass143> lines)
+	private void IndexLines(List<CutLine> lines)
 	{
 		this.horizontalLines.method_5();
 		this.verticalLines.method_5();
 		for (int i = 0; i < lines.Count; i++)
 		{
-			FentavanGClass143 line = lines[i];
-			if (line.bool_0)
+			CutLine line = lines[i];
+			if (line.IsVertical)
 			{
-				this.verticalLines.method_0(line.int_0, i);
+				this.verticalLines.method_0(line.StartX, i);
 			}
 			else
 			{
-				this.horizontalLines.method_0(line.int_2, i);
+				this.horizontalLines.method_0(line.StartY, i);
 			}
 		}
 	}
@@ -283,7 +286,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	private void MergeLines(FentavanGClass72 index)
 	{
 		int key = index.method_20();
-		List<FentavanGClass143> bucket = new List<FentavanGClass143>();
+		List<CutLine> bucket = new List<CutLine>();
 		// Goes through the index keys in rising order, x for vertical lines and y for horizontal
 		// ones, until the end marker is reached. Inside each key the lines are sorted by position
 		// so that method_0 can fold touching or overlapping pieces into the current one. Each key
@@ -296,13 +299,13 @@ public sealed class FentavanGClass53 : FentavanGClass49
 			{
 				bucket.Add(this.rawLines[entries.method_33(i)]);
 			}
-			bucket.Sort(new Comparison<FentavanGClass143>(this.CompareLinePosition));
-			FentavanGClass143 current = bucket[0];
+			bucket.Sort(new Comparison<CutLine>(this.CompareLinePosition));
+			CutLine current = bucket[0];
 			this.cutLines.Add(current);
 			for (int k = 1; k < bucket.Count; k++)
 			{
-				FentavanGClass143 next = bucket[k];
-				if (!current.method_0(next))
+				CutLine next = bucket[k];
+				if (!current.TryExtend(next))
 				{
 					current = next;
 					this.cutLines.Add(current);
@@ -313,52 +316,52 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SplitAtCrossing(FentavanGClass143 first, FentavanGClass143 second)
+	private void SplitAtCrossing(CutLine first, CutLine second)
 	{
-		if (first.bool_0)
+		if (first.IsVertical)
 		{
-			if (first.int_0 >= second.int_1)
+			if (first.StartX >= second.EndX)
 			{
 				return;
 			}
-			if (first.int_0 <= second.int_0)
+			if (first.StartX <= second.StartX)
 			{
 				return;
 			}
-			if (first.int_2 >= second.int_2)
+			if (first.StartY >= second.StartY)
 			{
 				return;
 			}
-			if (first.int_3 <= second.int_2)
+			if (first.EndY <= second.StartY)
 			{
 				return;
 			}
 			// The horizontal line is cut at the vertical x. The right piece is added at the end of
 			// the list, so the outer loops, which read Count again on each step, will visit it
 			// later.
-			this.cutLines.Add(new FentavanGClass143(first.int_0, second.int_2, second.int_1, second.int_2));
-			second.int_1 = first.int_0;
+			this.cutLines.Add(new CutLine(first.StartX, second.StartY, second.EndX, second.StartY));
+			second.EndX = first.StartX;
 		}
 		else
 		{
-			if (second.int_0 >= first.int_1)
+			if (second.StartX >= first.EndX)
 			{
 				return;
 			}
-			if (second.int_0 <= first.int_0)
+			if (second.StartX <= first.StartX)
 			{
 				return;
 			}
-			if (second.int_2 >= first.int_2)
+			if (second.StartY >= first.StartY)
 			{
 				return;
 			}
-			if (second.int_3 <= first.int_2)
+			if (second.EndY <= first.StartY)
 			{
 				return;
 			}
-			this.cutLines.Add(new FentavanGClass143(second.int_0, first.int_2, second.int_0, second.int_3));
-			second.int_3 = first.int_2;
+			this.cutLines.Add(new CutLine(second.StartX, first.StartY, second.StartX, second.EndY));
+			second.EndY = first.StartY;
 		}
 	}
 
@@ -370,15 +373,15 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		// passes a line is checked only against lines that come before it in the list.
 		for (int i = 0; i < this.cutLines.Count; i++)
 		{
-			FentavanGClass143 line = this.cutLines[i];
-			if (!line.method_1(this.method_35(), this.method_33()))
+			CutLine line = this.cutLines[i];
+			if (!line.SpansFull(this.method_35(), this.method_33()))
 			{
 				continue;
 			}
 			for (int j = 0; j < i; j++)
 			{
-				FentavanGClass143 other = this.cutLines[j];
-				if (other.bool_0 != line.bool_0 && !other.method_1(this.method_35(), this.method_33()))
+				CutLine other = this.cutLines[j];
+				if (other.IsVertical != line.IsVertical && !other.SpansFull(this.method_35(), this.method_33()))
 				{
 					this.SplitAtCrossing(line, other);
 				}
@@ -386,11 +389,11 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		}
 		for (int i = 0; i < this.cutLines.Count; i++)
 		{
-			FentavanGClass143 line = this.cutLines[i];
+			CutLine line = this.cutLines[i];
 			for (int j = 0; j < i; j++)
 			{
-				FentavanGClass143 other = this.cutLines[j];
-				if (other.bool_0 != line.bool_0 && !other.method_1(this.method_35(), this.method_33()))
+				CutLine other = this.cutLines[j];
+				if (other.IsVertical != line.IsVertical && !other.SpansFull(this.method_35(), this.method_33()))
 				{
 					this.SplitAtCrossing(line, other);
 				}
@@ -412,31 +415,31 @@ public sealed class FentavanGClass53 : FentavanGClass49
 			for (int i = 0; i < entries.method_27(); i++)
 			{
 				int index = entries.method_33(i);
-				FentavanGClass143 line = this.cutLines[index];
+				CutLine line = this.cutLines[index];
 				// Skips lines outside this span and lines that already have a level. Parts
 				// sticking out past the span are split off as new lines and added to the same
 				// index bucket, so a later span can still claim them.
-				if (line.int_1 <= left || line.int_0 >= right || line.int_4 != -1)
+				if (line.EndX <= left || line.StartX >= right || line.Index != -1)
 				{
 					continue;
 				}
-				if (line.int_0 < left)
+				if (line.StartX < left)
 				{
-					FentavanGClass143 head = new FentavanGClass143(line.int_0, line.int_2, left, line.int_3);
-					line.int_0 = left;
+					CutLine head = new CutLine(line.StartX, line.StartY, left, line.EndY);
+					line.StartX = left;
 					this.cutLines.Add(head);
 					entries.method_30(this.cutLines.Count - 1);
 				}
-				if (line.int_1 > right)
+				if (line.EndX > right)
 				{
-					FentavanGClass143 tail = new FentavanGClass143(right, line.int_2, line.int_1, line.int_3);
-					line.int_1 = right;
+					CutLine tail = new CutLine(right, line.StartY, line.EndX, line.EndY);
+					line.EndX = right;
 					this.cutLines.Add(tail);
 					entries.method_30(this.cutLines.Count - 1);
 				}
-				if (line.int_0 == left && line.int_1 == right)
+				if (line.StartX == left && line.EndX == right)
 				{
-					line.int_4 = level;
+					line.Index = level;
 					found = index;
 					break;
 				}
@@ -450,9 +453,9 @@ public sealed class FentavanGClass53 : FentavanGClass49
 				{
 					previousY = top;
 				}
-				FentavanGClass143 cut = this.cutLines[found];
-				this.AssignVerticalLevel(level + 1, left, previousY, right, cut.int_2);
-				previousY = cut.int_2;
+				CutLine cut = this.cutLines[found];
+				this.AssignVerticalLevel(level + 1, left, previousY, right, cut.StartY);
+				previousY = cut.StartY;
 			}
 			y = this.horizontalLines.method_14(y + 1);
 		}
@@ -474,28 +477,28 @@ public sealed class FentavanGClass53 : FentavanGClass49
 			for (int i = 0; i < entries.method_27(); i++)
 			{
 				int index = entries.method_33(i);
-				FentavanGClass143 line = this.cutLines[index];
-				if (line.int_3 <= top || line.int_2 >= bottom || line.int_4 != -1)
+				CutLine line = this.cutLines[index];
+				if (line.EndY <= top || line.StartY >= bottom || line.Index != -1)
 				{
 					continue;
 				}
-				if (line.int_2 < top)
+				if (line.StartY < top)
 				{
-					FentavanGClass143 upper = new FentavanGClass143(line.int_0, line.int_2, line.int_1, top);
-					line.int_2 = top;
+					CutLine upper = new CutLine(line.StartX, line.StartY, line.EndX, top);
+					line.StartY = top;
 					this.cutLines.Add(upper);
 					entries.method_30(this.cutLines.Count - 1);
 				}
-				if (line.int_3 > bottom)
+				if (line.EndY > bottom)
 				{
-					FentavanGClass143 lower = new FentavanGClass143(line.int_0, bottom, line.int_1, line.int_3);
-					line.int_3 = bottom;
+					CutLine lower = new CutLine(line.StartX, bottom, line.EndX, line.EndY);
+					line.EndY = bottom;
 					this.cutLines.Add(lower);
 					entries.method_30(this.cutLines.Count - 1);
 				}
-				if (line.int_2 == top && line.int_3 == bottom)
+				if (line.StartY == top && line.EndY == bottom)
 				{
-					line.int_4 = level;
+					line.Index = level;
 					found = index;
 					break;
 				}
@@ -506,9 +509,9 @@ public sealed class FentavanGClass53 : FentavanGClass49
 				{
 					previousX = left;
 				}
-				FentavanGClass143 cut = this.cutLines[found];
-				this.AssignHorizontalLevel(level + 1, previousX, top, cut.int_0, bottom);
-				previousX = cut.int_0;
+				CutLine cut = this.cutLines[found];
+				this.AssignHorizontalLevel(level + 1, previousX, top, cut.StartX, bottom);
+				previousX = cut.StartX;
 			}
 			x = this.verticalLines.method_14(x + 1);
 		}
@@ -521,11 +524,11 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool StartsWithVerticalCut()
 	{
-		foreach (FentavanGClass143 line in this.cutLines)
+		foreach (CutLine line in this.cutLines)
 		{
-			if (line.method_1(this.method_35(), this.method_33()))
+			if (line.SpansFull(this.method_35(), this.method_33()))
 			{
-				return line.bool_0;
+				return line.IsVertical;
 			}
 		}
 		return false;
@@ -536,7 +539,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	{
 		// After sorting, lines still at level -1 come first, so checking only the first line is
 		// enough to see that some cut could not be given a level.
-		if (this.cutLines.Count > 0 && this.cutLines[0].int_4 == -1)
+		if (this.cutLines.Count > 0 && this.cutLines[0].Index == -1)
 		{
 			this.errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8686), this.method_35(), this.method_33(), this.cutLines.Count);
 		}
@@ -572,7 +575,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		{
 			this.AssignHorizontalLevel(0, 0, 0, this.method_35(), this.method_33());
 		}
-		this.cutLines.Sort(new Comparison<FentavanGClass143>(this.CompareLineLevel));
+		this.cutLines.Sort(new Comparison<CutLine>(this.CompareLineLevel));
 		this.CheckUnassignedLines();
 	}
 
@@ -596,15 +599,15 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void PlaceNeighbours(SamePart part, int x, int y, int width, int height, bool vertical, ref int partNumber)
 	{
-		if (part.method_3() != null)
+		if (part.GetChild() != null)
 		{
 			if (vertical)
 			{
-				this.PlacePart(part, part.method_3(), x + width, y, !vertical, ref partNumber);
+				this.PlacePart(part, part.GetChild(), x + width, y, !vertical, ref partNumber);
 			}
 			else
 			{
-				this.PlacePart(part, part.method_3(), x, y + height, !vertical, ref partNumber);
+				this.PlacePart(part, part.GetChild(), x, y + height, !vertical, ref partNumber);
 			}
 		}
 		if (part.GetSameLengthPart() != null)
@@ -631,7 +634,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		{
 			return 0;
 		}
-		FentavanGClass74 info = this.gclass74_0[part.method_7()];
+		FentavanGClass74 info = this.gclass74_0[part.GetIndex()];
 		int partShift = FentavanMathHelper.smethod_27(info.double_1, this.int_8);
 		if (info.bool_3)
 		{
@@ -663,7 +666,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		{
 			return 0;
 		}
-		FentavanGClass74 info = this.gclass74_0[part.method_7()];
+		FentavanGClass74 info = this.gclass74_0[part.GetIndex()];
 		if (!(sawWidth > 0.0))
 		{
 			return 0;
@@ -731,41 +734,41 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void PlacePart(SamePart parent, SamePart part, int x, int y, bool vertical, ref int partNumber)
 	{
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
-			FentavanGClass138 strip = (FentavanGClass138)part;
+			SamePartLeaf strip = (SamePartLeaf)part;
 			this.AddOffcut(strip, x, y);
 			int childNumber = 0;
 			if (part.GetSameLengthPart() != null)
 			{
 				if (vertical)
 				{
-					this.PlacePart(part, part.GetSameLengthPart(), x, y + strip.method_16(), vertical, ref childNumber);
+					this.PlacePart(part, part.GetSameLengthPart(), x, y + strip.GetWidth(), vertical, ref childNumber);
 				}
 				else
 				{
-					this.PlacePart(part, part.GetSameLengthPart(), x + strip.method_18(), y, vertical, ref childNumber);
+					this.PlacePart(part, part.GetSameLengthPart(), x + strip.GetLength(), y, vertical, ref childNumber);
 				}
 			}
-			if (part.method_3() != null)
+			if (part.GetChild() != null)
 			{
 				if (vertical)
 				{
-					this.PlacePart(part, part.method_3(), x + strip.method_18(), y, !vertical, ref childNumber);
+					this.PlacePart(part, part.GetChild(), x + strip.GetLength(), y, !vertical, ref childNumber);
 				}
 				else
 				{
-					this.PlacePart(part, part.method_3(), x, y + strip.method_16(), !vertical, ref childNumber);
+					this.PlacePart(part, part.GetChild(), x, y + strip.GetWidth(), !vertical, ref childNumber);
 				}
 			}
 			return;
 		}
-		int partIndex = part.method_7();
+		int partIndex = part.GetIndex();
 		FentavanGClass74 info = this.gclass74_0[partIndex];
 		FentavanGClass102 placed = (FentavanGClass102)this.gclass125_0.GetParts(partIndex);
 		if (this.bool_0)
 		{
-			placed.bool_8 = part.method_6();
+			placed.bool_8 = part.IsRotated();
 		}
 		else
 		{
@@ -775,13 +778,13 @@ public sealed class FentavanGClass53 : FentavanGClass49
 			{
 				placed.WidthAndHeightSwap();
 			}
-			if (part.method_6())
+			if (part.IsRotated())
 			{
 				placed.WidthAndHeightSwap();
 			}
 		}
 		int sawShift = this.GetSawAngleShift(parent, placed.double_6, this.SawRadius);
-		int angleShift = this.GetAngleShift(parent, placed.double_6, part.method_6()) - sawShift;
+		int angleShift = this.GetAngleShift(parent, placed.double_6, part.IsRotated()) - sawShift;
 		placed.SetPartXPlusTrimLeft((double)(x - angleShift) * this.Multiple);
 		placed.SetPartYPlusTrimTop((double)y * this.Multiple);
 		// If the shifted x comes out negative, the shifts are worked out again and x is set once
@@ -789,7 +792,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		if (placed.GetPartX() < 0.0)
 		{
 			sawShift = this.GetSawAngleShift(parent, placed.double_6, this.SawRadius);
-			angleShift = this.GetAngleShift(parent, placed.double_6, part.method_6()) - sawShift;
+			angleShift = this.GetAngleShift(parent, placed.double_6, part.IsRotated()) - sawShift;
 			placed.SetPartXPlusTrimLeft((double)(x - angleShift) * this.Multiple);
 		}
 		placed.method_37(this.layoutIndex + this.int_7);
@@ -808,7 +811,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		}
 		else
 		{
-			this.AddAngledPartLines(x - angleShift, sawShift, info, part.method_6());
+			this.AddAngledPartLines(x - angleShift, sawShift, info, part.IsRotated());
 		}
 		this.PlaceNeighbours(part, x, y, info.int_2 - angleShift, info.int_3, vertical, ref partNumber);
 	}
@@ -826,16 +829,16 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AddOffcut(FentavanGClass138 strip, int x, int y)
+	private void AddOffcut(SamePartLeaf strip, int x, int y)
 	{
 		if (this.gclass125_1 != null)
 		{
-			FentavanGClass102 offcut = new FentavanGClass102(strip.method_18() * this.Multiple, strip.method_16() * this.Multiple);
+			FentavanGClass102 offcut = new FentavanGClass102(strip.GetLength() * this.Multiple, strip.GetWidth() * this.Multiple);
 			offcut.SetPartXPlusTrimLeft((double)x * this.Multiple);
 			offcut.SetPartYPlusTrimTop((double)y * this.Multiple);
 			offcut.method_37(this.layoutIndex + this.int_7);
 			offcut.method_43(true);
-			offcut.double_6 = strip.double_0;
+			offcut.double_6 = strip.Value;
 			offcut.double_8 = (double)this.int_8 * this.Multiple;
 			if (this.int_8 > 0)
 			{
@@ -848,30 +851,30 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		}
 		if (!this.bool_0)
 		{
-			this.AddRectangleLines(x, y, strip.method_18(), strip.method_16());
+			this.AddRectangleLines(x, y, strip.GetLength(), strip.GetWidth());
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass130 CreateCutNode(FentavanGClass143 line)
+	private FentavanGClass130 CreateCutNode(CutLine line)
 	{
 		FentavanGClass130 node = new FentavanGClass130();
 		// Angled lines store x and angle. Straight lines store both end points. Both are scaled by
 		// Multiple.
-		if (line.bool_1)
+		if (line.IsComplete)
 		{
-			node.gstruct0_0.double_0 = line.int_0 * this.Multiple;
-			node.gstruct0_0.double_1 = line.double_0;
-			node.gstruct0_1.double_0 = 0.0;
-			node.gstruct0_1.double_1 = 0.0;
+			node.gstruct0_0.X = line.StartX * this.Multiple;
+			node.gstruct0_0.Y = line.Value;
+			node.gstruct0_1.X = 0.0;
+			node.gstruct0_1.Y = 0.0;
 			node.genum5_0 = FentavanGEnum5.const_3;
 		}
 		else
 		{
-			node.gstruct0_0.double_0 = line.int_0 * this.Multiple;
-			node.gstruct0_1.double_0 = line.int_1 * this.Multiple;
-			node.gstruct0_0.double_1 = line.int_2 * this.Multiple;
-			node.gstruct0_1.double_1 = line.int_3 * this.Multiple;
+			node.gstruct0_0.X = line.StartX * this.Multiple;
+			node.gstruct0_1.X = line.EndX * this.Multiple;
+			node.gstruct0_0.Y = line.StartY * this.Multiple;
+			node.gstruct0_1.Y = line.EndY * this.Multiple;
 			node.genum5_0 = FentavanGEnum5.const_1;
 		}
 		return node;
@@ -884,20 +887,20 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		{
 			return;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
 			return;
 		}
-		FentavanGClass74 info = this.gclass74_0[part.method_7()];
+		FentavanGClass74 info = this.gclass74_0[part.GetIndex()];
 		if (this.bool_0)
 		{
-			info.bool_3 = part.method_6();
+			info.bool_3 = part.IsRotated();
 		}
-		else if (info.method_3() != part.method_6())
+		else if (info.method_3() != part.IsRotated())
 		{
 			info.method_1();
 		}
-		this.SyncPartRotation(part.method_3());
+		this.SyncPartRotation(part.GetChild());
 		this.SyncPartRotation(part.GetSameLengthPart());
 	}
 
@@ -937,7 +940,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		// next.
 		this.rawLines.Clear();
 		this.lineKeys.Clear();
-		FentavanGClass87 tree = this.gclass91_0.method_14(layout, false, 0, 0, 0);
+		FentavanGClass87 tree = this.gclass91_0.Build(layout, false, 0, 0, 0);
 		int partNumber = 0;
 		this.PlacePartTree(null, tree, ref partNumber);
 		this.BuildCutSequence();
@@ -1028,7 +1031,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AddOffcutTree(FentavanGClass138 strip, int x, int y, bool vertical)
+	private void AddOffcutTree(SamePartLeaf strip, int x, int y, bool vertical)
 	{
 		if (strip == null)
 		{
@@ -1037,24 +1040,24 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		this.AddOffcut(strip, x, y);
 		if (vertical)
 		{
-			if (strip.method_3() != null)
+			if (strip.GetChild() != null)
 			{
-				this.AddOffcutTree((FentavanGClass138)strip.method_3(), x + strip.method_18(), y, !vertical);
+				this.AddOffcutTree((SamePartLeaf)strip.GetChild(), x + strip.GetLength(), y, !vertical);
 			}
 			if (strip.GetSameLengthPart() != null)
 			{
-				this.AddOffcutTree((FentavanGClass138)strip.GetSameLengthPart(), x, y + strip.method_16(), vertical);
+				this.AddOffcutTree((SamePartLeaf)strip.GetSameLengthPart(), x, y + strip.GetWidth(), vertical);
 			}
 		}
 		else
 		{
-			if (strip.method_3() != null)
+			if (strip.GetChild() != null)
 			{
-				this.AddOffcutTree((FentavanGClass138)strip.method_3(), x, y + strip.method_16(), !vertical);
+				this.AddOffcutTree((SamePartLeaf)strip.GetChild(), x, y + strip.GetWidth(), !vertical);
 			}
 			if (strip.GetSameLengthPart() != null)
 			{
-				this.AddOffcutTree((FentavanGClass138)strip.GetSameLengthPart(), x + strip.method_18(), y, vertical);
+				this.AddOffcutTree((SamePartLeaf)strip.GetSameLengthPart(), x + strip.GetLength(), y, vertical);
 			}
 		}
 	}
@@ -1072,11 +1075,11 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		// closeEdges is set, a closing line is added from the node to the sheet border.
 		if (this.IsOffcutStrip(strip.method_2()))
 		{
-			FentavanGClass138 offcut = (FentavanGClass138)strip.method_2().gclass137_0;
+			SamePartLeaf offcut = (SamePartLeaf)strip.method_2().gclass137_0;
 			if (strip.bool_0)
 			{
 				this.AddOffcutTree(offcut, node.int_2, node.method_5(), strip.bool_0);
-				if (closeEdges && this.ReachesSheetCorner(node.int_2, node.method_5(), offcut.method_18(), offcut.method_16()))
+				if (closeEdges && this.ReachesSheetCorner(node.int_2, node.method_5(), offcut.GetLength(), offcut.GetWidth()))
 				{
 					this.AddLine(node.method_1(), node.method_5(), node.method_1(), this.method_33());
 				}
@@ -1084,7 +1087,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 			else
 			{
 				this.AddOffcutTree(offcut, node.method_1(), node.int_3, strip.bool_0);
-				if (closeEdges && this.ReachesSheetCorner(node.method_1(), node.int_3, offcut.method_18(), offcut.method_16()))
+				if (closeEdges && this.ReachesSheetCorner(node.method_1(), node.int_3, offcut.GetLength(), offcut.GetWidth()))
 				{
 					this.AddLine(node.method_1(), node.method_5(), this.method_35(), node.method_5());
 				}
@@ -1092,11 +1095,11 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		}
 		if (this.IsOffcutStrip(strip.method_0()))
 		{
-			FentavanGClass138 offcut = (FentavanGClass138)strip.method_0().gclass137_0;
+			SamePartLeaf offcut = (SamePartLeaf)strip.method_0().gclass137_0;
 			if (strip.bool_0)
 			{
 				this.AddOffcutTree(offcut, node.method_1(), node.int_3, strip.bool_0);
-				if (closeEdges && this.ReachesSheetCorner(node.method_1(), node.int_3, offcut.method_18(), offcut.method_16()))
+				if (closeEdges && this.ReachesSheetCorner(node.method_1(), node.int_3, offcut.GetLength(), offcut.GetWidth()))
 				{
 					this.AddLine(node.method_1(), node.method_5(), this.method_35(), node.method_5());
 				}
@@ -1104,7 +1107,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 			else
 			{
 				this.AddOffcutTree(offcut, node.int_2, node.method_5(), strip.bool_0);
-				if (closeEdges && this.ReachesSheetCorner(node.int_2, node.method_5(), offcut.method_18(), offcut.method_16()))
+				if (closeEdges && this.ReachesSheetCorner(node.int_2, node.method_5(), offcut.GetLength(), offcut.GetWidth()))
 				{
 					this.AddLine(node.method_1(), node.method_5(), node.method_1(), this.method_33());
 				}
@@ -1127,8 +1130,8 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		this.gclass129_0.double_0 = this.Multiple;
 		this.SyncAllRotations();
 		this.UpdateLayoutCount();
-		this.gclass91_0.gdelegate1_0 = new FentavanGDelegate1(this.GetStripSize);
-		this.gclass91_0.gdelegate0_0 = new FentavanGDelegate0(this.GetPartSize);
+		this.gclass91_0.SizeProvider = new FentavanGDelegate1(this.GetStripSize);
+		this.gclass91_0.Callback = new FentavanGDelegate0(this.GetPartSize);
 		this.layoutIndex = 0;
 		while (this.layoutIndex < this.layoutCount)
 		{
@@ -1174,7 +1177,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public List<FentavanGClass143> method_79()
+	public List<CutLine> method_79()
 	{
 		return this.cutLines;
 	}
@@ -1191,11 +1194,11 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		return this.verticalLines;
 	}
 
-	private List<FentavanGClass143> rawLines;
+	private List<CutLine> rawLines;
 
 	private Dictionary<string, int> lineKeys;
 
-	private List<FentavanGClass143> cutLines;
+	private List<CutLine> cutLines;
 
 	private FentavanGClass72 horizontalLines;
 
@@ -1209,7 +1212,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 
 	private string errorMessage;
 
-	protected FentavanGClass91 gclass91_0;
+	protected CutTreeBuilder gclass91_0;
 
 	public FentavanGClass129 gclass129_0;
 

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using Fentavan;
+using Sharpnest;
+using Fentavan.DataCutting;
 
 [ComVisible(false)]
 public sealed partial class FentavanGClass55
@@ -13,7 +16,7 @@ public sealed partial class FentavanGClass55
 
 	public double double_0;
 
-	public FentavanGClass54 gclass54_0;
+	public RunningAverageTable gclass54_0;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public FentavanGClass55 method_0()
@@ -39,7 +42,7 @@ public sealed partial class FentavanGClass55
 	public void method_2(FentavanGClass32 gclass32_0, FentavanGClass140 gclass140_1)
 	{
 		FentavanGClass52 layout = new FentavanGClass52();
-		List<FentavanGStruct3> list = new List<FentavanGStruct3>();
+		List<StockRange> list = new List<StockRange>();
 		layout.method_30(gclass32_0);
 		// The plan and gclass74_0 are assigned before method_47 fills the list, and the list's
 		// count is stored afterwards in int_0.
@@ -141,15 +144,15 @@ public sealed partial class FentavanGClass55
 	{
 		// Parts for which method_0() is true are skipped here, while the other walks count or
 		// inspect only those parts.
-		if (part == null || part.method_0())
+		if (part == null || part.IsLeaf())
 		{
 			return;
 		}
 		// The key is built from the evaluator's vmethod_1 and vmethod_0 values, so parts with
 		// equal values share one accumulated weight.
-		long key = FentavanGClass54.smethod_0(evaluator.vmethod_1(part), evaluator.vmethod_0(part));
-		gclass54_0.method_1(key, weight);
-		AccumulatePart(part.method_3(), weight, evaluator);
+		long key = RunningAverageTable.MakeKey(evaluator.vmethod_1(part), evaluator.vmethod_0(part));
+		gclass54_0.Add(key, weight);
+		AccumulatePart(part.GetChild(), weight, evaluator);
 		AccumulatePart(part.GetSameLengthPart(), weight, evaluator);
 	}
 
@@ -169,7 +172,7 @@ public sealed partial class FentavanGClass55
 	public void method_13(FentavanGClass49 gclass49_0)
 	{
 		// The accumulator is cleared first, so repeated calls do not add weights twice.
-		gclass54_0.method_0();
+		gclass54_0.Clear();
 		for (int index = 0; index < gclass140_0.method_20(); index++)
 		{
 			// Each entry is weighted by method_10, which is double_0 * (1 - method_32(index)).
@@ -193,16 +196,16 @@ public sealed partial class FentavanGClass55
 		{
 			return;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
-			FentavanGClass138 piece = (FentavanGClass138)part;
-			double ratio = ((piece.method_18() <= piece.method_16()) ? ((double)piece.method_18()/(double)piece.method_16()) : ((double)piece.method_16()/(double)piece.method_18()));
+			SamePartLeaf piece = (SamePartLeaf)part;
+			double ratio = ((piece.GetLength() <= piece.GetWidth()) ? ((double)piece.GetLength()/(double)piece.GetWidth()) : ((double)piece.GetWidth()/(double)piece.GetLength()));
 			if (ratio < minimum)
 			{
 				minimum = ratio;
 			}
 		}
-		FindMinAspectPart(part.method_3(), ref minimum);
+		FindMinAspectPart(part.GetChild(), ref minimum);
 		FindMinAspectPart(part.GetSameLengthPart(), ref minimum);
 	}
 
@@ -238,15 +241,15 @@ public sealed partial class FentavanGClass55
 		{
 			return;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
-			FentavanGClass138 piece = (FentavanGClass138)part;
-			if (piece.bool_0 && piece.method_20() > maximum)
+			SamePartLeaf piece = (SamePartLeaf)part;
+			if (piece.Flag && piece.GetArea() > maximum)
 			{
-				maximum = piece.method_20();
+				maximum = piece.GetArea();
 			}
 		}
-		FindMaxValuePart(part.method_3(), ref maximum);
+		FindMaxValuePart(part.GetChild(), ref maximum);
 		FindMaxValuePart(part.GetSameLengthPart(), ref maximum);
 	}
 
@@ -284,11 +287,11 @@ public sealed partial class FentavanGClass55
 		{
 			return;
 		}
-		if (part.method_0())
+		if (part.IsLeaf())
 		{
 			count++;
 		}
-		CountParts(part.method_3(), ref count);
+		CountParts(part.GetChild(), ref count);
 		CountParts(part.GetSameLengthPart(), ref count);
 	}
 

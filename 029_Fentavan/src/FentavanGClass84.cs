@@ -3,6 +3,7 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 
 [ComVisible(false)]
 [DefaultMember("Item")]
@@ -26,7 +27,7 @@ public partial class FentavanGClass84
 
     private FentavanGClass121 binLengths;
 
-    private FentavanGClass144 binPieces;
+    private LinkedIndexLists binPieces;
 
     private FentavanGClass121 workList;
 
@@ -226,7 +227,7 @@ public partial class FentavanGClass84
         if (bin != -1)
         {
             pieces = new FentavanGClass121();
-            binPieces.method_7(bin, pieces);
+            binPieces.CopyListTo(bin, pieces);
         }
         else
         {
@@ -490,7 +491,7 @@ public partial class FentavanGClass84
             binUsedLengths.method_34(bin, binLengths.method_33(bin) - remaining);
             // The first piece in a bin has no neighbour to share a cut with, so it is never stored
             // as flipped.
-            if (binPieces.method_3(bin) == -1)
+            if (binPieces.GetTail(bin) == -1)
             {
                 flipped = false;
             }
@@ -506,7 +507,7 @@ public partial class FentavanGClass84
         // RemoveFree reads the free links, so it must run while the piece is still linked. The
         // freeCount decrement assumes the piece was free.
         RemoveFree(piece);
-        binPieces.method_4(bin, piece);
+        binPieces.Append(bin, piece);
         binsByRemaining.method_0(remaining, bin);
         freeCount--;
     }
@@ -531,7 +532,7 @@ public partial class FentavanGClass84
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void method_19(int bin)
     {
-        binPieces.method_7(bin, workList);
+        binPieces.CopyListTo(bin, workList);
         int total = 0;
         int previousEnd = 0;
         int previous = -1;
@@ -558,7 +559,7 @@ public partial class FentavanGClass84
     public int method_20(int bin)
     {
         int total = 0;
-        binPieces.method_7(bin, workList);
+        binPieces.CopyListTo(bin, workList);
         if (workList.method_27() == 0)
         {
             return 0;
@@ -593,7 +594,7 @@ public partial class FentavanGClass84
         }
         int remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
         binsByRemaining.method_3(remaining, bin);
-        binPieces.method_5(bin, piece);
+        binPieces.Remove(bin, piece);
         if (angleScale > 0)
         {
             method_19(bin);
@@ -625,7 +626,7 @@ public partial class FentavanGClass84
         while (count > 0)
         {
             int bin = binUsedLengths.method_27() - 1;
-            binPieces.method_7(bin, workList);
+            binPieces.CopyListTo(bin, workList);
             for (int i = 0; i < workList.method_27(); i++)
             {
                 int piece = workList.method_33(i);
@@ -643,7 +644,7 @@ public partial class FentavanGClass84
             binUsedLengths.method_28(binUsedLengths.method_27() - 1);
             binLengths.method_28(binLengths.method_27() - 1);
             binStages.method_28(binStages.method_27() - 1);
-            binPieces.method_10();
+            binPieces.RemoveLastList();
             count--;
         }
     }
@@ -738,7 +739,7 @@ public partial class FentavanGClass84
         pieceEndOffsets.vmethod_6(workList);
         pieceTrailingGaps.vmethod_6(workList);
         pieceLeadingGaps.vmethod_6(workList);
-        binPieces.method_12(workList, pieceOrder);
+        binPieces.Renumber(workList, pieceOrder);
         FentavanGClass119.smethod_0(pieceFlipped, workList);
         pieceOrder.method_28(0);
     }
@@ -769,7 +770,7 @@ public partial class FentavanGClass84
         }
         binUsedLengths.vmethod_6(order);
         binLengths.vmethod_6(order);
-        binPieces.method_13(order);
+        binPieces.ReorderLists(order);
         binsByRemaining.method_5();
         for (int i = 0; i < binUsedLengths.method_27(); i++)
         {
@@ -825,7 +826,7 @@ public partial class FentavanGClass84
         int bin = binUsedLengths.method_30(0);
         binLengths.method_30(length);
         binStages.method_30(currentStage);
-        binPieces.method_0();
+        binPieces.AddList();
         binsByRemaining.method_0(length, bin);
         vmethod_0(length, 1);
         return bin;
@@ -893,7 +894,7 @@ public partial class FentavanGClass84
     public void method_36(int length, int startOffset, int endOffset, int leadingGap, int trailingGap)
     {
         pieceLengths.method_30(length);
-        binPieces.method_1();
+        binPieces.AddNode();
         pieceBins.method_30(-1);
         pieceStages.method_30(-1);
         pieceStartOffsets.method_30(startOffset);
@@ -942,7 +943,7 @@ public partial class FentavanGClass84
         binStages.method_28(0);
         needsRebuild = true;
         binsByRemaining.method_5();
-        binPieces.method_11();
+        binPieces.Clear();
         currentStage = 0;
     }
 
@@ -967,7 +968,7 @@ public partial class FentavanGClass84
             return;
         }
         int lastBin = method_78() - 1;
-        binPieces.method_7(lastBin, workList);
+        binPieces.CopyListTo(lastBin, workList);
         for (int i = 0; i < workList.method_27(); i++)
         {
             int piece = workList.method_33(i);
@@ -1126,7 +1127,7 @@ public partial class FentavanGClass84
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int method_50(int bin, int piece, bool tryFlip, ref bool flipped)
     {
-        int last = ((angleScale > 0) ? binPieces.method_3(bin) : (-1));
+        int last = ((angleScale > 0) ? binPieces.GetTail(bin) : (-1));
         if (last == -1)
         {
             return pieceLengths.method_33(piece);
@@ -1148,7 +1149,7 @@ public partial class FentavanGClass84
         int gaps = 0;
         if (angleScale > 0)
         {
-            int last = binPieces.method_3(bin);
+            int last = binPieces.GetTail(bin);
             if (last != -1)
             {
                 shared = SharedCut(SignedEnd(last), pieceStartOffsets.method_33(firstPiece), true, ref firstFlipped);
@@ -1287,7 +1288,7 @@ public partial class FentavanGClass84
         freeCount = other.freeCount;
         needsRebuild = other.needsRebuild;
         binsByRemaining.method_22(other.binsByRemaining);
-        binPieces.method_8(other.binPieces);
+        binPieces.CopyFrom(other.binPieces);
         method_102(other.method_101());
         method_104(other.method_103());
         method_106(other.method_105());
@@ -1594,9 +1595,9 @@ public partial class FentavanGClass84
         savedBinCount = method_78();
         savedFreeCount = method_60();
         savedAssignments.method_28(0);
-        for (int i = 0; i < binPieces.method_6(); i++)
+        for (int i = 0; i < binPieces.GetListCount(); i++)
         {
-            binPieces.method_7(i, workList);
+            binPieces.CopyListTo(i, workList);
             for (int j = 0; j < workList.method_27(); j++)
             {
                 savedAssignments.method_30(workList.method_33(j));
@@ -1780,7 +1781,7 @@ public partial class FentavanGClass84
     [MethodImpl(MethodImplOptions.NoInlining)]
     public FentavanGClass121 method_90(int bin)
     {
-        binPieces.method_7(bin, workList);
+        binPieces.CopyListTo(bin, workList);
         return workList;
     }
 

@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 
 /// <summary>
 /// Part list keyed by part key; _keys, _requiredCounts and _usedCounts are parallel lists, and

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using Fentavan.DataCutting;
 
 [ComVisible(false)]
 public sealed class FentavanGClass92

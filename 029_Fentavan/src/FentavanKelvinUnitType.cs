@@ -14,6 +14,6 @@ public sealed class FentavanKelvinUnitType : FentavanUnitType
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override double ConvertValueBack(double value)
 	{
-		return value - 273.14999389648438;
+		return value + 273.14999389648438;
 	}
 }

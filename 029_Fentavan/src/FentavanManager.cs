@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using Fentavan.DataCutting.Items;
 
 [ComVisible(false)]
 public sealed class FentavanManager
@@ -607,7 +608,7 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public List<FentavanGStruct3> GetLayoutInfo()
+    public List<StockRange> GetLayoutInfo()
     {
         return this.layoutInfo;
     }
@@ -625,7 +626,7 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass114 method_33()
+    public BoardOptimizer method_33()
     {
         return this.boardLayout;
     }
@@ -844,11 +845,11 @@ public sealed class FentavanManager
 
 	private FentavanPartItem partItem;
 
-	private List<FentavanGStruct3> layoutInfo;
+	private List<StockRange> layoutInfo;
 
 	private FentavanXmlConfigOperation xmlConfigOperation;
 
-	private FentavanGClass114 boardLayout;
+	private BoardOptimizer boardLayout;
 
 	private List<FentavanGClass121> stockPartLists;
 

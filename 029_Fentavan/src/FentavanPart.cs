@@ -215,7 +215,7 @@ public partial class FentavanPart
 		return this._perimeter;
 	}
 
-	public FentavanGStruct2 GetPartStruct()
+	public PartRectangle GetPartStruct()
 	{
 		return this.PartStruct;
 	}
@@ -260,7 +260,7 @@ public partial class FentavanPart
 
 	protected static int num;
 
-	protected FentavanGStruct2 PartStruct;
+	protected PartRectangle PartStruct;
 
 	protected double _partWidth;
 

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Items;
 
 [ComVisible(false)]
 public sealed class FentavanPartXYXml : FentavanPartXmlConfig

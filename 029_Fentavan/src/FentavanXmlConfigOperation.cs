@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml;
+using Fentavan.DataCutting;
+using Fentavan.DataCutting.Items;
 
   [System.Runtime.InteropServices.ComVisible(false)]
   public class FentavanXmlConfigOperation : FentavanBaseXmlConfig

@@ -28,7 +28,7 @@ public sealed class GdiObjectHandle : IDisposable
 		// only once.
 		while (this.handle != IntPtr.Zero)
 		{
-			FentavanGClass142.DeleteObject(this.handle);
+			GdiNative.DeleteObject(this.handle);
 			this.handle = IntPtr.Zero;
 		}
 	}

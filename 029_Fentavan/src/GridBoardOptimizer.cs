@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Items;
 
 [ComVisible(false)]
 public sealed class GridBoardOptimizer : BoardOptimizer
@@ -218,7 +219,7 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void GetCut(int index, int cutIndex, ref FentavanGStruct0 start, ref FentavanGStruct0 end)
+	public override void GetCut(int index, int cutIndex, ref PointD start, ref PointD end)
 	{
 		placedParts[index].GetCut(cutIndex, cellSize, kerfOffset, trimLeft, trimTop, ref start, ref end);
 	}
@@ -268,7 +269,7 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void GetCut(int cutIndex, double cellSize, double kerfOffset, double trimLeft, double trimTop, ref FentavanGStruct0 start, ref FentavanGStruct0 end)
+		public void GetCut(int cutIndex, double cellSize, double kerfOffset, double trimLeft, double trimTop, ref PointD start, ref PointD end)
 		{
 			// Cuts are read in pairs: the stored coordinate cuts first, then the top cut, then the
 			// right cut. Past all three an exception is thrown.
@@ -276,24 +277,24 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 			int remaining = XCoordinates.method_27() - offset - 2;
 			if (remaining >= 0)
 			{
-				start.double_0 = XCoordinates.int_2[offset] * cellSize;
-				start.double_1 = YCoordinates.int_2[offset] * cellSize;
-				end.double_0 = XCoordinates.int_2[offset + 1] * cellSize;
-				end.double_1 = YCoordinates.int_2[offset + 1] * cellSize;
+				start.X = XCoordinates.int_2[offset] * cellSize;
+				start.Y = YCoordinates.int_2[offset] * cellSize;
+				end.X = XCoordinates.int_2[offset + 1] * cellSize;
+				end.Y = YCoordinates.int_2[offset + 1] * cellSize;
 			}
 			else if (remaining >= -2 && HasTopCut)
 			{
-				start.double_0 = Left * cellSize;
-				start.double_1 = (Top + 1) * cellSize;
-				end.double_0 = (Right + 1) * cellSize;
-				end.double_1 = (Top + 1) * cellSize;
+				start.X = Left * cellSize;
+				start.Y = (Top + 1) * cellSize;
+				end.X = (Right + 1) * cellSize;
+				end.Y = (Top + 1) * cellSize;
 			}
 			else if (HasRightCut)
 			{
-				start.double_0 = (Right + 1) * cellSize;
-				start.double_1 = (Top + 1) * cellSize;
-				end.double_0 = (Right + 1) * cellSize;
-				end.double_1 = Bottom * cellSize;
+				start.X = (Right + 1) * cellSize;
+				start.Y = (Top + 1) * cellSize;
+				end.X = (Right + 1) * cellSize;
+				end.Y = Bottom * cellSize;
 			}
 			else
 			{
@@ -301,27 +302,27 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 			}
 			// Moving by half the kerf centres the saw on the cell line. Trims shift into board
 			// space. Cell 2 at size 10 with a 4 kerf and trim 5 gives 20 - 2 + 5 = 23.
-			start.double_0 += kerfOffset + trimLeft;
-			start.double_1 += kerfOffset + trimTop;
-			end.double_0 += kerfOffset + trimLeft;
-			end.double_1 += kerfOffset + trimTop;
+			start.X += kerfOffset + trimLeft;
+			start.Y += kerfOffset + trimTop;
+			end.X += kerfOffset + trimLeft;
+			end.Y += kerfOffset + trimTop;
 			// Clamping keeps cuts on the board edge when the kerf shift would push them below
 			// zero.
-			if (start.double_0 < 0.0)
+			if (start.X < 0.0)
 			{
-				start.double_0 = 0.0;
+				start.X = 0.0;
 			}
-			if (start.double_1 < 0.0)
+			if (start.Y < 0.0)
 			{
-				start.double_1 = 0.0;
+				start.Y = 0.0;
 			}
-			if (end.double_0 < 0.0)
+			if (end.X < 0.0)
 			{
-				end.double_0 = 0.0;
+				end.X = 0.0;
 			}
-			if (end.double_1 < 0.0)
+			if (end.Y < 0.0)
 			{
-				end.double_1 = 0.0;
+				end.Y = 0.0;
 			}
 		}
 	}

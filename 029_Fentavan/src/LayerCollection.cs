@@ -35,7 +35,7 @@ public sealed class LayerCollection : ElementBase
 
 	private FentavanGClass118 owner;
 
-	private FentavanGStruct1 bounds;
+	private RectangleD bounds;
 
 	private int updateCount;
 
@@ -217,31 +217,31 @@ public sealed class LayerCollection : ElementBase
 		{
 			// The minimum corner starts at 1E+10 and the size at zero. With no elements, these
 			// start values remain as the bounds.
-			bounds.double_1 = 1E+10;
-			bounds.double_0 = 1E+10;
-			bounds.double_2 = 0.0;
-			bounds.double_3 = 0.0;
+			bounds.Y = 1E+10;
+			bounds.X = 1E+10;
+			bounds.Width = 0.0;
+			bounds.Height = 0.0;
 			for (int num = 0; num < Count(); num++)
 			{
 				FentavanGClass147 fentavanGClass = GetAt(num);
 				// Each element refreshes its own bounds before they are read.
 				fentavanGClass.vmethod_12();
-				FentavanGStruct1 fentavanGStruct = fentavanGClass.method_14();
-				if (fentavanGStruct.double_0 < bounds.double_0)
+				RectangleD fentavanGStruct = fentavanGClass.method_14();
+				if (fentavanGStruct.X < bounds.X)
 				{
-					bounds.double_0 = fentavanGStruct.double_0;
+					bounds.X = fentavanGStruct.X;
 				}
-				if (fentavanGStruct.double_1 < bounds.double_1)
+				if (fentavanGStruct.Y < bounds.Y)
 				{
-					bounds.double_1 = fentavanGStruct.double_1;
+					bounds.Y = fentavanGStruct.Y;
 				}
-				if (fentavanGStruct.method_0() > bounds.method_0())
+				if (fentavanGStruct.GetRight() > bounds.GetRight())
 				{
-					bounds.double_2 = fentavanGStruct.method_0() - bounds.double_0;
+					bounds.Width = fentavanGStruct.GetRight() - bounds.X;
 				}
-				if (fentavanGStruct.method_1() > bounds.method_1())
+				if (fentavanGStruct.GetBottom() > bounds.GetBottom())
 				{
-					bounds.double_3 = fentavanGStruct.method_1() - bounds.double_1;
+					bounds.Height = fentavanGStruct.GetBottom() - bounds.Y;
 				}
 			}
 		}
@@ -266,13 +266,13 @@ public sealed class LayerCollection : ElementBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGStruct1 GetBounds()
+	public RectangleD GetBounds()
 	{
 		return bounds;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void SetBounds(FentavanGStruct1 gstruct1_1)
+	public void SetBounds(RectangleD gstruct1_1)
 	{
 		bounds = gstruct1_1;
 	}

@@ -8,11 +8,11 @@ using System.Runtime.InteropServices;
 [ComVisible(false)]
 public sealed class LinkedIndexLists
 {
-    private IntList heads;
+    private FentavanGClass121 heads;
 
-    private IntList tails;
+    private FentavanGClass121 tails;
 
-    private IntList next;
+    private FentavanGClass121 next;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int AddList()
@@ -22,15 +22,15 @@ public sealed class LinkedIndexLists
         int index = heads.GetCount();
         heads.SetCount(heads.GetCount() + 1);
         tails.SetCount(tails.GetCount() + 1);
-        heads.Set(index, -1);
-        tails.Set(index, -1);
+        heads.method_34(index, -1);
+        tails.method_34(index, -1);
         return index;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int AddNode()
     {
-        IntList list = next;
+        FentavanGClass121 list = next;
         list.SetCount(list.GetCount() + 1);
         // Returns the index of the new node; its next slot is not set here, so Append must write
         // it.
@@ -40,7 +40,7 @@ public sealed class LinkedIndexLists
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int AddNodes(int count)
     {
-        IntList list = next;
+        FentavanGClass121 list = next;
         list.SetCount(list.GetCount() + count);
         // Returns the index of the last node added; the first is that value minus count plus one.
         return next.GetCount() - 1;
@@ -49,39 +49,39 @@ public sealed class LinkedIndexLists
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetTail(int list)
     {
-        return tails.Get(list);
+        return tails.method_33(list);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Append(int list, int node)
     {
-        int tail = tails.Get(list);
+        int tail = tails.method_33(list);
         if (tail != -1)
         {
-            next.Set(tail, node);
+            next.method_34(tail, node);
         }
         else
         {
-            heads.Set(list, node);
+            heads.method_34(list, node);
         }
         // Append always terminates the chain at the new node, so a node reused from elsewhere is
         // cut off from its old successors.
-        next.Set(node, -1);
-        tails.Set(list, node);
+        next.method_34(node, -1);
+        tails.method_34(list, node);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int Remove(int list, int node)
     {
         int previous = -1;
-        int current = heads.Get(list);
+        int current = heads.method_33(list);
         // Removing the head: if the list becomes empty, current is set to -1 so the tail below is
         // reset as well.
         if (current == node)
         {
-            heads.Set(list, next.Get(node));
-            next.Set(node, -1);
-            if (heads.Get(list) == -1)
+            heads.method_34(list, next.method_33(node));
+            next.method_34(node, -1);
+            if (heads.method_33(list) == -1)
             {
                 current = -1;
             }
@@ -90,21 +90,21 @@ public sealed class LinkedIndexLists
         {
             while (current != -1)
             {
-                if (next.Get(current) == node)
+                if (next.method_33(current) == node)
                 {
-                    next.Set(current, next.Get(node));
-                    next.Set(node, -1);
+                    next.method_34(current, next.method_33(node));
+                    next.method_34(node, -1);
                     // The predecessor becomes both the return value and, when node was the tail,
                     // the new tail through current.
                     previous = current;
                     break;
                 }
-                current = next.Get(current);
+                current = next.method_33(current);
             }
         }
-        if (tails.Get(list) == node)
+        if (tails.method_33(list) == node)
         {
-            tails.Set(list, current);
+            tails.method_34(list, current);
         }
         // Returns -1 when node was the head or was not found.
         return previous;
@@ -117,12 +117,12 @@ public sealed class LinkedIndexLists
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void CopyListTo(int list, IntList target)
+    public void CopyListTo(int list, FentavanGClass121 target)
     {
         target.SetCount(0);
-        for (int node = heads.Get(list); node != -1; node = next.Get(node))
+        for (int node = heads.method_33(list); node != -1; node = next.method_33(node))
         {
-            target.Add(node);
+            target.method_30(node);
         }
     }
 
@@ -137,9 +137,9 @@ public sealed class LinkedIndexLists
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RemoveLists(int count)
     {
-        IntList list = heads;
+        FentavanGClass121 list = heads;
         list.SetCount(list.GetCount() - count);
-        IntList list2 = tails;
+        FentavanGClass121 list2 = tails;
         list2.SetCount(list2.GetCount() - count);
     }
 
@@ -157,41 +157,41 @@ public sealed class LinkedIndexLists
         // Node slots are kept but unlinked, so AddNode indices continue after Clear.
         for (int i = 0; i < next.GetCount(); i++)
         {
-            next.Set(i, -1);
+            next.method_34(i, -1);
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void Renumber(IntList order, IntList nodeMap)
+    public void Renumber(FentavanGClass121 order, FentavanGClass121 nodeMap)
     {
         // Heads and tails are mapped through nodeMap before the next array is reordered, so
         // nodeMap must take old node indices to new ones.
         for (int list = 0; list < heads.GetCount(); list++)
         {
-            int node = heads.Get(list);
+            int node = heads.method_33(list);
             if (node != -1)
             {
-                heads.Set(list, nodeMap.Get(node));
-                node = tails.Get(list);
-                tails.Set(list, nodeMap.Get(node));
+                heads.method_34(list, nodeMap.method_33(node));
+                node = tails.method_33(list);
+                tails.method_34(list, nodeMap.method_33(node));
             }
         }
         next.Reorder(order);
-        IntList previous = new IntList();
+        FentavanGClass121 previous = new FentavanGClass121();
         // A copy is read from so that targets already remapped in next are not remapped twice.
         previous.Assign(next);
         for (int i = 0; i < next.GetCount(); i++)
         {
-            int target = previous.Get(i);
+            int target = previous.method_33(i);
             if (target != -1)
             {
-                next.Set(i, nodeMap.Get(target));
+                next.method_34(i, nodeMap.method_33(target));
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void ReorderLists(IntList order)
+    public void ReorderLists(FentavanGClass121 order)
     {
         heads.Reorder(order);
         tails.Reorder(order);

@@ -26,6 +26,12 @@ public abstract partial class ListBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
+	public ListBase(int initialCapacity)
+	{
+		ChangeCapacity(initialCapacity);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void ChangeCount(int value)
 	{
 		// Growing sets capacity to exactly the requested count, with no headroom; callers that add

@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 /// 单位换算（比例 5/4）
 /// </summary>
 [ComVisible(false)]
-public sealed class OinUnitConverter : FentavanGClass0
+public sealed class OinUnitConverter : FentavanUnitType
 {
     /// <summary>
     /// 数值乘以 5/4
     /// </summary>
-    public override double vmethod_0(double value)
+    public override double ConvertValue(double value)
     {
         // Multiplies before dividing, so 8 becomes 10; vmethod_1 maps 10 back to 8.
         return value * 5d / 4d;
@@ -18,7 +18,7 @@ public sealed class OinUnitConverter : FentavanGClass0
     /// <summary>
     /// 数值乘以 4/5
     /// </summary>
-    public override double vmethod_1(double value)
+    public override double ConvertValueBack(double value)
     {
         // Inverse of vmethod_0: 10 becomes 8, up to double rounding.
         return value * 4d / 5d;

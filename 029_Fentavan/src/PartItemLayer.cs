@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
+using Fentavan.DataCutting.Items;
 
 /// <summary>
 /// Layer that shows exactly one part item and draws it as a filled, black-outlined rectangle.
@@ -26,33 +27,33 @@ public sealed class PartItemLayer : PartLayerBase
 		int top = rectangle.Y;
 		// The part rectangle is moved into view coordinates; the +1 on the right and bottom makes
 		// the far edge inclusive.
-		FentavanGClass142.GStruct7 partRect = new FentavanGClass142.GStruct7(left + part.GetPartStruct().PartX - offsetX, top + part.GetPartStruct().PartY - offsetY, left + part.GetPartStruct().method_0() - offsetX + 1, top + part.GetPartStruct().method_1() - offsetY + 1);
-		if (partRect.int_0 < left)
+		GdiNative.NativeRect partRect = new GdiNative.NativeRect(left + part.GetPartStruct().PartX - offsetX, top + part.GetPartStruct().PartY - offsetY, left + part.GetPartStruct().GetRight() - offsetX + 1, top + part.GetPartStruct().GetBottom() - offsetY + 1);
+		if (partRect.Left < left)
 		{
-			partRect.int_0 = left;
+			partRect.Left = left;
 		}
-		if (partRect.int_1 < top)
+		if (partRect.Top < top)
 		{
-			partRect.int_1 = top;
+			partRect.Top = top;
 		}
 		// Right and bottom are limited to width+1 and height+1 past the clipped left and top.
-		if (partRect.int_2 > partRect.int_0 + width + 1)
+		if (partRect.Right > partRect.Left + width + 1)
 		{
-			partRect.int_2 = partRect.int_0 + width + 1;
+			partRect.Right = partRect.Left + width + 1;
 		}
-		if (partRect.int_3 > partRect.int_1 + height + 1)
+		if (partRect.Bottom > partRect.Top + height + 1)
 		{
-			partRect.int_3 = partRect.int_1 + height + 1;
+			partRect.Bottom = partRect.Top + height + 1;
 		}
-		IntPtr brush = FentavanGClass142.CreateSolidBrush(FentavanGClass142.smethod_3(this.fillColor));
+		IntPtr brush = GdiNative.CreateSolidBrush(GdiNative.ToColorRef(this.fillColor));
 		// SelectObject returns the previously selected brush, which is reselected afterwards so
 		// that only the created brush and pen are deleted.
-		brush = FentavanGClass142.SelectObject(hdc, brush);
-		IntPtr pen = FentavanGClass142.CreatePen(0, 1, FentavanGClass142.smethod_3(Color.Black));
-		pen = FentavanGClass142.SelectObject(hdc, pen);
-		FentavanGClass142.smethod_0(hdc, partRect);
-		FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(hdc, brush));
-		FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(hdc, pen));
+		brush = GdiNative.SelectObject(hdc, brush);
+		IntPtr pen = GdiNative.CreatePen(0, 1, GdiNative.ToColorRef(Color.Black));
+		pen = GdiNative.SelectObject(hdc, pen);
+		GdiNative.DrawRectangle(hdc, partRect);
+		GdiNative.DeleteObject(GdiNative.SelectObject(hdc, brush));
+		GdiNative.DeleteObject(GdiNative.SelectObject(hdc, pen));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

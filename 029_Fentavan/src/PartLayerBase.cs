@@ -104,29 +104,29 @@ public abstract class PartLayerBase : FentavanGClass145
 	{
 		// The minimums start at 1E+10 so the first part replaces them. With no parts the bounds
 		// stay at 1E+10 origin and zero size.
-		this.bounds.double_1 = 1E+10;
-		this.bounds.double_0 = 1E+10;
-		this.bounds.double_2 = 0.0;
-		this.bounds.double_3 = 0.0;
+		this.bounds.Y = 1E+10;
+		this.bounds.X = 1E+10;
+		this.bounds.Width = 0.0;
+		this.bounds.Height = 0.0;
 		foreach (FentavanPart part in this.parts.Values)
 		{
-			if (part.GetPartX() < this.bounds.double_0)
+			if (part.GetPartX() < this.bounds.X)
 			{
-				this.bounds.double_0 = part.GetPartX();
+				this.bounds.X = part.GetPartX();
 			}
-			if (part.GetPartY() < this.bounds.double_1)
+			if (part.GetPartY() < this.bounds.Y)
 			{
-				this.bounds.double_1 = part.GetPartY();
+				this.bounds.Y = part.GetPartY();
 			}
 			// double_2 and double_3 hold the extent from the running minimum, not an absolute
 			// edge, so each right or bottom edge is compared through method_0 and method_1.
-			if (part.GetPartXPlusWidth() > this.bounds.method_0())
+			if (part.GetPartXPlusWidth() > this.bounds.GetRight())
 			{
-				this.bounds.double_2 = part.GetPartXPlusWidth() - this.bounds.double_0;
+				this.bounds.Width = part.GetPartXPlusWidth() - this.bounds.X;
 			}
-			if (part.GetPartYPlusHeight2() > this.bounds.method_1())
+			if (part.GetPartYPlusHeight2() > this.bounds.GetBottom())
 			{
-				this.bounds.double_3 = part.GetPartYPlusHeight2() - this.bounds.double_1;
+				this.bounds.Height = part.GetPartYPlusHeight2() - this.bounds.Y;
 			}
 		}
 	}
@@ -198,7 +198,7 @@ public abstract class PartLayerBase : FentavanGClass145
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGStruct1 GetBounds()
+	public RectangleD GetBounds()
 	{
 		return this.bounds;
 	}
@@ -281,5 +281,5 @@ public abstract class PartLayerBase : FentavanGClass145
 
 	protected Dictionary<int, FentavanPart> parts;
 
-	protected FentavanGStruct1 bounds;
+	protected RectangleD bounds;
 }

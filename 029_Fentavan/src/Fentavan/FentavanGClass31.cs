@@ -1,4 +1,5 @@
 using System;
+using Fentavan.DataCutting;
 namespace Fentavan {
 [System.Runtime.InteropServices.ComVisible(false)]
 public sealed partial class FentavanGClass31 : FentavanGClass30 {

@@ -1,3 +1,5 @@
+using Fentavan.DataCutting;
+using Sharpnest;
 namespace Fentavan {
 [System.Runtime.InteropServices.ComVisible(false)]
 public sealed class FentavanGClass32 : FentavanGClass6 {

@@ -1,3 +1,4 @@
+using Fentavan.DataCutting;
 namespace Fentavan {
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

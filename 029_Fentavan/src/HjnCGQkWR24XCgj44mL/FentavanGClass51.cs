@@ -4,6 +4,7 @@ using System.Text;
 using System.Collections.Generic;
 using Fentavan.DataCutting.PostProcessProvider;
 using System.Runtime.CompilerServices;
+using Sharpnest;
 
 namespace HjnCGQkWR24XCgj44mL
 {
@@ -27,13 +28,13 @@ namespace HjnCGQkWR24XCgj44mL
 		private void AppendPartKey(StringBuilder builder, SamePart part)
 		{
 			// Leftover pieces add nothing themselves but their links are still followed.
-			if (!part.method_0())
+			if (!part.IsLeaf())
 			{
 				builder.Append(string.Format("{0},{1},{2},", this.vmethod_1(part), this.method_0(part), this.method_1(part)));
 			}
-			if (part.method_3() != null)
+			if (part.GetChild() != null)
 			{
-				this.AppendPartKey(builder, part.method_3());
+				this.AppendPartKey(builder, part.GetChild());
 			}
 			if (part.GetSameLengthPart() != null)
 			{
@@ -109,7 +110,7 @@ namespace HjnCGQkWR24XCgj44mL
 				for (int j = 1; j < group.method_27(); j++)
 				{
 					partIndex = group.method_33(j);
-					last.method_2(new SamePart(partIndex, data.method_109()[partIndex]));
+					last.SetSameLengthPart(new SamePart(partIndex, data.method_109()[partIndex]));
 					last = last.GetSameLengthPart();
 				}
 			}
@@ -145,15 +146,15 @@ namespace HjnCGQkWR24XCgj44mL
 				rest += Math.Abs(data.method_96().method_33(lastIndex));
 				if (rest > 0)
 				{
-					FentavanGClass138 remnant = new FentavanGClass138(rest, this.method_33());
+					SamePartLeaf remnant = new SamePartLeaf(rest, this.method_33());
 					if (data.method_101() > 0)
 					{
-						remnant.double_0 = ((FentavanGClass102)((object)remainingItems.GetParts(lastIndex))).double_7;
+						remnant.Value = ((FentavanGClass102)((object)remainingItems.GetParts(lastIndex))).double_7;
 						// For parts flagged in method_109 the leftover angle is mirrored, so 30
 						// becomes 150.
 						if (data.method_109()[lastIndex])
 						{
-							remnant.double_0 = 180.0 - remnant.double_0;
+							remnant.Value = 180.0 - remnant.Value;
 						}
 					}
 					node.gclass137_0.method_5().method_2(remnant);
@@ -172,7 +173,7 @@ namespace HjnCGQkWR24XCgj44mL
 			{
 				return;
 			}
-			if (part.method_0())
+			if (part.IsLeaf())
 			{
 				// Only one leftover is kept; a later one overwrites an earlier one.
 				remnant = part;
@@ -181,12 +182,12 @@ namespace HjnCGQkWR24XCgj44mL
 			// The array must hold every non-leftover part; its size comes from node.method_20().
 			parts[count] = part;
 			count++;
-			this.CollectParts(parts, part.method_3(), ref count, ref remnant);
+			this.CollectParts(parts, part.GetChild(), ref count, ref remnant);
 			this.CollectParts(parts, part.GetSameLengthPart(), ref count, ref remnant);
 			// Links are cleared after both branches are visited, so the tree can be rebuilt in
 			// sorted order.
-			part.method_4(null);
-			part.method_2(null);
+			part.SetChild(null);
+			part.SetSameLengthPart(null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,11 +227,11 @@ namespace HjnCGQkWR24XCgj44mL
 			SamePart current = node.gclass137_0;
 			for (int i = 1; i < lengths.method_27(); i++)
 			{
-				current.method_2(array[order.method_33(i)]);
+				current.SetSameLengthPart(array[order.method_33(i)]);
 				current = current.GetSameLengthPart();
 			}
 			// The leftover, or null, always ends the rebuilt chain.
-			current.method_2(remnant);
+			current.SetSameLengthPart(remnant);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -255,15 +256,15 @@ namespace HjnCGQkWR24XCgj44mL
 			{
 				return;
 			}
-			if (part.method_0())
+			if (part.IsLeaf())
 			{
-				FentavanGClass138 remnant = (FentavanGClass138)part;
+				SamePartLeaf remnant = (SamePartLeaf)part;
 				// Subtracts with no lower bound, so a leftover shorter than the amount becomes
 				// negative.
-				remnant.method_19(remnant.method_18() - amount);
+				remnant.SetLength(remnant.GetLength() - amount);
 			}
 			this.ShortenRemnants(part.GetSameLengthPart(), amount);
-			this.ShortenRemnants(part.method_3(), amount);
+			this.ShortenRemnants(part.GetChild(), amount);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

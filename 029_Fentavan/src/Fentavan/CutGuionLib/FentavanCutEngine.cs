@@ -154,7 +154,7 @@ namespace Fentavan.CutGuionLib
         {
             if (aLayout >= 0 && aLayout < this.m_Manager.GetLayoutInfo().Count)
             {
-                FentavanGStruct3 layout = this.m_Manager.GetLayoutInfo()[aLayout];
+                StockRange layout = this.m_Manager.GetLayoutInfo()[aLayout];
                 aFirstStock = layout.firstStock;
                 aStockCount = layout.stockCount;
                 return true;
@@ -172,7 +172,7 @@ namespace Fentavan.CutGuionLib
             if (aLayout >= this.m_Manager.GetLayoutInfo().Count || aLayout < 0)
                 return 0.0;
 
-            FentavanGStruct3 layout = this.m_Manager.GetLayoutInfo()[aLayout];
+            StockRange layout = this.m_Manager.GetLayoutInfo()[aLayout];
             double usedHeight = 0.0;
             double usedArea = 0.0;
             double width;
@@ -721,9 +721,9 @@ namespace Fentavan.CutGuionLib
         {
             int userCutIndex = this.LinearToUserCutIndex(aPart);
             // A missing cut table or an unmapped part gives 0 cuts.
-            if (this.m_Manager.method_33() == null || userCutIndex < 0 || userCutIndex >= this.m_Manager.method_33().method_0())
+            if (this.m_Manager.method_33() == null || userCutIndex < 0 || userCutIndex >= this.m_Manager.method_33().GetPartCount())
                 return 0;
-            return this.m_Manager.method_33().vmethod_3(userCutIndex);
+            return this.m_Manager.method_33().GetCutCount(userCutIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -737,21 +737,21 @@ namespace Fentavan.CutGuionLib
             aEnd_X = 0.0;
             aEnd_Y = 0.0;
             int userCutIndex = this.LinearToUserCutIndex(aPart);
-            if (userCutIndex < 0 || userCutIndex >= this.m_Manager.method_33().method_0())
+            if (userCutIndex < 0 || userCutIndex >= this.m_Manager.method_33().GetPartCount())
                 return false;
             // The cut index is checked against the part's cut count before the table is read.
             if (aCut >= this.GetPartCutsCount(aPart))
                 return false;
-            aStock = this.m_Manager.method_33().vmethod_2(userCutIndex);
+            aStock = this.m_Manager.method_33().GetPartIndex(userCutIndex);
 
-            var start = new FentavanGStruct0(0.0, 0.0);
-            var end = new FentavanGStruct0(0.0, 0.0);
-            this.m_Manager.method_33().vmethod_4(userCutIndex, aCut, ref start, ref end);
+            var start = new PointD(0.0, 0.0);
+            var end = new PointD(0.0, 0.0);
+            this.m_Manager.method_33().GetCut(userCutIndex, aCut, ref start, ref end);
 
-            aStart_X = start.double_0;
-            aStart_Y = start.double_1;
-            aEnd_X = end.double_0;
-            aEnd_Y = end.double_1;
+            aStart_X = start.X;
+            aStart_Y = start.Y;
+            aEnd_X = end.X;
+            aEnd_Y = end.Y;
             return true;
         }
 

@@ -139,20 +139,20 @@ namespace Fentavan.DataCutting
 			{
 				return true;
 			}
-			gclass134_0.method_12();
+			gclass134_0.UnmarkAll();
 			uint bit = 1u;
 			for (int i = 0; i < method_28(); i++)
 			{
 				if ((firstMask & bit) > 0u)
 				{
-					gclass134_0.method_4(i);
+					gclass134_0.Mark(i);
 				}
 				bit <<= 1;
 			}
 			bit = 1u;
 			for (int j = 0; j < method_28(); j++)
 			{
-				if ((secondMask & bit) > 0u && !gclass134_0.method_0(j))
+				if ((secondMask & bit) > 0u && !gclass134_0.IsAvailable(j))
 				{
 					return false;
 				}

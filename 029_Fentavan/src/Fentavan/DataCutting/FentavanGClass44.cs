@@ -3,6 +3,8 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Sharpnest;
 
 namespace Fentavan.DataCutting;
 [ComVisible(false)]
@@ -38,8 +40,8 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	protected bool bool_3;
 	protected bool bool_4;
 	private int searchDepth;
-	protected FentavanGClass134 gclass134_0;
-	protected FentavanGClass91 gclass91_0;
+	protected LinkGraph gclass134_0;
+	protected CutTreeBuilder gclass91_0;
 	protected int int_5;
 	protected int int_6;
 	private bool extendedMode;
@@ -119,19 +121,19 @@ public abstract class FentavanGClass44 : FentavanGClass6
 			return 0.0;
 		}
 		double result = 0.0;
-		if (!gclass137_0.method_0())
+		if (!gclass137_0.IsLeaf())
 		{
-			int index = gclass121_0.method_33(gclass137_0.method_7());
+			int index = gclass121_0.method_33(gclass137_0.GetIndex());
 			result = (double)gclass121_11.method_33(index) * (double)gclass121_12.method_33(index);
 		}
 		else if (bool_10)
 		{
-			FentavanGClass138 composite = (FentavanGClass138)gclass137_0;
-			result += (double)composite.method_16() * (double)composite.method_18();
+			SamePartLeaf composite = (SamePartLeaf)gclass137_0;
+			result += (double)composite.GetWidth() * (double)composite.GetLength();
 		}
 		if (bool_8)
 		{
-			result += method_6(gclass137_0.method_3(), bool_10);
+			result += method_6(gclass137_0.GetChild(), bool_10);
 		}
 		if (bool_9)
 		{
@@ -164,15 +166,15 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	{
 		while (gclass137_0 != null)
 		{
-			if (gclass137_0.method_0())
+			if (gclass137_0.IsLeaf())
 			{
-				return ((FentavanGClass138)gclass137_0).method_16();
+				return ((SamePartLeaf)gclass137_0).GetWidth();
 			}
-			if (gclass137_0.method_6())
+			if (gclass137_0.IsRotated())
 			{
-				return gclass121_11.method_33(gclass121_0.method_33(gclass137_0.method_7()));
+				return gclass121_11.method_33(gclass121_0.method_33(gclass137_0.GetIndex()));
 			}
-			return gclass121_12.method_33(gclass121_0.method_33(gclass137_0.method_7()));
+			return gclass121_12.method_33(gclass121_0.method_33(gclass137_0.GetIndex()));
 		}
 		return 0;
 	}
@@ -181,15 +183,15 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	{
 		while (gclass137_0 != null)
 		{
-			if (gclass137_0.method_0())
+			if (gclass137_0.IsLeaf())
 			{
-				return ((FentavanGClass138)gclass137_0).method_18();
+				return ((SamePartLeaf)gclass137_0).GetLength();
 			}
-			if (gclass137_0.method_6())
+			if (gclass137_0.IsRotated())
 			{
-				return gclass121_12.method_33(gclass121_0.method_33(gclass137_0.method_7()));
+				return gclass121_12.method_33(gclass121_0.method_33(gclass137_0.GetIndex()));
 			}
-			return gclass121_11.method_33(gclass121_0.method_33(gclass137_0.method_7()));
+			return gclass121_11.method_33(gclass121_0.method_33(gclass137_0.GetIndex()));
 		}
 		return 0;
 	}
@@ -261,8 +263,8 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	{
 		if (gclass139_0 != null)
 		{
-			FentavanGClass87 iside = gclass91_0.method_14(gclass139_0, bool_8, 0, 0, 0);
-			return gclass91_0.method_13(iside);
+			FentavanGClass87 iside = gclass91_0.Build(gclass139_0, bool_8, 0, 0, 0);
+			return gclass91_0.GetWidth(iside);
 		}
 		return 0;
 	}
@@ -276,8 +278,8 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	{
 		if (gclass139_0 != null)
 		{
-			FentavanGClass87 iside = gclass91_0.method_14(gclass139_0, bool_8, 0, 0, 0);
-			return gclass91_0.method_12(iside);
+			FentavanGClass87 iside = gclass91_0.Build(gclass139_0, bool_8, 0, 0, 0);
+			return gclass91_0.GetHeight(iside);
 		}
 		return 0;
 	}
@@ -306,20 +308,20 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected bool method_25(SamePart gclass137_0)
 	{
-		if (gclass137_0 != null && !gclass137_0.method_0())
+		if (gclass137_0 != null && !gclass137_0.IsLeaf())
 		{
-			return bitArray_0[gclass137_0.method_7()];
+			return bitArray_0[gclass137_0.GetIndex()];
 		}
 		return false;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void method_26(SamePart gclass137_0, bool bool_8)
 	{
-		if (gclass137_0 == null || gclass137_0.method_0())
+		if (gclass137_0 == null || gclass137_0.IsLeaf())
 		{
 			return;
 		}
-		int index = gclass137_0.method_7();
+		int index = gclass137_0.GetIndex();
 		if (bool_8 != bitArray_0[index])
 		{
 			bitArray_0[index] = bool_8;
@@ -342,14 +344,14 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_28(SamePart gclass137_0, bool bool_8, bool bool_9, bool bool_10)
 	{
-		if (gclass137_0 == null || gclass137_0.method_0())
+		if (gclass137_0 == null || gclass137_0.IsLeaf())
 		{
 			return;
 		}
 		method_26(gclass137_0, bool_8);
 		if (bool_9)
 		{
-			method_27(gclass137_0.method_3(), bool_8);
+			method_27(gclass137_0.GetChild(), bool_8);
 		}
 		if (bool_10)
 		{
@@ -597,7 +599,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void method_51(FentavanGClass121 gclass121_14)
 	{
-		gclass134_0.method_9(gclass121_14.method_27());
+		gclass134_0.Reset(gclass121_14.method_27());
 		FentavanGClass121 upright = new FentavanGClass121();
 		upright.method_28(bitArray_0.Length);
 		FentavanGClass121 rotated = new FentavanGClass121();
@@ -639,7 +641,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 			{
 				continue;
 			}
-			gclass134_0.method_7(rotated.method_33(slot), upright.method_33(slot));
+			gclass134_0.Connect(rotated.method_33(slot), upright.method_33(slot));
 			rotated.method_34(slot, -1);
 		}
 	}
@@ -988,7 +990,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 				int replacement = FindMatchingPart(method_13(part), method_12(part), false);
 				if (replacement != -1)
 				{
-					part.method_11(gclass121_13.method_33(replacement));
+					part.SetIndex(gclass121_13.method_33(replacement));
 					previous = part;
 					method_26(part, false);
 					continue;
@@ -1002,7 +1004,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 				}
 				else
 				{
-					previous.method_2(part.GetSameLengthPart());
+					previous.SetSameLengthPart(part.GetSameLengthPart());
 				}
 			}
 		}
@@ -1273,7 +1275,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 			SamePart samePart = new SamePart(gclass121_13.method_33(part));
 			if (previous != null)
 			{
-				previous.method_2(samePart);
+				previous.SetSameLengthPart(samePart);
 			}
 			previous = samePart;
 			if (strip.gclass137_0 == null)
@@ -1366,16 +1368,16 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		for (int i = 0; current != null; i++)
 		{
 			strips[i] = current;
-			FentavanGClass87 side = gclass91_0.method_14(current, true, 0, 0, 0);
+			FentavanGClass87 side = gclass91_0.Build(current, true, 0, 0, 0);
 			if (bool_8)
 			{
-				primarySizes.method_34(i, gclass91_0.method_13(side));
-				secondarySizes.method_34(i, gclass91_0.method_12(side));
+				primarySizes.method_34(i, gclass91_0.GetWidth(side));
+				secondarySizes.method_34(i, gclass91_0.GetHeight(side));
 			}
 			else
 			{
-				primarySizes.method_34(i, gclass91_0.method_12(side));
-				secondarySizes.method_34(i, gclass91_0.method_13(side));
+				primarySizes.method_34(i, gclass91_0.GetHeight(side));
+				secondarySizes.method_34(i, gclass91_0.GetWidth(side));
 			}
 			current = current.method_0();
 			strips[i].method_1(null);
@@ -1393,12 +1395,12 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected int method_78(FentavanGClass139 gclass139_0, bool bool_8, int int_10, int int_11)
 	{
-		FentavanGClass87 iside = gclass91_0.method_14(gclass139_0, false, int_10, int_11, int_7);
+		FentavanGClass87 iside = gclass91_0.Build(gclass139_0, false, int_10, int_11, int_7);
 		if (!bool_8)
 		{
-			return gclass91_0.method_12(iside);
+			return gclass91_0.GetHeight(iside);
 		}
-		return gclass91_0.method_13(iside);
+		return gclass91_0.GetWidth(iside);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int StripSize(FentavanGClass139 strip, bool across)
@@ -1419,11 +1421,11 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return method_13(part);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected bool method_81(FentavanGClass140 gclass140_0, int int_10, int int_11, List<FentavanGStruct3> list_0)
+	protected bool method_81(FentavanGClass140 gclass140_0, int int_10, int int_11, List<StockRange> list_0)
 	{
 		for (int i = 0; i < list_0.Count; i++)
 		{
-			FentavanGStruct3 range = list_0[i];
+			StockRange range = list_0[i];
 			// The last range is culled more aggressively when the first stock's value is under
 			// 0.75.
 			bool beWideCull = i == list_0.Count - 1 && gclass140_0.method_14().method_32(range.firstStock) < 0.75;
@@ -1468,9 +1470,9 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		{
 			return null;
 		}
-		if (source.method_0())
+		if (source.IsLeaf())
 		{
-			return source.vmethod_3();
+			return source.Clone();
 		}
 		// A copy needs an available part of exactly the same size in strict mode. A failure sets
 		// success to false, skips the remaining siblings and releases the parts copied so far.
@@ -1482,10 +1484,10 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		}
 		SamePart part = new SamePart(gclass121_13.method_33(match));
 		method_27(part, false);
-		part.method_4(CopyPart(source.method_3(), ref success));
+		part.SetChild(CopyPart(source.GetChild(), ref success));
 		if (success)
 		{
-			part.method_2(CopyPart(source.GetSameLengthPart(), ref success));
+			part.SetSameLengthPart(CopyPart(source.GetSameLengthPart(), ref success));
 		}
 		return part;
 	}
@@ -1535,8 +1537,8 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		int key;
 		// int_2 holds the smaller of the first keys of the two dimension indexes.
 		int_2 = Math.Min(gclass72_1.method_19(out key), gclass72_0.method_19(out key));
-		gclass91_0.gdelegate1_0 = new FentavanGDelegate1(StripSize);
-		gclass91_0.gdelegate0_0 = new FentavanGDelegate0(PartSize);
+		gclass91_0.SizeProvider = new FentavanGDelegate1(StripSize);
+		gclass91_0.Callback = new FentavanGDelegate0(PartSize);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void method_86()

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Sharpnest;
 
 namespace Fentavan.DataCutting
 {
@@ -10,7 +12,7 @@ namespace Fentavan.DataCutting
 	{
 		private sealed partial class MergeCandidate
 		{
-			public FentavanGClass138 Part;
+			public SamePartLeaf Part;
 
 			public FentavanGClass139 Node;
 
@@ -25,13 +27,13 @@ namespace Fentavan.DataCutting
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public int EndX()
 			{
-				return PositionX + Part.method_18();
+				return PositionX + Part.GetLength();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public int EndY()
 			{
-				return PositionY + Part.method_16();
+				return PositionY + Part.GetWidth();
 			}
 
 			/// <summary>
@@ -48,10 +50,10 @@ namespace Fentavan.DataCutting
 				FentavanGClass121 cells = board.method_81().method_16(x);
 				for (int i = 0; i < cells.method_27(); i++)
 				{
-					FentavanGClass143 cell = board.method_79()[cells.method_33(i)];
-					if (cell.int_2 <= y && cell.int_3 >= y)
+					CutLine cell = board.method_79()[cells.method_33(i)];
+					if (cell.StartY <= y && cell.EndY >= y)
 					{
-						return cell.int_4;
+						return cell.Index;
 					}
 				}
 				return -1;
@@ -67,10 +69,10 @@ namespace Fentavan.DataCutting
 				FentavanGClass121 cells = board.method_80().method_16(y);
 				for (int i = 0; i < cells.method_27(); i++)
 				{
-					FentavanGClass143 cell = board.method_79()[cells.method_33(i)];
-					if (cell.int_0 <= x && cell.int_1 >= x)
+					CutLine cell = board.method_79()[cells.method_33(i)];
+					if (cell.StartX <= x && cell.EndX >= x)
 					{
-						return cell.int_4;
+						return cell.Index;
 					}
 				}
 				return -1;
@@ -118,11 +120,11 @@ namespace Fentavan.DataCutting
 			{
 				if (PositionY == other.PositionY)
 				{
-					if (Part.method_16() != other.Part.method_16())
+					if (Part.GetWidth() != other.Part.GetWidth())
 					{
 						return false;
 					}
-					if (PositionX + Part.method_18() != other.PositionX)
+					if (PositionX + Part.GetLength() != other.PositionX)
 					{
 						return false;
 					}
@@ -130,8 +132,8 @@ namespace Fentavan.DataCutting
 					{
 						return false;
 					}
-					FentavanGClass138 part = Part;
-					part.method_19(part.method_18() + other.Part.method_18());
+					SamePartLeaf part = Part;
+					part.SetLength(part.GetLength() + other.Part.GetLength());
 					// Which link is cleared depends on which side of the node held other's part.
 					if (other.IsHorizontal)
 					{
@@ -147,11 +149,11 @@ namespace Fentavan.DataCutting
 				{
 					return false;
 				}
-				if (Part.method_18() != other.Part.method_18())
+				if (Part.GetLength() != other.Part.GetLength())
 				{
 					return false;
 				}
-				if (PositionY + Part.method_16() != other.PositionY)
+				if (PositionY + Part.GetWidth() != other.PositionY)
 				{
 					return false;
 				}
@@ -159,8 +161,8 @@ namespace Fentavan.DataCutting
 				{
 					return false;
 				}
-				FentavanGClass138 mergedPart = Part;
-				mergedPart.method_17(mergedPart.method_16() + other.Part.method_16());
+				SamePartLeaf mergedPart = Part;
+				mergedPart.SetWidth(mergedPart.GetWidth() + other.Part.GetWidth());
 				if (other.IsHorizontal)
 				{
 					other.Node.method_3(null);
@@ -191,21 +193,21 @@ namespace Fentavan.DataCutting
 					return;
 				}
 				SamePart neighbour = IsHorizontal ? Node.method_0().gclass137_0 : Node.method_2().gclass137_0;
-				if (!neighbour.method_0())
+				if (!neighbour.IsLeaf())
 				{
 					return;
 				}
-				FentavanGClass138 neighbourPart = (FentavanGClass138)neighbour;
+				SamePartLeaf neighbourPart = (SamePartLeaf)neighbour;
 				if (PositionY == Strip.int_3)
 				{
-					if (Strip.int_0 + Part.method_18() != neighbourPart.method_18() && Strip.int_1 + neighbourPart.method_16() != Part.method_16())
+					if (Strip.int_0 + Part.GetLength() != neighbourPart.GetLength() && Strip.int_1 + neighbourPart.GetWidth() != Part.GetWidth())
 					{
 						return;
 					}
 				}
 				else if (PositionX == Strip.int_2)
 				{
-					if (Strip.int_1 + Part.method_16() != neighbourPart.method_16() && Strip.int_0 + neighbourPart.method_18() != Part.method_18())
+					if (Strip.int_1 + Part.GetWidth() != neighbourPart.GetWidth() && Strip.int_0 + neighbourPart.GetLength() != Part.GetLength())
 					{
 						return;
 					}
@@ -219,15 +221,15 @@ namespace Fentavan.DataCutting
 				{
 					if (PositionY == Strip.int_3)
 					{
-						neighbourPart.method_19(neighbourPart.method_18() + Part.method_18());
-						Part.method_17(Strip.int_1);
+						neighbourPart.SetLength(neighbourPart.GetLength() + Part.GetLength());
+						Part.SetWidth(Strip.int_1);
 					}
 					return;
 				}
 				if (columnValue != -1 && columnValue < rowValue && PositionX == Strip.int_2)
 				{
-					neighbourPart.method_17(neighbourPart.method_16() + Part.method_16());
-					Part.method_19(Strip.int_0);
+					neighbourPart.SetWidth(neighbourPart.GetWidth() + Part.GetWidth());
+					Part.SetLength(Strip.int_0);
 				}
 			}
 		}
@@ -272,7 +274,7 @@ namespace Fentavan.DataCutting
 					throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7926));
 				}
 			}
-			return new FentavanGClass138(length, width);
+			return new SamePartLeaf(length, width);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -304,13 +306,13 @@ namespace Fentavan.DataCutting
 			{
 				if (firstSize < firstLimit)
 				{
-					if (part.method_3() != null)
+					if (part.GetChild() != null)
 					{
-						FillPart(part.method_3(), !horizontal, firstLimit - firstSize, secondSize);
+						FillPart(part.GetChild(), !horizontal, firstLimit - firstSize, secondSize);
 					}
 					else
 					{
-						part.method_4(CreatePart(firstLimit - firstSize, secondSize));
+						part.SetChild(CreatePart(firstLimit - firstSize, secondSize));
 					}
 				}
 				if (part.GetSameLengthPart() != null)
@@ -321,13 +323,13 @@ namespace Fentavan.DataCutting
 			}
 			if (secondSize < secondLimit)
 			{
-				if (part.method_3() != null)
+				if (part.GetChild() != null)
 				{
-					FillPart(part.method_3(), !horizontal, firstSize, secondLimit - secondSize);
+					FillPart(part.GetChild(), !horizontal, firstSize, secondLimit - secondSize);
 				}
 				else
 				{
-					part.method_4(CreatePart(firstSize, secondLimit - secondSize));
+					part.SetChild(CreatePart(firstSize, secondLimit - secondSize));
 				}
 			}
 			if (part.GetSameLengthPart() != null)
@@ -364,11 +366,11 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AddLengthRemainder(FentavanGClass139 node, int offset)
 		{
-			FentavanGClass138 fentavanGClass138 = (FentavanGClass138)node.gclass137_0;
+			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.gclass137_0;
 			// Remainder left on the board after offset and this part, for example int_5 = 2800,
 			// offset = 1000 and length 1500 give 300. Zero, negative and sizes rejected by
 			// method_40 add nothing.
-			int num = int_5 - (offset + fentavanGClass138.method_18());
+			int num = int_5 - (offset + fentavanGClass138.GetLength());
 			if (num > 0 && method_40(num))
 			{
 				FentavanGClass139 fentavanGClass139 = CreateNode(num, int_6, true);
@@ -386,8 +388,8 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AddWidthRemainder(FentavanGClass139 node, int offset)
 		{
-			FentavanGClass138 fentavanGClass138 = (FentavanGClass138)node.gclass137_0;
-			int num = int_6 - (offset + fentavanGClass138.method_16());
+			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.gclass137_0;
+			int num = int_6 - (offset + fentavanGClass138.GetWidth());
 			if (num > 0 && method_40(num))
 			{
 				FentavanGClass139 fentavanGClass139 = CreateNode(int_5, num, false);
@@ -408,50 +410,50 @@ namespace Fentavan.DataCutting
 		/// total always equals the target's starting size.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void AlignPartChain(FentavanGClass138 target, SamePart source, bool byWidth, bool asChild)
+		private void AlignPartChain(SamePartLeaf target, SamePart source, bool byWidth, bool asChild)
 		{
-			FentavanGClass138 current = target;
-			int remaining = byWidth ? target.method_16() : target.method_18();
+			SamePartLeaf current = target;
+			int remaining = byWidth ? target.GetWidth() : target.GetLength();
 			while (source != null && remaining > 0)
 			{
 				if (current == null)
 				{
-					current = new FentavanGClass138(target.method_18(), target.method_16());
+					current = new SamePartLeaf(target.GetLength(), target.GetWidth());
 					if (asChild)
 					{
-						target.method_4(current);
+						target.SetChild(current);
 						// Only the first created part is attached as a child; the ones after it
 						// are siblings.
 						asChild = false;
 					}
 					else
 					{
-						target.method_2(current);
+						target.SetSameLengthPart(current);
 					}
 				}
 				if (byWidth)
 				{
 					int width = method_12(source);
-					if (width < current.method_16())
+					if (width < current.GetWidth())
 					{
-						current.method_17(width);
+						current.SetWidth(width);
 					}
-					remaining -= current.method_16();
+					remaining -= current.GetWidth();
 				}
 				else
 				{
 					int length = method_13(source);
-					if (length < current.method_18())
+					if (length < current.GetLength())
 					{
-						current.method_19(length);
+						current.SetLength(length);
 					}
-					remaining -= current.method_18();
+					remaining -= current.GetLength();
 				}
 				target = current;
-				current = (FentavanGClass138)(current.method_3() != null ? current.method_3() : current.GetSameLengthPart());
+				current = (SamePartLeaf)(current.GetChild() != null ? current.GetChild() : current.GetSameLengthPart());
 				if (asChild)
 				{
-					source = source.method_3();
+					source = source.GetChild();
 				}
 				else
 				{
@@ -462,11 +464,11 @@ namespace Fentavan.DataCutting
 			{
 				if (byWidth)
 				{
-					target.method_17(target.method_16() + remaining);
+					target.SetWidth(target.GetWidth() + remaining);
 				}
 				else
 				{
-					target.method_19(target.method_18() + remaining);
+					target.SetLength(target.GetLength() + remaining);
 				}
 			}
 		}
@@ -527,7 +529,7 @@ namespace Fentavan.DataCutting
 						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Length && freeArea.int_0 + offset == layoutHelper.method_39() && freeArea.int_1 + size == layoutHelper.method_40();
 						if (fillsCorner || CanExtendLength(strip))
 						{
-							AlignPartChain((FentavanGClass138)lengthNode.gclass137_0, strip.gclass139_0.gclass137_0, false, strip.gclass139_0.bool_0);
+							AlignPartChain((SamePartLeaf)lengthNode.gclass137_0, strip.gclass139_0.gclass137_0, false, strip.gclass139_0.bool_0);
 							// Once the length side has absorbed the strip's parts, width extension
 							// is turned off for this strip; the mirror applies at the width step
 							// below.
@@ -548,7 +550,7 @@ namespace Fentavan.DataCutting
 						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Width && freeArea.int_1 + offset == layoutHelper.method_40() && freeArea.int_0 + size == layoutHelper.method_39();
 						if (fillsCorner || CanExtendWidth(strip))
 						{
-							AlignPartChain((FentavanGClass138)widthNode.gclass137_0, strip.gclass139_0.gclass137_0, true, !strip.gclass139_0.bool_0);
+							AlignPartChain((SamePartLeaf)widthNode.gclass137_0, strip.gclass139_0.gclass137_0, true, !strip.gclass139_0.bool_0);
 							strip.bool_0 = false;
 						}
 					}
@@ -616,15 +618,15 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			if (part.GetSameLengthPart() != null && part.GetSameLengthPart().method_0())
+			if (part.GetSameLengthPart() != null && part.GetSameLengthPart().IsLeaf())
 			{
-				part.method_2(part.GetSameLengthPart().GetSameLengthPart() != null ? part.GetSameLengthPart().GetSameLengthPart() : part.GetSameLengthPart().method_3());
+				part.SetSameLengthPart(part.GetSameLengthPart().GetSameLengthPart() != null ? part.GetSameLengthPart().GetSameLengthPart() : part.GetSameLengthPart().GetChild());
 			}
-			if (part.method_3() != null && part.method_3().method_0())
+			if (part.GetChild() != null && part.GetChild().IsLeaf())
 			{
-				part.method_4(part.method_3().GetSameLengthPart() != null ? part.method_3().GetSameLengthPart() : part.method_3().method_3());
+				part.SetChild(part.GetChild().GetSameLengthPart() != null ? part.GetChild().GetSameLengthPart() : part.GetChild().GetChild());
 			}
-			RemoveWasteParts(part.method_3());
+			RemoveWasteParts(part.GetChild());
 			RemoveWasteParts(part.GetSameLengthPart());
 		}
 
@@ -680,7 +682,7 @@ namespace Fentavan.DataCutting
 			FentavanGClass139 node = strip.gclass139_0;
 			if (IsWasteNode(node.method_2()))
 			{
-				MergeCandidate candidate = new MergeCandidate(strip, node, node.method_2().gclass137_0 as FentavanGClass138, true);
+				MergeCandidate candidate = new MergeCandidate(strip, node, node.method_2().gclass137_0 as SamePartLeaf, true);
 				if (node.bool_0)
 				{
 					candidate.PositionY = strip.method_5();
@@ -703,7 +705,7 @@ namespace Fentavan.DataCutting
 			}
 			if (IsWasteNode(node.method_0()))
 			{
-				MergeCandidate candidate2 = new MergeCandidate(strip, node, node.method_0().gclass137_0 as FentavanGClass138, false);
+				MergeCandidate candidate2 = new MergeCandidate(strip, node, node.method_0().gclass137_0 as SamePartLeaf, false);
 				if (node.bool_0)
 				{
 					candidate2.PositionY = strip.int_3;
@@ -880,22 +882,22 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CopyWaste(SamePart source, SamePart target)
 		{
-			if (source.method_3() != null)
+			if (source.GetChild() != null)
 			{
-				if (source.method_3().method_0())
+				if (source.GetChild().IsLeaf())
 				{
-					target.method_4(source.method_3().vmethod_3());
+					target.SetChild(source.GetChild().Clone());
 				}
 				else
 				{
-					CopyWaste(source.method_3(), target.method_3());
+					CopyWaste(source.GetChild(), target.GetChild());
 				}
 			}
 			if (source.GetSameLengthPart() != null)
 			{
-				if (source.GetSameLengthPart().method_0())
+				if (source.GetSameLengthPart().IsLeaf())
 				{
-					target.method_2(source.GetSameLengthPart().vmethod_3());
+					target.SetSameLengthPart(source.GetSameLengthPart().Clone());
 				}
 				else
 				{
@@ -969,13 +971,13 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			if (part.method_0())
+			if (part.IsLeaf())
 			{
-				FentavanGClass138 obj = (FentavanGClass138)part;
-				obj.bool_0 = obj.method_18() == length || obj.method_16() == width;
+				SamePartLeaf obj = (SamePartLeaf)part;
+				obj.Flag = obj.GetLength() == length || obj.GetWidth() == width;
 			}
 			MarkFullParts(part.GetSameLengthPart(), length, width);
-			MarkFullParts(part.method_3(), length, width);
+			MarkFullParts(part.GetChild(), length, width);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1002,7 +1004,7 @@ namespace Fentavan.DataCutting
 			// Size registrations from an earlier board must not suppress offcuts on this one, so
 			// the set is cleared before any extension.
 			visitedSizes.method_5();
-			FentavanGClass87 strip = gclass91_0.method_14(root, false, int_14, int_15, int_7);
+			FentavanGClass87 strip = gclass91_0.Build(root, false, int_14, int_15, int_7);
 			layoutHelper.bool_3 = method_92();
 			// With bool_8 false and both bool_4 and bool_3 set, the helper runs with
 			// FentavanGEnum3.None instead of this instance's mode.

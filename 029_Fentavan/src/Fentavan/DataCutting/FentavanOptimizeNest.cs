@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Items;
 
 namespace Fentavan.DataCutting
 {
@@ -11,7 +12,7 @@ namespace Fentavan.DataCutting
         private FentavanRemainingItemList remainingItems;
         private FentavanPartItem partItem;
         private FentavanNestSettings nestSettings;
-        private List<FentavanLayoutRange> layoutRanges;
+        private List<StockRange> layoutRanges;
         private double wasteRatio;
 
         private double maxCutLength;
@@ -250,9 +251,9 @@ namespace Fentavan.DataCutting
         {
             for (int i = 0; i < this.GetRemainingItems().GetPartCount(); i++)
             {
-                FentavanNestPart part = (FentavanNestPart)this.GetRemainingItems().GetParts(i);
+                FentavanGClass102 part = (FentavanGClass102)this.GetRemainingItems().GetParts(i);
                 bool tooLarge;
-                if (part.CanRotate())
+                if (part.method_38())
                 {
                     tooLarge = part.GetPartWidth() > width && part.GetPartHeight() > width;
                 }
@@ -288,7 +289,7 @@ namespace Fentavan.DataCutting
             }
             for (int i = 0; i < this.GetRemainingItems().GetPartCount(); i++)
             {
-                FentavanNestPart part = (FentavanNestPart)this.GetRemainingItems().GetParts(i);
+                FentavanGClass102 part = (FentavanGClass102)this.GetRemainingItems().GetParts(i);
                 if (this.GetWastePartControl() != FentavanWastePartControlEnum.No)
                 {
                     continue;
@@ -331,7 +332,7 @@ namespace Fentavan.DataCutting
         {
             for (int i = 0; i < this.GetRemainingItems().GetPartCount(); i++)
             {
-                FentavanNestPart part = (FentavanNestPart)this.GetRemainingItems().GetParts(i);
+                FentavanGClass102 part = (FentavanGClass102)this.GetRemainingItems().GetParts(i);
                 if (part.GetPartWidth() > length || part.GetPartHeight() > length)
                 {
                     string text;
@@ -395,9 +396,9 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool PartsOverlap(int first, int second)
         {
-            FentavanNestPart firstPart = (FentavanNestPart)this.GetRemainingItems().GetParts(first);
-            FentavanNestPart secondPart = (FentavanNestPart)this.GetRemainingItems().GetParts(second);
-            if (!firstPart.IsPlaced() || !secondPart.IsPlaced() || firstPart.GetBoardIndex() != secondPart.GetBoardIndex())
+            FentavanGClass102 firstPart = (FentavanGClass102)this.GetRemainingItems().GetParts(first);
+            FentavanGClass102 secondPart = (FentavanGClass102)this.GetRemainingItems().GetParts(second);
+            if (!firstPart.method_42() || !secondPart.method_42() || firstPart.method_36() != secondPart.method_36())
             {
                 return false;
             }
@@ -411,7 +412,7 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected bool PartOverlapsArea(int partIndex, int boardIndex, double left, double top, double right, double bottom)
         {
-            return this.PartOverlapsArea((FentavanNestPart)this.GetRemainingItems().GetParts(partIndex), boardIndex, left, top, right, bottom);
+            return this.PartOverlapsArea((FentavanGClass102)this.GetRemainingItems().GetParts(partIndex), boardIndex, left, top, right, bottom);
         }
 
         /// <summary>
@@ -419,9 +420,9 @@ namespace Fentavan.DataCutting
         /// does not count, and unplaced parts or parts on other boards never count.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected bool PartOverlapsArea(FentavanNestPart part, int boardIndex, double left, double top, double right, double bottom)
+        protected bool PartOverlapsArea(FentavanGClass102 part, int boardIndex, double left, double top, double right, double bottom)
         {
-            return part.IsPlaced() && part.GetBoardIndex() == boardIndex && (part.GetPartX() + this.tolerance < right && part.GetPartX() + part.GetPartWidth() > left + this.tolerance && part.GetPartY() + this.tolerance < bottom && part.GetPartY() + part.GetPartHeight() > top + this.tolerance);
+            return part.method_42() && part.method_36() == boardIndex && (part.GetPartX() + this.tolerance < right && part.GetPartX() + part.GetPartWidth() > left + this.tolerance && part.GetPartY() + this.tolerance < bottom && part.GetPartY() + part.GetPartHeight() > top + this.tolerance);
         }
 
         /// <summary>
@@ -441,8 +442,8 @@ namespace Fentavan.DataCutting
                 {
                     if (this.PartsOverlap(i, j))
                     {
-                        FentavanNestPart firstPart = (FentavanNestPart)this.GetRemainingItems().GetParts(i);
-                        FentavanNestPart secondPart = (FentavanNestPart)this.GetRemainingItems().GetParts(j);
+                        FentavanGClass102 firstPart = (FentavanGClass102)this.GetRemainingItems().GetParts(i);
+                        FentavanGClass102 secondPart = (FentavanGClass102)this.GetRemainingItems().GetParts(j);
                         // An empty id is replaced by the part's list index so the message can name
                         // it. This changes the part's stored id.
                         if (string.IsNullOrEmpty(firstPart.GetPartId()))
@@ -453,7 +454,7 @@ namespace Fentavan.DataCutting
                         {
                             secondPart.SetPartId(j.ToString());
                         }
-                        this.errorMessage = string.Format(Lang.HattatA(11258), firstPart.GetBoardIndex(), firstPart.GetPartId(), secondPart.GetPartId());
+                        this.errorMessage = string.Format(Lang.HattatA(11258), firstPart.method_36(), firstPart.GetPartId(), secondPart.GetPartId());
                         return false;
                     }
                 }
@@ -477,11 +478,11 @@ namespace Fentavan.DataCutting
             {
                 return true;
             }
-            FentavanPoint topLeft = new FentavanPoint(0.0, 0.0);
-            FentavanPoint bottomRight = new FentavanPoint(0.0, 0.0);
+            PointD topLeft = new PointD(0.0, 0.0);
+            PointD bottomRight = new PointD(0.0, 0.0);
             for (int i = 0; i < this.GetRemainingItems().GetPartCount(); i++)
             {
-                if (!((FentavanNestPart)this.GetRemainingItems().GetParts(i)).IsPlaced())
+                if (!((FentavanGClass102)this.GetRemainingItems().GetParts(i)).method_42())
                 {
                     continue;
                 }
@@ -494,7 +495,7 @@ namespace Fentavan.DataCutting
                     {
                         if (this.PartOverlapsArea(k, boardIndex, topLeft.X, topLeft.Y, bottomRight.X, bottomRight.Y))
                         {
-                            this.errorMessage = string.Format(Lang.HattatA(11420), i, j, ((FentavanNestPart)this.GetRemainingItems().GetParts(k)).GetPartId());
+                            this.errorMessage = string.Format(Lang.HattatA(11420), i, j, ((FentavanGClass102)this.GetRemainingItems().GetParts(k)).GetPartId());
                             return false;
                         }
                     }
@@ -552,7 +553,7 @@ namespace Fentavan.DataCutting
                     groupKey = string.Empty;
                     if (start != -1)
                     {
-                        this.layoutRanges.Add(new FentavanLayoutRange(start, i - start));
+                        this.layoutRanges.Add(new StockRange(start, i - start));
                     }
                     start = -1;
                 }
@@ -561,14 +562,14 @@ namespace Fentavan.DataCutting
                     groupKey = activePart.GetGroupKey();
                     if (start != -1)
                     {
-                        this.layoutRanges.Add(new FentavanLayoutRange(start, i - start));
+                        this.layoutRanges.Add(new StockRange(start, i - start));
                     }
                     start = i;
                 }
             }
             if (start != -1)
             {
-                this.layoutRanges.Add(new FentavanLayoutRange(start, this.GetPartItem().GetPartCount() - start));
+                this.layoutRanges.Add(new StockRange(start, this.GetPartItem().GetPartCount() - start));
             }
         }
 
@@ -782,13 +783,13 @@ namespace Fentavan.DataCutting
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<FentavanLayoutRange> GetLayoutInfo()
+        public List<StockRange> GetLayoutInfo()
         {
             return this.layoutRanges;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetLayoutInfo(List<FentavanLayoutRange> layoutInfo)
+        public void SetLayoutInfo(List<StockRange> layoutInfo)
         {
             this.layoutRanges = layoutInfo;
         }
@@ -844,11 +845,11 @@ namespace Fentavan.DataCutting
             [MethodImpl(MethodImplOptions.NoInlining)]
             public int Compare(FentavanPart a, FentavanPart b)
             {
-                FentavanNestPart first = (FentavanNestPart)a;
-                FentavanNestPart second = (FentavanNestPart)b;
-                if (first.IsPlaced() != second.IsPlaced())
+                FentavanGClass102 first = (FentavanGClass102)a;
+                FentavanGClass102 second = (FentavanGClass102)b;
+                if (first.method_42() != second.method_42())
                 {
-                    if (first.IsPlaced())
+                    if (first.method_42())
                     {
                         return -1;
                     }
@@ -858,7 +859,7 @@ namespace Fentavan.DataCutting
                 {
                     // Math.Sign reduces the difference to -1, 0 or 1. For the double coordinates
                     // below, a gap of 0.3 gives 1 rather than being truncated to 0.
-                    int result = Math.Sign(first.GetBoardIndex() - second.GetBoardIndex());
+                    int result = Math.Sign(first.method_36() - second.method_36());
                     if (result != 0)
                     {
                         return result;

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Fentavan.DataSign;
+using Fentavan.DataCutting.Items;
 
 namespace Fentavan.DataCutting
 {

@@ -1,6 +1,8 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+using Sharpnest;
 
 namespace Fentavan.DataCutting
 {
@@ -41,9 +43,9 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			if (!part.method_0())
+			if (!part.IsLeaf())
 			{
-				this.MarkPart(part.method_7(), used);
+				this.MarkPart(part.GetIndex(), used);
 				if (used)
 				{
 					this.remainingParts--;
@@ -53,7 +55,7 @@ namespace Fentavan.DataCutting
 					this.remainingParts++;
 				}
 			}
-			this.MarkSamePartTree(part.method_3(), used, true);
+			this.MarkSamePartTree(part.GetChild(), used, true);
 			if (includeSameLength)
 			{
 				this.MarkSamePartTree(part.GetSameLengthPart(), used, includeSameLength);
@@ -70,11 +72,11 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			if (!part.method_0())
+			if (!part.IsLeaf())
 			{
-				this.MarkPart(part.method_7(), used);
+				this.MarkPart(part.GetIndex(), used);
 			}
-			this.MarkSameParts(part.method_3(), used);
+			this.MarkSameParts(part.GetChild(), used);
 			this.MarkSameParts(part.GetSameLengthPart(), used);
 		}
 
@@ -157,8 +159,8 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			part.method_7();
-			part.method_6();
+			part.GetIndex();
+			part.IsRotated();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -114,7 +114,7 @@ namespace Fentavan.DataCutting
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SelectGroup(bool group, FentavanGClass121 selection, FentavanGClass121 allLengths, FentavanGClass121 allQuantities, FentavanGClass134 allPairs)
+        private void SelectGroup(bool group, FentavanGClass121 selection, FentavanGClass121 allLengths, FentavanGClass121 allQuantities, LinkGraph allPairs)
         {
             selection.method_28(0);
             FentavanGClass121 newIndex = new FentavanGClass121();
@@ -144,15 +144,15 @@ namespace Fentavan.DataCutting
             {
                 return;
             }
-            this.gclass134_0 = new FentavanGClass134();
-            this.gclass134_0.method_9(selection.method_27());
-            for (int n = 0; n < allPairs.method_8(); n++)
+            this.gclass134_0 = new LinkGraph();
+            this.gclass134_0.Reset(selection.method_27());
+            for (int n = 0; n < allPairs.NodeCount(); n++)
             {
                 if (bitArray_2[n] != group)
                 {
                     continue;
                 }
-                int partner = allPairs.method_10(n);
+                int partner = allPairs.GetFirstNeighbor(n);
                 // Each pair is recorded once, from its lower index. Entries with no partner or a
                 // partner already seen are skipped.
                 if (partner == -1 || partner <= n)
@@ -161,7 +161,7 @@ namespace Fentavan.DataCutting
                 }
                 // Only the first index is checked against the group, so this relies on both
                 // members of a pair carrying the same marker.
-                this.gclass134_0.method_7(newIndex.method_33(n), newIndex.method_33(partner));
+                this.gclass134_0.Connect(newIndex.method_33(n), newIndex.method_33(partner));
             }
         }
 
@@ -187,7 +187,7 @@ namespace Fentavan.DataCutting
             FentavanGClass121 allQuantities = this.gclass121_3;
             this.gclass121_3 = new FentavanGClass121();
             this.gclass121_3.method_26(allLengths.method_27());
-            FentavanGClass134 allPairs = this.gclass134_0;
+            LinkGraph allPairs = this.gclass134_0;
             this.SelectGroup(true, selection, allLengths, allQuantities, allPairs);
             this.SolveCurrent();
             int firstResult = this.int_3;
@@ -246,7 +246,7 @@ namespace Fentavan.DataCutting
                     // candidateIndices maps the inner solver's position back to the piece index,
                     // because the inner solver sees only the candidates.
                     this.candidateIndices.method_30(i);
-                    this.gclass134_0.method_4(i);
+                    this.gclass134_0.Mark(i);
                 }
             }
         }
@@ -254,7 +254,7 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool IsPairAllowed(int index)
         {
-            int partner = this.gclass134_0.method_10(index);
+            int partner = this.gclass134_0.GetFirstNeighbor(index);
             if (partner == -1 || !this.taken[partner])
             {
                 return true;
@@ -275,7 +275,7 @@ namespace Fentavan.DataCutting
                     this.int_3 += this.gclass121_2.method_33(index);
                     this.int_4 += this.gclass121_3.method_33(index);
                     this.bitArray_0[index] = true;
-                    this.gclass134_0.method_4(index);
+                    this.gclass134_0.Mark(index);
                 }
             }
         }
@@ -301,7 +301,7 @@ namespace Fentavan.DataCutting
                 // Position i of the inner solver is candidate i, which is translated back to the
                 // original piece here.
                 int index = this.candidateIndices.method_33(i);
-                this.gclass134_0.method_6(index);
+                this.gclass134_0.Unmark(index);
                 if (this.innerSolver.method_22(i))
                 {
                     this.selectedIndices.method_30(index);

@@ -1,4 +1,4 @@
-namespace Fentavan.DataCutting
+namespace O47hB9oS33JRGof0osn
 {
     using System;
     using System.Collections.Generic;

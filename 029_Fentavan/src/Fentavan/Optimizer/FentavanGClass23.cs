@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Hardware.Base;
 
 #nullable disable
 namespace Fentavan.Optimizer;

@@ -6,6 +6,7 @@ using System.Linq;
 using System;
 using DataPool;
 using Utility.Algorithm;
+using Utility;
 
 namespace Utility.Algorithm
 {

@@ -5,6 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using IL.FentavanGroup.Data;
 using std;
+using Fentavan.DataCutting;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 
 namespace DataCutting.Optimize.Nest
 {

@@ -49,18 +49,18 @@ namespace Fentavan.DataCutting.Internal
                 // Only this font gets 900 where the others pass 0. Its measured height is later
                 // used as the thickness of the vertical height text.
                 this.verticalFont = new FentavanGClass116(hdc, this.method_36(), (float) this.method_38(), 900);
-                IntPtr oldFont = FentavanGClass142.SelectObject(hdc, this.verticalFont.method_1());
+                IntPtr oldFont = GdiNative.SelectObject(hdc, this.verticalFont.method_1());
                 this.verticalTextHeight = FentavanGClass82.smethod_2(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x6c4));
-                FentavanGClass142.SelectObject(hdc, oldFont);
+                GdiNative.SelectObject(hdc, oldFont);
             }
             if (this.textFont == null)
             {
                 this.textFont = new FentavanGClass116(hdc, this.method_36(), (float) this.method_38(), 0);
-                IntPtr oldFont = FentavanGClass142.SelectObject(hdc, this.textFont.method_1());
+                IntPtr oldFont = GdiNative.SelectObject(hdc, this.textFont.method_1());
                 this.textHeight = FentavanGClass82.smethod_2(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x174c));
-                FentavanGClass142.SelectObject(hdc, oldFont);
+                GdiNative.SelectObject(hdc, oldFont);
                 // The measurers are bound to the font that is also used for drawing, so measured
                 // widths match the drawn text.
                 this.textMeasurer.method_2(hdc, this.textFont.method_1());
@@ -69,10 +69,10 @@ namespace Fentavan.DataCutting.Internal
             {
                 this.idFont = new FentavanGClass116(hdc, this.method_36(), (float) this.method_40(), 0, true, false, false,
                     false);
-                IntPtr oldFont = FentavanGClass142.SelectObject(hdc, this.idFont.method_1());
+                IntPtr oldFont = GdiNative.SelectObject(hdc, this.idFont.method_1());
                 this.idTextHeight = FentavanGClass82.smethod_2(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x174c));
-                FentavanGClass142.SelectObject(hdc, oldFont);
+                GdiNative.SelectObject(hdc, oldFont);
                 this.idMeasurer.method_2(hdc, this.idFont.method_1());
             }
         }
@@ -91,34 +91,34 @@ namespace Fentavan.DataCutting.Internal
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SecuritySafeCritical]
-        private void DrawPartId(IntPtr hdc, FentavanGClass142.GStruct7 area)
+        private void DrawPartId(IntPtr hdc, GdiNative.NativeRect area)
         {
             if (this.showPartId)
             {
                 // The ID needs room beside the height text and below the width text. When it does
                 // not fit, its sizes are zeroed and nothing is drawn.
-                if ((area.method_1() < (this.partIdWidth + this.heightTextWidth)) |
-                    (area.method_0() < (this.partIdHeight + this.widthTextHeight)))
+                if ((area.GetWidth() < (this.partIdWidth + this.heightTextWidth)) |
+                    (area.GetHeight() < (this.partIdHeight + this.widthTextHeight)))
                 {
                     this.partIdHeight = 0;
                     this.partIdWidth = 0;
                     return;
                 }
-                IntPtr ptr = FentavanGClass142.SelectObject(hdc, this.idFont.method_1());
+                IntPtr ptr = GdiNative.SelectObject(hdc, this.idFont.method_1());
                 // The ID is centred in the area left after removing heightTextWidth on the left
                 // and widthTextHeight at the top. The vertical start is shifted by half of
                 // widthTextHeight.
                 FentavanGClass82.ExtTextOut(hdc,
-                    area.int_0 + this.heightTextWidth + ((area.method_1() - this.partIdWidth) - this.heightTextWidth)/2,
-                    (area.int_1 + (this.widthTextHeight/2)) + ((area.method_0() - this.partIdHeight) - this.widthTextHeight)/2, 0,
+                    area.Left + this.heightTextWidth + ((area.GetWidth() - this.partIdWidth) - this.heightTextWidth)/2,
+                    (area.Top + (this.widthTextHeight/2)) + ((area.GetHeight() - this.partIdHeight) - this.widthTextHeight)/2, 0,
                     IntPtr.Zero, this.partId, this.partId.Length, IntPtr.Zero);
-                FentavanGClass142.SelectObject(hdc, ptr);
+                GdiNative.SelectObject(hdc, ptr);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SecuritySafeCritical]
-        private void DrawWidthText(IntPtr hdc, string text, FentavanGClass142.GStruct7 area)
+        private void DrawWidthText(IntPtr hdc, string text, GdiNative.NativeRect area)
         {
             if (!this.showWidth)
             {
@@ -130,44 +130,44 @@ namespace Fentavan.DataCutting.Internal
             // text heights of vertical room. For example, with textHeight 12 and a text 40 px
             // wide, the area must be at least 64 wide and 36 tall. When it does not fit, both
             // sizes are zeroed so the ID layout reserves no space for it.
-            if ((area.method_1() < (this.widthTextWidth + (this.widthTextHeight*2))) |
-                (area.method_0() < (this.widthTextHeight*3)))
+            if ((area.GetWidth() < (this.widthTextWidth + (this.widthTextHeight*2))) |
+                (area.GetHeight() < (this.widthTextHeight*3)))
             {
                 this.widthTextHeight = 0;
                 this.widthTextWidth = 0;
             }
             else
             {
-                IntPtr ptr = FentavanGClass142.SelectObject(hdc, this.textFont.method_1());
-                FentavanGClass82.ExtTextOut(hdc, area.int_0 + ((area.method_1() - this.widthTextWidth)/2), area.int_1, 0, IntPtr.Zero, text,
+                IntPtr ptr = GdiNative.SelectObject(hdc, this.textFont.method_1());
+                FentavanGClass82.ExtTextOut(hdc, area.Left + ((area.GetWidth() - this.widthTextWidth)/2), area.Top, 0, IntPtr.Zero, text,
                     text.Length, IntPtr.Zero);
-                FentavanGClass142.SelectObject(hdc, ptr);
+                GdiNative.SelectObject(hdc, ptr);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SecuritySafeCritical]
-        private void DrawPartialSizeText(IntPtr hdc, string text, FentavanGClass142.GStruct7 area, bool alignRight)
+        private void DrawPartialSizeText(IntPtr hdc, string text, GdiNative.NativeRect area, bool alignRight)
         {
             if (!this.showWidth)
             {
                 return;
             }
             // A strip shorter than one text line gets no partial text.
-            if (area.method_0() < this.textHeight)
+            if (area.GetHeight() < this.textHeight)
             {
                 return;
             }
             // Right alignment places the text so that it ends at the strip's right edge.
-            int num2 = alignRight ? (area.int_2 - this.textMeasurer.method_3(text)) : area.int_0;
-            IntPtr ptr = FentavanGClass142.SelectObject(hdc, this.textFont.method_1());
-            FentavanGClass82.ExtTextOut(hdc, num2, area.int_1, 0, IntPtr.Zero, text, text.Length, IntPtr.Zero);
-            FentavanGClass142.SelectObject(hdc, ptr);
+            int num2 = alignRight ? (area.Right - this.textMeasurer.method_3(text)) : area.Left;
+            IntPtr ptr = GdiNative.SelectObject(hdc, this.textFont.method_1());
+            FentavanGClass82.ExtTextOut(hdc, num2, area.Top, 0, IntPtr.Zero, text, text.Length, IntPtr.Zero);
+            GdiNative.SelectObject(hdc, ptr);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SecuritySafeCritical]
-        private void DrawHeightText(IntPtr hdc, string text, FentavanGClass142.GStruct7 area)
+        private void DrawHeightText(IntPtr hdc, string text, GdiNative.NativeRect area)
         {
             if (!this.showHeight)
             {
@@ -179,20 +179,20 @@ namespace Fentavan.DataCutting.Internal
             // runs vertically. The area must hold two thicknesses plus the ID width across, and
             // the length plus two thicknesses down. On failure both sizes are zeroed for the ID
             // layout.
-            if ((area.method_1() < ((this.heightTextWidth*2) + this.partIdWidth)) |
-                (area.method_0() < (this.heightTextLength + (this.heightTextWidth*2))))
+            if ((area.GetWidth() < ((this.heightTextWidth*2) + this.partIdWidth)) |
+                (area.GetHeight() < (this.heightTextLength + (this.heightTextWidth*2))))
             {
                 this.heightTextLength = 0;
                 this.heightTextWidth = 0;
                 return;
             }
-            IntPtr ptr2 = FentavanGClass142.SelectObject(hdc, this.verticalFont.method_1());
+            IntPtr ptr2 = GdiNative.SelectObject(hdc, this.verticalFont.method_1());
             // Vertical text grows upward from its start point, so the start is the lower end. For
             // example, with area height 100 and length 40, y = top + 70, and the text spans top+30
             // to top+70, centred.
-            FentavanGClass82.ExtTextOut(hdc, area.int_0, area.int_1 + ((area.method_0() + this.heightTextLength)/2), 0,
+            FentavanGClass82.ExtTextOut(hdc, area.Left, area.Top + ((area.GetHeight() + this.heightTextLength)/2), 0,
                 IntPtr.Zero, text, text.Length, IntPtr.Zero);
-            FentavanGClass142.SelectObject(hdc, ptr2);
+            GdiNative.SelectObject(hdc, ptr2);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -216,27 +216,27 @@ namespace Fentavan.DataCutting.Internal
             {
                 // The badge fills the corner margin from (1,1) to the plot area's left and top
                 // edges.
-                FentavanGClass142.GStruct7 gStruct = new FentavanGClass142.GStruct7(1, 1,
+                GdiNative.NativeRect gStruct = new GdiNative.NativeRect(1, 1,
                     this.method_8().method_12().Left, this.method_8().method_12().Top);
-                IntPtr ptr = FentavanGClass142.CreateSolidBrush(
-                    FentavanGClass142.smethod_3(Color.LightGoldenrodYellow));
-                ptr = FentavanGClass142.SelectObject(hdc, ptr);
-                IntPtr ptr3 = FentavanGClass142.CreatePen(0, 1, FentavanGClass142.smethod_3(Color.Navy));
-                ptr3 = FentavanGClass142.SelectObject(hdc, ptr3);
-                FentavanGClass142.smethod_0(hdc, gStruct);
-                FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(hdc, ptr3));
-                FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(hdc, ptr));
-                IntPtr obj = FentavanGClass142.SelectObject(hdc, this.textFont.method_1());
+                IntPtr ptr = GdiNative.CreateSolidBrush(
+                    GdiNative.ToColorRef(Color.LightGoldenrodYellow));
+                ptr = GdiNative.SelectObject(hdc, ptr);
+                IntPtr ptr3 = GdiNative.CreatePen(0, 1, GdiNative.ToColorRef(Color.Navy));
+                ptr3 = GdiNative.SelectObject(hdc, ptr3);
+                GdiNative.DrawRectangle(hdc, gStruct);
+                GdiNative.DeleteObject(GdiNative.SelectObject(hdc, ptr3));
+                GdiNative.DeleteObject(GdiNative.SelectObject(hdc, ptr));
+                IntPtr obj = GdiNative.SelectObject(hdc, this.textFont.method_1());
                 // The badge shows the plan number counting from 1, while currentIndex counts from
                 // 0.
                 int index = this.method_28() + 1;
                 string s = index.ToString();
                 int length = this.textMeasurer.method_3(s);
-                FentavanGClass142.SetBkMode(hdc, FentavanGClass142.GEnum7.TRANSPARENT);
-                FentavanGClass142.SetTextColor(hdc, FentavanGClass142.smethod_3(Color.Navy));
+                GdiNative.SetBkMode(hdc, GdiNative.BackgroundMode.TRANSPARENT);
+                GdiNative.SetTextColor(hdc, GdiNative.ToColorRef(Color.Navy));
                 // The number is centred across the badge width, 2 px from the top.
-                FentavanGClass82.ExtTextOut(hdc, (gStruct.int_2 - length)/2, 2, 0, IntPtr.Zero, s, s.Length, IntPtr.Zero);
-                FentavanGClass142.SelectObject(hdc, obj);
+                FentavanGClass82.ExtTextOut(hdc, (gStruct.Right - length)/2, 2, 0, IntPtr.Zero, s, s.Length, IntPtr.Zero);
+                GdiNative.SelectObject(hdc, obj);
             }
         }
 
@@ -252,11 +252,11 @@ namespace Fentavan.DataCutting.Internal
             int rectangleLeft = rectangle.X;
             rectangle = this.method_8().method_12();
             int rectangleTop = rectangle.Y;
-            FentavanGClass142.GStruct7 gStruct = new FentavanGClass142.GStruct7(
+            GdiNative.NativeRect gStruct = new GdiNative.NativeRect(
                 (rectangleLeft + gclass100_0.GetPartStruct().PartX) - int_14,
                 (rectangleTop + gclass100_0.GetPartStruct().PartY) - int_15,
-                ((rectangleLeft + gclass100_0.GetPartStruct().method_0()) - int_14) + 1,
-                ((rectangleTop + gclass100_0.GetPartStruct().method_1()) - int_15) + 1);
+                ((rectangleLeft + gclass100_0.GetPartStruct().GetRight()) - int_14) + 1,
+                ((rectangleTop + gclass100_0.GetPartStruct().GetBottom()) - int_15) + 1);
             // From here on, int_16/int_17 are the right and bottom limits in the same device
             // space. The +1 matches the +1 on the box's right and bottom edges.
             int_16 += rectangleLeft + 1;
@@ -264,41 +264,41 @@ namespace Fentavan.DataCutting.Internal
             // Clips the box to the plot area. Only the label box is clipped; the outline below is
             // drawn from the part's own point array, so a part that is partly off-screen still
             // gets its labels placed inside the visible piece.
-            if (gStruct.int_0 < rectangleLeft)
+            if (gStruct.Left < rectangleLeft)
             {
-                gStruct.int_0 = rectangleLeft;
+                gStruct.Left = rectangleLeft;
             }
-            if (gStruct.int_1 < rectangleTop)
+            if (gStruct.Top < rectangleTop)
             {
-                gStruct.int_1 = rectangleTop;
+                gStruct.Top = rectangleTop;
             }
-            if (gStruct.int_2 > int_16)
+            if (gStruct.Right > int_16)
             {
-                gStruct.int_2 = int_16;
+                gStruct.Right = int_16;
             }
-            if (gStruct.int_3 > int_17)
+            if (gStruct.Bottom > int_17)
             {
-                gStruct.int_3 = int_17;
+                gStruct.Bottom = int_17;
             }
             // The brush and pen are selected in and the previous objects are kept. Each
             // DeleteObject(SelectObject(old)) restores the DC first and then deletes the object it
             // created. Deleting while the object is still selected would leave the DC holding a
             // dead handle.
-            IntPtr ptr = FentavanGClass142.CreateSolidBrush(FentavanGClass142.smethod_3(
+            IntPtr ptr = GdiNative.CreateSolidBrush(GdiNative.ToColorRef(
                 this.fillColor));
-            ptr = FentavanGClass142.SelectObject(intptr_0, ptr);
-            IntPtr ptr4 = FentavanGClass142.CreatePen(0, 1, FentavanGClass142.smethod_3(this.lineColor));
-            ptr4 = FentavanGClass142.SelectObject(intptr_0, ptr4);
-            FentavanGClass142.smethod_1(intptr_0, gclass100_0.InitPartBindArray());
-            FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(intptr_0, ptr4));
-            FentavanGClass142.DeleteObject(FentavanGClass142.SelectObject(intptr_0, ptr));
+            ptr = GdiNative.SelectObject(intptr_0, ptr);
+            IntPtr ptr4 = GdiNative.CreatePen(0, 1, GdiNative.ToColorRef(this.lineColor));
+            ptr4 = GdiNative.SelectObject(intptr_0, ptr4);
+            GdiNative.DrawPolygon(intptr_0, gclass100_0.InitPartBindArray());
+            GdiNative.DeleteObject(GdiNative.SelectObject(intptr_0, ptr4));
+            GdiNative.DeleteObject(GdiNative.SelectObject(intptr_0, ptr));
             // Labels are skipped when the visible box is 10 px or less on either side. Then no
             // width, height, ID or partial text is drawn, and the size fields keep their values
             // from the previous part.
-            if ((gStruct.method_0() > 10) & (gStruct.method_1() > 10))
+            if ((gStruct.GetHeight() > 10) & (gStruct.GetWidth() > 10))
             {
-                FentavanGClass142.SetBkMode(intptr_0, FentavanGClass142.GEnum7.TRANSPARENT);
-                FentavanGClass142.SetTextColor(intptr_0, FentavanGClass142.smethod_3(Color.Black));
+                GdiNative.SetBkMode(intptr_0, GdiNative.BackgroundMode.TRANSPARENT);
+                GdiNative.SetTextColor(intptr_0, GdiNative.ToColorRef(Color.Black));
                 FentavanGClass102 part = (FentavanGClass102) (object) gclass100_0;
                 // The ID size must be set before DrawHeightText, because its fit test reserves
                 // partIdWidth. DrawPartId runs last because it centres the ID in the space left
@@ -314,14 +314,14 @@ namespace Fentavan.DataCutting.Internal
                 // Partial-size texts are drawn only when both double_6 and double_7 are positive.
                 if ((part.double_6 > 0.0) && (part.double_7 > 0.0))
                 {
-                    int height = gStruct.method_0();
-                    FentavanGClass142.GStruct7 partialSize = part.method_30(gStruct, height, this.textHeight);
+                    int height = gStruct.GetHeight();
+                    GdiNative.NativeRect partialSize = part.method_30(gStruct, height, this.textHeight);
                     partialSize = part.method_31(partialSize, height, this.textHeight);
                     // Both partial texts share one strip, one flush left and one flush right. They
                     // are drawn only if their combined width is strictly less than the strip
                     // width, so they can never touch.
                     if ((this.textMeasurer.method_3(part.method_46()) + this.textMeasurer.method_3(part.method_47())) <
-                        partialSize.method_1())
+                        partialSize.GetWidth())
                     {
                         this.DrawPartialSizeText(intptr_0, part.method_46(), partialSize, false);
                         this.DrawPartialSizeText(intptr_0, part.method_47(), partialSize, true);
@@ -329,7 +329,7 @@ namespace Fentavan.DataCutting.Internal
                 }
                 // The ID is drawn in the outline colour. The width, height and partial texts above
                 // use black.
-                FentavanGClass142.SetTextColor(intptr_0, FentavanGClass142.smethod_3(this.lineColor));
+                GdiNative.SetTextColor(intptr_0, GdiNative.ToColorRef(this.lineColor));
                 this.DrawPartId(intptr_0, part.method_29(gStruct));
             }
         }

@@ -4,17 +4,17 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting.Hardware.Base
 {
 	[ComVisible(false)]
-	public sealed class FentavanGClass2 : FentavanGClass0
+	public sealed class FentavanGClass2 : FentavanUnitType
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override double vmethod_0(double double_0)
+		public override double ConvertValue(double double_0)
 		{
 			// Fahrenheit to Celsius, e.g. 212 gives 100 and 32 gives 0.
 			return (double_0 - 32.0) * 5.0 / 9.0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override double vmethod_1(double double_0)
+		public override double ConvertValueBack(double double_0)
 		{
 			// Celsius to Fahrenheit, e.g. 100 gives 212 and -40 stays -40.
 			return double_0 * 9.0 / 5.0 + 32.0;

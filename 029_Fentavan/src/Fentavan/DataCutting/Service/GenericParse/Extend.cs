@@ -44,7 +44,7 @@ namespace Fentavan.DataCutting.Service.GenericParse
                         Width = (float)boardDto.BoardsWidth,
                         Thick = (float)material.Thick,
                         Grain = ((int)boardDto.BoardsGrain).ToString(),
-                        BoardStyle = boardDto.BoardsType != BoardsType.Offcut ? (boardDto.BoardsLimit == BoardsLimit.Unlimited ? BoardStyle.Large : BoardStyle.Limit) : BoardStyle.Offcut,
+                        BoardStyle = boardDto.BoardsType != BoardsType.Offcut ? (boardDto.BoardsLimit == BoardsLimitType.Unlimited ? BoardStyle.Large : BoardStyle.Limit) : BoardStyle.Offcut,
                         BoardNumber = (int)boardDto.BoardsStockQuantity,
                         BlockEdgButton = (float)machineSetting.Trim,
                         BlockEdgLeft = (float)machineSetting.Trim,

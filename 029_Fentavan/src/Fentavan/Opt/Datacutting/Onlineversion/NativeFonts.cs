@@ -75,7 +75,7 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 			int height;
 			if (hdc != IntPtr.Zero)
 			{
-				float deviceCaps = FentavanGClass142.GetDeviceCaps(hdc, 90);
+				float deviceCaps = GdiNative.GetDeviceCaps(hdc, 90);
 				// Scales points to device pixels, rounding to nearest; at 96 dpi a 12 pt font
 				// gives 12 * 96 / 72 + 0.5 = 16.5, truncated to 16.
 				height = (int)(size * deviceCaps / 72f + 0.5);

@@ -7,6 +7,7 @@ using System.Security;
 using System.Security.Permissions;
 using Fentavan.Opt.Datacutting.Client;
 using Newtonsoft.Json;
+using Fentavan.DataCutting;
 
 namespace Fentavan.Opt.Datacutting.Onlineversion
 {

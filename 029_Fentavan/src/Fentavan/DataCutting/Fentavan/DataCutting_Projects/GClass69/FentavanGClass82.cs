@@ -7,7 +7,7 @@ namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
 public sealed class FentavanGClass82
 {
     [DllImport("user32.dll")]
-    public static extern int DrawText(nint intptr_0, string string_0, int int_0, ref FentavanGClass142.GStruct7 gstruct7_0, uint uint_0);
+    public static extern int DrawText(nint intptr_0, string string_0, int int_0, ref GdiNative.NativeRect gstruct7_0, uint uint_0);
 
     [DllImport("gdi32.dll")]
     public static extern int ExtTextOut(nint intptr_0, int int_0, int int_1, int int_2, nint intptr_1, string string_0, int int_3, nint intptr_2);
@@ -17,27 +17,27 @@ public sealed class FentavanGClass82
     {
         // The rectangle starts at 0,0, so its right and bottom edges equal the text width and
         // height.
-        FentavanGClass142.GStruct7 gstruct = new FentavanGClass142.GStruct7(0, 0, 0, 0);
+        GdiNative.NativeRect gstruct = new GdiNative.NativeRect(0, 0, 0, 0);
         // Flags 1056 are DT_CALCRECT | DT_SINGLELINE. This measures one line into the rectangle
         // without drawing. A null string throws at Length.
         DrawText(intptr_0, string_0, string_0.Length, ref gstruct, 1056u);
-        int_0 = gstruct.int_2;
-        int_1 = gstruct.int_3;
+        int_0 = gstruct.Right;
+        int_1 = gstruct.Bottom;
     }
 
     [SecuritySafeCritical]
     public static int smethod_1(nint intptr_0, string string_0)
     {
-        FentavanGClass142.GStruct7 gstruct = new FentavanGClass142.GStruct7(0, 0, 0, 0);
+        GdiNative.NativeRect gstruct = new GdiNative.NativeRect(0, 0, 0, 0);
         DrawText(intptr_0, string_0, string_0.Length, ref gstruct, 1056u);
-        return gstruct.int_2 - gstruct.int_0;
+        return gstruct.Right - gstruct.Left;
     }
 
     [SecuritySafeCritical]
     public static int smethod_2(nint intptr_0, string string_0)
     {
-        FentavanGClass142.GStruct7 gstruct = new FentavanGClass142.GStruct7(0, 0, 0, 0);
+        GdiNative.NativeRect gstruct = new GdiNative.NativeRect(0, 0, 0, 0);
         DrawText(intptr_0, string_0, string_0.Length, ref gstruct, 1056u);
-        return gstruct.int_3 - gstruct.int_1;
+        return gstruct.Bottom - gstruct.Top;
     }
 }

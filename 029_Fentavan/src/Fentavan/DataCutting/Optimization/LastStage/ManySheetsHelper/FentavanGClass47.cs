@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 
 namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 {
