@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Filtering;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.Data
 {
@@ -125,7 +126,7 @@ namespace DevExpress.XtraEditors
             {
                 sourceControl = value;
                 FilterColumns.Clear();
-                var properties = value is IList || value is IListSource ? ListBindingHelper.GetListItemProperties(value) : value == null ? PropertyDescriptorCollection.Empty : TypeDescriptor.GetProperties(value);
+                var properties = value is IList || value is IListSource ? LookUpHelper.GetItemProperties(value) : value == null ? PropertyDescriptorCollection.Empty : TypeDescriptor.GetProperties(value);
                 foreach (PropertyDescriptor p in properties) FilterColumns.Add(new FilterColumn(p, null, 0));
             }
         }

@@ -109,7 +109,7 @@ namespace DevExpress.XtraGrid
         internal IList List => dataSource == null ? null : LookUpHelper.GetList(dataSource, dataMember);
 
         internal PropertyDescriptorCollection ItemProperties =>
-            dataSource == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(dataSource, dataMember, null);
+            dataSource == null ? PropertyDescriptorCollection.Empty : LookUpHelper.GetItemProperties(string.IsNullOrEmpty(dataMember) ? dataSource : LookUpHelper.GetList(dataSource, dataMember));
 
         /// <summary>Builds the shown columns from the main view and binds the DataGridView to the data source.</summary>
         internal void Rebind()

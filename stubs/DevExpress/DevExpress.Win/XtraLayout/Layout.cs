@@ -267,7 +267,6 @@ namespace DevExpress.XtraLayout
         {
             AutoScroll = true;
             Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false, EnableIndentsWithoutBorders = DefaultBoolean.True };
-            HiddenItems = new BaseItemCollection();
         }
 
         public LayoutControlGroup Root
@@ -276,7 +275,7 @@ namespace DevExpress.XtraLayout
             set { if (root != null) root.OwnerControl = null; root = value; if (value != null) value.OwnerControl = this; PerformLayout(); }
         }
 
-        public BaseItemCollection HiddenItems { get; }
+        public BaseItemCollection HiddenItems { get; } = new BaseItemCollection();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
 
         /// <summary>Every item under Root, Root included.</summary>

@@ -162,7 +162,7 @@ namespace DevExpress.XtraTreeList
         public void EndUpdate() => EndInit();
         public void ForceInitialize() => RefreshDataSource();
 
-        internal PropertyDescriptorCollection ItemProperties => dataSource == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(dataSource);
+        internal PropertyDescriptorCollection ItemProperties => dataSource == null ? PropertyDescriptorCollection.Empty : LookUpHelper.GetItemProperties(dataSource);
 
         /// <summary>Makes the nodes again from the data source rows: a row is the child of the row whose key is its parent value.</summary>
         public void RefreshDataSource()

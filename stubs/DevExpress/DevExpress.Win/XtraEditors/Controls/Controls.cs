@@ -225,9 +225,9 @@ namespace DevExpress.XtraEditors.Controls
         internal event EventHandler CollectionChanged;
         void OnChanged() => CollectionChanged?.Invoke(this, EventArgs.Empty);
         public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Items.Add(i); OnChanged(); }
-        public void Add(object value) => Add(new CheckedListBoxItem(value));
-        public void Add(object value, string description) => Add(new CheckedListBoxItem(value, description));
-        public void Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, isChecked));
+        public void Add(object value) => base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+        public void Add(object value, string description) => base.Add(new CheckedListBoxItem(value, description));
+        public void Add(object value, bool isChecked) => base.Add(new CheckedListBoxItem(value, isChecked));
         protected override void InsertItem(int index, CheckedListBoxItem item) { base.InsertItem(index, item); OnChanged(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
         protected override void ClearItems() { base.ClearItems(); OnChanged(); }

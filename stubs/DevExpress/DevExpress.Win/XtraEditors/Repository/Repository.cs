@@ -146,10 +146,40 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Reads rows, values and display texts out of a data source (DataTable, IList, BindingSource).</summary>
     internal static class LookUpHelper
     {
+        /// <summary>The rows of a data source: a list, the list of an IListSource (a DataTable's view), or a sequence.</summary>
         public static IList GetList(object dataSource, string dataMember = "")
         {
-            if (dataSource == null) return new object[0];
-            return ListBindingHelper.GetList(dataSource, dataMember ?? "") as IList ?? (ListBindingHelper.GetList(dataSource) as IEnumerable)?.Cast<object>().ToList() ?? new List<object>();
+            var source = dataSource is IListSource listSource ? listSource.GetList() : dataSource;
+            if (!string.IsNullOrEmpty(dataMember) && source != null)
+                source = GetList(GetItemProperties(source).Find(dataMember, true)?.GetValue(((IList)source).Count > 0 ? ((IList)source)[0] : null));
+            return source as IList ?? (source as IEnumerable)?.Cast<object>().ToList() ?? (IList)new object[0];
+        }
+
+        /// <summary>The type of a data source's rows (from IList&lt;T&gt; or an indexer), or object.</summary>
+        public static Type GetItemType(object dataSource)
+        {
+            var source = dataSource is IListSource listSource ? listSource.GetList() : dataSource;
+            if (source == null) return typeof(object);
+            if (source is BindingSource bs) return bs.DataSource is Type t ? t : bs.Count > 0 && bs[0] != null ? bs[0].GetType() : GetItemType(bs.DataSource);
+            var type = source.GetType();
+            var generic = type.GetInterfaces().Concat(new[] { type }).FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>));
+            if (generic != null && generic.GetGenericArguments()[0] != typeof(object)) return generic.GetGenericArguments()[0];
+            var indexer = type.GetProperties().FirstOrDefault(pi => pi.GetIndexParameters().Length == 1 && pi.GetIndexParameters()[0].ParameterType == typeof(int));
+            if (indexer != null && indexer.PropertyType != typeof(object)) return indexer.PropertyType;
+            return source is IList list && list.Count > 0 && list[0] != null ? list[0].GetType() : typeof(object);
+        }
+
+        /// <summary>The fields of a data source's rows.</summary>
+        public static PropertyDescriptorCollection GetItemProperties(object dataSource)
+        {
+            if (dataSource == null) return PropertyDescriptorCollection.Empty;
+            if (dataSource is Type type) return TypeDescriptor.GetProperties(type);
+            if (dataSource is ITypedList typed) return typed.GetItemProperties(null);
+            if (dataSource is IListSource listSource) return GetItemProperties(listSource.GetList());
+            var itemType = GetItemType(dataSource);
+            if (itemType != typeof(object)) return TypeDescriptor.GetProperties(itemType);
+            var list = dataSource as IList;
+            return list != null && list.Count > 0 && list[0] != null ? TypeDescriptor.GetProperties(list[0]) : PropertyDescriptorCollection.Empty;
         }
 
         public static object GetMemberValue(object row, string member)
@@ -229,7 +259,7 @@ namespace DevExpress.XtraEditors.Repository
         public void PopulateColumns()
         {
             Columns.Clear();
-            foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(DataSource)) Columns.Add(new LookUpColumnInfo(p.Name, p.DisplayName));
+            foreach (PropertyDescriptor p in LookUpHelper.GetItemProperties(DataSource)) Columns.Add(new LookUpColumnInfo(p.Name, p.DisplayName));
         }
     }
 
@@ -254,7 +284,7 @@ namespace DevExpress.XtraEditors.Repository
         public void PopulateViewColumns()
         {
             View.Columns.Clear();
-            foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(DataSource))
+            foreach (PropertyDescriptor p in LookUpHelper.GetItemProperties(DataSource))
                 View.Columns.Add(new XtraGrid.Columns.GridColumn { FieldName = p.Name, Caption = p.DisplayName, Visible = true });
         }
     }

@@ -27,7 +27,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public IList GetAllFilteredAndSortedRows()
         {
             var criteria = view.ActiveFilterCriteria;
-            var type = view.DataSource == null ? typeof(object) : ListBindingHelper.GetListItemType(view.DataSource);
+            var type = view.DataSource == null ? typeof(object) : LookUpHelper.GetItemType(view.DataSource);
             var rows = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(type));
             foreach (var row in view.List)
                 if (ReferenceEquals(criteria, null) || criteria.Fit(row)) rows.Add(row);
@@ -395,7 +395,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list is IBindingList bindingList && bindingList.AllowNew) bindingList.AddNew();
             else if (!list.IsReadOnly && !list.IsFixedSize)
             {
-                var type = ListBindingHelper.GetListItemType(DataSource);
+                var type = LookUpHelper.GetItemType(DataSource);
                 list.Add(Activator.CreateInstance(type));
             }
             else return;
