@@ -11,7 +11,6 @@ using System.Threading.Tasks;
 using Volo.Abp;
 using Volo.Abp.Caching;
 using Volo.Abp.DependencyInjection;
-using Volo.Abp.Domain.Repositories;
 
 namespace Fentavan.RuleEngine.Domain.Repositories.Managers
 {
