@@ -3,10 +3,12 @@
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection.Extensions;
+using Volo.Abp.Caching;
 using Volo.Abp.Modularity;
 
 namespace Volo.Abp.IdentityModel
 {
+    [DependsOn(typeof(AbpCachingModule))]
     public class AbpIdentityModelModule : AbpModule
     {
         public override void ConfigureServices(ServiceConfigurationContext context)
@@ -17,7 +19,6 @@ namespace Volo.Abp.IdentityModel
                 configuration.GetSection("IdentityClients").Bind(options.IdentityClients);
             });
             context.Services.AddHttpClient(IdentityModelAuthenticationService.HttpClientName);
-            context.Services.TryAddSingleton<IdentityModelTokenCache>();
             context.Services.TryAddTransient<IIdentityModelAuthenticationService, IdentityModelAuthenticationService>();
         }
     }

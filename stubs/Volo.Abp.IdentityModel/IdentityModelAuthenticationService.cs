@@ -1,10 +1,11 @@
 // Stand-in for Volo.Abp.IdentityModel: gets an access token for an identity client from its token
-// server (POST {Authority}/connect/token, through the IdentityModel package) and keeps it until it
-// expires; a refused request raises AbpException with the server's error.
+// server (POST {Authority}/connect/token, through the IdentityModel package) and keeps it in the
+// token cache until it expires; a refused request raises AbpException with the server's error.
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
 using IdentityModel.Client;
+using Volo.Abp.Caching;
 
 namespace Volo.Abp.IdentityModel
 {
@@ -18,9 +19,9 @@ namespace Volo.Abp.IdentityModel
         public const string HttpClientName = "IdentityModelAuthenticationServiceHttpClientName";
 
         protected IHttpClientFactory HttpClientFactory { get; }
-        protected IdentityModelTokenCache TokenCache { get; }
+        protected IDistributedCache<IdentityModelTokenCacheItem> TokenCache { get; }
 
-        public IdentityModelAuthenticationService(IHttpClientFactory httpClientFactory, IdentityModelTokenCache tokenCache)
+        public IdentityModelAuthenticationService(IHttpClientFactory httpClientFactory, IDistributedCache<IdentityModelTokenCacheItem> tokenCache)
         {
             HttpClientFactory = httpClientFactory;
             TokenCache = tokenCache;
@@ -29,8 +30,8 @@ namespace Volo.Abp.IdentityModel
         public virtual async Task<string> GetAccessTokenAsync(IdentityClientConfiguration configuration)
         {
             var cacheKey = IdentityModelTokenCacheItem.CalculateCacheKey(configuration);
-            var cached = TokenCache.Get(cacheKey);
-            if (cached != null)
+            var cached = await TokenCache.GetAsync(cacheKey).ConfigureAwait(false);
+            if (cached != null && cached.ExpiresUtc > DateTime.UtcNow)
             {
                 return cached.AccessToken;
             }
@@ -55,7 +56,10 @@ namespace Volo.Abp.IdentityModel
                 throw new AbpException($"Could not get token from the OpenId Connect server! ErrorType: {response.ErrorType}. " +
                     $"Error: {response.Error}. ErrorDescription: {response.ErrorDescription}. HttpStatusCode: {response.HttpStatusCode}");
             }
-            TokenCache.Set(cacheKey, new IdentityModelTokenCacheItem(response.AccessToken, DateTime.UtcNow.AddSeconds(response.ExpiresIn)));
+            await TokenCache.SetAsync(cacheKey, new IdentityModelTokenCacheItem
+            {
+                AccessToken = response.AccessToken, ExpiresUtc = DateTime.UtcNow.AddSeconds(response.ExpiresIn)
+            }).ConfigureAwait(false);
             return response.AccessToken;
         }
     }
