@@ -288,7 +288,7 @@ public sealed class CutTreeBuilder
         FentavanGClass139 pattern = node.gclass139_0;
         if (pattern.bool_0)
         {
-            if (pattern.gclass137_0.method_3() != null)
+            if (pattern.gclass137_0.GetChild() != null)
                 return false;
         }
         else
@@ -302,7 +302,7 @@ public sealed class CutTreeBuilder
             pattern.method_6();
 
         bool merged = false;
-        SamePart last = pattern.gclass137_0.method_5();
+        SamePart last = pattern.gclass137_0.GetLastSameLengthPart();
         FentavanGClass87 next = node.gclass87_2;
 
         while (next != null && next.gclass87_1 == null && next.int_0 == node.int_0)
@@ -317,7 +317,7 @@ public sealed class CutTreeBuilder
             if (!nextPattern.bool_0)
                 nextPattern.method_6();
             last.SetSameLengthPart(nextPattern.gclass137_0);
-            last = nextPattern.gclass137_0.method_5();
+            last = nextPattern.gclass137_0.GetLastSameLengthPart();
             next = next.gclass87_2;
             // Unlinks the merged node so the tree skips it; its parts now hang from this node's
             // list.
@@ -342,7 +342,7 @@ public sealed class CutTreeBuilder
         }
         else
         {
-            if (pattern.gclass137_0.method_3() != null)
+            if (pattern.gclass137_0.GetChild() != null)
                 return false;
         }
 
@@ -350,7 +350,7 @@ public sealed class CutTreeBuilder
             pattern.method_6();
 
         bool merged = false;
-        SamePart last = pattern.gclass137_0.method_5();
+        SamePart last = pattern.gclass137_0.GetLastSameLengthPart();
         FentavanGClass87 next = node.gclass87_1;
 
         while (next != null && next.gclass87_2 == null && next.int_1 == node.int_1)
@@ -363,7 +363,7 @@ public sealed class CutTreeBuilder
             if (nextPattern.bool_0)
                 nextPattern.method_6();
             last.SetSameLengthPart(nextPattern.gclass137_0);
-            last = nextPattern.gclass137_0.method_5();
+            last = nextPattern.gclass137_0.GetLastSameLengthPart();
             next = next.gclass87_1;
             node.gclass87_1 = next;
             merged = true;

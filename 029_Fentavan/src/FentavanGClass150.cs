@@ -14,10 +14,10 @@ public sealed class FentavanGClass150 : FentavanGClass149
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_11(IntPtr intptr_0)
+	public override void DrawParts(IntPtr intptr_0)
 	{
 		// Resets this step's state before the base handling runs.
 		method_31(0);
-		base.vmethod_11(intptr_0);
+		base.DrawParts(intptr_0);
 	}
 }

@@ -321,7 +321,7 @@ public class FentavanGClass46 : FentavanGClass45
 		FentavanGClass139 pattern = this.method_72(this.selectedItems, !crosswise);
 		if (!nested)
 		{
-			pattern.gclass137_0.method_9();
+			pattern.gclass137_0.SwapChildAndSameLengthPart();
 			pattern.bool_0 = crosswise;
 		}
 		this.method_29(pattern, false);

@@ -155,7 +155,7 @@ public class FentavanGClass49
 		}
 		if (node.bool_0)
 		{
-			return vmethod_1(node.gclass137_0) + method_3(node.gclass137_0.method_3());
+			return vmethod_1(node.gclass137_0) + method_3(node.gclass137_0.GetChild());
 		}
 		return method_3(node.gclass137_0);
 	}
@@ -187,7 +187,7 @@ public class FentavanGClass49
 		}
 		if (!node.bool_0)
 		{
-			return vmethod_0(node.gclass137_0) + method_2(node.gclass137_0.method_3());
+			return vmethod_0(node.gclass137_0) + method_2(node.gclass137_0.GetChild());
 		}
 		return method_2(node.gclass137_0);
 	}
@@ -406,9 +406,9 @@ public class FentavanGClass49
 		}
 		if (node.bool_0)
 		{
-			return vmethod_1(node.gclass137_0) + method_3(node.gclass137_0.method_3());
+			return vmethod_1(node.gclass137_0) + method_3(node.gclass137_0.GetChild());
 		}
-		return vmethod_0(node.gclass137_0) + method_2(node.gclass137_0.method_3());
+		return vmethod_0(node.gclass137_0) + method_2(node.gclass137_0.GetChild());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -116,7 +116,7 @@ public sealed class FentavanGClass50 : FentavanGClass49
 		fentavanGClass139.method_1(CopyWithoutWaste(source.method_0()));
 		fentavanGClass139.method_3(CopyWithoutWaste(source.method_2()));
 		// The node's own part is copied through vmethod_3 rather than shared with the source.
-		fentavanGClass139.gclass137_0 = source.gclass137_0.vmethod_3();
+		fentavanGClass139.gclass137_0 = source.gclass137_0.Clone();
 		return fentavanGClass139;
 	}
 
@@ -164,7 +164,7 @@ public sealed class FentavanGClass50 : FentavanGClass49
 		{
 			return true;
 		}
-		if (node.gclass139_0.gclass137_0.method_0())
+		if (node.gclass139_0.gclass137_0.IsLeaf())
 		{
 			int excessWidth = node.method_5() - maxWidth;
 			int excessLength = node.method_1() - maxLength;

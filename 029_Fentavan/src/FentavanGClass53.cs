@@ -1006,13 +1006,13 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		{
 			return false;
 		}
-		if (!strip.gclass137_0.method_0())
+		if (!strip.gclass137_0.IsLeaf())
 		{
 			return false;
 		}
 		if (strip.method_0() != null)
 		{
-			if (!strip.method_0().gclass137_0.method_0())
+			if (!strip.method_0().gclass137_0.IsLeaf())
 			{
 				return false;
 			}
@@ -1021,7 +1021,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		{
 			return true;
 		}
-		return strip.method_2().gclass137_0.method_0();
+		return strip.method_2().gclass137_0.IsLeaf();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,9 +17,9 @@ public sealed class LayerCollection : ElementBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int Compare(object a, object b)
 		{
-			FentavanGClass147 obj = (FentavanGClass147)a;
-			FentavanGClass147 fentavanGClass = (FentavanGClass147)b;
-			return obj.method_12() - fentavanGClass.method_12();
+			PartLayerBase obj = (PartLayerBase)a;
+			PartLayerBase fentavanGClass = (PartLayerBase)b;
+			return obj.GetLayerId() - fentavanGClass.GetLayerId();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -55,16 +55,16 @@ public sealed class LayerCollection : ElementBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass147 Find(string string_0)
+	public PartLayerBase Find(string string_0)
 	{
-		return (FentavanGClass147)itemsByName[string_0];
+		return (PartLayerBase)itemsByName[string_0];
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void Add(FentavanGClass147 gclass147_0)
+	public void Add(PartLayerBase gclass147_0)
 	{
-		gclass147_0.method_13(Count());
-		gclass147_0.method_9(GetOwner());
+		gclass147_0.SetLayerId(Count());
+		gclass147_0.SetView(GetOwner());
 		gclass147_0.SetHandlers(GetHandlers());
 		itemsByName.Add(gclass147_0.imethod_0(), gclass147_0);
 		items.Add(gclass147_0);
@@ -73,7 +73,7 @@ public sealed class LayerCollection : ElementBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public bool Remove(string string_0)
 	{
-		FentavanGClass147 fentavanGClass = Find(string_0);
+		PartLayerBase fentavanGClass = Find(string_0);
 		if (fentavanGClass == null)
 		{
 			return false;
@@ -81,13 +81,13 @@ public sealed class LayerCollection : ElementBase
 		itemsByName.Remove(string_0);
 		items.Remove(fentavanGClass);
 		fentavanGClass.SetHandlers(null);
-		fentavanGClass.method_9(null);
+		fentavanGClass.SetView(null);
 		for (int num = 0; num < Count(); num++)
 		{
-			FentavanGClass147 fentavanGClass2 = GetAt(num);
-			if (fentavanGClass2.method_12() > fentavanGClass.method_12())
+			PartLayerBase fentavanGClass2 = GetAt(num);
+			if (fentavanGClass2.GetLayerId() > fentavanGClass.GetLayerId())
 			{
-				fentavanGClass2.method_13(fentavanGClass2.method_12() - 1);
+				fentavanGClass2.SetLayerId(fentavanGClass2.GetLayerId() - 1);
 			}
 		}
 		UpdateBounds();
@@ -97,40 +97,40 @@ public sealed class LayerCollection : ElementBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public bool Move(string string_0, int int_1)
 	{
-		FentavanGClass147 fentavanGClass = Find(string_0);
+		PartLayerBase fentavanGClass = Find(string_0);
 		if (fentavanGClass == null)
 		{
 			return false;
 		}
-		int num = fentavanGClass.method_12();
+		int num = fentavanGClass.GetLayerId();
 		// The new order is clamped to 0..Count-1. With three elements, order 1 moved by +5 ends at
 		// 2; moved by -5 it ends at 0.
-		fentavanGClass.method_13(fentavanGClass.method_12() + int_1);
-		if (fentavanGClass.method_12() < 0)
+		fentavanGClass.SetLayerId(fentavanGClass.GetLayerId() + int_1);
+		if (fentavanGClass.GetLayerId() < 0)
 		{
-			fentavanGClass.method_13(0);
+			fentavanGClass.SetLayerId(0);
 		}
-		else if (fentavanGClass.method_12() > Count() - 1)
+		else if (fentavanGClass.GetLayerId() > Count() - 1)
 		{
-			fentavanGClass.method_13(Count() - 1);
+			fentavanGClass.SetLayerId(Count() - 1);
 		}
 		// Returns false when clamping leaves the element where it was, for example moving the top
 		// element further up.
-		if (fentavanGClass.method_12() == num)
+		if (fentavanGClass.GetLayerId() == num)
 		{
 			return false;
 		}
 		// Moving down shifts the elements between the new and old order up by one; the next loop
 		// handles moving up.
-		for (int num2 = fentavanGClass.method_12(); num2 < num; num2++)
+		for (int num2 = fentavanGClass.GetLayerId(); num2 < num; num2++)
 		{
-			FentavanGClass147 fentavanGClass2 = GetAt(num2);
-			fentavanGClass2.method_13(fentavanGClass2.method_12() + 1);
+			PartLayerBase fentavanGClass2 = GetAt(num2);
+			fentavanGClass2.SetLayerId(fentavanGClass2.GetLayerId() + 1);
 		}
-		for (int num3 = num + 1; num3 <= fentavanGClass.method_12(); num3++)
+		for (int num3 = num + 1; num3 <= fentavanGClass.GetLayerId(); num3++)
 		{
-			FentavanGClass147 fentavanGClass3 = GetAt(num3);
-			fentavanGClass3.method_13(fentavanGClass3.method_12() - 1);
+			PartLayerBase fentavanGClass3 = GetAt(num3);
+			fentavanGClass3.SetLayerId(fentavanGClass3.GetLayerId() - 1);
 		}
 		return true;
 	}
@@ -152,7 +152,7 @@ public sealed class LayerCollection : ElementBase
 	{
 		for (int num = 0; num < Count(); num++)
 		{
-			GetAt(num).vmethod_6();
+			GetAt(num).ApplyScale();
 		}
 	}
 
@@ -161,7 +161,7 @@ public sealed class LayerCollection : ElementBase
 	{
 		for (int num = 0; num < Count(); num++)
 		{
-			GetAt(num).vmethod_8();
+			GetAt(num).PositionParts();
 		}
 	}
 
@@ -170,7 +170,7 @@ public sealed class LayerCollection : ElementBase
 	{
 		for (int num = 0; num < Count(); num++)
 		{
-			GetAt(num).vmethod_11(intptr_0);
+			GetAt(num).DrawParts(intptr_0);
 		}
 	}
 
@@ -179,9 +179,9 @@ public sealed class LayerCollection : ElementBase
 	{
 		for (int num = 0; num < Count(); num++)
 		{
-			FentavanGClass147 fentavanGClass = GetAt(num);
+			PartLayerBase fentavanGClass = GetAt(num);
 			fentavanGClass.SetHandlers(null);
-			fentavanGClass.method_9(null);
+			fentavanGClass.SetView(null);
 		}
 		itemsByName.Clear();
 		items.Clear();
@@ -223,10 +223,10 @@ public sealed class LayerCollection : ElementBase
 			bounds.Height = 0.0;
 			for (int num = 0; num < Count(); num++)
 			{
-				FentavanGClass147 fentavanGClass = GetAt(num);
+				PartLayerBase fentavanGClass = GetAt(num);
 				// Each element refreshes its own bounds before they are read.
-				fentavanGClass.vmethod_12();
-				RectangleD fentavanGStruct = fentavanGClass.method_14();
+				fentavanGClass.CalculateBounds();
+				RectangleD fentavanGStruct = fentavanGClass.GetBounds();
 				if (fentavanGStruct.X < bounds.X)
 				{
 					bounds.X = fentavanGStruct.X;
@@ -248,9 +248,9 @@ public sealed class LayerCollection : ElementBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass147 GetAt(int int_1)
+	public PartLayerBase GetAt(int int_1)
 	{
-		return (FentavanGClass147)items[int_1];
+		return (PartLayerBase)items[int_1];
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -125,7 +125,7 @@ namespace HjnCGQkWR24XCgj44mL
 					result.method_14().method_33(i, 1.0);
 					continue;
 				}
-				int lastIndex = node.gclass137_0.method_5().method_7();
+				int lastIndex = node.gclass137_0.GetLastSameLengthPart().GetIndex();
 				// When the last part has no value in method_98, the whole method_103 amount is
 				// subtracted; otherwise that value plus half of method_103 (integer division) is
 				// subtracted.
@@ -157,7 +157,7 @@ namespace HjnCGQkWR24XCgj44mL
 							remnant.Value = 180.0 - remnant.Value;
 						}
 					}
-					node.gclass137_0.method_5().method_2(remnant);
+					node.gclass137_0.GetLastSameLengthPart().SetSameLengthPart(remnant);
 				}
 			}
 			// Recounted after leftovers are attached, so two patterns differing only by leftover

@@ -21,6 +21,23 @@ namespace Sharpnest
 		{
 		}
 
+		/// <summary>An inner node for the part at the given index.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public SamePart(int index)
+		{
+			this.SameLengthPartIndex = index;
+		}
+
+		/// <summary>An inner node for the part at the given index, rotated when rotated is set.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public SamePart(int index, bool rotated) : this(index)
+		{
+			if (rotated)
+			{
+				this.Rotate();
+			}
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual bool IsLeafCore()
 		{

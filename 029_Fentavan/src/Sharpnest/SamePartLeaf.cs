@@ -14,6 +14,14 @@ namespace Sharpnest
 		public double Value;
 		public bool Flag;
 
+		/// <summary>A leaf (free area) of the given length and width.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public SamePartLeaf(int length, int width)
+		{
+			this.SameLengthPartIndex = length;
+			this.width = width;
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool IsLeafCore()
 		{

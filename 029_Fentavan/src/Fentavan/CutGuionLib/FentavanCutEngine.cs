@@ -528,7 +528,7 @@ namespace Fentavan.CutGuionLib
                     remainingAdv.SetPartYPlusTrimTop(y);
                 }
                 remainingAdv.method_37(0);
-                remainingItems.method_17(remainingAdv);
+                remainingItems.AddPart(remainingAdv);
             }
 
             // These drawing passes run after every stock, part and offcut item has been added and

@@ -203,7 +203,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 			return 0;
 		}
 		int result = method_13(gclass139_0.gclass137_0);
-		SamePart samePart = gclass139_0.bool_0 ? gclass139_0.gclass137_0.method_3() : gclass139_0.gclass137_0.GetSameLengthPart();
+		SamePart samePart = gclass139_0.bool_0 ? gclass139_0.gclass137_0.GetChild() : gclass139_0.gclass137_0.GetSameLengthPart();
 		while (samePart != null)
 		{
 			result += method_13(samePart);
@@ -223,7 +223,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void method_16(FentavanGClass139 gclass139_0)
 	{
-		if (gclass139_0 != null && gclass139_0.gclass137_0.method_8() == -27)
+		if (gclass139_0 != null && gclass139_0.gclass137_0.GetRawIndex() == -27)
 		{
 			gclass139_0.method_20();
 		}
@@ -236,7 +236,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 			return 0;
 		}
 		int result = method_12(gclass139_0.gclass137_0);
-		SamePart samePart = gclass139_0.bool_0 ? gclass139_0.gclass137_0.GetSameLengthPart() : gclass139_0.gclass137_0.method_3();
+		SamePart samePart = gclass139_0.bool_0 ? gclass139_0.gclass137_0.GetSameLengthPart() : gclass139_0.gclass137_0.GetChild();
 		while (samePart != null)
 		{
 			result += method_12(samePart);

@@ -638,11 +638,11 @@ namespace Fentavan.DataCutting
 				return;
 			}
 			RemoveWasteParts(node.gclass137_0);
-			if (node.method_2() != null && node.method_2().gclass137_0.method_0())
+			if (node.method_2() != null && node.method_2().gclass137_0.IsLeaf())
 			{
 				node.method_3(node.method_2().method_0() != null ? node.method_2().method_0() : node.method_2().method_2());
 			}
-			if (node.method_0() != null && node.method_0().gclass137_0.method_0())
+			if (node.method_0() != null && node.method_0().gclass137_0.IsLeaf())
 			{
 				node.method_1(node.method_0().method_0() != null ? node.method_0().method_0() : node.method_0().method_2());
 			}
@@ -657,11 +657,11 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool IsWasteNode(FentavanGClass139 node)
 		{
-			if (node == null || !node.gclass137_0.method_0())
+			if (node == null || !node.gclass137_0.IsLeaf())
 			{
 				return false;
 			}
-			if (node.method_0() != null && !node.method_0().gclass137_0.method_0())
+			if (node.method_0() != null && !node.method_0().gclass137_0.IsLeaf())
 			{
 				return false;
 			}
@@ -669,7 +669,7 @@ namespace Fentavan.DataCutting
 			{
 				return true;
 			}
-			return node.method_2().gclass137_0.method_0();
+			return node.method_2().gclass137_0.IsLeaf();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -914,7 +914,7 @@ namespace Fentavan.DataCutting
 			CopyWaste(source.gclass137_0, target.gclass137_0);
 			if (source.method_2() != null)
 			{
-				if (source.method_2().gclass137_0.method_0())
+				if (source.method_2().gclass137_0.IsLeaf())
 				{
 					// The copied waste node takes over the target's existing link on the same side
 					// as the source, so the target's subtree is kept below it. The recursion then
@@ -934,7 +934,7 @@ namespace Fentavan.DataCutting
 			}
 			if (source.method_0() != null)
 			{
-				if (source.method_0().gclass137_0.method_0())
+				if (source.method_0().gclass137_0.IsLeaf())
 				{
 					FentavanGClass139 copy2 = source.method_0().method_10(true);
 					if (source.method_0().method_0() != null)

@@ -23,6 +23,18 @@ namespace NestingLibPort.Data
 
         public double rotate;
 
+        public Placement()
+        {
+        }
+
+        /// <summary>A placement of the part with the given id, moved by translate and turned by rotate.</summary>
+        public Placement(int bid, Segment translate, double rotate)
+        {
+            this.bid = bid;
+            this.translate = translate;
+            this.rotate = rotate;
+        }
+
         /// <summary>
         /// Part Identifier 就是料件ID, 也是unique
         /// </summary>

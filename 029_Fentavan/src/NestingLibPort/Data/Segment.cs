@@ -24,6 +24,22 @@ namespace NestingLibPort.Data
                              /// </summary>
         public Segment end;
 
+        public Segment()
+        {
+        }
+
+        public Segment(double x, double y)
+        {
+            this.x = x;
+            this.y = y;
+        }
+
+        public Segment(Segment source)
+        {
+            this.x = source.x;
+            this.y = source.y;
+        }
+
         public override string ToString()
         {
             return "Point(" + x.ToString() + "," + y.ToString();

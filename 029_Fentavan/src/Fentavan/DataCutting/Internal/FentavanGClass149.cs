@@ -8,7 +8,7 @@ using System.Security;
 namespace Fentavan.DataCutting.Internal
 {
     [ComVisible(false)]
-    public class FentavanGClass149 : FentavanGClass147
+    public class FentavanGClass149 : PartLayerBase
     {
         private string fontName;
         private int fontSize;
@@ -84,7 +84,7 @@ namespace Fentavan.DataCutting.Internal
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void vmethod_10(IntPtr intptr_0)
+        protected override void OnBeforeDrawParts(IntPtr intptr_0)
         {
             this.CreateFonts(intptr_0);
         }
@@ -217,7 +217,7 @@ namespace Fentavan.DataCutting.Internal
                 // The badge fills the corner margin from (1,1) to the plot area's left and top
                 // edges.
                 GdiNative.NativeRect gStruct = new GdiNative.NativeRect(1, 1,
-                    this.method_8().method_12().Left, this.method_8().method_12().Top);
+                    this.GetView().method_12().Left, this.GetView().method_12().Top);
                 IntPtr ptr = GdiNative.CreateSolidBrush(
                     GdiNative.ToColorRef(Color.LightGoldenrodYellow));
                 ptr = GdiNative.SelectObject(hdc, ptr);
@@ -242,15 +242,15 @@ namespace Fentavan.DataCutting.Internal
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SecuritySafeCritical]
-        public override void vmethod_9(FentavanPart gclass100_0, IntPtr intptr_0, int int_14, int int_15, int int_16,
+        public override void DrawPart(FentavanPart gclass100_0, IntPtr intptr_0, int int_14, int int_15, int int_16,
             int int_17)
         {
             // Builds the part's screen box in device pixels. Plan coordinates are shifted by the
             // plot area's top-left corner and by the scroll offsets int_14/int_15. The right and
             // bottom edges get +1 so the box covers the last pixel of the part.
-            Rectangle rectangle = this.method_8().method_12();
+            Rectangle rectangle = this.GetView().method_12();
             int rectangleLeft = rectangle.X;
-            rectangle = this.method_8().method_12();
+            rectangle = this.GetView().method_12();
             int rectangleTop = rectangle.Y;
             GdiNative.NativeRect gStruct = new GdiNative.NativeRect(
                 (rectangleLeft + gclass100_0.GetPartStruct().PartX) - int_14,
@@ -335,11 +335,11 @@ namespace Fentavan.DataCutting.Internal
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void vmethod_11(IntPtr intptr_0)
+        public override void DrawParts(IntPtr intptr_0)
         {
-            base.vmethod_11(intptr_0);
+            base.DrawParts(intptr_0);
             // The badge is drawn after the base drawing so it sits on top.
-            if (base.method_5())
+            if (base.IsVisible())
             {
                 this.DrawIndexBadge(intptr_0);
             }

@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Base of the drawn layers: an ElementBase whose name comes from vmethod_0, the name its layers
+/// override.
+/// </summary>
+[ComVisible(false)]
+public abstract class FentavanGClass145 : ElementBase
+{
+	protected abstract string vmethod_0();
+
+	protected sealed override string GetName()
+	{
+		return vmethod_0();
+	}
+}
