@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using NestingLibPort.Model;
 using Newtonsoft.Json;
+using DataCutting.OptimiseMain;
 
 namespace NestingLibPort
 {
@@ -56,18 +57,18 @@ namespace NestingLibPort
                 });
                 _boardList = boardEntities;
                 _sawNestConfig = sawNestConfig;
-                EntitesCutNest cutNest = new EntitesCutNest(_cuttingHeaderInfos, _boardList, _sawNestConfig, _RenCLValue, _RenCBValue, _RenArea,_SmallStripValue);
+                NestingOptimizer cutNest = new NestingOptimizer(_cuttingHeaderInfos, _boardList, _sawNestConfig, _RenCLValue, _RenCBValue, _RenArea,_SmallStripValue);
 
-                cutNest.DoNest();
+                cutNest.Optimise();
                 // The nest has to run first, because the results, unused boards and offcuts are
                 // read from the state DoNest leaves behind.
-                Dictionary<string, List<ResultNestingEntity>> CSLeftCuts1 = cutNest.RetrunAllPartsLeftCuts();
+                Dictionary<string, List<ResultNestingEntity>> CSLeftCuts1 = cutNest.NestingResultsByMaterial;
                 // The header list is replaced with the one the nest produced, so
                 // GetCutHeaderInfoList returns the updated order boards rather than the list
                 // passed in.
-                _cuttingHeaderInfos = cutNest._CHeaderInfo;
-                _UnUsedCutHeaderInfos = cutNest.UnUsedCutHeaderInfos;                
-                _RenanHeaderInfos = cutNest.RenanHeaderInfos;
+                _cuttingHeaderInfos = cutNest.CuttingParts;
+                _UnUsedCutHeaderInfos = cutNest.LeftoverParts;                
+                _RenanHeaderInfos = cutNest.PlacedParts;
                 return CSLeftCuts1;
             }
 
@@ -103,12 +104,12 @@ namespace NestingLibPort
                 _boardList = boardList;
                 _sawNestConfig = sawNestConfig;
 
-                EntitesCutNest cutNest = new EntitesCutNest(_partList, _boardList, _sawNestConfig, _RenCLValue, _RenCBValue, _RenArea,_SmallStripValue);
-                cutNest.DoNest();
-                Dictionary<string, List<ResultNestingEntity>> CSLeftCuts1 = cutNest.RetrunEntityAllPartsLeftCuts();
-                _cuttingHeaderInfos = cutNest._CHeaderInfo;
-                _UnUsedCutHeaderInfos = cutNest.UnUsedCutHeaderInfos;
-                _RenanHeaderInfos = cutNest.RenanHeaderInfos;
+                NestingOptimizer cutNest = new NestingOptimizer(_partList, _boardList, _sawNestConfig, _RenCLValue, _RenCBValue, _RenArea,_SmallStripValue);
+                cutNest.Optimise();
+                Dictionary<string, List<ResultNestingEntity>> CSLeftCuts1 = cutNest.NestingResults;
+                _cuttingHeaderInfos = cutNest.CuttingParts;
+                _UnUsedCutHeaderInfos = cutNest.LeftoverParts;
+                _RenanHeaderInfos = cutNest.PlacedParts;
                 return CSLeftCuts1;
             }
 
@@ -136,12 +137,12 @@ namespace NestingLibPort
                 _boardList = boardList;
                 _sawNestConfig = sawNestConfig;
 
-                EntitesCutNest cutNest = new EntitesCutNest(_partList, _boardList, _sawNestConfig, _RenCLValue, _RenCBValue, _RenArea,_SmallStripValue);
-                cutNest.DoNest();
-                Dictionary<string, List<ResultNestingPacks>> CSLeftCuts1 = cutNest.RetrunAllPartsPacksLeftCuts();
-                _cuttingHeaderInfos = cutNest._CHeaderInfo;
-                _UnUsedCutHeaderInfos = cutNest.UnUsedCutHeaderInfos;
-                _RenanHeaderInfos = cutNest.RenanHeaderInfos;
+                NestingOptimizer cutNest = new NestingOptimizer(_partList, _boardList, _sawNestConfig, _RenCLValue, _RenCBValue, _RenArea,_SmallStripValue);
+                cutNest.Optimise();
+                Dictionary<string, List<ResultNestingPacks>> CSLeftCuts1 = cutNest.NestingPacksByMaterial;
+                _cuttingHeaderInfos = cutNest.CuttingParts;
+                _UnUsedCutHeaderInfos = cutNest.LeftoverParts;
+                _RenanHeaderInfos = cutNest.PlacedParts;
                 return CSLeftCuts1;
             }
 

@@ -89,7 +89,7 @@ namespace O47hB9oS33JRGof0osn
 			// The remnant is turned into a part with the current remnant index. It is recorded in
 			// the header list, and its outline becomes the block size of the result. The index is
 			// incremented only after it has been used, so each remnant gets its own number.
-			CuttingHeaderInfo cuttingHeaderInfo = bSBv80oQqIF5K4DvoAe.F712jGo6jxSYN7MkCEE.kJGXZf4tLg(this.gBBcgfdkvc(rect, board.Thick, IiUXCdiIy5, board.Grain), ref oQXX9BZ5Qp, board, true).First();
+			CuttingHeaderInfo cuttingHeaderInfo = DataCutting.OptimiseMain.NestingOptimizer.CreateCuttingHeaders(this.gBBcgfdkvc(rect, board.Thick, IiUXCdiIy5, board.Grain), ref oQXX9BZ5Qp, board, true).First();
 			bsbXk7I9nQ.Add(cuttingHeaderInfo);
 			NestPath nestPath = DRVcj7YCWP(cuttingHeaderInfo, board);
 			remnantResult.bolckSize = pPScwu0rVM(nestPath, true);
@@ -111,7 +111,7 @@ namespace O47hB9oS33JRGof0osn
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private PartEntity gBBcgfdkvc(RectangleF rect, float thick, int index, string grain)
 		{
-			return bSBv80oQqIF5K4DvoAe.F712jGo6jxSYN7MkCEE.ptbXgV5aAN(rect, thick, index, grain);
+			return DataCutting.OptimiseMain.NestingOptimizer.CreateRemnantPart(rect, thick, index, grain);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private List<BolckSize> YIXcZG6NfH(RectangleF area, decimal sawWidth, decimal length, List<BolckSize> blocks, decimal stripWidth, SawTreeBlockResult strip, decimal stripHeight)

@@ -9,9 +9,9 @@ using NestingLibPort.Util;
 using O47hB9oS33JRGof0osn;
 using Svg;
 
-namespace bSBv80oQqIF5K4DvoAe
+namespace DataCutting.OptimiseMain
 {
-    internal partial class F712jGo6jxSYN7MkCEE
+    internal partial class NestingOptimizer
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private List<ResultNestingEntity> NestBlocksOnBoards(string material, List<NestPath> parts, ref int nextOrderId)
@@ -19,14 +19,14 @@ namespace bSBv80oQqIF5K4DvoAe
             List<Dictionary<PartMerge, ResultNestingEntity>> list = new List<Dictionary<PartMerge, ResultNestingEntity>>();
             int attempts = 1;
             List<int> orderIds = new List<int>();
-            jYKt7BMrCv = new List<List<CuttingHeaderInfo>>();
+            partGroups = new List<List<CuttingHeaderInfo>>();
             IEnumerable<Dictionary<PartMerge, ResultNestingEntity>> enumerable;
             for (int i = 0; i < attempts; i++)
             {
                 int orderId = nextOrderId;
                 List<CuttingHeaderInfo> headers = new List<CuttingHeaderInfo>();
                 List<BolckSize> bolckSizes = sy9gXGoRT3ngssljglK.U61cdZ0t8g(parts);
-                fjItsVGI6B = e8tT5hUfQcVs7V7uQ7N.pXZ4yIUF6uedJIZDJF5.YNxpXhSBjG<List<BoardEntity>>(HKqtDleavy);
+                boardsCopy = e8tT5hUfQcVs7V7uQ7N.ObjectCopyHelper.DeepCopy<List<BoardEntity>>(boards);
                 Dictionary<PartMerge, ResultNestingEntity> dictionary = new Dictionary<PartMerge, ResultNestingEntity>();
 
                 // First phase: one board per pass. The loop ends when no blocks remain or the
@@ -35,10 +35,10 @@ namespace bSBv80oQqIF5K4DvoAe
                 {
                     ResultNestingEntity rs = new ResultNestingEntity();
                     string mesg = string.Empty;
-                    List<NestPath> paths = DNVtNBHdbm(bolckSizes, vDstTNxl7x, ref mesg).Select(block => block.path).ToList();
-                    DLUtFu7ndq = CreateBoardPath(vDstTNxl7x);
-                    sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(DLUtFu7ndq, paths, lUOt5KL5Q7, vDstTNxl7x, GZAtiGVcby);
-                    nester.scIcxbDnSx(BDhtQdXZu8.LoopCount);
+                    List<NestPath> paths = DNVtNBHdbm(bolckSizes, currentBoard, ref mesg).Select(block => block.path).ToList();
+                    binPath = CreateBoardPath(currentBoard);
+                    sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(binPath, paths, nestConfig, currentBoard, placementConfig);
+                    nester.scIcxbDnSx(sawConfig.LoopCount);
                     PartMerge partMerge = nester.VDAXVVca3f();
                     headers.AddRange(nester.waVXhlufCd());
                     nester.dKrcpJJoUn();
@@ -46,12 +46,12 @@ namespace bSBv80oQqIF5K4DvoAe
                     // Headers are added before the barcodes are assigned, because AssignBarCodes
                     // writes the barcode into the header that has the same upi.
                     AssignBarCodes(headers, partMerge, ref orderId);
-                    SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(partMerge.treeMergeResult, BDhtQdXZu8.sawRadius, "");
+                    SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(partMerge.treeMergeResult, sawConfig.sawRadius, "");
                     svgDocument = j40txAv2pP(svgDocument, partMerge);
                     partMerge.svgDocResult = svgDocument;
                     rs.svgDocument = svgDocument;
                     rs.partMerge = partMerge;
-                    rs.BoardEntity = vDstTNxl7x;
+                    rs.BoardEntity = currentBoard;
                     foreach (BolckSize sItem in partMerge.bolckSizes)
                     {
                         // Placed parts are matched by upi, so every block that shares a upi with a
@@ -60,7 +60,7 @@ namespace bSBv80oQqIF5K4DvoAe
                     }
                     // Stock is counted down after each board so the check in the loop condition
                     // can stop this phase once the board runs out.
-                    vDstTNxl7x.BoardNumber -= 1;
+                    currentBoard.BoardNumber -= 1;
                     dictionary.Add(partMerge, rs);
                 }
 
@@ -70,11 +70,11 @@ namespace bSBv80oQqIF5K4DvoAe
                 {
                     // The stock is read before nesting because the result may hold more boards
                     // than remain. Example: 5 layouts against 3 boards keeps only the first 3.
-                    int boardNumber = vDstTNxl7x.BoardNumber;
+                    int boardNumber = currentBoard.BoardNumber;
                     List<NestPath> paths = bolckSizes.Select(block => block.path).ToList();
-                    DLUtFu7ndq = CreateBoardPath(vDstTNxl7x);
-                    sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(DLUtFu7ndq, paths, lUOt5KL5Q7, vDstTNxl7x, GZAtiGVcby);
-                    nester.kfec15IIxb(BDhtQdXZu8.LoopCount, vDstTNxl7x, 0, false);
+                    binPath = CreateBoardPath(currentBoard);
+                    sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(binPath, paths, nestConfig, currentBoard, placementConfig);
+                    nester.kfec15IIxb(sawConfig.LoopCount, currentBoard, 0, false);
                     List<PartMerge> merges = nester.eFpXoNin2s();
                     if (boardNumber < merges.Count())
                     {
@@ -87,11 +87,11 @@ namespace bSBv80oQqIF5K4DvoAe
                     {
                         ResultNestingEntity rs = new ResultNestingEntity();
                         AssignBarCodes(headers, item, ref orderId);
-                        SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(item.treeMergeResult, BDhtQdXZu8.sawRadius, "");
+                        SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(item.treeMergeResult, sawConfig.sawRadius, "");
                         svgDocument = j40txAv2pP(svgDocument, item);
                         item.svgDocResult = svgDocument;
                         rs.svgDocument = svgDocument;
-                        rs.BoardEntity = vDstTNxl7x;
+                        rs.BoardEntity = currentBoard;
                         rs.partMerge = item;
                         dictionary.Add(item, rs);
                         foreach (BolckSize sItem in item.bolckSizes)
@@ -102,21 +102,21 @@ namespace bSBv80oQqIF5K4DvoAe
                     int usedBoards = merges.Count();
                     // If no layout comes back, stock does not change and no block is removed, so
                     // the loop ends only when the condition check fails.
-                    vDstTNxl7x.BoardNumber -= usedBoards;
+                    currentBoard.BoardNumber -= usedBoards;
                 }
 
                 // Last fallback: one other board type is chosen for the leftovers and nested once,
                 // with no stock cap. Anything still unplaced stays in bolckSizes.
                 if (bolckSizes.Count() > 0)
                 {
-                    vDstTNxl7x = null;
-                    vDstTNxl7x = TA1t6JZltH(material, bolckSizes);
-                    if (vDstTNxl7x != null)
+                    currentBoard = null;
+                    currentBoard = TA1t6JZltH(material, bolckSizes);
+                    if (currentBoard != null)
                     {
                         List<NestPath> paths = bolckSizes.Select(block => block.path).ToList();
-                        DLUtFu7ndq = CreateBoardPath(vDstTNxl7x);
-                        sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(DLUtFu7ndq, paths, lUOt5KL5Q7, vDstTNxl7x, GZAtiGVcby);
-                        nester.kfec15IIxb(BDhtQdXZu8.LoopCount, vDstTNxl7x, 0, false);
+                        binPath = CreateBoardPath(currentBoard);
+                        sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(binPath, paths, nestConfig, currentBoard, placementConfig);
+                        nester.kfec15IIxb(sawConfig.LoopCount, currentBoard, 0, false);
                         List<PartMerge> merges = nester.eFpXoNin2s();
                         nester.dKrcpJJoUn();
                         nester.uVsckEo41j();
@@ -125,11 +125,11 @@ namespace bSBv80oQqIF5K4DvoAe
                         {
                             ResultNestingEntity rs = new ResultNestingEntity();
                             AssignBarCodes(headers, item, ref orderId);
-                            SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(item.treeMergeResult, BDhtQdXZu8.sawRadius, "");
+                            SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(item.treeMergeResult, sawConfig.sawRadius, "");
                             svgDocument = j40txAv2pP(svgDocument, item);
                             rs.svgDocument = svgDocument;
                             item.svgDocResult = svgDocument;
-                            rs.BoardEntity = vDstTNxl7x;
+                            rs.BoardEntity = currentBoard;
                             rs.partMerge = item;
                             dictionary.Add(item, rs);
                             foreach (BolckSize sItem in item.bolckSizes)
@@ -141,7 +141,7 @@ namespace bSBv80oQqIF5K4DvoAe
                 }
                 orderIds.Add(orderId);
                 list.Add(dictionary);
-                jYKt7BMrCv.Add(headers);
+                partGroups.Add(headers);
             }
 
             // Each attempt adds one dictionary and each dictionary entry is one board, so the
@@ -151,11 +151,11 @@ namespace bSBv80oQqIF5K4DvoAe
             enumerable = list.Where((Dictionary<PartMerge, ResultNestingEntity> item) => item.Count == minBoardCount);
             if (enumerable != null && enumerable.Count() > 0)
             {
-                xsDtpUrwIB = enumerable.First().Values.ToList();
+                nestingResults = enumerable.First().Values.ToList();
                 // Headers are taken from the first attempt, which is also the only one while
                 // attempts is 1; with more attempts they would have to match the attempt chosen
                 // above.
-                b2Lty7HVxQ.AddRange(jYKt7BMrCv.First());
+                placedParts.AddRange(partGroups.First());
                 // The caller's running number advances to where this attempt stopped, so barcodes
                 // stay unique across later calls that share the counter.
                 nextOrderId = orderIds.First();
@@ -164,7 +164,7 @@ namespace bSBv80oQqIF5K4DvoAe
             {
                 throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(16454));
             }
-            return xsDtpUrwIB;
+            return nestingResults;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -247,7 +247,7 @@ namespace bSBv80oQqIF5K4DvoAe
             for (int i = 0; i < blocks.Count(); i++)
             {
                 BolckSize block = blocks.ToList()[i];
-                string barCode = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11856) + BDhtQdXZu8.BatchName + HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(16506) + orderId.ToString(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(16512));
+                string barCode = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11856) + sawConfig.BatchName + HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(16506) + orderId.ToString(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(16512));
                 // The lambda captures a copy, so each header keeps the number that belongs to its
                 // own block.
                 int currentOrderId = orderId;

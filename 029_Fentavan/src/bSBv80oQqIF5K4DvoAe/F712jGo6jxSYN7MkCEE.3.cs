@@ -10,9 +10,9 @@ using NestingLibPort.RectUtil;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Parameter;
 
-namespace bSBv80oQqIF5K4DvoAe
+namespace DataCutting.OptimiseMain
 {
-    internal partial class F712jGo6jxSYN7MkCEE
+    internal partial class NestingOptimizer
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool grktIBWKUw(string texture, List<NestingLibPort.RectUtil.Model.BolckSize> sizes)
@@ -23,16 +23,16 @@ namespace bSBv80oQqIF5K4DvoAe
             // on both axes.
             float textureMinWidth = selectedSizes.Select(A_2 => (float)A_2.Height).Min();
             float textureMinHeight = selectedSizes.Select(A_2 => (float)A_2.Height).Min();
-            vDstTNxl7x = null;
+            currentBoard = null;
             // Only boards with the same MatName and Fitness BordAdapt2Per count, and the field
-            // vDstTNxl7x is cleared first so a failed check leaves it null.
-            var boardsAvailable = fjItsVGI6B.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAdapt2Per)
+            // currentBoard is cleared first so a failed check leaves it null.
+            var boardsAvailable = boardsCopy.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAdapt2Per)
               .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Height >= textureMinHeight);
             bool retVal = false;
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
-                vDstTNxl7x = zcytGXFnCe(textureCut,selectedSizes);
-                if(vDstTNxl7x!=null)
+                currentBoard = zcytGXFnCe(textureCut,selectedSizes);
+                if(currentBoard!=null)
                 {
                     retVal = true;
                 }
@@ -49,7 +49,7 @@ namespace bSBv80oQqIF5K4DvoAe
             BoardEntity boardSelected = new BoardEntity();
             float textureMinWidth = selectedSizes.Select(A_3 => (float)A_3.Height).Min();
             float textureMinHeight = selectedSizes.Select(A_3 => (float)A_3.Height).Min();
-            var boardsAvailable = fjItsVGI6B.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAdapt2Per)
+            var boardsAvailable = boardsCopy.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAdapt2Per)
                 .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Height >= textureMinHeight).ToList();
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
@@ -74,7 +74,7 @@ namespace bSBv80oQqIF5K4DvoAe
             float textureMinHeight = selectedSizes.Select(A_3 => (float)A_3.Height).Min();
             // BordAllMaterial boards come first; BordAdapt1Per boards are used only when none of
             // those fit, and quantities drop only when a board was picked.
-            var boardsAvailable = fjItsVGI6B.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAllMaterial)
+            var boardsAvailable = boardsCopy.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAllMaterial)
                 .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Height >= textureMinHeight).ToList();
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
@@ -86,7 +86,7 @@ namespace bSBv80oQqIF5K4DvoAe
             }
             else
             {
-              var  boardsAvailable1 = fjItsVGI6B.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAdapt1Per)
+              var  boardsAvailable1 = boardsCopy.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAdapt1Per)
                     .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Height >= textureMinHeight).ToList();
                 if (boardsAvailable1 != null && boardsAvailable1.Count() > 0)
                 {
@@ -192,18 +192,18 @@ namespace bSBv80oQqIF5K4DvoAe
         {
             var selectedSizes = sizes;
             var texture = textureName;
-            // The quantities are left as they are; the chosen board is only stored in vDstTNxl7x.
+            // The quantities are left as they are; the chosen board is only stored in currentBoard.
             BoardEntity boardSelected = new BoardEntity();
-            vDstTNxl7x = null;
+            currentBoard = null;
             bool retVal = false;
             float textureMinWidth = selectedSizes.Select(A_3 => (float)A_3.Height).Min();
             float textureMinHeight = selectedSizes.Select(A_3 => (float)A_3.Height).Min();
-            var boardsAvailable = fjItsVGI6B.Where(A_0 => A_0.MatName == texture).Where(A_1 => A_1.Fitness == BoardEntity.BordAllMaterial).Where(B_2 => B_2.Width >= textureMinWidth
+            var boardsAvailable = boardsCopy.Where(A_0 => A_0.MatName == texture).Where(A_1 => A_1.Fitness == BoardEntity.BordAllMaterial).Where(B_2 => B_2.Width >= textureMinWidth
             && B_2.Height >= textureMinHeight).ToList();
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
                 boardSelected = xOKtqubwax(selectedSizes, boardsAvailable);
-                vDstTNxl7x = boardSelected;
+                currentBoard = boardSelected;
                 retVal = true;
             }
             return retVal;
@@ -219,7 +219,7 @@ namespace bSBv80oQqIF5K4DvoAe
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void bTFtwYXH8m()
         {
-            WfbtrK8Wxe();
+            CreateItemsList();
             pxttdT1JCH();
         }
 
@@ -230,26 +230,26 @@ namespace bSBv80oQqIF5K4DvoAe
             // across materials.
             int sheetIndex = 1;
             bool improved = false;
-            foreach (var group in Y4FtkH6GcO.GroupBy(path => path.MatName))
+            foreach (var group in partPolygons.GroupBy(path => path.Mat))
             {
-                xsDtpUrwIB = O5mXLR9Sh0(group.Key, group.ToList(), ref sheetIndex);
+                nestingResults = NestBlocksOnBoards(group.Key, group.ToList(), ref sheetIndex);
                 // A material's new nesting replaces the stored one only when it uses fewer sheets;
-                // a tie keeps the earlier result. The key must already exist in nhCtCIbhqi, or the
+                // a tie keeps the earlier result. The key must already exist in nestingResultsByMaterial, or the
                 // indexer throws.
-                if (nhCtCIbhqi[group.Key].Count > xsDtpUrwIB.Count)
+                if (nestingResultsByMaterial[group.Key].Count > nestingResults.Count)
                 {
                     improved = true;
-                    nhCtCIbhqi.Remove(group.Key);
-                    nhCtCIbhqi.Add(group.Key, xsDtpUrwIB);
+                    nestingResultsByMaterial.Remove(group.Key);
+                    nestingResultsByMaterial.Add(group.Key, nestingResults);
                 }
             }
             // The headers are rebuilt from all materials only when at least one material improved.
             if (improved)
             {
                 List<ResultNestingEntity> allResults = new List<ResultNestingEntity>();
-                nhCtCIbhqi.Values.ToList().ForEach(results => allResults.AddRange(results));
-                cpOtuB39gC = new List<CuttingHeaderInfo>();
-                cpOtuB39gC.AddRange(OI4Xzmr0Xy(allResults, LodtAVgthS));
+                nestingResultsByMaterial.Values.ToList().ForEach(results => allResults.AddRange(results));
+                leftoverParts = new List<CuttingHeaderInfo>();
+                leftoverParts.AddRange(GetUnplacedHeaders(allResults, cuttingParts));
             }
         }
 

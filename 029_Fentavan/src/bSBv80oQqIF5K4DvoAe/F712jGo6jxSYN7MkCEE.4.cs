@@ -1,33 +1,33 @@
-namespace bSBv80oQqIF5K4DvoAe
+namespace DataCutting.OptimiseMain
 {
     using System.Collections.Generic;
     using System.Linq;
     using NestingLibPort.Data;
     using NestingLibPort.Model;
 
-    internal partial class F712jGo6jxSYN7MkCEE
+    internal partial class NestingOptimizer
     {
         private void CreateItemsList()
         {
             int counter = 1;
-            ERqt9XFBbh = new Dictionary<string, List<ResultNestLyObjectEntity>>();
-            b2Lty7HVxQ = new List<CuttingHeaderInfo>();
-            jYKt7BMrCv = new List<List<CuttingHeaderInfo>>();
-            cpOtuB39gC = new List<CuttingHeaderInfo>();
+            layoutObjectsByMaterial = new Dictionary<string, List<ResultNestLyObjectEntity>>();
+            placedParts = new List<CuttingHeaderInfo>();
+            partGroups = new List<List<CuttingHeaderInfo>>();
+            leftoverParts = new List<CuttingHeaderInfo>();
 
-            foreach (IGrouping<string, NestPath> group in Y4FtkH6GcO.GroupBy(path => path.Material))
+            foreach (IGrouping<string, NestPath> group in partPolygons.GroupBy(path => path.Mat))
             {
                 // The counter is passed by ref, so numbering carries on across material groups
                 // instead of restarting at 1 for each.
-                xsDtpUrwIB = VwgtOnQWBE(group.Key, group.ToList(), ref counter);
+                nestingResults = NestBlocks(group.Key, group.ToList(), ref counter);
                 // Add throws if a path has a null Material, or if this material is still present
                 // from an earlier call, because this dictionary is not reset here.
-                nhCtCIbhqi.Add(group.Key, xsDtpUrwIB);
+                nestingResultsByMaterial.Add(group.Key, nestingResults);
             }
 
             List<ResultNestingEntity> allResults = new List<ResultNestingEntity>();
-            nhCtCIbhqi.Values.ToList().ForEach(results => allResults.AddRange(results));
-            cpOtuB39gC.AddRange(OI4Xzmr0Xy(allResults, LodtAVgthS));
+            nestingResultsByMaterial.Values.ToList().ForEach(results => allResults.AddRange(results));
+            leftoverParts.AddRange(GetUnplacedHeaders(allResults, cuttingParts));
         }
     }
 }

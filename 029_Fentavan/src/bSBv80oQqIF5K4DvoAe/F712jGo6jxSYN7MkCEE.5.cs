@@ -11,9 +11,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 
-namespace bSBv80oQqIF5K4DvoAe
+namespace DataCutting.OptimiseMain
 {
-    internal partial class F712jGo6jxSYN7MkCEE
+    internal partial class NestingOptimizer
     {
         /// <summary>
         /// Nests the parts of one material: fills the current board while it is judged usable, then
@@ -28,7 +28,7 @@ namespace bSBv80oQqIF5K4DvoAe
             // the same starting sequence and keeps the attempt with the fewest boards.
             int attempts = 1;
             List<int> sequences = new List<int>();
-            this.jYKt7BMrCv = new List<List<CuttingHeaderInfo>>();
+            this.partGroups = new List<List<CuttingHeaderInfo>>();
             for (int i = 0; i < attempts; i++)
             {
                 // Each attempt numbers from the same start value. Only the kept attempt's final
@@ -38,17 +38,17 @@ namespace bSBv80oQqIF5K4DvoAe
                 List<BolckSize> blocks = sy9gXGoRT3ngssljglK.U61cdZ0t8g(parts);
                 // Reloads the board list from a stored source each attempt, so boards used up by
                 // an earlier attempt are restored.
-                this.fjItsVGI6B = pXZ4yIUF6uedJIZDJF5.YNxpXhSBjG<List<BoardEntity>>(this.HKqtDleavy);
+                this.boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(this.boards);
                 Dictionary<PartMerge, ResultNestingEntity> dictionary = new Dictionary<PartMerge, ResultNestingEntity>();
                 while (blocks.Count<BolckSize>() > 0 && this.NodtMVkJAx(blocks, material))
                 {
                     ResultNestingEntity resultNestingEntity = new ResultNestingEntity();
                     string text = string.Empty;
-                    IEnumerable<BolckSize> bolckPath = this.DNVtNBHdbm(blocks, this.vDstTNxl7x, ref text);
+                    IEnumerable<BolckSize> bolckPath = this.DNVtNBHdbm(blocks, this.currentBoard, ref text);
                     List<NestPath> paths = bolckPath.Select((BolckSize subItem) => new NestPath(subItem)).ToList<NestPath>();
-                    this.DLUtFu7ndq = this.L60t8bZAVA(this.vDstTNxl7x);
+                    this.binPath = this.CreateBoardPath(this.currentBoard);
                     List<LjJ1Q4o7M9HmQAYfFik> nesters = new List<LjJ1Q4o7M9HmQAYfFik>();
-                    LjJ1Q4o7M9HmQAYfFik nester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, paths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
+                    LjJ1Q4o7M9HmQAYfFik nester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, paths, this.nestConfig, this.currentBoard, this.placementConfig);
                     // Tries all 8 combinations of the three boolean options and keeps the best
                     // nester by the sort below.
                     for (int j = 0; j < 2; j++)
@@ -57,8 +57,8 @@ namespace bSBv80oQqIF5K4DvoAe
                         {
                             for (int l = 0; l < 2; l++)
                             {
-                                nester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, paths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
-                                nester.itTVy26dvd(F712jGo6jxSYN7MkCEE.BDhtQdXZu8.LoopCount, j == 1, k == 1, l == 0);
+                                nester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, paths, this.nestConfig, this.currentBoard, this.placementConfig);
+                                nester.itTVy26dvd(NestingOptimizer.sawConfig.LoopCount, j == 1, k == 1, l == 0);
                                 nesters.Add(nester);
                             }
                         }
@@ -75,13 +75,13 @@ namespace bSBv80oQqIF5K4DvoAe
                     nester.xiSV7HNNqM();
                     // Numbering happens before drawing and must finish before the SVG is made,
                     // since it advances currentSequence for this board.
-                    this.nbStbVeDdT(headers, partMerge, ref currentSequence);
-                    global::Svg.SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(partMerge.treeMergeResult, BDhtQdXZu8.sawRadius, this.vDstTNxl7x.Grain);
+                    this.AssignBarCodes(headers, partMerge, ref currentSequence);
+                    global::Svg.SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(partMerge.treeMergeResult, sawConfig.sawRadius, this.currentBoard.Grain);
                     svgDocument = this.j40txAv2pP(svgDocument, partMerge);
                     partMerge.svgDocResult = svgDocument;
                     resultNestingEntity.svgDocument = svgDocument;
                     resultNestingEntity.partMerge = partMerge;
-                    resultNestingEntity.BoardEntity = this.vDstTNxl7x;
+                    resultNestingEntity.BoardEntity = this.currentBoard;
                     // Removes placed blocks by reference. A block that is not the same instance as
                     // one in blocks stays behind and is nested again.
                     foreach (BolckSize placed in partMerge.bolckSizes)
@@ -90,26 +90,26 @@ namespace bSBv80oQqIF5K4DvoAe
                     }
                     // One board of this stock has been used. The condition of the loop decides
                     // when this board type stops being offered.
-                    this.vDstTNxl7x.BoardNumber--;
+                    this.currentBoard.BoardNumber--;
                     dictionary.Add(partMerge, resultNestingEntity);
                 }
                 while (blocks.Count<BolckSize>() > 0 && this.grktIBWKUw(material, blocks))
                 {
                     // Stock count taken before nesting. It caps how many board layouts below can
                     // be accepted.
-                    int boardNumber = this.vDstTNxl7x.BoardNumber;
+                    int boardNumber = this.currentBoard.BoardNumber;
                     List<NestPath> remainingPaths = blocks.Select((BolckSize c3) => new NestPath(c3)).ToList<NestPath>();
-                    this.DLUtFu7ndq = this.L60t8bZAVA(this.vDstTNxl7x);
+                    this.binPath = this.CreateBoardPath(this.currentBoard);
                     List<LjJ1Q4o7M9HmQAYfFik> boardNesters = new List<LjJ1Q4o7M9HmQAYfFik>();
-                    LjJ1Q4o7M9HmQAYfFik boardNester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, remainingPaths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
+                    LjJ1Q4o7M9HmQAYfFik boardNester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, remainingPaths, this.nestConfig, this.currentBoard, this.placementConfig);
                     for (int m = 0; m < 2; m++)
                     {
                         for (int n = 0; n < 2; n++)
                         {
                             for (int o = 0; o < 2; o++)
                             {
-                                boardNester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, remainingPaths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
-                                boardNester.RnpVkqkmEI(F712jGo6jxSYN7MkCEE.BDhtQdXZu8.LoopCount, this.vDstTNxl7x, m == 1, n == 1, false, o == 0);
+                                boardNester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, remainingPaths, this.nestConfig, this.currentBoard, this.placementConfig);
+                                boardNester.RnpVkqkmEI(NestingOptimizer.sawConfig.LoopCount, this.currentBoard, m == 1, n == 1, false, o == 0);
                                 boardNesters.Add(boardNester);
                             }
                         }
@@ -128,17 +128,17 @@ namespace bSBv80oQqIF5K4DvoAe
                     }
                     boardNester.jF3VA8tRCf();
                     boardNester.xiSV7HNNqM();
-                    // Headers are added before numbering, so nbStbVeDdT sees them in the list.
+                    // Headers are added before numbering, so AssignBarCodes sees them in the list.
                     headers.AddRange(boardNester.GmLYfHpVra());
                     foreach (PartMerge partMerge2 in merges)
                     {
                         ResultNestingEntity resultNestingEntity2 = new ResultNestingEntity();
-                        this.nbStbVeDdT(headers, partMerge2, ref currentSequence);
-                        global::Svg.SvgDocument svgDocument2 = MergBolcksSvgDocument.drawBolckResultSVG(partMerge2.treeMergeResult, BDhtQdXZu8.sawRadius, this.vDstTNxl7x.Grain);
+                        this.AssignBarCodes(headers, partMerge2, ref currentSequence);
+                        global::Svg.SvgDocument svgDocument2 = MergBolcksSvgDocument.drawBolckResultSVG(partMerge2.treeMergeResult, sawConfig.sawRadius, this.currentBoard.Grain);
                         svgDocument2 = this.j40txAv2pP(svgDocument2, partMerge2);
                         resultNestingEntity2.svgDocument = svgDocument2;
                         partMerge2.svgDocResult = svgDocument2;
-                        resultNestingEntity2.BoardEntity = this.vDstTNxl7x;
+                        resultNestingEntity2.BoardEntity = this.currentBoard;
                         resultNestingEntity2.partMerge = partMerge2;
                         // Duplicate PartMerge keys would throw ArgumentException from
                         // Dictionary.Add.
@@ -151,7 +151,7 @@ namespace bSBv80oQqIF5K4DvoAe
                     int usedBoards = merges.Count<PartMerge>();
                     // Subtracts only the layouts actually kept, so the count never goes below zero
                     // here.
-                    this.vDstTNxl7x.BoardNumber -= usedBoards;
+                    this.currentBoard.BoardNumber -= usedBoards;
                 }
                 // Leftover parts go to one board chosen for the material and blocks. If none is
                 // found, the parts stay unplaced and are not reported.
@@ -159,22 +159,22 @@ namespace bSBv80oQqIF5K4DvoAe
                 {
                     // Clears the board field before the lookup, so a failed lookup leaves null
                     // rather than the previous board.
-                    this.vDstTNxl7x = null;
-                    this.vDstTNxl7x = this.TA1t6JZltH(material, blocks);
-                    if (this.vDstTNxl7x != null)
+                    this.currentBoard = null;
+                    this.currentBoard = this.TA1t6JZltH(material, blocks);
+                    if (this.currentBoard != null)
                     {
                         List<NestPath> restPaths = blocks.Select((BolckSize c5) => new NestPath(c5)).ToList<NestPath>();
-                        this.DLUtFu7ndq = this.L60t8bZAVA(this.vDstTNxl7x);
+                        this.binPath = this.CreateBoardPath(this.currentBoard);
                         List<LjJ1Q4o7M9HmQAYfFik> restNesters = new List<LjJ1Q4o7M9HmQAYfFik>();
-                        LjJ1Q4o7M9HmQAYfFik restNester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, restPaths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
+                        LjJ1Q4o7M9HmQAYfFik restNester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, restPaths, this.nestConfig, this.currentBoard, this.placementConfig);
                         for (int p = 0; p < 2; p++)
                         {
                             for (int q = 0; q < 2; q++)
                             {
                                 for (int r = 0; r < 2; r++)
                                 {
-                                    restNester = new LjJ1Q4o7M9HmQAYfFik(this.DLUtFu7ndq, restPaths, this.lUOt5KL5Q7, this.vDstTNxl7x, this.GZAtiGVcby);
-                                    restNester.RnpVkqkmEI(F712jGo6jxSYN7MkCEE.BDhtQdXZu8.LoopCount, this.vDstTNxl7x, p == 1, q == 1, false, r == 0);
+                                    restNester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, restPaths, this.nestConfig, this.currentBoard, this.placementConfig);
+                                    restNester.RnpVkqkmEI(NestingOptimizer.sawConfig.LoopCount, this.currentBoard, p == 1, q == 1, false, r == 0);
                                     restNesters.Add(restNester);
                                 }
                             }
@@ -192,12 +192,12 @@ namespace bSBv80oQqIF5K4DvoAe
                         foreach (PartMerge partMerge3 in restMerges)
                         {
                             ResultNestingEntity resultNestingEntity3 = new ResultNestingEntity();
-                            this.nbStbVeDdT(headers, partMerge3, ref currentSequence);
-                            global::Svg.SvgDocument svgDocument3 = MergBolcksSvgDocument.drawBolckResultSVG(partMerge3.treeMergeResult, BDhtQdXZu8.sawRadius, this.vDstTNxl7x.Grain);
+                            this.AssignBarCodes(headers, partMerge3, ref currentSequence);
+                            global::Svg.SvgDocument svgDocument3 = MergBolcksSvgDocument.drawBolckResultSVG(partMerge3.treeMergeResult, sawConfig.sawRadius, this.currentBoard.Grain);
                             svgDocument3 = this.j40txAv2pP(svgDocument3, partMerge3);
                             resultNestingEntity3.svgDocument = svgDocument3;
                             partMerge3.svgDocResult = svgDocument3;
-                            resultNestingEntity3.BoardEntity = this.vDstTNxl7x;
+                            resultNestingEntity3.BoardEntity = this.currentBoard;
                             resultNestingEntity3.partMerge = partMerge3;
                             dictionary.Add(partMerge3, resultNestingEntity3);
                             foreach (BolckSize placed in partMerge3.bolckSizes)
@@ -209,7 +209,7 @@ namespace bSBv80oQqIF5K4DvoAe
                 }
                 sequences.Add(currentSequence);
                 results.Add(dictionary);
-                this.jYKt7BMrCv.Add(headers);
+                this.partGroups.Add(headers);
             }
             // Picks the attempt that used the fewest boards (one dictionary entry per board). On a
             // tie the first such attempt wins, and its headers and sequence are the ones kept.
@@ -219,10 +219,10 @@ namespace bSBv80oQqIF5K4DvoAe
                                                                                  select subItem;
             if (enumerable != null && enumerable.Count<Dictionary<PartMerge, ResultNestingEntity>>() > 0)
             {
-                this.xsDtpUrwIB = enumerable.First<Dictionary<PartMerge, ResultNestingEntity>>().Values.ToList<ResultNestingEntity>();
+                this.nestingResults = enumerable.First<Dictionary<PartMerge, ResultNestingEntity>>().Values.ToList<ResultNestingEntity>();
                 // Uses the first header list, not the one for the chosen attempt. The two only
                 // match while attempts is 1.
-                this.b2Lty7HVxQ.AddRange(this.jYKt7BMrCv.First<List<CuttingHeaderInfo>>());
+                this.placedParts.AddRange(this.partGroups.First<List<CuttingHeaderInfo>>());
                 // Writes back the sequence reached by the first attempt, so numbering goes on from
                 // there in the next call.
                 sequence = sequences.First<int>();
@@ -233,7 +233,7 @@ namespace bSBv80oQqIF5K4DvoAe
                 // run, so an empty results list throws InvalidOperationException first.
                 throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(16454));
             }
-            return this.xsDtpUrwIB;
+            return this.nestingResults;
         }
     }
 }

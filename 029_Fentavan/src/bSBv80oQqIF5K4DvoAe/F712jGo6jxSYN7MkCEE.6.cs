@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace bSBv80oQqIF5K4DvoAe
+namespace DataCutting.OptimiseMain
 {
-    internal partial class F712jGo6jxSYN7MkCEE
+    internal partial class NestingOptimizer
     {
         private sealed partial class SxKOmY0dOZLoDW0fS1o
         {
@@ -195,7 +195,7 @@ namespace bSBv80oQqIF5K4DvoAe
 
             public System.Collections.Generic.IEnumerable<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix> wIibt0DB1Ya;
 
-            public F712jGo6jxSYN7MkCEE SW4btWxTZfI;
+            public NestingOptimizer SW4btWxTZfI;
 
             public uGcc9X0L99RRUiCXv5W()
             {
@@ -211,7 +211,7 @@ namespace bSBv80oQqIF5K4DvoAe
 
             internal bool XnZbtXTJ2lu(NestingLibPort.Model.BoardEntity board)
             {
-                F712jGo6jxSYN7MkCEE.XNabkB0nx4sw1H6ZHuI check = new F712jGo6jxSYN7MkCEE.XNabkB0nx4sw1H6ZHuI();
+                NestingOptimizer.XNabkB0nx4sw1H6ZHuI check = new NestingOptimizer.XNabkB0nx4sw1H6ZHuI();
                 check.A0wbtiYjrNS = this;
                 check.PSEbt5y8dEn = board;
                 // Exists accepts the board when at least one part fits it. An empty part list
@@ -233,7 +233,7 @@ namespace bSBv80oQqIF5K4DvoAe
         {
             public NestingLibPort.Model.BoardEntity PSEbt5y8dEn;
 
-            public F712jGo6jxSYN7MkCEE.uGcc9X0L99RRUiCXv5W A0wbtiYjrNS;
+            public NestingOptimizer.uGcc9X0L99RRUiCXv5W A0wbtiYjrNS;
 
             public XNabkB0nx4sw1H6ZHuI()
             {
@@ -283,7 +283,7 @@ namespace bSBv80oQqIF5K4DvoAe
 
             public System.Collections.Generic.IEnumerable<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix> TiKbtyaceAS;
 
-            public F712jGo6jxSYN7MkCEE jDXbtkNI6bV;
+            public NestingOptimizer jDXbtkNI6bV;
 
             public NestingLibPort.Model.BoardEntity tC1btpep2qq;
 
@@ -300,7 +300,7 @@ namespace bSBv80oQqIF5K4DvoAe
 
             internal bool zaKbtQbqNhE(NestingLibPort.Model.BoardEntity board)
             {
-                F712jGo6jxSYN7MkCEE.ej4sex0vrx4w3MFrDS5 check = new F712jGo6jxSYN7MkCEE.ej4sex0vrx4w3MFrDS5();
+                NestingOptimizer.ej4sex0vrx4w3MFrDS5 check = new NestingOptimizer.ej4sex0vrx4w3MFrDS5();
                 check.aeGbtCYZIeC = this;
                 check.WVhbt9W4EFZ = board;
                 return System.Linq.Enumerable.ToList<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(this.TiKbtyaceAS).Exists(new System.Predicate<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(check.ra5btSQumyH));
@@ -334,7 +334,7 @@ namespace bSBv80oQqIF5K4DvoAe
                             // The outline segments are rebuilt after the swap so the path matches
                             // the new width and height. Skipping this would leave the outline in
                             // the old orientation.
-                            block.path.setSegments(F712jGo6jxSYN7MkCEE.iIRtB7RkML(block.path.getSegments()));
+                            block.path.setSegments(NestingOptimizer.iIRtB7RkML(block.path.getSegments()));
                         }
                     }
                 }
@@ -354,7 +354,7 @@ namespace bSBv80oQqIF5K4DvoAe
         {
             public NestingLibPort.Model.BoardEntity WVhbt9W4EFZ;
 
-            public F712jGo6jxSYN7MkCEE.fFVd0C07Ef05t40Jlr2 aeGbtCYZIeC;
+            public NestingOptimizer.fFVd0C07Ef05t40Jlr2 aeGbtCYZIeC;
 
             public ej4sex0vrx4w3MFrDS5()
             {
@@ -397,7 +397,7 @@ namespace bSBv80oQqIF5K4DvoAe
 
             public System.Collections.Generic.IEnumerable<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix> monbtZJIGBN;
 
-            public F712jGo6jxSYN7MkCEE b0MbtKoP4kA;
+            public NestingOptimizer b0MbtKoP4kA;
 
             public NestingLibPort.Model.BoardEntity wIXbtJy0ARF;
 
@@ -415,7 +415,7 @@ namespace bSBv80oQqIF5K4DvoAe
 
             internal bool L7abtuiav1c(NestingLibPort.Model.BoardEntity board)
             {
-                F712jGo6jxSYN7MkCEE.IxJkYx0puLdlgyrnCZo check = new F712jGo6jxSYN7MkCEE.IxJkYx0puLdlgyrnCZo();
+                NestingOptimizer.IxJkYx0puLdlgyrnCZo check = new NestingOptimizer.IxJkYx0puLdlgyrnCZo();
                 check.LurbtmMNH9c = this;
                 check.rH9btU801BA = board;
                 // All requires every part to fit this board. An empty part list gives true.
@@ -438,7 +438,7 @@ namespace bSBv80oQqIF5K4DvoAe
                             block.Height = width;
                             block.isExChangeWH = !block.isExChangeWH;
                             block.path.isChangWH = !block.path.isChangWH;
-                            block.path.setSegments(F712jGo6jxSYN7MkCEE.iIRtB7RkML(block.path.getSegments()));
+                            block.path.setSegments(NestingOptimizer.iIRtB7RkML(block.path.getSegments()));
                         }
                     }
                 }
@@ -451,7 +451,7 @@ namespace bSBv80oQqIF5K4DvoAe
 
             internal bool PcPbt2wdsec(NestingLibPort.Model.BoardEntity board)
             {
-                F712jGo6jxSYN7MkCEE.fa7BZq0RryHmNtaH0Ab check = new F712jGo6jxSYN7MkCEE.fa7BZq0RryHmNtaH0Ab();
+                NestingOptimizer.fa7BZq0RryHmNtaH0Ab check = new NestingOptimizer.fa7BZq0RryHmNtaH0Ab();
                 check.ltqbtzGMcsw = this;
                 check.IXTbtvj2acq = board;
                 // Exists accepts the board when any single part fits it. An empty list gives

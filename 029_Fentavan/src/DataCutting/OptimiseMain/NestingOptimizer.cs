@@ -32,7 +32,7 @@ namespace DataCutting.OptimiseMain
 			// for its config argument from this constructor.
 			this.BuildPartPolygons(boards);
 			this.boards = boards;
-			this.boardsCopy = pXZ4yIUF6uedJIZDJF5.YNxpXhSBjG<List<BoardEntity>>(this.boards);
+			this.boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(this.boards);
 			// sawConfig is static, so the most recently constructed optimizer sets the margin and
 			// saw radius used by CreatePlacementConfig for every instance.
 			NestingOptimizer.sawConfig = config;
@@ -163,7 +163,7 @@ namespace DataCutting.OptimiseMain
 			dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
 			this.partEntities = parts;
 			this.boards = boards;
-			this.boardsCopy = pXZ4yIUF6uedJIZDJF5.YNxpXhSBjG<List<BoardEntity>>(this.boards);
+			this.boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(this.boards);
 			// Expands each part into one header per unit of Qty, so cuttingParts must exist before
 			// BuildPartPolygons reads it.
 			this.cuttingParts = NestingOptimizer.CreateCuttingParts(this.partEntities);
@@ -195,7 +195,7 @@ namespace DataCutting.OptimiseMain
 				List<BoardEntity> list = boardList.Where((BoardEntity o) => o.MatName == materialGroup.Key).ToList<BoardEntity>();
 				// Parts with equal Size_X and Size_Y share one SVG document. Their 1-based
 				// position and the group count are passed to each contour.
-				foreach (IGrouping<dUVlg944pqq7eH7HvKf<float, float>, CuttingHeaderInfo> sizeGroup in materialGroup.GroupBy((CuttingHeaderInfo o) => new dUVlg944pqq7eH7HvKf<float, float>(o.Size_X, o.Size_Y)))
+				foreach (IGrouping<Tuple<float, float>, CuttingHeaderInfo> sizeGroup in materialGroup.GroupBy((CuttingHeaderInfo o) => new Tuple<float, float>(o.Size_X, o.Size_Y)))
 				{
 					int num = 1;
 					DrawingZeroSvg drawingZeroSvg = new DrawingZeroSvg();
@@ -459,18 +459,18 @@ namespace DataCutting.OptimiseMain
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private f0WhbWolUTrcpxwMAvr CreatePlacementConfig()
+		private RenderSettings CreatePlacementConfig()
 		{
-			f0WhbWolUTrcpxwMAvr settings = new f0WhbWolUTrcpxwMAvr();
-			settings.RTMlH69bif(true);
-			Gcn01hosTmV9sgR2ItV margins = new Gcn01hosTmV9sgR2ItV();
+			RenderSettings settings = new RenderSettings();
+			settings.SetEnabled(true);
+			RenderMargins margins = new RenderMargins();
 			// The same saw margin is applied to all four margin setters.
-			margins.sL4lWsCsG4((double)NestingOptimizer.sawConfig.Margin);
-			margins.BjXlklMv23((double)NestingOptimizer.sawConfig.Margin);
-			margins.RX1li4vhVt((double)NestingOptimizer.sawConfig.Margin);
-			margins.WW4lApCeJL((double)NestingOptimizer.sawConfig.Margin);
-			Gcn01hosTmV9sgR2ItV marginSettings = margins;
-			settings.xIdleWwmVm(marginSettings);
+			margins.SetLeft((double)NestingOptimizer.sawConfig.Margin);
+			margins.SetTop((double)NestingOptimizer.sawConfig.Margin);
+			margins.SetRight((double)NestingOptimizer.sawConfig.Margin);
+			margins.SetBottom((double)NestingOptimizer.sawConfig.Margin);
+			RenderMargins marginSettings = margins;
+			settings.SetMargins(marginSettings);
 			return settings;
 		}
 
@@ -483,7 +483,7 @@ namespace DataCutting.OptimiseMain
 
 		private NestingLibPortConfig nestConfig;
 
-		private f0WhbWolUTrcpxwMAvr placementConfig;
+		private RenderSettings placementConfig;
 
 		private NestPath binPath = new NestPath();
 

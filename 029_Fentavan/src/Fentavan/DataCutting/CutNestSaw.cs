@@ -42,6 +42,13 @@ namespace Fentavan.DataCutting
         /// </summary>
         private List<CutPlacementBlockInfoData> _overlapBlockInfoDatas;
 
+        /// <summary>A run with the caller's settings (see GetInstance).</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public CutNestSaw(iCuttingNestSaw.Model.SawNestConfig ModelsawNestConfig)
+        {
+            this._ModelsawNestConfig = ModelsawNestConfig;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override List<NestingLibPort.Model.CuttingHeaderInfo> GetCuttingHeaderInfos()
         {

@@ -7,7 +7,7 @@ namespace O47hB9oS33JRGof0osn
 
     internal partial class sy9gXGoRT3ngssljglK
     {
-        internal sy9gXGoRT3ngssljglK(NestingLibPort.Data.NestPath binPath, List<NestingLibPort.Data.NestPath> parts, NestingLibPort.Util.NestingLibPortConfig config, NestingLibPort.Model.BoardEntity board, NestingFileInfo fileInfo)
+        internal sy9gXGoRT3ngssljglK(NestingLibPort.Data.NestPath binPath, List<NestingLibPort.Data.NestPath> parts, NestingLibPort.Util.NestingLibPortConfig config, NestingLibPort.Model.BoardEntity board, NestingLibPort.Model.RenderSettings fileInfo)
         {
             rE0XeU2ZaG = binPath;
             jZXXXcAJAc = parts;

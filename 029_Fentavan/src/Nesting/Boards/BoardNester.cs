@@ -47,7 +47,7 @@ namespace Nesting.Boards
 
 		private List<BolckSize> pendingBlocks;
 
-		private OptimizerConfigs.OptimizerSettings settings;
+		private RenderSettings settings;
 
 		private List<PartMerge> mergedParts;
 
@@ -70,7 +70,7 @@ namespace Nesting.Boards
 		private List<NestPath> oversizedPaths;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal BoardNester(NestPath aboardPath, List<NestPath> bondNestPaths, NestingLibPortConfig config, BoardEntity board, OptimizerConfigs.OptimizerSettings settings)
+		internal BoardNester(NestPath aboardPath, List<NestPath> bondNestPaths, NestingLibPortConfig config, BoardEntity board, RenderSettings settings)
 		{
 			// Id counter for remnant paths. It is passed by ref at 1043 and advanced at 1059.
 			this.nextPathId = -9999;
@@ -286,7 +286,7 @@ namespace Nesting.Boards
 				{
 					List<NestPath> aboardNestPaths2 = list2.Select((BolckSize a) => a.path).ToList<NestPath>();
 					NestPath aboard = BoardNester.CreateBoardPath(Bolck);
-					OptimizerConfigs.OptimizerSettings notifyProcess = this.CreateDefaultSettings();
+					RenderSettings notifyProcess = this.CreateDefaultSettings();
 					List<BoardNester> list5 = new List<BoardNester>();
 					// Tries all eight combinations of IsStandOp, isChangeOp and thisSequence, with
 					// isChangeOp1 always true, on a fresh nester built from only the parts of the
@@ -506,17 +506,17 @@ namespace Nesting.Boards
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private OptimizerConfigs.OptimizerSettings CreateDefaultSettings()
+		private RenderSettings CreateDefaultSettings()
 		{
 			// Settings for the nested re-planning nesters, with every margin value passed as 0.
-			OptimizerConfigs.OptimizerSettings optimizerSettings = new OptimizerConfigs.OptimizerSettings();
-			optimizerSettings.RTMlH69bif(true);
-			MarginConfigs.Margins margins = new MarginConfigs.Margins();
-			margins.sL4lWsCsG4(0f);
-			margins.BjXlklMv23(0f);
-			margins.RX1li4vhVt(0f);
-			margins.WW4lApCeJL(0f);
-			optimizerSettings.xIdleWwmVm(margins);
+			RenderSettings optimizerSettings = new RenderSettings();
+			optimizerSettings.SetEnabled(true);
+			RenderMargins margins = new RenderMargins();
+			margins.SetLeft(0f);
+			margins.SetTop(0f);
+			margins.SetRight(0f);
+			margins.SetBottom(0f);
+			optimizerSettings.SetMargins(margins);
 			return optimizerSettings;
 		}
 
@@ -1151,7 +1151,7 @@ namespace Nesting.Boards
 			pxrectangleF.Height = pxrectangleF.Height - Convert.ToSingle((aboardEntity.TrimRecutsBack + aboardEntity.TrimRecutsFront).ToString());
 			sawTreeBlockResult.HorizontalValue = (decimal)pxrectangleF.Width;
 			sawTreeBlockResult.VerticalValue = (decimal)pxrectangleF.Height;
-			CuttingHeaderInfo cuttingHeaderInfo = PartFactories.PlacementChecker.kJGXZf4tLg(this.CreateRemnantPart(pxrectangleF, aboardEntity.Thick, this.partNumber, aboardEntity.Grain), ref this.nextPathId, aboardEntity, true).First<CuttingHeaderInfo>();
+			CuttingHeaderInfo cuttingHeaderInfo = DataCutting.OptimiseMain.NestingOptimizer.CreateCuttingHeaders(this.CreateRemnantPart(pxrectangleF, aboardEntity.Thick, this.partNumber, aboardEntity.Grain), ref this.nextPathId, aboardEntity, true).First<CuttingHeaderInfo>();
 			this.cuttingHeaders.Add(cuttingHeaderInfo);
 			NestPath aboardNestPath = this.CreateRemnantPath(cuttingHeaderInfo, aboardEntity);
 			sawTreeBlockResult.bolckSize = NestingFilters.FitFilters.pPScwu0rVM(aboardNestPath, true);
@@ -1176,7 +1176,7 @@ namespace Nesting.Boards
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private PartEntity CreateRemnantPart(RectangleF pxrectangleF, float thick, int thisNum, string matName)
 		{
-			return PartFactories.PlacementChecker.ptbXgV5aAN(pxrectangleF, thick, thisNum, matName);
+			return DataCutting.OptimiseMain.NestingOptimizer.CreateRemnantPart(pxrectangleF, thick, thisNum, matName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -156,7 +156,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			// would give each sheet a zero share.
 			for (int count = this.countQueue.method_17(out item); !FentavanGClass70<int>.smethod_2(count) && count >= sheets; count = this.countQueue.method_12(count - 1))
 			{
-				global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching.FentavanGClass121 indices = this.countQueue.method_16(count);
+				global::FentavanGClass121 indices = this.countQueue.method_16(count);
 				item = 0;
 				while (item < indices.method_27())
 				{

@@ -5,12 +5,12 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	public sealed class FentavanGClass48
 	{
-		private global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching.FentavanGClass121 values;
+		private global::FentavanGClass121 values;
 
-		private global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching.FentavanGClass121 divisors;
+		private global::FentavanGClass121 divisors;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private bool IsMissing(int value, global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching.FentavanGClass121 list)
+		private bool IsMissing(int value, global::FentavanGClass121 list)
 		{
 			for (int i = 0; i < list.method_27(); i++)
 			{

@@ -1,0 +1,208 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// A sorted index from keys to lists of int values (FentavanGClass72 for int keys, 71 for long
+/// keys). Lookups that find nothing answer the key type's smallest value, which smethod_2 tells.
+/// </summary>
+[ComVisible(false)]
+public class FentavanGClass70<T> where T : IComparable<T>
+{
+	private static readonly T NotFound = (T)(object)(typeof(T) == typeof(long) ? (object)long.MinValue : (object)int.MinValue);
+
+	private readonly SortedList<T, FentavanGClass121> entries = new SortedList<T, FentavanGClass121>();
+
+	/// <summary>Whether a key is the "nothing found" answer of a lookup.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static bool smethod_2(T key)
+	{
+		return key.CompareTo(NotFound) == 0;
+	}
+
+	/// <summary>Adds a value under the key.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_0(T key, int value)
+	{
+		this.GetOrAdd(key).method_30(value);
+	}
+
+	/// <summary>Adds the key with no values (used as a set).</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_1(T key)
+	{
+		this.GetOrAdd(key);
+	}
+
+	/// <summary>Removes one value from the key; the key goes when it has no values left.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_3(T key, int value)
+	{
+		if (!this.entries.TryGetValue(key, out FentavanGClass121 values))
+		{
+			return;
+		}
+		for (int i = 0; i < values.method_27(); i++)
+		{
+			if (values.method_33(i) == value)
+			{
+				values.vmethod_8(i);
+				break;
+			}
+		}
+		if (values.method_27() == 0)
+		{
+			this.entries.Remove(key);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_4(T key)
+	{
+		return this.entries.ContainsKey(key);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_5()
+	{
+		this.entries.Clear();
+	}
+
+	/// <summary>The largest key not above the given one.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public T method_12(T key)
+	{
+		int index = this.FloorIndex(key);
+		return index < 0 ? NotFound : this.entries.Keys[index];
+	}
+
+	/// <summary>The largest key not above the given one, with its first value.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public T method_13(T key, out int value)
+	{
+		return this.At(this.FloorIndex(key), out value);
+	}
+
+	/// <summary>The smallest key not below the given one.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public T method_14(T key)
+	{
+		int index = this.CeilingIndex(key);
+		return index >= this.entries.Count ? NotFound : this.entries.Keys[index];
+	}
+
+	/// <summary>The smallest key not below the given one, with its first value.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public T method_15(T key, out int value)
+	{
+		int index = this.CeilingIndex(key);
+		return this.At(index >= this.entries.Count ? -1 : index, out value);
+	}
+
+	/// <summary>The values under the key (an empty list when it is absent).</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass121 method_16(T key)
+	{
+		return this.entries.TryGetValue(key, out FentavanGClass121 values) ? values : new FentavanGClass121();
+	}
+
+	/// <summary>The largest key, with its first value.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public T method_17(out int value)
+	{
+		return this.At(this.entries.Count - 1, out value);
+	}
+
+	/// <summary>The largest key.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public T method_18()
+	{
+		return this.entries.Count == 0 ? NotFound : this.entries.Keys[this.entries.Count - 1];
+	}
+
+	/// <summary>The smallest key, with its first value.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public T method_19(out int value)
+	{
+		return this.At(this.entries.Count == 0 ? -1 : 0, out value);
+	}
+
+	/// <summary>The smallest key.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public T method_20()
+	{
+		return this.entries.Count == 0 ? NotFound : this.entries.Keys[0];
+	}
+
+	/// <summary>Makes this index a copy of another.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_22(FentavanGClass70<T> other)
+	{
+		this.entries.Clear();
+		foreach (KeyValuePair<T, FentavanGClass121> entry in other.entries)
+		{
+			FentavanGClass121 values = new FentavanGClass121();
+			values.method_9(entry.Value);
+			this.entries.Add(entry.Key, values);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public bool method_23()
+	{
+		return this.entries.Count == 0;
+	}
+
+	private FentavanGClass121 GetOrAdd(T key)
+	{
+		if (!this.entries.TryGetValue(key, out FentavanGClass121 values))
+		{
+			values = new FentavanGClass121();
+			this.entries.Add(key, values);
+		}
+		return values;
+	}
+
+	private T At(int index, out int value)
+	{
+		if (index < 0)
+		{
+			value = int.MinValue;
+			return NotFound;
+		}
+		FentavanGClass121 values = this.entries.Values[index];
+		value = values.method_27() > 0 ? values.method_33(0) : int.MinValue;
+		return this.entries.Keys[index];
+	}
+
+	private int CeilingIndex(T key)
+	{
+		IList<T> keys = this.entries.Keys;
+		int low = 0;
+		int high = keys.Count;
+		while (low < high)
+		{
+			int mid = (low + high) >> 1;
+			if (keys[mid].CompareTo(key) < 0)
+			{
+				low = mid + 1;
+			}
+			else
+			{
+				high = mid;
+			}
+		}
+		return low;
+	}
+
+	private int FloorIndex(T key)
+	{
+		int index = this.CeilingIndex(key);
+		if (index < this.entries.Count && this.entries.Keys[index].CompareTo(key) == 0)
+		{
+			return index;
+		}
+		return index - 1;
+	}
+}
