@@ -1,4 +1,4 @@
-using wH2tplgJJYY74tdYqPn;
+using Fentavan.Drawing.Constant;
 using System.Collections.Generic;
 
 namespace MprPanels
@@ -10,10 +10,10 @@ namespace MprPanels
         public decimal Thickness;
         public decimal OffsetX;
         public decimal OffsetY;
-        public List<w4XF7ggaU8neDCT6y7o> Corners;
+        public List<Size> Corners;
         public PanelBlank()
         {
-            this.Corners = new List<w4XF7ggaU8neDCT6y7o>();
+            this.Corners = new List<Size>();
         }
         /// <summary>
         /// Appends corners (0,0), (0,W), (L,W), (L,0) in that order, so four points go around the
@@ -22,10 +22,10 @@ namespace MprPanels
         /// </summary>
         public void BuildCorners()
         {
-            w4XF7ggaU8neDCT6y7o e = new w4XF7ggaU8neDCT6y7o(decimal.Zero, decimal.Zero);
-            w4XF7ggaU8neDCT6y7o k = new w4XF7ggaU8neDCT6y7o(decimal.Zero, this.Width);
-            w4XF7ggaU8neDCT6y7o t = new w4XF7ggaU8neDCT6y7o(this.Length, this.Width);
-            w4XF7ggaU8neDCT6y7o xs = new w4XF7ggaU8neDCT6y7o(this.Length, decimal.Zero);
+            Size e = new Size(decimal.Zero, decimal.Zero);
+            Size k = new Size(decimal.Zero, this.Width);
+            Size t = new Size(this.Length, this.Width);
+            Size xs = new Size(this.Length, decimal.Zero);
             this.Corners.Add(e);
             this.Corners.Add(k);
             this.Corners.Add(t);

@@ -1,15 +1,15 @@
-using ScRmf4gOveZrDJrVAxj;
+using Fentavan.Drawing.Constant;
 
 namespace MprPoints
 {
     /// <summary>
     /// Point that marks a contour start, tagged with the KP point type.
     /// </summary>
-    internal class ContourStartPoint : WyuNZJgj4eEmYaheQY0
+    internal class ContourStartPoint : PointInfo
     {
         public ContourStartPoint()
         {
-            this.WMRhY5cnW6 = Fentavan.Drawing.Application.MPRCoordinateConvert.Constant.Pointinfo.PointType.KP;
+            this.Type = Fentavan.Drawing.Application.MPRCoordinateConvert.Constant.Pointinfo.PointType.KP;
         }
         /// <summary>
         /// The base constructor runs first, then the type is set here, so the KP tag overrides
@@ -18,8 +18,8 @@ namespace MprPoints
         public ContourStartPoint(int number)
             : base()
         {
-            this.WMRhY5cnW6 = Fentavan.Drawing.Application.MPRCoordinateConvert.Constant.Pointinfo.PointType.KP;
-            this.l73q1fgxRa = number;
+            this.Type = Fentavan.Drawing.Application.MPRCoordinateConvert.Constant.Pointinfo.PointType.KP;
+            this.Index = number;
         }
     }
 }

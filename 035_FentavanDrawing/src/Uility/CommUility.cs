@@ -8,6 +8,16 @@ namespace Fentavan.Drawing.Uility
     /// </summary>
     public static class CommUility
     {
+        /// <summary>
+        /// Throws an ArgumentException naming the argument when the text is null or empty.
+        /// </summary>
+        public static void CheckNotNullOrEmpty(this String value, String name)
+        {
+            if (String.IsNullOrEmpty(value))
+            {
+                throw new ArgumentException($"{name} is null or empty.", name);
+            }
+        }
 
         /// <summary>
         /// When Name is exactly "json" the value is treated as text and must be non-empty; any

@@ -20,7 +20,7 @@ namespace Fentavan.Drawing.Utility
 
         public float Length { get; set; }
 
-        public Wmo1ip2xds3CwjAxTH.OMOKTyXmWEZ3CvTmEo Kind { get; set; }
+        public DrillTYPEDescibe Kind { get; set; }
 
         public bool IsThrough { get; set; }
 

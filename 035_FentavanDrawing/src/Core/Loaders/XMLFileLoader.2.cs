@@ -21,7 +21,7 @@ namespace Fentavan.Drawing.Core.Loaders
             // Convert.ToInt32 throws on a non-numeric sequencenum, so one bad entry stops the
             // whole pass. Ordering by summed Z puts lower cuts first within each list.
             foreach (var programOperation in profileCuts.Where(po => !string.IsNullOrEmpty(po.name) && !string.IsNullOrEmpty(po.sequencenum) && Convert.ToInt32(po.sequencenum) <= 12).ToArray()
-                .OrderBy(z => Convert.ToSingle(z.transform.z + (z.contour != null ? z.contour.z : 0))))
+                .OrderBy(z => Convert.ToSingle(z.transform.z) + (z.contour != null ? Convert.ToSingle(z.contour.z) : 0)))
             {
                 // The Uid comes from attribute "26", the same key later read as the depth in the
                 // PartMinZ branch. When that attribute is missing, the Uid is left null.
@@ -70,7 +70,7 @@ namespace Fentavan.Drawing.Core.Loaders
                     // other two branches pass orz in radians to AngleHelper.RotatePoint with the
                     // points given the other way round. Any change to the angle convention has to
                     // keep the two paths agreeing.
-                    var rotated = RotateAroundPoint(new PointF(posX, posY), new PointF(endX, endY), -transform.orz.CastTo<float>());
+                    var rotated = rotateAPoint(new PointF(posX, posY), new PointF(endX, endY), -transform.orz.CastTo<float>());
                     endY = rotated.Y;
                     endX = rotated.X;
 
@@ -153,7 +153,7 @@ namespace Fentavan.Drawing.Core.Loaders
                         ID = programOperation.attributes.FirstOrDefault(x => x.key == "50").value,
                         NAME = programOperation.attributes.FirstOrDefault(x => x.key == "54").value,
                         RK = rk.CastTo<float>(),
-                        TOOLTYPE = programOperation.attributes.FirstOrDefault(x => x.key == "14").value,
+                        TOOLTYPE = programOperation.attributes.FirstOrDefault(x => x.key == "14").value.CastTo<float>(),
                     };
 
                     objVXBlst.Add(objVXBJson);
@@ -201,7 +201,7 @@ namespace Fentavan.Drawing.Core.Loaders
                         ID = programOperation.attributes.FirstOrDefault(x => x.key == "50").value,
                         NAME = programOperation.attributes.FirstOrDefault(x => x.key == "54").value,
                         RK = rk.CastTo<float>(),
-                        TOOLTYPE = programOperation.attributes.FirstOrDefault(x => x.key == "14").value,
+                        TOOLTYPE = programOperation.attributes.FirstOrDefault(x => x.key == "14").value.CastTo<float>(),
                     };
                     objVXBlst.Add(objVXBJson);
                 }

@@ -54,10 +54,10 @@ namespace Fentavan.Drawing.Core.Loaders
             foreach (var item in operations.Where(para => para.feature.kind == "DRILLING"))
             {
                 // A hole counts as an edge hole when X or Y lies within 0.1 of zero or of the far
-                // limit held in this.mpGM9C7GF7 (X) or this.vyLMd0f2gd (Y). For example, x = 0.05
-                // or x = this.mpGM9C7GF7 - 0.08 both match. Only the vertical branches use this
+                // limit held in this.mfLength (X) or this.mfWidth (Y). For example, x = 0.05
+                // or x = this.mfLength - 0.08 both match. Only the vertical branches use this
                 // flag.
-                bool isEdge = (Math.Abs(item.transform.x.CastTo<float>()) < 0.1) || (Math.Abs(item.transform.x.CastTo<float>() - this.mpGM9C7GF7) < 0.1) || (Math.Abs(item.transform.y.CastTo<float>()) < 0.1) || (Math.Abs(item.transform.y.CastTo<float>() - this.vyLMd0f2gd) < 0.1);
+                bool isEdge = (Math.Abs(item.transform.x.CastTo<float>()) < 0.1) || (Math.Abs(item.transform.x.CastTo<float>() - this.mfLength) < 0.1) || (Math.Abs(item.transform.y.CastTo<float>()) < 0.1) || (Math.Abs(item.transform.y.CastTo<float>() - this.mfWidth) < 0.1);
 
                 // The orientation angles are read in degrees. They are kept as they are for the
                 // horizontal items and converted to radians only for the rotation below.

@@ -105,7 +105,7 @@ namespace Fentavan.Drawing.Core.Loaders {
                             // The arc centre comes from the start point, end point and bulge.
                             // Start and end are already in output coordinates here, so the centre
                             // is in the same frame.
-                            var centre = xPvMPN4ThG(startPoint, endPoint, bulge);
+                            var centre = CalculateArcPoints(startPoint, endPoint, bulge);
                             arc.CENTRE.X = centre[0].CastTo<float>();
                             arc.CENTRE.Y = centre[1].CastTo<float>();
                             arc.CENTRE.Z = startZ;
@@ -220,7 +220,7 @@ namespace Fentavan.Drawing.Core.Loaders {
                             // The centre is computed from the already rotated and translated end
                             // points together with the original bulge sign. The flip changes only
                             // DIR and does not affect the centre.
-                            var centre = xPvMPN4ThG(startPoint, endPoint, bulge);
+                            var centre = CalculateArcPoints(startPoint, endPoint, bulge);
                             arc.CENTRE.X = centre[0].CastTo<float>();
                             arc.CENTRE.Y = centre[1].CastTo<float>();
                             arc.CENTRE.Z = startZ;
@@ -291,7 +291,7 @@ namespace Fentavan.Drawing.Core.Loaders {
                             arc.CENTRE = new PARTMACHININGITEMSMILLCONTOURARCCENTRE();
                             double[] startPoint = { arc.START_PT.X, arc.START_PT.Y };
                             double[] endPoint = { arc.END_PT.X, arc.END_PT.Y };
-                            var centre = xPvMPN4ThG(startPoint, endPoint, bulge);
+                            var centre = CalculateArcPoints(startPoint, endPoint, bulge);
                             arc.CENTRE.X = centre[0].CastTo<float>();
                             arc.CENTRE.Y = centre[1].CastTo<float>();
                             arc.CENTRE.Z = startZ;

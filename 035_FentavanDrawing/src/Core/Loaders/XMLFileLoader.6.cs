@@ -13,9 +13,9 @@ namespace Fentavan.Drawing.Core.Loaders
     public partial class XMLFileLoader : AbstractFileLoader, IFileLoader
     {
         /// <summary>
-        /// AddHeaderInformation must run first, because the filters below read MKSMpYAjQ1,
-        /// mpGM9C7GF7 and vyLMd0f2gd, which are only set there. The z match is a string comparison,
-        /// so MKSMpYAjQ1.ToString() has to produce exactly the text in the file, for example "18"
+        /// AddHeaderInformation must run first, because the filters below read mfHeight,
+        /// mfLength and mfWidth, which are only set there. The z match is a string comparison,
+        /// so mfHeight.ToString() has to produce exactly the text in the file, for example "18"
         /// does not match "18.0". The other list parameters are not touched here.
         /// </summary>
         void AddDrillings(List<PARTMACHININGITEMSDRILL_VT> VT_items, 
@@ -30,7 +30,7 @@ namespace Fentavan.Drawing.Core.Loaders
         {
             //Get Vert items ~ skip some items
             //Filtering
-            pxmPartProgramsProgramOperation[] topItems = operations.Where(a => a.type == "DRILL_____" && (a.transform.z == this.MKSMpYAjQ1.ToString() || a.transform.z == "2278")).ToArray();
+            pxmPartProgramsProgramOperation[] topItems = operations.Where(a => a.type == "DRILL_____" && (a.transform.z == this.mfHeight.ToString() || a.transform.z == "2278")).ToArray();
 
             //Get Horizontal Operations
             var xyz = operations.Except(topItems).Where(a => a.transform.x != "20481" && a.transform.x != "0").Where(IsAwayFromPartEdges).ToArray();
@@ -65,7 +65,7 @@ namespace Fentavan.Drawing.Core.Loaders
                     vs.SequenceNum = seqNum;
                     VB_items.Add(vs);
                 }
-                else if (operation.transform.z == MKSMpYAjQ1.ToString())
+                else if (operation.transform.z == mfHeight.ToString())
                 {
                     //Add Blind drillings
                     var vs = new PARTMACHININGITEMSDRILL_VT();
@@ -81,7 +81,7 @@ namespace Fentavan.Drawing.Core.Loaders
                     VT_items.Add(vs);
                 }
                 // Add Bottom drillings
-                else if(transform.z.CastTo<float>() < this.MKSMpYAjQ1/2) 
+                else if(transform.z.CastTo<float>() < this.mfHeight/2) 
                 {
                     //Add Blind drillings
                     var vs = new PARTMACHININGITEMSDRILL_VB();
@@ -352,10 +352,10 @@ namespace Fentavan.Drawing.Core.Loaders
 
             // These fields feed IsAwayFromPartEdges and the thickness tests in AddDrillings, so
             // this method has to run before that one.
-            mpGM9C7GF7 = fxm.Part.HEADER.SIZE.X;
-            vyLMd0f2gd = fxm.Part.HEADER.SIZE.Y;
+            mfLength = fxm.Part.HEADER.SIZE.X;
+            mfWidth = fxm.Part.HEADER.SIZE.Y;
 
-            MKSMpYAjQ1 = fxm.Part.HEADER.SIZE.Z;
+            mfHeight = fxm.Part.HEADER.SIZE.Z;
 
             fxm.Part.HEADER.PATTERN_ROT = 1f;
         }
@@ -364,7 +364,7 @@ namespace Fentavan.Drawing.Core.Loaders
         {
             // Keeps only operations lying more than 0.1 from all four panel borders; both x and y
             // are parsed on every check.
-            return !(Math.Abs(a.transform.x.CastTo<float>()) < 0.1) && !(Math.Abs(a.transform.x.CastTo<float>() - mpGM9C7GF7) < 0.1) && !(Math.Abs(a.transform.y.CastTo<float>()) < 0.1) && !(Math.Abs(a.transform.y.CastTo<float>() - vyLMd0f2gd) < 0.1);
+            return !(Math.Abs(a.transform.x.CastTo<float>()) < 0.1) && !(Math.Abs(a.transform.x.CastTo<float>() - mfLength) < 0.1) && !(Math.Abs(a.transform.y.CastTo<float>()) < 0.1) && !(Math.Abs(a.transform.y.CastTo<float>() - mfWidth) < 0.1);
         }
     }
 }

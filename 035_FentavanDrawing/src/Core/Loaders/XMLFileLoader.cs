@@ -24,6 +24,15 @@ namespace Fentavan.Drawing.Core.Loaders
         float mfWidth;
         float mfHeight;
         FileParameter Fileparameter;
+        /// <summary>
+        /// Z of the front face of pockets and bores in programs that name their attributes
+        /// IB_Size_X, _DE, ...: they are machined from the front when they start at 0.
+        /// </summary>
+        const float MARGIN_X = 0f;
+        /// <summary>
+        /// Z of the face a groove program cuts from: the panel's top face, at its thickness.
+        /// </summary>
+        float PartMinZ => mfHeight;
         // ================ [Constructors] ================
         public XMLFileLoader(string str, FileParameter fileParameter)
         {
@@ -136,7 +145,7 @@ namespace Fentavan.Drawing.Core.Loaders
                 List<PARTMACHININGITEMSGRCUT_VXT> gRCUTVXTs = new List<PARTMACHININGITEMSGRCUT_VXT>();
                 List<PARTMACHININGITEMSGRCUT_VXB> gRCUTVXBs = new List<PARTMACHININGITEMSGRCUT_VXB>();
                 List<PARTMACHININGITEMSMACRO> macros = new List<PARTMACHININGITEMSMACRO>();
-                MATCHING_FXM_PART(this.fxm, part);
+                AddHeaderInformation(this.fxm, part);
                 // Operations are read only when the part has a program with at least one
                 // operation. Otherwise every machining array is written out empty.
                 if (part.programs != null && part.programs.program != null && part.programs.program.operation.Count() > 0)
@@ -149,16 +158,16 @@ namespace Fentavan.Drawing.Core.Loaders
                         switch (processingType.Type)
                         {
                             case ProcessingType.BohrHoriz:
-                                PROCESS_DRILL_PROCESSING(dRILLHXNs, dRILLHYNs, dRILLHXPs, dRILLHYPs, dRILLVTs, dRILLVBs, mDRVXBs, mDRVYBs, mDRVXTs, mDRVYTs, mDRVXYBs, mDRVXYTs, programsParts);
+                                GetShapeFromXML(dRILLHXNs, dRILLHYNs, dRILLHXPs, dRILLHYPs, dRILLVTs, dRILLVBs, mDRVXBs, mDRVYBs, mDRVXTs, mDRVYTs, mDRVXYBs, mDRVXYTs, programsParts);
                                 break;
                             case ProcessingType.Nuten:
-                                PROCESS_GROOVE_PROCESSING(gRCUTVXTs, gRCUTVXBs, programsParts);
+                                AddSawCuts(gRCUTVXTs, gRCUTVXBs, programsParts);
                                 break;
                             case ProcessingType.Tasche:
-                                PROCESS_POCKET_PROCESSING(macros, programsParts);
+                                AddBohr(macros, programsParts);
                                 break;
                             case ProcessingType.Innenkonturfraesen:
-                                PROCESS_CONTOUR_POCKET_PROCESSING(mills, programsParts);
+                                ParseMillOperations(mills, programsParts);
                                 break;
                             case ProcessingType.HTasc:
                                 PROCESS_HORIZONTAL_POCKET_PROCESSING(macros, programsParts);
@@ -168,7 +177,7 @@ namespace Fentavan.Drawing.Core.Loaders
                 }
                 // Workpiece, edge and grain data are filled in after the operations. The collected
                 // lists are only copied into arrays after that.
-                PROCESS_WORKPIECE_PROCESSING(this.fxm, part);
+                AddDescriptionSettings(this.fxm, part);
                 PROCESS_EDGE_PROCESSING(this.fxm, part);
                 PROCESS_GRAIN_PROCESSING(this.fxm, part);
                 this.fxm.Part.MACHININGITEMS.MILL = mills.ToArray();
@@ -245,7 +254,7 @@ namespace Fentavan.Drawing.Core.Loaders
         {
             // Only operation types 38 and 103 count as horizontal pockets. They are taken in
             // ascending transform Z so that macros are added in depth order.
-            var Pockets = programsParts.Where(program => program.type == 38 || program.type == 103).OrderBy(p => p.transform.z.CastTo<float>());
+            var Pockets = programsParts.Where(program => program.type == "38" || program.type == "103").OrderBy(p => p.transform.z.CastTo<float>());
             foreach (var Pocket in Pockets)
             {
                 var cos = Pocket.transform;

@@ -20,8 +20,8 @@ namespace Fentavan.Drawing.Core.Services
         {
             //计算槽、孔关系，绘制参照线
             List<Tuple<PointF, float, DrillTYPEDescibe, float, float>> allDrillsPoints = new List<Tuple<PointF, float, DrillTYPEDescibe, float, float>>();
-            allDrillsPoints.AddRange(cEvQYUln4K);
-            allDrillsPoints.AddRange(zisQylcHZo);
+            allDrillsPoints.AddRange(_horizontalDrills);
+            allDrillsPoints.AddRange(_verticalDrills);
             List<List<SamePointsPartalData>> lists;
             // The thickness tuple is halved before grouping, so OptimizeDrills works with half of
             // each value. For example, (18, 10, 6) is passed as (9, 5, 3).
@@ -49,9 +49,9 @@ namespace Fentavan.Drawing.Core.Services
 
                     Vector vector1 = new Vector(0, 0);
                     // The chain is drawn in local coordinates at x = 0 and offset outward by
-                    // kS5Qse1CDu. The whole group is moved into place later by a single transform.
-                    Vector vector2 = new Vector(-kS5Qse1CDu, 0);
-                    svgRemarkGroup.Children.Add(CreateLineSvg(vector1, vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
+                    // _scaledSize. The whole group is moved into place later by a single transform.
+                    Vector vector2 = new Vector(-_scaledSize, 0);
+                    svgRemarkGroup.Children.Add(CreateRemarkLine(vector1, vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
 
                     float height = totalHeight;
                     // Points are sorted by Y so each segment runs from the previous stop to the
@@ -86,25 +86,25 @@ namespace Fentavan.Drawing.Core.Services
                             // segment, which starts at the edge, and the closing segment, which
                             // ends at the far edge, do not.
                             var drawRemarkLine = i != 0 && i != dataList.Count;
-                            svgRemarkGroup.Children.Add(CreateLineSvg(vector1 + vector2, vector3 + vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, true, drawRemarkLine, true));
-                            svgRemarkGroup.Children.Add(CreateLineSvg(vector3, vector3 + vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
+                            svgRemarkGroup.Children.Add(CreateRemarkLine(vector1 + vector2, vector3 + vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, true, drawRemarkLine, true));
+                            svgRemarkGroup.Children.Add(CreateRemarkLine(vector3, vector3 + vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
 
                             vector1 = vector3;
                         }
                     }
 
                     // A repeated chain leaves this iteration before its transform is set, before
-                    // its counter moves, and before the group is added to LuolEnmlW0. So it takes
+                    // its counter moves, and before the group is added to _document. So it takes
                     // no space on the drawing.
                     if (cacheData["horizontalRemarkWidth"].Contains(stringType.ToString()))
                     {
                         continue;
                     }
 
-                    // Each new left chain is pushed one further step of kS5Qse1CDu to the left,
-                    // based on RSwQqvBBCt. For example, the third distinct chain lands at -2 *
-                    // kS5Qse1CDu.
-                    SvgTranslate svgTranslate = new SvgTranslate(-RSwQqvBBCt * kS5Qse1CDu, 0);
+                    // Each new left chain is pushed one further step of _scaledSize to the left,
+                    // based on _boundLeft. For example, the third distinct chain lands at -2 *
+                    // _scaledSize.
+                    SvgTranslate svgTranslate = new SvgTranslate(-_boundLeft * _scaledSize, 0);
                     svgTransformRemarkCollection.Add(svgTranslate);
 
                     cacheData["horizontalRemarkWidth"].Add(stringType.ToString());
@@ -112,15 +112,15 @@ namespace Fentavan.Drawing.Core.Services
                     svgRemarkGroup.Transforms = svgTransformRemarkCollection;
                     // The counter is incremented only after a chain is accepted, so the stacking
                     // stays tight with no gaps for skipped duplicates.
-                    RSwQqvBBCt++;
+                    _boundLeft++;
                 }
                 else if (sameRowColumnInfo.RemarkLocationType == RemarkLocationType.Right)
                 {
                     StringBuilder stringType = new StringBuilder();
 
                     Vector vector1 = new Vector(0, 0);
-                    Vector vector2 = new Vector(kS5Qse1CDu, 0);
-                    svgRemarkGroup.Children.Add(CreateLineSvg(vector1, vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
+                    Vector vector2 = new Vector(_scaledSize, 0);
+                    svgRemarkGroup.Children.Add(CreateRemarkLine(vector1, vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
 
                     float height = totalHeight;
                     List<PointF> dataList = sameRowColumnInfo.SamePoints.OrderBy(o => o.Y).ToList();
@@ -140,8 +140,8 @@ namespace Fentavan.Drawing.Core.Services
                         {
                             stringType.Append(vector3.Y.ToString());
                             var drawRemarkLine = i != 0 && i != dataList.Count;
-                            svgRemarkGroup.Children.Add(CreateLineSvg(vector1 + vector2, vector3 + vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, true, drawRemarkLine, true));
-                            svgRemarkGroup.Children.Add(CreateLineSvg(vector3, vector3 + vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
+                            svgRemarkGroup.Children.Add(CreateRemarkLine(vector1 + vector2, vector3 + vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, true, drawRemarkLine, true));
+                            svgRemarkGroup.Children.Add(CreateRemarkLine(vector3, vector3 + vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
 
                             vector1 = vector3;
                         }
@@ -153,18 +153,18 @@ namespace Fentavan.Drawing.Core.Services
                     }
 
                     // Right chains start at the panel's right edge (totalWidth) and then stack
-                    // outward by PTJQCDl7Ow steps.
-                    SvgTranslate svgTranslate = new SvgTranslate(totalWidth + PTJQCDl7Ow * kS5Qse1CDu, 0);
+                    // outward by _boundRight steps.
+                    SvgTranslate svgTranslate = new SvgTranslate(totalWidth + _boundRight * _scaledSize, 0);
                     svgTransformRemarkCollection.Add(svgTranslate);
 
                     cacheData["horizontalRemarkWidth"].Add(stringType.ToString());
 
                     svgRemarkGroup.Transforms = svgTransformRemarkCollection;
-                    PTJQCDl7Ow++;
+                    _boundRight++;
                 }
 
 
-                LuolEnmlW0.Children.Add(svgRemarkGroup);
+                _document.Children.Add(svgRemarkGroup);
             }
             #endregion
 
@@ -182,8 +182,8 @@ namespace Fentavan.Drawing.Core.Services
                     StringBuilder stringType = new StringBuilder();
 
                     Vector vector1 = new Vector(0, 0);
-                    Vector vector2 = new Vector(0, -kS5Qse1CDu);
-                    svgRemarkGroup.Children.Add(CreateLineSvg(vector1, vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
+                    Vector vector2 = new Vector(0, -_scaledSize);
+                    svgRemarkGroup.Children.Add(CreateRemarkLine(vector1, vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
 
                     var width = totalWidth;
                     // This is the same scheme as the horizontal chains, but the points are sorted
@@ -206,8 +206,8 @@ namespace Fentavan.Drawing.Core.Services
                         {
                             stringType.Append(vector3.X.ToString());
                             var drawRemarkLine = i != 0 && i != dataList.Count;
-                            svgRemarkGroup.Children.Add(CreateLineSvg(vector1 + vector2, vector3 + vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, true, drawRemarkLine, true));
-                            svgRemarkGroup.Children.Add(CreateLineSvg(vector3, vector3 + vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
+                            svgRemarkGroup.Children.Add(CreateRemarkLine(vector1 + vector2, vector3 + vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, true, drawRemarkLine, true));
+                            svgRemarkGroup.Children.Add(CreateRemarkLine(vector3, vector3 + vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
 
                             vector1 = vector3;
                         }
@@ -217,22 +217,22 @@ namespace Fentavan.Drawing.Core.Services
                     {
                         continue;
                     }
-                    // Chains below the panel stack toward negative Y by C2PQkTsXBF steps.
-                    SvgTranslate svgTranslate = new SvgTranslate(0, -C2PQkTsXBF * kS5Qse1CDu);
+                    // Chains below the panel stack toward negative Y by _boundBottom steps.
+                    SvgTranslate svgTranslate = new SvgTranslate(0, -_boundBottom * _scaledSize);
                     svgTransformRemarkCollection.Add(svgTranslate);
 
                     cacheData["verticalRemarkWidth"].Add(stringType.ToString());
 
                     svgRemarkGroup.Transforms = svgTransformRemarkCollection;
-                    C2PQkTsXBF++;
+                    _boundBottom++;
                 }
                 else if (sameRowColumnInfo.RemarkLocationType == RemarkLocationType.UP)
                 {
                     StringBuilder stringType = new StringBuilder();
 
                     Vector vector1 = new Vector(0, 0);
-                    Vector vector2 = new Vector(0, kS5Qse1CDu);
-                    svgRemarkGroup.Children.Add(CreateLineSvg(vector1, vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
+                    Vector vector2 = new Vector(0, _scaledSize);
+                    svgRemarkGroup.Children.Add(CreateRemarkLine(vector1, vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
 
                     var width = totalWidth;
                     List<PointF> dataList = sameRowColumnInfo.SamePoints.OrderBy(o => o.X).ToList();
@@ -253,8 +253,8 @@ namespace Fentavan.Drawing.Core.Services
                         {
                             stringType.Append(vector3.X.ToString());
                             var drawRemarkLine = i != 0 && i != dataList.Count;
-                            svgRemarkGroup.Children.Add(CreateLineSvg(vector1 + vector2, vector3 + vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, true, drawRemarkLine, true));
-                            svgRemarkGroup.Children.Add(CreateLineSvg(vector3, vector3 + vector2, tiklAoSwUw.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
+                            svgRemarkGroup.Children.Add(CreateRemarkLine(vector1 + vector2, vector3 + vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, true, drawRemarkLine, true));
+                            svgRemarkGroup.Children.Add(CreateRemarkLine(vector3, vector3 + vector2, _drawingColor.DimensionLineColor, sameRowColumnInfo.RemarkLocationType, false, false, true));
 
                             vector1 = vector3;
                         }
@@ -264,19 +264,19 @@ namespace Fentavan.Drawing.Core.Services
                     {
                         continue;
                     }
-                    // Chains above the panel start at totalHeight and stack outward by bcJQMeIAXG
+                    // Chains above the panel start at totalHeight and stack outward by _boundTop
                     // steps.
-                    SvgTranslate svgTranslate = new SvgTranslate(0, bcJQMeIAXG * kS5Qse1CDu + totalHeight);
+                    SvgTranslate svgTranslate = new SvgTranslate(0, _boundTop * _scaledSize + totalHeight);
                     svgTransformRemarkCollection.Add(svgTranslate);
 
                     cacheData["verticalRemarkWidth"].Add(stringType.ToString());
 
                     svgRemarkGroup.Transforms = svgTransformRemarkCollection;
-                    bcJQMeIAXG++;
+                    _boundTop++;
                 }
 
 
-                LuolEnmlW0.Children.Add(svgRemarkGroup);
+                _document.Children.Add(svgRemarkGroup);
             }
             #endregion
         }
@@ -285,7 +285,7 @@ namespace Fentavan.Drawing.Core.Services
         {
             foreach (var point in points)
             {
-                zisQylcHZo.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(point.Item1, 0, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, 0, point.Item2));
+                _verticalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(point.Item1, 0, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, 0, point.Item2));
             }
         }
 
@@ -316,25 +316,25 @@ namespace Fentavan.Drawing.Core.Services
             // already stacked on that side.
             if (diffNum == xStr && a.Y == 0f && b.Y == 0f)
             {
-                this.C2PQkTsXBF++;
+                this._boundBottom++;
                 var x_c = new SvgUnitCollection();
                 var y_c = new SvgUnitCollection();
                 // The dimension is moved toward negative Y, the same direction the chains below
                 // the panel use.
-                Vector moveVector = new Vector(0, -1 * (C2PQkTsXBF == 0 ? 1 : C2PQkTsXBF) * kS5Qse1CDu);
+                Vector moveVector = new Vector(0, -1 * (_boundBottom == 0 ? 1 : _boundBottom) * _scaledSize);
                 centerPoint += moveVector;
                 x_c.Add(centerPoint.X.CastTo<float>());
                 y_c.Add(centerPoint.Y.CastTo<float>());
                 var transforms = new SvgTransformCollection();
 
-                var svgElementCollections = LuolEnmlW0.Children;
+                var svgElementCollections = _document.Children;
                 svgElementCollections.Add(new SvgText
                 {
                     X = x_c,
                     Y = y_c,
                     Text = diffNum,
-                    Stroke = tiklAoSwUw.TextDescriptionColor,
-                    Fill = tiklAoSwUw.TextDescriptionColor,
+                    Stroke = _drawingColor.TextDescriptionColor,
+                    Fill = _drawingColor.TextDescriptionColor,
                     FontSize = autoMoveNum,
                     Transforms = transforms,
                     TextAnchor = SvgTextAnchor.Middle
@@ -342,19 +342,19 @@ namespace Fentavan.Drawing.Core.Services
 
                 // Two extension lines run from each end point to the offset dimension line, and
                 // then the dimension line itself is drawn between them.
-                LuolEnmlW0.Children.Add(CreateLineSvg(aPoint, aPoint + moveVector, tiklAoSwUw.DimensionLineColor, RemarkLocationType.Left, false, false, true));
-                LuolEnmlW0.Children.Add(CreateLineSvg(bPoint, bPoint + moveVector, tiklAoSwUw.DimensionLineColor, RemarkLocationType.Left, false, false, true));
-                LuolEnmlW0.Children.Add(CreateLineSvg(aPoint + moveVector, bPoint + moveVector, tiklAoSwUw.DimensionLineColor, RemarkLocationType.Button, true, false, false));
+                _document.Children.Add(CreateRemarkLine(aPoint, aPoint + moveVector, _drawingColor.DimensionLineColor, RemarkLocationType.Left, false, false, true));
+                _document.Children.Add(CreateRemarkLine(bPoint, bPoint + moveVector, _drawingColor.DimensionLineColor, RemarkLocationType.Left, false, false, true));
+                _document.Children.Add(CreateRemarkLine(aPoint + moveVector, bPoint + moveVector, _drawingColor.DimensionLineColor, RemarkLocationType.Button, true, false, false));
             }
 
             // This is a height dimension: the text equals the height and a.X is not 0. It is
-            // placed on the right at the next PTJQCDl7Ow step.
+            // placed on the right at the next _boundRight step.
             if (diffNum == yStr && a.X != 0f)
             {
-                this.PTJQCDl7Ow++;
+                this._boundRight++;
                 var x_c = new SvgUnitCollection();
                 var y_c = new SvgUnitCollection();
-                Vector moveVector = new Vector((PTJQCDl7Ow == 0 ? 1 : PTJQCDl7Ow) * kS5Qse1CDu, 0);
+                Vector moveVector = new Vector((_boundRight == 0 ? 1 : _boundRight) * _scaledSize, 0);
                 centerPoint += moveVector;
                 x_c.Add(centerPoint.X.CastTo<float>());
                 y_c.Add(centerPoint.Y.CastTo<float>());
@@ -363,23 +363,23 @@ namespace Fentavan.Drawing.Core.Services
                 // vertical dimension line. Because the anchor is at the middle, the text stays
                 // centred on the line.
                 transforms.Add(new SvgRotate(90, centerPoint.X.CastTo<float>(), centerPoint.Y.CastTo<float>()));
-                var svgElementCollections = LuolEnmlW0.Children;
+                var svgElementCollections = _document.Children;
 
                 svgElementCollections.Add(new SvgText
                 {
                     X = x_c,
                     Y = y_c,
                     Text = diffNum,
-                    Stroke = tiklAoSwUw.TextDescriptionColor,
-                    Fill = tiklAoSwUw.TextDescriptionColor,
+                    Stroke = _drawingColor.TextDescriptionColor,
+                    Fill = _drawingColor.TextDescriptionColor,
                     FontSize = autoMoveNum,
                     Transforms = transforms,
                     TextAnchor = SvgTextAnchor.Middle
                 });
 
-                LuolEnmlW0.Children.Add(CreateLineSvg(aPoint, aPoint + moveVector, tiklAoSwUw.DimensionLineColor, RemarkLocationType.Left, false, false, true));
-                LuolEnmlW0.Children.Add(CreateLineSvg(bPoint, bPoint + moveVector, tiklAoSwUw.DimensionLineColor, RemarkLocationType.Left, false, false, true));
-                LuolEnmlW0.Children.Add(CreateLineSvg(aPoint + moveVector, bPoint + moveVector, tiklAoSwUw.DimensionLineColor, RemarkLocationType.Button, true, false, false));
+                _document.Children.Add(CreateRemarkLine(aPoint, aPoint + moveVector, _drawingColor.DimensionLineColor, RemarkLocationType.Left, false, false, true));
+                _document.Children.Add(CreateRemarkLine(bPoint, bPoint + moveVector, _drawingColor.DimensionLineColor, RemarkLocationType.Left, false, false, true));
+                _document.Children.Add(CreateRemarkLine(aPoint + moveVector, bPoint + moveVector, _drawingColor.DimensionLineColor, RemarkLocationType.Button, true, false, false));
             }
 
         }
@@ -397,23 +397,23 @@ namespace Fentavan.Drawing.Core.Services
             if (zoomin)
             {
                 //放大
-                if (LuolEnmlW0.Width.Value < 150)
+                if (_document.Width.Value < 150)
                 {
                     // Zoom in is allowed only while the current value is below 150, so a start
                     // that is not a multiple of 10 can end up just above 150.
-                    LuolEnmlW0.Width = LuolEnmlW0.Height = new SvgUnit(SvgUnitType.Percentage, LuolEnmlW0.Width.Value + 10);
+                    _document.Width = _document.Height = new SvgUnit(SvgUnitType.Percentage, _document.Width.Value + 10);
                 }
             }
             else
             {
                 //缩小
-                if (LuolEnmlW0.Width.Value > 10)
+                if (_document.Width.Value > 10)
                 {
-                    LuolEnmlW0.Width = LuolEnmlW0.Height = new SvgUnit(SvgUnitType.Percentage, LuolEnmlW0.Width.Value - 10);
+                    _document.Width = _document.Height = new SvgUnit(SvgUnitType.Percentage, _document.Width.Value - 10);
                 }
             }
 
-            return LuolEnmlW0.Draw();
+            return _document.Draw();
         }
         /// <summary>
         /// The offsets add to the current position rather than replacing it. Two calls with (5, 0)
@@ -421,9 +421,9 @@ namespace Fentavan.Drawing.Core.Services
         /// </summary>
         public Image Move(float x, float y)
         {
-            LuolEnmlW0.X = LuolEnmlW0.X + x;
-            LuolEnmlW0.Y = LuolEnmlW0.Y + y;
-            return LuolEnmlW0.Draw();
+            _document.X = _document.X + x;
+            _document.Y = _document.Y + y;
+            return _document.Draw();
         }
     }
 }

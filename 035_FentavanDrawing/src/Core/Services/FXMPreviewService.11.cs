@@ -29,28 +29,28 @@ namespace Fentavan.Drawing.Core.Services
     {
         /// <summary>
         /// Draws the grain arrow at the drawing centre. It has two independent sources, the
-        /// MsbQoQQxnq entry and the z9TQ9JPLT4 setting, so one part can get two arrows.
+        /// _dataInfos entry and the _usedGrainDirection setting, so one part can get two arrows.
         /// </summary>
         private void DrawGrainDirection(PART part)
         {
-            if (this.MsbQoQQxnq != null)
+            if (this._dataInfos != null)
             {
                 // This runs when the dictionary has exactly one entry, which then applies to every
                 // part, or when it holds the part's barcode. A null barcode is looked up as the
                 // empty string.
-                if (this.MsbQoQQxnq.Count == 1 || this.MsbQoQQxnq.ContainsKey(part.HEADER.BARCODE == null ? "" : part.HEADER.BARCODE))
+                if (this._dataInfos.Count == 1 || this._dataInfos.ContainsKey(part.HEADER.BARCODE == null ? "" : part.HEADER.BARCODE))
                 {
-                    this.MsbQoQQxnq.TryGetValue(part.HEADER.BARCODE == null ? "" : part.HEADER.BARCODE, out var found);
+                    this._dataInfos.TryGetValue(part.HEADER.BARCODE == null ? "" : part.HEADER.BARCODE, out var found);
                     // If the barcode key is absent, this falls back to the first entry. Given the
                     // check above, that happens only when the dictionary has one entry.
-                    var info = found ?? this.MsbQoQQxnq.FirstOrDefault().Value;
-                    // Grain 0 means no arrow. Returning here also skips the z9TQ9JPLT4 block
+                    var info = found ?? this._dataInfos.FirstOrDefault().Value;
+                    // Grain 0 means no arrow. Returning here also skips the _usedGrainDirection block
                     // below.
                     if (info.Grain == 0)
                     {
                         return;
                     }
-                    SvgColourServer color = this.tiklAoSwUw.GrainArrowColor;
+                    SvgColourServer color = this._drawingColor.GrainArrowColor;
 
                     // g1 holds the arrow around the origin and gets the rotation and scale. g2
                     // only moves it to the centre, so rotating and scaling never shift the arrow's
@@ -59,7 +59,7 @@ namespace Fentavan.Drawing.Core.Services
                     var g2 = new SvgGroup();
 
                     var transformGroup = new SvgTransformCollection();
-                    var translate = new SvgTranslate(w8vQ1dVfwv / 2, QxdQDx1jQs / 2);
+                    var translate = new SvgTranslate(_width / 2, _height / 2);
                     // The values are x,y pairs (-25,10), (-75,0), (-25,-10). Together they form
                     // the left arrowhead, with its tip at x = -75.
                     var ps = new SvgPointCollection();
@@ -88,7 +88,7 @@ namespace Fentavan.Drawing.Core.Services
                     g1.Children.Add(line);
                     var rotate = new SvgRotate(0f) { CenterX = 0f, CenterY = 0f };
                     // For a non-square part, the side equal to info.Length decides the
-                    // orientation. A square part can't be decided that way, so gpMQG5BNcy gives
+                    // orientation. A square part can't be decided that way, so _degree gives
                     // the base angle.
                     if (part.HEADER.SIZE.X != part.HEADER.SIZE.Y)
                     {
@@ -115,7 +115,7 @@ namespace Fentavan.Drawing.Core.Services
                     }
                     else
                     {
-                        rotate.Angle = this.gpMQG5BNcy;
+                        rotate.Angle = this._degree;
                         if (info.Grain == 2)
                         {
                             rotate.Angle = rotate.Angle + 90;
@@ -131,18 +131,18 @@ namespace Fentavan.Drawing.Core.Services
                     g2.Children.Add(g1);
                     g2.Transforms = new SvgTransformCollection();
                     g2.Transforms.Add(translate);
-                    this.LuolEnmlW0.Children.Add(g2);
+                    this._document.Children.Add(g2);
                 }
             }
-            if (z9TQ9JPLT4)
+            if (_usedGrainDirection)
             {
-                SvgColourServer color = this.tiklAoSwUw.GrainArrowColor;
+                SvgColourServer color = this._drawingColor.GrainArrowColor;
 
                 var g1 = new SvgGroup();
                 var g2 = new SvgGroup();
 
                 var transformGroup = new SvgTransformCollection();
-                var translate = new SvgTranslate(w8vQ1dVfwv / 2, QxdQDx1jQs / 2);
+                var translate = new SvgTranslate(_width / 2, _height / 2);
                 var ps = new SvgPointCollection();
                 ps.Add(new SvgUnit(-25));
                 ps.Add(new SvgUnit(10));
@@ -168,18 +168,16 @@ namespace Fentavan.Drawing.Core.Services
                 var rotate = new SvgRotate(0f) { CenterX = 0f, CenterY = 0f };
                 float num = Math.Min(part.HEADER.SIZE.X, part.HEADER.SIZE.Y) / 150.0f * 0.3f;
                 var scale = new SvgScale(num, num);
-                // NoDisplay returns before anything is added. Layout and Laterality both keep the
-                // arrow horizontal, and only Vertical turns it.
-                switch (dxhQdxuNv2)
+                // NoDisplay returns before anything is added. Horizontal keeps the arrow
+                // horizontal, and only Vertical turns it.
+                switch (_grainDirection)
                 {
                     case Core.Enums.GrainDirection.NoDisplay:
                         return;
-                    case Core.Enums.GrainDirection.Layout:
+                    case Core.Enums.GrainDirection.Horizontal:
                         break;
                     case Core.Enums.GrainDirection.Vertical:
                         rotate.Angle = rotate.Angle + 90;
-                        break;
-                    case Core.Enums.GrainDirection.Laterality:
                         break;
                 }
 
@@ -189,7 +187,7 @@ namespace Fentavan.Drawing.Core.Services
                 g2.Children.Add(g1);
                 g2.Transforms = new SvgTransformCollection();
                 g2.Transforms.Add(translate);
-                this.LuolEnmlW0.Children.Add(g2);
+                this._document.Children.Add(g2);
             }
         }
         /// <summary>
@@ -205,15 +203,15 @@ namespace Fentavan.Drawing.Core.Services
                 EndX = (SvgUnit)end.X.CastTo<float>(),
                 EndY = (SvgUnit)end.Y.CastTo<float>(),
                 Stroke = color,
-                StrokeOpacity = IQ1QanH0Ge
+                StrokeOpacity = _opacity
             };
             svgGroup.Children.Add(line);
             // End markers and the length label are added only when a dimension is requested.
             // Otherwise the group holds just the plain line.
             if (showDimension)
             {
-                line.MarkerStart = hw3QIG5esk;
-                line.MarkerEnd = qaRQPJH7G4;
+                line.MarkerStart = _endMarkerUri;
+                line.MarkerEnd = _startMarkerUri;
                 var centerPoint = VectorUtil.CenterPoint(start, end);
                 var num = VectorUtil.Distance(start, end);
                 // Whole distances print without decimals and others with two. For example, 12.5
@@ -259,9 +257,9 @@ namespace Fentavan.Drawing.Core.Services
                     X = textX,
                     Y = textY,
                     Text = value,
-                    Stroke = tiklAoSwUw.FilterDrillColor,
-                    Fill = tiklAoSwUw.FilterDrillColor,
-                    FontSize = zAaQlZNWkB,
+                    Stroke = _drawingColor.FilterDrillColor,
+                    Fill = _drawingColor.FilterDrillColor,
+                    FontSize = _textFontSize,
                     TextAnchor = SvgTextAnchor.Middle,
                     Transforms = transforms
                 };
@@ -279,12 +277,12 @@ namespace Fentavan.Drawing.Core.Services
         private void LayoutRemarks(Tuple<float, float, float> size)
         {
             #region 排钻
-            // MJfQ8k6pAc starts as the whole panel, and every occupied area is subtracted from it,
+            // _outlinePath starts as the whole panel, and every occupied area is subtracted from it,
             // leaving only free space. Drills, sensing lines and through holes must be cut before
             // the remark search, or labels could land on them.
             var rect = new SKRect(0, 0, size.Item1, size.Item2);
-            MJfQ8k6pAc.AddRect(rect);
-            foreach (Tuple<PointF, float, DrillTYPEDescibe, float, float> item in cEvQYUln4K)
+            _outlinePath.AddRect(rect);
+            foreach (Tuple<PointF, float, DrillTYPEDescibe, float, float> item in _horizontalDrills)
             {
                 var tempPath = new SKPath();
                 var itemRect = new SKRect();
@@ -314,20 +312,20 @@ namespace Fentavan.Drawing.Core.Services
 
 
                 tempPath.AddRect(itemRect);
-                MJfQ8k6pAc = MJfQ8k6pAc.Op(tempPath, SKPathOp.Difference);
+                _outlinePath = _outlinePath.Op(tempPath, SKPathOp.Difference);
             }
             #endregion
             #region 感应线
-            foreach (SawBlade item in ItRQjwW02B)
+            foreach (SawBlade item in _grainLines)
             {
                 var tempPath2 = new SKPath();
                 var itemRect2 = SKRect.Create(item.GetCenter().X - item.GetWidth() / 2, item.GetCenter().Y - item.GetHeight() / 2, item.GetWidth(), item.GetHeight());
                 tempPath2.AddRect(itemRect2);
-                MJfQ8k6pAc = MJfQ8k6pAc.Op(tempPath2, SKPathOp.Difference);
+                _outlinePath = _outlinePath.Op(tempPath2, SKPathOp.Difference);
             }
             #endregion
             #region 贯穿孔
-            foreach (Tuple<PointF, PointF, float, float, ThroughtType, int> item in H1CQB7nO6L)
+            foreach (Tuple<PointF, PointF, float, float, ThroughtType, int> item in _throughCuts)
             {
                 // A through hole runs from Item1 to Item2. When one axis has zero extent, Item3
                 // supplies the thickness, centred on the line. For example, (10,50) to (110,50)
@@ -337,23 +335,23 @@ namespace Fentavan.Drawing.Core.Services
                 var tempPath3 = new SKPath();
                 var itemRect3 = SKRect.Create(num == 0f ? item.Item1.X - item.Item3 / 2 : item.Item1.X, num2 == 0f ? item.Item1.Y - item.Item3 / 2 : item.Item1.Y, num == 0f ? item.Item3 : num, num2 == 0f ? item.Item3 : num2);
                 tempPath3.AddRect(itemRect3);
-                MJfQ8k6pAc = MJfQ8k6pAc.Op(tempPath3, SKPathOp.Difference);
+                _outlinePath = _outlinePath.Op(tempPath3, SKPathOp.Difference);
             }
             #endregion
             #region 备注
-            foreach (Tuple<PointF, String> item in txFQ0jkMrR)
+            foreach (Tuple<PointF, String> item in _labels)
             {
                 var directionWidth = 1;
                 var directionHeight = 1;
-                // This counts how many grid steps of hlRQ6ekf5L fit toward the farther edge. The
+                // This counts how many grid steps of _margin fit toward the farther edge. The
                 // loops start at 1, so a label is never placed on its own anchor point.
-                var widthHeightCount = Math.Floor(Math.Max(item.Item1.X, size.Item1 - item.Item1.X)) / this.hlRQ6ekf5L;
-                var heightWidthCount = Math.Floor(Math.Max(item.Item1.Y, size.Item2 - item.Item1.Y)) / this.hlRQ6ekf5L;
+                var widthHeightCount = Math.Floor(Math.Max(item.Item1.X, size.Item1 - item.Item1.X)) / this._margin;
+                var heightWidthCount = Math.Floor(Math.Max(item.Item1.Y, size.Item2 - item.Item1.Y)) / this._margin;
                 var isReplace = false;
                 var value = float.MaxValue;
                 // Text width is estimated as 0.65 of the font size per character. For example, 10
                 // characters at size 20 give 130.
-                var width = item.Item2.Length * zAaQlZNWkB * 0.65f;
+                var width = item.Item2.Length * _textFontSize * 0.65f;
                 var minRect = new SKPath();
                 var minPoint = new PointF();
                 // The search moves toward the larger half of the panel, away from the nearer edge.
@@ -381,30 +379,30 @@ namespace Fentavan.Drawing.Core.Services
                         // When searching leftwards the factor is -1, which shifts the rectangle
                         // left by its own width so it ends at the grid point. When searching
                         // rightwards the factor is 0.
-                        var itemRect = SKRect.Create(i * this.hlRQ6ekf5L * directionWidth + item.Item1.X + (directionWidth * 0.5f - 0.5f).CastTo<float>() * width, j * this.hlRQ6ekf5L * directionHeight + item.Item1.Y, width, zAaQlZNWkB);
+                        var itemRect = SKRect.Create(i * this._margin * directionWidth + item.Item1.X + (directionWidth * 0.5f - 0.5f).CastTo<float>() * width, j * this._margin * directionHeight + item.Item1.Y, width, _textFontSize);
 
                         tempPath.AddRect(itemRect);
-                        var tempLinePath = new SKRegion(MJfQ8k6pAc);
+                        var tempLinePath = new SKRegion(_outlinePath);
                         // ReverseDifference leaves the part of the candidate that lies outside
                         // free space. The area of its bounds measures overlap, and the smallest
                         // candidate is kept as a fallback.
-                        SKPath tempPathRemark = MJfQ8k6pAc.Op(tempPath, SKPathOp.ReverseDifference);
+                        SKPath tempPathRemark = _outlinePath.Op(tempPath, SKPathOp.ReverseDifference);
                         var tempValue = tempPathRemark.Bounds.Width * tempPathRemark.Bounds.Height;
                         if (tempValue < value)
                         {
                             value = tempValue;
-                            minPoint.X = i * this.hlRQ6ekf5L * directionWidth + item.Item1.X;
-                            minPoint.Y = j * this.hlRQ6ekf5L * directionHeight + item.Item1.Y;
+                            minPoint.X = i * this._margin * directionWidth + item.Item1.X;
+                            minPoint.Y = j * this._margin * directionHeight + item.Item1.Y;
                             minRect = tempPath;
                         }
                         // The first candidate that lies fully in free space is cut out at once,
                         // and both loops stop. Later remarks therefore avoid it.
                         if (tempLinePath.Contains(tempPath))
                         {
-                            MJfQ8k6pAc = MJfQ8k6pAc.Op(tempPath, SKPathOp.Difference);
+                            _outlinePath = _outlinePath.Op(tempPath, SKPathOp.Difference);
                             isReplace = true;
-                            minPoint.X = i * this.hlRQ6ekf5L * directionWidth + item.Item1.X;
-                            minPoint.Y = j * this.hlRQ6ekf5L * directionHeight + item.Item1.Y;
+                            minPoint.X = i * this._margin * directionWidth + item.Item1.X;
+                            minPoint.Y = j * this._margin * directionHeight + item.Item1.Y;
                         }
                     }
                 }
@@ -412,11 +410,11 @@ namespace Fentavan.Drawing.Core.Services
                 // never ran, minRect is empty and minPoint stays at the origin.
                 if (isReplace == false)
                 {
-                    MJfQ8k6pAc = MJfQ8k6pAc.Op(minRect, SKPathOp.Difference);
+                    _outlinePath = _outlinePath.Op(minRect, SKPathOp.Difference);
                 }
                 // This moves to the text baseline, one font size below the top of the label
                 // rectangle.
-                minPoint.Y = minPoint.Y + zAaQlZNWkB;
+                minPoint.Y = minPoint.Y + _textFontSize;
                 var point2 = minPoint;
                 point2.X = point2.X + width * directionWidth;
                 var pathData = new SvgPathSegmentList();
@@ -439,23 +437,23 @@ namespace Fentavan.Drawing.Core.Services
                 var svgPath = new SvgPath
                 {
                     PathData = pathData,
-                    Stroke = tiklAoSwUw.BohrHorizStrokeColor,
-                    Fill = tiklAoSwUw.BohrHorizFilllColor,
+                    Stroke = _drawingColor.BohrHorizStrokeColor,
+                    Fill = _drawingColor.BohrHorizFilllColor,
                     FillOpacity = 0f
                 };
-                MSol1tlrhM.Children.Add(svgPath);
+                _partGroup.Children.Add(svgPath);
                 var text = new SvgText
                 {
                     X = textX,
                     Y = textY,
                     Text = item.Item2,
-                    Stroke = tiklAoSwUw.TextDescriptionColor,
-                    Fill = tiklAoSwUw.TextDescriptionColor,
+                    Stroke = _drawingColor.TextDescriptionColor,
+                    Fill = _drawingColor.TextDescriptionColor,
                     FontFamily = Encoding.UTF8.GetString(Convert.FromBase64String("zqqH5L2T")),
-                    FontSize = zAaQlZNWkB,
+                    FontSize = _textFontSize,
                     TextAnchor = SvgTextAnchor.Start
                 };
-                LuolEnmlW0.Children.Add(text);
+                _document.Children.Add(text);
             }
             #endregion
         }
@@ -518,9 +516,9 @@ namespace Fentavan.Drawing.Core.Services
                 EndX = length,
                 EndY = length,
 
-                Stroke = tiklAoSwUw.BackSlotFilllColor,
+                Stroke = _drawingColor.BackSlotFilllColor,
                 StrokeWidth = 1,
-                Fill = tiklAoSwUw.BackSlotFilllColor
+                Fill = _drawingColor.BackSlotFilllColor
             };
 
             var line2 = new SvgLine()
@@ -530,9 +528,9 @@ namespace Fentavan.Drawing.Core.Services
                 EndX = length,
                 EndY = 0f,
 
-                Stroke = tiklAoSwUw.BackSlotFilllColor,
+                Stroke = _drawingColor.BackSlotFilllColor,
                 StrokeWidth = 1,
-                Fill = tiklAoSwUw.BackSlotFilllColor
+                Fill = _drawingColor.BackSlotFilllColor
             };
             var svpPatternContent = new SvgPatternServer()
             {
@@ -552,11 +550,11 @@ namespace Fentavan.Drawing.Core.Services
         {
             // Every public property is replaced by its translation. Each one must therefore accept
             // a string, and a null value throws on ToString.
-            foreach (PropertyInfo property in VAuQZAExVu.GetType().GetProperties())
+            foreach (PropertyInfo property in _localLanguage.GetType().GetProperties())
             {
-                var origin = property.GetValue(VAuQZAExVu).ToString();
+                var origin = property.GetValue(_localLanguage).ToString();
                 var translated = TranslateLanguage(origin);
-                property.SetValue(VAuQZAExVu, translated);
+                property.SetValue(_localLanguage, translated);
             }
         }
 
@@ -578,8 +576,8 @@ namespace Fentavan.Drawing.Core.Services
         /// </summary>
         static FXMPreviewService()
         {
-            gwBQJ6TNCS = 50f;
-            pKYQ3qwwUa = 50f;
+            _defaultOffsetX = 50f;
+            _defaultOffsetY = 50f;
         }
     }
 }

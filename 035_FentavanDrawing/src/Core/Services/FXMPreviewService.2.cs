@@ -17,37 +17,37 @@ namespace Fentavan.Drawing.Core.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DrawCross(float x, float y, float size, float machiningPiceW, bool isLeft)
         {
-            // Each arm of the cross reaches B6CQEhuret beyond the hole edge. For example, a size
-            // of 8 with B6CQEhuret = 2 gives a horizontal line from x-6 to x+6.
-            var pa = new PointF(x - size / 2 - B6CQEhuret, y);
-            var pb = new PointF(x + size / 2 + B6CQEhuret, y);
-            MSol1tlrhM.Children.Add(new SvgLine()
+            // Each arm of the cross reaches _strokeWidth beyond the hole edge. For example, a size
+            // of 8 with _strokeWidth = 2 gives a horizontal line from x-6 to x+6.
+            var pa = new PointF(x - size / 2 - _strokeWidth, y);
+            var pb = new PointF(x + size / 2 + _strokeWidth, y);
+            _partGroup.Children.Add(new SvgLine()
             {
                 StartX = pa.X,
                 StartY = pa.Y,
                 EndX = pb.X,
                 EndY = pb.Y,
                 StrokeWidth = 1,
-                Stroke = tiklAoSwUw.PartOutlineColor,
-                Fill = tiklAoSwUw.PartOutlineColor
+                Stroke = _drawingColor.PartOutlineColor,
+                Fill = _drawingColor.PartOutlineColor
             });
 
-            var pc = new PointF(x, y - size / 2 - B6CQEhuret);
-            var pd = new PointF(x, y + size / 2 + B6CQEhuret);
-            MSol1tlrhM.Children.Add(new SvgLine()
+            var pc = new PointF(x, y - size / 2 - _strokeWidth);
+            var pd = new PointF(x, y + size / 2 + _strokeWidth);
+            _partGroup.Children.Add(new SvgLine()
             {
                 StartX = pc.X,
                 StartY = pc.Y,
                 EndX = pd.X,
                 EndY = pd.Y,
                 StrokeWidth = 1,
-                Stroke = tiklAoSwUw.PartOutlineColor,
-                Fill = tiklAoSwUw.PartOutlineColor
+                Stroke = _drawingColor.PartOutlineColor,
+                Fill = _drawingColor.PartOutlineColor
             });
 
             // The fourth tuple slot holds machiningPiceW here, while drill callers put the depth
             // there. The fifth slot is fixed at 0, and isLeft is not used.
-            cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y),
+            _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y),
                                                 size,
                                                 DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VB,
                                                 machiningPiceW,
@@ -58,73 +58,73 @@ namespace Fentavan.Drawing.Core.Services
         {
             // A FILTERED value of -1 colours the drill with the highlight colour, just as if its
             // GUID were in the selection list.
-            var isSelected = zREQmjJaYS.Exists(t => t == drill.GUID) || drill.FILTERED==-1;   //-1 rule filters this drill
+            var isSelected = _alertUids.Exists(t => t == drill.Uid) || drill.FILTERED==-1;   //-1 rule filters this drill
             var x = drill.IP.X;
             var y = drill.IP.Y;
             var z = drill.IP.Z;
             var dia = drill.DIA;
             var depth = drill.DE;
-            MSol1tlrhM.Children.Add(new SvgCircle
+            _partGroup.Children.Add(new SvgCircle
             {
                 CenterX = x,
                 CenterY = y,
                 Radius = dia / 2,
-                Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.VertDrillTopStrokeColor,
-                Fill = isSelected ? wxUQw4dhuH : tiklAoSwUw.VertDrillTopFilllColor,
+                Stroke = isSelected ? _alertColor : _drawingColor.VertDrillTopStrokeColor,
+                Fill = isSelected ? _alertColor : _drawingColor.VertDrillTopFilllColor,
             });
 
-            // Every path through this method records the drill in cEvQYUln4K exactly once, but it
+            // Every path through this method records the drill in _horizontalDrills exactly once, but it
             // is recorded as VB only when the cross branch runs. Otherwise it is recorded as VT.
-            if (Yj0QV6T3un == false)
+            if (_isFromXml == false)
             {
-                if (!FulQF2njLw)
+                if (!_isBack)
                 {
                     // Without the cross, the drill keeps its VT type for dimensioning.
-                    cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VT, depth, z));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VT, depth, z));
                     return;
                 }
 
                 //Draws a cross displaying existence of the blind drill
-                var pa = new PointF(x - dia / 2 - B6CQEhuret, y);
-                var pb = new PointF(x + dia / 2 + B6CQEhuret, y);
-                MSol1tlrhM.Children.Add(new SvgLine()
+                var pa = new PointF(x - dia / 2 - _strokeWidth, y);
+                var pb = new PointF(x + dia / 2 + _strokeWidth, y);
+                _partGroup.Children.Add(new SvgLine()
                 {
                     StartX = pa.X,
                     StartY = pa.Y,
                     EndX = pb.X,
                     EndY = pb.Y,
                     StrokeWidth = 1,
-                    Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.PartOutlineColor,
-                    Fill = isSelected ? wxUQw4dhuH : tiklAoSwUw.PartOutlineColor,
+                    Stroke = isSelected ? _alertColor : _drawingColor.PartOutlineColor,
+                    Fill = isSelected ? _alertColor : _drawingColor.PartOutlineColor,
                 });
 
-                var pc = new PointF(x, y - dia / 2 - B6CQEhuret);
-                var pd = new PointF(x, y + dia / 2 + B6CQEhuret);
-                MSol1tlrhM.Children.Add(new SvgLine()
+                var pc = new PointF(x, y - dia / 2 - _strokeWidth);
+                var pd = new PointF(x, y + dia / 2 + _strokeWidth);
+                _partGroup.Children.Add(new SvgLine()
                 {
                     StartX = pc.X,
                     StartY = pc.Y,
                     EndX = pd.X,
                     EndY = pd.Y,
                     StrokeWidth = 1,
-                    Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.PartOutlineColor,
-                    Fill = isSelected ? wxUQw4dhuH : tiklAoSwUw.PartOutlineColor,
+                    Stroke = isSelected ? _alertColor : _drawingColor.PartOutlineColor,
+                    Fill = isSelected ? _alertColor : _drawingColor.PartOutlineColor,
                 });
 
                 // The drill is recorded as VB so that later dimensioning treats it the same as the
                 // crosses drawn by DrawCross.
-                cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VB, depth, z));
+                _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VB, depth, z));
                 return;
             }
 
-            cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VT, depth, z));
+            _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VT, depth, z));
         }
 
         //170 Reihenbohrung VC
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DrawSingleHorBor(PARTMACHININGITEMSDRILL_HYP a)
         {
-            var isSelected = zREQmjJaYS.Exists(t => t == a.GUID);
+            var isSelected = _alertUids.Exists(t => t == a.Uid);
             var x = a.IP.X;
             var y = a.IP.Y;
             var z = a.IP.Z;
@@ -161,21 +161,21 @@ namespace Fentavan.Drawing.Core.Services
             arrorw.Add(y-depth+padding);
             // The side view places the circle at (x, z), not (x, y), because this view shows the
             // hole from its entry face.
-            DCqlzgxpL9.Children.Add(new SvgCircle(){
+            _topGroup.Children.Add(new SvgCircle(){
                CenterX = x,
                CenterY =z,
                Radius = dia/2,
-               Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.BohrHorizStrokeColor,
-               Fill = isSelected ? wxUQw4dhuH : tiklAoSwUw.BohrHorizFilllColor,
+               Stroke = isSelected ? _alertColor : _drawingColor.BohrHorizStrokeColor,
+               Fill = isSelected ? _alertColor : _drawingColor.BohrHorizFilllColor,
             });
 
             // The recorded point is the top-view (x, y), while z travels separately in the fifth
             // slot.
-            cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HYP, depth, z));
+            _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HYP, depth, z));
             var svgElement = new SvgPolygon()
             {
                 Points = arrorw,
-                Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.DimensionLineColor,
+                Stroke = isSelected ? _alertColor : _drawingColor.DimensionLineColor,
                 FillOpacity = 0
             };
 
@@ -191,16 +191,16 @@ namespace Fentavan.Drawing.Core.Services
                         new SvgRotate(angle, x, y)
                     };
             }
-            // The arrow always goes into the main top-view group, MSol1tlrhM, whatever the drill
+            // The arrow always goes into the main top-view group, _partGroup, whatever the drill
             // direction. Only the circle goes into a side-view group.
-            MSol1tlrhM.Children.Add(svgElement);
+            _partGroup.Children.Add(svgElement);
         }
 
         //180 Reihenbohrung HC
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DrawSingleHorBorTurned(PARTMACHININGITEMSDRILL_HYN a)
         {
-            var isSelected = zREQmjJaYS.Exists(t => t == a.GUID);
+            var isSelected = _alertUids.Exists(t => t == a.Uid);
 
             var x = a.IP.X;
             var y = a.IP.Y;
@@ -234,22 +234,22 @@ namespace Fentavan.Drawing.Core.Services
             arrorw.Add(x - dia / 2);
             arrorw.Add(y + depth - padding);
 
-            // The HYN circle goes into a separate view group from HYP's (DCqlzgxpL9), matching the
+            // The HYN circle goes into a separate view group from HYP's (_topGroup), matching the
             // opposite entry face.
-            MaoQfXvB7r.Children.Add(new SvgCircle()
+            _bottomGroup.Children.Add(new SvgCircle()
             {
                 CenterX = x,
                 CenterY = z,
                 Radius = dia / 2,
-                Stroke = zREQmjJaYS.Exists(t => t == a.GUID) ? wxUQw4dhuH : tiklAoSwUw.BohrHorizStrokeColor,
-                Fill = zREQmjJaYS.Exists(t => t == a.GUID) ? wxUQw4dhuH : tiklAoSwUw.BohrHorizFilllColor,
+                Stroke = _alertUids.Exists(t => t == a.Uid) ? _alertColor : _drawingColor.BohrHorizStrokeColor,
+                Fill = _alertUids.Exists(t => t == a.Uid) ? _alertColor : _drawingColor.BohrHorizFilllColor,
             });
-            cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HYN, depth, z));
+            _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HYN, depth, z));
 
             var svgElement = new SvgPolygon()
             {
                 Points = arrorw,
-                Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.DimensionLineColor,
+                Stroke = isSelected ? _alertColor : _drawingColor.DimensionLineColor,
                 FillOpacity = 0
             };
 
@@ -263,14 +263,14 @@ namespace Fentavan.Drawing.Core.Services
                         new SvgRotate(angle, x, y)
                     };
             }
-            MSol1tlrhM.Children.Add(svgElement);
+            _partGroup.Children.Add(svgElement);
         }
 
         //190 Reihenbohrung HL 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DrawSigleHorBorLeft(PARTMACHININGITEMSDRILL_HXN a)
         {
-            var isSelected = zREQmjJaYS.Exists(t => t == a.GUID);
+            var isSelected = _alertUids.Exists(t => t == a.Uid);
 
             var x = a.IP.X;
             var y = a.IP.Y;
@@ -304,20 +304,20 @@ namespace Fentavan.Drawing.Core.Services
             arrorw.Add(y - dia / 2);
             // For X-direction holes, the side view uses (z, y) as the centre, with z on the
             // horizontal axis.
-            FVulZFOwEe.Children.Add(new SvgCircle()
+            _sideGroup.Children.Add(new SvgCircle()
             {
                 CenterX = z,
                 CenterY = y,
                 Radius = dia / 2,
-                Stroke = zREQmjJaYS.Exists(t => t == a.GUID) ? wxUQw4dhuH : tiklAoSwUw.BohrHorizStrokeColor,
-                Fill = zREQmjJaYS.Exists(t => t == a.GUID) ? wxUQw4dhuH : tiklAoSwUw.BohrHorizFilllColor,
+                Stroke = _alertUids.Exists(t => t == a.Uid) ? _alertColor : _drawingColor.BohrHorizStrokeColor,
+                Fill = _alertUids.Exists(t => t == a.Uid) ? _alertColor : _drawingColor.BohrHorizFilllColor,
             });
-            cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, depth, z));
+            _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, depth, z));
 
             var svgElement = new SvgPolygon()
             {
                 Points = arrorw,
-                Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.DimensionLineColor,
+                Stroke = isSelected ? _alertColor : _drawingColor.DimensionLineColor,
                 FillOpacity = 0,
             };
 
@@ -330,14 +330,14 @@ namespace Fentavan.Drawing.Core.Services
                         new SvgRotate(angle, x, y)
                     };
             }
-            MSol1tlrhM.Children.Add(svgElement);
+            _partGroup.Children.Add(svgElement);
         }
 
         //200 Reihenbohrung HR
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DrawSigleHorBorRight(PARTMACHININGITEMSDRILL_HXP a)
         {
-            var isSelected = zREQmjJaYS.Exists(t => t == a.GUID);
+            var isSelected = _alertUids.Exists(t => t == a.Uid);
 
             var x = a.IP.X;
             var y = a.IP.Y;
@@ -371,22 +371,22 @@ namespace Fentavan.Drawing.Core.Services
 
 
             // The HXP circle is drawn in a group of its own, separate from the HXN one in
-            // FVulZFOwEe.
-            TjolDiGkug.Children.Add(new SvgCircle()
+            // _sideGroup.
+            _labelGroup.Children.Add(new SvgCircle()
             {
                 CenterX = z,
                 CenterY = y,
                 Radius = dia / 2,
-                Stroke = zREQmjJaYS.Exists(t => t == a.GUID) ? wxUQw4dhuH : tiklAoSwUw.BohrHorizStrokeColor,
-                Fill = zREQmjJaYS.Exists(t => t == a.GUID) ? wxUQw4dhuH : tiklAoSwUw.BohrHorizFilllColor,
+                Stroke = _alertUids.Exists(t => t == a.Uid) ? _alertColor : _drawingColor.BohrHorizStrokeColor,
+                Fill = _alertUids.Exists(t => t == a.Uid) ? _alertColor : _drawingColor.BohrHorizFilllColor,
             });
 
-            cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXP, depth, z));
+            _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXP, depth, z));
 
             var svgElement = new SvgPolygon()
             {
                 Points = arrorw,
-                Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.DimensionLineColor,
+                Stroke = isSelected ? _alertColor : _drawingColor.DimensionLineColor,
                 FillOpacity = 0
             };
 
@@ -399,7 +399,7 @@ namespace Fentavan.Drawing.Core.Services
                     new SvgRotate(angle, x, y)
                 };
             }
-            MSol1tlrhM.Children.Add(svgElement);
+            _partGroup.Children.Add(svgElement);
         }
     }
 }

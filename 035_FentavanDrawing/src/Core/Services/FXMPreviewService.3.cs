@@ -14,7 +14,7 @@ namespace Fentavan.Drawing.Core.Services
     {
         private void ParseDrill_HXN_HSC(PARTMACHININGITEMSMACRO drill)
         {
-            var stroke = tiklAoSwUw.FrontSlotStrokeNColor;
+            var stroke = _drawingColor.FrontSlotStrokeNColor;
             var startZ = drill.SP.Z;
             // An operation that starts above zero on Z is outlined in half-transparent red (alpha
             // 127) instead of the normal slot stroke.
@@ -49,13 +49,13 @@ namespace Fentavan.Drawing.Core.Services
                 points.Add(new PointF(x - width * 0.5f, y - height * 0.5f));
                 points.Add(new PointF(x - width * 0.5f, y + height * 0.5f));
 
-                shapePath.Fill = tiklAoSwUw.FrontSlotFilllColor;
+                shapePath.Fill = _drawingColor.FrontSlotFilllColor;
                 shapePath.Stroke = stroke;
 
                 // Type 5 keeps the same outline as type 0 and differs only in its fill.
                 if (drill.WGTYPE == 5f)
                 {
-                    shapePath.Fill = DrwQOliVA4;
+                    shapePath.Fill = _defaultPattern;
                 }
             }
             else
@@ -75,7 +75,7 @@ namespace Fentavan.Drawing.Core.Services
                 // Horizontal slots are dashed, with 5 units drawn and 3 units left blank, so they
                 // stand apart from the solid vertical slots.
                 shapePath.StrokeDashArray = new SvgUnitCollection() { 5f, 3f };
-                shapePath.Stroke = tiklAoSwUw.HorizontalSolotStrokeColor;
+                shapePath.Stroke = _drawingColor.HorizontalSolotStrokeColor;
             }
 
             var ecKRAD = drill.ECKRAD;
@@ -91,20 +91,20 @@ namespace Fentavan.Drawing.Core.Services
                     radius = ecKRAD * 2;
                 }
 
-                zisQylcHZo.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), 0, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, 0f, startZ));
+                _verticalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), 0, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, 0f, startZ));
 
-                MSol1tlrhM.Children.Add(new SvgCircle()
+                _partGroup.Children.Add(new SvgCircle()
                 {
                     CenterX = x,
                     CenterY = y,
                     Radius = radius / 2,
                     Stroke = stroke,
-                    Fill = tiklAoSwUw.FrontSlotFilllColor
+                    Fill = _drawingColor.FrontSlotFilllColor
                 });
 
                 // The bore record keeps the diameter as both length and width, and it is marked as
                 // front side. Slot records are marked false.
-                ItRQjwW02B.Add(new ParseFXMLearnStructModel.Drawing().CID(new PointF(x, y)).Diameter(radius).FrontOrBack(true)
+                _grainLines.Add(new ParseFXMLearnStructModel.Drawing().CID(new PointF(x, y)).Diameter(radius).FrontOrBack(true)
                 .Direction(drill.WGTYPE != 0f && drill.WGTYPE != 5f ? DrillDirection.Horizontal : DrillDirection.Vertical)
                 .Depth(drill.DE).HProvide(startZ).OrientationRX(drill.OR.Z).Length(radius)
                 .Width(radius).LaiObJd(drill.WGTYPE));
@@ -192,18 +192,18 @@ namespace Fentavan.Drawing.Core.Services
                 }
             }
             shapePath.PathData = segments;
-            MSol1tlrhM.Children.Add(shapePath);
+            _partGroup.Children.Add(shapePath);
 
-            ItRQjwW02B.Add(new ParseFXMLearnStructModel.Drawing().CID(new PointF(x, y)).Diameter(radius).FrontOrBack(false)
+            _grainLines.Add(new ParseFXMLearnStructModel.Drawing().CID(new PointF(x, y)).Diameter(radius).FrontOrBack(false)
                 .Direction(drill.WGTYPE != 0f && drill.WGTYPE != 5f ? DrillDirection.Horizontal : DrillDirection.Vertical)
                 .Depth(drill.DE).HProvide(startZ).Length(depth).Width(height).OrientationRX(angle).LaiObJd(drill.WGTYPE));
         }
 
         private void ParseLinaer_GRCUT_VXT(PARTMACHININGITEMSGRCUT_VXT learn)
         {
-            // A groove whose BMID appears in the selection list is drawn with the highlight colour
+            // A groove whose Uid appears in the selection list is drawn with the highlight colour
             // for both stroke and fill.
-            var isSelected = zREQmjJaYS.Exists(id => id == learn.BMID);
+            var isSelected = _alertUids.Exists(id => id == learn.Uid);
             var toolFlag = 0;
             var start_x = learn.SP.X;
             var start_y = learn.SP.Y;
@@ -248,10 +248,10 @@ namespace Fentavan.Drawing.Core.Services
             }
             // If RK matches none of the three placements, the polygon is added with no points, and
             // only the centre line below shows the groove.
-            MSol1tlrhM.Children.Add(new SvgPolygon() { Points = listPointCollection, Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.FrontSlotStrokeNColor, Fill = isSelected ? wxUQw4dhuH : tiklAoSwUw.FrontSlotFilllColor });
+            _partGroup.Children.Add(new SvgPolygon() { Points = listPointCollection, Stroke = isSelected ? _alertColor : _drawingColor.FrontSlotStrokeNColor, Fill = isSelected ? _alertColor : _drawingColor.FrontSlotFilllColor });
             // The centre line is drawn after the polygon, so it stays visible on top of the filled
             // groove.
-            MSol1tlrhM.Children.Add(new SvgLine() { StartX = start_x, StartY = start_y, EndX = end_x, EndY = end_y, StrokeWidth = 3, Stroke = isSelected ? wxUQw4dhuH : tiklAoSwUw.FrontSlotStrokeNColor, Fill = isSelected ? wxUQw4dhuH : tiklAoSwUw.FrontSlotFilllColor });
+            _partGroup.Children.Add(new SvgLine() { StartX = start_x, StartY = start_y, EndX = end_x, EndY = end_y, StrokeWidth = 3, Stroke = isSelected ? _alertColor : _drawingColor.FrontSlotStrokeNColor, Fill = isSelected ? _alertColor : _drawingColor.FrontSlotFilllColor });
 
             // The stored record carries a flag of 1 only when the tool name matches this exact
             // string; otherwise the flag is 0.
@@ -262,7 +262,7 @@ namespace Fentavan.Drawing.Core.Services
 
             // The tuple order is start, end, width, depth, type, flag. Readers of this list depend
             // on that order.
-            H1CQB7nO6L.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(start_x, start_y), new PointF(end_x, end_y), width, learn.DE, ThroughtType.PARTMACHININGITEMSGRCUT_VXT, toolFlag));
+            _throughCuts.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(start_x, start_y), new PointF(end_x, end_y), width, learn.DE, ThroughtType.PARTMACHININGITEMSGRCUT_VXT, toolFlag));
         }
 
         private void ParseLinaer_GRCUT_VYT(PARTMACHININGITEMSGRCUT_VYT learn)
@@ -304,10 +304,10 @@ namespace Fentavan.Drawing.Core.Services
                 listPointCollection.Add(start_x - w * width / 2); listPointCollection.Add(start_y - h * width / 2);
                 listPointCollection.Add(start_x + w * width / 2); listPointCollection.Add(start_y + h * width / 2);
             }
-            MSol1tlrhM.Children.Add(new SvgPolygon() { Points = listPointCollection, Stroke = tiklAoSwUw.FrontSlotStrokeNColor, Fill = tiklAoSwUw.FrontSlotFilllColor });
-            MSol1tlrhM.Children.Add(new SvgLine() { StartX = start_x, StartY = start_y, EndX = end_x, EndY = end_y, StrokeWidth = 3, Stroke = tiklAoSwUw.FrontSlotStrokeNColor, Fill = tiklAoSwUw.FrontSlotFilllColor });
+            _partGroup.Children.Add(new SvgPolygon() { Points = listPointCollection, Stroke = _drawingColor.FrontSlotStrokeNColor, Fill = _drawingColor.FrontSlotFilllColor });
+            _partGroup.Children.Add(new SvgLine() { StartX = start_x, StartY = start_y, EndX = end_x, EndY = end_y, StrokeWidth = 3, Stroke = _drawingColor.FrontSlotStrokeNColor, Fill = _drawingColor.FrontSlotFilllColor });
 
-            H1CQB7nO6L.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(start_x, start_y), new PointF(end_x, end_y), width, learn.DE, ThroughtType.PARTMACHININGITEMSGRCUT_VYT, 0));
+            _throughCuts.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(start_x, start_y), new PointF(end_x, end_y), width, learn.DE, ThroughtType.PARTMACHININGITEMSGRCUT_VYT, 0));
         }
     }
 }

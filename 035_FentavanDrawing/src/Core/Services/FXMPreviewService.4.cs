@@ -42,7 +42,7 @@ namespace Fentavan.Drawing.Core.Services
                 // The centre line is one edge, and the width is laid off on the positive side of
                 // the normal. With start (0,0), end (100,0) and width 8, the points are (100,8),
                 // (100,0), (0,0), (0,8).
-                case PreviewType.TypeArcOnEndPoints:
+                case QJCValueAttribute.DOWN_LEFT:
                     {
                         commander.Add(endX + x * width);
                         commander.Add(endY + y * width);
@@ -58,7 +58,7 @@ namespace Fentavan.Drawing.Core.Services
                     }
                 // The centre line runs through the middle, with half the width on each side. With
                 // the same numbers, the points are (100,4), (100,-4), (0,-4), (0,4).
-                case PreviewType.TypeArcOnCenter:
+                case QJCValueAttribute.Middle:
                     {
                         commander.Add(endX + x * width / 2);
                         commander.Add(endY + y * width / 2);
@@ -71,9 +71,9 @@ namespace Fentavan.Drawing.Core.Services
                         break;
                     }
                 // The centre line is one edge, and the width is laid off on the negative side of
-                // the normal, opposite to TypeArcOnEndPoints. With the same numbers, the points
+                // the normal, opposite to DOWN_LEFT. With the same numbers, the points
                 // are (100,0), (100,-8), (0,-8), (0,0).
-                case PreviewType.TypeNormal:
+                case QJCValueAttribute.UP_RIGHT:
                     {
                         commander.Add(endX);
                         commander.Add(endY);
@@ -90,14 +90,14 @@ namespace Fentavan.Drawing.Core.Services
 
             // The polygon is added before the centre line, so the 3-wide line is painted on top of
             // the filled outline.
-            _group.Children.Add(new SvgPolygon
+            _partGroup.Children.Add(new SvgPolygon
             {
                 Points = commander,
                 Stroke = _drawingColor.FrontSlotStrokeNColor,
                 Fill = _drawingColor.FrontSlotFilllColor,
             });
 
-            _group.Children.Add(new SvgLine()
+            _partGroup.Children.Add(new SvgLine()
             {
                 StartX = startX,
                 StartY = startY,
@@ -108,22 +108,22 @@ namespace Fentavan.Drawing.Core.Services
                 Fill = _drawingColor.FrontSlotFilllColor
             });
             // Each groove is recorded with its start, end, width, depth (DE), kind and a trailing
-            // 0, for the later checks that read _holeList. The recorded start and end are the
+            // 0, for the later checks that read _throughCuts. The recorded start and end are the
             // centre line, whichever preview kind shaped the polygon.
-            _holeList.Add(new Tuple<PointF, PointF, float, float, ThroughtType,int>(new PointF(startX, startY),
+            _throughCuts.Add(new Tuple<PointF, PointF, float, float, ThroughtType,int>(new PointF(startX, startY),
                 new PointF(endX, endY), width, item.DE, ThroughtType.PARTMACHININGITEMSGRCUT_VXYT,0));
         }
 
         /// <summary>
         /// Draws a bottom X groove. Of these groove methods, only this one can highlight: it uses
-        /// the highlight colour when its RK is listed in _ids.
+        /// the highlight colour when its Uid is listed in _alertUids.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DisplayGroove_VX_ThroughPart(Domain.Models.PARTMACHININGITEMSGRCUT_VXB item)
         {
-            // The match is by Equals on RK, so any duplicate entries in _ids have no further
+            // The match is by Equals on the Uid, so any duplicate entries in _alertUids have no further
             // effect.
-            bool isExist = _ids.Exists(b => b.Equals(item.RK));
+            bool isExist = _alertUids.Exists(b => b.Equals(item.Uid));
             float startX = item.SP.X;
             float startY = item.SP.Y;
             float endX = item.EP.X;
@@ -144,7 +144,7 @@ namespace Fentavan.Drawing.Core.Services
             // still leaves an empty polygon.
             switch (previewKind)
             {
-                case PreviewType.TypeArcOnEndPoints:
+                case QJCValueAttribute.DOWN_LEFT:
                     {
                         commander.Add(endX + x * width);
                         commander.Add(endY + y * width);
@@ -158,7 +158,7 @@ namespace Fentavan.Drawing.Core.Services
                         commander.Add(startY + y * width);
                         break;
                     }
-                case PreviewType.TypeArcOnCenter:
+                case QJCValueAttribute.Middle:
                     {
                         commander.Add(endX + x * width / 2);
                         commander.Add(endY + y * width / 2);
@@ -170,7 +170,7 @@ namespace Fentavan.Drawing.Core.Services
                         commander.Add(startY + y * width / 2);
                         break;
                     }
-                case PreviewType.TypeNormal:
+                case QJCValueAttribute.UP_RIGHT:
                     {
                         commander.Add(endX);
                         commander.Add(endY);
@@ -187,26 +187,26 @@ namespace Fentavan.Drawing.Core.Services
 
             // The highlight colour replaces both stroke and fill, so a selected groove shows as a
             // solid block without a separate outline.
-            _group.Children.Add(new SvgPolygon
+            _partGroup.Children.Add(new SvgPolygon
             {
                 Points = commander,
-                Stroke = isExist ? _highSvgColourServer : _drawingColor.FrontSlotStrokeNColor,
-                Fill = isExist ? _highSvgColourServer : _drawingColor.FrontSlotFilllColor
+                Stroke = isExist ? _alertColor : _drawingColor.FrontSlotStrokeNColor,
+                Fill = isExist ? _alertColor : _drawingColor.FrontSlotFilllColor
             });
 
-            _group.Children.Add(new SvgLine()
+            _partGroup.Children.Add(new SvgLine()
             {
                 StartX = startX,
                 StartY = startY,
                 EndX = endX,
                 EndY = endY,
                 StrokeWidth = 3,
-                Stroke = isExist ? _highSvgColourServer : _drawingColor.FrontSlotStrokeNColor,
-                Fill = isExist ? _highSvgColourServer : _drawingColor.FrontSlotFilllColor
+                Stroke = isExist ? _alertColor : _drawingColor.FrontSlotStrokeNColor,
+                Fill = isExist ? _alertColor : _drawingColor.FrontSlotFilllColor
             });
             // The record does not depend on highlighting, so selected and unselected grooves feed
             // the later checks the same way.
-            _holeList.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(startX, startY),
+            _throughCuts.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(startX, startY),
                 new PointF(endX, endY), width, item.DE, ThroughtType.PARTMACHININGITEMSGRCUT_VXB, 0));
         }
         /// <summary>
@@ -234,7 +234,7 @@ namespace Fentavan.Drawing.Core.Services
             var commander = new SvgPointCollection();
             switch (previewKind)
             {
-                case PreviewType.TypeArcOnEndPoints:
+                case QJCValueAttribute.DOWN_LEFT:
                     {
                         commander.Add(endX + x * width);
                         commander.Add(endY + y * width);
@@ -248,7 +248,7 @@ namespace Fentavan.Drawing.Core.Services
                         commander.Add(startY + y * width);
                         break;
                     }
-                case PreviewType.TypeArcOnCenter:
+                case QJCValueAttribute.Middle:
                     {
                         commander.Add(endX + x * width / 2);
                         commander.Add(endY + y * width / 2);
@@ -260,7 +260,7 @@ namespace Fentavan.Drawing.Core.Services
                         commander.Add(startY + y * width / 2);
                         break;
                     }
-                case PreviewType.TypeNormal:
+                case QJCValueAttribute.UP_RIGHT:
                     {
                         commander.Add(endX);
                         commander.Add(endY);
@@ -277,14 +277,14 @@ namespace Fentavan.Drawing.Core.Services
 
             // Back-slot colours mark bottom-face grooves, in contrast to the front-slot colours
             // used for the top-face angled groove.
-            _group.Children.Add(new SvgPolygon
+            _partGroup.Children.Add(new SvgPolygon
             {
                 Points = commander,
                 Stroke = _drawingColor.BackSlotStrokeNColor,
                 Fill = _drawingColor.BackSlotFilllColor
             });
 
-            _group.Children.Add(new SvgLine()
+            _partGroup.Children.Add(new SvgLine()
             {
                 StartX = startX,
                 StartY = startY,
@@ -296,7 +296,7 @@ namespace Fentavan.Drawing.Core.Services
             });
             // Recorded as kind VYB, so later checks can tell it apart from X and angled bottom
             // grooves.
-            _holeList.Add(new Tuple<PointF, PointF, float, float, ThroughtType,int>(new PointF(startX, startY),
+            _throughCuts.Add(new Tuple<PointF, PointF, float, float, ThroughtType,int>(new PointF(startX, startY),
                 new PointF(endX, endY), width, item.DE, ThroughtType.PARTMACHININGITEMSGRCUT_VYB,0));
         }
 
@@ -325,7 +325,7 @@ namespace Fentavan.Drawing.Core.Services
             var commander = new SvgPointCollection();
             switch (previewKind)
             {
-                case PreviewType.TypeArcOnEndPoints:
+                case QJCValueAttribute.DOWN_LEFT:
                     {
                         commander.Add(endX + x * width);
                         commander.Add(endY + y * width);
@@ -339,7 +339,7 @@ namespace Fentavan.Drawing.Core.Services
                         commander.Add(startY + y * width);
                         break;
                     }
-                case PreviewType.TypeArcOnCenter:
+                case QJCValueAttribute.Middle:
                     {
                         commander.Add(endX + x * width / 2);
                         commander.Add(endY + y * width / 2);
@@ -351,7 +351,7 @@ namespace Fentavan.Drawing.Core.Services
                         commander.Add(startY + y * width / 2);
                         break;
                     }
-                case PreviewType.TypeNormal:
+                case QJCValueAttribute.UP_RIGHT:
                     {
                         commander.Add(endX);
                         commander.Add(endY);
@@ -366,14 +366,14 @@ namespace Fentavan.Drawing.Core.Services
                     }
             }
 
-            _group.Children.Add(new SvgPolygon
+            _partGroup.Children.Add(new SvgPolygon
             {
                 Points = commander,
                 Stroke = _drawingColor.BackSlotStrokeNColor,
                 Fill = _drawingColor.BackSlotFilllColor
             });
 
-            _group.Children.Add(new SvgLine()
+            _partGroup.Children.Add(new SvgLine()
             {
                 StartX = startX,
                 StartY = startY,
@@ -384,7 +384,7 @@ namespace Fentavan.Drawing.Core.Services
                 Fill = _drawingColor.BackSlotFilllColor
             });
             // Recorded as kind VXYB, with the groove's depth DE.
-            _holeList.Add(new Tuple<PointF, PointF, float, float, ThroughtType,int>(new PointF(startX, startY),
+            _throughCuts.Add(new Tuple<PointF, PointF, float, float, ThroughtType,int>(new PointF(startX, startY),
                 new PointF(endX, endY), width, item.DE, ThroughtType.PARTMACHININGITEMSGRCUT_VXYB,0));
         }
 
@@ -401,24 +401,24 @@ namespace Fentavan.Drawing.Core.Services
                 foreach (var macro in item.MACRO)
                 {
                     // Macros are filtered by their own ISFRONT flag rather than by list. With
-                    // Both, every macro is drawn.
-                    if ((_param.DisplayMachingFace == DisplayMachingFace.Bottom && !macro.ISFRONT)
-                        || (_param.DisplayMachingFace == DisplayMachingFace.Top && macro.ISFRONT)
-                         || _param.DisplayMachingFace == DisplayMachingFace.Both)
+                    // Default (both faces), every macro is drawn.
+                    if ((_fileParameter.DisplayMachingFace == DisplayMachingFace.Bottom && !macro.ISFRONT)
+                        || (_fileParameter.DisplayMachingFace == DisplayMachingFace.Top && macro.ISFRONT)
+                         || _fileParameter.DisplayMachingFace == DisplayMachingFace.Default)
                     {
-                        DisplayImage_MACRO_ThroughPart(macro);
+                        ParseDrill_HXN_HSC(macro);
                     }
                 }
             }
             // Milling runs only when the view is not transparent. Unlike grooves and vertical
             // drills, milling is not filtered by the chosen face.
-            if (!IsTransparent)
+            if (!_isIgnoreMillMark)
             {
                 if (item.MILL != null)
                 {
                     foreach (var mill in item.MILL)
                     {
-                        DisplayImage_MILL_ThroughPart(mill);
+                        PARTMACHININGITEMSMILLOperation(mill);
                     }
                 }
 
@@ -426,14 +426,14 @@ namespace Fentavan.Drawing.Core.Services
                 {
                     foreach (var mill in item.MILLIC)
                     {
-                        DisplayImage_Millic_ThroughPart(mill);
+                        PARTMACHININGITEMSMILLICOperation(mill);
                     }
                 }
                 if (item.MILLOC != null)
                 {
                     foreach (var mill in item.MILLOC)
                     {
-                        DisplayImage_MILLOC_ThroughPart(mill);
+                        PARTMACHININGITEMSMILLOCOperation(mill);
                     }
                 }
 
@@ -441,94 +441,94 @@ namespace Fentavan.Drawing.Core.Services
 
             // Top-face (T) lists are skipped only when Bottom alone is shown, so they draw for Top
             // and for Both.
-            if (item.GRCUT_VXT != null && (_param.DisplayMachingFace != DisplayMachingFace.Bottom))
+            if (item.GRCUT_VXT != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Bottom))
             {
                 foreach (Domain.Models.PARTMACHININGITEMSGRCUT_VXT gVXT in item.GRCUT_VXT)
                 {
-                    DisplayGroove_VX_ThroughPart(gVXT);
+                    ParseLinaer_GRCUT_VXT(gVXT);
                 }
             }
-            if (item.GRCUT_VYT != null && (_param.DisplayMachingFace != DisplayMachingFace.Bottom))
+            if (item.GRCUT_VYT != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Bottom))
             {
                 foreach (Domain.Models.PARTMACHININGITEMSGRCUT_VYT gVYT in item.GRCUT_VYT)
                 {
-                    DisplayGroove_VY_ThroughPart(gVYT);
+                    ParseLinaer_GRCUT_VYT(gVYT);
                 }
             }
-            if (item.GRCUT_VXYT != null && (_param.DisplayMachingFace != DisplayMachingFace.Bottom))
+            if (item.GRCUT_VXYT != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Bottom))
             {
                 foreach (Domain.Models.PARTMACHININGITEMSGRCUT_VXYT gVXYT in item.GRCUT_VXYT)
                 {
                     DisplayGroove_VXY_ThroughPart(gVXYT);
                 }
             }
-            if (item.MDR_VXT != null && (_param.DisplayMachingFace != DisplayMachingFace.Bottom))
+            if (item.MDR_VXT != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Bottom))
             {
                 foreach (PARTMACHININGITEMSMDR_VXT mVXT in item.MDR_VXT)
                 {
-                    DisplayMdr_VX_ThroughPart(mVXT);
+                    PARTMACHININGITEMSMDR_VXTOperation(mVXT);
                 }
 
             }
-            if (item.MDR_VYT != null && (_param.DisplayMachingFace != DisplayMachingFace.Bottom))
+            if (item.MDR_VYT != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Bottom))
             {
                 foreach (PARTMACHININGITEMSMDR_VYT dVT in item.MDR_VYT)
                 {
-                    DisplayMdr_VY_ThroughPart(dVT);
+                    PARTMACHININGITEMSMDR_VYTOperation(dVT);
                 }
 
             }
-            if (item.MDR_VXYT != null && (_param.DisplayMachingFace != DisplayMachingFace.Bottom))
+            if (item.MDR_VXYT != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Bottom))
             {
                 foreach (PARTMACHININGITEMSMDR_VXYT dVT in item.MDR_VXYT)
                 {
-                    DisplayMdr_VXY_ThroughPart(dVT);
+                    PARTMACHININGITEMSMDR_VXYTOperation(dVT);
                 }
             }
 
             // Bottom-face (B) lists are skipped only when Top alone is shown, so they draw for
             // Bottom and for Both. Because they come after the top lists, bottom grooves paint
             // over top grooves when both faces are shown.
-            if (item.GRCUT_VXB != null && (_param.DisplayMachingFace != DisplayMachingFace.Top))
+            if (item.GRCUT_VXB != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Top))
             {
                 foreach (Domain.Models.PARTMACHININGITEMSGRCUT_VXB gVXB in item.GRCUT_VXB)
                 {
                     DisplayGroove_VX_ThroughPart(gVXB);
                 }
             }
-            if (item.GRCUT_VYB != null && (_param.DisplayMachingFace != DisplayMachingFace.Top))
+            if (item.GRCUT_VYB != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Top))
             {
                 foreach (Domain.Models.PARTMACHININGITEMSGRCUT_VYB gVYB in item.GRCUT_VYB)
                 {
                     DisplayGroove_VY_ThroughPart(gVYB);
                 }
             }
-            if (item.GRCUT_VXYB != null && (_param.DisplayMachingFace != DisplayMachingFace.Top))
+            if (item.GRCUT_VXYB != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Top))
             {
                 foreach (PARTMACHININGITEMSGRCUT_VXYB gVXYB in item.GRCUT_VXYB)
                 {
                     DisplayGroove_VXY_ThroughPart(gVXYB);
                 }
             }
-            if (item.MDR_VXB != null && (_param.DisplayMachingFace != DisplayMachingFace.Top))
+            if (item.MDR_VXB != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Top))
             {
                 foreach (PARTMACHININGITEMSMDR_VXB mVXB in item.MDR_VXB)
                 {
-                    DisplayMdr_VX_ThroughPart(mVXB);
+                    DrawVerticalSideDrill(mVXB);
                 }
             }
-            if (item.MDR_VYB != null && (_param.DisplayMachingFace != DisplayMachingFace.Top))
+            if (item.MDR_VYB != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Top))
             {
                 foreach (PARTMACHININGITEMSMDR_VYB dVT in item.MDR_VYB)
                 {
-                    DisplayMdr_VY_ThroughPart(dVT);
+                    DrawHorizontalSideDrill(dVT);
                 }
             }
-            if (item.MDR_VXYB != null && (_param.DisplayMachingFace != DisplayMachingFace.Top))
+            if (item.MDR_VXYB != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Top))
             {
                 foreach (PARTMACHININGITEMSMDR_VXYB dVT in item.MDR_VXYB)
                 {
-                    DisplayMdr_VXY_ThroughPart(dVT);
+                    DrawHeaderSideDrill(dVT);
                 }
             }
             // Horizontal drills go into the part's edges, so no face filter applies and they are
@@ -537,7 +537,7 @@ namespace Fentavan.Drawing.Core.Services
             {
                 foreach (PARTMACHININGITEMSDRILL_HXP hxp in item.DRILL_HXP)
                 {
-                    DisplayHole_HX_ThroughPart(hxp);
+                    DrawSigleHorBorRight(hxp);
                 }
             }
             // Positive and negative X edge drills share one drawing method.
@@ -545,7 +545,7 @@ namespace Fentavan.Drawing.Core.Services
             {
                 foreach (PARTMACHININGITEMSDRILL_HXN hxp in item.DRILL_HXN)
                 {
-                    DisplayHole_HX_ThroughPart(hxp);
+                    DrawSigleHorBorLeft(hxp);
                 }
             }
             // Positive and negative Y edge drills share one drawing method.
@@ -553,30 +553,30 @@ namespace Fentavan.Drawing.Core.Services
             {
                 foreach (PARTMACHININGITEMSDRILL_HYP hxp in item.DRILL_HYP)
                 {
-                    DisplayHole_HY_ThroughPart(hxp);
+                    DrawSingleHorBor(hxp);
                 }
             }
             if (item.DRILL_HYN != null)
             {
                 foreach (PARTMACHININGITEMSDRILL_HYN hxp in item.DRILL_HYN)
                 {
-                    DisplayHole_HY_ThroughPart(hxp);
+                    DrawSingleHorBorTurned(hxp);
                 }
             }
             // Vertical drills follow the same face rule as grooves: top holes are hidden only for
             // Bottom, and bottom holes only for Top.
-            if (item.DRILL_VT != null && (_param.DisplayMachingFace != DisplayMachingFace.Bottom))
+            if (item.DRILL_VT != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Bottom))
             {
                 foreach (PARTMACHININGITEMSDRILL_VT hxp in item.DRILL_VT)
                 {
-                    DisplayHole_V_ThroughPart(hxp);
+                    DrawSingleVerticalDrill(hxp);
                 }
             }
-            if (item.DRILL_VB != null && (_param.DisplayMachingFace != DisplayMachingFace.Top))
+            if (item.DRILL_VB != null && (_fileParameter.DisplayMachingFace != DisplayMachingFace.Top))
             {
                 foreach (PARTMACHININGITEMSDRILL_VB hxp in item.DRILL_VB)
                 {
-                    DisplayHole_V_ThroughPart(hxp);
+                    DrawVerticalDrill(hxp);
                 }
             }
 

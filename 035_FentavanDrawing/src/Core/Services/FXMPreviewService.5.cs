@@ -38,7 +38,7 @@ namespace Fentavan.Drawing.Core.Services
                     // from its own start Z. Arcs are drawn but not recorded. Each entry is (start,
                     // end, rabbet width, depth, type, 0).
                     float tempThroughDepp = lineItem.START_PT.Z;
-                    H1CQB7nO6L.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(lineItem.START_PT.X, lineItem.START_PT.Y), new PointF(lineItem.END_PT.X, lineItem.END_PT.Y)
+                    _throughCuts.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(lineItem.START_PT.X, lineItem.START_PT.Y), new PointF(lineItem.END_PT.X, lineItem.END_PT.Y)
                         , model.RABBET_WIDTH, tempThroughDepp, ThroughtType.PARTMACHININGITEMSMILLOC, 0));
                 }
                 else
@@ -76,12 +76,12 @@ namespace Fentavan.Drawing.Core.Services
             var pthSegment = new SvgPath
             {
                 PathData = SVGSegmentList,
-                Stroke = tiklAoSwUw.MillStrokeColor,
-                Fill = tiklAoSwUw.MillFilllColor,
+                Stroke = _drawingColor.MillStrokeColor,
+                Fill = _drawingColor.MillFilllColor,
                 FillOpacity = 0
             };
 
-            MSol1tlrhM.Children.Add(pthSegment);
+            _partGroup.Children.Add(pthSegment);
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Fentavan.Drawing.Core.Services
                     SvgPathSegment svgLineSegment = new SvgLineSegment(new PointF(lineItem.START_PT.X, lineItem.START_PT.Y), new PointF(lineItem.END_PT.X, lineItem.END_PT.Y));
                     SVGSegmentList.Add(svgLineSegment);
                     float tempThroughDepp = lineItem.START_PT.Z;
-                    H1CQB7nO6L.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(lineItem.START_PT.X, lineItem.START_PT.Y), new PointF(lineItem.END_PT.X, lineItem.END_PT.Y)
+                    _throughCuts.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(lineItem.START_PT.X, lineItem.START_PT.Y), new PointF(lineItem.END_PT.X, lineItem.END_PT.Y)
                         , model.RABBET_WIDTH, tempThroughDepp, ThroughtType.PARTMACHININGITEMSMILLIC, 0));
                 }
                 else
@@ -141,12 +141,12 @@ namespace Fentavan.Drawing.Core.Services
             var pthSegment = new SvgPath
             {
                 PathData = SVGSegmentList,
-                Stroke = tiklAoSwUw.MillStrokeColor,
-                Fill = tiklAoSwUw.MillFilllColor,
+                Stroke = _drawingColor.MillStrokeColor,
+                Fill = _drawingColor.MillFilllColor,
                 FillOpacity = 0
             };
 
-            MSol1tlrhM.Children.Add(pthSegment);
+            _partGroup.Children.Add(pthSegment);
         }
 
 
@@ -190,7 +190,7 @@ namespace Fentavan.Drawing.Core.Services
                 {
                     tempPoint = new PointF(lineItem.START_PT.X, lineItem.START_PT.Y);
                 }
-                dB2Q71iWcO.Add(new Tuple<PointF, float>(tempPoint, TOOLZA));
+                _circleMarks.Add(new Tuple<PointF, float>(tempPoint, TOOLZA));
             }
             foreach (var item in model.CONTOUR.Items)
             {
@@ -212,7 +212,7 @@ namespace Fentavan.Drawing.Core.Services
 
                     // Unlike the other mill operations, every line here shares the single TOOLZA
                     // depth rather than its own start Z.
-                    H1CQB7nO6L.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(lineItem.START_PT.X, lineItem.START_PT.Y), new PointF(lineItem.END_PT.X, lineItem.END_PT.Y)
+                    _throughCuts.Add(new Tuple<PointF, PointF, float, float, ThroughtType, int>(new PointF(lineItem.START_PT.X, lineItem.START_PT.Y), new PointF(lineItem.END_PT.X, lineItem.END_PT.Y)
                         , model.RABBET_WIDTH, TOOLZA, ThroughtType.PARTMACHININGITEMSMILL, 0));
                 }
                 else
@@ -248,17 +248,17 @@ namespace Fentavan.Drawing.Core.Services
                 // START_PT with X and Y. Every item's start point, including the first, is
                 // recorded with the current TOOLZA.
                 dynamic dynamicItem = item;
-                dB2Q71iWcO.Add(new Tuple<PointF, float>(new PointF(dynamicItem.START_PT.X, dynamicItem.START_PT.Y), TOOLZA));
+                _circleMarks.Add(new Tuple<PointF, float>(new PointF(dynamicItem.START_PT.X, dynamicItem.START_PT.Y), TOOLZA));
             }
             var pthSegment = new SvgPath
             {
                 PathData = SVGSegmentList,
-                Stroke = tiklAoSwUw.MillStrokeColor,
-                Fill = tiklAoSwUw.MillFilllColor,
+                Stroke = _drawingColor.MillStrokeColor,
+                Fill = _drawingColor.MillFilllColor,
                 FillOpacity = 0,
                 StrokeWidth = 3
             };
-            MSol1tlrhM.Children.Add(pthSegment);
+            _partGroup.Children.Add(pthSegment);
         }
 
         /// <summary>
@@ -291,15 +291,15 @@ namespace Fentavan.Drawing.Core.Services
                 {
                     //绘制图形
                     double[] Tempdoubles = AngleHelper.GetEndPointByTrigonometric(TempAngle, TempSPPoint, model.OFFSET * _i);
-                    MSol1tlrhM.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = (float)Tempdoubles[0],
                         CenterY = (float)Tempdoubles[1],
                         Radius = TempSUPDIAToline / 2,
-                        Stroke = tiklAoSwUw.VertDrillTopStrokeColor,
-                        Fill = tiklAoSwUw.VertDrillTopFilllColor
+                        Stroke = _drawingColor.VertDrillTopStrokeColor,
+                        Fill = _drawingColor.VertDrillTopFilllColor
                     });
-                    cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF((float)Tempdoubles[0], (float)Tempdoubles[1]), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYT, TempDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF((float)Tempdoubles[0], (float)Tempdoubles[1]), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYT, TempDepth, 0));
                 }
             }
             else
@@ -309,15 +309,15 @@ namespace Fentavan.Drawing.Core.Services
                 {
                     //绘制图形
                     double[] Tempdoubles = AngleHelper.GetEndPointByTrigonometric(TempAngle, TempSPPoint, model.OFFSET * _i);
-                    MSol1tlrhM.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = (float)Tempdoubles[0],
                         CenterY = (float)Tempdoubles[1],
                         Radius = TempSUPDIAToline / 2,
-                        Stroke = tiklAoSwUw.VertDrillTopStrokeColor,
-                        Fill = tiklAoSwUw.VertDrillTopFilllColor
+                        Stroke = _drawingColor.VertDrillTopStrokeColor,
+                        Fill = _drawingColor.VertDrillTopFilllColor
                     });
-                    cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF((float)Tempdoubles[0], (float)Tempdoubles[1]), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYT, TempDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF((float)Tempdoubles[0], (float)Tempdoubles[1]), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYT, TempDepth, 0));
                 }
             }
 
@@ -346,15 +346,15 @@ namespace Fentavan.Drawing.Core.Services
                     float tempPoint1X = model.SP.X;
                     float tempPoint1Y = model.SP.Y + model.OFFSET * _i;
                     //绘制图形
-                    MSol1tlrhM.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = tempPoint1X,
                         CenterY = tempPoint1Y,
                         Radius = TempSUPDIAToline / 2,
-                        Stroke = tiklAoSwUw.VertDrillTopStrokeColor,
-                        Fill = tiklAoSwUw.VertDrillTopFilllColor
+                        Stroke = _drawingColor.VertDrillTopStrokeColor,
+                        Fill = _drawingColor.VertDrillTopFilllColor
                     });
-                    cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(tempPoint1X, tempPoint1Y), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYT, TempDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(tempPoint1X, tempPoint1Y), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYT, TempDepth, 0));
                 }
             }
             else
@@ -367,15 +367,15 @@ namespace Fentavan.Drawing.Core.Services
                     float tempPoint1X = model.SP.X;
                     float tempPoint1Y = model.SP.Y + model.OFFSET * _i;
                     //绘制图形
-                    MSol1tlrhM.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = tempPoint1X,
                         CenterY = tempPoint1Y,
                         Radius = TempSUPDIAToline / 2,
-                        Stroke = tiklAoSwUw.VertDrillTopStrokeColor,
-                        Fill = tiklAoSwUw.VertDrillTopFilllColor
+                        Stroke = _drawingColor.VertDrillTopStrokeColor,
+                        Fill = _drawingColor.VertDrillTopFilllColor
                     });
-                    cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(tempPoint1X, tempPoint1Y), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYT, TempDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(tempPoint1X, tempPoint1Y), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYT, TempDepth, 0));
                 }
             }
         }
@@ -399,15 +399,15 @@ namespace Fentavan.Drawing.Core.Services
                     float tempPoint1X = model.SP.X + model.OFFSET * _i;
                     float tempPoint1Y = model.SP.Y;
                     //绘制图形
-                    MSol1tlrhM.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = tempPoint1X,
                         CenterY = tempPoint1Y,
                         Radius = TempSUPDIAToline / 2,
-                        Stroke = tiklAoSwUw.VertDrillTopStrokeColor,
-                        Fill = tiklAoSwUw.VertDrillTopFilllColor
+                        Stroke = _drawingColor.VertDrillTopStrokeColor,
+                        Fill = _drawingColor.VertDrillTopFilllColor
                     });
-                    cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(tempPoint1X, tempPoint1Y), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXT, TempDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(tempPoint1X, tempPoint1Y), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXT, TempDepth, 0));
                 }
             }
             else
@@ -419,15 +419,15 @@ namespace Fentavan.Drawing.Core.Services
                     float tempPoint1X = model.SP.X + model.OFFSET * _i;
                     float tempPoint1Y = model.SP.Y;
                     //绘制图形
-                    MSol1tlrhM.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = tempPoint1X,
                         CenterY = tempPoint1Y,
                         Radius = TempSUPDIAToline / 2,
-                        Stroke = tiklAoSwUw.VertDrillTopStrokeColor,
-                        Fill = tiklAoSwUw.VertDrillTopFilllColor
+                        Stroke = _drawingColor.VertDrillTopStrokeColor,
+                        Fill = _drawingColor.VertDrillTopFilllColor
                     });
-                    cEvQYUln4K.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(tempPoint1X, tempPoint1Y), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXT, TempDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(tempPoint1X, tempPoint1Y), TempSUPDIAToline, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXT, TempDepth, 0));
                 }
             }
         }

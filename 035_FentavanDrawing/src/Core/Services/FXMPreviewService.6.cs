@@ -54,18 +54,18 @@ namespace Fentavan.Drawing.Core.Services
                     var kk = AngleHelper.GetEndPointByTrigonometric(baseAngle, pp, newDrill.OFFSET * i);
 
                     // Draw drill on screen
-                    _toBack.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = (float)kk[0],
                         CenterY = (float)kk[1],
                         Radius = (Dia / 2),
-                        Stroke = drawingColor.VertDrillButtonStrokeColor,
-                        Fill = drawingColor.VertDrillButtonFilllColor
+                        Stroke = _drawingColor.VertDrillButtonStrokeColor,
+                        Fill = _drawingColor.VertDrillButtonFilllColor
                     });
 
                     // The trailing 0 fills the last tuple slot; the depth is stored so the
                     // side-drill pass can label the hole later.
-                    horizontalPoints.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF((float)kk[0], (float)kk[1]), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYB, newDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF((float)kk[0], (float)kk[1]), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYB, newDepth, 0));
                 }
             }
             // Right
@@ -79,16 +79,16 @@ namespace Fentavan.Drawing.Core.Services
                     var kk = AngleHelper.GetEndPointByTrigonometric(baseAngle, pp, newDrill.OFFSET * i);
 
                     // Draw drill on screen
-                    _toBack.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = (float)kk[0],
                         CenterY = (float)kk[1],
                         Radius = (Dia / 2),
-                        Stroke = drawingColor.VertDrillButtonStrokeColor,
-                        Fill = drawingColor.VertDrillButtonFilllColor
+                        Stroke = _drawingColor.VertDrillButtonStrokeColor,
+                        Fill = _drawingColor.VertDrillButtonFilllColor
                     });
 
-                    horizontalPoints.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF((float)kk[0], (float)kk[1]), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYB, newDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF((float)kk[0], (float)kk[1]), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYB, newDepth, 0));
                 }
             }
         }
@@ -127,17 +127,17 @@ namespace Fentavan.Drawing.Core.Services
                     var drillCenterY = newDrill.SP.Y + newDrill.OFFSET * i;
 
                     // Draw drill on screen
-                    _toBack.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = drillCenterX,
                         CenterY = drillCenterY,
                         Radius = (Dia / 2),
-                        Stroke = drawingColor.VertDrillButtonStrokeColor,
-                        Fill = drawingColor.VertDrillButtonFilllColor
+                        Stroke = _drawingColor.VertDrillButtonStrokeColor,
+                        Fill = _drawingColor.VertDrillButtonFilllColor
                     });
 
                     // Draw depth and position text
-                    horizontalPoints.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(drillCenterX, drillCenterY), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYB, newDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(drillCenterX, drillCenterY), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYB, newDepth, 0));
                 }
             }
             // Lower
@@ -153,17 +153,17 @@ namespace Fentavan.Drawing.Core.Services
                     var drillCenterY = newDrill.SP.Y + newDrill.OFFSET * i;
 
                     // Draw drill on screen
-                    _toBack.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = drillCenterX,
                         CenterY = drillCenterY,
                         Radius = (Dia / 2),
-                        Stroke = drawingColor.VertDrillButtonStrokeColor,
-                        Fill = drawingColor.VertDrillButtonFilllColor
+                        Stroke = _drawingColor.VertDrillButtonStrokeColor,
+                        Fill = _drawingColor.VertDrillButtonFilllColor
                     });
 
                     // Draw depth and position text
-                    horizontalPoints.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(drillCenterX, drillCenterY), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYB, newDepth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(drillCenterX, drillCenterY), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYB, newDepth, 0));
                 }
             }
         }
@@ -198,17 +198,17 @@ namespace Fentavan.Drawing.Core.Services
                     var drillCenterY = newDrill.SP.Y;
 
                     // Draw drill on screen
-                    _toBack.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = drillCenterX,
                         CenterY = drillCenterY,
                         Radius = (Dia / 2),
-                        Stroke = drawingColor.VertDrillButtonStrokeColor,
-                        Fill = drawingColor.VertDrillButtonFilllColor
+                        Stroke = _drawingColor.VertDrillButtonStrokeColor,
+                        Fill = _drawingColor.VertDrillButtonFilllColor
                     });
 
                     // Draw depth and position text
-                    horizontalPoints.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(drillCenterX, drillCenterY), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXB, depth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(drillCenterX, drillCenterY), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXB, depth, 0));
                 }
             }
             // Left
@@ -222,17 +222,17 @@ namespace Fentavan.Drawing.Core.Services
                     var drillCenterY = newDrill.SP.Y;
 
                     // Draw drill on screen
-                    _toBack.Children.Add(new SvgCircle()
+                    _partGroup.Children.Add(new SvgCircle()
                     {
                         CenterX = drillCenterX,
                         CenterY = drillCenterY,
                         Radius = (Dia / 2),
-                        Stroke = drawingColor.VertDrillButtonStrokeColor,
-                        Fill = drawingColor.VertDrillButtonFilllColor
+                        Stroke = _drawingColor.VertDrillButtonStrokeColor,
+                        Fill = _drawingColor.VertDrillButtonFilllColor
                     });
 
                     // Draw depth and position text
-                    horizontalPoints.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(drillCenterX, drillCenterY), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXB, depth, 0));
+                    _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(drillCenterX, drillCenterY), Dia, DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXB, depth, 0));
                 }
             }
         }
@@ -247,12 +247,12 @@ namespace Fentavan.Drawing.Core.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SvgDocument Load(PART fxm, int fontSize)
         {
-            // Mod operator kontrolü: rotateAngle 90'ın katı değilse hata fırlat
-            if (rotateAngle % 90 != 0)
+            // Mod operator kontrolü: _degree 90'ın katı değilse hata fırlat
+            if (_degree % 90 != 0)
                 throw new Exception("Only multiples of 90°!");
 
             // RotationService örneği oluştur ve döndür
-            RotationService rotationService = new RotationService(fxm, rotateAngle);
+            RotationService rotationService = new RotationService(fxm, _degree);
             // The part is rotated before anything is read from it, so the sizes, contour and
             // drills below are all in rotated coordinates.
             fxm = rotationService.RotatePart();
@@ -264,14 +264,14 @@ namespace Fentavan.Drawing.Core.Services
             var z = fxm.HEADER.SIZE.Z;
 
             // Mantıksal boyutlar ve padding
-            this.feedX = x;
-            this.feedY = y;
+            this._width = x;
+            this._height = y;
             // Padding starts at zero on every load; each optional decoration adds to it, and the
             // final translate uses it.
-            this.toImgTopPadding = 0;
-            this.toImgLeftPadding = 0;
-            this.toImgDownPadding = 0;
-            this.toImgRightPadding = 0;
+            this._boundTop = 0;
+            this._boundLeft = 0;
+            this._boundBottom = 0;
+            this._boundRight = 0;
 
             // Contour Loop ve çizimler
             if (fxm.CONTOUR.Items.Length != 0)
@@ -289,13 +289,13 @@ namespace Fentavan.Drawing.Core.Services
                     object contour = fxm.CONTOUR.Items[k];
                     if (contour is PARTCONTOURLINE partContourLine)
                     {
-                        DrawLine(partContourLine, edg);
+                        DrawContourLine(partContourLine, edg);
                     }
                     else
                     {
                         // Any item that is not a line is cast to an arc, so any other item type
                         // throws InvalidCastException here.
-                        DrawArc((PARTCONTOURARC)contour);
+                        DrawContourArc((PARTCONTOURARC)contour);
                     }
                 }
             }
@@ -304,89 +304,89 @@ namespace Fentavan.Drawing.Core.Services
             DrawText(fxm);
 
             // MACHININGITEMS kontrolü
-            if (!movethem)
+            if (!_fileParameter.IsIgnoreMachineMark)
             {
-                // When movethem is set, drills are not loaded and the framing block below is
-                // skipped. The drawing is then returned without a viewBox or transforms.
-                LoadHeaderDrill(fxm.MACHININGITEMS);
+                // When IsIgnoreMachineMark is set, drills are not loaded and the framing block below
+                // is skipped. The drawing is then returned without a viewBox or transforms.
+                DisplayPartMachiningItems(fxm.MACHININGITEMS);
             }
 
             // Nihai işlemler ve SVG üretimi
-            _drawing.Children.Add(_toBack);
+            _document.Children.Add(_partGroup);
 
-            if (!movethem)
+            if (!_fileParameter.IsIgnoreMachineMark)
             {
                 // Çizim ölçüsü
-                _drawing.Height = _drawing.Width = new SvgUnit(SvgUnitType.Percentage, 100);
+                _document.Height = _document.Width = new SvgUnit(SvgUnitType.Percentage, 100);
 
                 // dimensions top
-                dimList.Add(new Tuple<PointF, PointF, int, bool>(new PointF(0, 0), new PointF(x, 0), 6, false));
+                _lineSegments.Add(new Tuple<PointF, PointF, int, bool>(new PointF(0, 0), new PointF(x, 0), 6, false));
 
                 // dimensions left
-                dimList.Add(new Tuple<PointF, PointF, int, bool>(new PointF(0, 0), new PointF(0, y), 6, false));
+                _lineSegments.Add(new Tuple<PointF, PointF, int, bool>(new PointF(0, 0), new PointF(0, y), 6, false));
 
                 // dimension down
-                dimList.Add(new Tuple<PointF, PointF, int, bool>(new PointF(0, y), new PointF(x, y), 6, false));
+                _lineSegments.Add(new Tuple<PointF, PointF, int, bool>(new PointF(0, y), new PointF(x, y), 6, false));
 
                 // dimension right
-                dimList.Add(new Tuple<PointF, PointF, int, bool>(new PointF(x, 0), new PointF(x, y), 6, false));
+                _lineSegments.Add(new Tuple<PointF, PointF, int, bool>(new PointF(x, 0), new PointF(x, y), 6, false));
 
                 // door scheme
                 var dimensionTuple = new Tuple<float, float, float>(x, y, z);
 
                 // doorscheme
-                this.CreateDrawingDoorScheme(doorScheme, dimensionTuple);
+                this.AppendSlotPoints(_circleMarks, dimensionTuple);
 
                 // Create drill paths
-                this.CreateDrillPaths(14, drawingHelperModels, x, y, z);
+                this.ProcessObliqueLine(14, drawingHelperModels, x, y, z);
 
                 // Through drills
-                this.DrawThroughtDrills(fontSize, thrughtDrillList, x, y);
+                this.AddMark(fontSize, _throughCuts, x, y);
 
                 // Side drills
-                this.DrawSideDrills(horizontalPoints, dimensionTuple);
+                this.AddDrillDescriptions(_horizontalDrills, dimensionTuple);
 
                 // Dimensions
-                this.DrawDimensions(fontSize, dimensionTuple, x, y);
+                this.ProcessPointsRelationAndPaintingShowLine(fontSize, dimensionTuple, x, y);
 
                 // edges
-                this.DrawEdges(dimensionTuple);
+                this.LayoutRemarks(dimensionTuple);
 
                 // Top Left incoming Outgoing Dimensions and texts
-                foreach (var item in dimList)
+                foreach (var item in _lineSegments)
                 {
                     // Empty strings are passed for both text arguments of every outer dimension.
-                    this.AddDimension(item.Item1, item.Item2, dimensionTuple, item.Item3, item.Item4, "", "");
+                    this.DrawReferenceDimension(item.Item1, item.Item2, dimensionTuple, item.Item3, item.Item4, "", "");
                 }
 
-                DrawSelectButtons(fxm);
+                DrawGrainDirection(fxm);
 
                 DrawGrainInfo(fxm);
 
                 // Adjust viewbox and image starting position
-                _drawing.Transforms.Add(new SvgTranslate(((this.toImgRightPadding * this.edgeFontSize) + 100), ((this.toImgDownPadding * this.edgeFontSize) + 100)));
+                _document.Transforms.Add(new SvgTranslate(((this._boundRight * this._scaledSize) + 100), ((this._boundBottom * this._scaledSize) + 100)));
 
                 // The scale is added after the translate, in that order, so both apply to the
                 // whole drawing.
-                _drawing.Transforms.Add(new SvgScale(2, 2));
+                _document.Transforms.Add(new SvgScale(2, 2));
 
                 // The viewBox adds 300 to the drawing bounds and starts at -50, leaving room
                 // around the part for labels and dimensions.
                 var viewBox = new SvgViewBox()
                 {
-                    Width = _drawing.Bounds.Width + 300,
-                    Height = _drawing.Bounds.Height + 300,
+                    Width = _document.Bounds.Width + 300,
+                    Height = _document.Bounds.Height + 300,
                     MinX = -50,
                     MinY = -50
                 };
 
-                _drawing.AddStyle("background-color", drawingColor.BackgroudFill.ToString(), 1);
+                _document.AddStyle("background-color", _drawingColor.BackgroudFill.ToString(), 1);
 
                 // Viewbox Settings
-                _drawing.ViewBox = viewBox;
+                _document.ViewBox = viewBox;
             }
 
-            return _drawing;
+            return _document;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -398,10 +398,10 @@ namespace Fentavan.Drawing.Core.Services
             }
 
             // Edge labels sit outside the contour, so one padding unit is reserved on every side.
-            this.toImgRightPadding += 1;
-            this.toImgTopPadding += 1;
-            this.toImgDownPadding += 1;
-            this.toImgLeftPadding += 1;
+            this._boundRight += 1;
+            this._boundTop += 1;
+            this._boundBottom += 1;
+            this._boundLeft += 1;
 
             var listPoints = new List<PointF>();
             for (int i = 0; i < part.CONTOUR.Items.Length; i++)
@@ -461,12 +461,12 @@ namespace Fentavan.Drawing.Core.Services
                             new SvgRotate(angle)
                         };
 
-                        _drawing.Children.Add(new SvgText()
+                        _document.Children.Add(new SvgText()
                         {
                             Text = edgeName,
-                            Stroke = this.drawingColor.EdgeTextColor,
-                            Fill = this.drawingColor.EdgeTextColor,
-                            FontSize = this.fontSize,
+                            Stroke = this._drawingColor.EdgeTextColor,
+                            Fill = this._drawingColor.EdgeTextColor,
+                            FontSize = this._fontSize,
                             Transforms = transforms,
                             TextAnchor = SvgTextAnchor.Middle,
                             FontFamily = "verdana"
@@ -507,12 +507,12 @@ namespace Fentavan.Drawing.Core.Services
                         };
 
                         // Text'i ekle
-                        _drawing.Children.Add(new SvgText()
+                        _document.Children.Add(new SvgText()
                         {
                             Text = edgeName,
-                            Stroke = this.drawingColor.EdgeTextColor,
-                            Fill = this.drawingColor.EdgeTextColor,
-                            FontSize = this.fontSize,
+                            Stroke = this._drawingColor.EdgeTextColor,
+                            Fill = this._drawingColor.EdgeTextColor,
+                            FontSize = this._fontSize,
                             Transforms = transform,
                             TextAnchor = SvgTextAnchor.Middle,
                             FontFamily = "verdana"
@@ -532,14 +532,14 @@ namespace Fentavan.Drawing.Core.Services
 
             var text = new SvgText("↑");
             text.FontSize = 50;
-            text.Stroke = this.drawingColor.GrainArrowColor;
+            text.Stroke = this._drawingColor.GrainArrowColor;
             text.StrokeWidth = 3;
             text.TextAnchor = SvgTextAnchor.Middle;
 
-            // The arrow is centred on the part, using the rotated sizes held in feedX and feedY.
+            // The arrow is centred on the part, using the rotated sizes held in _width and _height.
             var transforms = new SvgTransformCollection
                 {
-                    new SvgTranslate(feedX/2, feedY/2)
+                    new SvgTranslate(_width/2, _height/2)
                 };
 
             text.Transforms = transforms;
@@ -556,7 +556,7 @@ namespace Fentavan.Drawing.Core.Services
                 transforms.Add(new SvgRotate(90));
             }
 
-            _drawing.Children.Add(text);
+            _document.Children.Add(text);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Fentavan.Drawing.Core.Services
 		#region 通孔
 		/// <summary>
 		/// Builds one text label per angled hole and appends it with the hole's start point to
-		/// txFQ0jkMrR. roomHeight is not read here.
+		/// _labels. roomHeight is not read here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ProcessObliqueLine(int roomHeight, List<LocalObliqueLine> noteObliqueLines, float borderWith, float borderHeight, float stringHeight)
@@ -137,20 +137,20 @@ namespace Fentavan.Drawing.Core.Services
 					{
 						// The distance is an absolute value with one decimal, so its sign does not
 						// depend on which edge was chosen.
-						margin += string.Format("{0} : {1}{2}", VAuQZAExVu.Margin_Up, Math.Abs(center_Start_Point.Y - center_End_Point.Y).ToString("F1"), "\r\n");
+						margin += string.Format("{0} : {1}{2}", _localLanguage.Margin_Up, Math.Abs(center_Start_Point.Y - center_End_Point.Y).ToString("F1"), "\r\n");
 					}
 					else
 					{
-						margin += string.Format("{0} : {1}{2}", VAuQZAExVu.Margin_Down, Math.Abs(center_Start_Point.Y - center_End_Point.Y).ToString("F1"), "\r\n");
+						margin += string.Format("{0} : {1}{2}", _localLanguage.Margin_Down, Math.Abs(center_Start_Point.Y - center_End_Point.Y).ToString("F1"), "\r\n");
 					}
 
 					if (noteObiqueLine.GetStartPoint().X < borderWith / 2)
 					{
-						margin += string.Format("{0} : {1}{2}", VAuQZAExVu.Margin_Left, Math.Abs(start_Point.X - end_Point.X).ToString("F1"), "\r\n");
+						margin += string.Format("{0} : {1}{2}", _localLanguage.Margin_Left, Math.Abs(start_Point.X - end_Point.X).ToString("F1"), "\r\n");
 					}
 					else
 					{
-						margin += string.Format("{0} : {1}{2}", VAuQZAExVu.Margin_Right, Math.Abs(start_Point.X - end_Point.X).ToString("F1"), "\r\n");
+						margin += string.Format("{0} : {1}{2}", _localLanguage.Margin_Right, Math.Abs(start_Point.X - end_Point.X).ToString("F1"), "\r\n");
 					}
 				}
 
@@ -159,14 +159,14 @@ namespace Fentavan.Drawing.Core.Services
 				// direction empty, so the label starts with the size.
 				if (noteObiqueLine.GetBackDentAngle() == 0)
 				{
-					direction += VAuQZAExVu.Positive_Language + "\r\n";
+					direction += _localLanguage.Positive_Language + "\r\n";
 				}
 				else if (noteObiqueLine.GetBackDentAngle() == 5)
 				{
-					direction += VAuQZAExVu.Opposite_Language + "\r\n";
+					direction += _localLanguage.Opposite_Language + "\r\n";
 				}
 
-				string depth = string.Format("{0} : {1}{2}", VAuQZAExVu.Depth_Language, noteObiqueLine.GetDepth().ToString("F1"), "\r\n");
+				string depth = string.Format("{0} : {1}{2}", _localLanguage.Depth_Language, noteObiqueLine.GetDepth().ToString("F1"), "\r\n");
 
 				if (noteObiqueLine.GetThroughtType() == ThroughtType.THROUGH)
 				{
@@ -177,27 +177,27 @@ namespace Fentavan.Drawing.Core.Services
 					{
 						// This replaces the depth text completely, so the label holds no numeric
 						// depth.
-						depth = "\r\n" + VAuQZAExVu.ThroughAll_Language;
+						depth = "\r\n" + _localLanguage.ThroughAll_Language;
 					}
 				}
 				else
 				{
 					// A hole that is not through also reports the material left below it.
-					depth += string.Format("{0} : {1}{2}", VAuQZAExVu.Margin_Bottom, noteObiqueLine.GetMachiningAllowance().ToString("F1"), "\r\n");
+					depth += string.Format("{0} : {1}{2}", _localLanguage.Margin_Bottom, noteObiqueLine.GetMachiningAllowance().ToString("F1"), "\r\n");
 				}
 
 				if (noteObiqueLine.IsDiameter())
 				{
-					direction += string.Format("{0}, {1}:{2}{3}", noteObiqueLine.GetDiameter().ToString("F1"), depth, VAuQZAExVu.Diameter_Language, margin);
+					direction += string.Format("{0}, {1}:{2}{3}", noteObiqueLine.GetDiameter().ToString("F1"), depth, _localLanguage.Diameter_Language, margin);
 				}
 				else
 				{
 					// The larger side always comes first, whatever the rotation, e.g. sides 12 and
 					// 30 give "30.0 * 12.0".
-					direction += string.Format("{0} * {1}, {2}:{3}{4}:{5}", Math.Max(width, height).ToString("F1"), Math.Min(width, height).ToString("F1"), depth, VAuQZAExVu.Length_Language, VAuQZAExVu.Width_Language, margin);
+					direction += string.Format("{0} * {1}, {2}:{3}{4}:{5}", Math.Max(width, height).ToString("F1"), Math.Min(width, height).ToString("F1"), depth, _localLanguage.Length_Language, _localLanguage.Width_Language, margin);
 				}
 
-				txFQ0jkMrR.Add(new Tuple<PointF, string>(noteObiqueLine.GetStartPoint(), direction));
+				_labels.Add(new Tuple<PointF, string>(noteObiqueLine.GetStartPoint(), direction));
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace Fentavan.Drawing.Core.Services
 		{
 			// Only lines whose start and end share the same X, meaning vertical lines, are passed
 			// on. Every other line is dropped here.
-			kFvlwOifoR(roomHeight, noteLines.Where(t => t.Item2.X == t.Item1.X).ToList(), borderWith, borderHeight);
+			AddMark(roomHeight, noteLines.Where(t => t.Item2.X == t.Item1.X).ToList(), borderWith, borderHeight);
 		}
 		#endregion
 	}

@@ -17,7 +17,7 @@ namespace Fentavan.Drawing.Core.Services
         /// <summary>
         /// Groups grooves by machining type (Item5). Within a group, grooves with Item6 == 1 are
         /// drawn as stacked dimension chains. Every groove with a different Item6 becomes two drill
-        /// marks and a label text queued in _stringtext. Tuple fields as used here: Item1/Item2 are
+        /// marks and a label text queued in _labels. Tuple fields as used here: Item1/Item2 are
         /// the end points, Item3 is shown as the first number in the label and also offsets X by
         /// half its value, Item4 is the second number.
         /// </summary>
@@ -25,7 +25,7 @@ namespace Fentavan.Drawing.Core.Services
         private void AddMark(int fontSize, IEnumerable<Tuple<PointF, PointF, float, float, ThroughtType, int>> grCut, float width, float height)
         {
             // One dimension chain is drawn per type group. The chain's vertical offset grows with
-            // _leftgrCutNum, so groups are pushed further apart in the order GroupBy yields them.
+            // _index, so groups are pushed further apart in the order GroupBy yields them.
             var elements = grCut.GroupBy(item => item.Item5).ToList();
             // Reset again for each group's chain below. Its value after the loop is where the
             // closing segment to the panel width starts.
@@ -40,13 +40,13 @@ namespace Fentavan.Drawing.Core.Services
                 if (up_groove != null && up_groove.Count() > 0)
                 {
                     // The counter is a field, not a local, so it keeps growing across calls. Each
-                    // new group's chain lies one more _bigmargin below the previous one, e.g. temp
-                    // 300, third group, _bigmargin 20 gives newY = 360.
-                    _leftgrCutNum++;
+                    // new group's chain lies one more _scaledSize below the previous one, e.g. temp
+                    // 300, third group, _scaledSize 20 gives newY = 360.
+                    _index++;
                     // The chain is placed below the lowest end point of the up grooves, so it does
                     // not overlap them.
                     temp = up_groove.Max(item => item.Item2.Y);
-                    newY = temp + _leftgrCutNum * this._bigmargin;
+                    newY = temp + _index * this._scaledSize;
                     start = 0;
                     // The chain runs left to right in order of end-point Y. Each segment starts
                     // where the previous groove's shifted X ended, which is why start is updated
@@ -72,10 +72,10 @@ namespace Fentavan.Drawing.Core.Services
                         var center3 = newStart2.CenterPoint(newEnd2);
                         // These are the two extension lines at the segment's start and end, and
                         // the arrowed dimension line between them at newY. StrokeOpacity reuses
-                        // _littlemargin.
-                        this._document.Children.Add(new SvgLine() { StartX = newStart.X.CastTo<float>(), StartY = newStart.Y.CastTo<float>(), EndX = newEnd.X.CastTo<float>(), EndY = newEnd.Y.CastTo<float>(), Stroke = _color.DimensionLineColor, StrokeOpacity = _littlemargin });
-                        this._document.Children.Add(new SvgLine() { StartX = newStart1.X.CastTo<float>(), StartY = newStart1.Y.CastTo<float>(), EndX = newEnd1.X.CastTo<float>(), EndY = newEnd1.Y.CastTo<float>(), Stroke = _color.DimensionLineColor, StrokeOpacity = _littlemargin });
-                        this._document.Children.Add(new SvgLine() { StartX = newStart2.X.CastTo<float>(), StartY = newStart2.Y.CastTo<float>(), EndX = newEnd2.X.CastTo<float>(), EndY = newEnd2.Y.CastTo<float>(), Stroke = _color.DimensionLineColor, StrokeOpacity = _littlemargin, MarkerEnd = this._StartUri, MarkerStart = this._EndUri });
+                        // _scaleRatio.
+                        this._document.Children.Add(new SvgLine() { StartX = newStart.X.CastTo<float>(), StartY = newStart.Y.CastTo<float>(), EndX = newEnd.X.CastTo<float>(), EndY = newEnd.Y.CastTo<float>(), Stroke = _drawingColor.DimensionLineColor, StrokeOpacity = _scaleRatio });
+                        this._document.Children.Add(new SvgLine() { StartX = newStart1.X.CastTo<float>(), StartY = newStart1.Y.CastTo<float>(), EndX = newEnd1.X.CastTo<float>(), EndY = newEnd1.Y.CastTo<float>(), Stroke = _drawingColor.DimensionLineColor, StrokeOpacity = _scaleRatio });
+                        this._document.Children.Add(new SvgLine() { StartX = newStart2.X.CastTo<float>(), StartY = newStart2.Y.CastTo<float>(), EndX = newEnd2.X.CastTo<float>(), EndY = newEnd2.Y.CastTo<float>(), Stroke = _drawingColor.DimensionLineColor, StrokeOpacity = _scaleRatio, MarkerEnd = this._startMarkerUri, MarkerStart = this._endMarkerUri });
                         start = gr.Item2.X - gr.Item3 / 2;
                         SvgUnitCollection tmplength_x1_y1 = new SvgUnitCollection();
                         SvgUnitCollection tmplength_x2_y2 = new SvgUnitCollection();
@@ -87,7 +87,7 @@ namespace Fentavan.Drawing.Core.Services
                         // "154".
                         var aa = Math.Abs(newEnd2.X - newStart2.X);
                         string tmpLen = aa.ToString("0.####");
-                        this._document.Children.Add(new SvgText() { X = tmplength_x1_y1, Y = tmplength_x2_y2, Text = tmpLen, Stroke = _color.TextDescriptionColor, Fill = _color.TextDescriptionColor, FontSize = fontSize, Transforms = svgTransformCollection, TextAnchor = SvgTextAnchor.Middle });
+                        this._document.Children.Add(new SvgText() { X = tmplength_x1_y1, Y = tmplength_x2_y2, Text = tmpLen, Stroke = _drawingColor.TextDescriptionColor, Fill = _drawingColor.TextDescriptionColor, FontSize = fontSize, Transforms = svgTransformCollection, TextAnchor = SvgTextAnchor.Middle });
 
                         SvgUnitCollection len_x1_y1 = new SvgUnitCollection();
                         SvgUnitCollection len_x2_y2 = new SvgUnitCollection();
@@ -102,38 +102,38 @@ namespace Fentavan.Drawing.Core.Services
                         // that an unmirrored vertical panel always gets "Opposite". A mirrored
                         // panel follows the type rule alone. The same decision is repeated for
                         // each branch below, so all of them must be kept in step.
-                        if (!_isMirror)
+                        if (!_isFromXml)
                         {
-                            if (!_isVertical)
+                            if (!_isBack)
                             {
                                 if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                                 {
-                                    lenstr = local_Language.Opposite_Language;
+                                    lenstr = _localLanguage.Opposite_Language;
                                 }
                                 else
                                 {
-                                    lenstr = local_Language.Positive_Language;
+                                    lenstr = _localLanguage.Positive_Language;
                                 }
 
                             }
                             else
                             {
-                                lenstr = local_Language.Opposite_Language;
+                                lenstr = _localLanguage.Opposite_Language;
                             }
                         }
                         else if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                         {
-                            lenstr = local_Language.Opposite_Language;
+                            lenstr = _localLanguage.Opposite_Language;
                         }
                         else
                         {
-                            lenstr = local_Language.Positive_Language;
+                            lenstr = _localLanguage.Positive_Language;
                         }
 
                         // The value order follows the format string: Item3 is printed after the
                         // side label, Item4 after Depth_Language, and Width_Language comes last.
-                        var str1 = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", local_Language.Slot_Language, lenstr, gr.Item3, local_Language.Depth_Language, gr.Item4, local_Language.Width_Language);
-                        this._document.Children.Add(new SvgText() { X = len_x1_y1, Y = len_x2_y2, Text = str1, Stroke = _color.TextDescriptionColor, Fill = _color.TextDescriptionColor, FontSize = fontSize, Transforms = svgTransformCollection1, TextAnchor = SvgTextAnchor.Middle });
+                        var str1 = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", _localLanguage.Slot_Language, lenstr, gr.Item3, _localLanguage.Depth_Language, gr.Item4, _localLanguage.Width_Language);
+                        this._document.Children.Add(new SvgText() { X = len_x1_y1, Y = len_x2_y2, Text = str1, Stroke = _drawingColor.TextDescriptionColor, Fill = _drawingColor.TextDescriptionColor, FontSize = fontSize, Transforms = svgTransformCollection1, TextAnchor = SvgTextAnchor.Middle });
 
 
                     }
@@ -148,9 +148,9 @@ namespace Fentavan.Drawing.Core.Services
                     var l_center3 = l_end.CenterPoint(ll_end);
 
 
-                    this._document.Children.Add(new SvgLine() { StartX = l_start.X.CastTo<float>(), StartY = l_start.Y.CastTo<float>(), EndX = l_end.X.CastTo<float>(), EndY = l_end.Y.CastTo<float>(), Stroke = _color.DimensionLineColor, StrokeOpacity = _littlemargin });
-                    this._document.Children.Add(new SvgLine() { StartX = ll_start.X.CastTo<float>(), StartY = ll_start.Y.CastTo<float>(), EndX = ll_end.X.CastTo<float>(), EndY = ll_end.Y.CastTo<float>(), Stroke = _color.DimensionLineColor, StrokeOpacity = _littlemargin });
-                    this._document.Children.Add(new SvgLine() { StartX = l_end.X.CastTo<float>(), StartY = l_end.Y.CastTo<float>(), EndX = ll_end.X.CastTo<float>(), EndY = ll_end.Y.CastTo<float>(), Stroke = _color.DimensionLineColor, StrokeOpacity = _littlemargin, MarkerEnd = this._StartUri, MarkerStart = this._EndUri });
+                    this._document.Children.Add(new SvgLine() { StartX = l_start.X.CastTo<float>(), StartY = l_start.Y.CastTo<float>(), EndX = l_end.X.CastTo<float>(), EndY = l_end.Y.CastTo<float>(), Stroke = _drawingColor.DimensionLineColor, StrokeOpacity = _scaleRatio });
+                    this._document.Children.Add(new SvgLine() { StartX = ll_start.X.CastTo<float>(), StartY = ll_start.Y.CastTo<float>(), EndX = ll_end.X.CastTo<float>(), EndY = ll_end.Y.CastTo<float>(), Stroke = _drawingColor.DimensionLineColor, StrokeOpacity = _scaleRatio });
+                    this._document.Children.Add(new SvgLine() { StartX = l_end.X.CastTo<float>(), StartY = l_end.Y.CastTo<float>(), EndX = ll_end.X.CastTo<float>(), EndY = ll_end.Y.CastTo<float>(), Stroke = _drawingColor.DimensionLineColor, StrokeOpacity = _scaleRatio, MarkerEnd = this._startMarkerUri, MarkerStart = this._endMarkerUri });
 
                     SvgUnitCollection l_middle_x = new SvgUnitCollection();
                     SvgUnitCollection l_middle_y = new SvgUnitCollection();
@@ -160,7 +160,7 @@ namespace Fentavan.Drawing.Core.Services
                     // For example, a last edge at 250 and a width of 600 print "350".
                     var bb = Math.Abs(l_end.X - ll_end.X);
                     string l_tmpLen = bb.ToString("0.####");
-                    this._document.Children.Add(new SvgText() { X = l_middle_x, Y = l_middle_y, Text = l_tmpLen, Stroke = _color.TextDescriptionColor, Fill = _color.TextDescriptionColor, FontSize = fontSize, Transforms = l_svgTransformCollection, TextAnchor = SvgTextAnchor.Middle });
+                    this._document.Children.Add(new SvgText() { X = l_middle_x, Y = l_middle_y, Text = l_tmpLen, Stroke = _drawingColor.TextDescriptionColor, Fill = _drawingColor.TextDescriptionColor, FontSize = fontSize, Transforms = l_svgTransformCollection, TextAnchor = SvgTextAnchor.Middle });
                 }
                 // For Item6 == 2 only the counter is advanced; nothing is drawn for it here.
                 if (down_groove != null && down_groove.Count() > 0)
@@ -171,8 +171,8 @@ namespace Fentavan.Drawing.Core.Services
                 // other than 2. Both end points become HXN drill marks with zero size fields.
                 foreach (var gr in element.Except(up_groove))
                 {
-                    _drill.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(gr.Item1, 0, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, 0, 0));
-                    _drill.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(gr.Item2, 0, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, 0, 0));
+                    _verticalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(gr.Item1, 0, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, 0, 0));
+                    _verticalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(gr.Item2, 0, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HXN, 0, 0));
                     // A Y difference under 0.1 counts as horizontal. The label then gets an edge
                     // distance measured from the nearer of the top and bottom edges.
                     if (Math.Abs(gr.Item1.Y - gr.Item2.Y) < 0.1)
@@ -183,77 +183,77 @@ namespace Fentavan.Drawing.Core.Services
                             var param_str = string.Empty;
                             // This is the distance from the top edge, e.g. Y 40 gives "40".
                             // Margin_Up is a format string with a {0} placeholder.
-                            var tmp = string.Format(local_Language.Margin_Up, Math.Abs(gr.Item1.Y).ToString("0.####"));
-                            if (!_isMirror)
+                            var tmp = string.Format(_localLanguage.Margin_Up, Math.Abs(gr.Item1.Y).ToString("0.####"));
+                            if (!_isFromXml)
                             {
-                                if (!_isVertical)
+                                if (!_isBack)
                                 {
                                     if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                                     {
-                                        param_str = local_Language.Opposite_Language;
+                                        param_str = _localLanguage.Opposite_Language;
                                     }
                                     else
                                     {
-                                        param_str = local_Language.Positive_Language;
+                                        param_str = _localLanguage.Positive_Language;
                                     }
                                 }
                                 else
                                 {
-                                    param_str = local_Language.Opposite_Language;
+                                    param_str = _localLanguage.Opposite_Language;
                                 }
                             }
                             else if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                             {
-                                param_str = local_Language.Opposite_Language;
+                                param_str = _localLanguage.Opposite_Language;
                             }
                             else
                             {
-                                param_str = local_Language.Positive_Language;
+                                param_str = _localLanguage.Positive_Language;
                             }
 
 
-                            var str = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", local_Language.Slot_Language, param_str, gr.Item3, local_Language.Depth_Language, gr.Item4, local_Language.Width_Language);
+                            var str = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", _localLanguage.Slot_Language, param_str, gr.Item3, _localLanguage.Depth_Language, gr.Item4, _localLanguage.Width_Language);
                             // The margin text is appended directly, with no separator.
                             str += tmp;
                             // The label is anchored at the first end point. It is placed later
-                            // from _stringtext.
-                            _stringtext.Add(new Tuple<PointF, string>(gr.Item1, str));
+                            // from _labels.
+                            _labels.Add(new Tuple<PointF, string>(gr.Item1, str));
                         }
                         else
                         {
                             var param_str = string.Empty;
                             // This is the distance from the bottom edge, e.g. height 600 and Y 560
                             // give "40".
-                            var tmp = string.Format(local_Language.Margin_Down, Math.Abs(height - gr.Item1.Y).ToString("0.####"));
-                            if (!_isMirror)
+                            var tmp = string.Format(_localLanguage.Margin_Down, Math.Abs(height - gr.Item1.Y).ToString("0.####"));
+                            if (!_isFromXml)
                             {
-                                if (!_isVertical)
+                                if (!_isBack)
                                 {
                                     if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                                     {
-                                        param_str = local_Language.Opposite_Language;
+                                        param_str = _localLanguage.Opposite_Language;
                                     }
                                     else
                                     {
-                                        param_str = local_Language.Positive_Language;
+                                        param_str = _localLanguage.Positive_Language;
                                     }
                                 }
                                 else
                                 {
-                                    param_str = local_Language.Opposite_Language;
+                                    param_str = _localLanguage.Opposite_Language;
                                 }
                             }
                             else if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                             {
-                                param_str = local_Language.Opposite_Language;
+                                param_str = _localLanguage.Opposite_Language;
                             }
                             else
                             {
-                                param_str = local_Language.Positive_Language;
+                                param_str = _localLanguage.Positive_Language;
                             }
-                            var str = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", local_Language.Slot_Language, param_str, gr.Item3, local_Language.Depth_Language, gr.Item4, local_Language.Width_Language);
+                            var str = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", _localLanguage.Slot_Language, param_str, gr.Item3, _localLanguage.Depth_Language, gr.Item4, _localLanguage.Width_Language);
                             str += tmp;
-                            _stringtext.Add(new Tuple<PointF, string>(gr.Item1, str));
+                            _labels.Add(new Tuple<PointF, string>(gr.Item1, str));
                         }
                     }
                     else if (Math.Abs(gr.Item1.X - gr.Item2.X) < 0.1)
@@ -262,71 +262,71 @@ namespace Fentavan.Drawing.Core.Services
                         {
 
                             var param_str = string.Empty;
-                            if (!_isMirror)
+                            if (!_isFromXml)
                             {
-                                if (!_isVertical)
+                                if (!_isBack)
                                 {
                                     if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                                     {
-                                        param_str = local_Language.Opposite_Language;
+                                        param_str = _localLanguage.Opposite_Language;
                                     }
                                     else
                                     {
-                                        param_str = local_Language.Positive_Language;
+                                        param_str = _localLanguage.Positive_Language;
                                     }
                                 }
                                 else
                                 {
-                                    param_str = local_Language.Opposite_Language;
+                                    param_str = _localLanguage.Opposite_Language;
 
                                 }
                             }
                             else if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                             {
-                                param_str = local_Language.Opposite_Language;
+                                param_str = _localLanguage.Opposite_Language;
 
                             }
                             else
                             {
-                                param_str = local_Language.Positive_Language;
+                                param_str = _localLanguage.Positive_Language;
 
                             }
 
-                            var str = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", local_Language.Slot_Language, param_str, gr.Item3, local_Language.Depth_Language, gr.Item4, local_Language.Width_Language);
-                            _stringtext.Add(new Tuple<PointF, string>(gr.Item1, str));
+                            var str = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", _localLanguage.Slot_Language, param_str, gr.Item3, _localLanguage.Depth_Language, gr.Item4, _localLanguage.Width_Language);
+                            _labels.Add(new Tuple<PointF, string>(gr.Item1, str));
                         }
                         else
                         {
                             var param_str = string.Empty;
-                            if (!_isMirror)
+                            if (!_isFromXml)
                             {
-                                if (!_isVertical)
+                                if (!_isBack)
                                 {
                                     if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                                     {
-                                        param_str = local_Language.Opposite_Language;
+                                        param_str = _localLanguage.Opposite_Language;
                                     }
                                     else
                                     {
-                                        param_str = local_Language.Positive_Language;
+                                        param_str = _localLanguage.Positive_Language;
                                     }
                                 }
                                 else
                                 {
-                                    param_str = local_Language.Opposite_Language;
+                                    param_str = _localLanguage.Opposite_Language;
                                 }
                             }
                             else if (gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VXYB || gr.Item5 == ThroughtType.PARTMACHININGITEMSGRCUT_VYB)
                             {
-                                param_str = local_Language.Opposite_Language;
+                                param_str = _localLanguage.Opposite_Language;
                             }
                             else
                             {
-                                param_str = local_Language.Positive_Language;
+                                param_str = _localLanguage.Positive_Language;
                             }
 
-                            var str = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", local_Language.Slot_Language, param_str, gr.Item3, local_Language.Depth_Language, gr.Item4, local_Language.Width_Language);
-                            _stringtext.Add(new Tuple<PointF, string>(gr.Item1, str));
+                            var str = string.Format("{0}:{1}  {2}:{3}  {4}:{5}", _localLanguage.Slot_Language, param_str, gr.Item3, _localLanguage.Depth_Language, gr.Item4, _localLanguage.Width_Language);
+                            _labels.Add(new Tuple<PointF, string>(gr.Item1, str));
                         }
                     }
                 }

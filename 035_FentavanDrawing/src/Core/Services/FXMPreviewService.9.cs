@@ -40,31 +40,31 @@ namespace Fentavan.Drawing.Core.Services {
       switch (locationType) {
         case DescribeLocationType.LeftTop:
           // point1 sits diagonally off the hole by the two current offsets. point2 extends
-          // horizontally from it by JijQHpEqke, away from the hole.
-          var point1 = new PointF(posPoint.X + ae9QNvc8VA,
-                                  posPoint.Y - yDTQTIcK5R);
-          var point2 = new PointF(point1.X + JijQHpEqke,
+          // horizontally from it by _padding, away from the hole.
+          var point1 = new PointF(posPoint.X + _offsetX,
+                                  posPoint.Y - _offsetY);
+          var point2 = new PointF(point1.X + _padding,
                                   point1.Y);
           return new Tuple<PointF, PointF>(point1,
                                            point2);
         case DescribeLocationType.RightTop:
-          var point3 = new PointF(posPoint.X - ae9QNvc8VA,
-                                  posPoint.Y - yDTQTIcK5R);
-          var point4 = new PointF(point3.X - JijQHpEqke,
+          var point3 = new PointF(posPoint.X - _offsetX,
+                                  posPoint.Y - _offsetY);
+          var point4 = new PointF(point3.X - _padding,
                                   point3.Y);
           return new Tuple<PointF, PointF>(point3,
                                            point4);
         case DescribeLocationType.LeftButton:
-          var point5 = new PointF(posPoint.X + ae9QNvc8VA,
-                                  posPoint.Y + yDTQTIcK5R);
-          var point6 = new PointF(point5.X + JijQHpEqke,
+          var point5 = new PointF(posPoint.X + _offsetX,
+                                  posPoint.Y + _offsetY);
+          var point6 = new PointF(point5.X + _padding,
                                   point5.Y);
           return new Tuple<PointF, PointF>(point5,
                                            point6);
         case DescribeLocationType.RightButton:
-          var point7 = new PointF(posPoint.X - ae9QNvc8VA,
-                                  posPoint.Y + yDTQTIcK5R);
-          var point8 = new PointF(point7.X - JijQHpEqke,
+          var point7 = new PointF(posPoint.X - _offsetX,
+                                  posPoint.Y + _offsetY);
+          var point8 = new PointF(point7.X - _padding,
                                   point7.Y);
           return new Tuple<PointF, PointF>(point7,
                                            point8);
@@ -81,21 +81,21 @@ namespace Fentavan.Drawing.Core.Services {
                                      DescribeLocationType locationType) {
       var posPoint = describe.pos;
       var text = string.Empty;
-      if (!Yj0QV6T3un) {
-        if (!FulQF2njLw) {
+      if (!_isFromXml) {
+        if (!_isBack) {
           // Bottom-side vertical types read as opposite, and top-side types, including the enum
           // default, read as positive. Anything else counts as horizontal.
           text = describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VB
                  || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXB
                  || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYB
                  || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYB
-                     ? VAuQZAExVu.Opposite_Language
+                     ? _localLanguage.Opposite_Language
                      : describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VT
                        || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXT
                        || describe.DriilType == default(DrillTYPEDescibe)
                        || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYT
-                           ? VAuQZAExVu.Positive_Language
-                           : VAuQZAExVu.Horizontal_Language;
+                           ? _localLanguage.Positive_Language
+                           : _localLanguage.Horizontal_Language;
         } else {
           // In this mode every vertical type, top or bottom, reads as opposite.
           text = describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VB
@@ -106,28 +106,28 @@ namespace Fentavan.Drawing.Core.Services {
                  || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXT
                  || describe.DriilType == default(DrillTYPEDescibe)
                  || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYT
-                     ? VAuQZAExVu.Opposite_Language
-                     : VAuQZAExVu.Horizontal_Language;
+                     ? _localLanguage.Opposite_Language
+                     : _localLanguage.Horizontal_Language;
         }
       } else {
         text = describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VB
                || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXB
                || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXYB
                || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYB
-                   ? VAuQZAExVu.Opposite_Language
+                   ? _localLanguage.Opposite_Language
                    : describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VT
                      || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VXT
                      || describe.DriilType == default(DrillTYPEDescibe)
                      || describe.DriilType == DrillTYPEDescibe.PARTMACHININGITEMSMDR_VYT
-                         ? VAuQZAExVu.Positive_Language
-                         : VAuQZAExVu.Horizontal_Language;
+                         ? _localLanguage.Positive_Language
+                         : _localLanguage.Horizontal_Language;
       }
       // Depth is printed only for horizontal holes.
-      var item = text == VAuQZAExVu.Horizontal_Language
+      var item = text == _localLanguage.Horizontal_Language
                      ? $"({describe.Number}) {text} Ø{describe.Dia} DE{describe.DE} Z{describe.Depth}"
                      : $"({describe.Number}) {text} Ø{describe.Dia} DE{describe.DE}";
       // The label text is anchored at the hole position, not at the placed rectangle.
-      txFQ0jkMrR.Add(new Tuple<PointF, string>(posPoint,
+      _labels.Add(new Tuple<PointF, string>(posPoint,
                                                item));
     }
 
@@ -175,23 +175,23 @@ namespace Fentavan.Drawing.Core.Services {
         var flag = false;
         // The number of horizontal tries is the width divided by the step. A width of 600 with a
         // step of 10 gives 60.
-        for (var i = 0; i < drawSize.Item1 / hlRQ6ekf5L; i++) {
+        for (var i = 0; i < drawSize.Item1 / _margin; i++) {
           if (flag) {
             break;
           }
 
-          // The offset grows cumulatively, by hlRQ6ekf5L * i each step. With a step of 5 the added
+          // The offset grows cumulatively, by _margin * i each step. With a step of 5 the added
           // amounts are 0, 5, 10, 15, so the total offset runs +0, +5, +15, +30 from its start
           // value.
-          ae9QNvc8VA += hlRQ6ekf5L * i;
-          for (var j = 0; j < drawSize.Item2 / hlRQ6ekf5L; j++) {
+          _offsetX += _margin * i;
+          for (var j = 0; j < drawSize.Item2 / _margin; j++) {
             if (flag) {
               break;
             }
 
             // This offset is not reset when i advances, so it keeps accumulating across the whole
             // outer loop.
-            yDTQTIcK5R += hlRQ6ekf5L * j;
+            _offsetY += _margin * j;
             foreach (var item2 in item4) {
               var item3 = item2.Item1;
               // The hole's quadrant relative to the drawing centre decides the label side, keeping
@@ -204,32 +204,32 @@ namespace Fentavan.Drawing.Core.Services {
                 // The rectangle's top-left is raised by one label height so its bottom edge sits
                 // on point1.
                 pointers = new PointF(tuple.Item1.X,
-                                      tuple.Item1.Y - uU1Qb4VPKE);
+                                      tuple.Item1.Y - _alpha);
               } else if (num < item3.X
                          && num2 >= item3.Y) {
                 tuple = GetPositions(item3,
                                      DescribeLocationType.RightButton);
                 // On right-hand placements the rectangle starts one label width to the left of
                 // point1, because the leader runs leftward.
-                pointers = new PointF(tuple.Item1.X - JijQHpEqke,
-                                      tuple.Item1.Y - uU1Qb4VPKE);
+                pointers = new PointF(tuple.Item1.X - _padding,
+                                      tuple.Item1.Y - _alpha);
               } else if (num >= item3.X
                          && num2 < item3.Y) {
                 tuple = GetPositions(item3,
                                      DescribeLocationType.LeftTop);
                 pointers = new PointF(tuple.Item1.X,
-                                      tuple.Item1.Y - uU1Qb4VPKE);
+                                      tuple.Item1.Y - _alpha);
               } else if (num < item3.X
                          && num2 < item3.Y) {
                 tuple = GetPositions(item3,
                                      DescribeLocationType.RightTop);
-                pointers = new PointF(tuple.Item1.X - JijQHpEqke,
-                                      tuple.Item1.Y - uU1Qb4VPKE);
+                pointers = new PointF(tuple.Item1.X - _padding,
+                                      tuple.Item1.Y - _alpha);
               }
 
               // With conflict checking off, the first hole's candidate is accepted untested. No
               // area is cut out, so labels may overlap.
-              if (!EwNQAg0wZu.IsCheckRemarkConflict) {
+              if (!_fileParameter.IsCheckRemarkConflict) {
                 flag = true;
                 break;
               }
@@ -249,8 +249,8 @@ namespace Fentavan.Drawing.Core.Services {
               var skPath2 = new SKPath();
               var tr2 = SKRect.Create(pointers.X,
                                       pointers.Y,
-                                      JijQHpEqke,
-                                      uU1Qb4VPKE);
+                                      _padding,
+                                      _alpha);
               skPath2.AddRect(tr2);
               // The region is rebuilt from the current path on every try, so it always reflects
               // earlier cut-outs.
@@ -278,25 +278,25 @@ namespace Fentavan.Drawing.Core.Services {
           flag = false;
           // This is the second pass. Both offsets restart 30 below their base values with a fixed
           // step of 5, and the vertical offset now shrinks.
-          ae9QNvc8VA = gwBQJ6TNCS - 30;
-          yDTQTIcK5R = pKYQ3qwwUa - 30;
+          _offsetX = _defaultOffsetX - 30;
+          _offsetY = _defaultOffsetY - 30;
           // The step stays 5 for all later groups, because only the two offsets are restored after
           // each group.
-          hlRQ6ekf5L = 5;
-          for (var k = 0; k < drawSize.Item1 / hlRQ6ekf5L; k++) {
+          _margin = 5;
+          for (var k = 0; k < drawSize.Item1 / _margin; k++) {
             if (flag) {
               break;
             }
 
-            ae9QNvc8VA += hlRQ6ekf5L * k;
+            _offsetX += _margin * k;
             // The second pass tries twice as many vertical steps as the first. For a height of 400
             // and a step of 5 that is 160 tries.
-            for (var l = 0; l < drawSize.Item2 / hlRQ6ekf5L * 2f; l++) {
+            for (var l = 0; l < drawSize.Item2 / _margin * 2f; l++) {
               if (flag) {
                 break;
               }
 
-              yDTQTIcK5R -= hlRQ6ekf5L * l;
+              _offsetY -= _margin * l;
               foreach (var item5 in item4) {
                 var item6 = item5.Item1;
                 if (num >= item6.X
@@ -304,25 +304,25 @@ namespace Fentavan.Drawing.Core.Services {
                   tuple = GetPositions(item6,
                                        DescribeLocationType.LeftButton);
                   pointers = new PointF(tuple.Item1.X,
-                                        tuple.Item1.Y - uU1Qb4VPKE);
+                                        tuple.Item1.Y - _alpha);
                 } else if (num < item6.X
                            && num2 >= item6.Y) {
                   tuple = GetPositions(item6,
                                        DescribeLocationType.RightButton);
-                  pointers = new PointF(tuple.Item1.X - JijQHpEqke,
-                                        tuple.Item1.Y - uU1Qb4VPKE);
+                  pointers = new PointF(tuple.Item1.X - _padding,
+                                        tuple.Item1.Y - _alpha);
                 } else if (num >= item6.X
                            && num2 < item6.Y) {
                   tuple = GetPositions(item6,
                                        DescribeLocationType.LeftTop);
                   pointers = new PointF(tuple.Item1.X,
-                                        tuple.Item1.Y - uU1Qb4VPKE);
+                                        tuple.Item1.Y - _alpha);
                 } else if (num < item6.X
                            && num2 < item6.Y) {
                   tuple = GetPositions(item6,
                                        DescribeLocationType.RightTop);
-                  pointers = new PointF(tuple.Item1.X - JijQHpEqke,
-                                        tuple.Item1.Y - uU1Qb4VPKE);
+                  pointers = new PointF(tuple.Item1.X - _padding,
+                                        tuple.Item1.Y - _alpha);
                 }
 
                 if (num4 == 0) {
@@ -340,8 +340,8 @@ namespace Fentavan.Drawing.Core.Services {
                 var skPath2 = new SKPath();
                 var tr2 = SKRect.Create(pointers.X,
                                         pointers.Y,
-                                        JijQHpEqke,
-                                        uU1Qb4VPKE);
+                                        _padding,
+                                        _alpha);
                 skPath2.AddRect(tr2);
                 var region = new SKRegion(skPath);
                 if (region.Contains(skPath2)) {
@@ -367,8 +367,8 @@ namespace Fentavan.Drawing.Core.Services {
 
         list.Add(item);
         // Offsets are restored so each group starts its search from the same base position.
-        ae9QNvc8VA = gwBQJ6TNCS;
-        yDTQTIcK5R = pKYQ3qwwUa;
+        _offsetX = _defaultOffsetX;
+        _offsetY = _defaultOffsetY;
       }
 
       return list;

@@ -160,6 +160,10 @@ public partial class FXMPreviewService
 
     private LocalLanguagePart _localLanguage;
 
+    private int _rightgrCutNum;
+
+    private List<LocalObliqueLine> drawingHelperModels;
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public FXMPreviewService(FileParameter fileParameter)
     {
@@ -178,6 +182,7 @@ public partial class FXMPreviewService
         _dimensionSet8 = new();
         _circleMarks = new();
         _grainLines = new();
+        drawingHelperModels = new();
         _outlinePath = new SKPath();
         _textFontSize = 20f;
         _opacity = 1f;
@@ -188,6 +193,8 @@ public partial class FXMPreviewService
         _margin = 10f;
         _padding = 100f;
         _fontSize = 15f;
+        // One row of stacked dimensions or edge texts is one dimension text high.
+        _scaledSize = 20f;
         _outlineColor = new SvgColourServer(Color.Sienna);
         _strokeWidth = 2;
         _markerColor = new SvgColourServer(Color.Blue);
@@ -216,7 +223,7 @@ public partial class FXMPreviewService
         InitializeDocument();
         // The default pattern is built only after InitializeDocument, once the colours and the
         // document exist.
-        _defaultPattern = CreatePattern();
+        _defaultPattern = CreateThroughPattern();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -225,7 +232,7 @@ public partial class FXMPreviewService
         // Colours must be set before the markers are built, since the markers read _drawingColor.
         InitializeColors();
 
-        InitializeParameters();
+        TranslateLanguagePart();
 
         _document = new SvgDocument()
         {
@@ -531,7 +538,7 @@ public partial class FXMPreviewService
     {
         // A drill counts as an alert when its UID is in the alert list or FILTERED is exactly -1.
         // Alert drills use the alert colour for both stroke and fill.
-        var flag = _alertUids.Exists(b => b == drill.UID) || drill.FILTERED == -1f;
+        var flag = _alertUids.Exists(b => b == drill.Uid) || drill.FILTERED == -1f;
         float x = drill.IP.X;
         float y = drill.IP.Y;
         float dia = drill.DIA;
@@ -561,5 +568,23 @@ public partial class FXMPreviewService
         {
             DrawDrillLabel(x, y, dia, depth, flag);
         }
+    }
+
+    /// <summary>
+    /// Records a bottom drill for the drill descriptions, as the other drill methods record
+    /// theirs.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void DrawDrillLabel(float x, float y, float dia, float depth, bool isAlert)
+    {
+        _horizontalDrills.Add(new Tuple<PointF, float, DrillTYPEDescibe, float, float>(new PointF(x, y), dia, DrillTYPEDescibe.PARTMACHININGITEMSDRILL_VB, depth, 0));
+    }
+
+    /// <summary>
+    /// Whether a language table is the one of the preview's language.
+    /// </summary>
+    private bool IsCurrentLanguage(LanguagesDIC languages)
+    {
+        return languages.languagesType == _language;
     }
 }

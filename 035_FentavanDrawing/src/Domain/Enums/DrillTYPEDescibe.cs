@@ -18,7 +18,12 @@ namespace Fentavan.Drawing.Domain.Enums
             PARTMACHININGITEMSDRILL_HYP,
             PARTMACHININGITEMSDRILL_HYN,
             PARTMACHININGITEMSDRILL_VT,
-            PARTMACHININGITEMSDRILL_VB
+            PARTMACHININGITEMSDRILL_VB,
+            // Countersunk edge drills; drawn as HXP.
+            PARTMACHININGITEMSDRILL_CSXP,
+            PARTMACHININGITEMSDRILL_CSXN,
+            PARTMACHININGITEMSDRILL_CSYP,
+            PARTMACHININGITEMSDRILL_CSYN
 
     }
 }

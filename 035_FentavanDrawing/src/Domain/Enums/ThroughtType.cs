@@ -15,6 +15,8 @@ namespace Fentavan.Drawing.Domain.Enums
         PARTMACHININGITEMSMACRO,
         PARTMACHININGITEMSMILL,
         PARTMACHININGITEMSMILLIC,
-        PARTMACHININGITEMSMILLOC
+        PARTMACHININGITEMSMILLOC,
+        /// <summary>Runs through the whole panel.</summary>
+        THROUGH
     }
 }

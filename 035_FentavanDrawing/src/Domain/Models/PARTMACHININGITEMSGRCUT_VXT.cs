@@ -10,6 +10,10 @@ namespace Fentavan.Drawing.Domain.Models
 	[DesignerCategory("code")]
 	public class PARTMACHININGITEMSGRCUT_VXT {
 		
+		public string SequenceNum { get; set; }
+		
+		public string Uid { get; set; }
+		
 		private string wORKGROUPField;
 		
 		private float fILTEREDField;

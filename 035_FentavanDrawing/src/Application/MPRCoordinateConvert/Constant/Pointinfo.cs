@@ -1,4 +1,3 @@
-using ScRmf4gOveZrDJrVAxj;
 
 namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Constant
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Text;
-using ScRmf4gOveZrDJrVAxj;
 
 namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Factory
 {

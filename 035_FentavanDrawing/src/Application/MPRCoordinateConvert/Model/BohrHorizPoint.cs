@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Fentavan.Drawing.Application.MPRCoordinateConvert.Constant;
-using ScRmf4gOveZrDJrVAxj;
 
 namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Model
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Fentavan.Drawing.Application.MPRCoordinateConvert.Constant;
-using ScRmf4gOveZrDJrVAxj;
 
 namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Model
 {

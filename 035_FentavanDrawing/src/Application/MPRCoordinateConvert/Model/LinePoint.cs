@@ -1,25 +1,25 @@
 using System.Runtime.CompilerServices;
 using Fentavan.Drawing.Application.MPRCoordinateConvert.Constant;
-using ScRmf4gOveZrDJrVAxj;
+using Fentavan.Drawing.Constant;
 
 namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Model
 {
     /// <summary>
     /// A line contour point, tagged KL. The index overload also records its position.
     /// </summary>
-    internal class LinePoint : WyuNZJgj4eEmYaheQY0
+    internal class LinePoint : PointInfo
     {
     [MethodImpl(MethodImplOptions.NoInlining)]
     public LinePoint()
     {
-      this.WMRhY5cnW6 = Pointinfo.PointType.KL;
+      this.Type = Pointinfo.PointType.KL;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public LinePoint(int index)
     {
-      this.WMRhY5cnW6 = Pointinfo.PointType.KL;
-      this.l73q1fgxRa = index;
+      this.Type = Pointinfo.PointType.KL;
+      this.Index = index;
     }
     }
 }

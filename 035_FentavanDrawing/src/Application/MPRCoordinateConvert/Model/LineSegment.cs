@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using Fentavan.Drawing.Application.MPRCoordinateConvert.Constant;
-using ScRmf4gOveZrDJrVAxj;
 
 namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Model
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Fentavan.Drawing.Application.MPRCoordinateConvert.Constant;
-using ScRmf4gOveZrDJrVAxj;
+using Fentavan.Drawing.Constant;
 
 namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Model
 {
@@ -10,19 +10,19 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Model
     /// </summary>
     internal class PointGroup
     {
-        public List<WyuNZJgj4eEmYaheQY0> Points;
+        public List<PointInfo> Points;
         public int GroupId;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public PointGroup()
     {
-      this.Points = new List<WyuNZJgj4eEmYaheQY0>();
+      this.Points = new List<PointInfo>();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public PointGroup(int groupId)
     {
-      this.Points = new List<WyuNZJgj4eEmYaheQY0>();
+      this.Points = new List<PointInfo>();
       this.GroupId = groupId;
     }
     }

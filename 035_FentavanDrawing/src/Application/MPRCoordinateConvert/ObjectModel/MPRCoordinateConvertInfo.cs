@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using Fentavan.Drawing.Constant;
 
 namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
 {
@@ -10,17 +11,17 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
     class MPRCoordinateConvertInfo
     {
 #region hper pbst 变量名称 
-        JA7HS5gsWN9LnjLCy3v.NCwFP5g8YVafQWEdnSC toolSetting;
+        Rect toolSetting;
 
         /// <summary>
         /// 工作區尺寸
         /// </summary>
-        xX1i4AgnpZB3xk1u0h5.E7JSflg5OZNpMoRVrd4 workpiece;
+        MprPanels.PanelBlank workpiece;
 
         /// <summary>
         /// 存放記錄數據
         /// </summary>
-        List<dWGMKZggEB8LxWbe2OP.Ht7pWYgfnnY4cQTyHNJ> contours;
+        List<Model.PointGroup> contours;
 
         /// <summary>
         /// 合法數據
@@ -31,7 +32,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
         /// <summary>
         /// 直線的向量
         /// </summary>
-        List<eQqES2gBqr6TeL0HHiB.noH5ZlgyhlmFHwEfVRT> lineVectors;
+        List<Model.LineSegment> lineVectors;
 
         string filePath;
 
@@ -48,7 +49,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
         /// <summary>
         /// 孔
         /// </summary>
-        List<Rh9lHsEt6hYhmknv8P.G0biNqA9MoGpw8xbnk> holes;
+        List<Model.BohrPoint> holes;
 
         /// <summary>
         /// 用於記錄當前孔對象在List中的下標
@@ -97,13 +98,13 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                   qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(6716)
 			};
             
-            toolSetting = new JA7HS5gsWN9LnjLCy3v.NCwFP5g8YVafQWEdnSC();
-            workpiece = new xX1i4AgnpZB3xk1u0h5.E7JSflg5OZNpMoRVrd4();
-            contours = new List<dWGMKZggEB8LxWbe2OP.Ht7pWYgfnnY4cQTyHNJ>();
-            lineVectors = new List<eQqES2gBqr6TeL0HHiB.noH5ZlgyhlmFHwEfVRT>();
+            toolSetting = new Rect();
+            workpiece = new MprPanels.PanelBlank();
+            contours = new List<Model.PointGroup>();
+            lineVectors = new List<Model.LineSegment>();
             sourceLines = new List<string>();
             outputLines = new List<string>();
-            holes = new List<Rh9lHsEt6hYhmknv8P.G0biNqA9MoGpw8xbnk>();
+            holes = new List<Model.BohrPoint>();
             holeIndex=-1;
             IgnoreFilesWithHoles = true;
             ErrorMessage = "";
@@ -152,7 +153,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
 
 			// The source lines are kept after parsing, since BuildOutput walks them again to
 			// rebuild the file line by line in the same order.
-			sourceLines = Fentavan.Drawing.Application.MPRCoordinateConvert.Factory.MPRFileFactory.UHPqBapLOB(a);
+			sourceLines = Fentavan.Drawing.Application.MPRCoordinateConvert.Factory.MPRFileFactory.ReadLines(a);
             // Contour headers are numbered from 1 and point headers from 0. k always holds the
             // number of the next contour header expected, so the current contour sits at index k -
             // 2.
@@ -160,9 +161,9 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
             int h = 0;
             string cx=  ContourHeader(k);
             string hx= PointHeader(h);
-            dWGMKZggEB8LxWbe2OP.Ht7pWYgfnnY4cQTyHNJ contour = null;
-            ScRmf4gOveZrDJrVAxj.WyuNZJgj4eEmYaheQY0 point = null;
-            Rh9lHsEt6hYhmknv8P.G0biNqA9MoGpw8xbnk hole = null;
+            Model.PointGroup contour = null;
+            PointInfo point = null;
+            Model.BohrPoint hole = null;
 
             foreach (string s in sourceLines)
             {
@@ -172,10 +173,10 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                 {
                     if (contour != null)
                     {
-                        contours[k - 2].PGrqnEvadf.Add(point);
+                        contours[k - 2].Points.Add(point);
                     }
 
-                    contour = new dWGMKZggEB8LxWbe2OP.Ht7pWYgfnnY4cQTyHNJ(k++);
+                    contour = new Model.PointGroup(k++);
 
                     contours.Add(contour);
 
@@ -189,7 +190,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                     // nothing to flush.
                     if (point != null && h != 0)
                     {
-                        contours[k - 2].PGrqnEvadf.Add(point);
+                        contours[k - 2].Points.Add(point);
                     }
                 }
 				else
@@ -204,7 +205,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
 					{
 						// Extra hole lines are stored verbatim on the latest hole and written back
 						// unchanged. This requires a hole type line to come before them.
-						holes[holeIndex].F3jqSR12II = s;
+						holes[holeIndex].Direction = s;
 					}
 					else
 					{
@@ -214,30 +215,30 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
 								// h is advanced as soon as a point's type line is seen. The next
 								// expected point header then matches the following point, not the
 								// current one.
-								point = new m2waMGgecvOtADUDObt.yd67lOgLbhR79wPv5qV(h++);
+								point = new Model.PartPoint(h++);
                                 hx = PointHeader(h);
 								break;
 							case Constant.Pointinfo.PointType.KA:
-								point = new SmVDomgYaMfMuuFjW6y.AjycLKgrg0kY4s4Ea00(h++);
+								point = new Model.ArcPoint(h++);
                                 hx = PointHeader(h);
 								break;
 							case Constant.Pointinfo.PointType.KL:
-								point = new VLUto7gc1nmYdlfRIua.CCX1jPg0ynubn6CLdXj(h++);
+								point = new Model.LinePoint(h++);
                                 hx = PointHeader(h);
 								break;
 							case Constant.Pointinfo.PointType.KP:
-								point = new ek9vuqgSSI72D0K5Ned.G2C8nLgWogn8cbJJlE7(h++);
+								point = new MprPoints.ContourStartPoint(h++);
                                 hx = PointHeader(h);
 								break;
 							case Constant.Pointinfo.PointType.BohrVert:
-								hole = new euqycBzOFjHfAmCYDS.YVOAHIZ2NemfJSgcEq();
+								hole = new Model.BohrVertPoint();
 								holes.Add(hole);
 								// holeIndex always points at the last hole read. Hole coordinate
 								// values in ParseValue are written to that hole.
 								++holeIndex;
 								break;
 							case Constant.Pointinfo.PointType.BohrHoriz:
-								hole = new IZMXZ3Dn5oEoKP7ZoC.Q019L31m0qdA9vCwIk();
+								hole = new Model.BohrHorizPoint();
 								holes.Add(hole);
 								++holeIndex;
 								break;
@@ -251,7 +252,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
             if (point != null)//最伱一行
             {
 
-                contours[k - 2].PGrqnEvadf.Add(point);
+                contours[k - 2].Points.Add(point);
 
             }
             // Arc centres and line vectors need every point in place, so this runs only after the
@@ -295,28 +296,28 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
         {
             foreach (var item in contours)
             {
-                for (int h = 0; h < item.PGrqnEvadf.Count; h++)
+                for (int h = 0; h < item.Points.Count; h++)
                 {
                     // Straight segments are collected as vectors from the previous point to this
                     // one. ConvertByLongestLine uses them to choose the turn.
-                    if (item.PGrqnEvadf[h].WMRhY5cnW6 == Constant.Pointinfo.PointType.KL)//直接將直線的向量加入列表
+                    if (item.Points[h].Type == Constant.Pointinfo.PointType.KL)//直接將直線的向量加入列表
                     {
-                        eQqES2gBqr6TeL0HHiB.noH5ZlgyhlmFHwEfVRT vectorItem = new eQqES2gBqr6TeL0HHiB.noH5ZlgyhlmFHwEfVRT();
-                        vectorItem.BeXqOV1S55 = new PointF((float)item.PGrqnEvadf[h - 1].o42qDJBdvM, (float)item.PGrqnEvadf[h - 1].aOIqZgQnLK);
-                        vectorItem.mpmq8ZH5mU = new PointF((float)item.PGrqnEvadf[h].o42qDJBdvM, (float)item.PGrqnEvadf[h].aOIqZgQnLK);
-                        vectorItem.Mr5q788R0D();
+                        Model.LineSegment vectorItem = new Model.LineSegment();
+                        vectorItem.StartPoint = new PointF((float)item.Points[h - 1].X, (float)item.Points[h - 1].Y);
+                        vectorItem.EndPoint = new PointF((float)item.Points[h].X, (float)item.Points[h].Y);
+                        vectorItem.Calculate();
                         lineVectors.Add(vectorItem);
                     }
 
-                    if (item.PGrqnEvadf[h].WMRhY5cnW6 == Constant.Pointinfo.PointType.KA)  // 计算圆弧点坐标
+                    if (item.Points[h].Type == Constant.Pointinfo.PointType.KA)  // 计算圆弧点坐标
                     {
                         // The centre is worked out from the previous point as start, this point as
                         // end, and three values of this point. It is stored before the rotation so
                         // the centre turns along with the points.
-                        Tuple<decimal, decimal> center = P2Ru8lKbfsG8SEUBmu.tJMIjYxw8PEPg4moY1.t3TkzgWXT9(item.PGrqnEvadf[h - 1].o42qDJBdvM, item.PGrqnEvadf[h - 1].aOIqZgQnLK, item.PGrqnEvadf[h].o42qDJBdvM, item.PGrqnEvadf[h].aOIqZgQnLK, item.PGrqnEvadf[h].OnKhyRaFVG, item.PGrqnEvadf[h].cu2h0x5VgB, item.PGrqnEvadf[h].BdAhSBTdR5);
-                        item.PGrqnEvadf[h].fyOhc93jhX = center.Item1;
-                        item.PGrqnEvadf[h].fPbhLVrviH = center.Item2;
-                        P2Ru8lKbfsG8SEUBmu.tJMIjYxw8PEPg4moY1.Recqf53Lll(item.PGrqnEvadf[h - 1], item.PGrqnEvadf[h]);
+                        Tuple<decimal, decimal> center = Tool.CalculatorTool.GetArcCenter(item.Points[h - 1].X, item.Points[h - 1].Y, item.Points[h].X, item.Points[h].Y, item.Points[h].Radius, item.Points[h].Direction, item.Points[h].Arc);
+                        item.Points[h].Param1 = center.Item1;
+                        item.Points[h].Param2 = center.Item2;
+                        Tool.CalculatorTool.CalculateArcAngles(item.Points[h - 1], item.Points[h]);
                     }
                 }
 
@@ -360,7 +361,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
         {
             if (contours.Count > 0)
             {
-                if (contours[0].PGrqnEvadf.Count > 0)
+                if (contours[0].Points.Count > 0)
                 {
                     return false;
                 }
@@ -397,7 +398,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                 // The pivot is the middle of the panel, so a half-turn of a 600 by 400 panel
                 // pivots about (300, 200). The result is moved back to the origin afterwards by
                 // ShiftX and ShiftY.
-                Rotate(workpiece.jFQq33upJP / new decimal(2), workpiece.sVRq6ExpqW / new decimal(2), (decimal)b, p);
+                Rotate(workpiece.Length / new decimal(2), workpiece.Width / new decimal(2), (decimal)b, p);
 
                 return "";
             }
@@ -431,48 +432,48 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
 
 			foreach (var item in contours)
 			{
-                foreach (var jot in item.PGrqnEvadf)
+                foreach (var jot in item.Points)
                 {
-                    var tuple = P2Ru8lKbfsG8SEUBmu.tJMIjYxw8PEPg4moY1.wS8kEPo0wA(jot.o42qDJBdvM, jot.aOIqZgQnLK, a, b, center);
+                    var tuple = Tool.CalculatorTool.RotatePoint(jot.X, jot.Y, a, b, center);
 
                     // The second X field is moved together with the point only when it held the
                     // same value as the point's X before the turn. This keeps paired values equal,
                     // while a differing value is left as read.
-                    if (jot.o42qDJBdvM == jot.HAehfIc9Ld)
+                    if (jot.X == jot.I)
                     {
-                        jot.HAehfIc9Ld = tuple.Item1;
+                        jot.I = tuple.Item1;
                     }
-                    jot.o42qDJBdvM = tuple.Item1;
+                    jot.X = tuple.Item1;
 
-                    if (jot.aOIqZgQnLK == jot.UnhhgqplRS)
+                    if (jot.Y == jot.J)
                     {
-                        jot.UnhhgqplRS = tuple.Item2;
+                        jot.J = tuple.Item2;
                     }
-                    jot.aOIqZgQnLK = tuple.Item2;
+                    jot.Y = tuple.Item2;
                     // Arc points also carry a centre, found by CalculateArcCenters. It is turned
                     // with the same pivot and angle so the arc keeps its shape.
-                    if (jot.WMRhY5cnW6 == Constant.Pointinfo.PointType.KA)
+                    if (jot.Type == Constant.Pointinfo.PointType.KA)
                     {
-                        tuple = P2Ru8lKbfsG8SEUBmu.tJMIjYxw8PEPg4moY1.wS8kEPo0wA(jot.fyOhc93jhX, jot.fPbhLVrviH, a, b, center);
-                        jot.fyOhc93jhX = tuple.Item1;
-                        jot.fPbhLVrviH = tuple.Item2;
+                        tuple = Tool.CalculatorTool.RotatePoint(jot.Param1, jot.Param2, a, b, center);
+                        jot.Param1 = tuple.Item1;
+                        jot.Param2 = tuple.Item2;
                     }
                 }
 
           
             }
-            foreach (wH2tplgJJYY74tdYqPn.w4XF7ggaU8neDCT6y7o item in workpiece.TALqHgaS83)
+            foreach (Fentavan.Drawing.Constant.Size item in workpiece.Corners)
             {
-                var tuple = P2Ru8lKbfsG8SEUBmu.tJMIjYxw8PEPg4moY1.wS8kEPo0wA(item.UYvhOuh8f2, item.ntJh8pAkmK, a, b, center);
-                item.ntJh8pAkmK = tuple.Item2;
-                item.UYvhOuh8f2 = tuple.Item1;
+                var tuple = Tool.CalculatorTool.RotatePoint(item.Width, item.Height, a, b, center);
+                item.Height = tuple.Item2;
+                item.Width = tuple.Item1;
             }
 
-            foreach (Rh9lHsEt6hYhmknv8P.G0biNqA9MoGpw8xbnk item in holes)
+            foreach (Model.BohrPoint item in holes)
             {
-                var tuple = P2Ru8lKbfsG8SEUBmu.tJMIjYxw8PEPg4moY1.wS8kEPo0wA(item.EdWqe4qNUJ, item.gFBqWCW1SW, a, b, center);//孔的座標
-                item.gFBqWCW1SW = tuple.Item2;
-                item.EdWqe4qNUJ = tuple.Item1;
+                var tuple = Tool.CalculatorTool.RotatePoint(item.X, item.Y, a, b, center);//孔的座標
+                item.Y = tuple.Item2;
+                item.X = tuple.Item1;
             }
 
 			{
@@ -481,14 +482,14 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                 int count = (int)(p / 90);
 				for (int j2 = 0; j2 < count; j2++)
 				{
-					toolSetting.Xy2h5KFZ5F();
-					workpiece.f2FqJDPgi4();
+					toolSetting.Flip();
+					workpiece.SwapAxes();
 
-					foreach (Rh9lHsEt6hYhmknv8P.G0biNqA9MoGpw8xbnk hole in holes)
+					foreach (Model.BohrPoint hole in holes)
 					{
-						if (hole.qvBq5j2mgn == Constant.Pointinfo.PointType.BohrHoriz)
+						if (hole.PointType == Constant.Pointinfo.PointType.BohrHoriz)
 						{
-							hole.BqPqLehtjo();
+							hole.RotateDirection();
 						}
 					}
 				}
@@ -503,8 +504,8 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
             // Output is built only after all coordinates are final, because BuildOutput reads the
             // stored values directly.
             BuildOutput();
-            Fentavan.Drawing.Application.MPRCoordinateConvert.Factory.MPRFileFactory.VvRqcrZWrm(filePath);
-            Fentavan.Drawing.Application.MPRCoordinateConvert.Factory.MPRFileFactory.v5yq0ihWjo(filePath, outputLines);
+            Fentavan.Drawing.Application.MPRCoordinateConvert.Factory.MPRFileFactory.BackupFile(filePath);
+            Fentavan.Drawing.Application.MPRCoordinateConvert.Factory.MPRFileFactory.WriteLines(filePath, outputLines);
         }
 
         /// <summary>
@@ -514,35 +515,35 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShiftX()
         {
-            decimal X_Min = workpiece.TALqHgaS83[0].UYvhOuh8f2;
-            foreach (wH2tplgJJYY74tdYqPn.w4XF7ggaU8neDCT6y7o item in workpiece.TALqHgaS83)
+            decimal X_Min = workpiece.Corners[0].Width;
+            foreach (Fentavan.Drawing.Constant.Size item in workpiece.Corners)
             {
-                if (item.UYvhOuh8f2 < X_Min)
+                if (item.Width < X_Min)
                 {
-                    X_Min = item.UYvhOuh8f2;
+                    X_Min = item.Width;
                 }
             }
 
             if (X_Min != 0)
             {
-                foreach (Rh9lHsEt6hYhmknv8P.G0biNqA9MoGpw8xbnk item in holes)
+                foreach (Model.BohrPoint item in holes)
                 {
-                    item.EdWqe4qNUJ -= X_Min;
+                    item.X -= X_Min;
                 }
-                foreach (wH2tplgJJYY74tdYqPn.w4XF7ggaU8neDCT6y7o item in workpiece.TALqHgaS83)
+                foreach (Fentavan.Drawing.Constant.Size item in workpiece.Corners)
                 {
-                    item.UYvhOuh8f2 -= X_Min;
+                    item.Width -= X_Min;
                 }
-                foreach (dWGMKZggEB8LxWbe2OP.Ht7pWYgfnnY4cQTyHNJ b in contours)
+                foreach (Model.PointGroup b in contours)
                 {
-                    foreach (ScRmf4gOveZrDJrVAxj.WyuNZJgj4eEmYaheQY0 jot in b.PGrqnEvadf)
+                    foreach (PointInfo jot in b.Points)
                     {
-                        if (jot.o42qDJBdvM == jot.HAehfIc9Ld)
+                        if (jot.X == jot.I)
                         {
-                            jot.HAehfIc9Ld -= X_Min;
+                            jot.I -= X_Min;
                         }
                    
-                        jot.o42qDJBdvM -= X_Min;
+                        jot.X -= X_Min;
 
                     }
                 }
@@ -556,36 +557,36 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void ShiftY()
         {
-            decimal Y_Min = workpiece.TALqHgaS83[0].ntJh8pAkmK;
-            foreach (wH2tplgJJYY74tdYqPn.w4XF7ggaU8neDCT6y7o item in workpiece.TALqHgaS83)
+            decimal Y_Min = workpiece.Corners[0].Height;
+            foreach (Fentavan.Drawing.Constant.Size item in workpiece.Corners)
             {
-                if (item.ntJh8pAkmK < Y_Min)
+                if (item.Height < Y_Min)
                 {
-                    Y_Min = item.ntJh8pAkmK;
+                    Y_Min = item.Height;
                 }
             }
 
             if (Y_Min != 0)
             {
-                foreach (Rh9lHsEt6hYhmknv8P.G0biNqA9MoGpw8xbnk item in holes)
+                foreach (Model.BohrPoint item in holes)
                 {
-                    item.gFBqWCW1SW -= Y_Min;
+                    item.Y -= Y_Min;
                 }
-                foreach (wH2tplgJJYY74tdYqPn.w4XF7ggaU8neDCT6y7o item in workpiece.TALqHgaS83)
+                foreach (Fentavan.Drawing.Constant.Size item in workpiece.Corners)
                 {
-                    item.ntJh8pAkmK -= Y_Min;
+                    item.Height -= Y_Min;
                 }
 
-                foreach (dWGMKZggEB8LxWbe2OP.Ht7pWYgfnnY4cQTyHNJ b in contours)
+                foreach (Model.PointGroup b in contours)
                 {
-                    foreach (ScRmf4gOveZrDJrVAxj.WyuNZJgj4eEmYaheQY0 jot in b.PGrqnEvadf)
+                    foreach (PointInfo jot in b.Points)
                     {
-                        if (jot.aOIqZgQnLK == jot.UnhhgqplRS)
+                        if (jot.Y == jot.J)
                         {
-                            jot.UnhhgqplRS -= Y_Min;
+                            jot.J -= Y_Min;
                         }
                 
-                        jot.aOIqZgQnLK -= Y_Min;
+                        jot.Y -= Y_Min;
 
                     }
                 }
@@ -614,10 +615,10 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                 // The first vector with the greatest length is kept, because the comparison is
                 // strict. With no straight segments at all, indexing here throws, and the catch
                 // returns the exception text.
-                eQqES2gBqr6TeL0HHiB.noH5ZlgyhlmFHwEfVRT max = lineVectors[0];
-                foreach (eQqES2gBqr6TeL0HHiB.noH5ZlgyhlmFHwEfVRT item in lineVectors)
+                Model.LineSegment max = lineVectors[0];
+                foreach (Model.LineSegment item in lineVectors)
                 {
-                    if (item.WkYqjMZr8r > max.WkYqjMZr8r)
+                    if (item.Length > max.Length)
                     {
                         max = item;
                     }
@@ -626,9 +627,9 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
 
                 // The panel is turned 90 degrees clockwise only when the longest segment points
                 // right. Otherwise the file is not rewritten at all.
-                if (max.U8PqsY3B8M == eQqES2gBqr6TeL0HHiB.noH5ZlgyhlmFHwEfVRT.LOGGVigZaYnJDjjgsot.Right)//最长线向量在右边
+                if (max.Direction == Model.LineSegment.LineDirection.Horizontal)//最长线向量在右边
                 {
-                    Rotate(workpiece.jFQq33upJP / new decimal(2), workpiece.sVRq6ExpqW / new decimal(2), new decimal(90), Constant.Pointinfo.ClockDirection.ClockWise);
+                    Rotate(workpiece.Length / new decimal(2), workpiece.Width / new decimal(2), new decimal(90), Constant.Pointinfo.ClockDirection.ClockWise);
                 }
                 return "";
             }
@@ -669,7 +670,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
         /// <param name="b"></param>
         /// <returns></returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        bool ParseValue(string a, ScRmf4gOveZrDJrVAxj.WyuNZJgj4eEmYaheQY0 b)
+        bool ParseValue(string a, PointInfo b)
         {
             string p;
             decimal t;
@@ -694,44 +695,44 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                     switch (u)
                     {
                         case 0:
-                            b.o42qDJBdvM = t;
+                            b.X = t;
                             break;
                         case 1:
-                            b.aOIqZgQnLK = t;
+                            b.Y = t;
                             break;
                         case 2:
-                            b.DSkqzm3bD2 = t;
+                            b.Z = t;
                             break;
                         case 3:
-                            b.HAehfIc9Ld = t;
+                            b.I = t;
                             break;
                         case 4:
-                            b.UnhhgqplRS = t;
+                            b.J = t;
                             break;
                         case 5:
-                            b.VQghr7M4kg = t;
+                            b.K = t;
                             break;
                         case 6:
-                            b.xCehBscCmS = t;
+                            b.Ds = t;
                             // After this value is set, a method on the point is called, so the
                             // value must be assigned before that call.
-                            b.JLMl0Im3cW();
+                            b.ResolveArcDirection();
                             break;
                         case 7:
-                            toolSetting.rB4hnL2LAZ = t;
+                            toolSetting.Top = t;
                             break;
                         case 8:
-                            toolSetting.lnrhitipot = t;
+                            toolSetting.Bottom = t;
                             break;
                         case 9:
-                            toolSetting.OdOh7H37iu = t;
+                            toolSetting.Left = t;
                             break;
                         case 10:
 
-                            toolSetting.euohjFf36y = t;
+                            toolSetting.Right = t;
                             break;
                         case 11:
-                            b.OnKhyRaFVG = t;
+                            b.Radius = t;
                             break;
                         default:
                             break;
@@ -753,40 +754,40 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                     switch (u)
                     {
                         case 0:
-                            workpiece.jFQq33upJP = t;
+                            workpiece.Length = t;
                             break;
                         case 1:
-                            workpiece.sVRq6ExpqW = t;
+                            workpiece.Width = t;
                             // Setting this workpiece value also runs a workpiece update. The same
                             // happens in case 5, so both keys trigger it.
-                            workpiece.CSRqaPwtN4();
+                            workpiece.BuildCorners();
                             break;
                         case 2:
-                            workpiece.sIiqTOPj1o = t;
+                            workpiece.OffsetX = t;
                             break;
                         case 3:
-                            workpiece.EhOqbQk6Jj = t;
+                            workpiece.OffsetY = t;
                             break;
                         case 4:
-                            workpiece.jFQq33upJP = t;
+                            workpiece.Length = t;
                             break;
                         case 5:
-                            workpiece.sVRq6ExpqW = t;
-                            workpiece.CSRqaPwtN4();
+                            workpiece.Width = t;
+                            workpiece.BuildCorners();
                             break;
                         case 6:
-                            workpiece.P1UqN2FXjG = t;
+                            workpiece.Thickness = t;
                             break;
                         case 7:
-                            workpiece.P1UqN2FXjG = t;
+                            workpiece.Thickness = t;
                             break;
                         case 8://孔的座標X
                              // Hole coordinates always go to the latest hole, so they must follow
                              // a hole type line in the file.
-                             holes[holeIndex].EdWqe4qNUJ = t;
+                             holes[holeIndex].X = t;
                             break;
                         case 9://孔的座標Y
-                            holes[holeIndex].gFBqWCW1SW = t;
+                            holes[holeIndex].Y = t;
                             break;
                         default:
                             break;
@@ -846,7 +847,7 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
 				}
                 else if (IsHoleTextLine(tiou))
                 {                
-                    outputLines.Add(holes[holeIndex].F3jqSR12II);
+                    outputLines.Add(holes[holeIndex].Direction);
                 }
                 else
                 {
@@ -896,40 +897,40 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                     switch (u)
                     {
                         case 0:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].PGrqnEvadf[p].o42qDJBdvM.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].Points[p].X.ToString();
                             break;
                         case 1:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].PGrqnEvadf[p].aOIqZgQnLK.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].Points[p].Y.ToString();
                             break;
                         case 2:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].PGrqnEvadf[p].DSkqzm3bD2.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].Points[p].Z.ToString();
                             break;
                         case 3:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].PGrqnEvadf[p].HAehfIc9Ld.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].Points[p].I.ToString();
                             break;
                         case 4:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].PGrqnEvadf[p].UnhhgqplRS.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].Points[p].J.ToString();
                             break;
                         case 5:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].PGrqnEvadf[p].VQghr7M4kg.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].Points[p].K.ToString();
                             break;
                         case 6:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].PGrqnEvadf[p].xCehBscCmS.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].Points[p].Ds.ToString();
                             break;
                         case 7:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + toolSetting.rB4hnL2LAZ.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + toolSetting.Top.ToString();
                             break;
                         case 8:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + toolSetting.lnrhitipot.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + toolSetting.Bottom.ToString();
                             break;
                         case 9:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + toolSetting.OdOh7H37iu.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + toolSetting.Left.ToString();
                             break;
                         case 10:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + toolSetting.euohjFf36y.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + toolSetting.Right.ToString();
                             break;
                         case 11:
-                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].PGrqnEvadf[p].OnKhyRaFVG.ToString();
+                            line = contourKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(4710) + contours[b].Points[p].Radius.ToString();
                             break;
                         default:
                             break;
@@ -957,36 +958,36 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.ObjectModel
                     switch (u)
                     {
                         case 0:
-                            line = headerKeys[u]   + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626)   + workpiece.jFQq33upJP.ToString()  + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u]   + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626)   + workpiece.Length.ToString()  + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
                         case 1:
-                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.sVRq6ExpqW.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.Width.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
                         case 2:
-                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.sIiqTOPj1o.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.OffsetX.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
                         case 3:
-                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.EhOqbQk6Jj.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.OffsetY.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
                         case 4:
-                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.jFQq33upJP.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.Length.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
                         case 5:
-                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.sVRq6ExpqW.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.Width.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
                         case 6:
-                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.P1UqN2FXjG.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.Thickness.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
                         case 7:
-                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.P1UqN2FXjG.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + workpiece.Thickness.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
                         case 8://孔的座標X
                             // The hole written here is the one selected by the last hole type line
                             // seen in BuildOutput.
-                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + holes[holeIndex].EdWqe4qNUJ.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + holes[holeIndex].X.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
                         case 9://孔的座標Y
-                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + holes[holeIndex].gFBqWCW1SW.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
+                            line = headerKeys[u] + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7626) + holes[holeIndex].Y.ToString() + qj01gHrf0vyxPTfJ34g.DGvt4GgzVUX2jYXWNS3.Xc3RzVZETm(7620);
                             break;
 
                         default:

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Fentavan.Drawing.Application.MPRCoordinateConvert.Constant;
-using ScRmf4gOveZrDJrVAxj;
+using Fentavan.Drawing.Constant;
 
 namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Tool
 {
@@ -284,24 +284,24 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Tool
     /// arcPoint. The centre comes from arcPoint, and startPoint supplies the arc's start.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static void CalculateArcAngles(WyuNZJgj4eEmYaheQY0 startPoint, WyuNZJgj4eEmYaheQY0 arcPoint)
+    public static void CalculateArcAngles(PointInfo startPoint, PointInfo arcPoint)
     {
       // Acos needs its argument in [-1, 1]. A point farther from the centre than the radius, or a
       // zero radius, makes NaN, and the decimal cast throws.
-      Decimal startAcos = (Decimal) (Math.Acos((double) ((startPoint.o42qDJBdvM - arcPoint.fyOhc93jhX) / arcPoint.OnKhyRaFVG)) * 180.0 / Math.PI);
-      Decimal endAngle = (Decimal) (Math.Acos((double) ((arcPoint.o42qDJBdvM - arcPoint.fyOhc93jhX) / arcPoint.OnKhyRaFVG)) * 180.0 / Math.PI);
+      Decimal startAcos = (Decimal) (Math.Acos((double) ((startPoint.X - arcPoint.Param1) / arcPoint.Radius)) * 180.0 / Math.PI);
+      Decimal endAngle = (Decimal) (Math.Acos((double) ((arcPoint.X - arcPoint.Param1) / arcPoint.Radius)) * 180.0 / Math.PI);
       Decimal startAngle;
       // Acos only covers 0–180, so the comparison picks the lower half-plane, where the angle
       // becomes negative or 360 minus the value.
-      if (arcPoint.fPbhLVrviH > startPoint.aOIqZgQnLK)
+      if (arcPoint.Param2 > startPoint.Y)
         startAngle = -startAcos;
       else
         startAngle = startAcos;
-      if (arcPoint.fPbhLVrviH > arcPoint.aOIqZgQnLK)
+      if (arcPoint.Param2 > arcPoint.Y)
         endAngle = new Decimal(360) - endAngle;
       Decimal sweepAngle = endAngle - startAngle;
       // The sweep is measured anti-clockwise, so a clockwise arc uses the complement.
-      if (arcPoint.cu2h0x5VgB == Pointinfo.ClockDirection.ClockWise)
+      if (arcPoint.Direction == Pointinfo.ClockDirection.ClockWise)
         sweepAngle = new Decimal(360) - sweepAngle;
       while (startAngle > new Decimal(360))
         startAngle -= new Decimal(360);
@@ -311,8 +311,8 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Tool
         sweepAngle -= new Decimal(360);
       while (sweepAngle < Decimal.Zero)
         sweepAngle += new Decimal(360);
-      arcPoint.s8WheoJGuJ = Math.Round(startAngle, 2);
-      arcPoint.OIrhWbuNxg = Math.Round(sweepAngle, 2);
+      arcPoint.Param3 = Math.Round(startAngle, 2);
+      arcPoint.Param4 = Math.Round(sweepAngle, 2);
     }
 
     /// <summary>
