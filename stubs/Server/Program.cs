@@ -32,9 +32,9 @@ string UserOf(HttpRequest request)
 
 IResult Json(JToken token, int status = 200) => Results.Content(token.ToString(Formatting.None), "application/json", null, status);
 
-IResult Error(int status, string message, string code = null)
+IResult Error(int status, string message)
 {
-    var response = JObject.FromObject(new RemoteServiceErrorResponse(new RemoteServiceErrorInfo(message, null, code)),
+    var response = JObject.FromObject(new RemoteServiceErrorResponse(new RemoteServiceErrorInfo(message)),
         JsonSerializer.Create(new JsonSerializerSettings { ContractResolver = new CamelCasePropertyNamesContractResolver() }));
     return new ErrorResult(Json(response, status));
 }
@@ -63,7 +63,7 @@ app.MapGet("/api/abp/multi-tenancy/tenants/by-name/{name}", (string name) =>
         ? new JObject { ["success"] = true, ["tenantId"] = tenant["Id"], ["name"] = tenant["Name"], ["isActive"] = true }
         : new JObject { ["success"] = false }));
 
-JObject Culture(string name) => new JObject { ["cultureName"] = name, ["name"] = name };
+JObject Culture(string name) => new JObject { ["cultureName"] = name };
 
 string CultureOf(HttpRequest request)
 {

@@ -24,11 +24,10 @@ namespace Volo.Abp.Http
         {
         }
 
-        public RemoteServiceErrorInfo(string message, string details = null, string code = null)
+        public RemoteServiceErrorInfo(string message, string details = null)
         {
             Message = message;
             Details = details;
-            Code = code;
         }
     }
 }
