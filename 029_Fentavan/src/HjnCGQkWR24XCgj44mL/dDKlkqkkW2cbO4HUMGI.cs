@@ -1,4 +1,4 @@
-namespace aYPew04y1hMUWOsLcHv
+namespace HjnCGQkWR24XCgj44mL
 {
     /// <summary>
     /// The obfuscator's runtime start-up call at the top of the nesting optimiser's constructors

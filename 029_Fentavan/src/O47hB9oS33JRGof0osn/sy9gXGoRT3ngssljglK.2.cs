@@ -32,7 +32,7 @@ namespace O47hB9oS33JRGof0osn
                 {
                     var isMergePerson = QbsZmqUBeAr37Un6KkA.N79cNIUEaomji6ZA1ZJ.OiJp0vL6hJ();
                     var partitionstate = QbsZmqUBeAr37Un6KkA.N79cNIUEaomji6ZA1ZJ.OiJp0vL6hJ();
-                    PartMerge partMerge2 = TreeMergePart(qVWX5qekS4, item, isMergePerson, partitionstate, new yHFFKLUog5tXuKSOohE.FD13MjU4f7K6CGKpZj5(), firstOption, secondOption);
+                    PartMerge partMerge2 = TreeMergePart(qVWX5qekS4, item, isMergePerson, partitionstate, new DataCutting.Saw.SawOptimal.FitOptions(), firstOption, secondOption);
                     // Layouts that place no area at all are dropped, so an empty list below means
                     // no candidate placed any part.
                     if (partMerge2.MergedArea > 0d)
@@ -66,7 +66,7 @@ namespace O47hB9oS33JRGof0osn
         /// 树木下料
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private PartMerge TreeMergePart(object board, List<BolckSize> parts, bool isMergePerson, bool partitionState, yHFFKLUog5tXuKSOohE.FD13MjU4f7K6CGKpZj5 treeSetting, int firstOption, int secondOption)
+        private PartMerge TreeMergePart(object board, List<BolckSize> parts, bool isMergePerson, bool partitionState, DataCutting.Saw.SawOptimal.FitOptions treeSetting, int firstOption, int secondOption)
         {
             try
             {
@@ -78,7 +78,7 @@ namespace O47hB9oS33JRGof0osn
                     new PointF((float)qVWX5qekS4.Width, (float)qVWX5qekS4.Height),
                     new PointF((float)qVWX5qekS4.Width, 0)
                 };
-                new POBxXlUcm4Hr66JOeE1.aTTW1tozoeHBkTQRIGR(new WholePart()
+                new DataCutting.Saw.GuillotinePacker(new WholePart()
                 {
                     PWhole = board_edges
                 }, new RectangleF(0, 0, Convert.ToSingle(qVWX5qekS4.Width), Convert.ToSingle(qVWX5qekS4.Height)), treeSetting, NqiXA61W4g);
@@ -231,7 +231,7 @@ namespace O47hB9oS33JRGof0osn
                             {
                                 foreach (var item in changeLocalRes.sawTreeBlockResults)
                                 {
-                                    jEGc0hO2DE(item, (float)offset.X);
+                                    OffsetBlockX(item, (float)offset.X);
                                     Change_VerticalValue(item, (float)offset.Y);
                                 }
                             }
@@ -312,7 +312,7 @@ namespace O47hB9oS33JRGof0osn
                             }
                             for (int j = 0; j < index; j++)
                             {
-                                jEGc0hO2DE(resultTmp.sawTreeBlockResults[j], (float)W);
+                                OffsetBlockX(resultTmp.sawTreeBlockResults[j], (float)W);
                             }
                             resultTmp.sawTreeBlockResults.Remove(changeLocalRes);
                             var offset = new PointF(first_point.X - changeLocalRes.Postition.X, first_point.Y - changeLocalRes.Postition.Y);
@@ -321,7 +321,7 @@ namespace O47hB9oS33JRGof0osn
                             {
                                 foreach (var item in changeLocalRes.sawTreeBlockResults)
                                 {
-                                    jEGc0hO2DE(item, (float)offset.X);
+                                    OffsetBlockX(item, (float)offset.X);
                                     // Children of the moved block are still offset in both X and
                                     // Y, matching the vertical branch.
                                     Change_VerticalValue(item, (float)offset.Y);
@@ -354,7 +354,7 @@ namespace O47hB9oS33JRGof0osn
                                 }
                                 foreach (var item in resultTmp.sawTreeBlockResults)
                                 {
-                                    jEGc0hO2DE(item, (float)cutV);
+                                    OffsetBlockX(item, (float)cutV);
                                 }
                             }
                             else
@@ -363,7 +363,7 @@ namespace O47hB9oS33JRGof0osn
                                 // outside the range above, which the vertical branch does not do.
                                 foreach (var item in resultTmp.sawTreeBlockResults)
                                 {
-                                    jEGc0hO2DE(item, (float)alertCutV);
+                                    OffsetBlockX(item, (float)alertCutV);
                                 }
                             }
                         }

@@ -92,7 +92,7 @@ namespace O47hB9oS33JRGof0osn
 			CuttingHeaderInfo cuttingHeaderInfo = DataCutting.OptimiseMain.NestingOptimizer.CreateCuttingHeaders(this.gBBcgfdkvc(rect, board.Thick, IiUXCdiIy5, board.Grain), ref oQXX9BZ5Qp, board, true).First();
 			bsbXk7I9nQ.Add(cuttingHeaderInfo);
 			NestPath nestPath = DRVcj7YCWP(cuttingHeaderInfo, board);
-			remnantResult.bolckSize = pPScwu0rVM(nestPath, true);
+			remnantResult.bolckSize = ToBlockSize(nestPath, true);
 			IiUXCdiIy5++;
 			return remnantResult;
 		}
@@ -175,7 +175,7 @@ namespace O47hB9oS33JRGof0osn
 			List<BolckSize> placedBlocks = candidates.Take(placedCount).ToList();
 			blocks = blocks.Except(placedBlocks).ToList();
 			List<SawTreeBlockResult> placedResults = new List<SawTreeBlockResult>();
-			lQ9XaTye7H(sawWidth, placedBlocks, placedResults, ref position);
+			StackBlocks(sawWidth, placedBlocks, placedResults, ref position);
 			strip.sawTreeBlockResults.AddRange(placedResults);
 			// Leftover height goes first to the remaining narrower parts of width 150 or more.
 			// Only if there are none is it kept as a remnant, provided it qualifies.
@@ -187,7 +187,7 @@ namespace O47hB9oS33JRGof0osn
 					select block).ToList();
 				if (restBlocks != null && restBlocks.Count() > 0)
 				{
-					List<SawTreeBlockResult> restResults = QNncN1YjLr(position, restBlocks, width, remaining, false, 0, null);
+					List<SawTreeBlockResult> restResults = JPuc8IIujA(position, restBlocks, width, remaining, false, 0, null);
 					blocks = blocks.Except(restResults.Select((SawTreeBlockResult result) => result.bolckSize).ToList()).ToList();
 					strip.sawTreeBlockResults.AddRange(restResults);
 				}

@@ -93,7 +93,7 @@ namespace O47hB9oS33JRGof0osn
                 sourceList = sourceList.Except(needProcessList).ToList();
 
                 var workerResult = new List<SawTreeBlockResult>();
-                f3wXwbbaDU(bladeSize, needProcessList, workerResult, ref drawPosition);
+                StackBlocks(bladeSize, needProcessList, workerResult, ref drawPosition);
 
                 pScrawlTreeResult.sawTreeBlockResults.AddRange(workerResult);
 
@@ -303,12 +303,12 @@ namespace O47hB9oS33JRGof0osn
                             var blockRectangles = cSourceList1.Where(j => j.Width >= childItem.HorizontalValue).ToList().Select(j => new RectangleF(0, 0, (float)j.Width, (float)j.Height)).ToList();
                             var candidateList = cSourceList1.Where(j => j.Width >= childItem.HorizontalValue).ToList();
 
-                            var allExtendList = Iuhczwm7rn(blockRectangles, framCutLineLength, allGreaterWidth);
+                            var allExtendList = GetHeightCombinations(blockRectangles, framCutLineLength, allGreaterWidth);
                             var verticalCutList = SplitToVerticalCuts(drawPosition, childItem.HorizontalValue, allExtendList);
                             // Only the first ten stackings are scored, which bounds the work per
                             // column.
                             verticalCutList = verticalCutList.Take(10).ToList();
-                            var verticalCutResult = LvuXIUR6EX(verticalCutList, candidateList, childItem.HorizontalValue, framCutLineLength);
+                            var verticalCutResult = SelectBestColumns(verticalCutList, candidateList, childItem.HorizontalValue, framCutLineLength);
 
                             var usedBlocks = wUVX3aam6D(verticalCutResult);
                             cSourceList1 = cSourceList1.Except(usedBlocks).ToList();

@@ -228,8 +228,8 @@ namespace O47hB9oS33JRGof0osn
                                 var remainingBlocks = available.Where((size) => current.YKmbe96ticG(size)).ToList();
                                 List<List<decimal>> widthCombinations = GetWidthCombinations(fittingRects, width, fittingBlocks);
 
-                                List<List<SawTreeBlockResult>> candidates = wJJcmwmsVl(start, current.HdObeCbJvmo.VerticalValue, widthCombinations);
-                                List<SawTreeBlockResult> best = NbRcvyp94s(candidates, remainingBlocks, width, current.HdObeCbJvmo.VerticalValue);
+                                List<List<SawTreeBlockResult>> candidates = SplitToHorizontalCuts(start, current.HdObeCbJvmo.VerticalValue, widthCombinations);
+                                List<SawTreeBlockResult> best = SelectBestLayout(candidates, remainingBlocks, width, current.HdObeCbJvmo.VerticalValue);
                                 List<NestingLibPort.RectUtil.Model.BolckSize> used = wUVX3aam6D(best);
                                 // Blocks used by the sub-tree leave the pool before the next row
                                 // is handled.

@@ -276,7 +276,7 @@ namespace O47hB9oS33JRGof0osn
                 List<global::NestingLibPort.Model.SawTreeBlockResult> a)
             {
                 // Delegates to the owner, so owner must be set before this is used.
-                return owner.MoxXnVQ5r4(a);
+                return owner.CountBlocks(a);
             }
         }
 
@@ -373,7 +373,7 @@ namespace O47hB9oS33JRGof0osn
                 List<global::NestingLibPort.Model.SawTreeBlockResult> a)
             {
                 // Delegates to the owner, which must be assigned first.
-                return owner.MoxXnVQ5r4(a);
+                return owner.CountBlocks(a);
             }
         }
 

@@ -7,7 +7,6 @@ using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Util;
 using QbsZmqUBeAr37Un6KkA;
-using yHFFKLUog5tXuKSOohE;
 
 namespace O47hB9oS33JRGof0osn
 {
@@ -258,7 +257,7 @@ namespace O47hB9oS33JRGof0osn
                             {
                                 bool firstFlag = N79cNIUEaomji6ZA1ZJ.OiJp0vL6hJ();
                                 bool secondFlag = N79cNIUEaomji6ZA1ZJ.OiJp0vL6hJ();
-                                PartMerge merge = this.P1VccUv8RK(this.qVWX5qekS4, group, firstFlag, secondFlag, new yHFFKLUog5tXuKSOohE.FD13MjU4f7K6CGKpZj5(), iterations, index);
+                                PartMerge merge = this.TreeMergePart(this.qVWX5qekS4, group, firstFlag, secondFlag, new DataCutting.Saw.SawOptimal.FitOptions(), iterations, index);
                                 // Only merges that place some area count as candidates.
                                 if (merge != null && merge.MergedArea > 0.0)
                                 {
@@ -391,7 +390,7 @@ namespace O47hB9oS33JRGof0osn
         [MethodImpl(MethodImplOptions.NoInlining)]
         private PartMerge RunMerge(int iterations, int index)
         {
-            return this.DxmceuF3aT(iterations, index);
+            return this.GetBestTreeCut(iterations, index);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace DataCutting.OptimiseMain
             {
                 int orderId = nextOrderId;
                 List<CuttingHeaderInfo> headers = new List<CuttingHeaderInfo>();
-                List<BolckSize> bolckSizes = sy9gXGoRT3ngssljglK.U61cdZ0t8g(parts);
+                List<BolckSize> bolckSizes = sy9gXGoRT3ngssljglK.ToBlockSizes(parts);
                 boardsCopy = e8tT5hUfQcVs7V7uQ7N.ObjectCopyHelper.DeepCopy<List<BoardEntity>>(boards);
                 Dictionary<PartMerge, ResultNestingEntity> dictionary = new Dictionary<PartMerge, ResultNestingEntity>();
 
@@ -38,9 +38,9 @@ namespace DataCutting.OptimiseMain
                     List<NestPath> paths = DNVtNBHdbm(bolckSizes, currentBoard, ref mesg).Select(block => block.path).ToList();
                     binPath = CreateBoardPath(currentBoard);
                     sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(binPath, paths, nestConfig, currentBoard, placementConfig);
-                    nester.scIcxbDnSx(sawConfig.LoopCount);
-                    PartMerge partMerge = nester.VDAXVVca3f();
-                    headers.AddRange(nester.waVXhlufCd());
+                    nester.MergeSingle(sawConfig.LoopCount);
+                    PartMerge partMerge = nester.CurrentPartMerge;
+                    headers.AddRange(nester.CuttingHeaders);
                     nester.dKrcpJJoUn();
                     nester.uVsckEo41j();
                     // Headers are added before the barcodes are assigned, because AssignBarCodes
@@ -74,15 +74,15 @@ namespace DataCutting.OptimiseMain
                     List<NestPath> paths = bolckSizes.Select(block => block.path).ToList();
                     binPath = CreateBoardPath(currentBoard);
                     sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(binPath, paths, nestConfig, currentBoard, placementConfig);
-                    nester.kfec15IIxb(sawConfig.LoopCount, currentBoard, 0, false);
-                    List<PartMerge> merges = nester.eFpXoNin2s();
+                    nester.MergeAll(sawConfig.LoopCount, currentBoard, 0, false);
+                    List<PartMerge> merges = nester.PartMerges;
                     if (boardNumber < merges.Count())
                     {
                         merges = merges.Take(boardNumber).ToList();
                     }
                     nester.dKrcpJJoUn();
                     nester.uVsckEo41j();
-                    headers.AddRange(nester.waVXhlufCd());
+                    headers.AddRange(nester.CuttingHeaders);
                     foreach (PartMerge item in merges)
                     {
                         ResultNestingEntity rs = new ResultNestingEntity();
@@ -116,11 +116,11 @@ namespace DataCutting.OptimiseMain
                         List<NestPath> paths = bolckSizes.Select(block => block.path).ToList();
                         binPath = CreateBoardPath(currentBoard);
                         sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(binPath, paths, nestConfig, currentBoard, placementConfig);
-                        nester.kfec15IIxb(sawConfig.LoopCount, currentBoard, 0, false);
-                        List<PartMerge> merges = nester.eFpXoNin2s();
+                        nester.MergeAll(sawConfig.LoopCount, currentBoard, 0, false);
+                        List<PartMerge> merges = nester.PartMerges;
                         nester.dKrcpJJoUn();
                         nester.uVsckEo41j();
-                        headers.AddRange(nester.waVXhlufCd());
+                        headers.AddRange(nester.CuttingHeaders);
                         foreach (PartMerge item in merges)
                         {
                             ResultNestingEntity rs = new ResultNestingEntity();

@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Nesting.Boards;
 
 namespace DataCutting.OptimiseMain
 {
@@ -35,7 +36,7 @@ namespace DataCutting.OptimiseMain
                 // value is written back through the ref parameter.
                 int currentSequence = sequence;
                 List<CuttingHeaderInfo> headers = new List<CuttingHeaderInfo>();
-                List<BolckSize> blocks = sy9gXGoRT3ngssljglK.U61cdZ0t8g(parts);
+                List<BolckSize> blocks = sy9gXGoRT3ngssljglK.ToBlockSizes(parts);
                 // Reloads the board list from a stored source each attempt, so boards used up by
                 // an earlier attempt are restored.
                 this.boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(this.boards);
@@ -47,8 +48,8 @@ namespace DataCutting.OptimiseMain
                     IEnumerable<BolckSize> bolckPath = this.DNVtNBHdbm(blocks, this.currentBoard, ref text);
                     List<NestPath> paths = bolckPath.Select((BolckSize subItem) => new NestPath(subItem)).ToList<NestPath>();
                     this.binPath = this.CreateBoardPath(this.currentBoard);
-                    List<LjJ1Q4o7M9HmQAYfFik> nesters = new List<LjJ1Q4o7M9HmQAYfFik>();
-                    LjJ1Q4o7M9HmQAYfFik nester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, paths, this.nestConfig, this.currentBoard, this.placementConfig);
+                    List<BoardNester> nesters = new List<BoardNester>();
+                    BoardNester nester = new BoardNester(this.binPath, paths, this.nestConfig, this.currentBoard, this.placementConfig);
                     // Tries all 8 combinations of the three boolean options and keeps the best
                     // nester by the sort below.
                     for (int j = 0; j < 2; j++)
@@ -57,8 +58,8 @@ namespace DataCutting.OptimiseMain
                         {
                             for (int l = 0; l < 2; l++)
                             {
-                                nester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, paths, this.nestConfig, this.currentBoard, this.placementConfig);
-                                nester.itTVy26dvd(NestingOptimizer.sawConfig.LoopCount, j == 1, k == 1, l == 0);
+                                nester = new BoardNester(this.binPath, paths, this.nestConfig, this.currentBoard, this.placementConfig);
+                                nester.NestOnePass(NestingOptimizer.sawConfig.LoopCount, j == 1, k == 1, l == 0);
                                 nesters.Add(nester);
                             }
                         }
@@ -68,9 +69,9 @@ namespace DataCutting.OptimiseMain
                     nester = (from c2 in nesters
                               where c2.CSPbctarroF()
                               orderby c2.cHFbc0dTsYl() descending, c2.Ro7bcWlEkde(), c2.RlvbclS64xe(), c2.knBbc5d05MA() descending
-                              select c2).FirstOrDefault<LjJ1Q4o7M9HmQAYfFik>();
-                    PartMerge partMerge = nester.ddRYEB3qMH();
-                    headers.AddRange(nester.GmLYfHpVra());
+                              select c2).FirstOrDefault<BoardNester>();
+                    PartMerge partMerge = nester.BestMerge();
+                    headers.AddRange(nester.CuttingHeaders());
                     nester.jF3VA8tRCf();
                     nester.xiSV7HNNqM();
                     // Numbering happens before drawing and must finish before the SVG is made,
@@ -100,16 +101,16 @@ namespace DataCutting.OptimiseMain
                     int boardNumber = this.currentBoard.BoardNumber;
                     List<NestPath> remainingPaths = blocks.Select((BolckSize c3) => new NestPath(c3)).ToList<NestPath>();
                     this.binPath = this.CreateBoardPath(this.currentBoard);
-                    List<LjJ1Q4o7M9HmQAYfFik> boardNesters = new List<LjJ1Q4o7M9HmQAYfFik>();
-                    LjJ1Q4o7M9HmQAYfFik boardNester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, remainingPaths, this.nestConfig, this.currentBoard, this.placementConfig);
+                    List<BoardNester> boardNesters = new List<BoardNester>();
+                    BoardNester boardNester = new BoardNester(this.binPath, remainingPaths, this.nestConfig, this.currentBoard, this.placementConfig);
                     for (int m = 0; m < 2; m++)
                     {
                         for (int n = 0; n < 2; n++)
                         {
                             for (int o = 0; o < 2; o++)
                             {
-                                boardNester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, remainingPaths, this.nestConfig, this.currentBoard, this.placementConfig);
-                                boardNester.RnpVkqkmEI(NestingOptimizer.sawConfig.LoopCount, this.currentBoard, m == 1, n == 1, false, o == 0);
+                                boardNester = new BoardNester(this.binPath, remainingPaths, this.nestConfig, this.currentBoard, this.placementConfig);
+                                boardNester.NestAll(NestingOptimizer.sawConfig.LoopCount, this.currentBoard, m == 1, n == 1, false, o == 0);
                                 boardNesters.Add(boardNester);
                             }
                         }
@@ -117,8 +118,8 @@ namespace DataCutting.OptimiseMain
                     boardNester = (from c4 in boardNesters
                                    where c4.xilbcFx5g7j()
                                    orderby c4.lN5bcQxEhjI(), c4.sNZbcAhMUxw(), c4.vS8bcymie9b(), c4.Ed2bcpkiVYd() descending
-                                   select c4).FirstOrDefault<LjJ1Q4o7M9HmQAYfFik>();
-                    List<PartMerge> merges = boardNester.STbYxNch8o();
+                                   select c4).FirstOrDefault<BoardNester>();
+                    List<PartMerge> merges = boardNester.MergedParts();
                     // The nester may lay out more boards than remain in stock. Only the first
                     // boardNumber are kept. For example, 5 layouts with 3 boards left keeps 3. The
                     // unkept parts stay in blocks for the next pass.
@@ -129,7 +130,7 @@ namespace DataCutting.OptimiseMain
                     boardNester.jF3VA8tRCf();
                     boardNester.xiSV7HNNqM();
                     // Headers are added before numbering, so AssignBarCodes sees them in the list.
-                    headers.AddRange(boardNester.GmLYfHpVra());
+                    headers.AddRange(boardNester.CuttingHeaders());
                     foreach (PartMerge partMerge2 in merges)
                     {
                         ResultNestingEntity resultNestingEntity2 = new ResultNestingEntity();
@@ -165,16 +166,16 @@ namespace DataCutting.OptimiseMain
                     {
                         List<NestPath> restPaths = blocks.Select((BolckSize c5) => new NestPath(c5)).ToList<NestPath>();
                         this.binPath = this.CreateBoardPath(this.currentBoard);
-                        List<LjJ1Q4o7M9HmQAYfFik> restNesters = new List<LjJ1Q4o7M9HmQAYfFik>();
-                        LjJ1Q4o7M9HmQAYfFik restNester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, restPaths, this.nestConfig, this.currentBoard, this.placementConfig);
+                        List<BoardNester> restNesters = new List<BoardNester>();
+                        BoardNester restNester = new BoardNester(this.binPath, restPaths, this.nestConfig, this.currentBoard, this.placementConfig);
                         for (int p = 0; p < 2; p++)
                         {
                             for (int q = 0; q < 2; q++)
                             {
                                 for (int r = 0; r < 2; r++)
                                 {
-                                    restNester = new LjJ1Q4o7M9HmQAYfFik(this.binPath, restPaths, this.nestConfig, this.currentBoard, this.placementConfig);
-                                    restNester.RnpVkqkmEI(NestingOptimizer.sawConfig.LoopCount, this.currentBoard, p == 1, q == 1, false, r == 0);
+                                    restNester = new BoardNester(this.binPath, restPaths, this.nestConfig, this.currentBoard, this.placementConfig);
+                                    restNester.NestAll(NestingOptimizer.sawConfig.LoopCount, this.currentBoard, p == 1, q == 1, false, r == 0);
                                     restNesters.Add(restNester);
                                 }
                             }
@@ -182,13 +183,13 @@ namespace DataCutting.OptimiseMain
                         restNester = (from c6 in restNesters
                                       where c6.YdVbcC5duWL()
                                       orderby c6.m6RbcTwjIqV(), c6.K3Bbcuvnwkm(), c6.DwYbcDC2hPq(), c6.Unmbcjycm5v() descending
-                                      select c6).FirstOrDefault<LjJ1Q4o7M9HmQAYfFik>();
+                                      select c6).FirstOrDefault<BoardNester>();
                         // No cap on count here, unlike the stock loop. Every layout the nester
                         // makes becomes a result.
-                        List<PartMerge> restMerges = restNester.STbYxNch8o();
+                        List<PartMerge> restMerges = restNester.MergedParts();
                         restNester.jF3VA8tRCf();
                         restNester.xiSV7HNNqM();
-                        headers.AddRange(restNester.GmLYfHpVra());
+                        headers.AddRange(restNester.CuttingHeaders());
                         foreach (PartMerge partMerge3 in restMerges)
                         {
                             ResultNestingEntity resultNestingEntity3 = new ResultNestingEntity();

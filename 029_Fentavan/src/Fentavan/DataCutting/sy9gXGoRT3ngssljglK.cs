@@ -19,15 +19,15 @@ namespace O47hB9oS33JRGof0osn
             oZmXWifugx = config.LOOPCOUNT;
             NqiXA61W4g = config.SawRadius;
             vB1Xlghmrr = new Dictionary<string, List<NestingLibPort.Data.NestPath>>();
-            qVWX5qekS4 = pPScwu0rVM(binPath, false);
+            qVWX5qekS4 = ToBlockSize(binPath, false);
             XHZXychytb = board;
             bool inner = false;
             nxhXcP73AZ = NestingLibPort.Util.CommonUtil.BuildTree(jZXXXcAJAc, NestingLibPort.Util.NestingLibPortConfig.CURVE_TOLERANCE, inner);
             // Each part is offset by half the spacing, so two neighbouring parts end up one full
             // spacing apart.
             NestingLibPort.Util.CommonUtil.offsetTree(nxhXcP73AZ, 0.5 * config.SPACING);
-            jZlcrUliPa(nxhXcP73AZ);
-            TmxXiEiGav = U61cdZ0t8g(nxhXcP73AZ);
+            RemoveOversizedParts(nxhXcP73AZ);
+            TmxXiEiGav = ToBlockSizes(nxhXcP73AZ);
             s3KXFm4RZj = fileInfo;
         }
 

@@ -1,0 +1,236 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using NestingLibPort.Data;
+using NestingLibPort.Enums;
+using NestingLibPort.Model;
+using NestingLibPort.RectUtil.Model;
+using NestingLibPort.Util;
+
+namespace O47hB9oS33JRGof0osn
+{
+    /// <summary>
+    /// The board nester's state (the names its pieces use) and the steps of its guillotine layout
+    /// that no piece holds: the whole board cut into strips or columns, a column run, the blocks
+    /// of a cut tree, and the tidying of the header list after a run.
+    /// </summary>
+    internal partial class sy9gXGoRT3ngssljglK
+    {
+        /// <summary>The board outline.</summary>
+        private NestPath rE0XeU2ZaG;
+
+        /// <summary>The parts given to the nester.</summary>
+        private List<NestPath> jZXXXcAJAc;
+
+        /// <summary>The nesting settings.</summary>
+        private NestingLibPortConfig QpZX0PWYqj;
+
+        /// <summary>Headers of the remnants made by the chosen run.</summary>
+        private List<CuttingHeaderInfo> bsbXk7I9nQ;
+
+        /// <summary>Whether remnants are kept (a remnant size or area is set).</summary>
+        private bool ulaXtot4QY;
+
+        private int oZmXWifugx;
+
+        /// <summary>Saw kerf.</summary>
+        private decimal NqiXA61W4g;
+
+        private Dictionary<string, List<NestPath>> vB1Xlghmrr;
+
+        /// <summary>The board as a block (its width and height).</summary>
+        private BolckSize qVWX5qekS4;
+
+        private BoardEntity XHZXychytb;
+
+        /// <summary>The parts, cleaned and offset, as nesting polygons.</summary>
+        private List<NestPath> nxhXcP73AZ;
+
+        /// <summary>The parts still to lay, as blocks.</summary>
+        private List<BolckSize> TmxXiEiGav;
+
+        private RenderSettings s3KXFm4RZj;
+
+        /// <summary>The boards of the chosen run.</summary>
+        private List<PartMerge> zqaXQjl9VT;
+
+        /// <summary>The board of a single-board run.</summary>
+        private PartMerge piPX74JjhK;
+
+        /// <summary>Remnant headers of every candidate run, in step with the candidates.</summary>
+        private List<List<CuttingHeaderInfo>> MRWXpPTgXp = new List<List<CuttingHeaderInfo>>();
+
+        /// <summary>Parts set aside because they do not fit the board.</summary>
+        private List<NestPath> FDLXS1tQvs = new List<NestPath>();
+
+        /// <summary>Number of the next remnant polygon.</summary>
+        private int oQXX9BZ5Qp;
+
+        /// <summary>Number of the next remnant part.</summary>
+        private int IiUXCdiIy5;
+
+        /// <summary>
+        /// Lays the blocks on the board: with direction LeftRight in strips across the board,
+        /// one below the other, each cut into columns; with TopButton in columns side by side,
+        /// each cut into pieces. Returns the root of the cut tree.
+        /// </summary>
+        private SawTreeBlockResult EX7cun6utw(RectangleF board, List<BolckSize> blocks, decimal sawWidth, CutDirectStyle style, CutDirectStyle direction, int firstOption, int secondOption)
+        {
+            SawTreeBlockResult root = new SawTreeBlockResult
+            {
+                Postition = board.Location,
+                HorizontalValue = (decimal)board.Width,
+                VerticalValue = (decimal)board.Height,
+                cutDirectStyle = direction,
+                sawTreeBlockResults = new List<SawTreeBlockResult>()
+            };
+            List<BolckSize> remaining = blocks.ToList();
+            if (direction == CutDirectStyle.LeftRight)
+            {
+                PointF position = board.Location;
+                decimal width = (decimal)board.Width;
+                decimal height = (decimal)board.Height;
+                while (remaining.Count > 0)
+                {
+                    int before = root.sawTreeBlockResults.Count;
+                    this.SawCutStrip(ref position, ref width, ref height, ref remaining, root.sawTreeBlockResults, false, 0, null);
+                    if (root.sawTreeBlockResults.Count == before)
+                    {
+                        break;
+                    }
+                }
+            }
+            else
+            {
+                root.sawTreeBlockResults.AddRange(this.JPuc8IIujA(board.Location, remaining, (decimal)board.Width, (decimal)board.Height, false, 0, null));
+            }
+            return root;
+        }
+
+        /// <summary>
+        /// Fills an area of width by height from position with columns side by side (the first
+        /// one headed by block when given, else by the widest block that fits). Each column takes
+        /// the blocks not wider than it, one below the other, while they fit its height.
+        /// </summary>
+        private List<SawTreeBlockResult> JPuc8IIujA(PointF position, List<BolckSize> blocks, decimal width, decimal height, bool noMutation, int index, BolckSize block)
+        {
+            List<SawTreeBlockResult> columns = new List<SawTreeBlockResult>();
+            List<BolckSize> remaining = blocks.ToList();
+            decimal x = (decimal)position.X;
+            decimal restWidth = width;
+            while (remaining.Count > 0)
+            {
+                BolckSize head = block != null && remaining.Contains(block) && block.Width <= restWidth && block.Height <= height
+                    ? block
+                    : remaining.Where(b => b.Width <= restWidth && b.Height <= height).OrderByDescending(b => b.Width).ThenByDescending(b => b.Height).FirstOrDefault();
+                block = null;
+                if (head == null)
+                {
+                    break;
+                }
+                SawTreeBlockResult column = new SawTreeBlockResult
+                {
+                    Postition = new PointF((float)x, position.Y),
+                    HorizontalValue = head.Width,
+                    cutDirectStyle = CutDirectStyle.TopButton,
+                    sawTreeBlockResults = new List<SawTreeBlockResult>()
+                };
+                decimal y = (decimal)position.Y;
+                decimal restHeight = height;
+                BolckSize piece = head;
+                while (piece != null)
+                {
+                    remaining.Remove(piece);
+                    column.sawTreeBlockResults.Add(new SawTreeBlockResult
+                    {
+                        Postition = new PointF((float)x, (float)y),
+                        HorizontalValue = piece.Width,
+                        VerticalValue = piece.Height,
+                        cutDirectStyle = CutDirectStyle.LeftRight,
+                        bolckSize = piece
+                    });
+                    y += piece.Height + this.NqiXA61W4g;
+                    restHeight -= piece.Height + this.NqiXA61W4g;
+                    piece = remaining.Where(b => b.Width <= head.Width && b.Height <= restHeight).OrderByDescending(b => b.Width).ThenByDescending(b => b.Height).FirstOrDefault();
+                }
+                column.VerticalValue = column.sawTreeBlockResults.Sum(r => r.VerticalValue) + this.NqiXA61W4g * (column.sawTreeBlockResults.Count - 1);
+                if (column.sawTreeBlockResults.Count == 1)
+                {
+                    // A column of one piece is that piece.
+                    column = column.sawTreeBlockResults[0];
+                    column.cutDirectStyle = CutDirectStyle.TopButton;
+                }
+                columns.Add(column);
+                x += head.Width + this.NqiXA61W4g;
+                restWidth -= head.Width + this.NqiXA61W4g;
+            }
+            return columns;
+        }
+
+        /// <summary>The blocks laid in the given cut nodes and below them.</summary>
+        private static List<BolckSize> wUVX3aam6D(List<SawTreeBlockResult> results)
+        {
+            List<BolckSize> blocks = new List<BolckSize>();
+            foreach (SawTreeBlockResult result in results)
+            {
+                blocks.AddRange(CbCXMqscRJ(result));
+            }
+            return blocks;
+        }
+
+        /// <summary>The blocks laid in a cut tree, in order.</summary>
+        internal static List<BolckSize> CbCXMqscRJ(SawTreeBlockResult tree)
+        {
+            List<BolckSize> blocks = new List<BolckSize>();
+            if (tree == null)
+            {
+                return blocks;
+            }
+            if (tree.bolckSize != null)
+            {
+                blocks.Add(tree.bolckSize);
+            }
+            if (tree.sawTreeBlockResults != null)
+            {
+                foreach (SawTreeBlockResult child in tree.sawTreeBlockResults)
+                {
+                    blocks.AddRange(CbCXMqscRJ(child));
+                }
+            }
+            return blocks;
+        }
+
+        /// <summary>Share of the board's area that a layout lays with parts.</summary>
+        private double R8lXdRck7R(PartMerge merge)
+        {
+            return merge.PakingArea > 0 ? merge.MergedArea / merge.PakingArea : 0;
+        }
+
+        /// <summary>Keeps only the remnant headers of blocks that the chosen boards lay.</summary>
+        internal void dKrcpJJoUn()
+        {
+            if (this.bsbXk7I9nQ == null)
+            {
+                return;
+            }
+            List<PartMerge> merges = this.zqaXQjl9VT ?? new List<PartMerge>();
+            if (this.piPX74JjhK != null)
+            {
+                merges = merges.Concat(new[] { this.piPX74JjhK }).ToList();
+            }
+            HashSet<string> placed = new HashSet<string>(merges.Where(m => m.bolckSizes != null).SelectMany(m => m.bolckSizes).Where(b => b.path != null && b.path.upi != null).Select(b => b.path.upi));
+            this.bsbXk7I9nQ = this.bsbXk7I9nQ.Where(h => placed.Contains(h.UPI)).ToList();
+        }
+
+        /// <summary>Drops repeated headers (the same UPI twice).</summary>
+        internal void uVsckEo41j()
+        {
+            if (this.bsbXk7I9nQ == null)
+            {
+                return;
+            }
+            this.bsbXk7I9nQ = this.bsbXk7I9nQ.GroupBy(h => h.UPI).Select(g => g.First()).ToList();
+        }
+    }
+}
