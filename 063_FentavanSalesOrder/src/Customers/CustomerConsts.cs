@@ -1,5 +1,4 @@
 using Volo.Abp;
-using Volo.Abp.Auditing;
 using Volo.Abp.Data;
 using Volo.Abp.ObjectExtending;
 
