@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum ColumnSortOrder { None, Ascending }
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
@@ -31,7 +31,6 @@ namespace DevExpress.Data
         public object Row { get; private set; }
         public object FieldValue { get; private set; }
         public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
         public bool IsGroupSummary => false;
         public bool IsTotalSummary => true;
     }

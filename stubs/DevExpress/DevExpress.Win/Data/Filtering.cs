@@ -12,9 +12,9 @@ using System.Text.RegularExpressions;
 
 namespace DevExpress.Data.Filtering
 {
-    public enum BinaryOperatorType { Equal, NotEqual, Greater, Less, LessOrEqual, GreaterOrEqual, Like, Plus, Minus, Multiply, Divide, Modulo }
-    public enum GroupOperatorType { And, Or }
-    public enum UnaryOperatorType { Not, IsNull, Minus }
+    internal enum BinaryOperatorType { Equal, NotEqual, Greater, Less, LessOrEqual, GreaterOrEqual, Like, Plus, Minus, Multiply, Divide, Modulo }
+    internal enum GroupOperatorType { And, Or }
+    internal enum UnaryOperatorType { Not, IsNull, Minus }
     public enum FilterCondition { Default, Contains, StartsWith, Like, Equals }
     public enum FindPanelParserKind { Default, And, Or, Exact, Custom }
 
@@ -40,7 +40,7 @@ namespace DevExpress.Data.Filtering
 
     internal enum Dialect { Criteria, MsSql, DynamicLinq, DataSet }
 
-    public class OperandProperty : CriteriaOperator
+    internal class OperandProperty : CriteriaOperator
     {
         public OperandProperty(string propertyName) { PropertyName = propertyName; }
         public string PropertyName { get; }
@@ -61,7 +61,7 @@ namespace DevExpress.Data.Filtering
         internal override string Text(Dialect dialect) => dialect == Dialect.DynamicLinq ? PropertyName : "[" + PropertyName + "]";
     }
 
-    public class OperandValue : CriteriaOperator
+    internal class OperandValue : CriteriaOperator
     {
         public OperandValue(object value) { Value = value; }
         public object Value { get; }
@@ -91,7 +91,7 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public class BinaryOperator : CriteriaOperator
+    internal class BinaryOperator : CriteriaOperator
     {
         public BinaryOperator(CriteriaOperator left, CriteriaOperator right, BinaryOperatorType type) { LeftOperand = left; RightOperand = right; OperatorType = type; }
         public BinaryOperator(string propertyName, object value, BinaryOperatorType type) : this(new OperandProperty(propertyName), new OperandValue(value), type) { }
@@ -142,7 +142,7 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public class GroupOperator : CriteriaOperator
+    internal class GroupOperator : CriteriaOperator
     {
         public GroupOperator(GroupOperatorType type, params CriteriaOperator[] operands) { OperatorType = type; Operands = operands.Where(o => !ReferenceEquals(o, null)).ToList(); }
         public GroupOperator(params CriteriaOperator[] operands) : this(GroupOperatorType.And, operands) { }
@@ -159,7 +159,7 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public class UnaryOperator : CriteriaOperator
+    internal class UnaryOperator : CriteriaOperator
     {
         public UnaryOperator(UnaryOperatorType type, CriteriaOperator operand) { OperatorType = type; Operand = operand; }
         public UnaryOperatorType OperatorType { get; }
@@ -188,7 +188,7 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public class InOperator : CriteriaOperator
+    internal class InOperator : CriteriaOperator
     {
         public InOperator(CriteriaOperator left, IEnumerable<CriteriaOperator> operands) { LeftOperand = left; Operands = operands.ToList(); }
         public InOperator(string propertyName, IEnumerable values) : this(new OperandProperty(propertyName), values.Cast<object>().Select(v => (CriteriaOperator)new OperandValue(v))) { }
@@ -209,7 +209,7 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public class BetweenOperator : CriteriaOperator
+    internal class BetweenOperator : CriteriaOperator
     {
         public BetweenOperator(CriteriaOperator test, CriteriaOperator begin, CriteriaOperator end) { TestExpression = test; BeginExpression = begin; EndExpression = end; }
         public CriteriaOperator TestExpression { get; }
@@ -230,7 +230,7 @@ namespace DevExpress.Data.Filtering
     }
 
     /// <summary>A function call such as Contains([Name], 'oak'), IsNullOrEmpty([Code]) or Len([Code]).</summary>
-    public class FunctionOperator : CriteriaOperator
+    internal class FunctionOperator : CriteriaOperator
     {
         public FunctionOperator(string name, params CriteriaOperator[] operands) { Name = name; Operands = operands.ToList(); }
         public string Name { get; }
@@ -538,7 +538,7 @@ namespace DevExpress.Data.Filtering
         }
     }
 
-    public class CriteriaParserException : Exception
+    internal class CriteriaParserException : Exception
     {
         public CriteriaParserException(string message) : base(message) { }
     }
@@ -546,7 +546,7 @@ namespace DevExpress.Data.Filtering
 
 namespace DevExpress.Data.Filtering.Helpers
 {
-    public enum ClauseType { Equals, DoesNotEqual, Greater, GreaterOrEqual, Less, LessOrEqual, Between, NotBetween, Contains, DoesNotContain, BeginsWith, EndsWith, Like, NotLike, IsNull, IsNotNull, AnyOf, NoneOf }
+    public enum ClauseType { Equals, DoesNotEqual, Greater, GreaterOrEqual, Less, LessOrEqual, Contains, EndsWith, Like, NotLike, IsNull, IsNotNull }
     public enum GroupType { And, Or, NotAnd, NotOr }
 }
 

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.LookAndFeel: skins and paint styles only style, so they are plain settings.
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
+    public enum LookAndFeelStyle { Flat, Office2003, Skin }
 
     /// <summary>Colors that the skins name.</summary>
     public static class DXSkinColors
@@ -18,7 +18,6 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "";
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseWindowsXPTheme { get; set; }
-        public bool UseDefaultLookAndFeel { get; set; } = true;
         public void SetSkinStyle(string skinName) => SkinName = skinName;
         public void SetSkinMaskColors(System.Drawing.Color mask, System.Drawing.Color mask2) { }
     }

@@ -20,7 +20,7 @@ namespace DevExpress.Utils.Behaviors
 
 namespace DevExpress.Utils.DragDrop
 {
-    public enum InsertType { None, Before, After, AsChild }
+    public enum InsertType { None, Before, After }
 
     public class DragDropBehavior : Behaviors.Behavior
     {
@@ -31,19 +31,14 @@ namespace DevExpress.Utils.DragDrop
     {
         public object Data { get; set; }
         public InsertType InsertType { get; set; }
-        public DragDropActions Action { get; set; }
-        public bool Handled { get; set; }
     }
     public delegate void DragOverEventHandler(object sender, DragOverEventArgs e);
 
     public class DragDropEventArgs : DragOverEventArgs
     {
-        public object Source { get; set; }
         public object Target { get; set; }
     }
     public delegate void DragDropEventHandler(object sender, DragDropEventArgs e);
-
-    public enum DragDropActions { None, Copy, Move }
 
     public class DragDropEvents : Component
     {
@@ -73,7 +68,6 @@ namespace DevExpress.Utils.MVVM
             var member = ((System.Linq.Expressions.MemberExpression)body).Member.Name;
             control.DataBindings.Add(new Binding(member, GetViewModel<object>(), propertyName, true, DataSourceUpdateMode.OnPropertyChanged));
         }
-        public void SetViewModel(Type viewModelType, object viewModel) { ViewModelType = viewModelType; this.viewModel = viewModel; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -81,7 +75,7 @@ namespace DevExpress.Utils.MVVM
 
 namespace DevExpress.Utils.Animation
 {
-    public enum PushEffectOptions { FromLeft, FromRight, FromTop, FromBottom }
+    public enum PushEffectOptions { FromLeft, FromRight }
     public class PushAnimationParameters { public PushEffectOptions EffectOptions { get; set; } }
     public abstract class BaseTransition { }
     public class PushTransition : BaseTransition { public PushAnimationParameters Parameters { get; } = new PushAnimationParameters(); }

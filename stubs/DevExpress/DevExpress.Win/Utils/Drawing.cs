@@ -1,8 +1,8 @@
 // Stand-in for DevExpress.Utils.Drawing: painting helpers; painting is done by Windows Forms, so they are plain values.
 namespace DevExpress.Utils.Drawing
 {
-    public enum IndicatorKind { Header, Row, Band, Detail, Filter, Footer, RowFooter, Menu, Group }
-    public enum ImageLayoutMode { Default, Stretch, ZoomInside, ZoomOutside, Squeeze, Upscale, TopLeft, MiddleCenter, ResizeDown }
+    public enum IndicatorKind { Header, Row }
+    public enum ImageLayoutMode { Default, Stretch, ZoomInside, Squeeze, Upscale, TopLeft, MiddleCenter, ResizeDown }
 
     /// <summary>Drawing surface handed to custom-draw handlers.</summary>
     public class GraphicsCache

@@ -26,7 +26,6 @@ namespace DevExpress.Utils.Menu
         public Svg.SvgImage SvgImage { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool BeginGroup { get; set; }
         public object Tag { get; set; }
         public event EventHandler Click;
         internal void OnClick() => Click?.Invoke(this, EventArgs.Empty);
@@ -56,11 +55,7 @@ namespace DevExpress.Utils.Menu
 
         internal void AddItems(ToolStripItemCollection target)
         {
-            foreach (var child in Items)
-            {
-                if (child.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
-                target.Add(child.ToToolStripItem());
-            }
+            foreach (var child in Items) target.Add(child.ToToolStripItem());
         }
     }
 

@@ -16,8 +16,7 @@ namespace DevExpress.Utils
 
     public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
-        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, Point controlMousePosition) { SelectedControl = control; ControlMousePosition = controlMousePosition; }
-        public Control SelectedControl { get; }
+        public ToolTipControllerGetActiveObjectInfoEventArgs(Point controlMousePosition) { ControlMousePosition = controlMousePosition; }
         public Point ControlMousePosition { get; }
         public ToolTipControlInfo Info { get; set; }
     }
@@ -27,7 +26,6 @@ namespace DevExpress.Utils
     {
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
         public int AutoPopDelay { get; set; } = 5000;
         public int InitialDelay { get; set; } = 500;
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;

@@ -12,21 +12,18 @@ namespace DevExpress.Utils
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum Locations { Default, Left, Top, Right, Bottom }
     public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum WordWrap { Default }
     public enum HKeyPrefix { Default, None, Show, Hide }
     public enum ToolTipAnchor { Default, Object, Cursor }
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Hand, Information, Question, Warning }
     public enum GroupStyle { Default, Light, Title, Card }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum EditorShowMode { Default, MouseDown, Click }
 
     /// <summary>Text layout settings of an appearance; they only style.</summary>
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
         public HKeyPrefix HotkeyPrefix { get; set; }
     }
 
@@ -37,14 +34,12 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     /// <summary>Colors, font and text options of a painted element; kept as plain values.</summary>
     public class AppearanceObject
     {
         public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
         public Color ForeColor { get; set; }
         public Color BorderColor { get; set; }
         public Font Font { get; set; } = Control.DefaultFont;
@@ -65,7 +60,7 @@ namespace DevExpress.Utils
         public string FormatString { get; set; } = "";
         public IFormatProvider Format { get; set; }
 
-        public string GetDisplayText(object value)
+        internal string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return "";
             if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return Convert.ToString(value);
@@ -79,7 +74,6 @@ namespace DevExpress.Utils
         public string Link { get; set; }
         public string Text { get; set; }
     }
-    public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
     /// <summary>An image named by a URI of the vendor's image gallery; it only styles.</summary>
     public class DxImageUri

@@ -20,7 +20,6 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public ToolTipAnchor ToolTipAnchor { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -30,7 +29,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// An editor. EditValue is the value; the hosted control shows it. A change made in the hosted control
-    /// (typing, picking) sets EditValue and raises EditValueChanging and EditValueChanged with the editor as sender.
+    /// (typing, picking) sets EditValue and raises EditValueChanged with the editor as sender.
     /// </summary>
     public class BaseEdit : BaseControl
     {
@@ -68,11 +67,8 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties => properties;
 
         public virtual object EditValue { get => editValue; set => SetEditValue(value, true); }
-        public object OldEditValue { get; private set; }
-        public bool IsModified { get; set; }
 
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
-        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
         public event CustomDisplayTextEventHandler CustomDisplayText { add => Properties.CustomDisplayText += value; remove => Properties.CustomDisplayText -= value; }
 
         void SetEditValue(object value, bool toInner)
@@ -82,13 +78,8 @@ namespace DevExpress.XtraEditors
                 if (toInner) UpdateInner();
                 return;
             }
-            var e = new ChangingEventArgs(editValue, value);
-            Properties.RaiseEditValueChanging(this, e);
-            if (e.Cancel) { UpdateInner(); return; }
-            OldEditValue = editValue;
-            editValue = e.NewValue;
-            if (!toInner) IsModified = true;
-            if (toInner || !Equals(e.NewValue, value)) UpdateInner();
+            editValue = value;
+            if (toInner) UpdateInner();
             OnEditValueChanged();
         }
 

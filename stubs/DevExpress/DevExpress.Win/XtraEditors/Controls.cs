@@ -11,8 +11,8 @@ using DevExpress.XtraEditors.Controls;
 namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight, BeforeText, AfterText, AboveText, BelowText }
-    public enum PopupWidthMode { Default, UseEditorWidth, ContentWidth }
+    public enum ImageLocation { Default, TopCenter, TopLeft, MiddleCenter, MiddleLeft, MiddleRight, BeforeText }
+    public enum PopupWidthMode { Default, ContentWidth }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
 
     public class SimpleButtonImageOptions
@@ -46,10 +46,8 @@ namespace DevExpress.XtraEditors
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            if (ActAsDropDown) ShowDropDown();
+            if (ActAsDropDown) DropDownControl?.Show(MenuManager, this, new Point(0, Height));
         }
-
-        public void ShowDropDown() => DropDownControl?.Show(MenuManager, this, new Point(0, Height));
     }
 
     public class LabelControl : Label
@@ -140,7 +138,6 @@ namespace DevExpress.XtraEditors
     public class GroupControl : GroupBox
     {
         public bool ShowCaption { get; set; } = true;
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
     }
 
     /// <summary>Two panels with a splitter (SplitContainer); Horizontal puts the panels side by side.</summary>
@@ -241,7 +238,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A rule of conditional formatting; it only styles.</summary>
     public abstract class FormatConditionRuleBase { }
 
-    public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+    public enum FormatCondition { None, Equal, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
     public class FormatConditionRuleValue : FormatConditionRuleBase
     {

@@ -24,14 +24,14 @@ namespace DevExpress.Data
 
 namespace DevExpress.XtraEditors.Filtering
 {
-    public enum FilterControlMenuType { Clause, Group, RootGroup, Column, ColumnFunctions }
+    public enum FilterControlMenuType { Clause, Group, RootGroup, Column }
 
     /// <summary>A field offered by a filter control, with the fields of its value as children.</summary>
     public class FilterColumn : IBoundProperty
     {
         internal FilterColumn(PropertyDescriptor property, FilterColumn parent, int depth)
         {
-            FieldName = property.Name; ColumnCaption = property.DisplayName; ColumnType = property.PropertyType; Parent = parent;
+            FieldName = property.Name; ColumnType = property.PropertyType; Parent = parent;
             var type = Nullable.GetUnderlyingType(ColumnType) ?? ColumnType;
             if (depth < 3 && type.IsClass && type != typeof(string) && !typeof(IEnumerable).IsAssignableFrom(type))
                 foreach (PropertyDescriptor child in TypeDescriptor.GetProperties(type))
@@ -39,12 +39,12 @@ namespace DevExpress.XtraEditors.Filtering
         }
 
         public string FieldName { get; }
-        public string ColumnCaption { get; private set; }
         public Type ColumnType { get; }
         public IBoundProperty Parent { get; }
         public List<IBoundProperty> Children { get; } = new List<IBoundProperty>();
         public bool HasChildren => Children.Count > 0;
-        public void SetColumnCaption(string caption) => ColumnCaption = caption;
+        /// <summary>Captions are not shown by the stand-in's text filter editor.</summary>
+        public void SetColumnCaption(string caption) { }
         string IBoundProperty.Name => FieldName;
         Type IBoundProperty.Type => ColumnType;
     }
@@ -163,7 +163,6 @@ namespace DevExpress.XtraFilterEditor
 
         public XtraEditors.FilterControl FilterControl { get; }
         public string FilterString { get => FilterControl.FilterString; set => FilterControl.FilterString = value; }
-        public CriteriaOperator FilterCriteria { get => FilterControl.FilterCriteria; set => FilterControl.FilterCriteria = value; }
         public bool IsFilterCriteriaValid => FilterControl.IsFilterCriteriaValid;
         public object SourceControl { get => FilterControl.SourceControl; set => FilterControl.SourceControl = value; }
         public FilterEditorActiveView ActiveView { get; set; }

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, TimeSpan, Custom }
+    public enum MaskType { None, DateTime, Numeric, RegEx, Regular, Simple, TimeSpan, Custom }
 
     public class MaskProperties
     {

@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>A check box; EditValue is ValueChecked, ValueUnchecked or ValueGrayed.</summary>
+    /// <summary>A check box; EditValue is true or false.</summary>
     public class CheckEdit : BaseEdit
     {
         public CheckEdit()
@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors
                 OnCheckStateChanged();
             };
             Box.Text = Properties.Caption;
-            EditValue = Properties.ValueUnchecked;
+            EditValue = false;
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
@@ -31,26 +31,20 @@ namespace DevExpress.XtraEditors
         CheckBox Box => (CheckBox)Inner;
 
         public event EventHandler CheckedChanged { add => Properties.CheckedChanged += value; remove => Properties.CheckedChanged -= value; }
-        public event EventHandler CheckStateChanged;
 
         public bool Checked { get => CheckState == CheckState.Checked; set => CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
 
         public CheckState CheckState
         {
             get => Box.CheckState;
-            set => EditValue = value == CheckState.Checked ? Properties.ValueChecked : value == CheckState.Indeterminate ? Properties.ValueGrayed : Properties.ValueUnchecked;
+            set => EditValue = value == CheckState.Checked ? true : value == CheckState.Indeterminate ? (object)null : false;
         }
 
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
 
-        protected override object ValueFromInner() =>
-            Box.CheckState == CheckState.Checked ? Properties.ValueChecked : Box.CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : Properties.ValueUnchecked;
+        protected override object ValueFromInner() => Box.CheckState == CheckState.Checked;
 
-        protected override void ValueToInner(object value)
-        {
-            Box.CheckState = LookUpHelper.ValuesEqual(value, Properties.ValueChecked) ? CheckState.Checked
-                : LookUpHelper.ValuesEqual(value, Properties.ValueUnchecked) || !Properties.AllowGrayed ? CheckState.Unchecked : CheckState.Indeterminate;
-        }
+        protected override void ValueToInner(object value) => Box.CheckState = LookUpHelper.ValuesEqual(value, true) ? CheckState.Checked : CheckState.Unchecked;
 
         protected override void OnEditValueChanged()
         {
@@ -70,7 +64,6 @@ namespace DevExpress.XtraEditors
                     foreach (var other in Parent.Controls.OfType<CheckEdit>().Where(c => c != this && c.Properties.RadioGroupIndex == Properties.RadioGroupIndex))
                         other.Checked = false;
                 Properties.RaiseCheckedChanged(this);
-                CheckStateChanged?.Invoke(this, EventArgs.Empty);
             }
             finally { raising = false; }
         }

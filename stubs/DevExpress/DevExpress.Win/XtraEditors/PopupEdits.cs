@@ -28,11 +28,7 @@ namespace DevExpress.XtraEditors
             if (Combo == null) return;
             Combo.SelectedIndexChanged += (s, e) => { if (Syncing) return; InnerValueChanged(); OnSelectedIndexChanged(); };
             Combo.TextChanged += (s, e) => { if (!Syncing && Combo.DropDownStyle == ComboBoxStyle.DropDown && Combo.SelectedIndex < 0) InnerValueChanged(); };
-            Combo.DropDownClosed += (s, e) =>
-            {
-                Properties.RaiseQueryCloseUp(this, new CancelEventArgs());
-                Properties.RaiseCloseUp(this, new CloseUpEventArgs(EditValue, true));
-            };
+            Combo.DropDownClosed += (s, e) => Properties.RaiseQueryCloseUp(this, new CancelEventArgs());
             RefillList();
         }
 
@@ -42,7 +38,6 @@ namespace DevExpress.XtraEditors
         protected ComboBox Combo => Inner as ComboBox;
 
         public event CancelEventHandler QueryCloseUp { add => Properties.QueryCloseUp += value; remove => Properties.QueryCloseUp -= value; }
-        public event CloseUpEventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
 
         protected virtual IList ListItems => null;
         protected virtual object ItemValue(object item) => item;
@@ -110,7 +105,6 @@ namespace DevExpress.XtraEditors
         }
 
         public void ShowPopup() { if (Combo != null) Combo.DroppedDown = true; }
-        public void ClosePopup() { if (Combo != null) Combo.DroppedDown = false; }
     }
 
     public class ComboBoxEdit : PopupBaseEdit
@@ -146,7 +140,6 @@ namespace DevExpress.XtraEditors
         protected override string ItemText(object item) => Properties.RowText(item);
 
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-        public object GetColumnValue(string fieldName) => LookUpHelper.GetMemberValue(GetSelectedDataRow(), fieldName);
         public int ItemIndex { get => ListIndex; set => ListIndex = value; }
     }
 
@@ -209,11 +202,8 @@ namespace DevExpress.XtraEditors
             };
             var dropDown = new ToolStripDropDown { Padding = Padding.Empty };
             dropDown.Items.Add(new ToolStripControlHost(list) { Margin = Padding.Empty, AutoSize = false, Size = list.Size });
-            dropDown.Closed += (s, e) => Properties.RaiseCloseUp(this, new CloseUpEventArgs(EditValue, true));
             dropDown.Show(this, 0, Height);
         }
-
-        public void SetEditValue(object value) => EditValue = value;
 
         protected override object ValueFromInner() =>
             string.Join(Separator, Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));

@@ -6,10 +6,9 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
-    public enum TileItemImageScaleMode { Default, NoScale, Stretch, StretchHorizontal, StretchVertical, ZoomInside, ZoomOutside, Squeeze }
-    public enum TileControlScrollMode { Default, None, ScrollButtons, ScrollBar }
-    public enum TileItemContentShowMode { Default, Always, Hover }
+    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, MiddleLeft, MiddleCenter, MiddleRight, Manual }
+    public enum TileItemImageScaleMode { Default, Stretch, StretchVertical, ZoomInside, Squeeze }
+    public enum TileControlScrollMode { Default, None, ScrollBar }
 
     public class TileItemElementImageOptions
     {

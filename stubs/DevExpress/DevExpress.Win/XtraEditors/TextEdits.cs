@@ -43,12 +43,9 @@ namespace DevExpress.XtraEditors
             Box.ReadOnly = TextReadOnly;
             Box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
             Box.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
-            Box.PasswordChar = Properties.PasswordChar;
         }
 
         public void SelectAll() => Box?.SelectAll();
-        public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
-        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
     }
 
     /// <summary>A text editor with buttons beside it; a button click raises ButtonClick with that button.</summary>

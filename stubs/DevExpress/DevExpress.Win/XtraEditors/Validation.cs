@@ -7,15 +7,14 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
-    public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
+    public enum ErrorType { None, Default, Information, Warning }
+    public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank }
 
     /// <summary>Shows an error icon beside a control.</summary>
     public class DXErrorProvider : ErrorProvider
     {
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : base(container) { }
-        public void SetError(Control control, string errorText, ErrorType errorType) => SetError(control, errorText);
     }
 
     public abstract class ValidationRuleBase

@@ -35,7 +35,6 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get => caption ?? fieldName; set { caption = value; Changed(); } }
-        public string CustomizationCaption { get; set; }
 
         /// <summary>Visible and VisibleIndex go together: a hidden column has VisibleIndex -1.</summary>
         public bool Visible
@@ -67,7 +66,6 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
         public ColumnSortMode SortMode { get; set; }
         public ColumnFilterMode FilterMode { get; set; }
         public ColumnGroupInterval GroupInterval { get; set; }
@@ -81,7 +79,6 @@ namespace DevExpress.XtraGrid.Columns
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public ColumnView View => ViewCore;
         public string GetCaption() => Caption;
-        public int AbsoluteIndex => ViewCore?.Columns.IndexOf(this) ?? -1;
 
         /// <summary>The type of the field in the view's data source (object when the field is unknown).</summary>
         public Type ColumnType
@@ -106,7 +103,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSummaryItem SummaryItem { get; }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
 
-        public void BestFit() { }
         void Changed() => ViewCore?.OnColumnsChanged();
         public override string ToString() => Caption;
     }
@@ -119,7 +115,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
         public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
 
         public void AddRange(GridColumn[] columns)
         {

@@ -18,8 +18,7 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : Control, ISupportInitialize
     {
-        public const int InvalidRowHandle = int.MinValue + 1;
-        public const int NewItemRowHandle = int.MinValue + 2;
+        internal const int InvalidRowHandle = int.MinValue + 1;
 
         internal readonly DataGridView Grid = new DataGridView
         {
@@ -77,15 +76,12 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView DefaultView => mainView;
-        public BaseView FocusedView { get => mainView; set { } }
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public ViewRepositoryCollection Views => ViewCollection;
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public IDXMenuManager MenuManager { get; set; }
         public ToolTipController ToolTipController { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
 
         public bool UseEmbeddedNavigator { get => navigator.Visible; set => navigator.Visible = value; }
         public GridControlNavigator EmbeddedNavigator => navigator;
@@ -134,7 +130,6 @@ namespace DevExpress.XtraGrid
 
         public void ExportToXlsx(string filePath) => Export.GridExporter.Export(this, filePath);
         public void ExportToXls(string filePath) => Export.GridExporter.Export(this, filePath);
-        public void ExportToCsv(string filePath) => Export.GridExporter.Export(this, filePath);
     }
 
     public class ViewRepositoryCollection : Collection<BaseView>
@@ -146,7 +141,6 @@ namespace DevExpress.XtraGrid
     public class GridLevelNode
     {
         public string RelationName { get; set; }
-        public BaseView LevelTemplate { get; set; }
         public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
     }
 

@@ -16,7 +16,7 @@ namespace DevExpress.XtraGrid
 {
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
     public enum ColumnFilterMode { Value, DisplayText }
-    public enum ColumnGroupInterval { Default, Value, Date, DateMonth, DateYear, DateRange, Alphabetical, DisplayText }
+    public enum ColumnGroupInterval { Default, Value, Date, DateRange, DisplayText }
 
     public class GridSummaryItem
     {
@@ -69,7 +69,7 @@ namespace DevExpress.XtraGrid
 
     public class GridFormatRuleCollection : Collection<GridFormatRule> { }
 
-    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+    public enum FormatConditionEnum { None, Equal, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
     /// <summary>A style applied to rows meeting a condition; it only styles.</summary>
     public class StyleFormatCondition

@@ -16,7 +16,7 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never, OnlyInCustomization }
     public enum LayoutMode { Regular, Flow, Table }
     public enum LayoutType { Horizontal, Vertical }
 
@@ -46,9 +46,9 @@ namespace DevExpress.XtraLayout.Utils
 
 namespace DevExpress.XtraLayout
 {
-    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AlignInLayoutControl }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize, AlignLocalToChildren }
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum TextAlignModeItem { AutoSize, CustomSize, AlignInLayoutControl }
+    public enum TextAlignModeGroup { AutoSize, CustomSize, AlignLocalToChildren }
+    public enum SizeConstraintsType { Default, Custom }
 
     public class OptionsToolTip
     {
@@ -115,7 +115,7 @@ namespace DevExpress.XtraLayout
         public object Tag { get; set; }
         public LayoutControlGroup Parent => ParentItem as LayoutControlGroup;
         public LayoutControl Owner => OwnerControl ?? ParentItem?.Owner;
-        public bool IsHidden => Visibility == LayoutVisibility.Never || Visibility == LayoutVisibility.OnlyInCustomization || (Owner?.HiddenItems.Contains(this) ?? false);
+        internal bool IsHidden => Visibility == LayoutVisibility.Never || Visibility == LayoutVisibility.OnlyInCustomization || (Owner?.HiddenItems.Contains(this) ?? false);
 
         protected void Changed() => Owner?.PerformLayout();
         public void Update() => Changed();

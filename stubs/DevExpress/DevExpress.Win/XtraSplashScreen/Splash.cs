@@ -27,16 +27,14 @@ namespace DevExpress.XtraSplashScreen
 
         public bool IsSplashFormVisible { get; private set; }
         public int ClosingDelay { get; set; }
-        public string WaitFormCaption { get; private set; }
-        public string WaitFormDescription { get; private set; }
 
         /// <summary>The manager whose wait form is shown, or null.</summary>
         public static SplashScreenManager Default { get; private set; }
 
         public void ShowWaitForm() { IsSplashFormVisible = true; Default = this; }
         public void CloseWaitForm() { IsSplashFormVisible = false; if (Default == this) Default = null; }
-        public void SetWaitFormCaption(string caption) => WaitFormCaption = caption;
-        public void SetWaitFormDescription(string description) => WaitFormDescription = description;
+        public void SetWaitFormCaption(string caption) { }
+        public void SetWaitFormDescription(string description) { }
 
         public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, bool? fadeIn = null, bool? fadeOut = null, bool? customPanelBackColor = null) => new OverlayHandle(owner);
         public static void CloseOverlayForm(IOverlaySplashScreenHandle handle) => handle?.Close();
@@ -54,7 +52,5 @@ namespace DevExpress.XtraWaitForm
     public class WaitForm : XtraEditors.XtraForm
     {
         public virtual void SetCaption(string caption) { }
-        public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 }

@@ -74,9 +74,6 @@ namespace DevExpress.XtraTab
 namespace DevExpress.XtraTab.ViewInfo
 {
     /// <summary>Header buttons are not shown by the stand-in, so this is not raised.</summary>
-    public class CustomHeaderButtonEventArgs : EventArgs
-    {
-        public XtraTabPage ActivePage { get; set; }
-    }
+    public class CustomHeaderButtonEventArgs : EventArgs { }
     public delegate void CustomHeaderButtonEventHandler(object sender, CustomHeaderButtonEventArgs e);
 }

@@ -26,10 +26,9 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsView
     {
         internal Action Changed;
-        DefaultNodeCheckBoxStyle checkBoxStyle; NodeCheckBoxStyle rootCheckBoxStyle; bool showCheckBoxes;
+        DefaultNodeCheckBoxStyle checkBoxStyle; NodeCheckBoxStyle rootCheckBoxStyle;
         public DefaultNodeCheckBoxStyle CheckBoxStyle { get => checkBoxStyle; set { checkBoxStyle = value; Changed?.Invoke(); } }
         public NodeCheckBoxStyle RootCheckBoxStyle { get => rootCheckBoxStyle; set { rootCheckBoxStyle = value; Changed?.Invoke(); } }
-        public bool ShowCheckBoxes { get => showCheckBoxes; set { showCheckBoxes = value; Changed?.Invoke(); } }
         public bool ShowAutoFilterRow { get; set; }
         public bool AutoWidth { get; set; } = true;
         public DrawFocusRectStyle FocusRectStyle { get; set; }
@@ -39,7 +38,7 @@ namespace DevExpress.XtraTreeList
         public bool ShowVertLines { get; set; } = true;
         public bool ShowHorzLines { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
-        internal bool CheckBoxes => showCheckBoxes || checkBoxStyle == DefaultNodeCheckBoxStyle.Check || rootCheckBoxStyle == NodeCheckBoxStyle.Check;
+        internal bool CheckBoxes => checkBoxStyle == DefaultNodeCheckBoxStyle.Check || rootCheckBoxStyle == NodeCheckBoxStyle.Check;
     }
 
     public class TreeListOptionsBehavior
@@ -65,7 +64,6 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
     }
 
@@ -260,10 +258,9 @@ namespace DevExpress.XtraTreeList
             set
             {
                 if (focusedNode == value) return;
-                var old = focusedNode;
                 focusedNode = value;
                 if (!syncing && value?.ViewNode != null) { syncing = true; try { view.SelectedNode = value.ViewNode; } finally { syncing = false; } }
-                FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, value));
+                FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(value));
             }
         }
 
@@ -278,8 +275,7 @@ namespace DevExpress.XtraTreeList
         internal IEnumerable<TreeListNode> AllNodes => Nodes.SelectMany(n => new[] { n }.Concat(n.Descendants));
         public TreeListNode FindNodeByID(int nodeId) => AllNodes.FirstOrDefault(n => n.Id == nodeId);
         public TreeListNode FindNodeByKeyID(object keyValue) => FindNodeByFieldValue(keyFieldName, keyValue);
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => AllNodes.FirstOrDefault(n => LookUpHelper.ValuesEqual(n.GetValue(fieldName), value));
-        public List<TreeListNode> GetAllCheckedNodes() => AllNodes.Where(n => n.Checked).ToList();
+        internal TreeListNode FindNodeByFieldValue(string fieldName, object value) => AllNodes.FirstOrDefault(n => LookUpHelper.ValuesEqual(n.GetValue(fieldName), value));
 
         public void ExpandAll() { foreach (var n in AllNodes) n.ExpandedCore = true; view.ExpandAll(); }
         public void CollapseAll() { foreach (var n in AllNodes) n.ExpandedCore = false; view.CollapseAll(); }
@@ -326,15 +322,13 @@ namespace DevExpress.XtraTreeList
     {
         public TreeListNode Node { get; set; }
         public int SelectImageIndex { get; set; }
-        public int StateImageIndex { get; set; }
         public bool Handled { get; set; }
     }
     public delegate void CustomDrawNodeImagesEventHandler(object sender, CustomDrawNodeImagesEventArgs e);
 
     public class FocusedNodeChangedEventArgs : EventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
-        public TreeListNode OldNode { get; }
+        public FocusedNodeChangedEventArgs(TreeListNode node) { Node = node; }
         public TreeListNode Node { get; }
     }
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
@@ -435,8 +429,6 @@ namespace DevExpress.XtraTreeList.Nodes
             TreeList.RefreshNodeText(this);
         }
 
-        public string GetDisplayText(object column) =>
-            TreeList.GetDisplayText(this, column as TreeListColumn ?? TreeList.Columns[column as string] ?? new TreeListColumn { FieldName = column as string });
     }
 
     public class TreeListNodes : IEnumerable<TreeListNode>
@@ -446,8 +438,6 @@ namespace DevExpress.XtraTreeList.Nodes
         internal TreeListNodes(TreeList treeList, TreeListNode parent) { this.treeList = treeList; this.parent = parent; }
         public int Count => list.Count;
         public TreeListNode this[int index] => list[index];
-        public TreeListNode FirstNode => list.FirstOrDefault();
-        public TreeListNode LastNode => list.LastOrDefault();
         public TreeListNode ParentNode => parent;
         public TreeList TreeList => treeList;
         internal void AddCore(TreeListNode node) { node.ParentNode = parent; list.Add(node); }

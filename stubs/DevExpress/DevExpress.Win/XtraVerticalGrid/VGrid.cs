@@ -44,7 +44,7 @@ namespace DevExpress.XtraVerticalGrid
         public event CellValueChangedEventHandler CellValueChanged;
         public object DataSource { get => dataSource; set { dataSource = value; Fill(); } }
         IList Records => LookUpHelper.GetList(dataSource);
-        public int RecordCount => Records.Count;
+        int RecordCount => Records.Count;
         public int FocusedRecord { get => grid.CurrentCell?.ColumnIndex ?? (RecordCount > 0 ? 0 : -1); set { if (value >= 0 && value < grid.ColumnCount && grid.RowCount > 0) grid.CurrentCell = grid.Rows[0].Cells[value]; } }
         public object GetRecordObject(int recordIndex) => recordIndex >= 0 && recordIndex < RecordCount ? Records[recordIndex] : null;
         public void PostEditor() => grid.EndEdit();

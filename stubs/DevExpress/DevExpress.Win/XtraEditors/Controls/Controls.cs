@@ -10,15 +10,15 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Down, Up, Left, Right, Ellipsis, Close, OK, Plus, Minus, Redo, Undo, Combo, SpinUp, SpinDown, SpinLeft, SpinRight, Delete, DropDown, Search, Clear, Separator }
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum ButtonPredefines { Glyph, Down, Up, Left, Right, Ellipsis, Close, OK, Plus, Minus, Combo, SpinUp, SpinDown, Delete, DropDown, Search, Clear, Separator }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, Office2003 }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum EditValueChangedFiringMode { Default, Buffered }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchVertical, Squeeze }
     public enum CameraMenuItemVisibility { Auto, Always, Never, Disabled }
-    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
+    public enum SearchMode { AutoSearch }
     public enum ProgressViewStyle { Broken, Solid }
-    public enum CheckBoxStyle { Default, Radio, Custom, SvgCheckBox1, SvgRadio1, SvgToggle1 }
+    public enum CheckBoxStyle { Default, Radio, Custom }
 
     /// <summary>A button shown beside an editor's text; a click raises the editor's ButtonClick.</summary>
     public class EditorButton
@@ -29,8 +29,8 @@ namespace DevExpress.XtraEditors.Controls
             KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered, AppearanceObject appearancePressed, AppearanceObject appearanceDisabled,
             string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
         {
-            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; ImageOptions = imageOptions ?? new EditorButtonImageOptions();
-            Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip;
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; ImageOptions = imageOptions ?? new EditorButtonImageOptions();
+            ToolTip = toolTip; Tag = tag; SuperTip = superTip;
         }
 
         internal EditorButtonCollection Collection;
@@ -40,11 +40,9 @@ namespace DevExpress.XtraEditors.Controls
         public bool Visible { get => visible; set { visible = value; Changed(); } }
         public bool Enabled { get => enabled; set { enabled = value; Changed(); } }
         public int Width { get; set; } = -1;
-        public bool IsLeft { get; set; }
         public object Tag { get; set; }
         public string ToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public KeyShortcut Shortcut { get; set; }
         public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
         public ImageLocation ImageLocation { get; set; }
         public int Index => Collection == null ? -1 : Collection.IndexOf(this);
@@ -96,14 +94,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public class ChangingEventArgs : CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
-    }
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
-
     public class CustomDisplayTextEventArgs : EventArgs
     {
         public CustomDisplayTextEventArgs(object value, string displayText) { Value = value; DisplayText = displayText; }
@@ -111,14 +101,6 @@ namespace DevExpress.XtraEditors.Controls
         public string DisplayText { get; set; }
     }
     public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
-
-    public class CloseUpEventArgs : EventArgs
-    {
-        public CloseUpEventArgs(object value, bool acceptValue) { Value = value; AcceptValue = acceptValue; }
-        public object Value { get; set; }
-        public bool AcceptValue { get; set; }
-    }
-    public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
 
     public class ItemCheckEventArgs : EventArgs
     {
@@ -177,7 +159,7 @@ namespace DevExpress.XtraEditors.Controls
         IEnumerator<ImageComboBoxItem> IEnumerable<ImageComboBoxItem>.GetEnumerator() => InnerList.Cast<ImageComboBoxItem>().GetEnumerator();
     }
 
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
+    public enum BestFitMode { None, BestFitResizePopup }
 
     /// <summary>A column shown in a look-up editor's drop-down.</summary>
     public class LookUpColumnInfo

@@ -30,9 +30,7 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get; set; } = "";
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
@@ -40,7 +38,6 @@ namespace DevExpress.XtraEditors.Repository
         public int EditValueChangedDelay { get; set; }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event EventHandler Click;
         public event MouseEventHandler MouseWheel;
@@ -48,14 +45,13 @@ namespace DevExpress.XtraEditors.Repository
         public event KeyPressEventHandler KeyPress;
 
         internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
-        internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) => EditValueChanging?.Invoke(sender, e);
         internal void RaiseClick(object sender, EventArgs e) => Click?.Invoke(sender, e);
         internal void RaiseMouseWheel(object sender, MouseEventArgs e) => MouseWheel?.Invoke(sender, e);
         internal void RaiseMouseMove(object sender, MouseEventArgs e) => MouseMove?.Invoke(sender, e);
         internal void RaiseKeyPress(object sender, KeyPressEventArgs e) => KeyPress?.Invoke(sender, e);
 
         /// <summary>The text this editor shows for a value (display format, then CustomDisplayText).</summary>
-        public virtual string GetDisplayText(object editValue)
+        internal string GetDisplayText(object editValue)
         {
             var text = FormatValue(editValue);
             if (CustomDisplayText == null) return text;
@@ -79,11 +75,10 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
-        int maxLength; bool useSystemPasswordChar; char passwordChar;
+        int maxLength; bool useSystemPasswordChar;
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get => maxLength; set { maxLength = value; OnPropertiesChanged(); } }
         public bool UseSystemPasswordChar { get => useSystemPasswordChar; set { useSystemPasswordChar = value; OnPropertiesChanged(); } }
-        public char PasswordChar { get => passwordChar; set { passwordChar = value; OnPropertiesChanged(); } }
         public string NullValuePrompt { get; set; }
         protected override string FormatValue(object value) =>
             DisplayFormat.FormatType == FormatType.None && Mask.UseMaskAsDisplayFormat ? Mask.Format(value) : base.FormatValue(value);
@@ -105,9 +100,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool PopupSizeable { get; set; } = true;
         public bool ImmediatePopup { get; set; }
         public event CancelEventHandler QueryCloseUp;
-        public event CloseUpEventHandler CloseUp;
         internal void RaiseQueryCloseUp(object sender, CancelEventArgs e) => QueryCloseUp?.Invoke(sender, e);
-        internal void RaiseCloseUp(object sender, CloseUpEventArgs e) => CloseUp?.Invoke(sender, e);
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
@@ -225,12 +218,7 @@ namespace DevExpress.XtraEditors.Repository
         internal string RowText(object row) => Convert.ToString(LookUpHelper.GetMemberValue(row, string.IsNullOrEmpty(DisplayMember) ? ValueMember : DisplayMember));
 
         public object GetDataSourceRowByKeyValue(object keyValue) => Rows.Cast<object>().FirstOrDefault(r => LookUpHelper.ValuesEqual(RowValue(r), keyValue));
-        public object GetDisplayValueByKeyValue(object keyValue)
-        {
-            var row = GetDataSourceRowByKeyValue(keyValue);
-            return row == null ? null : LookUpHelper.GetMemberValue(row, string.IsNullOrEmpty(DisplayMember) ? ValueMember : DisplayMember);
-        }
-        public object GetKeyValueByDisplayText(string displayText)
+        internal object GetKeyValueByDisplayText(string displayText)
         {
             var row = Rows.Cast<object>().FirstOrDefault(r => RowText(r) == displayText);
             return row == null ? null : RowValue(row);
@@ -350,16 +338,12 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption = "";
         public string Caption { get => caption; set { caption = value; OnPropertiesChanged(); } }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
         public HorzAlignment GlyphAlignment { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object sender) => CheckedChanged?.Invoke(sender, EventArgs.Empty);
-        protected override string FormatValue(object value) => LookUpHelper.ValuesEqual(value, ValueChecked) ? "True" : "False";
+        protected override string FormatValue(object value) => LookUpHelper.ValuesEqual(value, true) ? "True" : "False";
     }
 
     public class CheckBoxOptions
@@ -388,7 +372,7 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean ShowEditMenuItem { get; set; }
     }
 
-    public enum ZoomingOperationMode { Default, MouseWheel, ControlMouseWheel }
+    public enum ZoomingOperationMode { Default, MouseWheel }
 
     public class RepositoryItemBlobBaseEdit : RepositoryItemPopupBase { }
     public class RepositoryItemImageEdit : RepositoryItemBlobBaseEdit { }

@@ -42,7 +42,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; }
         public object Tag { get; set; }
         public int DetailHeight { get; set; }
-        public bool IsDefaultState => true;
 
         /// <summary>True when this view is the one its grid shows.</summary>
         internal bool IsShown => gridControl != null && gridControl.MainView == this;
@@ -51,13 +50,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler Click;
         public event EventHandler DoubleClick;
         public event MouseEventHandler MouseDown;
-        public event MouseEventHandler MouseUp;
         public event KeyEventHandler KeyDown;
         public event KeyPressEventHandler KeyPress;
         internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
         internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
         internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
-        internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
         internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
         internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
 
@@ -74,7 +71,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ShowLoadingPanel() { if (gridControl != null) gridControl.UseWaitCursor = true; }
         public void HideLoadingPanel() { if (gridControl != null) gridControl.UseWaitCursor = false; }
         public virtual void RefreshData() => gridControl?.RefreshDataSource();
-        public void Invalidate() => Grid?.Invalidate();
     }
 
     public class ColumnViewOptionsBehavior
@@ -162,12 +158,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
         public IEnumerable<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
         public bool IsShowFilterPanel => !string.IsNullOrEmpty(ActiveFilterString);
-        public string FindFilterText { get; private set; } = "";
 
         /// <summary>The rows that meet the active filter.</summary>
         public ViewDataController DataController => new ViewDataController(this);
 
-        public void ApplyFindFilter(string text) => FindFilterText = text ?? "";
+        /// <summary>The stand-in does not filter rows by a find text.</summary>
+        public void ApplyFindFilter(string text) { }
         public void HideFindPanel() { }
         public void ResetAutoFilterConditions() { }
         public void CancelUpdateCurrentRow() => Grid?.CancelEdit();
@@ -196,11 +192,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowCount => List.Count;
         public int DataRowCount => List.Count;
-        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        internal bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsGroupRow(int rowHandle) => false;
         public int GetDataSourceRowIndex(int rowHandle) => rowHandle;
-        public int GetRowHandle(int dataSourceIndex) => dataSourceIndex;
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? List[rowHandle] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
@@ -208,13 +202,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public int GetFocusedDataSourceRowIndex() => FocusedRowHandle;
         public int FindRow(object row) => row == null ? GridControl.InvalidRowHandle : List.IndexOf(row);
-
-        public int LocateByValue(string fieldName, object value)
-        {
-            for (var i = 0; i < RowCount; i++)
-                if (LookUpHelper.ValuesEqual(GetRowCellValue(i, fieldName), value)) return i;
-            return GridControl.InvalidRowHandle;
-        }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
@@ -266,7 +253,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
 
         static object ConvertTo(object value, Type type)
         {
@@ -311,7 +297,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             focusedRowHandle = rowHandle;
             if (moveGrid) MoveGridTo(rowHandle);
-            if (prev != rowHandle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, rowHandle));
+            if (prev != rowHandle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(rowHandle));
             var row = GetRow(rowHandle);
             if (prev != rowHandle || !ReferenceEquals(row, focusedRowObject))
             {
@@ -442,8 +428,6 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { EndUpdate(); }
         }
 
-        public void ClearSorting() => SortInfo.Clear();
-        public void ClearColumnsFilter() => ActiveFilterString = "";
 
         // ---- layout ----
 
@@ -543,7 +527,6 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.MouseClick += (s, e) => { if (IsShown) RaiseClick(DXMouseEventArgs.GetMouseArgs(e)); };
             grid.MouseDoubleClick += (s, e) => { if (IsShown) RaiseDoubleClick(DXMouseEventArgs.GetMouseArgs(e)); };
             grid.MouseDown += (s, e) => { if (IsShown) RaiseMouseDown(e); };
-            grid.MouseUp += (s, e) => { if (IsShown) RaiseMouseUp(e); };
             grid.KeyDown += (s, e) => { if (IsShown) RaiseKeyDown(e); };
             grid.KeyPress += (s, e) => { if (IsShown) RaiseKeyPress(e); };
         }

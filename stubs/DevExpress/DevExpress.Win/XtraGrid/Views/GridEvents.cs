@@ -36,7 +36,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public int RowHandle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -126,7 +125,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     /// <summary>Layout information of a table view; the stand-in keeps none.</summary>
     public class GridViewInfo { }
 
-    public enum GridHitTest { None, EmptyRow, RowCell, Row, RowIndicator, Column, ColumnPanel, GroupPanel, Footer }
+    public enum GridHitTest { None, EmptyRow, RowCell, Row, RowIndicator, Column, ColumnPanel }
 
     public class GridHitInfo
     {
@@ -134,12 +133,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridColumn Column { get; internal set; }
         public GridHitTest HitTest { get; internal set; }
         public GridView View { get; internal set; }
-        public Point HitPoint { get; internal set; }
         public bool InRow => RowHandle >= 0 && (HitTest == GridHitTest.RowCell || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowIndicator);
         public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InDataRow => InRow;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
-        public bool IsValid => HitTest != GridHitTest.None;
+        internal bool InColumn => HitTest == GridHitTest.Column;
     }
 }

@@ -12,9 +12,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplace, EditFormInplaceHideCurrentRow }
+    public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplaceHideCurrentRow }
     public enum EditFormModifiedAction { Default, Save, Cancel, Nothing }
     public enum NewItemRowPosition { None, Top, Bottom }
     public enum GridMenuType { User, Summary, Column, Group, Row }
@@ -63,6 +63,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowQuickHideColumns { get; set; } = true;
     }
 
+    public class GridOptionsDetail
+    {
+        public bool EnableMasterViewMode { get; set; } = true;
+    }
+
     public class GridOptionsEditForm
     {
         public int EditFormColumnCount { get; set; } = 3;
@@ -76,13 +81,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
     }
 
     /// <summary>The table view: rows under column headers.</summary>
@@ -98,6 +98,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
@@ -106,7 +107,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string NewItemRowText { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
         public int FixedLineWidth { get; set; }
         public int IndicatorWidth { get; set; } = -1;
         public int RowHeight { get; set; } = -1;
@@ -138,7 +138,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>What is under a point of the grid control.</summary>
         public GridHitInfo CalcHitInfo(Point pt)
         {
-            var info = new GridHitInfo { HitPoint = pt, View = this };
+            var info = new GridHitInfo { View = this };
             var grid = GridControl;
             if (!IsShown) return info;
             var hit = grid.HitTest(pt);
@@ -208,7 +208,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
 
         /// <summary>Starts editing the focused row in place.</summary>
         public void ShowEditForm()
