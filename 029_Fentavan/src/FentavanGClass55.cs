@@ -18,6 +18,16 @@ public sealed partial class FentavanGClass55
 
 	public RunningAverageTable gclass54_0;
 
+	/// <summary>The layout of a group's parts from firstPart on, with its score.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass55(int firstPart, int group, FentavanGClass140 layout, double score)
+	{
+		int_0 = firstPart;
+		int_1 = group;
+		gclass140_0 = layout;
+		double_0 = score;
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public FentavanGClass55 method_0()
 	{

@@ -1,0 +1,144 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Fentavan;
+
+/// <summary>
+/// A set of stock layouts (FentavanGClass55: the first part and group of the parts they lay, the
+/// layout and its score), as the layout search collects, compares and keeps them.
+/// </summary>
+[ComVisible(false)]
+public sealed class FentavanGClass56
+{
+	public List<FentavanGClass55> list_0 = new List<FentavanGClass55>();
+
+	/// <summary>Adds the layout of the parts of a group starting at firstPart, with its score.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_0(int firstPart, int group, FentavanGClass140 layout, bool linear, double score)
+	{
+		this.list_0.Add(new FentavanGClass55(firstPart, group, layout, score));
+	}
+
+	/// <summary>Adds the layouts of another set, as copies when clone is set.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_1(FentavanGClass56 other, bool clone)
+	{
+		foreach (FentavanGClass55 item in other.list_0)
+		{
+			this.method_2(item, clone);
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_2(FentavanGClass55 item, bool clone)
+	{
+		this.list_0.Add(clone ? item.method_0() : item);
+	}
+
+	/// <summary>Removes the last layout of the group that lays the given number of patterns.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_3(int group, int patternCount)
+	{
+		for (int i = this.list_0.Count - 1; i >= 0; i--)
+		{
+			if (this.list_0[i].int_1 == group && this.list_0[i].gclass140_0.method_20() == patternCount)
+			{
+				this.list_0.RemoveAt(i);
+				return;
+			}
+		}
+	}
+
+	/// <summary>Puts the layouts in part order.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_4()
+	{
+		this.list_0 = this.list_0.OrderBy(item => item.int_0).ToList();
+	}
+
+	/// <summary>Parts of the group laid by these layouts.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_10(int group)
+	{
+		return this.list_0.Where(item => item.int_1 == group).Sum(item => item.gclass140_0.method_17());
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass55 method_11(int index)
+	{
+		return this.list_0[index];
+	}
+
+	/// <summary>Parts laid by all layouts.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_12()
+	{
+		return this.list_0.Sum(item => item.gclass140_0.method_17());
+	}
+
+	/// <summary>Lays a group's layout again with the calculator.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_19(FentavanGClass32 calculator, FentavanGClass55 item)
+	{
+		item.method_2(calculator, item.gclass140_0);
+	}
+
+	/// <summary>Lays a layout again with the calculator.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_20(FentavanGClass55 item, FentavanGClass32 calculator)
+	{
+		item.method_2(calculator, item.gclass140_0);
+	}
+
+	/// <summary>
+	/// The best layout: the one with the highest score, of those that lay parts (any one when
+	/// fallback is set and none does); ties go to the layout that lays more parts.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass55 method_21(int cutLevel, bool fallback, bool minimize, bool anyOrientation)
+	{
+		IEnumerable<FentavanGClass55> candidates = this.list_0.Where(item => item.gclass140_0 != null && item.gclass140_0.method_17() > 0);
+		if (!candidates.Any() && fallback)
+		{
+			candidates = this.list_0.Where(item => item.gclass140_0 != null);
+		}
+		return candidates.OrderByDescending(item => item.double_0).ThenByDescending(item => item.gclass140_0.method_17()).FirstOrDefault();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_22()
+	{
+		this.list_0.Clear();
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass55 method_23(int index)
+	{
+		return this.list_0[index];
+	}
+
+	/// <summary>
+	/// The better of two sets: the one that lays more parts, then the one with fewer layouts
+	/// (stock pieces); the first wins a tie. A missing set loses.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static FentavanGClass56 smethod_6(FentavanGClass56 first, FentavanGClass56 second, int cutLevel, bool fallback, bool minimize, bool anyOrientation)
+	{
+		if (first == null)
+		{
+			return second;
+		}
+		if (second == null)
+		{
+			return first;
+		}
+		int firstParts = first.method_12();
+		int secondParts = second.method_12();
+		if (firstParts != secondParts)
+		{
+			return firstParts > secondParts ? first : second;
+		}
+		return second.list_0.Count < first.list_0.Count ? second : first;
+	}
+}

@@ -1,0 +1,140 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// The piece plan of a linear (bar) layout: the pieces' lengths and widths, the bar length, the
+/// order the pieces are tried in (longest first), the span of pieces in play (method_16 to
+/// method_17) and two stacks of piece ranges still to be swapped in: ranges before the fitted
+/// pieces (method_8 with 0) and ranges after them.
+/// </summary>
+[ComVisible(false)]
+public sealed class FentavanGClass93
+{
+	private FentavanGClass121 lengths = new FentavanGClass121();
+
+	private FentavanGClass121 widths = new FentavanGClass121();
+
+	private int barLength;
+
+	private readonly FentavanGClass121 order = new FentavanGClass121();
+
+	private int first;
+
+	private int last;
+
+	private readonly List<int[]> lowerRanges = new List<int[]>();
+
+	private readonly List<int[]> upperRanges = new List<int[]>();
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_7()
+	{
+		this.order.method_29(this.lengths.method_27());
+		if (this.order.method_27() > 1)
+		{
+			this.lengths.method_19(this.order, false);
+		}
+		this.first = 0;
+		this.last = this.order.method_27() - 1;
+		this.lowerRanges.Clear();
+		this.upperRanges.Clear();
+	}
+
+	/// <summary>Pushes a range of positions in the order: before the fitted pieces when mark is 0.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_8(int firstIndex, int lastIndex, int mark)
+	{
+		(mark == 0 ? this.lowerRanges : this.upperRanges).Add(new[] { firstIndex, lastIndex });
+		if (firstIndex < this.first)
+		{
+			this.first = firstIndex;
+		}
+		if (lastIndex > this.last)
+		{
+			this.last = lastIndex;
+		}
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_10(FentavanGClass121 pieceLengths)
+	{
+		this.lengths = pieceLengths;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_12(FentavanGClass121 pieceWidths)
+	{
+		this.widths = pieceWidths;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_14(int length)
+	{
+		this.barLength = length;
+	}
+
+	/// <summary>Length already taken on the bar before the first piece (none).</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_15()
+	{
+		return 0;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_16()
+	{
+		return this.first;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_17()
+	{
+		return this.last;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_18()
+	{
+		return this.upperRanges.Count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_19(int index, ref int firstIndex, ref int lastIndex)
+	{
+		firstIndex = this.upperRanges[index][0];
+		lastIndex = this.upperRanges[index][1];
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_20(int index)
+	{
+		this.upperRanges.RemoveAt(index);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_21()
+	{
+		return this.lowerRanges.Count;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_22(int index, ref int firstIndex, ref int lastIndex)
+	{
+		firstIndex = this.lowerRanges[index][0];
+		lastIndex = this.lowerRanges[index][1];
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_23(int index)
+	{
+		this.lowerRanges.RemoveAt(index);
+	}
+
+	/// <summary>The order the pieces are tried in (indices into the lengths).</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass121 method_24()
+	{
+		return this.order;
+	}
+}
