@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fentavan.BasicSetups.ImportRuleMappings;
 
 namespace Fentavan.BasicSetup.ImportRuleMappings;
 

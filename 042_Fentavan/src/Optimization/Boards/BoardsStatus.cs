@@ -1,0 +1,28 @@
+namespace Fentavan.Optimization.Boards
+{
+    /// <summary>
+    /// 板材状态
+    /// </summary>
+    public enum BoardsStatus
+    {
+        StayStorage = 0,
+        Storage = 1,
+        Takeup = 2,
+        OutStorage = 3,
+        未定义,
+        可用,
+        在途,
+        Normal,
+        Active,
+        Available,
+        NotUsed,
+        Completely_Unused,
+        Used,
+        Ready,
+        Production,
+        Panel,
+        Store,
+        Order,
+        BoardsStock,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.Optimization.Materials
+{
+    /// <summary>
+    /// 材料纹理
+    /// </summary>
+    public enum MaterialsGrainType
+    {
+    }
+}

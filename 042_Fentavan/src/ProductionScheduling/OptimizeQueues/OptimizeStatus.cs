@@ -1,0 +1,28 @@
+namespace Fentavan.ProductionScheduling.OptimizeQueues
+{
+    /// <summary>
+    /// 优化状态
+    /// </summary>
+    public enum OptimizeStatus
+    {
+        /// <summary>
+        /// 未优化
+        /// </summary>
+        NotOptimize,
+        /// <summary>
+        /// 优化中
+        /// </summary>
+        Optimizeing,
+        /// <summary>
+        /// 优化成功
+        /// </summary>
+        OptimizeSuccess,
+        /// <summary>
+        /// 优化失败
+        /// </summary>
+        OptimizeFailure,
+        Waiting,
+        Optimizing,
+        Failure,
+    }
+}

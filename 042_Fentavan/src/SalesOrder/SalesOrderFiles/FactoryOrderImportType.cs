@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.SalesOrderFiles
+{
+    /// <summary>
+    /// 导入单类型
+    /// </summary>
+    public enum FactoryOrderImportType
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Fentavan.SplitOrder.Package
+{
+    public static class PackageConsts
+    {
+        /// <summary>
+        /// 规则构成
+        /// </summary>
+        public enum PackageRulesType
+        {
+        }
+    }
+}
