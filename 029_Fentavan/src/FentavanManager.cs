@@ -41,7 +41,7 @@ public sealed class FentavanManager
         bool flag8 = this.onCalcStateEvent != null;
         if (flag8)
         {
-            onCalcState.onCalcState_0 = this.onCalcStateEvent;
+            onCalcState.OnCalcState = this.onCalcStateEvent;
             fentavanOptimzeNest.SetCalcData(onCalcState);
         }
 

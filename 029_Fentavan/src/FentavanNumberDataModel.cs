@@ -9,7 +9,7 @@ public sealed class FentavanNumberDataModel
 {
 	private FentavanGClass95 fraction;
 
-	private FentavanGClass96 compound;
+	private FeetInchFraction compound;
 
 	private double numberValue;
 
@@ -34,7 +34,7 @@ public sealed class FentavanNumberDataModel
 			}
 			// Any character that the compound type accepts marks the text as compound, which makes
 			// this check run before the plain fraction check.
-			if (FentavanGClass96.smethod_0(c) || FentavanGClass96.smethod_1(c))
+			if (FeetInchFraction.IsFootMark(c) || FeetInchFraction.IsInchMark(c))
 			{
 				result = true;
 				continue;
@@ -58,7 +58,7 @@ public sealed class FentavanNumberDataModel
 	private void ApplyPrecision(string text)
 	{
 		int num = text.IndexOf('/');
-		int num2 = FentavanGClass96.smethod_3(text);
+		int num2 = FeetInchFraction.IndexOfInchMark(text);
 		if (num2 == -1)
 		{
 			// Precision is the number of characters after the slash, up to the end or up to the
@@ -70,7 +70,7 @@ public sealed class FentavanNumberDataModel
 			num = num2 - num - 1;
 		}
 		fraction.method_21(num);
-		compound.method_23(num);
+		compound.SetPrecision(num);
 	}
 
 	private void Reset()
@@ -108,7 +108,7 @@ public sealed class FentavanNumberDataModel
 			result = fraction.method_4();
 			break;
 		case HomgGEnum1.Compound:
-			result = compound.method_5();
+			result = compound.ToRawString();
 			break;
 		default:
 			result = numberValue.ToString();
@@ -131,7 +131,7 @@ public sealed class FentavanNumberDataModel
 			if (FentavanNumberDataModel.smethod_0(text))
 			{
 				method_12(HomgGEnum1.Compound);
-				compound.method_6(text);
+				compound.ParseRaw(text);
 			}
 			else if (FentavanNumberDataModel.smethod_1(text))
 			{
@@ -159,7 +159,7 @@ public sealed class FentavanNumberDataModel
 		case HomgGEnum1.Fraction:
 			return fraction.method_6();
 		case HomgGEnum1.Compound:
-			return compound.method_7();
+			return compound.GetText();
 		}
 		if (!(format != string.Empty))
 		{
@@ -196,7 +196,7 @@ public sealed class FentavanNumberDataModel
 			if (FentavanNumberDataModel.smethod_0(text))
 			{
 				method_12(HomgGEnum1.Compound);
-				compound.method_8(text);
+				compound.SetText(text);
 			}
 			else if (FentavanNumberDataModel.smethod_1(text))
 			{
@@ -240,7 +240,7 @@ public sealed class FentavanNumberDataModel
 		case HomgGEnum1.Fraction:
 			return fraction.method_11();
 		case HomgGEnum1.Compound:
-			return compound.method_13();
+			return compound.ToDouble();
 		}
 		return this.numberValue;
 	}
@@ -257,7 +257,7 @@ public sealed class FentavanNumberDataModel
 			// The compound part is kept in step only when the flag is set.
 			if (syncCompound)
 			{
-				compound.method_14(newValue);
+				compound.SetValue(newValue);
 			}
 		}
 	}
@@ -302,7 +302,7 @@ public sealed class FentavanNumberDataModel
 	public void method_17(int precision)
 	{
 		fraction.method_19(precision);
-		compound.method_21(precision);
+		compound.SetMaxDenominator(precision);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -338,7 +338,7 @@ public sealed class FentavanNumberDataModel
 	{
 		if (this.method_11() == HomgGEnum1.Compound)
 		{
-			return compound.method_22();
+			return compound.GetPrecision();
 		}
 		return fraction.method_20();
 	}

@@ -225,6 +225,43 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 	}
 	#endregion
 
+	/// <summary>
+	/// The cut list of the placed parts of the remaining items on a grid of cellSize: of the
+	/// board of the given size when one is given, else of every active board of the part item.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public GridBoardOptimizer(FentavanRemainingItemList items, FentavanPartItem partItem, double width, double height, double cellSize)
+	{
+		remainingItems = items;
+		this.cellSize = cellSize;
+		placedParts = new PlacedPart[items.GetPartCount()];
+		for (int i = 0; i < items.GetPartCount(); i++)
+		{
+			FentavanGClass102 part = (FentavanGClass102)items.GetParts(i);
+			double partWidth = part.GetRotated() ? part.GetPartHeight() : part.GetPartWidth();
+			double partHeight = part.GetRotated() ? part.GetPartWidth() : part.GetPartHeight();
+			placedParts[i] = new PlacedPart
+			{
+				XCoordinates = new FentavanGClass121(),
+				YCoordinates = new FentavanGClass121(),
+				Name = part.GetPartId(),
+				PartIndex = part.method_36(),
+				Left = (int)Math.Round(part.GetPartX() / cellSize),
+				Bottom = (int)Math.Round(part.GetPartY() / cellSize),
+				Right = (int)Math.Round((part.GetPartX() + partWidth) / cellSize) - 1,
+				Top = (int)Math.Round((part.GetPartY() + partHeight) / cellSize) - 1
+			};
+		}
+		if (width > 0.0 && height > 0.0)
+		{
+			LayoutPart(0, width, height);
+		}
+		else
+		{
+			LayoutActiveParts(partItem);
+		}
+	}
+
 	#region private field
 	private int[] columnHeights;
 	private BitArray[] columnOccupancy;

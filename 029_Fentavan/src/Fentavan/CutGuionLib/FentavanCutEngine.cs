@@ -450,11 +450,11 @@ namespace Fentavan.CutGuionLib
                 imageWidth = (int)Math.Ceiling(aMaxSize * ratio);
             }
 
-            var drawing = new FentavanGClass146();
+            var drawing = new LayerCollection();
             var stockItems = new FentavanGClass148();
             var stockPart = new FentavanActivePart(stockWidth, stockHeight, 0, string.Empty);
-            stockItems.method_17(stockPart);
-            drawing.method_5(stockItems);
+            stockItems.AddPart(stockPart);
+            drawing.Add(stockItems);
 
             // Parts are added to their own item list, which is passed to the drawing before it is
             // filled.
@@ -462,7 +462,7 @@ namespace Fentavan.CutGuionLib
             // The flag is the inverse of aLinearStock, so it is set for panels and cleared for
             // bars.
             partItems.method_43(!aLinearStock);
-            drawing.method_5(partItems);
+            drawing.Add(partItems);
             partItems.method_31(1);
             int partCountOnStock = this.GetPartCountOnStock(aStock);
             for (int index = 0; index < partCountOnStock; ++index)
@@ -501,7 +501,7 @@ namespace Fentavan.CutGuionLib
             // Offcuts go into a separate list, also passed to the drawing before it is filled.
             var remainingItems = new FentavanGClass150();
             remainingItems.method_43(!aLinearStock);
-            drawing.method_5(remainingItems);
+            drawing.Add(remainingItems);
             remainingItems.method_31(1);
             int remainingPartCountOnStock = this.GetRemainingPartCountOnStock(aStock);
             for (int index = 0; index < remainingPartCountOnStock; ++index)
@@ -533,9 +533,9 @@ namespace Fentavan.CutGuionLib
 
             // These drawing passes run after every stock, part and offcut item has been added and
             // before rendering to the device context.
-            drawing.method_16();
-            drawing.method_10();
-            drawing.method_11();
+            drawing.UpdateBounds();
+            drawing.PrepareItems();
+            drawing.ReleaseItems();
             // One extra pixel on each side gives the outline drawn at the far edge room inside the
             // bitmap.
             using (var bitmap = new Bitmap(imageWidth + 1, imageHeight + 1))
@@ -548,7 +548,7 @@ namespace Fentavan.CutGuionLib
                     IntPtr hdc = graphics.GetHdc();
                     try
                     {
-                        drawing.method_12(hdc);
+                        drawing.RenderItems(hdc);
                     }
                     finally
                     {

@@ -19,15 +19,15 @@ namespace Fentavan.DataCutting
 		{
 			if (calcUtility != null)
 			{
-				if (calcUtility.onCalcState_0 != null)
+				if (calcUtility.OnCalcState != null)
 				{
-					if (calcUtility.bool_0)
+					if (calcUtility.Enabled)
 					{
 						return true;
 					}
 
 					long ticks = DateTime.Now.Ticks;
-					if (calcUtility.method_0(ticks))
+					if (calcUtility.IsUpdateDue(ticks))
 					{
 						FentavanCalcUtility lockTarget = calcUtility;
 						bool lockTaken = false;
@@ -36,8 +36,8 @@ namespace Fentavan.DataCutting
 							// The callback writes bool_0 by ref, so the timestamp update and the
 							// callback run together under the utility's own lock.
 							Monitor.Enter(lockTarget, ref lockTaken);
-							calcUtility.long_0 = ticks;
-							calcUtility.onCalcState_0(ref calcUtility.bool_0);
+							calcUtility.LastTime = ticks;
+							calcUtility.OnCalcState(ref calcUtility.Enabled);
 						}
 						finally
 						{
@@ -49,7 +49,7 @@ namespace Fentavan.DataCutting
 					}
 					// Read after the lock is released, so it reflects whatever the callback last
 					// stored.
-					return calcUtility.bool_0;
+					return calcUtility.Enabled;
 				}
 			}
 			// No utility attached or no callback registered counts as not finished.

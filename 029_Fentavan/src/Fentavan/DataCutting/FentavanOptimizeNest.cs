@@ -7,7 +7,7 @@ using Fentavan.DataCutting.Items;
 namespace Fentavan.DataCutting
 {
     [ComVisible(false)]
-    public abstract class FentavanOptimizeNest : FentavanOptimizeBase
+    public abstract class FentavanOptimizeNest : FentavanGClass6
     {
         private FentavanRemainingItemList remainingItems;
         private FentavanPartItem partItem;

@@ -379,9 +379,9 @@ namespace DataCutting.Optimize.Nest
 			if (!aIsLinear)
 			{
 				if (method_21() != null)
-					gclass114_0 = new FentavanGClass115(GetRemainingItems(), GetPartItem(), method_21().GetPartWidth(), method_21().GetPartHeight(), double_8);
+					gclass114_0 = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), method_21().GetPartWidth(), method_21().GetPartHeight(), double_8);
 				else
-					gclass114_0 = new FentavanGClass115(GetRemainingItems(), GetPartItem(), 0.0, 0.0, double_8);
+					gclass114_0 = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), 0.0, 0.0, double_8);
 			}
 		}
 

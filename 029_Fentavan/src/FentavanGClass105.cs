@@ -1,0 +1,252 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Fentavan.DataCutting;
+
+/// <summary>Sets up and runs the subset selection that fills a capacity with item sizes.</summary>
+[ComVisible(false)]
+public static class FentavanGClass105
+{
+	/// <summary>
+	/// A selection over the sizes for the capacity: the exhaustive one (FentavanGClass28) when
+	/// exact is set, else the randomised one (FentavanGClass27).
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static FentavanGClass26 smethod_0(FentavanGClass121 sizes, int capacity, bool exact)
+	{
+		FentavanGClass26 selection = exact ? (FentavanGClass26)new FentavanGClass28() : new FentavanGClass27();
+		selection.method_23(sizes);
+		selection.method_25(capacity);
+		return selection;
+	}
+
+	/// <summary>Runs the selection; the items set in restrictions are not offered.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public static void smethod_2(FentavanGClass26 selection, BitArray restrictions)
+	{
+		if (restrictions != null)
+		{
+			if (selection.gclass134_0 == null)
+			{
+				selection.gclass134_0 = new LinkGraph();
+				selection.gclass134_0.Reset(restrictions.Length);
+			}
+			for (int i = 0; i < restrictions.Length; i++)
+			{
+				if (restrictions[i])
+				{
+					selection.gclass134_0.Mark(i);
+				}
+			}
+		}
+		selection.method_20();
+	}
+}
+
+/// <summary>Random numbers of the randomised searches.</summary>
+[ComVisible(false)]
+public sealed class FentavanGClass106
+{
+	private readonly System.Random random = new System.Random();
+
+	/// <summary>A random number from 0 to max, both included.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_0(int max)
+	{
+		return this.random.Next(max + 1);
+	}
+
+	/// <summary>A random number from min to max, both included.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_1(int min, int max)
+	{
+		return this.random.Next(min, max + 1);
+	}
+}
+
+/// <summary>A free area beside or below a strip: its size along X (int_0) and Y (int_1).</summary>
+[ComVisible(false)]
+public sealed class FentavanGClass107
+{
+	public int int_0;
+
+	public int int_1;
+}
+
+/// <summary>
+/// Finds the free areas left beside and below a strip on the sheet (method_35 sets the strip and
+/// the sheet), for the layout to fill; genum3_0 is the side a corner area is given to.
+/// </summary>
+[ComVisible(false)]
+public sealed class FentavanGClass108
+{
+	public FentavanGEnum3 genum3_0;
+
+	public bool bool_3;
+
+	private FentavanGClass87 strip;
+
+	private int sheetLength;
+
+	private int sheetWidth;
+
+	private int minimumRest;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public void method_35(FentavanGClass87 gclass87_0, int length, int width, int minimum)
+	{
+		this.strip = gclass87_0;
+		this.sheetLength = length;
+		this.sheetWidth = width;
+		this.minimumRest = minimum;
+	}
+
+	/// <summary>The free area below the given bottom edge from x on; offset is where it starts.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass107 method_36(int bottom, int x, out int offset)
+	{
+		offset = bottom;
+		return this.Area(this.sheetLength - x, this.sheetWidth - bottom);
+	}
+
+	/// <summary>The free area right of the given edge from y on; offset is where it starts.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass107 method_37(int y, int right, out int offset)
+	{
+		offset = right;
+		return this.Area(this.sheetLength - right, this.sheetWidth - y);
+	}
+
+	/// <summary>The size of an area across the strip it adjoins.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_38(FentavanGClass107 area)
+	{
+		return System.Math.Min(area.int_0, area.int_1);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_39()
+	{
+		return this.sheetLength;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_40()
+	{
+		return this.sheetWidth;
+	}
+
+	private FentavanGClass107 Area(int sizeX, int sizeY)
+	{
+		// An area narrower than the smallest usable rest is no area.
+		if (sizeX <= 0 || sizeY <= 0 || sizeX < this.minimumRest || sizeY < this.minimumRest)
+		{
+			return null;
+		}
+		return new FentavanGClass107 { int_0 = sizeX, int_1 = sizeY };
+	}
+}
+
+/// <summary>A GDI font (CreateFont) selected into a device context for the layout drawing.</summary>
+[ComVisible(false)]
+public sealed class FentavanGClass116
+{
+	private readonly System.IntPtr handle;
+
+	[DllImport("gdi32.dll", EntryPoint = "CreateFontW", CharSet = CharSet.Unicode)]
+	private static extern System.IntPtr CreateFont(int height, int width, int escapement, int orientation, int weight, uint italic, uint underline, uint strikeOut, uint charSet, uint outPrecision, uint clipPrecision, uint quality, uint pitchAndFamily, string faceName);
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass116(System.IntPtr hdc, string faceName, float size, int escapement)
+		: this(hdc, faceName, size, escapement, false, false, false, false)
+	{
+	}
+
+	/// <summary>A font of the given face and point size, turned by escapement tenths of a degree.</summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass116(System.IntPtr hdc, string faceName, float size, int escapement, bool bold, bool italic, bool underline, bool strikeOut)
+	{
+		int height = -(int)System.Math.Round(size * GdiNative.GetDeviceCaps(hdc, 90) / 72.0);
+		this.handle = CreateFont(height, 0, escapement, escapement, bold ? 700 : 400, italic ? 1u : 0u, underline ? 1u : 0u, strikeOut ? 1u : 0u, 1, 0, 0, 0, 0, faceName);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public System.IntPtr method_1()
+	{
+		return this.handle;
+	}
+}
+
+/// <summary>
+/// The view the layers are drawn in: its scale, visible area, scroll origin and the extra size
+/// drawn beyond the visible area.
+/// </summary>
+[ComVisible(false)]
+public class FentavanGClass118
+{
+	protected double scale = 1.0;
+
+	protected System.Drawing.Rectangle clientArea;
+
+	protected double originX;
+
+	protected double originY;
+
+	protected int extraWidth;
+
+	protected int extraHeight;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double method_11()
+	{
+		return this.scale;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public System.Drawing.Rectangle method_12()
+	{
+		return this.clientArea;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double method_22()
+	{
+		return this.originX;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public double method_23()
+	{
+		return this.originY;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_24()
+	{
+		return this.extraWidth;
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public int method_25()
+	{
+		return this.extraHeight;
+	}
+}
+
+/// <summary>A drawn element that can be named and notified (see ElementBase).</summary>
+public interface FentavanGInterface0
+{
+	string imethod_0();
+
+	void imethod_1(int message, object data);
+}
+
+/// <summary>The stock layer of the layout drawing: the boards (stock parts) drawn under the parts.</summary>
+[ComVisible(false)]
+public sealed class FentavanGClass148 : PartLayerBase
+{
+	protected override string vmethod_0()
+	{
+		return nameof(FentavanGClass148);
+	}
+}
