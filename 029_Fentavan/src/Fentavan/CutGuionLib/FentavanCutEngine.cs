@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Runtime.CompilerServices;
+using Fentavan.DataCutting;
 
 namespace Fentavan.CutGuionLib
 {

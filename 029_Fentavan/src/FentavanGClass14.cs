@@ -1,0 +1,65 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Fentavan.DataCutting;
+
+/// <summary>
+/// The bin packing's first heuristic: each item, in the model's order, goes into the first bin
+/// it fits (method_41), or into a new bin (method_30) when none has room; the same steps as the
+/// first-fit branch of FentavanGClass12, without its look-ahead.
+/// </summary>
+[ComVisible(false)]
+public sealed class FentavanGClass14 : FentavanGClass7
+{
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	protected override void vmethod_0()
+	{
+		bool_0 = false;
+		int position = gclass84_0.method_58();
+		while (position != -1)
+		{
+			int size = gclass84_0.method_77().method_33(position);
+			int bin = gclass84_0.method_41(size);
+			if (bin == -1)
+			{
+				bin = gclass84_0.method_30(size);
+			}
+			gclass84_0.method_17(position, bin, false);
+			gclass84_0.method_63(ref bin, ref position);
+		}
+	}
+}
+
+namespace Fentavan.DataCutting
+{
+    /// <summary>Settings of a nesting run (kept with the run; it reads none of them itself).</summary>
+    public sealed class FentavanNestSettings
+    {
+    }
+
+    /// <summary>Areas that the parts must not cover, kept by entry (a part): the board and the zones' corners. None are kept unless entered.</summary>
+    public sealed class FentavanBlockedZoneList
+    {
+        private readonly System.Collections.Generic.List<System.Collections.Generic.List<PointD[]>> zones = new System.Collections.Generic.List<System.Collections.Generic.List<PointD[]>>();
+
+        private readonly System.Collections.Generic.List<int> boards = new System.Collections.Generic.List<int>();
+
+        /// <summary>The board of the entry.</summary>
+        public int GetBoardIndex(int entry)
+        {
+            return entry < this.boards.Count ? this.boards[entry] : -1;
+        }
+
+        /// <summary>The number of zones of the entry.</summary>
+        public int GetZoneCount(int entry)
+        {
+            return entry < this.zones.Count ? this.zones[entry].Count : 0;
+        }
+
+        /// <summary>The corners of a zone.</summary>
+        public void GetZone(int entry, int zone, ref PointD topLeft, ref PointD bottomRight)
+        {
+            topLeft = this.zones[entry][zone][0];
+            bottomRight = this.zones[entry][zone][1];
+        }
+    }
+}
