@@ -31,8 +31,6 @@ namespace DevExpress.XtraTreeList.ViewInfo { internal static class NamespaceMark
 namespace DevExpress.XtraTab.ButtonPanel { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.ButtonPanel { internal static class NamespaceMarker { } }
 namespace DevExpress.Data.Mask { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraLayout.Customization { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraLayout.Customization.Controls { internal static class NamespaceMarker { } }
 namespace DevExpress.Utils.Extensions { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal static class NamespaceMarker { } }

@@ -93,6 +93,14 @@ namespace DevExpress.Utils
         public Image Image { get; set; }
     }
 
+    /// <summary>Images by key, held by an ImageList.</summary>
+    public class ImageCollection : System.ComponentModel.Component
+    {
+        readonly ImageList list = new ImageList();
+        public ImageList.ImageCollection Images => list.Images;
+        public void AddImage(Image image, string key) => list.Images.Add(key, image);
+    }
+
     public class ToolTipItemImageOptions { public Image Image { get; set; } }
 
     public class ToolTipTitleItem : ToolTipItem

@@ -72,8 +72,10 @@ namespace DevExpress.XtraEditors
         public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -135,8 +137,10 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool ShowCaption { get; set; } = true;
     }
 
@@ -185,6 +189,15 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        /// <summary>Called when the control is loaded (a user control loads once).</summary>
+        protected virtual void OnFirstLoad() { }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            OnFirstLoad();
+        }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
@@ -205,16 +218,20 @@ namespace DevExpress.XtraEditors
             MessageBox.Show(owner, text, caption, buttons, icon);
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public TableLayout.ItemTemplateBaseCollection Templates { get; } = new TableLayout.ItemTemplateBaseCollection();
         public int ItemCount => Items.Count;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>A checked list whose items are CheckedListBoxItems; ItemCheck is raised after the check state changed.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public CheckedListBoxControl() { CheckOnClick = true; }
 
         public new event Controls.ItemCheckEventHandler ItemCheck;

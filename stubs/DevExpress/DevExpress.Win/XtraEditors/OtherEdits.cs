@@ -200,8 +200,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A track bar; EditValue and Value are its position.</summary>
-    public class TrackBarControl : BaseEdit
+    public class TrackBarControl : BaseEdit, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public TrackBarControl() { Bar.ValueChanged += (s, e) => InnerValueChanged(); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTrackBar();
         protected override Control CreateInner() => new TrackBar();

@@ -18,6 +18,8 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
     }
 
+    public class TileItemElement : TableLayout.TemplatedItemElement { }
+
     public class TileItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();

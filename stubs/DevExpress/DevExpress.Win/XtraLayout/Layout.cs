@@ -494,3 +494,44 @@ namespace DevExpress.XtraLayout.Converter
         public LayoutConverter(IContainer container) { container?.Add(this); }
     }
 }
+
+namespace DevExpress.XtraLayout.Customization
+{
+    public enum TreeViewRoles { Default }
+
+    /// <summary>The window where users rearrange a layout; the stand-in places items as designed, so it only shows its parts.</summary>
+    public class UserCustomizationForm : XtraForm { }
+}
+
+namespace DevExpress.XtraLayout.Customization.Controls
+{
+    /// <summary>The customization window's layout buttons; a click calls the matching virtual method.</summary>
+    public class ButtonsPanel : FlowLayoutPanel
+    {
+        public ButtonsPanel()
+        {
+            var load = new Button { Text = "Load Layout", AutoSize = true };
+            var save = new Button { Text = "Save Layout", AutoSize = true };
+            load.Click += (s, e) => OnLoadLayoutButtonClick(s, e);
+            save.Click += (s, e) => OnSaveLayoutButtonClick(s, e);
+            Controls.AddRange(new Control[] { load, save });
+        }
+
+        protected virtual void OnLoadLayoutButtonClick(object sender, EventArgs e) { }
+        protected virtual void OnSaveLayoutButtonClick(object sender, EventArgs e) { }
+        public void Register() { }
+        public void UnRegister() { }
+    }
+
+    public class LayoutTreeView : TreeView
+    {
+        public Customization.TreeViewRoles Role { get; set; }
+        public bool ShowHiddenItemsInTreeView { get; set; }
+    }
+
+    public class HiddenItemsList : ListBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -102,6 +102,17 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    /// <summary>Row drag and drop over a grid; the stand-in does not drag rows, so handlers get these only from the designer's wiring.</summary>
+    public class DragGridEventArgs : EventArgs
+    {
+        public bool Handled { get; set; }
+    }
+
+    public class DragOverGridEventArgs : DragGridEventArgs
+    {
+        public static DragOverGridEventArgs GetDragOverGridEventArgs(Utils.DragDrop.DragOverEventArgs e) => new DragOverGridEventArgs();
+    }
+
     /// <summary>The popup edit form; the stand-in edits in place and does not raise it.</summary>
     public class ShowingPopupEditFormEventArgs : EventArgs
     {

@@ -17,7 +17,7 @@ namespace DevExpress.XtraGrid.Views.Tile
     public enum TileViewLayoutMode { Default, List, Kanban }
     public enum DrawItemSeparatorsMode { None, Default }
 
-    public class TileViewItemElement : TemplatedItemElement
+    public class TileViewItemElement : TileItemElement
     {
         public string Name { get; set; }
         public GridColumn Column { get; set; }
