@@ -80,10 +80,18 @@ namespace DevExpress.XtraEditors
             }
             editValue = value;
             if (toInner) UpdateInner();
+            else WriteBindings();
             OnEditValueChanged();
         }
 
         protected virtual void OnEditValueChanged() => Properties.RaiseEditValueChanged(this);
+
+        /// <summary>A value the user entered reaches the bound data at once, not only when the editor loses the focus.</summary>
+        void WriteBindings()
+        {
+            foreach (Binding binding in DataBindings)
+                if (binding.PropertyName == nameof(EditValue) && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.IsBinding) binding.WriteValue();
+        }
 
         /// <summary>Called by the subclass when the hosted control's value changed through the user.</summary>
         protected void InnerValueChanged()

@@ -111,6 +111,30 @@ namespace DevExpress.XtraEditors
         public new Repository.RepositoryItemPopupContainerEdit Properties => (Repository.RepositoryItemPopupContainerEdit)base.Properties;
     }
 
+    /// <summary>Shows a control in a modal dialog with OK and Cancel buttons.</summary>
+    public static class XtraDialog
+    {
+        public static DialogResult Show(Control content, string caption)
+        {
+            using (var form = new XtraForm { Text = caption, StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false })
+            {
+                var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 34 };
+                var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+                buttons.Controls.AddRange(new Control[] { cancel, ok });
+                content.Dock = DockStyle.Fill;
+                form.ClientSize = new Size(Math.Max(300, content.Width), content.Height + buttons.Height);
+                form.Controls.Add(content);
+                form.Controls.Add(buttons);
+                form.AcceptButton = ok;
+                form.CancelButton = cancel;
+                var result = form.ShowDialog();
+                form.Controls.Remove(content);
+                return result;
+            }
+        }
+    }
+
     /// <summary>Asks for a line of text in a small dialog; null when cancelled.</summary>
     public static class XtraInputBox
     {
