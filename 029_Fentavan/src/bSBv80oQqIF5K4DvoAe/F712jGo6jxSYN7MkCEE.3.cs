@@ -232,7 +232,7 @@ namespace DataCutting.OptimiseMain
             bool improved = false;
             foreach (var group in partPolygons.GroupBy(path => path.Mat))
             {
-                nestingResults = NestBlocksOnBoards(group.Key, group.ToList(), ref sheetIndex);
+                nestingResults = NestBlocks(group.Key, group.ToList(), ref sheetIndex);
                 // A material's new nesting replaces the stored one only when it uses fewer sheets;
                 // a tie keeps the earlier result. The key must already exist in nestingResultsByMaterial, or the
                 // indexer throws.

@@ -19,7 +19,7 @@ namespace DataCutting.OptimiseMain
             {
                 // The counter is passed by ref, so numbering carries on across material groups
                 // instead of restarting at 1 for each.
-                nestingResults = NestBlocks(group.Key, group.ToList(), ref counter);
+                nestingResults = NestBlocksOnBoards(group.Key, group.ToList(), ref counter);
                 // Add throws if a path has a null Material, or if this material is still present
                 // from an earlier call, because this dictionary is not reset here.
                 nestingResultsByMaterial.Add(group.Key, nestingResults);

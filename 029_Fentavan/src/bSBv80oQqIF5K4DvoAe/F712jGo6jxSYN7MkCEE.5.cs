@@ -181,8 +181,8 @@ namespace DataCutting.OptimiseMain
                             }
                         }
                         restNester = (from c6 in restNesters
-                                      where c6.YdVbcC5duWL()
-                                      orderby c6.m6RbcTwjIqV(), c6.K3Bbcuvnwkm(), c6.DwYbcDC2hPq(), c6.Unmbcjycm5v() descending
+                                      where c6.xilbcFx5g7j()
+                                      orderby c6.lN5bcQxEhjI(), c6.sNZbcAhMUxw(), c6.vS8bcymie9b(), c6.Ed2bcpkiVYd() descending
                                       select c6).FirstOrDefault<BoardNester>();
                         // No cap on count here, unlike the stock loop. Every layout the nester
                         // makes becomes a result.

@@ -1,5 +1,4 @@
 using System.Drawing.Imaging;
-using Fentavan.DataCutritePartner.Model;
 
 namespace Utility.Common
 {

@@ -19,7 +19,7 @@ namespace Nesting.Boards
 	/// Nests part outlines onto one board type, builds saw-cut trees for each board and can re-plan
 	/// sparsely filled boards.
 	/// </summary>
-	internal class BoardNester
+	internal partial class BoardNester
 	{
 		private NestPath boardPath;
 
@@ -388,7 +388,7 @@ namespace Nesting.Boards
 				decimal width = array[1];
 				part.Length = length;
 				part.Width = width;
-				part.UPI = nestPath.upi;
+				part.Identifier = nestPath.upi;
 				// thisSequence forces every part to keep its orientation. Otherwise only paths
 				// whose rotation value is 4.0 may turn.
 				if (thisSequence)
@@ -492,7 +492,7 @@ namespace Nesting.Boards
 			foreach (BolckSize bolckSize in bolckSizes)
 			{
 				// First throws when no optimizer part has the block's UPI.
-				this.optimizer.Parts.First((Part a) => a.UPI == bolckSize.path.upi).Quantity++;
+				this.optimizer.Parts.First((Part a) => a.Identifier == bolckSize.path.upi).Quantity++;
 			}
 		}
 
@@ -501,7 +501,7 @@ namespace Nesting.Boards
 		{
 			foreach (BolckSize bolckSize in bolckSizes)
 			{
-				this.optimizer.Parts.First((Part a) => a.UPI == bolckSize.path.upi).Quantity--;
+				this.optimizer.Parts.First((Part a) => a.Identifier == bolckSize.path.upi).Quantity--;
 			}
 		}
 
@@ -556,7 +556,7 @@ namespace Nesting.Boards
 					decimal width = array[1];
 					part.Length = length;
 					part.Width = width;
-					part.UPI = nestPath.upi;
+					part.Identifier = nestPath.upi;
 					// In this path, isChangeOp1 blocks rotation, and isChangeOp is what goes to
 					// the optimizer's IsChangeOp1.
 					if (isChangeOp1)

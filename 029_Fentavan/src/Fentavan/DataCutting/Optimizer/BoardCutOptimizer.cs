@@ -378,7 +378,7 @@ namespace Fentavan.DataCutting.Optimizer
 				decimal[] size = GetSizeAndNormalize(path);
 				part.Length = size[0];
 				part.Width = size[1];
-				part.UPI = path.upi;
+				part.Identifier = path.upi;
 				if (lockRotation)
 				{
 					part.CanRotate = false;
@@ -390,7 +390,7 @@ namespace Fentavan.DataCutting.Optimizer
 					part.CanRotate = path.getRotation() == 4.0;
 				}
 				part.Quantity = 1;
-				engine.AddPart((double)part.Length, (double)part.Width, part.Quantity, part.CanRotate, part.UPI);
+				engine.AddPart((double)part.Length, (double)part.Width, part.Quantity, part.CanRotate, part.Identifier);
 				// The key is the engine part index. AssignBlocks later turns a leaf label back
 				// into its path through this key.
 				indexedParts.Add(index, path);
@@ -488,7 +488,7 @@ namespace Fentavan.DataCutting.Optimizer
 		{
 			foreach (BolckSize block in blocks)
 			{
-				optimizer.Parts.First((OptimizerWrapper.CuttingSchemes.Part p) => p.UPI == block.path.upi).Quantity++;
+				optimizer.Parts.First((OptimizerWrapper.CuttingSchemes.Part p) => p.Identifier == block.path.upi).Quantity++;
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace Fentavan.DataCutting.Optimizer
 		{
 			foreach (BolckSize block in blocks)
 			{
-				optimizer.Parts.First((OptimizerWrapper.CuttingSchemes.Part p) => p.UPI == block.path.upi).Quantity--;
+				optimizer.Parts.First((OptimizerWrapper.CuttingSchemes.Part p) => p.Identifier == block.path.upi).Quantity--;
 			}
 		}
 
@@ -548,7 +548,7 @@ namespace Fentavan.DataCutting.Optimizer
 					decimal[] size = GetSizeAndNormalize(path);
 					part.Length = size[0];
 					part.Width = size[1];
-					part.UPI = path.upi;
+					part.Identifier = path.upi;
 					if (lockRotation)
 					{
 						part.CanRotate = false;
@@ -558,7 +558,7 @@ namespace Fentavan.DataCutting.Optimizer
 						part.CanRotate = path.getRotation() == 4.0;
 					}
 					part.Quantity = 1;
-					engine.AddPart((double)part.Length, (double)part.Width, part.Quantity, part.CanRotate, part.UPI);
+					engine.AddPart((double)part.Length, (double)part.Width, part.Quantity, part.CanRotate, part.Identifier);
 					indexedParts.Add(index, path);
 					partList.Add(part);
 					index++;

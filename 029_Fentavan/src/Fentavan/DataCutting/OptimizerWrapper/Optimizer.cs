@@ -29,6 +29,13 @@ namespace Fentavan.DataCutting.OptimizerWrapper
         private ParametersCollection _Parameters;
         private CuttingScheme result;
 
+        public Optimizer()
+        {
+            this._Parts = new List<Part>();
+            this._Sheets = new List<Sheet>();
+            this._Parameters = new ParametersCollection();
+        }
+
         public bool isChangeOp { get; set; }
         public bool isChangeOp1 { get; set; }
 
