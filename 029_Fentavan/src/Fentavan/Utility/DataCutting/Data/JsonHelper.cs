@@ -109,6 +109,10 @@ namespace Fentavan.Utility.DataCutting.Data
     public partial class NullToEmptyStringValueProvider : Newtonsoft.Json.Serialization.IValueProvider
     {
         readonly System.Reflection.PropertyInfo _MemberInfo;
+        public NullToEmptyStringValueProvider(System.Reflection.PropertyInfo memberInfo)
+        {
+            _MemberInfo = memberInfo;
+        }
         public object GetValue(object target)
         {
             return _MemberInfo.GetValue(target, null);

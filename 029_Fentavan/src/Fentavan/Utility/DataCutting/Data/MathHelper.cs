@@ -8,7 +8,7 @@ namespace Fentavan.Utility.DataCutting.Data
         {
             // Straight-line Euclidean distance; for (0,0) and (3,4) it gives 5. Coordinates are
             // treated as planar, with no earth curvature.
-            return Math.Sqrt(Math.Pow(x1 - x2, 2) + Math.Pow(y1 - y2, 2));
+            return System.Math.Sqrt(System.Math.Pow(x1 - x2, 2) + System.Math.Pow(y1 - y2, 2));
         }
     }
 }

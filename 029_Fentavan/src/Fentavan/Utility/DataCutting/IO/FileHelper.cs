@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using System.Runtime.CompilerServices;
-using Fentavan.Utility.DataCutting.Attribute;
 
 namespace Fentavan.Utility.DataCutting.IO
 {

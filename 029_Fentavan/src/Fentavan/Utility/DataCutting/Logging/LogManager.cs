@@ -42,6 +42,12 @@ namespace Fentavan.Utility.DataCutting.Logging
 
 		#region Public Methods
 
+		/// <summary>The adapters the loggers write through.</summary>
+		public static ICollection<ILoggerAdapter> GetLoggerAdapterList()
+		{
+			return LoggerAdapters;
+		}
+
 		/// <summary>
 		/// Adds a logger adapter to the application, the adapter will receive future
 		/// logging events.

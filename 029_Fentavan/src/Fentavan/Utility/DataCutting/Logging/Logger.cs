@@ -17,6 +17,13 @@ namespace Fentavan.Utility.DataCutting.Logging
         /// <summary>
         /// 入口日志级别，如果日志级别低于该值，则该日志会被忽略
         /// </summary>
+        /// <summary>A logger of the given name writing through every adapter.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Logger(string name)
+        {
+            Name = name;
+        }
+
         public LogLevel EntryLevel { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
         /// <summary>
