@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Fentavan.DataCutting.FentavanGcode;
 using Fentavan;
 using HjnCGQkWR24XCgj44mL;
 

@@ -1,4 +1,3 @@
-using Fentavan.DataCutting.Optimize;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -74,11 +74,11 @@ public sealed class FentavanManager
         bool flag9 = fentavanOptimzeNest.method_21() != null;
         if (flag9)
         {
-            this.GetXmlConfigOperation().method_46().method_29(fentavanOptimzeNest.method_21().GetPartHeight());
+            this.GetXmlConfigOperation().method_46().SetY(fentavanOptimzeNest.method_21().GetPartHeight());
         }
         else
         {
-            this.GetXmlConfigOperation().method_46().method_29(0.0);
+            this.GetXmlConfigOperation().method_46().SetY(0.0);
         }
 
         this.GetXmlConfigOperation().method_46().SetCount(fentavanOptimzeNest.method_27());

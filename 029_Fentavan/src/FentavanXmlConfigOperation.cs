@@ -81,13 +81,13 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_1()
+    protected override void ReadXmlStream()
     {
       // Child elements are read in this order and must match WriteXmlStream.
-      this._defaultStock.method_21(this.xmlReader_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12616));
-      this._allPartList.method_21(this.xmlReader_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12630));
-      this._partLayoutList.method_21(this.xmlReader_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12644));
-      this._stockList.method_21(this.xmlReader_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12658));
+      this._defaultStock.ReadElement(this.reader, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12616));
+      this._allPartList.ReadElement(this.reader, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12630));
+      this._partLayoutList.ReadElement(this.reader, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12644));
+      this._stockList.ReadElement(this.reader, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12658));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -122,17 +122,17 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void WriteXmlStream()
     {
-      this._defaultStock.WriteElement(this.xmlWriter_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12616));
-      this._allPartList.WriteElement(this.xmlWriter_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12630));
-      this._partLayoutList.WriteElement(this.xmlWriter_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12644));
-      this._stockList.WriteElement(this.xmlWriter_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12658));
+      this._defaultStock.WriteElement(this.writer, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12616));
+      this._allPartList.WriteElement(this.writer, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12630));
+      this._partLayoutList.WriteElement(this.writer, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12644));
+      this._stockList.WriteElement(this.writer, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12658));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void InitXmlConfigData()
     {
-      this._defaultStock.method_26(0.0);
-      this._defaultStock.method_29(0.0);
+      this._defaultStock.SetX(0.0);
+      this._defaultStock.SetY(0.0);
       this._sawWidth.method_10(0.0);
       this._trimLeft.method_10(0.0);
       this._trimTop.method_10(0.0);
@@ -178,7 +178,7 @@ using Fentavan.DataCutting.Items;
       {
         try
         {
-          this.method_21(xmlReader, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12674));
+          this.ReadElement(xmlReader, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12674));
           // A freshly loaded file starts unmodified, even if SetUnit flagged it while reading.
           this.method_48(false);
         }
@@ -234,12 +234,12 @@ using Fentavan.DataCutting.Items;
             // Each copy is grown by one saw kerf in both directions so that the optimizer packs
             // parts with kerf spacing built in. For example, a 300 x 200 part with a 4 kerf is
             // placed as 304 x 204, and InitPartXAndY takes the kerf off again afterwards.
-            FentavanGClass102 part = new FentavanGClass102(Math.Round(config.method_25(), this.MaxDecimalPoint) + sawWidth, Math.Round(config.method_28(), this.MaxDecimalPoint) + sawWidth);
+            FentavanGClass102 part = new FentavanGClass102(Math.Round(config.GetX(), this.MaxDecimalPoint) + sawWidth, Math.Round(config.GetY(), this.MaxDecimalPoint) + sawWidth);
             part.SetPartId(config.GetStockId());
             part.method_39(config.GetRotatable());
             part.string_2 = config.string_1;
             part.string_3 = config.string_2;
-            part.method_27(config.method_23());
+            part.method_27(config.GetTag());
             part.double_6 = config.angleStart;
             part.double_7 = config.angleEnd;
             // Every part carries the same global cross-section value.
@@ -280,7 +280,7 @@ using Fentavan.DataCutting.Items;
         // Saved positions are in full-sheet coordinates, so the left and top trims are subtracted
         // to bring them into the trimmed sheet's frame.
         if (fentavanPartXyXml.GetSheetNo() == sheetNo)
-          activePart.SetActivePart(fentavanPartXyXml.GetPartX() - this.GetTrimLeft(), fentavanPartXyXml.GetPartY() - this.GetTrimTop(), fentavanPartXyXml.method_25(), fentavanPartXyXml.method_28());
+          activePart.SetActivePart(fentavanPartXyXml.GetPartX() - this.GetTrimLeft(), fentavanPartXyXml.GetPartY() - this.GetTrimTop(), fentavanPartXyXml.GetX(), fentavanPartXyXml.GetY());
       }
     }
 
@@ -296,7 +296,7 @@ using Fentavan.DataCutting.Items;
         // In these modes there is one strip of the default stock length. Its height is 1 plus the
         // top and bottom trims, so that after AddActivePart subtracts the trims the usable height
         // is exactly 1 plus the kerf.
-        this.AddActivePart(_partItem, Math.Round(this.method_46().method_25(), this.MaxDecimalPoint), 1.0 + this.GetTrimTop() + this.GetTrimBottom(), 0, string.Empty);
+        this.AddActivePart(_partItem, Math.Round(this.method_46().GetX(), this.MaxDecimalPoint), 1.0 + this.GetTrimTop() + this.GetTrimBottom(), 0, string.Empty);
         return;
       }
       if (this._stockList.GetDicBoardsCount() > 0)
@@ -313,7 +313,7 @@ using Fentavan.DataCutting.Items;
             // Each active stock entry becomes one sheet per unit of its count. Sizes are rounded
             // to MaxDecimalPoint before the kerf and trims are applied.
             for (int index = 0; index < boardsListFromIndex.GetCount(); ++index)
-              this.AddActivePart(_partItem, Math.Round(boardsListFromIndex.method_25(), this.MaxDecimalPoint), Math.Round(boardsListFromIndex.method_28(), this.MaxDecimalPoint), boardsListFromIndex.GetPriority(), boardsListFromIndex.GetStockId());
+              this.AddActivePart(_partItem, Math.Round(boardsListFromIndex.GetX(), this.MaxDecimalPoint), Math.Round(boardsListFromIndex.GetY(), this.MaxDecimalPoint), boardsListFromIndex.GetPriority(), boardsListFromIndex.GetStockId());
           }
         }
         return;
@@ -322,7 +322,7 @@ using Fentavan.DataCutting.Items;
       // index as a string, "0" to "499".
       this._isDetection = true;
       for (int sheetIndex = 0; sheetIndex < 500; ++sheetIndex)
-        this.AddActivePart(_partItem, Math.Round(this.method_46().method_25(), this.MaxDecimalPoint), Math.Round(this.method_46().method_28(), this.MaxDecimalPoint), 0, sheetIndex.ToString());
+        this.AddActivePart(_partItem, Math.Round(this.method_46().GetX(), this.MaxDecimalPoint), Math.Round(this.method_46().GetY(), this.MaxDecimalPoint), 0, sheetIndex.ToString());
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -347,8 +347,8 @@ using Fentavan.DataCutting.Items;
           config.SetStockId(this.GetXmlConfig().GetDicBoardsCount().ToString());
         else
           config.SetStockId(stockId);
-        config.method_26(stockWidth);
-        config.method_29(stockHeight);
+        config.SetX(stockWidth);
+        config.SetY(stockHeight);
         // Every entry is stored with a count of 1, so stockCount copies become stockCount separate
         // rows rather than one row with a count.
         config.SetCount(1);
@@ -372,11 +372,11 @@ using Fentavan.DataCutting.Items;
       for (int index = 0; index < count; ++index)
       {
         FentavanPartXmlConfig config = new FentavanPartXmlConfig();
-        config.method_26(width);
-        config.method_29(height);
+        config.SetX(width);
+        config.SetY(height);
         // The part is indexed by the current list size, so each added row gets the next sequential
         // index.
-        config.method_24(this.GetAllPartList().GetDicBoardsCount());
+        config.SetTag(this.GetAllPartList().GetDicBoardsCount());
         config.SetStockId(stockId);
         config.string_1 = partName;
         config.string_2 = partInfo;
@@ -400,11 +400,11 @@ using Fentavan.DataCutting.Items;
       for (int index = 0; index < count; ++index)
       {
         FentavanPartXmlConfig config = new FentavanPartXmlConfig();
-        config.method_26(length);
+        config.SetX(length);
         // Linear parts have no real width, so the second dimension is fixed at 1.0 and rotation is
         // turned off.
-        config.method_29(1.0);
-        config.method_24(this.GetAllPartList().GetDicBoardsCount());
+        config.SetY(1.0);
+        config.SetTag(this.GetAllPartList().GetDicBoardsCount());
         config.SetStockId(stockId);
         config.string_1 = partName;
         config.angleStart = angleStart;

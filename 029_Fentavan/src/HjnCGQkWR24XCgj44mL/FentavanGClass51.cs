@@ -2,7 +2,6 @@ using System;
 using HjnCGQkWR24XCgj44mL;
 using System.Text;
 using System.Collections.Generic;
-using Fentavan.DataCutting.PostProcessProvider;
 using System.Runtime.CompilerServices;
 using Sharpnest;
 

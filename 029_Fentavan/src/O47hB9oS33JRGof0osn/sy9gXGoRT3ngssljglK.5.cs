@@ -1,8 +1,6 @@
 using O47hB9oS33JRGof0osn;
-using NestingLibPort.Algorithm.BasCut.PythonSimulateCut;
 using NestingLibPort.Enums;
 using NestingLibPort.Model;
-using NestingLibPort.RectUtil.IRec;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Util;
 using System;
@@ -10,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Drawing;
-using NestingLibPort.GA.IGenetic;
 
 namespace O47hB9oS33JRGof0osn
 {

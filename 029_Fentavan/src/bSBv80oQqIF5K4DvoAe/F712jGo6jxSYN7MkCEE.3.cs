@@ -8,7 +8,6 @@ using NestingLibPort.Data;
 using NestingLibPort.Model;
 using NestingLibPort.RectUtil;
 using NestingLibPort.RectUtil.Model;
-using NestingLibPort.Parameter;
 
 namespace DataCutting.OptimiseMain
 {

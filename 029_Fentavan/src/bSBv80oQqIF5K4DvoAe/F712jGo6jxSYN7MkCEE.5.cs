@@ -1,5 +1,3 @@
-using e8tT5hUfQcVs7V7uQ7N;
-using hpMaoJovkBlJB9WJdwu;
 using NestingLibPort.Data;
 using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;

@@ -1,7 +1,3 @@
-using aYPew04y1hMUWOsLcHv;
-using bsXw2Po5gAkJmu3lIA2;
-using D8toUoojEXSJX2cs3eg;
-using e8tT5hUfQcVs7V7uQ7N;
 using HjnCGQkWR24XCgj44mL;
 using HKjoW4krm6ArEvFAZLA;
 using Newtonsoft.Json;

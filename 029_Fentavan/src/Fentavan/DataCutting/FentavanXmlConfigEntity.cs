@@ -31,14 +31,14 @@ namespace Fentavan.DataCutting
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_1()
+		protected override void ReadXmlStream()
 		{
 			int num = 0;
 			foreach (FentavanPartXmlConfig current in this._BoardsList)
 			{
 				// Boards are matched to elements by position; the element name is a prefix plus
 				// the zero-based index.
-				current.method_21(this.xmlReader_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11924) + num.ToString());
+				current.ReadElement(this.reader, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11924) + num.ToString());
 				num++;
 			}
 		}
@@ -58,7 +58,7 @@ namespace Fentavan.DataCutting
 			int num = 0;
 			foreach (FentavanPartXmlConfig current in this._BoardsList)
 			{
-				current.WriteElement(this.xmlWriter_0, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11924) + num.ToString());
+				current.WriteElement(this.writer, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11924) + num.ToString());
 				num++;
 			}
 		}

@@ -1,4 +1,3 @@
-using Fentavan.DataCutting.Product;
 
 namespace NestingLibPort.Util
 {

@@ -1,4 +1,3 @@
-using DataCutting.CutControl;
 using NestingLibPort.Model;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Linq;
 using System;
-using DataPool;
 using Utility.Algorithm;
 using Utility;
 

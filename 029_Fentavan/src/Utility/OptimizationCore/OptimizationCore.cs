@@ -6,12 +6,10 @@ using Newtonsoft.Json;
 using DataCutting.Entity;
 using DataCutting.Entity.DataModel;
 using DataCutting.Entity.DataModel.CutOptimzationResult;
-using DataCutting.LabelPanel;
 using DataCutting.Comm;
 using NestingLibPort.Model;
 using NestingLibPort;
 using NestingLibPort.RectUtil.Model;
-using DataCutting.Extention.API;
 
 namespace Utility.OptimizationCore
 {

@@ -1,4 +1,3 @@
-using NestingLibPort.Methods;
 using NestingLibPort.Model;
 using Svg;
 using System.Collections.Generic;
@@ -7,7 +6,6 @@ using Utility.SvgUtility;
 using SkiaSharp;
 using Svg.Pathing;
 using SvgMUI = Svg;
-using Utility.SketchUtility;
 using DataCutting.Entity.DataModel.RemnanSize;
 
 namespace Utility.SKSharpUtility

@@ -1,6 +1,5 @@
 using Svg;
 using Utility.NestingError;
-using NestingLibPort.Methods;
 using NestingLibPort.Model;
 using Svg.Pathing;
 using System.Collections.Generic;

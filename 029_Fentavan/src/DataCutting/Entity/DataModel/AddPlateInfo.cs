@@ -1,5 +1,3 @@
-using DataSign.Lib;
-using DataSign.Lib.DeviceOpDatas;
 using System.ComponentModel;
 
 namespace DataCutting.Entity.DataModel

@@ -1,6 +1,4 @@
 using System;
-using DataSign.Lib;
-using DataSign.Lib.DeviceOpDatas;
 
 namespace DataCutting.Entity.DataModel
 {

@@ -1,4 +1,3 @@
-using DataSign.Cnc.Base;
 using System.ComponentModel;
 
 namespace DataCutting.Entity.DataModel

@@ -1,7 +1,5 @@
 using NestingLibPort.Model;
 using System;
-using DataSign.Lib;
-using DataSign.Lib.DeviceOpDatas;
 
 namespace DataCutting.Entity.DataModel
 {

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using IL.FentavanGroup.Data;
-using std;
 using Fentavan.DataCutting;
 using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 

@@ -4,13 +4,9 @@ using System.Collections.Generic;
 
 using System.Xml.Serialization;
 
-using Fentavan.DataCutting.Items.Layers;
 
-using Fentavan.DataCutting.Items.Common;
 
-using Fentavan.DataCutting.Items.Generaters.Common;
 
-using Fentavan.DataCutting.Tool;
 
 namespace Fentavan.DataCutting.Items
 {

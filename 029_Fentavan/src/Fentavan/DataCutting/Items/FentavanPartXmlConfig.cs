@@ -1,28 +1,17 @@
 using Fentavan.DataSign;
 
-using Fentavan.DataSign.XmlFormat;
 
-using Fentavan.DataSign.MathFormat;
 
 using Fentavan.DataCutting.Items;
 
-using Fentavan.DataCutting.Items.Common;
 
-using Fentavan.DataCutting.Items.Layers;
 
-using Fentavan.DataCutting.Items.Marks.Private;
 
-using Fentavan.DataCutting.Items.Layers.Common;
 
-using Fentavan.DataCutting.Items.Common.Commons;
 
-using Fentavan.DataCutting.Items.Common.Compares;
 
-using Fentavan.DataCutting.Items.Common.Simulates;
 
-using Fentavan.DataCutting.Items.Generaters.Common;
 
-using Fentavan.DataCutting.Tool;
 
 namespace Fentavan.DataCutting.Items
 {
@@ -61,8 +50,8 @@ namespace Fentavan.DataCutting.Items
 			// Whether the values from the base accessors are shared or copied depends on what
 			// those accessors return.
 			this.SetStockId(source.GetStockId());
-			this.method_26(source.method_25());
-			this.method_29(source.method_28());
+			this.SetX(source.GetX());
+			this.SetY(source.GetY());
 			this.count = source.GetCount();
 			this.active = source.GetActive();
 			this.rotatable = source.GetRotatable();
@@ -70,7 +59,7 @@ namespace Fentavan.DataCutting.Items
 			this.string_1 = source.string_1;
 			this.angleStart = source.angleStart;
 			this.angleEnd = source.angleEnd;
-			base.method_24(source.method_23());
+			base.SetTag(source.GetTag());
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public int GetCount()

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
-using Fentavan.DataSync.Config.Paper;
-using Fentavan.DataSync.Model.Paper;
 
 namespace Utility.FileCore.FileHelper
 {

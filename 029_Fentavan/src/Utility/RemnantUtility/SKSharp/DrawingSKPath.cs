@@ -4,7 +4,6 @@ using SkiaSharp;
 
 using SVGMUI = Svg;
 using Utility.NestingError;
-using NestingLibPort.Methods;
 using NestingLibPort.Model;
 using System.Collections.Generic;
 using System.Linq;

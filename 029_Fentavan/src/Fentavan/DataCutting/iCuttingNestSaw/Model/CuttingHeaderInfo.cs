@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Fentavan.DataCutting.Common;
 
 namespace Fentavan.DataCutting.iCuttingNestSaw.Model
 {

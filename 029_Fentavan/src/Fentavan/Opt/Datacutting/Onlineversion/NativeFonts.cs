@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Security.Permissions;
 using System.Text;
-using Fentavan.Opt.Datacutting.Client;
 
 namespace Fentavan.Opt.Datacutting.Onlineversion
 {

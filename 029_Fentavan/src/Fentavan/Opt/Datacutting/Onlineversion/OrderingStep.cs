@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Security.Permissions;
-using Fentavan.Opt.Datacutting.Client;
 using Newtonsoft.Json;
 using Fentavan.DataCutting;
 

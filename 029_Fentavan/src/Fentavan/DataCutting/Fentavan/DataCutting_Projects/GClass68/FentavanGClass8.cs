@@ -1,6 +1,4 @@
 using System.Runtime.InteropServices;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass87;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.Fentavan;
 
 namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass68;
 

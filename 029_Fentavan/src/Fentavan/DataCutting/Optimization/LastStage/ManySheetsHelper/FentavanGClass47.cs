@@ -1,5 +1,3 @@
-using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.Branching;
-using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.InternalGraph;
 using Fentavan.DataCutting.Utility;
 using System;
 using System.Collections;

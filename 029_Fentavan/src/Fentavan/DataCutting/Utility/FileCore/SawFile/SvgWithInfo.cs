@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fentavan.DataCutting.Utility.SawCutting;
 using Svg;
 
 namespace Fentavan.DataCutting.Utility.FileCore.SawFile

@@ -1,4 +1,3 @@
-using Fentavan.DataCutting.Utility.SawCutting;
 using NestingLibPort.Model;
 
 namespace Fentavan.DataCutting.Utility.FileCore.SawFile
