@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -42,12 +44,31 @@ namespace Fentavan.Tests.Http
         public int MaxResultCount { get; set; } = 10;
     }
 
+    /// <summary>Joined as the program's client modules are: proxies for an assembly under a remote service name that
+    /// falls back to Default, and a build action on each proxy client.</summary>
     [DependsOn(typeof(AbpHttpClientIdentityModelModule))]
     public class StandInNoteClientModule : AbpModule
     {
+        public static int SentByProxyClient;
+
+        public override void PreConfigureServices(ServiceConfigurationContext context)
+        {
+            PreConfigure<AbpHttpClientBuilderOptions>(options => options.ProxyClientBuildActions.Add((name, builder) =>
+                builder.AddHttpMessageHandler(() => new CountingHandler())));
+        }
+
         public override void ConfigureServices(ServiceConfigurationContext context)
         {
-            context.Services.AddHttpClientProxy(typeof(IStandInNoteAppService));
+            context.Services.AddHttpClientProxies(typeof(StandInNoteClientModule).Assembly, "Notes");
+        }
+
+        private class CountingHandler : DelegatingHandler
+        {
+            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+            {
+                Interlocked.Increment(ref SentByProxyClient);
+                return base.SendAsync(request, cancellationToken);
+            }
         }
     }
 
@@ -83,6 +104,7 @@ namespace Fentavan.Tests.Http
         public async Task A_created_item_is_stored_on_the_server_and_listed()
         {
             var notes = _application.ServiceProvider.GetRequiredService<IStandInNoteAppService>();
+            var sent = StandInNoteClientModule.SentByProxyClient;
 
             var created = await notes.CreateAsync(new NoteDto { Text = "cut list 12" });
             var page = await notes.GetListAsync(new NotePageInput());
@@ -92,6 +114,7 @@ namespace Fentavan.Tests.Http
             Assert.Contains(page.Items, n => n.Id == created.Id && n.Text == "cut list 12");
             Assert.Equal(page.Items.Count, page.TotalCount);
             Assert.Equal("cut list 12", (await notes.GetAsync(created.Id)).Text);
+            Assert.Equal(sent + 3, StandInNoteClientModule.SentByProxyClient);
         }
 
         [Fact]
