@@ -12,6 +12,11 @@ namespace Fentavan.CustomMenu.CustomizeMenus
         Group,
         Item,
         Page,
-        MinPage
+        MinPage,
+        Normal,
+        LargeIcon,
+        Widget,
+        表格,
+        面板
     }
 }

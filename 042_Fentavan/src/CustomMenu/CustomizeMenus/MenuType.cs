@@ -9,6 +9,8 @@ namespace Fentavan.CustomMenu.CustomizeMenus
         /// System is 0 and User is 1, matching the numbering in the summary above.
         /// </summary>
         System,
-        User
+        User,
+        Page,
+        Forms
     }
 }
