@@ -95,6 +95,7 @@ namespace DevExpress.XtraGrid
         /// <summary>Reads the data source again (for lists that do not report their changes).</summary>
         public void RefreshDataSource()
         {
+            itemProperties = null;
             if (dataSource != null && Grid.BindingContext != null && Grid.DataSource != null)
                 (Grid.BindingContext[dataSource, dataMember] as CurrencyManager)?.Refresh();
             (mainView as ColumnView)?.OnDataLoaded();
@@ -104,12 +105,16 @@ namespace DevExpress.XtraGrid
         /// <summary>The rows of the data source, in the order they are shown.</summary>
         internal IList List => dataSource == null ? null : LookUpHelper.GetList(dataSource, dataMember);
 
-        internal PropertyDescriptorCollection ItemProperties =>
-            dataSource == null ? PropertyDescriptorCollection.Empty : LookUpHelper.GetItemProperties(string.IsNullOrEmpty(dataMember) ? dataSource : LookUpHelper.GetList(dataSource, dataMember));
+        PropertyDescriptorCollection itemProperties;
+
+        /// <summary>The fields of the rows (kept until the data source is set or refreshed again).</summary>
+        internal PropertyDescriptorCollection ItemProperties => itemProperties ?? (itemProperties =
+            dataSource == null ? PropertyDescriptorCollection.Empty : LookUpHelper.GetItemProperties(string.IsNullOrEmpty(dataMember) ? dataSource : LookUpHelper.GetList(dataSource, dataMember)));
 
         /// <summary>Builds the shown columns from the main view and binds the DataGridView to the data source.</summary>
         internal void Rebind()
         {
+            itemProperties = null;
             if (initializing > 0) return;
             var view = mainView as ColumnView;
             if (view == null) return;
