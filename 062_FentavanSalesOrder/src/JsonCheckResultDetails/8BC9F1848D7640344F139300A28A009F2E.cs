@@ -1,5 +1,4 @@
 using System;
-using Fentavan.AssemblyDataResult;
 using Fentavan.SalesOrder.JsonCheckResults;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;

@@ -1,4 +1,5 @@
 using Fentavan.SalesOrder.CRM.CustomersIntentOrders.Dtos;
+using Fentavan.SalesOrder.ContractOrders;
 using System;
 using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;

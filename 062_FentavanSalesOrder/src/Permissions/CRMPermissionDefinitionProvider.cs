@@ -1,7 +1,6 @@
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
 using Fentavan.SalesOrder.Localization;
-using Fentavan.Utility.Enums;
 using Fentavan.Intergration.Domain.Shared.Localization;
 using Fentavan.Intergration.Domain.Shared.Extensions;
 using Volo.Abp.MultiTenancy;

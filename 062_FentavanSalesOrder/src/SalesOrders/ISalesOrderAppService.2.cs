@@ -16,7 +16,7 @@ namespace Fentavan.SalesOrder.SalesOrders
     /// Main order service: lists, files, workflow steps, design, factory orders, quotes and
     /// after-sales all pass through it.
     /// </summary>
-    public interface ISalesOrderAppService : IApplicationService
+    public partial interface ISalesOrderAppService : IApplicationService
     {
         /// <summary>
         /// activityId is a string workflow node id, paired with the order's Guid id.

@@ -10,33 +10,19 @@ namespace Fentavan.SalesOrder.SalesOrders
     /// Sales order service: queries, CRUD, pricing, remote config checks, reassignment and dealer
     /// changes.
     /// </summary>
-    public interface ISalesOrderAppService : IApplicationService
+    public partial interface ISalesOrderAppService : IApplicationService
     {
-        Task<PagedResultDto<SalesOrderWithNavigationPropertiesDto>> GetListAsync(GetSalesOrdersInput input);
-
         /// <summary>
         /// Looks orders up by sales order number with the same input as GetListAsync.
         /// </summary>
         Task<PagedResultDto<SalesOrderDto>> GetListBySalesOrderNoAsync(GetSalesOrdersInput input);
-
-        Task<PagedResultDto<SalesOrderWithNavigationPropertiesDto>> GetHistoryListAsync(GetSalesOrdersInput input);
-
-        Task<SalesOrderWithNavigationPropertiesDto> GetWithNavigationPropertiesAsync(Guid id);
 
         /// <summary>
         /// Navigation lookup keyed by the order number string instead of the Guid.
         /// </summary>
         Task<SalesOrderWithNavigationPropertiesDto> GetWithNavigationPropertiesByNoAsync(string noID);
 
-        Task<SalesOrderDto> GetAsync(Guid id);
-
         Task<SalesOrderOutputDto> GetOutputAsync(Guid id);
-
-        Task DeleteAsync(Guid id);
-
-        Task<SalesOrderDto> CreateAsync(SalesOrderCreateDto input);
-
-        Task<SalesOrderDto> UpdateAsync(Guid id, SalesOrderUpdateDto input);
 
         /// <summary>
         /// Takes no input and returns sales order rates.

@@ -9,10 +9,8 @@ namespace Fentavan.SalesOrder.WorkflowLogs
     /// <summary>
     /// Workflow log service; logs can be listed and looked up by order.
     /// </summary>
-    public interface IWorkflowLogAppService : IApplicationService
+    public partial interface IWorkflowLogAppService : IApplicationService
     {
-        Task<PagedResultDto<WorkflowLogDto>> GetListAsync(GetWorkflowLogsInput input);
-
         Task<WorkflowLogWithNavigationPropertiesDto> GetWithNavigationPropertiesAsync(Guid id);
 
         Task<WorkflowLogDto> GetAsync(Guid id);

@@ -3,13 +3,14 @@ using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Fentavan.SalesOrder.JsonCheckBaseDataDetails;
+using Fentavan.SalesOrder.WorkflowDetails;
 
 namespace Fentavan.SalesOrder.WorkflowLogs
 {
     /// <summary>
     /// Workflow logs: lists, history, creation, error count and a queue handler.
     /// </summary>
-    public interface IWorkflowLogAppService : IApplicationService
+    public partial interface IWorkflowLogAppService : IApplicationService
     {
         Task<PagedResultDto<WorkflowLogDto>> GetListAsync(GetWorkflowLogsInput input);
 

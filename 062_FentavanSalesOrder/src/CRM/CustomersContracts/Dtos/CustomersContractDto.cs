@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Fentavan.SalesOrder.CRM.Customers;
 using Fentavan.SalesOrder.CRM.CustomersFiles.Dtos;
-using Fentavan.SalesOrder.Enums;
 using Volo.Abp.Application.Dtos;
 
 namespace Fentavan.SalesOrder.CRM.CustomersContracts.Dtos

@@ -1,4 +1,3 @@
-using Fentavan.SalesOrder.BaseDatas.Rooms.Dtos;
 using Fentavan.SalesOrder.CRM.Customers;
 using System;
 using Volo.Abp.Application.Dtos;

@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.SalesOrder.ProductOutputs
+{
+    /// <summary>
+    /// Paged, sorted query of product outputs.
+    /// </summary>
+    public class GetProductOutputsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.ProductParameterExts
+{
+    /// <summary>
+    /// An extended product parameter to create.
+    /// </summary>
+    public class ProductParameterExtCreateDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.ProductParameters
+{
+    /// <summary>
+    /// Changes to a product parameter.
+    /// </summary>
+    public class ProductParameterUpdateDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.Products
+{
+    /// <summary>
+    /// One specification of a product.
+    /// </summary>
+    public class ProductSpecDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.Products
+{
+    /// <summary>
+    /// Images to upload for a product.
+    /// </summary>
+    public class UploadProductImagesDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.RemoteDataConfigs.Dtos
+{
+    /// <summary>
+    /// Changes to a remote data configuration.
+    /// </summary>
+    public class RemoteDataConfigUpdateDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.SalesOrders
+{
+    /// <summary>
+    /// Input of reallocating orders.
+    /// </summary>
+    public class ReAllocationInput
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.SalesOrders
+{
+    /// <summary>
+    /// One sales order rate.
+    /// </summary>
+    public class SalesOrderRateDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.Suborders
+{
+    /// <summary>
+    /// Changes to one sub-order.
+    /// </summary>
+    public class SuborderUpdateDto
+    {
+    }
+}

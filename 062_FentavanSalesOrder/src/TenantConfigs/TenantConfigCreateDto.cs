@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.TenantConfigs
+{
+    /// <summary>
+    /// A tenant configuration to create.
+    /// </summary>
+    public class TenantConfigCreateDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.WorkflowTaskLogs
+{
+    /// <summary>
+    /// A workflow task log to create.
+    /// </summary>
+    public class WorkflowTaskLogCreateDto
+    {
+    }
+}

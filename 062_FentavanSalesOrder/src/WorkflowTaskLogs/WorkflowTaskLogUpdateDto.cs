@@ -1,0 +1,9 @@
+namespace Fentavan.SalesOrder.WorkflowTaskLogs
+{
+    /// <summary>
+    /// Changes to a workflow task log.
+    /// </summary>
+    public class WorkflowTaskLogUpdateDto
+    {
+    }
+}
