@@ -1,8 +1,6 @@
 using Fentavan.DataV.Localization;
 using Fentavan.Intergration.Domain.Shared.Extensions;
 using Fentavan.Intergration.Domain.Shared.Localization;
-using Fentavan.Utility.BaseData;
-using Fentavan.Utility.ConstString;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
 
