@@ -14,6 +14,18 @@ public sealed partial class FentavanActivePart : FentavanPart
 
 	private string partId;
 
+	/// <summary>
+	/// A stock sheet of the given size. number is its priority (higher sheets sort first) and
+	/// partId the stock id it was made from; description, the layout key a nest run writes, starts
+	/// empty.
+	/// </summary>
+	public FentavanActivePart(double width, double height, int number, string partId) : base(width, height)
+	{
+		this.number = number;
+		this.partId = partId ?? string.Empty;
+		this.description = string.Empty;
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override FentavanPart InitialSize()
 	{
@@ -58,7 +70,7 @@ public sealed partial class FentavanActivePart : FentavanPart
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void SetActivePart(double x, double y, double width, double height, bool active)
 	{
-		FentavanPart fentavanPart = new FentavanPart(x, y, width, height);
+		FentavanPart fentavanPart = new FentavanPart(width, height, x, y);
 		fentavanPart.SetActive(active);
 	}
 

@@ -37,6 +37,12 @@ public sealed partial class FentavanGClass102 : FentavanPart
 
 	public bool bool_8;
 
+	public FentavanGClass102(double width, double height) : base(width, height)
+	{
+		_partId = string.Empty;
+		_label = string.Empty;
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override void InitPartBind(FentavanPart gclass100_0)
 	{

@@ -23,16 +23,16 @@ public class FentavanGClass41 : FentavanGClass40
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CalcWasteSizeSteps()
 	{
-		if (method_34() != FentavanWastePartControlEnum.Yes)
+		if (GetWastePartControl() != FentavanWastePartControlEnum.Yes)
 		{
 			// Converts the minimum waste size into whole grid steps of double_8, rounded to
 			// nearest. For example, 30 / 5 gives 6 steps and 32 / 5 rounds to 6 as well.
 			int_15 = (int)Math.Round(GetWasteSizeMin() / double_8);
-			int_16 = (int)Math.Round(method_38() / double_8);
+			int_16 = (int)Math.Round(GetSpacing() / double_8);
 		}
 		else
 		{
-			// When method_34 reports Yes, both waste step limits are zero.
+			// When GetWastePartControl reports Yes, both waste step limits are zero.
 			int_15 = 0;
 			int_16 = 0;
 		}
@@ -79,43 +79,43 @@ public class FentavanGClass41 : FentavanGClass40
 			{
 				cutPlan.method_6(n, out var lineLevel, out lineX1, out lineY1, out lineX2, out lineY2);
 			}
-			bool lineVertical = method_3(lineX1, lineX2);
+			bool lineVertical = IsEqual(lineX1, lineX2);
 			// Only lines with the same orientation as the edge are compared, and orientation is
-			// judged by comparing the two x coordinates with method_3.
+			// judged by comparing the two x coordinates with IsEqual.
 			if (isVertical != lineVertical)
 			{
 				continue;
 			}
 			if (lineVertical)
 			{
-				if (!method_3(x1, lineX1))
+				if (!IsEqual(x1, lineX1))
 				{
 					continue;
 				}
-				// The edge start must lie at or beyond the line start, allowing double_4 of slack
-				// or a method_3 match.
-				if (!(y1 + double_4 >= lineY1) && !method_3(y1, lineY1))
+				// The edge start must lie at or beyond the line start, allowing tolerance of slack
+				// or a IsEqual match.
+				if (!(y1 + tolerance >= lineY1) && !IsEqual(y1, lineY1))
 				{
 					continue;
 				}
-				// The edge end must not pass the line end by more than double_4. When both ends
+				// The edge end must not pass the line end by more than tolerance. When both ends
 				// are covered, the edge lies on this line and no error is returned.
-				if (!(y2 > lineY2 + double_4) || method_3(y2, lineY2))
+				if (!(y2 > lineY2 + tolerance) || IsEqual(y2, lineY2))
 				{
 					return string.Empty;
 				}
 			}
 			else
 			{
-				if (!method_3(y1, lineY1))
+				if (!IsEqual(y1, lineY1))
 				{
 					continue;
 				}
-				if (!(x1 + double_4 >= lineX1) && !method_3(x1, lineX1))
+				if (!(x1 + tolerance >= lineX1) && !IsEqual(x1, lineX1))
 				{
 					continue;
 				}
-				if (x2 <= lineX2 + double_4 || method_3(x2, lineX2))
+				if (x2 <= lineX2 + tolerance || IsEqual(x2, lineX2))
 				{
 					return string.Empty;
 				}
@@ -129,44 +129,44 @@ public class FentavanGClass41 : FentavanGClass40
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool CheckPartEdge(int partIndex, double x1, double y1, double x2, double y2, string edgeName)
 	{
-		bool isVertical = method_3(x1, x2);
+		bool isVertical = IsEqual(x1, x2);
 		if (isVertical)
 		{
-			if (method_3(x1, 0.0))
+			if (IsEqual(x1, 0.0))
 			{
 				return true;
 			}
-			if (method_3(x2, GetPartItem().GetPartWidth()))
+			if (IsEqual(x2, GetPartItem().GetPartWidth()))
 			{
 				return true;
 			}
 		}
 		else
 		{
-			double partHeight = method_21().GetPartHeight();
-			// When method_46 is positive, the bound part item's height replaces the height from
-			// method_21 as the bottom border.
+			double partHeight = GetCurrentBoard().GetPartHeight();
+			// When the part item's method_46 is positive, its height replaces the height from
+			// GetCurrentBoard as the bottom border.
 			if (GetPartItem().method_46() > 0)
 			{
 				partHeight = GetPartItem().GetPartHeight();
 			}
-			if (method_3(y1, 0.0))
+			if (IsEqual(y1, 0.0))
 			{
 				return true;
 			}
-			if (method_3(y2, partHeight))
+			if (IsEqual(y2, partHeight))
 			{
 				return true;
 			}
 		}
-		// string_0 receives the message from CheckCutLine and is then wrapped with the edge
-		// coordinates and name, so callers read the full reason from string_0.
-		string_0 = CheckCutLine(method_73().method_17(), isVertical, partIndex, x1, y1, x2, y2);
-		if (string.IsNullOrEmpty(string_0))
+		// errorMessage receives the message from CheckCutLine and is then wrapped with the edge
+		// coordinates and name, so callers read the full reason from errorMessage.
+		errorMessage = CheckCutLine(method_73().method_17(), isVertical, partIndex, x1, y1, x2, y2);
+		if (string.IsNullOrEmpty(errorMessage))
 		{
 			return true;
 		}
-		string_0 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6648), x1, x2, y1, y2, edgeName, string_0);
+		errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6648), x1, x2, y1, y2, edgeName, errorMessage);
 		return false;
 	}
 
@@ -182,27 +182,27 @@ public class FentavanGClass41 : FentavanGClass40
 		for (int i = 0; i < cutCount; i++)
 		{
 			cutPlan.method_4(part.method_36(), i, out var pdX, out var pdY, out var pdX2, out var pdY2);
-			// The first cut for which method_17 returns true stops the check and is reported with
+			// The first cut for which PartOverlapsArea returns true stops the check and is reported with
 			// its part, cut index and coordinates.
-			if (!method_17(part, part.method_36(), pdX, pdY, pdX2, pdY2))
+			if (!PartOverlapsArea(part, part.method_36(), pdX, pdY, pdX2, pdY2))
 			{
 				continue;
 			}
-			string_0 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6742), caption, partName, part.method_36(), i, detail, pdX, pdY, pdX2, pdY2);
+			errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6742), caption, partName, part.method_36(), i, detail, pdX, pdY, pdX2, pdY2);
 			return false;
 		}
 		return true;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override bool vmethod_9()
+	protected override bool CheckOverlaps()
 	{
 		// Linear plans skip all cut line checks.
 		if (aIsLinear)
 		{
 			return true;
 		}
-		if (!base.vmethod_9())
+		if (!base.CheckOverlaps())
 		{
 			return false;
 		}
@@ -235,21 +235,21 @@ public class FentavanGClass41 : FentavanGClass40
 			{
 				continue;
 			}
-			// With a positive method_46, the part binding must be initialised before method_8, so
-			// that method_8 receives the bound index from method_40 rather than the raw part
+			// With a positive part-item method_46, the part binding must be initialised before BindBoard, so
+			// that BindBoard receives the bound index from method_40 rather than the raw part
 			// index.
 			if (GetPartItem().method_46() > 0)
 			{
 				GetPartItem().InitPartBind(fentavanGClass2.method_36());
-				method_8(GetPartItem().method_40());
+				BindBoard(GetPartItem().method_40());
 			}
 			else
 			{
-				method_8(fentavanGClass2.method_36());
+				BindBoard(fentavanGClass2.method_36());
 			}
 			// All four outline edges (left, bottom, right, top in y-up terms) must lie on cut
 			// lines or board borders. The && operator stops at the first failing edge, which
-			// leaves that edge's message in string_0.
+			// leaves that edge's message in errorMessage.
 			if (CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7092))
 				&& CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7104))
 				&& CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7114))
@@ -265,7 +265,7 @@ public class FentavanGClass41 : FentavanGClass40
 			{
 				text = fentavanGClass2.GetPartId();
 			}
-			string_0 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7144), text, fentavanGClass2.method_36(), string_0, double_4);
+			errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7144), text, fentavanGClass2.method_36(), errorMessage, tolerance);
 			return false;
 		}
 		return true;

@@ -30,7 +30,7 @@ public class FentavanGClass42 : FentavanGClass41
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void method_79()
 	{
-		int_18 = (int)Math.Round(method_21().GetPartHeight() / double_8);
+		int_18 = (int)Math.Round(GetCurrentBoard().GetPartHeight() / double_8);
 		// double_9 is the board height in whole steps times int_8. For example, a height of 2070
 		// with a step of 10 gives 207 steps.
 		double_9 = (double)int_18 * int_8;
@@ -40,18 +40,18 @@ public class FentavanGClass42 : FentavanGClass41
 	private bool CheckStripSetup()
 	{
 		method_79();
-		// An empty gclass74_0 array fails the setup check and leaves a message in string_0.
+		// An empty gclass74_0 array fails the setup check and leaves a message in errorMessage.
 		// method_79 still runs first.
 		if (gclass74_0.Length != 0)
 		{
 			return true;
 		}
-		string_0 = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7332);
+		errorMessage = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7332);
 		return false;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override bool vmethod_3()
+	protected override bool IsOrientationFlexible()
 	{
 		return true;
 	}
@@ -91,9 +91,9 @@ public class FentavanGClass42 : FentavanGClass41
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_4()
+	protected override void PrepareBoard()
 	{
-		base.vmethod_4();
+		base.PrepareBoard();
 		// Trims are converted into grid steps only after the base setup, because they use
 		// double_8.
 		int_19 = (int)Math.Round(trimLeft / double_8);
@@ -103,7 +103,7 @@ public class FentavanGClass42 : FentavanGClass41
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override bool vmethod_8()
+	protected override bool CheckPartsFitBoard()
 	{
 		for (int num = 0; num < GetRemainingItems().GetPartCount(); num++)
 		{
@@ -112,7 +112,7 @@ public class FentavanGClass42 : FentavanGClass41
 			for (int num2 = 0; num2 < GetPartItem().GetPartCount(); num2++)
 			{
 				FentavanActivePart activePartById = GetPartItem().GetActivePartById(num2);
-				// A part fits if its width and height each fit some board. If method_38 allows it,
+				// A part fits if its width and height each fit some board. If the part's CanRotate (method_38) allows it,
 				// the part is also tried rotated 90 degrees. The trims are not subtracted here.
 				if (fentavanGClass.GetPartWidth() <= activePartById.GetPartWidth() && fentavanGClass.GetPartHeight() <= activePartById.GetPartHeight())
 				{
@@ -125,10 +125,10 @@ public class FentavanGClass42 : FentavanGClass41
 					break;
 				}
 			}
-			// The first part that fits no board stops the check, and its id goes into string_0.
+			// The first part that fits no board stops the check, and its id goes into errorMessage.
 			if (!flag)
 			{
-				string_0 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7400), fentavanGClass.GetPartId());
+				errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7400), fentavanGClass.GetPartId());
 				return false;
 			}
 		}

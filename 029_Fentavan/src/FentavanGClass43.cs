@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Fentavan;
 using HjnCGQkWR24XCgj44mL;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 
 [ComVisible(false)]
 public sealed class FentavanGClass43 : FentavanGClass42
@@ -37,9 +38,9 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		calculator.method_9().SetMaxCutLevel(GetMaxCutLevel());
 		calculator.method_9().gclass74_0 = gclass74_0;
 		calculator.method_9().method_43().gclass74_0 = gclass74_0;
-		if (method_34() == FentavanWastePartControlEnum.Yes)
+		if (GetWastePartControl() == FentavanWastePartControlEnum.Yes)
 		{
-			// With waste-part control on, int_2 is set to 0 instead of int_15.
+			// With waste-part control on, the calculator's int_2 is set to 0 instead of int_15.
 			calculator.method_9().int_2 = 0;
 		}
 		else
@@ -57,8 +58,8 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		{
 			calculator.method_9().method_40(fillRatio);
 		}
-		calculator.method_9().method_42(method_46());
-		calculator.method_9().bool_9 = method_32();
+		calculator.method_9().method_42(GetCompleteMode());
+		calculator.method_9().bool_9 = GetExtendedMode();
 		calculator.SetCalcData(method_1());
 	}
 
@@ -81,7 +82,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		{
 			return;
 		}
-		method_8(firstPart);
+		BindBoard(firstPart);
 		method_79();
 		partNester.gclass140_0 = layout;
 		method_106(partNester.gclass140_0, firstPart);
@@ -93,13 +94,13 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		partNester.bool_0 = aIsLinear;
 		// A non-empty string from PartCalcNest is an error; in that case the counts and part
 		// states are left as they were.
-		string_0 = partNester.PartCalcNest();
-		if (!string.IsNullOrEmpty(string_0))
+		errorMessage = partNester.PartCalcNest();
+		if (!string.IsNullOrEmpty(errorMessage))
 		{
 			return;
 		}
-		int_4 -= partNester.method_78();
-		int_2 += partNester.gclass140_0.method_20();
+		unplacedPartCount -= partNester.method_78();
+		accuracy += partNester.gclass140_0.method_20();
 		// Parts from firstPart up to the layout's method_20 count are set active.
 		for (int i = firstPart; i < firstPart + partNester.gclass140_0.method_20(); i++)
 		{
@@ -108,7 +109,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		method_92(partNester.gclass140_0, true);
 	}
 
-	protected override void vmethod_6()
+	protected override void AfterCalc()
 	{
 	}
 
@@ -119,7 +120,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	private FentavanGClass56 SelectBetter(FentavanGClass56 first, FentavanGClass56 second)
 	{
-		return FentavanGClass56.smethod_6(first, second, int_4, method_46(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation());
+		return FentavanGClass56.smethod_6(first, second, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation());
 	}
 
 	private FentavanGClass85 CreateLinearJob()
@@ -136,7 +137,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		{
 			int count = groupCounts.method_33(num);
 			int start = groupStarts.method_33(num);
-			method_8(start);
+			BindBoard(start);
 			method_79();
 			fentavanGClass.method_120(int_8, count);
 		}
@@ -215,9 +216,9 @@ public sealed class FentavanGClass43 : FentavanGClass42
 			candidateLayouts.method_1(fentavanGClass, false);
 			MarkLayouts(fentavanGClass, false);
 		}
-		// The first pick asks for a layout with a nonzero method_17 result; the fallback pick runs
+		// The first pick asks for a layout with a nonzero method_17 count; the fallback pick runs
 		// only when allowFallback is set.
-		FentavanGClass55 fentavanGClass2 = candidateLayouts.method_21(int_4, method_46() & allowFallback, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
+		FentavanGClass55 fentavanGClass2 = candidateLayouts.method_21(unplacedPartCount, GetCompleteMode() & allowFallback, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
 		if (fentavanGClass2 != null && fentavanGClass2.gclass140_0.method_17() != 0)
 		{
 			return fentavanGClass2;
@@ -226,7 +227,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		// one layout when one exists.
 		if (candidateLayouts.list_0.Count > 0 & allowFallback)
 		{
-			return candidateLayouts.method_21(int_4, false, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
+			return candidateLayouts.method_21(unplacedPartCount, false, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
 		}
 		return null;
 	}
@@ -370,8 +371,8 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		// each cut level tries different values on the same calculator.
 		nestCalculator.method_9().SetMaxCutLevel(cutLevel);
 		nestCalculator.method_9().LayoutMinimization(minimize);
-		int_3 = firstPart;
-		method_8(int_3);
+		auxCount = firstPart;
+		BindBoard(auxCount);
 		method_79();
 		FentavanGClass140 fentavanGClass = null;
 		if (!nestCalculator.method_4(int_8, int_18, count, optionA, optionB))
@@ -400,7 +401,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 			// The layout is unmarked before it is trimmed to multi-stock entries, then marked
 			// again at the next step, so the marks match the layout that is kept.
 			method_92(fentavanGClass, false);
-			KeepMultiStockLayouts(ref fentavanGClass, int_3);
+			KeepMultiStockLayouts(ref fentavanGClass, auxCount);
 		}
 		method_92(fentavanGClass, true);
 		target.method_0(firstPart, group, fentavanGClass, false, num);
@@ -409,7 +410,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	protected void method_106(FentavanGClass140 gclass140_0, int int_24)
 	{
-		method_107(gclass140_0, int_24, method_42());
+		method_107(gclass140_0, int_24, GetLayoutInfo());
 	}
 
 	protected void method_107(FentavanGClass140 gclass140_0, int int_24, List<StockRange> list_1)
@@ -423,22 +424,22 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		obj.method_45(int_24);
 	}
 
-	protected override void vmethod_12()
+	protected override void BuildLayoutRanges()
 	{
 	}
 
 	private void ApplyLayouts(FentavanGClass56 layouts)
 	{
-		// int_4 is reset to the full remaining part count before the layouts are applied, and
+		// unplacedPartCount is reset to the full remaining part count before the layouts are applied, and
 		// ApplyLayout then takes off what each layout places.
-		int_4 = GetRemainingItems().GetPartCount();
+		unplacedPartCount = GetRemainingItems().GetPartCount();
 		for (int i = 0; i < layouts.list_0.Count; i++)
 		{
 			FentavanGClass55 fentavanGClass = layouts.list_0[i];
 			ApplyLayout(fentavanGClass.gclass140_0, fentavanGClass.int_0);
 			// Applying stops at the first layout that returns an error, and layouts after it are
 			// not applied.
-			if (!string.IsNullOrEmpty(string_0))
+			if (!string.IsNullOrEmpty(errorMessage))
 			{
 				return;
 			}
@@ -492,7 +493,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		groupOptions.method_13();
 		for (int num4 = 0; num4 < groupStarts.method_27(); num4++)
 		{
-			method_8(groupStarts.method_33(num4));
+			BindBoard(groupStarts.method_33(num4));
 			method_79();
 			groupOptions.method_30(int_18);
 			// When two groups share a stock, the later group overwrites the earlier one in this
@@ -519,7 +520,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 	{
 		// The new set replaces the best one only when smethod_6 returns it; the best set is
 		// cleared first and then filled.
-		if (FentavanGClass56.smethod_6(bestLayouts, layouts, int_4, method_46(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation()) == layouts)
+		if (FentavanGClass56.smethod_6(bestLayouts, layouts, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation()) == layouts)
 		{
 			bestLayouts.method_22();
 			bestLayouts.method_1(layouts, true);
@@ -548,7 +549,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	private void CalcNest()
 	{
-		int_2 = 0;
+		accuracy = 0;
 		if (aIsLinear)
 		{
 			// The sheet-style fallback runs after the linear calculation only when int_10 is 0 and
@@ -627,28 +628,28 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		{
 			method_75().ClearRemainingItem();
 		}
-		method_42().Clear();
+		GetLayoutInfo().Clear();
 		bestLayouts.method_22();
 		method_73().Init();
 		method_73().method_7(GetPartItem().GetPartCount());
 		CalcNest();
-		// When no layout is found and method_46 is true, error "0710" is set only under waste-part
+		// When no layout is found and GetCompleteMode is true, error "0710" is set only under waste-part
 		// control; otherwise the error string is cleared.
-		if (bestLayouts.method_12() == 0 && method_46())
+		if (bestLayouts.method_12() == 0 && GetCompleteMode())
 		{
-			if (method_34() == FentavanWastePartControlEnum.Yes)
+			if (GetWastePartControl() == FentavanWastePartControlEnum.Yes)
 			{
-				string_0 = "0710";
+				errorMessage = "0710";
 			}
 			else
 			{
-				string_0 = string.Empty;
+				errorMessage = string.Empty;
 			}
 		}
 		else
 		{
 			ApplyLayouts(bestLayouts);
 		}
-		return string.IsNullOrEmpty(string_0);
+		return string.IsNullOrEmpty(errorMessage);
 	}
 }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Fentavan.DataCutting.Items;
+using Fentavan.DataCutting;
+using DataCutting.Optimize.Nest;
 
 [ComVisible(false)]
 public sealed class FentavanManager
@@ -36,7 +38,7 @@ public sealed class FentavanManager
         this.boardLayout = null;
         this.cutResult.Init();
         fentavanOptimzeNest.SetOrientation(this.GetXmlConfigOperation().GetOrientation());
-        fentavanOptimzeNest.method_33(this.GetXmlConfigOperation().GetRollMode());
+        fentavanOptimzeNest.SetExtendedMode(this.GetXmlConfigOperation().GetRollMode());
         FentavanCalcUtility onCalcState = new FentavanCalcUtility();
         bool flag8 = this.onCalcStateEvent != null;
         if (flag8)
@@ -53,11 +55,11 @@ public sealed class FentavanManager
             this.partItemList.ClearRemainingItem();
             // The timing, index maps and per-stock lists are not updated on this path, so they
             // still hold the values from the last successful run.
-            return fentavanOptimzeNest.method_26();
+            return fentavanOptimzeNest.GetErrorMessage();
         }
 
         this.resultRatio = ((FentavanGClass40)(object)fentavanOptimzeNest).method_67();
-        this.placedPartCount = fentavanOptimzeNest.method_50();
+        this.placedPartCount = fentavanOptimzeNest.GetPlacedPartCount();
         // The steps from here to the timing read results out of the nest. Part positions must be
         // filled in before the cut result and the layout use them.
         this.GetXmlConfigOperation().CheckWasterSizeToReduce();
@@ -65,25 +67,25 @@ public sealed class FentavanManager
         this.GetXmlConfigOperation().InitPartXAndY(this.GetRemainingItemList(), aIsLinear, true);
         this.GetXmlConfigOperation().method_39(fentavanOptimzeNest.GetPartItem());
         this.cutResult.method_11(this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetSawWidth(), fentavanOptimzeNest.GetPartItem());
-        bool flag12 = fentavanOptimzeNest.method_29() != null;
+        bool flag12 = fentavanOptimzeNest.GetBoardOptimizer() != null;
         if (flag12)
         {
-            fentavanOptimzeNest.method_29().OptimizeBoard(this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetSawWidth());
+            fentavanOptimzeNest.GetBoardOptimizer().OptimizeBoard(this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetSawWidth());
         }
 
-        bool flag9 = fentavanOptimzeNest.method_21() != null;
+        bool flag9 = fentavanOptimzeNest.GetCurrentBoard() != null;
         if (flag9)
         {
-            this.GetXmlConfigOperation().method_46().SetY(fentavanOptimzeNest.method_21().GetPartHeight());
+            this.GetXmlConfigOperation().method_46().SetY(fentavanOptimzeNest.GetCurrentBoard().GetPartHeight());
         }
         else
         {
             this.GetXmlConfigOperation().method_46().SetY(0.0);
         }
 
-        this.GetXmlConfigOperation().method_46().SetCount(fentavanOptimzeNest.method_27());
-        this.GetXmlConfigOperation().method_76(fentavanOptimzeNest.method_28());
-        this.boardLayout = fentavanOptimzeNest.method_29();
+        this.GetXmlConfigOperation().method_46().SetCount(fentavanOptimzeNest.GetAccuracy());
+        this.GetXmlConfigOperation().method_76(fentavanOptimzeNest.GetWasteRatio());
+        this.boardLayout = fentavanOptimzeNest.GetBoardOptimizer();
         this.GetXmlConfigOperation().method_35(fentavanOptimzeNest.GetPartItem(), this.method_26(), this.GetXmlConfigOperation().GetSawWidth(), this.GetXmlConfigOperation().GetOrientation() == OrientationEnum.VerticalCut);
         now = DateTime.Now;
         num = now.Ticks - num;

@@ -16,12 +16,12 @@ public sealed class FentavanOptimizeCutUility
 		// negative selects Yes and stores 0.0 in place of the given value.
 		if (wasteSizeMin > 0.0)
 		{
-			fentavanGNestWasteRemain.method_35(FentavanWastePartControlEnum.No);
+			fentavanGNestWasteRemain.SetWastePartControl(FentavanWastePartControlEnum.No);
 			fentavanGNestWasteRemain.SetWasteSizeMin(wasteSizeMin);
 		}
 		else
 		{
-			fentavanGNestWasteRemain.method_35(FentavanWastePartControlEnum.Yes);
+			fentavanGNestWasteRemain.SetWastePartControl(FentavanWastePartControlEnum.Yes);
 			fentavanGNestWasteRemain.SetWasteSizeMin(0.0);
 		}
 		fentavanGNestWasteRemain.SetLayoutInfo(layoutInfo);

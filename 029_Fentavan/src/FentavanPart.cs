@@ -9,6 +9,21 @@ public partial class FentavanPart
 	{
 	}
 
+	/// <summary>
+	/// A part of the given size at the given position: visible (in view), active and not locked,
+	/// with area and perimeter computed at once.
+	/// </summary>
+	public FentavanPart(double width, double height, double x, double y)
+	{
+		this._partWidth = width;
+		this._partHeight = height;
+		this._partX = x;
+		this._partY = y;
+		this._isActive = true;
+		this._isInView = true;
+		this.SetPartAreaAndPerimeter();
+	}
+
 	public FentavanPart() : this(0.0, 0.0, 0.0, 0.0)
 	{
 	}

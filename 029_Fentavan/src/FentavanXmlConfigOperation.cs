@@ -239,7 +239,7 @@ using Fentavan.DataCutting.Items;
             part.method_39(config.GetRotatable());
             part.string_2 = config.string_1;
             part.string_3 = config.string_2;
-            part.method_27(config.GetTag());
+            part.SetPartObjectNumber(config.GetTag());
             part.double_6 = config.angleStart;
             part.double_7 = config.angleEnd;
             // Every part carries the same global cross-section value.

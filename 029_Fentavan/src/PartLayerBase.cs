@@ -46,7 +46,7 @@ public abstract class PartLayerBase : FentavanGClass145
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void PositionPart(FentavanPart part, int offsetX, int offsetY, int width, int height)
 	{
-		part.vmethod_3(offsetX, offsetY, width, height);
+		part.UpdateInView(offsetX, offsetY, width, height);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -225,7 +225,7 @@ public abstract class PartLayerBase : FentavanGClass145
 			{
 				// Parts for which method_24 is true are skipped. The first match in dictionary
 				// order wins, so overlapping parts have no defined priority.
-				if (!part.method_24() && part.vmethod_5(x, y))
+				if (!part.IsHidden() && part.Contains(x, y))
 				{
 					return part;
 				}

@@ -49,6 +49,11 @@ namespace Fentavan.DataCutting
 
         protected int unplacedPartCount;
 
+        /// <summary>
+        /// Cut generator for the finished layout, set by a subclass that has one (null otherwise).
+        /// </summary>
+        protected BoardOptimizer boardOptimizer;
+
         public bool aIsLinear;
 
         public double CrossSection;
@@ -74,7 +79,7 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected bool IsEqual(double value1, double value2)
         {
-            return FentavanMathHelper.IsEqual(value1, value2, this.tolerance);
+            return FentavanMathHelper.smethod_11(value1, value2, this.tolerance);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -92,7 +97,7 @@ namespace Fentavan.DataCutting
         protected void CalcWasteRatio()
         {
             double totalArea = 1.0;
-            if (this.GetPartItem().GetUsedBoardCount() != 0)
+            if (this.GetPartItem().method_46() != 0)
             {
                 totalArea = this.GetPartItem().GetPartAreaSum();
             }
@@ -100,7 +105,7 @@ namespace Fentavan.DataCutting
             {
                 totalArea = this.currentBoard.GetArea();
             }
-            double usedArea = this.GetPartItem().GetUsedArea();
+            double usedArea = this.GetPartItem().method_44();
             this.wasteRatio = 1.0 - usedArea / totalArea;
         }
 
@@ -170,7 +175,7 @@ namespace Fentavan.DataCutting
         protected void BindBoard(int boardIndex)
         {
             this.partItem.InitPartBind(boardIndex);
-            this.currentBoardIndex = this.partItem.GetBoundIndex();
+            this.currentBoardIndex = this.partItem.method_40();
             this.currentBoard = this.partItem.GetActivePartById(this.currentBoardIndex);
             this.PrepareBoard();
         }
@@ -557,9 +562,9 @@ namespace Fentavan.DataCutting
                     }
                     start = -1;
                 }
-                else if (activePart.GetGroupKey() != groupKey || i - start == maxGroupSize)
+                else if (activePart.GetDescription() != groupKey || i - start == maxGroupSize)
                 {
-                    groupKey = activePart.GetGroupKey();
+                    groupKey = activePart.GetDescription();
                     if (start != -1)
                     {
                         this.layoutRanges.Add(new StockRange(start, i - start));
@@ -622,7 +627,7 @@ namespace Fentavan.DataCutting
             }
             // Cancellation overrides a true result from the solver, and its message replaces any
             // exception message.
-            if (this.IsCancelled())
+            if (this.method_0())
             {
                 this.errorMessage = Lang.HattatA(11616);
                 flag = false;
@@ -702,6 +707,12 @@ namespace Fentavan.DataCutting
         public double GetWasteRatio()
         {
             return this.wasteRatio;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public BoardOptimizer GetBoardOptimizer()
+        {
+            return this.boardOptimizer;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

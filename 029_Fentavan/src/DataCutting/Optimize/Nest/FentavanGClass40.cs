@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Fentavan.DataCutting;
 using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper;
 
 namespace DataCutting.Optimize.Nest
 {
@@ -50,7 +51,7 @@ namespace DataCutting.Optimize.Nest
 			}
 			// Order: non-rotatable parts first, then by width, height and part number, each
 			// descending.
-			GetRemainingItems().method_10(new PartComparer());
+			GetRemainingItems().Sort(new PartComparer());
 			bitArray_0 = new BitArray(GetRemainingItems().GetPartCount());
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
 			{
@@ -108,7 +109,7 @@ namespace DataCutting.Optimize.Nest
 				part.SetPartHeightReduceSawWidth(value);
 				class48.method_1(units);
 			}
-			if (vmethod_3())
+			if (IsOrientationFlexible())
 			{
 				for (int index = 0; index < GetPartItem().GetPartCount(); ++index)
 				{
@@ -135,7 +136,7 @@ namespace DataCutting.Optimize.Nest
 			// The grid cell is the common divisor of all rounded sizes (class48 collects the unit
 			// counts), so the width measured in cells must stay at or below 1E+07; otherwise the
 			// caller retries with one decimal fewer.
-			return method_21().GetPartWidth() / div <= 1E+07;
+			return GetCurrentBoard().GetPartWidth() / div <= 1E+07;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -165,7 +166,7 @@ namespace DataCutting.Optimize.Nest
 			// resolvable.
 			if (CrossSection > 0.0 && double_8 > 0.001)
 				double_8 = 0.001;
-			double_4 = double_8 * 0.1;
+			tolerance = double_8 * 0.1;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -192,7 +193,7 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_1()
+		protected override void FinishLayout()
 		{
 			method_59();
 		}
@@ -201,20 +202,20 @@ namespace DataCutting.Optimize.Nest
 		protected bool method_59()
 		{
 			// Width of the first placement area in grid cells; this becomes the scaled length.
-			double num = method_21().GetPartWidth() / double_8;
+			double num = GetCurrentBoard().GetPartWidth() / double_8;
 			if (num > 1E+07)
 			{
 				// Without a border cut the grid cannot be coarsened here, so the job fails with a
 				// message.
 				if (CrossSection == 0.0)
 				{
-				    string_0 = string.Format("ERROR: Branchschnitt/Schnittfuge (CrossSection/SawWidth) zu hoch {0}!", num);
+				    errorMessage = string.Format("ERROR: Branchschnitt/Schnittfuge (CrossSection/SawWidth) zu hoch {0}!", num);
 				    return false;
 				}
 				// With a border cut the cell is widened so the width is exactly 1E+07 cells; num
 				// keeps the old count.
-				double_8 = method_21().GetPartWidth() / 1E+07;
-				double_4 = double_8 * 0.1;
+				double_8 = GetCurrentBoard().GetPartWidth() / 1E+07;
+				tolerance = double_8 * 0.1;
 			}
 			method_52((int) Math.Round(num));
 			return true;
@@ -334,13 +335,13 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_4()
+		protected override void PrepareBoard()
 		{
 			DetermineScale();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_6()
+		protected override void AfterCalc()
 		{
 			method_65();
 		}
@@ -353,7 +354,7 @@ namespace DataCutting.Optimize.Nest
 			PrepareRemainingParts();
 			GetPartItem().method_29();
 			ActivatePartItems();
-			gclass103_0 = GetPartItem().GetActivePartById(GetPartItem().method_39(false));
+			currentBoard = GetPartItem().GetActivePartById(GetPartItem().method_39(false));
 			// Scaling is checked before parts are converted, so no grid sizes are built for a
 			// failed job.
 			if (!method_59())
@@ -366,20 +367,20 @@ namespace DataCutting.Optimize.Nest
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void vmethod_15()
 		{
-			int_4 = gclass74_0.Length;
+			unplacedPartCount = gclass74_0.Length;
 			for (int index = 0; index < gclass74_0.Length; ++index)
 				gclass74_0[index].method_0();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_7()
+		protected override void BeforeCalc()
 		{
 			if (!aIsLinear)
 			{
-				if (method_21() != null)
-					gclass114_0 = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), method_21().GetPartWidth(), method_21().GetPartHeight(), double_8);
+				if (GetCurrentBoard() != null)
+					boardOptimizer = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), GetCurrentBoard().GetPartWidth(), GetCurrentBoard().GetPartHeight(), double_8);
 				else
-					gclass114_0 = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), 0.0, 0.0, double_8);
+					boardOptimizer = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), 0.0, 0.0, double_8);
 			}
 		}
 

@@ -202,7 +202,7 @@ namespace Fentavan.DataCutting.Internal
             // true to method_25. The part matching the current plan gets false.
             foreach (FentavanGClass102 part in this.dictionary_0.Values)
             {
-                part.method_25(!(part.method_36() == this.method_28()));
+                part.SetHidden(!(part.method_36() == this.method_28()));
             }
         }
 

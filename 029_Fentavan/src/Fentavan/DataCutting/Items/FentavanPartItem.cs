@@ -25,6 +25,13 @@ namespace Fentavan.DataCutting.Items
             return new FentavanPartItem(0.0, 0.0);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public FentavanPartItem(double width, double height) : base(width, height)
+        {
+            this.remainingItems = new FentavanRemainingItemList();
+            this.boundPartIndex = -1;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void method_29()
         {
             // Every part in the group is reset whatever its current state: it becomes inactive,
@@ -33,8 +40,8 @@ namespace Fentavan.DataCutting.Items
             {
                 FentavanActivePart activePartById = this.GetActivePartById(index);
                 activePartById.SetActive(false);
-                activePartById.method_32(string.Empty);
-                activePartById.method_34(0.0);
+                activePartById.SetDescription(string.Empty);
+                activePartById.SetAmount(0.0);
             }
         }
 
@@ -85,7 +92,7 @@ namespace Fentavan.DataCutting.Items
         {
             // A true value for reverse flips the usual order, which puts the largest area first,
             // then the wider part, then the higher number.
-            this.remainingItems.method_10(new FentavanPartItem.AreaWidthNumberComparer(reverse));
+            this.remainingItems.Sort(new FentavanPartItem.AreaWidthNumberComparer(reverse));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void SetPartWidthAndHeightRotate()
@@ -161,7 +168,7 @@ namespace Fentavan.DataCutting.Items
                 FentavanActivePart fentavanActivePart = (FentavanActivePart)this.remainingItems.GetParts(index);
                 if (fentavanActivePart.IsActive())
                 {
-                    sum += fentavanActivePart.method_33();
+                    sum += fentavanActivePart.GetAmount();
                 }
             }
             return sum;
@@ -201,11 +208,11 @@ namespace Fentavan.DataCutting.Items
                 int num = fentavanActivePart2.GetNumber() - fentavanActivePart.GetNumber();
                 if (num == 0)
                 {
-                    double num2 = fentavanActivePart.method_33() / fentavanActivePart.GetArea();
-                    num = Math.Sign(fentavanActivePart2.method_33() / fentavanActivePart2.GetArea() - num2);
+                    double num2 = fentavanActivePart.GetAmount() / fentavanActivePart.GetArea();
+                    num = Math.Sign(fentavanActivePart2.GetAmount() / fentavanActivePart2.GetArea() - num2);
                     if (num == 0)
                     {
-                        num = fentavanActivePart2.method_31().CompareTo(fentavanActivePart.method_31());
+                        num = fentavanActivePart2.GetDescription().CompareTo(fentavanActivePart.GetDescription());
                     }
                 }
                 return num;
@@ -242,6 +249,11 @@ namespace Fentavan.DataCutting.Items
         }
         private sealed partial class AreaWidthNumberComparer : IComparer<FentavanPart>
         {
+            public AreaWidthNumberComparer(bool reverse)
+            {
+                this.Reverse = reverse;
+            }
+
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public int Compare(FentavanPart x, FentavanPart y)
             {

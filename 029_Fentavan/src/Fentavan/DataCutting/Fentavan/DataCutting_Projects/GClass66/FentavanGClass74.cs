@@ -32,6 +32,15 @@ public sealed class FentavanGClass74
     public bool bool_4;
 
     /// <summary>
+    /// An unplaced, unrotated part of the given size in grid cells, at the origin.
+    /// </summary>
+    public FentavanGClass74(int width, int height)
+    {
+        int_2 = width;
+        int_3 = height;
+    }
+
+    /// <summary>
     /// Puts the part back at the origin and, if rotated, swaps the size back, so it always ends
     /// unrotated.
     /// </summary>
