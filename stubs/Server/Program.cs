@@ -92,9 +92,27 @@ app.MapGet("/api/abp/application-configuration", (HttpRequest request) =>
     });
 });
 
-// The server holds no texts of its own: resources are empty, the culture is the one asked for.
+// The texts are those of the parts' resources (Localization/<resource>/<culture>.json, copied to
+// localization/): for each resource the culture asked for, else its parent culture, else "en".
+var textFiles = Directory.Exists(Path.Combine(AppContext.BaseDirectory, "localization"))
+    ? Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "localization"), "*.json", SearchOption.AllDirectories) : [];
+
 app.MapGet("/api/abp/application-localization", (HttpRequest request) =>
-    Json(new JObject { ["resources"] = new JObject(), ["currentCulture"] = Culture(CultureOf(request)) }));
+{
+    var culture = CultureOf(request);
+    var resources = new JObject();
+    foreach (var resource in textFiles.GroupBy(f => Path.GetFileName(Path.GetDirectoryName(f))))
+    {
+        var file = new[] { culture, culture.Split('-')[0], "en" }
+            .Select(c => resource.FirstOrDefault(f => string.Equals(Path.GetFileNameWithoutExtension(f), c, StringComparison.OrdinalIgnoreCase)))
+            .FirstOrDefault(f => f != null);
+        if (file != null)
+        {
+            resources[resource.Key] = new JObject { ["texts"] = JObject.Parse(File.ReadAllText(file))["texts"], ["baseResources"] = new JArray() };
+        }
+    }
+    return Json(new JObject { ["resources"] = resources, ["currentCulture"] = Culture(culture) });
+});
 
 app.MapPost("/" + StubWireFormat.RoutePrefix + "{service}/{method}", async (string service, string method, HttpRequest request) =>
 {
