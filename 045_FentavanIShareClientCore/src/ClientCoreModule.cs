@@ -2,13 +2,20 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Extensions.DependencyInjection;
 using Fentavan.IShare.Client.Core.CustomizeActions;
+using Volo.Abp.EventBus;
 using Volo.Abp.Modularity;
+using Volo.Abp.MultiTenancy;
+using Volo.Abp.Timing;
 
-namespace Fentavan.IShare.Client.Core
+namespace Fentavan.iShare.Client.Core
 {
     /// <summary>
     /// Collects every registered ICustomizeActionProvider type into CustomizeActionOptions.
     /// </summary>
+    [DependsOn(
+        typeof(AbpMultiTenancyAbstractionsModule),
+        typeof(AbpTimingModule),
+        typeof(AbpEventBusModule))]
     public class ClientCoreModule:AbpModule
     {
         public override void PreConfigureServices(ServiceConfigurationContext context)
@@ -22,7 +29,7 @@ namespace Fentavan.IShare.Client.Core
 
             // Must be hooked in PreConfigureServices so it sees registrations made later by this
             // and other modules.
-            services.OnRegistred(context =>
+            services.OnRegistered(context =>
             {
                 if (typeof(ICustomizeActionProvider).IsAssignableFrom(context.ImplementationType))
                 {

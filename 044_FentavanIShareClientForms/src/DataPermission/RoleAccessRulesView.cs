@@ -30,7 +30,7 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.Shared.Data;
-using Fentavan.IShare.Client.Core.Extensions;
+using Fentavan.iShare.Client.Core.Extensions;
 using Fentavan.iShare.Client.Forms.Sample2.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.DataPermission

@@ -10,7 +10,7 @@ using Fentavan.BasicSetup.IXExcelTemplates;
 using Fentavan.CustomMenu.LicenseVersions;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
-using Fentavan.IShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Services;
 using Fentavan.iShare.Client.Forms.Shared;

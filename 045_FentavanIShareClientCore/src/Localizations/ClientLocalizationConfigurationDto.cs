@@ -1,6 +1,6 @@
 using Microsoft.Extensions.Localization;
 
-namespace Fentavan.IShare.Client.Core.Localizations
+namespace Fentavan.iShare.Client.Core.Localizations
 {
     /// <summary>
     /// Pairs a resource name with its string localizer for lookups of the form "Resource::Name".

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
-using Fentavan.IShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Core.Localizations;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Options;

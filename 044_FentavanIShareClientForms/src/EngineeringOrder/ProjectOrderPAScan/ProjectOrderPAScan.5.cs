@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.EngineeringOrder.ProofingOrderPackageDetails;
 using Fentavan.EngineeringOrder.ProofingOrderPackages;
-using Fentavan.iShare.Client.Core.Dtos;
+using Fentavan.IShare.Client.Core.Dtos;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.WaitingForPackage;

@@ -5,7 +5,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
-using Fentavan.IShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.Quote.Quote.ViewModels;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteGroup.ViewModels;

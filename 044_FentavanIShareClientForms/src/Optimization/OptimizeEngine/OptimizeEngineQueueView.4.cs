@@ -17,7 +17,7 @@ using Fentavan.iShare.Client.Forms.Shared.Hub;
 using Fentavan.iShare.Client.Forms.Shared.Subscribe;
 using Fentavan.iShare.Client.Forms.Shared.TenantsXtraReport;
 using Fentavan.iShare.LocalizationResources.Localizations;
-using Fentavan.IShare.Client.Core;
+using Fentavan.iShare.Client.Core;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.Optimization.EngineCsvInformations;

@@ -6,7 +6,7 @@ using Fentavan.Dictionary.DictionaryCategories;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.IShare.Client.Core.Dtos;
-using Fentavan.IShare.Client.Core.Enums;
+using Fentavan.iShare.Client.Core.Enums;
 using Fentavan.IShare.Client.Core.Jobs;
 using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;

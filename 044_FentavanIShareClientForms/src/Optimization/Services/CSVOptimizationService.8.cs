@@ -15,7 +15,7 @@ using ELTATO;
 using ELTATO.Data;
 using ELTATO.Helpers;
 using ELTATO.Utility.Data;
-using Fentavan.IShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.Optimization.BoardInOutBoundLogs;
 using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.CSVOptimizeBatchBrowses;

@@ -6,7 +6,7 @@ using ELTATO.Utility.Data;
 using Fentavan.Dictionary.DataDictionaries;
 using Fentavan.Dictionary.DataDictionaryDetails;
 using Fentavan.IShare.BasicData.Models.Enums;
-using Fentavan.IShare.Client.Core;
+using Fentavan.iShare.Client.Core;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.Enums;

@@ -36,7 +36,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
-using static Fentavan.IShare.Client.Core.Enums.NotificationEnum;
+using static Fentavan.iShare.Client.Core.Enums.NotificationEnum;
 
 namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 {

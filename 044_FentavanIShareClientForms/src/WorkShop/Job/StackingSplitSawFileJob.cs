@@ -2,7 +2,7 @@ using ELTATO.DataSign;
 using ELTATO.Utility.Extensions;
 using Fentavan.Intergration.Domain.Shared.Optimizations.Boards;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Core.Logs;
+using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.ProductionScheduling.AbnormalParts;
 using Fentavan.ProductionScheduling.ProductionBatchBoardSilos;
 using Fentavan.ProductionScheduling.StackingSawFileSettings;

@@ -1,6 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using Fentavan.iShare.Client.Core.Dtos;
+using Fentavan.IShare.Client.Core.Dtos;
 using Fentavan.iShare.Client.Core.Localizations;
 using System;
 using System.Collections.Generic;

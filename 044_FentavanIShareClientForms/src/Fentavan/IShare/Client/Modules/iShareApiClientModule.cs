@@ -1,4 +1,4 @@
-using Fentavan.IShare.Client.Core;
+using Fentavan.iShare.Client.Core;
 using Fentavan.IShare.Client.Core.Extensions.Http;
 using Fentavan.iShare.Client.Services;
 using Fentavan.Optimization.Client.Extensions.Http;
