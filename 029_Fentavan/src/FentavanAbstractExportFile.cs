@@ -15,6 +15,17 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
     /// </summary>
     protected static NumberFormatInfo numberFormatInfo_0 = new CultureInfo("en-US", false).NumberFormat;
 
+    /// <summary>
+    /// Writes the given parts: they become the part list of the writer (GetParts) and the list
+    /// the content loop walks; the id-to-position index starts empty and is filled on writing.
+    /// </summary>
+    protected FentavanAbstractExportFile(FentavanRemainingItemList parts)
+    {
+        this.SetParts(parts);
+        this._parts = parts;
+        this.gclass72_0 = new FentavanGClass72();
+    }
+
     protected abstract void AddContent(int partId);
 
     [MethodImpl(MethodImplOptions.NoInlining)]

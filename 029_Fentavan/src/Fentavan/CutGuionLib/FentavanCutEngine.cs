@@ -4,6 +4,8 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Runtime.CompilerServices;
 using Fentavan.DataCutting;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
+using Fentavan.DataCutting.Internal;
 
 namespace Fentavan.CutGuionLib
 {
@@ -496,7 +498,7 @@ namespace Fentavan.CutGuionLib
                         rectangleAdv.WidthAndHeightSwap();
                 }
                 rectangleAdv.method_37(0);
-                partItems.method_17(rectangleAdv);
+                partItems.AddPart(rectangleAdv);
             }
 
             // Offcuts go into a separate list, also passed to the drawing before it is filled.

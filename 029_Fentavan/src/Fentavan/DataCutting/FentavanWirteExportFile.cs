@@ -18,33 +18,33 @@ namespace Fentavan.DataCutting
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1224));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1718));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1622));
-            // string_1 is the layer name built in AddContent for the current layout.
-            streamWriter.WriteLine(string_1);
+            // layerName is the layer name built in AddContent for the current layout.
+            streamWriter.WriteLine(layerName);
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1406));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11888));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1306));
-            streamWriter.WriteLine(string_2);
+            streamWriter.WriteLine(text2);
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1316));
-            streamWriter.WriteLine(string_3);
+            streamWriter.WriteLine(text3);
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1642));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1652));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1662));
             // Vertices go round the rectangle: (x, y), (x+w, y), (x+w, y+h), (x, y+h).
-            streamWriter.WriteLine(string_4);
+            streamWriter.WriteLine(text4);
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1672));
-            streamWriter.WriteLine(string_3);
+            streamWriter.WriteLine(text3);
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1682));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1652));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1738));
-            streamWriter.WriteLine(string_2);
+            streamWriter.WriteLine(text2);
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1748));
-            streamWriter.WriteLine(string_5);
+            streamWriter.WriteLine(text5);
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1758));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1652));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1768));
-            streamWriter.WriteLine(string_4);
+            streamWriter.WriteLine(text4);
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1778));
-            streamWriter.WriteLine(string_5);
+            streamWriter.WriteLine(text5);
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1788));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1652));
         }
@@ -52,10 +52,10 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void WritePartLines(FentavanGClass102 part)
         {
-            WirteTextLine(string_2, string_3, string_4, string_3);
-            WirteTextLine(string_4, string_3, string_4, string_5);
-            WirteTextLine(string_4, string_5, string_2, string_5);
-            WirteTextLine(string_2, string_5, string_2, string_3);
+            WirteTextLine(text2, text3, text4, text3);
+            WirteTextLine(text4, text3, text4, text5);
+            WirteTextLine(text4, text5, text2, text5);
+            WirteTextLine(text2, text5, text2, text3);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -63,12 +63,12 @@ namespace Fentavan.DataCutting
         {
             // Corners are formatted once with the shared number format, so the polyline and the
             // edge lines get identical text for each coordinate.
-            string_2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
-            string_3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
             // Right and top edges are the origin plus size; a part at x 100 with width 250 ends at
             // 350.
-            string_4 = (part.GetPartX() + part.GetPartWidth()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
-            string_5 = (part.GetPartY() + part.GetPartHeight()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text4 = (part.GetPartX() + part.GetPartWidth()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text5 = (part.GetPartY() + part.GetPartHeight()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
             // Outline, then edges, then label: the output order for each part.
             WritePartPolyline(part);
             WritePartLines(part);
@@ -79,7 +79,7 @@ namespace Fentavan.DataCutting
         protected override void AddContent(int int_0)
         {
             FentavanGClass121 gclass = this.gclass72_0.method_16(this.gclass102_0.method_36());
-            string_1 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
+            layerName = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
             // Written once per layout before any part, so every part below follows it.
             WriteTextSolid();
             for (int i = 0; i < gclass.method_27(); i++)

@@ -14,6 +14,12 @@ namespace Utility.Algorithm
         private CuttingHeaderInfo header;
         private List<ContourInfo> contourList;
 
+        public Dysmorphrim(CuttingHeaderInfo header)
+        {
+            this.header = header;
+            this.contourList = header?.ContourList ?? new List<ContourInfo>();
+        }
+
         /// <summary>
         /// 异形旋转过程后获取余料矩形的坐标框
         /// </summary>

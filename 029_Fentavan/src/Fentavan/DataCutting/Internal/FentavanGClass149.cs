@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
 
 namespace Fentavan.DataCutting.Internal
 {
@@ -200,7 +201,7 @@ namespace Fentavan.DataCutting.Internal
         {
             // Marks every part whose method_36 differs from the current plan number by passing
             // true to method_25. The part matching the current plan gets false.
-            foreach (FentavanGClass102 part in this.dictionary_0.Values)
+            foreach (FentavanGClass102 part in this.parts.Values)
             {
                 part.SetHidden(!(part.method_36() == this.method_28()));
             }

@@ -8,24 +8,33 @@ public sealed class FentavanGClass80 : FentavanAbstractWriteExportFile
     private bool writeSolidText;
 
     /// <summary>
+    /// Cut-line DXF writer over the given stock sheets (one layer each). With includeStockPanel the
+    /// solid text set-up is written at the start of every sheet's layer.
+    /// </summary>
+    public FentavanGClass80(FentavanRemainingItemList stocks, bool includeStockPanel) : base(stocks)
+    {
+        writeSolidText = includeStockPanel;
+    }
+
+    /// <summary>
     /// A positive width writes a horizontal line from x to x + width at y. Otherwise a vertical
     /// line runs from y to y + height. The label always spans the full rectangle.
     /// </summary>
     private void WritePart(FentavanGClass102 part)
     {
-        string_2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
-        string_3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+        text2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+        text3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
         if (part.GetPartWidth() > 0.0)
         {
-            string_4 = (part.GetPartX() + part.GetPartWidth()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
-            string_5 = string_3;
+            text4 = (part.GetPartX() + part.GetPartWidth()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text5 = text3;
         }
         else
         {
-            string_4 = string_2;
-            string_5 = (part.GetPartY() + part.GetPartHeight()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text4 = text2;
+            text5 = (part.GetPartY() + part.GetPartHeight()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
         }
-        WirteTextLine(string_2, string_3, string_4, string_5);
+        WirteTextLine(text2, text3, text4, text5);
         WriteText(part.GetPartX(), part.GetPartY(), part.GetPartX() + part.GetPartWidth(), part.GetPartY() + part.GetPartHeight(), part.GetPartId());
     }
 
@@ -33,7 +42,7 @@ public sealed class FentavanGClass80 : FentavanAbstractWriteExportFile
     {
         FentavanGClass121 gClass = gclass72_0.method_16(gclass102_0.method_36());
         // int_0 is zero-based, so the written number starts at 1.
-        string_1 = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
+        layerName = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
         // Solid text setup is written before any part so it applies to all of them.
         if (writeSolidText)
         {
