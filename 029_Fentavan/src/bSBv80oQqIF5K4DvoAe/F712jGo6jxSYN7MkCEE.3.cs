@@ -106,7 +106,7 @@ namespace DataCutting.OptimiseMain
             System.Collections.Generic.List<BolckSize> retVal = new System.Collections.Generic.List<BolckSize>();
             string textureCut = boardToCut.MatName;
             billNameToPrint = boardToCut.OrderTrialName;
-            retVal = DCCtafFSel(totalSizes, (decimal)wxxtj43ilW, boardToCut);
+            retVal = DCCtafFSel(totalSizes, (decimal)sizeAllowance, boardToCut);
             return retVal;
         }
 

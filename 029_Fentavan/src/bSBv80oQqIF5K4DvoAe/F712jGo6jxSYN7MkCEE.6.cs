@@ -193,7 +193,7 @@ namespace DataCutting.OptimiseMain
         {
             public string Hyebtt9UDiB;
 
-            public System.Collections.Generic.IEnumerable<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix> wIibt0DB1Ya;
+            public System.Collections.Generic.IEnumerable<Labels.DrawingInfo> wIibt0DB1Ya;
 
             public NestingOptimizer SW4btWxTZfI;
 
@@ -216,7 +216,7 @@ namespace DataCutting.OptimiseMain
                 check.PSEbt5y8dEn = board;
                 // Exists accepts the board when at least one part fits it. An empty part list
                 // gives false. The list is materialised once per board checked.
-                return System.Linq.Enumerable.ToList<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(this.wIibt0DB1Ya).Exists(new System.Predicate<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(check.lFAbtlqRyvX));
+                return System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.wIibt0DB1Ya).Exists(new System.Predicate<Labels.DrawingInfo>(check.lFAbtlqRyvX));
             }
 
             internal static bool PmDeTpsHJfnmk5lpx9a()
@@ -240,29 +240,29 @@ namespace DataCutting.OptimiseMain
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool lFAbtlqRyvX(ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix part)
+            internal bool lFAbtlqRyvX(Labels.DrawingInfo part)
             {
                 // A part fits upright when its first dimension plus the blade allowance is within
                 // the board Length and its second plus the allowance is within the Width. Using <=
                 // accepts an exact fit. With allowance 4, a 796 x 600 part fits an 800-long board
                 // exactly.
-                if (part.jaApGsuiZH() + this.A0wbtiYjrNS.SW4btWxTZfI.wxxtj43ilW <= this.PSEbt5y8dEn.Length
-                    && part.aXypPhAp1K() + this.A0wbtiYjrNS.SW4btWxTZfI.wxxtj43ilW <= this.PSEbt5y8dEn.Width)
+                if (part.GetHeight() + this.A0wbtiYjrNS.SW4btWxTZfI.sizeAllowance <= this.PSEbt5y8dEn.Length
+                    && part.GetScale() + this.A0wbtiYjrNS.SW4btWxTZfI.sizeAllowance <= this.PSEbt5y8dEn.Width)
                 {
                     return true;
                 }
                 // When the part does not fit upright, only parts that pass this check are tried
                 // turned. Every other part is rejected here.
-                if (!(part.Kb9padZpyT() == HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1400)))
+                if (!(part.GetTitle() == HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1400)))
                 {
                     return false;
                 }
                 // In the turned test the dimensions are measured against the other board sides.
                 // With allowance 4, a 1000 x 600 part on a board 800 long and 2440 wide fails
                 // upright (1004 > 800) but fits turned (1004 <= 2440 and 604 <= 800).
-                if (part.jaApGsuiZH() + this.A0wbtiYjrNS.SW4btWxTZfI.wxxtj43ilW <= this.PSEbt5y8dEn.Width)
+                if (part.GetHeight() + this.A0wbtiYjrNS.SW4btWxTZfI.sizeAllowance <= this.PSEbt5y8dEn.Width)
                 {
-                    return part.aXypPhAp1K() + this.A0wbtiYjrNS.SW4btWxTZfI.wxxtj43ilW <= this.PSEbt5y8dEn.Length;
+                    return part.GetScale() + this.A0wbtiYjrNS.SW4btWxTZfI.sizeAllowance <= this.PSEbt5y8dEn.Length;
                 }
                 return false;
             }
@@ -281,7 +281,7 @@ namespace DataCutting.OptimiseMain
         {
             public string kpCbt7Xhy0B;
 
-            public System.Collections.Generic.IEnumerable<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix> TiKbtyaceAS;
+            public System.Collections.Generic.IEnumerable<Labels.DrawingInfo> TiKbtyaceAS;
 
             public NestingOptimizer jDXbtkNI6bV;
 
@@ -303,7 +303,7 @@ namespace DataCutting.OptimiseMain
                 NestingOptimizer.ej4sex0vrx4w3MFrDS5 check = new NestingOptimizer.ej4sex0vrx4w3MFrDS5();
                 check.aeGbtCYZIeC = this;
                 check.WVhbt9W4EFZ = board;
-                return System.Linq.Enumerable.ToList<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(this.TiKbtyaceAS).Exists(new System.Predicate<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(check.ra5btSQumyH));
+                return System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.TiKbtyaceAS).Exists(new System.Predicate<Labels.DrawingInfo>(check.ra5btSQumyH));
             }
 
             internal void eBUbtA8Tmit(NestingLibPort.RectUtil.Model.BolckSize block)
@@ -311,7 +311,7 @@ namespace DataCutting.OptimiseMain
                 // The single & evaluates both sides. A block is handled only when it has this
                 // board's material and does not fit upright, with the allowance added to each
                 // side. Blocks that already fit are never turned.
-                if (block.matName == this.tC1btpep2qq.MatName & (!(block.Width + (decimal)this.jDXbtkNI6bV.wxxtj43ilW <= (decimal)this.tC1btpep2qq.Length) || !(block.Height + (decimal)this.jDXbtkNI6bV.wxxtj43ilW <= (decimal)this.tC1btpep2qq.Width)))
+                if (block.matName == this.tC1btpep2qq.MatName & (!(block.Width + (decimal)this.jDXbtkNI6bV.sizeAllowance <= (decimal)this.tC1btpep2qq.Length) || !(block.Height + (decimal)this.jDXbtkNI6bV.sizeAllowance <= (decimal)this.tC1btpep2qq.Width)))
                 {
                     // Only blocks whose path rotation equals exactly 4.0 may be turned. All others
                     // are left as they are, even when they do not fit.
@@ -319,8 +319,8 @@ namespace DataCutting.OptimiseMain
                     {
                         // The swap happens only when the turned block fits with the allowance on
                         // both sides. Otherwise the block is left unchanged.
-                        if (block.Width + (decimal)this.jDXbtkNI6bV.wxxtj43ilW <= (decimal)this.tC1btpep2qq.Width
-                            && block.Height + (decimal)this.jDXbtkNI6bV.wxxtj43ilW <= (decimal)this.tC1btpep2qq.Length)
+                        if (block.Width + (decimal)this.jDXbtkNI6bV.sizeAllowance <= (decimal)this.tC1btpep2qq.Width
+                            && block.Height + (decimal)this.jDXbtkNI6bV.sizeAllowance <= (decimal)this.tC1btpep2qq.Length)
                         {
                             // The old width is kept here because the next line overwrites it.
                             decimal width = block.Width;
@@ -361,22 +361,22 @@ namespace DataCutting.OptimiseMain
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool ra5btSQumyH(ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix part)
+            internal bool ra5btSQumyH(Labels.DrawingInfo part)
             {
                 // This is the same fit rule as the other part check, with the allowance and board
                 // taken from this closure.
-                if (part.jaApGsuiZH() + this.aeGbtCYZIeC.jDXbtkNI6bV.wxxtj43ilW <= this.WVhbt9W4EFZ.Length
-                    && part.aXypPhAp1K() + this.aeGbtCYZIeC.jDXbtkNI6bV.wxxtj43ilW <= this.WVhbt9W4EFZ.Width)
+                if (part.GetHeight() + this.aeGbtCYZIeC.jDXbtkNI6bV.sizeAllowance <= this.WVhbt9W4EFZ.Length
+                    && part.GetScale() + this.aeGbtCYZIeC.jDXbtkNI6bV.sizeAllowance <= this.WVhbt9W4EFZ.Width)
                 {
                     return true;
                 }
-                if (!(part.Kb9padZpyT() == HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1400)))
+                if (!(part.GetTitle() == HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1400)))
                 {
                     return false;
                 }
-                if (part.jaApGsuiZH() + this.aeGbtCYZIeC.jDXbtkNI6bV.wxxtj43ilW <= this.WVhbt9W4EFZ.Width)
+                if (part.GetHeight() + this.aeGbtCYZIeC.jDXbtkNI6bV.sizeAllowance <= this.WVhbt9W4EFZ.Width)
                 {
-                    return part.aXypPhAp1K() + this.aeGbtCYZIeC.jDXbtkNI6bV.wxxtj43ilW <= this.WVhbt9W4EFZ.Length;
+                    return part.GetScale() + this.aeGbtCYZIeC.jDXbtkNI6bV.sizeAllowance <= this.WVhbt9W4EFZ.Length;
                 }
                 return false;
             }
@@ -395,7 +395,7 @@ namespace DataCutting.OptimiseMain
         {
             public string abwbtg8eFSn;
 
-            public System.Collections.Generic.IEnumerable<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix> monbtZJIGBN;
+            public System.Collections.Generic.IEnumerable<Labels.DrawingInfo> monbtZJIGBN;
 
             public NestingOptimizer b0MbtKoP4kA;
 
@@ -419,19 +419,19 @@ namespace DataCutting.OptimiseMain
                 check.LurbtmMNH9c = this;
                 check.rH9btU801BA = board;
                 // All requires every part to fit this board. An empty part list gives true.
-                return System.Linq.Enumerable.All<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(System.Linq.Enumerable.ToList<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(this.monbtZJIGBN), new System.Func<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix, bool>(check.Bi3btRGuu4w));
+                return System.Linq.Enumerable.All<Labels.DrawingInfo>(System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.monbtZJIGBN), new System.Func<Labels.DrawingInfo, bool>(check.Bi3btRGuu4w));
             }
 
             internal void ha6btsdk2lc(NestingLibPort.RectUtil.Model.BolckSize block)
             {
                 // This is the same turn rule as the other block handler, applied with this
                 // closure's board and allowance.
-                if (block.matName == this.wIXbtJy0ARF.MatName & (!(block.Width + (decimal)this.b0MbtKoP4kA.wxxtj43ilW <= (decimal)this.wIXbtJy0ARF.Length) || !(block.Height + (decimal)this.b0MbtKoP4kA.wxxtj43ilW <= (decimal)this.wIXbtJy0ARF.Width)))
+                if (block.matName == this.wIXbtJy0ARF.MatName & (!(block.Width + (decimal)this.b0MbtKoP4kA.sizeAllowance <= (decimal)this.wIXbtJy0ARF.Length) || !(block.Height + (decimal)this.b0MbtKoP4kA.sizeAllowance <= (decimal)this.wIXbtJy0ARF.Width)))
                 {
                     if (block.path.getRotation() == 4.0)
                     {
-                        if (block.Width + (decimal)this.b0MbtKoP4kA.wxxtj43ilW <= (decimal)this.wIXbtJy0ARF.Width
-                            && block.Height + (decimal)this.b0MbtKoP4kA.wxxtj43ilW <= (decimal)this.wIXbtJy0ARF.Length)
+                        if (block.Width + (decimal)this.b0MbtKoP4kA.sizeAllowance <= (decimal)this.wIXbtJy0ARF.Width
+                            && block.Height + (decimal)this.b0MbtKoP4kA.sizeAllowance <= (decimal)this.wIXbtJy0ARF.Length)
                         {
                             decimal width = block.Width;
                             block.Width = block.Height;
@@ -456,7 +456,7 @@ namespace DataCutting.OptimiseMain
                 check.IXTbtvj2acq = board;
                 // Exists accepts the board when any single part fits it. An empty list gives
                 // false.
-                return System.Linq.Enumerable.ToList<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(this.monbtZJIGBN).Exists(new System.Predicate<ir0QHLUPbioh0OhMQdX.zZSkqtUV57yqHaI7iix>(check.oUpbtL955KR));
+                return System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.monbtZJIGBN).Exists(new System.Predicate<Labels.DrawingInfo>(check.oUpbtL955KR));
             }
         }
     }

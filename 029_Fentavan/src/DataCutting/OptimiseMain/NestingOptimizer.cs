@@ -514,6 +514,10 @@ namespace DataCutting.OptimiseMain
 
 		private List<PartEntity> partEntities = new List<PartEntity>();
 
-		private float utilization;
+		/// <summary>
+		/// Allowance added to each part side when testing whether a part fits a board. Nothing in
+		/// the optimiser assigns it, so the fit tests run with 0.
+		/// </summary>
+		private float sizeAllowance;
 	}
 }
