@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -11,8 +13,9 @@ using Xunit;
 namespace Fentavan.Tests.DevExpress
 {
     /// <summary>
-    /// A form built the way the screens build theirs (grid, text editor, look-up editor, button), shown under Xvfb and
-    /// driven through the Windows Forms controls the editors and the grid host: typing, picking, clicking.
+    /// A form built the way the screens build theirs (grid, text editor, look-up editor, button, ribbon button), shown
+    /// under Xvfb and driven through the Windows Forms controls the editors, the grid and the ribbon host: typing,
+    /// picking, clicking.
     /// </summary>
     public class FormDriveTests
     {
@@ -54,16 +57,29 @@ namespace Fentavan.Tests.DevExpress
             lookUp.Properties.ValueMember = "Id";
             lookUp.EditValueChanged += (s, e) => events.Add("lookUp:" + ((LookUpEdit)s).EditValue);
             button.Click += (s, e) => events.Add("click");
+            var ribbon = new RibbonControl();
+            var reload = new BarButtonItem { Caption = "Reload" };
+            ribbon.Items.Add(reload);
+            var page = new RibbonPage("Boards");
+            ribbon.Pages.Add(page);
+            var group = new RibbonPageGroup("Data");
+            page.Groups.Add(group);
+            group.ItemLinks.Add(reload);
+            reload.ItemClick += (s, e) => events.Add("ribbon:" + e.Item.Caption);
 
-            OnForm(f => f.Controls.AddRange(new Control[] { button, lookUp, text }), f =>
+            OnForm(f => f.Controls.AddRange(new Control[] { button, lookUp, text, ribbon }), f =>
             {
                 text.Controls.OfType<TextBox>().Single().Text = "panel 1";
                 var combo = lookUp.Controls.OfType<ComboBox>().Single();
                 Assert.Equal(new[] { "Oak", "Birch", "Walnut" }, combo.Items.Cast<object>().Select(i => i.ToString()));
                 combo.SelectedIndex = 1;
                 button.PerformClick();
+                var reloadButton = ribbon.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripButton>()).Single(b => b.Text == "Reload");
+                reloadButton.PerformClick();
 
-                Assert.Equal(new[] { "text:panel 1", "lookUp:8", "click" }, events);
+                Assert.Equal(new[] { "text:panel 1", "lookUp:8", "click", "ribbon:Reload" }, events);
+                reload.Enabled = false;
+                Assert.False(reloadButton.Enabled);
                 Assert.Equal("panel 1", text.Text);
                 Assert.Equal(8, lookUp.EditValue);
                 Assert.Same(Boards[1], lookUp.GetSelectedDataRow());
