@@ -160,7 +160,7 @@ namespace O47hB9oS33JRGof0osn
                 // Saw count and length come from the tree after strip rework, while the areas come
                 // from the possibly shortened part list.
                 result.SawCount = SawBolckResultUtil.SawCount(sawTreeBlockResult);
-                result.SawLength = (double)SawBolckResultUtil.J41l8x4g74(sawTreeBlockResult);
+                result.SawLength = (double)SawBolckResultUtil.cutNum(sawTreeBlockResult);
                 result.MergedArea = (double)partList.Where(x => !x.isRenamant).Sum(x => x.Width * x.Height);
                 result.RenanmantArea = (double)partList.Where(x => x.isRenamant).Sum(x => x.Width * x.Height);
                 result.treeMergeResult = sawTreeBlockResult;

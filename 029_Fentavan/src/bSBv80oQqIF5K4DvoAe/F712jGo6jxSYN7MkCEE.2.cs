@@ -173,7 +173,7 @@ namespace DataCutting.OptimiseMain
             List<CuttingHeaderInfo> list = new List<CuttingHeaderInfo>();
             foreach (ResultNestLyObjectEntity item in results)
             {
-                IEnumerable<RectangleSize> enumerable = item.LayOutModeObject.bolckSizes.Where((RectangleSize size) => !string.IsNullOrEmpty(size.upi));
+                IEnumerable<RectangleSize> enumerable = item.LayOutModeObject.bolckSizes.Where((RectangleSize size) => !string.IsNullOrEmpty(size.path?.upi));
                 if (enumerable == null || enumerable.Count() <= 0)
                 {
                     continue;
@@ -182,7 +182,7 @@ namespace DataCutting.OptimiseMain
                 {
                     foreach (RectangleSize kItem in enumerable)
                     {
-                        list.Add(headers.Where((CuttingHeaderInfo fItem) => fItem.upi == kItem.upi).First());
+                        list.Add(headers.Where((CuttingHeaderInfo fItem) => fItem.UPI == kItem.path.upi).First());
                     }
                 }
                 catch (Exception)
@@ -204,7 +204,7 @@ namespace DataCutting.OptimiseMain
             foreach (ResultNestingEntity item in results)
             {
                 // Blocks with no upi are skipped. They can never match a header.
-                IEnumerable<BolckSize> enumerable = item.partMerge.bolckSizes.Where((BolckSize block) => !string.IsNullOrEmpty(block.upi));
+                IEnumerable<BolckSize> enumerable = item.partMerge.bolckSizes.Where((BolckSize block) => !string.IsNullOrEmpty(block.path?.upi));
                 if (enumerable == null || enumerable.Count() <= 0)
                 {
                     continue;
@@ -213,7 +213,7 @@ namespace DataCutting.OptimiseMain
                 {
                     foreach (BolckSize fItem in enumerable)
                     {
-                        list.Add(headers.Where((CuttingHeaderInfo cItem) => cItem.upi == fItem.upi).First());
+                        list.Add(headers.Where((CuttingHeaderInfo cItem) => cItem.UPI == fItem.path.upi).First());
                     }
                 }
                 catch (Exception)
@@ -229,13 +229,13 @@ namespace DataCutting.OptimiseMain
         private void FilterLayoutBlocks(List<CuttingHeaderInfo> headers, LayOutModeObject layout, ref int orderId)
         {
             // The query is never enumerated, so this method has no effect on layout or orderId.
-            layout.bolckSizes.Where((RectangleSize size) => !string.IsNullOrEmpty(size.upi));
+            layout.bolckSizes.Where((RectangleSize size) => !string.IsNullOrEmpty(size.path?.upi));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void AssignBarCodes(List<CuttingHeaderInfo> headers, PartMerge partMerge, ref int orderId)
         {
-            IEnumerable<BolckSize> blocks = partMerge.bolckSizes.Where((BolckSize block) => !string.IsNullOrEmpty(block.upi));
+            IEnumerable<BolckSize> blocks = partMerge.bolckSizes.Where((BolckSize block) => !string.IsNullOrEmpty(block.path?.upi));
             orderId = AssignBarCodesToBlocks(headers, partMerge, orderId, blocks);
         }
 
@@ -253,11 +253,11 @@ namespace DataCutting.OptimiseMain
                 int currentOrderId = orderId;
                 headers.ForEach((CuttingHeaderInfo header) =>
                 {
-                    if (header.upi == block.upi)
+                    if (header.UPI == block.path.upi)
                     {
                         // Every header with a matching upi gets the same barcode, so duplicate
                         // upis end up sharing one code.
-                        header.barCode = barCode;
+                        header.BarCode = barCode;
                         header.orderId = currentOrderId;
                     }
                 });

@@ -627,7 +627,7 @@ namespace Nesting.Boards
 			// size.
 			portMerge.PakingArea = this.board.OrginLength * this.board.OrginWidth;
 			portMerge.SawCount = SawBolckResultUtil.SawCount(itemreuslt);
-			portMerge.SawLength = (double)SawBolckResultUtil.J41l8x4g74(itemreuslt);
+			portMerge.SawLength = (double)SawBolckResultUtil.cutNum(itemreuslt);
 			portMerge.MergedArea = (double)bolckSizes.Where((BolckSize a) => !a.isRenamant).Sum((BolckSize a) => a.Width * a.Height);
 			portMerge.RenanmantArea = (double)bolckSizes.Where((BolckSize a) => a.isRenamant).Sum((BolckSize a) => a.Width * a.Height);
 			portMerge.treeMergeResult = itemreuslt;

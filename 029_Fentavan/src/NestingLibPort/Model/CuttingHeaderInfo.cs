@@ -356,6 +356,12 @@ namespace NestingLibPort.Model
 
         public string UPI { get; set; }
 
+        /// <summary>
+        /// Running number the nesting gave the part when it assigned its bar code (one number per
+        /// placed block, counting on across boards).
+        /// </summary>
+        public int orderId { get; set; }
+
         public float W { get; set; }
         public float H { get; set; }
 

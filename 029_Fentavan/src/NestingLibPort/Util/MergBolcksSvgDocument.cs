@@ -76,10 +76,10 @@ namespace NestingLibPort.Util
         /// </summary>
         private static void DrawLayoutSawCutLines(LayOutMode _sawTreeBlockResult, SvgDocument _doc, decimal _sawRadius)
         {
-            foreach (var containBolck in SawBolckResultUtil.getContainResults(_sawTreeBlockResult))
+            foreach (var containBolck in SawBolckResultUtil.CollectLayOutModes(_sawTreeBlockResult))
             {
-                // Any style other than BottomButton draws a vertical kerf.
-                if (containBolck.cutDirectStyle == Enums.CutDirectStyle.BottomButton)
+                // Any style other than TopButton draws a vertical kerf.
+                if (containBolck.cutDirectStyle == Enums.CutDirectStyle.TopButton)
                 {
                     // 绘制下方的横向刀道
                     var pointStart = containBolck.Postition; //矩形开始平移的坐标
@@ -124,11 +124,11 @@ namespace NestingLibPort.Util
         {
 
             // 一、绘制容器内的子刀道
-            foreach (var containBolck in SawBolckResultUtil.getContainResults(_sawTreeBlockResult))
+            foreach (var containBolck in SawBolckResultUtil.CollectBlockResults(_sawTreeBlockResult))
             {
-                // Same geometry as the layout version: BottomButton parts get a kerf below them,
+                // Same geometry as the layout version: TopButton parts get a kerf below them,
                 // all other styles get one to their right.
-                if (containBolck.cutDirectStyle == Enums.CutDirectStyle.BottomButton)
+                if (containBolck.cutDirectStyle == Enums.CutDirectStyle.TopButton)
                 {
                     // 绘制下方的横向刀道
                     var pointStart = containBolck.Postition; //矩形开始平移的坐标

@@ -170,7 +170,7 @@ namespace NestingLibPort.Util
                 // Each collected node contributes exactly one value; any style other than vertical
                 // falls back to HorizontalValue. For example, a vertical node with 600 and a
                 // horizontal node with 400 total 1000.
-                if(result.cutDirectStyle == Common.Enum.CutDirectStyle.VerticalDirectStyle)
+                if(result.cutDirectStyle == Enums.CutDirectStyle.LeftRight)
                 {
                     decimals += result.VerticalValue;
                 }

@@ -627,7 +627,7 @@ namespace Fentavan.DataCutting.Optimizer
 			partMerge.boardInfo = board;
 			partMerge.PakingArea = board.OrginLength * board.OrginWidth;
 			partMerge.SawCount = cutCount;
-			partMerge.SawLength = (double)SawBolckResultUtil.GetSawLength(tree);
+			partMerge.SawLength = (double)SawBolckResultUtil.cutNum(tree);
 			partMerge.MergedArea = (double)(from x in blocks
 				where !x.isRenamant
 				select x).Sum((BolckSize x) => x.Width * x.Height);
