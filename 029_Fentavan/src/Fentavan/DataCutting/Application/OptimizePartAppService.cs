@@ -17,6 +17,13 @@ using System.Text;
 using System.Threading.Tasks;
 using Utility.FileCore.SawFile;
 using Svg;
+using CuttingHeaderInfo = NestingLibPort.Model.CuttingHeaderInfo;
+using SawNestConfig = Fentavan.DataCutting.iCuttingNestSaw.Model.SawNestConfig;
+using PartEntity = Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity;
+using BoardEntity = Fentavan.DataCutting.iCuttingNestSaw.Model.BoardEntity;
+using Part = Fentavan.DataCutting.iCuttingNestSaw.Model.Part;
+using CutOptimzationResult = DataCutting.Entity.DataModel.CutOptimzationResult;
+using Fentavan.DataCutting.Service.GenericParse;
 
 namespace Fentavan.DataCutting.Application
 {
@@ -488,8 +495,8 @@ namespace Fentavan.DataCutting.Application
         public static ResultNestingEntityDIC NestSawInitialization(List<ImportFileDetailDto> importFileDetailDtos, List<MaterialDto> materialDtos,
             MachineParameterSettingDto machineParameterSettingDto, ref decimal SmallStripValue, SawNestConfig sawNestConfig, string BatchName, ICutNestSaw NestSaw)
         {
-            List<PartEntity> partEntitys = OptimizeDataConverter.ConvertHandle(importFileDetailDtos, machineParameterSettingDto);
-            List<BoardEntity> boardEntitys = OptimizeDataConverter.ConvertHandle(materialDtos, machineParameterSettingDto);
+            List<PartEntity> partEntitys = importFileDetailDtos.ConvertToPartEntities(machineParameterSettingDto);
+            List<BoardEntity> boardEntitys = materialDtos.ConvertToBoardEntities(machineParameterSettingDto);
             // When both minimum offcut sides are zero, each is set to the square root of the
             // minimum offcut area, so an area of 0.25 gives 0.5 for both length and width; this
             // runs after the offcut config was built, so only the nesting call below sees the new

@@ -9,6 +9,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using CuttingHeaderInfo = NestingLibPort.Model.CuttingHeaderInfo;
+using SawNestConfig = Fentavan.DataCutting.iCuttingNestSaw.Model.SawNestConfig;
 
 namespace Utility.FileCore.SawFile
 {

@@ -11,6 +11,8 @@ using DataCutting.Entity.DataModel;
 using DataCutting.Entity.DataModel.CutOptimzationResult;
 using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using DataCutting.Entity.DataModel.CuttingInfo;
+using CuttingHeaderInfo = NestingLibPort.Model.CuttingHeaderInfo;
+using SawNestConfig = Fentavan.DataCutting.iCuttingNestSaw.Model.SawNestConfig;
 
 #endregion 引用命名空间
 

@@ -7,6 +7,18 @@ namespace Fentavan.DataCutting.Application.Contracts
     /// </summary>
     public class OperationResult
     {
+        public OperationResult()
+        {
+        }
+
+        /// <summary>
+        /// A result of the given type with no message and no data.
+        /// </summary>
+        public OperationResult(OperationResultType resultType)
+        {
+            ResultType = resultType;
+        }
+
         /// <summary>
         /// 错误类型
         /// </summary>

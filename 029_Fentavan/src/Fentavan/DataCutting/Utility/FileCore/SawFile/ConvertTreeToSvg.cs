@@ -17,6 +17,26 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
         private string englishColor;
         private readonly Svg.SvgPatternServer patternNet;
 
+        /// <summary>
+        /// Draws one board's cut tree with the kerf width and trims of its material (the saw
+        /// blade thickness of the length saw is the drawn kerf). Recut children narrower than their
+        /// strip are indented by 50 units. The offcut net pattern is put in the document's
+        /// definitions so offcut fills can refer to it.
+        /// </summary>
+        public ConvertTreeToSvg(NestingLibPort.Model.SawTreeBlockResult tree, CutImageConfig cutImageConfig)
+        {
+            this.sawTreeBlockResult = tree;
+            this.config = cutImageConfig;
+            this.bladeWidth = cutImageConfig.SawBladeSthLs;
+            this.patternSpace = 50f;
+            this.patternSpaceHalf = this.patternSpace / 2f;
+            this.patternNet = createNetGroup();
+            this.svgDocument = new Svg.SvgDocument();
+            var definitions = new Svg.SvgDefinitionList();
+            definitions.Children.Add(this.patternNet);
+            this.svgDocument.Children.Add(definitions);
+        }
+
         public Svg.SvgDocument GetSvg()
         {
             // Document size equals the board size in its own units, so one SVG unit is one board

@@ -7,6 +7,8 @@ using NestingLibPort.RectUtil.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using CuttingHeaderInfo = NestingLibPort.Model.CuttingHeaderInfo;
+using SawNestConfig = Fentavan.DataCutting.iCuttingNestSaw.Model.SawNestConfig;
 
 namespace Fentavan.DataCutting.Utility.FileCore.SawFile
 {

@@ -21,6 +21,29 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
 
         private readonly CutritePartInfos cutritePartInfos;
 
+        /// <summary>
+        /// Reads the saw file at filePath. Without a config the default image settings are used;
+        /// without part infos no part counts as refilled.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SawDeserializer(string filePath, SawImageConfig config = null, CutritePartInfos cutritePartInfos = null)
+        {
+            this.SawImageConfig = config ?? new SawImageConfig();
+            this.cutritePartInfos = cutritePartInfos ?? new CutritePartInfos();
+            this.SawFile = DeserializeForFile(filePath);
+        }
+
+        /// <summary>
+        /// Reads a saw file given as its lines.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SawDeserializer(string[] fileContent, SawImageConfig config = null, CutritePartInfos cutritePartInfos = null)
+        {
+            this.SawImageConfig = config ?? new SawImageConfig();
+            this.cutritePartInfos = cutritePartInfos ?? new CutritePartInfos();
+            this.SawFile = Deserialize(fileContent);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private SawFile DeserializeForFile(string filePath)
         {
