@@ -1,6 +1,5 @@
 using Fentavan.Intergration.Domain.Shared.BasicSetups.ImportRuleMappings;
 using Volo.Abp.Application.Dtos;
-using static Fentavan.Utility.FentavanConsts;
 
 namespace Fentavan.BasicSetup.ImportRuleMappings
 {

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using static Fentavan.Utility.FentavanConsts;
 
 namespace Fentavan.BasicSetup.ImportRuleMappings
 {

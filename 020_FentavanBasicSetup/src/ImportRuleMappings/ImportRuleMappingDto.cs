@@ -1,7 +1,6 @@
 using System;
 using Volo.Abp.Application.Dtos;
 using Fentavan.Intergration.Domain.Shared.BasicSetups.ImportRuleMappings;
-using static Fentavan.Utility.FentavanConsts;
 
 namespace Fentavan.BasicSetup.ImportRuleMappings
 {

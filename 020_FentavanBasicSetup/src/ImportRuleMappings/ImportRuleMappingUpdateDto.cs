@@ -1,7 +1,6 @@
 using Fentavan.Intergration.Domain.Shared.BasicSetups.ImportRuleMappings;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using static Fentavan.Utility.FentavanConsts;
 
 namespace Fentavan.BasicSetup.ImportRuleMappings
 {
