@@ -14,6 +14,9 @@ using DotLiquid;
 using DotLiquid.NamingConventions;
 using AutoMapper;
 using System.Runtime.CompilerServices;
+using Part = Fentavan.DataCutting.DataCutting.Entity.DataModel.SawModels.Part;
+using BoardEntity = NestingLibPort.Model.BoardEntity;
+using CuttingHeaderInfo = NestingLibPort.Model.CuttingHeaderInfo;
 
 namespace Fentavan.DataCutting.Application
 {
@@ -23,7 +26,7 @@ namespace Fentavan.DataCutting.Application
         [MethodImpl(MethodImplOptions.NoInlining)]
         public OperationResult GetOptimizationResult(List<ImportFileDetailDto> importFileDetailDtos, List<MaterialDto> materialDtos, OptimizeParameterSettingDto optimizeParameterSettingDto, MachineParameterSettingDto machineParameterSettingDto)
         {
-            var cutConfig = new Fentavan.DataCutting.iCuttingNestSaw.Model.CutConfig()
+            var cutConfig = new global::Fentavan.DataCutting.iCuttingNestSaw.Model.CutConfig()
             {
                 SawWidth = (float)machineParameterSettingDto.RipCut,
                 RecutFront = (float)machineParameterSettingDto.TrimRecutsFront,

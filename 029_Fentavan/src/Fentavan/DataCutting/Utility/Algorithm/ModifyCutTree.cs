@@ -10,8 +10,8 @@ using System.Text;
 using NestingLibPort.Model;
 using System.Drawing;
 using PartEntity = Fentavan.DataCutting.DataCutting.Entity.DataModel.SawModels.Part;
-using MaterialEntity = Fentavan.DataCutting.DataCutting.Entity.DataModel.SawModels.Material;
 using Fentavan.DataCutting.Application;
+using SawNestConfig = Fentavan.DataCutting.iCuttingNestSaw.Model.SawNestConfig;
 
 namespace Fentavan.DataCutting.Utility.Algorithm
 {
@@ -39,6 +39,17 @@ namespace Fentavan.DataCutting.Utility.Algorithm
         /// 切割配置
         /// </summary>
         private readonly CutConfig cutConfig;
+
+        /// <summary>
+        /// Works on the given cutting solutions in place, with the kerf and trims of cutConfig. The
+        /// parts taken out of the trees are collected (part index to quantity), starting empty.
+        /// </summary>
+        public ModifyCutTree(SawCutEntity sawCutEntity, CutConfig cutConfig)
+        {
+            this.sawCutEntity = sawCutEntity;
+            this.cutConfig = cutConfig;
+            this.moveParts = new Dictionary<int, int>();
+        }
 
         /// <summary>
         /// 修改切割树

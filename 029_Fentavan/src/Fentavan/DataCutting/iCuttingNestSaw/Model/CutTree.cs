@@ -15,6 +15,24 @@ namespace Fentavan.DataCutting.iCuttingNestSaw.Model
         public readonly CutConfig _cutConfig;
         public List<CutTreeTreeNode> Nodes { get; private set; }
 
+        /// <summary>
+        /// A cut tree for one layout: the root region is the whole sheet (width along X, height
+        /// along Y) and is the only node until cuts are inserted. treeIndex is the layout's first
+        /// stock index and qty how many sheets repeat it.
+        /// </summary>
+        public CutTree(float width, float height, int treeIndex, int qty, CutConfig cutConfig)
+        {
+            _cutConfig = cutConfig;
+            TreeIndex = treeIndex;
+            Qty = qty;
+            Root = new CutTreeTreeNode(cutConfig)
+            {
+                Rectangle = new System.Drawing.RectangleF(0f, 0f, width, height),
+                Deepth = 0
+            };
+            Nodes = new List<CutTreeTreeNode> { Root };
+        }
+
         private sealed class InsertCutParam
         {
             public double oPsStartX;

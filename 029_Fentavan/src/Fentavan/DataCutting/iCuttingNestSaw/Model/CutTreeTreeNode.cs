@@ -17,6 +17,15 @@ namespace Fentavan.DataCutting.iCuttingNestSaw.Model
     {
         public readonly CutConfig _cutConfig;
 
+        /// <summary>
+        /// An empty region (no child areas, no parts) sawn with the given kerf and trims.
+        /// </summary>
+        public CutTreeTreeNode(CutConfig cutConfig)
+        {
+            _cutConfig = cutConfig;
+            ChildNodes = new List<CutTreeTreeNode>();
+        }
+
         public RectangleF Ocuppied;
 
         public CutTreeTreeNode ParentNode { get; set; }
