@@ -1,4 +1,4 @@
-namespace DataCutting {
+namespace O47hB9oS33JRGof0osn {
     using NestingLibPort.Model;
     using NestingLibPort.RectUtil.Model;
     using NestingLibPort.Enums;
@@ -7,7 +7,7 @@ namespace DataCutting {
     using System.Linq;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
-    internal partial class SawCutCalculator {
+    internal partial class sy9gXGoRT3ngssljglK {
         /// <summary>
         /// Builds one level of the saw tree for the rectangle: fills it strip by strip in the
         /// direction given by CutLiveDire and returns a node whose children are the strips plus any
@@ -129,7 +129,7 @@ namespace DataCutting {
                         // Random.Next() is never negative, so with a MUTATION_RATE of 100 the
                         // threshold is 1 and only a draw of 0 passes. The upper bound of Next is
                         // exclusive, so the last block in the list is never picked.
-                        if (new Random().Next() < Config.MUTATION_RATE * 0.01)
+                        if (new Random().Next() < QpZX0PWYqj.MUTATION_RATE * 0.01)
                         {
                             var count = block.Count();
                             var index = new Random().Next(0, count - 1);
@@ -149,15 +149,15 @@ namespace DataCutting {
                         // moves along it as pieces are placed.
                         var rects = new System.Drawing.RectangleF(rect.X + xCurValue, rect.Y + yCurValue, (float)rectWidth, (float)curVMaxValue);
                         var result = new SawTreeBlockResult();
-                        // GetSawLineListAux fills result and returns the blocks still available,
+                        // FillStrip fills result and returns the blocks still available,
                         // which replaces the working list for the next piece.
-                        blockSizeListArr = GetSawLineListAux(rects, size, rectWidth, blockSizeListArr, curVMaxValue, result, rectHeight - curVMaxValue - size).ToList();
+                        blockSizeListArr = FillStrip(rects, size, rectWidth, blockSizeListArr, curVMaxValue, result, rectHeight - curVMaxValue - size).ToList();
                         sawTree.Add(result);
                         xCurValue += (float)result.HorizontalValue;
                         surplusWidth = (decimal)(rect.Width - xCurValue);
                         // Placed blocks are taken out of the master list too, so the next strip
                         // cannot place them again.
-                        blockSizeList = blockSizeList.Except(GetRemoveBolckSize(result)).ToList();
+                        blockSizeList = blockSizeList.Except(CbCXMqscRJ(result)).ToList();
                     }
                     while (surplusWidth > 0 && blockSizeListArr.ToList().Exists(w => w.Height <= surplusWidth));
                     i++;
@@ -177,11 +177,11 @@ namespace DataCutting {
                     }
                 }
                 while (i < 30);
-                // The remaining area is added as a leaf cut in the other direction using
-                // AllBlockSizes, so leftovers can still be filled with any block size.
-                if (IsEmptyRectangle(rect))
+                // When the remaining area qualifies as a remnant it is added as a remnant leaf cut in
+                // the other direction (a remnant part of the board).
+                if (fobcDpdmc2(rect))
                 {
-                    sawTree.Add(CalcResult(rect, CutDirectStyle.LeftRight, AllBlockSizes));
+                    sawTree.Add(VAfc2MZybO(rect, CutDirectStyle.LeftRight, XHZXychytb));
                 }
             }
             else
@@ -240,7 +240,7 @@ namespace DataCutting {
                                 block = blockSizeListArr.Where(w => w.SawCutMethod == 0).OrderByDescending(o => o.Width).ThenByDescending(t => t.Height).ToList();
                                 break;
                         }
-                        if (new Random().Next() < Config.MUTATION_RATE * 0.01)
+                        if (new Random().Next() < QpZX0PWYqj.MUTATION_RATE * 0.01)
                         {
                             var count = block.Count();
                             var index = new Random().Next(0, count - 1);
@@ -260,11 +260,11 @@ namespace DataCutting {
                         // yCurValue moves down it as pieces are placed.
                         var rects = new System.Drawing.RectangleF(rect.X + xCurValue, rect.Y + yCurValue, (float)curVMaxValue, (float)rectHeight);
                         var result = new SawTreeBlockResult();
-                        blockSizeListArr = GetSawListAux(rects, size, rectHeight, blockSizeListArr, curVMaxValue, result, rectWidth - curVMaxValue - size).ToList();
+                        blockSizeListArr = YIXcZG6NfH(rects, size, rectHeight, blockSizeListArr, curVMaxValue, result, rectWidth - curVMaxValue - size).ToList();
                         sawTree.Add(result);
                         yCurValue += (float)result.VerticalValue;
                         surplusHeight = (decimal)rect.Height - (decimal)yCurValue;
-                        blockSizeList = blockSizeList.Except(GetRemoveBolckSize(result)).ToList();
+                        blockSizeList = blockSizeList.Except(CbCXMqscRJ(result)).ToList();
                     }
                     while (surplusHeight > 0 && blockSizeListArr.ToList().Exists(w => w.Height <= surplusHeight));
                     // The next rect starts to the right of the column plus the kerf, and its width
@@ -285,9 +285,9 @@ namespace DataCutting {
                     }
                 }
                 while (i < 30);
-                if (IsEmptyRectangle(rect))
+                if (fobcDpdmc2(rect))
                 {
-                    sawTree.Add(CalcResult(rect, CutDirectStyle.TopButton, AllBlockSizes));
+                    sawTree.Add(VAfc2MZybO(rect, CutDirectStyle.TopButton, XHZXychytb));
                 }
             }
             list.sawTreeBlockResults = sawTree;

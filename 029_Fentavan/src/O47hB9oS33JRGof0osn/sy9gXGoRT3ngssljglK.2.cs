@@ -94,8 +94,8 @@ namespace O47hB9oS33JRGof0osn
                 SawTreeBlockResult grpUDResult = new SawTreeBlockResult();
                 // Both passes get the same list instance and the same board rectangle; they differ
                 // only in the fifth direction argument, horizontal first and vertical second.
-                grpResult = EX7cun6utw(new RectangleF(0, 0, Convert.ToSingle(qVWX5qekS4.Width), Convert.ToSingle(qVWX5qekS4.Height)), bolckSizeList, NqiXA61W4g, cutDirectStyle, CutDirectStyle.LeftRight, firstOption, secondOption);
-                grpUDResult = EX7cun6utw(new RectangleF(0, 0, Convert.ToSingle(qVWX5qekS4.Width), Convert.ToSingle(qVWX5qekS4.Height)), bolckSizeList, NqiXA61W4g, cutDirectStyle, CutDirectStyle.TopButton, firstOption, secondOption);
+                grpResult = CalcSawTreeBlock(new RectangleF(0, 0, Convert.ToSingle(qVWX5qekS4.Width), Convert.ToSingle(qVWX5qekS4.Height)), bolckSizeList, NqiXA61W4g, cutDirectStyle, CutDirectStyle.LeftRight, firstOption, secondOption);
+                grpUDResult = CalcSawTreeBlock(new RectangleF(0, 0, Convert.ToSingle(qVWX5qekS4.Width), Convert.ToSingle(qVWX5qekS4.Height)), bolckSizeList, NqiXA61W4g, cutDirectStyle, CutDirectStyle.TopButton, firstOption, secondOption);
 
                 List<BolckSize> grdList = CbCXMqscRJ(grpResult);
                 List<BolckSize> grdUDList = CbCXMqscRJ(grpUDResult);

@@ -71,44 +71,6 @@ namespace O47hB9oS33JRGof0osn
         private int IiUXCdiIy5;
 
         /// <summary>
-        /// Lays the blocks on the board: with direction LeftRight in strips across the board,
-        /// one below the other, each cut into columns; with TopButton in columns side by side,
-        /// each cut into pieces. Returns the root of the cut tree.
-        /// </summary>
-        private SawTreeBlockResult EX7cun6utw(RectangleF board, List<BolckSize> blocks, decimal sawWidth, CutDirectStyle style, CutDirectStyle direction, int firstOption, int secondOption)
-        {
-            SawTreeBlockResult root = new SawTreeBlockResult
-            {
-                Postition = board.Location,
-                HorizontalValue = (decimal)board.Width,
-                VerticalValue = (decimal)board.Height,
-                cutDirectStyle = direction,
-                sawTreeBlockResults = new List<SawTreeBlockResult>()
-            };
-            List<BolckSize> remaining = blocks.ToList();
-            if (direction == CutDirectStyle.LeftRight)
-            {
-                PointF position = board.Location;
-                decimal width = (decimal)board.Width;
-                decimal height = (decimal)board.Height;
-                while (remaining.Count > 0)
-                {
-                    int before = root.sawTreeBlockResults.Count;
-                    this.SawCutStrip(ref position, ref width, ref height, ref remaining, root.sawTreeBlockResults, false, 0, null);
-                    if (root.sawTreeBlockResults.Count == before)
-                    {
-                        break;
-                    }
-                }
-            }
-            else
-            {
-                root.sawTreeBlockResults.AddRange(this.JPuc8IIujA(board.Location, remaining, (decimal)board.Width, (decimal)board.Height, false, 0, null));
-            }
-            return root;
-        }
-
-        /// <summary>
         /// Fills an area of width by height from position with columns side by side (the first
         /// one headed by block when given, else by the widest block that fits). Each column takes
         /// the blocks not wider than it, one below the other, while they fit its height.

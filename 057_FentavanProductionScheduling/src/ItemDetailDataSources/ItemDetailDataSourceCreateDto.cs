@@ -8,10 +8,10 @@ namespace Fentavan.ProductionScheduling.ItemDetailDataSources
     public class ItemDetailDataSourceCreateDto
     {
         [Required]
-        [StringLength(ItemDetailDataSourceConsts.OrderIdLength)]
+        [StringLength(ItemDetailDataSourceConsts.OrderIdMaxLength)]
         public string OrderId { get; set; }
 
-        [StringLength(ItemDetailDataSourceConsts.BarcodeLength)]
+        [StringLength(ItemDetailDataSourceConsts.BarcodeMaxLength)]
         public string Barcode { get; set; }
 
         public string JsonContent { get; set; }

@@ -9,30 +9,30 @@ namespace Fentavan.ProductionScheduling.Kittings
     public class KittingCreateDto
     {
         [Required]
-        [StringLength(KittingConsts.PlanNoLength)]
+        [StringLength(KittingConsts.PlanNoMaxLength)]
         public string PlanNo { get; set; }
         [Required]
-        [StringLength(KittingConsts.OrderIdLength)]
+        [StringLength(KittingConsts.OrderIdMaxLength)]
         public string OrderId { get; set; }
         [Required]
-        [StringLength(KittingConsts.WonoLength)]
+        [StringLength(KittingConsts.WonoMaxLength)]
         public string Wono { get; set; }
-        [StringLength(KittingConsts.UPILength)]
+        [StringLength(KittingConsts.UPIMaxLength)]
         public string UPI { get; set; }
-        [StringLength(KittingConsts.RoutingLength)]
+        [StringLength(KittingConsts.RoutingMaxLength)]
         public string Routing { get; set; }
 
         public bool IsKittingComplete { get; set; }
-        [StringLength(KittingConsts.PACategoryLength)]
+        [StringLength(KittingConsts.PACategoryMaxLength)]
         public string PACategory { get; set; }
-        [StringLength(KittingConsts.TrayCodeLength)]
+        [StringLength(KittingConsts.TrayCodeMaxLength)]
         public string TrayCode { get; set; }
         /// <summary>
         /// OPCode uses the MDCode length const, so both share one limit.
         /// </summary>
-        [StringLength(KittingConsts.MDCodeLength)]
+        [StringLength(KittingConsts.MDCodeMaxLength)]
         public string OPCode { get; set; }
-        [StringLength(KittingConsts.MDCodeLength)]
+        [StringLength(KittingConsts.MDCodeMaxLength)]
         public string MDCode { get; set; }
         /// <summary>
         /// Both pallet times are nullable, for parts not yet on or off a pallet.

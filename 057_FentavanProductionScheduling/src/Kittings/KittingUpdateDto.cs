@@ -9,27 +9,27 @@ namespace Fentavan.ProductionScheduling.Kittings
     public class KittingUpdateDto
     {
         [Required]
-        [StringLength(KittingConsts.PlanNoLength)]
+        [StringLength(KittingConsts.PlanNoMaxLength)]
         public string PlanNo { get; set; }
         [Required]
-        [StringLength(KittingConsts.OrderIdLength)]
+        [StringLength(KittingConsts.OrderIdMaxLength)]
         public string OrderId { get; set; }
         [Required]
-        [StringLength(KittingConsts.WonoLength)]
+        [StringLength(KittingConsts.WonoMaxLength)]
         public string Wono { get; set; }
-        [StringLength(KittingConsts.UPILength)]
+        [StringLength(KittingConsts.UPIMaxLength)]
         public string UPI { get; set; }
-        [StringLength(KittingConsts.RoutingLength)]
+        [StringLength(KittingConsts.RoutingMaxLength)]
         public string Routing { get; set; }
 
         public bool IsKittingComplete { get; set; }
-        [StringLength(KittingConsts.PACategoryLength)]
+        [StringLength(KittingConsts.PACategoryMaxLength)]
         public string PACategory { get; set; }
-        [StringLength(KittingConsts.TrayCodeLength)]
+        [StringLength(KittingConsts.TrayCodeMaxLength)]
         public string TrayCode { get; set; }
-        [StringLength(KittingConsts.MDCodeLength)]
+        [StringLength(KittingConsts.MDCodeMaxLength)]
         public string OPCode { get; set; }
-        [StringLength(KittingConsts.MDCodeLength)]
+        [StringLength(KittingConsts.MDCodeMaxLength)]
         public string MDCode { get; set; }
         /// <summary>
         /// Sending null clears a stored pallet time.

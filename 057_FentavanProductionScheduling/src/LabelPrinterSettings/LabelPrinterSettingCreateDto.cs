@@ -8,13 +8,13 @@ namespace Fentavan.ProductionScheduling.LabelPrinterSettings
     public class LabelPrinterSettingCreateDto
     {
         [Required]
-        [StringLength(LabelPrinterSettingConsts.LabelNameLength)]
+        [StringLength(LabelPrinterSettingConsts.LabelNameMaxLength)]
         public string LabelName { get; set; }
 
-        [StringLength(LabelPrinterSettingConsts.ReportNameLength)]
+        [StringLength(LabelPrinterSettingConsts.ReportNameMaxLength)]
         public string ReportName { get; set; }
 
-        [StringLength(LabelPrinterSettingConsts.ReportPrinterLength)]
+        [StringLength(LabelPrinterSettingConsts.ReportPrinterMaxLength)]
         public string ReportPrinter { get; set; }
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace Fentavan.ProductionScheduling.LabelPrinterSettings
         public bool IsEnable { get; set; }
 
         [Required]
-        [StringLength(LabelPrinterSettingConsts.ParameterNameLength)]
+        [StringLength(LabelPrinterSettingConsts.ParameterNameMaxLength)]
         public string ParameterName { get; set; }
         public bool IsRfidPrint { get; set; }
         public string RfidSql { get; set; }

@@ -8,16 +8,16 @@ namespace Fentavan.ProductionScheduling.LabelPrinterSettings
     public class LabelPrinterSettingUpdateDto
     {
         [Required]
-        [StringLength(LabelPrinterSettingConsts.LabelNameLength)]
+        [StringLength(LabelPrinterSettingConsts.LabelNameMaxLength)]
         public string LabelName { get; set; }
-        [StringLength(LabelPrinterSettingConsts.ReportNameLength)]
+        [StringLength(LabelPrinterSettingConsts.ReportNameMaxLength)]
         public string ReportName { get; set; }
-        [StringLength(LabelPrinterSettingConsts.ReportPrinterLength)]
+        [StringLength(LabelPrinterSettingConsts.ReportPrinterMaxLength)]
         public string ReportPrinter { get; set; }
 
         public bool IsEnable { get; set; }
         [Required]
-        [StringLength(LabelPrinterSettingConsts.ParameterNameLength)]
+        [StringLength(LabelPrinterSettingConsts.ParameterNameMaxLength)]
         public string ParameterName { get; set; }
         public bool IsRfidPrint { get; set; }
         public string RfidSql { get; set; }

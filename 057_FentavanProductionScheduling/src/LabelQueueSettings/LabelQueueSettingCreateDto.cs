@@ -8,22 +8,22 @@ namespace Fentavan.ProductionScheduling.LabelQueueSettings
     public class LabelQueueSettingCreateDto
     {
         [Required]
-        [StringLength(LabelQueueSettingConsts.LabelTypeLength)]
+        [StringLength(LabelQueueSettingConsts.LabelTypeMaxLength)]
         public string LabelType { get; set; }
 
         [Required]
-        [StringLength(LabelQueueSettingConsts.ReportNameLength)]
+        [StringLength(LabelQueueSettingConsts.ReportNameMaxLength)]
         public string ReportName { get; set; }
 
         [Required]
-        [StringLength(LabelQueueSettingConsts.PrinterNameLength)]
+        [StringLength(LabelQueueSettingConsts.PrinterNameMaxLength)]
         public string PrinterName { get; set; }
 
-        [StringLength(LabelQueueSettingConsts.IPAddressLength)]
+        [StringLength(LabelQueueSettingConsts.IPAddressMaxLength)]
         public string IPAddress { get; set; }
 
         [Required]
-        [StringLength(LabelQueueSettingConsts.ParameterNameLength)] 
+        [StringLength(LabelQueueSettingConsts.ParameterNameMaxLength)] 
         public string ParameterName { get; set; }
     }
 }

@@ -8,11 +8,11 @@ namespace Fentavan.ProductionScheduling.LabelQueues
     /// </summary>
     public class LabelQueueCreateDto
     {
-        [StringLength(LabelQueueConsts.OrderIdLength)]
+        [StringLength(LabelQueueConsts.OrderIdMaxLength)]
         public string OrderId { get; set; }
-        [StringLength(LabelQueueConsts.UserNameLength)]
+        [StringLength(LabelQueueConsts.UserNameMaxLength)]
         public string UserName { get; set; }
-        [StringLength(LabelQueueConsts.LabelTypeLength)]
+        [StringLength(LabelQueueConsts.LabelTypeMaxLength)]
         public string LabelType { get; set; }
         /// <summary>
         /// Starts at the first declared PrintStatus value, so enum order sets a new job's state.
@@ -24,7 +24,7 @@ namespace Fentavan.ProductionScheduling.LabelQueues
         public DateTime? PrintTime { get; set; }
 
         public bool IsPrint { get; set; }
-        [StringLength(LabelQueueConsts.IPAddressLength)]
+        [StringLength(LabelQueueConsts.IPAddressMaxLength)]
         public string IPAddress { get; set; }
     }
 }

@@ -7,11 +7,11 @@ namespace Fentavan.ProductionScheduling.MachineComPorts
     /// </summary>
     public class MachineComPortUpdateDto
     {
-        [StringLength(MachineComPortConsts.ComPortLength)]
+        [StringLength(MachineComPortConsts.ComPortMaxLength)]
         public string ComPort { get; set; }
-        [StringLength(MachineComPortConsts.UserNameLength)] 
+        [StringLength(MachineComPortConsts.UserNameMaxLength)] 
         public string UserName { get; set; }
-        [StringLength(MachineComPortConsts.MachineCodeLength)]
+        [StringLength(MachineComPortConsts.MachineCodeMaxLength)]
         public string MachineCode { get; set; }
     }
 }

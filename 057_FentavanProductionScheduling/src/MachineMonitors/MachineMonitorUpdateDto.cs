@@ -10,40 +10,40 @@ namespace Fentavan.ProductionScheduling.MachineMonitors
     public class MachineMonitorUpdateDto
     {
         [Required]
-        [StringLength(MachineMonitorConsts.MDCodeLength)] 
+        [StringLength(MachineMonitorConsts.MDCodeMaxLength)] 
         public string MDCode { get; set; }
 
-        [StringLength(MachineMonitorConsts.MachineSerialNoLength)]
+        [StringLength(MachineMonitorConsts.MachineSerialNoMaxLength)]
         public string MachineSerialNo { get; set; }
         [Required]
         public MachiningType MachiningType { get; set; }
         [Required]
         public MachineFeedbackType MachineFeedbackType { get; set; }
 
-        [StringLength(MachineMonitorConsts.ServerNameLength)]
+        [StringLength(MachineMonitorConsts.ServerNameMaxLength)]
         public string ServerName { get; set; }
 
-        [StringLength(MachineMonitorConsts.DatabaseNameLength)]
+        [StringLength(MachineMonitorConsts.DatabaseNameMaxLength)]
         public string DatabaseName { get; set; }
 
-        [StringLength(MachineMonitorConsts.UserNameLength)]
+        [StringLength(MachineMonitorConsts.UserNameMaxLength)]
         public string UserName { get; set; }
-        [StringLength(MachineMonitorConsts.PasswordLength)]
+        [StringLength(MachineMonitorConsts.PasswordMaxLength)]
         public string Password { get; set; }
 
-        [StringLength(MachineMonitorConsts.FeedbackFilePathLength)]
+        [StringLength(MachineMonitorConsts.FeedbackFilePathMaxLength)]
         public string FeedbackFilePath { get; set; }
 
-        [StringLength(MachineMonitorConsts.MachiningFilePathLength)]
+        [StringLength(MachineMonitorConsts.MachiningFilePathMaxLength)]
         public string MachiningFilePath { get; set; }
 
-        [StringLength(MachineMonitorConsts.TableNameLength)]
+        [StringLength(MachineMonitorConsts.TableNameMaxLength)]
         public string TableName { get; set; }
-        [StringLength(MachineMonitorConsts.UpiLength)]
+        [StringLength(MachineMonitorConsts.UpiMaxLength)]
         public string Upi { get; set; }
-        [StringLength(MachineMonitorConsts.StatusLength)]
+        [StringLength(MachineMonitorConsts.StatusMaxLength)]
         public string Status { get; set; }
-        [StringLength(MachineMonitorConsts.HandlerLength)]
+        [StringLength(MachineMonitorConsts.HandlerMaxLength)]
         public string Handler { get; set; }
 
         /// <summary>

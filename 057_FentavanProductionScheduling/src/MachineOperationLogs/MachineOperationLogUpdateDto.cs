@@ -9,21 +9,21 @@ namespace Fentavan.ProductionScheduling.MachineOperationLogs
     public class MachineOperationLogUpdateDto
     {
         [Required]
-        [StringLength(MachineOperationLogConsts.MDCodeLength)] 
+        [StringLength(MachineOperationLogConsts.MDCodeMaxLength)] 
         public string MDCode { get; set; }
 
-        [StringLength(MachineOperationLogConsts.MDNameLength)]
+        [StringLength(MachineOperationLogConsts.MDNameMaxLength)]
         public string MDName { get; set; }
-        [StringLength(MachineOperationLogConsts.OperatePeopleLength)]
+        [StringLength(MachineOperationLogConsts.OperatePeopleMaxLength)]
         public string OperatePeople { get; set; }
         [Required]
         public OperationStatus OperationStatus { get; set; }
 
         public DateTime? LoginTime { get; set; }
         public DateTime? LogoutTime { get; set; }
-        [StringLength(MachineOperationLogConsts.WGCodeLength)]
+        [StringLength(MachineOperationLogConsts.WGCodeMaxLength)]
         public string WGCode { get; set; }
-        [StringLength(MachineOperationLogConsts.WGNameLength)]
+        [StringLength(MachineOperationLogConsts.WGNameMaxLength)]
         public string WGName { get; set; }
     }
 }

@@ -1,4 +1,3 @@
-using Fentavan.ProductionScheduling.FentavanInterfaces;
 using System.Collections.Generic;
 
 namespace Fentavan.ProductionScheduling.ProductionBatchs

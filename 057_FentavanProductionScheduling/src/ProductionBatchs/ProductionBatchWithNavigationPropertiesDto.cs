@@ -1,5 +1,3 @@
-using Fentavan.ProductionScheduling.DeliverySchedules;
-using Fentavan.ProductionScheduling.Members;
 using Fentavan.ProductionScheduling.OptimizeBatchBrowses;
 using Fentavan.ProductionScheduling.OptimizeQueues;
 using Fentavan.ProductionScheduling.ProductionBatchDetailMetals;
@@ -7,7 +5,6 @@ using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
 using Fentavan.ProductionScheduling.ProductionBatchDetails;
 using Fentavan.ProductionScheduling.ProductionBatchMaterialStatisticss;
 using Fentavan.ProductionScheduling.ProductionSolutions;
-using Fentavan.ProductionScheduling.Stackings;
 using Fentavan.ProductionScheduling.WorkOrderDetails;
 using Fentavan.ProductionScheduling.WorkOrders;
 

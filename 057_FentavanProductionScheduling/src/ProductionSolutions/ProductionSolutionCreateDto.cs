@@ -5,7 +5,6 @@ using Fentavan.ProductionScheduling.ProductionSolutionCapacityStatistics;
 using Fentavan.ProductionScheduling.ProductionSolutionDetailMetals;
 using Fentavan.ProductionScheduling.ProductionSolutionDetailParts;
 using Fentavan.SplitOrder.Orders;
-using Fentavan.Utility.Ids;
 
 
 namespace Fentavan.ProductionScheduling.ProductionSolutions

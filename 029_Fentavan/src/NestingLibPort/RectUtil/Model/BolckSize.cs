@@ -52,6 +52,17 @@ namespace NestingLibPort.RectUtil.Model {
             set { _matName = value; }
         }
 
+        int _sawCutMethod;
+
+        /// <summary>
+        /// How the block is sawn: 0, the default, is the ordinary cut that the strip and column
+        /// fills take; blocks with another method are left out of them.
+        /// </summary>
+        public int SawCutMethod {
+            get { return _sawCutMethod; }
+            set { _sawCutMethod = value; }
+        }
+
         string _barCode;
 
         public string barCode {

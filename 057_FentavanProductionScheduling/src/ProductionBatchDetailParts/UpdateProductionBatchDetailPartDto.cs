@@ -1,0 +1,10 @@
+
+namespace Fentavan.ProductionScheduling.ProductionBatchDetailParts
+{
+    /// <summary>
+    /// Input of UpdateProductionBatchDetailPartAsync.
+    /// </summary>
+    public class UpdateProductionBatchDetailPartDto
+    {
+    }
+}
