@@ -1,5 +1,3 @@
-using Fentavan.Utility.Identities;
-using Fentavan.Utility.ModelValidation.ModelValidationAttributes.Pipeline;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Domain.Entities;

@@ -1,5 +1,3 @@
-using Fentavan.Utility.Identities;
-using Fentavan.Utility.ModelValidation.ModelValidationAttributes.Pipeline;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using Fentavan.Dictionary.DataDictionaryDetails;
-using Fentavan.Dictionary.ImportDatas.DataDictionaries;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,13 +1,10 @@
-using Fentavan.Dictionary.Configs;
 using Fentavan.Dictionary.Localization;
 using Fentavan.Intergration.Domain.Shared.Extensions;
 using Fentavan.Intergration.Domain.Shared.Localization;
-using Fentavan.Utility;
 using System.Collections.Generic;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
 using Volo.Abp.MultiTenancy;
-using LocalizationResource = Fentavan.Utility.LocalizationResource;
 
 namespace Fentavan.Dictionary.Permissions
 {
