@@ -37,6 +37,14 @@ namespace ClipperLib
     {
         internal List<PolyNode> Children;
 
+        /// <summary>
+        /// An empty tree: no outlines, and Children (every node of the tree) empty too.
+        /// </summary>
+        public PolyTree()
+        {
+            Children = new List<PolyNode>();
+        }
+
         public void Clear()
         {
             // Entries are nulled before the list is cleared, and AOdEf8ocTp is emptied too.

@@ -188,20 +188,20 @@ namespace O47hB9oS33JRGof0osn
                 {
                     while (enumerator.MoveNext())
                     {
-                        sy9gXGoRT3ngssljglK.xkSHHk0aEd5Iv9bhuQp current = new xkSHHk0aEd5Iv9bhuQp();
-                        current.HdObeCbJvmo = enumerator.Current;
-                        var matching = available.Where((size) => current.chYbey60qZc(size));
+                        sy9gXGoRT3ngssljglK.KNHxmbMlflacJAAGMDR current = new KNHxmbMlflacJAAGMDR();
+                        current.CZibYKn3FeN = enumerator.Current;
+                        var matching = available.Where((size) => current.IsSameHeightWithinWidth(size));
                         if (matching != null && matching.Count() > 0)
                         {
-                            NestingLibPort.RectUtil.Model.BolckSize widest = available.Where((size) => current.kh5bekQjuRe(size)).OrderByDescending((size) => size.Width).First();
+                            NestingLibPort.RectUtil.Model.BolckSize widest = available.Where((size) => current.IsSameHeightWithinWidth(size)).OrderByDescending((size) => size.Width).First();
                             NestingLibPort.Model.SawTreeBlockResult node = new NestingLibPort.Model.SawTreeBlockResult();
-                            node.Postition = new PointF(current.HdObeCbJvmo.Postition.X + offsetX, current.HdObeCbJvmo.Postition.Y + offsetY);
-                            start = new PointF(current.HdObeCbJvmo.Postition.X + offsetX, current.HdObeCbJvmo.Postition.Y + offsetY);
-                            node.HorizontalValue = current.HdObeCbJvmo.HorizontalValue;
+                            node.Postition = new PointF(current.CZibYKn3FeN.Postition.X + offsetX, current.CZibYKn3FeN.Postition.Y + offsetY);
+                            start = new PointF(current.CZibYKn3FeN.Postition.X + offsetX, current.CZibYKn3FeN.Postition.Y + offsetY);
+                            node.HorizontalValue = current.CZibYKn3FeN.HorizontalValue;
                             node.cutDirectStyle = NestingLibPort.Enums.CutDirectStyle.LeftRight;
                             // The layout's row height is taken from the remaining height even when
                             // the row is filled by a narrower sub-tree.
-                            remainingHeight -= current.HdObeCbJvmo.VerticalValue;
+                            remainingHeight -= current.CZibYKn3FeN.VerticalValue;
                             next = new PointF(
                                     node.Postition.X,
                                     node.Postition.Y + (float)node.VerticalValue + (float)NqiXA61W4g
@@ -212,7 +212,7 @@ namespace O47hB9oS33JRGof0osn
                             if ((width - widest.Width) == 0)
                             {
                                 node.bolckSize = widest;
-                                node.VerticalValue = current.HdObeCbJvmo.VerticalValue;
+                                node.VerticalValue = current.CZibYKn3FeN.VerticalValue;
                                 // The placed block is removed from the pool so it cannot be placed
                                 // again in this layout.
                                 available = available.ToList().Except(
@@ -223,13 +223,13 @@ namespace O47hB9oS33JRGof0osn
                             else
                             {
                                 node.sawTreeBlockResults = new List<NestingLibPort.Model.SawTreeBlockResult>();
-                                var fittingBlocks = available.Where((size) => current.UqQbepZCM2n(size)).ToList();
-                                var fittingRects = available.Where((size) => current.YY7beSH3Rgw(size)).ToList().Select((size) => size.Rect).ToList();
-                                var remainingBlocks = available.Where((size) => current.YKmbe96ticG(size)).ToList();
+                                var fittingBlocks = available.Where((size) => current.IsSameHeightWithinWidth(size)).ToList();
+                                var fittingRects = available.Where((size) => current.IsLowerWithinWidth(size)).ToList().Select((size) => size.Rect).ToList();
+                                var remainingBlocks = available.Where((size) => current.FitsBlock(size)).ToList();
                                 List<List<decimal>> widthCombinations = GetWidthCombinations(fittingRects, width, fittingBlocks);
 
-                                List<List<SawTreeBlockResult>> candidates = SplitToHorizontalCuts(start, current.HdObeCbJvmo.VerticalValue, widthCombinations);
-                                List<SawTreeBlockResult> best = SelectBestLayout(candidates, remainingBlocks, width, current.HdObeCbJvmo.VerticalValue);
+                                List<List<SawTreeBlockResult>> candidates = SplitToHorizontalCuts(start, current.CZibYKn3FeN.VerticalValue, widthCombinations);
+                                List<SawTreeBlockResult> best = SelectBestLayout(candidates, remainingBlocks, width, current.CZibYKn3FeN.VerticalValue);
                                 List<NestingLibPort.RectUtil.Model.BolckSize> used = wUVX3aam6D(best);
                                 // Blocks used by the sub-tree leave the pool before the next row
                                 // is handled.
@@ -245,7 +245,7 @@ namespace O47hB9oS33JRGof0osn
                         {
                             // A row with no matching block is skipped, and later rows move up by
                             // its height so no gap is left where it would have been.
-                            offsetY -= (float)current.HdObeCbJvmo.VerticalValue;
+                            offsetY -= (float)current.CZibYKn3FeN.VerticalValue;
                         }
                     }
                 }

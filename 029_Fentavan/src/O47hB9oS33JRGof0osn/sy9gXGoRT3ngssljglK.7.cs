@@ -10,6 +10,15 @@ namespace O47hB9oS33JRGof0osn
     {
         private sealed partial class KNHxmbMlflacJAAGMDR
         {
+            /// <summary>The cut row the pieces are tested against (its height and width).</summary>
+            public global::NestingLibPort.Model.SawTreeBlockResult CZibYKn3FeN;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public KNHxmbMlflacJAAGMDR()
+            {
+                HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
+            }
+
             internal bool IsSameHeightWithinWidth(global::NestingLibPort.RectUtil.Model.BolckSize a)
             {
                 // Exact height match with an inclusive width limit, both taken from CZibYKn3FeN.

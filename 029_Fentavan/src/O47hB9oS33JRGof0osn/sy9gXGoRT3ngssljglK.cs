@@ -315,7 +315,7 @@ namespace O47hB9oS33JRGof0osn
         private double CountDistinctSizes(SawTreeBlockResult tree, List<BolckSize> blocks)
         {
             // Blocks with equal width and height count once.
-            return this.CbCXMqscRJ(tree).GroupBy(block => new { block.Width, block.Height }).Count();
+            return CbCXMqscRJ(tree).GroupBy(block => new { block.Width, block.Height }).Count();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

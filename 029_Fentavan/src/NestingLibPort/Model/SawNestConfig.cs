@@ -1,6 +1,7 @@
 using NestingLibPort.RectUtil.Model;
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 
 namespace NestingLibPort.Model
 {
@@ -99,6 +100,15 @@ namespace NestingLibPort.Model
         /// 小锯片 重复开料
         /// </summary>
         public bool isReCut { get; set; }
+
+        /// <summary>
+        /// The height the node takes in a stack of rows; row layouts are ranked by the sum of it
+        /// (the height they fill), as column layouts are by their widths.
+        /// </summary>
+        internal decimal fFIe33RLvk()
+        {
+            return VerticalValue;
+        }
 
 
 

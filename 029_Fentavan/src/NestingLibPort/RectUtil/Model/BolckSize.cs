@@ -52,6 +52,13 @@ namespace NestingLibPort.RectUtil.Model {
             set { _matName = value; }
         }
 
+        /// <summary>
+        /// The block's size as a rectangle at the origin (Width by Height).
+        /// </summary>
+        public System.Drawing.RectangleF Rect {
+            get { return new System.Drawing.RectangleF(0f, 0f, (float)_width, (float)_height); }
+        }
+
         int _sawCutMethod;
 
         /// <summary>
