@@ -7,12 +7,16 @@ using NestingLibPort.Data;
 using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
 
-namespace NestingFilters
+namespace O47hB9oS33JRGof0osn
 {
-    internal partial class FitFilters
+    internal partial class sy9gXGoRT3ngssljglK
     {
         private sealed partial class SawSlotFilter
         {
+            public decimal MaxWidth;
+            public decimal MaxHeight;
+            public SawTreeBlockResult SawResult;
+
             [MethodImpl(MethodImplOptions.NoInlining)]
             public SawSlotFilter()
             {
@@ -99,7 +103,7 @@ namespace NestingFilters
         private sealed class HeightLimitCounter
         {
             public decimal MaxHeight;
-            public FitFilters Owner;
+            public sy9gXGoRT3ngssljglK Owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public HeightLimitCounter()
@@ -117,7 +121,7 @@ namespace NestingFilters
             {
                 // Owner must be set before this is called, or the call throws
                 // NullReferenceException.
-                return this.Owner.MoxXnVQ5r4(a);
+                return this.Owner.CountBlocks(a);
             }
         }
         /// <summary>

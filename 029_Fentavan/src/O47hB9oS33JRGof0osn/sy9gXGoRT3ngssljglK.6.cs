@@ -165,11 +165,11 @@ namespace O47hB9oS33JRGof0osn
         {
             // The height is kept in the filter object so the block predicate and the tie-break can
             // read it.
-            sy9gXGoRT3ngssljglK.QIj75E00S9dPxoYneP1 layoutFilter = new QIj75E00S9dPxoYneP1();
-            layoutFilter.AlrbeAvoM3j = height;
-            layoutFilter.DxObe7YtxgW = this;
+            sy9gXGoRT3ngssljglK.HeightLimitCounter layoutFilter = new HeightLimitCounter();
+            layoutFilter.MaxHeight = height;
+            layoutFilter.Owner = this;
             // Blocks are filtered once against the board height before any layout is tried.
-            blocks = blocks.Where((size) => layoutFilter.R9nbeFBk82R(size)).ToList();
+            blocks = blocks.Where((size) => layoutFilter.FitsHeight(size)).ToList();
             List<List<SawTreeBlockResult>> results = new List<List<SawTreeBlockResult>>();
             foreach (List<SawTreeBlockResult> layout in layouts)
             {
@@ -181,7 +181,7 @@ namespace O47hB9oS33JRGof0osn
                 List<SawTreeBlockResult> result = new List<SawTreeBlockResult>();
                 float offsetX = 0;
                 float offsetY = 0;
-                decimal remainingHeight = layoutFilter.AlrbeAvoM3j;
+                decimal remainingHeight = layoutFilter.MaxHeight;
                 PointF start = new PointF(0, 0);
                 PointF next = new PointF(0, 0);
                 using (var enumerator = layout.GetEnumerator())
@@ -259,9 +259,9 @@ namespace O47hB9oS33JRGof0osn
                 }
                 results.Add(result);
             }
-            // The layout with the largest sum of fFIe33RLvk wins, and ties go to the lowest
-            // SmbbeQa3s0v. First throws when layouts is empty.
-            return results.OrderByDescending((candidate) => candidate.Sum((item) => item.fFIe33RLvk())).ThenBy((candidate) => layoutFilter.SmbbeQa3s0v(candidate)).First();
+            // The layout with the largest sum of fFIe33RLvk wins, and ties go to the fewest
+            // blocks laid (CountSawResults). First throws when layouts is empty.
+            return results.OrderByDescending((candidate) => candidate.Sum((item) => item.fFIe33RLvk())).ThenBy((candidate) => layoutFilter.CountSawResults(candidate)).First();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,3 +1,4 @@
+using O47hB9oS33JRGof0osn;
 namespace DataCutting.OptimiseMain
 {
     using SawPieceNesting = NestingLibPort.SawPieceNesting;
