@@ -6,9 +6,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 
-namespace NestingLib
+namespace O47hB9oS33JRGof0osn
 {
-    internal partial class HelpUtil
+    internal partial class sy9gXGoRT3ngssljglK
     {
         /// <summary>
         /// Picks the group whose leaf blocks give the largest summed score under the selector in
@@ -26,7 +26,7 @@ namespace NestingLib
                 total = 0;
                 foreach (NestingLibPort.Model.SawTreeBlockResult result in group)
                 {
-                    List<NestingLibPort.RectUtil.Model.BolckSize> blocks = HelpUtil.GetBlockSizes(result);
+                    List<NestingLibPort.RectUtil.Model.BolckSize> blocks = sy9gXGoRT3ngssljglK.GetBlockSizes(result);
                     total += System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(blocks, Lambdas.Instance.JGLboOyGj33);
                 }
                 // Strict greater-than keeps the first group on ties, and a group totalling zero or
@@ -55,7 +55,7 @@ namespace NestingLib
                 // Each result is collected into its own list before being appended; the combined
                 // list keeps result order, then tree order within each result.
                 List<NestingLibPort.RectUtil.Model.BolckSize> resultBlocks = new List<NestingLibPort.RectUtil.Model.BolckSize>();
-                HelpUtil.CollectBlockSizes(result, resultBlocks);
+                sy9gXGoRT3ngssljglK.CollectBlockSizes(result, resultBlocks);
                 blocks.AddRange(resultBlocks);
             }
             return blocks;
@@ -65,7 +65,7 @@ namespace NestingLib
         public static List<NestingLibPort.RectUtil.Model.BolckSize> GetBlockSizes(NestingLibPort.Model.SawTreeBlockResult result)
         {
             List<NestingLibPort.RectUtil.Model.BolckSize> blocks = new List<NestingLibPort.RectUtil.Model.BolckSize>();
-            HelpUtil.CollectBlockSizes(result, blocks);
+            sy9gXGoRT3ngssljglK.CollectBlockSizes(result, blocks);
             return blocks;
         }
 
@@ -83,7 +83,7 @@ namespace NestingLib
             {
                 foreach (NestingLibPort.Model.SawTreeBlockResult sawTreeBlockResult in result.sawTreeBlockResults)
                 {
-                    HelpUtil.CollectBlockSizes(sawTreeBlockResult, blocks);
+                    sy9gXGoRT3ngssljglK.CollectBlockSizes(sawTreeBlockResult, blocks);
                 }
             }
             else
@@ -122,7 +122,7 @@ namespace NestingLib
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private double GetMergeScore(NestingLibPort.RectUtil.Model.PartMerge merge)
         {
-            return VxbcoalZe9(merge, TmxXiEiGav);
+            return ScoreMerge(merge, TmxXiEiGav);
         }
 
         /// <summary>
@@ -167,18 +167,27 @@ namespace NestingLib
         [Serializable]
         private sealed partial class Lambdas
         {
-            public static readonly HelpUtil.Lambdas Instance;
+            public static readonly sy9gXGoRT3ngssljglK.Lambdas Instance;
+
+            /// <summary>
+            /// The score a block adds to its group in GetBestGroup: its area.
+            /// </summary>
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal System.Decimal JGLboOyGj33(NestingLibPort.RectUtil.Model.BolckSize block)
+            {
+                return block.Width * block.Height;
+            }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             static Lambdas()
             {
-                Instance = new HelpUtil.Lambdas();
+                Instance = new sy9gXGoRT3ngssljglK.Lambdas();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal System.Decimal SumResultArea(List<NestingLibPort.Model.SawTreeBlockResult> results)
             {
-                return System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(HelpUtil.FlattenBlockSizes(results), Instance.Area1);
+                return System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(sy9gXGoRT3ngssljglK.FlattenBlockSizes(results), Instance.Area1);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -249,7 +258,7 @@ namespace NestingLib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal System.Decimal SumResultArea2(List<NestingLibPort.Model.SawTreeBlockResult> results)
             {
-                return System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(HelpUtil.FlattenBlockSizes(results), Instance.Area5);
+                return System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(sy9gXGoRT3ngssljglK.FlattenBlockSizes(results), Instance.Area5);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -23,6 +23,16 @@ namespace Utility.OptimizationCore
         decimal allowCrossWidth = 0;
 
         /// <summary>
+        /// Maps nesting results to saw placements with the given merge settings (margins, forced
+        /// direction); allowCrossWidth is the saw kerf the placements leave between parts.
+        /// </summary>
+        public OptimizationCore(GenericMergerConfiguration genericNestConfiguration, decimal allowCrossWidth)
+        {
+            this.GenericNestConfiguration = genericNestConfiguration;
+            this.allowCrossWidth = allowCrossWidth;
+        }
+
+        /// <summary>
         /// 获取切割优化排版信息
         /// </summary>
         /// <param name="cutHeaderDatas">零件输入</param>
