@@ -1,7 +1,6 @@
 using Volo.Abp.Application.Dtos;
 using System;
 using System.Linq.Dynamic.Core;
-using Volo.Abp.Auditing;
 using System.ComponentModel.DataAnnotations;
 
 namespace Fentavan.SplitOrder.CatalogProductPackageDetails

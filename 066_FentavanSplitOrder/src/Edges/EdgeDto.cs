@@ -3,7 +3,6 @@ using Volo.Abp.Application.Dtos;
 using Fentavan.SplitOrder.Drawrefs;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.OrderItems;
-using Fentavan.SplitOrder.OuContorDetails;
 
 namespace Fentavan.SplitOrder.Edges
 {

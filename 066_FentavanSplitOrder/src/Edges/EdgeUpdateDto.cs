@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using Fentavan.SplitOrder.Drawrefs;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.OrderItems;
-using Fentavan.SplitOrder.OuContorDetails;
 
 namespace Fentavan.SplitOrder.Edges
 {

@@ -1,5 +1,3 @@
-using Fentavan.RuleEngine.XA;
-using Fentavan.Utility.ToolKit;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

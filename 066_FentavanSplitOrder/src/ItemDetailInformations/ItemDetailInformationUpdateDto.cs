@@ -1,4 +1,3 @@
-using Fentavan.SplitOrder.IntegrationService.ItemDetailInformations.Applications;
 using System;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;

@@ -1,6 +1,5 @@
 using System;
 using Volo.Abp.Application.Dtos;
-using Fentavan.Intergration.Fentavan;
 
 namespace Fentavan.SplitOrder.ItemDetailMachineCams
 {

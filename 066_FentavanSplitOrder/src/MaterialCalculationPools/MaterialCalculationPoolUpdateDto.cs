@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Fentavan.SplitOrder.MaterialCalculations;
 using Fentavan.SplitOrder.MaterialCalculationQueues;
-using Fentavan.SplitOrder.Ordercustoms;
 using Fentavan.SplitOrder.Orders;
 using Volo.Abp.Application.Dtos;
 

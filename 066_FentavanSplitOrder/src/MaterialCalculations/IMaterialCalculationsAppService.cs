@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
-using Fentavan.SplitOrder.Msh2ToMsh3;
 
 namespace Fentavan.SplitOrder.MaterialCalculations
 {

@@ -1,5 +1,4 @@
 using Fentavan.SplitOrder.OrderItemDetails;
-using Fentavan.SplitOrder.ProductionSolutionCombinationParameterValues;
 using Fentavan.SplitOrder.ProductionSolutionCombinations;
 using Fentavan.SplitOrder.ProductionSolutionOrders;
 using Fentavan.Utility.Dto.Shared;

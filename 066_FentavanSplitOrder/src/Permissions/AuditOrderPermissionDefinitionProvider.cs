@@ -1,7 +1,7 @@
+using Fentavan.Intergration.Domain.Shared.Authorization;
 using Fentavan.Intergration.Domain.Shared.Extensions;
 using Fentavan.Intergration.Domain.Shared.Localization;
 using Fentavan.SplitOrder.Localization;
-using Fentavan.SplitOrder.SplitInfoResult;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
 
@@ -25,16 +25,16 @@ namespace Fentavan.SplitOrder.Permissions
             // GetGroupOrAdd and GetPermissionOrAdd reuse an entry if another provider already
             // declared it under the same name, so this provider can share groups and parents with
             // other modules instead of failing on a duplicate.
-            var IntergrationOrderGroup = context.GetGroupOrAdd(nameof(AuditOrder), L("Permission:AuditOrders"));
+            var IntergrationOrderGroup = context.GetGroupOrAdd(SystemPermissionGroup.AuditOrderManage.Default, L("Permission:AuditOrders"));
             var orderAuditOrder = IntergrationOrderGroup.GetPermissionOrAdd("OrderAuditOrder", L("Permission:OrderAudit"));
 
             // The "SystemSetting" group and its parent permission are shared by name with other
             // modules; renaming either here would split the tree rather than extend the shared
             // node.
-            var intergration = context.GetGroupOrAdd(nameof(SystemSetting), L("Permission:SystemSetting"));
+            var intergration = context.GetGroupOrAdd(SystemPermissionGroup.SystemSetting.Default, L("Permission:SystemSetting"));
             // The review-settings permissions hang under this shared system-setting permission, so
             // they appear with system settings in the grant UI, not under the review group.
-            var systemSetting = intergration.GetPermissionOrAdd(nameof(SystemSplitOrderSetting),
+            var systemSetting = intergration.GetPermissionOrAdd(SystemPermissionGroup.SystemSetting.SystemSplitOrderSetting,
                 L("Permission:SystemSplitOrderSetting"));
 
             //订单下单

@@ -1,7 +1,7 @@
 using Fentavan.RuleEngine.Domain.Repositories.DataRules;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Volo.Abp.DependencyInjection;
-using RuleModuleEnum = Fentavan.SplitOrder.Pluggings.RuleModuleEnum;
+using RuleModuleEnum = Fentavan.RuleEngine.Shared.RuleModuleType;
 
 namespace Fentavan.SplitOrder.RuleEngineEntitys;
 

@@ -1,7 +1,7 @@
 using Fentavan.Intergration.Domain.Shared.SalesOrders.Activity.SalesOrder.Models;
 using Fentavan.RuleEngine.Domain.Repositories.DataRules;
 using Volo.Abp.DependencyInjection;
-using RuleModuleEnum = Fentavan.SplitOrder.Pluggings.RuleModuleEnum;
+using RuleModuleEnum = Fentavan.RuleEngine.Shared.RuleModuleType;
 
 namespace Fentavan.SplitOrder.RuleEngineEntitys
 {
@@ -14,7 +14,7 @@ namespace Fentavan.SplitOrder.RuleEngineEntitys
         /// The module id and key identify this hook for sales order workflow rules, which are used
         /// at the audit stage.
         /// </summary>
-        public int RuleModuleId => (int)RuleModuleEnum.SalesOrderWorkflowRule;
+        public int RuleModuleId => (int)RuleModuleEnum.SalesOrderWorkflowRuleModel;
         public string RuleName => "SplitOrder::RuleEngine:SalesOrderWorkflowRuleModel";
         public string Key => "SalesOrderWorkflowRuleModel";
         /// <summary>

@@ -1,8 +1,5 @@
 using Fentavan.SplitOrder.OrderItemDetails;
-using Fentavan.SplitOrder.Panels;
 using Fentavan.SplitOrder.RuleEngineEntitys;
-using Fentavan.SplitOrder.Sites;
-using Fentavan.SplitOrder.Solutions;
 
 namespace Fentavan.SplitOrder.Slots
 {

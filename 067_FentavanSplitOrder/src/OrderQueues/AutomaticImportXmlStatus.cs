@@ -25,5 +25,20 @@ namespace Fentavan.SplitOrder.OrderQueues
         /// 解析完成
         /// </summary>
         AnalysisJson = 4,
+        /// <summary>
+        /// The states of a queued import as the import jobs and the queue screen set and read
+        /// them, after the five above so that stored values keep their meaning. Captions:
+        /// "SplitOrder::Enum:AutomaticImportXmlStatus:" + member name.
+        /// </summary>
+        Queue = 5,
+        WaitForExecute = 6,
+        Executing = 7,
+        Success = 8,
+        Failure = 9,
+        Start = 10,
+        Finished = 11,
+        WaitingFor = 12,
+        Warning = 13,
+        WebServerIsNotStarted = 14,
     }
 }

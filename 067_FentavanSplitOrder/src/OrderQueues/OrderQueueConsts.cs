@@ -21,6 +21,16 @@ public static class OrderQueueConsts
 
     public const int FileNameMaxLength = 1024;
 
+    public const int ServerNameMaxLength = 50;
+
+    public const int UserNameMaxLength = 50;
+
+    public const int PasswordMaxLength = 50;
+
+    public const int OrderCodeMaxLength = 30;
+
+    public const int JsonVersionMaxLength = 100;
+
     public static string GetDefaultSorting(bool withEntityName)
     {
         // With true this returns "OrderQueue.Priority desc,CreationTime asc"; with false it

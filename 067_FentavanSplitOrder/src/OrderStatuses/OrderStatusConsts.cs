@@ -21,6 +21,16 @@ public static class OrderStatusConsts
     public const int InStorageCompleteHandlerMaxLength = 256;
     public const int OutStorageCompleteHandlerMaxLength = 256;
     public const int DeliveryCompleteHandlerMaxLength = 256;
+    public const int WaitingForShipmentAppointmentHandlerMaxLength = 256;
+    public const int ReservedShipmentHandlerMaxLength = 256;
+    public const int ScheduledLoadingPlanHandlerMaxLength = 256;
+    public const int ReceiptCompletionHandlerMaxLength = 256;
+    public const int InstallationCompletionHandlerMaxLength = 256;
+    public const int InstallationAcceptCompletionHandlerMaxLength = 256;
+    public const int OrderPoolRejectHandlerMaxLength = 256;
+    public const int CalcuateMaterialCompletionHandlerMaxLength = 256;
+    public const int DispatchCompleteHandlerMaxLength = 256;
+    public const int ERPStorageStatusMaxLength = 50;
     public static string GetDefaultSorting(bool withEntityName)
     {
         // With true this returns "OrderStatus.OrderId asc"; with false it returns "OrderId asc".

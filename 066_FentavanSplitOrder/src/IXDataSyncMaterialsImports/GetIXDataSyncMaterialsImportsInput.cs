@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.SplitOrder.IXDataSyncMaterialsImports
+{
+    /// <summary>
+    /// Paged, sorted query of imported material records.
+    /// </summary>
+    public class GetIXDataSyncMaterialsImportsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

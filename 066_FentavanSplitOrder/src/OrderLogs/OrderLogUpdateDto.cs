@@ -1,0 +1,33 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Fentavan.SplitOrder.OrderQueues;
+
+namespace Fentavan.SplitOrder.OrderLogs
+{
+    /// <summary>
+    /// An order import log entry to update (its outcome once the import has run). Limits as in
+    /// OrderLogConsts.
+    /// </summary>
+    public class OrderLogUpdateDto
+    {
+        [StringLength(OrderLogConsts.OrderIdMaxLength)]
+        public string OrderId { get; set; }
+        public DateTime? StartTime { get; set; }
+        public DateTime? EndTime { get; set; }
+        [StringLength(OrderLogConsts.FileNameMaxLength)]
+        public string FileName { get; set; }
+        [StringLength(OrderLogConsts.IPAddressMaxLength)]
+        public string IPAddress { get; set; }
+        [StringLength(OrderLogConsts.HandlerMaxLength)]
+        public string Handler { get; set; }
+        [StringLength(OrderLogConsts.DataBaseNameMaxLength)]
+        public string DataBaseName { get; set; }
+        public AutomaticImportXmlStatus AutomaticImportXmlStatus { get; set; }
+        public bool IsImportComplete { get; set; }
+        public DateTime? ImportCompleteTime { get; set; }
+        public string OrderCode { get; set; }
+        [StringLength(OrderLogConsts.ExceptionMsgMaxLength)]
+        public string ExceptionMsg { get; set; }
+        public string JsonVersion { get; set; }
+    }
+}
