@@ -20,54 +20,54 @@ namespace Fentavan.MessageService.Permissions
         {
             //此名称和数据库权限表管理维护。未使用权限不要删。
             var messageService =
-                context.GetGroupOrAdd("About", L("Permission:AboutManage")).GetPermissionOrAdd(MessageServicePermissions.GroupName, L("Permission:MessageService"), multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+                context.GetGroupOrAdd("About", L("Permission:AboutManage")).GetPermissionOrAdd(MessageServicePermissions.GroupName, L("Permission:MessageService"), multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
             // These PushMessages names have no constants in MessageServicePermissions. Code that
             // checks them has to use these exact strings.
-            messageService.AddChild("Notifications.PushMessages", L("Permission:PushMessages"), multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both)
-                .AddChild("Notifications.PushMessages.Client", L("Permission:PushMessages:Client"), multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+            messageService.AddChild("Notifications.PushMessages", L("Permission:PushMessages"), multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both)
+                .AddChild("Notifications.PushMessages.Client", L("Permission:PushMessages:Client"), multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
 
             // This group is added without a multi-tenancy side. Each permission inside it sets
             // Both on its own.
             var collaborationPlatform = context.GetGroupOrAdd("CollaborationPlatform", L("Permission:CollaborationPlatform"));
 
             //系统通知
-            collaborationPlatform.GetPermissionOrAdd("MessageService.MySystemNotifications", L("Permission:SystemNotification"),multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+            collaborationPlatform.GetPermissionOrAdd("MessageService.MySystemNotifications", L("Permission:SystemNotification"),multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
 
             // The parent of the create, edit and delete permissions. ABP requires a parent to be
             // granted before its children take effect.
-            var managementPermission = collaborationPlatform.GetPermissionOrAdd("MessageService.SystemNotifications", L("Permission:SystemNotificationManage"), multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
-            managementPermission.AddChild("MessageService.SystemNotifications.Create", L("Permission:Create"), multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
-            managementPermission.AddChild("MessageService.SystemNotifications.Edit", L("Permission:Edit"), multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
-            managementPermission.AddChild("MessageService.SystemNotifications.Delete", L("Permission:Delete"), multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+            var managementPermission = collaborationPlatform.GetPermissionOrAdd("MessageService.SystemNotifications", L("Permission:SystemNotificationManage"), multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+            managementPermission.AddChild("MessageService.SystemNotifications.Create", L("Permission:Create"), multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+            managementPermission.AddChild("MessageService.SystemNotifications.Edit", L("Permission:Edit"), multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+            managementPermission.AddChild("MessageService.SystemNotifications.Delete", L("Permission:Delete"), multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
 
 
             //共享文档
             collaborationPlatform.GetPermissionOrAdd(
                  "MessageService.MySharedDocument",
                 L("Permission:SharedDocuments"),
-                multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+                multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
 
             // The parent of the shared document create, edit and delete permissions. The "My"
             // permission above is separate and not under it.
             var sharedDocumentManagementPermission = collaborationPlatform.GetPermissionOrAdd(
                 "MessageService.SharedDocument",
                 L("Permission:SharedDocumentsManage"),
-                multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+                multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
 
             sharedDocumentManagementPermission.AddChild(
                 "MessageService.SharedDocument.Create",
                 L("Permission:Create"),
-                multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+                multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
 
             sharedDocumentManagementPermission.AddChild(
                 "MessageService.SharedDocument.Edit",
                 L("Permission:Edit"),
-                multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+                multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
 
             sharedDocumentManagementPermission.AddChild(
                 "MessageService.SharedDocument.Delete",
                 L("Permission:Delete"),
-                multiTenancySides: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
+                multiTenancySide: Volo.Abp.MultiTenancy.MultiTenancySides.Both);
         }
 
         /// <summary>

@@ -6,9 +6,7 @@ using Volo.Abp.Application.Services;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Fentavan.Report.Common;
 using Fentavan.Report.Report;
-using Fentavan.Report.Report.Dto;
 using Fentavan.Report.StimulsoftReports.Dto;
 namespace Fentavan.Report.CustomReportPrinting
 {

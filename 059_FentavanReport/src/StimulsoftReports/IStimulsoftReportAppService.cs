@@ -1,5 +1,4 @@
 using Fentavan.Report.Report;
-using Fentavan.Report.Report.Dto;
 using Fentavan.Report.StimulsoftReports.Dto;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;

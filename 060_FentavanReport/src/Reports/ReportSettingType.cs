@@ -72,5 +72,21 @@ public enum ReportSettingType
     /// <summary>
     /// 工单
     /// </summary>
-     WorkOrderReportType = 16
+     WorkOrderReportType = 16,
+    // The types the program's screens file their reports under, after the ones above so that stored values keep their meaning.
+    BasicSetupReport = 17,
+    CatalogAbnormalLable = 18,
+    CustomizeActionDialog = 19,
+    CuttingBoardOffCut = 20,
+    Label = 21,
+    ListReport = 22,
+    MachinePrint = 23,
+    Material = 24,
+    OperationWorkOrder = 25,
+    OrderPrint = 26,
+    Right = 27,
+    StandardReport = 28,
+    WorkOrder = 29,
+    标签报表 = 30,
+    生产方案排产订单池 = 31
 }
