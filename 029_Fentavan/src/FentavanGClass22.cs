@@ -39,6 +39,21 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 
 			public double Score;
 
+			/// <summary>
+			/// A candidate for one slot of the job: count is the slot's key in the job's size index
+			/// (and the number the cost is scaled by), slot the entry it stands for. Values and Items
+			/// start empty.
+			/// </summary>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Candidate(int count, int slot, FentavanCalcUtility calcUtility)
+			{
+				this.count = count;
+				this.slot = slot;
+				this.SetCalcData(calcUtility);
+				Values = new FentavanGClass121();
+				Items = new FentavanGClass121();
+			}
+
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public double GetCost(FentavanGClass38 calculator)
 			{
@@ -106,6 +121,18 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 		private RatingMode mode;
 
 		private FentavanGClass38 costCalculator;
+
+		/// <summary>
+		/// One rating strategy run on a copy of the job.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public RatingRun(FentavanGClass85 job, RatingMode mode, FentavanCalcUtility calcUtility) : base(job, calcUtility)
+		{
+			this.mode = mode;
+			candidates = new List<Candidate>();
+			selection = new FentavanGClass121();
+			costCalculator = new FentavanGClass38();
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CollectCandidates()

@@ -41,7 +41,7 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
         }
 
         calculation.gclass84_0 = measurement;
-        calculation.SetCalcData(ReturnsFalse());
+        calculation.SetCalcData(method_1());
         calculation.method_8();
 
         if (measurement.method_114() != null) {
@@ -76,9 +76,9 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
         } else {
             primaryStep = new FentavanGClass23();
             primaryStep.gclass85_0 = gclass85_0;
-            primaryStep.SetCalcData(ReturnsFalse());
+            primaryStep.SetCalcData(method_1());
             primaryStep.method_4();
-            if (ReturnsTrue()) {
+            if (method_0()) {
                 return;
             }
 
@@ -89,22 +89,22 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
             if (num < 20000 && gclass85_0.method_101() == 0 && gclass85_0.method_110() == 0) {
                 secondaryStep = new FentavanGClass24();
                 secondaryStep.gclass85_0 = gclass85_0;
-                secondaryStep.SetCalcData(ReturnsFalse());
+                secondaryStep.SetCalcData(method_1());
                 secondaryStep.method_4();
-                if (ReturnsTrue()) {
+                if (method_0()) {
                     return;
                 }
 
                 if (num < 10000) {
                     tertiaryStep = new FentavanGClass22();
                     tertiaryStep.gclass85_0 = gclass85_0;
-                    tertiaryStep.SetCalcData(ReturnsFalse());
+                    tertiaryStep.SetCalcData(method_1());
                     tertiaryStep.method_4();
                 }
             }
         }
 
-        if (!ReturnsTrue()) {
+        if (!method_0()) {
             gclass85_0.method_124();
         }
     }

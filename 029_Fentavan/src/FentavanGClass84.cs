@@ -86,6 +86,46 @@ public partial class FentavanGClass84
     private bool optionFlag;
 
     /// <summary>
+    /// An empty plan: no pieces, no bins, stock of length 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass84() : this(0)
+    {
+    }
+
+    /// <summary>
+    /// An empty plan for stock bars of the given length (int_9, in the plan's integer units): no
+    /// pieces, no bins, the free list empty (first and last free are -1), no bin constraint.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FentavanGClass84(int stockLength)
+    {
+        int_9 = stockLength;
+        binUsedLengths = new FentavanGClass121();
+        pieceLengths = new FentavanGClass121();
+        pieceStartOffsets = new FentavanGClass121();
+        pieceEndOffsets = new FentavanGClass121();
+        pieceLeadingGaps = new FentavanGClass121();
+        pieceTrailingGaps = new FentavanGClass121();
+        pieceBins = new FentavanGClass121();
+        pieceOrder = new FentavanGClass121();
+        binLengths = new FentavanGClass121();
+        binPieces = new LinkedIndexLists();
+        workList = new FentavanGClass121();
+        pieceFlipped = new BitArray(0);
+        nextFree = new FentavanGClass121();
+        previousFree = new FentavanGClass121();
+        firstFree = -1;
+        lastFree = -1;
+        pieceStages = new FentavanGClass121();
+        binStages = new FentavanGClass121();
+        savedAssignments = new FentavanGClass121();
+        savedBinLengths = new FentavanGClass121();
+        savedFlipped = new BitArray(0);
+        binsByRemaining = new FentavanGClass72();
+    }
+
+    /// <summary>
     /// Unlinks a piece from the doubly linked free list. Only its neighbours and the list ends are
     /// updated; the piece's own next and previous entries are left stale, so they must not be read
     /// until InsertFree or RebuildFreeList rewrites them.

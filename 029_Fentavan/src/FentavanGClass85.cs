@@ -21,6 +21,19 @@ public sealed class FentavanGClass85 : FentavanGClass84
 
 	private FentavanGClass72 _valueIndexMap;
 
+	/// <summary>
+	/// An empty job: no piece kinds, no required or used counts.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass85()
+	{
+		_keys = new FentavanGClass121();
+		_requiredCounts = new FentavanGClass121();
+		_usedCounts = new FentavanGClass121();
+		_keyIndexMap = new FentavanGClass72();
+		_valueIndexMap = new FentavanGClass72();
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void vmethod_0(int key, int count)
 	{

@@ -1,5 +1,7 @@
 using System;
 using Fentavan.DataCutting;
+using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper;
 namespace Fentavan {
 [System.Runtime.InteropServices.ComVisible(false)]
 public sealed partial class FentavanGClass31 : FentavanGClass30 {
@@ -138,6 +140,18 @@ public sealed partial class FentavanGClass31 : FentavanGClass30 {
         public double Factor;
         public bool FirstFlag;
         public bool SecondFlag;
+        /// <summary>
+        /// A runner over the many-sheets engine (manySheets) or the single-sheet one.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public CalculationRunner(bool manySheets) {
+            if (manySheets) {
+                this.engine = new FentavanGClass47();
+            } else {
+                this.engine = new FentavanGClass46();
+            }
+            this.AlternativeMode = manySheets;
+        }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Execute() {
             this.engine.gclass121_11 = this.FirstTable;

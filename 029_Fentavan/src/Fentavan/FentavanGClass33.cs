@@ -9,6 +9,17 @@ public abstract class FentavanGClass33 : FentavanGClass6 {
     protected FentavanGClass84 gclass84_0;
     private FentavanGClass85 output;
 
+    /// <summary>
+    /// A task working on its own copy of the job (so several tasks can run on one job at once;
+    /// the caller merges the copies it accepts), reporting progress to calcUtility.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected FentavanGClass33(FentavanGClass85 job, FentavanCalcUtility calcUtility)
+    {
+        this.output = job.method_126();
+        this.SetCalcData(calcUtility);
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void method_3() {
         // Rows added for this batch are numbered after the output's existing count, so merging

@@ -20,6 +20,17 @@ namespace Fentavan.DataCutting
             public FentavanGClass17 calculator;
 
             /// <summary>
+            /// A worker that lays out plan (a sub-job of the parent) for the given outstanding
+            /// demand, with a calculator of its own.
+            /// </summary>
+            public CalculationWorker(FentavanGClass84 plan, int demand)
+            {
+                this.Plan = plan;
+                this.Demand = demand;
+                this.calculator = new FentavanGClass17();
+            }
+
+            /// <summary>
             /// Runs on the worker's own thread when started, so the calculator must belong to this
             /// worker alone; parallel workers must not share one.
             /// </summary>
@@ -65,6 +76,15 @@ namespace Fentavan.DataCutting
             private int requiredCount;
 
             public FentavanGClass121 Items;
+
+            /// <summary>
+            /// An empty group that needs requiredCount items.
+            /// </summary>
+            public PartGroup(int requiredCount)
+            {
+                this.requiredCount = requiredCount;
+                this.Items = new FentavanGClass121();
+            }
 
             public void Add(int a)
             {

@@ -43,6 +43,20 @@ public sealed partial class FentavanGClass23 : FentavanGClass21
     private FentavanGClass121 order;
     private FentavanGClass121 buffer;
 
+    /// <summary>
+    /// One fill strategy run on a copy of the job, starting with the given fill-ratio threshold;
+    /// its order holds one entry per piece kind of the job.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public FillStrategy(FentavanGClass85 job, double startThreshold, FentavanCalcUtility calcUtility) : base(job, calcUtility)
+    {
+      this.startThreshold = startThreshold;
+      this.calculator = new FentavanGClass17();
+      this.order = new FentavanGClass121();
+      this.order.method_28(this.method_7().method_130().method_27());
+      this.buffer = new FentavanGClass121();
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool TryPlace(int a)
     {
