@@ -71,6 +71,22 @@ public sealed class FentavanGClass139
 		this.cross = link;
 	}
 
+	/// <summary>
+	/// A copy of this node alone, without its links (the caller links it): direction, marks,
+	/// fixed position and parts, the parts cloned when cloneParts, else shared.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass139 method_10(bool cloneParts)
+	{
+		FentavanGClass139 copy = new FentavanGClass139();
+		copy.bool_0 = this.bool_0;
+		copy.bool_1 = this.bool_1;
+		copy.int_0 = this.int_0;
+		copy.int_1 = this.int_1;
+		copy.gclass137_0 = cloneParts ? this.gclass137_0?.Clone() : this.gclass137_0;
+		return copy;
+	}
+
 	/// <summary>A deep copy: the parts are cloned and both links copied.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public FentavanGClass139 method_11()

@@ -24,6 +24,19 @@ namespace Fentavan.DataCutting
 
 			public int PositionY;
 
+			/// <summary>
+			/// A waste piece of strip found in node, to be merged lying along (isHorizontal) or
+			/// across the strip; its position is set by the caller.
+			/// </summary>
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public MergeCandidate(FentavanGClass87 strip, FentavanGClass139 node, SamePartLeaf part, bool isHorizontal)
+			{
+				Strip = strip;
+				Node = node;
+				Part = part;
+				IsHorizontal = isHorizontal;
+			}
+
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public int EndX()
 			{

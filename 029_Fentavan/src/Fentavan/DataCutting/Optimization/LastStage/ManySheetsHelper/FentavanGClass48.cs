@@ -57,7 +57,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			{
 				for (int j = i + 1; j < this.values.method_27(); j++)
 				{
-					int divisor = global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.FentavanMathHelper.smethod_15(this.values.method_33(i), this.values.method_33(j));
+					int divisor = global::FentavanMathHelper.smethod_15(this.values.method_33(i), this.values.method_33(j));
 					if (divisor < result)
 					{
 						// Each new smallest pairwise result is recorded so the second pass can
@@ -78,7 +78,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			{
 				for (int k = 0; k < this.divisors.method_27(); k++)
 				{
-					int divisor = global::Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper.FentavanMathHelper.smethod_15(this.values.method_33(i), this.divisors.method_33(k));
+					int divisor = global::FentavanMathHelper.smethod_15(this.values.method_33(i), this.divisors.method_33(k));
 					if (divisor < result)
 					{
 						result = divisor;
