@@ -24,6 +24,21 @@ public sealed partial class FentavanGClass130
 
 	private FentavanGClass130 secondChild;
 
+	/// <summary>
+	/// A cut line from (x1, y1) to (x2, y2) of the given kind, with no children. It starts active
+	/// (bool_0), so method_2 shifts it until it meets a limit.
+	/// </summary>
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	public FentavanGClass130(double x1, double y1, double x2, double y2, FentavanGEnum5 kind)
+	{
+		this.gstruct0_0 = new PointD(x1, y1);
+		this.gstruct0_1 = new PointD(x2, y2);
+		this.genum5_0 = kind;
+		this.bool_0 = true;
+		this.yOverflowNodes = new List<FentavanGClass130>();
+		this.xOverflowNodes = new List<FentavanGClass130>();
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public FentavanGClass130() : this(0.0, 0.0, 0.0, 0.0, FentavanGEnum5.const_1)
 	{
@@ -264,6 +279,12 @@ public sealed partial class FentavanGClass130
 	private sealed partial class PositionComparer : IComparer<FentavanGClass130>
 	{
 		private bool compareByX;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public PositionComparer(bool compareByX)
+		{
+			this.compareByX = compareByX;
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int Compare(FentavanGClass130 first, FentavanGClass130 second)

@@ -1,3 +1,4 @@
+using RemnanSize = DataCutting.Entity.DataModel.RemnanSize;
 namespace Utility {
     using DataCutting.Entity.DataModel;
     using System;

@@ -92,7 +92,7 @@ namespace NestingLibPort.Util
                         Fill = new SvgColourServer(Color.White),
                         Stroke = new SvgColourServer(Color.Black),
                         StrokeMiterLimit = 10,
-                        SpaceHandling = XmlSpaceHandling.preserve
+                        SpaceHandling = XmlSpaceHandling.Preserve
                     };
 
                     // Any grain other than Stright is tagged "rotate".

@@ -251,7 +251,7 @@ namespace NestingLibPort.Util
                 svgRect.EnableBackground = "new" + " " + "15334" + " " + "-4405" + " " + "121.1" + " " + "129.099";
                 // The Fill set above is a shared static paint server, so every part of the same
                 // kind refers to the same object.
-                svgRect.SpaceHandling = XmlSpaceHandling.preserve;//必须设置该保留空行，否则导出的图片会有出入
+                svgRect.SpaceHandling = XmlSpaceHandling.Preserve;//必须设置该保留空行，否则导出的图片会有出入
 
                 _doc.Children.Add(svgRect);
                 //绘制矩形内的文字
@@ -354,7 +354,7 @@ namespace NestingLibPort.Util
             outsiteRect.EnableBackground = "new" + " " + "15236" + " " + "-4406" + " " + "121.1" + " " + "129.099";
             outsiteRect.Fill = MFillBackGroundColor;
             outsiteRect.FillRule = SvgFillRule.EvenOdd;
-            outsiteRect.SpaceHandling = XmlSpaceHandling.preserve;//必须设置该保留空行，否则导出的图片会有出入
+            outsiteRect.SpaceHandling = XmlSpaceHandling.Preserve;//必须设置该保留空行，否则导出的图片会有出入
 
 
             return outsiteRect;
@@ -382,7 +382,7 @@ namespace NestingLibPort.Util
             outsiteRect.EnableBackground = "new" + " " + "15236" + " " + "-4406" + " " + "121.1" + " " + "129.099";
             outsiteRect.Fill = MFillBackGroundColor;
             outsiteRect.FillRule = SvgFillRule.EvenOdd;
-            outsiteRect.SpaceHandling = XmlSpaceHandling.preserve;//必须设置该保留空行，否则导出的图片会有出入
+            outsiteRect.SpaceHandling = XmlSpaceHandling.Preserve;//必须设置该保留空行，否则导出的图片会有出入
 
 
             return outsiteRect;
@@ -571,7 +571,7 @@ namespace NestingLibPort.Util
                 svgRect.Stroke = new SvgColourServer(Color.Black);
                 svgRect.StrokeMiterLimit = 10;
                 svgRect.EnableBackground = "new" + " " + "15334" + " " + "-4405" + " " + "121.1" + " " + "129.099";
-                svgRect.SpaceHandling = XmlSpaceHandling.preserve;//必须设置该保留空行，否则导出的图片会有出入
+                svgRect.SpaceHandling = XmlSpaceHandling.Preserve;//必须设置该保留空行，否则导出的图片会有出入
 
                 _doc.Children.Add(svgRect);
                 //绘制矩形内的文字

@@ -10,6 +10,23 @@ namespace Utility.NestingError
         {
 
         }
+
+        /// <summary>
+        /// A nesting error with the given message, also kept for GetError.
+        /// </summary>
+        public NestingException(string message) : base(message)
+        {
+            this.ErrorException = message;
+        }
+
+        /// <summary>
+        /// A nesting error with the given message, caused by exception.
+        /// </summary>
+        public NestingException(string message, Exception exception) : base(message, exception)
+        {
+            this.ErrorException = message;
+            this.Exp = exception;
+        }
         /// <summary>
         /// Returns null unless the message field has been assigned.
         /// </summary>

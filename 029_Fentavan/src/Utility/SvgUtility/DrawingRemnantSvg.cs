@@ -1,3 +1,4 @@
+using RemnanSize = DataCutting.Entity.DataModel.RemnanSize;
 namespace Utility.SvgUtility {
     using DataCutting.Entity.DataModel;
     using System.Collections.Generic;
@@ -11,6 +12,13 @@ namespace Utility.SvgUtility {
         /// Never assigned here, so fills use the default Color unless set elsewhere.
         /// </summary>
         Color remnantColor;
+
+        /// <summary>
+        /// Draws onto the given board document.
+        /// </summary>
+        public DrawingRemnantSvg(SvgDocument svgDoc) {
+            this.svgDoc = svgDoc;
+        }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DrawingRemnant(List<RemnanSize.RemainPlateInfo> remainPlates) {
             // Adds one rectangle per board to svgDoc; svgDoc must be set beforehand, and an empty

@@ -86,7 +86,7 @@ namespace Utility.SvgUtility
                 svgPolygon.Fill = new SvgColourServer(Color.White);
                 svgPolygon.Stroke = new SvgColourServer(Color.Black);
                 svgPolygon.StrokeMiterLimit = 10f;
-                svgPolygon.SpaceHandling = XmlSpaceHandling.preserve;
+                svgPolygon.SpaceHandling = XmlSpaceHandling.Preserve;
                 // Points are stored flat as x, y, x, y, so the collection always has an even
                 // count.
                 SvgPointCollection points = new SvgPointCollection();

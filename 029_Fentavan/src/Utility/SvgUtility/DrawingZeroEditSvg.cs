@@ -60,7 +60,7 @@ namespace Utility.SvgUtility
             SvgHeader.Fill = new SvgColourServer(Black);
             SvgHeader.Stroke = new SvgColourServer(Color.Black);
             SvgHeader.StrokeMiterLimit = 10;
-            SvgHeader.SpaceHandling = XmlSpaceHandling.preserve;
+            SvgHeader.SpaceHandling = XmlSpaceHandling.Preserve;
 
             // Only the start point of each contour segment is added. A polygon closes itself, so
             // the last end point is not needed when segments are in order.

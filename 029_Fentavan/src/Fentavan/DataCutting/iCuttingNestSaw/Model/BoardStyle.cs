@@ -1,0 +1,18 @@
+using System;
+
+namespace Fentavan.DataCutting.iCuttingNestSaw.Model
+{
+    /// <summary>
+    /// Kind of a stock board as a caller gives it: a new board in unlimited stock (Large), a new
+    /// board in limited stock (Limit), or an offcut. The values match the nesting library's board
+    /// styles (unlimited new board, limited new board, remnant) one to one, as the boards are
+    /// handed over by value.
+    /// </summary>
+    [Serializable]
+    public enum BoardStyle
+    {
+        Large,
+        Limit,
+        Offcut
+    }
+}
