@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting;
 
 [System.Runtime.InteropServices.ComVisible(false)]
 public abstract class ElementBase : FentavanGInterface0

@@ -139,6 +139,24 @@ public sealed class FeetInchFraction : IComparable
         // so SetPrecision should be called first.
         FentavanGClass95.smethod_2(value, precision, GetMaxDenominator(), ref numerator, ref denominator);
     }
+    /// <summary>
+    /// The position of the first feet mark in text: an apostrophe, a right single quote or a
+    /// prime (' ’ ′); -1 when there is none.
+    /// </summary>
+    public static int FindFeetMark(string text)
+    {
+        return text == null ? -1 : text.IndexOfAny(new[] { '\'', '\u2019', '\u2032' });
+    }
+
+    /// <summary>
+    /// The position of the first inch mark in text: a double quote, a right double quote or a
+    /// double prime (" ” ″); -1 when there is none.
+    /// </summary>
+    public static int FindInchMark(string text)
+    {
+        return text == null ? -1 : text.IndexOfAny(new[] { '"', '\u201d', '\u2033' });
+    }
+
 
     public static bool operator >(FeetInchFraction a, FeetInchFraction b)
     {

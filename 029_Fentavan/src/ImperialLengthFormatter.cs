@@ -66,8 +66,8 @@ public sealed class ImperialLengthFormatter
 		inches = 0;
 		numerator = 0;
 		denominator = 0;
-		int feetIndex = FentavanGClass96.smethod_2(text);
-		int inchIndex = FentavanGClass96.smethod_3(text);
+		int feetIndex = FeetInchFraction.FindFeetMark(text);
+		int inchIndex = FeetInchFraction.FindInchMark(text);
 		if (feetIndex == -1 && inchIndex == -1)
 		{
 			return false;
