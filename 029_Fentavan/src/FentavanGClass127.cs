@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Fentavan.DataCutting.Hardware.Base;
 
 [ComVisible(false)]
 public sealed class FentavanGClass127

@@ -14,6 +14,12 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 			public byte[] Counts;
 
 			public PatternNode Next;
+
+			/// <summary>A node with one zeroed count per size class and no successor.</summary>
+			public PatternNode(int sizeClassCount)
+			{
+				Counts = new byte[sizeClassCount];
+			}
 		}
 
 		private FentavanGClass121 sizeClassOfItem;

@@ -34,6 +34,14 @@ public sealed partial class FentavanRemainingItemList
         private sbyte direction;
 
         /// <summary>
+        /// Ascending (smallest first) when ascending is true, else descending.
+        /// </summary>
+        public WidthHeightNumberComparer(bool ascending)
+        {
+            direction = (sbyte)(ascending ? 1 : -1);
+        }
+
+        /// <summary>
         /// Orders by width, then height, then part number, with direction applied at every step so
         /// all three keys turn together.
         /// </summary>

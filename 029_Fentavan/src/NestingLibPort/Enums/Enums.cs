@@ -14,6 +14,16 @@ namespace NestingLibPort.Enums
     }
 
     /// <summary>
+    /// Direction of the first cut of a saw tree, as CutDirectStyle: LeftRight starts with vertical
+    /// kerfs (columns), TopButton with horizontal ones (rows).
+    /// </summary>
+    public enum SawTreeCutStartStyle
+    {
+        LeftRight,
+        TopButton
+    }
+
+    /// <summary>
     /// Grain of a part: None may be turned, Stright keeps its length along the board's length,
     /// Rotate lies turned by a quarter.
     /// </summary>

@@ -62,7 +62,7 @@ namespace Fentavan.DataCutting.OptimizerWrapper
             return new CuttingScheme { RootSection = root, Sheet = sheet };
         }
 
-        private static void Fill(Section parent, _Layout* layout)
+        internal static void Fill(Section parent, _Layout* layout)
         {
             bool alongX = layout->along == 0;
             decimal offset = 0;
