@@ -26,7 +26,7 @@ namespace DataCutting.OptimiseMain
                 int orderId = nextOrderId;
                 List<CuttingHeaderInfo> headers = new List<CuttingHeaderInfo>();
                 List<BolckSize> bolckSizes = sy9gXGoRT3ngssljglK.ToBlockSizes(parts);
-                boardsCopy = e8tT5hUfQcVs7V7uQ7N.ObjectCopyHelper.DeepCopy<List<BoardEntity>>(boards);
+                boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(boards);
                 Dictionary<PartMerge, ResultNestingEntity> dictionary = new Dictionary<PartMerge, ResultNestingEntity>();
 
                 // First phase: one board per pass. The loop ends when no blocks remain or the
@@ -47,7 +47,7 @@ namespace DataCutting.OptimiseMain
                     // writes the barcode into the header that has the same upi.
                     AssignBarCodes(headers, partMerge, ref orderId);
                     SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(partMerge.treeMergeResult, sawConfig.sawRadius, "");
-                    svgDocument = j40txAv2pP(svgDocument, partMerge);
+                    svgDocument = AddBoardHeader(svgDocument, partMerge);
                     partMerge.svgDocResult = svgDocument;
                     rs.svgDocument = svgDocument;
                     rs.partMerge = partMerge;
@@ -88,7 +88,7 @@ namespace DataCutting.OptimiseMain
                         ResultNestingEntity rs = new ResultNestingEntity();
                         AssignBarCodes(headers, item, ref orderId);
                         SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(item.treeMergeResult, sawConfig.sawRadius, "");
-                        svgDocument = j40txAv2pP(svgDocument, item);
+                        svgDocument = AddBoardHeader(svgDocument, item);
                         item.svgDocResult = svgDocument;
                         rs.svgDocument = svgDocument;
                         rs.BoardEntity = currentBoard;
@@ -126,7 +126,7 @@ namespace DataCutting.OptimiseMain
                             ResultNestingEntity rs = new ResultNestingEntity();
                             AssignBarCodes(headers, item, ref orderId);
                             SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(item.treeMergeResult, sawConfig.sawRadius, "");
-                            svgDocument = j40txAv2pP(svgDocument, item);
+                            svgDocument = AddBoardHeader(svgDocument, item);
                             rs.svgDocument = svgDocument;
                             item.svgDocResult = svgDocument;
                             rs.BoardEntity = currentBoard;

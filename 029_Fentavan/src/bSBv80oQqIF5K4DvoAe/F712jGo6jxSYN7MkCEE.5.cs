@@ -45,7 +45,7 @@ namespace DataCutting.OptimiseMain
                     string text = string.Empty;
                     IEnumerable<BolckSize> bolckPath = this.DNVtNBHdbm(blocks, this.currentBoard, ref text);
                     List<NestPath> paths = bolckPath.Select((BolckSize subItem) => new NestPath(subItem)).ToList<NestPath>();
-                    this.binPath = this.CreateBoardPath(this.currentBoard);
+                    this.binPath = CreateBoardPath(this.currentBoard);
                     List<BoardNester> nesters = new List<BoardNester>();
                     BoardNester nester = new BoardNester(this.binPath, paths, this.nestConfig, this.currentBoard, this.placementConfig);
                     // Tries all 8 combinations of the three boolean options and keeps the best
@@ -76,7 +76,7 @@ namespace DataCutting.OptimiseMain
                     // since it advances currentSequence for this board.
                     this.AssignBarCodes(headers, partMerge, ref currentSequence);
                     global::Svg.SvgDocument svgDocument = MergBolcksSvgDocument.drawBolckResultSVG(partMerge.treeMergeResult, sawConfig.sawRadius, this.currentBoard.Grain);
-                    svgDocument = this.j40txAv2pP(svgDocument, partMerge);
+                    svgDocument = this.AddBoardHeader(svgDocument, partMerge);
                     partMerge.svgDocResult = svgDocument;
                     resultNestingEntity.svgDocument = svgDocument;
                     resultNestingEntity.partMerge = partMerge;
@@ -98,7 +98,7 @@ namespace DataCutting.OptimiseMain
                     // be accepted.
                     int boardNumber = this.currentBoard.BoardNumber;
                     List<NestPath> remainingPaths = blocks.Select((BolckSize c3) => new NestPath(c3)).ToList<NestPath>();
-                    this.binPath = this.CreateBoardPath(this.currentBoard);
+                    this.binPath = CreateBoardPath(this.currentBoard);
                     List<BoardNester> boardNesters = new List<BoardNester>();
                     BoardNester boardNester = new BoardNester(this.binPath, remainingPaths, this.nestConfig, this.currentBoard, this.placementConfig);
                     for (int m = 0; m < 2; m++)
@@ -134,7 +134,7 @@ namespace DataCutting.OptimiseMain
                         ResultNestingEntity resultNestingEntity2 = new ResultNestingEntity();
                         this.AssignBarCodes(headers, partMerge2, ref currentSequence);
                         global::Svg.SvgDocument svgDocument2 = MergBolcksSvgDocument.drawBolckResultSVG(partMerge2.treeMergeResult, sawConfig.sawRadius, this.currentBoard.Grain);
-                        svgDocument2 = this.j40txAv2pP(svgDocument2, partMerge2);
+                        svgDocument2 = this.AddBoardHeader(svgDocument2, partMerge2);
                         resultNestingEntity2.svgDocument = svgDocument2;
                         partMerge2.svgDocResult = svgDocument2;
                         resultNestingEntity2.BoardEntity = this.currentBoard;
@@ -163,7 +163,7 @@ namespace DataCutting.OptimiseMain
                     if (this.currentBoard != null)
                     {
                         List<NestPath> restPaths = blocks.Select((BolckSize c5) => new NestPath(c5)).ToList<NestPath>();
-                        this.binPath = this.CreateBoardPath(this.currentBoard);
+                        this.binPath = CreateBoardPath(this.currentBoard);
                         List<BoardNester> restNesters = new List<BoardNester>();
                         BoardNester restNester = new BoardNester(this.binPath, restPaths, this.nestConfig, this.currentBoard, this.placementConfig);
                         for (int p = 0; p < 2; p++)
@@ -193,7 +193,7 @@ namespace DataCutting.OptimiseMain
                             ResultNestingEntity resultNestingEntity3 = new ResultNestingEntity();
                             this.AssignBarCodes(headers, partMerge3, ref currentSequence);
                             global::Svg.SvgDocument svgDocument3 = MergBolcksSvgDocument.drawBolckResultSVG(partMerge3.treeMergeResult, sawConfig.sawRadius, this.currentBoard.Grain);
-                            svgDocument3 = this.j40txAv2pP(svgDocument3, partMerge3);
+                            svgDocument3 = this.AddBoardHeader(svgDocument3, partMerge3);
                             resultNestingEntity3.svgDocument = svgDocument3;
                             partMerge3.svgDocResult = svgDocument3;
                             resultNestingEntity3.BoardEntity = this.currentBoard;

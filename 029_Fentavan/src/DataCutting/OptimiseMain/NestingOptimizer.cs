@@ -53,7 +53,7 @@ namespace DataCutting.OptimiseMain
 			bool result = true;
 			// Any single part that matches the predicate rejects the whole list with an exception.
 			// The method never returns false.
-			if (this.cuttingParts.Exists(this.tu6t1kLGJO))
+			if (this.cuttingParts.Exists(this.HasNoMatchingBoard))
 			{
 				throw new Exception(ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(16384));
 			}
@@ -474,7 +474,7 @@ namespace DataCutting.OptimiseMain
 		internal void Optimise(bool isNxValue = false)
 		{
 			// The isNxValue flag is ignored.
-			this.WfbtrK8Wxe();
+			this.CreateItemsList();
 		}
 
 		private NestingLibPortConfig nestConfig;

@@ -1035,7 +1035,7 @@ namespace Fentavan.DataCutting.CutLogic
             // This has side effects. Each leftover adds a header entry, moves the serial number
             // forward, and takes the next leftover index, so calling this for a rejected layout
             // still records that leftover.
-            CuttingHeaderInfo headerInfo = CuttingHeaderUtil.CreateCuttingHeaderInfos(createPartEntity(rect, boardEntity.Thick, this._cutOptimalStartDirect, boardEntity.Grain), ref this._serialNumber, boardEntity, true).First();
+            CuttingHeaderInfo headerInfo = global::DataCutting.OptimiseMain.NestingOptimizer.CreateCuttingHeaders(createPartEntity(rect, boardEntity.Thick, this._cutOptimalStartDirect, boardEntity.Grain), ref this._serialNumber, boardEntity, true).First();
             this._cuttingHeaderInfos.Add(headerInfo);
             NestPath nestPath = createRectPath(headerInfo, boardEntity);
             // Leftovers enter the layout as pieces marked as remnants, with a weight equal to
@@ -1057,7 +1057,7 @@ namespace Fentavan.DataCutting.CutLogic
 
         private PartEntity createPartEntity(RectangleF rect, float thick, int index, string grain)
         {
-            return CuttingHeaderUtil.CreatePartEntity(rect, thick, index, grain);
+            return global::DataCutting.OptimiseMain.NestingOptimizer.CreateRemnantPart(rect, thick, index, grain);
         }
 
         //是否满足余料尺寸

@@ -106,7 +106,7 @@ namespace Fentavan.DataCutting.Optimizer
 			loopCount = nestConfig.LOOPCOUNT;
 			sawRadius = nestConfig.SawRadius;
 			pathGroups = new Dictionary<string, List<NestPath>>();
-			boardBlock = BlockSizeFactory.FromPath(boardOutline, false);
+			boardBlock = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSize(boardOutline, false);
 			board = boardEntity;
 			bool includeHoles = false;
 			partTree = CommonUtil.BuildTree(Parts, NestingLibPortConfig.CURVE_TOLERANCE, includeHoles);
@@ -116,7 +116,7 @@ namespace Fentavan.DataCutting.Optimizer
 			// This must run before the blocks are built, so rejected parts never get a block and
 			// are never offered to the engine.
 			RemoveOversizedParts(partTree);
-			allBlocks = BlockSizeFactory.FromPaths(partTree);
+			allBlocks = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSizes(partTree);
 			renderSettings = settings;
 		}
 
@@ -437,7 +437,7 @@ namespace Fentavan.DataCutting.Optimizer
 						bid = partIndex,
 						translate = translate,
 						rotate = rotate,
-						UPI = paths[partIndex].upi
+						Identifier = paths[partIndex].upi
 					};
 					placements.Add(item);
 				}
@@ -597,7 +597,7 @@ namespace Fentavan.DataCutting.Optimizer
 						bid = partIndex,
 						translate = translate,
 						rotate = rotate,
-						UPI = paths[partIndex].upi
+						Identifier = paths[partIndex].upi
 					};
 					placements.Add(item);
 				}
@@ -1071,7 +1071,7 @@ namespace Fentavan.DataCutting.Optimizer
 			{
 				return false;
 			}
-			return Utility.Common.CommonFunction.IsRenCheck(rect.IsEmpty, rect.Width, rect.Height, config.RenArea, config.RenCLValue, config.RenCBValue);
+			return global::Utility.Common.CommonFunction.IsRenCheck(rect.IsEmpty, rect.Width, rect.Height, config.RenArea, config.RenCLValue, config.RenCBValue);
 		}
 
 		private SawTreeBlockResult CreateRemnantBlock(RectangleF rect, CutDirectStyle style, BoardEntity stock)
@@ -1089,10 +1089,10 @@ namespace Fentavan.DataCutting.Optimizer
 			sawTreeBlockResult.VerticalValue = (decimal)rect.Height;
 			// recutOffset is passed by ref, and recutIndex goes up once per remnant, so every
 			// offcut gets a new index.
-			CuttingHeaderInfo cuttingHeaderInfo = RecutHeaderFactory.CreateHeaders(CreatePartEntity(rect, stock.Thick, recutIndex, stock.Grain), ref recutOffset, stock, true).First();
+			CuttingHeaderInfo cuttingHeaderInfo = global::DataCutting.OptimiseMain.NestingOptimizer.CreateCuttingHeaders(CreatePartEntity(rect, stock.Thick, recutIndex, stock.Grain), ref recutOffset, stock, true).First();
 			recutHeaders.Add(cuttingHeaderInfo);
 			NestPath path = CreateRemnantPath(cuttingHeaderInfo, stock);
-			sawTreeBlockResult.bolckSize = BlockSizeFactory.FromPath(path, true);
+			sawTreeBlockResult.bolckSize = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSize(path, true);
 			recutIndex++;
 			return sawTreeBlockResult;
 		}
@@ -1110,7 +1110,7 @@ namespace Fentavan.DataCutting.Optimizer
 
 		private PartEntity CreatePartEntity(RectangleF rect, float thick, int index, string grain)
 		{
-			return RecutHeaderFactory.CreatePartEntity(rect, thick, index, grain);
+			return global::DataCutting.OptimiseMain.NestingOptimizer.CreateRemnantPart(rect, thick, index, grain);
 		}
 
 		private List<SawTreeBlockResult> CollectLeaves(SawTreeBlockResult tree)

@@ -4,14 +4,14 @@ using System.Drawing;
 using Svg;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Model;
-namespace Fentavan.DataCutting.Model.Nesting
+namespace DataCutting.OptimiseMain
 {
-    internal partial class SawNestingService
+    internal partial class NestingOptimizer
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static SawNestingService()
+        static NestingOptimizer()
         {
-            BDhtQdXZu8 = new NestingLibPort.Model.SawNestConfig();
+            sawConfig = new NestingLibPort.Model.SawNestConfig();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -118,7 +118,29 @@ namespace Fentavan.DataCutting.Model.Nesting
             var matcher = new IX5fr50V17TFd5Ss7YZ() { DIqbXL8luXH = cuttingHeader };
             // Returns true only when no entry satisfies the predicate built around this cutting
             // header.
-            return fjItsVGI6B.Exists(matcher.QExbXmRbGnZ) == false;
+            return boards.Exists(matcher.QExbXmRbGnZ) == false;
+        }
+
+        /// <summary>
+        /// Holds the part whose material boards are looked for.
+        /// </summary>
+        private sealed class IX5fr50V17TFd5Ss7YZ
+        {
+            public NestingLibPort.Model.CuttingHeaderInfo DIqbXL8luXH;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public IX5fr50V17TFd5Ss7YZ()
+            {
+                HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
+            }
+
+            /// <summary>
+            /// A board of the part's material; the names must match exactly (case-sensitive).
+            /// </summary>
+            internal bool QExbXmRbGnZ(NestingLibPort.Model.BoardEntity board)
+            {
+                return board.MatName == DIqbXL8luXH.Mat;
+            }
         }
     }
 }
