@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Domain.Entities;
-using Volo.Abp.Domain.Entities.Auditing;
 using Volo.Abp.Application.Dtos;
 
 

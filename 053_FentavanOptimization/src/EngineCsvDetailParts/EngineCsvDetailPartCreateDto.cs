@@ -1,10 +1,6 @@
 using Fentavan.Optimization.EngineCsvInformations;
-using Fentavan.Optimization.MaterialClusters;
-using Fentavan.Optimization.MaterialCodes;
 using System;
 using System.ComponentModel.DataAnnotations;
-using Fentavan.Optimization.EngineCsvInformationHistorys;
-using Fentavan.Optimization.EngineCsvTransferLogs;
 using Volo.Abp.Application.Dtos;
 
 namespace Fentavan.Optimization.EngineCsvDetailParts

@@ -1,5 +1,6 @@
 using Fentavan.Optimization.ImportFileDetails;
 using Fentavan.Optimization.ImportFiles.Exporting;
+using Fentavan.Report.StimulsoftReports.Dto;
 using Fentavan.Utility.Dto.Shared;
 using System;
 using System.Collections.Generic;

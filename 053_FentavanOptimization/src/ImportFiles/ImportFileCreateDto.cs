@@ -1,4 +1,3 @@
-using Volo.Abp.Auditing;
 using System;
 using System.ComponentModel.DataAnnotations;
 

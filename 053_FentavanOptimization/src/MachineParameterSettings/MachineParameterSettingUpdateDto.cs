@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Volo.Abp.Auditing;
 
 namespace Fentavan.Optimization.MachineParameterSettings
 {

@@ -1,5 +1,4 @@
 using Fentavan.Optimization.Boards;
-using Fentavan.Optimization.EnumValues;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

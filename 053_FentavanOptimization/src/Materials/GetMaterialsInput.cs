@@ -1,4 +1,3 @@
-using Fentavan.Optimization.EnumValues;
 using Volo.Abp.Application.Dtos;
 
 namespace Fentavan.Optimization.Materials

@@ -1,4 +1,3 @@
-using Fentavan.Optimization.EnumValues;
 using System;
 using System.ComponentModel.DataAnnotations;
 

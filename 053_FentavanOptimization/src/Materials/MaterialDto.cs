@@ -1,4 +1,3 @@
-using Fentavan.Optimization.EnumValues;
 using System;
 using Volo.Abp.Application.Dtos;
 

@@ -18,6 +18,21 @@ namespace Fentavan.Optimization.FillCPartAndStripStandParts
         /// <summary>
         /// 基板
         /// </summary>
-        Standard
+        Standard,
+
+        /// <summary>
+        /// Base part (the fill-optimisation job sets it)
+        /// </summary>
+        BasePart,
+
+        /// <summary>
+        /// Strip stand part (the fill-optimisation job sets it)
+        /// </summary>
+        StripStand,
+
+        /// <summary>
+        /// Typical C-part (a new record's default)
+        /// </summary>
+        Typical_C
     }
 }
