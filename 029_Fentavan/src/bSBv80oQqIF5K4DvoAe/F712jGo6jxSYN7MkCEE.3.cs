@@ -26,7 +26,7 @@ namespace DataCutting.OptimiseMain
             // Only boards with the same MatName and Fitness BordAdapt2Per count, and the field
             // currentBoard is cleared first so a failed check leaves it null.
             var boardsAvailable = boardsCopy.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAdapt2Per)
-              .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Height >= textureMinHeight);
+              .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Length >= textureMinHeight);
             bool retVal = false;
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
@@ -49,7 +49,7 @@ namespace DataCutting.OptimiseMain
             float textureMinWidth = selectedSizes.Select(A_3 => (float)A_3.Height).Min();
             float textureMinHeight = selectedSizes.Select(A_3 => (float)A_3.Height).Min();
             var boardsAvailable = boardsCopy.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAdapt2Per)
-                .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Height >= textureMinHeight).ToList();
+                .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Length >= textureMinHeight).ToList();
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
                 boardSelected = xOKtqubwax(selectedSizes, boardsAvailable);
@@ -74,7 +74,7 @@ namespace DataCutting.OptimiseMain
             // BordAllMaterial boards come first; BordAdapt1Per boards are used only when none of
             // those fit, and quantities drop only when a board was picked.
             var boardsAvailable = boardsCopy.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAllMaterial)
-                .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Height >= textureMinHeight).ToList();
+                .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Length >= textureMinHeight).ToList();
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
                 boardSelected = xOKtqubwax(selectedSizes, boardsAvailable);
@@ -86,7 +86,7 @@ namespace DataCutting.OptimiseMain
             else
             {
               var  boardsAvailable1 = boardsCopy.Where(A_0 => A_0.MatName == textureCut).Where(A_1 => A_1.Fitness == BoardEntity.BordAdapt1Per)
-                    .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Height >= textureMinHeight).ToList();
+                    .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Length >= textureMinHeight).ToList();
                 if (boardsAvailable1 != null && boardsAvailable1.Count() > 0)
                 {
                     boardSelected = xOKtqubwax(selectedSizes, boardsAvailable1);
@@ -198,7 +198,7 @@ namespace DataCutting.OptimiseMain
             float textureMinWidth = selectedSizes.Select(A_3 => (float)A_3.Height).Min();
             float textureMinHeight = selectedSizes.Select(A_3 => (float)A_3.Height).Min();
             var boardsAvailable = boardsCopy.Where(A_0 => A_0.MatName == texture).Where(A_1 => A_1.Fitness == BoardEntity.BordAllMaterial).Where(B_2 => B_2.Width >= textureMinWidth
-            && B_2.Height >= textureMinHeight).ToList();
+            && B_2.Length >= textureMinHeight).ToList();
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
                 boardSelected = xOKtqubwax(selectedSizes, boardsAvailable);

@@ -24,6 +24,21 @@ namespace NestingLibPort.Data
                              /// </summary>
         public Segment end;
 
+        /// <summary>
+        /// How the edge lies to the board: along its length or across it. A new segment lies
+        /// along.
+        /// </summary>
+        public NestingOrientation Orientation { get; set; }
+
+        /// <summary>
+        /// Whether the edge from start to end runs horizontally (both ends at the same y). A
+        /// segment without both ends is not horizontal.
+        /// </summary>
+        public bool IsHorizontal
+        {
+            get { return start != null && end != null && start.y == end.y; }
+        }
+
         public Segment()
         {
         }
@@ -111,4 +126,17 @@ namespace NestingLibPort.Data
 
 
     #endregion
+}
+
+namespace NestingLibPort.Data
+{
+    /// <summary>
+    /// How an edge of a part lies on the board: along the board's length (grain direction) or
+    /// across it.
+    /// </summary>
+    public enum NestingOrientation
+    {
+        AlongPlate,
+        AcrossPlate
+    }
 }

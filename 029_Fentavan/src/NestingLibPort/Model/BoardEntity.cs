@@ -105,5 +105,35 @@ namespace NestingLibPort.Model
         /// 后掏料
         /// </summary>
         public decimal TrimRecutsBack { get; set; }
+
+        /// <summary>
+        /// Board kept for the whole run of its material: the default class of a board.
+        /// </summary>
+        public const int BordAllMaterial = 0;
+
+        /// <summary>
+        /// Board taken for the first adaptation pass of the leftover parts.
+        /// </summary>
+        public const int BordAdapt1Per = 1;
+
+        /// <summary>
+        /// Board taken for the second adaptation pass of the leftover parts.
+        /// </summary>
+        public const int BordAdapt2Per = 2;
+
+        /// <summary>
+        /// Which nesting pass may use the board (BordAllMaterial, BordAdapt1Per, BordAdapt2Per);
+        /// a new board is a whole-run board.
+        /// </summary>
+        public int Fitness { get; set; } = BordAllMaterial;
+
+        /// <summary>
+        /// Length times width; the smallest suitable board by area is taken first.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public float Area
+        {
+            get { return Length * Width; }
+        }
     }
 }

@@ -59,6 +59,18 @@ namespace NestingLibPort.RectUtil.Model {
             get { return new System.Drawing.RectangleF(0f, 0f, (float)_width, (float)_height); }
         }
 
+        /// <summary>
+        /// How many blocks of the same part (same BolckID) a selection holds; set when parts are
+        /// picked for a board.
+        /// </summary>
+        public int Quantity { get; set; }
+
+        /// <summary>
+        /// Id of the part the block is a copy of, shared by its copies; the block conversion
+        /// leaves it unset.
+        /// </summary>
+        public string BolckID { get; set; }
+
         int _sawCutMethod;
 
         /// <summary>
