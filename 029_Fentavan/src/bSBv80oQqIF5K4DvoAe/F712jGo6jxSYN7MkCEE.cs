@@ -1,7 +1,7 @@
 using O47hB9oS33JRGof0osn;
 namespace DataCutting.OptimiseMain
 {
-    using SawPieceNesting = NestingLibPort.SawPieceNesting;
+    using SawPieceNesting = Fentavan.DataCutting.CutLogic.CutParLogic;
     using System;
     using System.Collections.Generic;
     using System.Drawing;
@@ -100,14 +100,14 @@ namespace DataCutting.OptimiseMain
                     string BoardCode = string.Empty;
                     // DNVtNBHdbm selects the parts for currentBoard and writes the chosen board code
                     // through BoardCode.
-                    List<NestPath> tempbolckSizes = DNVtNBHdbm(bolckSizes, currentBoard, ref BoardCode).Select(x => x.CopyToNestPath()).ToList();
+                    List<NestPath> tempbolckSizes = DNVtNBHdbm(bolckSizes, currentBoard, ref BoardCode).Select(x => new NestPath(x)).ToList();
                     binPath = CreateBoardPath(currentBoard); //取设计板材，创建搜索对象
                     SawPieceNesting sawPieceNesting;
                     sawPieceNesting = new SawPieceNesting(new RectangleF(0, 0, currentBoard.Length, currentBoard.Width), tempbolckSizes, sawConfig.sawRadius, nestConfig, currentBoard);
                     // Search arguments 50, 1, 0 are kept identical across every phase.
-                    sawPieceNesting.searchOptimal(50, 1, 0);    //进行组合搜索
-                    LayOutModeObject bestLayOutMode = sawPieceNesting.bestLayOutModeObject;///计算最优排版
-                    tempCuttingHeaderInfo.AddRange(sawPieceNesting.sawHeaders());//添加裁切信息
+                    sawPieceNesting.TestGetLayOutMode(50, 1, 0);    //进行组合搜索
+                    LayOutModeObject bestLayOutMode = sawPieceNesting.LayOutModeResult;///计算最优排版
+                    tempCuttingHeaderInfo.AddRange(sawPieceNesting.CuttingHeaderInfos);//添加裁切信息
                     FilterLayoutBlocks(tempCuttingHeaderInfo, bestLayOutMode, ref NestingLayCount);
                     #region  添加当前排样结果的SVG信息
                     Svg.SvgDocument svgDocResult = NestingLibPort.Util.MergBolcksSvgDocument.drawBolckResultSVG(bestLayOutMode.layOutMode, sawConfig.sawRadius);
@@ -121,7 +121,7 @@ namespace DataCutting.OptimiseMain
                     {
                         // A part is removed only when name, length, width and board name all
                         // match, so same-named parts of a different size stay queued.
-                        bolckSizes.RemoveAll(x => x.NumberName == rectangleSize.Name && x.Length == rectangleSize.Length && x.Width == rectangleSize.Width && x.BoardName == rectangleSize.BoardName);
+                        bolckSizes.RemoveAll(x => x.partName == rectangleSize.path?.partName && x.Height == rectangleSize.Height && x.Width == rectangleSize.Width && x.matName == rectangleSize.matName);
                     }
                     #endregion
                     // Exactly one board is used per best layout.
@@ -133,12 +133,12 @@ namespace DataCutting.OptimiseMain
                 while (bolckSizes.Count() > 0 && grktIBWKUw(procedureCode, bolckSizes))
                 {
                     int tempboardNumberFinal = currentBoard.BoardNumber;
-                    List<NestPath> tempbolckSizes = bolckSizes.Select(x => x.CopyToNestPath()).ToList();
+                    List<NestPath> tempbolckSizes = bolckSizes.Select(x => new NestPath(x)).ToList();
                     binPath = CreateBoardPath(currentBoard); //取设计板材，创建搜索对象
                     SawPieceNesting sawPieceNesting;
                     sawPieceNesting = new SawPieceNesting(new RectangleF(0, 0, currentBoard.Length, currentBoard.Width), tempbolckSizes, sawConfig.sawRadius, nestConfig, currentBoard);
-                    sawPieceNesting.KCWtgW8OPh(50, 1, 0);
-                    LayOutSolution lyOutInfoes = sawPieceNesting.allLayOutSolution;
+                    sawPieceNesting.StartSegmentType(50, 1, 0);
+                    LayOutSolution lyOutInfoes = sawPieceNesting.Solution;
                     List<LayOutModeObject> layOutModes = new List<LayOutModeObject>();
                     int usedBoardNumber = 0;
                     // Layouts with the highest layCount are taken first. Their counts are clipped
@@ -154,7 +154,7 @@ namespace DataCutting.OptimiseMain
                         layOutModes.Add(layOutMode);
                         usedBoardNumber += layOutMode.layCount;
                     }
-                    tempCuttingHeaderInfo.AddRange(sawPieceNesting.sawHeaders());//添加裁切信息
+                    tempCuttingHeaderInfo.AddRange(sawPieceNesting.CuttingHeaderInfos);//添加裁切信息
                     foreach (LayOutModeObject layOutMode in layOutModes)
                     {
                         ResultNestLyObjectEntity result = new ResultNestLyObjectEntity();
@@ -168,7 +168,7 @@ namespace DataCutting.OptimiseMain
                         keyValuePairs.Add(layOutMode, result);
                         foreach (RectangleSize rectangleSize in layOutMode.bolckSizes)     //遍历当前方案中每种排法
                         {
-                            bolckSizes.RemoveAll(x => x.NumberName == rectangleSize.Name && x.Length == rectangleSize.Length && x.Width == rectangleSize.Width && x.BoardName == rectangleSize.BoardName);
+                            bolckSizes.RemoveAll(x => x.partName == rectangleSize.path?.partName && x.Height == rectangleSize.Height && x.Width == rectangleSize.Width && x.matName == rectangleSize.matName);
                         }
                         int n_value = layOutMode.layCount;
                         // Stock drops by the clipped layCount, so it reaches zero when the stock
@@ -177,7 +177,7 @@ namespace DataCutting.OptimiseMain
                         #endregion
                     }
                 }
-                // Third phase: parts still left go to the board that GetCombinationLayout returns.
+                // Third phase: parts still left go to the board that TA1t6JZltH returns.
                 // If it returns null, those parts stay unplaced without any error. Every layout of
                 // the solution is kept here, with no stock cap.
                 if (bolckSizes.Count() > 0)
@@ -185,16 +185,16 @@ namespace DataCutting.OptimiseMain
                     // The current board is cleared before the lookup, so a null result never
                     // reuses the exhausted board.
                     currentBoard = null;
-                    currentBoard = GetCombinationLayout(procedureCode, bolckSizes);
+                    currentBoard = TA1t6JZltH(procedureCode, bolckSizes);
                     if (currentBoard != null)
                     {
-                        List<NestPath> tempbolckSizes = bolckSizes.Select(x => x.CopyToNestPath()).ToList();
+                        List<NestPath> tempbolckSizes = bolckSizes.Select(x => new NestPath(x)).ToList();
                         binPath = CreateBoardPath(currentBoard); //取设计板材，创建搜索对象
                         SawPieceNesting sawPieceNesting;
                         sawPieceNesting = new SawPieceNesting(new RectangleF(0, 0, currentBoard.Length, currentBoard.Width), tempbolckSizes, sawConfig.sawRadius, nestConfig, currentBoard);
-                        sawPieceNesting.KCWtgW8OPh(50, 1, 0);
-                        LayOutSolution lyOutInfoes = sawPieceNesting.allLayOutSolution;
-                        tempCuttingHeaderInfo.AddRange(sawPieceNesting.sawHeaders());//添加裁切信息
+                        sawPieceNesting.StartSegmentType(50, 1, 0);
+                        LayOutSolution lyOutInfoes = sawPieceNesting.Solution;
+                        tempCuttingHeaderInfo.AddRange(sawPieceNesting.CuttingHeaderInfos);//添加裁切信息
                         foreach (LayOutModeObject layOutMode in lyOutInfoes.layOutModeObjects)
                         {
                             ResultNestLyObjectEntity result = new ResultNestLyObjectEntity();
@@ -208,7 +208,7 @@ namespace DataCutting.OptimiseMain
                             keyValuePairs.Add(layOutMode, result);
                             foreach (RectangleSize rectangleSize in layOutMode.bolckSizes)     //遍历当前方案中每种排法
                             {
-                                bolckSizes.RemoveAll(x => x.NumberName == rectangleSize.Name && x.Length == rectangleSize.Length && x.Width == rectangleSize.Width && x.BoardName == rectangleSize.BoardName);
+                                bolckSizes.RemoveAll(x => x.partName == rectangleSize.path?.partName && x.Height == rectangleSize.Height && x.Width == rectangleSize.Width && x.matName == rectangleSize.matName);
                             }
                             #endregion
                         }
