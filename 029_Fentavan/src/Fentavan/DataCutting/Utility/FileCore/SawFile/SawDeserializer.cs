@@ -82,9 +82,8 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
                         partNum++;
                         break;
                     case "@TPTN"://排版信息
-                        // The first five characters, the record tag and its comma, are removed, so
-                        // the pattern keeps any commas it contains. Splitting by fields would
-                        // break it apart.
+                        // The record tag and its comma are removed, so the pattern keeps any
+                        // commas it contains. Splitting by fields would break it apart.
                         result.SawStrs.Add(GetPatter(item));
                         break;
                     case "@PTN2"://排版信息2
@@ -167,7 +166,7 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string GetPatter(string str)
         {
-            return str.Substring(5);
+            return str.Substring(str.IndexOf(',') + 1);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
