@@ -1,5 +1,6 @@
 using Volo.Abp.Features;
 using Volo.Abp.Localization;
+using Volo.Abp.Validation.StringValues;
 using Fentavan.Package.Localization;
 
 namespace Fentavan.Package.Features

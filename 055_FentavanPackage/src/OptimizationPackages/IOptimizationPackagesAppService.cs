@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
-using Fentavan.Package.Enums;
 using Fentavan.Package.Packages;
 
 namespace Fentavan.Package.OptimizationPackages

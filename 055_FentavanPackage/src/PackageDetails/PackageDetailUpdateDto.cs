@@ -3,8 +3,6 @@ using Volo.Abp.Application.Dtos;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.AspNetCore.Mvc.ModelBinding.Validation;
 
-using Fentavan.Utility.PackageDetail;
-using Fentavan.Intergration.Domain.Shared.Enum;
 
 namespace Fentavan.Package.PackageDetails
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Fentavan.Package.Enums;
 using Fentavan.Utility.Dto.Shared;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Volo.Abp.Domain.Entities.Auditing;
 using Volo.Abp.Application.Dtos;
 
 namespace Fentavan.Shipment.ShippingOrderPackageDetails

@@ -1,5 +1,4 @@
 using System;
-using Volo.Abp.Domain.Entities.Auditing;
 using Volo.Abp.Application.Dtos;
 
 namespace Fentavan.Shipment.ShippingOrderPackageDetails

@@ -1,5 +1,4 @@
 using System;
-using Volo.Abp.Domain.Entities.Auditing;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;
 

@@ -1,4 +1,3 @@
-using FentavanERP.Enums;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
