@@ -34,11 +34,14 @@ namespace O47hB9oS33JRGof0osn {
             {
                 return null;
             }
-            // The Width filter on line 34 differs from this Height filter, so an empty
-            // blockWidthOrderAray makes the [0] read on line 35 throw even though blockSizeListArr
-            // is non-empty.
+            // The Width filter below differs from this Height filter, so blockWidthOrderAray can be
+            // empty although blockSizeListArr is not; then no block fits and null is returned.
             var blockHeightOrderAray = blockSizeListArr.Where(w => w.Height <= rectWidth && w.Height <= rectHeight).Select(s => s.Height).OrderByDescending(o => o).ToArray();
             var blockWidthOrderAray = blockSizeListArr.Where(w => w.Width <= rectWidth && w.Width <= rectHeight).Select(s => s.Width).OrderByDescending(o => o).ToArray();
+            if (blockWidthOrderAray.Length == 0)
+            {
+                return null;
+            }
             var verticalMaxValue = blockWidthOrderAray[0];
             // Decimal division; a zero verticalMaxValue throws DivideByZeroException. Example:
             // heights 300 and 500 with a largest width of 600 give 300 / 600 = 0.5.
@@ -78,12 +81,16 @@ namespace O47hB9oS33JRGof0osn {
                     rectWidth = (decimal)rect.Width;
                     rectHeight = (decimal)rect.Height;
                     // Only SawCutMethod 0 blocks are kept, so the switch filters below never
-                    // remove more; finding none returns null for the whole call, discarding strips
-                    // already built.
+                    // remove more. When none fits the rest, the strips built so far stand; when
+                    // none fits the first strip, there is no layout (null).
                     blockSizeListArr = blockSizeList.Where(w => w.Height <= rectWidth && w.Height <= rectHeight && w.SawCutMethod == 0).ToList();
                     if (blockSizeListArr == null || blockSizeListArr.Count() < 1)
                     {
-                        return null;
+                        if (i == 0)
+                        {
+                            return null;
+                        }
+                        break;
                     }
                     blockHeightOrderAray = blockSizeListArr.Where(w => w.Height <= rectWidth && w.Height <= rectHeight)
                                                         .Select(s => s.Height)
@@ -95,6 +102,12 @@ namespace O47hB9oS33JRGof0osn {
                                                         .Distinct()
                                                         .OrderByDescending(o => o)
                                                         .ToArray();
+                    // A block may fit the rest by its height but by its width fit neither side;
+                    // with no block fitting both ways nothing more can be laid here.
+                    if (blockHeightOrderAray.Length == 0 || blockWidthOrderAray.Length == 0)
+                    {
+                        break;
+                    }
                     horizontalMaxValue = blockHeightOrderAray[0];
                     verticalMaxValue = blockWidthOrderAray[0];
                     var curVMaxValue = 0m;
@@ -197,7 +210,11 @@ namespace O47hB9oS33JRGof0osn {
                     blockSizeListArr = blockSizeList.Where(w => w.Height <= rectWidth && w.Height <= rectHeight).ToList();
                     if (blockSizeListArr == null || blockSizeListArr.Count() < 1)
                     {
-                        return null;
+                        if (i == 0)
+                        {
+                            return null;
+                        }
+                        break;
                     }
                     blockHeightOrderAray = blockSizeListArr.Where(w => w.Height <= rectWidth && w.Height <= rectHeight)
                                                         .Select(s => s.Height)
@@ -209,6 +226,12 @@ namespace O47hB9oS33JRGof0osn {
                                                         .Distinct()
                                                         .OrderByDescending(o => o)
                                                         .ToArray();
+                    // A block may fit the rest by its height but by its width fit neither side;
+                    // with no block fitting both ways nothing more can be laid here.
+                    if (blockHeightOrderAray.Length == 0 || blockWidthOrderAray.Length == 0)
+                    {
+                        break;
+                    }
                     horizontalMaxValue = blockHeightOrderAray[0];
                     verticalMaxValue = blockWidthOrderAray[0];
                     var curVMaxValue = 0m;

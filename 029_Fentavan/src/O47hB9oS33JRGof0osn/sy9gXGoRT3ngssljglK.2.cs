@@ -35,7 +35,7 @@ namespace O47hB9oS33JRGof0osn
                     PartMerge partMerge2 = TreeMergePart(qVWX5qekS4, item, isMergePerson, partitionstate, new DataCutting.Saw.SawOptimal.FitOptions(), firstOption, secondOption);
                     // Layouts that place no area at all are dropped, so an empty list below means
                     // no candidate placed any part.
-                    if (partMerge2.MergedArea > 0d)
+                    if (partMerge2 != null && partMerge2.MergedArea > 0d)
                     {
                         partMergeList.Add(partMerge2);
                     }
@@ -110,7 +110,12 @@ namespace O47hB9oS33JRGof0osn
                 var randValue = new Random().NextDouble();
                 // Exact equality on summed doubles; two layouts whose placed areas differ only by
                 // rounding fall to the strict comparisons below and skip the cut-count tie-break.
-                if (grdmergeValue == grdUDmergeValue)
+                // A direction that lays nothing at all gives no tree; the other one is taken.
+                if (grpResult == null || grpUDResult == null)
+                {
+                    sawTreeBlockResult = grpResult ?? grpUDResult;
+                }
+                else if (grdmergeValue == grdUDmergeValue)
                 {
                     if (SawBolckResultUtil.SawCount(grpResult) > SawBolckResultUtil.SawCount(grpUDResult))
                     {

@@ -45,6 +45,14 @@ namespace NestingLibPort.Util
         }
 
 
+        /// <summary>
+        /// A drawing with a new empty document to add part outlines to.
+        /// </summary>
+        public DrawingZeroSvg()
+        {
+            init();
+        }
+
         void init()
         {
             svgDoc = new SvgDocument();
