@@ -1,4 +1,3 @@
-using Fentavan.Utility.ThickAndThinFinishDtos;
 using System;
 using Volo.Abp.Application.Dtos;
 

@@ -1,4 +1,5 @@
 using System;
+using Fentavan.StandardOrder.StandardWorkOrders;
 using Volo.Abp.Application.Dtos;
 
 namespace Fentavan.StandardOrder.StandardWorkOrderDetails

@@ -29,4 +29,9 @@ public enum CardProcessResult
     /// 返工
     /// </summary>
     Rework = 4,
+
+    /// <summary>
+    /// No result set yet: a new record's default.
+    /// </summary>
+    NotSet = 5,
 }
