@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Fentavan.Warehouse.InBoundOrders;
 using Fentavan.Warehouse.Stock;
-using Fentavan.Warehouse.Parameters;
 using Fentavan.Warehouse.CompositeMaterialDetails;
 
 namespace Fentavan.Warehouse.BaseMateriel

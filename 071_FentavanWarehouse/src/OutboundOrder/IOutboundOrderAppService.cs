@@ -1,4 +1,3 @@
-using Fentavan.Warehouse.OutboundOrder.Dtos;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,5 +1,4 @@
 using Fentavan.Utility.Dto.Shared;
-using Fentavan.Warehouse.POMaterielDatas;
 using Fentavan.Warehouse.PurchaseRequestionOrders;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Fentavan.Warehouse.RawMaterials.Dtos;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 

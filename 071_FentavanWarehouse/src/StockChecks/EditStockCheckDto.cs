@@ -1,4 +1,3 @@
-using Fentavan.Warehouse.Enums;
 using Fentavan.Warehouse.StockChecks;
 using Fentavan.Warehouse.StockDetails;
 using System.Collections.Generic;

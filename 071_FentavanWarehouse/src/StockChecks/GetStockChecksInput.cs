@@ -1,4 +1,3 @@
-using Fentavan.Warehouse.Enums;
 using System;
 using Volo.Abp.Application.Dtos;
 

@@ -1,5 +1,3 @@
-using Fentavan.Warehouse.ESOP;
-using Fentavan.Warehouse.WorkOrders;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,4 +1,3 @@
-using Fentavan.Warehouse.WorkOrders;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,5 +1,3 @@
-using Fentavan.Intergration.RabbitMQMessages.MMDC;
-using Fentavan.Utility.AbpPlus;
 using System;
 using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
