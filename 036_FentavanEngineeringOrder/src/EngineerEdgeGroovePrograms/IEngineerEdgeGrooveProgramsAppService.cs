@@ -1,4 +1,3 @@
-using Fentavan.EngineeringOrder.Shared;
 using Fentavan.Utility.Dto.Shared;
 using System;
 using System.Threading.Tasks;

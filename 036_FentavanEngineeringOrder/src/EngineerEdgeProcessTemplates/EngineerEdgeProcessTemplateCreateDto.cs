@@ -1,5 +1,4 @@
 using Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates;
-using Fentavan.EngineeringOrder.EngineerOuts;
 using System.ComponentModel.DataAnnotations;
 
 namespace Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates

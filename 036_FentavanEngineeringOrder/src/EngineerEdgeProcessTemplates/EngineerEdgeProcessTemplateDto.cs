@@ -1,5 +1,4 @@
 using Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates;
-using Fentavan.EngineeringOrder.EngineerOuts;
 using System;
 using Volo.Abp.Application.Dtos;
 

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Fentavan.Utility.Dto.Shared;
-using Fentavan.EngineeringOrder.Dtos.Shared;
 namespace Fentavan.EngineeringOrder.EngineerPackageInOutBounds
 {
 

@@ -1,4 +1,3 @@
-using Fentavan.EngineeringOrder.Entities.EngineerWorkOrderDetails;
 
 namespace Fentavan.EngineeringOrder.EngineerProductionBatches
 {

@@ -1,4 +1,3 @@
-using Fentavan.EngineeringOrder.Entities.EngineerWorkOrders;
 using System;
 
 namespace Fentavan.EngineeringOrder.EngineerProductionBatches

@@ -1,5 +1,4 @@
 using Fentavan.EngineeringOrder.EngineerProductionSolutions;
-using Fentavan.EngineeringOrder.Entities.EngineerProductionBatches;
 using System;
 using System.ComponentModel.DataAnnotations;
 

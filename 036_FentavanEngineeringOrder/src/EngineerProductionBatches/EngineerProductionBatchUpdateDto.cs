@@ -1,5 +1,4 @@
 using Fentavan.EngineeringOrder.EngineerProductionSolutions;
-using Fentavan.EngineeringOrder.Entities.EngineerWorkOrders;
 using System;
 using System.ComponentModel.DataAnnotations;
 

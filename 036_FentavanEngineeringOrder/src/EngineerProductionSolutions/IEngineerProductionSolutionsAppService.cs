@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
-using Fentavan.EngineeringOrder.Dtos.Shared;
 
 namespace Fentavan.EngineeringOrder.EngineerProductionSolutions
 {

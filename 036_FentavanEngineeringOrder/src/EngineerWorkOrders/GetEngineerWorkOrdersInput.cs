@@ -1,4 +1,3 @@
-using Fentavan.Intergration.Domain.Shared.Enums;
 using Fentavan.ProductionScheduling.WorkOrders;
 using Volo.Abp.Application.Dtos;
 using System;

@@ -1,4 +1,3 @@
-using Fentavan.EngineeringOrder.EngineerOrders;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -3,8 +3,6 @@ using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Content;
-using Fentavan.EngineeringOrder.HouseTypeDetails;
-using Fentavan.Intergration.DistributeWorkOrders;
 
 namespace Fentavan.EngineeringOrder.HouseTypes
 {

@@ -113,10 +113,10 @@ public class EngineeringOrderPermissionDefinitionProvider : PermissionDefinition
         // viewing is governed by its Default permission alone.
         projectOrderPASettings.AddChild(EngineeringOrderPermissions.ProjectOrderPASettings.Save, L("Permission:Save"));
         //订单设置
-        var projectOrderSetting = basicSetting.AddChild(EngineeringOrderPermissions.ProjectOrderSetting.Default, ML("Menu:ProjectOrderSettings"));
+        var projectOrderSetting = basicSetting.AddChild(EngineeringOrderPermissions.ProjectOrderSettings.Default, ML("Menu:ProjectOrderSettings"));
         // Both settings pages reuse the same Permission:Save display key. The UI tells them apart
         // only by their parent node.
-        projectOrderSetting.AddChild(EngineeringOrderPermissions.ProjectOrderSetting.Save, L("Permission:Save"));
+        projectOrderSetting.AddChild(EngineeringOrderPermissions.ProjectOrderSettings.Save, L("Permission:Save"));
         /*************************************生产工程订单作业控制-end***************************************************/
 
 
@@ -125,7 +125,7 @@ public class EngineeringOrderPermissionDefinitionProvider : PermissionDefinition
         // 订单进度池
         var engineerOrderPoolView = schedulingOrder.AddChild(EngineeringOrderPermissions.EngineerOrderPoolView.Default, ML("Menu:EngineerOrderPoolView"));
         // The pool view actions depend on the pool Default permission under scheduling.
-        engineerOrderPoolView.AddChild(EngineeringOrderPermissions.EngineerOrderPoolView.CreateEngineerProductionSolution, L("Permission:CreateEngineerProductionSolution"));
+        engineerOrderPoolView.AddChild(EngineeringOrderPermissions.EngineerOrderPoolView.Create, L("Permission:CreateEngineerProductionSolution"));
         engineerOrderPoolView.AddChild(EngineeringOrderPermissions.EngineerOrderPoolView.EngineerProductionSolutionOrder, L("Permission:EngineerProductionSolutionOrder"));
         engineerOrderPoolView.AddChild(EngineeringOrderPermissions.EngineerOrderPoolView.Search, L("Permission:Search"));
         // Rest is the constant and key name as defined. It is separate from the Reset permissions
@@ -169,7 +169,7 @@ public class EngineeringOrderPermissionDefinitionProvider : PermissionDefinition
         engineerOutBound.AddChild(EngineeringOrderPermissions.EngineerOutBound.Search, L("Permission:Search"));
         engineerOutBound.AddChild(EngineeringOrderPermissions.EngineerOutBound.PackageOut, L("Permission:PackageOut"));
         //工程装运历史记录
-        shippingOrder.AddChild(EngineeringOrderPermissions.EngineerDeliveryHistorys.Default, ML("Menu:EngineerDeliveryHistory"));
+        shippingOrder.AddChild(EngineeringOrderPermissions.EngineerDeliveryHistory.Default, ML("Menu:EngineerDeliveryHistory"));
         /************************************工程装运结束***************************************************/
 
         //工段 - 生产计划管理
@@ -177,9 +177,9 @@ public class EngineeringOrderPermissionDefinitionProvider : PermissionDefinition
         // Workshop scan actions. Each one requires the production scan Default permission.
         engineerProductionScan.AddChild(EngineeringOrderPermissions.EngineerProductionScan.Signin, L("Permission:Signin"));
         engineerProductionScan.AddChild(EngineeringOrderPermissions.EngineerProductionScan.Signout, L("Permission:Signout"));
-        // The constant Cancelworkorder keeps its own spelling, while its display key is
+        // The constant CancelWorkorder keeps the key ".Cancelworkorder", while its display key is
         // CancelWorkorder. Localization lookup goes by the key, not the constant.
-        engineerProductionScan.AddChild(EngineeringOrderPermissions.EngineerProductionScan.Cancelworkorder, L("Permission:CancelWorkorder"));
+        engineerProductionScan.AddChild(EngineeringOrderPermissions.EngineerProductionScan.CancelWorkorder, L("Permission:CancelWorkorder"));
         engineerProductionScan.AddChild(EngineeringOrderPermissions.EngineerProductionScan.Confirm, L("Permission:Confirm"));
         engineerProductionScan.AddChild(EngineeringOrderPermissions.EngineerProductionScan.Reset, L("Permission:Reset"));
         engineerProductionScan.AddChild(EngineeringOrderPermissions.EngineerProductionScan.Print, L("Permission:Print"));

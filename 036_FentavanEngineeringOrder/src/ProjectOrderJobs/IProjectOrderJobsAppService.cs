@@ -1,5 +1,4 @@
 using Fentavan.EngineeringOrder.ProofingOrderItemDetailExtends;
-using Fentavan.Intergration.DistributeWorkOrders;
 using Fentavan.Utility.Dto.Shared;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Fentavan.EngineeringOrder.Bases;
 using Fentavan.Utility.Dto.Shared;
 using System;
 using System.Collections.Generic;

@@ -5,12 +5,8 @@ using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Content;
-using Fentavan.EngineeringOrder.ProductionSolutions;
 using Fentavan.EngineeringOrder.ProofingOrderItemDetailInformations;
-using Fentavan.Intergration.DistributeWorkOrders;
 using Fentavan.Intergration;
-using Fentavan.Utility.Assemblys.Dtos;
-using Fentavan.EngineeringOrder.Bases;
 using Fentavan.EngineeringOrder.ProofingOrderItemDetailExtends;
 
 namespace Fentavan.EngineeringOrder.ProofingOrderItemDetails

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Auditing;
 
 namespace Fentavan.EngineeringOrder.ProofingOrders
 {

@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.EngineerPackageInOutBounds
+{
+    /// <summary>
+    /// Paged and sorted query of engineer package in out bounds.
+    /// </summary>
+    public class GetEngineerPackageInOutBoundsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.EngineerProductionBatchCapacityStatistics
+{
+    /// <summary>
+    /// Paged and sorted query of engineer production batch capacity statistics.
+    /// </summary>
+    public class GetEngineerProductionBatchCapacityStatisticsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

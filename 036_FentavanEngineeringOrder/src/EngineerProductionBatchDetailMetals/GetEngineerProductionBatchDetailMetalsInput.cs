@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.EngineerProductionBatchDetailMetals
+{
+    /// <summary>
+    /// Paged and sorted query of engineer production batch detail metals.
+    /// </summary>
+    public class GetEngineerProductionBatchDetailMetalsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

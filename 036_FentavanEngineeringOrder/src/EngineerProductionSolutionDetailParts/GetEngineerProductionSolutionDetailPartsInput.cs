@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.EngineerProductionSolutionDetailParts
+{
+    /// <summary>
+    /// Paged and sorted query of engineer production solution detail parts.
+    /// </summary>
+    public class GetEngineerProductionSolutionDetailPartsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

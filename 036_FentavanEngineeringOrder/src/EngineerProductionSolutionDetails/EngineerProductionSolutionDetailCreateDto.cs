@@ -1,0 +1,9 @@
+namespace Fentavan.EngineeringOrder.EngineerProductionSolutionDetails
+{
+    /// <summary>
+    /// Create input of a engineer production solution detail.
+    /// </summary>
+    public class EngineerProductionSolutionDetailCreateDto
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.HouseTypes
+{
+    /// <summary>
+    /// Paged and sorted query of house types.
+    /// </summary>
+    public class GetHouseTypesInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

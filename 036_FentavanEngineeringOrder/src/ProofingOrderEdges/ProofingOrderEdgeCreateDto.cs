@@ -1,0 +1,9 @@
+namespace Fentavan.EngineeringOrder.ProofingOrderEdges
+{
+    /// <summary>
+    /// Create input of a proofing order edge.
+    /// </summary>
+    public class ProofingOrderEdgeCreateDto
+    {
+    }
+}

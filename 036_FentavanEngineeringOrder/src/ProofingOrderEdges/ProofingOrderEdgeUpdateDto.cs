@@ -1,0 +1,9 @@
+namespace Fentavan.EngineeringOrder.ProofingOrderEdges
+{
+    /// <summary>
+    /// Update input of a proofing order edge.
+    /// </summary>
+    public class ProofingOrderEdgeUpdateDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.EngineeringOrder.ProofingOrderExtends
+{
+    /// <summary>
+    /// Update input of a proofing order extend.
+    /// </summary>
+    public class ProofingOrderExtendUpdateDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.EngineeringOrder.ProofingOrderItemDetailEdges
+{
+    /// <summary>
+    /// Create input of a proofing order item detail edge.
+    /// </summary>
+    public class ProofingOrderItemDetailEdgeCreateDto
+    {
+    }
+}

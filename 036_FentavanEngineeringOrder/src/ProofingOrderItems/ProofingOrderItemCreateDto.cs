@@ -1,0 +1,9 @@
+namespace Fentavan.EngineeringOrder.ProofingOrderItems
+{
+    /// <summary>
+    /// Create input of a proofing order item.
+    /// </summary>
+    public class ProofingOrderItemCreateDto
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Fentavan.EngineeringOrder.ProofingOrderItems
+{
+    /// <summary>
+    /// A proofing order item row with its related rows, as the list and navigation-property gets return it.
+    /// </summary>
+    public class ProofingOrderItemWithNavigationPropertiesDto
+    {
+        public ProofingOrderItemDto ProofingOrderItem { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.ProofingOrderPackages
+{
+    /// <summary>
+    /// Paged and sorted query of proofing order packages.
+    /// </summary>
+    public class GetProofingOrderPackagesInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

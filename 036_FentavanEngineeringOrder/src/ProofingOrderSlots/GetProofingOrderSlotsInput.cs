@@ -1,0 +1,11 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Fentavan.EngineeringOrder.ProofingOrderSlots
+{
+    /// <summary>
+    /// Paged and sorted query of proofing order slots.
+    /// </summary>
+    public class GetProofingOrderSlotsInput : PagedAndSortedResultRequestDto
+    {
+    }
+}

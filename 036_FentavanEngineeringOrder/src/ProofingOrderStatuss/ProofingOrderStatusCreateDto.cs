@@ -1,0 +1,9 @@
+namespace Fentavan.EngineeringOrder.ProofingOrderStatuss
+{
+    /// <summary>
+    /// Create input of a proofing order status.
+    /// </summary>
+    public class ProofingOrderStatusCreateDto
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Fentavan.EngineeringOrder.StandardOrderItemDetails
+{
+    /// <summary>
+    /// Update input of a standard order item detail.
+    /// </summary>
+    public class StandardOrderItemDetailUpdateDto
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Fentavan.EngineeringOrder.StandardOrderItems
+{
+    /// <summary>
+    /// A standard order item row with its related rows, as the list and navigation-property gets return it.
+    /// </summary>
+    public class StandardOrderItemWithNavigationPropertiesDto
+    {
+        public StandardOrderItemDto StandardOrderItem { get; set; }
+    }
+}
