@@ -1,10 +1,14 @@
+using Fentavan.EngineeringOrder.ProofingOrderItemDetails;
+
 namespace Fentavan.EngineeringOrder.ProofingOrderItemDetailExtends
 {
     /// <summary>
-    /// A proofing order item detail extend row with its related rows, as the list and navigation-property gets return it.
+    /// A proofing order item detail extension with its item detail, as the list and
+    /// navigation-property gets return it.
     /// </summary>
     public class ProofingOrderItemDetailExtendWithNavigationPropertiesDto
     {
         public ProofingOrderItemDetailExtendDto ProofingOrderItemDetailExtend { get; set; }
+        public ProofingOrderItemDetailDto ProofingOrderItemDetail { get; set; }
     }
 }

@@ -1,11 +1,12 @@
-using Volo.Abp.Application.Dtos;
+using System.Collections.Generic;
 
 namespace Fentavan.EngineeringOrder.ProofingOrderItemDetails
 {
     /// <summary>
-    /// Paged and sorted query of proofing order item details lite.
+    /// The orders whose proofing order item details the order pool lists.
     /// </summary>
-    public class GetProofingOrderItemDetailsLiteInput : PagedAndSortedResultRequestDto
+    public class GetProofingOrderItemDetailsLiteInput
     {
+        public List<string> orderid { get; set; }
     }
 }

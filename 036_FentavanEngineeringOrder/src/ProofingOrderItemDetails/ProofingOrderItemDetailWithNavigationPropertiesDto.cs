@@ -1,7 +1,7 @@
 namespace Fentavan.EngineeringOrder.ProofingOrderItemDetails
 {
     /// <summary>
-    /// A proofing order item detail row with its related rows, as the list and navigation-property gets return it.
+    /// A proofing order item detail row as the list and navigation-property gets return it.
     /// </summary>
     public class ProofingOrderItemDetailWithNavigationPropertiesDto
     {

@@ -1,7 +1,7 @@
 namespace Fentavan.EngineeringOrder.ProofingOrderItems
 {
     /// <summary>
-    /// A proofing order item row with its related rows, as the list and navigation-property gets return it.
+    /// A proofing order item row as the list and navigation-property gets return it.
     /// </summary>
     public class ProofingOrderItemWithNavigationPropertiesDto
     {

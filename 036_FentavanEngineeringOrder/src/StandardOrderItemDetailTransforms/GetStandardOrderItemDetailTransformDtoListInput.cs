@@ -1,11 +1,12 @@
-using Volo.Abp.Application.Dtos;
+using System.Collections.Generic;
 
 namespace Fentavan.EngineeringOrder.StandardOrderItemDetailTransforms
 {
     /// <summary>
-    /// Paged and sorted query of standard order item detail transform dto list.
+    /// The placed parts to update in one batch.
     /// </summary>
-    public class GetStandardOrderItemDetailTransformDtoListInput : PagedAndSortedResultRequestDto
+    public class GetStandardOrderItemDetailTransformDtoListInput
     {
+        public List<StandardOrderItemDetailTransformDto> standardOrderItemDetailTransformDtos { get; set; }
     }
 }

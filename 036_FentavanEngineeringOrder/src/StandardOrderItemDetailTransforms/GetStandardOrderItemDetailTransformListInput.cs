@@ -1,11 +1,11 @@
-using Volo.Abp.Application.Dtos;
-
 namespace Fentavan.EngineeringOrder.StandardOrderItemDetailTransforms
 {
     /// <summary>
-    /// Paged and sorted query of standard order item detail transform list.
+    /// The placed parts to import in one batch, serialised as JSON (a list of
+    /// StandardOrderItemDetailTransformCreateDto).
     /// </summary>
-    public class GetStandardOrderItemDetailTransformListInput : PagedAndSortedResultRequestDto
+    public class GetStandardOrderItemDetailTransformListInput
     {
+        public string ItemDetailTransformList { get; set; }
     }
 }

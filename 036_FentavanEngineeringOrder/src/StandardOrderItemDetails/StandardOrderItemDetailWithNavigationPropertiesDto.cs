@@ -1,7 +1,7 @@
 namespace Fentavan.EngineeringOrder.StandardOrderItemDetails
 {
     /// <summary>
-    /// A standard order item detail row with its related rows, as the list and navigation-property gets return it.
+    /// A standard order item detail row as the list and navigation-property gets return it.
     /// </summary>
     public class StandardOrderItemDetailWithNavigationPropertiesDto
     {

@@ -1,7 +1,7 @@
 namespace Fentavan.EngineeringOrder.StandardOrderItems
 {
     /// <summary>
-    /// A standard order item row with its related rows, as the list and navigation-property gets return it.
+    /// A standard order item row as the list and navigation-property gets return it.
     /// </summary>
     public class StandardOrderItemWithNavigationPropertiesDto
     {

@@ -1,12 +1,19 @@
-using System;
-using Volo.Abp.Application.Dtos;
+using System.Collections.Generic;
+using Fentavan.SplitOrder.Assemblies;
 
 namespace Fentavan.EngineeringOrder.StandardOrders
 {
     /// <summary>
-    /// A import order as the service returns it.
+    /// An import of standard orders: the orders to create, serialised as JSON (a list of
+    /// StandardOrderCreateDto), where and by whom they were imported, and the order id that replaces
+    /// the imported one when it is given.
     /// </summary>
-    public class ImportOrderDto : AuditedEntityDto<Guid>
+    public class ImportOrderDto
     {
+        public string OrderCreateList { get; set; }
+        public string IpAddress { get; set; }
+        public string Handler { get; set; }
+        public List<AssemblyOperationDto> AssemblyOperationDtos { get; set; }
+        public string newOrderId { get; set; }
     }
 }
