@@ -86,30 +86,31 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
 
     /// <summary>
     /// Holds the boards, parts, cut patterns, saw program lines and
-    /// per-material cut configurations of a saw file.
+    /// per-material cut configurations of a saw file. The lists start empty: the reader adds to
+    /// them record by record.
     /// </summary>
     public class SawFile
     {
         /// <summary>The boards to be cut. </summary>
-        public List<Board> BoardList { get; set; }
+        public List<Board> BoardList { get; set; } = new List<Board>();
 
         /// <summary>The remnant boards. </summary>
-        public List<Part> RemanBoardList { get; set; }
+        public List<Part> RemanBoardList { get; set; } = new List<Part>();
 
         /// <summary>The parts to be cut. </summary>
-        public List<Part> PartList { get; set; }
+        public List<Part> PartList { get; set; } = new List<Part>();
 
         /// <summary>The saw program lines. </summary>
-        public List<string> SawStrs { get; set; }
+        public List<string> SawStrs { get; set; } = new List<string>();
 
         /// <summary>The cut patterns. </summary>
-        public List<CutPattenInfo> CutPattenInfos { get; set; }
+        public List<CutPattenInfo> CutPattenInfos { get; set; } = new List<CutPattenInfo>();
 
         /// <summary>The part header lines. </summary>
-        public List<string> PartHeader { get; set; }
+        public List<string> PartHeader { get; set; } = new List<string>();
 
         /// <summary>The cut configurations by key. </summary>
-        public Dictionary<string, CutImageConfig> CutImageConfig { get; set; }
+        public Dictionary<string, CutImageConfig> CutImageConfig { get; set; } = new Dictionary<string, CutImageConfig>();
     }
 
     /// <summary>
