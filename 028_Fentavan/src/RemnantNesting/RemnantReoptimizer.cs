@@ -13,8 +13,7 @@ namespace RemnantNesting
     using Fentavan.DataCutritePartner.Enums;
     using Fentavan.DataCutritePartner.Utility.SawFile;
     using Newtonsoft.Json;
-    using pr7ki3RPMgNqDpAkycV;
-    using uRqSgtRHaPyyIAfjaSM;
+    using Fentavan.DataCutritePartner.PartWord;
 
     using Fentavan.DataCutting.Utility.FileCore.SawFile;
 

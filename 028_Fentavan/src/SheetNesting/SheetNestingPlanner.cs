@@ -18,11 +18,9 @@ namespace SheetNesting
 
     using Utility.Common;
 
-    using W1RU9qRLmvVEAISXP2F;
 
     using Core.Text;
 
-    using u9ic28RyV74JFjBcJGh;
 
     /// <summary>
     /// Plans the cutting of parts on a board and merges poorly used boards.

@@ -9,7 +9,6 @@ using Fentavan.DataCutritePartner.Entity.DataModel.ReOptization;
 using Fentavan.DataCutritePartner.Enums;
 using Fentavan.DataCutritePartner.Model;
 using Fentavan.DataCutritePartner.RectUtil.Model;
-using Fentavan.DataCutritePartner.Utility.Enum;
 using Fentavan.DataCutritePartner.Utility.SawFile;
 using Fentavan.DataCutting.Utility.FileCore.SawFile;
 using NestingResults;

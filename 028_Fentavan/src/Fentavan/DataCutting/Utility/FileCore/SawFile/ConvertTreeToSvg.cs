@@ -5,11 +5,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Fentavan.DataIxlalioPartner.Enums;
-using Fentavan.DataIxlalioPartner.Model;
+using Fentavan.DataCutritePartner.Enums;
+using Fentavan.DataCutritePartner.Model;
 using Point = System.Drawing.Point;
 using System.Drawing.Drawing2D;
-using Fentavan.DataIxlalioPartner.Entity.DataModel;
+using Fentavan.DataCutritePartner.Entity.DataModel;
 #nullable enable
 
 namespace Fentavan.DataCutting.Utility.FileCore.SawFile

@@ -1,4 +1,3 @@
-using Fentavan.DataCutritePartner.DAO.IDAO;
 using Fentavan.DataCutritePartner.Entity.DataModel;
 using Fentavan.DataCutritePartner.Model;
 using Fentavan.DataCutritePartner.RectUtil.Model;
@@ -12,7 +11,6 @@ using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
 using System.Text;
-using static Fentavan.DataCutritePartner.Utility.SawFile.models.BarcodeModel;
 
 namespace Fentavan.DataCutting.Utility.FileCore.SawFile
 {
