@@ -34,11 +34,11 @@ namespace CuttingNest
 				_sawNestConfig = sawNestConfig;
 
 				var cuttingLibrary = new NestingEngine(_cuttingHeaderInfos, _boardList, _sawNestConfig, ratio, repairSpacing, minDoleSize, minDoleThrowSize);
-				cuttingLibrary.CutNestResult(false);
+				cuttingLibrary.nestSVG(false);
 				var cuttingNestResultList = cuttingLibrary.GetMaterialResultMap();
 				_cuttingHeaderInfos = cuttingLibrary.GetCuttingHeaders();
 				_UnUsedCutHeaderInfos = cuttingLibrary.GetUnplacedHeaders();
-				_RenanHeaderInfos = cuttingLibrary.GetRenamHeaderList();
+				_RenanHeaderInfos = cuttingLibrary.GetNestedCuttingHeaders();
 				return cuttingNestResultList;
 			}
 
@@ -156,7 +156,7 @@ namespace CuttingNest
 						// Each board is nested alone against its own set of split and pooled
 						// parts. count is passed so the engine knows the stack size.
 						NestingEngine cuttingLibrary1 = new NestingEngine(timePartList, theBoardList, _sawNestConfig, ratio, repairSpacing, minDoleSize, minDoleThrowSize, count);
-						cuttingLibrary1.CutNestResult(false);
+						cuttingLibrary1.nestSVG(false);
 						Dictionary<string, List<ResultNestingEntity>> cutNestResultList1 = cuttingLibrary1.GetResultsByMaterial();
 
 						if (cutNestResultList1.FirstOrDefault().Value != null && cutNestResultList1.FirstOrDefault().Value.Count() != 0)
@@ -168,7 +168,7 @@ namespace CuttingNest
 								throw new Exception("模板算法大板排料结果不止一种，或结果列表里还有其他组合小板");
 							}
 							PartMerge partMerge = cutNestResultList1.FirstOrDefault().Value.FirstOrDefault().partMerge;
-							TreeMergeResult treeMergeResult = partMerge.treeMergeResult;
+							SawTreeBlockResult treeMergeResult = partMerge.treeMergeResult;
 							List<BolckSize> bolckSizes = partMerge.bolckSizes;
 
 							List<string> overLayUID = new List<string>();//合并的零件的uid
@@ -248,7 +248,7 @@ namespace CuttingNest
 							// that was nested successfully is kept.
 							_cuttingHeaderInfos = cuttingLibrary1.GetCuttingHeaders();
 							_UnUsedCutHeaderInfos = cuttingLibrary1.GetUnplacedHeaders();
-							_RenanHeaderInfos = cuttingLibrary1.GetRenamHeaderList();
+							_RenanHeaderInfos = cuttingLibrary1.GetNestedCuttingHeaders();
 
 							var key = cutNestResultList1.FirstOrDefault().Key;
 							var cutResult = cutNestResultList1.FirstOrDefault().Value;

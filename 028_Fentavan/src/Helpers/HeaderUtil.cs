@@ -21,6 +21,15 @@ namespace Helpers
         }
 
         /// <summary>
+        /// The same deep copy as an extension: the nesting factory copies boards, part lists and
+        /// single parts with it before it changes them.
+        /// </summary>
+        public static T DeepClone<T>(this T source)
+        {
+            return DeepCopy(source);
+        }
+
+        /// <summary>
         /// The board history copy and the rotated outline copy name the deep copy this way.
         /// </summary>
         public static T pKU5SgAshP<T>(T source)

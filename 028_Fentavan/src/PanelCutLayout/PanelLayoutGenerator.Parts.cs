@@ -4,6 +4,18 @@ namespace PanelCutLayout
 {
     internal partial class PanelLayoutGenerator
     {
+        private partial class RotatedFitComparer
+        {
+            /// <summary>
+            /// Compares candidates by leftover area when one leaves at least ratioThreshold times
+            /// the other's, else by the shorter leftover side.
+            /// </summary>
+            public RotatedFitComparer(float ratioThreshold)
+            {
+                this.ratioThreshold = ratioThreshold;
+            }
+        }
+
         /// <summary>
         /// A free rectangle that can take the part: its index in the free list, where it starts,
         /// the part's size as it would be laid (turned when Rotated), and how well it fits (the

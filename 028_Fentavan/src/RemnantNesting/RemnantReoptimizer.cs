@@ -30,6 +30,15 @@ namespace RemnantNesting
 
         public List<ScrapInfo> Remnants;
 
+        /// <summary>
+        /// A re-optimiser working with the given cutting parameters (the offcut sizes to keep and
+        /// the output templates).
+        /// </summary>
+        public RemnantReoptimizer(ConfigParameter cuttingParameters)
+        {
+            this.CuttingParameters = cuttingParameters;
+        }
+
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Dictionary<string, List<ResultNestingEntity>> BuildNestResults(DataSourceModel dataSource)
@@ -65,7 +74,7 @@ namespace RemnantNesting
             // call gets the prepared values but cannot mutate the session's own boards or config.
             var clonedBoards = CloneBoards(boards);
             var clonedConfig = CloneSawConfig(sawConfig);
-            return CutNestFactory.CreateCutNest().CutNestResultEntities(
+            return CuttingNest.CutNestFactory.CreateCutNest().CutNestResultEntities(
                 clonedParts, clonedBoards, clonedConfig, leftMargin, topMargin, rightMargin, bottomMargin);
         }
 
@@ -242,8 +251,8 @@ namespace RemnantNesting
                 BlockEdgRight = 0,
                 BlockEdgTop = 0,
                 BoardStyle = BoardStyle.RemnantBoard,
-                Length = Convert.ToSingle(scrap.GetPanelSize().xdEFPGejGZ().ToString()),
-                Width = Convert.ToSingle(scrap.GetPanelSize().IjSFOaleIc().ToString()),
+                Length = Convert.ToSingle(scrap.GetPanelSize().GetLength().ToString()),
+                Width = Convert.ToSingle(scrap.GetPanelSize().GetWidth().ToString()),
                 MatName = scrap.GetLabel(),
                 MatBoardName = scrap.MatBoardName,
                 Thick = Convert.ToSingle(scrap.GetPanelSize().Thick.ToString()),

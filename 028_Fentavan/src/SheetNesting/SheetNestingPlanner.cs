@@ -267,7 +267,7 @@ namespace SheetNesting
             this.loopCount = config.LOOPCOUNT;
             this.sawRadius = config.SawRadius;
             this.optionalParts = new Dictionary<string, List<NestPath>>();
-            this.plankSizeNotConsiderRenCheck = CommonUtil.tFDuvaJBNh(tree, false);
+            this.plankSizeNotConsiderRenCheck = CommonUtil.ToBlockSize(tree, false);
             this.boardInfo = boardEntity;
             var convert = false;
             this.ogTree = CommonUtil.BuildTree(this.Parts, NestingLibPortConfig.CURVE_TOLERANCE, convert);
@@ -276,7 +276,7 @@ namespace SheetNesting
             CommonUtil.offsetTree(this.ogTree, 0.5 * config.SPACING);
             // This runs on the offset tree, so the fit check includes the spacing.
             this.RemoveOversizedPaths(this.ogTree);
-            this.plankSizesNotConsiderRenCheck = CommonUtil.fMuuQZYXGo(this.ogTree);
+            this.plankSizesNotConsiderRenCheck = CommonUtil.ToBlockSizes(this.ogTree);
             this.setCutPlankWay = setCutPlank;
         }
         #endregion
@@ -791,14 +791,14 @@ namespace SheetNesting
         private CuttingContext CreateCutPlankConfig()
         {
             var kerf = new CuttingContext();
-            kerf.FF1wO6ph4h(true);
+            kerf.SetSelected(true);
             var size = new MarginSet();
-            size.IlxwM0dCMF(0f);
-            size.mhUwAFXaef(0f);
-            size.WoPw8SESEL(0f);
-            size.SXjwZ63xRJ(0f);
+            size.SetLeft(0f);
+            size.SetTop(0f);
+            size.SetRight(0f);
+            size.SetBottom(0f);
             MarginSet tSetCutPlank = size;
-            kerf.j2Jwk4XGFn(tSetCutPlank);
+            kerf.SetBounds(tSetCutPlank);
             return kerf;
         }
         /// <summary>
@@ -1576,11 +1576,11 @@ namespace SheetNesting
             // defViewIndex is passed by reference and advanced here and in CreateRenamantPath.
             // Each leftover thus gets its own view index, and sortIndex numbers leftovers in order
             // of creation.
-            var cuttings = CommonUtil.VI6uKVlCDu(this.CreatePartEntity(ramRect, boardEntity.Thick, this.sortIndex, boardEntity.Grain), ref this.defViewIndex, boardEntity, true);
+            var cuttings = CommonUtil.CreateCuttingHeaders(this.CreatePartEntity(ramRect, boardEntity.Thick, this.sortIndex, boardEntity.Grain), ref this.defViewIndex, boardEntity, true);
             var cuttingHeader = cuttings.First();
             this.cuttingHeaders.Add(cuttingHeader);
             var path = this.CreateRenamantPath(cuttingHeader, boardEntity);
-            tempResult.bolckSize = CommonUtil.tFDuvaJBNh(path, true);
+            tempResult.bolckSize = CommonUtil.ToBlockSize(path, true);
             this.sortIndex += 1;
             return tempResult;
         }
@@ -1628,7 +1628,7 @@ namespace SheetNesting
         [MethodImpl(MethodImplOptions.NoInlining)]
         private PartEntity CreatePartEntity(RectangleF rectangleF, float height, int recIndex, string code)
         {
-            return CommonUtil.IftuyG8qPA(rectangleF, height, recIndex, code);
+            return Nesting.Layout.NestingEngine.CreatePartEntityFromRectangleF(rectangleF, height, recIndex, code);
         }
 
         /// <summary>
@@ -1925,7 +1925,7 @@ namespace SheetNesting
         /// The System.Decimal[].
         /// </returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static decimal[] NormalizeAndMeasure(NestPath nestPath)
+        internal static decimal[] NormalizeAndMeasure(NestPath nestPath)
         {
             // Despite the names, minX tracks the largest x, minXY the smallest x, maxY the largest
             // y and maxYY the smallest y.

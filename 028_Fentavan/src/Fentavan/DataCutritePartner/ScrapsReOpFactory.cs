@@ -300,7 +300,7 @@ namespace Fentavan.DataCutritePartner
                                     bolckSize = newBlockSiz,
                                     cutDirectStyle =
                                         tempMarkedTree.cutDirectStyle == CutDirectStyle.LeftRight
-                                            ? CutDirectStyle.TopBottom
+                                            ? CutDirectStyle.TopButton
                                             : CutDirectStyle.LeftRight,
                                     HorizontalValue = newSize[0],
                                     VerticalValue = newSize[1],
@@ -362,7 +362,7 @@ namespace Fentavan.DataCutritePartner
                                     bolckSize = newBlockSiz,
                                     cutDirectStyle =
                                         tempMarkedTree.cutDirectStyle == CutDirectStyle.LeftRight
-                                            ? CutDirectStyle.TopBottom
+                                            ? CutDirectStyle.TopButton
                                             : CutDirectStyle.LeftRight,
                                     HorizontalValue = newSize[0],
                                     VerticalValue = newSize[1],
@@ -400,7 +400,7 @@ namespace Fentavan.DataCutritePartner
             var x1 = block.VerticalValue;
             block.VerticalValue = block.HorizontalValue;
             block.HorizontalValue = x1;
-            block.cutDirectStyle = block.cutDirectStyle == CutDirectStyle.TopBottom ? CutDirectStyle.LeftRight : CutDirectStyle.TopBottom;
+            block.cutDirectStyle = block.cutDirectStyle == CutDirectStyle.TopButton ? CutDirectStyle.LeftRight : CutDirectStyle.TopButton;
 
             if (block.sawTreeBlockResults != null)
             {

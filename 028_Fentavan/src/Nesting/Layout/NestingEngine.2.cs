@@ -322,14 +322,14 @@ namespace Nesting.Layout
         private CuttingContext GetNestingLibConfig()
         {
             CuttingContext context = new CuttingContext();
-            context.FF1wO6ph4h(true);
+            context.SetSelected(true);
             MarginSet margins = new MarginSet();
-            margins.IlxwM0dCMF(config_saw.Margin);
-            margins.mhUwAFXaef(config_saw.Margin);
-            margins.WoPw8SESEL(config_saw.Margin);
-            margins.SXjwZ63xRJ(config_saw.Margin);
+            margins.SetLeft(config_saw.Margin);
+            margins.SetTop(config_saw.Margin);
+            margins.SetRight(config_saw.Margin);
+            margins.SetBottom(config_saw.Margin);
             MarginSet margin = margins;
-            context.j2Jwk4XGFn(margin);
+            context.SetBounds(margin);
             return context;
         }
 
@@ -571,7 +571,7 @@ namespace Nesting.Layout
                 // k_tree is local to the pass. k is updated only from the winning pass.
                 int k_tree = k;
                 var headerInfos = new List<CuttingHeaderInfo>();
-                var blocks = CommonUtil.fMuuQZYXGo(boardGroup);
+                var blocks = CommonUtil.ToBlockSizes(boardGroup);
                 // Board counts are reloaded so every pass starts from the original board stock.
                 this.boardEntities = Helpers.HeaderUtil.pKU5SgAshP<List<BoardEntity>>(this.boardHistorys);
                 Dictionary<PartMerge, ResultNestingEntity> drawResultSVGDoc = new Dictionary<PartMerge, ResultNestingEntity>();

@@ -57,7 +57,7 @@ namespace Utility.SvgUtility
 
             poly = new SvgPolygon();
             poly.CustomAttributes[SCHEMA.INDEX] = a.SawIndex.ToString();
-            if (a.GrainType == GrainType.无纹理)
+            if (a.GrainType == GrainType.None)
             {
                 poly.CustomAttributes[SCHEMA.UPI] = a.UPI;
                 poly.CustomAttributes[SCHEMA.JIEJU] = "C1F15E82A6D8DE1ECAC31645E2E459158";

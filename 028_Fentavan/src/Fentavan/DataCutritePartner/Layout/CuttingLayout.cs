@@ -153,5 +153,41 @@ namespace Fentavan.DataCutritePartner.Layout
         {
             bottomCutLine = a;
         }
+    
+        // The names the panel layout generator sets: each stands for one of the slots above (the
+        // same types, in the generator's terms).
+
+        /// <summary>Where the part was laid (the layout's bounds).</summary>
+        public RectangleF PlacedRect { get => GetBounds(); set => SetBounds(value); }
+
+        /// <summary>Whether the part was laid turned.</summary>
+        public bool Rotated { get => GetIsWaste(); set => SetIsWaste(value); }
+
+        /// <summary>The split style the next part should use.</summary>
+        public CutDirectStyle CutDirection { get => GetCutDirection(); set => SetCutDirection(value); }
+
+        /// <summary>The kerf line across the board (the top one of the cut).</summary>
+        public SawCutLine HorizontalKerfCut { get => GetTopCutLine(); set => SetTopCutLine(value); }
+
+        /// <summary>The kerf line along the board (the left one of the cut).</summary>
+        public SawCutLine VerticalKerfCut { get => GetLeftCutLine(); set => SetLeftCutLine(value); }
+
+        /// <summary>The cut line across the board on the offcut's edge (the bottom one).</summary>
+        public SawCutLine HorizontalCut { get => GetBottomCutLine(); set => SetBottomCutLine(value); }
+
+        /// <summary>The cut line along the board on the offcut's edge (the right one).</summary>
+        public SawCutLine VerticalCut { get => GetRightCutLine(); set => SetRightCutLine(value); }
+
+        /// <summary>The strip the part was cut from (inside the source rectangle).</summary>
+        public RectangleF StripRect { get => GetInnerBounds(); set => SetInnerBounds(value); }
+
+        /// <summary>The free rectangle the part was laid in.</summary>
+        public RectangleF SourceRect { get => GetOuterBounds(); set => SetOuterBounds(value); }
+
+        /// <summary>The strips of the split.</summary>
+        public List<RectangleF> StripRects { get => GetPartRectangles(); set => SetPartRectangles(value); }
+
+        /// <summary>The pieces left over by the split.</summary>
+        public List<RectangleF> RemainingRects { get => GetWasteRectangles(); set => SetWasteRectangles(value); }
     }
 }

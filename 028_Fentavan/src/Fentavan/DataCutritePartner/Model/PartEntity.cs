@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.ComponentModel;
 
@@ -270,5 +271,32 @@ namespace Fentavan.DataCutritePartner.Model
         /// </summary>
         [DisplayName("Info100")]
         public string Info100 { get; set; }
+
+        /// <summary>
+        /// The part's own id (a 32-character hex GUID when the remnant re-optimisation gives it
+        /// one); a pooled block of parts finds its real parts back by it.
+        /// </summary>
+        public string UID { get; set; }
+
+        /// <summary>
+        /// The id the nesting knows this part by (the header id and the block's upi): a part split
+        /// into blocks of its quantity, or a pooled stand-in block, gets a new one.
+        /// </summary>
+        public string OverLayUID { get; set; }
+
+        /// <summary>
+        /// The real parts a pooled stand-in block ("拼图非实零件") stands for; null for a real part.
+        /// </summary>
+        public List<PartEntity> OpPartEntity { get; set; }
+
+        /// <summary>
+        /// True for a part that is already cut from a remnant and need not be cut again.
+        /// </summary>
+        public bool isRenmain { get; set; }
+
+        /// <summary>
+        /// The part's priority in the nesting (pooled stand-in blocks get 2).
+        /// </summary>
+        public int prority { get; set; }
     }
 }

@@ -40,7 +40,7 @@ namespace Fentavan.DataCutritePartner.OptimizerWrapper
 
             // Identifiers still needed before the layout, compared below with those still needed
             // after it.
-            List<string> availableUPI = parts.Where(p => p.Quantity > 0).Select(a => a.Identifier).ToList();
+            List<string> availableUPI = parts.Where(p => p.Quantity > 0).Select(a => a.UPI).ToList();
             List<string> lastAvailableUPI = new List<string>();
 
             // One native record per part, zero-quantity parts included, so rects[i] always matches
@@ -101,7 +101,7 @@ namespace Fentavan.DataCutritePartner.OptimizerWrapper
                         parts[i].Quantity = (int)rects[i].amount;
                     }
 
-                    lastAvailableUPI = parts.Where(p => p.Quantity > 0).Select(a => a.Identifier).ToList();
+                    lastAvailableUPI = parts.Where(p => p.Quantity > 0).Select(a => a.UPI).ToList();
 
                     // Example: before A=2, B=1, C=3 and after A=0, B=1, C=1 this gives [A].
                     // Partially placed parts are not listed.

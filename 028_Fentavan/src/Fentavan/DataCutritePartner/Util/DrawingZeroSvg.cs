@@ -68,7 +68,7 @@ namespace Fentavan.DataCutritePartner.Util
             svgPolygon.Fill = new SvgColourServer(Color.White);
             svgPolygon.Stroke = new SvgColourServer(Color.Black);
             svgPolygon.StrokeMiterLimit = 10f;
-            svgPolygon.SpaceHandling = XmlSpaceHandling.preserve;
+            svgPolygon.SpaceHandling = XmlSpaceHandling.Preserve;
             SvgPointCollection svgPointCollection = new SvgPointCollection();
             // The value read here is not used further in this method, and portConfig must already
             // be set.

@@ -75,7 +75,7 @@ namespace Fentavan.DataCutritePartner.Util
         {
             foreach (LayOutMode sawTreeBlockResult in SawBolckResultUtil.CollectLayOutModes(layOutMode))
             {
-                if (sawTreeBlockResult.cutDirectStyle != Enums.CutDirectStyle.TopToBottom)
+                if (sawTreeBlockResult.cutDirectStyle != Enums.CutDirectStyle.TopButton)
                 {
                     PointF Postition = sawTreeBlockResult.Postition;
                     // The vertical cut line sits half a kerf past the block's right edge, in the
@@ -117,7 +117,7 @@ namespace Fentavan.DataCutritePartner.Util
             // Same geometry as createCutLineByBlockResult, applied to saw-tree nodes.
             foreach (SawTreeBlockResult sawTreeBlockResult in SawBolckResultUtil.CollectSawTreeBlockResults(blockResult))
             {
-                if (sawTreeBlockResult.cutDirectStyle != Enums.CutDirectStyle.TopToBottom)
+                if (sawTreeBlockResult.cutDirectStyle != Enums.CutDirectStyle.TopButton)
                 {
                     PointF Postition = sawTreeBlockResult.Postition;
                     float x = Postition.X + (float)sawTreeBlockResult.HorizontalValue + (float)sawRadius / 2f;

@@ -47,9 +47,9 @@ namespace Fentavan.DataCutritePartner.Util
         {
         }
 
-        public NestingLibPortConfig(double sawRadius, double spacing, int loopCount, double tolerance, int populationSize, int mutationRate, int rotations, bool concave, bool useHole, decimal renCLValue, decimal renCBValue, decimal renArea, decimal smallStripValue)
+        public NestingLibPortConfig(decimal sawRadius, double spacing, int loopCount, double tolerance, int populationSize, int mutationRate, int rotations, bool concave, bool useHole, decimal renCLValue, decimal renCBValue, decimal renArea, decimal smallStripValue)
         {
-            this.SawRadius = (decimal)sawRadius;
+            this.SawRadius = sawRadius;
             this.SPACING = spacing;
             this.LOOPCOUNT = loopCount;
             this.tolerance = tolerance;

@@ -50,7 +50,7 @@ namespace Fentavan.DataCutritePartner.Util
                         // The group's transforms are cloned once and shared by every label of its
                         // parts. Each label then clones again, so adding a label's own translate
                         // or rotate never changes the part group itself.
-                        var containTransformSvg = idKey.Transforms.Clone();
+                        var containTransformSvg = (SvgTransformCollection)idKey.Transforms.Clone();
                         SvgPath svgPath;
                         CuttingHeaderInfo item;
                         foreach (var svgElementSon2 in idKey.Children)

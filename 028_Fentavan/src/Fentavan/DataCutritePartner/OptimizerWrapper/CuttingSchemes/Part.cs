@@ -9,7 +9,7 @@ namespace Fentavan.DataCutritePartner.OptimizerWrapper.CuttingSchemes
     [JsonProperty("width")]
     public decimal Width { get; set; } = 0;
     [JsonProperty("upi")]
-    public string Identifier { get; set; } = "";
+    public string UPI { get; set; } = "";
     [JsonProperty("qty")]
     public int Quantity { get; set; } = 0;
     /// <summary>

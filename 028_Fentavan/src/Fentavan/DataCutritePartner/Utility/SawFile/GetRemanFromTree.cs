@@ -29,6 +29,22 @@ namespace Fentavan.DataCutritePartner.Utility.SawFile
         private readonly String MaterialInfo;
         private readonly Int32 MarkTreeIndex;
 
+        /// <summary>
+        /// Finds the offcuts of one board's cut tree. The two trims (front and rear) are added to
+        /// a strip's length and the blade thickness is taken between pieces and off each side of
+        /// an offcut; offcuts are labelled with the board's material and the tree's number.
+        /// </summary>
+        public GetRemanFromTree(SawTreeBlockResult searchTarget, decimal cuttingWith, decimal dimentionCompleteRemove, decimal cuttingThickness, string materialInfo, ConfigParameter config, int markTreeIndex)
+        {
+            this.searchTarget = searchTarget;
+            this.cuttingWith = cuttingWith;
+            this.dimentionCompleteRemove = dimentionCompleteRemove;
+            this.CuttingThickness = cuttingThickness;
+            this.MaterialInfo = materialInfo;
+            this.config = config;
+            this.MarkTreeIndex = markTreeIndex;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ScrapInfo> GetRemans()
         {
@@ -263,7 +279,7 @@ namespace Fentavan.DataCutritePartner.Utility.SawFile
                         //保存信息
                         var sawTree = new SawTreeBlockResult()
                         {
-                            cutDirectStyle = result.cutDirectStyle == CutDirectStyle.TopButton ? CutDirectStyle.BottomButton : CutDirectStyle.TopButton,
+                            cutDirectStyle = result.cutDirectStyle == CutDirectStyle.TopButton ? CutDirectStyle.LeftRight : CutDirectStyle.TopButton,
                             HorizontalValue = (decimal)remain.X,
                             VerticalValue = (decimal)remain.Y,
                             bolckSize = left

@@ -64,7 +64,7 @@ namespace Fentavan.DataCutting.Utility.SvgUtility
                 StrokeMiterLimit = 10,
                 EnableBackground = StringDecryptor.ReadEmbeddedString(382),
                 Fill = BinRectangleFillColor,
-                SpaceHandling = XmlSpaceHandling.preserve
+                SpaceHandling = XmlSpaceHandling.Preserve
             };
             return binRectangle;
         }

@@ -37,6 +37,28 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
 
         private readonly Svg.SvgPatternServer pattern; //残片图案
 
+        /// <summary>
+        /// Draws one board's cut tree with its material's settings: the kerf drawn is the length
+        /// saw's blade thickness, the offcut pattern goes into the document's definitions (so
+        /// offcut fills can refer to it), and rotate marks a pattern laid turned.
+        /// </summary>
+        public ConvertTreeToSvg(SawTreeBlockResult tree, CutImageConfig cutImageConfig, bool rotate = false)
+        {
+            this._Qrcode = "0";
+            this._SawTreeBlockResults = tree;
+            this._lineStroke = cutImageConfig.SawBladeSthLs;
+            this._LineLength = 50;
+            this._LevelLength = 50;
+            this._CutImageConfig = cutImageConfig;
+            this.pattern = GetMedPattern();
+            this.IsRotate = rotate;
+            var definitions = new SvgDefinitionList();
+            this._g = new SvgDocument();
+            definitions.Children.Add(this.pattern);
+            this._g.Children.Add(definitions);
+            this.pSvgResult = new SvgResult();
+        }
+
 
 
         /// <summary>

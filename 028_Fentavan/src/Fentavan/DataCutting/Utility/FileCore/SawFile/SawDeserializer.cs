@@ -1,4 +1,5 @@
 using Fentavan.DataCutritePartner.Entity.DataModel;
+using Fentavan.DataCutritePartner.Enums;
 using Fentavan.DataCutritePartner.Model;
 using Fentavan.DataCutritePartner.RectUtil.Model;
 using Fentavan.DataCutritePartner.Utility.SawFile;
@@ -20,6 +21,31 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
         private readonly SawImageConfig sawImageConfig;
         public readonly Dictionary<string, List<TreeResult>> _sawTreeDic;
         private readonly CutritePartInfos _cutritePartInfos;
+
+        /// <summary>
+        /// Reads the saw file at filePath and builds its boards' cut trees. Without a config the
+        /// default image settings are used; without part infos no part counts as refilled.
+        /// </summary>
+        public SawDeserializer(string filePath, SawImageConfig config = null, CutritePartInfos cutritePartInfos = null)
+        {
+            this.sawImageConfig = config ?? new SawImageConfig();
+            this._cutritePartInfos = cutritePartInfos ?? new CutritePartInfos();
+            // The file is read before the trees are built: the trees come from its board,
+            // pattern and material lists.
+            this.SawFile = ProcessSawFile(filePath);
+            this._sawTreeDic = GetSawTree();
+        }
+
+        /// <summary>
+        /// Reads a saw file given as its lines.
+        /// </summary>
+        public SawDeserializer(string[] fileContent, SawImageConfig config = null, CutritePartInfos cutritePartInfos = null)
+        {
+            this.sawImageConfig = config ?? new SawImageConfig();
+            this._cutritePartInfos = cutritePartInfos ?? new CutritePartInfos();
+            this.SawFile = LoadFileLines(fileContent);
+            this._sawTreeDic = GetSawTree();
+        }
         private Dictionary<string, List<TreeResult>> GetSawTree()
         {
             Dictionary<string, List<TreeResult>> _sawTreeDic = new Dictionary<string, List<TreeResult>>();
@@ -642,7 +668,7 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
             foreach (var childNode in SawTreeBlockResult.sawTreeBlockResults)
             {
                 PointF childPoint = GetBoardCutDimensions(childNode, SawBladeThickness, CutMarginParam, trim, recLevel + 1);
-                if (SawTreeBlockResult.cutDirectStyle == CutDirectStyle.Transverse)
+                if (SawTreeBlockResult.cutDirectStyle == CutDirectStyle.TopButton)
                 {
                     pointF.X = Math.Max(pointF.X, childPoint.X);
                     // Each child adds its own size plus one kerf, and the extra kerf is taken off
@@ -657,7 +683,7 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
                 }
             }
 
-            if (SawTreeBlockResult.cutDirectStyle == CutDirectStyle.Transverse)
+            if (SawTreeBlockResult.cutDirectStyle == CutDirectStyle.TopButton)
             {
                 pointF.Y -= SawBladeThickness;
                 // Inner non-leaf groups below level 1 get a recut trim on both sides,
