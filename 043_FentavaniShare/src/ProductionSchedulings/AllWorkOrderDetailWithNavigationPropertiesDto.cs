@@ -7,7 +7,6 @@ using Fentavan.Package.PackageDetails;
 using Fentavan.SplitOrder.Assemblies;
 using Fentavan.SplitOrder.Holes;
 using Fentavan.SplitOrder.ItemDetailEdges;
-using Fentavan.SplitOrder.ItemDetails;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.OrderItems;
 using Fentavan.SplitOrder.Orders;

@@ -2,61 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using System.Threading.Tasks;
 using Fentavan.Report;
 using Fentavan.Report.CustomReportPrinting.Dtos;
 using Fentavan.Report.Permissions;
 using Fentavan.Report.ReportOutput.Dto;
-using Fentavan.Report.Reports;
-using Fentavan.Report.StimulsoftReports;
 using Fentavan.Report.StimulsoftReports.Dto;
-using Fentavan.Tests.CustomMenu;
-using Fentavan.Tests.Http;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp;
 using Volo.Abp.Authorization.Permissions;
-using Volo.Abp.Http.Client;
-using Volo.Abp.Http.Client.IdentityModel;
-using Volo.Abp.Modularity;
 using Xunit;
 
 namespace Fentavan.Tests.Report
 {
-    // No part holds the Report module's client module, so the proxies are registered as the other
-    // modules' client modules do.
-    [DependsOn(typeof(ReportApplicationContractsModule), typeof(AbpHttpClientModule), typeof(AbpHttpClientIdentityModelModule))]
-    public class ReportClientTestModule : AbpModule
+    // The report screen's create-and-list job runs through the root client module (iShare tests).
+    public class ReportTests
     {
-        public override void ConfigureServices(ServiceConfigurationContext context)
-        {
-            context.Services.AddHttpClientProxies(typeof(ReportApplicationContractsModule).Assembly, "Report");
-        }
-    }
-
-    public class ReportTests : IClassFixture<StandInServer>
-    {
-        private readonly StandInServer _server;
-
-        public ReportTests(StandInServer server)
-        {
-            _server = server;
-        }
-
-        // The report screen creates a report and pages the report list through this service.
-        [Fact]
-        public async Task A_report_created_through_the_Report_proxy_is_listed_for_the_report_screen()
-        {
-            using (var application = ModuleClient.Start<ReportClientTestModule>(_server))
-            {
-                var reports = application.ServiceProvider.GetRequiredService<IStimulsoftReportAppService>();
-
-                await reports.CreateStimulsoftReportAsync(new CreateOrEditStimulsoftReportInput { Name = "Packing list", ReportSettingType = ReportSettingType.Label, IsEnabled = true });
-                var page = await reports.GetStimulsoftReportsAsync(new GetStimulsoftReportInput { MaxResultCount = 999 });
-
-                Assert.Contains(page.Items, r => r.Name == "Packing list" && r.ReportSettingType == ReportSettingType.Label && r.Id != Guid.Empty);
-            }
-        }
-
         [Fact]
         public void Report_design_sql_and_viewer_rights_hang_under_the_report_root_of_the_kanban_group()
         {

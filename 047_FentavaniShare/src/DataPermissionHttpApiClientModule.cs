@@ -1,0 +1,28 @@
+using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.Http.Client;
+using Volo.Abp.Modularity;
+
+namespace Fentavan.DataPermission
+{
+    // No HttpApiClient part of this module was shipped; iShareHttpApiClientModule depends on it.
+    [DependsOn(
+        typeof(DataPermissionApplicationContractsModule),
+        typeof(AbpHttpClientModule))]
+    public class DataPermissionHttpApiClientModule : AbpModule
+    {
+        /// <summary>
+        /// Proxies resolve their endpoint from remote service configuration under this name.
+        /// </summary>
+        public const string RemoteServiceName = "DataPermission";
+
+        public override void ConfigureServices(ServiceConfigurationContext context)
+        {
+            // Generates HTTP proxies for every application service interface in the contracts
+            // assembly.
+            context.Services.AddHttpClientProxies(
+                typeof(DataPermissionApplicationContractsModule).Assembly,
+                RemoteServiceName
+            );
+        }
+    }
+}
