@@ -11,6 +11,14 @@ namespace Fentavan.DataCutritePartner.Entity.DataModel
         /// 部件信息
         /// </summary>
         public List<CutritePartInfoDetail> CutritPartsIndexs;
+
+        /// <summary>
+        /// No part infos yet: no part of a saw file read with it counts as refilled.
+        /// </summary>
+        public CutritePartInfos()
+        {
+            CutritPartsIndexs = new List<CutritePartInfoDetail>();
+        }
     }
     /// <summary>
     /// 部件信息

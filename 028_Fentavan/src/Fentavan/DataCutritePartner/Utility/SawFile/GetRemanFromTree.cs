@@ -43,6 +43,8 @@ namespace Fentavan.DataCutritePartner.Utility.SawFile
             this.MaterialInfo = materialInfo;
             this.config = config;
             this.MarkTreeIndex = markTreeIndex;
+            // The walk adds the offcuts it finds to this list.
+            this.Remans = new List<ScrapInfo>();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
