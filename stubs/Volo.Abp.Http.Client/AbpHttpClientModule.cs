@@ -5,10 +5,12 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection.Extensions;
 using Volo.Abp.Http.Client.Authentication;
 using Volo.Abp.Http.Client.DynamicProxying;
+using Volo.Abp.Json;
 using Volo.Abp.Modularity;
 
 namespace Volo.Abp.Http.Client
 {
+    [DependsOn(typeof(AbpJsonModule))]
     public class AbpHttpClientModule : AbpModule
     {
         public override void ConfigureServices(ServiceConfigurationContext context)
