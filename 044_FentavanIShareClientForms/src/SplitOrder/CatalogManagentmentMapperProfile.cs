@@ -3,7 +3,6 @@ using Fentavan.SplitOrder.Catalogs;
 using Fentavan.SplitOrder.CatalogAbnormals;
 using Fentavan.SplitOrder.CatalogProducts;
 using Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs.ViewModels;
-using Fentavan.iShare.Client.Forms.CatalogManagentment.Setting.ViewModels;
 using Fentavan.ProductionScheduling.Operations;
 using Fentavan.SplitOrder.CatalogProductAttachments;
 using Fentavan.SplitOrder.CatalogProductMaterialStatistics;
@@ -15,7 +14,6 @@ using Fentavan.SplitOrder.CatalogProductPackages;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.Settings;
 using Fentavan.Warehouse.Tray;
-using Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder
 {

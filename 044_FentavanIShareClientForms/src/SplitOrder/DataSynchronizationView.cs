@@ -35,7 +35,7 @@ using Volo.Abp.Application.Dtos;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using DataProvider = ELTATO.Data.DataProvider;
 using Volo.Abp.ObjectMapping;
  

@@ -2,9 +2,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Net;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Net;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
@@ -310,7 +310,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
             {
                 File.Create(_orderDataBackupFile).Close();
             }
-            string orderDataBackup = ELTATO.Utility.IO.FileHelper.ReadFile(_orderDataBackupFile);
+            string orderDataBackup = Fentavan.Utility.IO.FileHelper.ReadFile(_orderDataBackupFile);
             if (!string.IsNullOrEmpty(orderDataBackup))
             {
                 list = _jsonSerializer.Deserialize<List<OrderDataBackupsPathModel>>(orderDataBackup, true);
@@ -463,7 +463,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
             // and the try block closes it in finally.
             var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this); //显示遮罩层
             List<ProadminViewModel> proadmins = new List<ProadminViewModel>();
-            var result = new ELTATO.Utility.Data.OperationResult(OperationResultType.Success);
+            var result = new Fentavan.Utility.Data.OperationResult(OperationResultType.Success);
             var errorOrderList = new List<string>();
             var iXVersion = await _initWCCBindManager.GetIXVersionAsync();
             if (iXVersion is null)

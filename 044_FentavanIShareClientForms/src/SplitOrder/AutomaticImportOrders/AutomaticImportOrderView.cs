@@ -11,8 +11,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Net;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Net;
 using ELTATO.Version;
 using Fentavan.IShare.Client.Core.Jobs;
 using Fentavan.iShare.Client.Core.Localizations;
@@ -165,7 +165,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders
             timer.Interval = _settingDto.AutomaticSplitOrderSettingDto.TimeInterval * 1000;
             if (_settingDto.AutomaticSplitOrderSettingDto != null)
             {
-                if (_settingDto.AutomaticSplitOrderSettingDto.AutomaticImportOrderPath.IsNullOrEmpty() || !ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(_settingDto.AutomaticSplitOrderSettingDto.AutomaticImportOrderPath))
+                if (_settingDto.AutomaticSplitOrderSettingDto.AutomaticImportOrderPath.IsNullOrEmpty() || !Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(_settingDto.AutomaticSplitOrderSettingDto.AutomaticImportOrderPath))
                 {
                     ToastNotificationsHelper.ShowNotification(L["SplitOrder::AutomaticImportOrderPathIsNotExistMsg"], L["iShare::Notification"]);
                     // Returning here leaves Start disabled, so nothing can be scheduled until the

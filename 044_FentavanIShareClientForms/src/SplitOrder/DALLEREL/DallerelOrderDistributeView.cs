@@ -4,8 +4,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
 using ELTATO.DataTransform;
 using ELTATO.DataTransform.Optimize;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Net;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Net;
 using ELTATO.Version;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.Logs;
@@ -329,7 +329,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DALLEREL
                                 // The xml goes to the station's JsonPath, overwriting any file of
                                 // the same name. The json is copied, not moved, into a Backup
                                 // subfolder of the source path.
-                                ELTATO.Utility.IO.FileHelper.CopyFile(tempXmlFile, Path.Combine(wccStationDto.JsonPath, tempXmluri), true);
+                                Fentavan.Utility.IO.FileHelper.CopyFile(tempXmlFile, Path.Combine(wccStationDto.JsonPath, tempXmluri), true);
                                 string folderBackupPath = path + "\\Backup";
                                 if (!Directory.Exists(folderBackupPath))
                                 {
@@ -465,7 +465,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DALLEREL
                                 } while (!File.Exists(tempXmlFile) && timeSan <= 30000);
                                 if (File.Exists(tempXmlFile))
                                 {
-                                    ELTATO.Utility.IO.FileHelper.CopyFile(tempXmlFile, Path.Combine(wccStationDto.JsonPath, tempXmluri), true);
+                                    Fentavan.Utility.IO.FileHelper.CopyFile(tempXmlFile, Path.Combine(wccStationDto.JsonPath, tempXmluri), true);
                                     string folderBackupPath = path + "\\Backup";
                                     if (!Directory.Exists(folderBackupPath))
                                     {

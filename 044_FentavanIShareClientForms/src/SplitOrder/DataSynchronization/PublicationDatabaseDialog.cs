@@ -8,7 +8,7 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSplashScreen;
 using ELTATO;
 using ELTATO.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.ProductionScheduling.SubOrderWSWaterNumbers;
 using Fentavan.SplitOrder.DataSynchronizations;
 using Fentavan.SplitOrder.DatabaseSyncPublishes;

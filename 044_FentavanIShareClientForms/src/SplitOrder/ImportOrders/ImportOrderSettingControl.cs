@@ -1,13 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using ELTATO.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Localization.Resources;
-using Fentavan.iShare.Client.Managers.AppSettingsManager;
 using Fentavan.iShare.Client.Properties;
-using Fentavan.iShare.ErpSplitOrders.Enums;
-using Fentavan.iShare.ErpSplitOrders.Manager;
-using Fentavan.iShare.SplitOrder.DTOs;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders
 {

@@ -24,8 +24,8 @@ using Volo.Abp.ObjectMapping;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
 
 using FreeSql;
 

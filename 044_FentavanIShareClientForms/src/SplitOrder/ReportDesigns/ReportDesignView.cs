@@ -149,7 +149,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
         {
             StiOptions.Configuration.ApplicationDirectory = AppDomain.CurrentDomain.BaseDirectory;
             string localizationPath = AppDomain.CurrentDomain.BaseDirectory + @"\Localization\zh-CHS.xml";
-            if (ELTATO.Utility.IO.FileHelper.IsExistFile(localizationPath))
+            if (Fentavan.Utility.IO.FileHelper.IsExistFile(localizationPath))
             {
                 StiOptions.Localization.Load(localizationPath);
             }
@@ -627,7 +627,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
         private void SelectReportFileByDataType(StiReport stiReport,ReportDesignDetailViewModel model)
         {
             var mrtFlodPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mrts");
-            if(ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(mrtFlodPath))
+            if(Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(mrtFlodPath))
             {
                 switch (model.ReportDataType)
                 {

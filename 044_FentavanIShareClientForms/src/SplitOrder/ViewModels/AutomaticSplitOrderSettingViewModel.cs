@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
-using ELTATO.Utility.DataAnnotations;
+using Fentavan.Utility.DataAnnotations;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Enums;
-using Fentavan.iShare.Client.Resources;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ViewModels {
     /// <summary>

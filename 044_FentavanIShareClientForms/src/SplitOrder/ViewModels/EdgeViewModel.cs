@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Fentavan.iShare.Client.Resources;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ViewModels {
     public class EdgeViewModel {

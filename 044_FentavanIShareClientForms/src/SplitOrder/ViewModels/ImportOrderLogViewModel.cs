@@ -1,7 +1,6 @@
 using Fentavan.SplitOrder.ImportOrderLogs;
 using System;
 using System.ComponentModel.DataAnnotations;
-using Fentavan.iShare.Client.Resources;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ViewModels {
     /// <summary>

@@ -1,9 +1,8 @@
 using System.ComponentModel.DataAnnotations;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting;
-using ELTATO.Utility.DataAnnotations;
+using Fentavan.Utility.DataAnnotations;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Enums;
-using Fentavan.iShare.Client.Resources;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ViewModels {
     /// <summary>

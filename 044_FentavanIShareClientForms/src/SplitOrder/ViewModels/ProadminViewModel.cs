@@ -1,7 +1,6 @@
 using System;
 using ELTATO;
 using FreeSql;
-using FreeSql.Aop;
 using FreeSql.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,8 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.Net;
+using Fentavan.Utility.Net;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.BasicSetup.Caches;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.Orders;

@@ -17,7 +17,7 @@ using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using System.IO;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 {

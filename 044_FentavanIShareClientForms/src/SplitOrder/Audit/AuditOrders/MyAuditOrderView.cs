@@ -133,7 +133,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         private QuoteAuditDialog _quoteAuditDialog;
 
         public string optimizeCsvFileDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OptimizeCsvFile");
-        public static string _ip = ELTATO.Utility.Net.IPScanner.GetIpAddress();
+        public static string _ip = Fentavan.Utility.Net.IPScanner.GetIpAddress();
         private bool loaded = false;
         private IJsonSerializer _jsonSerializer = null;
         private CUObjectDialog _dialog;
@@ -235,7 +235,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             // always falls back to the ini's credentials.
             if (System.IO.File.Exists(_dataBaseFile))
             {
-                string jsonText = ELTATO.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
+                string jsonText = Fentavan.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
                 if (!string.IsNullOrEmpty(jsonText))
                 {
                     List<DataBaseViewModel> dataBases = _jsonSerializer.Deserialize<List<DataBaseViewModel>>(jsonText);
@@ -749,9 +749,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 XtraMessageBox.Show(L["SplitOrder::ImportOrder:DataIsNotExistMsg"]);
                 return false;
             }
-            ELTATO.Utility.Data.OperationResult result = await _importOrderService.ImportOrderDataAsync(proadminList, _version, "");
+            Fentavan.Utility.Data.OperationResult result = await _importOrderService.ImportOrderDataAsync(proadminList, _version, "");
             SplashScreenManager.CloseDefaultWaitForm();
-            if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+            if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
             {
                 //自动生成报价
                 var dto = await _splitOrderSettingsAppService.GetAsync();
@@ -952,9 +952,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 }
                 foreach (var orderId in orderIdList)
                 {
-                    ELTATO.Utility.Data.OperationResult result = await _reportOutputLocalService.ReportOutputDataAsync("ExportReport", "OrderId", orderId, "");
+                    Fentavan.Utility.Data.OperationResult result = await _reportOutputLocalService.ReportOutputDataAsync("ExportReport", "OrderId", orderId, "");
                     // Errors are shown one order at a time, and the loop goes on with the rest.
-                    if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                    if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                     {
                         XtraMessageBox.Show(result.Message);
                     }
@@ -1002,8 +1002,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         {
             // Checks the policy again on click, apart from the button's visibility.
             await _dogLicenseManager.CheckOneButtonIsGrantedPolicyAsync("AuditOrder.Basic.MyOrders.ExportWCCReport");
-            ELTATO.Utility.Data.OperationResult result = await _importOrderService.CheckExportFileSettingIsNullAsync();
-            if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+            Fentavan.Utility.Data.OperationResult result = await _importOrderService.CheckExportFileSettingIsNullAsync();
+            if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
             {
                 await ReportOutputAsync(ReportOutputType.Export);
             }
@@ -1028,8 +1028,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             _previewReportDialog.bindingSource.DataSource = lookUpViewModel;
             if (_previewReportDialog.ShowDialog() == DialogResult.OK)
             {
-                ELTATO.Utility.Data.OperationResult result = await _importOrderService.CheckSettingIsNullAsync();
-                if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                Fentavan.Utility.Data.OperationResult result = await _importOrderService.CheckSettingIsNullAsync();
+                if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                 {
                     List<ProadminViewModel> orderList = new List<ProadminViewModel>();
                     foreach (var h in handles)
@@ -1050,7 +1050,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                         // result.Data from CheckSettingIsNullAsync is expected to hold the split
                         // order settings on success.
                         result = await _reportOutputService.ReportOutputAsync(orderList, lookUpViewModel, _version, reportOutputType, (Fentavan.SplitOrder.Settings.SplitOrderSettingDto)result.Data);
-                        if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                        if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                         {
                             XtraMessageBox.Show(result.Message);
                         }
@@ -1289,8 +1289,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                         var childsReportOutPut = childs.FirstOrDefault();
 
                         //导出csv文件
-                        ELTATO.Utility.Data.OperationResult result = await _reportOutputLocalService.ReportOutputDataAsync("OutputOrderOptimization", "OrderId", viewModel.OrderId, "");
-                        if (result.ResultType != ELTATO.Utility.Data.OperationResultType.Success)
+                        Fentavan.Utility.Data.OperationResult result = await _reportOutputLocalService.ReportOutputDataAsync("OutputOrderOptimization", "OrderId", viewModel.OrderId, "");
+                        if (result.ResultType != Fentavan.Utility.Data.OperationResultType.Success)
                         {
                             if (splashScreenManager1.IsSplashFormVisible)
                                 splashScreenManager1.CloseWaitForm();
@@ -1316,10 +1316,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                         // The export is renamed to "<OrderId>.csv", then copied twice: once to the
                         // plan file, without overwrite, and once to "<OrderId>_T.csv",
                         // overwritten, which is read back for the part list.
-                        ELTATO.Utility.IO.FileHelper.RenameFileName(csvPath, targetcsvPath);
+                        Fentavan.Utility.IO.FileHelper.RenameFileName(csvPath, targetcsvPath);
                         string sourceFilePath = Path.Combine(childsReportOutPut.OutputPath, viewModel.OrderId + ".csv");
-                        ELTATO.Utility.IO.FileHelper.CopyFile(sourceFilePath, targetFilePath, false);
-                        ELTATO.Utility.IO.FileHelper.CopyFile(sourceFilePath, newcsvFile_Path, true);
+                        Fentavan.Utility.IO.FileHelper.CopyFile(sourceFilePath, targetFilePath, false);
+                        Fentavan.Utility.IO.FileHelper.CopyFile(sourceFilePath, newcsvFile_Path, true);
                         //获取数据结果
                         List<ProductionBatchDetailPartDto> productionBatchDetailParts = new List<ProductionBatchDetailPartDto>();
                         try
@@ -1352,7 +1352,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 
                         List<string> matId_List = productionBatchDetailParts.Select(t => t.Matid).ToList();
                         strInfo = targetFilePath;
-                        ELTATO.Utility.Data.OperationResult result50 = new ELTATO.Utility.Data.OperationResult(ELTATO.Utility.Data.OperationResultType.Success);
+                        Fentavan.Utility.Data.OperationResult result50 = new Fentavan.Utility.Data.OperationResult(Fentavan.Utility.Data.OperationResultType.Success);
                         //获取优化设置信息
                         var optimizeResult = await _optimizeSettingAppService.GetListAsync(new GetOptimizeSettingsInput { IpAddress = _ip, IsEnable = true });
                         var optimizeSettingDto = optimizeResult.Items.FirstOrDefault();
@@ -1373,7 +1373,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                             // The plan file needs more than 3 lines to hold any part data. For
                             // example, a file with only header lines is refused with the "lacks
                             // data" message.
-                            if (ELTATO.Utility.IO.FileHelper.ReadFileCount(strInfo) > 3 && pathItems.Count > 0)
+                            if (Fentavan.Utility.IO.FileHelper.ReadFileCount(strInfo) > 3 && pathItems.Count > 0)
                             {
                                 string exportPath = pathItems["SYSEXPPATH"];
                                 string stockPath = pathItems["SYSSTOCKPATH"];
@@ -1383,9 +1383,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                                     // The chosen folder must exist.
                                     stockPath = pathItems["SYSLIBPATH"];
                                 }
-                                if (string.IsNullOrEmpty(stockPath) || !ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(stockPath))
+                                if (string.IsNullOrEmpty(stockPath) || !Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(stockPath))
                                 {
-                                    result50.ResultType = ELTATO.Utility.Data.OperationResultType.Error;
+                                    result50.ResultType = Fentavan.Utility.Data.OperationResultType.Error;
                                     XtraMessageBox.Show(String.Format(L["Optimization::CRSystemParametersPath"], stockPath));
                                     return;
                                 }
@@ -1394,11 +1394,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                                 string filename = Path.Combine(csv50FileDir, viewModel.OrderId + ".mdb");
                                 result50 = await CutRiteOptimizeAsync(CRVersion, strInfo, csv50FileDir, stockPath, exportPath, matId_List,
                                     sawOptParam.PartSawParamCode, partOptParam.PartOptParamCode, filename, viewModel, optimizeSettingDto, optimizationSetting, planImportFileSettingDetails, null);
-                                if (result50.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                                if (result50.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                                 {
                                     if (optimizationSetting != null)
                                     {
-                                        if (result50.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                                        if (result50.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                                         {
                                             // Reservations are only calculated in cutting-software
                                             // mode after the optimization succeeds.
@@ -1473,7 +1473,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         /// reservation per optimized board. Every failure path writes an optimize log entry before
         /// returning.
         /// </summary>
-        private async Task<ELTATO.Utility.Data.OperationResult> CutRiteOptimizeAsync(int cutRiteVersion, string newcsvFile_Path,
+        private async Task<Fentavan.Utility.Data.OperationResult> CutRiteOptimizeAsync(int cutRiteVersion, string newcsvFile_Path,
          string exportPath, string stockPath, string sysexportPath, List<string> matId_List,
          string partSawParamCode, string partOptParamCode, string filename, OrderViewModel orderViewModel,
          OptimizeSettingDto optimizeSettingDto,
@@ -1482,7 +1482,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         FactoryDto factoryDto)
         {
             string planNo = orderViewModel.OrderId;
-            ELTATO.Utility.Data.OperationResult result = new ELTATO.Utility.Data.OperationResult(ELTATO.Utility.Data.OperationResultType.Success);
+            Fentavan.Utility.Data.OperationResult result = new Fentavan.Utility.Data.OperationResult(Fentavan.Utility.Data.OperationResultType.Success);
             // With stock docking on, the needed materials are written to the stock path first. On
             // failure, the run stops before any optimization.
             if (optimizeSettingDto.IsDockMaterial)
@@ -1495,7 +1495,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 }
                 result = await _csvOptimizationService.ImportMaterialStock2Async(stockPath, matId_List, orderViewModel.OrderId, new List<ProductionBatchDetailPartDto>()
                         , importFileSettingDetailDtos, factoryDto, OptimizeCallType.CSV);
-                if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                 {
                     await _csvOptimizationService.WriteOptimizeLogAsync(
                                             planNo, partSawParamCode, partOptParamCode, result.Message, "Failure",
@@ -1513,13 +1513,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             int timeout = offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.MinuteTimeOut;
             // Any old mdb is deleted first, so the existence check below shows this run's output
             // only.
-            if (ELTATO.Utility.IO.FileHelper.IsExistFile(filename))
+            if (Fentavan.Utility.IO.FileHelper.IsExistFile(filename))
             {
-                ELTATO.Utility.IO.FileHelper.DeleteFile(filename, false);
+                Fentavan.Utility.IO.FileHelper.DeleteFile(filename, false);
             }
             //CutRite开料优化，保存到指定路径
             result = await _optimizationService.OptimizeCreateAsync(newcsvFile_Path, optimizeSettingDto, sawFile, timeout, false);
-            if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+            if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
             {
                 await _csvOptimizationService.WriteOptimizeLogAsync(
                                         planNo, partSawParamCode, partOptParamCode, result.Message, "Failure",
@@ -1529,7 +1529,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             }
             // A warning from the optimizer goes on as a warning result. Its message is kept for
             // the failure text below.
-            if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Warn)
+            if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Warn)
             {
                 result2.ResultType = ELTATO.DataTransform.Optimize.OptimizeResultType.Warn;
                 result2.Message = result.Message;
@@ -1545,16 +1545,16 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 {
                     // Success still needs both the mdb and the saw file. A missing one lowers the
                     // result to a warning and stores no reservations.
-                    if (!ELTATO.Utility.IO.FileHelper.IsExistFile(filename))
+                    if (!Fentavan.Utility.IO.FileHelper.IsExistFile(filename))
                     {
 
-                        result.ResultType = ELTATO.Utility.Data.OperationResultType.Warn;
+                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Warn;
                         result.Message = L["Optimization::MDBFileDataNotGenerated"];//"未生成MDB文件数据";
                     }
-                    else if (!ELTATO.Utility.IO.FileHelper.IsExistFile(sawFile))
+                    else if (!Fentavan.Utility.IO.FileHelper.IsExistFile(sawFile))
                     {
 
-                        result.ResultType = ELTATO.Utility.Data.OperationResultType.Warn;
+                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Warn;
                         result.Message = L["Optimization::SAWFileDataNotGenerated"];//"未生成锯切文件数据";
                     }
                     else
@@ -1573,7 +1573,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                         // Imports the optimized boards from the mdb under this plan number. The
                         // boards are then read back by plan number.
                         result = await _csvOptimizationService.CsvOptimizeOrderDataAsync(filename, partOptParamCode, planNo, offCutOptimizationSettingDto, "", 20);
-                        if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                        if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                         {
                             return result;
 
@@ -1615,19 +1615,19 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     //判断返回消息是否包含 行动提示
                     if (result2.Message.Contains("行动不成功") && result2.Message.Length <= 40)
                     {
-                        result.ResultType = ELTATO.Utility.Data.OperationResultType.Warn;
+                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Warn;
                         result.Message = string.Format(L["Optimization::FailedToOptimizeData"], result2.Message);
                     }
                     else
                     {
-                        result.ResultType = ELTATO.Utility.Data.OperationResultType.Error;
+                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Error;
                         result.Message = string.Format(L["Optimization::FailedToOptimizeData"], result2.Message);
                     }
 
                     foreach (var item in System.IO.Directory.GetFiles(sysexportPath))
                     {
                         if (System.IO.File.Exists(item))
-                            ELTATO.Utility.IO.FileHelper.DeleteFile(item, false);
+                            Fentavan.Utility.IO.FileHelper.DeleteFile(item, false);
                     }
                 }
                 // The message is cut to 3900 characters before logging and returning. For example,
@@ -1641,11 +1641,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             else
             {
                 // A missing export folder fails the run before any reservation is written.
-                result.ResultType = ELTATO.Utility.Data.OperationResultType.Error;
+                result.ResultType = Fentavan.Utility.Data.OperationResultType.Error;
                 result.Message = L["Optimization::Settheoptimizedsoftwareexportpath"];
             }
 
-            if (result.ResultType != ELTATO.Utility.Data.OperationResultType.Success)
+            if (result.ResultType != Fentavan.Utility.Data.OperationResultType.Success)
             {
                 await _csvOptimizationService.WriteOptimizeLogAsync(
                                         planNo, partSawParamCode, partOptParamCode, result.Message, "Failure",

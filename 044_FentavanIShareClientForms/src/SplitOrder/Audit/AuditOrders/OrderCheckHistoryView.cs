@@ -27,7 +27,6 @@ using Fentavan.Package.Packages;
 using Fentavan.SalesOrder.SalesOrders;
 using Fentavan.SplitOrder.AuditOrders;
 using Fentavan.SplitOrder.ItemDetailTransforms;
-using Fentavan.SplitOrder.OrderFeedback;
 using Fentavan.SplitOrder.Orders;
 using Fentavan.SplitOrder.QuoteTypeResults;
 using Fentavan.SplitOrder.Settings;
@@ -42,7 +41,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
-using OperationResult = ELTATO.Utility.Data.OperationResult;
+using OperationResult = Fentavan.Utility.Data.OperationResult;
 using IJudgeVersion = ELTATO.Version.IJudgeVersion;
 using Stimulsoft.Report.Export;
 using Fentavan.Report.ReportOutput.Dto;
@@ -673,7 +672,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 {
                     OrderViewModel order = gridView.GetRow(index) as OrderViewModel;
                     var result = await _reportOutputLocalService.LoadCustomizeDesignDataAsync(L["SplitOrder::PrintMaterials"], "OrderId", order.OrderId);
-                    if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                    if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                     {
                         StiReport stiReport = (StiReport)result.Data;
                         // The data table is read before Render.
@@ -821,7 +820,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 foreach (var item in orderIdList)
                 {
                     var resultOpt = await _reportOutputLocalService.ReportOutputDataAsync("ExportReport", "OrderId", item);
-                    if (resultOpt.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                    if (resultOpt.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                     {
                         XtraMessageBox.Show(resultOpt.Message);
                     }
@@ -878,7 +877,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             // The policy is checked again at click time, as well as in the button visibility.
             await _dogLicenseManager.CheckOneButtonIsGrantedPolicyAsync("AuditOrder.OrderCheckHistory.ExportWCCReport");
             var settingIsNull = await _importOrderService.CheckExportFileSettingIsNullAsync();
-            if (settingIsNull.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+            if (settingIsNull.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
             {
                 await ReportOutputAsync(ReportOutputType.Export);
             }
@@ -910,7 +909,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             if (_previewReportDialog.ShowDialog() == DialogResult.OK)
             {
                 var settingVm = await _importOrderService.CheckSettingIsNullAsync();
-                if (settingVm.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                if (settingVm.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                 {
                     List<ProadminViewModel> proadminViewModels = new List<ProadminViewModel>();
                     foreach (var index in selRow)
@@ -932,7 +931,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                         // The settings result is reused to hold the output result, and its Data is
                         // cast to SplitOrderSettingDto.
                         settingVm = await _reportOutputService.ReportOutputAsync(proadminViewModels, lookUpViewModel, ixVersion, reportOutputType, (SplitOrderSettingDto)settingVm.Data);
-                        if (settingVm.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                        if (settingVm.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                         {
                             XtraMessageBox.Show(settingVm.Message);
                         }

@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Columns;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Resources.Cultures;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -6,7 +6,6 @@ using Fentavan.Drawing;
 using Fentavan.Drawing.Domain.Dtos;
 using Fentavan.Drawing.ViewModels;
 using Fentavan.GraphicDisplay.Core;
-using Fentavan.GraphicDisplay.Core.Model;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
@@ -26,8 +25,7 @@ using System.Xml.Linq;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
-using ELTATO.Utility.Serialization;
-using Fentavan.GraphicDisplay.Core.Util;
+using Fentavan.Utility.Serialization;
 namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 {
     public partial class OrderPxmModelDilog : XtraForm, ITransientDependency

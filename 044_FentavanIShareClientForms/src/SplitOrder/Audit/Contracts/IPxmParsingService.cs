@@ -1,6 +1,4 @@
 using Fentavan.SplitOrder.Orders;
-using Fentavan.SplitOrder.OrderUserModules;
-using Fentavan.SplitOrder.POLumberCalculations;
 using Fentavan.SplitOrder.Settings;
 using System;
 using System.Collections.Generic;
@@ -8,12 +6,10 @@ using System.Xml;
 using Microsoft.Scripting.Hosting;
 using Volo.Abp.DependencyInjection;
 using Fentavan.iShare.Client.Forms.SplitOrder.Audit.Modules;
-using Fentavan.SalesOrder.SalesOrderItems;
 using Fentavan.SalesOrder.Products;
 using Fentavan.SplitOrder.OrderAuditingResults;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.SplitOrder.Productions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Contracts
 {

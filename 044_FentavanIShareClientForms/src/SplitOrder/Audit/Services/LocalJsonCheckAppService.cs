@@ -1,10 +1,6 @@
 using Fentavan.AssemblyDataAnalysis;
 using Fentavan.AssemblyDataAnalysis.Contracts;
 using Fentavan.AssemblyDataAnalysis.Contracts.Json3D.Contracts;
-using Fentavan.AssemblyDataAnalysis.Contracts.Json3D.Extensions;
-using Fentavan.AssemblyDataAnalysis.Contracts.Json3D.ModifyRules;
-using Fentavan.AssemblyDataAnalysis.Contracts.Json3D.Models;
-using Fentavan.AssemblyDataAnalysis.Contracts.Json3D.Models.AssemblyDataAnalysis;
 using Fentavan.AssemblyDataAnalysis.Helper;
 using Fentavan.AssemblyDataAnalysis.Models;
 using Fentavan.AssemblyDataAnalysis.Services;

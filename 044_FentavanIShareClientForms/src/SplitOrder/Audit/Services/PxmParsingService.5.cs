@@ -1,5 +1,4 @@
 using Fentavan.iShare.Client.Forms.SplitOrder.Audit.Contracts;
-using Fentavan.iShare.Client.MDI;
 using System;
 using System.Collections.Generic;
 using System.Reflection.Emit;

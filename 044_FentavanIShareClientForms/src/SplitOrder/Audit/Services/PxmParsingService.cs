@@ -6,7 +6,7 @@ using Volo.Abp.DependencyInjection;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
 {
-    public class PxmParsingService : IPxmParsingService, ITransientDependency
+    public partial class PxmParsingService : IPxmParsingService, ITransientDependency
     {
         public double GetRadius(double x1, double y1, double x2, double y2, double bulge, out double cx, out double cy)
         {

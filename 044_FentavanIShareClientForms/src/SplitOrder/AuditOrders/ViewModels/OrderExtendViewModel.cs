@@ -1,5 +1,3 @@
-using Fentavan.Optimization.Enums;
-using Fentavan.SplitOrder.NestProducts;
 using System;
 using System.ComponentModel.DataAnnotations;
 

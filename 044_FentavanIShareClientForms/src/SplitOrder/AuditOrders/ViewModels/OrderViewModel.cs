@@ -1,5 +1,4 @@
 using Fentavan.SalesOrder.SalesOrders;
-using Fentavan.SplitOrder.NestProducts;
 using Fentavan.SplitOrder.Orders;
 using Fentavan.SplitOrder.ProductionSolutionOrders;
 using System;

@@ -1,15 +1,9 @@
-using Fentavan.CustomMenu.CustomMenu;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using Fentavan.Optimization.Enums;
 using Fentavan.SalesOrder.SalesOrders;
-using Fentavan.SplitOrder.Customers;
-using Fentavan.SplitOrder.Dealers;
-using Fentavan.SplitOrder.NestProducts;
 using Fentavan.SplitOrder.Orders;
 using Fentavan.SplitOrder.ProductionSolutionOrders;
-using Fentavan.SplitOrder.ProductionSolutions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels
 {

@@ -1,6 +1,6 @@
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Secutiry;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Secutiry;
 using ELTATO.Version;
 using Fentavan.CustomMenu.LicenseVersions;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;

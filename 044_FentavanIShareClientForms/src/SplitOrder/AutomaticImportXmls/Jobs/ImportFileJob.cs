@@ -1,8 +1,5 @@
-using Fentavan.EngineeringOrder.EngineeringOrders;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.Logs;
-using Fentavan.iShare.Client.Forms.Base.Shared.User32;
-using Fentavan.iShare.Client.Forms.Repository;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.DbService;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
@@ -17,7 +14,6 @@ using Fentavan.SplitOrder.OrderLogs;
 using Fentavan.SplitOrder.OrderQueueImportSettings;
 using Fentavan.SplitOrder.OrderQueues;
 using Fentavan.SplitOrder.Settings;
-using Fentavan.StandardOrder.PopincItems;
 using Quartz;
 using System;
 using System.Collections.Generic;
@@ -25,10 +21,10 @@ using System.Data;
 using System.IO;
 using System.Threading.Tasks;
 using Volo.Abp.ObjectMapping;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Serialization;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Serialization;
 using ELTATO.Version.Internal.JudgeVersions;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using ELTATO.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.CustomMenu.LicenseManages;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared;
@@ -408,7 +408,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                 createDto.OrderCode = string.Empty;
                 //解析xml文件
                 var result = _importXmlConfigService.AnalysisJsonFile(importFile, true, string.Empty, _settingDto, _version, _specialVersions, importFileType);
-                if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                 {
                     XML xmlData = (XML)result.Data;
                     // With no ARTICLENO, the order id comes from the file name. Otherwise it is
@@ -423,7 +423,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                     }
                     createDto.OrderId = createDto.OrderId.GetSubStringLength(30);
                     //序列化XML的数据信息
-                    createDto.FileXmlContent = ELTATO.Utility.Serialization.XmlSerializerUtil.XmlSerialize(result.Data);
+                    createDto.FileXmlContent = Fentavan.Utility.Serialization.XmlSerializerUtil.XmlSerialize(result.Data);
                     createDto.OrderCode = xmlData.Order.Head.ARTICLENO.GetSubStringLength(30);
                     createDto.JsonVersion = xmlData.Order.Head.CUSTOM_INFO1.GetSubStringLength(30);
 
@@ -750,7 +750,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                     //执行命令 拆单
                     var cmdLines = _version.BatchFileExecute();
                     var result = _importXmlConfigService.ExecuteImportFile(cmdLines);
-                    if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                    if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                     {
                         model.AutomaticImportXmlStatus = AutomaticImportXmlStatus.Failure;
                         model.ExceptionMsg = result.Message.GetSubStringLength(4000);
@@ -771,7 +771,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                         //根据拆单JSON生成明细对比判断
                         string jsonFile = Path.Combine(_fileBackupPath, model.OrderId + ".json");
                         var result = await _importOrderService.CheckJsonAndSplitOrderLack(jsonFile, model.OrderId, _settingDto);
-                        if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                        if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                         {
                             model.AutomaticImportXmlStatus = AutomaticImportXmlStatus.Failure;
                             model.ExceptionMsg = result.Message.GetSubStringLength(4000);
@@ -815,7 +815,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                 // leftovers from an earlier order cannot be mistaken for results of this one.
                 FreeSqlHelper.GetFreeSql(_version.GetDatabaseConnection).Delete<BldrListViewModel>().Where(s => s.SOURCE == _version.GetDbUser).ExecuteAffrows(); //先删除过渡数据
                 var result = _importXmlConfigService.ImportFileToWCC(model, _settingDto, _version);
-                if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                 {
                     model.ExceptionMsg = result.Message.GetSubStringLength(4000);
                     model.AutomaticImportXmlStatus = AutomaticImportXmlStatus.Failure;

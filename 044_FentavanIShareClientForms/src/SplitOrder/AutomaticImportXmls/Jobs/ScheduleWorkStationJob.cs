@@ -4,14 +4,13 @@ using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls.ViewModels;
 using Fentavan.SplitOrder.OrderLogs;
-using Fentavan.SplitOrder.ImportLogs;
 using Fentavan.SplitOrder.Settings;
 using Quartz;
 using System;
 using Volo.Abp.ObjectMapping;
 using Fentavan.SplitOrder.OrderWorkStations;
 using Fentavan.SplitOrder.OrderQueues;
-using ELTATO.Utility.Serialization;
+using Fentavan.Utility.Serialization;
 using Volo.Abp.Application.Dtos;
 using System.Linq;
 

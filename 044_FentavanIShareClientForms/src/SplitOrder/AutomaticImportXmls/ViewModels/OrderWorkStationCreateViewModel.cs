@@ -1,4 +1,4 @@
-using ELTATO.Utility.Net;
+using Fentavan.Utility.Net;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;

@@ -1,15 +1,12 @@
 using ELTATO;
-using ELTATO.Dialogs;
-using ELTATO.DotNetCore;
 using ELTATO.Helpers;
-using ELTATO.Utility.Extensions;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.Extensions;
+using Fentavan.Utility.IO;
 using Fentavan.Abp.Notifications;
 using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Managers;
 using Fentavan.SplitOrder.CamPostQueues;
 using Fentavan.SplitOrder.ItemDetailCamFiles;
-using Fentavan.SplitOrder.OrderData;
 using Fentavan.SplitOrder.Settings;
 using Quartz;
 using System;

@@ -1,8 +1,8 @@
 using ELTATO.DataPost;
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Serialization;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Serialization;
 using Fentavan.Drawing;
 using Fentavan.Drawing.ViewModels;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;

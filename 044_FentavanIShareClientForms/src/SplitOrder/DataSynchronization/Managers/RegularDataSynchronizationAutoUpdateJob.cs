@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using ELTATO.Data;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared;

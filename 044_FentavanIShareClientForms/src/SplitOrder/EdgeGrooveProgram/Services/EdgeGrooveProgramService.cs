@@ -14,7 +14,7 @@ using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Type = System.Type;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeGrooveProgram.Services

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.ViewModules;
-using Fentavan.SplitOrder.EdgeGrooveProgram;
 using Volo.Abp.DependencyInjection;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Contracts

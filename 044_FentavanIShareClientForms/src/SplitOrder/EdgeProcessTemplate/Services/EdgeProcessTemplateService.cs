@@ -85,10 +85,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Services
         public void Match()
         {
         }
-        public async Task<ELTATO.Utility.Data.OperationResult> ExcelImportAsync<T>(T viewModel,string InitialDirectory,string fileName,string localization)
+        public async Task<Fentavan.Utility.Data.OperationResult> ExcelImportAsync<T>(T viewModel,string InitialDirectory,string fileName,string localization)
         {
 
-            ELTATO.Utility.Data.OperationResult operationResult = new ELTATO.Utility.Data.OperationResult(ELTATO.Utility.Data.OperationResultType.Success);
+            Fentavan.Utility.Data.OperationResult operationResult = new Fentavan.Utility.Data.OperationResult(Fentavan.Utility.Data.OperationResultType.Success);
 
             string InitialPath = System.IO.Path.Combine(InitialDirectory, fileName);
             HSSFWorkbook hssfwork = null;
@@ -165,7 +165,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Services
             }
             catch (Exception ex)
             {
-                operationResult.ResultType = ELTATO.Utility.Data.OperationResultType.ProgrammerError;
+                operationResult.ResultType = Fentavan.Utility.Data.OperationResultType.ProgrammerError;
                 operationResult.Message = ex.Message;
             }
 

@@ -1,12 +1,10 @@
 using ELTATO;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeProgram.Constants;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeProgram.Contracts;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeProgram.ViewModels;
-using Fentavan.Optimization.Application.Contracts;
-using Fentavan.Optimization.Domain.Shared.Enums;
 using Fentavan.SplitOrder.EdgeMachiningSequences;
 using Fentavan.SplitOrder.EdgeProcessTemplates;
 using NPOI.HSSF.UserModel;

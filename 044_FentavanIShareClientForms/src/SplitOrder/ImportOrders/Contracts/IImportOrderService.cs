@@ -1,4 +1,4 @@
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using ELTATO.Version;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
 using Fentavan.SplitOrder.OrderLogs;

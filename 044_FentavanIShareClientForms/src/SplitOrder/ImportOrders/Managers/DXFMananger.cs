@@ -1,13 +1,7 @@
 using ELTATO;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.Optimization.Shared;
-using Fentavan.SalesOrder.SplitOrders;
 using Fentavan.SplitOrder.ItemDetailTransformContours;
 using Fentavan.SplitOrder.ItemDetailTransforms;
-using Fentavan.SplitOrder.ParameterGroups;
-using Fentavan.SplitOrder.Parameters;
-using Fentavan.SplitOrder.Splits;
-using Fentavan.SplitOrder.SpParameters;
 using Newtonsoft.Json.Linq;
 using netDxf;
 using netDxf.Entities;

@@ -1,7 +1,7 @@
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.Extensions;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.Extensions;
+using Fentavan.Utility.IO;
 using ELTATO.Version;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.SplitOrder.Orders;

@@ -3,7 +3,7 @@ using Volo.Abp.DependencyInjection;
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
 {
     using ELTATO.Helpers;
-    using ELTATO.Utility.IO;
+    using Fentavan.Utility.IO;
     using Fentavan.iShare.Client.Core.Localizations;
     using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers;
     using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;

@@ -1,14 +1,10 @@
 using CSScriptLibrary;
-using Fentavan.iShare.Client.Core.Enums;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.IShare.Client.Forms.Shared.Scripts;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
-using Fentavan.MessageService.Messages;
-using Fentavan.Optimization.BasicSetup.BlankShapes;
-using Fentavan.PanelCuttingAndNestedData.V2.SplitOrders;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -26,16 +22,11 @@ using PropertyDescriptor = System.ComponentModel.PropertyDescriptor;
 using File = System.IO.File;
 using Directory = System.IO.Directory;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels.SimpleOrders;
-using No_Trace.Common.Helper;
 using Volo.Abp.Http.Client;
 using static Fentavan.Optimization.ErpService.dtInfoLeft;
-using FileHelper = ELTATO.Utility.IO.FileHelper;
-using DirectoryHelper = ELTATO.Utility.IO.DirectoryHelper;
-using Fentavan.iShare.Client.Common;
-using Fentavan.Optimization.ErpService;
+using FileHelper = Fentavan.Utility.IO.FileHelper;
+using DirectoryHelper = Fentavan.Utility.IO.DirectoryHelper;
 using Fentavan.Package.Packages;
-using Fentavan.Package.Spareparts;
-using Fentavan.PanelCuttingAndNestedData.V2.SimpleOrders;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
 {

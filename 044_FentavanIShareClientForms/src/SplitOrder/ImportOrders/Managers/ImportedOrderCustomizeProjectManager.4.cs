@@ -7,27 +7,18 @@ using System.Threading.Tasks;
 using Fentavan.BasicSetup.CodeRules;
 using Fentavan.CustomizeProject.BomCheckSums;
 using Fentavan.CustomizeProject.BomCheckSumSets;
-using Fentavan.IShare.Client.Forms.Shared.Extensions;
 using Fentavan.IShare.Client.Forms.Shared.Scripts;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers;
-using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers.MprHelperForProcess;
+using static Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers.MprHelperForProcess;
 using Volo.Abp.DependencyInjection;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using ELTATO.Version;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
 {
-    public class ImportedOrderCustomizeProjectManager : ITransientDependency
+    public partial class ImportedOrderCustomizeProjectManager : ITransientDependency
     {
-        #region 
-
-        private readonly IScriptService _scriptService;
-        private readonly IBomCheckSumsAppService _bomCheckSumAppService;
-        private readonly ICodeRuleAppService _codeRuleAppService;
-
-
-        #endregion
         /// <summary>
         /// 版本处理
         /// </summary>

@@ -1,11 +1,6 @@
 using Fentavan.CustomizeProject.BomCheckSumSets;
 using Fentavan.CustomizeProject.BomOrders;
-using Fentavan.CustomizeProject.CheckSumInformations;
 using Fentavan.Optimization;
-using Fentavan.ProductionScheduling.CustomPrefixes;
-using Fentavan.ProductionScheduling.CustomPrefixes.Dtos;
-using Fentavan.iShare.Client.Core.iShareApiClients;
-using Fentavan.iShare.Utils.String;
 using System;
 using System.IO;
 using System.Text;
@@ -13,7 +8,7 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Security.Encryption;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
 {

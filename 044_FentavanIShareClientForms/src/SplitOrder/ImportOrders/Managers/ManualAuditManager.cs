@@ -1,7 +1,7 @@
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Serialization;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Serialization;
 using ELTATO.Version;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;

@@ -1,8 +1,8 @@
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.DataAnnotations;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Serialization;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.DataAnnotations;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Serialization;
 using ELTATO.Version;
 using Ionic.Zip;
 using Fentavan.iShare.Client.Core.Localizations;

@@ -1,6 +1,6 @@
-using ELTATO.Utility.Extensions;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Serialization;
+using Fentavan.Utility.Extensions;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Serialization;
 using ELTATO.Version;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.SplitOrder;

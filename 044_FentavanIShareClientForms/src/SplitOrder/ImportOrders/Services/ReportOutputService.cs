@@ -1,8 +1,7 @@
 using Aspose.Cells;
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Serializer;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
 using ELTATO.Version;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared;

@@ -1,4 +1,4 @@
-using ELTATO.Utility.DataAnnotations;
+using Fentavan.Utility.DataAnnotations;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels
 {

@@ -1,11 +1,11 @@
 using ELTATO.DataTransform;
 using ELTATO.Helpers;
 using ELTATO.Utility;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.DataAnnotations;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Secutiry;
-using ELTATO.Utility.Serialization;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.DataAnnotations;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Secutiry;
+using Fentavan.Utility.Serialization;
 using ELTATO.Version;
 using FreeSql;
 using System;

@@ -1,12 +1,6 @@
 using Fentavan.Optimization;
 using System.ComponentModel;
-using ELTATO.AbpExtensions;
-using Fentavan.Optimization.Base;
 using System.ComponentModel.DataAnnotations;
-using Fentavan.Optimization.Kernel.Domain;
-using Fentavan.Optimization.Application.Contracts.Sales;
-using Fentavan.Optimization.Application.Contracts.Common;
-using Fentavan.Optimization.Application.Contracts.BasicSetup;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Contracts.zn_cn
 {
