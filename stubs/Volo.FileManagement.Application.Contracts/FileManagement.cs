@@ -1,8 +1,10 @@
 // Stand-in for Volo.FileManagement.Domain.Shared and .Application.Contracts: the modules, their resource
-// and permission group, and the file-descriptor DTOs and limits.
+// and permission group, the file-descriptor DTOs and limits, and the file service interface.
 using System;
+using System.Threading.Tasks;
 using Volo.Abp.Application;
 using Volo.Abp.Application.Dtos;
+using Volo.Abp.Application.Services;
 using Volo.Abp.Authorization;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Content;
@@ -64,6 +66,16 @@ namespace Volo.FileManagement.Files
     public class DownloadTokenResultDto
     {
         public string Token { get; set; }
+    }
+
+    /// <summary>The file service the program stores attachments through (called through the HTTP proxy).</summary>
+    public interface IFileDescriptorAppService : IApplicationService
+    {
+        Task<FileDescriptorDto> CreateAsync(Guid? directoryId, CreateFileInputWithStream inputWithStream);
+
+        Task<DownloadTokenResultDto> GetDownloadTokenAsync(Guid id);
+
+        Task DeleteAsync(Guid id);
     }
 }
 
