@@ -13,6 +13,14 @@ namespace Fentavan.Utility.Data
     public static class JsonHelper
     {
         /// <summary>
+        /// Reads JSON into T.
+        /// </summary>
+        public static T FromJson<T>(this string json)
+        {
+            return JsonConvert.DeserializeObject<T>(json);
+        }
+
+        /// <summary>
         /// Reads JSON into T; a null in the text for a string property becomes an empty string.
         /// </summary>
         public static T FromJsonOfNullToEmptyString<T>(this string json)

@@ -18,6 +18,11 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// 异常
         /// </summary>
-        Error
+        Error,
+
+        /// <summary>
+        /// An exception was raised.
+        /// </summary>
+        Exception
     }
 }

@@ -201,7 +201,7 @@ namespace Fentavan.Utility.IO
         /// <param name="dir">目录路径.</param>
         /// <returns>返回是否创建成功.</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool CreateDirectory(string dir)
+        public static bool CreateDirectory(this string dir)
         {
             dir.CheckNotNullOrEmpty("dir");
             try

@@ -543,6 +543,20 @@ namespace Fentavan.Utility.IO
         }
 
         /// <summary>
+        /// Copies a file that exists; an existing target is replaced only when overwrite is set.
+        /// </summary>
+        public static void CopyFile(string sourceFile, string targetFile, bool overwrite)
+        {
+            sourceFile.CheckNotNullOrEmpty("sourceFile");
+            targetFile.CheckNotNullOrEmpty("targetFile");
+
+            if (IsExistFile(sourceFile))
+            {
+                File.Copy(sourceFile, targetFile, overwrite);
+            }
+        }
+
+        /// <summary>
         /// 获得插件当前路径(本程序的物理路径)
         /// </summary>
         /// <returns>插件当前路径的绝对路径</returns>
