@@ -120,6 +120,11 @@ app.MapPost("/" + StubWireFormat.RoutePrefix + "{service}/{method}", async (stri
     {
         return Error(401, "The request is not authenticated: sign in first.");
     }
+    // A call that the settings answer (Server:Answers:<interface>:<method>, such as the server's version) gets that value.
+    if (settings.GetSection("Answers").GetSection(service)[method] is { } answer)
+    {
+        return Json(new JValue(answer));
+    }
     using var reader = new StreamReader(request.Body);
     var body = await reader.ReadToEndAsync();
     var arguments = string.IsNullOrWhiteSpace(body) ? new JArray() : JArray.Parse(body);

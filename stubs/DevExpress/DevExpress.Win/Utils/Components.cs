@@ -61,12 +61,23 @@ namespace DevExpress.Utils.MVVM
         public Type ViewModelType { get; set; }
         public TViewModel GetViewModel<TViewModel>() => (TViewModel)(viewModel ?? (viewModel = Activator.CreateInstance(ViewModelType ?? typeof(TViewModel))));
 
-        /// <summary>Binds a control's property (named by the selector) to a property of the view model, both ways.</summary>
+        /// <summary>Binds a control's property (named by the selector) to a property of the view model: the control takes
+        /// the view model's value at once, and each change of the control's value is written to the view model.</summary>
         public void SetBinding<TControl, TValue>(TControl control, System.Linq.Expressions.Expression<Func<TControl, TValue>> selector, string propertyName) where TControl : Control
         {
             var body = selector.Body is System.Linq.Expressions.UnaryExpression u ? u.Operand : selector.Body;
             var member = ((System.Linq.Expressions.MemberExpression)body).Member.Name;
-            control.DataBindings.Add(new Binding(member, GetViewModel<object>(), propertyName, true, DataSourceUpdateMode.OnPropertyChanged));
+            var viewModel = GetViewModel<object>();
+            var source = TypeDescriptor.GetProperties(viewModel)[propertyName];
+            var target = TypeDescriptor.GetProperties(control)[member];
+            target.SetValue(control, source.GetValue(viewModel));
+            target.AddValueChanged(control, (s, e) =>
+            {
+                var value = target.GetValue(control);
+                var type = Nullable.GetUnderlyingType(source.PropertyType) ?? source.PropertyType;
+                source.SetValue(viewModel, value == null || value is DBNull ? null
+                    : type.IsInstanceOfType(value) ? value : type.IsEnum ? Enum.ToObject(type, value) : Convert.ChangeType(value, type));
+            });
         }
         public void BeginInit() { }
         public void EndInit() { }
