@@ -28,7 +28,9 @@ case "${1:-test}" in
     trap 'kill $server' EXIT
     port=$(sed -n 's/.*"Port": *\([0-9]*\).*/\1/p' stubs/Server/appsettings.json)
     until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do kill -0 $server; sleep 0.5; done
-    with_display mono 044_FentavanIShareClientForms/bin/Debug/net48/Fentavan.IShare.Client.Forms.exe
+    # The program reads its settings (appsettings.json), login profile (fms.json) and image gallery from its folder.
+    cd 044_FentavanIShareClientForms/bin/Debug/net48
+    with_display mono Fentavan.IShare.Client.Forms.exe
     ;;
   *)
     echo "usage: $0 [test|start|server]" >&2

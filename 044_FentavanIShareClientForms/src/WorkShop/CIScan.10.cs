@@ -9,6 +9,12 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
     public partial class CIScan : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
         /// <summary>
+        /// Static, so every CIScan instance shares one value. Because the control is registered as
+        /// transient, a second instance created later still sees the personnel value set by an
+        /// earlier one.
+        /// </summary>
+        public static string personValue { get; set; }
+        /// <summary>
         /// Static, so every CIScan instance shares one selected work group and machine even though
         /// the control is registered as transient; Guid.Empty means none chosen.
         /// </summary>

@@ -223,12 +223,6 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         private EmptySpaceItem emptySpaceItem5;
         private LayoutControlItem layoutControlItem13;
         /// <summary>
-        /// Static, so every CIScan instance shares one value. Because the control is registered as
-        /// transient, a second instance created later still sees the personnel value set by an
-        /// earlier one.
-        /// </summary>
-        public static string personValue { get; set; }
-        /// <summary>
         /// The batch tab keeps two lists, batchWorkOrderDetailData and allbatchWorkOrderDetailData.
         /// Anything that changes batch detail data has to keep both consistent.
         /// </summary>

@@ -9,35 +9,13 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using Fentavan.CustomMenu.Interfaces;
-using Fentavan.iShare.Client.Core.Commons;
-using Fentavan.iShare.Client.Forms.Plugins;
-using Fentavan.iShare.Client.Forms.PublicMethod;
-using Fentavan.iShare.Client.Forms.PublicMethod.AsyncInvoke;
-using Fentavan.iShare.EngineeringOrder.Application.Callers.Dtos;
-using Fentavan.iShare.Client.HttpApi.Controllers.EngineeringOrder;
-using Fentavan.iShare.Client.HttpApi.Controllers.PredefineSetting;
-using Fentavan.iShare.Constants;
-using Fentavan.iShare.ProductionScheduling;
-using Fentavan.iShare.ProductionScheduling.ProductionSchedulings;
-using Fentavan.iShare.ProductionScheduling.Works;
 using Fentavan.Report.Report;
 using Microsoft.Extensions.Configuration;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Fentavan.iShare.Application.Callers.Dtos;
-using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
-using Fentavan.iShare.Client.HttpApi.Controllers.Callers;
-using Fentavan.iShare.Client.HttpApi.Controllers.PackageManage;
-using Fentavan.iShare.EngineeringOrder.Application.Contracts.EngineeringOrder;
-using Fentavan.iShare.EngineeringOrder.Application.Contracts.PackageManage;
-using Fentavan.Optimization.Application.Contracts.MaterialManage;
-using Fentavan.Optimization.Application.Contracts.MaterialManage.Dtos;
-using Fentavan.Optimization.Application.Contracts.Panel;
 using Volo.Abp.DependencyInjection;
-using TagTypeEnum = Fentavan.iShare.EngineeringOrder.Domain.Shared.PackageManage.TagTypeEnum;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
 {

@@ -53,7 +53,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
     /// <summary>
     /// 工具类
     /// </summary>
-    public class CutRiteHelper
+    public partial class CutRiteHelper
     {
         /// <summary>
         /// 优化创建sawlist文件
@@ -1899,38 +1899,6 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
             }
         }
         #endregion
-
-        /// <summary>
-        /// 获取真实IP
-        /// </summary>
-        /// <returns></returns>
-        public static string GetIpAddress()
-        {
-            // get the machine's actual IP address (not loopback, not virtual interface) 
-            foreach (var item in NetworkInterface.GetAllNetworkInterfaces())
-            {
-                // Only active interfaces with a gateway are considered. The first IPv4 address
-                // that is not loopback is returned, and otherwise the scanner result.
-                if (item.OperationalStatus == OperationalStatus.Up)
-                {
-                    IPInterfaceProperties adapterProperties = item.GetIPProperties();
-
-                    var gateway = adapterProperties.GatewayAddresses;
-                    if (gateway == null || gateway.Any() == false)
-                        continue;
-
-                    foreach (UnicastIPAddressInformation ip in adapterProperties.UnicastAddresses)
-                    {
-                        if (ip.Address.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
-                            continue;
-                        if (IPAddress.IsLoopback(ip.Address))
-                            continue;
-                        return ip.Address.ToString();
-                    }
-                }
-            }
-            return IPScanner.GetIpAddress();
-        }
 
         /// <summary>
         /// 关闭进程

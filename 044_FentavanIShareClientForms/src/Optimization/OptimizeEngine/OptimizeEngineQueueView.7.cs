@@ -1,11 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using ELTATO.Utility;
-using ELTATO.Utility.DataHelper;
-using ELTATO.Utility.ObjectExtend;
-using Fentavan.iShare.RestAPI;
-using Fentavan.iShare.RestAPI.Optimizations;
-using Fentavan.Optimization.OptimizeEngine;
 using Nito.AsyncEx;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Filtering;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.Optimization.Domain.Shared.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;

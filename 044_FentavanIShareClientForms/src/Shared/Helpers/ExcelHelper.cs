@@ -1,7 +1,7 @@
 using DevExpress.DataAccess.Excel;
 using DevExpress.DataAccess.Native.Excel;
 
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 
 using System.Collections;
 using System.Collections.Generic;

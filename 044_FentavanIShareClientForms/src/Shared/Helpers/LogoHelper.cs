@@ -1,4 +1,4 @@
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 
 using System;
 using System.IO;

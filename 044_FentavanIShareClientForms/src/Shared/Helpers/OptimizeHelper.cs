@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.Optimization.Settings;
 using Volo.Abp;
 

@@ -10,7 +10,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Threading.Tasks;
 using DevExpress.XtraEditors;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;

@@ -3,12 +3,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.Attributes;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.Extensions;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Security;
-using ELTATO.Utility.Secutiry;
+using Fentavan.Utility.Data;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Secutiry;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.IShare.Client.Core.Extensions.Localizations;
 using Fentavan.iShare.Client.Core.Localizations;
@@ -477,7 +475,7 @@ namespace Fentavan.iShare.Client
                         {
 
                             findResult = await clientLoginService.GetApplicationConfigurationAsyncs(userLoginViewModel, loginResult.Data.ToString(), L);
-                            if (findResult.ResultType== OperationResultType.UnKnow)
+                            if (findResult.ResultType== OperationResultType.Exception)
                             {
                                 SplashScreenManager.CloseOverlayForm(handle);
                                 XtraMessageBox.Show(findResult.Message);
@@ -576,7 +574,7 @@ namespace Fentavan.iShare.Client
         {
             // Clearing the profile lookup leaves the saved profile unused. btnOK_Click_1 then
             // falls back to the default configuration.
-            if (e.Button.Kind == ElneLio.Delete)
+            if (e.Button.Kind == ButtonPredefines.Delete)
             {
                 LookUpMoreConfig.EditValue = null;
             }

@@ -3,7 +3,7 @@ using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.ToastNotifications;
 using DevExpress.XtraEditors;
-using ELTATO.Utility.Extensions;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.BasicSetup.Settings;
 using Fentavan.CustomMenu.CustomizeMenus;
 using Fentavan.CustomMenu.LicenseVersions;
@@ -209,7 +209,7 @@ namespace Fentavan.iShare.Client
 
             // If the localization file is missing, Stimulsoft keeps whatever localization it
             // already has, and no error is raised.
-            if (ELTATO.Utility.IO.FileHelper.IsExistFile(locKey))
+            if (Fentavan.Utility.IO.FileHelper.IsExistFile(locKey))
             {
                 Stimulsoft.Report.StiOptions.Localization.Load(locKey);
             }
@@ -893,7 +893,7 @@ namespace Fentavan.iShare.Client
             var updater = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "iShare.Updater.exe");
             // The updater is started only if it exists next to the executable. The shell keeps
             // running alongside it.
-            if (ELTATO.Utility.IO.FileHelper.IsExistFile(updater))
+            if (Fentavan.Utility.IO.FileHelper.IsExistFile(updater))
                 System.Diagnostics.Process.Start(updater);
 
         }

@@ -1,7 +1,8 @@
-using ELTATO.Utility.Data;
-using ELTATO.Utility.Extensions;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Secutiry;
+using Fentavan.Utility.Data;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Secutiry;
 using Fentavan.iShare.Client.Authentications;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
@@ -264,7 +265,7 @@ namespace Fentavan.iShare.Client.Services
 
         public static async Task<OperationResult> FindTenantName(UserLoginViewModel userLoginViewModel, ILocalizationConfiguration L)
         {
-            OperationResult opResult = new OperationResult(OperationResultType.Error);
+            OperationResult opResult = new OperationResult(OperationResultType.Success);
             if (userLoginViewModel.TenantName.IsNullOrEmpty())
             {
                 UpdateAppsettingJsonFile(userLoginViewModel);
@@ -349,7 +350,7 @@ namespace Fentavan.iShare.Client.Services
 
         public async Task<OperationResult> GetApplicationConfigurationAsyncs(UserLoginViewModel model, string authorization, ILocalizationConfiguration L)
         {
-            OperationResult opResult = new OperationResult(OperationResultType.Error);
+            OperationResult opResult = new OperationResult(OperationResultType.Success);
             using (HttpClient httpClient = new HttpClient())
             {
                 httpClient.Timeout = TimeSpan.FromMinutes(3);

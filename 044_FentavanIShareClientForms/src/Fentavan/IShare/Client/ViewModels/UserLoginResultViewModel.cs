@@ -1,4 +1,3 @@
-using Fentavan.Optimization.Domain.Shared.Users;
 
 namespace Fentavan.iShare.Client.ViewModels
 {
