@@ -470,6 +470,15 @@ namespace Fentavan.DataCutting
             return new CutNestSaw(ModelsawNestConfig);
         }
 
+        /// <summary>
+        /// An instance with the default saw-file settings; the nesting settings come with each call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ICutNestSaw GetInstance()
+        {
+            return new CutNestSaw(null);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override iCuttingNestSaw.Model.ResultNestingEntityDIC CuttingNestEntitiesResult(List<iCuttingNestSaw.Model.PartEntity> partList, List<iCuttingNestSaw.Model.BoardEntity> boardList, string BatchName, iCuttingNestSaw.Model.SawNestConfig sawNestConfig, decimal _RenCLValue = 0m, decimal _RenCBValue = 0m, decimal _RenArea = 0m, decimal _SmallStripValue = 0m, bool _ignoreUnUsed = false, bool ReducibleTrims = false, decimal TrimRecutsBack = 0m, decimal TrimRecutsFront = 0m)
         {
