@@ -1,0 +1,89 @@
+using System.Data;
+using System.Data.SqlClient;
+
+namespace ELTATO.Data
+{
+    /// <summary>
+    /// Plain SQL on a SQL Server database named by its connection string: a connection is opened
+    /// for each call. Parameters come from the public properties of an object (@Name).
+    /// </summary>
+    public class DataProvider
+    {
+        private readonly string _connectionString;
+
+        private DataProvider(string connectionString)
+        {
+            _connectionString = connectionString;
+        }
+
+        public static DataProvider Instance(string connectionString)
+        {
+            return new DataProvider(connectionString);
+        }
+
+        public int ExecuteNonQuery(string sql, object parameters = null)
+        {
+            using (var connection = new SqlConnection(_connectionString))
+            using (var command = Command(connection, sql, parameters))
+            {
+                connection.Open();
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        public object ExecuteScalar(string sql, object parameters = null)
+        {
+            using (var connection = new SqlConnection(_connectionString))
+            using (var command = Command(connection, sql, parameters))
+            {
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        public DataSet GetDataSet(string sql, object parameters = null)
+        {
+            using (var connection = new SqlConnection(_connectionString))
+            using (var command = Command(connection, sql, parameters))
+            using (var adapter = new SqlDataAdapter(command))
+            {
+                var dataSet = new DataSet();
+                adapter.Fill(dataSet);
+                return dataSet;
+            }
+        }
+
+        public DataTable GetDataTable(string sql, object parameters = null)
+        {
+            var dataSet = GetDataSet(sql, parameters);
+            return dataSet.Tables.Count > 0 ? dataSet.Tables[0] : new DataTable();
+        }
+
+        /// <summary>Copies the rows of table into tableName (columns by name), keeping their identity values.</summary>
+        public void BatchInsertKeepIdentityData(string tableName, DataTable table)
+        {
+            using (var bulkCopy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.KeepIdentity))
+            {
+                bulkCopy.DestinationTableName = tableName;
+                foreach (DataColumn column in table.Columns)
+                {
+                    bulkCopy.ColumnMappings.Add(column.ColumnName, column.ColumnName);
+                }
+                bulkCopy.WriteToServer(table);
+            }
+        }
+
+        private static SqlCommand Command(SqlConnection connection, string sql, object parameters)
+        {
+            var command = new SqlCommand(sql, connection);
+            if (parameters != null)
+            {
+                foreach (var property in parameters.GetType().GetProperties())
+                {
+                    command.Parameters.AddWithValue("@" + property.Name, property.GetValue(parameters) ?? System.DBNull.Value);
+                }
+            }
+            return command;
+        }
+    }
+}
