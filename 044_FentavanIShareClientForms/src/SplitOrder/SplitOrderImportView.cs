@@ -26,6 +26,7 @@ using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
+using Fentavan.iShare.Client.Forms.CamCenter.MachineTest.ViewModel;
 using Fentavan.ProductionScheduling.Operations;
 using Fentavan.SplitOrder.Assemblies;
 using Fentavan.SplitOrder.ImportOrderLogs;

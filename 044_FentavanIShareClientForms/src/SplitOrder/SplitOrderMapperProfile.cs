@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeGrooveProgram.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeMachiningSequences.ViewModels;
-using Fentavan.iShare.Client.Forms.SplitOrder.OrderItemDetailInfoMappings.ViewModels;
 using Fentavan.SplitOrder;
 using Fentavan.SplitOrder.OrderItemDetailInfoMappings;
 using Volo.Abp.AutoMapper;

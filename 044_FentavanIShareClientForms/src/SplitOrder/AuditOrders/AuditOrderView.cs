@@ -34,7 +34,6 @@ using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.Orders;
 using Fentavan.SplitOrder.QuoteTypeResults;
 using Fentavan.SplitOrder.Settings;
-using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.JsonTransformResources;
 using Fentavan.iShare.Users;
 using System;
 using System.Collections.Generic;

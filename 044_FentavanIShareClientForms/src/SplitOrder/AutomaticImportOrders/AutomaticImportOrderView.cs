@@ -21,7 +21,6 @@ using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders.Jobs;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Contracts;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers;
-using Fentavan.iShare.Client.Forms.Shared.ExtendsForm;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.Shared.Services;

@@ -24,7 +24,6 @@ using Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls.Contracts;
 using Fentavan.SplitOrder.ImportOrders;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Contracts;
 using Fentavan.SplitOrder.OrderWorkStations;
-using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrderLogStatusLogLists.Views;
 using System.Net.NetworkInformation;
 using Fentavan.iShare.Client.ViewModels;
 using ELTATO.DataTransform.Optimize;
@@ -43,7 +42,6 @@ using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.ViewModels;
 using Fentavan.SplitOrder.ImportOrderLogs;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
-using ELTATO.DataTransform.Optimize.Gannt;
 using pelvoVan.Application.Enums;
 using ELTATO.Helpers;
 using Fentavan.Utility.IO;
@@ -54,7 +52,6 @@ using Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.Managers;
 using DevExpress.XtraGrid.Columns;
 using Fentavan.IShare.Client.Core.SignalR.OptimizationQueue;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
-using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Views;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls

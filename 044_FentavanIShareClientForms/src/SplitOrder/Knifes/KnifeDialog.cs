@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Forms.SplitOrder.Knifes.ViewModels;
 using Volo.Abp.DependencyInjection;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.Knifes

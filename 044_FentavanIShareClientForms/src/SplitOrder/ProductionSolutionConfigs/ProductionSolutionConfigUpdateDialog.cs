@@ -16,7 +16,6 @@ using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Shared.Views;
 using Fentavan.iShare.Client.Forms.SplitOrder.Factorys.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
 using Fentavan.iShare.Users;

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Forms.SplitOrder.Employee.Dialogs;
 using Fentavan.iShare.Client.Forms.SplitOrder.WorkShop.ViewModels;
 using Fentavan.SplitOrder.Factorys;
 using System;

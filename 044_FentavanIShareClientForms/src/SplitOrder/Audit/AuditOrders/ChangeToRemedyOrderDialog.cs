@@ -4,7 +4,6 @@ using Fentavan.Utility.Net;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
-using Fentavan.iShare.Client.Forms.SplitOrder.Orders;
 using Fentavan.SplitOrder.Orders;
 using System;
 using System.IO;

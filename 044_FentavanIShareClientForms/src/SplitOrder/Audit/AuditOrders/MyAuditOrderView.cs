@@ -28,6 +28,7 @@ using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.Shared.Services;
 using Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders.ViewModels;
+using Fentavan.iShare.Client.Forms.CamCenter.MachineTest.ViewModel;
 using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Contracts;

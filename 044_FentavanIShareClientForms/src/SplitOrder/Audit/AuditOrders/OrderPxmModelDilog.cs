@@ -13,7 +13,7 @@ using Fentavan.SplitOrder.ItemDetailTransforms;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.OrderItems;
 using Fentavan.SplitOrder.Orders;
-using Stimulsoft.Svg;
+using Svg;
 using System.Media;
 using System.Threading;
 using System.Windows.Forms;

@@ -6,7 +6,6 @@ using DevExpress.XtraBars;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.SplitOrder.MultiLanguage.Resources;
 using Fentavan.SplitOrder.OrderAuditingSettings;
 using Fentavan.SplitOrder.Settings;
 using Newtonsoft.Json;

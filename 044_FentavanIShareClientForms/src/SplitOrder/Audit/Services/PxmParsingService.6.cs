@@ -1,6 +1,4 @@
 using Fentavan.iShare.Client.Forms.SplitOrder.Audit.Contracts;
-using Fentavan.iShare.Client.Forms.SplitOrder.Audit.EntityFrameworkCore;
-using Fentavan.iShare.Client.Forms.SplitOrder.Audit.Records;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,12 +1,10 @@
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.iShare.Client.Forms.Shared;
-using Fentavan.iShare.Client.Forms.Shared.DbService;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls.Contracts;
-using Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls.Enums;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls.ViewModels;
 using Fentavan.MessageService.Notifications;
 using Fentavan.SplitOrder.ImportOrders;

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using Fentavan.Utility.Data;
-using Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.ViewModules;
 using Volo.Abp.DependencyInjection;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Contracts

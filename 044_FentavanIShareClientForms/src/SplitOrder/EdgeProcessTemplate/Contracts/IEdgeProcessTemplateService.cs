@@ -1,5 +1,4 @@
 using Fentavan.Utility.Data;
-using Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.ViewModules;
 using System.Threading.Tasks;
 using Volo.Abp.DependencyInjection;
 

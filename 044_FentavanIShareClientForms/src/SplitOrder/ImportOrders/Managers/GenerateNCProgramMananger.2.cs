@@ -1,4 +1,3 @@
-using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Entities;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.SplitOrder.Assemblies;

@@ -1,7 +1,6 @@
 using CSScriptLibrary;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.IShare.Client.Forms.Shared.Scripts;
-using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
@@ -21,7 +20,6 @@ using static Volo.Abp.Http.ProgressStream.ProgressStreamContent;
 using PropertyDescriptor = System.ComponentModel.PropertyDescriptor;
 using File = System.IO.File;
 using Directory = System.IO.Directory;
-using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels.SimpleOrders;
 using Volo.Abp.Http.Client;
 using static Fentavan.Optimization.ErpService.dtInfoLeft;
 using FileHelper = Fentavan.Utility.IO.FileHelper;
