@@ -14,20 +14,15 @@ using Fentavan.EngineeringOrder.ProofingOrderPackages;
 using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.ViewModels;
 using Fentavan.Package.TrayDataSends;
 using Fentavan.Package.PackageInboundHistories;
-using Fentavan.iShare.Client.Forms.Package.PackagingPreAllocatedStorageLocation.ViewModels;
-using Fentavan.iShare.Client.Forms.Package.AssemblyScan.ViewModels;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
 using Fentavan.iShare.Client.Forms.Package.Packages.ViewModels;
-using Fentavan.iShare.Client.Forms.WorkShop.BatchPrints.ViewModels;
 using Fentavan.ProductionScheduling.ProductionBatchDetails;
 using Fentavan.Package.PackageRuleDetails;
 using Fentavan.Package.PackageRules;
-using Fentavan.iShare.Client.Forms.Package.PackageSettings.ViewModels;
 using Fentavan.Shipment.DeliveryPlans;
 using Fentavan.SalesOrder.SalesOrderProducts;
 using Fentavan.Warehouse.Storehouse;
 using Fentavan.iShare.Client.Forms.Package.PackageingSorting.ViewModels;
-using Fentavan.iShare.Client.Forms.Package.GeneratePackageRule.ViewModels;
 using Fentavan.iShare.Client.Forms.Package.ViewModels;
 using Fentavan.iShare.Client.Forms.Package.TrayDataSend.ViewModels;
 
@@ -88,7 +83,7 @@ namespace Fentavan.iShare.Client.Forms.Package
 
 
             CreateMap<PackageInOutBoundDto, PackageInOutBoundUpdateDto>();
-            CreateMap<SplitOrder.Orders.OrderDto, SplitOrder.Orders.OrderUpdateDto>();
+            CreateMap<Fentavan.SplitOrder.Orders.OrderDto, Fentavan.SplitOrder.Orders.OrderUpdateDto>();
             CreateMap<PackageSettingDto, PackageSettingViewModel>();
             CreateMap<PackageSettingViewModel, PackageSettingDto>();
             CreateMap<GeneratePackageRuleDto, GeneratePackageRulesViewModel>();
@@ -112,7 +107,7 @@ namespace Fentavan.iShare.Client.Forms.Package
             CreateMap<PackageDetailDto, ScanForAutoOptimizationPackaging.ViewModels.PackageDetailViewModel>();
             CreateMap<DataDictionaryDetailDto, DataDictionaryModel>();
             CreateMap<PackageDetailDto, PackageDetailModel>();
-            CreateMap<SplitOrder.OrderStatuses.OrderStatusDto, SplitOrder.OrderStatuses.OrderStatusUpdateDto>();
+            CreateMap<Fentavan.SplitOrder.OrderStatuses.OrderStatusDto, Fentavan.SplitOrder.OrderStatuses.OrderStatusUpdateDto>();
             CreateMap<PackageStatisticsDto, PackageStatisticsUpdateDto>();
             CreateMap<StorehouseDto, StorehouseUpdateDto>();
             CreateMap<Forms.Package.Packages.ViewModels.PackageDetailViewModel, PackageDetailUpdateDto>();
@@ -131,11 +126,12 @@ namespace Fentavan.iShare.Client.Forms.Package
                 opt => opt.MapFrom(s => s.Id));
             CreateMap<DeliveryPlanDto, PackageDeliveryPlansViewModel>();
 
-            CreateMap<SplitOrder.OrderStatuses.OrderStatusDto, OrderStatusViewModel>();
+            CreateMap<Fentavan.SplitOrder.OrderStatuses.OrderStatusDto, OrderStatusViewModel>();
+            CreateMap<Fentavan.Warehouse.Tray.TrayDto, TrayViewModel>();
 
             CreateMap<ScanForAutoOptimizationPackaging.ViewModels.PackageDetailViewModel, PackageDetailModel>();
             CreateMap<ProductionBatchDetailDto, BatchPrintModel>();
-            CreateMap<SplitOrder.Orders.OrderDto, BatchPrintModel>();
+            CreateMap<Fentavan.SplitOrder.Orders.OrderDto, BatchPrintModel>();
             // Same pair as two lines above.
             CreateMap<ProductionBatchDetailDto, BatchPrintModel>();
             CreateMap<PackageInOutBoundDto, PackageInBoundViewModel>();

@@ -18,6 +18,18 @@ namespace Fentavan.Package.PackageDetails
         /// <summary>
         /// Value 2 is the fallback for scans that are neither automatic nor manual.
         /// </summary>
-        Unknow
+        Unknow,
+
+        // How a scan reached the package scan screens (set by their ScanAsync callers and read
+        // back from the scanned details), after the three stored values above.
+        Manual,
+        GoOffStage,
+        ScanCapture,
+        PackageScan,
+        ManualEntry,
+        InputBox,
+        Text,
+        SerialPort,
+        Button
     }
 }

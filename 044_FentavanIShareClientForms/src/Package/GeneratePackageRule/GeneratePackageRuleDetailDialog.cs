@@ -1,12 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraFilterEditor;
 using DevExpress.XtraLayout.Utils;
-using Fentavan.iShare.Client.Base.UI.Messages;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Forms.Shared.Helpers.Grids;
-using Fentavan.iShare.Controls;
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraEditors.DXErrorProvider;

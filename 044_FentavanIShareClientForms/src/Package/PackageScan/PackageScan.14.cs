@@ -16,10 +16,9 @@ using Volo.Abp.ObjectMapping;
 using DevExpress.XtraSplashScreen;
 using static DevExpress.Utils.Taskbar.Native.TaskbarNatives;
 using Newtonsoft.Json;
-using ELTATO.Utility.Infrastructure;
 using static System.Net.Mime.MediaTypeNames;
 using System.Media;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 {
     public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITransientDependency

@@ -14,21 +14,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.Abp.Notifications;
-using Fentavan.BasicSetup.Application.Contracts.Dtos.MaterialData;
-using Fentavan.BasicSetup.Application.Contracts.Dtos.ProductionModule;
-using Fentavan.BasicSetup.Application.Contracts.Enums;
-using Fentavan.BasicSetup.Application.Contracts.MaterialDatas;
-using Fentavan.BasicSetup.Application.Contracts.ProcessManagement;
-using Fentavan.CustomMenu.Application.Contracts.CustomMenu;
-using Fentavan.iShare.Application.Contracts.Dtos.UnscannedOrder;
-using Fentavan.iShare.Client.Core.Dialogs;
-using Fentavan.iShare.Client.Core.Response;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
-using Fentavan.iShare.Client.Forms.PackagePrint.Print;
-using Fentavan.IShare.Client.Core.WebApis;
-using Fentavan.IShare.HttpApi.Client.Dtos;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -36,7 +24,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
-using static Fentavan.iShare.Client.Core.Enums.NotificationEnum;
+using CustomColumnDisplayTextEventArgs = DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs;
 
 namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 {

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.Enums;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
@@ -19,6 +19,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.DependencyInjection;
+using ScanType = Fentavan.Package.PackageDetails.ScanType;
 
 namespace Fentavan.iShare.Client.Forms.Package.PackageScan;
 /// <summary>

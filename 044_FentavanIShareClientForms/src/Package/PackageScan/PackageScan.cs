@@ -47,7 +47,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
         public ShowPackagingDistributionDiagramDialog _packagingDistributionform;
         private readonly Fentavan.iShare.Client.Forms.WorkShop.UserSign _dialogUserSign;
         private readonly ManualScanDialog _dialog1;
-        private readonly ConfirmNumOutsourcedPackaging _dialog4;
+        private readonly InputScanNumberDialog _dialog4;
         private readonly MovePackage _dialog2;
         private readonly PackageQuery _dialog3;
         private readonly AdjustmentPlanDialog _dialog5;
@@ -94,9 +94,6 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
         private readonly IAbnormalPartDetailsAppService _abnormalPartDetailsAppService;
         private readonly ILogFile _logFile;
         private readonly IAuditOrderAppService _auditOrderAppService;
-
-        //定义包裹计划设置常量
-        public static PackageSettingDto packageSetting { get; set; }
 
         //定义产能排程系统设置常量
         public static ProductionSchedulingSettingDto productionSchedulingSettingDto { get; set; }
@@ -155,9 +152,6 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
         /// </summary>
         public bool IsShowPackageDetail { get; set; } = false;
         public List<PackageDetailModel> packageDetailAllOrder { get; set; }
-        public List<PackageDetailModel> packageDetailData { get; set; }
-        private List<PackageDetailModel> saveWorkOrderDetail { get; set; }
-        public List<PackageModel> packageData { get; set; }
         public List<PackageModel> packageChildData { get; set; }
         /// <summary>
         /// This starts as the placeholder "0000" rather than null, so string operations on it do
@@ -180,10 +174,6 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
         /// </summary>
         private bool AdjustmentPlanPackages { get; set; } = true;
 
-        /// <summary>
-        /// This defaults to false.
-        /// </summary>
-        private bool isPlay { get; set; } = false;
 
         private List<ItemDetailEdgeDto> Edges { get; set; }
 
@@ -301,7 +291,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
         /// as readonly fields, so each one is the same instance every time it is shown from this
         /// control and may keep state between uses.
         /// </summary>
-        public PackageScan(PackageLogRemarkDialog packageLogRemarkDialog, Fentavan.iShare.Client.Forms.WorkShop.UserSign dialogUserSign, ManualScanDialog manualScanDialog, MovePackage movepackageDialog, PackageQuery packageQueryDialog, ConfirmNumOutsourcedPackaging confirmNumOutsourcedPackaging, AdjustmentPlanDialog adjustmentPlanDialog, IPackageAppService packageAppService, IPackageDetailAppService packageDetailAppService, IStimulsoftReportAppService stimulsoftReportAppService,
+        public PackageScan(PackageLogRemarkDialog packageLogRemarkDialog, Fentavan.iShare.Client.Forms.WorkShop.UserSign dialogUserSign, ManualScanDialog manualScanDialog, MovePackage movepackageDialog, PackageQuery packageQueryDialog, InputScanNumberDialog confirmNumOutsourcedPackaging, AdjustmentPlanDialog adjustmentPlanDialog, IPackageAppService packageAppService, IPackageDetailAppService packageDetailAppService, IStimulsoftReportAppService stimulsoftReportAppService,
             IProductionSchedulingSettingAppService productionSchedulingSettingAppService, IPackageSettingAppService packageSettingAppService, IDataDictionaryAppService dataDictionaryAppService, IMachineAppService machineAppService, ILocalizationConfiguration l, IWorkOrderAppService workOrderAppService, IOrderStatusAppService orderStatusAppService, IApplicationConfigurationProvider applicationConfigurationProvider, IPageConfigurationAppService pageConfigurationAppService, IObjectMapper objectMapper, IJsonSerializer jsonSerializer, IOrderAppService orderAppService, IPackageInOutBoundsAppService packageInOutBoundsAppService, IPackageStatisticssAppService packageStatisticssAppService, IOperationAppService operation, IReportOutputLocalService reportOutputLocalService, ILabelPrintService labelPrintService, IOptimizationPackageDetailsAppService optimizationPackageDetailsAppService, IItemDetailEdgeAppService itemDetailEdgeAppService, IProductionBatchDetailPartAppService productionBatchDetailPartAppService, IAbnormalPartDetailsAppService abnormalPartDetailsAppService, ILogFile logFile,
             IAuditOrderAppService auditOrderAppService, ISplitOrderSettingsAppService splitOrderSettingsAppService, IWorkOrderDetailAppService workOrderDetailAppService, IAddDynamicButtonService addDynamicButtonService, IProductionSolutionConfigAppService productionSolutionConfigAppService)
         {

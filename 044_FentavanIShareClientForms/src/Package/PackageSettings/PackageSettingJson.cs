@@ -1,12 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Fentavan.iShare.Client.Core;
-using Fentavan.iShare.Client.Core.Configurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Forms.Shared.Mapper;
-using Fentavan.iShare.Client.Wrapper.Package;
-using Fentavan.MessageService.Application.Contracts.Iot;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.ViewInfo;
-using Fentavan.iShare.Client.Core.Splash;
 using Volo.Abp.DependencyInjection;
 
 namespace Fentavan.iShare.Client.Forms.Package.PackageSettings

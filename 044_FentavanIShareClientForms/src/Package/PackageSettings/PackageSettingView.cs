@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.Report.StimulsoftReports.Dto;
 using Fentavan.Dictionary.DataDictionaryDetails;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;

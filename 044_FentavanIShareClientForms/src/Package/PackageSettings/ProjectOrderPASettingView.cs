@@ -17,14 +17,14 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
         private readonly Volo.Abp.ObjectMapping.IObjectMapper _objectMapper;
         private readonly Core.Localizations.ILocalizationConfiguration L;
         private readonly Fentavan.Package.Settings.IPackageSettingAppService _packageSettingAppService;
-        private readonly EngineeringOrder.PackageSettings.IProjectOrderPackageSettingAppService _projectOrderPackageSettingAppService;
+        private readonly Fentavan.EngineeringOrder.PackageSettings.IProjectOrderPackageSettingAppService _projectOrderPackageSettingAppService;
         private readonly Fentavan.IShare.Client.Core.ApplicationConfigurations.IApplicationConfigurationProvider _applicationConfigurationProvider;
-        private readonly Report.StimulsoftReports.IStimulsoftReportAppService _stimulsoftReportAppService;
-        private readonly ProductionScheduling.Machines.IMachineAppService _machineAppService;
+        private readonly Fentavan.Report.StimulsoftReports.IStimulsoftReportAppService _stimulsoftReportAppService;
+        private readonly Fentavan.ProductionScheduling.Machines.IMachineAppService _machineAppService;
         private readonly Dictionary.DataDictionaries.IDataDictionaryAppService _dataDictionaryAppService;
-        private readonly ProductionScheduling.WorkGroups.IWorkGroupAppService _workgroupAppService;
+        private readonly Fentavan.ProductionScheduling.WorkGroups.IWorkGroupAppService _workgroupAppService;
         private Volo.Abp.Json.IJsonSerializer _jsonSerializer;
-        private readonly ProjectOrderBtwSQLDialog _btwSQLDialog;
+        private readonly BtwSQLDialog _btwSQLDialog;
         private readonly Forms.BasicSetup.CustomizeButton.Services.IAddDynamicButtonService _addDynamicButtonService;
         private bool isInit = true;
         public ProjectOrderPASettingView(
@@ -33,12 +33,12 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
             Core.Localizations.ILocalizationConfiguration l,
             Fentavan.Package.Settings.IPackageSettingAppService packageSettingAppService,
             Fentavan.IShare.Client.Core.ApplicationConfigurations.IApplicationConfigurationProvider applicationConfigurationProvider,
-            Report.StimulsoftReports.IStimulsoftReportAppService stimulsoftReportAppService,
+            Fentavan.Report.StimulsoftReports.IStimulsoftReportAppService stimulsoftReportAppService,
             Dictionary.DataDictionaries.IDataDictionaryAppService dataDictionaryAppService,
-            ProductionScheduling.Machines.IMachineAppService machineAppService,
-            ProductionScheduling.WorkGroups.IWorkGroupAppService workgroupAppService,
-             EngineeringOrder.PackageSettings.IProjectOrderPackageSettingAppService projectOrderPackageSettingAppService,
-             ProjectOrderBtwSQLDialog projectOrderBtwSQLDialog,
+            Fentavan.ProductionScheduling.Machines.IMachineAppService machineAppService,
+            Fentavan.ProductionScheduling.WorkGroups.IWorkGroupAppService workgroupAppService,
+             Fentavan.EngineeringOrder.PackageSettings.IProjectOrderPackageSettingAppService projectOrderPackageSettingAppService,
+             BtwSQLDialog projectOrderBtwSQLDialog,
             Forms.BasicSetup.CustomizeButton.Services.IAddDynamicButtonService addDynamicButtonService
             )
         {
@@ -122,25 +122,25 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
             //加载系统默认设置
             var packageSettingDto = await _projectOrderPackageSettingAppService.GetAsync();
             //获取机台
-            var machines = await _machineAppService.GetMachineAsync(new ProductionScheduling.Machines.GetMachinesInput());
-            var machineDatas = _objectMapper.Map<IReadOnlyList<ProductionScheduling.Machines.MachineWithTypeNameDto>, List<Forms.WorkShop.ViewModels.MachineModel>>(machines);
+            var machines = await _machineAppService.GetMachineAsync(new Fentavan.ProductionScheduling.Machines.GetMachinesInput());
+            var machineDatas = _objectMapper.Map<IReadOnlyList<Fentavan.ProductionScheduling.Machines.MachineWithTypeNameDto>, List<Forms.WorkShop.ViewModels.MachineModel>>(machines);
             // An empty machine with Guid.Empty and an empty TypeName is appended so a machine
             // selection can be cleared. Its empty TypeName also lets it pass the "PA", "ZZ", "ZG"
             // and "ZJ" filters below.
             var emptyMachine = new Forms.WorkShop.ViewModels.MachineModel() { MDCode = string.Empty, Id = Guid.Empty, TypeName = string.Empty };
             machineDatas.Add(emptyMachine);
             //获取报表
-            var ddoOption = new Report.StimulsoftReports.Dto.GetStimulsoftReportInput() { MaxResultCount = 999, ReportSettingType = Report.Reports.ReportSettingType.ListReport, IsEnabled = true };
+            var ddoOption = new Fentavan.Report.StimulsoftReports.Dto.GetStimulsoftReportInput() { MaxResultCount = 999, ReportSettingType = Fentavan.Report.Reports.ReportSettingType.ListReport, IsEnabled = true };
             var reports = await _stimulsoftReportAppService.GetStimulsoftReportsAsync(ddoOption);
-            var reportDatas = _objectMapper.Map<IReadOnlyList<Report.StimulsoftReports.Dto.StimulsoftReportDto>, List<Forms.WorkShop.ViewModels.ReportModel>>(reports.Items);
+            var reportDatas = _objectMapper.Map<IReadOnlyList<Fentavan.Report.StimulsoftReports.Dto.StimulsoftReportDto>, List<Forms.WorkShop.ViewModels.ReportModel>>(reports.Items);
             // The empty report with Guid.Empty lets a template selection be cleared in each
             // lookup.
-            var emptyReport = new Forms.WorkShop.ViewModels.ReportModel() { Id = Guid.Empty, Name = string.Empty, ReportSettingType = Report.Reports.ReportSettingType.ListReport };
+            var emptyReport = new Forms.WorkShop.ViewModels.ReportModel() { Id = Guid.Empty, Name = string.Empty, ReportSettingType = Fentavan.Report.Reports.ReportSettingType.ListReport };
             reportDatas.Add(emptyReport);
 
             //获取工位
-            var workGroups = await _workgroupAppService.GetListAsync(new ProductionScheduling.WorkGroups.GetWorkGroupsInput());
-            var workGroupDatas = _objectMapper.Map<IReadOnlyList<ProductionScheduling.WorkGroups.WorkGroupDto>, List<Forms.WorkShop.ViewModels.WorkGroupModel>>(workGroups.Items);
+            var workGroups = await _workgroupAppService.GetListAsync(new Fentavan.ProductionScheduling.WorkGroups.GetWorkGroupsInput());
+            var workGroupDatas = _objectMapper.Map<IReadOnlyList<Fentavan.ProductionScheduling.WorkGroups.WorkGroupDto>, List<Forms.WorkShop.ViewModels.WorkGroupModel>>(workGroups.Items);
             // The empty work group lets the work group selection be cleared.
             var emptyWorkGroup = new Forms.WorkShop.ViewModels.WorkGroupModel() { WGCode = string.Empty, Id = Guid.Empty };
             workGroupDatas.Add(emptyWorkGroup);
@@ -412,7 +412,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
             #region Packageinoutbounds
             // One combo item is added per enum value. Its caption comes from the localization key
             // "Package::Enum:InBoundBinModeType:" followed by the value name.
-            foreach (EngineeringOrder.EngineerPackageInOutBounds.InBoundModeType value in Enum.GetValues(typeof(EngineeringOrder.EngineerPackageInOutBounds.InBoundModeType)))
+            foreach (Fentavan.EngineeringOrder.EngineerPackageInOutBounds.InBoundModeType value in Enum.GetValues(typeof(Fentavan.EngineeringOrder.EngineerPackageInOutBounds.InBoundModeType)))
             {
                 InBoundBinModeTypeText.Properties.Items.Add(
                     new EnumModel(
@@ -440,7 +440,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
             var wait = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
             try
             {
-                var packageSettingDto = new EngineeringOrder.PackageSettings.ProjectOrderPackageSettingDto();
+                var packageSettingDto = new Fentavan.EngineeringOrder.PackageSettings.ProjectOrderPackageSettingDto();
                 if (PackageClientMachine.EditValue != null)
                 {
                     // A Guid EditValue turns into its string form here. That is the same form

@@ -15,13 +15,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
-using ELTATO.Wins;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.Enums;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.Extensions;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
-using Fentavan.iShare.Client.Forms.Report.PrintPreviews;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;
 using Fentavan.iShare.Client.Forms.Shared.Services;
 using Fentavan.Report.ReportOutput.Dto;
@@ -42,7 +40,6 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.Json;
 using Volo.Abp.ObjectMapping;
 using Fentavan.iShare.Client.Forms.Report.Report.Model;
-using Fentavan.iShare.Client.Forms.Report.Report.Interface;
 
 #endregion
 

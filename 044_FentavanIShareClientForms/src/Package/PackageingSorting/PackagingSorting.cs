@@ -5,25 +5,15 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using Fentavan.Dictionary.PageConfigurations;
-using Fentavan.EngineeringOrder.EngineeringOrders;
-using Fentavan.Error;
-using Fentavan.Error.Models;
 using Fentavan.GraphicDisplay.Core;
-using Fentavan.GraphicDisplay.Core.Geomerties;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
-using Fentavan.iShare.Client.Forms.Master.MasterScan.ViewModels;
 using Fentavan.iShare.Client.Forms.Package.PackageScan;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
-using Fentavan.iShare.Client.Forms.Project.ProjectManagement.ImportProjects;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Forms.Shared.Extensions.Forms;
-using Fentavan.iShare.Client.Forms.Shared.Models;
 using Fentavan.iShare.Client.Forms.Shared.Services;
 using Fentavan.iShare.Client.Forms.WorkShop;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
-using Fentavan.iShare.HttpApi.Clients.API.Packages;
-using Fentavan.MessageService.ServerPushMessages;
 using Fentavan.Package;
 using Fentavan.Package.OptimizationPackageDetails;
 using Fentavan.Package.PackageDetails;
@@ -33,8 +23,6 @@ using Fentavan.Package.PackageStatisticss;
 using Fentavan.Package.Settings;
 using Fentavan.ProductionScheduling.Machines;
 using Fentavan.SplitOrder.ItemDetailEdges;
-using Fentavan.SplitOrder.OptimizedOrderPackages;
-using Fentavan.SplitOrder.OptimizedOrderPackages.OptimizedOrderPackages;
 using Fentavan.SplitOrder.Orders;
 using Newtonsoft.Json;
 using System;
@@ -58,7 +46,6 @@ using Volo.Abp.Application.Dtos;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
 using Fentavan.ProductionScheduling.AbnormalPartDetails;
 using System.Drawing;
-using Fentavan.IShare.HttpApi.Clients.MessageService;
 
 namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
 {
@@ -86,7 +73,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
         private readonly IOrderAppService _orderAppService;
         private readonly IPackageInOutBoundsAppService _packageInOutBoundsAppService;
         private readonly IPackageStatisticssAppService _packageStatisticssAppService;
-        private readonly ProductionScheduling.Operations.IOperationAppService _operationAppService;
+        private readonly Fentavan.ProductionScheduling.Operations.IOperationAppService _operationAppService;
         private readonly IReportOutputLocalService _reportOutputLocalService;
         private readonly ILabelPrintService _labelPrintService;
         private readonly IOptimizationPackageDetailsAppService _optimizationPackageDetailsAppService;
@@ -278,7 +265,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
             , IOrderAppService orderAppService
             , IPackageInOutBoundsAppService packageInOutBoundsAppService
             , IPackageStatisticssAppService packageStatisticssAppService
-            , ProductionScheduling.Operations.IOperationAppService operation
+            , Fentavan.ProductionScheduling.Operations.IOperationAppService operation
             , IReportOutputLocalService reportOutputLocalService
             , ILabelPrintService labelPrintService
             , IOptimizationPackageDetailsAppService optimizationPackageDetailsAppService

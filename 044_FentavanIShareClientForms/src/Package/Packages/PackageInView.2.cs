@@ -23,7 +23,7 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using System.IO;
 using Volo.Abp.Application.Dtos;
-using ELTATO.Utility.Net;
+using Fentavan.Utility.Net;
 
 
 
@@ -31,11 +31,6 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
 {
     public partial class PackageInView : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
-        /// <summary>
-        /// The scan cache lives in a Cache folder under the application directory and is shared by
-        /// every instance of this view.
-        /// </summary>
-        private static string packageInBoundScanFilePath = Path.Combine(ApplicationGlobal.GetCurrrentApplicationDirectory() + "\\Cache", "PackageInBoundScanCache.json");
 
         /// <summary>
         /// 包装信息

@@ -21,11 +21,6 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
 {
     public partial class PackageInView : DevExpress.XtraEditors.XtraUserControl, Volo.Abp.DependencyInjection.ITransientDependency
     {
-        /// <summary>
-        /// The scan cache lives beside the executable. It is rewritten with an empty list after
-        /// every successful booking in scan mode.
-        /// </summary>
-        private static string packageInBoundScanFilePath = Path.Combine(AppContext.BaseDirectory, "packageInBoundScan.json");
 
         private async void simpleButton1_Click(object sender, EventArgs e)
         {

@@ -40,7 +40,6 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
 {
     public partial class PackageInView : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
-        private static string packageInBoundScanFilePath;
 
         private void lookUpStorehouseName_Properties_ButtonClick(object sender, ButtonPressedEventArgs e)
         {

@@ -24,10 +24,6 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
     public partial class PackageInView : DevExpress.XtraEditors.XtraUserControl, Volo.Abp.DependencyInjection.ITransientDependency
     {
         /// <summary>
-        /// Static, so every instance of this view reads and writes the same saved scan file.
-        /// </summary>
-        private static string packageInBoundScanFilePath;
-        /// <summary>
         /// Books in packages at the storage location chosen in the dialog. The overlay is closed on
         /// every exit path, including when the dialog is cancelled.
         /// </summary>

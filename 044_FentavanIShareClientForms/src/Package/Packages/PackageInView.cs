@@ -4,33 +4,18 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
-using ELTATO.Ctrl;
 using ELTATO.Utility;
 using Fentavan.Abp.Notifications;
-using Fentavan.ApproveOrder.MesAPIOnlines;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
-using Fentavan.iShare.Client.Core.GlobalException;
-using Fentavan.iShare.Client.Core.Infrastructures;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Core.Models;
-using Fentavan.iShare.Client.Core.PageConfigurations;
-using Fentavan.iShare.Client.Core.Platform;
-using Fentavan.iShare.Client.Core.Securities;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.Package.Packages.ViewModels;
-using Fentavan.iShare.Client.Forms.SalesOrder.Orders.Views;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Forms.Splash;
 using Fentavan.Package;
 using Fentavan.Package.PackageInOutBounds;
-using Fentavan.Package.PackageTransfer.PackageTransfers;
 using Fentavan.Package.Packages;
 using Fentavan.Package.Settings;
-using Fentavan.Report.ReportTemplate;
-using Fentavan.SalesOrder.CNCWorks.CNCWorkInfo;
-using Fentavan.SalesOrder.CNCWorks.CNCWorks;
-using Fentavan.SalesOrder.SalesOrders.SalesOrders;
 using Fentavan.Warehouse.Storehouse;
 using Fentavan.Warehouse.Tray;
 using Microsoft.Extensions.DependencyInjection;
@@ -53,8 +38,6 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
 {
     public partial class PackageInView : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
-        private static string packageInBoundScanFilePath;
-        private static string baseDir;
 
 
         /// <summary>

@@ -1,32 +1,21 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.Dictionary.DataDictionaries;
 using Fentavan.Dictionary.DataDictionaryDetails;
-using Fentavan.iShare.Application.Contracts;
 using Fentavan.iShare.Client.Core;
 using Fentavan.iShare.Client.Forms.Package.PackageScan;
-using Fentavan.iShare.Client.Forms.Package.PackageScan.PackagEdit;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
-using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.Try;
 using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.ViewModels;
-using Fentavan.MessageService.POPushMessages;
-using Fentavan.Optimization.Application.Contracts;
 using Fentavan.Package;
 using Fentavan.Package.PackageDetails;
 using Fentavan.Package.Packages;
 using Fentavan.Package.Settings;
-using Fentavan.ProductionScheduling.ProcessCards;
-using Fentavan.ProductionScheduling.ProcessCards.Dtos;
-using Fentavan.ProductionScheduling.WorkPlaces;
 using Fentavan.Report.Reports;
 using Fentavan.SalesOrder;
-using Fentavan.SplitOrder.EdgingEffectImgs;
 using Fentavan.SplitOrder.ItemDetailEdges;
 using Fentavan.StandardOrder;
-using Fentavan.Tenant;
-using Fentavan.UnifiedCoding.UnifiedCodings;
 using Polly;
 using Polly.Retry;
 using System;
@@ -326,22 +315,5 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
             txtUpi.Focus();
         }
 
-        /// <summary>
-        /// 扫描零件列表->缓存
-        /// </summary>
-        public class TaskPackageDetailList
-        {
-            /// <summary>
-            /// Wraps the BindingList used as a grid DataSource.
-            /// </summary>
-            public BindingList<PackageDetailViewModel> tempPackageDeatilList { get; set; }
-        }
-        /// <summary>
-        /// 扫描零件列表->缓存
-        /// </summary>
-        public class TaskPackageList
-        {
-            public BindingList<PackageViewModel> tempPackageList { get; set; }
-        }
     }
 }

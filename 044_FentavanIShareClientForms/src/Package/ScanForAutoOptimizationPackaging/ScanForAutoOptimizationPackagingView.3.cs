@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Columns;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Core.PackageServices;
 using Fentavan.iShare.Client.Forms.Package.PackageScan;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
 using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.Extensions;
@@ -11,10 +10,8 @@ using Fentavan.Package.OptimizationPackages;
 using Fentavan.Package.PackageDetails;
 using Fentavan.Package.PackageInOutBounds;
 using Fentavan.Package.Packages;
-using Fentavan.Package.PackPlans;
 using Fentavan.Package.Settings;
 using Fentavan.ProductionScheduling.Machines;
-using Fentavan.UtilityClassLibrary;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,46 +25,6 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
 {
     public partial class ScanForAutoOptimizationPackagingView : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
-        public List<PackageDetailViewModel> packageDetailAllOrder { get; set; }
-
-        public string CurrScanOrderId { get; set; }
-
-        /// <summary>
-        /// This is static, so the settings are shared by every instance of this view, even though
-        /// ITransientDependency gives a new instance per resolve.
-        /// </summary>
-        public static PackageSettingDto packageSetting { get; set; }
-        private readonly ILocalizationConfiguration L;
-        private readonly IPackageDetailAppService _packageDetailAppService;
-        private readonly IPackageSettingAppService _packageSettingAppService;
-        private readonly IMachineAppService _machineAppService;
-        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
-        private readonly IJsonSerializer _jsonSerializer;
-        private readonly IObjectMapper _objectMapper;
-        private readonly IPackageInOutBoundsAppService _packageInOutBoundsAppService;
-
-
-
-        private readonly IOptimizationPackageDetailsAppService _optimizationPackageDetailsAppService;
-        public List<string> scanRules { get; set; }
-        public Hole _form;
-        public ShowPackagingDistributionDiagramDialog _packagingDistributionform;
-
-        List<PackageDetailViewModel> packageDetail_VMList;
-
-        MachineDto machineDto;
-
-        TileViewColumn PackagePicture;
-        TileViewColumn Length;
-        TileViewColumn Upi;
-
-        /// <summary>
-        /// These are static and overwritten by each CheckAsync call.
-        /// </summary>
-        public static Guid workGroupId;
-        public static Guid machineId;
-
-       
         /// <summary>
         /// 展示包装分布信息
         /// </summary>

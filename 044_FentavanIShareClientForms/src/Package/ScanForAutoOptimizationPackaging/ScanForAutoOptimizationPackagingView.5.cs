@@ -1,6 +1,6 @@
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.ViewModels;
 using Fentavan.Package.PackageDetails;
 using Fentavan.Package.Packages;

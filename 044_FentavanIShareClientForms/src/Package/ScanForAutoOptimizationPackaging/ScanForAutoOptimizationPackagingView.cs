@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.Dictionary.DataDictionaries;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;

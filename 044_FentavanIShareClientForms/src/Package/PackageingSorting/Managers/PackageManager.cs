@@ -7,9 +7,9 @@ using System.Linq;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
 using Fentavan.iShare.Client.Forms.Package.Packages.ViewModels;
-using Stimulsoft.Svg;
-using Stimulsoft.Svg.Pathing;
-using Stimulsoft.Svg.Transforms;
+using Svg;
+using Svg.Pathing;
+using Svg.Transforms;
 using Volo.Abp.DependencyInjection;
 
 namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting.Managers
