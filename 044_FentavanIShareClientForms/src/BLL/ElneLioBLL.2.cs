@@ -1,7 +1,3 @@
-using Dal.Dto;
-using Fentavan.iShare.Client.Core.Enums;
-using ZalneNex.LanraLixPlayer.UniversalOptimization.BLL;
-using ZalneNex.LanraLixPlayer.UniversalOptimization.EModel.LoadingPlanExport;
 using Model;
 using System;
 using System.Collections.Concurrent;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Collections;
 using DevExpress.XtraEditors;
 using Volo.Abp.DependencyInjection;
-using Fentavan.Optimization.VirtualStorages;
 using Volo.Abp.Application.Dtos;
 using ELTATO;
 using System.Dynamic;
@@ -16,8 +15,6 @@ using Fentavan.Optimization.TSVirtualStorageStripFillSLogs;
 using Fentavan.Optimization.TSPartsSawPictures;
 using Fentavan.Optimization.TSStripFillRecords;
 using Fentavan.Optimization.TSVirtualStorageStripFillTasks;
-using Fentavan.Optimization.SawPatterns;
-using Fentavan.Optimization.TSPartsSawRecords;
 
 namespace BLL
 {

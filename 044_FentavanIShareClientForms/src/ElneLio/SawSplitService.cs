@@ -35,7 +35,7 @@ namespace ElneLio
                     index++;
                     // Any invalid detail stops the whole batch before anything is split, and the
                     // message names the detail's 1-based position.
-                    var result = ELTATO.Utility.DataAnnotations.ValidationHelper.ValidateEntity(item);
+                    var result = Fentavan.Utility.DataAnnotations.ValidationHelper.ValidateEntity(item);
                     if (!string.IsNullOrWhiteSpace(result.ErrorMessage))
                     {
                         _sawSplitResult.ExceptionMsg = $"第{index.ToString()}项：{result.ErrorMessage}";

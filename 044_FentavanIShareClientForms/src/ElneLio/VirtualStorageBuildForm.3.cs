@@ -1,31 +1,15 @@
-using CSScripting;
 using DevExpress.Data;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using ELTATO;
-using Fentavan.EngineeringOrder.EngineeringOrders;
-using Fentavan.iShare.Client.Core.Services.DataInterface;
-using Fentavan.iShare.Client.ProductInformation;
-using Fentavan.iShare.Client.Report;
-using Fentavan.iShare.Client.Service.IManolnRevokeEngine;
-using Fentavan.iShare.Client.Service.IsSPCMessages;
-using Fentavan.iShare.ClientService.IConversionEngine;
-using Fentavan.iShare.ClientService.ManualBlanking;
-using Fentavan.iShare.ClientService.ManualBlanking.MES.Dtos.Package;
-using Fentavan.iShare.ClientService.ManualBlanking.MES.Dtos.StandardOrders;
-using Fentavan.iShare.ClientService.VirtualStacking;
-using Fentavan.SalesOrder.Report;
-using Fentavan.iShare.ClientService.VirtualStorage;
-using Fentavan.iShare.ClientService.VirtualStorage.Dtos;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static Fentavan.iShare.Client.Service.IsSPCMessages.MESDataReportPackageListForm;
 
 namespace ElneLio
 {
@@ -45,7 +29,7 @@ namespace ElneLio
             }
 
             //板件补码
-            if (_orderType == OrderType.standard)
+            if (_orderType == OrderType.fentavan)
             {
                 // The key is checked through the dictionary view first, because reading a missing
                 // member through dynamic binding fails at run time instead of giving null.

@@ -131,17 +131,6 @@ namespace ElneLio
             }
         }
 
-        /// <summary>
-        /// Only topStorage2 changes the report: it selects the "最高可堆垛层数优先" headers. Every other
-        /// value selects "来料层数优先".
-        /// </summary>
-        private enum OrderType
-        {
-            normal,
-            topStorage,
-            topStorage2
-        }
-
         private void btnBack_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Printing and the report manager need the result page, so they are disabled when

@@ -1,11 +1,5 @@
 using DevExpress.XtraEditors.Repository;
 using ELTATO.Helpers;
-using ELTATO.UIs.DevXUltils;
-using ELTATO.UIs.DevXUltils.RepositoryExts;
-using Fentavan.galteDor.HttpApi.ApiClient.Interfaces;
-using Lib.ExtensionMethods.ArrayExtension;
-using Lib.ExtensionMethods.ListExtension;
-using Lib.ExtensionMethods.StringExtension;
 using System;
 using System.Dynamic;
 using System.Windows.Forms;
@@ -13,10 +7,8 @@ using Volo.Abp.DependencyInjection;
 using System.IO;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors;
-using Fentavan.galteDor.HttpApi.ApiClient;
 using DevExpress.Utils;
 using System.Net.Http;
-using Fentavan.galteDor.Client.Core;
 
 namespace ElneLio
 {

@@ -10,8 +10,8 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Linq;
 using System.Windows.Forms;
-using ElneLio.BLL;
-using ElneLio.Model;
+using BLL;
+using Model;
 using Volo.Abp;
 using Volo.Abp.DependencyInjection;
 

@@ -15,9 +15,6 @@ using Fentavan.iShare.Client.Forms.Optimization.OptimizationFillResultCompare.Vi
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.SplitSaw.ViewModels;
-using Fentavan.iShare.Client.Forms.Optimization.TS;
-using Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillRead.ViewModel;
-using Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask.ViewModel;
 using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.CSVImportFileSettingDetails;
 using Fentavan.Optimization.CSVImportFileSettings;
@@ -39,7 +36,6 @@ using Fentavan.Optimization.EngineFillSettings;
 using Fentavan.Optimization.EngineOptimizationBatchMaterials;
 using Fentavan.Optimization.EngineOptimizationResults;
 using Fentavan.Optimization.EngineParameterSettings;
-using Fentavan.Optimization.EnginePricePoleSettings;
 using Fentavan.Optimization.EnginePriceSettings;
 using Fentavan.Optimization.EnginePrioritySettingss;
 using Fentavan.Optimization.EngineResultVerificationRules;
@@ -175,10 +171,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization
 
             //板材
 
-            CreateMap<BoardsViewModel, iCuttingNestSaw.Model.BoardEntity>()
+            CreateMap<BoardsViewModel, Fentavan.DataCutting.iCuttingNestSaw.Model.BoardEntity>()
               .ForMember(dest => dest.Width, opt => opt.MapFrom(s => s.BoardsWidth))
               .ForMember(dest => dest.Length, opt => opt.MapFrom(s => s.BoardsLength))
-              .ForMember(dest => dest.BoardStyle, opt => opt.MapFrom(s => s.BoardsType == 1 ? (int)iCuttingNestSaw.Model.BoardStyle.FillLongStrip : s.BoardsType))
+              .ForMember(dest => dest.BoardStyle, opt => opt.MapFrom(s => s.BoardsType == 1 ? (int)Fentavan.DataCutting.iCuttingNestSaw.Model.BoardStyle.FillLongStrip : s.BoardsType))
               .ForMember(dest => dest.MatName, opt => opt.MapFrom(s => s.MaterialsCode.ToUpper().Trim()))
               .ForMember(dest => dest.Thick, opt => opt.MapFrom(s => s.MaterialsThickness))
               .ForMember(dest => dest.BoardNumber, opt => opt.MapFrom(s => s.BoardsStockQuantity))

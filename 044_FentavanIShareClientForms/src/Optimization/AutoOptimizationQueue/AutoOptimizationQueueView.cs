@@ -7,8 +7,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Net;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Net;
 using Fentavan.CustomMenu.LicenseVersions;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.Jobs;
@@ -45,8 +45,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Fentavan.Optimization.CSVMaterials;
 using Quartz;
-using ELTATO.Utility.Data;
-using Fentavan.Optimization.Enums;
+using Fentavan.Utility.Data;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.AutoOptimizationQueue
 {

@@ -7,7 +7,6 @@ using DevExpress.XtraLayout;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Optimization.BoardOffcutOutStorage;
 using Fentavan.iShare.Client.Forms.Optimization.BoardOffcutStorage.ViewModel;
-using Fentavan.iShare.Client.Forms.Optimization.CODIAPackage;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using System;
 using System.Windows.Forms;

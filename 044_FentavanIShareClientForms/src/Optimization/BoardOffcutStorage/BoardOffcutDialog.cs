@@ -6,7 +6,6 @@ using Fentavan.iShare.Client.Forms.Optimization.Materials.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Warehouse.Storehouse.ViewModules;
 using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.Materials;
 using Fentavan.SplitOrder.Factorys;

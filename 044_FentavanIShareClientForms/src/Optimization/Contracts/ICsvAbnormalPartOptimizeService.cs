@@ -1,6 +1,5 @@
 using DevExpress.XtraSplashScreen;
-using ELTATO.Settings;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Volo.Abp.DependencyInjection;

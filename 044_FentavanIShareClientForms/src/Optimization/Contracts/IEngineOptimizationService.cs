@@ -1,5 +1,5 @@
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Forms.Optimization.Enums;
 using Fentavan.Optimization.CSVOptimizeLogs;
 using Fentavan.Optimization.EngineCsvDetailParts;

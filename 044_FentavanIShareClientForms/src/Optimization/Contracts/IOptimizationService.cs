@@ -1,5 +1,5 @@
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.ProductionScheduling.OptimizeSettings;
 using System.Collections.Generic;
 using System.Threading.Tasks;

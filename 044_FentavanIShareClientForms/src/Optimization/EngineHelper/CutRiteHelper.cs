@@ -7,10 +7,10 @@ using ELTATO.DataTransform.Enums;
 using ELTATO.DataTransform.Optimize;
 using ELTATO.DataTransform.ViewModels;
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.Extensions;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Net;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.Extensions;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Net;
 using System;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.IShare.Client.Core.Logs;
@@ -36,10 +36,8 @@ using Fentavan.Optimization.EngineCsvInformations;
 using Fentavan.Optimization.EngineCsvDetailParts;
 using Fentavan.Optimization.EngineSettings;
 using Fentavan.Optimization.EngineSettings.Enums;
-using Fentavan.Optimization.EngineWorkstationInformations;
 using Fentavan.Optimization.ImportFileSettingDetails;
 using System.Net;
-using Fentavan.Optimization.EngineJsonTables;
 using Fentavan.ProductionScheduling.InformationBars;
 using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.Materials;
@@ -2077,8 +2075,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                             }
                             if (!summaryCost)
                             {
-                                ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
-                                ELTATO.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
+                                Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
+                                Fentavan.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
                                 continue;
                             }
                             if (longPriorityminValue > PanelsQuantity)
@@ -2128,8 +2126,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                             }
                             if (!summaryCost)
                             {
-                                ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
-                                ELTATO.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
+                                Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
+                                Fentavan.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
                                 continue;
                             }
                             // Material ranking uses INFO2 field 10 plus the board cost share from
@@ -2181,8 +2179,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                             }
                             if (!summaryCost)
                             {
-                                ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
-                                ELTATO.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
+                                Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
+                                Fentavan.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
                                 continue;
                             }
                             if (FormatHelper.FormatDecimal(optInfos.Split(',')[7]) < highestPriorityminValue)
@@ -2229,8 +2227,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                             }
                             if (!summaryCost)
                             {
-                                ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
-                                ELTATO.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
+                                Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
+                                Fentavan.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
                                 continue;
                             }
                             // INFO2 field 3 is read as "h:m" and turned into minutes. For example,
@@ -2414,8 +2412,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                         // Every ranked candidate is copied into the PlanNo backup folder, winners
                         // included. The file listing at the end of the method reads from that
                         // folder.
-                        ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
-                        ELTATO.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
+                        Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(DirectoryName);
+                        Fentavan.Utility.IO.FileHelper.CopyFile(full, Path.Combine(DirectoryName, Path.GetFileName(full)), true);
                     }
                     brd2.AddRange(bestBRD2s);
                     xbrd.AddRange(xbrds);

@@ -1,18 +1,12 @@
 using DevExpress.XtraEditors;
 using ELTATO;
-using Fentavan.iShare.Client.Enums;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.iShare.Client.Forms.Optimization.Models;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
-using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Articles;
-using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Articles.Strips;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
-using Fentavan.Optimization.Convert.Plugin.Output;
 using Fentavan.Optimization.EngineCsvDetailParts;
 using Fentavan.Optimization.EngineCsvInformations;
 using Fentavan.Optimization.EngineSettings;
 using Fentavan.Optimization.ImportFileSettingDetails;
-using Fentavan.Optimization.OptimizeEngines;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -23,8 +17,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.Optimization.PictureTempPaths;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
 {
     public partial class FillHelper
@@ -40,7 +33,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
             {
                 File.Create(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FillSetting.json")).Close();
             }
-            string json = ELTATO.Utility.IO.FileHelper.ReadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FillSetting.json"));
+            string json = Fentavan.Utility.IO.FileHelper.ReadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FillSetting.json"));
             if (!string.IsNullOrEmpty(json))
             {
                 // A file holding only "null" deserializes to null and the next line then throws.

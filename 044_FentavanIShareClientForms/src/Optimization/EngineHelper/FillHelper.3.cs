@@ -1,31 +1,13 @@
 using ELTATO.DataSign;
 using ELTATO.Helpers;
 using ELTATO.Utility;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
-using Fentavan.BasicSetup.EngineType;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
 using Fentavan.Optimization;
 using Fentavan.Optimization.EngineCsvInformations;
 using Fentavan.Optimization.EngineSettings;
-using Fentavan.Optimization.Orders;
-using Fentavan.Optimization.SawLines;
-using Fentavan.Optimization.ScheduleGenerated;
-using Fentavan.Optimization.ScheduleGroupTemplates;
 using Fentavan.Optimization.Settings;
-using Fentavan.WorkpartDbInformations;
-using Fentavan.WorkpartDbInformations.models;
-using Fentavan.WorkpartInformations.Models;
-using Fentavan.WorkpartInformations.Models.CPart;
-using Fentavan.WorkpartInformations.Models.Quote;
-using Fentavan.WorkpartInformations.Models.Quote.Part;
-using Fentavan.WorkpartInformations.Models.SawWorkpiece;
-using Fentavan.WorkpartInformations.Properties;
-using Fentavan.WorkpartViewerInformations;
 using Newtonsoft.Json;
-using Parts;
-using Quote;
-using SOManagement;
-using Standards;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,12 +17,9 @@ using Volo.Abp.Threading;
 using File = System.IO.File;
 
 using System.Diagnostics;
-using PathAbsoluteConcat;
 using System.IO;
 using System.Dynamic;
 using Fentavan.iShare.Client.Forms.Optimization.FillOptimization.ViewModels;
-using iSASMS.Sales;
-using Fentavan.Optimization.ProductionSchedulings;
 using DevExpress.XtraEditors;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper

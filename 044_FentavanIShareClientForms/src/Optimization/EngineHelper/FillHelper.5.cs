@@ -13,17 +13,11 @@ using System.Drawing.Printing;
 using ELTATO;
 using DevExpress.XtraReports.UI;
 using ELTATO.Utility;
-using ELTATO.Utility.ProgressBar;
-using DataQueryServices;
 using System.Linq;
-using ELTATO.Utility.JsonConvertor;
 using System.Dynamic;
-using ConfigSug;
 using DevExpress.XtraBars;
 using Fentavan.Optimization.EngineSettings;
-using Fentavan.Optimization.EngineSettings.Dtos;
 using Volo.Abp;
-using Fentavan.Optimization.Setting;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
 {

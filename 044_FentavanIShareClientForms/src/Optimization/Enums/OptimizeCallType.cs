@@ -6,6 +6,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Enums
     public enum OptimizeCallType
     {
         Batch,
-        CSV
+        CSV,
+        WEB,
+        Insert
     }
 }

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using ELTATO.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;

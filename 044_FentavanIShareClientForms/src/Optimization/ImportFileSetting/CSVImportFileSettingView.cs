@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using ELTATO.Utility.DataAnnotations;
+using Fentavan.Utility.DataAnnotations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.IShare.Client.Core.Extensions.Description;
 using Fentavan.iShare.Client.Core.Localizations;
@@ -589,7 +589,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
                         if (gridControl1.DataSource is List<ImportFileSettingViewModel> list)
                         {
                             var result = await _optimizationService.ReadCSVWriteProductionBatchAsync(list, filePath, true);
-                            if (result.ResultType != ELTATO.Utility.Data.OperationResultType.Success)
+                            if (result.ResultType != Fentavan.Utility.Data.OperationResultType.Success)
                             {
                                 // The overlay is closed before the message box so the message is
                                 // not hidden behind it.

@@ -16,7 +16,6 @@ using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization.ImportFileSettings;
-using Fentavan.Optimization.ImportFileSettings.Dtos;
 using Fentavan.Optimization.ImportFileSettingDetails;
 using Fentavan.Optimization.Settings;
 using Volo.Abp.DependencyInjection;

@@ -1,7 +1,7 @@
 using ELTATO;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.Extensions;
-using ELTATO.Utility.Net;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.Extensions;
+using Fentavan.Utility.Net;
 using Fentavan.CustomMenu.LicenseVersions;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.Optimization.CSVOptimizeQueues;

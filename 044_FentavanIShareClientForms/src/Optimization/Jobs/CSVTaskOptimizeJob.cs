@@ -23,8 +23,8 @@ using System.Reflection;
 using Volo.Abp.Json;
 using Fentavan.ProductionScheduling.OptimizeSettings;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Operations;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.Optimization.Boards;
 

@@ -12,7 +12,6 @@ using Fentavan.Optimization.Boards;
 using Fentavan.ProductionScheduling.ProductionLines;
 using Fentavan.ProductionScheduling.WorkGroups;
 using Fentavan.SplitOrder.Factorys;
-using Volo.Abp.Auditing;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 

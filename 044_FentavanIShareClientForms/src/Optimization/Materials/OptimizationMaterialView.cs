@@ -44,7 +44,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Materials
         /// Resolved once when the type is first used; the read-boards action looks up optimizer
         /// settings by this address, so every instance in the process shares it.
         /// </summary>
-        public static string _ip = ELTATO.Utility.Net.IPScanner.GetIpAddress();
+        public static string _ip = Fentavan.Utility.Net.IPScanner.GetIpAddress();
 
         private BoardDialog _boardDialog;
         private readonly IMaterialAppService _materialAppService;
@@ -706,7 +706,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Materials
                     try
                     {
                         var result = await _csvOptimizationService.ReadCutRiteBoardAsync(optimizeSettingDto.Items.FirstOrDefault().UserNamePath, folderBrowserDialog.FileName);
-                        if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                        if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                         {
                             if (splashScreenManager1.IsSplashFormVisible)
                             {

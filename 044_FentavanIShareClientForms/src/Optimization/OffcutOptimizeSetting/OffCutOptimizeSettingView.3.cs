@@ -5,18 +5,13 @@ using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Linq;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting.UserControls;
 using Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting.ViewModel;
-using Fentavan.iShare.Client.Forms.Report;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Shared.Helpers.ObjectMapping;
 using Fentavan.Optimization.OptimizeParamSettings;
 using Fentavan.Optimization.Settings;
 using Fentavan.Report.Reports;
-using Fentavan.Report.ReportTemplates;
-using Fentavan.Report.ReportTemplates.Dtos;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 

@@ -3,8 +3,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.Optimization.Domain.Shared.Model;
-using Fentavan.Optimization.Settings.OffcutOptimizationSettings;
 using System;
 using System.Linq;
 using Volo.Abp.DependencyInjection;
@@ -12,11 +10,8 @@ using Volo.Abp.Http.Client;
 using Fentavan.Optimization.Settings;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using DevExpress.XtraSplashScreen;
-using Fentavan.iShare.Client.Core.UIControl;
-using Fentavan.iShare.Client.Forms.Shared.Repositorys;
 using Volo.Abp.Http;
 using System.Windows.Forms;
-using Fentavan.iShare.Client.Forms.OffcutOptimizationReport;
 using DevExpress.XtraReports.Parameters;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting

@@ -1,7 +1,6 @@
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using Fentavan.iShare.Client.Configs;
 using Fentavan.iShare.Client.Core;
 using System;
 using System.Collections.Generic;
@@ -12,8 +11,6 @@ using Volo.Abp.DependencyInjection;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.Utils;
 using System.Runtime.InteropServices;
-using Fentavan.Wood.Client.Services.PartsImportSetting;
-using Fentavan.Wood.Client.Services.PartsImportSetting.ViewModel;
 using Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting.ViewModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using Fentavan.iShare.Client.Core;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Core.Models;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.SplitOrder;
 using Fentavan.Optimization;
@@ -13,7 +12,6 @@ using Fentavan.ProductionScheduling.PartSawParams;
 using Fentavan.Report.StimulsoftReports;
 using Fentavan.SplitOrder.Factorys;
 using System.Windows.Forms;
-using Fentavan.CustomMenu.Fields;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 

@@ -5,14 +5,9 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms;
 using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
-using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Helper;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
-using Fentavan.iShare.Client.Forms.Optimization.MaterialSetting;
-using Fentavan.iShare.Client.Forms.Optimization.OptimizeSetting.ViewModel;
-using Fentavan.iShare.Client.Forms.Optimization.ViewModel;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.Optimization.EngineSettings.Enums;
-using Fentavan.Optimization.Optimizing;
 using Fentavan.ProductionScheduling.PartOptParams;
 using Fentavan.ProductionScheduling.PartSawParams;
 using System;
@@ -28,7 +23,6 @@ using Fentavan.Optimization.EngineParameterSettings;
 using Fentavan.iShare.Client.Forms.Optimization.SplitSaw;
 using Fentavan.Optimization.EngineSettings;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.Optimization.EngineParameterSettings.Dtos;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 {

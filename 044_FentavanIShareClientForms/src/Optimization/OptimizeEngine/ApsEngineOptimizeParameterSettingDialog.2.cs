@@ -365,11 +365,6 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         }
 
         /// <summary>
-        /// 异形优化分割规则
-        /// </summary>
-        public static string SeparateRulesStr;
-
-        /// <summary>
         /// No more than four split rules may be checked. When a fifth is checked, any checked item
         /// not already in cheekList is unchecked again, so the list stays at its earlier selection.
         /// </summary>

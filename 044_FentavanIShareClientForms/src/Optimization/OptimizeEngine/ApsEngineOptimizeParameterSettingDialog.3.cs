@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using Fentavan.Optimization.ImportFileSettingDetails;
 using Fentavan.Optimization.ImportFileSettings;
-using Fentavan.Optimization.Optimize;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

@@ -2,10 +2,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Forms.Optimization.Enums;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.Optimization.Application.Contracts.Common.Enums;
-using Fentavan.Optimization.Application.Contracts.Common.OptimizeEngine;
-using Fentavan.Optimization.Application.Contracts.OptimizeEngines.EngineFactory;
-using Fentavan.Optimization.Domain.Shared.Optimization;
 using pelvoVan.Application.Enums;
 using System;
 using System.Collections.Generic;
@@ -19,19 +15,11 @@ using System.Net.Http;
 using Volo.Abp.Http;
 using Newtonsoft.Json;
 using Volo.Abp.Http.Client;
-using Fentavan.Optimization.Application.Contracts.Common;
 using Volo.Abp.IdentityModel;
 using Volo.Abp.AspNetCore.Mvc.ExceptionHandling;
-using ELTATO.Utility.Helper;
 using ELTATO.Utility;
-using ELTATO.Utility.Object;
-using Fentavan.iShare.Client.Forms.Optimization.DialogForm;
-using Fentavan.iShare.Client.IShareAppService;
 using DevExpress.XtraReports.UI;
-using Fentavan.Optimization.Application.Contracts.ShareDtos;
-using Common;
 using Volo.Abp.Http.Client.Authentication;
-using Fentavan.iShare.Client.Forms.Shared.AbpExceptionExtensions;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Fentavan.CustomMenu.LicenseManages;
 using Fentavan.Dictionary.PageConfigurations;
-using Fentavan.CustomMenu.Shared.Extensions;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;

@@ -14,21 +14,17 @@ using Fentavan.iShare.Client.Core.Localizations;
 using DevExpress.XtraReports.Design;
 using DevExpress.Internal.WinApi.Windows.UI.Notifications;
 using Fentavan.Optimization.EngineOptimizationResults;
-using Fentavan.Optimization.EngineOptimizationResults.EditResults;
-using Fentavan.iShare.Client.Forms.Optimization.EngineOptimizationResults.EditResults;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Volo.Abp.Application.Dtos;
 using Fentavan.Dictionary.PageConfigurations;
-using Fentavan.Optimization.EngineContractUnits;
 using System.IO;
 using DevExpress.XtraEditors;
 using Fentavan.Optimization.EngineCsvInformations;
 using System.Threading.Tasks;
 using DevExpress.XtraEditors.Controls;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Report.Reports;
 using Fentavan.Optimization.EngineCsvDetailParts;
 using Fentavan.Optimization.EngineParameterSettings;
 using Fentavan.Optimization.EngineOptimizationBatchMaterials;
@@ -36,12 +32,6 @@ using DevExpress.XtraGrid.Columns;
 using Fentavan.Optimization.EngineSettings;
 using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Operations;
-using ProductionBatchSchedulingSettingDto = Fentavan.ProductionScheduling.BatchSchedulingSettings.ProductionBatchSchedulingSettingDto;
-using batchScheduleSetting = Fentavan.ProductionScheduling.BatchSchedulingSettings;
-using Fentavan.iShare.Client.Forms.Optimization.EngineOptimizationResults;
-using Fentavan.iShare.Client.Forms.Optimization.EngineHelper.Model;
-using Fentavan.iShare.Client.Forms.Optimization.EngineHelper.Excel;
-using Fentavan.iShare.Client.Forms.Optimization.EngineOptimizationResults.EditResults.Factor;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
@@ -361,7 +351,7 @@ public partial class OptimizeDataMaintenanceView : XtraUserControl, ITransientDe
             // directory. The other keys are read with the indexer, so a missing SYSEXPPATH,
             // SYSDATAPATH, SYSBACKUPPATH or SYSPARTLISTPATH entry throws KeyNotFoundException. An
             // empty or non-existent folder value makes Directory.GetFiles throw.
-            if (dic.ContainsKey("SYSIMPPATH") && !string.IsNullOrEmpty(dic["SYSIMPPATH"]) && ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(dic["SYSIMPPATH"]))
+            if (dic.ContainsKey("SYSIMPPATH") && !string.IsNullOrEmpty(dic["SYSIMPPATH"]) && Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(dic["SYSIMPPATH"]))
             {
                 var expPath = @dic["SYSEXPPATH"];
                 if (string.IsNullOrEmpty(dic["SYSSTOCKPATH"]))

@@ -7,7 +7,7 @@ using System.Net.Http;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
 using System.Windows.Forms;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.Optimization.EngineOptimizationResults;
 using Volo.Abp.Application.Dtos;
 using System.IO.Compression;

@@ -4,7 +4,6 @@ using DevExpress.XtraLayout.Utils;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
-using Fentavan.iShare.Client.Forms.Optimization.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization.Settings;
@@ -129,7 +128,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 {
                     File.Create(_dataBaseFile).Close();
                 }
-                string text = ELTATO.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
+                string text = Fentavan.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
                 if (!string.IsNullOrEmpty(text))
                 {
                     allocationSettingViewModel = _jsonSerializer.Deserialize<AllocationSettingViewModel>(text);
@@ -199,7 +198,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             allocationSettingViewModel.SawUploadPath = sawUploadPath;
             // The local file is written before the server call. If the update then fails, the
             // folder settings are already saved locally.
-            ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(allocationSettingViewModel), _dataBaseFile);
+            Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(allocationSettingViewModel), _dataBaseFile);
             #endregion
             // These values are not on this screen. They are copied from the dto loaded in InitBind
             // so that saving keeps them as loaded.

@@ -7,18 +7,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList.Nodes;
-using Fentavan.Dictionary.Companys;
-using Fentavan.Dictionary.Models;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.DicSetup.Companys.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
-using Fentavan.iShare.Client.Forms.Shared.Enums;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization;
 using Fentavan.Optimization.EngineCsvInformations;
-using Fentavan.Optimization.EngineLogs;
 using Fentavan.Optimization.EngineSettings;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Volo.Abp.DependencyInjection;
@@ -33,18 +28,6 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 {
     public partial class OptimizeEngineAllocationView :DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
-        private readonly IObjectMapper _objectMapper;
-
-        private readonly ILocalizationConfiguration L;
-
-        private readonly IEngineSettingsAppService _optimizeSettingAppService;
-
-        private readonly IPageConfigurationAppService _pageConfigurationAppService;
-
-        private readonly IEngineCsvInformationsAppService _engineCsvInformationsAppService;
-
-        private List<EngineSettingDto> _optimizationEngineSettingDtos;
-
         public async Task ReloadAsync()
         {
             using (var handle = SplashScreenManager.ShowOverlayForm(this))

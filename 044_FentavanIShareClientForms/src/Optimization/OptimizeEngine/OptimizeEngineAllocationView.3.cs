@@ -1,17 +1,11 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Fentavan.iShare.Client.Core.ExceptionHandling;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.Logs;
-using Fentavan.iShare.Client.Core.Security.SecurityVerification;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.iShare.Client.Forms.Optimization.DataMapping.EngineOptimizationBatchMaterials;
 using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
-using Fentavan.iShare.Client.Forms.Optimization.EngineModel;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.Optimization.CutomPageSetting;
 using Fentavan.Optimization.EngineCsvInformations;
-using Fentavan.Optimization.EngineOptimizationBatchMats;
 using Fentavan.Optimization.EngineOptimizationBatchMaterials;
 using Fentavan.Optimization.EngineOptimizationResults;
 using Fentavan.Optimization.EngineSettings;
@@ -27,16 +21,10 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
-using Fentavan.Optimization.Domain.Shared.Enums;
-using Fentavan.Optimization.Domain.Shared.OptimizeEngine;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.Data;
-using Fentavan.iShare.Client.Core.WinformsApplication;
-using Fentavan.iShare.Client.Forms.Optimization.Local;
-using Fentavan.iShare.Client.Forms.TeklaModelReviewer;
+using Fentavan.Utility.Data;
 using Fentavan.Optimization;
-using Fentavan.Optimization.CommonItems;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 {

@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.Extensions.DataConvert;
 using Fentavan.IShare.Client.Core.Logs;
@@ -624,15 +624,6 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             {
                 ToastNotificationsHelper.ShowNotification(string.Format((string)L["Optimization::NoUseBoardsHint"], planNo), (string)L["iShare::Notification"]);
             }
-        }
-
-        private static bool IsInsideFolder(string folder, string path)
-        {
-            // The separator is appended before the prefix test so that a sibling folder whose name
-            // merely starts with the same text, such as "backup2" next to "backup", does not count
-            // as inside. The comparison ignores case, matching Windows path rules.
-            var basePath = Path.GetFullPath(folder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            return Path.GetFullPath(path).StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
         }
     }
 }

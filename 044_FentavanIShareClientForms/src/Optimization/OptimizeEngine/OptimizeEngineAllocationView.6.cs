@@ -4,16 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Fentavan.iShare.Client.Core.Forms;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.Optimization.EngineCsvInformations;
-using Fentavan.Optimization.EngineCsvResults;
 using Microsoft.Extensions.Logging;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.DependencyInjection;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Shared.LayoutHelpers;
-using Fentavan.iShare.Client.Core.FormControlConfiguration;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 {

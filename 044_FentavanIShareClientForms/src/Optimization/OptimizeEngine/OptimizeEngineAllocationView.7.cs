@@ -1,9 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Fentavan.Optimization.Application.Contracts;
-using Fentavan.Optimization.Application.Contracts.OEAllocationSetting;
-using Fentavan.Optimization.Domain.Shared.SplitOrder;
 using Fentavan.iShare.Client.Core;
 using Newtonsoft.Json;
 using System;

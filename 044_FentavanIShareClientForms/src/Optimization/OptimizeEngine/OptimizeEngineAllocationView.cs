@@ -98,8 +98,6 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         private List<string> PTNRList;
         private List<string> PTNList;
 
-        private static string _dataBaseFile;
-
         private System.ComponentModel.IContainer components;
         private RibbonControl ribbonControl1;
         private BarButtonItem btnUploadcsv;
@@ -337,7 +335,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     System.IO.File.Create(_dataBaseFile).Close();
                 }
 
-                string data = ELTATO.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
+                string data = Fentavan.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
                 if (!string.IsNullOrEmpty(data))
                 {
                     model = _jsonSerializer.Deserialize<AllocationSettingViewModel>(data);

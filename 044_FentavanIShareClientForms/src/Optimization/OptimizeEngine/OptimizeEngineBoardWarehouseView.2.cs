@@ -9,12 +9,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Core;
-using Fentavan.iShare.Client.Core.Attributes;
-using Fentavan.iShare.Client.Core.Configuration;
-using Fentavan.iShare.Client.Core.Extensions;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Core.Utils;
-using Fentavan.iShare.Client.Forms.Optimization.Boards;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
 using Fentavan.iShare.Client.Forms.Optimization.Materials;
@@ -27,7 +22,6 @@ using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.EngineOptimizationBatchMaterials;
 using Fentavan.Optimization.EngineSettings;
 using Fentavan.Optimization.Materials;
-using Fentavan.Optimization.OptimizeProductionSchedulings;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Http;
 using Newtonsoft.Json;
@@ -317,7 +311,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             var errMsg = await _csvOptimizationService.ReadCutRiteBoardAsync(optimizationEngineSettingDto.engineSetting.UserNamePath, openFileDialog.FileName);
                             // On success, Message holds a version string that is shown after " -
                             // V".
-                            if (errMsg.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                            if (errMsg.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                             {
                                 if (splashScreenManager1.IsSplashFormVisible)
                                     splashScreenManager1.CloseWaitForm();

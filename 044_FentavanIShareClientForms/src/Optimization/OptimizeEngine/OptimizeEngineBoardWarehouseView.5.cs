@@ -5,16 +5,9 @@ using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Fentavan.iShare.Client.Core.Configuration;
-using Fentavan.iShare.Client.Core.EntityHelpers;
-using Fentavan.iShare.Client.Core.RailClasses;
 using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
 using Fentavan.iShare.Client.Forms.Optimization.Materials.ViewModels;
-using Fentavan.iShare.Client.Forms.Optimization.Materials.Views;
-using Fentavan.Optimization.Enums;
-using Fentavan.Optimization.Filter;
 using Fentavan.Optimization.Materials;
-using Fentavan.Optimization.Materials.Boards;
 using Volo.Abp.DependencyInjection;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine

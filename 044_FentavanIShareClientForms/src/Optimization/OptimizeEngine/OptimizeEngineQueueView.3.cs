@@ -292,13 +292,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     if (!Directory.Exists(optimizePath))
                         Directory.CreateDirectory(optimizePath);
 
-                    var operationResult = new ELTATO.Utility.Data.OperationResult(ELTATO.Utility.Data.OperationResultType.Success);
+                    var operationResult = new Fentavan.Utility.Data.OperationResult(Fentavan.Utility.Data.OperationResultType.Success);
                     //算法选择
                     if (_optimizationEngineSettingDto.engineSetting.AlgorithmSelection == Fentavan.Optimization.EngineSettings.Enums.AlgorithmType.EBOptimizeV2)
                     {
                         operationResult = await _engineOptimizationService.OutputCsvFileAnalysis(optimizePath, _optimizationEngineSettingDto, csvInformation);
                     }
-                    if (operationResult.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                    if (operationResult.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                     {
                         // Status 0 takes the item out of the waiting range (-1), so it is not
                         // handed to the engine again.
@@ -308,7 +308,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     }
                     // A non-success result without an error message leaves the item at -1 to be
                     // retried.
-                    if (operationResult.ResultType != ELTATO.Utility.Data.OperationResultType.Error || string.IsNullOrWhiteSpace(operationResult.Message))
+                    if (operationResult.ResultType != Fentavan.Utility.Data.OperationResultType.Error || string.IsNullOrWhiteSpace(operationResult.Message))
                         continue;
                     // An error with a message is shown, and the item is deleted from the queue.
                     // The rest of this pass is then abandoned, including the folder scans below.

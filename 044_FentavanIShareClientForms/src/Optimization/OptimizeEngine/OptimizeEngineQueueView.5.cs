@@ -14,7 +14,6 @@ using Fentavan.iShare.Client.Forms.Optimization.SplitSaw;
 using Fentavan.Optimization.EngineCsvInformations;
 using Fentavan.Optimization.EngineSettings.Enums;
 using Fentavan.Optimization.StackBrowses;
-using Fentavan.SalesOrder.SalesOrders.Enums;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;

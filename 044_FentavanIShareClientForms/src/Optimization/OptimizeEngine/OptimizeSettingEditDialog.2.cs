@@ -1,20 +1,17 @@
-using Fentavan.iShare.Client.Dialogs;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization.EngineParameterSettings;
 using Fentavan.Optimization.EngineSettings;
-using Fentavan.Optimization.Options;
 using System;
 using System.Collections.Generic;
 using Volo.Abp.DependencyInjection;
 using System.Windows.Forms;
-using WorkstationSetting.ViewModels;
 using Volo.Abp.Account.Localization;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 {

@@ -1,4 +1,4 @@
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using DevExpress.XtraEditors;

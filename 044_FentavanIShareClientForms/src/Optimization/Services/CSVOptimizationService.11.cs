@@ -3,65 +3,19 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Layout;
 using ELTATO;
-using ELTATO.ProjectDevelopment.ApplicationPlatform;
-using ELTATO.View.Base;
-using ELTATO.View.Document;
-using ELTATO.View.Grid;
-using ELTATO.View.WaitForm;
-using ELTATO.View.Widget;
 using ELTATO.Utility;
-using ELTATO.Utility.Common;
-using ELTATO.Utility.Common.Extension;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Net;
-using ELTATO.Utility.Query;
-using ELTATO.Utility.Query.QueryCondition;
-using ELTATO.Utility.Query.QueryFeature;
-using ELTATO.Utility.Query.View;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Net;
 using Fentavan.Abp.Notifications;
-using Fentavan.BasicSetup.BizTypes;
-using Fentavan.BasicSetup.Countries;
-using Fentavan.BasicSetup.Cities;
-using Fentavan.BasicSetup.Customers;
-using Fentavan.BasicSetup.Materials;
-using Fentavan.BasicSetup.Saws;
-using Fentavan.BasicSetup.Vendors;
-using Fentavan.BasicSetup.ProductCategories;
-using Fentavan.BasicSetup.ProductSeries;
 using Fentavan.CustomMenu;
-using Fentavan.EngineeringOrder.EngineeringOrders;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.iShare.Shared.Enums;
 using Fentavan.MessageService;
-using Fentavan.MessageService.MessageRemind;
 using Fentavan.Optimization;
 using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.CSVOptimizeBoards;
-using Fentavan.Optimization.CSVOptimizePartsList;
 using Fentavan.Optimization.Settings;
-using Fentavan.Package.PackageLists;
-using Fentavan.Package.PackagePlanMains;
-using Fentavan.ProductionScheduling.Plans;
-using Fentavan.ProductionScheduling.Productions;
-using Fentavan.ProductionScheduling.ProductionScheduleBoards;
-using Fentavan.ProductionScheduling.ProductionScheduleParts;
-using Fentavan.SplitOrder.SplitOrderForms;
-using Fentavan.StandardOrder.StandardOrders;
-using Fentavan.Optimization.OptimizePartsLists;
-using Fentavan.Optimization.OptimizeSettings;
-using Fentavan.Optimization.OptimizeSolutions;
-using Fentavan.Optimization.SplitSettings;
-using Fentavan.iShare.Client.Forms.BasicSetup.Common;
-using Fentavan.iShare.Client.Forms.BasicSetup.Customer;
-using Fentavan.iShare.Client.Forms.BasicSetup.Material;
-using Fentavan.iShare.Client.Forms.BasicSetup.ProductCategory;
-using Fentavan.iShare.Client.Forms.BasicSetup.ProductSeries;
-using Fentavan.iShare.Client.Forms.BasicSetup.Saw;
-using Fentavan.iShare.Client.Forms.BasicSetup.Vendor;
-using Fentavan.iShare.Client.Forms.Menu;
 using Fentavan.iShare.Client.Forms.Optimization.Services;
-using Fentavan.iShare.Client.Forms.Report.Output;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;
 using ICSharpCode.SharpZipLib.Zip;
 
@@ -75,22 +29,16 @@ using System.Security.Policy;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using ListItem = ELTATO.Utility.Query.QueryCondition.ListItem;
 using System.Xml.XPath;
 using static System.Net.Mime.MediaTypeNames;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Volo.Abp.Threading;
-using Fentavan.iShare.Client.Forms.Report.View.SplitSettings;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services
 {
-    public class CSVOptimizationService : ICSVOptimizationService, ITransientDependency
+    public partial class CSVOptimizationService : ICSVOptimizationService, ITransientDependency
     {
-        private readonly IObjectMapper _objectMapper;
-        private readonly IReportOutputLocalService _reportOutputLocalService;
-        private readonly ICSVOptimizeBoardsAppService _cSVOptimizeBoardsAppService;
-        private List<string> unZipFiles;
 
         /// <summary>
         /// 导出板件报表

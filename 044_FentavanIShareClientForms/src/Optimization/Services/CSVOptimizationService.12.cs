@@ -229,7 +229,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
 
                         // The zip is copied into backup next to it, overwriting any earlier copy,
                         // and only then deleted. A failed copy therefore keeps the source.
-                        ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(zipFile), "backup"));
+                        Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(zipFile), "backup"));
                         System.IO.File.Copy(zipFile, System.IO.Path.Combine(System.IO.Path.GetDirectoryName(zipFile), "backup", System.IO.Path.GetFileName(zipFile)), true);
                         System.IO.File.Delete(zipFile);
                     }

@@ -3,7 +3,6 @@ using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.Optimization.CSVOptimizeQueues;
 using Fentavan.Optimization.OptimizationFillResultCompares;
 using Fentavan.Optimization.OptimizeFillQueues;
-using Fentavan.Optimization.Orders.Dto;
 using Fentavan.Optimization.Settings;
 using Fentavan.Optimization.WorkPieceFillRecords;
 using System;

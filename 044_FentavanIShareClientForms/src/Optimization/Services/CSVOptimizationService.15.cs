@@ -1,14 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraWaitForm;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.Optimization.CSVOptimizeLogs;
-using Fentavan.Optimization.CuttingInfos;
-using Fentavan.SplitOrder.SplitOrders;
-using Fentavan.StandardOrder.StandardOrders.Dtos;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.iShare.Client.Forms.Order;
-using Fentavan.iShare.Client.Notifications;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -20,13 +15,9 @@ using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using ELTATO.Helpers;
-using ELTATO.Services;
-using Fentavan.iShare.Client.Core.UI;
 using Volo.Abp.EventBus.Local;
 using DevExpress.XtraTreeList.Nodes;
 
-using Fentavan.iShare.Client.Core.Common;
-using Fentavan.iShare.Client.Core.Extensions;
 using Volo.Abp.Threading;
 using CSScriptLibrary;
 

@@ -1,9 +1,8 @@
 using ELTATO.DataSign;
 using ELTATO.DataTransform.Optimize;
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
-using Fentavan.iShare.Client.Core.Helpers;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.iShare.Client.Forms.Optimization.Enums;
@@ -30,7 +29,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
-using static Fentavan.iShare.Client.Core.Consts.ShareConst;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services
 {

@@ -1,16 +1,12 @@
 using AutoMapper;
-using CadProcess.Nesting.CalculationAlgorithm;
 using DevExpress.Utils.Extensions;
 using ELTATO;
 using ELTATO.Data;
-using ELTATO.Utility.Data;
-using Fentavan.IShare.Application.Contracts.Plans;
+using Fentavan.Utility.Data;
 using Fentavan.IShare.Client.Core.Extensions.DataConvert;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.ViewModel;
 using Fentavan.iShare.Client.Forms.Optimization.Enums;
-using Fentavan.iShare.Client.Forms.Optimization.Helpers;
-using Fentavan.iShare.Client.Forms.Optimization.Models;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
@@ -21,14 +17,11 @@ using Fentavan.Optimization.ImportFileSettingDetails;
 using Fentavan.Optimization.Materials;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
 using Fentavan.ProductionScheduling.ProductionBatchDetails;
-using Fentavan.SalesOrder.SalesOrderSplitRecords;
 using Fentavan.Warehouse.Storehouse;
-using iCuttingNestSaw;
-using iCuttingNestSaw.Model;
+using Fentavan.DataCutting;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using Newtonsoft.Json;
 using NestingLibPort.Model;
-using NestSaw;
-using NestSaw.MaxRects;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -41,9 +34,7 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.CsvOptimizeFileHelper;
 using Dapper;
-using MySqlX.XDevAPI.Relational;
 using DataTable = System.Data.DataTable;
-using Fentavan.iShare.Client.Forms.Optimization.Resources;
 using ELTATO.Helpers;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services
@@ -133,14 +124,14 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             // batch number from here on uses the combined value.
             planNo = optimizeCallType == OptimizeCallType.Insert ? reportName + planNo : planNo;//进站一个批次明细没有，这里把批次号为批次的名字拼接上，重新生成行的批次号
             await DetalFileAsync(optimizeFilePath, planNo, sawPictureBrowseDtos.Select(t => t.Pictures).Distinct().ToList(), optimizeBoardDtos, transomProductionBatchDetailPartList, isDelCRSawFile);
-            List<iCuttingNestSaw.Model.PartEntity> parts = new List<iCuttingNestSaw.Model.PartEntity>();
+            List<Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity> parts = new List<Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity>();
             var flag = string.Empty;
             foreach (var item in transomProductionBatchDetailPartList)
             {
                 // Parts without a grain value get "0" before mapping, so the nesting input always
                 // has a grain.
                 item.Matgrid = string.IsNullOrEmpty(item.Matgrid) ? "0" : item.Matgrid;
-                var ss = _objectMapper.Map<ProductionBatchDetailPartDto, iCuttingNestSaw.Model.PartEntity>(item);
+                var ss = _objectMapper.Map<ProductionBatchDetailPartDto, Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity>(item);
                 // Material names are upper-cased, so matching against board materials ignores
                 // case.
                 ss.MatName = item.Matid.ToUpper();
@@ -208,7 +199,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 List<BoardsViewModel> boardsViewModel = JsonConvert.DeserializeObject<List<BoardsViewModel>>(flag);
                 // Only boards with BoardsType 1 take part in nesting.
                 boardsViewModel = boardsViewModel.Where(t => t.BoardsType == 1).ToList();
-                var mPArr = _objectMapper.Map<List<BoardsViewModel>, List<iCuttingNestSaw.Model.BoardEntity>>(boardsViewModel);
+                var mPArr = _objectMapper.Map<List<BoardsViewModel>, List<Fentavan.DataCutting.iCuttingNestSaw.Model.BoardEntity>>(boardsViewModel);
 
                 foreach (var item in mPArr)
                 {
@@ -232,14 +223,14 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     offCutSize = "0*0";
                 }
                 string[] offCutSizes = offCutSize.Split('*');///切割当最小尾板尺寸
-                var sawNestConfig = new iCuttingNestSaw.Model.SawNestConfig()
+                var sawNestConfig = new Fentavan.DataCutting.iCuttingNestSaw.Model.SawNestConfig()
                 {
                     LoopCount = 7,
                     Margin = 0,
                     sawRadius = Convert.ToDecimal(offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupArithmeticDto.SawRadius)
                 };
                 var bachNO = planNo;
-                var extent = iCuttingNestSaw.CutNestSaw.GetInstance();
+                var extent = Fentavan.DataCutting.CutNestSaw.GetInstance();
                 var jsonPart = _jsonSerializer.Serialize(parts);
                 var jsonBoard = _jsonSerializer.Serialize(mPArr);
 

@@ -1,29 +1,22 @@
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.OptimizationReport.Helpers;
-using Fentavan.iShare.Client.Forms.Optimization.CuttingPlans;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.ViewModel;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.OptimizeExtension;
 using Fentavan.iShare.Client.Forms.Optimization.Enums;
 using Fentavan.iShare.Client.Forms.Optimization.Materials.ViewModels;
-using Fentavan.iShare.Client.Forms.Optimization.OffCutOptimizations.ViewModel;
-using Fentavan.iShare.Client.Forms.Optimization.TransomProductionProfiles;
-using Fentavan.iShare.Client.Forms.Optimization.TransomProductionProfiles.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization.CSVOptimizeBatchBrowses;
 using Fentavan.Optimization.CSVOptimizeBoards;
-using Fentavan.Optimization.CSVOptimizeBoardTransomParts;
 using Fentavan.Optimization.CSVOptimizeMaterials;
 using Fentavan.Optimization.CSVOptimizePartsSawPictures;
-using Fentavan.Optimization.CSVOptimizePartSummaries;
 using Fentavan.Optimization.CSVOptimizeSawPictureBrowses;
 using Fentavan.Optimization.ImportFileSettingDetails;
 using Fentavan.Optimization.Settings;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
-using ELTATO.Utility.Data;
-using iCuttingNestSaw.Model;
+using Fentavan.Utility.Data;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using pelvoVan.Application.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -38,7 +31,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
 {
     public partial class CSVOptimizationService: ICSVOptimizationService, ITransientDependency
     {
-        public async Task<ELTATO.Utility.Data.OperationResult> DealCustomOptimizationAsync(string backOptimizeCsv, string[] dataParams,
+        public async Task<Fentavan.Utility.Data.OperationResult> DealCustomOptimizationAsync(string backOptimizeCsv, string[] dataParams,
             string stockPath, string exportPath, string planNo, string reportName, string reportXml,
             string optPartParameter, OffCutOptimizationSettingDto offCutOptimizationSettingDto,
             List<ImportFileSettingDetailDto> importFileSettingDetailDtos, OptimizeCallType optimizeCallType, String fCode, bool isAutoOptimize = false)

@@ -1,7 +1,7 @@
 using Dapper;
 using ELTATO.Data;
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.IShare.Client.Core.Extensions.DataConvert;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.CsvOptimizeFileHelper;
@@ -15,11 +15,11 @@ using Fentavan.Optimization.CSVOptimizeBoards;
 using Fentavan.Optimization.CSVOptimizeMaterials;
 using Fentavan.Optimization.CSVOptimizeSawPictureBrowses;
 using Fentavan.Optimization.Materials;
-using Fentavan.Optimization.OffCutOptimizationSettings;
+using Fentavan.Optimization.Settings;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
 using Fentavan.Warehouse.Storehouse;
-using iCuttingNestSaw;
-using iCuttingNestSaw.Model;
+using Fentavan.DataCutting;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using Newtonsoft.Json;
 using Stimulsoft.Report.Export;
 using System;
@@ -38,7 +38,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
     {
         public async Task<OperationResult> TransomPartOptimizeAsync(string planNo, List<ProductionBatchDetailPartDto> transomProductionBatchDetailPartList
             , string optimizeFilePath, string stockPath, List<BoardWithNavigationPropertiesDto> optimizeBoardDtos
-            , OffCutSawOptimizationSettingsDto offCutOptimizationSettingDto, bool isDelCRSawFile
+            , OffCutOptimizationSettingDto offCutOptimizationSettingDto, bool isDelCRSawFile
             , List<CSVOptimizeMaterialDto> optimizeMaterialDtos, List<CSVOptimizeSawPictureBrowseDto> sawPictureBrowseDtos
             , int dataParams, string fCode, string backOptimizeCsv, OptimizeCallType optimizeCallType = OptimizeCallType.WEB, bool isAutoOptimize = false)
         {
@@ -51,7 +51,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 return operationResult;
             }
 
-            List<iCuttingNestSaw.Model.PartEntity> iCuttingEntityPartList = new List<iCuttingNestSaw.Model.PartEntity>();
+            List<Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity> iCuttingEntityPartList = new List<Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity>();
             string iCuttingBoardListJson = String.Empty;
 
             //尾板优化
@@ -61,7 +61,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 // sent to the nesting engine carries a grid value. This also writes the "0" back
                 // into the caller's DTO, which later feeds the CSV output.
                 transomProductionBatchDetailPart.Matgrid = string.IsNullOrEmpty(transomProductionBatchDetailPart.Matgrid) ? "0" : transomProductionBatchDetailPart.Matgrid;
-                var iCuttingEntityPart = _objectMapper.Map<ProductionBatchDetailPartDto, iCuttingNestSaw.Model.PartEntity>(transomProductionBatchDetailPart);
+                var iCuttingEntityPart = _objectMapper.Map<ProductionBatchDetailPartDto, Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity>(transomProductionBatchDetailPart);
                 // The engine part takes an upper-cased material id. Material keys coming back from
                 // the engine (unUsedParts MatName, ResultEitiesDic keys) are compared against
                 // MaterialCode later. That match depends on this casing.

@@ -1,58 +1,31 @@
 using Dapper;
 using ELTATO.Helpers;
-using ELTATO.Utility.Data;
-using Fentavan.iShare.Application.Contracts;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.ViewModel;
-using Fentavan.iShare.Client.Forms.Optimization.NCFile.ViewModel;
-using Fentavan.iShare.Client.Forms.Optimization.Optimization.ViewModel;
-using Fentavan.iShare.Client.Forms.Optimization.Optimization.ViewModel.LayerRowSawOptViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting;
-using Fentavan.iShare.Client.Forms.Settings.PublicVariable;
 using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.Materials;
-using Fentavan.Optimization.OffcutResults;
-using Fentavan.Optimization.OffCutResults;
 using Fentavan.Optimization.Settings;
-using Fentavan.ProductionScheduling.ProductionBatch;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
-using Fentavan.SplitOrder.SplitOrderDetails;
-using Fentavan.SplitOrder.SplitOrders;
-using iCuttingNestSaw;
-using iCuttingNestSaw.Model;
+using Fentavan.DataCutting;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using Newtonsoft.Json;
 using NestingLibPort.Model;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Json;
-using Fentavan.Excel.File;
-using Fentavan.SplitOrder.SplitOrderOptiDetails;
-using Fentavan.Warehouse.StorehouseLocations;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.SplitOrder.ViewModels;
 using Fentavan.Package.PackageDetails;
-using Fentavan.Optimization.Settings.OffCutOptimization;
-using Fentavan.CustomException;
 using Fentavan.Warehouse.Storehouse;
-using Fentavan.License;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Fentavan.Optimization.BaseSetting.NestVersions;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.NestOpt.ViewModel;
-using ELTATO.Logging;
-using iAuto4i.HelperMethod;
 using DevExpress.XtraSpellChecker.Parser;
-using Fentavan.SplitOrder.SplitOrderDetailScans;
 using Volo.Abp.Identity;
-using Volo.Abp.Uow;
-using Fentavan.iShare.Client.Forms.Optimization.Optimization.Display;
 using System.IO;
-using Fentavan.Optimization.Settings.NestRunParameters;
-using iNestNC;
-using static iCuttingNestSaw.HelperMethod.ReflectionHelper;
-using BoardEntity = iCuttingNestSaw.Model.BoardEntity;
-using PartEntity = iCuttingNestSaw.Model.PartEntity;
+using BoardEntity = Fentavan.DataCutting.iCuttingNestSaw.Model.BoardEntity;
+using PartEntity = Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services
 {
@@ -63,7 +36,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
         /// records the boards and materials it used in the local database. Any validation failure
         /// returns ValidError with a localized message and writes nothing.
         /// </summary>
-        public async Task<OperationResult> OptimizationByOffCutList(List<Fentavan.ProductionScheduling.ProductionBatchDetailParts.ProductionBatchDetailPartDto> productionBatchDetailPartList, string planNo, Fentavan.Warehouse.FactoryModels.FactoryModelDto factoryModel = null)
+        public async Task<OperationResult> OptimizationByOffCutList(List<Fentavan.ProductionScheduling.ProductionBatchDetailParts.ProductionBatchDetailPartDto> productionBatchDetailPartList, string planNo, Fentavan.SplitOrder.Factorys.FactoryDto factoryModel = null)
         {
             OperationResult result = new OperationResult(OperationResultType.Success);
 

@@ -6,7 +6,7 @@ using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.Optimization;
 using Fentavan.Optimization.Boards;
 using ELTATO.Utility;
@@ -15,25 +15,16 @@ using System.Data;
 using Fentavan.Optimization.CSVOptimizeBatchBrowses;
 using System.Xml.Serialization;
 using Fentavan.Optimization.CSVOptimizeParts;
-using Fentavan.Optimization.ProductionScheduling.Optimazes;
 using Volo.Abp.Application.Dtos;
 using Fentavan.Optimization.Materials;
-using Fentavan.Optimization.CSVOptimizeResultDetails;
-using Fentavan.Optimization.CSVOptimizeResultBoards;
-using Fentavan.Optimization.CSVOptimizeResults;
 using Fentavan.Optimization.CSVOptimizeMaterials;
 using Fentavan.Optimization.CSVOptimizeBoards;
-using Fentavan.Optimization.ProductionScheduling.ProductionRecords;
 using Microsoft.Extensions.Configuration;
 using DevExpress.XtraEditors;
 using CSScriptLibrary;
 using System.Windows.Forms;
-using ELTATO.Shared;
-using ELTATO.Shared.SharedControl;
-using Fentavan.iShare.Exception;
 using Fentavan.iShare.Client.Forms.Shared;
 using Newtonsoft.Json;
-using Fentavan.Optimization.SplitBoards;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services
 {

@@ -1,32 +1,23 @@
 using DevExpress.XtraReports.UI;
 using ELTATO.Data;
-using ELTATO.Utility.Constants;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.Extensions;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.Extensions;
+using Fentavan.Utility.IO;
 using Fentavan.CustomMenu.LicenseVersions;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Core.WorkingContext;
-using Fentavan.iShare.Client.Forms.Optimization.Common;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.CsvOptimizeFileHelper;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.ViewModel;
-using Fentavan.iShare.Client.Forms.Optimization.csv;
 using Fentavan.iShare.Client.Forms.Optimization.Enums;
-using Fentavan.iShare.Client.Forms.Optimization.Viewer;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting;
-using Fentavan.iShare.Client.Forms.Reports.Engineering;
-using Fentavan.iShare.Client.Forms.Reports.Engineering.Model;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.Materials;
 using Fentavan.Optimization.Settings;
-using Fentavan.OptimizationWebApp;
-using Fentavan.SalesOrder.Api.Dto.ErpBaseWorkOrder;
 using Fentavan.SplitOrder.Factorys;
 using Fentavan.Warehouse.Storehouse;
-using iCuttingNestSaw.Model;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -143,7 +134,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                 }
                                 return result;
                             }
-                            var boardEntityList = _objectMapper.Map<List<BoardsViewModel>, List<iCuttingNestSaw.Model.BoardEntity>>(boardlist);
+                            var boardEntityList = _objectMapper.Map<List<BoardsViewModel>, List<Fentavan.DataCutting.iCuttingNestSaw.Model.BoardEntity>>(boardlist);
                             //没有用到的物料提示
                             List<string> noMatlist = matIds.Where(a => !boardEntityList.Exists(t =>
                                 a.ToUpper().Trim() == t.MatName.ToUpper().Trim()
@@ -370,7 +361,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 result.ResultType = OperationResultType.Exception;
                 // The exception message is passed through FormatMessage with false and prefixed
                 // with ex.Source. The 2 variant uses the raw ex.Message instead.
-                result.Message = ex.Source + string.Format(L["Optimization::BoardsDataValidation"], ELTATO.Utility.Extensions.ExceptionExtensions.FormatMessage(ex, false));
+                result.Message = ex.Source + string.Format(L["Optimization::BoardsDataValidation"], Fentavan.Utility.Extensions.ExceptionExtensions.FormatMessage(ex, false));
                 return result;
             }
             return result;
@@ -455,7 +446,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                 }
                                 return result;
                             }
-                            var boardEntityList = _objectMapper.Map<List<BoardsViewModel>, List<iCuttingNestSaw.Model.BoardEntity>>(boardlist);
+                            var boardEntityList = _objectMapper.Map<List<BoardsViewModel>, List<Fentavan.DataCutting.iCuttingNestSaw.Model.BoardEntity>>(boardlist);
                             //没有用到的物料提示
                             List<string> noMatlist = matIds.Where(a => !boardEntityList.Exists(t =>
                                 a.ToUpper().Trim() == t.MatName.ToUpper().Trim()

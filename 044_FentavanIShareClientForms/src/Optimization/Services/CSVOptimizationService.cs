@@ -4,28 +4,15 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using ELTATO;
-using ELTATO.Utility.Csv;
-using ELTATO.Utility.Log;
-using ELTATO.Utility.Security;
-using ELTATO.Utility.Text;
-using Fentavan.BasicSetup.BarCodeRules;
-using Fentavan.BasicSetup.BarCodeRules.Input;
 using Fentavan.BasicSetup.CodeRules;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.Model;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.iShare.Client.Forms.Optimization.Optimize.StandardOrderOptimizes;
 using Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw;
-using Fentavan.iShare.Client.Forms.Report.ReportModule;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;
-using Fentavan.iShare.Client.Forms.RequestData;
 using Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills;
-using Fentavan.Optimization.BarPieceStacks;
 using Fentavan.Optimization.BoardInOutBoundLogs;
 using Fentavan.Optimization.Boards;
-using Fentavan.Optimization.BoardUsageRecordStockCheckingItems;
-using Fentavan.Optimization.BoardUsageRecords;
 using Fentavan.Optimization.CSVImportFileSettingDetails;
 using Fentavan.Optimization.CSVImportFileSettings;
 using Fentavan.Optimization.CSVMaterials;
@@ -35,40 +22,26 @@ using Fentavan.Optimization.CSVOptimizeLogs;
 using Fentavan.Optimization.CSVOptimizeQueues;
 using Fentavan.Optimization.CSVOptimizeRemainingMaterials;
 using Fentavan.Optimization.CsvMultitaskOptimizations;
-using Fentavan.Optimization.ElementOptimizeUsageRecordStockCheckingItems;
 using Fentavan.Optimization.EngineCsvDetailParts;
 using Fentavan.Optimization.EngineCsvInformations;
-using Fentavan.Optimization.ImportBoardDetails;
-using Fentavan.Optimization.ImportBoards;
 using Fentavan.Optimization.Materials;
 using Fentavan.Optimization.OptimizationFillResultCompares;
-using Fentavan.Optimization.OptimizationFillResultDetails;
 using Fentavan.Optimization.OptimizationQueues;
 using Fentavan.Optimization.OptimizeFillQueues;
 using Fentavan.Optimization.OptimizeFillTasks;
 using Fentavan.Optimization.OptimizeParamSettings;
-using Fentavan.Optimization.PartKnifeParams;
 using Fentavan.ProductionScheduling.PartSawParams;
-using Fentavan.Optimization.Piler;
 using Fentavan.Optimization.Settings;
-using Fentavan.Optimization.Shared.CSV;
-using Fentavan.Optimization.Shared.CSV.S7;
-using Fentavan.Optimization.SplitSawBrowses;
 using Fentavan.Optimization.SplitSawQueues;
 using Fentavan.Optimization.WorkPieceFillRecords;
 using Fentavan.Optimization.WorkpieceFillReadCsvDataGroups;
 using Fentavan.Optimization.WorkpieceFillReadCsvDatas;
-using Fentavan.ProductionScheduling.Parts;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
 using Fentavan.ProductionScheduling.ProductionBatchDetails;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Fentavan.ProductionScheduling.Settings;
 using Fentavan.ProductionScheduling.WorkOrders;
-using Fentavan.SplitOrder.SplitOrderInProductionBatchs;
-using Fentavan.StandardOrder.StandardOrders;
-using Fentavan.StandardOrder.StandardOrderSplitSawQueues;
 using Fentavan.Warehouse.Storehouse;
-using Fentavan.Warehouse.StorehouseZone;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -79,22 +52,10 @@ using Volo.Abp.Json;
 using Volo.Abp.ObjectMapping;
 using static DevExpress.Utils.Text.Internal.DocumentParser;
 using Color = System.Drawing.Color;
-using FastMember = Fentavan.Optimization.Shared.CSV.FastMember;
 using Fentavan.CustomMenu.LicenseVersions;
-using Fentavan.Optimization.WorkShopMachines;
-using static Fentavan.Optimization.Shared.CSV.FastMember.PartLabel.CSPartLine;
-using Fentavan.Optimization.OptimizationQuotationSchemeDetails;
-using Fentavan.Optimization.OptimizationQuotationSchemes;
-using ELTATO.Net.Http;
-using Fentavan.Optimization.QuotationScemes;
 using static Fentavan.Optimization.WorkpieceFillReadCsvDataGroups.WorkpieceFillReadCsvDataGroupDto;
-using PilerMachineType = Fentavan.Optimization.Boards.BoardEnums.PilerMachineType;
 using Fentavan.CustomMenu.LicenseManages;
 using Fentavan.iShare.Client.Core;
-using Fentavan.Optimization.OptimizationQueueParts;
-using Fentavan.CustomMenu.SystemMenus;
-using Fentavan.Optimization.BarPieceStackRestrictions;
-using Fentavan.CustomMenu.ReleaseLogs;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services
 {
@@ -125,7 +86,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
         /// Taken once per instance when the field initializers run, before the constructor body, so
         /// it holds the address found at creation time and does not follow later network changes.
         /// </summary>
-        private string _ip = ELTATO.Utility.Net.IPScanner.GetIpAddress();
+        private string _ip = Fentavan.Utility.Net.IPScanner.GetIpAddress();
 
         /// <summary>
         /// Several of these folders share the same trailing Chinese comment, but each path string

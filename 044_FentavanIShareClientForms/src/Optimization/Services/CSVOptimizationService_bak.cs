@@ -5,31 +5,17 @@ using DevExpress.XtraExport.Helpers;
 using ELTATO;
 using ELTATO.Data;
 using ELTATO.DataSign;
-using ELTATO.DataTransform.Convertor;
-using ELTATO.DataTransform.DataModel.OptData;
-using ELTATO.DataTransform.DataModel.SawData;
 using ELTATO.DataTransform.Optimize;
-using ELTATO.UI.Controls.MessageBox.Win325;
 using ELTATO.Utility;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
-using ELTATO.Utility.Zip;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
 
 using Fentavan.iShare.Client.Core.Localizations;
 
-using Fentavan.iShare.Client.Forms.Modules;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.iShare.Client.Forms.Optimization.Dtos;
 using Fentavan.iShare.Client.Forms.Optimization.Enums;
-using Fentavan.iShare.Client.Forms.Optimization.Events;
-using Fentavan.iShare.Client.Forms.Optimization.Helpers;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.EcoplantDlostolpMatch;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.EcoplantMaterialMatch;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.PlanStockAmount;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.Shared.Services;
 using Fentavan.iShare.Client.Forms.Shared;
-using Fentavan.iShare.Client.Forms.Shared.Contracts;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization;
 using Fentavan.Optimization.Boards;
@@ -38,20 +24,10 @@ using Fentavan.Optimization.ImportFileSettingDetails;
 using Fentavan.Optimization.Materials;
 using Fentavan.Optimization.Settings;
 using Fentavan.ProductionScheduling;
-using Fentavan.ProductionScheduling.ArtificialPlates;
-using Fentavan.ProductionScheduling.MachineCenters;
-using Fentavan.ProductionScheduling.Materials;
-using Fentavan.ProductionScheduling.MesArtificialPlates;
 using Fentavan.ProductionScheduling.OptimizeSettings;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
 using Fentavan.ProductionScheduling.ProductionBatchs;
-using Fentavan.ProductionScheduling.ProductionPlanDetails;
-using Fentavan.ProductionScheduling.ProductionSchedulings;
-using Fentavan.ProductionScheduling.ProductSectionDetails;
 using Fentavan.StandardOrder;
-using Fentavan.StandardOrder.ProductionOrders;
-using Fentavan.StandardOrder.WorkOrderMaterials;
-using Fentavan.StandardOrder.WorkOrders;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -62,13 +38,12 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Transactions;
 using Volo.Abp.DependencyInjection;
-using Volo.Abp.Guids;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services
 {
     public partial class CSVOptimizationService : ICSVOptimizationService, ITransientDependency
     {
-        public async Task<OperationResult> DetalNoUseBoardAsync(string stockPath, iCuttingNestSaw.Model.ResultNestingEntityDIC result)
+        public async Task<OperationResult> DetalNoUseBoardAsync(string stockPath, Fentavan.DataCutting.iCuttingNestSaw.Model.ResultNestingEntityDIC result)
         {
             var operationResult = new OperationResult(OperationResultType.Success);
             try

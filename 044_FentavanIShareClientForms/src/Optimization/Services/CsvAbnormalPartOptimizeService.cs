@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.DataCutting.Application.Contracts;
 using Fentavan.DataCutting.Application.Shared;
 using Fentavan.DataCutting.iCuttingNestSaw.Model;
@@ -35,10 +35,9 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
-using Volo.Abp.Domain.Repositories;
 using Volo.Abp.Json;
-using OperationResult = ELTATO.Utility.Data.OperationResult;
-using OperationResultType = ELTATO.Utility.Data.OperationResultType;
+using OperationResult = Fentavan.Utility.Data.OperationResult;
+using OperationResultType = Fentavan.Utility.Data.OperationResultType;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services
 {

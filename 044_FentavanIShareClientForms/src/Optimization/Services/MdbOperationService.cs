@@ -1,7 +1,6 @@
 using ELTATO.Data;
 using ELTATO.Utility;
-using ELTATO.Utility.Drawing;
-using ELTATO.Utility.Extensions;
+using Fentavan.Utility.Extensions;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.SplitOrder.QuoteTypeDataSources;

@@ -205,7 +205,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
         /// import folder. Its name without the extension becomes a plan number for the server-side
         /// queue load.
         /// </summary>
-        private void WriteSplitSawQueue(SplitSawSettingDto splitSawSetting, string[] files)
+        private void WriteSplitSawQueue(Fentavan.Optimization.Settings.SplitSawSettingDto splitSawSetting, string[] files)
         {
             List<string> planNos = new List<string>();
             foreach (var file in files)
@@ -215,11 +215,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
                 var backupsFilePath = Path.Combine(backupsAutoSplitSawQueueCsvFileDir, fileNameWithoutExtension + ".saw");
                 // The source path is rebuilt from ImportSawPath plus the bare name and ".saw", so
                 // it points at the same file that Directory.GetFiles returned.
-                ELTATO.Utility.IO.FileHelper.CopyFile(Path.Combine(splitSawSetting.ImportSawPath, fileNameWithoutExtension + ".saw"), backupsFilePath, false);
+                Fentavan.Utility.IO.FileHelper.CopyFile(Path.Combine(splitSawSetting.ImportSawPath, fileNameWithoutExtension + ".saw"), backupsFilePath, false);
                 // The copy's attributes are set back to Normal so that a read-only source does not
                 // leave a read-only backup.
                 File.SetAttributes(backupsFilePath, FileAttributes.Normal);
-                ELTATO.Utility.IO.FileHelper.DeleteFile(file, false);
+                Fentavan.Utility.IO.FileHelper.DeleteFile(file, false);
             }
 
             // The call is started with the full list of plan numbers from this pass. An empty

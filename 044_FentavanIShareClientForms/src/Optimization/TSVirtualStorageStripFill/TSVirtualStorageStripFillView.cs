@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using ELTATO.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill.Job;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;

@@ -16,7 +16,6 @@ using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask.ViewModel;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.Optimization.OptimizeFillQueues;

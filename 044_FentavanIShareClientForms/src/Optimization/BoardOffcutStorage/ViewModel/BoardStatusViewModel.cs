@@ -3,14 +3,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using Fentavan.BasicSetup.Application.Contracts.StoreHouses;
-using Fentavan.iShare.Application.Contracts.Optimization.BoardOffcutStorage;
-using Fentavan.iShare.Application.Contracts.Optimization.BoardOffcutStorage.Dto;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.Optimization.MaterialStoreHouse;
-using Fentavan.iShare.Client.Forms.Optimization.PackBoardOffcut;
-using Fentavan.iShare.Client.Forms.Optimization.PackBoardOffcut.ViewModel;
-using Fentavan.iShare.Client.Forms.PlanManagement.SplitManagement.ViewModel;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 

@@ -1,5 +1,5 @@
 using Fentavan.Optimization.CSVOptimizeSawPictureBrowses;
-using iCuttingNestSaw.Model;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using NestingLibPort.Model;
 using System.Collections.Generic;
 

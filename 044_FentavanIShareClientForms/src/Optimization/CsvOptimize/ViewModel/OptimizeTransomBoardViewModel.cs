@@ -1,6 +1,6 @@
 using Fentavan.Optimization.CSVOptimizeSawPictureBrowses;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
-using iCuttingNestSaw.Model;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using System.Collections.Generic;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.ViewModel

@@ -1,10 +1,3 @@
-using Fentavan.iShare.Client.Core.Extensions;
-using Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Service.Dtos;
-using Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Service.DtosOptimization;
-using Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Service.HttpApi.Client;
-using iShare.Client.ProductionScheduling;
-using iShare.Client.SalesOrder;
-using iShare.iShare.Reports;
 using Newtonsoft.Json;
 using Polly;
 using Quartz;

@@ -8,29 +8,10 @@ using ELTATO.Utility;
 using Fentavan.Optimization.CsvMultitaskOptimizations;
 using Fentavan.Optimization.FillOptimizationLogs;
 using Fentavan.Optimization.FillOptimizationQueues;
-using Fentavan.Optimization.Layouts;
-using Fentavan.Optimization.MatGrains;
-using Fentavan.Optimization.Offcuts;
-using Fentavan.Optimization.PreSawTrims;
-using Fentavan.Optimization.Trims;
-using Fentavan.ProductionScheduling.Progresses;
-using Fentavan.ProductionScheduling.SawCutsAppModules;
-using Fentavan.ProductionScheduling.SawCutsAppModules.Models;
-using Fentavan.ProductionScheduling.SawCutsAppModules.ViewModels;
-using Fentavan.ProductionScheduling.SawWorkpieces;
-using Fentavan.ProductionScheduling.SawWorkpieces.WriteModels;
-using Fentavan.SalesOrder.FillStrategies;
 using Fentavan.SalesOrder.Parts;
-using Fentavan.SalesOrder.Plans;
-using Fentavan.SalesOrder.Projects;
-using Fentavan.iShare.Client.Forms.Optimization.FillOptimization.CsvHelpers;
-using Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Fill;
 using Fentavan.iShare.Client.Forms.Optimization.FillOptimization.ViewModels;
-using Fentavan.iShare.ProductionScheduling.Progresses;
-using MatGrainDto = Fentavan.SalesOrder.MatGrains.MatGrainDto;
 using Quartz;
 using Volo.Abp.DependencyInjection;
-using SawTransferWorkpieceDto = Fentavan.ProductionScheduling.SawTransferWorkpieces.SawTransferWorkpieceDto;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
 {

@@ -102,7 +102,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                 // The IMPQTY line is required: First() throws when no line in the file contains
                 // IMPQTY, and short.Parse throws when its second field is not a short integer, so
                 // either one aborts the job.
-                var 加工件数 = short.Parse(ELTATO.Utility.IO.FileHelper.ReadArrayFromFile(UpxFilePath).Where(w => w.IndexOf("IMPQTY") != -1).First().Split(',')[1]);
+                var 加工件数 = short.Parse(Fentavan.Utility.IO.FileHelper.ReadArrayFromFile(UpxFilePath).Where(w => w.IndexOf("IMPQTY") != -1).First().Split(',')[1]);
                 // Utilisation is the part area over the board area of this pattern, both in square
                 // metres. Example: 30 parts of 0.1 m² each give 3 m², and 2 boards of 2440×1220
                 // give 5.95 m², so utilisation is about 0.50. Zero boards give a float infinity or

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fentavan.Optimization.MaterialOptHandlers;
-using Fentavan.Optimization.Tenon;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Services
 {

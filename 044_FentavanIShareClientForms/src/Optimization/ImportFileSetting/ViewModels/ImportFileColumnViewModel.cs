@@ -1,16 +1,11 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using Fentavan.Abp.Localization.Culture;
 using Fentavan.CustomMenu.Localization;
 using Fentavan.Optimization.Localization;
 using Fentavan.Utility;
-using Fentavan.Utility.Helpers;
-using Fentavan.Utility.Log;
-using Localization.Resources.AbpUi;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Volo.Abp.Localization;
-using Volo.Abp.Ui.Branding;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting.ViewModels
 {

@@ -1,4 +1,3 @@
-using Fentavan.Optimization.Enums;
 using System;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting.ViewModel

@@ -1,7 +1,3 @@
-using ELTATO.Validate;
-using Fentavan.iShare.Client.Core.ViewModel;
-using Fentavan.iShare.Client.Forms.BasicSetup.ReportModule.ViewModel;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.FixtureModule;
 using System;
 
 // ReSharper disable InconsistentNaming

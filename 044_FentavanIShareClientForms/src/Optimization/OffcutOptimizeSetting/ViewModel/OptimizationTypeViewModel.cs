@@ -1,4 +1,3 @@
-using Fentavan.Abp.ListSource;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting.ViewModel
 {

@@ -1,4 +1,3 @@
-using Fentavan.Optimization.Open;
 using Quartz;
 using System;
 using System.Collections.Generic;
@@ -7,15 +6,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using Volo.Abp.AutoMapper;
 using Fentavan.Optimization.CSVOptimizeBoards;
-using LogHelper = Fentavan.Optimization.CommonHelper.Common.LogHelper;
-using Fentavan.Optimization.ProductionPlans;
 using Microsoft.Extensions.DependencyInjection;
 using Fentavan.Optimization.Boards;
 using Microsoft.CSharp.RuntimeBinder;
-using Fentavan.Optimization.CutMaterialReport;
 using System.Windows.Forms;
 using ELTATO.Helpers;
-using ELTATO.XtraForms.TaskHelper;
 using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs

@@ -1,5 +1,5 @@
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
 
 using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
 using System.Threading.Tasks;
@@ -23,10 +23,9 @@ using ELTATO;
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
 {
 
-    [DisallowConcurrentExecution]
     public partial class EngineOptimizeJob : IJob
     {
-        public async Task<OperationResult> ComparisonMaterial(CsvInformationDto csvInformation, OptimizeSettingDto optimizeSettingDto)
+        public async Task<OperationResult> ComparisonMaterial(Fentavan.Optimization.EngineCsvInformations.EngineCsvInformationDto csvInformation, Fentavan.Optimization.EngineSettings.OptimizationEngineSettingDto optimizeSettingDto)
         {
             // GB2312 is used later to read the signed saw file back.
             encoding = Encoding.GetEncoding("GB2312");

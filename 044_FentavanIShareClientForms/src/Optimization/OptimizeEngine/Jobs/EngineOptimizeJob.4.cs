@@ -18,7 +18,7 @@ using Volo.Abp;
 using Volo.Abp.Application.Dtos;
 using ELTATO;
 using ELTATO.Data;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using ELTATO.Utility;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs

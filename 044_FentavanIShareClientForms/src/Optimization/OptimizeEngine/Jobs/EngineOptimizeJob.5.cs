@@ -7,8 +7,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Security.Cryptography;
 using System.Dynamic;
 using Volo.Abp.AutoMapper;
-using Fentavan.iShare.Client.Core.Forms.Base.Common;
-using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.DTOs;
 using ABPVOLO = Volo.Abp;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs

@@ -1,8 +1,3 @@
-using Fentavan.iShare.Client.DataSync;
-using Fentavan.iShare.Contracts;
-using Fentavan.iShare.Contracts.IShareSystemSetting;
-using Fentavan.iShare.Orders;
-using Fentavan.SalesOrder.Dtos;
 using Quartz;
 using System;
 using System.Collections.Generic;

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.IO;
 using System.Text;
-using ELTATO.Utility.DataAnnotations;
-using Fentavan.IShare.Application.Contracts.CommunicationService;
+using Fentavan.Utility.DataAnnotations;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services.SawFileSplit
 {
@@ -297,7 +296,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SawFileSplit
                 foreach (var data3 in tempData.Details)
                 {
                     i++;
-                    ELTATO.Utility.DataAnnotations.EntityValidationResult rs = ValidationHelper.ValidateEntity(data3);
+                    Fentavan.Utility.DataAnnotations.EntityValidationResult rs = ValidationHelper.ValidateEntity(data3);
                     if (!String.IsNullOrWhiteSpace(rs.ErrorMessage))
                     {
                         result.ExceptionMsg = "第" + i + "项：" + rs.ErrorMessage;

@@ -1,7 +1,7 @@
 using CsvHelper;
 using CsvHelper.Configuration;
 using ELTATO.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,17 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.Utils.Paint;
 using DevExpress.XtraEditors;
-using Fentavan.iShare.Client.Core.Controls;
-using Fentavan.iShare.Client.Core.Forms.Optimization.ViewModels.SplitSaw;
-using Fentavan.iShare.Client.Core.Properties;
-using Fentavan.iShare.Client.Core.Reports;
-using Fentavan.iShare.Optimization.Application.Contracts.ProductionDatas.Dtos;
-using Fentavan.iShare.Optimization.Application.Contracts.ProductionDatas;
-using Fentavan.iShare.Optimization.Application.Contracts.Tools;
-using Fentavan.iShare.Optimization.Application.Contracts.Tools.Dtos;
-using Fentavan.Optimization.Application.Contracts.SplitSaws;
-using Fentavan.Optimization.Application.Contracts.SplitSaws.Dtos;
-using Fentavan.Optimization.Domain.Shared.ExternalProduction;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

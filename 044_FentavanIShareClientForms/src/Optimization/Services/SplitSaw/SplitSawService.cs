@@ -40,7 +40,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
     /// Splits a panel-saw cutting file into one file per board material and records split outcomes
     /// in the history log.
     /// </summary>
-    public class SplitSawService: ITransientDependency
+    public partial class SplitSawService: ITransientDependency
     {
         public Thread _workThread;
 
@@ -116,7 +116,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
         private ManualResetEvent _resetSplitSawQueueEvent =
             new ManualResetEvent(true);
 
-        private string _ip = ELTATO.Utility.Net.IPScanner.GetIpAddress();
+        private string _ip = Fentavan.Utility.Net.IPScanner.GetIpAddress();
 
         public SplitSawService(
             IObjectMapper objectMapper,
