@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Fentavan.SalesOrder.SalesOrderItems;
 using Stimulsoft.Report;
 using Volo.Abp.DependencyInjection;
 

@@ -23,6 +23,16 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// An exception was raised.
         /// </summary>
-        Exception
+        Exception,
+
+        /// <summary>
+        /// Asks the user a yes/no question (e.g. a report is missing: go on without it?).
+        /// </summary>
+        QuestionYesNo,
+
+        /// <summary>
+        /// The operation was handed elsewhere; the message says where.
+        /// </summary>
+        Redirect
     }
 }

@@ -1,5 +1,4 @@
-using ELTATO.Utility.Data;
-using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services.Impl;
+using Fentavan.Utility.Data;
 using Fentavan.Report.ReportOutput.Dto;
 using System;
 using System.Collections.Generic;
