@@ -1,3 +1,4 @@
+using Fentavan.Utility.Data;
 using DevExpress.XtraEditors;
 using ELTATO.Helpers;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;

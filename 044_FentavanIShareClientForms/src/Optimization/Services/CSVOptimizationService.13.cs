@@ -1,3 +1,4 @@
+using Fentavan.Utility.Data;
 using ELTATO.Helpers;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.Optimization.CSVOptimizeQueues;

@@ -1,5 +1,6 @@
 #region using
 
+using Fentavan.Utility.Data;
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
@@ -46,21 +47,21 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
       while (oleDbDataReader.Read())
       {
         OptimizeRemainingMaterialDto optimizeRemainingMaterialDto = new OptimizeRemainingMaterialDto();
-        optimizeRemainingMaterialDto.MaterialIndex = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[1]);
-        optimizeRemainingMaterialDto.Qty = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[2]);
-        optimizeRemainingMaterialDto.RemainingMaterialCode = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[3]);
-        optimizeRemainingMaterialDto.BoardsLength = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[4]);
-        optimizeRemainingMaterialDto.BoardsWidth = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[5]);
-        optimizeRemainingMaterialDto.BoardsOrderQuantity = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[6]);
-        optimizeRemainingMaterialDto.BoardsAreaM2 = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[7]);
-        optimizeRemainingMaterialDto.BoardsCost = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[8]);
-        optimizeRemainingMaterialDto.BoardsTotalCost = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[9]);
-        optimizeRemainingMaterialDto.RemainingBoardsTotalCost = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[10]);
+        optimizeRemainingMaterialDto.MaterialIndex = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[1]);
+        optimizeRemainingMaterialDto.Qty = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[2]);
+        optimizeRemainingMaterialDto.RemainingMaterialCode = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[3]);
+        optimizeRemainingMaterialDto.BoardsLength = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[4]);
+        optimizeRemainingMaterialDto.BoardsWidth = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[5]);
+        optimizeRemainingMaterialDto.BoardsOrderQuantity = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[6]);
+        optimizeRemainingMaterialDto.BoardsAreaM2 = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[7]);
+        optimizeRemainingMaterialDto.BoardsCost = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[8]);
+        optimizeRemainingMaterialDto.BoardsTotalCost = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[9]);
+        optimizeRemainingMaterialDto.RemainingBoardsTotalCost = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[10]);
         // A twelfth column is optional, so sheets with only eleven columns still load and leave
         // PictureDescription unset.
         if (oleDbDataReader.FieldCount > 11)
         {
-          optimizeRemainingMaterialDto.PictureDescription = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[11]);
+          optimizeRemainingMaterialDto.PictureDescription = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[11]);
         }
         optimizeRemainingMaterialDto.PlanNo = planNo;
         optimizeRemainingMaterialDto.Wono = workOrderDto.Wono;
@@ -95,23 +96,23 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
       while (oleDbDataReader.Read())
       {
         OptimizeBoardDto optimizeBoardDto = new OptimizeBoardDto();
-        optimizeBoardDto.BatchIndex = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[0]);
-        optimizeBoardDto.MaterialIndex = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[1]);
-        optimizeBoardDto.Qty = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[2]);
+        optimizeBoardDto.BatchIndex = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[0]);
+        optimizeBoardDto.MaterialIndex = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[1]);
+        optimizeBoardDto.Qty = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[2]);
         // TrimEnd with an empty array strips trailing whitespace, so padded material codes compare
         // equal to their trimmed form.
-        optimizeBoardDto.BoardsMaterialCode = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[3]).TrimEnd(Array.Empty<char>());
-        optimizeBoardDto.BoardsLength = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[4]);
-        optimizeBoardDto.BoardsWidth = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[5]);
-        optimizeBoardDto.Information = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[6]);
-        optimizeBoardDto.BoardsStockQuantity = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[7]);
-        optimizeBoardDto.BoardsOrderQuantity = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[8]);
-        optimizeBoardDto.BoardTotalLength = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[9]);
-        optimizeBoardDto.BoardsAreaM2 = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[10]);
-        optimizeBoardDto.BoardsCost = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[11]);
-        optimizeBoardDto.BoardsTotalCost = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[12]);
-        optimizeBoardDto.Parameter = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[13]);
-        optimizeBoardDto.BoardsCost2 = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[14]);
+        optimizeBoardDto.BoardsMaterialCode = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[3]).TrimEnd(Array.Empty<char>());
+        optimizeBoardDto.BoardsLength = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[4]);
+        optimizeBoardDto.BoardsWidth = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[5]);
+        optimizeBoardDto.Information = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[6]);
+        optimizeBoardDto.BoardsStockQuantity = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[7]);
+        optimizeBoardDto.BoardsOrderQuantity = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[8]);
+        optimizeBoardDto.BoardTotalLength = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[9]);
+        optimizeBoardDto.BoardsAreaM2 = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[10]);
+        optimizeBoardDto.BoardsCost = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[11]);
+        optimizeBoardDto.BoardsTotalCost = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[12]);
+        optimizeBoardDto.Parameter = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[13]);
+        optimizeBoardDto.BoardsCost2 = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[14]);
         // Every row gets its own DateTime.Now, so timestamps within one import can differ
         // slightly.
         optimizeBoardDto.CreationTime = DateTime.Now;
@@ -149,35 +150,35 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
         OptimizePartDto optimizePartDto = new OptimizePartDto();
         // Batch and material indexes are narrowed to short here but read as int in the board
         // reader, so values above 32767 convert differently between the two.
-        optimizePartDto.BatchIndex = ELTATO.Helpers.FormatHelper.Formate<short>(oleDbDataReader[0]);
-        optimizePartDto.MaterialIndex = ELTATO.Helpers.FormatHelper.Formate<short>(oleDbDataReader[1]);
-        optimizePartDto.Qty = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[2]);
-        optimizePartDto.PartDescription = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[3]);
-        optimizePartDto.Length = ELTATO.Helpers.FormatHelper.Formate<float>(oleDbDataReader[4]);
-        optimizePartDto.Width = ELTATO.Helpers.FormatHelper.Formate<float>(oleDbDataReader[5]);
-        optimizePartDto.TotalQty = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[6]);
-        optimizePartDto.StorageQtys = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[7]);
+        optimizePartDto.BatchIndex = Fentavan.Utility.Data.FormatHelper.Formate<short>(oleDbDataReader[0]);
+        optimizePartDto.MaterialIndex = Fentavan.Utility.Data.FormatHelper.Formate<short>(oleDbDataReader[1]);
+        optimizePartDto.Qty = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[2]);
+        optimizePartDto.PartDescription = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[3]);
+        optimizePartDto.Length = Fentavan.Utility.Data.FormatHelper.Formate<float>(oleDbDataReader[4]);
+        optimizePartDto.Width = Fentavan.Utility.Data.FormatHelper.Formate<float>(oleDbDataReader[5]);
+        optimizePartDto.TotalQty = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[6]);
+        optimizePartDto.StorageQtys = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[7]);
         // ProductionQtys is kept as a string even though TotalProductionQtys is numeric, so a
         // non-numeric cell here is preserved as text.
-        optimizePartDto.ProductionQtys = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[8]);
-        optimizePartDto.TotalProductionQtys = ELTATO.Helpers.FormatHelper.Formate<int>(oleDbDataReader[9]);
-        optimizePartDto.PartArea = ELTATO.Helpers.FormatHelper.Formate<float>(oleDbDataReader[10]);
-        optimizePartDto.TotalArea = ELTATO.Helpers.FormatHelper.Formate<float>(oleDbDataReader[11]);
-        optimizePartDto.PartMaterialCost = ELTATO.Helpers.FormatHelper.Formate<float>(oleDbDataReader[12]);
-        optimizePartDto.TotalPartMaterialCost = ELTATO.Helpers.FormatHelper.Formate<double>(oleDbDataReader[13]);
-        optimizePartDto.Matgrid = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[14]);
-        optimizePartDto.EdgeBanding = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[15]);
+        optimizePartDto.ProductionQtys = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[8]);
+        optimizePartDto.TotalProductionQtys = Fentavan.Utility.Data.FormatHelper.Formate<int>(oleDbDataReader[9]);
+        optimizePartDto.PartArea = Fentavan.Utility.Data.FormatHelper.Formate<float>(oleDbDataReader[10]);
+        optimizePartDto.TotalArea = Fentavan.Utility.Data.FormatHelper.Formate<float>(oleDbDataReader[11]);
+        optimizePartDto.PartMaterialCost = Fentavan.Utility.Data.FormatHelper.Formate<float>(oleDbDataReader[12]);
+        optimizePartDto.TotalPartMaterialCost = Fentavan.Utility.Data.FormatHelper.Formate<double>(oleDbDataReader[13]);
+        optimizePartDto.Matgrid = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[14]);
+        optimizePartDto.EdgeBanding = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[15]);
         // PictureNumber needs at least 25 columns, since index 24 is read; narrower sheets leave
         // it unset.
         if (oleDbDataReader.FieldCount > 24)
         {
-          optimizePartDto.PictureNumber = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[24]);
+          optimizePartDto.PictureNumber = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[24]);
         }
         // PartName needs at least 29 columns, since index 28 is read; the checks are independent,
         // so a 26-column sheet gets PictureNumber but no PartName.
         if (oleDbDataReader.FieldCount > 28)
         {
-          optimizePartDto.PartName = ELTATO.Helpers.FormatHelper.Formate<string>(oleDbDataReader[28]);
+          optimizePartDto.PartName = Fentavan.Utility.Data.FormatHelper.Formate<string>(oleDbDataReader[28]);
         }
         optimizePartDto.CreationTime = DateTime.Now;
         optimizePartDto.PlanNo = planNo;

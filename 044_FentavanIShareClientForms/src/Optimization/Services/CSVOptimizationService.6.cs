@@ -1,3 +1,4 @@
+using Fentavan.Utility.Data;
 using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.Optimization.CSVOptimizeBatchBrowses;

@@ -1,3 +1,4 @@
+using Fentavan.Utility.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -1,3 +1,4 @@
+using Fentavan.Utility.Data;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

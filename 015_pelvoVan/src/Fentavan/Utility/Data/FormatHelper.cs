@@ -1,4 +1,5 @@
 using System;
+using Fentavan.Utility.Extensions;
 
 namespace Fentavan.Utility.Data
 {
@@ -26,6 +27,24 @@ namespace Fentavan.Utility.Data
         public static DateTime FormatDateTime(string strDate)
         {
             return DateTime.TryParse(strDate, out var result) ? result : DateTime.Now;
+        }
+
+        /// <summary>
+        /// Converts a value (a cell, a text) to T; null, empty text or a value that does not convert gives T's default.
+        /// </summary>
+        public static T Formate<T>(this object value)
+        {
+            if (value == null || (value as string) == string.Empty)
+            {
+                return default(T);
+            }
+            return value.CastTo<T>(default(T));
+        }
+
+        public static decimal FormatDecimal(string strDecimal)
+        {
+            decimal.TryParse(strDecimal, out var result);
+            return result;
         }
 
         public static double FormatDouble(string strDouble)

@@ -1,3 +1,4 @@
+using Fentavan.Utility.Data;
 using Quartz;
 using System;
 using System.Collections.Generic;
