@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Fentavan.iShare.Client;
+using Fentavan.Tests.Http;
+using Newtonsoft.Json.Linq;
+
+namespace Fentavan.Tests.Shell
+{
+    /// <summary>
+    /// The program as its start runs it (the login form, which builds its ABP application), against
+    /// the stand-in server: the program's settings and login profile (appsettings.json, fms.json)
+    /// beside it point at the server, and its working folder is the one holding its assemblies.
+    /// Disposing closes the form and puts the files and the folder back.
+    /// </summary>
+    internal sealed class ProgramUnderTest : IDisposable
+    {
+        private static readonly string ProgramFolder = AppDomain.CurrentDomain.BaseDirectory;
+        private static readonly string AssemblyFolder = Path.GetDirectoryName(typeof(LoginForm).Assembly.Location);
+        private readonly Dictionary<string, string> _savedFiles = new Dictionary<string, string>();
+        private readonly string _savedDirectory = Environment.CurrentDirectory;
+        private readonly bool _hadLogoFolder = Directory.Exists(Path.Combine(ProgramFolder, "Logo"));
+
+        public StandInServer Server { get; } = new StandInServer();
+
+        public LoginForm Login { get; }
+
+        public ProgramUnderTest()
+        {
+            Environment.SetEnvironmentVariable("Abp__Telemetry__IsEnabled", "false");
+            // The shipped files with the server's address in place of the one they name.
+            foreach (var name in new[] { "appsettings.json", "fms.json" })
+            {
+                var text = File.ReadAllText(Path.Combine(AssemblyFolder, name)).Replace("http://127.0.0.1:44388/", Server.BaseUrl)
+                    .Replace("http://127.0.0.1:44388", Server.BaseUrl.TrimEnd('/'));
+                foreach (var folder in new[] { ProgramFolder, AssemblyFolder }.Distinct())
+                {
+                    Keep(Path.Combine(folder, name));
+                    File.WriteAllText(Path.Combine(folder, name), text);
+                }
+            }
+            Keep(Path.Combine(ProgramFolder, "skin.json"));
+            Environment.CurrentDirectory = AssemblyFolder;
+            Login = new LoginForm();
+            Login.Show();
+            Application.DoEvents();
+        }
+
+        private void Keep(string path)
+        {
+            if (!_savedFiles.ContainsKey(path))
+            {
+                _savedFiles[path] = File.Exists(path) ? File.ReadAllText(path) : null;
+            }
+        }
+
+        /// <summary>The first saved login profile of fms.json.</summary>
+        public JObject Profile => (JObject)JArray.Parse(File.ReadAllText(Path.Combine(ProgramFolder, "fms.json")))[0];
+
+        public T Control<T>(string name) where T : Control => (T)Login.Controls.Find(name, true).Single();
+
+        /// <summary>Runs the message loop until the condition holds (or fails after a minute).</summary>
+        public static void PumpUntil(Func<bool> condition)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.Elapsed > TimeSpan.FromMinutes(1))
+                {
+                    throw new TimeoutException("The program did not get there in a minute.");
+                }
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Runs the action on the first visible form that the test picks, from the message loop of
+        /// whatever modal form is open then (a dialog blocks the code that opened it).
+        /// </summary>
+        public static System.Windows.Forms.Timer WhenShown(Func<Form, bool> pick, Action<Form> action)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && pick(f));
+                if (form != null)
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    action(form);
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>The text of a message box (Mono's message box form keeps it in a field).</summary>
+        public static string MessageOf(Form messageBox) =>
+            (string)messageBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(messageBox);
+
+        public static bool IsMessageBox(Form form) => form.GetType().Name == "MessageBoxForm";
+
+        public void Dispose()
+        {
+            Login.Dispose();
+            Environment.CurrentDirectory = _savedDirectory;
+            foreach (var file in _savedFiles)
+            {
+                if (file.Value == null)
+                {
+                    File.Delete(file.Key);
+                }
+                else
+                {
+                    File.WriteAllText(file.Key, file.Value);
+                }
+            }
+            // The login form makes the folder of the server's logo beside the program.
+            if (!_hadLogoFolder && Directory.Exists(Path.Combine(ProgramFolder, "Logo")))
+            {
+                Directory.Delete(Path.Combine(ProgramFolder, "Logo"), true);
+            }
+            Server.Dispose();
+        }
+    }
+}
