@@ -1,7 +1,6 @@
 using AutoMapper;
 using Fentavan.DataCutting.Application.Contracts;
 using Fentavan.DataCutting.Application.Shared;
-using Fentavan.iShare.Client.Core.Optimization.EngineCsvParts;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.AbnormalParts.ViewModel;
 using Fentavan.Optimization.EngineCsvDetailParts;
 using Volo.Abp.AutoMapper;

@@ -19,7 +19,6 @@ using Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Shared.ViewModels.Enumerations;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.Optimization.ImportFileSettings;
 using Fentavan.ProductionScheduling.ProductionBatchs;

@@ -12,8 +12,6 @@ using Fentavan.iShare.Client.Forms.ProductionScheduling.Machines.ViewModel;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.ProductionScheduling.WorkGroups;
-using Fentavan.ProductionScheduling.Shared.Templates;
-using Fentavan.ProductionScheduling.Shared.WorkGroups;
 
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Machines
 {

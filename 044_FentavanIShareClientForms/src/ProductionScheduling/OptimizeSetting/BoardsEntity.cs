@@ -1,5 +1,6 @@
 using Dapper.Contrib.Extensions;
-using ELTATO.Utility.DataAnnotations;
+using Fentavan.Utility.DataAnnotations;
+using Fentavan.Utility.Attributes;
 
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting
 {

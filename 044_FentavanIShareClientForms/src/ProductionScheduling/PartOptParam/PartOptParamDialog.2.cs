@@ -1,8 +1,4 @@
-using Fentavan.iShare.Client.Forms.Product.Doc;
 using Fentavan.iShare.Client.Services;
-using Fentavan.Optimization.Dtos;
-using Fentavan.Optimization.Dtos.BasicSetup.ProtocolCfg;
-using Fentavan.Optimization.Dtos.ProductionScheduling.PartOptParam;
 using System;
 using System.Collections.Generic;
 using System.Security.Policy;

@@ -1,10 +1,5 @@
 using DevExpress.XtraEditors;
-using Fentavan.iShare.Client.Clients.ProductionScheduling;
-using Fentavan.iShare.Client.Clients.ProductionScheduling.PartOptParams;
-using Fentavan.iShare.Client.Forms.Shared.Controllers;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Forms.Shared.MessageBox;
-using Fentavan.Optimization.Domain.Shared;
 using System.Collections.Generic;
 using Volo.Abp;
 using Volo.Abp.DependencyInjection;

@@ -13,8 +13,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Threading;
-using Fentavan.iShare.Client.Forms.Shared.Control.FComboBoxs.DataSource.Events;
-using Fentavan.iShare.Client.Core.Traits;
 
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs
 {

@@ -2,11 +2,10 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.FileTransfer;
+using Fentavan.iShare.Client.Forms.CatalogManagentment.Setting;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.ProductionScheduling.FileTransfers;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.FileTransfer.ViewModels;
 using Volo.Abp.Application.Dtos;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,12 +25,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs
         private readonly IObjectMapper _objectMapper;
         private IFileTransfersAppService _fileTransfersAppService;
         private readonly ILocalizationConfiguration L;
-        private PathSelectDialog _pathSelectDialog = null;
+        private CatalogPathSelectDialog _pathSelectDialog = null;
         public FileTransferDialog(
             IObjectMapper objectMapper,
             IFileTransfersAppService fileTransfersAppService,
             ILocalizationConfiguration l,
-            PathSelectDialog pathSelectDialog,
+            CatalogPathSelectDialog pathSelectDialog,
             IFactoryAppService factoryAppService,
             IOperationAppService operationAppService
            )

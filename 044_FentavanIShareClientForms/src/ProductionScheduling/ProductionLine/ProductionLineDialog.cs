@@ -1,3 +1,4 @@
+using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine.ViewModels;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -7,7 +8,6 @@ using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared;
 using Volo.Abp.DependencyInjection;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;

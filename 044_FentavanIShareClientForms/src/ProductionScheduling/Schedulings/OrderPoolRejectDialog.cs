@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.DataAnnotations;
+using Fentavan.Utility.DataAnnotations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;

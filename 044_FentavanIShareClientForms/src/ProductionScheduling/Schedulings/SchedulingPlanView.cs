@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Helpers;
 using Fentavan.BasicSetup.Calendars;
 using Fentavan.BasicSetup.CodeRules;
 using Fentavan.iShare.Client.Core.Localizations;

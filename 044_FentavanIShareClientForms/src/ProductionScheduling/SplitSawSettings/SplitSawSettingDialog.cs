@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.SplitSawSettings.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.ProductionScheduling;

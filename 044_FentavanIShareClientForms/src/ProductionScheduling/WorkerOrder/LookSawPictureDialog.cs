@@ -24,8 +24,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Base;
 using DevExpress.XtraSplashScreen;
 
-using ELTATO.DataSign;
-
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 

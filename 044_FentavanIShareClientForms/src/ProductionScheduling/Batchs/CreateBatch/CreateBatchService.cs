@@ -1,6 +1,6 @@
+using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine.ViewModels;
 using Fentavan.BasicSetup.Calendars;
 using Fentavan.BasicSetup.RuleEngines;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Fentavan.ProductionScheduling.ProductionSolutionDetailMetals;

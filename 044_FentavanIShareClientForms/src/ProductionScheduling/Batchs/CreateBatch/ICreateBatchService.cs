@@ -1,5 +1,5 @@
-using System.Threading.Tasks;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine.ViewModels;
+using System.Threading.Tasks;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels;
 using Volo.Abp.DependencyInjection;
 

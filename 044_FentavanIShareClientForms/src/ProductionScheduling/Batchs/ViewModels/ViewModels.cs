@@ -1,11 +1,8 @@
 using System;
 using Fentavan.iShare.Client;
-using Fentavan.iShare.Client.Model;
-using Fentavan.iShare.Client.Extension;
 using Fentavan.SplitOrder.Orders;
 
 using System.ComponentModel.DataAnnotations;
-using ELTATO.Component.Base;
 
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels
 {

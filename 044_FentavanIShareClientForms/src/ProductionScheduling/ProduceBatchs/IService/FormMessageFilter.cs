@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
-using Fentavan.iShare.Client.Forms.DataFilters;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 

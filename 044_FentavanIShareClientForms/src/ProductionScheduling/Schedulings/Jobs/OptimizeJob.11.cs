@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using Quartz;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam.ViewModel;
 
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs

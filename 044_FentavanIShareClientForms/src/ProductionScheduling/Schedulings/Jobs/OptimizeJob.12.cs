@@ -2,17 +2,12 @@ using CSScriptLibrary;
 using DevExpress.XtraEditors;
 using ELTATO;
 using ELTATO.Utility;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Core;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services;
 using Fentavan.iShare.Client.Forms.Shared;
-using Fentavan.iShare.Client.Windows;
 using Fentavan.iShare.Localization;
 using Fentavan.Optimization.Boards;
-using Fentavan.Optimization.Masters;
-using Fentavan.Optimization.OptimizationMachines;
-using Fentavan.Optimization.Properties;
-using Fentavan.CustomMenu.CustomStationMenus;
 using Fentavan.ProductionScheduling.OptimizeBatchBrowses;
 using Fentavan.ProductionScheduling.OptimizeBoards;
 using Fentavan.ProductionScheduling.OptimizeMachineRunningTimes;
@@ -21,11 +16,8 @@ using Fentavan.ProductionScheduling.OptimizeParts;
 using Fentavan.ProductionScheduling.OptimizePartsSawPictures;
 using Fentavan.ProductionScheduling.OptimizeRemainingMaterials;
 using Fentavan.ProductionScheduling.OptimizeSawPictureBrowses;
-using Fentavan.ProductionScheduling.ProductionBatches;
 using Fentavan.ProductionScheduling.ProductionSolutionBatchBrowses;
 using Fentavan.ProductionScheduling.ProductionSolutionSawPictureBrowses;
-using Fentavan.ProductionScheduling.ProductionSolutionMachineRunningTimes;
-using Fentavan.ProductionScheduling.ProductionSolutionMaterials;
 using Fentavan.ProductionScheduling.ProductionSolutions;
 using Fentavan.ProductionScheduling.OptimizeQueues;
 using Fentavan.ProductionScheduling.WorkOrders;
@@ -38,7 +30,6 @@ using Fentavan.EngineeringOrder.EngineerOptimizePartsSawPictures;
 using Fentavan.EngineeringOrder.EngineerOptimizeSawPictureBrowses;
 using Fentavan.EngineeringOrder.EngineerOptimizeRemainingMaterials;
 using Fentavan.EngineeringOrder.EngineerWorkOrders;
-using Fentavan.Optimization.Frame;
 using Quartz;
 using Quartz.Impl;
 using System;
@@ -49,13 +40,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels;
-using Fentavan.ProductionScheduling.Basics;
-using Fentavan.ProductionScheduling.OptimizeCutOffPictures;
-using Fentavan.ProductionScheduling.ProductionCutOffPictures;
-using Fentavan.ProductionScheduling.OptimizeCommodities;
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
 {
-    [DisallowConcurrentExecution]
     public partial class OptimizeJob : IJob
     {
         /// <summary>
@@ -65,7 +51,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
         /// reports success. Exceptions never escape. A failing material calculation returns
         /// Exception, and any thrown error returns Warning with its message.
         /// </summary>
-        public async Task<OperationResult> DealMaterialCalculationDealCRoptimizeResultAsync(OptimizeQueueDto optimizeQueueEntity, ELTATO.OptPartParameter optPartParameter)
+        public async Task<OperationResult> DealMaterialCalculationDealCRoptimizeResultAsync(OptimizeQueueDto optimizeQueueEntity, string optPartParameter)
         {
             OperationResult operationResult = new OperationResult(ELTATO.Utility.Data.OperationResultType.Success);
             operationResult.Data = null;

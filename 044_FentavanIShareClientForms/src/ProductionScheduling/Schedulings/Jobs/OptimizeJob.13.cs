@@ -1,7 +1,5 @@
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.SplitSawSettings.ViewModels;
-using Fentavan.iShare.Client.Forms.SystemManagements.IpcRestart;
 using Fentavan.ProductionScheduling.OptimizeQueues;
 using Fentavan.ProductionScheduling.OptimizeSettings;
 using Fentavan.ProductionScheduling.ProductionBatchs;

@@ -1,3 +1,4 @@
+using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -6,7 +7,6 @@ using System.Text;
 using System.Threading.Tasks;
 using Fentavan.EngineeringOrder.EngineerProductionBatches;
 using Fentavan.EngineeringOrder.EngineerWorkOrders;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;

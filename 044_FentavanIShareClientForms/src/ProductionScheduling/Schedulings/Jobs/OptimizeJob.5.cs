@@ -1,7 +1,6 @@
-using ELTATO.DataSign;
 using ELTATO.DataTransform.Optimize;
-using ELTATO.Utility.Data;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.Data;
+using Fentavan.Utility.IO;
 using Fentavan.EngineeringOrder.EngineerOptimizeBoards;
 using Fentavan.EngineeringOrder.EngineerOptimizeSawPictureBrowses;
 using Fentavan.EngineeringOrder.EngineerProductionBatches;

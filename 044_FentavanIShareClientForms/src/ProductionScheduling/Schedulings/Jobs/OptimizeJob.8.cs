@@ -1,6 +1,4 @@
 #region
-
-using ELTATO.Helpers;
 using Fentavan.EngineeringOrder.EngineerWorkOrders;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.ViewModels;

@@ -17,7 +17,6 @@ using System.Threading.Tasks;
 using System.Drawing.Imaging;
 using Fentavan.ProductionScheduling.OptimizeQueues;
 using System.Drawing;
-using ELTATO.Helpers;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.ViewModels;
 

@@ -1,8 +1,6 @@
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.EngineeringOrder.EngineerProductionBatches;
-using Fentavan.iShare.Client.Core.Helpers;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.RestServices.ProductionSchedulingApiSetting;
 using Fentavan.ProductionScheduling.OptimizeQueues;
 using Fentavan.ProductionScheduling.OptimizeSettings;
 using Fentavan.ProductionScheduling.ProductionBatchs;

@@ -4,11 +4,8 @@ using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraEditors;
 using Fentavan.Intergration.Domain.Shared.Warehouses.MappingMaterials;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Models;
-using Fentavan.ProductionScheduling.Schedulings;
 using Fentavan.SalesOrder;
 using Fentavan.SplitOrder.Edges;
-using Fentavan.SplitOrder.Lists;
 using Fentavan.SplitOrder.MaterialCalculationDetails;
 using Fentavan.SplitOrder.MaterialCalculationLogs;
 using Fentavan.SplitOrder.MaterialCalculationPools;
@@ -16,15 +13,10 @@ using Fentavan.SplitOrder.MaterialCalculationQueueDetails;
 using Fentavan.SplitOrder.MaterialCalculationQueues;
 using Fentavan.SplitOrder.MaterialCalculationRules;
 using Fentavan.SplitOrder.MaterialCalculations;
-using Fentavan.SplitOrder.MaterialCalculationWIPs;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.Orders;
-using Fentavan.SplitOrder.SplitOrders.Reports;
-using Fentavan.SplitOrder.StandardProdLines;
-using Fentavan.Warehouse.InventoryAccounts;
 using Fentavan.Warehouse.MappingMaterials;
-using iCuttingNestSaw.Model;
-using iCuttingNestSaw;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,7 +25,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
-using static Fentavan.iShare.Client.Core.Consts.DisciminatorConsts;
 
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
 {

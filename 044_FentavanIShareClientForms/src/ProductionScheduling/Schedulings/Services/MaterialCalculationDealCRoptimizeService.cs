@@ -4,8 +4,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Linq;
 using System.Threading.Tasks;
-using ELTATO.Helpers;
-using ELTATO.Utility.Extensions;
+using Fentavan.Utility.Extensions;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.ProductionScheduling.OptimizeBoards;
 using Fentavan.ProductionScheduling.OptimizeMaterials;
@@ -37,14 +36,14 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
         private readonly ILocalizationConfiguration L;
         private ICalculationOrdersMaterialService _calculationOrdersMaterialService;
         private readonly ISplitOrderSettingsAppService _splitOrderSettingsAppService;
-        private Optimization.Boards.IBoardAppService _boardAppServiceAll;
+        private Fentavan.Optimization.Boards.IBoardAppService _boardAppServiceAll;
 
         public MaterialCalculationDealCRoptimizeService(ILocalizationConfiguration l,
             ICalculationOrdersMaterialService
                 calculationOrdersMaterialService,
             ISplitOrderSettingsAppService
                 splitOrderSettingsAppService,
-            Optimization.Boards.IBoardAppService boardAppService
+            Fentavan.Optimization.Boards.IBoardAppService boardAppService
         )
         {
             this._boardAppServiceAll = boardAppService;

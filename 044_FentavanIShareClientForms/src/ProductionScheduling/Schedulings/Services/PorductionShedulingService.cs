@@ -23,15 +23,15 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
     {
         private readonly IProductionSolutionAppService _productionSolutionAppService;
         private readonly IProductionSolutionCapacityStatisticsAppService _productionSolutionCapacityStatisticsAppService;
-        private readonly EngineeringOrder.EngineerProductionSolutions.IEngineerProductionSolutionsAppService _engineerProductionSolutionsAppService;
-        private readonly EngineeringOrder.EngineerProductionSolutionCapacityStatistics.IEngineerProductionSolutionCapacityStatisticsAppService _engineerProductionSolutionCapacityStatisticsAppService;
+        private readonly Fentavan.EngineeringOrder.EngineerProductionSolutions.IEngineerProductionSolutionsAppService _engineerProductionSolutionsAppService;
+        private readonly Fentavan.EngineeringOrder.EngineerProductionSolutionCapacityStatistics.IEngineerProductionSolutionCapacityStatisticsAppService _engineerProductionSolutionCapacityStatisticsAppService;
 
         private readonly IObjectMapper _objectMapper;
 
         public PorductionShedulingService
             (IProductionSolutionAppService productionSolutionAppService,
             IProductionSolutionCapacityStatisticsAppService productionSolutionCapacityStatisticsAppService,
-            IObjectMapper objectMapper, EngineeringOrder.EngineerProductionSolutions.IEngineerProductionSolutionsAppService engineerProductionSolutionsAppService, EngineeringOrder.EngineerProductionSolutionCapacityStatistics.IEngineerProductionSolutionCapacityStatisticsAppService engineerProductionSolutionCapacityStatisticsAppService)
+            IObjectMapper objectMapper, Fentavan.EngineeringOrder.EngineerProductionSolutions.IEngineerProductionSolutionsAppService engineerProductionSolutionsAppService, Fentavan.EngineeringOrder.EngineerProductionSolutionCapacityStatistics.IEngineerProductionSolutionCapacityStatisticsAppService engineerProductionSolutionCapacityStatisticsAppService)
         {
             _engineerProductionSolutionsAppService = engineerProductionSolutionsAppService;
             _engineerProductionSolutionCapacityStatisticsAppService = engineerProductionSolutionCapacityStatisticsAppService;

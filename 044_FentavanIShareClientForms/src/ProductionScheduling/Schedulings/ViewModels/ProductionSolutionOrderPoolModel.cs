@@ -1,4 +1,3 @@
-using Fentavan.iShare.Client.Core.Applications.Orders;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Fentavan.ProductionScheduling.ProductionSolutions;
 using Fentavan.ProductionScheduling.Settings;

@@ -5,8 +5,6 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraSplashScreen;
-    using EngineerWorkOrder;
-    using Forms.Shared.Extensions;
     using Fentavan.EngineeringOrder.EngineerProductionBatches;
     using Fentavan.EngineeringOrder.EngineerWorkOrders;
     using Fentavan.iShare.Client.Core.Localizations;

@@ -35,7 +35,6 @@ using Fentavan.iShare.Client.Properties;
 using Fentavan.ProductionScheduling.ProductionBatchBoardSilos;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Fentavan.ProductionScheduling.StackingSawFileSettings;
-using Fentavan.SalesOrder.SalesOrderBoards;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;

@@ -1,4 +1,3 @@
-using Fentavan.ProductionScheduling.PartsSawPictures;
 using System;
 using Volo.Abp.Application.Dtos;
 
