@@ -1,5 +1,4 @@
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.EngineerEdge.Models;
 using Fentavan.iShare.Client.Forms.EngineerEdge.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using System;

@@ -3,8 +3,6 @@ using AutoMapper;
 using Fentavan.EngineeringOrder.EngineerDeliveryPlanDetails;
 using Fentavan.EngineeringOrder.EngineerDeliveryPlans;
 using Fentavan.EngineeringOrder.EngineerInOutBoundStatisticss;
-using Fentavan.EngineeringOrder.EngineerInOutDetails;
-using Fentavan.EngineeringOrder.EngineerInOutReports;
 using Fentavan.EngineeringOrder.EngineerOrderAbnormalPartDetails;
 using Fentavan.EngineeringOrder.EngineerOrderAbnormalParts;
 using Fentavan.EngineeringOrder.EngineerProductionBatches;
@@ -14,8 +12,6 @@ using Fentavan.EngineeringOrder.ProofingOrderItems;
 using Fentavan.EngineeringOrder.ProofingOrderPackageDetails;
 using Fentavan.EngineeringOrder.ProofingOrderPackages;
 using Fentavan.EngineeringOrder.ProofingOrders;
-using Fentavan.EngineeringOrder.ProjectOrderJobReportExtensionDetails;
-using Fentavan.EngineeringOrder.ProjectOrderJobReportExtensions;
 using Fentavan.EngineeringOrder.ProjectOrderJobs;
 using Fentavan.EngineeringOrder.Settings;
 using Fentavan.EngineeringOrder.StandardOrderAssemblies;
@@ -26,13 +22,9 @@ using Fentavan.EngineeringOrder.StandardOrderPackages;
 using Fentavan.EngineeringOrder.StandardOrders;
 using Fentavan.ProductionScheduling.Operations;
 using Fentavan.SalesOrder.WorkflowLogs;
-using Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerAbnormalParts.ViewModels;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerProductionBatchSurplusMaterial.ViewModels;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs.ViewModels;
-using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAInOutBound.ViewModels;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
-using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels.ImportPDFProject;
-using iCuttingNestSaw.Model;
+using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAInOutBound.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 {

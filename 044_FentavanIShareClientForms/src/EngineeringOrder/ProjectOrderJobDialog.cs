@@ -346,7 +346,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             SplashScreenManager.CloseOverlayForm(overlayFormKey);
                             return;
                         }
-                        ELTATO.Utility.Data.OperationResult result = new ELTATO.Utility.Data.OperationResult(ELTATO.Utility.Data.OperationResultType.Success);
+                        Fentavan.Utility.Data.OperationResult result = new Fentavan.Utility.Data.OperationResult(Fentavan.Utility.Data.OperationResultType.Success);
                         var settingDto = await _engineeringOrderSettingsAppService.GetAsync();//获取工程单设置
 
                         try
@@ -374,14 +374,14 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                         {
                             // An import exception is shown and the dialog stays open, and nothing
                             // is saved.
-                            result.ResultType = ELTATO.Utility.Data.OperationResultType.Exception;
+                            result.ResultType = Fentavan.Utility.Data.OperationResultType.Exception;
                             result.Message = exd.FormatMessage(false);
                             XtraMessageBox.Show(result.Message);
                             SplashScreenManager.CloseOverlayForm(overlayFormKey);
                             return;
                         }
 
-                        if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Success)//如果导入成功
+                        if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Success)//如果导入成功
                         {
                             // The flag set here later locks the job name in edit mode, because the
                             // imported data is keyed by that name.
@@ -429,7 +429,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                 //将Nesting的数据拷贝到标准目前对应的文件目录以及自己创现的文件目录
                                 if (!string.IsNullOrEmpty(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath)) //网络目录
                                 {
-                                    if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath)
+                                    if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath)
                                         && IsInsideDirectory(settingDto.ImportOrderSettingDto.MPRPath, newViewModel.ProductCatalog)
                                         && IsInsideDirectory(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath, dto.JobName))
                                     {
@@ -441,7 +441,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                            standardOrderitemDetails);
                                     }
                                 }
-                                else if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.MPRPath)
+                                else if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.MPRPath)
                                     && IsInsideDirectory(settingDto.ImportOrderSettingDto.MPRPath, newViewModel.ProductCatalog)
                                     && IsInsideDirectory(settingDto.ImportOrderSettingDto.MPRPath, dto.JobName))//本地目录
                                 {
@@ -469,7 +469,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                         }
                         else
                         {
-                            if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Exception)
+                            if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Exception)
                             {
                                 SplashScreenManager.CloseOverlayForm(overlayFormKey);
                                 XtraMessageBox.Show(result.Message);
@@ -557,7 +557,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                             //将Nesting的数据拷贝到当前工单对应的文件目录
                                             if (!string.IsNullOrEmpty(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath) && !string.IsNullOrEmpty(settingDto.ImportOrderSettingDto.ProductionOrderNetworkPath)) //网络目录
                                             {
-                                                if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath) && ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.ProductionOrderNetworkPath)
+                                                if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath) && Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.ProductionOrderNetworkPath)
                                                     && IsInsideDirectory(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath, standardOrder.JobName)
                                                     && IsInsideDirectory(settingDto.ImportOrderSettingDto.ProductionOrderNetworkPath, dto.JobName))
                                                 {
@@ -582,7 +582,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                                         }
                                                         _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
                                                     }
-                                                    else if (dto.ProjectOrderJobType == ProjectOrderJobType.ProductionOrder && ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath) && ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.ProductionOrderNetworkPath))//生产订单
+                                                    else if (dto.ProjectOrderJobType == ProjectOrderJobType.ProductionOrder && Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath) && Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.ProductionOrderNetworkPath))//生产订单
                                                     {
                                                         //获取文件数量
                                                         var fileCnts = Directory.GetFiles(Path.Combine(settingDto.ImportOrderSettingDto.StandardOrderNetworkPath, standardOrder.JobName, settingDto.ImportOrderSettingDto.StandardMachineName), "*.mpr").Length;
@@ -607,7 +607,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                                     }
                                                 }
                                             }
-                                            else if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.MPRPath)
+                                            else if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.MPRPath)
                                                 && IsInsideDirectory(settingDto.ImportOrderSettingDto.MPRPath, standardOrder.JobName)
                                                 && IsInsideDirectory(settingDto.ImportOrderSettingDto.MPRPath, dto.JobName)) //本地目录
                                             {
@@ -626,7 +626,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                                     }
                                                     _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
                                                 }
-                                                else if (dto.ProjectOrderJobType == ProjectOrderJobType.ProductionOrder && ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.MPRPath))
+                                                else if (dto.ProjectOrderJobType == ProjectOrderJobType.ProductionOrder && Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(settingDto.ImportOrderSettingDto.MPRPath))
                                                 {
                                                     var fileCnts = Directory.GetFiles(Path.Combine(settingDto.ImportOrderSettingDto.MPRPath, standardOrder.JobName, settingDto.ImportOrderSettingDto.StandardMachineName), "*.mpr").Length;
                                                     CopyOrderFile(Path.Combine(settingDto.ImportOrderSettingDto.MPRPath, standardOrder.JobName), standardOrder.JobName, dto.JobName, settingDto, dto.ProductCnt, itemDetailExtends);
@@ -765,19 +765,19 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             List<Fentavan.EngineeringOrder.ProofingOrderItemDetailExtends.ProofingOrderItemDetailExtendDto> listItemDetail = null
          )
         {
-            if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(orderDirectory))
+            if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(orderDirectory))
             {
                 // The target path is the source path with every occurrence of olderid replaced by
                 // orderNo. This assumes the id appears in the folder path, and any existing target
                 // folder is deleted before it is recreated. If olderid is not in the path, the
                 // source folder itself is deleted.
-                ELTATO.Utility.IO.DirectoryHelper.DeleteDirectory(orderDirectory.Replace(olderid, orderNo));
-                ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(orderDirectory.Replace(olderid, orderNo));
-                foreach (var dir in ELTATO.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory))
+                Fentavan.Utility.IO.DirectoryHelper.DeleteDirectory(orderDirectory.Replace(olderid, orderNo));
+                Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(orderDirectory.Replace(olderid, orderNo));
+                foreach (var dir in Fentavan.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory))
                 {
                     CopyOrderFile(dir.Key, olderid, orderNo, settingDto, orderCnt, listItemDetail);
                 }
-                foreach (var file in ELTATO.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*"))
+                foreach (var file in Fentavan.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*"))
                 {
                     var Extension = Path.GetExtension(file.Key);
                     // With orderCnt 0, as for proofing orders, mpr files are copied under their
@@ -796,7 +796,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             if (!string.IsNullOrEmpty(detail.CncBarcode1))
                             {
                                 var detailFileName = Path.Combine(exFileName.Replace(olderid, orderNo), detail.CncBarcode1 + Extension);//生成新Barcode名称
-                                ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
+                                Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
                             }
                         }
                         // A back-side match writes one copy per row named after CncBarcode2.
@@ -805,12 +805,12 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                         foreach (var detail in listItemDetail.Where(w => w.BackUPI == fileName).ToList())
                         {
                             var detailFileName = Path.Combine(exFileName.Replace(olderid, orderNo), detail.CncBarcode2 + Extension);//生成新Barcode名称
-                            ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
+                            Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
                         }
                     }
                     else//否则直接复制文件
                     {
-                        ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, file.Key.Replace(olderid, orderNo), false);//复制文件
+                        Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, file.Key.Replace(olderid, orderNo), false);//复制文件
                     }
                 }
             }
@@ -826,20 +826,20 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             List<Fentavan.EngineeringOrder.ProofingOrderItemDetailExtends.ProofingOrderItemDetailExtendDto> listItemDetail = null
             )
         {
-            if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(orderDirectory))
+            if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(orderDirectory))
             {
                 // The target folder is wiped and recreated on every call, including each recursive
                 // call for subfolders, so stale files from an earlier copy never mix with new
                 // ones.
-                ELTATO.Utility.IO.DirectoryHelper.DeleteDirectory(newOrderDirectory);
-                ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(newOrderDirectory);
-                foreach (var dir in ELTATO.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory))
+                Fentavan.Utility.IO.DirectoryHelper.DeleteDirectory(newOrderDirectory);
+                Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(newOrderDirectory);
+                foreach (var dir in Fentavan.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory))
                 {
                     // Subfolder targets are derived by swapping the source root prefix for the
                     // target root, which keeps the relative layout under the new directory.
                     CopyOrderFileProductOrder(dir.Key, dir.Key.Replace(orderDirectory, newOrderDirectory), olderid, orderNo, settingDto, orderCnt, listItemDetail);
                 }
-                foreach (var file in ELTATO.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*"))
+                foreach (var file in Fentavan.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*"))
                 {
                     var Extension = Path.GetExtension(file.Key);
                     if (orderCnt > 0 && Extension == ".mpr")//当数量大于0且是*.mpr文件时
@@ -854,13 +854,13 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             if (!string.IsNullOrEmpty(detail.CncBarcode1))
                             {
                                 var detailFileName = Path.Combine(exFileName.Replace(orderDirectory, newOrderDirectory), detail.CncBarcode1 + Extension);//生成新Barcode名称
-                                ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
+                                Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
                             }
                         }
                         foreach (var detail in listItemDetail.Where(w => w.BackUPI == fileName).ToList())
                         {
                             var detailFileName = Path.Combine(exFileName.Replace(orderDirectory, newOrderDirectory), detail.CncBarcode2 + Extension);//生成新Barcode名称
-                            ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
+                            Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
                         }
                     }
                     else//否则直接复制文件
@@ -871,7 +871,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                         // folder part is rebased by prefix rather than by replacing the id.
                         newFileName = newFileName.Replace(olderid, orderNo);
                         var fileName = Path.Combine(foldName.Replace(orderDirectory, newOrderDirectory), newFileName + Extension);
-                        ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, fileName, false);//复制文件
+                        Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, fileName, false);//复制文件
                     }
                 }
             }
@@ -885,15 +885,15 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             List<StandardOrderItemDetailDto> listItemDetail = null
          )
         {
-            if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(orderDirectory))
+            if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(orderDirectory))
             {
-                ELTATO.Utility.IO.DirectoryHelper.DeleteDirectory(orderDirectory.Replace(olderid, orderNo));
-                ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(orderDirectory.Replace(olderid, orderNo));
-                foreach (var dir in ELTATO.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory))
+                Fentavan.Utility.IO.DirectoryHelper.DeleteDirectory(orderDirectory.Replace(olderid, orderNo));
+                Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(orderDirectory.Replace(olderid, orderNo));
+                foreach (var dir in Fentavan.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory))
                 {
                     CopyStandardOrderFile(dir.Key, olderid, orderNo, settingDto, listItemDetail);
                 }
-                foreach (var file in ELTATO.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*"))
+                foreach (var file in Fentavan.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*"))
                 {
                     var Extension = Path.GetExtension(file.Key);
                     if (Extension == ".mpr")//是*.mpr文件时
@@ -909,7 +909,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             if (detail.TopUPI != detail.CncBarcode1 && !string.IsNullOrEmpty(detail.CncBarcode1))
                             {
                                 var detailFileName = Path.Combine(exFileName.Replace(olderid, orderNo), detail.CncBarcode1 + Extension);//生成新Barcode名称
-                                ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
+                                Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
                             }
                         }
                         foreach (var detail in listItemDetail.Where(w => w.BackUPI == fileName).ToList())
@@ -919,13 +919,13 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             if (detail.BackUPI != detail.CncBarcode2)
                             {
                                 var detailFileName = Path.Combine(exFileName.Replace(olderid, orderNo), detail.CncBarcode2 + Extension);//生成新Barcode名称
-                                ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
+                                Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
                             }
                         }
                     }
                     else//否则直接复制文件
                     {
-                        ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, file.Key.Replace(olderid, orderNo), false);//复制文件
+                        Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, file.Key.Replace(olderid, orderNo), false);//复制文件
                     }
                 }
             }
@@ -940,15 +940,15 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             List<StandardOrderItemDetailDto> listItemDetail = null
             )
         {
-            if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(orderDirectory))
+            if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(orderDirectory))
             {
-                ELTATO.Utility.IO.DirectoryHelper.DeleteDirectory(newOrderDirectory);
-                ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(newOrderDirectory);
-                foreach (var dir in ELTATO.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory))
+                Fentavan.Utility.IO.DirectoryHelper.DeleteDirectory(newOrderDirectory);
+                Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(newOrderDirectory);
+                foreach (var dir in Fentavan.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory))
                 {
                     CopyStandardOrderFileProductOrder(dir.Key, dir.Key.Replace(orderDirectory, newOrderDirectory), olderid, orderNo, settingDto, listItemDetail);
                 }
-                foreach (var file in ELTATO.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*"))
+                foreach (var file in Fentavan.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*"))
                 {
                     var Extension = Path.GetExtension(file.Key);
                     if (Extension == ".mpr")//是*.mpr文件时
@@ -963,7 +963,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             if (detail.TopUPI != detail.CncBarcode1 && !string.IsNullOrEmpty(detail.CncBarcode1))
                             {
                                 var detailFileName = Path.Combine(exFileName.Replace(orderDirectory, newOrderDirectory), detail.CncBarcode1 + Extension);//生成新Barcode名称
-                                ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
+                                Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
                             }
                         }
                         foreach (var detail in listItemDetail.Where(w => w.BackUPI == fileName).ToList())
@@ -971,7 +971,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             if (detail.BackUPI != detail.CncBarcode2)
                             {
                                 var detailFileName = Path.Combine(exFileName.Replace(orderDirectory, newOrderDirectory), detail.CncBarcode2 + Extension);//生成新Barcode名称
-                                ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
+                                Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, detailFileName, false);//复制文件
                             }
                         }
                     }
@@ -983,7 +983,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                         var newFileName = Path.GetFileNameWithoutExtension(file.Key);//读取文件名
                         newFileName = newFileName.Replace(olderid, orderNo);
                         var fileName = Path.Combine(foldName.Replace(orderDirectory, newOrderDirectory), newFileName + Extension);
-                        ELTATO.Utility.IO.FileHelper.CopyFile(file.Key, fileName, false);//复制文件
+                        Fentavan.Utility.IO.FileHelper.CopyFile(file.Key, fileName, false);//复制文件
                     }
                 }
             }

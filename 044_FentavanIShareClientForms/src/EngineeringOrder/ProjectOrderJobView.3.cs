@@ -13,7 +13,7 @@ using Volo.Abp.DependencyInjection;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.EngineeringOrder.ProjectOrderJobs;
 using Fentavan.SplitOrder.ImportOrders;
 using Fentavan.EngineeringOrder.StandardOrderItemDetails;

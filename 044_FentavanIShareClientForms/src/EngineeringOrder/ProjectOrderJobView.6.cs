@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.DataAnnotations;
+using Fentavan.Utility.DataAnnotations;
 using Fentavan.EngineeringOrder.ProjectOrderJobs;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
 using Fentavan.SalesOrder.SalesOrders;

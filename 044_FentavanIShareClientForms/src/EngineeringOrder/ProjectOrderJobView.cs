@@ -8,7 +8,7 @@ using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using ELTATO.Version;
 using Fentavan.BasicSetup.IXExcelTemplates;
 using Fentavan.Dictionary.PageConfigurations;

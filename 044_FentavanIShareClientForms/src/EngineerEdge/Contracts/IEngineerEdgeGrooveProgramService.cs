@@ -1,4 +1,4 @@
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using System.Threading.Tasks;
 using Volo.Abp.DependencyInjection;
 

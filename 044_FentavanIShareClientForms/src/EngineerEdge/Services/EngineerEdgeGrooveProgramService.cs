@@ -1,4 +1,4 @@
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.EngineeringOrder.EngineerEdgeGroovePrograms;
 using Fentavan.EngineeringOrder.EngineerEdgeMachiningSequences;
 using Fentavan.iShare.Client.Core;

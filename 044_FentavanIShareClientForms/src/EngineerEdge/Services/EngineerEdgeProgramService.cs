@@ -1,4 +1,4 @@
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.EngineeringOrder.EngineerEdgeMachiningSequences;
 using Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates;
 using Fentavan.iShare.Client.Core;
@@ -90,6 +90,13 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge.Services
             }
             return table;
         }
+        /// <summary>
+        /// Nothing calls Match: the import matches each row as it reads it.
+        /// </summary>
+        public void Match()
+        {
+        }
+
         public async System.Threading.Tasks.Task<OperationResult> ExcelImportAsync<T>(T viewModel, string InitialDirectory,
              string fileName, string localization)
         {

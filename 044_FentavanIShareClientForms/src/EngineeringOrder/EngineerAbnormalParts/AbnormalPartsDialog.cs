@@ -1,8 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
-using ELTATO.Utility;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.AbnormalParts.ViewModel;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;

@@ -1,9 +1,9 @@
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerAbnormalParts.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
+using EAbnormalPartsRemarkViewModel = Fentavan.iShare.Client.Forms.ProductionScheduling.AbnormalParts.ViewModel.AbnormalPartsRemarkViewModel;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerAbnormalParts
 {

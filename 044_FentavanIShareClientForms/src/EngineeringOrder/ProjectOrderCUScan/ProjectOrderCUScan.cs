@@ -238,7 +238,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
                 }
                 else
                 {
-                    string Content = ELTATO.Utility.IO.FileHelper.ReadFile(filePath);
+                    string Content = Fentavan.Utility.IO.FileHelper.ReadFile(filePath);
 
                     if (!string.IsNullOrEmpty(Content))
                     {
@@ -249,7 +249,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
                         if ((data ?? new List<EngineerWorkOrderDetailViewModel>()).Count() > 0)
                         {
                             await _scanCommon.EngineerUpdateWorkOrderDetailDataAsync(data, machineDto);
-                            ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(new List<EngineerWorkOrderDetailViewModel>(), true), filePath);
+                            Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(new List<EngineerWorkOrderDetailViewModel>(), true), filePath);
                         }
                     }
                 }
@@ -398,7 +398,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
                     // succeeds; an exception keeps both.
                     SetDetailData(null);
                     saveWorkOrderDetail = new List<EngineerWorkOrderDetailViewModel>();
-                    ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
+                    Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
                 }
             }
             catch (Exception ex)
@@ -491,7 +491,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
 
                 SetDetailData(null);
                 saveWorkOrderDetail = new List<EngineerWorkOrderDetailViewModel>();
-                ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
+                Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
             }
             catch (Exception ex)
             {
@@ -1203,7 +1203,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
                         // The staging file holds only completed rows, so a restart resends
                         // finished parts and leaves partial counts behind.
                         saveWorkOrderDetail = WorkOrderDetailData.Where(x => x.Status == 1).ToList();
-                        ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
+                        Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
                     }
                     else
                     {
@@ -1287,7 +1287,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
                             saveWorkOrderDetail = new List<EngineerWorkOrderDetailViewModel>();
                             // The staging file is emptied after the server accepts the order, so a
                             // restart does not resend it.
-                            ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
+                            Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
                         }
                     }
 
@@ -1343,7 +1343,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
 
                         WorkOrderDetailData = null;
                         saveWorkOrderDetail = new List<EngineerWorkOrderDetailViewModel>();
-                        ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
+                        Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
                     }
 
                     break;
@@ -1404,7 +1404,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
 
                                 WorkOrderDetailData = null;
                                 saveWorkOrderDetail = new List<EngineerWorkOrderDetailViewModel>();
-                                ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
+                                Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
                             }
                             else
                             {
@@ -1463,7 +1463,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
 
                         WorkOrderDetailData = null;
                         saveWorkOrderDetail = new List<EngineerWorkOrderDetailViewModel>();
-                        ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
+                        Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
                     }
                     break;
             }
@@ -1556,7 +1556,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
             }
 
             saveWorkOrderDetail = WorkOrderDetailData.Where(x => x.Status == 1).ToList();
-            ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
+            Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true), filePath);
 
             // Only the counters are refreshed here; the grid is rebound by the caller.
             NotScanCount.Text = WorkOrderDetailData.Where(t => t.Status == 0).Count().ToString();

@@ -31,10 +31,10 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScanSettin
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
-        private readonly Report.StimulsoftReports.IStimulsoftReportAppService _stimulsoftReportAppService;
-        private readonly ProductionScheduling.Machines.IMachineAppService _machineAppService;
+        private readonly Fentavan.Report.StimulsoftReports.IStimulsoftReportAppService _stimulsoftReportAppService;
+        private readonly Fentavan.ProductionScheduling.Machines.IMachineAppService _machineAppService;
         private readonly IDataDictionaryAppService _dataDictionaryAppService;
-        private readonly ProductionScheduling.WorkGroups.IWorkGroupAppService _workgroupAppService;
+        private readonly Fentavan.ProductionScheduling.WorkGroups.IWorkGroupAppService _workgroupAppService;
         private readonly IEngineeringOrderSettingsAppService _engineeringOrderSettingsAppService;
         private readonly IAddDynamicButtonService _addDynamicButtonService;
         private bool isInit = true;
@@ -43,10 +43,10 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScanSettin
                                               ILocalizationConfiguration l,
                                               IEngineeringOrderSettingsAppService engineeringOrderSettingsAppService,
                                               IApplicationConfigurationProvider applicationConfigurationProvider,
-                                              Report.StimulsoftReports.IStimulsoftReportAppService stimulsoftReportAppService,
-                                              ProductionScheduling.Machines.IMachineAppService machineAppService,
+                                              Fentavan.Report.StimulsoftReports.IStimulsoftReportAppService stimulsoftReportAppService,
+                                              Fentavan.ProductionScheduling.Machines.IMachineAppService machineAppService,
                                               IDataDictionaryAppService dataDictionaryAppService,
-                                              ProductionScheduling.WorkGroups.IWorkGroupAppService workgroupAppService,
+                                              Fentavan.ProductionScheduling.WorkGroups.IWorkGroupAppService workgroupAppService,
                                               IAddDynamicButtonService addDynamicButtonService)
         {
             _engineeringOrderSettingsAppService = engineeringOrderSettingsAppService;
@@ -141,8 +141,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScanSettin
             var vTs = _objectMapper.Map<IReadOnlyList<DataDictionaryDetailDto>, List<Forms.WorkShop.ViewModels.DataDictionaryModel>>(vt);
 
             //机器
-            var machines = await _machineAppService.GetMachineAsync(new ProductionScheduling.Machines.GetMachinesInput());
-            var machineDatas = _objectMapper.Map<List<ProductionScheduling.Machines.MachineWithTypeNameDto>, List<Forms.WorkShop.ViewModels.MachineModel>>(machines);
+            var machines = await _machineAppService.GetMachineAsync(new Fentavan.ProductionScheduling.Machines.GetMachinesInput());
+            var machineDatas = _objectMapper.Map<List<Fentavan.ProductionScheduling.Machines.MachineWithTypeNameDto>, List<Forms.WorkShop.ViewModels.MachineModel>>(machines);
 
             // 添加空选项
             var machineModel = new MachineModel()
@@ -154,8 +154,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScanSettin
             machineDatas.Add(machineModel);
 
             //工作组
-            var workGroups = await _workgroupAppService.GetListAsync(new ProductionScheduling.WorkGroups.GetWorkGroupsInput());
-            var workGroupDatas = _objectMapper.Map<IReadOnlyList<ProductionScheduling.WorkGroups.WorkGroupDto>, List<Forms.WorkShop.ViewModels.WorkGroupModel>>(workGroups.Items);
+            var workGroups = await _workgroupAppService.GetListAsync(new Fentavan.ProductionScheduling.WorkGroups.GetWorkGroupsInput());
+            var workGroupDatas = _objectMapper.Map<IReadOnlyList<Fentavan.ProductionScheduling.WorkGroups.WorkGroupDto>, List<Forms.WorkShop.ViewModels.WorkGroupModel>>(workGroups.Items);
 
             // 添加空选项
             var workGroupModel = new WorkGroupModel()

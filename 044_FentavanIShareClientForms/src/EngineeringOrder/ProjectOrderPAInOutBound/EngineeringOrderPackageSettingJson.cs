@@ -7,21 +7,10 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using Fentavan.iShare.Client.Core.Commons;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
-using Fentavan.iShare.Client.Forms.PublicMethod;
-using Fentavan.iShare.Client.Forms.PublicMethod.ViewModels;
-using Fentavan.iShare.Client.HttpApi.Controllers.Callers;
-using Fentavan.iShare.Client.HttpApi.Controllers.EngineeringOrder;
-using Fentavan.iShare.EngineeringOrder.Application.Callers.Dtos;
-using Fentavan.iShare.Constants;
 using Newtonsoft.Json;
 using System.Windows.Forms;
-using Fentavan.iShare.ProductionScheduling.ProductionSchedulings;
-using Fentavan.iShare.ProductionScheduling.Works;
-using TagTypeEnum = Fentavan.iShare.EngineeringOrder.Domain.Shared.PackageManage.TagTypeEnum;
 using Volo.Abp.DependencyInjection;
-using PackageTypeEnum = Fentavan.iShare.EngineeringOrder.Domain.Shared.PackageManage.PackageTypeEnum;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAInOutBound
 {

@@ -7,8 +7,6 @@ using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.ProductionScheduling.Machines;
 using Microsoft.Extensions.Localization;
-using PluginMessage.Commumication;
-using Shared;
 using System;
 using System.Collections.Generic;
 using System.Linq;

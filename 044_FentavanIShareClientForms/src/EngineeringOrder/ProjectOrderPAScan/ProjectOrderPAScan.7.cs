@@ -8,23 +8,12 @@ using System.Runtime.InteropServices;
 using BarTender;
 using Volo.Abp.DependencyInjection;
 using System.Linq;
-using Fentavan.BasicSetup.Workshops;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using Fentavan.BasicSetup.Sorters;
-using Fentavan.BasicSetup.Zones;
 using DevExpress.XtraBars.Docking;
-using Fentavan.Enegineering.WorkshopPackages;
-using Fentavan.SalesOrder.Packages;
-using Fentavan.ProductionScheduling.RelationTypes;
-using Fentavan.Optimization.Enums;
-using Fentavan.Enegineering.Enums;
-using Fentavan.Message;
 using Fentavan.Package.Packages;
-using Fentavan.Enegineering.Packages;
-using Fentavan.Enegineering.ProjectOrderDynamicPrint;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
 {

@@ -21,76 +21,17 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
-using DX;
-using ELTATO;
-using ELTATO.Doc;
-using ELTATO.File;
-using ELTATO.GraphNetHelper;
-using ELTATO.Utility;
-using Fentavan.BasicSetup.Application.Contracts.InterfermarginalLibraryItem;
-using Fentavan.BasicSetup.Application.Contracts.MWorkStepType;
-using Fentavan.BasicSetup.Application.Contracts.Resource;
-using Fentavan.BasicSetup.Application.Contracts.WorkCenter;
-using Fentavan.CustomMenu.Application.Contracts.MMainTable;
-using Fentavan.CustomMenu.Application.Contracts.TblDatagridView;
-using Fentavan.CustomMenu.Application.Contracts.TblMenu;
-using Fentavan.CustomMenu.Application.Contracts.TblWindow;
-using Fentavan.EngineeringOrder.Application.Contracts.ProjectOrder;
-using Fentavan.EngineeringOrder.Application.Contracts.ProjectOrderQuote;
-using Fentavan.EngineeringOrder.Application.Contracts.ProjectOrderQuotePA;
-using Fentavan.EngineeringOrder.Application.Contracts.ProjectOrderQuotePAScan;
-using Fentavan.EngineeringOrder.Application.Contracts.ProjectOrderScan;
-using Fentavan.Fentavan.Abp.Notifications;
-using Fentavan.MessageService.Application.Contracts.MessageNotify;
-using Fentavan.Optimization.Application.Contracts.CNCItemBlockPattern;
-using Fentavan.Optimization.Application.Contracts.CNCItemTemplate;
-using Fentavan.Optimization.Application.Contracts.CNCItemType;
-using Fentavan.Optimization.Application.Contracts.CNCMachineType;
-using Fentavan.Optimization.Application.Contracts.OptProcess;
-using Fentavan.Optimization.Domain.Shared.Optimization;
-using Fentavan.Package.Application.Contracts.CutSheetOptimizeView;
-using Fentavan.Package.Application.Contracts.OptimizeView;
-using Fentavan.ProductionScheduling.Application.Contracts.MMainConstructionGroup;
-using Fentavan.ProductionScheduling.Application.Contracts.PMMainConstructionGroupConstructionType;
-using Fentavan.ProductionScheduling.Application.Contracts.PMMainConstructionGroupProdPlant;
-using Fentavan.ProductionScheduling.Application.Contracts.PMMainConstructionGroupWorkcenter;
-using Fentavan.ProductionScheduling.Application.Contracts.RetentionPrefixMainConstructionGroup;
-using Fentavan.ProductionScheduling.Application.Contracts.ScheduleOrder;
-using Fentavan.ProductionScheduling.Application.Contracts.ScheduleOrderPA;
-using Fentavan.Report.Application.Contracts.ReportNewPrintLog;
-using Fentavan.Report.Application.Contracts.UserReport;
-using Fentavan.SalesOrder.Application.Contracts.ConstructionInfo;
-using Fentavan.SalesOrder.Application.Contracts.DeliveryOrder;
-using Fentavan.SalesOrder.Application.Contracts.SalesOrder;
-using Fentavan.SplitOrder.Application.Contracts.MWorkStep;
-using Fentavan.SplitOrder.Application.Contracts.ProjectSplitOrder;
-using Fentavan.SplitOrder.Application.Contracts.ProjectSplitOrderScan;
-using Fentavan.SplitOrder.Application.Contracts.ProjectWorkStep;
-using Fentavan.SplitOrder.Application.Contracts.ProjectWorkStepScan;
-using Fentavan.StandardOrder.Application.Contracts.StandardOrder;
-using Fentavan.StandardOrder.Application.Contracts.StandardOrderItemPos;
-using Fentavan.StandardOrder.Application.Contracts.WorkSchedule;
 using Fentavan.iShare.Client.Core;
-using Fentavan.iShare.Client.Core.Utility;
 using Newtonsoft.Json;
-using Volo.Abp.Account.Pro.Public.Application.Contracts;
 using Volo.Abp.AutoMapper;
 using Volo.Abp.DependencyInjection;
-using Volo.Abp.EventBus.Distributed;
 using Volo.Abp.ObjectMapping;
 using Volo.Abp.PermissionManagement;
-using Volo.Abp.PermissionManagement.Application.Contracts;
 using Volo.Abp.UI;
-using static Fentavan.iShare.Client.Core.XtraExtensions;
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
 {
     public partial class ProjectOrderPAScan : DevExpress.XtraEditors.XtraUserControl, Volo.Abp.DependencyInjection.ITransientDependency
     {
-        /// <summary>
-        /// Holds the components the designer attaches. It may be null, so Dispose checks it first.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-
         #region [Events Handler]
 
         /// <summary>

@@ -10,8 +10,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Forms.Utils;
-using ELTATO.Utility;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton;
@@ -47,11 +45,10 @@ using Fentavan.EngineeringOrder.PackageSettings;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraBars;
 using System.Net.Http;
-using static Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.CustomizeButtonSetting;
 using IdentityModel.Client;
-using ELTATO;
-using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan.DetailDialog;
 using Volo.Abp.Http.Client;
+using Fentavan.iShare.Client.Forms.Package.PackageScan;
+using ManualVerificationDialog = Fentavan.iShare.Client.Forms.Package.PackageScan.ManualScanDialog;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
 {

@@ -1,6 +1,4 @@
-using ELTATO;
-using ELTATO.Settings;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using ELTATO.Version;
 using Fentavan.EngineeringOrder.ProofingOrderItemDetailExtends;
 using Fentavan.EngineeringOrder.Settings;

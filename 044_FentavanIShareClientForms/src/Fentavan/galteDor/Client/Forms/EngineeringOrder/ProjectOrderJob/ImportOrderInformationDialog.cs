@@ -14,13 +14,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.EngineeringOrder.HouseTypes;
-using Fentavan.galteDor.Client.Core.Localizations;
-using Fentavan.galteDor.Client.Forms.Optimization;
-using Fentavan.galteDor.Client.Forms.Shared.Extensions;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Optimization;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 
-namespace Fentavan.galteDor.Client.Forms.EngineeringOrder.ProjectOrderJob
+namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob
 {
     /// <summary>
     /// Dialog that loads house-type rows from an Excel or CSV file into a read-only grid and saves
@@ -209,7 +209,7 @@ namespace Fentavan.galteDor.Client.Forms.EngineeringOrder.ProjectOrderJob
             // 
             // bindingSource
             // 
-            this.bindingSource.DataSource = typeof(Fentavan.galteDor.Client.Forms.SplitOrder.ImportOrders.ViewModels.ClearDataViewModel);
+            this.bindingSource.DataSource = typeof(Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels.ClearDataViewModel);
             // 
             // ribbonControl1
             // 

@@ -4,12 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using Fentavan.galteDor.Client.Core.Localizations;
-using Fentavan.galteDor.Client.Forms.EngineeringOrder.ViewModels;
-using Fentavan.galteDor.Client.Forms.Shared.Extensions;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Volo.Abp.DependencyInjection;
 
-namespace Fentavan.galteDor.Client.Forms.EngineeringOrder.ProjectOrderJob
+namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob
 {
     /// <summary>
     /// Dialog that lets the user pick the package to move items into. The choice is passed back

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 
-namespace Fentavan.galteDor.Client.Forms.EngineeringOrder.ProjectOrderPAInOutBound.ViewModels
+namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAInOutBound.ViewModels
 {
     /// <summary>
     /// Detail row for one item in a package. The three dimensions and PackageQty are floats, so
