@@ -32,7 +32,6 @@ using Volo.Abp.Threading;
 using Volo.Abp.Validation;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
-using static Fentavan.CustomMenu.CustomMenusCacheItem;
 using Newtonsoft.Json;
 using Volo.Abp.Json;
 using DevExpress.XtraTab;

@@ -60,6 +60,7 @@ using Volo.FileManagement.Files;
 using Fentavan.BasicSetup.CustomizeButtons;
 using Fentavan.BasicSetup.DatabaseProgramConfigurations;
 using Fentavan.CustomMenu.LicenseVersions;
+using Fentavan.galteDor.Client.Forms.SplitOrder.Audit.AuditOrders;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 {   /// <summary>

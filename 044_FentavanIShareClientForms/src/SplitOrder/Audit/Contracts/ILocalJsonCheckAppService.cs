@@ -15,7 +15,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Contracts
         /// </summary>
         /// <param name="param"></param>
         /// <returns></returns>
-        Task<ResponseModel> CheckAsync(JsonCheckRequestDto param);
+        Task<ResponseModel> CheckAsync(Fentavan.SalesOrder.JsonCheck.JsonCheckRequestDto param);
     }
 
 }

@@ -28,6 +28,7 @@ using Fentavan.SplitOrder.ImportOrders;
 using Fentavan.SplitOrder.JsonCheckQueueLogs;
 using Fentavan.SplitOrder.OrderLogs;
 using Fentavan.SplitOrder.OrderQueues;
+using ImportFileType = Fentavan.SplitOrder.OrderQueues.ImportFileType;
 using Fentavan.SplitOrder.OrderWorkStations;
 using Fentavan.SplitOrder.Settings;
 using Quartz;

@@ -1,4 +1,3 @@
-using ELTATO.DataPost;
 using ELTATO.Helpers;
 using Fentavan.Utility.Data;
 using Fentavan.Utility.IO;

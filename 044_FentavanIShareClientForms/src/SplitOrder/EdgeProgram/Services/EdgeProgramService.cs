@@ -114,6 +114,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProgram.Services
 
        
 
+        public void Match()
+        {
+        }
+
         /// <summary>
         /// Reads the first sheet of an .xls or .xlsx file and maps each data row to a new T,
         /// matching columns by the localized header text of each property.

@@ -210,6 +210,17 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers {
         
         public int Value;
     }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")]
+    public class ArrayOfKeyValueOfstringArrayOfstringty7Ep6D1KeyValueOfstringArrayOfstringty7Ep6D1 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Key;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("string", IsNullable=false)]
+        public string[] Value;
+    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("WebServiceStudio", "0.0.0.0")]
     [System.SerializableAttribute()]

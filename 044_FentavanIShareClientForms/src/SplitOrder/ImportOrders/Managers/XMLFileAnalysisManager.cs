@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Json;
+using Fentavan.Drawing;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
 {
