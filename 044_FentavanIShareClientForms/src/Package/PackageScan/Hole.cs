@@ -135,7 +135,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             {
                 File.Create(_dataBaseFile).Close();
             }
-            var hole = ELTATO.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
+            var hole = Fentavan.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
             if (!string.IsNullOrEmpty(hole))
             {
                 var viewModel = _jsonSerializer.Deserialize<List<HolePreviewModel>>(hole);

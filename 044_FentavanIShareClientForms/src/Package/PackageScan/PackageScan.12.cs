@@ -76,7 +76,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                     // Every completed row is written to filePath on each scan, replacing the
                     // file's contents. The file therefore always holds the full set of scanned
                     // rows, not only the latest one.
-                    ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true, false), filePath);
+                    Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail, true, false), filePath);
 
                     //当前单未扫描数量
                     this.OrderNotScanCount.Text = (packageDetailAllOrder.Where(t => t.PackageId != packageDetailData.FirstOrDefault().PackageId.Value).Where(x => !x.IsScanComplete).Count() + packageDetailData.Where(t => !t.IsScanComplete).Count()).ToString();

@@ -180,7 +180,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
                 saveWorkOrderDetail = new List<PackageDetailViewModel>();
                 // Writing an empty list to filePath clears the stored scan progress, so it no
                 // longer holds the parts just packed.
-                ELTATO.Utility.IO.FileHelper.WriteFile(
+                Fentavan.Utility.IO.FileHelper.WriteFile(
                     _jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
                 BindData(package_VMList); //绑定包装信息
 

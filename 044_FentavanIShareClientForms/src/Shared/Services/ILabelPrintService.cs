@@ -7,10 +7,10 @@ namespace Fentavan.iShare.Client.Forms.Shared.Services
     public interface ILabelPrintService : ITransientDependency
     {
         /// <summary>
-        /// showPrintDialog decides whether the print dialog is shown before printing.
+        /// showPrintDialog decides whether the print dialog is shown before printing (by default it is not).
         /// </summary>
         Task PrintLableAsync(string reportName, string reportPrinter, string parameterName, string keyValue,
-            bool showPrintDialog);
+            bool showPrintDialog = false);
 
         /// <summary>
         /// T needs a parameterless constructor; output defaults to JPEG image format.

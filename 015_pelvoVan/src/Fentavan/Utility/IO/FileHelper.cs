@@ -809,6 +809,22 @@ namespace Fentavan.Utility.IO
         #endregion
 
         #region 读取文本
+        /// <summary>
+        /// Writes the text to the file, replacing what it held, in the encoding ReadFile reads
+        /// (the folder is created when it is missing).
+        /// </summary>
+        /// <param name="fileText">the text</param>
+        /// <param name="filePath">the file's absolute path</param>
+        public static void WriteFile(string fileText, string filePath)
+        {
+            string dir = Path.GetDirectoryName(filePath);
+            if (!string.IsNullOrEmpty(dir))
+            {
+                Directory.CreateDirectory(dir);
+            }
+            File.WriteAllText(filePath, fileText, Encoding.Default);
+        }
+
         /// <summary>  
         /// 读取文本  
         /// </summary>  
