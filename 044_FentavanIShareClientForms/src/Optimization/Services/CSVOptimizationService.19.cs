@@ -48,7 +48,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             , string fCode, List<BoardDto> optimizeBoardDtos, List<CSVOptimizeSawPictureBrowseDto> sawPictureBrowseDtos, Fentavan.iShare.Client.Forms.Optimization.Enums.OptimizeCallType optimizeCallType
             , string dataParams, List<DataParam> dataRow, string backOptimizeCsv, bool isAutoOptimize, List<ImportFileSettingDetailDto> importFileSettingDetailDtos, string reportName, string reportXml, bool isDelCRSawFile)
         {
-            var result = new OperationResult(OperationResultType.Successfully);
+            var result = new OperationResult(OperationResultType.Success);
 
             var offCutOptimizationSettingDto = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
             if (offCutOptimizationSettingDto == null)
@@ -502,7 +502,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
 
                     // Success carries the same view model shape as NoChanged, but here every part
                     // was placed.
-                    result.ResultType = OperationResultType.Successfully;
+                    result.ResultType = OperationResultType.Success;
                     result.Data = new OptimizeTransomBoardViewModel()
                     {
                         ResultNestingEntityDIC = unUsedParts,
@@ -514,7 +514,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             }
             else
             {
-                result.ResultType = OperationResultType.Successfully;
+                result.ResultType = OperationResultType.Success;
             }
 
             return result;

@@ -42,7 +42,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             , List<CSVOptimizeMaterialDto> optimizeMaterialDtos, List<CSVOptimizeSawPictureBrowseDto> sawPictureBrowseDtos
             , int dataParams, string fCode, string backOptimizeCsv, OptimizeCallType optimizeCallType = OptimizeCallType.WEB, bool isAutoOptimize = false)
         {
-            OperationResult operationResult = new OperationResult(OperationResultType.success);
+            OperationResult operationResult = new OperationResult(OperationResultType.Success);
             if (transomProductionBatchDetailPartList.Count == 0)
             {
                 operationResult.ResultType = OperationResultType.NoChanges;
@@ -711,7 +711,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             }
             else
             {
-                operationResult.ResultType = OperationResultType.success;
+                operationResult.ResultType = OperationResultType.Success;
             }
             return operationResult;
         }

@@ -33,6 +33,21 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// The operation was handed elsewhere; the message says where.
         /// </summary>
-        Redirect
+        Redirect,
+
+        /// <summary>
+        /// Done, with something the user should look at.
+        /// </summary>
+        Warning,
+
+        /// <summary>
+        /// The checks found nothing wrong.
+        /// </summary>
+        NoError,
+
+        /// <summary>
+        /// The work was tried and did not succeed.
+        /// </summary>
+        Failure
     }
 }
