@@ -86,6 +86,11 @@ namespace Fentavan.SplitOrder.OrderItems
         public int Number { get; set; }
 
         /// <summary>
+        /// The item's product as its parts name it (OrderItemDetailCreateDto.ProductId).
+        /// </summary>
+        public string ProductId { get; set; }
+
+        /// <summary>
         /// The parts of this item, created with it.
         /// </summary>
         public List<OrderItemDetailCreateDto> OrderItemDetailCreateDtos { get; set; }

@@ -69,6 +69,18 @@ namespace Fentavan.SplitOrder.Orders
         public int CheckPxmCount { get; set; }
         public bool IsWccOrder { get; set; }
 
+        public string ParentOrderId { get; set; }
+        public AuditStatus AuditStatus { get; set; }
+        public string AuditName { get; set; }
+        public string DataAuditor { get; set; }
+        public int Status { get; set; }
+        public string Remark { get; set; }
+        public string LevelIndex { get; set; }
+        public bool IsRemedyOrder { get; set; }
+        public bool IsEdited { get; set; }
+        public string DesignName { get; set; }
+        public decimal ProjectedArea { get; set; }
+
         /// <summary>
         /// The items of the order, created with it.
         /// </summary>
