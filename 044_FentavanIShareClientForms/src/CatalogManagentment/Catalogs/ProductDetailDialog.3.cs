@@ -24,17 +24,6 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
     public partial class ProductDetailDialog : DevExpress.XtraEditors.XtraForm, ITransientDependency
     {
          
-        private readonly IFactoryAppService _factoryAppService;
-        private readonly ILogFile _logFile;
-        private readonly ICatalogProductOrderFileTransfersAppService _catalogProductOrderFileTransfersAppService;
-        private readonly ILocalizationConfiguration L;
-        private readonly IObjectMapper _objectMapper;
-        private readonly ICatalogProductPackageDetailsAppService _catalogProductPackageDetailsAppService;
-        private readonly ICatalogProductOrdersAppService _catalogProductOrdersAppService;
-        private readonly ICatalogProductOrderItemDetailsAppService _catalogProductOrderItemDetailsAppService;
-        private readonly ICatalogProductOrderSettingsAppService _catalogProductOrderSettingsAppService;
-        private TrayDialog _trayDialog;
-        private int mprcnt = 0;
         private void checkEdit1_CheckedChanged(object sender, EventArgs e)
         {
             gridView1.ClearSelection();
@@ -499,16 +488,5 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
 
             return result;
         }
-        public BindingSource bindingSource1;
-        private DevExpress.XtraEditors.TextEdit txtProductCode;
-        private DevExpress.XtraGrid.GridControl gridControl1;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem addPackageDetailToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem editPackageDetailToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem delPackageDetailToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem movePackageToolStripMenuItem;
-        private DevExpress.XtraEditors.CheckEdit checkEdit1;
-        private System.Windows.Forms.ToolStripMenuItem trayPackageDetailToolStripMenuItem;
     }
 }

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using ELTATO.Utility;
 using Fentavan.iShare.Client.Forms.CatalogManagentment.Dialogs;
 using Fentavan.SplitOrder.CatalogProductOrderItemDetails;
 using Fentavan.SplitOrder.CatalogProductOrderItems;

@@ -22,7 +22,6 @@ using Fentavan.SplitOrder.CatalogProductPackageDetails;
 using Fentavan.SplitOrder.CatalogProductPackages;
 using Fentavan.SplitOrder.CatalogProducts;
 using Fentavan.SplitOrder.Factorys;
-using Fentavan.SplitOrder.Infos;
 using Fentavan.SplitOrder.Settings;
 using System;
 using System.Linq;
@@ -32,8 +31,6 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.Json;
 using Volo.Abp.ObjectMapping;
 using Volo.FileManagement.Files;
-using static Fentavan.iShare.Client.Core.Helpers.WinAPIHelper;
-using static Fentavan.iShare.Client.Forms.Shared.Extensions.MsgBoxExtension;
 
 namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
 {

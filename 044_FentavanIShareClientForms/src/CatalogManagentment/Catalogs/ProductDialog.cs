@@ -26,7 +26,6 @@ using Fentavan.SplitOrder.CatalogProductOrders;
 using Fentavan.SplitOrder.Factorys;
 using Volo.Abp;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Content;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Json;
 using Volo.Abp.ObjectMapping;

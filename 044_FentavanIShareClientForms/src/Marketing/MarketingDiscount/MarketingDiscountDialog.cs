@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using ELTATO.Extension;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;

@@ -11,9 +11,7 @@ using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Contracts;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Shared.Models;
 using Fentavan.iShare.Client.Forms.Shared.Services;
-using Fentavan.iShare.Client.Forms.Shared.UI;
 using Fentavan.SalesOrder.Dealers;
 using Fentavan.SplitOrder.MarketingDiscountDealers;
 using Fentavan.SplitOrder.MarketingDiscounts;
@@ -30,6 +28,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
+using Fentavan.iShare.Client.Forms.Shared.UI;
 
 namespace Fentavan.iShare.Client.Forms.Marketing.MarketingDiscount
 {
@@ -51,9 +50,9 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingDiscount
         /// Each grid keeps its own paging state. The navigator handlers change it, then reload only
         /// that grid.
         /// </summary>
-        Consts.PagedModel _page = new Consts.PagedModel();
-        Consts.PagedModel _pageDtl = new Consts.PagedModel();
-        Consts.PagedModel _pageDealer = new Consts.PagedModel();
+        Shared.Consts.PagedModel _page = new Shared.Consts.PagedModel();
+        Shared.Consts.PagedModel _pageDtl = new Shared.Consts.PagedModel();
+        Shared.Consts.PagedModel _pageDealer = new Shared.Consts.PagedModel();
 
         private MarketingDiscountDialog _marketingDiscountDialog;
         private MarketingDiscountDtlDialog _marketingDiscountDtlDialog;

@@ -14,11 +14,11 @@ using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Shared.UI;
 using Fentavan.SalesOrder.Dealers;
 using Fentavan.SplitOrder.MarketingDiscountDealers;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
+using Fentavan.iShare.Client.Forms.Shared.UI;
 
 namespace Fentavan.iShare.Client.Forms.Marketing.MarketingDiscount;
 

@@ -16,8 +16,6 @@ using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.Shared.Services;
-using Fentavan.iShare.Client.Forms.Shared.UI;
-using Fentavan.Optimization.Domain.Shared;
 using Fentavan.SalesOrder.Dealers;
 using Fentavan.SplitOrder.MarketingOrderRebateDealers;
 using Fentavan.SplitOrder.MarketingOrderRebates;
@@ -35,6 +33,7 @@ using System.Windows.Forms;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
+using Fentavan.iShare.Client.Forms.Shared.UI;
 
 namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebate
 {
@@ -48,10 +47,10 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebate
         private SelectDealerDialog _selectDealerDialog;
 
         private readonly DogLicenseManager _dogLicenseManager;
-        private readonly SplitOrder.MarketingOrderRebates.IMarketingOrderRebatesAppService _marketingOrderRebatesAppService;
-        private readonly SplitOrder.MarketingOrderRebateRules.IMarketingOrderRebateRulesAppService _marketingOrderRebateRulesAppService;
+        private readonly Fentavan.SplitOrder.MarketingOrderRebates.IMarketingOrderRebatesAppService _marketingOrderRebatesAppService;
+        private readonly Fentavan.SplitOrder.MarketingOrderRebateRules.IMarketingOrderRebateRulesAppService _marketingOrderRebateRulesAppService;
         private readonly Dictionary.PageConfigurations.IPageConfigurationAppService _pageConfigurationAppService;
-        private readonly SplitOrder.QuoteTypes.IQuoteTypesAppService _quoteTypeAppService;
+        private readonly Fentavan.SplitOrder.QuoteTypes.IQuoteTypesAppService _quoteTypeAppService;
         private readonly QuoteType.QuoteType.Contracts.IOrderQuoteService _orderQuoteService;
         private readonly IQuoteSettingsAppService _quoteSettingsAppService;
 
@@ -96,8 +95,8 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebate
               SelectDealerDialog selectDealerDialog,
 
               DogLicenseManager dogLicenseManager,
-              SplitOrder.MarketingOrderRebates.IMarketingOrderRebatesAppService marketingOrderRebatesAppService,
-              SplitOrder.MarketingOrderRebateRules.IMarketingOrderRebateRulesAppService marketingOrderRebateRulesAppService,
+              Fentavan.SplitOrder.MarketingOrderRebates.IMarketingOrderRebatesAppService marketingOrderRebatesAppService,
+              Fentavan.SplitOrder.MarketingOrderRebateRules.IMarketingOrderRebateRulesAppService marketingOrderRebateRulesAppService,
               IPageConfigurationAppService pageConfigurationAppService,
               IQuoteTypesAppService quoteTypeAppService,
               QuoteType.QuoteType.Contracts.IOrderQuoteService orderQuoteService,

@@ -12,7 +12,6 @@ using Fentavan.SplitOrder;
 using Fentavan.SplitOrder.MarketingOrderRebateResults;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using Fentavan.iShare.Client.Forms.Shared.UI;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -22,6 +21,7 @@ using Volo.Abp.DependencyInjection;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Dictionary.PageConfigurations;
+using Fentavan.iShare.Client.Forms.Shared.UI;
 
 namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateHistory
 {

@@ -14,23 +14,17 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using Fentavan.Dictionary.PageConfigurations;
-using Fentavan.Dictionary.PageConfigurations.Dtos;
 using Fentavan.iShare.Client.Forms.Marketing.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.Shared.Services;
-using Fentavan.iShare.Client.Forms.Shared.TreeData.Orgs;
-using Fentavan.iShare.Client.Forms.Shared.UI;
 using Fentavan.iShare.Client.Properties;
 using Fentavan.SalesOrder.SalesOrders;
 using Fentavan.SplitOrder.MarketingOrderRebateDealers;
-using Fentavan.SplitOrder.MarketingOrderRebateDealers.Dtos;
 using Fentavan.SplitOrder.MarketingOrderRebateResults;
 using Fentavan.SplitOrder.MarketingOrderRebateRules;
-using Fentavan.SplitOrder.MarketingOrderRebateRules.Dtos;
 using Fentavan.SplitOrder.MarketingOrderRebates;
-using Fentavan.SplitOrder.MarketingOrderRebates.Dtos;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -40,11 +34,11 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.DependencyInjection;
-using ELTATO.Utility;
 
 using Fentavan.iShare.Client.Core.Localizations;
 using Volo.Abp.ObjectMapping;
 using Fentavan.SplitOrder.Orders;
+using Fentavan.iShare.Client.Forms.Shared.UI;
 
 namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateQuery
 {

@@ -15,14 +15,11 @@ using Volo.Abp.ObjectMapping;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.XtraFilterEditor;
-using Fentavan.ProductionScheduling.Markets;
 using Fentavan.ProductionScheduling;
 using Fentavan.iShare.Client.Forms.Marketing.ViewModels;
-using Volo.Abp.EventBus.Distributed;
 using Volo.Abp.Application.Dtos;
 using Fentavan.SplitOrder.MarketingRebateResults;
 using Volo.Abp;
-using Fentavan.SplitOrder.MarketingDetails;
 using DevExpress.XtraSplashScreen;
 
 namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
@@ -31,10 +28,10 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
     {
         private readonly ILocalizationConfiguration L;
         private readonly IObjectMapper _objectMapper;
-        private readonly SplitOrder.MarketingRebates.IMarketingRebatesAppService _marketingRebatesAppService;
-        private readonly SplitOrder.MarketingRebateMaps.IMarketingRebateMapsAppService _marketingRebateMapsAppService;
-        private readonly SplitOrder.MarketingRebateSuppliers.IMarketingRebateSuppliersAppService _marketingRebateSuppliersAppService;
-        private readonly SplitOrder.MarketingRebateDetails.IMarketingRebateDetailsAppService _marketingRebateDetailsAppService;
+        private readonly Fentavan.SplitOrder.MarketingRebates.IMarketingRebatesAppService _marketingRebatesAppService;
+        private readonly Fentavan.SplitOrder.MarketingRebateMaps.IMarketingRebateMapsAppService _marketingRebateMapsAppService;
+        private readonly Fentavan.SplitOrder.MarketingRebateSuppliers.IMarketingRebateSuppliersAppService _marketingRebateSuppliersAppService;
+        private readonly Fentavan.SplitOrder.MarketingRebateDetails.IMarketingRebateDetailsAppService _marketingRebateDetailsAppService;
         private readonly SelectMarketingRebateDialog _selectMarketingRebateDialog;
         private readonly SelectDealerDialog _selectDealerDialog;
 
@@ -44,9 +41,9 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
         public List<Guid> _dealerIds = new List<Guid>();
 
         public MarketingRebateDialog(ILocalizationConfiguration l, IObjectMapper objectMapper,
-            SplitOrder.MarketingRebates.IMarketingRebatesAppService marketingRebatesAppService,
-            SplitOrder.MarketingRebateMaps.IMarketingRebateMapsAppService marketingRebateMapsAppService,
-            SplitOrder.MarketingRebateSuppliers.IMarketingRebateSuppliersAppService marketingRebateSuppliersAppService,
+            Fentavan.SplitOrder.MarketingRebates.IMarketingRebatesAppService marketingRebatesAppService,
+            Fentavan.SplitOrder.MarketingRebateMaps.IMarketingRebateMapsAppService marketingRebateMapsAppService,
+            Fentavan.SplitOrder.MarketingRebateSuppliers.IMarketingRebateSuppliersAppService marketingRebateSuppliersAppService,
             IMarketingRebateDetailsAppService marketingRebateDetailsAppService,
             SelectMarketingRebateDialog selectMarketingRebateDialog,
             SelectDealerDialog selectDealerDialog)
@@ -143,7 +140,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
 
                 SwitchOrderLevel(false);
 
-                var rebateDetails = await _marketingRebateDetailsAppService.GetItemListAsync(new SplitOrder.MarketingRebateDetails.GetMarketingRebateDetailsInput()
+                var rebateDetails = await _marketingRebateDetailsAppService.GetItemListAsync(new Fentavan.SplitOrder.MarketingRebateDetails.GetMarketingRebateDetailsInput()
                 {
                     MarketingRebateId = dto.Id,
                     RebateDtlType = RebateDtlType.New

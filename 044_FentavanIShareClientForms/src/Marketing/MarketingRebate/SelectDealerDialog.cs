@@ -6,11 +6,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Shared.UI;
 using Fentavan.SalesOrder.Dealers;
 using Fentavan.SplitOrder.MarketingRebateSuppliers;
 using System;
@@ -22,6 +20,7 @@ using System.Windows.Forms;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
+using Fentavan.iShare.Client.Forms.Shared.UI;
 
 namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
 {

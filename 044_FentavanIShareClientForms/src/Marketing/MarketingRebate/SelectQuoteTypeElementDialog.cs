@@ -7,7 +7,6 @@ using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
-using Fentavan.iShare.Client.Forms.Quote.Quote.ViewModels;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteGroup.ViewModels;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared;

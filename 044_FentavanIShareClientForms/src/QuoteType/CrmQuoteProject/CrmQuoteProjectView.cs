@@ -1,18 +1,7 @@
 using DevExpress.Data.Filtering;
-using ELTATO;
-using ELTATO.Utility;
-using Fentavan.iShare.Client.Core.Collections;
-using Fentavan.iShare.Client.Core.DataSource;
-using Fentavan.iShare.Client.Core.Extensions;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Core.Models;
-using Fentavan.iShare.Client.Core.Services;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Forms.Shared.Messages;
-using Fentavan.iShare.Client.Forms.Shared.Models;
 using Fentavan.iShare.Client.Forms.Shared.Services;
-using Fentavan.iShare.Client.Forms.Shared.UserControls;
-using Fentavan.iShare.Client.Forms.Shared.Utils;
 using Fentavan.iShare.Client.Properties;
 using DevExpress.XtraBars;
 

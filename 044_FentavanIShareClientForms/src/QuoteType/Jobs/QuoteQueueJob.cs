@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using ELTATO.Utility.Extensions;
+using Fentavan.Utility.Extensions;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.SplitOrder.QuoteQueues;
 using Quartz;

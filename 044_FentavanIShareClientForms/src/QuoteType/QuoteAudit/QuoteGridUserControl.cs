@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Fentavan.iShare.Client.Core.Grids;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit.ViewModels;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Contracts;

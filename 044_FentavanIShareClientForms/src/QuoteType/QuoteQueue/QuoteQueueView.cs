@@ -33,7 +33,6 @@ using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Contracts;
 using Fentavan.SalesOrder.SalesOrders;
 using Volo.Abp.Json;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue;
-using Fentavan.iShare.Client.Forms.Shared.Extensions.Notification;
 
 namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue
 {

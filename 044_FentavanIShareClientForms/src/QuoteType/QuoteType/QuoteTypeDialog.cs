@@ -9,7 +9,6 @@ using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared;
 using System.Collections.Generic;
 using Fentavan.iShare.Client.Core.Localizations;
-using Auxiliary.Extensions;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.ViewModels;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteTypeDataSource.ViewModels;
 

@@ -1,4 +1,3 @@
-using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.ContractImpl;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading.Tasks;

@@ -1,6 +1,4 @@
-using ELTATO.Global;
 using ELTATO.Helpers;
-using Fentavan.iShare.Client.Forms.Helpers;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Contracts;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.ViewModels;
 using Fentavan.SplitOrder.QuoteTypes;

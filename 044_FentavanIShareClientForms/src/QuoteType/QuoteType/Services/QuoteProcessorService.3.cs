@@ -16,8 +16,6 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
 {
     public partial class QuoteProcessorService : IQuoteProcessorService, ITransientDependency
     {
-        private readonly IQuoteTypeElementsAppService _quoteTypeElementsAppService;
-        private readonly IQuoteTypeGroupNamesAppService _quoteTypeGroupNamesAppService;
 
         /// <summary>
         /// Builds the list of configured elements that match materials in the table. Grouped

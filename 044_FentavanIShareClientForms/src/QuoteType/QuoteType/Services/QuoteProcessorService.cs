@@ -1,7 +1,7 @@
 using Fentavan.SplitOrder.QuoteTypeElements;
 using Fentavan.SplitOrder.QuoteTypeGroupNames;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Contracts;
-using QuoteTypeDto = Fentavan.iShare.Client.Forms.QuoteType.QuoteType.QuoteType;
+using QuoteTypeDto = Fentavan.SplitOrder.QuoteTypes.QuoteTypeDto;
 using Volo.Abp.DependencyInjection;
 
 namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
