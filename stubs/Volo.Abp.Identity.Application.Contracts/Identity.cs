@@ -46,6 +46,7 @@ namespace Volo.Abp.Identity
         public string PhoneNumber { get; set; }
         public bool IsActive { get; set; }
         public string ConcurrencyStamp { get; set; }
+        public string[] RoleNames { get; set; }
     }
 
     public class IdentityRoleDto : ExtensibleEntityDto<Guid>

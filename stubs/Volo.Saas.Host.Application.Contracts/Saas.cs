@@ -21,6 +21,11 @@ namespace Volo.Saas
         }
     }
 
+    /// <summary>A tenant as the SaaS module's events carry it (the forms' designers name the type only).</summary>
+    public class TenantEto
+    {
+    }
+
     public class SaasModuleExtensionConfiguration : ModuleExtensionConfiguration
     {
         public SaasModuleExtensionConfiguration ConfigureTenant(Action<EntityExtensionConfiguration> configureAction)

@@ -21,7 +21,7 @@ using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using DevExpress.XtraEditors;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using System.Threading.Tasks;
 using System.ComponentModel;
 

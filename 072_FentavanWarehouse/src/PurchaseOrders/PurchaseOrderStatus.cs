@@ -5,6 +5,11 @@ namespace Fentavan.Warehouse.PurchaseOrders
     /// </summary>
     public enum PurchaseOrderStatus
     {
+        /// <summary>
+        /// A new order that the client has not saved yet.
+        /// </summary>
+        Undefined = -1,
+
         CreatePurchaseOrder=0,
         Arrival=1,
         Payment=2,

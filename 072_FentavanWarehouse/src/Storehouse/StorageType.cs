@@ -1,7 +1,7 @@
 namespace Fentavan.Warehouse.Storehouse
 {
     /// <summary>
-    /// The levels are numbered from 1 in order: region, warehouse, shelves, then cargo grid.
+    /// The levels are numbered from 1 in order: region, warehouse, shelves, then cargo grid; the other kinds follow.
     /// </summary>
     public enum StorageType
     {
@@ -23,7 +23,16 @@ namespace Fentavan.Warehouse.Storehouse
         /// <summary>
         /// 货位
         /// </summary>
-        Cargogrid = 4
+        Cargogrid = 4,
+
+        /// <summary>
+        /// The kinds the client's storehouse screens also set and filter by: a storehouse, a storage
+        /// place (the default of a shelf added in one go), a pallet, and the raw-material warehouse's stock.
+        /// </summary>
+        Storehouse = 5,
+        Storage = 6,
+        Pallet = 7,
+        RawWHInventory = 8
     }
 
     /// <summary>

@@ -70,7 +70,7 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.Jobs
                         MCNO = dealEndMaterialCalculationQueueDto.MCNO,
                         ExceptionMsg = ex.Message,
                         OrderNos = dealSatartQueueDto.OrderNos,
-                        CalculationStatus = CalculationStatus.Error
+                        CalculationStatus = CalculationStatus.CalculationFailed
                     };
                     await _calculationOrdersMaterialService.DealEndMaterialCalculationQueueAsync(dealEndMaterialCalculationQueueDto);
                 }

@@ -405,7 +405,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
 
             if (!baseMaterielView.IsLeaf)
                 return;
-            baseMaterielView.Status = Fentavan.Warehouse.BaseMateriel.Status.Checked;
+            baseMaterielView.Status = Fentavan.Warehouse.BaseMateriel.Status.已审核;
             BaseMaterielUpdateDto materielMdbConstructorUpdateDto = _objectMapper.Map<BaseMaterielViewModel,BaseMaterielUpdateDto>(baseMaterielView);
             await _baseMaterielAppService.Approve(baseMaterielView.Id, materielMdbConstructorUpdateDto);
             await Reload();
@@ -480,7 +480,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
                 BaseMaterielCreateDto materielMdbConstructorCreateDto = _objectMapper.Map<BaseMaterielViewModel, BaseMaterielCreateDto>(viewmodel);
                 var inputNumber = await _codeRuleAppService.GenerateWaterNumberAsync("BM", null);
                 materielMdbConstructorCreateDto.MaterialNumber = materielBigKind_VModel.NodeIndex + inputNumber;
-                materielMdbConstructorCreateDto.status = Fentavan.Warehouse.BaseMateriel.Status.UnCheck;
+                materielMdbConstructorCreateDto.status = Fentavan.Warehouse.BaseMateriel.Status.未审核;
 
                 // The dialog returns unit codes. They are mapped to unit names when found in the
                 // cached list; an unknown code keeps the mapped value.
@@ -554,7 +554,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
             var baseMaterielView = this.gridView_BaseMateriel.GetFocusedRow() as BaseMaterielViewModel;
             if (baseMaterielView == null)
                 return;
-            if (baseMaterielView.Status == Fentavan.Warehouse.BaseMateriel.Status.Checked)
+            if (baseMaterielView.Status == Fentavan.Warehouse.BaseMateriel.Status.已审核)
             {
                 ToastNotificationsHelper.ShowNotification((string)L[$"Warehouse::Enum:RawMaterialStatus:Checked"], L["iShare::Notification"]);
                 return;
@@ -612,7 +612,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
             if (materialBigKind != null && materialBigKind.Layer > 0)
             {
                 var baseMaterial = await _baseMaterielAppService.GetBaseMaterielsForConditionItemCodeAsyn(materialBigKind.NodeIndex);
-                baseMaterial = baseMaterial.Where(d => d.BaseMaterielType == Fentavan.Warehouse.BaseMateriel.BaseMaterielType.Materiel).ToList();
+                baseMaterial = baseMaterial.Where(d => d.BaseMaterielType == Fentavan.Warehouse.BaseMateriel.BaseMaterielType.NormalMaterial).ToList();
                 var builds = _objectMapper.Map<List<BaseMaterielDto>, List<BaseMaterielViewModel>>(baseMaterial);
                 foreach (var item in builds)
                 {
@@ -635,7 +635,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
             else
             {
                 var input = await _baseMaterielAppService.GetBaseMaterielsForConditionItemCodeAsyn(materialBigKind == null ? "" : materialBigKind.NodeIndex);
-                input = input.Where(d => d.BaseMaterielType == Fentavan.Warehouse.BaseMateriel.BaseMaterielType.Materiel).ToList();
+                input = input.Where(d => d.BaseMaterielType == Fentavan.Warehouse.BaseMateriel.BaseMaterielType.NormalMaterial).ToList();
                 var builds = _objectMapper.Map<List<BaseMaterielDto>, List<BaseMaterielViewModel>>(input);
                 foreach (var item in builds)
                 {
@@ -665,7 +665,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
             if (materielBigKind != null && materielBigKind.Layer > 0)
             {
                 var baseMaterial = await _baseMaterielAppService.GetBaseMaterielsForConditionItemCodeAsyn(materielBigKind.NodeIndex);
-                baseMaterial = baseMaterial.Where(d => d.BaseMaterielType == Fentavan.Warehouse.BaseMateriel.BaseMaterielType.Materiel).ToList();
+                baseMaterial = baseMaterial.Where(d => d.BaseMaterielType == Fentavan.Warehouse.BaseMateriel.BaseMaterielType.NormalMaterial).ToList();
                 var builds = _objectMapper.Map<List<BaseMaterielDto>, List<BaseMaterielViewModel>>(baseMaterial);
                 foreach (var item in builds)
                 {
@@ -684,7 +684,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
             else
             {
                 var input = await _baseMaterielAppService.GetBaseMaterielsForConditionItemCodeAsyn(materielBigKind == null ? "" : materielBigKind.NodeIndex);
-                input = input.Where(d => d.BaseMaterielType == Fentavan.Warehouse.BaseMateriel.BaseMaterielType.Materiel).ToList();
+                input = input.Where(d => d.BaseMaterielType == Fentavan.Warehouse.BaseMateriel.BaseMaterielType.NormalMaterial).ToList();
                 var builds = _objectMapper.Map<List<BaseMaterielDto>, List<BaseMaterielViewModel>>(input);
                 foreach (var item in builds)
                 {
@@ -720,11 +720,11 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
             if (baseMaterialList != null && baseMaterialList.Any())
             {
                 DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-                List<BaseMaterielViewModel> needApproveBaseMaterielVMs = baseMaterialList.Where(d => d.Status == Fentavan.Warehouse.BaseMateriel.Status.UnCheck).ToList();
+                List<BaseMaterielViewModel> needApproveBaseMaterielVMs = baseMaterialList.Where(d => d.Status == Fentavan.Warehouse.BaseMateriel.Status.未审核).ToList();
                 foreach (var item in needApproveBaseMaterielVMs)
                 {
                     var updateDto = _objectMapper.Map<BaseMaterielViewModel, BaseMaterielUpdateDto>(item);
-                    updateDto.status = Fentavan.Warehouse.BaseMateriel.Status.Checked;
+                    updateDto.status = Fentavan.Warehouse.BaseMateriel.Status.已审核;
                     await _baseMaterielAppService.Approve(item.Id, updateDto);
                 }
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
@@ -777,9 +777,9 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
                 {
                     handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
                     //校验是否有选中审核完成的条目
-                    if (baseMaterialList.Any(d => d.Status == Fentavan.Warehouse.BaseMateriel.Status.Checked))
+                    if (baseMaterialList.Any(d => d.Status == Fentavan.Warehouse.BaseMateriel.Status.已审核))
                     {
-                        var data = baseMaterialList.FirstOrDefault(d => d.Status == Fentavan.Warehouse.BaseMateriel.Status.Checked);
+                        var data = baseMaterialList.FirstOrDefault(d => d.Status == Fentavan.Warehouse.BaseMateriel.Status.已审核);
                         if (handle != null)
                         {
                             DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);

@@ -179,7 +179,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.CompositeMaterial
             var baseMaterielsDto = await _baseMaterielAppService.GetBaseMaterielsForConditionItemCodeAsyn(string.Empty);
             // Only sub-materials in the Checked status can become components. Any other material
             // never appears in the grid, so it cannot be selected or saved as a detail.
-            baseMaterielsDto = baseMaterielsDto.Where(d => d.IsSubMaterial && d.status == Status.Checked).ToList();
+            baseMaterielsDto = baseMaterielsDto.Where(d => d.IsSubMaterial && d.status == Status.已审核).ToList();
             var models = _objectMapper.Map<List<BaseMaterielDto>, List<BaseMaterielViewModel>>(baseMaterielsDto);
             // The lookups are filled before the edit-mode fields are populated. Their EditValue is
             // set from the data sources loaded here, and those values only resolve to display text
@@ -353,7 +353,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.CompositeMaterial
                             // Every detail takes the code typed in the form as its parent code, so
                             // changing the code in edit mode re-parents all submitted details.
                             compositeMaterialDetailDto.ParentCode = input.baseMaterielDto.Code;
-                            compositeMaterialDetailDto.Status = baseMaterielVm.Status;
+                            compositeMaterialDetailDto.Status = (CompositeMaterialStatus)baseMaterielVm.Status;
                             compositeMaterialDetailDto.BaseMaterielId = baseMaterielVm.Id;
                             input.compositeMaterialDetailDtos.Add(compositeMaterialDetailDto);
                         }
@@ -418,7 +418,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.CompositeMaterial
                                 throw new Exception(string.Format(L["Warehouse::CntError"], baseMaterielVm.Code));
                             }
                             compositeMaterialDetailDto.ParentCode = input.baseMaterielDto.Code;
-                            compositeMaterialDetailDto.Status = baseMaterielVm.Status;
+                            compositeMaterialDetailDto.Status = (CompositeMaterialStatus)baseMaterielVm.Status;
                             compositeMaterialDetailDto.BaseMaterielId = baseMaterielVm.Id;
                             input.compositeMaterialDetailDtos.Add(compositeMaterialDetailDto);
                         }

@@ -395,6 +395,32 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.InBoundOrder
             }
         }
 
+        /// <summary>
+        /// Saves a drawing to a path the user picks, downloaded as the open link downloads it.
+        /// </summary>
+        private async void LinkSave_orderItemDetailUplaodPic_Click(object sender, EventArgs e)
+        {
+            var info = (sender as LinkLabel).Name.Split('|');
+            var file = info.Length == 2 ? _orderItemDetailUploadPicDtos.FirstOrDefault(w => w.FileUploadId == Guid.Parse(info[1])) : null;
+            if (file == null)
+            {
+                return;
+            }
+            var saveFileDialog = new SaveFileDialog { FileName = Path.GetFileName(file.DrawPic) };
+            if (saveFileDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            FentavanFileDownloadDto dto = new FentavanFileDownloadDto();
+            dto.Id = file.FileUploadId;
+            dto.Token = (await _iShareFileDescriptorAppService.GetDownloadTokenAsync(dto)).Token;
+            using (var download = await _iShareFileDescriptorAppService.GetDownloadAsync(dto))
+            using (var fs = new FileStream(saveFileDialog.FileName, FileMode.Create))
+            {
+                await download.GetStream().CopyToAsync(fs);
+            }
+        }
+
 
         /// <summary>
         /// Scans panel2 for child Panel controls. For each one, every Button inside writes into row
@@ -865,7 +891,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.InBoundOrder
                     var fileName = dto.Name;
                     var fileStream = System.IO.File.OpenRead(f);
                     // The file is uploaded as a stream, with a MIME type taken from its extension.
-                    var fileDescriptorDto = await _fileDescriptorAppService.CreateAsync(input: new Volo.FileManagement.Files.CreateFileInputWithStream
+                    var fileDescriptorDto = await _fileDescriptorAppService.CreateAsync(null, new Volo.FileManagement.Files.CreateFileInputWithStream
                     {
                         File = new RemoteStreamContent(fileStream, fileName, mimeType),
                         Name = fileName

@@ -61,7 +61,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.MappingMaterial
             this.SetFormControlsStyle(
             (string)L["Warehouse::Menu:MappingMaterials"], L,
             nameof(Warehouse),
-            nameof(MappingMaterials),
+            nameof(Fentavan.Warehouse.MappingMaterials),
             true,
             false,
             false,

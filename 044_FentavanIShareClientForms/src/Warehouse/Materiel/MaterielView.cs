@@ -15,12 +15,11 @@ using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using Fentavan.iShare.Client.Forms.Warehouse.Materiel.ViewModels;
-using ELTATO.Utility.Extensions;
+using Fentavan.Utility.Extensions;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using DevExpress.XtraBars;
-using Fentavan.iShare.Client.Core.Constants.Layout;
 
 namespace Fentavan.iShare.Client.Forms.Warehouse.Materiel
 {

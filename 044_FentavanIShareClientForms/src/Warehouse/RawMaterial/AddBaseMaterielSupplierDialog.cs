@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.iShare.Client.Forms.Warehouse.PurchaseRequestionOrder;
 using Fentavan.iShare.Client.Forms.Warehouse.RawMaterial.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.Supplier.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation.ViewModels;
@@ -86,7 +85,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
             }
             this.Controls.SetControlsStyle(null);
 
-            this.SetFormControlsStyle(headerName: L["Warehouse::Permission:BindSupplier"],
+            this.SetFormControlsStyle(title: L["Warehouse::Permission:BindSupplier"],
                 L, "Warehouse", "SupplierQuotations", true, false);
 
             layoutControlGroup1.Text = L["Warehouse::Permission:SupplierQuotations"];

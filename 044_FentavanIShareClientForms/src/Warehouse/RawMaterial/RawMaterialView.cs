@@ -245,7 +245,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
 
                 // Only materials of type Mine are shown, ordered by status so that rows with the
                 // same status are grouped together.
-                dtos = dtos.Where(d => d.BaseMaterielType == BaseMaterielType.Mine).ToList();
+                dtos = dtos.Where(d => d.BaseMaterielType == BaseMaterielType.NormalMaterial).ToList();
                 dtos = dtos.OrderBy(d => d.status).ToList();
                 _supplierQuotations = await _supplierQuotationAppService.GetSupplierQuotationsForBaseMaterielCodeAsync(string.Empty);
             }
@@ -468,7 +468,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
             // An approved material must keep at least one quotation. When the supplier grid holds
             // a single row, unbinding is refused. Unapproved materials may lose their last
             // supplier.
-            if (rows.Count == 1 && entity.Status == Status.Approved)
+            if (rows.Count == 1 && entity.Status == Status.已审核)
             {
                 ToastNotificationsHelper.ShowNotification(L["Warehouse::NotSupportOnlyOneSupplierUnBInd"], L["iShare::Notification"]);
                 return;
@@ -549,7 +549,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
                         }
                         // An already approved material is reported and skipped before its supplier
                         // quotations are checked.
-                        if (data.Status == Status.Approved)
+                        if (data.Status == Status.已审核)
                         {
                             ToastNotificationsHelper.ShowNotification(data.Code + L["已审核"], L["iShare::Notification"]);
                             return;
@@ -593,7 +593,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
                         // The status is set on the grid's view model before mapping. The row
                         // therefore shows as approved in memory even though only the batch update
                         // below persists it.
-                        data.Status = Status.Approved;
+                        data.Status = Status.已审核;
                         var updateDto = _objectMapper.Map<BaseMaterielViewModel, BaseMaterielDto>(data);
                         input.BaseMateriels.Add(updateDto);
                     }
@@ -699,7 +699,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
             try
             {
                 // Only materials that are not already unapproved can be sent back.
-                if (selectMateriel.Status == Status.Unapproved)
+                if (selectMateriel.Status == Status.未审核)
                 {
                     ToastNotificationsHelper.ShowNotification(L["Warehouse::Enum:ReturnOrder:0"], L["iShare::Notification"]);
                     return;
@@ -708,7 +708,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
 
                 // A rejected material returns to Unapproved, and the change is saved through the
                 // general update call.
-                selectMateriel.Status = Status.Unapproved;
+                selectMateriel.Status = Status.未审核;
                 BaseMaterielUpdateDto updateBaseMateriel = _objectMapper.Map<BaseMaterielViewModel, BaseMaterielUpdateDto>(selectMateriel);
                 await _baseMaterielAppService.UpdateAsync(selectMateriel.Id, updateBaseMateriel);
                 await Reload();

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.Optimization.Domain.Shared.EnumItem.DataDic;
 using Fentavan.Warehouse.Stock;
 using System;
 using System.Collections.Generic;

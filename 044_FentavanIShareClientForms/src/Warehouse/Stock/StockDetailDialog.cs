@@ -102,7 +102,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
 
 			// Only finished-goods storehouses are offered. The lookup shows Name but its EditValue
 			// is Code.
-			var storehouses = await _storehouseAppService.GetStorehouseForConditionAsync(new GetStorehouseForConditionInput { productType = ProductType.Finished });
+			var storehouses = await _storehouseAppService.GetStorehouseForConditionAsync(new GetStorehouseForConditionInput { productType = ProductType.FinishedProduct });
 			this.WHCodeLookUpEdit.Properties.DataSource = storehouses;
 			this.WHCodeLookUpEdit.Properties.DisplayMember = "Name";
 			this.WHCodeLookUpEdit.Properties.ValueMember = "Code";

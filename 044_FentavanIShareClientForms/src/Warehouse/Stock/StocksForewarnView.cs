@@ -9,7 +9,6 @@ using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.Warehouse.Stock.ViewModels;
 using Fentavan.iShare.Client.Properties;
-using Fentavan.Labels.LabelTemplates;
 using Fentavan.Warehouse.BaseMateriel;
 using Fentavan.Warehouse.Stock;
 using System;

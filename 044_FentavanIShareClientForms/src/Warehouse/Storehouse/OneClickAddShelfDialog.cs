@@ -76,7 +76,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Storehouse
                 item.Caption = L["SplitOrder::Factory:" + item.FieldName];
             }
             LookupEditControlHelper<Fentavan.Warehouse.Storehouse.ProductType>.InitLookupEditDatasource(this.comboBoxEdit1, L, "Warehouse::Enum:ProductType:");
-            ((comboBoxEdit1.Properties.DataSource as BindingList<EnumLookupDto<Fentavan.Warehouse.Storehouse.ProductType>>).RemoveAt(1));
+            (comboBoxEdit1.Properties.DataSource as BindingList<EnumLookupDto<Fentavan.Warehouse.Storehouse.ProductType>>).RemoveAt(1);
    
 
             var ruleEngines = await _ruleEngineAppService.GetListAsync(new GetRuleEngineInput()

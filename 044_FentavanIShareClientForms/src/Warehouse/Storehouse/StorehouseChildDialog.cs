@@ -187,7 +187,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Storehouse
 
             // A location whose parent is a shelf may only be a cargo compartment; any other type
             // is refused before anything is written back to the view model.
-            if (storeHouseVM.ParentType == StorageType.Shelf && storeHouseVM.StorageType != StorageType.CargoCompartment)
+            if (storeHouseVM.ParentType == StorageType.shelves && storeHouseVM.StorageType != StorageType.Cargogrid)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(L["Warehouse::Storehouse:ShelfItemsOnlyCargoCompartments"]);
                 return;

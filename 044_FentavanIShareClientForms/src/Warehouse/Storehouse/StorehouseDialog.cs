@@ -9,6 +9,7 @@ using Fentavan.iShare.Client.Forms.Warehouse.Storehouse.ViewModules;
 using Fentavan.SplitOrder.Factorys;
 using Fentavan.Warehouse.Storehouse;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;

@@ -28,10 +28,11 @@ using Fentavan.Package.PackageInOutBounds;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList.Nodes;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
-using ELTATO.Utility.Data;
+using Fentavan.Utility.Data;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;
 using Fentavan.Report.StimulsoftReports;
+using Fentavan.Report;
 
 namespace Fentavan.iShare.Client.Forms.Warehouse.Storehouse
 {
@@ -179,14 +180,14 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Storehouse
         {
             StorehouseViewModel entity = new StorehouseViewModel();
             // Entries added with this button are always flagged as off-cut storage and given the
-            // Materiel product type.
+            // off-cut (SurplusMaterials) product type.
             entity.IsStorageOffCut = true;
             _storehouseDialog.bindingSource_storehouse.DataSource = entity;
             _storehouseDialog.BindInfo();
             if (_storehouseDialog.ShowDialog() == DialogResult.OK)
             {
                 StorehouseCreateDto storehouseCreateDto = _objectMapper.Map<StorehouseViewModel, StorehouseCreateDto>(entity);
-                storehouseCreateDto.ProductType = Fentavan.Warehouse.Storehouse.ProductType.Materiel;
+                storehouseCreateDto.ProductType = Fentavan.Warehouse.Storehouse.ProductType.SurplusMaterials;
                 await _storehouseAppService.CreateAsync(storehouseCreateDto);
                 await Reload();
             }
@@ -450,7 +451,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Storehouse
                                     Name = dt.Rows[i][1].ToString(),
                                     NodeIndex = dt.Rows[i][2].ToString(),
                                     IsEnable = dt.Rows[i][4].ToString().Equals("TRUE"),
-                                    StorageType = dt.Rows[i][3].ToString().Equals("Warehouse") ? Fentavan.Warehouse.Storehouse.StorageType.Warehouse : dt.Rows[i][3].ToString().Equals("region") ? Fentavan.Warehouse.Storehouse.StorageType.Areas : Fentavan.Warehouse.Storehouse.StorageType.Storehouse,
+                                    StorageType = dt.Rows[i][3].ToString().Equals("Warehouse") ? Fentavan.Warehouse.Storehouse.StorageType.Warehouse : dt.Rows[i][3].ToString().Equals("region") ? Fentavan.Warehouse.Storehouse.StorageType.region : Fentavan.Warehouse.Storehouse.StorageType.Storehouse,
                                     Width = float.TryParse(dt.Rows[i][5].ToString(), out width) ? width : 0,
                                     High = float.TryParse(dt.Rows[i][6].ToString(), out high) ? high : 0,
                                     Depth = float.TryParse(dt.Rows[i][7].ToString(), out depth) ? depth : 0,
@@ -527,7 +528,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Storehouse
                                     Name = dt.Rows[i][1].ToString(),
                                     NodeIndex = dt.Rows[i][2].ToString(),
                                     IsEnable = dt.Rows[i][4].ToString().Equals("TRUE"),
-                                    StorageType = dt.Rows[i][3].ToString().Equals("Warehouse") ? Fentavan.Warehouse.Storehouse.StorageType.Warehouse : dt.Rows[i][3].ToString().Equals("region") ? Fentavan.Warehouse.Storehouse.StorageType.Areas : Fentavan.Warehouse.Storehouse.StorageType.Storehouse,
+                                    StorageType = dt.Rows[i][3].ToString().Equals("Warehouse") ? Fentavan.Warehouse.Storehouse.StorageType.Warehouse : dt.Rows[i][3].ToString().Equals("region") ? Fentavan.Warehouse.Storehouse.StorageType.region : Fentavan.Warehouse.Storehouse.StorageType.Storehouse,
                                     ParentId = parentId,
                                     ParentName = parentList[1],
                                     Width = float.TryParse(dt.Rows[i][5].ToString(), out width) ? width : 0,
@@ -764,12 +765,12 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Storehouse
             {
                 
                 var file = await _reportOutputLocalService.ReportOutputDataAsync(
-                                       nameof(ReportType.WarehouseLocationLabel),
+                                       ReportConsts.WarehouseLocationLabel,
                                        nameof(StorehouseDto.Code), code,
                                           string.Empty, string.Empty, "");
                     // Only a fault result is reported; any other result type is treated as done
                     // with no message.
-                    if (file.ResultType == OperationResultType.FaultError)
+                    if (file.ResultType == OperationResultType.Error)
                 {
                     XtraMessageBox.Show(file.Message);
                 }

@@ -214,9 +214,9 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Supplier
             this.InvoiceTypeImageComboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.InvoiceTypeImageComboBoxEdit.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("不开发票", InvoiceType.NoInvoice, 0),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("普通发票", InvoiceType.OrdinaryInvoice, 1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("专用发票", InvoiceType.SpecialInvoice, 2)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("不开发票", InvoiceType.不开发票, 0),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("普通发票", InvoiceType.普通发票, 1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("专用发票", InvoiceType.专用发票, 2)});
             this.InvoiceTypeImageComboBoxEdit.Properties.UseCtrlScroll = true;
             this.InvoiceTypeImageComboBoxEdit.Properties.SelectedValueChanged += new System.EventHandler(this.InvoiceTypeImageComboBoxEdit_Properties_SelectedValueChanged);
             this.InvoiceTypeImageComboBoxEdit.Size = new System.Drawing.Size(259, 20);

@@ -7,12 +7,9 @@ using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel.ViewModels;
-using Fentavan.iShare.Client.Forms.Warehouse.RawMaterials.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.SettlementMode.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.Supplier.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation.ViewModels;
-using Fentavan.iShare.Client.Forms.Warehouse.Tools;
-using Fentavan.iShare.Warehouse.SupplierQuotation;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -146,7 +143,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
             this.SupplierCodeSearchLookUpEdit.Properties.ValueMember = "SupplierCode";
             this.SupplierCodeSearchLookUpEdit.Properties.DisplayMember = "SupplierCode";
 
-            var basicMaterial = await _baseMaterielAppService.GetBaseMaterielsForConditionItemCodeAsyn();
+            var basicMaterial = await _baseMaterielAppService.GetBaseMaterielsForConditionItemCodeAsyn(null);
             var basicMaterialChildrenViewModels = _objectMapper.Map<List<BaseMaterielDto>, List<BaseMaterielViewModel>>(basicMaterial);
             foreach (var item in ItemCodeSearchLookUpEdit.Properties.View.Columns.ToList())
             {

@@ -1,14 +1,8 @@
 using AutoMapper;
-using ELTATO.Utility.Common.Helpers;
-using Fentavan.iShare.Client.Core.AppHttpClient;
-using Fentavan.iShare.Client.Core.CustomRefitSettings;
-using Fentavan.iShare.Client.Core.Helpers;
 using Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation.ViewModels;
-using Fentavan.iShare.HttpApi.Client;
 using Fentavan.Warehouse.SupplierQuotation;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
-using Refit;
 
 namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
 {

@@ -131,7 +131,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
 
                     // An audited material refuses any change. The check runs after the dialog is
                     // confirmed, so what the user typed is dropped when the message appears.
-                    if (baseMateriel != null && baseMateriel.status == Status.Audited)
+                    if (baseMateriel != null && baseMateriel.status == Status.已审核)
                     { 
                         throw new Exception(L["Warehouse::BaseMateriel:Audited"]);
                     }
@@ -194,7 +194,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
             {
                 var baseMateriel = await _baseMaterielAppService.GetBaseMaterielsForCodeAsyn(supplierquotation.ItemCode);
 
-                if (baseMateriel != null && baseMateriel.status == Status.Audited)
+                if (baseMateriel != null && baseMateriel.status == Status.已审核)
                 {
                     throw new Exception(L["Warehouse::BaseMateriel:Audited"]);
                 }
@@ -256,7 +256,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
                     // dialog, not as it was before editing.
                     var baseMateriel = await _baseMaterielAppService.GetBaseMaterielsForCodeAsyn(supplierquotation_VM.ItemCode);
 
-                    if (baseMateriel != null && baseMateriel.status == Status.Audited)
+                    if (baseMateriel != null && baseMateriel.status == Status.已审核)
                     {
                         throw new Exception(L["Warehouse::BaseMateriel:Audited"]);
                     }

@@ -79,6 +79,8 @@ namespace DevExpress.Utils
     public class DxImageUri
     {
         public string Uri { get; set; }
+        /// <summary>The type whose assembly holds the image; only styles.</summary>
+        public Type ResourceType { get; set; }
     }
 
     public struct KeyShortcut

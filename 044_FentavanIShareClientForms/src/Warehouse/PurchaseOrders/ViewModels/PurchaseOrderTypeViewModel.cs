@@ -1,0 +1,9 @@
+namespace Fentavan.iShare.Client.Forms.Warehouse.PurchaseOrders.ViewModels
+{
+    /// <summary>
+    /// A purchase order type.
+    /// </summary>
+    public class PurchaseOrderTypeViewModel
+    {
+    }
+}
