@@ -7,6 +7,7 @@ using Fentavan.iShare.Client.Forms.SplitOrder.EdgeGrooveProgram.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeMachiningSequences.ViewModels;
 using Fentavan.SplitOrder;
 using Fentavan.SplitOrder.OrderItemDetailInfoMappings;
+using Fentavan.iShare.Client.Forms.SplitOrder.OrderItemDetailInfoMappings.ViewModels;
 using Volo.Abp.AutoMapper;
 using Volo.Abp.Identity;
 using QuoteTypeViewModel = Fentavan.iShare.Client.Forms.QuoteType.QuoteType.ViewModels.QuoteTypeViewModel;

@@ -37,6 +37,7 @@ using Fentavan.SplitOrder.OrderAssigns;
 using Fentavan.SplitOrder.Settings;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.OrderAssigns;
 

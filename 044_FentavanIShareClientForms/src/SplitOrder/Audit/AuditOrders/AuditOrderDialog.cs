@@ -235,38 +235,38 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             //多语言
             var appcfg = await _applicationConfigurationProvider.GetApplicationLocalizationConfigurationDtoAsync();
             _languagesType = appcfg.CurrentCulture.CultureName.GetDrawingLanguage();
-            btnPass.InitImageAndLanguage(L: L, key: "SplitOrder::Audit:Pass");
-            btnReject.InitImageAndLanguage(L: L, key: "SplitOrder::Audit:Reject");
-            btnSave.InitImageAndLanguage(L: L, key: "SplitOrder::Quote:Save");
+            btnPass.InitImageAndLanguage(L: L, languageKey: "SplitOrder::Audit:Pass");
+            btnReject.InitImageAndLanguage(L: L, languageKey: "SplitOrder::Audit:Reject");
+            btnSave.InitImageAndLanguage(L: L, languageKey: "SplitOrder::Quote:Save");
             // This is the license-based visibility. Bind later overrides it in edit mode.
             btnSave.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.Save") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnImportOrder.InitImageAndLanguage(L: L, key: "SplitOrder::ImportOrder:OrderImport");
+            btnImportOrder.InitImageAndLanguage(L: L, languageKey: "SplitOrder::ImportOrder:OrderImport");
             nbgAuditing.Caption = L["SplitOrder::Audit:AuditType"];
             Text = L["SplitOrder::Permission:OrderAudit"];
-            btnPrevious.InitImageAndLanguage(L: L, key: "SplitOrder::Audit:Previous");
-            btnDwg.InitImageAndLanguage(L: L, key: "SplitOrder::Dwg"); btnDwg.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.Dwg") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnMpr1.InitImageAndLanguage(L: L, key: "SplitOrder::ShowMpr1");
+            btnPrevious.InitImageAndLanguage(L: L, languageKey: "SplitOrder::Audit:Previous");
+            btnDwg.InitImageAndLanguage(L: L, languageKey: "SplitOrder::Dwg"); btnDwg.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.Dwg") ? BarItemVisibility.Always : BarItemVisibility.Never;
+            btnMpr1.InitImageAndLanguage(L: L, languageKey: "SplitOrder::ShowMpr1");
             btnMpr1.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.Mpr") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnMpr2.InitImageAndLanguage(L: L, key: "SplitOrder::ShowMpr2");
+            btnMpr2.InitImageAndLanguage(L: L, languageKey: "SplitOrder::ShowMpr2");
             btnMpr2.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.Mpr") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnDisplayModel.InitImageAndLanguage(L: L, key: "iShare::Permission:DisplayModel");btnDisplayModel.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.DisplayModel") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnDisplayPart.InitImageAndLanguage(L: L, key: "SplitOrder::DisplayPart"); btnDisplayPart.Visibility= await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.DisplayPart") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnDisplayJsonCheckResult.InitImageAndLanguage(L: L, key: "SplitOrder::Permission:DisplayJsonCheckResult"); 
+            btnDisplayModel.InitImageAndLanguage(L: L, languageKey: "iShare::Permission:DisplayModel");btnDisplayModel.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.DisplayModel") ? BarItemVisibility.Always : BarItemVisibility.Never;
+            btnDisplayPart.InitImageAndLanguage(L: L, languageKey: "SplitOrder::DisplayPart"); btnDisplayPart.Visibility= await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.DisplayPart") ? BarItemVisibility.Always : BarItemVisibility.Never;
+            btnDisplayJsonCheckResult.InitImageAndLanguage(L: L, languageKey: "SplitOrder::Permission:DisplayJsonCheckResult"); 
             // The JSON check button needs both the license feature and the policy.
             btnDisplayJsonCheckResult.Visibility = (await _licenseVersionsAppService.CheckLicenseAsync("JsonCheck.JsonCheckResultQuery")) &&await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.DisplayJsonCheckResult") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnUploadPictures.InitImageAndLanguage(L: L, key: "SplitOrder::AuditOrderDialog:UploadFile"); btnUploadPictures.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.UploadFile") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnRemovePictures.InitImageAndLanguage(L: L, key: "SplitOrder::AuditOrderDialog:RemoveFile");  btnRemovePictures.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.RemoveFile") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnDisplayIxCheckResult.InitImageAndLanguage(L: L, key: "SplitOrder::AuditOrderDialog:DisplayIxCheckResult");
+            btnUploadPictures.InitImageAndLanguage(L: L, languageKey: "SplitOrder::AuditOrderDialog:UploadFile"); btnUploadPictures.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.UploadFile") ? BarItemVisibility.Always : BarItemVisibility.Never;
+            btnRemovePictures.InitImageAndLanguage(L: L, languageKey: "SplitOrder::AuditOrderDialog:RemoveFile");  btnRemovePictures.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.RemoveFile") ? BarItemVisibility.Always : BarItemVisibility.Never;
+            btnDisplayIxCheckResult.InitImageAndLanguage(L: L, languageKey: "SplitOrder::AuditOrderDialog:DisplayIxCheckResult");
             btnDisplayIxCheckResult.Visibility = (await _licenseVersionsAppService.CheckLicenseAsync("AuditOrder.IXChecks")) && await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.DisplayIxCheckResult") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            btnBatchExportDxf.InitImageAndLanguage(L: L, key: "SplitOrder::Permission:Export");
+            btnBatchExportDxf.InitImageAndLanguage(L: L, languageKey: "SplitOrder::Permission:Export");
             btnBatchExportDxf.Caption = L["SplitOrder::AuditOrderDialog:BatchExportDxf"];
             btnBatchExportDxf.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.BatchExportDxf") ? BarItemVisibility.Always : BarItemVisibility.Never;
 
-            barUploadDrawings.InitImageAndLanguage(L: L, key: "iShare::Permission:Import");
+            barUploadDrawings.InitImageAndLanguage(L: L, languageKey: "iShare::Permission:Import");
             barUploadDrawings.Caption = L["SplitOrder::AuditOrderDialog:UploadDrawings"];
 
             barUploadDrawings.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.UploadDrawings") ? BarItemVisibility.Always : BarItemVisibility.Never;
-            barViewInformation.InitImageAndLanguage(L: L, key: "SplitOrder::Permission:DisplayJsonCheckResult");
+            barViewInformation.InitImageAndLanguage(L: L, languageKey: "SplitOrder::Permission:DisplayJsonCheckResult");
             barViewInformation.Caption = L["SplitOrder::AuditOrderDialog:ViewNewInformation"];
             barViewInformation.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.AuditOrderDialog.ViewNewInformation") ? BarItemVisibility.Always : BarItemVisibility.Never;
 
@@ -936,7 +936,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             {
                 // The caption shows a loading text while the viewer opens. The finally block
                 // restores it.
-                btnDisplayJsonCheckResult.InitImageAndLanguage(L: L, key: "SalesOrder::JsonCheckShowModel:LoadingJsonCheckResult");
+                btnDisplayJsonCheckResult.InitImageAndLanguage(L: L, languageKey: "SalesOrder::JsonCheckShowModel:LoadingJsonCheckResult");
                 btnDisplayJsonCheckResult.Enabled = false;
                 if (_jsonCheckResultDto != null && !string.IsNullOrEmpty(_jsonCheckResultDto.JsonResult))
                 {
@@ -950,7 +950,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             }
             finally
             {
-                btnDisplayJsonCheckResult.InitImageAndLanguage(L: L, key: "SplitOrder::Permission:DisplayJsonCheckResult"); 
+                btnDisplayJsonCheckResult.InitImageAndLanguage(L: L, languageKey: "SplitOrder::Permission:DisplayJsonCheckResult"); 
                 btnDisplayJsonCheckResult.Enabled = true;
             }
         }
@@ -1113,14 +1113,14 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 
             try
             {
-                btnDisplayIxCheckResult.InitImageAndLanguage(L: L, key: "SplitOrder::AuditOrderDialog:LoadingIxCheckResult");
+                btnDisplayIxCheckResult.InitImageAndLanguage(L: L, languageKey: "SplitOrder::AuditOrderDialog:LoadingIxCheckResult");
                 btnDisplayIxCheckResult.Enabled = false;
                 _webIxCheckResultDialog.LoadModelAsync(_iXCheckResultDto.CheckResult);
                 _webIxCheckResultDialog.ShowDialog();
             }
             finally
             {
-                btnDisplayIxCheckResult.InitImageAndLanguage(L: L, key: "SplitOrder::AuditOrderDialog:DisplayIxCheckResult");
+                btnDisplayIxCheckResult.InitImageAndLanguage(L: L, languageKey: "SplitOrder::AuditOrderDialog:DisplayIxCheckResult");
                 btnDisplayIxCheckResult.Enabled = true;
             }
         }

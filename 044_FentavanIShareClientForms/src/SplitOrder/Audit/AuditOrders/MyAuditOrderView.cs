@@ -1352,7 +1352,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                         /**************优化传入数据*******************/
 
                         List<string> matId_List = productionBatchDetailParts.Select(t => t.Matid).ToList();
-                        strInfo = targetFilePath;
+                        string strInfo = targetFilePath;
                         Fentavan.Utility.Data.OperationResult result50 = new Fentavan.Utility.Data.OperationResult(Fentavan.Utility.Data.OperationResultType.Success);
                         //获取优化设置信息
                         var optimizeResult = await _optimizeSettingAppService.GetListAsync(new GetOptimizeSettingsInput { IpAddress = _ip, IsEnable = true });

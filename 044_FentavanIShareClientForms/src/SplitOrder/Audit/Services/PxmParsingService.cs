@@ -8,6 +8,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
 {
     public partial class PxmParsingService : IPxmParsingService, ITransientDependency
     {
+        /// <summary>Radians in one degree: the machinings' rotations (orx, ory, orz) are in degrees.</summary>
+        private const float radPerAng = (float)(Math.PI / 180);
+
+        /// <summary>The collision world of the part being parsed, into which its machinings' shapes are added.</summary>
+        private BulletSharp.CollisionWorld world;
+
         public double GetRadius(double x1, double y1, double x2, double y2, double bulge, out double cx, out double cy)
         {
             var fAlpha = Math.Abs(bulge);

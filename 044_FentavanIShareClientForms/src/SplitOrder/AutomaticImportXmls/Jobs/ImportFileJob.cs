@@ -23,6 +23,7 @@ using Fentavan.Utility.IO;
 using Fentavan.Utility.Serialization;
 using ELTATO.Version.Internal.JudgeVersions;
 using Fentavan.Utility.Data;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
 {

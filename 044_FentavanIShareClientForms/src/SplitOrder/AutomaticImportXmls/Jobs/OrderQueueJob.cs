@@ -33,6 +33,7 @@ using Fentavan.SplitOrder.OrderWorkStations;
 using Fentavan.SplitOrder.Settings;
 using Quartz;
 using Volo.Abp.ObjectMapping;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
 {

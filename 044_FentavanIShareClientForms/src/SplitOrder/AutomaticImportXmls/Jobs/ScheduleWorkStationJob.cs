@@ -13,6 +13,7 @@ using Fentavan.SplitOrder.OrderQueues;
 using Fentavan.Utility.Serialization;
 using Volo.Abp.Application.Dtos;
 using System.Linq;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
 {

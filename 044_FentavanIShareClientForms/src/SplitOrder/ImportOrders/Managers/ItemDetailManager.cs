@@ -6,6 +6,7 @@ using Fentavan.Utility.IO;
 using ELTATO.Version;
 using Fentavan.BasicSetup.UPIRules;
 using Fentavan.Drawing.Core.Helpers;
+using Fentavan.Drawing.Domain.Models;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Managers;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;

@@ -267,7 +267,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                     var sqlOrderId = EscapeSqlLiteral(orderDto.OrderId);
                     var gprsViewModels = await FreeSqlHelper.GetFreeSql(version.GetDatabaseConnection).Ado.QueryAsync<GPRSViewModel>(sqlGpsr.FormatWith(sqlOrderId));
                     var viewModels = await FreeSqlHelper.GetFreeSql(version.GetDatabaseConnection).Ado.QueryAsync<GEOMViewModel>(sql.FormatWith(sqlOrderId));
-                    var pxm = XmlSerializerUtil.XmlDeserialize<pxm>(pxmFile);
+                    var pxm = XmlSerializerUtil.XmlDeserialize<Fentavan.Drawing.pxm>(pxmFile);
                     if (pxm.parts.Length > 0)
                     {
                         foreach (var part in pxm.parts)

@@ -42,6 +42,7 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Volo.Abp.ObjectMapping;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
 {

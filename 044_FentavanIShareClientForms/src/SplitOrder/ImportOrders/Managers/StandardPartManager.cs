@@ -45,7 +45,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                 string text = Path.Combine(version.GetImorderPath, dto.OrderId, "PXM", "PXM_{0}_01_CADOUTPUT.xml".FormatWith(dto.OrderId));
                 if (FileHelper.IsExistFile(text))
                 {
-                    global::pxm object_from_file = XmlSerializerUtil.XmlDeserialize<global::pxm>(text);
+                    Fentavan.Drawing.pxm object_from_file = XmlSerializerUtil.XmlDeserialize<Fentavan.Drawing.pxm>(text);
                     // Every assembly detail across all items gets a fresh extend record carrying
                     // the order id, replacing any existing one; other discriminators keep theirs.
                     foreach (OrderItemDetailCreateDto item in from x in dto.OrderItemCreateDtos.SelectMany((OrderItemCreateDto x) => x.OrderItemDetailCreateDtos)

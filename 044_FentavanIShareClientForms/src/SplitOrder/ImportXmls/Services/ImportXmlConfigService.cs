@@ -28,6 +28,7 @@ using Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls.ViewModels;
 using Fentavan.SplitOrder.OrderQueues;
 using Fentavan.SplitOrder.Settings;
 using Volo.Abp.DependencyInjection;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls.Services
 {
