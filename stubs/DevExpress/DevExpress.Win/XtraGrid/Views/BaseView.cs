@@ -181,6 +181,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event CustomColumnSortEventHandler CustomColumnSort;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
+        /// <summary>Raised when the columns the rows are sorted by change (SortInfo).</summary>
+        public event CollectionChangeEventHandler ColumnSortInfoCollectionChanged
+        {
+            add => SortInfo.CollectionChanged += value;
+            remove => SortInfo.CollectionChanged -= value;
+        }
 
         internal void RaiseDataSourceChanged() => DataSourceChanged?.Invoke(this, EventArgs.Empty);
 
