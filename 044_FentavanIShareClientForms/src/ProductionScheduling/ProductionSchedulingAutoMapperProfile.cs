@@ -30,6 +30,7 @@ using Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerSchedulingPlan.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerWorkOrder.ViewModels;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerBatchRelease.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.MachineCollections.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Machines.ViewModel;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors.ViewModels;
@@ -110,6 +111,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Volo.Abp.AutoMapper;
 using Volo.Abp.Identity;
+using iCuttingNestSaw = Fentavan.DataCutting.iCuttingNestSaw;
 
 #endregion
 

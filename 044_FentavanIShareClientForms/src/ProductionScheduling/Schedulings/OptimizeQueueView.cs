@@ -52,6 +52,7 @@ using Fentavan.SplitOrder.Factorys;
 using Fentavan.Warehouse.Storehouse;
 using Quartz;
 using System;
+using Fentavan.Utility.Data;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;

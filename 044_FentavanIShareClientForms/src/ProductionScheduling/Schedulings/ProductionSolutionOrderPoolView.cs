@@ -351,7 +351,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 }
                 // The config-code column name is required only in config-code mode. In the other
                 // mode it is never read.
-                if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.生成带配置码方案)
+                if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.SolutionConfigCode)
                 {
                     if (string.IsNullOrWhiteSpace(_orderSolutionPoolCreateSolutionOrderSolutionConfigCodeDisPlayText))
                     {
@@ -384,7 +384,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                             throw new Exception(L["ProductionScheduling::OrderIdIsNull"]);
                         }
                         orderIds.Add(orderId);
-                        if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.生成带配置码方案)
+                        if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.SolutionConfigCode)
                         {
                             if (!drr.Row.Table.Columns.Contains(_orderSolutionPoolCreateSolutionOrderSolutionConfigCodeDisPlayText))
                             {
@@ -398,7 +398,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                             solutionConfigCodes.Add(_solutionConfigCode);
                         }
                     }
-                    if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.生成带配置码方案)
+                    if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.SolutionConfigCode)
                     {
                         // In config-code mode, all selected orders must share one config code. For
                         // example, codes A, A, B give 2 distinct values, which is an error. Codes
@@ -410,7 +410,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                         }
                         solutionConfigCode = solutionConfigCodes.FirstOrDefault();
                     }
-                    if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.只生成方案)
+                    if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.OrderId)
                     {
                         // Duplicate order ids are removed only in this mode, before the barcode
                         // check. In config-code mode the list keeps any duplicates.
@@ -460,7 +460,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                         orderWithOrderItemDetailDto.ProductionSolutioNos = solutionNumViewModel.SolutionNo;
                         //兼容原来的方法
                         orderWithOrderItemDetailDto.SolutionConfigCode = string.Empty;
-                        if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.生成带配置码方案)
+                        if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.SolutionConfigCode)
                         {
                             orderWithOrderItemDetailDto.OrderSolutionPoolCreateSolutionBySolutionConfigCode = true;
                             orderWithOrderItemDetailDto.SolutionConfigCode = solutionConfigCode;
@@ -668,7 +668,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 {
                     throw new Exception(L["ProductionScheduling::NoOrderSolutionPoolOrderDisplaytext"]);
                 }
-                if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.生成带配置码方案)
+                if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.SolutionConfigCode)
                 {
                     if (string.IsNullOrWhiteSpace(_orderSolutionPoolCreateSolutionOrderSolutionConfigCodeDisPlayText))
                     {
@@ -740,7 +740,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 {
                     throw new Exception(L["ProductionScheduling::NoOrderSolutionPoolOrderDisplaytext"]);
                 }
-                if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.生成带配置码方案)
+                if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.SolutionConfigCode)
                 {
                     if (string.IsNullOrWhiteSpace(_orderSolutionPoolCreateSolutionOrderSolutionConfigCodeDisPlayText))
                     {
@@ -809,7 +809,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 {
                     throw new Exception(L["ProductionScheduling::NoOrderSolutionPoolOrderDisplaytext"]);
                 }
-                if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.生成带配置码方案)
+                if (orderSolutionPoolCreateSolutionType == OrderSolutionPoolCreateSolutionType.SolutionConfigCode)
                 {
                     if (string.IsNullOrWhiteSpace(_orderSolutionPoolCreateSolutionOrderSolutionConfigCodeDisPlayText))
                     {

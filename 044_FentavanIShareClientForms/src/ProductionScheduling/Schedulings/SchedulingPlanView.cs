@@ -1,4 +1,5 @@
 using System;
+using Fentavan.Utility.Data;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -208,7 +209,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             L = l;
             _clock = clock;
             // The client IP is read once, at construction.
-            _ipAddress = ELTATO.Utility.Net.IPScanner.GetIpAddress();
+            _ipAddress = Fentavan.Utility.Net.IPScanner.GetIpAddress();
 
             // ItemCustomize is also attached inside InitializeComponent, so
             // TileView1_ItemCustomize runs twice for each card.

@@ -140,8 +140,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.CreateBatch
 
                 // If any order is urgent the shorter MinCycle is used, otherwise Cycle. In both
                 // cases the days are counted on the working calendar.
-                if (list_order.Any(x => x.IsUrgent)) endTime = await _calendarAppService.GetCurrentCalendarDateAsync(new BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = startTime, Days = solutionConfigSingle.MinCycle });
-                else endTime = await _calendarAppService.GetCurrentCalendarDateAsync(new BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = startTime, Days = solutionConfigSingle.Cycle });
+                if (list_order.Any(x => x.IsUrgent)) endTime = await _calendarAppService.GetCurrentCalendarDateAsync(new Fentavan.BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = startTime, Days = solutionConfigSingle.MinCycle });
+                else endTime = await _calendarAppService.GetCurrentCalendarDateAsync(new Fentavan.BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = startTime, Days = solutionConfigSingle.Cycle });
             }
             else if (list_order.Any(x => x.IsUrgent))
             {
@@ -153,7 +153,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.CreateBatch
                 {
                     // On the working calendar the end is pushed to the last second of the
                     // resulting working day, 23:59:59, so that whole day is included.
-                    endTime = (await _calendarAppService.GetCurrentCalendarDateAsync(new BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = startTime, Days = solutionConfigSingle.MinCycle })).Date.AddDays(1).AddSeconds(-1);
+                    endTime = (await _calendarAppService.GetCurrentCalendarDateAsync(new Fentavan.BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = startTime, Days = solutionConfigSingle.MinCycle })).Date.AddDays(1).AddSeconds(-1);
                 }
             }
             else
@@ -169,7 +169,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.CreateBatch
                 {
                     // With the working calendar the margin steps back MinCycle working days, not
                     // Cycle, which is different from the default path.
-                    minDateMargin = (await _calendarAppService.GetCurrentCalendarDateAsync(new BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = minDate, Days = -solutionConfigSingle.MinCycle })).Date;
+                    minDateMargin = (await _calendarAppService.GetCurrentCalendarDateAsync(new Fentavan.BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = minDate, Days = -solutionConfigSingle.MinCycle })).Date;
                 }
                 // A MinValue delivery date would make the margin unusable, so it is forced to now.
                 // That sends the flow to the start-now branch.
@@ -188,7 +188,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.CreateBatch
                     startTime = minDate.Value.AddDays(-solutionConfigSingle.Cycle);
                     if (batchSettingDto != null && batchSettingDto.IsBatchTimeUseWorkingCalendar)
                     {
-                        startTime = (await _calendarAppService.GetCurrentCalendarDateAsync(new BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = minDate, Days = -solutionConfigSingle.MinCycle })).Date;
+                        startTime = (await _calendarAppService.GetCurrentCalendarDateAsync(new Fentavan.BasicSetup.Calendars.GetRangeCalendarsInput { StarDate = minDate, Days = -solutionConfigSingle.MinCycle })).Date;
                     }
                     endTime = minDate.Value;
                 }

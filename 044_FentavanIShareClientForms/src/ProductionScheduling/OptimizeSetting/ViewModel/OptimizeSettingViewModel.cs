@@ -14,7 +14,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting.View
         {
             // Filled at construction, so an instance made by a serializer or mapper starts with
             // this machine's address until the incoming value overwrites it.
-            IpAddress = ELTATO.Utility.Net.IPScanner.GetIpAddress();
+            IpAddress = Fentavan.Utility.Net.IPScanner.GetIpAddress();
             // New settings start enabled; a caller must clear this explicitly to disable them.
             IsEnable = true;
         }

@@ -668,7 +668,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                     {
                         PlanNo = planno,
                         UserName = userDto.UserName,
-                        TransferStatus = TransferStatus.TransferExceptions,
+                        TransferStatus = TransferStatus.Failed,
                         TranserExceptionMsg = ex.Message,
                         SourcePath = fileteans.FirstOrDefault().SourcePath,
                         TargetPath = fileteans.FirstOrDefault().TargetPath,
@@ -690,14 +690,14 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
             };
             if (isTransFile)
             {
-                fileTransferLogCreateDtoSuccess.TransferStatus = TransferStatus.TransferSuccessful;
+                fileTransferLogCreateDtoSuccess.TransferStatus = TransferStatus.Successed;
                 fileTransferLogCreateDtoSuccess.TranserExceptionMsg = L["ProductionScheduling::FileTrans:FileTransferSuccessful"];
                 // The queue entry is removed on both outcomes, before the log record is written.
                 await _fileTransferQueuesAppService.DeleteFileTransferQueueAsync(planno);
             }
             else
             {
-                fileTransferLogCreateDtoSuccess.TransferStatus = TransferStatus.TransferExceptions;
+                fileTransferLogCreateDtoSuccess.TransferStatus = TransferStatus.Failed;
                 StringBuilder errmsg = new StringBuilder();
                 errmsg.AppendLine("ErrorSetting:" + fileteans.FirstOrDefault().SourcePath + "--" + fileteans.FirstOrDefault().TargetPath);
                 foreach (var errItem in errpath)

@@ -89,7 +89,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowItemText { get; set; }
         public bool ShowGroupCaption { get; set; } = true;
         public bool AllowHoverImages { get; set; }
-        public int ItemImageLayout { get; set; }
+        public DevExpress.Utils.Drawing.ImageLayoutMode ItemImageLayout { get; set; }
         public event GalleryItemClickEventHandler ItemClick;
         public event GalleryItemClickEventHandler ItemDoubleClick;
         public event GalleryItemClickEventHandler ItemRightClick;
