@@ -17,6 +17,15 @@ namespace Fentavan.EngineeringOrder.ProofingOrderPackageDetails
         /// <summary>
         /// 未知
         /// </summary>
-        Unknow
+        Unknow,
+        /// <summary>
+        /// The scan sources the engineering packing screen records: a part filled in by automatic
+        /// packing, a package or part code scanned, and a scan started by the button or the Enter key.
+        /// </summary>
+        AutoType,
+        PackageScan,
+        PartScan,
+        ByButton,
+        ByKeyPress
     }
 }

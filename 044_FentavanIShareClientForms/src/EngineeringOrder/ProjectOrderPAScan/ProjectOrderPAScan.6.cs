@@ -53,7 +53,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                 }
                 // Packages whose code contains prePageAgeCode cannot be revoked; the user is told
                 // so and nothing changes.
-                if (viewmodel.PackageCode.Contains(this.prePageAgeCode))
+                if (viewmodel.PackageCode.Contains(prePageAgeCode))
                 {
                     Loading(false, L["Package::OMSClient:NotRevocationPackage"], 0);
                     return;
@@ -76,7 +76,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                     {
                         // The service returns the refreshed package list for the order, which
                         // replaces the local data wholesale.
-                        var proofingOrderPackageDto = await _proofingOrderPackagesAppService.RevokePackageAsync(proofingOrderPackageId, this.PersonValue, _packageProofingLogRemarkDialog.remark);
+                        var proofingOrderPackageDto = await _proofingOrderPackagesAppService.RevokePackageAsync(proofingOrderPackageId, PersonValue, _packageProofingLogRemarkDialog.remark);
                         this.ProofingOrderPackageData = _objectMapper.Map<IReadOnlyList<ProofingOrderPackageDto>, List<ProofingOrderPackageViewModel>>(proofingOrderPackageDto.ToList());
 
                         SplashScreenManager.CloseOverlayForm(splashHandler);
@@ -159,7 +159,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                 {
                     // Detail scanning and revoking are only allowed inside packages whose code
                     // contains prePageAgeCode. For any other package both items are hidden.
-                    if (!this.selectPackage.PackageCode.Contains(this.prePageAgeCode))
+                    if (!this.selectPackage.PackageCode.Contains(prePageAgeCode))
                     {
                         ScanPackageDetail.Visible = false;
                         RevokePackageDetail.Visible = false;
@@ -329,7 +329,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
         {
             // Without package settings there is no template or printer to use, so nothing is
             // printed.
-            if (this.packageSetting == null)
+            if (packageSetting == null)
             {
                 Loading(false, L["Package::OMSClient:NotPrinterSeting"], 0);
                 return;
@@ -340,9 +340,9 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                 switch (printerReportType)
                 {
                     case PrinterReportType.TagTemplateReport:
-                        if (this.packageSetting.AutoPrintLabel|| isAutoPrinter)
+                        if (packageSetting.AutoPrintLabel|| isAutoPrinter)
                         {
-                            if (this.packageSetting.IsRfidForPackage)
+                            if (packageSetting.IsRfidForPackage)
                             {
                                 var btwLableUrl = string.Empty;
                                 var btwDbUrl = string.Empty;
@@ -380,7 +380,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
 
                             // The label template is stored in settings as a Guid string. Anything
                             // that does not parse stops printing.
-                            if (!Guid.TryParse(this.packageSetting.LabelReport, out var reportId))
+                            if (!Guid.TryParse(packageSetting.LabelReport, out var reportId))
                             {
                                 Loading(false, L["Package::OMSClient:NotLabel"], 0);
                                 return;
@@ -393,7 +393,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                 {
                                     // Packages are printed one call at a time, in list order, each
                                     // filtered by PackageCode on the label printer.
-                                    await _labelPrintService.PrintLableAsync(labelReport.Name, this.packageSetting.LabelPrinter, "PackageCode", packageCode, false);
+                                    await _labelPrintService.PrintLableAsync(labelReport.Name, packageSetting.LabelPrinter, "PackageCode", packageCode, false);
                                 }
 
                                 return;
@@ -405,9 +405,9 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                         break;
 
                     case PrinterReportType.DetailedTemplateReport:
-                        if (this.packageSetting.AutoPrintList| isAutoPrinter)
+                        if (packageSetting.AutoPrintList| isAutoPrinter)
                         {
-                            if (!Guid.TryParse(this.packageSetting.ListReport, out var reportId))
+                            if (!Guid.TryParse(packageSetting.ListReport, out var reportId))
                             {
                                 Loading(false, L["Package::OMSClient:NotLabel"], 0);
                                 return;
@@ -422,7 +422,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                 {
                                     // The detailed list uses the list template and list printer,
                                     // one call per package code.
-                                    await _labelPrintService.PrintLableAsync(labelReport.Name, this.packageSetting.ListPrinter, "PackageCode", packageCode, false);
+                                    await _labelPrintService.PrintLableAsync(labelReport.Name, packageSetting.ListPrinter, "PackageCode", packageCode, false);
                                 }
 
                                 return;
@@ -435,9 +435,9 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
 
                     case PrinterReportType.RuleListTemplateReport:
 
-                        if (this.packageSetting.AutoPrintSolutionList| isAutoPrinter)
+                        if (packageSetting.AutoPrintSolutionList| isAutoPrinter)
                         {
-                            if (!Guid.TryParse(this.packageSetting.SolutionListReport, out var reportId))
+                            if (!Guid.TryParse(packageSetting.SolutionListReport, out var reportId))
                             {
                                 Loading(false, L["Package::OMSClient:NotLabel"], 0);
                                 return;
@@ -471,7 +471,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                 report.Render();
                                 // The print runs without a dialog on the printer set for solution
                                 // lists.
-                                report.Print(false, new System.Drawing.Printing.PrinterSettings { PrinterName = this.packageSetting.SolutionListPrinter, PrintFileName = labelReport.Name });
+                                report.Print(false, new System.Drawing.Printing.PrinterSettings { PrinterName = packageSetting.SolutionListPrinter, PrintFileName = labelReport.Name });
 
                                 return;
                             }
@@ -480,10 +480,10 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                         break;
                     case PrinterReportType.PlateTagTemplateReport:
 
-                        if (this.packageSetting.AutoPrintSolutionList | isAutoPrinter)
+                        if (packageSetting.AutoPrintSolutionList | isAutoPrinter)
                         {
                             // Plate tags use the label template and print on the label printer.
-                            if (!Guid.TryParse(this.packageSetting.LabelReport, out var reportId))
+                            if (!Guid.TryParse(packageSetting.LabelReport, out var reportId))
                             {
                                 Loading(false, L["Package::OMSClient:NotLabel"], 0);
                                 return;
@@ -512,7 +512,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                 var connectionItem = connectionInfo.Items.FirstOrDefault();
                                 var report = ReportHelper.PrintReportFile(connectionItem.Result, labelReport.ReportXml, labelReport.Name);
                                 report.Render();
-                                report.Print(false, new System.Drawing.Printing.PrinterSettings { PrinterName = this.packageSetting.LabelPrinter, PrintFileName = labelReport.Name });
+                                report.Print(false, new System.Drawing.Printing.PrinterSettings { PrinterName = packageSetting.LabelPrinter, PrintFileName = labelReport.Name });
 
                                 return;
                             }
@@ -520,9 +520,9 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                         }
                         break;
                     case PrinterReportType.ALLTagTemplateReport:
-                        if (this.packageSetting.AutoPrintLabel || isAutoPrinter)
+                        if (packageSetting.AutoPrintLabel || isAutoPrinter)
                         {
-                            if (this.packageSetting.IsRfidForPackage)
+                            if (packageSetting.IsRfidForPackage)
                             {
                                 var btwLableUrl = string.Empty;
                                 var btwDbUrl = string.Empty;
@@ -552,7 +552,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                         // Packages whose code contains prePageAgeCode get no RFID
                                         // tag. Each of the others is printed in turn, with its
                                         // code shown as progress.
-                                        if (!x.PackageCode.Contains(this.prePageAgeCode))
+                                        if (!x.PackageCode.Contains(prePageAgeCode))
                                         {
                                             Loading(false, x.PackageCode + L["Package::OMSClient:PrintingRfid"], -1);
                                             await this.RfidPrint(btwLableUrl, btwDbUrl, x.PackageCode);
@@ -567,7 +567,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                 }
                             }
 
-                            if (!Guid.TryParse(this.packageSetting.LabelReport, out var reportId))
+                            if (!Guid.TryParse(packageSetting.LabelReport, out var reportId))
                             {
                                 Loading(false, L["Package::OMSClient:NotLabel"], 0);
                                 return;
@@ -577,7 +577,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                             {
                                 // The whole order prints in one call, filtered by OrderId rather
                                 // than by package.
-                                await _labelPrintService.PrintLableAsync(labelReport.Name, this.packageSetting.LabelPrinter, "OrderId", orderid, false);
+                                await _labelPrintService.PrintLableAsync(labelReport.Name, packageSetting.LabelPrinter, "OrderId", orderid, false);
                                 return;
                             }
 
@@ -587,9 +587,9 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                         break;
 
                     case PrinterReportType.ALLDetailedTemplateReport:
-                        if (this.packageSetting.AutoPrintList || isAutoPrinter)
+                        if (packageSetting.AutoPrintList || isAutoPrinter)
                         {
-                            if (!Guid.TryParse(this.packageSetting.ListReport, out var reportId))
+                            if (!Guid.TryParse(packageSetting.ListReport, out var reportId))
                             {
                                 Loading(false, L["Package::OMSClient:NotLabel"], 0);
                                 return;
@@ -601,7 +601,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                             {
                                 // The list for the whole order prints in one call filtered by
                                 // OrderId on the list printer.
-                                await _labelPrintService.PrintLableAsync(labelReport.Name, this.packageSetting.ListPrinter, "OrderId", orderid, false);
+                                await _labelPrintService.PrintLableAsync(labelReport.Name, packageSetting.ListPrinter, "OrderId", orderid, false);
                                 return;
                             }
 

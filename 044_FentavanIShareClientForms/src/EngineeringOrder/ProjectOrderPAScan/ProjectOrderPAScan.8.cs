@@ -31,6 +31,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UserDesigner;
 using Fentavan.Package.PackageDetails;
+using ScanType = Fentavan.EngineeringOrder.ProofingOrderPackageDetails.ScanType;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
 {
