@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using Fentavan.GraphicDisplay.Core;
-using Fentavan.GraphicDisplay.Core.Model;
 using Fentavan.SplitOrder.ItemDetailTransforms;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using AutoMapper;
-using Fentavan.iShare.Client.Forms.SalesOrder.CustomerStatements.ViewModels;
 using Fentavan.SalesOrder.CustomerStatements;
 
 namespace Fentavan.iShare.Client.Forms.SalesOrder

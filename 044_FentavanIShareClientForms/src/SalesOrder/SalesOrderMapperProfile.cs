@@ -1,11 +1,7 @@
 using AutoMapper;
 using Fentavan.Dictionary.DataDictionaryDetails;
-using Fentavan.iShare.Client.Forms.SalesOrder.Dealers.ViewModel;
-using Fentavan.iShare.Client.Forms.SalesOrder.Customers.ViewModules;
 using Fentavan.iShare.Client.Forms.SalesOrder.OrderType.ViewModel;
-using Fentavan.iShare.Client.Forms.SalesOrder.ProductType.ViewModules;
 using Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder.ViewModels;
-using Fentavan.iShare.Client.Forms.SalesOrder.WorkflowDesigns.ViewModel;
 using Fentavan.SalesOrder.Customers;
 using Fentavan.SalesOrder.Dealers;
 using Fentavan.SalesOrder.OrderTypes;

@@ -11,7 +11,6 @@ using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.Shipment.AfterSalesOrders;
 using Fentavan.iShare.Client.Forms.Shipment.ViewModels;
 using Volo.Abp.Application.Dtos;
-using Fentavan.CustomMenu.ChildMenus.Dtos;
 using Fentavan.Shipment.AfterSalesOrderDetails;
 using Fentavan.Shipment.AfterSalesOrderItemDetails;
 using DevExpress.XtraTreeList.Columns;
@@ -19,9 +18,6 @@ using DevExpress.XtraGrid.Columns;
 using Fentavan.iShare.Client.Forms.Shared;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
-using Fentavan.iShare.Client.Forms.Shared.Controls;
-using Fentavan.Utility.Dtos;
-using Fentavan.Shipment.AfterSalesOrderItemDetails.Dtos;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
@@ -30,7 +26,6 @@ using Fentavan.SplitOrder.QuoteTypeResults;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteType;
 using Fentavan.SalesOrder.SalesOrders;
 using Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations;
-using Fentavan.Shipment.AfterSalesOrderDetails.Dtos;
 using DevExpress.XtraGrid;
 
 namespace Fentavan.iShare.Client.Forms.Shipment

@@ -1,16 +1,11 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.Logs;
-using Fentavan.iShare.Client.Core.Utils;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local;
-using Fentavan.iShare.Client.Forms.BasicSetup.PackageProgramMapping.Cutting;
-using Fentavan.iShare.Client.Forms.Common;
-using Fentavan.iShare.Client.Forms.OrderManager.Common;
-using Fentavan.iShare.Client.Forms.OrderManager.Services.OrderPosition.OrderPrintTemplate;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Contracts;
 using Fentavan.iShare.Client.Forms.Shipment.ViewModels;
 using Fentavan.Shipment.AfterSalesOrderDetails;
@@ -28,7 +23,6 @@ using System.Windows.Forms;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
-using AddonField = Fentavan.Shipment.AfterSalesOrders.AddonField;
 
 namespace Fentavan.iShare.Client.Forms.Shipment
 {

@@ -26,7 +26,7 @@ using Volo.Abp.ObjectMapping;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Json;
 using Volo.FileManagement.Files;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 
 namespace Fentavan.iShare.Client.Forms.Shipment
 {

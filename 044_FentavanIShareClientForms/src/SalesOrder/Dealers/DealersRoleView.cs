@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.SalesOrder.Dealers.ViewModel;
 using Fentavan.SalesOrder.Dealers;
 using System;
 using System.Collections.Generic;

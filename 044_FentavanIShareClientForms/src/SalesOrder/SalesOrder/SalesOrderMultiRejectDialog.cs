@@ -6,7 +6,6 @@ using DevExpress.XtraSplashScreen;
 using Fentavan.Dictionary.DataDictionaries;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
-using Fentavan.iShare.Client.Forms.Shared.Tools;
 using Fentavan.SalesOrder.SalesOrderQuotes;
 using Fentavan.SalesOrder.SalesOrders;
 using Volo.Abp.DependencyInjection;

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using ELTATO.ABPExtension.ABPExtUtils.Helpers;
 using Fentavan.Dictionary.DataDictionaries;
 using Fentavan.Dictionary.DataDictionaryDetails;
 using Fentavan.iShare.Client.Core.Localizations;

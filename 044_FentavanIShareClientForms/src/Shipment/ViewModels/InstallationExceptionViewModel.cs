@@ -1,5 +1,4 @@
 using System;
-using Fentavan.iShare.Client.Core.ViewModels;
 using System.ComponentModel.DataAnnotations;
 namespace Fentavan.iShare.Client.Forms.Shipment.ViewModels
 {

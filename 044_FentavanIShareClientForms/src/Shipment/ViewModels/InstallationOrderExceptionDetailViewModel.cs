@@ -1,4 +1,3 @@
-using Fentavan.iShare.Core.Base;
 using System.ComponentModel.DataAnnotations;
 
 namespace Fentavan.iShare.Client.Forms.Shipment.ViewModels

@@ -1,4 +1,3 @@
-using Fentavan.iShare.Client.Forms.Orders.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using Fentavan.SalesOrder.FormCustomize;
 using System;
 using System.ComponentModel.DataAnnotations;
 
