@@ -6,7 +6,6 @@ using Fentavan.Dictionary.DataDictionaries;
 using Fentavan.Dictionary.DataDictionaryDetails;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.ViewModels;
 using Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.ViewModels;
-using Fentavan.iShare.Client.Forms.BasicSetup.UPIRules.ViewModels;
 using Fentavan.iShare.Client.Forms.BasicSetup.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.CustomMenu

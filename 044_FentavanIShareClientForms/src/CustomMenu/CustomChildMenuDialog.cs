@@ -42,7 +42,7 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
             // These defaults are set on every load and overwrite whatever the caller bound before
             // showing the dialog. base.OnLoad is not called, so Load event handlers do not run.
             RequiredPolicyLookUpEdit.EditValue = "Reports.Stimulsoft.Viewer";
-            ddlMenuStyle.EditValue = MenuPageStyle.MiniPage.ToString();
+            ddlMenuStyle.EditValue = MenuPageStyle.MinPage.ToString();
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
 
             // Only the first 999 reports of this setting type are listed; any beyond that cannot
             // be chosen here.
-            var result = await _reportAppService.GetStimulsoftReportsAsync(new GetStimulsoftReportInput() { MaxResultCount = 999, ReportSettingType = Report.Reports.ReportSettingType.Right });
+            var result = await _reportAppService.GetStimulsoftReportsAsync(new GetStimulsoftReportInput() { MaxResultCount = 999, ReportSettingType = Fentavan.Report.Reports.ReportSettingType.Right });
             var list = result.Items.ToList();
             // A blank first row lets the user clear the report choice; choosing it empties the
             // path below instead of building one.

@@ -70,7 +70,7 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
             RequiredPolicyLookUpEdit.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DisplayName", L["CustomMenu::CustomizeMenu:Name"]));
 
             // At most 999 standard reports are listed.
-            var reports = (await _reportAppService.GetStimulsoftReportsAsync(new GetStimulsoftReportInput { MaxResultCount = 999, ReportSettingType = Report.Reports.ReportSettingType.StandardReport })).Items.ToList();
+            var reports = (await _reportAppService.GetStimulsoftReportsAsync(new GetStimulsoftReportInput { MaxResultCount = 999, ReportSettingType = Fentavan.Report.Reports.ReportSettingType.StandardReport })).Items.ToList();
             // A blank entry goes first so the user can clear the report choice. Choosing it
             // empties Path but still sets Component and Required Policy below.
             reports.AddFirst(new StimulsoftReportDto() { Name = string.Empty });

@@ -20,7 +20,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting;
 using Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting.ViewModels;
-using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize;
 using Fentavan.Dictionary.PageConfigurations;
 
 namespace Fentavan.iShare.Client.Forms.CustomMenu
@@ -279,7 +278,7 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
                 return;
             }
             // The tree is reloaded after deletion whatever the result.
-            var isDelete = await _customizeMenuAppService.DeleteAsync(model.Id);
+            await _customizeMenuAppService.DeleteAsync(model.Id);
             await this.Reload();
         }
 
@@ -304,8 +303,7 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
             {
                 return;
             }
-            var isInit = await _customizeMenuAppService.InitDataAsync();
-            // The success notice is shown regardless of the value InitDataAsync returns.
+            await _customizeMenuAppService.InitDataAsync();
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
             await this.Reload();
         }

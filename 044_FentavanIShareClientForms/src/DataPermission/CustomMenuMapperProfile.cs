@@ -1,7 +1,6 @@
 using AutoMapper;
 using Fentavan.CustomMenu.CustomizeMenus;
 using Fentavan.iShare.Client.Forms.CustomMenu.ViewModels;
-using Fentavan.iShare.Client.Forms.SalesOrders.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.DataPermission
 {

@@ -15,8 +15,6 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.CustomMenu.ViewModels;
 using Fentavan.iShare.Client.Forms.DataPermission.ViewModels;
-using Fentavan.iShare.Client.Forms.Sample.ViewModels;
-using Fentavan.iShare.Client.Forms.SalesOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Microsoft.Extensions.Options;
@@ -29,9 +27,6 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
-using Fentavan.iShare.Client.Forms.Shared.Data;
-using Fentavan.iShare.Client.Core.Extensions;
-using Fentavan.iShare.Client.Forms.Sample2.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.DataPermission
 {

@@ -20,5 +20,25 @@ namespace ELTATO.Helpers
             report.Dictionary.Synchronize();
             return report;
         }
+
+        /// <summary>
+        /// The export format of a file type named by its extension (csv, xls, xlsx, pdf, jpg, ...,
+        /// any case); Excel 2007 for one it does not know.
+        /// </summary>
+        public static StiExportFormat GetExportFormate(this string fileType)
+        {
+            switch ((fileType ?? "").TrimStart('.').ToLowerInvariant())
+            {
+                case "csv": return StiExportFormat.Csv;
+                case "xls": return StiExportFormat.Excel;
+                case "pdf": return StiExportFormat.Pdf;
+                case "jpg":
+                case "jpeg": return StiExportFormat.ImageJpeg;
+                case "png": return StiExportFormat.Image;
+                case "docx": return StiExportFormat.Word2007;
+                case "txt": return StiExportFormat.Text;
+                default: return StiExportFormat.Excel2007;
+            }
+        }
     }
 }

@@ -6,7 +6,6 @@ using Fentavan.BasicSetup.CustomizeActionMounts;
 using Fentavan.iShare.Client.Core;
 using Fentavan.IShare.Client.Core.CustomizeActions;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.ViewModels;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Enums;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
@@ -17,6 +16,7 @@ using Fentavan.Report.StimulsoftReports.Dto;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Threading;
 
@@ -55,7 +55,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts
         private async System.Threading.Tasks.Task InitBind()
         {
             //初始化Form文本
-            this.SetFormControlsStyle(L[$"Intergration::Menu:CustomizeActionMounts"], L, shareLanguage: "BasicSetup");
+            this.SetFormControlsStyle(L[$"Intergration::Menu:CustomizeActionMounts"], L, moduleName: "BasicSetup");
 
             //报表
             var stimulsoftReports = await _stimulsoftReportAppService.GetStimulsoftReportsAsync(new GetStimulsoftReportInput
@@ -74,7 +74,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts
             ddlReportName.Properties.ButtonClick += Properties_ButtonClick;
 
             //报表输出
-            var reportOutputs = await _reportOutputAppService.GetListAsync(new Report.ReportOutput.Dto.GetReportOutputFileInput
+            var reportOutputs = await _reportOutputAppService.GetListAsync(new Fentavan.Report.ReportOutput.Dto.GetReportOutputFileInput
             {
                 MaxResultCount = 999
             });
@@ -122,7 +122,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts
 
             // Runs after every data source is assigned, so layout captions are localized with all
             // editors already in place.
-            dataLayoutControl1.InitDataLayoutColumn(L, "BasicSetup"); //初始化dataLayoutControl1
+            dataLayoutControl1.InitDataLayoutColumn(L, "BasicSetup", ""); //初始化dataLayoutControl1
             Save.Text = L["iShare::Permission:Save"];
             Close.Text = L["AbpUi::Close"];
         }
@@ -188,7 +188,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts
             {
                 switch (button.Id)
                 {
-                    case ActionType.Report:
+                    case ActionType.ExportReport:
                         // The check uses the displayed Text, not EditValue. With NullText set to
                         // "", a value that matches no row in the data source also counts as empty
                         // here.
@@ -212,7 +212,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts
                         break;
                     // Only the SQL text is required. ParameterName is not checked for any action
                     // type.
-                    case ActionType.SQLStatement:
+                    case ActionType.StoreProcedure:
                         if (txtSQLExpression.Text.IsNullOrEmpty())
                         {
                             txtSQLExpression.ErrorText = L["BasicSetup::RequestValue"];
@@ -221,7 +221,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts
 
                         break;
                     // SplitOrder requires the same three fields as Report, plus the split name.
-                    case ActionType.SplitOrder:
+                    case ActionType.ReportSplitOutput:
                         if (ddlReportName.Text.IsNullOrEmpty())
                         {
                             ddlReportName.ErrorText = L["BasicSetup::RequestValue"];

@@ -189,7 +189,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton
                 // nothing extra.
                 switch (enumLookupDto.Id)
                 {
-                    case ButtonType.PrintAndExport:
+                    case ButtonType.ExportReport:
                         {
                             // These checks test the displayed Text, not EditValue. Since NullText
                             // is "", an unselected lookup shows empty text and counts as missing.
@@ -212,7 +212,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton
                             }
                             break;
                         }
-                    case ButtonType.ExportPdf:
+                    case ButtonType.ReportPreview:
                         {
                             if (string.IsNullOrEmpty(ddlReportName.Text))
                             {
@@ -221,7 +221,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton
                             }
                             break;
                         }
-                    case ButtonType.ExportReportOutput:
+                    case ButtonType.ReportOutput:
                         {
                             if (string.IsNullOrEmpty(ddlReportOutput.Text))
                             {
@@ -230,7 +230,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton
                             }
                             break;
                         }
-                    case ButtonType.IPCSQLEditor:
+                    case ButtonType.StoreProcedure:
                         {
                             if (string.IsNullOrEmpty(txtSqlExpression.Text))
                             {
@@ -239,7 +239,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton
                             }
                             break;
                         }
-                    case ButtonType.PreviewAndPrint:
+                    case ButtonType.ReportPrint:
                         {
                             if (string.IsNullOrEmpty(ddlReportName.Text))
                             {
@@ -253,7 +253,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton
                             }
                             break;
                         }
-                    case ButtonType.IPC:
+                    case ButtonType.ShowAPIContext:
                         {
                             if (string.IsNullOrEmpty(ddlReportName.Text))
                             {

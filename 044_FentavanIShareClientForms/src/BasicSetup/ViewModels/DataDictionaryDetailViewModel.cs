@@ -1,4 +1,3 @@
-using Fentavan.BasicSetup.DataDictionaryDetails;
 using System;
 using System.ComponentModel.DataAnnotations;
 namespace Fentavan.iShare.Client.Forms.BasicSetup.ViewModels

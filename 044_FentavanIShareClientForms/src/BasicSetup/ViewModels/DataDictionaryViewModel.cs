@@ -1,4 +1,3 @@
-using Fentavan.BasicSetup.DataDictionaries;
 using System;
 using System.ComponentModel.DataAnnotations;
 namespace Fentavan.iShare.Client.Forms.BasicSetup.ViewModels

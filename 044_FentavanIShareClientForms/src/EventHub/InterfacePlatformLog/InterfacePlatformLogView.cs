@@ -224,9 +224,9 @@ namespace Fentavan.iShare.Client.Forms.EventHub.InterfacePlatformLog
             // The cell value is compared by its string form with the enum member's name, so the
             // check only depends on the cell's text and not on its type.
             string value = gridView.GetRowCellValue(e.RowHandle, "EventExecuteStatus").ToString();
-            if (value == EventExecuteStatus.Uncompleted.ToString())
+            if (value == EventExecuteStatus.Failed.ToString())
             {
-                // Only Uncompleted rows get this background, and every cell of such a row is
+                // Only Failed rows get this background, and every cell of such a row is
                 // tinted.
                 e.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 193, 193);// 未完成
             }

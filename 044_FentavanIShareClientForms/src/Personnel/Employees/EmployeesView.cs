@@ -188,7 +188,7 @@ namespace Fentavan.iShare.Client.Forms.Personnel.Employees
             // Reload resets DataSource, so the saved layout is applied again after every reload;
             // while _pageConfigurationDto is unset (before GetPageConfigAsync returns) this line
             // throws.
-            XtraGridExtension.LoadLayoutString(gridView, _pageConfigurationDto.Config);
+            GridViewExtension.LoadLayoutString(gridView, _pageConfigurationDto.Config);
             // The navigator text is built from the current page and the server's TotalCount, so it
             // reflects the whole list, not only the rows shown.
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
@@ -254,7 +254,7 @@ namespace Fentavan.iShare.Client.Forms.Personnel.Employees
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "Personnel.Employees",
-                Config = XtraGridExtension.GetLayoutString(gridView)
+                Config = GridViewExtension.GetLayoutString(gridView)
             });
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
@@ -516,7 +516,7 @@ namespace Fentavan.iShare.Client.Forms.Personnel.Employees
             // 
             this.repositoryItemTextEditUserList.AutoHeight = false;
             this.repositoryItemTextEditUserList.Buttons.AddRange(new EditorButton[] {
-                new EditorButton(ElneLio.Combo)});
+                new EditorButton(ButtonPredefines.Combo)});
             this.repositoryItemTextEditUserList.Name = "repositoryItemTextEditUserList";
             // 
             // WorkGroupId
@@ -532,7 +532,7 @@ namespace Fentavan.iShare.Client.Forms.Personnel.Employees
             // 
             this.repositoryItemLookUpEditWorkGroup.AutoHeight = false;
             this.repositoryItemLookUpEditWorkGroup.Buttons.AddRange(new EditorButton[] {
-                new EditorButton(ElneLio.Combo)});
+                new EditorButton(ButtonPredefines.Combo)});
             this.repositoryItemLookUpEditWorkGroup.Name = "repositoryItemLookUpEditWorkGroup";
             // 
             // EmployeesView

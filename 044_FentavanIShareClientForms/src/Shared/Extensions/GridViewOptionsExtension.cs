@@ -46,7 +46,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
         /// </summary>
         public static string GetSortExpression(this GridView gridView)
         {
-            var parts = gridView.SortInfo.Select(s => s.Column.FieldName + (s.SortOrder == ColumnSortOrder.Descending ? " desc" : " asc")).ToList();
+            var parts = gridView.SortInfo.Select(s => s.Column.FieldName + (s.SortOrder == ColumnSortOrder.Ascending ? " asc" : " desc")).ToList();
             return parts.Count == 0 ? null : string.Join(", ", parts);
         }
 

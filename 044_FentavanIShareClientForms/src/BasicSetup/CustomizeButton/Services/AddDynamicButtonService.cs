@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraTreeList;
 using ELTATO.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.BasicSetup.CustomizeButtons;
 using Fentavan.BasicSetup.DatabaseProgramConfigurations;
 using Fentavan.EventHubs.IPCEvents;
@@ -159,7 +159,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services
 
                 switch (dto.ButtonType)
                 {
-                    case ButtonType.Export:
+                    case ButtonType.ExportReport:
                         {
 
                             if (!dto.ExportFileType.HasValue)
@@ -175,7 +175,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services
                             DirectoryHelper.CreateDirectory(dto.ExportFilePath);
                             var reportOutputData = await _reportOutputLocalService.LoadCustomizeDesignDataAsync(dto.ReportName, dto.ParameterName, keyValue, null);
 
-                            if (reportOutputData.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                            if (reportOutputData.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                             {
 
 
@@ -207,11 +207,11 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services
                             break;
                         }
 
-                    case ButtonType.Design:
+                    case ButtonType.ReportPreview:
                         {
                             var reportOutputData = await _reportOutputLocalService.LoadCustomizeDesignDataAsync(dto.ReportName, dto.ParameterName, keyValue, null);
 
-                            if (reportOutputData.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                            if (reportOutputData.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                             {
                                 StiReport report = reportOutputData.Data as StiReport;
                                 report.Show();
@@ -225,7 +225,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services
 
                             break;
                         }
-                    case ButtonType.Print:
+                    case ButtonType.ReportPrint:
                         {
                             if (string.IsNullOrEmpty(dto.ReportPrinter))
                             {
@@ -234,7 +234,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services
 
                             var reportOutputData = await _reportOutputLocalService.LoadCustomizeDesignDataAsync(dto.ReportName, dto.ParameterName, keyValue, null);
 
-                            if (reportOutputData.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                            if (reportOutputData.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                             {
                                 StiReport report = reportOutputData.Data as StiReport;
                                 report.Render();
@@ -283,7 +283,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services
                             break;
                         }
 
-                    case ButtonType.IPCAPIPreview:
+                    case ButtonType.ShowAPIContext:
                         {
                             if(!dto.IPCName.IsNullOrEmpty())
                             {
@@ -325,7 +325,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services
 
                                     var reportOutputData = await _reportOutputLocalService.LoadCustomizeDesignDataFromAPIResultAsync(dto.ReportName, table);
 
-                                    if (reportOutputData.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+                                    if (reportOutputData.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
                                     {
                                         StiReport report = reportOutputData.Data as StiReport;
 
@@ -454,11 +454,11 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services
             StiExportSettings stiExportSettings;
             switch (exportFileType)
             {
-                case ExportFileType.Excel:
+                case ExportFileType.Xls:
                     stiExportSettings = new StiExcelExportSettings();
                     break;
 
-                case ExportFileType.Excel2007:
+                case ExportFileType.Xlsx:
                     stiExportSettings = new StiExcel2007ExportSettings();
                     break;
                 case ExportFileType.Pdf:

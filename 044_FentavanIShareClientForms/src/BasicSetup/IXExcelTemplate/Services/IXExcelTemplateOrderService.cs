@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using DevExpress.XtraEditors;
-using Fentavan.Backend;
 using Fentavan.BasicSetup.IXExcelTemplateDetails;
 using Fentavan.BasicSetup.IXExcelTemplates;
 using Fentavan.BasicSetup.UPIRules;

@@ -3,7 +3,6 @@ using ELTATO;
 using Fentavan.BasicSetup.IXExcelTemplateDetails;
 using Fentavan.BasicSetup.IXExcelTemplates;
 using Fentavan.BasicSetup.UPIRules;
-using Fentavan.BasicSetups.IXExcelTemplates;
 using Fentavan.BasicSetups.UPIRules;
 using Fentavan.EngineeringOrder.Settings;
 using Fentavan.EngineeringOrder.StandardOrderAssemblies;

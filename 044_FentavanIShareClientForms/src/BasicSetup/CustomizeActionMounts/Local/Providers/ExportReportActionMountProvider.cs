@@ -12,7 +12,7 @@ using System.Threading.Tasks;
 using Volo.Abp;
 using Volo.Abp.DependencyInjection;
 using ELTATO.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 
 namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Providers
 {
@@ -45,7 +45,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Pr
             }
             DirectoryHelper.CreateDirectory(model.ExportFilePath);
             var operationResult = await _reportOutputLocalService.LoadCustomizeDesignDataAsync(model.ReportName, model.ParameterName, value);
-            if (operationResult.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+            if (operationResult.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
             {
                 var fileName = Path.Combine(model.ExportFilePath, $"{value}.{model.ExportFileType}");
                 var stiReportExportReport = (StiReport)operationResult.Data;
@@ -67,7 +67,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Pr
         {
             switch (exportFileType)
             {
-                case ActionExportFileType.CSV:
+                case ActionExportFileType.Csv:
                     return new StiCsvExportSettings
                     {
                         Separator = ",",
@@ -76,9 +76,9 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Pr
                         SkipColumnHeaders = true,
                         DataExportMode = StiDataExportMode.DataAndHeadersFooters,
                     };
-                case ActionExportFileType.PDF:
+                case ActionExportFileType.Pdf:
                     return new StiPdfExportSettings();
-                case ActionExportFileType.EXCEL:
+                case ActionExportFileType.Xls:
                     return new StiExcelExportSettings();
                 default:
                     return new StiExcel2007ExportSettings();

@@ -11,7 +11,7 @@ using System.IO;
 using System.Threading.Tasks;
 using Volo.Abp;
 using Volo.Abp.DependencyInjection;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using System.Text;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 
@@ -48,7 +48,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Pr
             };
             DirectoryHelper.CreateDirectory(model.ExportFilePath);
             var operationResult = await _reportOutputLocalService.LoadCustomizeDesignDataAsync(model.ReportName, model.ParameterName, value);
-            if (operationResult.ResultType == ELTATO.Utility.Data.OperationResultType.Success)
+            if (operationResult.ResultType == Fentavan.Utility.Data.OperationResultType.Success)
             {
                 var exportFilePath = Path.Combine(model.ExportFilePath, value);
                 DirectoryHelper.CreateDirectory(exportFilePath);
@@ -84,13 +84,13 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Pr
         {
             switch (exportFileType)
             {
-                case ActionExportFileType.CSV:
+                case ActionExportFileType.Csv:
                     return StiExportFormat.Csv;
-                case ActionExportFileType.PDF:
+                case ActionExportFileType.Pdf:
                     return StiExportFormat.Pdf;
-                case ActionExportFileType.EXCEL:
+                case ActionExportFileType.Xls:
                     return StiExportFormat.Excel;
-                case ActionExportFileType.JPEG:
+                case ActionExportFileType.Jpg:
                     return StiExportFormat.ImageJpeg;
                 default:
                     return StiExportFormat.Excel2007;
@@ -101,7 +101,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Pr
         {
             switch (exportFileType)
             {
-                case ActionExportFileType.CSV:
+                case ActionExportFileType.Csv:
                     return new StiCsvExportSettings
                     {
                         Separator = ",",
@@ -110,11 +110,11 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Pr
                         SkipColumnHeaders = true,
                         DataExportMode = StiDataExportMode.DataAndHeadersFooters,
                     };
-                case ActionExportFileType.PDF:
+                case ActionExportFileType.Pdf:
                     return new StiPdfExportSettings();
-                case ActionExportFileType.EXCEL:
+                case ActionExportFileType.Xls:
                     return new StiExcelExportSettings();
-                case ActionExportFileType.JPEG:
+                case ActionExportFileType.Jpg:
                     return new StiJpegExportSettings();
                 default:
                     return new StiExcel2007ExportSettings();

@@ -5,7 +5,7 @@ using System;
 using System.Threading.Tasks;
 using Volo.Abp;
 using Volo.Abp.DependencyInjection;
-using ELTATO.Utility.Extensions;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
 
 namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Providers
 {
