@@ -18,6 +18,7 @@ using Volo.Abp.DependencyInjection;
 using Fentavan.iShare.Client.Util;
 using System.IO;
 using ELTATO;
+using ELTATO.Win.Helpers;
 using Volo.Abp;
 using ItemCheckEventArgs = DevExpress.XtraEditors.Controls.ItemCheckEventArgs;
 
