@@ -1,9 +1,9 @@
+using Fentavan.Utility.IO;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using ELTATO.Utility.IO;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.WorkShop.Enums;

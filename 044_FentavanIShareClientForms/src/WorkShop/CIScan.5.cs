@@ -1,3 +1,5 @@
+using Fentavan.Utility.IO;
+using Fentavan.Utility.Serialization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
@@ -6,9 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Fentavan.iShare.Client.Cnc;
-using Fentavan.iShare.Client.Enums;
-using Fentavan.iShare.Client.Extensions;
 using DevExpress.XtraSplashScreen;
 using Fentavan.iShare.Client.Util;
 using DevExpress.XtraGrid.Columns;
@@ -20,28 +19,18 @@ using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Volo.Abp.Application.Dtos;
 using Fentavan.iShare.Client.Forms.WorkShop.Enums;
 using DevExpress.XtraTreeList.Nodes;
-using Fentavan.iShare.Client.Extensions.Common;
-using Fentavan.DataSync;
 using Fentavan.ProductionScheduling.WorkOrderDetails;
-using ELTATO.Utility.IO;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using Fentavan.ProductionScheduling;
 using Fentavan.ProductionScheduling.Machines;
 using Fentavan.ProductionScheduling.WorkOrders;
-using ELTATO.Utility.Serialization;
-using Fentavan.iShare.Client.ErrorHandling;
 using Fentavan.MessageService.Notifications;
-using Fentavan.Package.PackingPlans;
 using DevExpress.XtraLayout.Utils;
 using Fentavan.ProductionScheduling.ProductionSolutions;
-using Volo.Abp.EventBus.Distributed;
 using Fentavan.iShare.Client.Forms.WorkShop;
-using Fentavan.iShare.Client.Features;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Package.PackageScan;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.BasicSetup.Employees;
-using Fentavan.iShare.Client.Core.Common;
 
 namespace Fentavan.iShare.Client.Forms.WorkShop
 {

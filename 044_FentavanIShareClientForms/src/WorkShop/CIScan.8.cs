@@ -4,9 +4,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using Fentavan.iShare.Client.Common;
     using Fentavan.iShare.Client.Core.Localizations;
-    using Fentavan.iShare.Client.Enums;
     using Fentavan.iShare.Client.Forms.WorkShop.Enums;
     using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
     using Fentavan.iShare.Client.Util;

@@ -1,3 +1,4 @@
+using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.iShare.Client.Util;
 using Fentavan.ProductionScheduling.Machines;
@@ -9,7 +10,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using ELTATO.Utility.IO;
 using Newtonsoft.Json;
 using Volo.Abp.Json;
 using Volo.Abp.DependencyInjection;

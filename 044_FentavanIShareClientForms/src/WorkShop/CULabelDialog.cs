@@ -3,6 +3,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Fentavan.iShare.Client.Forms.Package.PackageSettings;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.ProductionScheduling;
 using Fentavan.Report;

@@ -1,3 +1,4 @@
+using Fentavan.Utility.IO;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -16,15 +17,12 @@ using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.WorkShop.Enums;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.iShare.Client.Util;
-using Fentavan.Package.PackageScans;
-using Fentavan.Printer.PrintLogs;
 using Fentavan.ProductionScheduling;
 using Fentavan.ProductionScheduling.Machines;
 using Fentavan.ProductionScheduling.ProductionSolutions;
 using Fentavan.ProductionScheduling.Settings;
 using Fentavan.ProductionScheduling.WorkOrderDetails;
 using Fentavan.ProductionScheduling.WorkOrders;
-using Fentavan.SplitOrder.SplitOrderPackages;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections.Generic;
@@ -37,9 +35,7 @@ using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Json;
 using Volo.Abp.ObjectMapping;
-using ELTATO.Utility.IO;
 using Fentavan.iShare.Client.Forms.Package;
-using Fentavan.ProductionScheduling.WIPs;
 
 namespace Fentavan.iShare.Client.Forms.WorkShop
 {

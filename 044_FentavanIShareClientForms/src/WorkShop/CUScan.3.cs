@@ -1,29 +1,15 @@
 #region Using directives
-using Fentavan.CustomMenu.MenuConfigs;
-using Fentavan.iShare.Client.Core.CalendarShop.ViewModels;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
-using Fentavan.iShare.WorkCalendars;
-using Fentavan.Optimization.AutoNestings;
-using Fentavan.Optimization.Components;
-using Fentavan.Optimization.Parameters;
-using Fentavan.Optimization.SearchAndSorting;
 using Fentavan.Optimization.Settings;
 using Fentavan.ProductionScheduling.Machines;
 using Fentavan.ProductionScheduling.Settings;
-using Fentavan.ProductionScheduling.Settings.MachineWorkBays;
-using Fentavan.ProductionScheduling.Settings.MachineWorkGroups;
 using System;
 using System.IO.Ports;
 using System.Threading.Tasks;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Fentavan.iShare.Client.Cells;
 using Volo.Abp.DependencyInjection;
-using Fentavan.iShare.Client.Core.Configs;
-using Fentavan.iShare.Client.Forms.Employees;
 using Volo.Abp.Application.Dtos;
-using Fentavan.Optimization.MachineLines;
-using Fentavan.Optimization.ProductionLines;
 
 #endregion
 

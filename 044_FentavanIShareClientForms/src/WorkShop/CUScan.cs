@@ -1,3 +1,4 @@
+using Fentavan.Utility.IO;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,12 +22,9 @@ using Fentavan.ProductionScheduling.WorkOrderDetails;
 using Fentavan.SplitOrder.ItemDetailInformations;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
-using ELTATO.Utility.IO;
 using Fentavan.iShare.Client.Forms.WorkShop.Enums;
 using Fentavan.Package.Packages;
-using FentavanCommonComponentsLib;
 using Newtonsoft.Json;
-using FentavanCommonComponentsLib.CPLDCommunication;
 using Fentavan.iShare.Client.Forms.Package.PackageScan;
 using Fentavan.iShare.Client.Forms.Shared.Services;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;

@@ -16,7 +16,6 @@ using Fentavan.iShare.Client.Forms.Shared.Services;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.ProductionScheduling.FileTransferLogs;
 using Fentavan.ProductionScheduling.FileTransferQueues;
-using Fentavan.ProductionScheduling.ProductionBatchs.options;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,9 +25,6 @@ using Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations;
 using Volo.Abp.ObjectMapping;
 using DevExpress.XtraBars;
 using Fentavan.iShare.Client.Properties;
-using Fentavan.iShare.Client.Forms.Shared.Controls.Dialogs;
-using ELTATO.Utility.Common.OutlookMessageBox;
-using Fentavan.iShare.Client.Forms.Shared.Errors;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
 using DevExpress.XtraGrid.Blending;
 #endregion

@@ -1,3 +1,5 @@
+using ELTATO.Helpers;
+using Fentavan.Utility.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Core.Localizations;
@@ -20,7 +22,6 @@ using System.Threading.Tasks;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Quartz;
-using ELTATO.Helpers;
 using Fentavan.IShare.Client.Core.Jobs;
 
 namespace Fentavan.iShare.Client.Forms.WorkShop

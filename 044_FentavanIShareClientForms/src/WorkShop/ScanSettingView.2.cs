@@ -1,3 +1,4 @@
+using Fentavan.Utility.IO;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -5,12 +6,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.IO;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Core.Services;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.ProductionScheduling.MachineComPorts;
-using Fentavan.ProductionScheduling.MachineGroups;
 using Fentavan.ProductionScheduling.Settings;
 using Newtonsoft.Json.Linq;
 using System;

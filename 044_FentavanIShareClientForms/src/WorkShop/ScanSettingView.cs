@@ -1,26 +1,9 @@
 using Fentavan.Abp.Notifications;
-using Fentavan.Add.Options;
-using Fentavan.BasicSetup.Warehouse;
-using Fentavan.CutSet.OptimizationParams;
-using Fentavan.ELTATO.DataTables;
-using Fentavan.ELTATO.DisplayFormatTables;
-using Fentavan.ELTATO.SystemPrinters;
-using Fentavan.ELTATO.SystemReports;
-using Fentavan.EBAPs.Commodities;
-using Fentavan.EBAPs.Components;
-using Fentavan.Entities;
 using Fentavan.IShare.Client.Core.Extensions.DataConvert;
-using Fentavan.iShare.Client.Core.GlobalForms;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
-using Fentavan.iShare.PreSetData;
-using Fentavan.MessageService.MessageNotifications;
-using Fentavan.Optimization.Enums;
 using Fentavan.ProductionScheduling.CustomScanVoices;
 using Fentavan.ProductionScheduling.Settings;
-using Fentavan.ProductionSolutionModels;
-using Fentavan.TrackingServices;
-using Fentavan.WorkShop;
 using MimeTypes;
 using System;
 using System.Collections.Generic;
@@ -31,7 +14,6 @@ using Volo.Abp.Content;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Volo.FileManagement.Files;
-using Volo.FileManagement.Files.Authorization;
 
 namespace Fentavan.iShare.Client.Forms.WorkShop
 {

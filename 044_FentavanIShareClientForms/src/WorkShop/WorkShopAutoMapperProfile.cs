@@ -1,17 +1,11 @@
 using AutoMapper;
 using Fentavan.EngineeringOrder.EngineerWorkOrderDetails;
-using Fentavan.iShare.Client.Forms.Common;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.Lookup;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.WorkOrder.ViewModels;
-using Fentavan.iShare.Client.Forms.ProductionScheduling.WorkOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
-using Fentavan.iShare.Client.Forms.SplitPicking.ViewModels;
 using Fentavan.iShare.Client.Forms.TrackSource.ViewModels;
 using Fentavan.iShare.Client.Forms.WorkShop.CatalogProductPartPackage.ViewModels;
 using Fentavan.iShare.Client.Forms.WorkShop.CIPackageOptimization.ViewModels;
 using Fentavan.iShare.Client.Forms.WorkShop.Enums;
-using Fentavan.iShare.Client.Forms.WorkShop.PickingOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.WorkShop.ProductionBatchSurplusMaterial.ViewModels;
 using Fentavan.iShare.Client.Forms.WorkShop.QualityControlViews.ViewModels;
 using Fentavan.iShare.Client.Forms.WorkShop.SawNeuInformation.ViewModels;

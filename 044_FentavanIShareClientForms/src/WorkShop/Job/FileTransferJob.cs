@@ -1,4 +1,4 @@
-using ELTATO.Utility.Extensions;
+using Fentavan.Utility.Extensions;
 using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IService;
 using Fentavan.ProductionScheduling.FileTransferQueues;

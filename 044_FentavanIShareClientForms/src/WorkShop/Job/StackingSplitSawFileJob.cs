@@ -1,5 +1,4 @@
-using ELTATO.DataSign;
-using ELTATO.Utility.Extensions;
+using Fentavan.Utility.Extensions;
 using Fentavan.Intergration.Domain.Shared.Optimizations.Boards;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.Logs;

@@ -1,3 +1,4 @@
+using Fentavan.Utility.IO;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
@@ -5,7 +6,6 @@ using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Utility.IO;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Package.PackageScan;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;

@@ -1,10 +1,9 @@
+using Fentavan.Utility.IO;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Forms;
-using ELTATO.Utility.IO;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.WorkShop.Enums;

@@ -1,7 +1,7 @@
+using Fentavan.Utility.IO;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using ELTATO.Utility.IO;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.Drawing.Domain.Dtos;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
@@ -15,7 +15,6 @@ using Fentavan.iShare.Client.Forms.WorkShop.QCScan.ViewModels;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.iShare.Client.Util;
 using Fentavan.iShare.FileManagement.Files;
-using Fentavan.iShare.HttpApi.Client;
 using Fentavan.Package.Packages;
 using Fentavan.ProductionScheduling.Machines;
 using Fentavan.ProductionScheduling.Operations;

@@ -1,11 +1,11 @@
+using ELTATO.Helpers;
+using Fentavan.Utility.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;
 using Fentavan.Machine.PartTrackings;
-using ELTATO.Helpers;
-using ELTATO.Utility.Data;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -71,7 +71,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.SawTrackings
             }
             // Called only to learn whether the report exists; its data is not used.
             var result = await _reportOutputLocalService.GetCustomizeDesignDataTableAsync("反馈预览", new List<NameValue>());
-            if (result.ResultType == OperationResultType.ObjectNotFound)
+            if (result.ResultType == OperationResultType.QuestionYesNo)
             {
                 XtraMessageBox.Show("请先添加名为“反馈预览”的报表");
                 return;

@@ -1,4 +1,3 @@
-using Fentavan.ProductionScheduling.ProductionBatchBoards;
 using System.ComponentModel.DataAnnotations;
 
 namespace Fentavan.iShare.Client.Forms.WorkShop.ViewModels

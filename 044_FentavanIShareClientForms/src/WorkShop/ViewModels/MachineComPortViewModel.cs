@@ -1,8 +1,6 @@
-using Fentavan.iShare.Enums;
 using System.ComponentModel.DataAnnotations;
 using System;
 using Volo.Abp.AutoMapper;
-using Fentavan.iShare.ApplicationContracts.MachineComPorts;
 
 namespace Fentavan.iShare.Client.Forms.WorkShop.ViewModels
 {

@@ -1,4 +1,3 @@
-using ELTATO.DataSign;
 using ELTATO.Helpers;
 using Fentavan.Optimization.WorkPieceFillRecords;
 using Newtonsoft.Json;

@@ -1,3 +1,4 @@
+using Fentavan.Utility.Extensions;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -7,22 +8,11 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Fentavan.iShare.Client.Core;
-using Fentavan.iShare.Client.Filters;
-using Fentavan.iShare.Client.Forms.Office.Grids.Customer;
-using Fentavan.iShare.Client.Forms.Unified.Feeders;
-using Fentavan.iShare.Client.Forms.Unified.Measures;
 using Volo.Abp.DependencyInjection;
-using ELTATO.Utils.NewId;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ELTATO.Utility.Extensions;
-using Fentavan.CustomMenu.Core;
-using Fentavan.Optimization.Core;
-using Fentavan.Optimization.Application.Contracts;
 using DevExpress.Utils.Extensions;
-using Fentavan.iShare.Client.Forms.Office.Grids.Feeding;
-using ELTATO.Utils;
 using DevExpress.XtraEditors;
 
 
@@ -35,32 +25,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
     /// </summary>
     /// <seealso cref="DevExpress.XtraEditors.XtraUserControl" />
     /// <seealso cref="Volo.Abp.DependencyInjection.ITransientDependency" />
-    public class WorkPieceFillView : XtraUserControl, ITransientDependency
+    public partial class WorkPieceFillView : XtraUserControl, ITransientDependency
     {
-        /// <summary>
-        /// The BRD 2 list
-        /// </summary>
-        private List<string> BRD2List;
-        /// <summary>
-        /// The X BRD 2 list
-        /// </summary>
-        private List<string> XBRD2List;
-        /// <summary>
-        /// The PTN 2 list
-        /// </summary>
-        private List<string> PTN2List;
-        /// <summary>
-        /// The PTNR list
-        /// </summary>
-        private List<string> PTNRList;
-
-        /// <summary>
-        /// The offcut view models
-        /// </summary>
-        private List<dynamic> OffcutViewModels;
-
-
-        private string INFO4;
         /// <summary>
         /// 解析纵切文件
         /// </summary>

@@ -1,7 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout.Drawing;
-using ESys.Libs.CSScriptLibrary;
-using SQLCoder;
 using System;
 using System.Collections.Generic;
 using System.Data;

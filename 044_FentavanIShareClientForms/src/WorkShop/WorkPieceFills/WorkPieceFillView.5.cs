@@ -1,3 +1,4 @@
+using ELTATO.Helpers;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -8,30 +9,14 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting.BarCode.Helpers;
 using DevExpress.XtraReports.Extensions;
-using ELTATO.Helpers;
-using ELTATO.Windows.ApplicationModules;
-using Fentavan.iShare.Application.Contracts.CuttingSaw;
-using Fentavan.iShare.Client.Core.Enums;
-using Fentavan.iShare.Client.Core.ExtensionMethod;
-using Fentavan.iShare.Client.Core.Helpers;
-using Fentavan.iShare.Client.Forms.Optimization.CuttingSaw;
-using Fentavan.iShare.Client.Forms.Optimization.Services;
 using Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills.Services;
-using Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills.Services.CuttingSaw;
 using Fentavan.iShare.Client.Services;
-using Fentavan.iShare.HttpApi.Client.MvcDatas;
 using Fentavan.Optimization.WorkpieceFillReadCsvDatas;
-using Fentavan.Optimization.Cutting;
-using Fentavan.Optimization.ProductionSchedulingService;
-using Fentavan.Optimization.WorkpieceFillCsvPushInformation;
-using iCuttingNestSaw.Model;
-using IShare.Macro.Services;
 using JetBrains.Annotations;
 using Microsoft.Extensions.Logging;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using NestingLibPort.Enums;
 using NestingLibPort.Model;
-using NestingLibPort.Model.Svg;
-using NestingLibPort.Services;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -43,9 +28,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
-using XtraReportCic.Interfaces;
 using static DevExpress.Utils.Svg.CommonSvgImages;
-using static Fentavan.Optimization.WorkpieceFillCsvPushInformation.Import;
 
 namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
 {

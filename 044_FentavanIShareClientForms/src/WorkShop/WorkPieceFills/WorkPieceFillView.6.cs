@@ -1,34 +1,6 @@
 using DevExpress.XtraEditors;
-using Fentavan.iShare.Client.Admin.Application;
-using Fentavan.iShare.Client.Admin.Utility;
 using Fentavan.iShare.Client.Core;
-using Fentavan.iShare.Client.Core.Parameters;
-using Fentavan.iShare.Client.Core.Utility;
-using Fentavan.iShare.Client.Pipline;
-using Fentavan.iShare.Client.Pipline.Configuration;
-using Fentavan.iShare.Client.Setups.Application;
-using Fentavan.iShare.Client.Setups.Common;
-using Fentavan.iShare.Client.Setups.Common.AutoHandle;
-using Fentavan.iShare.Client.Setups.Model;
-using Fentavan.iShare.Client.Setups.Samples;
-using Fentavan.iShare.Client.Setups.ViewModels;
-using Fentavan.iShare.Client.ViewModels.Application;
-using Fentavan.iShare.Client.ViewModels.Models;
-using Fentavan.iShare.Client.ViewModels.Models.CustomMenu;
-using Fentavan.iShare.Client.ViewModels.Utility;
-using Fentavan.iShare.Cloud.EF.Entitys;
-using Fentavan.iShare.Cloud.Setting;
-using Fentavan.iShare.Cloud.Utility;
-using Fentavan.iShare.Services.Common;
-using Fentavan.iShare.Setups.Bll.Services;
-using Fentavan.iShare.Utility;
-using Fentavan.iShare.Utility.Attr;
-using Fentavan.iShare.Utility.ExtFrame;
-using Fentavan.iShare.Utility.SawCommand;
-using Fentavan.iShare.Utility.SawExportConfiguration;
 using Fentavan.CustomMenu;
-using iCuttingNestSaw;
-using iCuttingNestSaw.Model;
 using Microsoft.SqlServer.Server;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -41,10 +13,8 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Volo.Abp.DependencyInjection;
-using Fentavan.SplitOrder.Application.Contracts;
-using ELTATO.DataSign;
-using Fentavan.MessageService.Application.Contracts.Dtos;
 using System.IO;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
 
 using DevExpress.Utils;
 
@@ -144,7 +114,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 
                 SawNestConfig sawNestConfig = new SawNestConfig();
                 sawNestConfig.sawRadius = sawRadius;
-                var CutNestSaw = iCuttingNestSaw.CutNestSaw.GetInstance();
+                var CutNestSaw = Fentavan.DataCutting.CutNestSaw.GetInstance();
 
                 
                 // The nester keeps its state in a shared instance. GetSawCommdString and

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using ELTATO.Xls;
 using System;
 using System.Collections.Generic;
 using System.Data;

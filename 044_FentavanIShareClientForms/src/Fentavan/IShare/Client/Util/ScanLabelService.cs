@@ -12,7 +12,6 @@ using Fentavan.ProductionScheduling.Machines;
 using Fentavan.ProductionScheduling.Operations;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Fentavan.ProductionScheduling.Settings;
-using Fentavan.ProductionScheduling.WorkGroupDetails;
 using Fentavan.ProductionScheduling.WorkOrderDetails;
 using Fentavan.ProductionScheduling.WorkOrders;
 using Fentavan.SplitOrder.OrderStatuses;
