@@ -41,9 +41,15 @@ namespace Fentavan.Utility.Data
             return value.CastTo<T>(default(T));
         }
 
-        public static decimal FormatDecimal(string strDecimal)
+        public static decimal FormatDecimal(this string strDecimal)
         {
             decimal.TryParse(strDecimal, out var result);
+            return result;
+        }
+
+        public static float FormatFloat(this string strFloat)
+        {
+            float.TryParse(strFloat, out var result);
             return result;
         }
 
