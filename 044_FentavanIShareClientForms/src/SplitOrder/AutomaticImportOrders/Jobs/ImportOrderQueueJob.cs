@@ -256,12 +256,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders.Jobs
                                 Handler = _handler,
                                 ImportStartTime = item.ImportStartTime,
                                 ImportEndTime = DateTime.Now,
-                                ImportOrderLogStatus = ImportOrderLogStatus.导入失败,
+                                ImportOrderLogStatus = ImportOrderLogStatus.Failed,
                                 IpAddress = _ipAddress,
                                 OrderId = item.OrderId,
                                 OrderCode = String.Empty,
                                 DataBaseName = _version.GetDataBaseInfoList[1],
-                                ImportOrderType = ImportOrderType.自动导单,
+                                ImportOrderType = ImportOrderType.Automatic,
                                 ExceptionMsg = message
                             });
                             CurrentMoveToError(item.OrderId);
@@ -274,7 +274,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders.Jobs
                                 && await _applicationConfigurationProvider.IsGrantedPolicyAsync("CustomizeProject.BomDataSetting");
                             if (isKeHuPeiDan)
                             {
-                                result = await _importedOrderCustomizeProjectManager.GenerateBOMDataTaskAsync(items, _version, ImportOrderType.手动导单);
+                                result = await _importedOrderCustomizeProjectManager.GenerateBOMDataTaskAsync(items, _version, ImportOrderType.Manual);
                             }
                             else
                             {
@@ -295,12 +295,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders.Jobs
                                     Handler = _handler,
                                     ImportStartTime = item.ImportStartTime,
                                     ImportEndTime = DateTime.Now,
-                                    ImportOrderLogStatus = ImportOrderLogStatus.导入失败,
+                                    ImportOrderLogStatus = ImportOrderLogStatus.Failed,
                                     IpAddress = _ipAddress,
                                     OrderId = item.OrderId,
                                     OrderCode = String.Empty,
                                     DataBaseName = _version.GetDataBaseInfoList[1],
-                                    ImportOrderType = ImportOrderType.自动导单,
+                                    ImportOrderType = ImportOrderType.Automatic,
                                     ExceptionMsg = messages == null ? result.Message : string.Join("\r\n", messages)
                                 });
                                 CurrentMoveToError(item.OrderId);
@@ -325,12 +325,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders.Jobs
                             Handler = _handler,
                             ImportStartTime = item.ImportStartTime,
                             ImportEndTime = DateTime.Now,
-                            ImportOrderLogStatus = ImportOrderLogStatus.导入失败,
+                            ImportOrderLogStatus = ImportOrderLogStatus.Failed,
                             IpAddress = _ipAddress,
                             OrderId = item.OrderId,
                             OrderCode = String.Empty,
                             DataBaseName = _version.GetDataBaseInfoList[1],
-                            ImportOrderType = ImportOrderType.自动导单,
+                            ImportOrderType = ImportOrderType.Automatic,
                             ExceptionMsg = ExceptionHelper.GetAllExceptions(ex)
                         });
                         CurrentMoveToError(item.OrderId);

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using ELTATO.Helpers;
+using Fentavan.Utility.Data;
 using Fentavan.Utility.IO;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers;

@@ -7,6 +7,7 @@ using ELTATO.Version;
 using Fentavan.BasicSetup.UPIRules;
 using Fentavan.Drawing.Core.Helpers;
 using Fentavan.Drawing.Domain.Models;
+using FormatHelper = Fentavan.Utility.Data.FormatHelper;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Managers;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;

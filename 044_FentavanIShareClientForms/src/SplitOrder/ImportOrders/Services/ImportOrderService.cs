@@ -56,6 +56,7 @@ using Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Json;
 using Volo.Abp.ObjectMapping;
+using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
 {
