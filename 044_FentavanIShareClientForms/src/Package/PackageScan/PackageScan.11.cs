@@ -72,10 +72,10 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 
         /// <summary>
         /// Checks that scanning may start: a packing machine and work group must be set, and when
-        /// isCheckSign is true a worker must be signed in. Each failure shows its message through
+        /// isCheckSign is true (the default) a worker must be signed in. Each failure shows its message through
         /// Loading and returns false.
         /// </summary>
-        private async Task<bool> CheckAsync(bool isCheckSign)
+        private async Task<bool> CheckAsync(bool isCheckSign = true)
         {
             // machineId is taken from the cached machine first, then overwritten by the parsed
             // setting below.

@@ -169,7 +169,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 			}
 			if (selectPackageModel.LevelType == PackageType.Pake)
 			{
-				Loading(value: false, L["Package::OMSClient:NoSelectParent"], 1);
+				Loading(isShow: false, L["Package::OMSClient:NoSelectParent"], 1);
 				return;
 			}
 			if (await CheckPackAgeInOutBound(selectPackageModel.Id.Value))
@@ -200,14 +200,14 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 			// false, so a null list is not caught here. It fails later at ToList.
 			if (packageDtos?.Count <= 0)
 			{
-				Loading(value: false, L["Package::OMSClient:NotCode"] + CurrScanOrderId.Trim(), 0);
+				Loading(isShow: false, L["Package::OMSClient:NotCode"] + CurrScanOrderId.Trim(), 0);
 				return;
 			}
 			// Moving every board out would leave the source package empty, so this is blocked when
 			// the setting forbids it.
 			if (packageDetailModels.Count == packageDetailData.Count && packageSetting.IsProhibitMovingToEmpty)
 			{
-				Loading(value: false, L["Package::IsProhibitMovingToEmpty"]);
+				Loading(isShow: false, L["Package::IsProhibitMovingToEmpty"]);
 				return;
 			}
 			List<PackageModel> packageRows = _objectMapper.Map<IReadOnlyList<PackageDto>, List<PackageModel>>(packageDtos.ToList());
@@ -237,7 +237,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 			PackageModel packageModel2 = packageRows.Where((PackageModel t) => t.PackageCode == MovePagecode).FirstOrDefault();
 			if (packageModel2.LevelType == PackageType.Pake)
 			{
-				Loading(value: false, L["Package::OMSClient:NoSelectParent"], 1);
+				Loading(isShow: false, L["Package::OMSClient:NoSelectParent"], 1);
 				return;
 			}
 			var packageDetails = _objectMapper.Map<List<PackageDetailModel>, List<PackageDetailUpdateDto>>(packageDetailModels);
@@ -261,11 +261,11 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 					PackageParentGird.DataSource = packageData;
 					CurrPackageCount.Text = packageData.Count.ToString();
 				}
-				Loading(value: false, L["Package::OMSClient:SaveSuccess"], -1);
+				Loading(isShow: false, L["Package::OMSClient:SaveSuccess"], -1);
 			}
 			catch (Exception exp)
 			{
-				Loading(value: false, exp.Message);
+				Loading(isShow: false, exp.Message);
 			}
 			finally
 			{

@@ -49,6 +49,18 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan.Enums
         [Description("纸箱机上盖标签模板")]
         DistributionUpLableReport,
         [Description("包装方案标签模板")]
-        PackagingSchemeReport
+        PackagingSchemeReport,
+        // The kinds the package scan prints by (PackageScan.9, .13); PrinterReport prints them by
+        // its default branch.
+        [Description("Package label and list")]
+        Both,
+        [Description("Packaging label")]
+        PackagingLabel,
+        [Description("Express delivery form of a package")]
+        PackFaceexpressDeliveryForm,
+        [Description("Label of a normal package")]
+        NormalPackagePrinter,
+        [Description("Pallet label")]
+        PalletLabelPrinter
     }
 }
