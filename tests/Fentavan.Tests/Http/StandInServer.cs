@@ -39,7 +39,7 @@ namespace Fentavan.Tests.Http
             _process.ErrorDataReceived += (s, e) => { };
             _process.BeginOutputReadLine();
             _process.BeginErrorReadLine();
-            for (var i = 0; i < 150; i++)
+            for (var i = 0; i < 600; i++)
             {
                 try
                 {
