@@ -10,7 +10,7 @@ using Fentavan.Drawing.Domain.Models;
 using FormatHelper = Fentavan.Utility.Data.FormatHelper;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Managers;
-using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
+using KMSProfViewModel = Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels.KMSProfViewModel;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;

@@ -56,7 +56,8 @@ using Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Json;
 using Volo.Abp.ObjectMapping;
-using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
+using KMSViewModel = Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels.KMSViewModel;
+using KMSProfViewModel = Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels.KMSProfViewModel;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
 {

@@ -29,7 +29,7 @@ using Fentavan.SplitOrder.OrderQueues;
 using Fentavan.SplitOrder.Settings;
 using Volo.Abp.DependencyInjection;
 using static Fentavan.Utility.Extensions.ExceptionExtensions;
-using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
+using ProadminUpdateViewModel = Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels.ProadminUpdateViewModel;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls.Services
 {
