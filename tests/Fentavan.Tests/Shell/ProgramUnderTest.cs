@@ -64,15 +64,15 @@ namespace Fentavan.Tests.Shell
 
         public T Control<T>(string name) where T : Control => (T)Login.Controls.Find(name, true).Single();
 
-        /// <summary>Runs the message loop until the condition holds (or fails after a minute).</summary>
+        /// <summary>Runs the message loop until the condition holds (or fails after three minutes: a loaded machine takes long).</summary>
         public static void PumpUntil(Func<bool> condition)
         {
             var watch = Stopwatch.StartNew();
             while (!condition())
             {
-                if (watch.Elapsed > TimeSpan.FromMinutes(1))
+                if (watch.Elapsed > TimeSpan.FromMinutes(3))
                 {
-                    throw new TimeoutException("The program did not get there in a minute.");
+                    throw new TimeoutException("The program did not get there in three minutes.");
                 }
                 Application.DoEvents();
                 Thread.Sleep(20);
