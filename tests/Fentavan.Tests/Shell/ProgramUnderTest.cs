@@ -7,6 +7,8 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Fentavan.iShare.Client;
+using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.Tests.Http;
 using Newtonsoft.Json.Linq;
 
@@ -46,6 +48,11 @@ namespace Fentavan.Tests.Shell
             }
             Keep(Path.Combine(ProgramFolder, "skin.json"));
             Environment.CurrentDirectory = AssemblyFolder;
+            // A started program holds no server configuration until it signs in, and reads its texts
+            // from the resources of its own modules: part 045 keeps both in statics, which other
+            // tests' applications (of other modules) in this process may have filled.
+            typeof(ApplicationConfigurationProvider).GetField("_applicationConfigurationDto", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            typeof(LocalizationConfiguration).GetField("localizations", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             Login = new LoginForm();
             Login.Show();
             Application.DoEvents();
