@@ -1,6 +1,6 @@
 using ELTATO.Helpers;
-using ELTATO.Utility.Forms;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.Forms;
+using Fentavan.Utility.IO;
 using Fentavan.iShare.FileManagement.Files;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;

@@ -15,8 +15,7 @@ using System.IO;
 using System.Text;
 using System.Threading.Tasks;
 using Volo.Abp.ObjectMapping;
-using ELTATO.DataSign;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using System.Data;
 using System.Collections.Generic;
 using ELTATO.Helpers;
@@ -37,7 +36,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
     {
         public static Action<object> ExecuteEventAction;
         private IObjectMapper _objectMapper;
-        private string _ip = ELTATO.Utility.Net.IPScanner.GetIpAddress();
+        private string _ip = Fentavan.Utility.Net.IPScanner.GetIpAddress();
         private int RetryCount = 0;
         public static bool CheckEventFlag = false;
         /// <summary>

@@ -22,7 +22,7 @@ using Volo.Abp.MultiTenancy;
 using Volo.Abp.ObjectMapping;
 using Volo.FileManagement.Files;
 using ELTATO.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 
 using DevExpress.XtraGrid.Columns;
 using ELTATO.Version;

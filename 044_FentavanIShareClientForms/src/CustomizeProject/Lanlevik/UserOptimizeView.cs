@@ -1,4 +1,3 @@
-using Fentavan.CustomMenu.MenuTypes;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.IShare.Client.Core.Jobs;
@@ -6,13 +5,10 @@ using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.Optimization.AutoOptimizationQueue;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
-using Fentavan.iShare.Client.Forms.Optimization.Models;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
-using Fentavan.SplitOrder.SplitOrders;
-using Fentavan.StandardOrder.StandardOrders;
 using Fentavan.Optimization.CSVOptimizeQueues;
 using Fentavan.Optimization.Localization;
 using Fentavan.Optimization.OptimizeParamSettings;
@@ -35,9 +31,8 @@ using Fentavan.iShare.Client.Forms.CustomizeProject.Jobs;
 using ELTATO.Helpers;
 using System.IO;
 using Volo.Abp.MultiTenancy;
-using Fentavan.IShare.Client.Core.Dictionary;
 using Microsoft.Extensions.Configuration;
-using ELTATO.Utility.Net;
+using Fentavan.Utility.Net;
 
 namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
 {

@@ -1,7 +1,7 @@
 using DevExpress.DataAccess.Sql;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 using Fentavan.DataPermission.DataPermissions;
 using Fentavan.iShare.Client.Forms.Shared;
 using Newtonsoft.Json;
@@ -9,7 +9,6 @@ using System;
 using System.IO;
 using Volo.Abp;
 using Volo.Abp.DependencyInjection;
-using Volo.Abp.Guids;
 
 
 namespace Fentavan.iShare.Client.Forms.Report.Report.SchemaProvider

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Volo.Abp.Guids;
 
 namespace Fentavan.iShare.Client.Forms.Report.Report.ViewModel
 {
