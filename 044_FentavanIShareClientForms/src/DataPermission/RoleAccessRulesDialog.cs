@@ -52,7 +52,7 @@ namespace Fentavan.iShare.Client.Forms.DataPermission
             edit.Name = field + "Edit";
             edit.DataBindings.Add(new Binding("EditValue", bindingSource, field, true, DataSourceUpdateMode.OnPropertyChanged));
             dataLayoutControl1.Controls.Add(edit);
-            dataLayoutControl1.Root.AddItem(L["DataPermission::Role:" + field], edit);
+            dataLayoutControl1.Root.AddItem(L["DataPermission::Role:" + field], edit).Name = "ItemFor" + field;
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -36,13 +36,13 @@ namespace Fentavan.iShare.Client.Forms.EventHub.InterfacePlatformLog
             this.SetFormControlsStyle("", L, "EventHubs", "InterfacePlatformLog", true, false, false, true);
         }
 
-        private void Add(string field, BaseEdit edit)
+        private void Add(string field, TextEdit edit)
         {
             edit.Name = field + "Edit";
             edit.Properties.ReadOnly = true;
             edit.DataBindings.Add(new Binding("EditValue", bindingSource1, field, true));
             dataLayoutControl1.Controls.Add(edit);
-            dataLayoutControl1.Root.AddItem(L["EventHubs::InterfacePlatformLog:" + field], edit);
+            dataLayoutControl1.Root.AddItem(L["EventHubs::InterfacePlatformLog:" + field], edit).Name = "ItemFor" + field;
         }
     }
 }

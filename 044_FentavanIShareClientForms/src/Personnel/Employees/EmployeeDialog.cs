@@ -47,7 +47,7 @@ namespace Fentavan.iShare.Client.Forms.Personnel.Employees
             edit.Name = field + "Edit";
             edit.DataBindings.Add(new Binding("EditValue", bindingSource1, field, true, DataSourceUpdateMode.OnPropertyChanged));
             dataLayoutControl1.Controls.Add(edit);
-            dataLayoutControl1.Root.AddItem(L["ProductionScheduling::Employee:" + field], edit);
+            dataLayoutControl1.Root.AddItem(L["ProductionScheduling::Employee:" + field], edit).Name = "ItemFor" + field;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
