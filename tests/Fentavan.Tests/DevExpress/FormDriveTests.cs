@@ -45,7 +45,7 @@ namespace Fentavan.Tests.DevExpress
         }
 
         [Fact]
-        public void Editors_and_button_raise_their_events_when_driven()
+        public void Editors_and_button_raise_their_events_when_driven() => Shell.ProgramUnderTest.OnGuiThread(() =>
         {
             var text = new TextEdit { Dock = DockStyle.Top };
             var lookUp = new LookUpEdit { Dock = DockStyle.Top };
@@ -87,10 +87,10 @@ namespace Fentavan.Tests.DevExpress
                 lookUp.EditValue = 9;
                 Assert.Equal("Walnut", combo.Text);
             });
-        }
+        });
 
         [Fact]
-        public void Grid_shows_the_list_rows_and_follows_focus_and_selection()
+        public void Grid_shows_the_list_rows_and_follows_focus_and_selection() => Shell.ProgramUnderTest.OnGuiThread(() =>
         {
             var grid = new GridControl { Dock = DockStyle.Fill };
             var view = new GridView();
@@ -131,6 +131,6 @@ namespace Fentavan.Tests.DevExpress
                 view.SetRowCellValue(1, "Thickness", 15m);
                 Assert.Equal(15m, Boards[1].Thickness);
             });
-        }
+        });
     }
 }

@@ -13,7 +13,7 @@ namespace Fentavan.Tests.DevExpress
     public class TabbedViewTests
     {
         [Fact]
-        public void Tabbed_view_shows_one_tab_a_document_and_closes_them_unless_cancelled()
+        public void Tabbed_view_shows_one_tab_a_document_and_closes_them_unless_cancelled() => Shell.ProgramUnderTest.OnGuiThread(() =>
         {
             using (var form = new Form { Width = 800, Height = 600 })
             {
@@ -48,6 +48,6 @@ namespace Fentavan.Tests.DevExpress
                 Assert.Equal(0, tabs.TabPages.Count);
                 Assert.Equal(3, closing);
             }
-        }
+        });
     }
 }

@@ -22,16 +22,16 @@ namespace Fentavan.Tests.Package
         // A label names the report parameter its data is selected by and the printer it goes to:
         // without either nothing is loaded and the user is told.
         [Fact]
-        public async Task A_label_without_its_parameter_or_printer_is_refused_before_any_report_is_loaded()
+        public void A_label_without_its_parameter_or_printer_is_refused_before_any_report_is_loaded() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             {
                 var labels = Resolve<ILabelPrintService>(program);
 
-                await Assert.ThrowsAsync<UserFriendlyException>(() => labels.PrintLableAsync("Package label", "Label printer", "", "P-01"));
-                await Assert.ThrowsAsync<UserFriendlyException>(() => labels.PrintLableAsync("Package label", "", "PackageCode", "P-01"));
-                await Assert.ThrowsAsync<UserFriendlyException>(() => labels.ExportLabelAsync<object>("Package label", null, "P-01", ".", "labels", "Name"));
+                Assert.ThrowsAsync<UserFriendlyException>(() => labels.PrintLableAsync("Package label", "Label printer", "", "P-01")).GetAwaiter().GetResult();
+                Assert.ThrowsAsync<UserFriendlyException>(() => labels.PrintLableAsync("Package label", "", "PackageCode", "P-01")).GetAwaiter().GetResult();
+                Assert.ThrowsAsync<UserFriendlyException>(() => labels.ExportLabelAsync<object>("Package label", null, "P-01", ".", "labels", "Name")).GetAwaiter().GetResult();
             }
-        }
+        });
     }
 }

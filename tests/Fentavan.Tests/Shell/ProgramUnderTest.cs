@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Fentavan.iShare.Client;
@@ -70,6 +72,56 @@ namespace Fentavan.Tests.Shell
         public JObject Profile => (JObject)JArray.Parse(File.ReadAllText(Path.Combine(ProgramFolder, "fms.json")))[0];
 
         public T Control<T>(string name) where T : Control => (T)Login.Controls.Find(name, true).Single();
+
+        private static readonly BlockingCollection<Action> GuiWork = StartGuiThread();
+
+        private static BlockingCollection<Action> StartGuiThread()
+        {
+            var work = new BlockingCollection<Action>();
+            var thread = new Thread(() =>
+            {
+                foreach (var action in work.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            }) { IsBackground = true, Name = "GUI" };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return work;
+        }
+
+        /// <summary>
+        /// Runs a test's body on the one thread that all tests with forms share, as a program has one
+        /// UI thread: Mono hands the forms' async continuations to the thread that made the first
+        /// control, and xunit runs each test on whichever pool thread is free.
+        /// </summary>
+        public static void OnGuiThread(Action body)
+        {
+            Exception failure = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                GuiWork.Add(() =>
+                {
+                    try
+                    {
+                        body();
+                    }
+                    catch (Exception e)
+                    {
+                        failure = e;
+                    }
+                    finally
+                    {
+                        done.Set();
+                    }
+                });
+                done.Wait();
+            }
+            if (failure != null)
+            {
+                ExceptionDispatchInfo.Capture(failure).Throw();
+            }
+        }
 
         /// <summary>Runs the message loop until the condition holds (or fails after three minutes: a loaded machine takes long).</summary>
         public static void PumpUntil(Func<bool> condition)

@@ -81,7 +81,7 @@ namespace Fentavan.Tests.Shell
             shell.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item).First(i => i.Caption == caption);
 
         [Fact]
-        public void Start_shows_the_login_form_filled_from_the_saved_profile()
+        public void Start_shows_the_login_form_filled_from_the_saved_profile() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             {
@@ -90,10 +90,10 @@ namespace Fentavan.Tests.Shell
                 Assert.Equal("en", program.Control<LookUpEdit>("ddlLanguage").EditValue);
                 Assert.Equal("Login", program.Control<SimpleButton>("btnOK").Text);
             }
-        }
+        });
 
         [Fact]
-        public void Signing_in_opens_the_main_window_with_the_servers_menu_and_logging_out_returns_to_the_login_form()
+        public void Signing_in_opens_the_main_window_with_the_servers_menu_and_logging_out_returns_to_the_login_form() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             {
@@ -109,10 +109,10 @@ namespace Fentavan.Tests.Shell
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is ShellForm && f.Visible);
                 Assert.True(program.Control<SimpleButton>("btnOK").Enabled);
             }
-        }
+        });
 
         [Fact]
-        public void The_about_page_shows_the_version_and_opens_the_skin_group_and_the_notification_list()
+        public void The_about_page_shows_the_version_and_opens_the_skin_group_and_the_notification_list() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             {
@@ -152,10 +152,10 @@ namespace Fentavan.Tests.Shell
                 Assert.Equal("Office 2013", skin);
                 Assert.Equal(new[] { "Title", "Message" }, notificationColumns);
             }
-        }
+        });
 
         [Fact]
-        public void A_wrong_password_and_an_empty_user_name_are_refused_with_the_forms_own_messages()
+        public void A_wrong_password_and_an_empty_user_name_are_refused_with_the_forms_own_messages() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             {
@@ -178,10 +178,10 @@ namespace Fentavan.Tests.Shell
                 Assert.Equal("LoginErrorInfo", message);
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is ShellForm && f.Visible);
             }
-        }
+        });
 
         [Fact]
-        public void Changing_the_language_at_login_switches_the_culture_and_is_kept_in_the_profile()
+        public void Changing_the_language_at_login_switches_the_culture_and_is_kept_in_the_profile() => ProgramUnderTest.OnGuiThread(() =>
         {
             var culture = Thread.CurrentThread.CurrentUICulture;
             try
@@ -203,6 +203,6 @@ namespace Fentavan.Tests.Shell
                 Thread.CurrentThread.CurrentCulture = culture;
                 Thread.CurrentThread.CurrentUICulture = culture;
             }
-        }
+        });
     }
 }
