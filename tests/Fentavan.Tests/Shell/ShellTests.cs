@@ -24,7 +24,7 @@ namespace Fentavan.Tests.Shell
     /// </summary>
     public class ShellTests
     {
-        private static void Type(ProgramUnderTest program, string userName, string password)
+        internal static void Type(ProgramUnderTest program, string userName, string password)
         {
             program.Control<TextEdit>("UserNameTextEdit").EditValue = userName;
             program.Control<TextEdit>("PasswordTextEdit").EditValue = password;
@@ -34,7 +34,7 @@ namespace Fentavan.Tests.Shell
         /// Presses OK and, once the main window shows, runs the action in its message loop, then logs
         /// out (back to the login form). A message box instead of the main window fails the sign-in.
         /// </summary>
-        private static void SignIn(ProgramUnderTest program, Action<ShellForm> inShell)
+        internal static void SignIn(ProgramUnderTest program, Action<ShellForm> inShell)
         {
             Exception failure = null;
             var done = false;

@@ -27,39 +27,8 @@ namespace Fentavan.Tests.Warehouse
         /// <summary>Signs in as the stand-in server's user, runs the action in the main window, then logs out (back to the login form).</summary>
         internal static void InShell(ProgramUnderTest program, Action<ShellForm> action)
         {
-            program.Control<TextEdit>("UserNameTextEdit").EditValue = StandInServer.UserName;
-            program.Control<TextEdit>("PasswordTextEdit").EditValue = StandInServer.Password;
-            Exception failure = null;
-            var done = false;
-            var shown = ProgramUnderTest.WhenShown(f => f is ShellForm shell && shell.Ribbon.Pages.Count > 0, f =>
-            {
-                try
-                {
-                    action((ShellForm)f);
-                }
-                catch (Exception e)
-                {
-                    failure = e;
-                }
-                finally
-                {
-                    ((ShellForm)f).Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item).First(i => i.Caption == "Logout").PerformClick();
-                    done = true;
-                }
-            });
-            try
-            {
-                program.Control<SimpleButton>("btnOK").PerformClick();
-                ProgramUnderTest.PumpUntil(() => done && program.Login.Visible);
-            }
-            finally
-            {
-                shown.Dispose();
-            }
-            if (failure != null)
-            {
-                throw new Exception(failure.Message, failure);
-            }
+            ShellTests.Type(program, StandInServer.UserName, StandInServer.Password);
+            ShellTests.SignIn(program, action);
         }
 
         /// <summary>Clicks the ribbon item of the menu key and returns the screen the main window opened.</summary>
