@@ -12,6 +12,10 @@ namespace Fentavan.SplitOrder.CatalogProductAttachments
         /// <summary>
         /// 单拆包装
         /// </summary>
-        Part = 1
+        Part = 1,
+        /// <summary>
+        /// 产品图片: the product's own picture, which the standard product packing screens show
+        /// </summary>
+        Product = 2
     }
 }
