@@ -5,6 +5,13 @@ namespace Fentavan.Utility.Data
     /// </summary>
     public class OperationResult
     {
+        /// <summary>
+        /// A result whose type the caller sets later (Success until then).
+        /// </summary>
+        public OperationResult()
+        {
+        }
+
         public OperationResult(OperationResultType resultType)
         {
             ResultType = resultType;

@@ -48,6 +48,46 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// The work was tried and did not succeed.
         /// </summary>
-        Failure
+        Failure,
+
+        /// <summary>
+        /// The input was refused by a check; the message says which.
+        /// </summary>
+        ValidError,
+
+        /// <summary>
+        /// Nothing had to be done, or nothing was changed.
+        /// </summary>
+        NoChanged,
+
+        /// <summary>
+        /// The data read is incomplete or inconsistent.
+        /// </summary>
+        DataError,
+
+        /// <summary>
+        /// A query ran and its result is in Data.
+        /// </summary>
+        Query,
+
+        /// <summary>
+        /// A query found nothing.
+        /// </summary>
+        QueryNull,
+
+        /// <summary>
+        /// The work was stopped before its end.
+        /// </summary>
+        Interrupt,
+
+        /// <summary>
+        /// The work has to be handed in again.
+        /// </summary>
+        ReSubmission,
+
+        /// <summary>
+        /// The work was cancelled, or never started.
+        /// </summary>
+        Canceled
     }
 }
