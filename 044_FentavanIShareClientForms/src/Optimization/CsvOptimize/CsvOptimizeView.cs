@@ -1,3 +1,4 @@
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -759,7 +760,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
 
                         if (string.IsNullOrEmpty(stockPath) || !DirectoryHelper.IsExistDirectory(stockPath))
                         {
-                            result.ResultType = OperationResultType.Wran;
+                            result.ResultType = OperationResultType.Warning;
                             splashScreenManager1.CloseWaitForm();
                             XtraMessageBox.Show(String.Format(L["Optimization::CRSystemParametersPath"], stockPath), L["iShare::Actions"]);
                             DeavRecoveryFile(optimizePlanNo);
@@ -1393,7 +1394,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                     splashScreenManager1.SetWaitFormDescription(L["Optimization::WriteCutRiteBoardHint"]);
                 }
                 result = await _csvOptimizationService.ImportMaterialStockAsync(stockPath, matId_List, optimizeQueueDto.PlanNo, new List<Fentavan.ProductionScheduling.ProductionBatchDetailParts.ProductionBatchDetailPartDto>(), importFileSettingDetailDtos, factoryDto, OptimizeCallType.CSV, false, false);
-                if (result.ResultType == OperationResultType.Wran)
+                if (result.ResultType == OperationResultType.Warning)
                 {
                     await _csvOptimizationService.WriteOptimizeLogAsync(planNo, partSawParamCode, partOptParamCode, result.Message, "Failure", offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.OptimizationType, _ip);
                     return result;
@@ -1430,7 +1431,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
             }
 
             result = await _optimizationService.OptimizeCreateAsync(newcsvFile_Path, optimizeSettingDto, sawFile, MinuteTimeOut, false, "", null);
-            if (result.ResultType == OperationResultType.Wran)
+            if (result.ResultType == OperationResultType.Warning)
             {
                 await _csvOptimizationService.WriteOptimizeLogAsync(planNo, partSawParamCode, partOptParamCode, result.Message, "Failure", offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.OptimizationType, _ip);
                 return result;
@@ -1474,7 +1475,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                         filename = Path.Combine(filename, planNo + ".mdb");
 
                         result = await _csvOptimizationService.CsvOptimizeWorkorderMaterialAsync(filename, partOptParamCode, planNo, offCutOptimizationSettingDto, "", 20, false);
-                        if (result.ResultType == OperationResultType.Wran)
+                        if (result.ResultType == OperationResultType.Warning)
                         {
                             return result;
                         }
@@ -1483,7 +1484,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                         splashScreenManager1.SetWaitFormDescription(L["Optimization::HandleOffcutOptimizeData"]);
 
                         result = await _csvOptimizationService.OptimizeBatchMaterialAsync(filename, new CSVOptimizeQueueDto() { PlanNo = planNo }, partOptParamCode, factoryDto, offCutOptimizationSettingDto);
-                        if (result.ResultType == OperationResultType.Wran)
+                        if (result.ResultType == OperationResultType.Warning)
                         {
                             return result;
                         }
@@ -1503,7 +1504,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                     }
                     else
                     {
-                        result.ResultType = OperationResultType.Wran;
+                        result.ResultType = OperationResultType.Warning;
                         result.Message = string.Format(L["Optimization::FailedToOptimizeData"], optResult.Message);
                     }
                     //清空优化明细文件
@@ -1526,7 +1527,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
             }
             else
             {
-                result.ResultType = OperationResultType.Wran;
+                result.ResultType = OperationResultType.Warning;
                 result.Message = L["Optimization::Settheoptimizedsoftwareexportpath"];
             }
 

@@ -1,3 +1,4 @@
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -35,7 +35,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
         /// the engine reports no results, otherwise Success after the file has been rewritten and
         /// signed.
         /// </summary>
-        private async Task<OperationResult> ScheduleAutoFillOptimization(string originalSawPath, string saveFilePath, EngineCsvInformationDto cSVOptimizeQueueDto, OptimizationEngineSettingDto optimizationEngineSettingDto, string planNo, List<object> CsvViewModels, List<dynamic> SplitboradsViewModels, float LimitLength, OptimizationEngineSettingDto _optimizeSettingDto, string sawPathAfterFilling)
+        private async Task<OperationResult> ScheduleAutoFillOptimization(string originalSawPath, string saveFilePath, EngineCsvInformationDto cSVOptimizeQueueDto, OptimizationEngineSettingDto optimizationEngineSettingDto, string planNo, List<dynamic> CsvViewModels, List<dynamic> SplitboradsViewModels, float LimitLength, OptimizationEngineSettingDto _optimizeSettingDto, string sawPathAfterFilling)
         {
             var result = new OperationResult(OperationResultType.Success);
 

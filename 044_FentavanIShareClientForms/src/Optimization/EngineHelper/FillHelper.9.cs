@@ -25,10 +25,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
 
         string INFO4 = "";
         List<int> FillIndex = new List<int>();
-        List<object> CsvWorkpieceViewModelsTemp = new List<object>();
-        List<object> StandardsViewModelsTemp = new List<object>();
-        List<object> SawWorkpieceViewModelsTemp = new List<object>();
-        List<object> SawWorkpieceWriteViewModels = new List<object>();
+        List<dynamic> CsvWorkpieceViewModelsTemp = new List<object>();
+        List<dynamic> StandardsViewModelsTemp = new List<object>();
+        List<dynamic> SawWorkpieceViewModelsTemp = new List<object>();
+        List<dynamic> SawWorkpieceWriteViewModels = new List<object>();
         public static void ReadAllLines(string filePath, out string[] resultStrs, Encoding encoding = null)
         {
             if (encoding == null)
@@ -110,9 +110,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
         /// Applies the same shallow copy to every record and keeps the list order; an empty list
         /// gives an empty list.
         /// </summary>
-        public static List<object> CloneList(List<object> list)
+        public static List<dynamic> CloneList(List<dynamic> list)
         {
-            List<object> retList = new List<object>();
+            List<dynamic> retList = new List<object>();
             foreach (dynamic item in list)
             {
                 dynamic listDymaic = new ExpandoObject();
@@ -129,7 +129,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
 
         Dictionary<SplitEngineViewModels, int> splitDatas = new Dictionary<SplitEngineViewModels, int>();
 
-        List<object> picturesDatas = new List<object>();
+        List<dynamic> picturesDatas = new List<object>();
 
         Dictionary<string, string> texture = new Dictionary<string, string>();
         Dictionary<string, string> Thks = new Dictionary<string, string>();

@@ -39,7 +39,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
         public List<string> PTNRList = new List<string>();
         public List<string> PTNList = new List<string>();
         public List<string> MAT2List = new List<string>();
-        List<object> CsvWorkpieceViewModels, CboradsViewModels, StandardsViewModels, SplitboradsViewModels; List<object> SawWorkpieceViewModels, OffcutViewModels, StripSawWorkpieceViewModels, StandSawWorkpieceViewModels;
+        List<dynamic> CsvWorkpieceViewModels, CboradsViewModels, StandardsViewModels, SplitboradsViewModels; List<dynamic> SawWorkpieceViewModels, OffcutViewModels, StripSawWorkpieceViewModels, StandSawWorkpieceViewModels;
         List<CutritePartInfoDetail> UsedPartIndexList;
         #endregion
     }

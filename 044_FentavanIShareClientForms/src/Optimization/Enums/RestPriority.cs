@@ -8,5 +8,6 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Enums
         Disable,
         Priority,
         Equal,
+        Discard,
     }
 }

@@ -190,7 +190,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                                     ExecuteEventAction(optimizeQueue);
                                 }
                             }
-                            else if (result.ResultType == OperationResultType.Fail)
+                            else if (result.ResultType == OperationResultType.Failed)
                             {
                                 // The failure is not written to the queue item here. The next run
                                 // finds the item still InProgress and uses this counter to decide

@@ -774,7 +774,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         private DevExpress.XtraBars.Ribbon.BackstageViewClientControl backstageViewClientControl1;
         private DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl2;
         private DevExpress.XtraEditors.SpinEdit RipCut;
-        private System.Windows.Forms.BindingSource bindingSource1;
+        public System.Windows.Forms.BindingSource bindingSource1;
         private DevExpress.XtraEditors.SpinEdit CrossCut;
         private DevExpress.XtraEditors.SpinEdit MaxBookHeight;
         private DevExpress.XtraEditors.SpinEdit TrimStage1Back;

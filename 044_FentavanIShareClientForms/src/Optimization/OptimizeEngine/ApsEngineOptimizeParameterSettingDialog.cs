@@ -20,11 +20,62 @@ using Volo.Abp.AspNetCore.Mvc.ExceptionHandling;
 using ELTATO.Utility;
 using DevExpress.XtraReports.UI;
 using Volo.Abp.Http.Client.Authentication;
+using System.Collections.Specialized;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
+using Fentavan.Optimization.ImportFileSettings;
+using Fentavan.Optimization.ImportFileSettingDetails;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 {
     public partial class ApsEngineOptimizeParameterSettingDialog : DevExpress.XtraEditors.XtraForm, ITransientDependency
     {
+        private readonly ILocalizationConfiguration L;
+        private readonly IImportFileSettingAppService _importFileSettingAppService;
+        private readonly IImportFileSettingDetailAppService _importFileSettingDetailAppService;
+        private readonly ParameterNameSettingDialog _parameterNameSettingDialog;
+        private List<EngineImportFileSettingDetailDto> _importFileSettingDetailDtos;
+        private System.ComponentModel.BindingList<BoardPrioritySet> boardPrioritySets;
+        /// <summary>
+        /// The split rules ticked in ckSeparateRules, by their value.
+        /// </summary>
+        private OrderedDictionary cheekList = new OrderedDictionary();
+
+        /// <summary>
+        /// The parameter set being edited; the caller sets it before ShowDialog.
+        /// </summary>
+        public EngineApsParameterSettingViewModel engineParameterSettingViewModel;
+
+        /// <summary>
+        /// The values of the combos and flags that are not bound to bindingSource1: the caller sets
+        /// them before ShowDialog and reads them back after OK ("Create", "Edit" in operate).
+        /// </summary>
+        public static string operate = string.Empty;
+        public static bool IsEnable;
+        public static bool IntelligentParameters;
+        public static string ImportPartOptParamList;
+        public static FirstShiftDirection boardOrientationType;
+        public static OptimizeNameType OptimizeNameTypeIndex;
+        public static RemainingAttributeType RemainingAttributeTypeIndex;
+        public static SortingOffcutPatternType SortingOffcutPatternType;
+        public static ShiftDirection ShiftDirectionType;
+        public static string Stage3TypeIndex;
+        public static OptionalFactorType ComOptionalFactorValue;
+
+        public ApsEngineOptimizeParameterSettingDialog(
+            ILocalizationConfiguration l,
+            IImportFileSettingAppService importFileSettingAppService,
+            IImportFileSettingDetailAppService importFileSettingDetailAppService,
+            ParameterNameSettingDialog parameterNameSettingDialog)
+        {
+            InitializeComponent();
+            L = l;
+            _importFileSettingAppService = importFileSettingAppService;
+            _importFileSettingDetailAppService = importFileSettingDetailAppService;
+            _parameterNameSettingDialog = parameterNameSettingDialog;
+            InitData();
+        }
+
         /// <summary>
         /// 初始化界面数据
         /// </summary>

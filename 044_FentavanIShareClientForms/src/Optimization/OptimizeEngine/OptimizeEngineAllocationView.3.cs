@@ -1,3 +1,4 @@
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Core.Localizations;

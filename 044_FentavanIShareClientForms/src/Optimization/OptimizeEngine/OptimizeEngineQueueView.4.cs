@@ -1,3 +1,4 @@
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

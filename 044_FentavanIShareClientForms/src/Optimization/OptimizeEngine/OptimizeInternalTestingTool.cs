@@ -35,26 +35,26 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         private readonly IEngineSettingsAppService _optimizeSettingAppService;
         private readonly IOptimizationSettingsAppService _optimizationSettingsAppService;
 
-        private List<object> CsvWorkpieceViewModels; //正式工单
-        private List<object> CsvWorkpieceViewModelsTemp  = new(); //正式工单
+        private List<dynamic> CsvWorkpieceViewModels; //正式工单
+        private List<dynamic> CsvWorkpieceViewModelsTemp  = new(); //正式工单
 
         public string UpxFilePath { get; set; } = null; //UPX文件夹路径对应的CSV数据(新增),去除Rsin下划线后的
 
-        private List<object> CboradsViewModels;
-        private List<object> StandardsViewModels; //标准数据(新增)
+        private List<dynamic> CboradsViewModels;
+        private List<dynamic> StandardsViewModels; //标准数据(新增)
 
-        private List<object> StandardsViewModelsTemp =new(); //标准数据(新增)
-        private List<object> SplitboradsViewModels; //裁剪板件(新增)
-        private List<object> SawWorkpieceViewModels; //锯切结果(新增) 最普通的CSV查询记录数据（替代工单）(已经切过了31->实际32)
-        private List<object> OffcutViewModels; //剩料板件数据(新增)
-        private List<object> StripSawWorkpieceViewModels; //条排排样（32）添加
-        private List<object> StripSawWorkpieceViewModelsTemp; //条排排样（32）添加
-        private List<object> StripOffcutViewModels; //条排剩料添加
+        private List<dynamic> StandardsViewModelsTemp =new(); //标准数据(新增)
+        private List<dynamic> SplitboradsViewModels; //裁剪板件(新增)
+        private List<dynamic> SawWorkpieceViewModels; //锯切结果(新增) 最普通的CSV查询记录数据（替代工单）(已经切过了31->实际32)
+        private List<dynamic> OffcutViewModels; //剩料板件数据(新增)
+        private List<dynamic> StripSawWorkpieceViewModels; //条排排样（32）添加
+        private List<dynamic> StripSawWorkpieceViewModelsTemp; //条排排样（32）添加
+        private List<dynamic> StripOffcutViewModels; //条排剩料添加
 
-        private List<object> StandSawWorkpieceViewModels; //定尺排样（31）添加
-        private List<object> StandSawWorkpieceViewModelsTemp; //定尺排样（31）添加
-        private List<object> SawWorkpieceViewModelsTemp =new();
-        private List<object> SawWorkpieceWriteViewModels =new();
+        private List<dynamic> StandSawWorkpieceViewModels; //定尺排样（31）添加
+        private List<dynamic> StandSawWorkpieceViewModelsTemp; //定尺排样（31）添加
+        private List<dynamic> SawWorkpieceViewModelsTemp =new();
+        private List<dynamic> SawWorkpieceWriteViewModels =new();
 
         private List<string> BRD2List;
         private List<string> XBRD2List;
@@ -67,7 +67,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         private List<string> PTNRList;
         private List<string> PTNList;
         private List<string> MAT2List;
-        List<object> picturesDatas =new(); //图片数据（替代图片库CutRiteDomainGraphicspicture）
+        List<dynamic> picturesDatas =new(); //图片数据（替代图片库CutRiteDomainGraphicspicture）
 
         private Dictionary<string, string> texture =new();//花纹
 

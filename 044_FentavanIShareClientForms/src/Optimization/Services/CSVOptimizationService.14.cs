@@ -1,3 +1,4 @@
+using ELTATO.Data;
 using System;
 using System.Linq;
 using Volo.Abp.DependencyInjection;

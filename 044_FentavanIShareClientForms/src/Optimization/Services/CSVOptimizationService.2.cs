@@ -1,3 +1,4 @@
+using ELTATO.Data;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize;

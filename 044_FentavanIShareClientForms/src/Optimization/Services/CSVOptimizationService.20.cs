@@ -45,7 +45,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             OperationResult operationResult = new OperationResult(OperationResultType.Success);
             if (transomProductionBatchDetailPartList.Count == 0)
             {
-                operationResult.ResultType = OperationResultType.NoChanges;
+                operationResult.ResultType = OperationResultType.NoChanged;
                 operationResult.Message = $"{L["Optimization::FMS:TransomPartZero"]}";
                 DealOptimizeTransomBoardViewModel(operationResult);
                 return operationResult;

@@ -1,3 +1,4 @@
+using ELTATO.Data;
 using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.iShare.Client.Forms.Optimization.Materials.ViewModels;
@@ -39,7 +40,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
         {
             OperationResult result = new OperationResult(OperationResultType.Success);//操作结果
 
-            List<object> ptn2parts = new List<object>();
+            List<dynamic> ptn2parts = new List<object>();
 
             List<string> brdList = new List<string>();//BRD2
             List<string> xbrdList = new List<string>();//XBRD2

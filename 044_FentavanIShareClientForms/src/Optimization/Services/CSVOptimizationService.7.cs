@@ -10,7 +10,7 @@ using Fentavan.Optimization.CSVOptimizeBoards;
 using Fentavan.Optimization.CSVOptimizeParts;
 using Fentavan.Optimization.CSVOptimizeSawloadings;
 using Fentavan.Optimization.CSVOptimizeBatchBrowses;
-using Fentavan.Utility.Extensions;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.Utility.IO;
 using ELTATO.Helpers;
 using ELTATO.Data;

@@ -497,10 +497,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                         await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, dealCustomOptimizationResult.Message);
                                         return operationResult;
                                     }
-                                    else if (dealCustomOptimizationResult.ResultType == OperationResultType.Warn)
+                                    else if (dealCustomOptimizationResult.ResultType == OperationResultType.Warning)
                                     {
                                         isCROptimize = false;
-                                        warnType = OperationResultType.Warn;
+                                        warnType = OperationResultType.Warning;
                                     }
                                     else
                                     {
@@ -542,7 +542,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         {
                             operationResult.ResultType = OperationResultType.Success;
                             optimizeQueue.PlanNo = optimizePlanNo;
-                            if (warnType == OperationResultType.Warn)
+                            if (warnType == OperationResultType.Warning)
                             {
                                 result.Message = L["Optimization::FMS:IsCustomOptimizationHint"];
                             }

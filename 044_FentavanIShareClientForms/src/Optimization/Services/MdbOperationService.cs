@@ -1,6 +1,6 @@
 using ELTATO.Data;
 using ELTATO.Utility;
-using Fentavan.Utility.Extensions;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.SplitOrder.QuoteTypeDataSources;

@@ -49,7 +49,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
         {
             // The result starts as SUCCESS. Each early exit below either keeps it or changes it to
             // WARNING.
-            OperationResult result = new OperationResult(OperationResultType.SUCCESS);
+            OperationResult result = new OperationResult(OperationResultType.Success);
             try
             {
                 OptimizeResult optResult = new OptimizeResult(OptimizeResultType.OK);
@@ -90,7 +90,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 }
                 if (string.IsNullOrEmpty(syscutoptPath) || !DirectoryHelper.IsExistDirectory(syscutoptPath))
                 {
-                    result.ResultType = OperationResultType.WARNING;
+                    result.ResultType = OperationResultType.Warning;
                     result.Message = L["Optimization::CRSystemParametersPath"];
                     return result;
                 }
@@ -107,7 +107,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 }
                 if (isHaveErrorCsv)
                 {
-                    result.ResultType = OperationResultType.WARNING;
+                    result.ResultType = OperationResultType.Warning;
                     result.Message = L["Optimization::OMS:CsvLackOptimizeData"];
                     return result;
                 }
@@ -165,14 +165,14 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 // every case.
                 if (optResult.ResultType != OptimizeResultType.OK)
                 {
-                    result.ResultType = OperationResultType.ERROR;
+                    result.ResultType = OperationResultType.Error;
                 }
                 result.Message = optResult.Message;
             }
             catch (Exception ex)
             {
                 // Exceptions are reported as WARNING, not ERROR, with only the exception message.
-                result.ResultType = OperationResultType.WARNING;
+                result.ResultType = OperationResultType.Warning;
                 result.Message = ex.Message;
                 return result;
             }

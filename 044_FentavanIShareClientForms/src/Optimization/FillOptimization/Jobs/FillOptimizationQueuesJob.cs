@@ -1,3 +1,4 @@
+using ELTATO.Helpers;
 using Fentavan.Optimization.CsvMultitaskOptimizations;
 using Fentavan.Optimization.FillCPartAndStripOptimizationMaterials;
 using Fentavan.Optimization.FillCPartAndStripRemainingMaterials;
@@ -24,6 +25,20 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
     [DisallowConcurrentExecution]
     public partial class FillOptimizationQueuesJob : IJob
     {
+        /// <summary>
+        /// The fill settings that FillOptimizationSettingsView saves: paths and the UPI, order, C-board and priority columns.
+        /// </summary>
+        private static YAMLHelper _yaml = new YAMLHelper(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Contents", "OffcutWorkpiecePack.yml"));
+        /// <summary>
+        /// Read from the saw file: its INFO4 header line, and each board's grain (texture) and thickness (Thks) by board code.
+        /// </summary>
+        private string INFO4 = "";
+        private Dictionary<string, string> texture = new Dictionary<string, string>();
+        private Dictionary<string, string> Thks = new Dictionary<string, string>();
+        /// <summary>
+        /// The data sheet setting fields of each fill result table, by table name.
+        /// </summary>
+        private Dictionary<string, List<FillOptimizationDataSheetSettingField>> fillOptimizationDataSheetSettingFields;
         private IObjectMapper _objectMapper;
         private IFillOptimizationQueuesAppService _fillOptimizationQueuesAppService;
         private IFillCPartAndStripOptimizationMaterialsAppService _fillCPartAndStripOptimizationMaterialsAppService;
@@ -34,19 +49,19 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
         private IFillOptimizationDataSheetSettingsAppService _fillOptimizationDataSheetSettingsAppService;
         private StripFillView _stripFillView;
 
-        private List<object> CsvWorkpieceViewModels;
-        private List<object> CboradsViewModels;
-        private List<object> StandardsViewModels;
-        private List<object> SplitboradsViewModels;
-        private List<object> SawWorkpieceViewModels;
-        private List<object> OffcutViewModels;
-        private List<object> StripSawWorkpieceViewModels;
+        private List<dynamic> CsvWorkpieceViewModels;
+        private List<dynamic> CboradsViewModels;
+        private List<dynamic> StandardsViewModels;
+        private List<dynamic> SplitboradsViewModels;
+        private List<dynamic> SawWorkpieceViewModels;
+        private List<dynamic> OffcutViewModels;
+        private List<dynamic> StripSawWorkpieceViewModels;
         //临时板件
-        private List<object> StripSawWorkpieceViewModelsTemp;
-        private List<object> StripOffcutViewModels;
+        private List<dynamic> StripSawWorkpieceViewModelsTemp;
+        private List<dynamic> StripOffcutViewModels;
 
-        private List<object> StandSawWorkpieceViewModels;
-        private List<object> StandSawWorkpieceViewModelsTemp;
+        private List<dynamic> StandSawWorkpieceViewModels;
+        private List<dynamic> StandSawWorkpieceViewModelsTemp;
 
         private List<string> BRD2List;
         private List<string> XBRD2List;

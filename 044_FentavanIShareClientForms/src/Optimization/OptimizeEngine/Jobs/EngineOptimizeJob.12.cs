@@ -412,50 +412,50 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                 pelvoVan.Application.Models.Request.Run run = new pelvoVan.Application.Models.Request.Run();
                 trim.Sizes.Add(new pelvoVan.Application.Models.Request.Size()
                 {
-                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.Beginning,
+                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.front,
                     TrimStage = "1",
                     Value = autoPanelSizerSet.TrimStage1Front
                 });
                 trim.Sizes.Add(new pelvoVan.Application.Models.Request.Size()
                 {
-                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.End,
+                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.back,
                     TrimStage = "1",
                     Value = autoPanelSizerSet.TrimStage1Back
                 });
                 trim.Sizes.Add(new pelvoVan.Application.Models.Request.Size()
                 {
-                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.Beginning,
+                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.front,
                     TrimStage = "2",
                     Value = autoPanelSizerSet.TrimStage2Front
                 });
                 trim.Sizes.Add(new pelvoVan.Application.Models.Request.Size()
                 {
-                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.End,
+                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.back,
                     TrimStage = "2",
                     Value = autoPanelSizerSet.TrimStage2Back
                 });
                 trim.Sizes.Add(new pelvoVan.Application.Models.Request.Size()
                 {
-                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.Beginning,
+                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.front,
                     TrimStage = "3",
                     Value = autoPanelSizerSet.TrimStage3Front
                 });
                 trim.Sizes.Add(new pelvoVan.Application.Models.Request.Size()
                 {
-                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.End,
+                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.back,
                     TrimStage = "3",
                     Value = autoPanelSizerSet.TrimStage3Back
                 });
                 trim.Sizes.Add(new pelvoVan.Application.Models.Request.Size()
                 {
-                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.Beginning,
+                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.front,
                     TrimStage = "2",
                     TrimType = "main",
                     Value = autoPanelSizerSet.TruncatedTrimming
                 });
                 trim.Sizes.Add(new pelvoVan.Application.Models.Request.Size()
                 {
-                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.End,
+                    TrimPosition = pelvoVan.Application.Enums.TrimPosition.back,
                     TrimStage = "2",
                     TrimType = "main",
                     Value = autoPanelSizerSet.TrimHeadcutsBack

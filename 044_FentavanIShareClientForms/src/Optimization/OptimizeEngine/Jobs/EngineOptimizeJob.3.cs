@@ -1,3 +1,4 @@
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 using DevExpress.XtraEditors;
 using ELTATO.Data;
 using ELTATO.DataSign;
@@ -431,7 +432,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                         // A success without a saw file is reported as Cancel rather than Error.
                         if (!FileHelper.IsExistFile(sawFile))
                         {
-                            result.ResultType = OperationResultType.Cancel;
+                            result.ResultType = OperationResultType.Canceled;
                             result.Message = L["Optimization::SAWFileDataNotGenerated"];
                             return result;
                         }

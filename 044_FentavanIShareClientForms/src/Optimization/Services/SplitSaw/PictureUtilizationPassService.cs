@@ -18,11 +18,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
     public class PictureUtilizationPassService
     {
         private string InitialDirectory = "C:\\";
-        private List<object> SawWorkpieceViewModels = new List<object>();
-        private List<object> SawWorkpieceViewModelsTemp = new List<object>();
-        private List<object> SawWorkpieceWriteViewModels = new List<object>();
-        private List<object> CsvWorkpieceViewModelsTemp = new List<object>();
-        private List<object> CsvWorkpieceViewModels;
+        private List<dynamic> SawWorkpieceViewModels = new List<object>();
+        private List<dynamic> SawWorkpieceViewModelsTemp = new List<object>();
+        private List<dynamic> SawWorkpieceWriteViewModels = new List<object>();
+        private List<dynamic> CsvWorkpieceViewModelsTemp = new List<object>();
+        private List<dynamic> CsvWorkpieceViewModels;
         private DataTable CsvDatatable;
         private string[] sawlines;
         private string[] csvlines;
@@ -56,7 +56,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
         #region 一切是为了不报错
 
         Encoding encoding;
-        public List<object> OffcutViewModels;
+        public List<dynamic> OffcutViewModels;
 
         #endregion 一切是为了不报错
 
@@ -605,7 +605,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
         /// <param name="strFilePath"></param>
         /// <param name="tableHeader"></param>
         /// <returns></returns>
-        public static bool Dyn2Csv(List<object> lstDyn, string strFilePath, List<string> tableHeader)
+        public static bool Dyn2Csv(List<dynamic> lstDyn, string strFilePath, List<string> tableHeader)
         {
             // Writes to a temp file first and then replaces the target, so the target never holds
             // a half-written file.
