@@ -2,7 +2,7 @@ using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using ELTATO.Helpers;
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Report.Report.ViewModel;
 using Fentavan.iShare.Client.Forms.Shared;

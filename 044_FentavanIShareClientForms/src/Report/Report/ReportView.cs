@@ -29,6 +29,7 @@ using DevExpress.XtraSplashScreen;
 using Fentavan.iShare.Client.Forms.Report.Report.Model;
 using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Dictionary;
+using ReportType = Fentavan.iShare.Client.Forms.Report.Report.ViewModel.ReportType;
 
 namespace Fentavan.iShare.Client.Forms.Report.Report
 {

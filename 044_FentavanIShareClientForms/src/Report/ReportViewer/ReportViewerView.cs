@@ -25,7 +25,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
 using Fentavan.Utility.Data;
-using Fentavan.Utility.Extensions;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
@@ -519,7 +518,7 @@ namespace Fentavan.iShare.Client.Forms.Report.ReportViewer
                     edit.TextEditStyle = TextEditStyles.HideTextEditor;
                     edit.ButtonClick += RepositoryItemButtonEdit_ButtonClick;
                     edit.Buttons[0].Caption = L["iShare::Permission:Print"];
-                    edit.Buttons[0].Kind = ElneLio.Glyph;
+                    edit.Buttons[0].Kind = ButtonPredefines.Glyph;
                     edit.Buttons[0].ImageLocation = ImageLocation.MiddleCenter;
                     edit.Buttons[0].Tag = reportSql;
                     tuple.Item1.GridControl.RepositoryItems.Add(edit);

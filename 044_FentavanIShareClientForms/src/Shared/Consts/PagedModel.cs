@@ -51,5 +51,14 @@ namespace Fentavan.iShare.Client.Forms.Shared.Consts
             TotalCount = totalCount;
             return string.Format(format, PageIndex, PageCount);
         }
+
+        /// <summary>
+        /// As ToString, with {2} the number of rows of the load.
+        /// </summary>
+        public string ToTotalString(string format, long totalCount)
+        {
+            TotalCount = totalCount;
+            return string.Format(format, PageIndex, PageCount, totalCount);
+        }
     }
 }

@@ -53,6 +53,15 @@ namespace Fentavan.Utility.Data
             return result;
         }
 
+        /// <summary>
+        /// Text that is not a GUID gives Guid.Empty.
+        /// </summary>
+        public static Guid FormatGuid(this string strGuid)
+        {
+            Guid.TryParse(strGuid, out var result);
+            return result;
+        }
+
         public static double FormatDouble(string strDouble)
         {
             double.TryParse(strDouble, out var result);
