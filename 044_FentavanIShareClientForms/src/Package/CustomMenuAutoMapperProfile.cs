@@ -29,6 +29,9 @@ using Fentavan.iShare.Client.Forms.Package.TrayDataSend.ViewModels;
 using Fentavan.SplitOrder.CatalogProductPackageDetails;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.Orders.Etos;
+using DataDictionaryModel = Fentavan.iShare.Client.Forms.WorkShop.ViewModels.DataDictionaryModel;
+using BatchPrintModel = Fentavan.iShare.Client.Forms.WorkShop.BatchPrints.ViewModels.BatchPrintModel;
+using AssemblyScanViewModel = Fentavan.iShare.Client.Forms.EngineeringOrder.AssemblyScan.ViewModels.AssemblyScanViewModel;
 
 namespace Fentavan.iShare.Client.Forms.Package
 {

@@ -198,7 +198,7 @@ namespace Fentavan.iShare.Client.Forms.Package
             cboPackageCode.Name = "cboPackageCode";
             cboPackageCode.Properties.Buttons.AddRange(new EditorButton[]
             {
-                new EditorButton(ElneLio.Combo)
+                new EditorButton(ButtonPredefines.Combo)
             });
             cboPackageCode.Properties.NullText = "";
             cboPackageCode.Size = new Size(306, 20);

@@ -4,6 +4,7 @@ using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.Package.PackageRules;
 using Fentavan.iShare.Client.Forms.Package.ViewModels;
 using System;
+using BoxSequenceType = Fentavan.SplitOrder.Orders.BoxSequenceType;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 

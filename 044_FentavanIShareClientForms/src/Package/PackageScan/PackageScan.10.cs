@@ -581,7 +581,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                     var ruleListConfigs = ruleListConfig.Split(',');
                     // The configured ids refer to details of the "PACategory" dictionary.
                     var dataDictionaryDetails = await _dataDictionaryAppService.GetDataDictionaryDetailAsync("PACategory");
-                    var dataDictionaryModels = _objectMapper.Map<IReadOnlyList<DataDictionaryDetailDto>, List<ViewModels.DataDictionaryModel>>(dataDictionaryDetails);
+                    var dataDictionaryModels = _objectMapper.Map<IReadOnlyList<DataDictionaryDetailDto>, List<Forms.WorkShop.ViewModels.DataDictionaryModel>>(dataDictionaryDetails);
                     foreach (var item in ruleListConfigs)
                     {
                         if (!string.IsNullOrEmpty(item))

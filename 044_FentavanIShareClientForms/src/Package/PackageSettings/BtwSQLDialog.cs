@@ -28,12 +28,8 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
 
         private void InitBind()
         {
-            this.SetFormControlsStyle(
-                title: L["Package::DataScan:BtwDbUrl"],
-                massage: "", img: "",
-                showFormButtons: true, layoutControl: false, layoutControlItem: true);
-            this.Controls.SetControlsStyle(
-                layoutControlItem: true, massage: "", img: "");
+            this.SetFormControlsStyle(title: L["Package::DataScan:BtwDbUrl"]);
+            this.Controls.SetControlsStyle();
             StartPosition = FormStartPosition.CenterScreen;
         }
 

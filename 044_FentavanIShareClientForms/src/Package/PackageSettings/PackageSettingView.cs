@@ -212,7 +212,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
             // PACategory dictionary entries feed both solution checked lists and the Wj package
             // combo.
             var productionSolutionConfigResult = await _dataDictionaryAppService.GetDataDictionaryDetailAsync("PACategory");
-            var productionSolutionConfig = _objectMapper.Map<IReadOnlyList<DataDictionaryDetailDto>, List<iShare.Client.Forms.Package.PackageScan.ViewModels.DataDictionaryModel>>(productionSolutionConfigResult);
+            var productionSolutionConfig = _objectMapper.Map<IReadOnlyList<DataDictionaryDetailDto>, List<Forms.WorkShop.ViewModels.DataDictionaryModel>>(productionSolutionConfigResult);
 
             var resultRule = await _generatePackageRulesAppService.GetGeneratePackageRule();
 

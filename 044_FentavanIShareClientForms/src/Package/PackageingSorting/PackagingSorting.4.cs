@@ -43,7 +43,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                     Voice.Play();
                 }
             }
-            var form = new Fentavan.iShare.Client.Forms.Package.PackageScan.Warning();
+            var form = new Fentavan.iShare.Client.Forms.Shared.Helpers.Warning();
             form.result = isSuccess;
             // Modal, so nothing below runs until the worker closes the result dialog.
             form.ShowDialog();

@@ -249,9 +249,9 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         string packageCode = (string)this.gridView3.GetRowCellValue(packageIndex, "PackageCode");
                         packageCodes.Add(packageCode);
                     }
-                    if (settingDto.OutBoundMode == OutBoundModeType.摆盘出库 || settingDto.OutBoundMode == OutBoundModeType.包装出库)
+                    if (settingDto.OutBoundMode == OutBoundModeType.Bin || settingDto.OutBoundMode == OutBoundModeType.Package)
                     {
-                        if (settingDto.OutboundCheck != WarehousingCheckType.工序板匹配分拣篮)
+                        if (settingDto.OutboundCheck != WarehousingCheckType.OrderId)
                         {
                             // In the 摆盘出库 and 包装出库 modes, if packages were queued while scanning,
                             // the queued list is sent through TrayOutBoundAsync instead of the
@@ -302,7 +302,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     }
                     if (!checkEdit1.Checked)
                     {
-                        new Fentavan.iShare.Client.Forms.Package.PackageScan.Warning() { result = true }.ShowDialog();
+                        new Fentavan.iShare.Client.Forms.Shared.Helpers.Warning() { result = true }.ShowDialog();
                         SoundPlayerHelper.SoundPlayer("成功");
                     }
                     // Makes the next PackageReload skip its scan matching and row preselection,
@@ -360,12 +360,12 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     {
                         gridView3.SelectRow(index);
 
-                        if (settingDto.OutBoundMode == OutBoundModeType.摆盘出库 || settingDto.OutBoundMode == OutBoundModeType.包装出库)
+                        if (settingDto.OutBoundMode == OutBoundModeType.Bin || settingDto.OutBoundMode == OutBoundModeType.Package)
                         {
                             // Packages already scanned are queued once each (checked by
                             // PackageCode) for a later tray outbound. The queue is not used when
                             // the check mode is 工序板匹配分拣篮.
-                            if (settingDto.OutboundCheck != WarehousingCheckType.工序板匹配分拣篮 && outPackages.Where(w => w.PackageCode == package.PackageCode).FirstOrDefault() == null)
+                            if (settingDto.OutboundCheck != WarehousingCheckType.OrderId && outPackages.Where(w => w.PackageCode == package.PackageCode).FirstOrDefault() == null)
                             {
                                 var packageModel = new Fentavan.Package.PackageInOutBounds.TrayOutBoundDto();
                                 packageModel.PackageCode = package.PackageCode;
@@ -396,11 +396,11 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         SoundPlayerHelper.SoundPlayer("成功");
                         if (!checkEdit1.Checked)
                         {
-                            new Fentavan.iShare.Client.Forms.Package.PackageScan.Warning() { result = true }.ShowDialog();
+                            new Fentavan.iShare.Client.Forms.Shared.Helpers.Warning() { result = true }.ShowDialog();
                         }
-                        if (settingDto.OutBoundMode == OutBoundModeType.摆盘出库 || settingDto.OutBoundMode == OutBoundModeType.包装出库)
+                        if (settingDto.OutBoundMode == OutBoundModeType.Bin || settingDto.OutBoundMode == OutBoundModeType.Package)
                         {
-                            if (settingDto.OutboundCheck != WarehousingCheckType.工序板匹配分拣篮 && outPackages.Where(w => w.PackageCode == package.PackageCode).FirstOrDefault() == null)
+                            if (settingDto.OutboundCheck != WarehousingCheckType.OrderId && outPackages.Where(w => w.PackageCode == package.PackageCode).FirstOrDefault() == null)
                             {
                                 var packageModel = new Fentavan.Package.PackageInOutBounds.TrayOutBoundDto();
                                 packageModel.PackageCode = package.PackageCode;
@@ -414,7 +414,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         SoundPlayerHelper.SoundPlayer("已扫描");
                         if (!checkEdit1.Checked)
                         {
-                            new Fentavan.iShare.Client.Forms.Package.PackageScan.Warning() { result = false }.ShowDialog();
+                            new Fentavan.iShare.Client.Forms.Shared.Helpers.Warning() { result = false }.ShowDialog();
                         }
                     }
                 }
@@ -482,7 +482,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 // while an order is open. In 工序板匹配分拣篮 mode, the new result must contain the order
                 // of the selected gridView1 row. If several rows are selected, the last one
                 // decides.
-                if (settingDto.OutboundCheck == WarehousingCheckType.工序板匹配分拣篮)
+                if (settingDto.OutboundCheck == WarehousingCheckType.OrderId)
                 {
                     var rows = gridView1.GetSelectedRows();
                     string orderNo = string.Empty;
@@ -505,7 +505,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 // In 工序板匹配销售订单 mode, txtSalesOrder still holds the previous search's sales order,
                 // because Reset has not yet run. The new result must belong to that same sales
                 // order, or the search is refused with the error sound.
-                if (settingDto.OutboundCheck == WarehousingCheckType.工序板匹配销售订单)
+                if (settingDto.OutboundCheck == WarehousingCheckType.SalesOrderId)
                 {
                     var check = result.Select(m => m.PackageStatistics.SalesOrderId).FirstOrDefault();
                     if (check == null || this.txtSalesOrder.Text.ToString() != check)
@@ -705,7 +705,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                                         SoundPlayerHelper.SoundPlayer("已扫描");
                                         if (!checkEdit1.Checked)
                                         {
-                                            new Fentavan.iShare.Client.Forms.Package.PackageScan.Warning() { result = false }.ShowDialog();
+                                            new Fentavan.iShare.Client.Forms.Shared.Helpers.Warning() { result = false }.ShowDialog();
                                         }
 
                                     }
@@ -715,7 +715,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                                         SoundPlayerHelper.SoundPlayer("成功");
                                         if (!checkEdit1.Checked)
                                         {
-                                            new Fentavan.iShare.Client.Forms.Package.PackageScan.Warning() { result = true }.ShowDialog();
+                                            new Fentavan.iShare.Client.Forms.Shared.Helpers.Warning() { result = true }.ShowDialog();
                                         }
                                     }
 
@@ -733,9 +733,9 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                             if (packageOutDetail.IsScanOutBound == 1)
                             {
                                 gridView3.SelectRow(index);
-                                if (settingDto.OutBoundMode == OutBoundModeType.摆盘出库 || settingDto.OutBoundMode == OutBoundModeType.包装出库)
+                                if (settingDto.OutBoundMode == OutBoundModeType.Bin || settingDto.OutBoundMode == OutBoundModeType.Package)
                                 {
-                                    if (settingDto.OutboundCheck != WarehousingCheckType.工序板匹配分拣篮 && outPackages.Where(w => w.PackageCode == packageOutDetail.PackageCode).FirstOrDefault() == null)
+                                    if (settingDto.OutboundCheck != WarehousingCheckType.OrderId && outPackages.Where(w => w.PackageCode == packageOutDetail.PackageCode).FirstOrDefault() == null)
                                     {
                                         var packageModel = new Fentavan.Package.PackageInOutBounds.TrayOutBoundDto();
                                         packageModel.PackageCode = packageOutDetail.PackageCode;
@@ -825,7 +825,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         // In 配送计划出库 mode, every package must have a delivery plan number and its
                         // plan must be audited. The first package that fails stops the whole batch
                         // before anything is shipped.
-                        if (settingDto.OutBoundMode == OutBoundModeType.配送计划出库)
+                        if (settingDto.OutBoundMode == OutBoundModeType.DeliveryOrderId)
                         {
                             var pdto = await _packageAppService.GetPackageListAsync(null, packageCode);
                             if (pdto != null)
@@ -1085,7 +1085,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                             XtraMessageBox.Show(packageCode + L["Package::PackageInOutBound:PackageExceptionNotAvailableForStoring"]);
                             return;
                         }
-                        if (settingDto.OutBoundMode == OutBoundModeType.配送计划出库)
+                        if (settingDto.OutBoundMode == OutBoundModeType.DeliveryOrderId)
                         {
                             var pdto = await _packageAppService.GetPackageListAsync(null, packageCode);
                             if (pdto != null)
@@ -1117,9 +1117,9 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     }
                     // Same routing as the "999" command: the tray queue if it has items, otherwise
                     // the checked rows.
-                    if (settingDto.OutBoundMode == OutBoundModeType.摆盘出库 || settingDto.OutBoundMode == OutBoundModeType.包装出库)
+                    if (settingDto.OutBoundMode == OutBoundModeType.Bin || settingDto.OutBoundMode == OutBoundModeType.Package)
                     {
-                        if (settingDto.OutboundCheck != WarehousingCheckType.工序板匹配分拣篮)
+                        if (settingDto.OutboundCheck != WarehousingCheckType.OrderId)
                         {
                             if (outPackages.Any())
                             {
@@ -1175,9 +1175,9 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 }
                 else
                 {
-                    if (settingDto.OutBoundMode == OutBoundModeType.摆盘出库 || settingDto.OutBoundMode == OutBoundModeType.包装出库)
+                    if (settingDto.OutBoundMode == OutBoundModeType.Bin || settingDto.OutBoundMode == OutBoundModeType.Package)
                     {
-                        if (settingDto.OutboundCheck != WarehousingCheckType.工序板匹配分拣篮)
+                        if (settingDto.OutboundCheck != WarehousingCheckType.OrderId)
                         {
                             if (outPackages.Any())
                             {
@@ -1232,7 +1232,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 // failure is shown the same way in the catch block.
                 if (!checkEdit1.Checked)
                 {
-                    new Fentavan.iShare.Client.Forms.Package.PackageScan.Warning() { result = true }.ShowDialog();
+                    new Fentavan.iShare.Client.Forms.Shared.Helpers.Warning() { result = true }.ShowDialog();
                     SoundPlayerHelper.SoundPlayer("成功");
                 }
                 if (packageOutBoundScanResult != null)
@@ -1264,7 +1264,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 SplashScreenManager.CloseOverlayForm(handle);
                 if (!checkEdit1.Checked)
                 {
-                    new Fentavan.iShare.Client.Forms.Package.PackageScan.Warning() { result = false }.ShowDialog();
+                    new Fentavan.iShare.Client.Forms.Shared.Helpers.Warning() { result = false }.ShowDialog();
                     SoundPlayerHelper.SoundPlayer("失败");
                 }
                 this.txtOrderNum.Text = "";

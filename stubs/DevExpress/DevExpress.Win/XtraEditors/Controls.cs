@@ -256,7 +256,30 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public CheckedListBoxControl() { CheckOnClick = true; }
+        public CheckedListBoxControl() { CheckOnClick = true; Items = new CheckedListBoxControlItems(this); }
+        public new CheckedListBoxControlItems Items { get; }
+        public new BorderStyles BorderStyle { get; set; }
+        public IStyleController StyleController { get; set; }
+
+        /// <summary>The list's items as CheckedListBoxItems, each checked as its CheckState says when it is added.</summary>
+        public class CheckedListBoxControlItems : System.Collections.IEnumerable
+        {
+            readonly CheckedListBoxControl owner;
+            internal CheckedListBoxControlItems(CheckedListBoxControl owner) { this.owner = owner; }
+            ObjectCollection List => ((CheckedListBox)owner).Items;
+            public int Count => List.Count;
+            public CheckedListBoxItem this[int index] => (CheckedListBoxItem)List[index];
+            public void Add(CheckedListBoxItem item)
+            {
+                owner.SetItemCheckState(List.Add(item), item.CheckState);
+            }
+            public void Add(object value) => Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+            public void Add(object value, string description, System.Windows.Forms.CheckState checkState, bool enabled) =>
+                Add(new CheckedListBoxItem(value, description, checkState, enabled));
+            public void AddRange(CheckedListBoxItem[] items) { foreach (var item in items) Add(item); }
+            public void Clear() => List.Clear();
+            public System.Collections.IEnumerator GetEnumerator() => List.GetEnumerator();
+        }
 
         public new event Controls.ItemCheckEventHandler ItemCheck;
 

@@ -200,6 +200,7 @@ namespace DevExpress.XtraLayout
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         public TextAlignModeGroup TextAlignModeGroup { get; set; }
+        public OptionsItemTextGroup OptionsItemText { get; } = new OptionsItemTextGroup();
         public new Utils.Padding Padding { get => padding ?? new Utils.Padding(GroupBordersVisible || EnableIndentsWithoutBorders == DefaultBoolean.True ? 5 : 0); set { padding = value; Changed(); } }
 
         public BaseLayoutItem Add(BaseLayoutItem item) { Items.Add(item); return item; }
@@ -210,6 +211,11 @@ namespace DevExpress.XtraLayout
 
         public LayoutControlGroup AddGroup() => (LayoutControlGroup)Add(new LayoutControlGroup());
         public LayoutControlGroup AddGroup(string text) => (LayoutControlGroup)Add(new LayoutControlGroup { Text = text });
+    }
+
+    public class OptionsItemTextGroup
+    {
+        public TextAlignModeGroup TextAlignMode { get; set; }
     }
 
     public class LayoutGroupItemCollection : BaseItemCollection

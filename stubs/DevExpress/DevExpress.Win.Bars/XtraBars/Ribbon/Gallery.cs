@@ -76,18 +76,17 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     /// <summary>The gallery of a gallery control: groups of items and how they show.</summary>
-    public class GalleryControlGallery
+    public class GalleryControlGallery : Gallery.BaseGallery
     {
         internal GalleryControlGallery(GalleryControl owner) { Owner = owner; Groups = new GalleryItemGroupCollection(owner.Rebuild); }
         internal GalleryControl Owner { get; }
-        public GalleryItemGroupCollection Groups { get; }
+        public override GalleryItemGroupCollection Groups { get; }
         public GalleryAppearances Appearance { get; } = new GalleryAppearances();
         public Size ImageSize { get; set; } = new Size(64, 64);
         public Size HoverImageSize { get; set; }
         public Size ItemSize { get; set; }
         public bool FixedImageSize { get; set; } = true;
         public bool ShowItemText { get; set; }
-        public bool ShowGroupCaption { get; set; } = true;
         public bool AllowHoverImages { get; set; }
         public DevExpress.Utils.Drawing.ImageLayoutMode ItemImageLayout { get; set; }
         public event GalleryItemClickEventHandler ItemClick;
@@ -180,7 +179,15 @@ namespace DevExpress.XtraBars.Ribbon
     public class BackstageViewClientControl : Panel { }
 }
 
-namespace DevExpress.XtraBars.Ribbon.Gallery { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.Ribbon.Gallery
+{
+    /// <summary>What every gallery has: its groups, and whether their captions show.</summary>
+    public abstract class BaseGallery
+    {
+        public abstract GalleryItemGroupCollection Groups { get; }
+        public bool ShowGroupCaption { get; set; } = true;
+    }
+}
 namespace DevExpress.XtraBars.Ribbon.ViewInfo { internal static class NamespaceMarker { } }
 
 namespace DevExpress.XtraBars.Ribbon.Internal
