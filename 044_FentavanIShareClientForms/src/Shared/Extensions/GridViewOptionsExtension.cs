@@ -18,9 +18,9 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
         }
 
         /// <summary>
-        /// Numbers the rows from 1 in a row indicator of the given width; calling it again keeps one numbering.
+        /// Numbers the rows from 1 in a row indicator of the given width (45 when none is given); calling it again keeps one numbering.
         /// </summary>
-        public static void DrawRowIndicator(this GridView gridView, int width)
+        public static void DrawRowIndicator(this GridView gridView, int width = 45)
         {
             gridView.IndicatorWidth = width;
             gridView.CustomDrawRowIndicator -= NumberRow;

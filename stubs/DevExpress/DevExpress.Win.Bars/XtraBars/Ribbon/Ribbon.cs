@@ -62,7 +62,7 @@ namespace DevExpress.XtraBars.Ribbon
         public DefaultBoolean DrawGroupsBorderMode { get; set; }
         public DefaultBoolean ShowPageHeadersInFormCaption { get; set; }
         public DefaultBoolean ShowExpandCollapseButton { get; set; }
-        public DefaultBoolean ShowToolbarCustomizeItem { get; set; }
+        public bool ShowToolbarCustomizeItem { get; set; }
         public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
         public DefaultBoolean AllowGlyphSkinning { get; set; }
         public bool AllowMinimizeRibbon { get; set; } = true;
