@@ -10,7 +10,6 @@ using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize;
-using Fentavan.iShare.Client.Forms.Report.ReportOutput.Models;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
@@ -847,7 +846,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
                 var result = await _reportOutputLocalService.ReportOutputDataAsync ("ScrapLedgerExportReport", "LanguageCode", this._applicationLocalizationConfigurationDto.CurrentCulture.CultureName, string.Empty, string.Empty, "");
                 // An error result closes the overlay first, then shows the service message, so the
                 // message box is not covered by the overlay.
-                if (result.ResultType == ELTATO.Utility.Data.OperationResultType.Error)
+                if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Error)
                 {
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm (handle);
                     XtraMessageBox.Show (result.Message);

@@ -34,7 +34,7 @@ using Directory = System.IO.Directory;
 using FileInfo = System.IO.FileInfo;
 using DirectoryInfo = System.IO.DirectoryInfo;
 using ELTATO.Helpers;
-using ELTATO.Utility.IO;
+using Fentavan.Utility.IO;
 
 namespace Fentavan.iShare.Client.Forms.StandardOrder
 {
@@ -90,7 +90,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
                 File.Create(_dataBaseFile).Close();
             }
 
-            var systemModel = ELTATO.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
+            var systemModel = Fentavan.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
 
             // An empty file leaves the designer defaults: a 20-second interval and no path. Only
             // the first saved entry is used.
@@ -102,7 +102,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             }
             // A value of 0, which may come from unparsable text, falls back to 180 seconds. The
             // value is in seconds, so for example 20 becomes an interval of 20000 ms.
-            var timeOut = ELTATO.Helpers.FormatHelper.FormatInteger(barEditItem2.EditValue.ToString());
+            var timeOut = Fentavan.Utility.Data.FormatHelper.FormatInteger(barEditItem2.EditValue.ToString());
             if (timeOut == 0)
             {
                 timeOut = 180;
@@ -593,7 +593,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             // 
             this.repositoryItemBreadCrumbEdit1.AutoHeight = false;
             this.repositoryItemBreadCrumbEdit1.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.repositoryItemBreadCrumbEdit1.Name = "repositoryItemBreadCrumbEdit1";
             // 
             // repositoryItemMemoEdit1
@@ -680,7 +680,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             // 
             this.repositoryItemLookUpEditAutomaticImportXmlStatus.AutoHeight = false;
             this.repositoryItemLookUpEditAutomaticImportXmlStatus.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.repositoryItemLookUpEditAutomaticImportXmlStatus.Name = "repositoryItemLookUpEditAutomaticImportXmlStatus";
             // 
             // OrderId

@@ -277,7 +277,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
             this.StandardOrderOperationIdLookUpEdit.Name = "StandardOrderOperationIdLookUpEdit";
             this.StandardOrderOperationIdLookUpEdit.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
             this.StandardOrderOperationIdLookUpEdit.Properties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.StandardOrderOperationIdLookUpEdit.Properties.NullText = "";
             this.StandardOrderOperationIdLookUpEdit.Size = new System.Drawing.Size(358, 20);
             this.StandardOrderOperationIdLookUpEdit.StyleController = this.dataLayoutControl1;

@@ -5,7 +5,6 @@ using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Properties;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
-using Fentavan.IShare.Client.Core.Exceptions;
 using System;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;

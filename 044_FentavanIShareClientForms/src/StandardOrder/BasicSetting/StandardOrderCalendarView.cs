@@ -32,8 +32,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
         StandardOrderCalendarDialog _standardOrderCalendarDialog;
         UpdateCalendarsDialog _updateCalendarsDialog;
         readonly IStandardOrderCalendarsAppService _standardOrderCalendarsAppService;
-        DefaultWorkDateTimeDialog _settingDefaultWorkDateTimeDialog;
-        public StandardOrderCalendarView(StandardOrderCalendarDialog standardOrderCalendarDialog, IStandardOrderFactoriesAppService standardOrderFactoriesAppService, IObjectMapper objectMapper, ILocalizationConfiguration l, IPageConfigurationAppService pageConfigurationAppService, IApplicationConfigurationProvider applicationConfigurationProvider, IStandardOrderCalendarsAppService standardOrderCalendarsAppService, UpdateCalendarsDialog updateCalendarsDialog, DefaultWorkDateTimeDialog settingDefaultWorkDateTimeDialog)
+        SettingDefaultWorkDateTimeDialog _settingDefaultWorkDateTimeDialog;
+        public StandardOrderCalendarView(StandardOrderCalendarDialog standardOrderCalendarDialog, IStandardOrderFactoriesAppService standardOrderFactoriesAppService, IObjectMapper objectMapper, ILocalizationConfiguration l, IPageConfigurationAppService pageConfigurationAppService, IApplicationConfigurationProvider applicationConfigurationProvider, IStandardOrderCalendarsAppService standardOrderCalendarsAppService, UpdateCalendarsDialog updateCalendarsDialog, SettingDefaultWorkDateTimeDialog settingDefaultWorkDateTimeDialog)
         {
             _standardOrderCalendarDialog = standardOrderCalendarDialog;
             _objectMapper = objectMapper;

@@ -264,12 +264,12 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                         {
                             // A system administrator is always treated as bound at factory level,
                             // so the whole plant tree is built.
-                            userbingData.BingType = BingType.Factories;
+                            userbingData.BingType = BingType.Factory;
                         }
 
                         switch (userbingData.BingType)
                         {
-                            case BingType.Factories:
+                            case BingType.Factory:
                                 {
                                     foreach (var fdata in factoriesDatas)
                                     {
@@ -341,7 +341,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
 
                                 }
                                 break;
-                            case BingType.ProductionLine:
+                            case BingType.Workshop:
                                 {
                                     // A production-line binding stores the line id in MachineId.
                                     // The tree is built from that line's factory down to all of
@@ -613,7 +613,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                     {
                         // The display name comes from the list that matches the binding's level,
                         // fetched in the current culture.
-                        case BingType.Factories:
+                        case BingType.Factory:
                             var factoryDto = await _standardOrderFactoriesAppService.GetListAsync(new GetStandardOrderFactoriesInput() { LanguageCode = _applicationLocalizationConfigurationDto.CurrentCulture.CultureName });
                             if (factoryDto.Items.Count > 0)
                             {
@@ -624,7 +624,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                                 }
                             }
                             break;
-                        case BingType.ProductionLine:
+                        case BingType.Workshop:
                             var workShopDto = await _standardOrderWorkShopsAppService.GetListAsync(new GetStandardOrderWorkShopsInput() { LanguageCode = _applicationLocalizationConfigurationDto.CurrentCulture.CultureName });
                             if (workShopDto.Items.Count > 0)
                             {
@@ -1291,8 +1291,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                     bingDataDto.MachineId = treeListRow.Id;
                     bingDataDto.UserId = rowData.Id;
                     bingDataDto.BingType = (Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType)treeListRow.Type;
-                    // New bindings always start as Qualified.
-                    bingDataDto.EmployeeStatus = Fentavan.StandardOrder.StandardOrderMachineEmployees.EmployeeStatus.Qualified;
+                    // New bindings always start as at work.
+                    bingDataDto.EmployeeStatus = Fentavan.StandardOrder.StandardOrderMachineEmployees.EmployeeStatus.Work;
                     bingUserDtos.Add(bingDataDto);
 
                     // Calendar binding data is updated only for machine-level and operation-level
@@ -1352,7 +1352,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
             // The dialog is preset from the first selected row. Only that row's binding record is
             // updated.
             var rowData = gridViewRowDatas.FirstOrDefault();
-            if(rowData.UserStatus == EmployeeStatus.Qualified)
+            if(rowData.UserStatus == EmployeeStatus.Work)
             {
 				_updateUserStautsDialog.checkEdit1.Checked = true;
 				_updateUserStautsDialog.checkEdit2.Checked = false;
@@ -1372,11 +1372,11 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                     var bingUserUpdate = _objectMapper.Map<StandardOrderMachineEmployeeDto, StandardOrderMachineEmployeeUpdateDto>(bingUser);
 					if (_updateUserStautsDialog.checkEdit1.Checked)
 					{
-						bingUserUpdate.EmployeeStatus = EmployeeStatus.Qualified;
+						bingUserUpdate.EmployeeStatus = EmployeeStatus.Work;
 					}
 					else
 					{
-						bingUserUpdate.EmployeeStatus = EmployeeStatus.Unqualified;
+						bingUserUpdate.EmployeeStatus = EmployeeStatus.Vacation;
 					}
 					await _standardOrderMachineEmployeesAppService.UpdateAsync(bingUser.Id, bingUserUpdate);
 				}
@@ -1416,7 +1416,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                     bingDataDto.MachineId = treeListRow.Id;
                     bingDataDto.UserId = rowData.Id;
                     bingDataDto.BingType = (Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType)treeListRow.Type;
-                    bingDataDto.EmployeeStatus = Fentavan.StandardOrder.StandardOrderMachineEmployees.EmployeeStatus.Qualified;
+                    bingDataDto.EmployeeStatus = Fentavan.StandardOrder.StandardOrderMachineEmployees.EmployeeStatus.Work;
                     bingUserDtos.Add(bingDataDto);
 
                     if (bingDataDto.BingType == Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType.Machine)
@@ -1555,15 +1555,15 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                                         if (sheet.GetRow(index) == null)
                                             continue;
 
-                                        Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType type = Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType.Factories;
+                                        Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType type = Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType.Factory;
                                         string typeText = sheet.GetRow(index).GetCell(4).ToString();
                                         if (typeText == L["StandardOrder::StandardOrderEmployee:BingType0"])
                                         {
-                                            type = Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType.Factories;
+                                            type = Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType.Factory;
                                         }
                                         else if (typeText == L["StandardOrder::StandardOrderEmployee:BingType1"])
                                         {
-                                            type = Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType.ProductionLine;
+                                            type = Fentavan.StandardOrder.StandardOrderMachineEmployees.BingType.Workshop;
                                         }
                                         else if (typeText == L["StandardOrder::StandardOrderEmployee:BingType2"])
                                         {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Volo.Abp.DependencyInjection;
-using Fentavan.iShare.Client.Forms.Shared.ViewModels;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.StandardOrder.StandardOrderCalendars;

@@ -55,7 +55,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
         private readonly IStandardOrderOperationsAppService _standardOrderOperationsAppService;
         private readonly ISchedulingServices _schedulingServices;
 
-        private readonly APSSchedulingResultDialog _aPSSchedulingResultDialog;
+        private readonly SchedulingResultDialog _aPSSchedulingResultDialog;
 
         public EngineerOrderPoolView(ILocalizationConfiguration l,
             IObjectMapper objectMapper,
@@ -67,7 +67,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
             IStandardOrderOperationsAppService standardOrderOperationsAppService,
             ISchedulingServices schedulingServices,
             IAPSOrderResultsAppService aPSOrderResultsAppService,
-            APSSchedulingResultDialog aPSSchedulingResultDialog,
+            SchedulingResultDialog aPSSchedulingResultDialog,
             IAPSOperationResultsAppService aPSOperationResultsAppService
             , SchedulingResultDialog schedulingResultDialog)
         {
@@ -133,7 +133,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
             // held in _page.
             var resultFactoryCalendars = await _engineerOrdersAppService.GetEngineerOrdersAsync(new GetEngineerOrderInput
             {
-                Status = ImportEngineerOrderStatus.Pending,
+                Status = ImportEngineerOrderStatus.Checked,
                 IsCreateProductionSolution = false
             }.Paged(_page));
 

@@ -13,6 +13,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting.ViewModels
         public string LanguageCode { get; set; }
 
         public string Name { get; set; }
+        public string Name2 { get; set; }
 
         public string TableName { get; set; }
 

@@ -354,7 +354,7 @@ public class ProductionCapacityDesignView : XtraUserControl, ITransientDependenc
         this.lookDesignList.AutoHeight = false;
         this.lookDesignList.BestFitMode = BestFitMode.BestFitResizePopup;
         this.lookDesignList.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
         this.lookDesignList.Name = "lookDesignList";
         // 
         // barDate
@@ -369,9 +369,9 @@ public class ProductionCapacityDesignView : XtraUserControl, ITransientDependenc
         // 
         this.itemDateEdit.AutoHeight = false;
         this.itemDateEdit.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
         this.itemDateEdit.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
         this.itemDateEdit.Name = "itemDateEdit";
         // 
         // ribbonPage1

@@ -10,6 +10,7 @@ using Fentavan.ProductionScheduling.OptimizeQueues;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Fentavan.StandardOrder.StandardOrderFactories;
 using Fentavan.StandardOrder.StandardProductionBatches;
+using OptimizationType = Fentavan.iShare.Client.Forms.Optimization.Enums.OptimizationType;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -223,10 +224,10 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.Standa
                 // An OptimizationType value not listed below is shown as "-".
                 e.DisplayText = ((OptimizationType)e.Value) switch
                 {
-                    OptimizationType.Normal => L["StandardOrder::StandardProductionBatche:Enum:OptimizationTypeNormal"],
-                    OptimizationType.Preliminary => L["StandardOrder::StandardProductionBatche:Enum:OptimizationTypePreliminary"],
-                    OptimizationType.Transom => L["StandardOrder::StandardProductionBatche:Enum:OptimizationTypeTransom"],
-                    OptimizationType.Patch => L["StandardOrder::StandardProductionBatche:Enum:OptimizationTypePatch"],
+                    OptimizationType.OptimizationTypeNormal => L["StandardOrder::StandardProductionBatche:Enum:OptimizationTypeNormal"],
+                    OptimizationType.OptimizationTypePreliminary => L["StandardOrder::StandardProductionBatche:Enum:OptimizationTypePreliminary"],
+                    OptimizationType.OptimizationTypeTransom => L["StandardOrder::StandardProductionBatche:Enum:OptimizationTypeTransom"],
+                    OptimizationType.OptimizationTypePatch => L["StandardOrder::StandardProductionBatche:Enum:OptimizationTypePatch"],
                     _ => "-"
                 };
             }
