@@ -16,6 +16,10 @@ namespace Fentavan.SplitOrder.MaterialCalculations
         /// <summary>
         /// 订单池
         /// </summary>
-        OrderPool =2
+        OrderPool =2,
+        /// <summary>
+        /// 自优化 (the optimisation queue's own plan, through the CR import)
+        /// </summary>
+        SelfOptimize = 3
     }
 }

@@ -12,6 +12,14 @@ namespace Fentavan.ProductionScheduling.ProductionSolutions
         /// <summary>
         /// 拣货单
         /// </summary>
-        Picking =1
+        Picking =1,
+        /// <summary>
+        /// 板件方案 (the scheduling plan opens its order pool)
+        /// </summary>
+        BoardSolution = 2,
+        /// <summary>
+        /// 五金方案 (the scheduling plan opens its metal order pool)
+        /// </summary>
+        MetalSolution = 3
     }
 }

@@ -274,6 +274,7 @@ namespace DevExpress.XtraEditors
                 owner.SetItemCheckState(List.Add(item), item.CheckState);
             }
             public void Add(object value) => Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+            public void Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, isChecked));
             public void Add(object value, string description, System.Windows.Forms.CheckState checkState, bool enabled) =>
                 Add(new CheckedListBoxItem(value, description, checkState, enabled));
             public void AddRange(CheckedListBoxItem[] items) { foreach (var item in items) Add(item); }

@@ -825,6 +825,20 @@ namespace Fentavan.Utility.IO
             File.WriteAllText(filePath, fileText, Encoding.Default);
         }
 
+        /// <summary>
+        /// Writes the text to the file in the given encoding, replacing what it held (the folder is
+        /// created when it is missing).
+        /// </summary>
+        public static void WriteFile(string fileText, string filePath, Encoding encoding)
+        {
+            string dir = Path.GetDirectoryName(filePath);
+            if (!string.IsNullOrEmpty(dir))
+            {
+                Directory.CreateDirectory(dir);
+            }
+            File.WriteAllText(filePath, fileText, encoding);
+        }
+
         /// <summary>  
         /// 读取文本  
         /// </summary>  

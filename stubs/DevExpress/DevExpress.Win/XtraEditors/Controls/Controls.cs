@@ -156,7 +156,8 @@ namespace DevExpress.XtraEditors.Controls
         public new ImageComboBoxItem this[int index] { get => (ImageComboBoxItem)base[index]; set => base[index] = value; }
         public void AddRange(ImageComboBoxItem[] items) => base.AddRange(items);
         public void Add(string description, object value, int imageIndex) => Add(new ImageComboBoxItem(description, value, imageIndex));
-        IEnumerator<ImageComboBoxItem> IEnumerable<ImageComboBoxItem>.GetEnumerator() => InnerList.Cast<ImageComboBoxItem>().GetEnumerator();
+        public new IEnumerator<ImageComboBoxItem> GetEnumerator() => InnerList.Cast<ImageComboBoxItem>().GetEnumerator();
+        IEnumerator<ImageComboBoxItem> IEnumerable<ImageComboBoxItem>.GetEnumerator() => GetEnumerator();
     }
 
     public enum BestFitMode { None, BestFitResizePopup }
