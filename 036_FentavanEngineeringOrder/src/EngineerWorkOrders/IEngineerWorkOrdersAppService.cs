@@ -32,7 +32,7 @@ namespace Fentavan.EngineeringOrder.EngineerWorkOrders
         /// isRework is a nullable flag that defaults to false; isScanOrder separates scan-driven
         /// calls from other calls.
         /// </summary>
-        Task UpdateProductionSchedulingStatus(List<EngineerWorkOrderDetailDto> workOrderDetailDtos, Guid machineId, Guid operationId, string operatePeople, bool isScanOrder, bool? isRework = false);
+        Task UpdateProductionSchedulingStatus(List<EngineerWorkOrderDetailDto> workOrderDetailDtos, Guid machineId, Guid operationId, string operatePeople, bool isScanOrder = false, bool? isRework = false);
 
         Task<List<EngineerWorkOrderDto>> GetEngineerWorkOrderListByPlanNoAsync(string PlanNo = null);
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Fentavan.SplitOrder.Assemblies;
+using Fentavan.EngineeringOrder.StandardOrderAssemblies;
 
 namespace Fentavan.EngineeringOrder.StandardOrders
 {

@@ -24,6 +24,10 @@ namespace Fentavan.EngineeringOrder.ProjectOrderJobs
         /// <summary>
         /// 生产订单
         /// </summary>
-        ProductionOrder
+        ProductionOrder,
+        /// <summary>
+        /// 产品目录
+        /// </summary>
+        ProductCatalog
     }
 }

@@ -60,6 +60,14 @@ namespace Fentavan.Drawing
 
         [XmlArrayItem("attribute")]
         public pxmPartDescriptionAttribute[] attributes { get; set; }
+
+        /// <summary>
+        /// The part's work groups and its bottom face, kept as they were read; the order imports
+        /// drop them to shorten the part XML they store.
+        /// </summary>
+        public System.Xml.XmlElement workgroups { get; set; }
+
+        public System.Xml.XmlElement bottom { get; set; }
     }
 
     public class pxmPartDescriptionKernel
@@ -86,6 +94,21 @@ namespace Fentavan.Drawing
 
     public class pxmPartDescriptionTransform
     {
+        [XmlAttribute]
+        public string x { get; set; }
+
+        [XmlAttribute]
+        public string y { get; set; }
+
+        [XmlAttribute]
+        public string z { get; set; }
+
+        [XmlAttribute]
+        public string orx { get; set; }
+
+        [XmlAttribute]
+        public string ory { get; set; }
+
         [XmlAttribute]
         public string orz { get; set; }
     }
@@ -119,6 +142,16 @@ namespace Fentavan.Drawing
         /// <summary>Empty for a straight segment, else tan(sweep / 4) of the arc.</summary>
         [XmlAttribute]
         public string bulge { get; set; }
+
+        /// <summary>True when the file gives the bulge (XmlSerializer's convention for an optional attribute).</summary>
+        [XmlIgnore]
+        public bool bulgeSpecified { get; set; }
+
+        [XmlAttribute]
+        public string sid { get; set; }
+
+        [XmlAttribute]
+        public int cid { get; set; }
 
         /// <summary>The x of the edge (<see cref="pxmPartDescriptionEdge.x"/>) this segment carries.</summary>
         [XmlAttribute]
@@ -205,6 +238,16 @@ namespace Fentavan.Drawing
     {
         [XmlElement("operation")]
         public pxmPartProgramsProgramOperation[] operation { get; set; }
+
+        /// <summary>
+        /// The program's zero offset, frame and rectangle, kept as they were read; the order
+        /// imports drop them to shorten the part XML they store.
+        /// </summary>
+        public System.Xml.XmlElement zerooffset { get; set; }
+
+        public System.Xml.XmlElement frame { get; set; }
+
+        public System.Xml.XmlElement rect { get; set; }
     }
 
     public class pxmPartProgramsProgramOperation

@@ -86,6 +86,11 @@ namespace Fentavan.Utility.Data
         ReSubmission,
 
         /// <summary>
+        /// The work was done, with warnings that the message lists.
+        /// </summary>
+        ConditionalSuccess,
+
+        /// <summary>
         /// The work was cancelled, or never started.
         /// </summary>
         Canceled

@@ -13,6 +13,11 @@ namespace Fentavan.Utility.Extensions
             return FileHelper.IsExistFile(fileName);
         }
 
+        public static bool IsExistDirectory(this string directory)
+        {
+            return DirectoryHelper.IsExistDirectory(directory);
+        }
+
         public static string[] ReadArrayFromFile(this string fileName, Encoding encoding)
         {
             return FileHelper.ReadArrayFromFile(fileName, encoding);
