@@ -1,3 +1,4 @@
+using Fentavan.iShare.Client.Forms.SalesOrder.CustomerStatements.ViewModels;
 using AutoMapper;
 using Fentavan.SalesOrder.CustomerStatements;
 

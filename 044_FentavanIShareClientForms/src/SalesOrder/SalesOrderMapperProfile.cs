@@ -1,3 +1,7 @@
+using Fentavan.iShare.Client.Forms.SalesOrder.Customers.ViewModules;
+using Fentavan.iShare.Client.Forms.SalesOrder.Dealers.ViewModel;
+using Fentavan.iShare.Client.Forms.SalesOrder.ProductType.ViewModules;
+using Fentavan.iShare.Client.Forms.SalesOrder.WorkflowDesigns.ViewModel;
 using AutoMapper;
 using Fentavan.Dictionary.DataDictionaryDetails;
 using Fentavan.iShare.Client.Forms.SalesOrder.OrderType.ViewModel;
@@ -43,6 +47,8 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder
             CreateMap<ProductTypeViewModel, ProductTypeCreateDto>();
             CreateMap<ProductTypeViewModel, ProductTypeUpdateDto>();
             CreateMap<CustomerViewModel, CustomerCreateOrUpdateDto>();
+            CreateMap<CustomerViewModel, CustomerCreateDto>();
+            CreateMap<CustomerViewModel, CustomerUpdateDto>();
             CreateMap<CustomerDto, CustomerViewModel>();
             CreateMap<DealerWithDetailsDto, DealerViewModel>();
 

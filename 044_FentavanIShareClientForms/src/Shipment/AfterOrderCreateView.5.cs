@@ -209,7 +209,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                 {
                     var path = Path.GetDirectoryName(file.Key);
                     var fileName = Path.GetFileNameWithoutExtension(file.Key);
-                    var orderDetailDtos1 = newDetailDtos.Where(w => w.OrderItemId == fileName).ToList();
+                    var orderDetailDtos1 = newDetailDtos.Where(w => w.OrderItemId.ToString() == fileName).ToList();
                     foreach (var orderDetailDto in orderDetailDtos1)
                     {
                         // Items without a barcode have no target name and are skipped.
@@ -227,7 +227,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                         }
                     }
 
-                    var orderDetailDtos2 = newDetailDtos.Where(w => w.OrderItemId == fileName + "1").ToList();
+                    var orderDetailDtos2 = newDetailDtos.Where(w => w.OrderItemId.ToString() == fileName + "1").ToList();
                     foreach (var orderDetailDto in orderDetailDtos2)
                     {
                         if (!string.IsNullOrEmpty(orderDetailDto.CncBarcode2))

@@ -6,7 +6,7 @@ using Fentavan.DataV.Files;
 using Fentavan.Dictionary.DataDictionaries;
 using Fentavan.Dictionary.DataDictionaryDetails;
 using Fentavan.iShare.Client.Core.Localizations;
-using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
+using DataDictionaryModel = Fentavan.iShare.Client.Forms.WorkShop.ViewModels.DataDictionaryModel;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shipment.ViewModels;
 using Fentavan.iShare.Client.Services;

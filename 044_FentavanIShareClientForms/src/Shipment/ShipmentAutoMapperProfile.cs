@@ -1,3 +1,4 @@
+using Fentavan.iShare.Client.Forms.StandardOrder.StandardQualityInspection.ViewModels;
 using AutoMapper;
 using Fentavan.EngineeringOrder.ProofingOrderPackageDetails;
 using Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs.ViewModels;
@@ -92,7 +93,6 @@ public class ShipmentAutoMapperProfile : Profile
         CreateMap<DeliveryPlanViewModel, DeliveryPlanUpdateDto>();
         CreateMap<DeliveryPlanDetailDto, DeliveryPlanDetailViewModel>();
 
-        CreateMap<DeliveryAppointmentDto, DeliveryAppointmentView>();
         CreateMap<DeliveryAppointmentDetailDto, DeliveryAppointmentDetailView>();
         CreateMap<DeliveryAppointmentDetailView, DeliveryAppointmentDetailDto>();
         CreateMap<DeliveryAppointmentDto, DeliveryAppointmentViewExtend>();

@@ -281,7 +281,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                 NewPXMPath = System.IO.Path.Combine(settingDto.ImportOrderSettingDto.MPRPath, newOrderId, settingDto.ImportOrderSettingDto.StandardMachineName, newOrderId + "2" + ncno.Substring(1, ncno.Length - 1) + serialNo + ".mpr");
                 // The target folder is created only when the source machine folder exists, so a
                 // missing source leaves the copies below with no folder to write into.
-                if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(OrderDirectory))
+                if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(OrderDirectory))
                 {
                     if (!System.IO.Directory.Exists(System.IO.Path.Combine(settingDto.ImportOrderSettingDto.MPRPath, newOrderId, settingDto.ImportOrderSettingDto.StandardMachineName)))
                     {
@@ -296,7 +296,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                 OldPXMPath = System.IO.Path.Combine(settingDto.ImportOrderSettingDto.MPRPath, settingDto.ImportOrderSettingDto.StandardMachineName, orderId, orderId + "2" + ncno.Substring(1, ncno.Length - 1) + ".mpr");
                 NewMPRPath = System.IO.Path.Combine(settingDto.ImportOrderSettingDto.MPRPath, settingDto.ImportOrderSettingDto.StandardMachineName, newOrderId, newOrderId + ncno + serialNo + ".mpr");
                 NewPXMPath = System.IO.Path.Combine(settingDto.ImportOrderSettingDto.MPRPath, settingDto.ImportOrderSettingDto.StandardMachineName, newOrderId, newOrderId + "2" + ncno.Substring(1, ncno.Length - 1) + serialNo + ".mpr");
-                if (ELTATO.Utility.IO.DirectoryHelper.IsExistDirectory(OrderDirectory))
+                if (Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(OrderDirectory))
                 {
                     if (!System.IO.Directory.Exists(System.IO.Path.Combine(settingDto.ImportOrderSettingDto.MPRPath, settingDto.ImportOrderSettingDto.StandardMachineName, newOrderId)))
                     {
@@ -305,14 +305,14 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                 }
             }
 
-            if (ELTATO.Utility.IO.FileHelper.IsExistFile(OldMPRPath))
+            if (Fentavan.Utility.IO.FileHelper.IsExistFile(OldMPRPath))
             {
                 // Copying overwrites an existing target. Each of the two files is copied only if
                 // its source exists.
                 System.IO.File.Copy(OldMPRPath, NewMPRPath, true);
             }
 
-            if (ELTATO.Utility.IO.FileHelper.IsExistFile(OldPXMPath))
+            if (Fentavan.Utility.IO.FileHelper.IsExistFile(OldPXMPath))
             {
                 System.IO.File.Copy(OldPXMPath, NewPXMPath, true);
             }
@@ -328,15 +328,15 @@ namespace Fentavan.iShare.Client.Forms.Shipment
         public void CopyOrderFile(string orderDirectory, string orderId, string newOrderId, List<OrderItemDetailDto> newDetailDtos)
         {
             // Nothing is copied unless this helper reports success for the folder.
-            if (ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(orderDirectory))
+            if (Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(orderDirectory))
             {
-                var dirKeys = ELTATO.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory);
+                var dirKeys = Fentavan.Utility.IO.DirectoryHelper.GetDirInfo(orderDirectory);
                 foreach (var dirKey in dirKeys)
                 {
                     CopyOrderFile(dirKey.Key, orderId, newOrderId, newDetailDtos);
                 }
 
-                var fileKeys = ELTATO.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*");
+                var fileKeys = Fentavan.Utility.IO.FileHelper.GetAllFile(orderDirectory, "*.*");
                 foreach (var fileKey in fileKeys)
                 {
                     var ext = System.IO.Path.GetExtension(fileKey.Key);
@@ -359,7 +359,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                                 {
                                     System.IO.Directory.CreateDirectory(targetDir);
                                 }
-                                ELTATO.Utility.IO.FileHelper.CopyFile(fileKey.Key, targetPath, false);
+                                Fentavan.Utility.IO.FileHelper.CopyFile(fileKey.Key, targetPath, false);
                             }
                         }
 
@@ -374,7 +374,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                                 {
                                     System.IO.Directory.CreateDirectory(targetDir);
                                 }
-                                ELTATO.Utility.IO.FileHelper.CopyFile(fileKey.Key, targetPath, false);
+                                Fentavan.Utility.IO.FileHelper.CopyFile(fileKey.Key, targetPath, false);
                             }
                         }
                     }

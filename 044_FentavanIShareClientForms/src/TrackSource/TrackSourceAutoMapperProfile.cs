@@ -13,7 +13,7 @@ public class TrackSourceAutoMapperProfile : Profile
         // Types are namespace-qualified because several services are referenced under the same
         // client namespace.
         CreateMap<WorkFlowManagement.DataTrackLogs.DataTrackLogDto, DataTrackLogViewModel>();
-        CreateMap<SalesOrder.SalesOrders.SalesOrderDto, SalesOrderViewModel>();
-        CreateMap<SalesOrder.SalesOrderProducts.SalesOrderFactoryOrderDto, SalesOrderFactoryOrderViewModel>();
+        CreateMap<global::Fentavan.SalesOrder.SalesOrders.SalesOrderDto, SalesOrderViewModel>();
+        CreateMap<global::Fentavan.SalesOrder.SalesOrderProducts.SalesOrderFactoryOrderDto, SalesOrderFactoryOrderViewModel>();
     }
 }

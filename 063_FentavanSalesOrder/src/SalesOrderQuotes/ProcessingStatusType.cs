@@ -18,6 +18,14 @@ namespace Fentavan.SalesOrder.SalesOrderQuotes
         /// <summary>
         /// 处理已完成
         /// </summary>
-        Completed
+        Completed,
+
+        Submitted,
+
+        Rejected,
+
+        Exception,
+
+        Status
     }
 }

@@ -7,6 +7,8 @@ namespace Fentavan.Shipment.AfterSalesOrders
     {
         Web,
 
-        WinForm
+        WinForm,
+
+        AssemblyToAsDrawing
     }
 }

@@ -6,6 +6,8 @@ namespace Fentavan.SplitOrder.QuoteTypeResults
         /// Create is 0, so an unset operation reads as Create.
         /// </summary>
         Create,
-        Update
+        Update,
+        SaveButton,
+        ReCalculation
     }
 }

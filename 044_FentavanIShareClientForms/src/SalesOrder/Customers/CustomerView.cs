@@ -1,3 +1,4 @@
+using Fentavan.iShare.Client.Forms.SalesOrder.Customers.ViewModules;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using Fentavan.iShare.Client.Forms.SalesOrder.Dealers.ViewModel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Core.Localizations;

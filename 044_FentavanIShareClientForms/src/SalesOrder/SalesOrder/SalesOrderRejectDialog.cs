@@ -278,7 +278,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             RejectTypeComboBoxEdit.DataBindings.Add(new Binding("EditValue", bindingSource1, "RejectType", true));
             RejectTypeComboBoxEdit.Location = new System.Drawing.Point(12, 152);
             RejectTypeComboBoxEdit.Name = "RejectTypeComboBoxEdit";
-            RejectTypeComboBoxEdit.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ElneLio.Combo) });
+            RejectTypeComboBoxEdit.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             RejectTypeComboBoxEdit.Size = new System.Drawing.Size(492, 20);
             RejectTypeComboBoxEdit.StyleController = dataLayoutControl1;
             RejectTypeComboBoxEdit.TabIndex = 10;
@@ -286,7 +286,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             ddlSourceNode.DataBindings.Add(new Binding("EditValue", bindingSource1, "NodeId", true));
             ddlSourceNode.Location = new System.Drawing.Point(12, 70);
             ddlSourceNode.Name = "ddlSourceNode";
-            ddlSourceNode.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ElneLio.Combo) });
+            ddlSourceNode.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             ddlSourceNode.Properties.Columns.AddRange(new LookUpColumnInfo[] { new LookUpColumnInfo("DisplayName", "Name3") });
             ddlSourceNode.Properties.DisplayMember = "NodeName";
             ddlSourceNode.Properties.NullText = "";
@@ -300,7 +300,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
 
             ddlTargetNode.Location = new System.Drawing.Point(12, 111);
             ddlTargetNode.Name = "ddlTargetNode";
-            ddlTargetNode.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ElneLio.Combo) });
+            ddlTargetNode.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             ddlTargetNode.Properties.Columns.AddRange(new LookUpColumnInfo[] { new LookUpColumnInfo("NodeName", "NodeName") });
             ddlTargetNode.Properties.DisplayMember = "NodeName";
             ddlTargetNode.Properties.NullText = "";

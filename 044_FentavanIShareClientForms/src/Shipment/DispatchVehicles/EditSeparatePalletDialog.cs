@@ -1,3 +1,4 @@
+using Volo.Abp;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using Fentavan.Dictionary.DataDictionaries;

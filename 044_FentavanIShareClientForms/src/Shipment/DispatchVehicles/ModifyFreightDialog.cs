@@ -363,9 +363,9 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             this.AuditDateDateEdit.Name = "AuditDateDateEdit";
             this.AuditDateDateEdit.Properties.AllowNullInput = DefaultBoolean.True;
             this.AuditDateDateEdit.Properties.Buttons.AddRange(new EditorButton[] {
-                new EditorButton(ElneLio.Combo)});
+                new EditorButton(ButtonPredefines.Combo)});
             this.AuditDateDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] {
-                new EditorButton(ElneLio.Combo)});
+                new EditorButton(ButtonPredefines.Combo)});
             this.AuditDateDateEdit.Size = new Size(799, 30);
             this.AuditDateDateEdit.StyleController = this.dataLayoutControl1;
             this.AuditDateDateEdit.TabIndex = 13;
@@ -401,9 +401,9 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             this.RejectDateDateEdit.Name = "RejectDateDateEdit";
             this.RejectDateDateEdit.Properties.AllowNullInput = DefaultBoolean.True;
             this.RejectDateDateEdit.Properties.Buttons.AddRange(new EditorButton[] {
-                new EditorButton(ElneLio.Combo)});
+                new EditorButton(ButtonPredefines.Combo)});
             this.RejectDateDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] {
-                new EditorButton(ElneLio.Combo)});
+                new EditorButton(ButtonPredefines.Combo)});
             this.RejectDateDateEdit.Size = new Size(799, 30);
             this.RejectDateDateEdit.StyleController = this.dataLayoutControl1;
             this.RejectDateDateEdit.TabIndex = 24;
@@ -415,7 +415,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             this.txtFreight.Margin = new Padding(4, 5, 4, 5);
             this.txtFreight.Name = "txtFreight";
             this.txtFreight.Properties.Buttons.AddRange(new EditorButton[] {
-                new EditorButton(ElneLio.Combo)});
+                new EditorButton(ButtonPredefines.Combo)});
             this.txtFreight.Size = new Size(726, 30);
             this.txtFreight.StyleController = this.dataLayoutControl1;
             this.txtFreight.TabIndex = 39;

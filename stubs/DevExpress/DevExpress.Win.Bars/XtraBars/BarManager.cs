@@ -221,6 +221,7 @@ namespace DevExpress.XtraBars
         public PopupControlContainer(IContainer container) { container?.Add(this); }
         public BarManager Manager { get; set; }
         public object Ribbon { get; set; }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public event EventHandler Popup;
 
         public void ShowPopup(Point point)

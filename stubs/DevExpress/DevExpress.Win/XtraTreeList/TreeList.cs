@@ -150,7 +150,8 @@ namespace DevExpress.XtraTreeList
                 yield return columns.Select((c, i) => (i == 0 ? new string(' ', node.Level * 2) : "") + GetDisplayText(node, c)).ToList();
         }
 
-        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); } }
+        public object DataSource { get => dataSource; set { dataSource = value; RefreshDataSource(); DataSourceChanged?.Invoke(this, EventArgs.Empty); } }
+        public event EventHandler DataSourceChanged;
         public string KeyFieldName { get => keyFieldName; set { keyFieldName = value ?? ""; RefreshDataSource(); } }
         public string ParentFieldName { get => parentFieldName; set { parentFieldName = value ?? ""; RefreshDataSource(); } }
 
