@@ -72,7 +72,7 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge
         {
             if (e.IsNewNode)
             {
-                e.PropertyName = nameof(EdgeProcessTemplate.TemplateName);
+                e.PropertyName = nameof(EdgeProcessTemplateViewModel.TemplateName);
                 e.SetOperation(DevExpress.Data.Filtering.Helpers.ClauseType.Equals);
             }
             else

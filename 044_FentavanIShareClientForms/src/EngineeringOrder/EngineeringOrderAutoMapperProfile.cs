@@ -25,6 +25,12 @@ using Fentavan.SalesOrder.WorkflowLogs;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerProductionBatchSurplusMaterial.ViewModels;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAInOutBound.ViewModels;
+using EAbnormalPartDetailsViewModel = Fentavan.iShare.Client.Forms.ProductionScheduling.AbnormalParts.ViewModel.AbnormalPartDetailsViewModel;
+using EAbnormalPartsViewModel = Fentavan.iShare.Client.Forms.ProductionScheduling.AbnormalParts.ViewModel.AbnormalPartsViewModel;
+using EBoardsViewModel = Fentavan.iShare.Client.Forms.ProductionScheduling.AbnormalParts.ViewModel.BoardsViewModel;
+using BoardEntity = Fentavan.DataCutting.iCuttingNestSaw.Model.BoardEntity;
+using PartEntity = Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity;
+using EngineerProductionBatchViewModel = Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs.ViewModels.EngineerProductionBatchViewModel;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 {
@@ -113,7 +119,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             CreateMap<ProjectOrderDeliveryPlanViewModel, EngineerDeliveryPlanUpdateDto>();
 
 
-            CreateMap<EngineerDeliveryPlanDetailDto, ProjectOrderDeliveryPlanDetailViewModel>();
+            CreateMap<EngineerDeliveryPlanDetailDto, ProjectOrderDeliveryPlanDetailPackageViewModel>();
             CreateMap<EngineerDeliveryPlanDto, ProjectOrderDeliveryPlanViewModel>();
             // The standard order row shows the inbound statistic in Cnt. MinInBoundCnt is taken,
             // not ShipCnt, unlike the package map below.
@@ -123,7 +129,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             // count here than for the order row.
             CreateMap<EngineerInOutBoundStatisticsDto, ProjectOrderStandardOrderPackageViewModel>()
                 .ForMember(dest => dest.Cnt, opt => opt.MapFrom(s => s.ShipCnt));
-            CreateMap<ProjectOrderDeliveryPlanDetailViewModel, EngineerDeliveryPlanDetailDto>();
+            CreateMap<ProjectOrderDeliveryPlanDetailPackageViewModel, EngineerDeliveryPlanDetailDto>();
             CreateMap<ProofingOrderPackageDetailDto, ProjectOrderPADetailsViewModel>();
 
             CreateMap<ProjectOrderDeliveryPlanViewModel, EngineerDeliveryPlanDto>();

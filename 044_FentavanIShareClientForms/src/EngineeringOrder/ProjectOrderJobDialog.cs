@@ -12,6 +12,7 @@ using Fentavan.SalesOrder.SalesOrders;
 using Fentavan.SplitOrder.ImportOrders;
 using Newtonsoft.Json;
 using System;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -164,7 +165,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             else if (type == "edit")//如果是编辑
             {
                 // Edit mode dereferences viewModel, so it must be set whenever type is "edit".
-                if (viewModel.ProjectOrderJobType == ProjectOrderJobType.ProjectOrder)
+                if (viewModel.ProjectOrderJobType == ProjectOrderJobType.ProjectData)
                 {
                     JobNameTxt.Enabled = true;
                     JobStartDateTxt.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;//生产开始时间
@@ -172,7 +173,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                     ProductCntTxt.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;//产品数量
                     ProductCatalogTxt.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;//产品目录
                 }
-                else if (viewModel.ProjectOrderJobType == ProjectOrderJobType.StandardOrder)
+                else if (viewModel.ProjectOrderJobType == ProjectOrderJobType.StandardData)
                 {
                     JobStartDateTxt.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;//生产开始时间
                     JobEndDateTxt.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;//生产完成时间
@@ -274,7 +275,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 SplashScreenManager.CloseOverlayForm(overlayFormKey);
                 return;
             }
-            if (newViewModel.ProjectOrderJobType == ProjectOrderJobType.StandardOrder)
+            if (newViewModel.ProjectOrderJobType == ProjectOrderJobType.StandardData)
             {
                 // The catalogue name is required only when the dialog was opened for the
                 // product-catalogue variant of a standard order.
@@ -325,7 +326,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 }
                 var dto = _objectMapper.Map<ViewModels.ProjectOrderJobViewModel, ProjectOrderJobCreateDto>(newViewModel);
                 var roadminViewModel = new List<ViewModels.ProadminViewModel>();
-                if (dto.ProjectOrderJobType == ProjectOrderJobType.StandardOrder)
+                if (dto.ProjectOrderJobType == ProjectOrderJobType.StandardData)
                 {
                     if (standardType == "ProductCatalog")//如果是标准管理下的产品目录
                     {
@@ -355,7 +356,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             // In Separate mode the sales order number is the parent job's name. In
                             // Together mode it is the new job's own name. For any other setting it
                             // stays empty.
-                            if (settingDto.ImportOrderSettingDto.SalesOrderAssociationSetting == Fentavan.EngineeringOrder.ProjectOrderJobs.SalesOrderAssociationType.Separate)//关联销售订单方式为分开
+                            if (settingDto.ImportOrderSettingDto.SalesOrderAssociationSetting == Fentavan.EngineeringOrder.ProjectOrderJobs.SalesOrderAssociationType.SalesOrderRelation)//关联销售订单方式为分开
                             {
                                 //获取当前工程单的销售订单
                                 var salesOrderProjectOrderJob = await _projectOrderJobsAppService.GetAsync(viewModel.ParentId.Value);
@@ -364,7 +365,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                     salesOrderNo = salesOrderProjectOrderJob.JobName;
                                 }
                             }
-                            else if (settingDto.ImportOrderSettingDto.SalesOrderAssociationSetting == Fentavan.EngineeringOrder.ProjectOrderJobs.SalesOrderAssociationType.Together)//关联销售订单方式为一起
+                            else if (settingDto.ImportOrderSettingDto.SalesOrderAssociationSetting == Fentavan.EngineeringOrder.ProjectOrderJobs.SalesOrderAssociationType.StandardOrderRelation)//关联销售订单方式为一起
                             {
                                 salesOrderNo = newViewModel.JobName;
                             }
@@ -506,7 +507,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                         if (jobOrderList.Items.Count > 0)
                         {
                             //标准工单
-                            var standardOrder = jobOrderList.Items.Where(w => w.ProjectOrderJobType == ProjectOrderJobType.StandardOrder).FirstOrDefault();
+                            var standardOrder = jobOrderList.Items.Where(w => w.ProjectOrderJobType == ProjectOrderJobType.StandardData).FirstOrDefault();
                             if (standardOrder != null)
                             {
                                 if (dto.ProjectOrderJobType == ProjectOrderJobType.ProductionOrder)
@@ -547,7 +548,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                     var vac = itemDetailExtends.Where(w => !string.IsNullOrEmpty(w.CncBarcode2)).FirstOrDefault();
                                     if (del == null && vac == null)
                                     {
-                                        proOrder.MPRCopyStatus = MPRCopyStatus.协调完成;
+                                        proOrder.MPRCopyStatus = MPRCopyStatus.CopyComplete;
                                         await _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
                                     }
                                     else
@@ -574,11 +575,11 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                                         // exactly for 协调完成.
                                                         if (fileCnts == fileCnte)
                                                         {
-                                                            proOrder.MPRCopyStatus = MPRCopyStatus.协调完成;
+                                                            proOrder.MPRCopyStatus = MPRCopyStatus.CopyComplete;
                                                         }
                                                         else
                                                         {
-                                                            proOrder.MPRCopyStatus = MPRCopyStatus.协调中;
+                                                            proOrder.MPRCopyStatus = MPRCopyStatus.Copying;
                                                         }
                                                         _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
                                                     }
@@ -597,11 +598,11 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                                         // Any other count leaves the status at 协调中.
                                                         if (fileCnts * dto.ProductCnt == fileCnte)
                                                         {
-                                                            proOrder.MPRCopyStatus = MPRCopyStatus.协调完成;
+                                                            proOrder.MPRCopyStatus = MPRCopyStatus.CopyComplete;
                                                         }
                                                         else
                                                         {
-                                                            proOrder.MPRCopyStatus = MPRCopyStatus.协调中;
+                                                            proOrder.MPRCopyStatus = MPRCopyStatus.Copying;
                                                         }
                                                         _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
                                                     }
@@ -618,11 +619,11 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                                     var fileCnte = Directory.GetFiles(Path.Combine(settingDto.ImportOrderSettingDto.MPRPath, dto.JobName, settingDto.ImportOrderSettingDto.StandardMachineName), "*.mpr").Length;
                                                     if (fileCnts == fileCnte)
                                                     {
-                                                        proOrder.MPRCopyStatus = MPRCopyStatus.协调完成;
+                                                        proOrder.MPRCopyStatus = MPRCopyStatus.CopyComplete;
                                                     }
                                                     else
                                                     {
-                                                        proOrder.MPRCopyStatus = MPRCopyStatus.协调中;
+                                                        proOrder.MPRCopyStatus = MPRCopyStatus.Copying;
                                                     }
                                                     _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
                                                 }
@@ -637,11 +638,11 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                                     // 20.
                                                     if (fileCnts * dto.ProductCnt == fileCnte)
                                                     {
-                                                        proOrder.MPRCopyStatus = MPRCopyStatus.协调完成;
+                                                        proOrder.MPRCopyStatus = MPRCopyStatus.CopyComplete;
                                                     }
                                                     else
                                                     {
-                                                        proOrder.MPRCopyStatus = MPRCopyStatus.协调中;
+                                                        proOrder.MPRCopyStatus = MPRCopyStatus.Copying;
                                                     }
                                                     _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
                                                 }

@@ -123,7 +123,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             // A new job defaults to today through tomorrow, for example 1st to 2nd of the month,
             // both at midnight.
             viewModel.JobEndDate = DateTime.Now.Date.AddDays(1);
-            viewModel.ProjectOrderJobType = JobType.ProjectName;
+            viewModel.ProjectOrderJobType = JobType.ProjectData;
             viewModel.ParentId = Guid.Empty;
             viewModel.Remark = string.Empty;
             _dialog.viewModel = viewModel;
@@ -151,7 +151,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             // Siblings of the focused row are queried (same ParentId), not its children. If any
             // sibling is a Standard record, no child is added and the menu item is hidden. It
             // stays hidden until the next row click makes it visible again.
-            if (t.Items.Where(w => w.ProjectOrderJobType == JobType.Standard).ToList().Count > 0)
+            if (t.Items.Where(w => w.ProjectOrderJobType == JobType.StandardData).ToList().Count > 0)
             {
                 // This only hides the menu item and shows no message, so the click appears to do
                 // nothing.
@@ -164,7 +164,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             viewModel1.JobName = string.Empty;
             viewModel1.JobStartDate = DateTime.Now.Date;
             viewModel1.JobEndDate = DateTime.Now.Date.AddDays(1);
-            viewModel1.ProjectOrderJobType = JobType.ProjectName;
+            viewModel1.ProjectOrderJobType = JobType.ProjectData;
             // The new child is attached under the focused row.
             viewModel1.ParentId = viewModel.Id;
             // A child inherits the lock and WCC import state of its parent.
@@ -250,13 +250,13 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 generateStandardOrderPackage.Visible = false;
                 // Rows other than ProjectName can only be edited from the menu. Adding children
                 // and deleting are hidden for them.
-                if (viewModel.ProjectOrderJobType != JobType.ProjectName)
+                if (viewModel.ProjectOrderJobType != JobType.ProjectData)
                 {
                     AddChild.Visible = false;
                     Edit.Visible = true;
                     Delete.Visible = false;
                 }
-                if (viewModel.ProjectOrderJobType == JobType.Standard)
+                if (viewModel.ProjectOrderJobType == JobType.StandardData)
                  {
                     generateStandardOrderPackage.Visible = true;
                  }
@@ -284,9 +284,9 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             }
             // Standard data is created only under project rows. Package, production order and
             // Standard rows are rejected after the child check has already run.
-            if (viewModel.ProjectOrderJobType == JobType.Package
+            if (viewModel.ProjectOrderJobType == JobType.ProofingOrder
                 || viewModel.ProjectOrderJobType == JobType.ProductionOrder
-                || viewModel.ProjectOrderJobType == JobType.Standard)
+                || viewModel.ProjectOrderJobType == JobType.StandardData)
             {
                 XtraMessageBox.Show(L["EngineeringOrder::ProjectOrderJobs:StandardDataCannotBeCreated"]);
                 return;
@@ -297,7 +297,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             viewModel1.JobName = string.Empty;
             viewModel1.JobStartDate = DateTime.Now.Date;
             viewModel1.JobEndDate = DateTime.Now.Date.AddDays(1);
-            viewModel1.ProjectOrderJobType = JobType.Standard;
+            viewModel1.ProjectOrderJobType = JobType.StandardData;
             viewModel1.ParentId = viewModel.Id;
             // A new standard record starts with a product count of 1.
             viewModel1.ProductCnt = 1;

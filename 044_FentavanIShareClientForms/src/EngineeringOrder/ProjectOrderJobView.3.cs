@@ -1,4 +1,5 @@
 using System;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -68,7 +69,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                         // setting. With BindByProject it is the parent project's JobName. With
                         // BindBySalesOrder it is this row's own JobName. Any other value leaves it
                         // empty.
-                        if(setting.ImportOrderSettingDto.SalesOrderAssociationSetting==SalesOrderAssociationType.BindByProject)
+                        if(setting.ImportOrderSettingDto.SalesOrderAssociationSetting==SalesOrderAssociationType.SalesOrderRelation)
                         {
                             // This assumes a standard data row always has a ParentId. Reading
                             // .Value on a null ParentId throws, and the catch below would show
@@ -79,7 +80,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                 salesOrderNo = project.JobName;
                             }                                                        
                         }
-                        else if (setting.ImportOrderSettingDto.SalesOrderAssociationSetting == SalesOrderAssociationType.BindBySalesOrder)
+                        else if (setting.ImportOrderSettingDto.SalesOrderAssociationSetting == SalesOrderAssociationType.StandardOrderRelation)
                         {
                             salesOrderNo = viewModel.JobName;
                         }

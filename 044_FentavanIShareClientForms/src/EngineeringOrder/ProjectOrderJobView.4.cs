@@ -36,7 +36,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 return;
             }
 
-            if (detailView.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.Standard)
+            if (detailView.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.StandardData)
             {
                 #region 标准图纸
                 // JobName is used as OrderId for details and as OrderName for items. Both lookups
@@ -77,7 +77,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                     );
                 #endregion
             }
-            else if (detailView.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.Proofing || detailView.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.CNC)
+            else if (detailView.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProofingOrder || detailView.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductionOrder)
             {
                 #region 档板图纸
                 var items = (await _proofingOrderItemsAppService.GetListAsync(new GetProofingOrderItemsInput { OrderName = detailView.JobName })).Items;

@@ -47,12 +47,12 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 return;
             }
             var handle = SplashScreenManager.ShowOverlayForm(this);
-            if (viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductOrder || viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.Order)
+            if (viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductionOrder || viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductionOrder)
             {
                 // The standard order is found as the Standard-type job under the same parent, and
                 // the focused job is read again by JobCode to get the record whose status is
                 // updated.
-                var standardOrder = await _projectOrderJobsAppService.GetProjectOrderJobListAsync(new GetProjectOrderJobsInput() { ParentId = viewModel.ParentId, projectOrderJobType = Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.Standard });
+                var standardOrder = await _projectOrderJobsAppService.GetProjectOrderJobListAsync(new GetProjectOrderJobsInput() { ParentId = viewModel.ParentId, projectOrderJobType = Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.StandardData });
                 var result = await _projectOrderJobsAppService.GetProjectOrderJobListAsync(new GetProjectOrderJobsInput() { JobCode = viewModel.JobCode });
 
 
@@ -78,7 +78,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                     // the status is set to Success without touching any folder.
                     if (dt == null && c == null)
                     {
-                        proOrder.MPRCopyStatus = Fentavan.EngineeringOrder.ProjectOrderJobs.MPRCopyStatus.Success;
+                        proOrder.MPRCopyStatus = Fentavan.EngineeringOrder.ProjectOrderJobs.MPRCopyStatus.CopyComplete;
                         await _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
                     }
                     else
@@ -132,7 +132,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             }
                             catch (Exception ex)
                             {
-                                proOrder.MPRCopyStatus = Fentavan.EngineeringOrder.ProjectOrderJobs.MPRCopyStatus.Fail;
+                                proOrder.MPRCopyStatus = Fentavan.EngineeringOrder.ProjectOrderJobs.MPRCopyStatus.CopyFail;
                                 await _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
 
                                 await Reload();
@@ -151,7 +151,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 
                             // Order rows get a multiplier of 1, so their expected count equals the
                             // standard file count.
-                            if (viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.Order)
+                            if (viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductionOrder)
                             {
                                 ssccount = 1;
                             }
@@ -161,11 +161,11 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             // Order row is forced to a multiplier of 1.
                             if (cnt * ssccount == thcnt)
                             {
-                                proOrder.MPRCopyStatus = Fentavan.EngineeringOrder.ProjectOrderJobs.MPRCopyStatus.Success;
+                                proOrder.MPRCopyStatus = Fentavan.EngineeringOrder.ProjectOrderJobs.MPRCopyStatus.CopyComplete;
                             }
                             else
                             {
-                                proOrder.MPRCopyStatus = Fentavan.EngineeringOrder.ProjectOrderJobs.MPRCopyStatus.Fail;
+                                proOrder.MPRCopyStatus = Fentavan.EngineeringOrder.ProjectOrderJobs.MPRCopyStatus.CopyFail;
                             }
                             await _projectOrderJobsAppService.UpdateProjectOrderJobAsync(proOrder);
                         }
@@ -194,7 +194,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
         private async void btnExcelImport_ItemClick(object sender, ItemClickEventArgs e)
         {
             var viewModel = treeList.GetFocusedRow() as ProjectOrderJobViewModel;
-            if (viewModel != null && viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.Standard)
+            if (viewModel != null && viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.StandardData)
             {
                 openFileDialog1.Filter = "Excel文件(*.xlsx)|*.xlsx|(*.xls)|*.xls";
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -204,7 +204,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                     {
                         var settingDto = await _engineeringOrderSettingsAppService.GetAsync();
 
-                        var msDtos = await _iIXExcelTemplatesAppService.GetMsAsync(new GetIXExcelTemplatesInput { OrderType = Fentavan.BasicSetup.IXExcelTemplates.OrderType.EngineeringOrder, IsActive = true });
+                        var msDtos = await _iIXExcelTemplatesAppService.GetMsAsync(new GetIXExcelTemplatesInput { OrderType = Fentavan.BasicSetup.IXExcelTemplates.OrderType.EngineerOrder, IsActive = true });
                         // The first active engineering-order template is used; with none set up,
                         // the user is told and nothing is imported.
                         if (msDtos.Count > 0)
@@ -213,7 +213,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             // The sales order number comes from the parent project's JobName or
                             // from the standard row's own JobName, depending on the association
                             // setting; with any other setting it stays empty.
-                            if (settingDto.ImportOrderSettingDto.SalesOrderAssociationSetting == SalesOrderAssociationType.Project)
+                            if (settingDto.ImportOrderSettingDto.SalesOrderAssociationSetting == SalesOrderAssociationType.SalesOrderRelation)
                             {
                                 var standardOrder = await _projectOrderJobsAppService.GetAsync(viewModel.ParentId.Value);
                                 if (standardOrder != null)
@@ -221,7 +221,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                                     salesOrderNo = standardOrder.JobName;
                                 }
                             }
-                            else if (settingDto.ImportOrderSettingDto.SalesOrderAssociationSetting == SalesOrderAssociationType.Standard)
+                            else if (settingDto.ImportOrderSettingDto.SalesOrderAssociationSetting == SalesOrderAssociationType.StandardOrderRelation)
                             {
                                 salesOrderNo = viewModel.JobName;
                             }

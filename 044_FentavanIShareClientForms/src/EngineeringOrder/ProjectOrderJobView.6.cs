@@ -53,7 +53,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 
                 // Only the first standard-order child is checked. With none, the checks are
                 // skipped and the reject still goes ahead.
-                var standOrder = childs.Items.Where(w => w.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.StandOrder).FirstOrDefault();
+                var standOrder = childs.Items.Where(w => w.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.StandardData).FirstOrDefault();
 
                 if (standOrder != null)
                 {
@@ -162,7 +162,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 
             IOverlaySplashScreenHandle overlaySplashScreenHandle = SplashScreenManager.ShowOverlayForm(this);
 
-            if (order.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductionOrder || order.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.PostOrder)
+            if (order.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductionOrder || order.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductionOrder)
             {
                 // The shared dialog instance is reused, so its target fields are set again before
                 // each showing.

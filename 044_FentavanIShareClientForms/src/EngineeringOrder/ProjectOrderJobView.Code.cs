@@ -29,7 +29,7 @@ public partial class ProjectOrderJobView : XtraUserControl, ITransientDependency
             return;
         }
 
-        if (viewModel.ProjectOrderJobType == ProjectOrderJobType.StandardOrder)
+        if (viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.StandardData)
         {
             // For standard orders the job name serves as the order id and order name in both
             // queries.
@@ -76,8 +76,8 @@ public partial class ProjectOrderJobView : XtraUserControl, ITransientDependency
                     >(standardOrderItemDetailDtos);
             gridControlMetal.DataSource = MetalPartEntity;
         }
-        else if (viewModel.ProjectOrderJobType == ProjectOrderJobType.ProductCatalog ||
-                 viewModel.ProjectOrderJobType == ProjectOrderJobType.ProofingOrder)
+        else if (viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductCatalog ||
+                 viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProofingOrder)
         {
             var manyResult = await _proofingOrderItemsAppService.GetListAsync(new GetProofingOrderItemsInput
             {
@@ -174,7 +174,7 @@ public partial class ProjectOrderJobView : XtraUserControl, ITransientDependency
 
         // Proofing, catalog and standard jobs cannot carry standard data below them, so only other
         // job types reach the dialog.
-        if(projectOrderJobViewModel.ProjectOrderJobType == ProjectOrderJobType.ProofingOrder || projectOrderJobViewModel.ProjectOrderJobType == ProjectOrderJobType.ProductCatalog || projectOrderJobViewModel.ProjectOrderJobType == ProjectOrderJobType.StandardOrder)
+        if(projectOrderJobViewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProofingOrder || projectOrderJobViewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductCatalog || projectOrderJobViewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.StandardData)
         {
             XtraMessageBox.Show(L["EngineeringOrder::ProjectOrderJobs:StandardDataCannotBeCreated"]);
             return;
@@ -189,7 +189,7 @@ public partial class ProjectOrderJobView : XtraUserControl, ITransientDependency
             JobName = string.Empty,
             JobStartDate = DateTime.Now.Date,
             JobEndDate = DateTime.Now.Date.AddDays(1),
-            ProjectOrderJobType = ProjectOrderJobType.StandardOrder,
+            ProjectOrderJobType = Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.StandardData,
             ParentId = projectOrderJobViewModel.Id,
             ProductCnt = 1,
             Remark = string.Empty,
@@ -226,7 +226,7 @@ public partial class ProjectOrderJobView : XtraUserControl, ITransientDependency
         var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
         // Only proofing and catalog jobs can be sent for audit; other types get an explanatory
         // message.
-        if (viewModel.ProjectOrderJobType == ProjectOrderJobType.ProofingOrder || viewModel.ProjectOrderJobType ==ProjectOrderJobType.ProductCatalog)
+        if (viewModel.ProjectOrderJobType == Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProofingOrder || viewModel.ProjectOrderJobType ==Fentavan.EngineeringOrder.ProjectOrderJobs.ProjectOrderJobType.ProductCatalog)
         {
             var projectOrderJobDto = _objectMapper.Map<ProjectOrderJobViewModel, ProjectOrderJobDto>(viewModel);
             var response = await _projectOrderJobsAppService.ProductOrderAuditAsync(projectOrderJobDto);

@@ -88,7 +88,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerAbnormalParts
         /// </summary>
         public async void InitData()
         {
-            this.SetFormControlsStyle(L["ProductionScheduling::Permission:AbnormalParts"], true, false, false, isIncludeGroup: true);
+            FormControlExtension.SetFormControlsStyle(this, (string)L["ProductionScheduling::Permission:AbnormalParts"], null, "", "", true, false, false, true);
             ItemForDescription.Text = L["ProductionScheduling::AbnormalPart:Description"];
             ItemForSupplementNo.Text = L["ProductionScheduling::AbnormalPart:SupplementNo"];
             ItemForIsGenerate.Text = L["ProductionScheduling::AbnormalPart:IsGenerate"];

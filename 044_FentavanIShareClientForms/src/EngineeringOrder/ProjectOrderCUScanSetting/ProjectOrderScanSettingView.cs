@@ -132,7 +132,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScanSettin
             {
                 Id = Guid.Empty,
                 Name = string.Empty,
-                ReportSettingType = Report.Reports.ReportSettingType.Material,
+                ReportSettingType = Fentavan.Report.Reports.ReportSettingType.Material,
             };
             reportDatas.Add(reportModel);
 
@@ -234,7 +234,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScanSettin
 
             this.CUSetingPrinterReport.Properties.DisplayMember = "Name";
             this.CUSetingPrinterReport.Properties.ValueMember = "Id";
-            this.CUSetingPrinterReport.Properties.DataSource = reportDatas.Where(t => t.ReportSettingType == Report.Reports.ReportSettingType.Material);
+            this.CUSetingPrinterReport.Properties.DataSource = reportDatas.Where(t => t.ReportSettingType == Fentavan.Report.Reports.ReportSettingType.Material);
             this.CUSetingPrinterReport.Properties.Columns.Add(new LookUpColumnInfo("Name"));
             this.CUSetingPrinterReport.Properties.ShowHeader = false;
             // Both report lookups draw on the same Material-type list, so the same report can be
@@ -246,7 +246,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScanSettin
 
             this.CUSupplementaryReport.Properties.DisplayMember = "Name";
             this.CUSupplementaryReport.Properties.ValueMember = "Id";
-            this.CUSupplementaryReport.Properties.DataSource = reportDatas.Where(t => t.ReportSettingType == Report.Reports.ReportSettingType.Material);
+            this.CUSupplementaryReport.Properties.DataSource = reportDatas.Where(t => t.ReportSettingType == Fentavan.Report.Reports.ReportSettingType.Material);
             this.CUSupplementaryReport.Properties.Columns.Add(new LookUpColumnInfo("Name"));
             this.CUSupplementaryReport.Properties.ShowHeader = false;
             if (!string.IsNullOrEmpty(engineeringOrders.EngineeringCUSettingDto.CUSupplementaryReport))

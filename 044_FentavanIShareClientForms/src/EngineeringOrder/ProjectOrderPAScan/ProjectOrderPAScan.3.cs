@@ -152,7 +152,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                             var projectOrderJobs = await _projectOrderJobsAppService.GetListAsync(new GetProjectOrderJobsInput
                             {
                                 JobName = ProofingOrderId,
-                                projectOrderJobType = ProjectOrderJobType.CP
+                                projectOrderJobType = ProjectOrderJobType.ProofingOrder
                             });
                             if (projectOrderJobs.Items.Count > 0)
                             {
@@ -168,7 +168,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                             var standardOrderJobs = await _projectOrderJobsAppService.GetListAsync(new GetProjectOrderJobsInput
                             {
                                 ParentId = ParentId,
-                                projectOrderJobType = ProjectOrderJobType.CPHD
+                                projectOrderJobType = ProjectOrderJobType.StandardData
                             });
                             if (standardOrderJobs.Items.Count > 0)
                             {
@@ -674,7 +674,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                 var projectOrderJobs = await _projectOrderJobsAppService.GetListAsync(new GetProjectOrderJobsInput
                                 {
                                     JobName = ProofingOrderId,
-                                    projectOrderJobType = ProjectOrderJobType.CP
+                                    projectOrderJobType = ProjectOrderJobType.ProofingOrder
                                 });
                                 if (projectOrderJobs.Items.Count > 0)
                                 {
@@ -682,7 +682,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                     var standardOrderJobs = await _projectOrderJobsAppService.GetListAsync(new GetProjectOrderJobsInput
                                     {
                                         ParentId = ParentId,
-                                        projectOrderJobType = ProjectOrderJobType.CPHD
+                                        projectOrderJobType = ProjectOrderJobType.StandardData
                                     });
                                     if (standardOrderJobs.Items.Count > 0)
                                     {

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;

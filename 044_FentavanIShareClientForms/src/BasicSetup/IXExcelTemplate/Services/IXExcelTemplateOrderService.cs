@@ -184,14 +184,14 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Services
             ISheet sheetAt = GetExcelSheet(filePath);
             var result = await _uPIRulesAppService.GetListAsync(new GetUPIRulesInput
             {
-                UPIOrderType = UPIOrderType.ProductionOrder
+                UPIOrderType = UPIOrderType.SalesOrder
             });
             UPIRuleDto upiRuleDto = null;
             if (result != null)
             {
                 // Barcodes are generated from the production-order CNC UPI rule when one exists;
                 // otherwise the code falls back to OrderId plus a sequence number.
-                upiRuleDto = result.Items.Where(w => w.UPIType == UPIType.CncSetting).FirstOrDefault();
+                upiRuleDto = result.Items.Where(w => w.UPIType == UPIType.CNCBarcode1).FirstOrDefault();
             }
 
             //设置默认的自动生成的Id

@@ -216,14 +216,14 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Services
 
             PagedResultDto<UPIRuleDto> listGenerateUPIRule = await _uPIRulesAppService.GetListAsync(new GetUPIRulesInput()
             {
-                UPIOrderType = Fentavan.BasicSetups.UPIRules.UPIOrderType.EngineeringOrder,
+                UPIOrderType = Fentavan.BasicSetups.UPIRules.UPIOrderType.EngineerOrder,
             });
             UPIRuleDto uPIRuleDto = null;
             if (listGenerateUPIRule != null)
             {
                 // Only the first Unit-type rule is used; with no such rule, barcodes fall back to
                 // OrderId plus the sequence number.
-                uPIRuleDto = listGenerateUPIRule.Items.Where(w => w.UPIType == Fentavan.BasicSetups.UPIRules.UPIType.Unit).FirstOrDefault();
+                uPIRuleDto = listGenerateUPIRule.Items.Where(w => w.UPIType == Fentavan.BasicSetups.UPIRules.UPIType.CNCBarcode1).FirstOrDefault();
             }
 
             // Generated sequence numbers: assemblies count up from 1001, parts count down from
@@ -594,7 +594,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Services
 
             // FirstCellNum is -1 for a row with no cells, hence the clamp to 0; a row whose cells
             // are all blank or whitespace counts as empty.
-            for (int i = Math.Max(row.FirstCellNum, 0); i <= row.LastCellNum; i++)
+            for (int i = Math.Max((int)row.FirstCellNum, 0); i <= row.LastCellNum; i++)
             {
                 var cell = row.GetCell(i);
 

@@ -25,6 +25,8 @@ using ELTATO.Helpers;
 using Fentavan.BasicSetup.UPIRules;
 using Fentavan.BasicSetups.UPIRules;
 using Volo.Abp;
+using pxm = Fentavan.Drawing.pxm;
+using FormatHelper = Fentavan.Utility.Data.FormatHelper;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Managers
 {
@@ -74,143 +76,143 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Managers
         public string UpiGeneratesAsync(UPIRuleDto uPIRuleDto, string orderId, string ncno, string setNo)
         {
             var upi = string.Empty;
-            if (uPIRuleDto.Parameter1 == UPIParameter.OrderID)
+            if (uPIRuleDto.Parameter1 == UPIParameter.OrderNo)
             {
                 upi += orderId;
             }
-            else if (uPIRuleDto.Parameter1 == UPIParameter.NcNo)
+            else if (uPIRuleDto.Parameter1 == UPIParameter.Ncno)
             {
                 upi += ncno;
             }
-            else if (uPIRuleDto.Parameter1 == UPIParameter.Set2Digits)
+            else if (uPIRuleDto.Parameter1 == UPIParameter.TwoSetNo)
             {
                 upi += setNo.ToString().PadLeft(2, '0');
             }
-            else if (uPIRuleDto.Parameter1 == UPIParameter.Set3Digits)
+            else if (uPIRuleDto.Parameter1 == UPIParameter.ThreeSetNo)
             {
                 upi += setNo.ToString().PadLeft(3, '0');
             }
-            else if (uPIRuleDto.Parameter1 == UPIParameter.Set4Digits)
+            else if (uPIRuleDto.Parameter1 == UPIParameter.FourSetNo)
             {
                 upi += setNo.ToString().PadLeft(4, '0');
             }
-            else if (uPIRuleDto.Parameter1 == UPIParameter.Set5Digits)
+            else if (uPIRuleDto.Parameter1 == UPIParameter.FiveSetNo)
             {
                 upi += setNo.ToString().PadLeft(5, '0');
             }
-            else if (uPIRuleDto.Parameter1 == UPIParameter.Set6Digits)
+            else if (uPIRuleDto.Parameter1 == UPIParameter.SixSetNo)
             {
                 upi += setNo.ToString().PadLeft(6, '0');
             }
-            if (uPIRuleDto.Parameter2 == UPIParameter.OrderID)
+            if (uPIRuleDto.Parameter2 == UPIParameter.OrderNo)
             {
                 upi += orderId;
             }
-            else if (uPIRuleDto.Parameter2 == UPIParameter.NcNo)
+            else if (uPIRuleDto.Parameter2 == UPIParameter.Ncno)
             {
                 upi += ncno;
             }
-            else if (uPIRuleDto.Parameter2 == UPIParameter.Set2Digits)
+            else if (uPIRuleDto.Parameter2 == UPIParameter.TwoSetNo)
             {
                 upi += setNo.ToString().PadLeft(2, '0');
             }
-            else if (uPIRuleDto.Parameter2 == UPIParameter.Set3Digits)
+            else if (uPIRuleDto.Parameter2 == UPIParameter.ThreeSetNo)
             {
                 upi += setNo.ToString().PadLeft(3, '0');
             }
-            else if (uPIRuleDto.Parameter2 == UPIParameter.Set4Digits)
+            else if (uPIRuleDto.Parameter2 == UPIParameter.FourSetNo)
             {
                 upi += setNo.ToString().PadLeft(4, '0');
             }
-            else if (uPIRuleDto.Parameter2 == UPIParameter.Set5Digits)
+            else if (uPIRuleDto.Parameter2 == UPIParameter.FiveSetNo)
             {
                 upi += setNo.ToString().PadLeft(5, '0');
             }
-            else if (uPIRuleDto.Parameter2 == UPIParameter.Set6Digits)
+            else if (uPIRuleDto.Parameter2 == UPIParameter.SixSetNo)
             {
                 upi += setNo.ToString().PadLeft(6, '0');
             }
-            if (uPIRuleDto.Parameter3 == UPIParameter.OrderID)
+            if (uPIRuleDto.Parameter3 == UPIParameter.OrderNo)
             {
                 upi += orderId;
             }
-            else if (uPIRuleDto.Parameter3 == UPIParameter.NcNo)
+            else if (uPIRuleDto.Parameter3 == UPIParameter.Ncno)
             {
                 upi += ncno;
             }
-            else if (uPIRuleDto.Parameter3 == UPIParameter.Set2Digits)
+            else if (uPIRuleDto.Parameter3 == UPIParameter.TwoSetNo)
             {
                 upi += setNo.ToString().PadLeft(2, '0');
             }
-            else if (uPIRuleDto.Parameter3 == UPIParameter.Set3Digits)
+            else if (uPIRuleDto.Parameter3 == UPIParameter.ThreeSetNo)
             {
                 upi += setNo.ToString().PadLeft(3, '0');
             }
-            else if (uPIRuleDto.Parameter3 == UPIParameter.Set4Digits)
+            else if (uPIRuleDto.Parameter3 == UPIParameter.FourSetNo)
             {
                 upi += setNo.ToString().PadLeft(4, '0');
             }
-            else if (uPIRuleDto.Parameter3 == UPIParameter.Set5Digits)
+            else if (uPIRuleDto.Parameter3 == UPIParameter.FiveSetNo)
             {
                 upi += setNo.ToString().PadLeft(5, '0');
             }
-            else if (uPIRuleDto.Parameter3 == UPIParameter.Set6Digits)
+            else if (uPIRuleDto.Parameter3 == UPIParameter.SixSetNo)
             {
                 upi += setNo.ToString().PadLeft(6, '0');
             }
-            if (uPIRuleDto.Parameter4 == UPIParameter.OrderID)
+            if (uPIRuleDto.Parameter4 == UPIParameter.OrderNo)
             {
                 upi += orderId;
             }
-            else if (uPIRuleDto.Parameter4 == UPIParameter.NcNo)
+            else if (uPIRuleDto.Parameter4 == UPIParameter.Ncno)
             {
                 upi += ncno;
             }
-            else if (uPIRuleDto.Parameter4 == UPIParameter.Set2Digits)
+            else if (uPIRuleDto.Parameter4 == UPIParameter.TwoSetNo)
             {
                 upi += setNo.ToString().PadLeft(2, '0');
             }
-            else if (uPIRuleDto.Parameter4 == UPIParameter.Set3Digits)
+            else if (uPIRuleDto.Parameter4 == UPIParameter.ThreeSetNo)
             {
                 upi += setNo.ToString().PadLeft(3, '0');
             }
-            else if (uPIRuleDto.Parameter4 == UPIParameter.Set4Digits)
+            else if (uPIRuleDto.Parameter4 == UPIParameter.FourSetNo)
             {
                 upi += setNo.ToString().PadLeft(4, '0');
             }
-            else if (uPIRuleDto.Parameter4 == UPIParameter.Set5Digits)
+            else if (uPIRuleDto.Parameter4 == UPIParameter.FiveSetNo)
             {
                 upi += setNo.ToString().PadLeft(5, '0');
             }
-            else if (uPIRuleDto.Parameter4 == UPIParameter.Set6Digits)
+            else if (uPIRuleDto.Parameter4 == UPIParameter.SixSetNo)
             {
                 upi += setNo.ToString().PadLeft(6, '0');
             }
-            if (uPIRuleDto.Parameter5 == UPIParameter.OrderID)
+            if (uPIRuleDto.Parameter5 == UPIParameter.OrderNo)
             {
                 upi += orderId;
             }
-            else if (uPIRuleDto.Parameter5 == UPIParameter.NcNo)
+            else if (uPIRuleDto.Parameter5 == UPIParameter.Ncno)
             {
                 upi += ncno;
             }
-            else if (uPIRuleDto.Parameter5 == UPIParameter.Set2Digits)
+            else if (uPIRuleDto.Parameter5 == UPIParameter.TwoSetNo)
             {
                 upi += setNo.ToString().PadLeft(2, '0');
             }
-            else if (uPIRuleDto.Parameter5 == UPIParameter.Set3Digits)
+            else if (uPIRuleDto.Parameter5 == UPIParameter.ThreeSetNo)
             {
                 upi += setNo.ToString().PadLeft(3, '0');
             }
-            else if (uPIRuleDto.Parameter5 == UPIParameter.Set4Digits)
+            else if (uPIRuleDto.Parameter5 == UPIParameter.FourSetNo)
             {
                 upi += setNo.ToString().PadLeft(4, '0');
             }
-            else if (uPIRuleDto.Parameter5 == UPIParameter.Set5Digits)
+            else if (uPIRuleDto.Parameter5 == UPIParameter.FiveSetNo)
             {
                 upi += setNo.ToString().PadLeft(5, '0');
             }
-            else if (uPIRuleDto.Parameter5 == UPIParameter.Set6Digits)
+            else if (uPIRuleDto.Parameter5 == UPIParameter.SixSetNo)
             {
                 upi += setNo.ToString().PadLeft(6, '0');
             }

@@ -1,4 +1,5 @@
 using System;
+using static Fentavan.Utility.Extensions.FileExtensions;
 using System.IO;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -31,6 +32,7 @@ using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
 using Fentavan.SplitOrder.Orders;
 using ELTATO.Version;
 using Fentavan.iShare.Client.Forms.Shared;
+using PART = Fentavan.Drawing.Domain.Models.PART;
 using ImportOrderDto = Fentavan.EngineeringOrder.StandardOrders.ImportOrderDto;
 using Fentavan.Utility.Net;
 using Fentavan.Utility.Data;
@@ -171,16 +173,16 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Services
 
             var pagedResultPUPIRules = await _uPIRulesAppService.GetListAsync(new GetUPIRulesInput()
             {
-                UPIOrderType = UPIOrderType.Unit,
+                UPIOrderType = UPIOrderType.EngineerOrder,
             });
             if (pagedResultPUPIRules != null)
             {
-                var topRuleItem = pagedResultPUPIRules.Items.Where(w => w.UPIType == UPIType.Top).FirstOrDefault();
+                var topRuleItem = pagedResultPUPIRules.Items.Where(w => w.UPIType == UPIType.CNCBarcode1).FirstOrDefault();
                 if (topRuleItem != null)
                 {
                     topRule = topRuleItem;
                 }
-                var backRuleItem = pagedResultPUPIRules.Items.Where(w => w.UPIType == UPIType.Bottom).FirstOrDefault();
+                var backRuleItem = pagedResultPUPIRules.Items.Where(w => w.UPIType == UPIType.CNCBarcode2).FirstOrDefault();
                 if (backRuleItem != null)
                 {
                     backRule = backRuleItem;
@@ -217,7 +219,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Services
                         continue;
                     }
 
-                    sql = await _importOrderAppService.GetOrderItemMetalListAsync(OrderItemMetalType.Top);
+                    sql = await _importOrderAppService.GetOrderItemMetalListAsync(OrderItemMetalType.Order);
 
                     List<StandardOrderItemDetailCreateDto> standardOrderItemMetalCreateDtos
                         = await FreeSqlHelper.GetFreeSql(version.GetDatabaseConnection).Ado.QueryAsync<StandardOrderItemDetailCreateDto>(sql.FormatWith(proadminViewModel.NAME));
@@ -363,7 +365,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Services
                                 newOrderId = newOrderId
                             });
 
-                            if (designateImportOrderLogStatus == StandardOrderImportOrderLogStatus.Exception)
+                            if (designateImportOrderLogStatus == StandardOrderImportOrderLogStatus.Failed)
                             {
                                 warningMsg.Add(L["SplitOrder::ImportOrder:OrderItemIsNull"].ToString().FormatWith(proadminViewModel.NAME));
                                 continue;
@@ -469,7 +471,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Services
             OperationResult operationResult = new OperationResult(OperationResultType.Success);
             try
             {
-                operationResult.Data = PorcessFileFactory.ConvertFxmAndMprFile(fxmFile);
+                operationResult.Data = Fentavan.Drawing.ProcessFileFactory.ConvertFxmAndMprFile(fxmFile, new Fentavan.Drawing.ViewModels.FileParameter());
             }
             catch (Exception ex)
             {

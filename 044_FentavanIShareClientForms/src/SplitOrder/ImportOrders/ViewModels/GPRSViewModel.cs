@@ -13,5 +13,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels
         public string ASSID { get; set; }
 
         public string ARTID { get; set; }
+
+        /// <summary>
+        /// The article the group belongs to at the top of its tree; the engineering order's
+        /// import places a part by this article's geometry.
+        /// </summary>
+        public string HIGHARTID { get; set; }
     }
 }

@@ -75,7 +75,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob
                 column.Caption = (string)L["EngineeringOrder::" + column.FieldName];
             }
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("EngineeringOrder.ProjectOrderJobHistory1");
-            XtraGridExtension.LoadLayoutString(gridView, _pageConfigurationDto.Config);
+            GridViewExtension.LoadLayoutString(gridView, _pageConfigurationDto.Config);
         }
 
         private void barCancel_ItemClick(object sender, ItemClickEventArgs e)
@@ -164,11 +164,11 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob
                 }
                 else
                 {
-                    DataTable dataTable = CsvOptimize.CsvOptimizeFileHelper.CSVFileHelper.OpenCSV(fileName, true);
+                    DataTable dataTable = Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.CsvOptimizeFileHelper.CSVFileHelper.OpenCSV(fileName, true);
                     gridControl.DataSource = dataTable;
                 }
                 // Clears the saved layout so the grid shows the columns from the new file.
-                XtraGridExtension.LoadLayoutString(gridView, string.Empty);
+                GridViewExtension.LoadLayoutString(gridView, string.Empty);
                 gridControl.Refresh();
             }
         }
