@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -70,6 +71,34 @@ namespace ELTATO.Data
                     bulkCopy.ColumnMappings.Add(column.ColumnName, column.ColumnName);
                 }
                 bulkCopy.WriteToServer(table);
+            }
+        }
+
+        /// <summary>
+        /// Copies the rows of each table into the table its key names (columns by name), all in one
+        /// transaction: a failure leaves none of them written.
+        /// </summary>
+        public void BatchInsertData(Dictionary<string, DataTable> tables)
+        {
+            using (var connection = new SqlConnection(_connectionString))
+            {
+                connection.Open();
+                using (var transaction = connection.BeginTransaction())
+                {
+                    foreach (var item in tables)
+                    {
+                        using (var bulkCopy = new SqlBulkCopy(connection, SqlBulkCopyOptions.Default, transaction))
+                        {
+                            bulkCopy.DestinationTableName = item.Key;
+                            foreach (DataColumn column in item.Value.Columns)
+                            {
+                                bulkCopy.ColumnMappings.Add(column.ColumnName, column.ColumnName);
+                            }
+                            bulkCopy.WriteToServer(item.Value);
+                        }
+                    }
+                    transaction.Commit();
+                }
             }
         }
 

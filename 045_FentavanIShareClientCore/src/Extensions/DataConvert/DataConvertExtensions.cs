@@ -78,7 +78,7 @@ namespace Fentavan.IShare.Client.Core.Extensions.DataConvert
         /// <summary>
         /// Null or text that is not an int gives the default, 180 unless the caller passes another.
         /// </summary>
-        public static int GetSafeInt(object value, int defaultValue = 180)
+        public static int GetSafeInt(this object value, int defaultValue = 180)
         {
             // 如果值为null，直接返回默认值
             if (value == null)
@@ -99,7 +99,7 @@ namespace Fentavan.IShare.Client.Core.Extensions.DataConvert
         /// Both conversion failures are rethrown as InvalidCastException naming the property, with
         /// the cause kept inside.
         /// </summary>
-        public static decimal ToDecimal(object value, string propertyName)
+        public static decimal ToDecimal(this object value, string propertyName)
         {
             try
             {
@@ -120,7 +120,7 @@ namespace Fentavan.IShare.Client.Core.Extensions.DataConvert
         }
 
         // 枚举转换扩展
-        public static T ToEnum<T>(object value, string propertyName) where T : struct, Enum
+        public static T ToEnum<T>(this object value, string propertyName) where T : struct, Enum
         {
             // IsDefined accepts either a name string or a value of the enum's underlying type; a
             // value of any other type throws.

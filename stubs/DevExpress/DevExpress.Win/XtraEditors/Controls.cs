@@ -262,7 +262,7 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
 
         /// <summary>The list's items as CheckedListBoxItems, each checked as its CheckState says when it is added.</summary>
-        public class CheckedListBoxControlItems : System.Collections.IEnumerable
+        public class CheckedListBoxControlItems : System.Collections.Generic.IEnumerable<CheckedListBoxItem>
         {
             readonly CheckedListBoxControl owner;
             internal CheckedListBoxControlItems(CheckedListBoxControl owner) { this.owner = owner; }
@@ -279,7 +279,8 @@ namespace DevExpress.XtraEditors
                 Add(new CheckedListBoxItem(value, description, checkState, enabled));
             public void AddRange(CheckedListBoxItem[] items) { foreach (var item in items) Add(item); }
             public void Clear() => List.Clear();
-            public System.Collections.IEnumerator GetEnumerator() => List.GetEnumerator();
+            public System.Collections.Generic.IEnumerator<CheckedListBoxItem> GetEnumerator() => System.Linq.Enumerable.Cast<CheckedListBoxItem>(List).GetEnumerator();
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         }
 
         public new event Controls.ItemCheckEventHandler ItemCheck;

@@ -62,7 +62,7 @@ namespace Fentavan.Utility.Data
             return result;
         }
 
-        public static double FormatDouble(string strDouble)
+        public static double FormatDouble(this string strDouble)
         {
             double.TryParse(strDouble, out var result);
             return result;
