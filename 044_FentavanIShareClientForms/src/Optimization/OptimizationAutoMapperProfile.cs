@@ -1,6 +1,8 @@
 using AutoMapper;
 using Fentavan.DataCutting.Application.Contracts;
 using Fentavan.DataCutting.Application.Shared;
+using BoardDto = Fentavan.Optimization.Boards.BoardDto;
+using MaterialDto = Fentavan.Optimization.Materials.MaterialDto;
 using Fentavan.iShare.Client.Forms.Optimization.BoardOffcutStorage.ViewModel;
 using Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations.ViewModel;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.ViewModel;

@@ -1101,7 +1101,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                                 var boardFirstOutResult = await _optimizeBoardAppService.GetListAsync(new GetCSVOptimizeBoardsInput { PlanNo = optimizePlanNo, MaxResultCount = 999 });
                                 // The board report is produced only when this plan has newly
                                 // issued boards, which is the first outbound issue.
-                                boardFirstOutResult.Items = boardFirstOutResult.Items.Where(t => t.PlanNo == optimizePlanNo && t.BoardsType == Fentavan.Optimization.Boards.BoardsType.BoardsNew).ToList();
+                                boardFirstOutResult.Items = boardFirstOutResult.Items.Where(t => t.PlanNo == optimizePlanNo && t.BoardsType == (int)Fentavan.Optimization.Boards.BoardsType.BoardsNew).ToList();
                                 if (boardFirstOutResult.Items.Count > 0)
                                 {
                                     var resultBoardReport = await _csvOptimizationService.ExportBoardReportAsync(optimizePlanNo, resultOffCutOptimizationSettingDto);
@@ -1582,7 +1582,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
             // With IsRemainMaterial off, only new boards are used and remnants are ignored.
             if (!offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.IsRemainMaterial)
             {
-                boradsModels = boradsModels.Where(t => t.BoardsType == Fentavan.Optimization.Boards.BoardsType.BoardsNew).ToList();
+                boradsModels = boradsModels.Where(t => t.BoardsType == (int)Fentavan.Optimization.Boards.BoardsType.BoardsNew).ToList();
                 ToastNotificationsHelper.ShowNotification($"{L["Optimization::CSVPartOptimizeHint"]}", L["iShare::Notification"]);
 
             }

@@ -116,10 +116,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
     /// </summary>
     public class BoardPrioritySet
     {
-        public double MinLength { get; set; }
-        public double MinWidth { get; set; }
-        public double MinPrice { get; set; }
-        public double MinArea { get; set; }
+        public decimal MinLength { get; set; }
+        public decimal MinWidth { get; set; }
+        public decimal MinPrice { get; set; }
+        public decimal MinArea { get; set; }
         public double Priority { get; set; }
     }
 }

@@ -1363,7 +1363,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                         await importFileSettingDetailAppService.DeleteAsyncByPID(importFileSettingDto.Id);
                         ImportFileSettingUpdateDto importFileSettingUpdate = new ImportFileSettingUpdateDto();
                         importFileSettingUpdate.ImportFileCode = FileHelper.GetFileNameWithoutExtension(Upx_Path);
-                        importFileSettingUpdate.ImportFileEncoding = ImportFileEncodingType.Utf8;
+                        importFileSettingUpdate.ImportFileEncoding = ImportFileEncodingType.UTF8;
                         importFileSettingUpdate.ImportFileType = ImportFileType.Csv;
                         importFileSettingUpdate.ImportFileSeparator = ",";
                         importFileSettingDto = await importFileSettingAppService.UpdateAsync(importFileSettingDto.Id, importFileSettingUpdate);
@@ -1372,7 +1372,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                     {
                         ImportFileSettingCreateDto importFileSetting = new ImportFileSettingCreateDto();
                         importFileSetting.ImportFileCode = FileHelper.GetFileNameWithoutExtension(Upx_Path);
-                        importFileSetting.ImportFileEncoding = ImportFileEncodingType.Utf8;
+                        importFileSetting.ImportFileEncoding = ImportFileEncodingType.UTF8;
                         importFileSetting.ImportFileType = ImportFileType.Csv;
                         importFileSetting.ImportFileSeparator = ",";
                         importFileSetting.IsCreateChild = false;
@@ -2053,12 +2053,12 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
 
                         // An unset or Silent first priority is written back as Priority on the
                         // shared settings object, so callers see the change after this call.
-                        if (optimizeSettingDto.engineSetting.SortByHighestPriority is null || optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.Silent)
+                        if (optimizeSettingDto.engineSetting.SortByHighestPriority is null || optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.empty)
                         {
-                            optimizeSettingDto.engineSetting.SortByHighestPriority = PriorityType.Priority;
+                            optimizeSettingDto.engineSetting.SortByHighestPriority = PriorityType.TheHighestUtilizationRate;
                         }
                         var DirectoryName = Path.Combine(optimizeSettingDto.engineSetting.SawPath, optimizeQueue.PlanNo);//创建备份文件夹
-                        if (optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.Priority)//优先级
+                        if (optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.TheHighestUtilizationRate)//优先级
                         {
                             // Under a labour limit, a candidate whose INFO2 field 7 exceeds
                             // LaborLimit is not ranked. It is only copied into the backup folder.
@@ -2095,7 +2095,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 // from the first. A null or Silent rule ends the tie-break.
                                 if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortSecondPriority)
                                 {
-                                    if (optimizeSettingDto.engineSetting.SortSecondPriority != null && optimizeSettingDto.engineSetting.SortSecondPriority != PriorityType.Silent)
+                                    if (optimizeSettingDto.engineSetting.SortSecondPriority != null && optimizeSettingDto.engineSetting.SortSecondPriority != PriorityType.empty)
                                     {
                                         prioritytype = 2;
                                         IsSilent = true;
@@ -2103,7 +2103,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 }
                                 else if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortThirdPriority)
                                 {
-                                    if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.Silent)
+                                    if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.empty)
                                     {
                                         prioritytype = 3;
                                         IsSilent = true;
@@ -2111,7 +2111,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 }
                             }
                         }
-                        else if (optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.MinMaterial)//省料
+                        else if (optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.LowestTotalMaterialCost)//省料
                         {
                             bool summaryCost = false;
                             if (isXbLimit)
@@ -2145,7 +2145,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                             {
                                 if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortSecondPriority)
                                 {
-                                    if (optimizeSettingDto.engineSetting.SortSecondPriority != null && optimizeSettingDto.engineSetting.SortSecondPriority != PriorityType.Silent)
+                                    if (optimizeSettingDto.engineSetting.SortSecondPriority != null && optimizeSettingDto.engineSetting.SortSecondPriority != PriorityType.empty)
                                     {
                                         prioritytype = 2;
                                         IsSilent = true;
@@ -2153,7 +2153,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 }
                                 else if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortThirdPriority)
                                 {
-                                    if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.Silent)
+                                    if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.empty)
                                     {
                                         prioritytype = 3;
                                         IsSilent = true;
@@ -2161,7 +2161,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 }
                             }
                         }
-                        else if (optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.MinLabor)//省工
+                        else if (optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.MinimumSawingDiagram)//省工
                         {
                             bool summaryCost = false;
                             if (isXbLimit)
@@ -2196,7 +2196,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                             {
                                 if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortSecondPriority)
                                 {
-                                    if (optimizeSettingDto.engineSetting.SortSecondPriority != null && optimizeSettingDto.engineSetting.SortSecondPriority != PriorityType.Silent)
+                                    if (optimizeSettingDto.engineSetting.SortSecondPriority != null && optimizeSettingDto.engineSetting.SortSecondPriority != PriorityType.empty)
                                     {
                                         prioritytype = 2;
                                         IsSilent = true;
@@ -2204,7 +2204,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 }
                                 else if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortThirdPriority)
                                 {
-                                    if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.Silent)
+                                    if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.empty)
                                     {
                                         prioritytype = 3;
                                         IsSilent = true;
@@ -2212,7 +2212,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 }
                             }
                         }
-                        else if (optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.MinTime)//省时
+                        else if (optimizeSettingDto.engineSetting.SortByHighestPriority == PriorityType.ShortestSawingTime)//省时
                         {
                             bool summaryCost = false;
                             if (isXbLimit)
@@ -2247,7 +2247,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                             {
                                 if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortSecondPriority)
                                 {
-                                    if (optimizeSettingDto.engineSetting.SortSecondPriority != null && optimizeSettingDto.engineSetting.SortSecondPriority != PriorityType.Silent)
+                                    if (optimizeSettingDto.engineSetting.SortSecondPriority != null && optimizeSettingDto.engineSetting.SortSecondPriority != PriorityType.empty)
                                     {
                                         prioritytype = 2;
                                         IsSilent = true;
@@ -2255,7 +2255,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 }
                                 else if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortThirdPriority)
                                 {
-                                    if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.Silent)
+                                    if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.empty)
                                     {
                                         prioritytype = 3;
                                         IsSilent = true;
@@ -2267,7 +2267,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                         if (IsSilent && prioritytype == 2)//静音
                         {
                             IsSilent = false;
-                            if (optimizeSettingDto.engineSetting.SortSecondPriority == PriorityType.Priority)//优先级
+                            if (optimizeSettingDto.engineSetting.SortSecondPriority == PriorityType.TheHighestUtilizationRate)//优先级
                             {
                                 if (longPriorityminValue > PanelsQuantity)
                                 {
@@ -2281,7 +2281,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 {
                                     if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortThirdPriority && optimizeSettingDto.engineSetting.SortSecondPriority != optimizeSettingDto.engineSetting.SortThirdPriority)
                                     {
-                                        if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.Silent)
+                                        if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.empty)
                                         {
                                             prioritytype = 3;
                                             IsSilent = true;
@@ -2289,7 +2289,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                     }
                                 }
                             }
-                            else if (optimizeSettingDto.engineSetting.SortSecondPriority == PriorityType.MinMaterial)//省料
+                            else if (optimizeSettingDto.engineSetting.SortSecondPriority == PriorityType.LowestTotalMaterialCost)//省料
                             {
                                 if (materialLaborBalance + materialCost2 < narrowPriorityminValue)
                                 {
@@ -2303,7 +2303,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 {
                                     if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortThirdPriority && optimizeSettingDto.engineSetting.SortSecondPriority != optimizeSettingDto.engineSetting.SortThirdPriority)
                                     {
-                                        if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.Silent)
+                                        if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.empty)
                                         {
                                             prioritytype = 3;
                                             IsSilent = true;
@@ -2311,7 +2311,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                     }
                                 }
                             }
-                            else if (optimizeSettingDto.engineSetting.SortSecondPriority == PriorityType.MinLabor)//省工
+                            else if (optimizeSettingDto.engineSetting.SortSecondPriority == PriorityType.MinimumSawingDiagram)//省工
                             {
                                 if (FormatHelper.FormatDecimal(optInfos.Split(',')[7]) < highestPriorityminValue)
                                 {
@@ -2325,7 +2325,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 {
                                     if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortThirdPriority && optimizeSettingDto.engineSetting.SortSecondPriority != optimizeSettingDto.engineSetting.SortThirdPriority)
                                     {
-                                        if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.Silent)
+                                        if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.empty)
                                         {
                                             prioritytype = 3;
                                             IsSilent = true;
@@ -2333,7 +2333,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                     }
                                 }
                             }
-                            else if (optimizeSettingDto.engineSetting.SortSecondPriority == PriorityType.MinTime)//省时
+                            else if (optimizeSettingDto.engineSetting.SortSecondPriority == PriorityType.ShortestSawingTime)//省时
                             {
                                 var estimateNum = FormatHelper.FormatDecimal(optInfos.Split(',')[3].Split(':')[0]) * 60 + FormatHelper.FormatDecimal(optInfos.Split(',')[3].Split(':')[1]);
                                 if (estimateNum < estimateTimeminValue)
@@ -2351,7 +2351,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                 {
                                     if (optimizeSettingDto.engineSetting.SortByHighestPriority != optimizeSettingDto.engineSetting.SortThirdPriority && optimizeSettingDto.engineSetting.SortSecondPriority != optimizeSettingDto.engineSetting.SortThirdPriority)
                                     {
-                                        if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.Silent)
+                                        if (optimizeSettingDto.engineSetting.SortThirdPriority != null && optimizeSettingDto.engineSetting.SortThirdPriority != PriorityType.empty)
                                         {
                                             prioritytype = 3;
                                             IsSilent = true;
@@ -2364,7 +2364,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                         if (IsSilent && prioritytype == 3)//静音
                         {
                             IsSilent = false;
-                            if (optimizeSettingDto.engineSetting.SortThirdPriority == PriorityType.Priority)//优先级
+                            if (optimizeSettingDto.engineSetting.SortThirdPriority == PriorityType.TheHighestUtilizationRate)//优先级
                             {
                                 if (longPriorityminValue > PanelsQuantity)
                                 {
@@ -2375,7 +2375,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                     bestBRD2s = BRD2s;
                                 }
                             }
-                            else if (optimizeSettingDto.engineSetting.SortThirdPriority == PriorityType.MinMaterial)//省料
+                            else if (optimizeSettingDto.engineSetting.SortThirdPriority == PriorityType.LowestTotalMaterialCost)//省料
                             {
                                 if (materialLaborBalance + materialCost2 < narrowPriorityminValue)
                                 {
@@ -2386,7 +2386,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                     bestBRD2s = BRD2s;
                                 }
                             }
-                            else if (optimizeSettingDto.engineSetting.SortThirdPriority == PriorityType.MinLabor)//省工
+                            else if (optimizeSettingDto.engineSetting.SortThirdPriority == PriorityType.MinimumSawingDiagram)//省工
                             {
                                 if (FormatHelper.FormatDecimal(optInfos.Split(',')[7]) < highestPriorityminValue)
                                 {
@@ -2397,7 +2397,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                                     bestBRD2s = BRD2s;
                                 }
                             }
-                            else if (optimizeSettingDto.engineSetting.SortThirdPriority == PriorityType.MinTime)//省时
+                            else if (optimizeSettingDto.engineSetting.SortThirdPriority == PriorityType.ShortestSawingTime)//省时
                             {
                                 var estimateNum = FormatHelper.FormatDecimal(optInfos.Split(',')[3].Split(':')[0]) * 60 + FormatHelper.FormatDecimal(optInfos.Split(',')[3].Split(':')[1]);
                                 if (estimateNum < estimateTimeminValue)

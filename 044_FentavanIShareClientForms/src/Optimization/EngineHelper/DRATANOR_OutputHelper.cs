@@ -74,9 +74,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                             var tmp = JsonConvert.DeserializeObject<DockingSet>(dset.DockingJSON);
                             if (tmp.LinkIsEnable)
                             {
-                                if (!string.IsNullOrWhiteSpace(tmp.Selrevio_DatabaseLink))
+                                if (!string.IsNullOrWhiteSpace(tmp.Oppen_DatabaseLink))
                                 {
-                                    provider = ELTATO.Data.DataProvider.Instance(tmp.Selrevio_DatabaseLink);
+                                    provider = ELTATO.Data.DataProvider.Instance(tmp.Oppen_DatabaseLink);
                                     // The ask row is matched on task number, engine IP and
                                     // opt_type 1. When it is found, its department code and name
                                     // label every output row. Otherwise they stay empty strings.

@@ -133,14 +133,14 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                 IpAddress = _ip
             });
             //检查是否有正在执行优化的Csv队列
-            if ( queueDtos.Items.Where(t => t.OptimizeStatus == OptimizeStatus.InProgress).Count() == 0)
+            if ( queueDtos.Items.Where(t => t.OptimizeStatus == OptimizeStatus.Optimizeing).Count() == 0)
             {
                 //检查是否有待优化的Csv队列
-                if (queueDtos.Items.Where(t => t.OptimizeStatus == OptimizeStatus.Waiting).Count() > 0)
+                if (queueDtos.Items.Where(t => t.OptimizeStatus == OptimizeStatus.NotOptimize).Count() > 0)
                 {
                     // The waiting item with the highest Priority goes first. Items with the same
                     // Priority keep their list order, because OrderByDescending is a stable sort.
-                    var optimizeQueue = queueDtos.Items.Where(t => t.OptimizeStatus == OptimizeStatus.Waiting).OrderByDescending(t => t.Priority).First();
+                    var optimizeQueue = queueDtos.Items.Where(t => t.OptimizeStatus == OptimizeStatus.NotOptimize).OrderByDescending(t => t.Priority).First();
                     try
                     {
                         if (_offCutOptimizationSettingDto.OffCutOptimizationAutoSettingDto.IsMultipleParameters)
@@ -170,7 +170,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                                 );
                                 // The item is marked Fail right away, so it is never started and
                                 // never retried.
-                                optimizeQueue.OptimizeStatus = OptimizeStatus.Fail;
+                                optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                                 optimizeQueue.ExceptionMsg = L["Optimization::CSVNameLengthHint"];
                                 //更新最新队列状态
                                 var updateDto = _objectMapper.Map<CSVOptimizeQueueDto, CSVOptimizeQueueUpdateDto>(optimizeQueue);
@@ -225,7 +225,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                     catch (Exception ex)
                     {
                         //写入优化过程中的异常
-                        optimizeQueue.OptimizeStatus = OptimizeStatus.Fail;
+                        optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                         optimizeQueue.ExceptionMsg = ex.Message;
                         await _csvOptimizationService.QueueWriteOptimizeLogAsync(optimizeQueue,
                             _partSawParamDto.PartSawParamCode,
@@ -240,7 +240,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
             else
             {
                 // Only the first in-progress item is handled in each run.
-                var optimizeQueue = queueDtos.Items.Where(t => t.OptimizeStatus == OptimizeStatus.InProgress).First();
+                var optimizeQueue = queueDtos.Items.Where(t => t.OptimizeStatus == OptimizeStatus.Optimizeing).First();
                 // The settings are read again to get the current retry counters. The updates below
                 // still save the copy loaded at the start of the run.
                 var offCutOptimizationSetting = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
@@ -254,7 +254,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                     {
                         _offCutOptimizationSettingDto.OffCutOptimizationAutoSettingDto.CurrRetryCount = 0;
                         await _optimizationSettingsAppService.UpdateOffCutOptimizationSettingAsync(_offCutOptimizationSettingDto);
-                        await _csvOptimizationService.UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Fail, "Failure",
+                        await _csvOptimizationService.UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure",
                             _offCutOptimizationSettingDto, _partOptParamDto,
                             _partSawParamDto, Path.Combine(backupsAutoOptimizeQueueCsvFileDir, optimizeQueue.PlanNo + ".csv"),
                             string.Format(L["Optimization::RetryOptimizeQueueHint"], offCutOptimizationSetting.OffCutOptimizationAutoSettingDto.RetryCount));
@@ -266,7 +266,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                     {
                         // Setting the item back to Waiting lets a later run start it again. Its
                         // Priority still decides its place among the other waiting items.
-                        optimizeQueue.OptimizeStatus = OptimizeStatus.Waiting;
+                        optimizeQueue.OptimizeStatus = OptimizeStatus.NotOptimize;
                         optimizeQueue.UpdateTime = DateTime.Now;
                         optimizeQueue.ExceptionMsg = "";
                         //更新最新队列状态
@@ -278,7 +278,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                 {
                     // With no failure counted, the item is still running. UpdateTime is refreshed
                     // and saved, so the elapsed time is measured from StartTime up to now.
-                    optimizeQueue.OptimizeStatus = OptimizeStatus.InProgress;
+                    optimizeQueue.OptimizeStatus = OptimizeStatus.Optimizeing;
                     optimizeQueue.UpdateTime = DateTime.Now;
                     //更新最新队列状态
                     var updateDto = _objectMapper.Map<CSVOptimizeQueueDto, CSVOptimizeQueueUpdateDto>(optimizeQueue);
@@ -291,7 +291,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                     if (span.TotalMinutes >= _offCutOptimizationSettingDto.OffCutOptimizationAutoSettingDto.OptimizationOutTime)
                     {
                         //更新为优化失败
-                        updateDto.OptimizeStatus = OptimizeStatus.Fail;
+                        updateDto.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                         // The update object saved above is used again, so only the status and
                         // message change compared with the previous save.
                         updateDto.ExceptionMsg = L["ProductionScheduling::OptimizeQueues:OptimizeOvertime"];

@@ -326,7 +326,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 // Seeds the name dialog with the current set name, and the caller reads the chosen
                 // name back from the parameterName static.
                 _parameterNameSettingDialog.parameterName = engineApsMaterialParametersSettingViewModel.MaterialParameterName;
-                _parameterNameSettingDialog.algorithmType = AlgorithmType.APS;
+                _parameterNameSettingDialog.algorithmType = AlgorithmType.Aps;
                 if (_parameterNameSettingDialog.ShowDialog() == DialogResult.OK)
                 {
                     parameterName = _parameterNameSettingDialog.parameterName;

@@ -143,7 +143,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 
             // Keeping all results is hidden for the GA algorithm whatever the policy check above
             // decided, so this overrides the permission-based visibility.
-            if (_optimizationEngineSettingDto.engineSetting.AlgorithmSelection == Fentavan.Optimization.EngineSettings.Enums.AlgorithmType.GA)
+            if (_optimizationEngineSettingDto.engineSetting.AlgorithmSelection == Fentavan.Optimization.EngineSettings.Enums.AlgorithmType.Genetic)
             {
                 IgnoreOptimization.Visibility = BarItemVisibility.Never;
             }

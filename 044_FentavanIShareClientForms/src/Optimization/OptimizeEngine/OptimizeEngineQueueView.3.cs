@@ -154,7 +154,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                 if (!string.IsNullOrWhiteSpace(model.DockingJSON))
                                 {
                                     var docking = JsonConvert.DeserializeObject<DockingSet>(model.DockingJSON);
-                                    if (docking.LinkIsEnable && !string.IsNullOrWhiteSpace(docking.Selrevio_DatabaseLink))
+                                    if (docking.LinkIsEnable && !string.IsNullOrWhiteSpace(docking.Oppen_DatabaseLink))
                                     {
                                         //判断是否停止排版
                                         var _sql = "select * from xmes_opt_ask where opt_type=1 and server_ip='{0}' and result=7".FormatWith(_ip);
@@ -162,7 +162,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                         // production database are stop requests. Any such row
                                         // stops the queue and kills every running autopanelsizer
                                         // process.
-                                        var dock_num = (await FreeSqlHelper.GetFreeSql(docking.Selrevio_DatabaseLink).Ado.QueryAsync<Xmes_opt_askViewModel>(_sql)).Count;
+                                        var dock_num = (await FreeSqlHelper.GetFreeSql(docking.Oppen_DatabaseLink).Ado.QueryAsync<Xmes_opt_askViewModel>(_sql)).Count;
                                         if (dock_num > 0)
                                         {
                                             Process[] processes = Process.GetProcesses();
@@ -237,10 +237,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     if (!string.IsNullOrWhiteSpace(model.DockingJSON))
                     {
                         var docking = JsonConvert.DeserializeObject<DockingSet>(model.DockingJSON);
-                        if (docking.LinkIsEnable && !string.IsNullOrWhiteSpace(docking.Selrevio_DatabaseLink))
+                        if (docking.LinkIsEnable && !string.IsNullOrWhiteSpace(docking.Oppen_DatabaseLink))
                         {
                             //加载oppen优化排板数据
-                            xmes_opt_ask = await FreeSqlHelper.GetFreeSql(docking.Selrevio_DatabaseLink).Ado.QueryAsync<Xmes_opt_askViewModel>("select * from xmes_opt_ask where opt_type=1 and server_ip='{0}'and result=1".FormatWith(_ip));
+                            xmes_opt_ask = await FreeSqlHelper.GetFreeSql(docking.Oppen_DatabaseLink).Ado.QueryAsync<Xmes_opt_askViewModel>("select * from xmes_opt_ask where opt_type=1 and server_ip='{0}'and result=1".FormatWith(_ip));
                             isdock = true;
                         }
                     }

@@ -348,7 +348,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     // If _optimizationEngineSettingDto or its engineSetting has not been loaded
                     // yet, this throws. The outer catch then shows the message, and control
                     // continues to the job removal below.
-                    if (_optimizationEngineSettingDto.engineSetting.AlgorithmSelection == AlgorithmType.APS)
+                    if (_optimizationEngineSettingDto.engineSetting.AlgorithmSelection == AlgorithmType.Aps)
                     {
                         // APS runs need an explicit queue stop after the kills, even if no
                         // "autopanelsizer" process was found.

@@ -63,7 +63,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 var recommendList = await _cSVOptimizeBoardsAppService.GetListAsync(getPostBoard);
                 // The PlanNo filter is applied again locally, so only rows whose plan number is
                 // exactly planNo + "_C" count, whatever else the query returns.
-                var optimizeBoardCList = recommendList.Items.Where(t => t.BoardsType == BoardsType.Board && t.PlanNo == planNo + "_C").ToList();
+                var optimizeBoardCList = recommendList.Items.Where(t => t.BoardsType == (int)BoardsType.Board && t.PlanNo == planNo + "_C").ToList();
                 // // 打印板材报表   方案编号 =  报表名称 = BoardReport
                 operationResult = await _reportOutputLocalService.ReportOutputDataAsync("BoardReport", "PlanNo", planNo, "", "", "");
                 // The second report only prints when recommended boards exist. When it does, its
@@ -83,10 +83,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 };
                 getBoard.MaxResultCount = 999;
                 var list = await _cSVOptimizeBoardsAppService.GetListAsync(getBoard);
-                var optimizeBoardBList = list.Items.Where(t => t.BoardsType == BoardsType.Board && t.PlanNo == planNo).ToList();
+                var optimizeBoardBList = list.Items.Where(t => t.BoardsType == (int)BoardsType.Board && t.PlanNo == planNo).ToList();
 
                 //获取推荐板件   PlanNo + "_C";           
-                var optimizeBoardCList = list.Items.Where(t => t.BoardsType == BoardsType.Board && t.PlanNo == planNo + "_C").ToList();
+                var optimizeBoardCList = list.Items.Where(t => t.BoardsType == (int)BoardsType.Board && t.PlanNo == planNo + "_C").ToList();
 
                 // 合并报表：全部板件
                 foreach (var optimizeBoardData in optimizeBoardBList)

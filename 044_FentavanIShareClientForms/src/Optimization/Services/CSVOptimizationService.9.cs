@@ -92,7 +92,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 if (!File.Exists(csvFile_Path))
                 {
                     //更新优化队列状态
-                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, "", L["ProductionScheduling::OptimizeQueues:OptimizeQueuesLackCsvFile"]);
+                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, "", L["ProductionScheduling::OptimizeQueues:OptimizeQueuesLackCsvFile"]);
                     return operationResult;
                 }
                 //拷贝一份原始数据的CSV文件，以备生成锯切优先文件用
@@ -129,7 +129,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 if (ReadCSVWriteProductionBatchResult.ResultType != OperationResultType.Success)
                 {
                     //更新优化队列状态
-                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, csvFile_Path, ReadCSVWriteProductionBatchResult.Message);
+                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, csvFile_Path, ReadCSVWriteProductionBatchResult.Message);
                     return operationResult;
                 }
                 //检查CSV文件是否包含优化参数
@@ -234,7 +234,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 if ((await _boardAppService.GetListAsync(new GetBoardsInput() { PlanNo = optimizeQueue.PlanNo, BoardsStatus = BoardsStatus.Used })).Items.Count() > 0)
                 {
                     //更新优化队列状态
-                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["ProductionScheduling::OMS:CurrPlanInStoreOffCutOptimizeHint"]);
+                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["ProductionScheduling::OMS:CurrPlanInStoreOffCutOptimizeHint"]);
                     return operationResult;
                 }
                 // Supplement boards are reset for both the main plan and its "_C" second-pass
@@ -259,7 +259,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 {
                     operationResult.ResultType = OperationResultType.Error;
                     operationResult.Message = L["Optimization::ImportFileSettingNoMaterial"];
-                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["Optimization::ImportFileSettingNoMaterial"]);
+                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["Optimization::ImportFileSettingNoMaterial"]);
                     return operationResult;
                 }
                 List<string> matId_List = new List<string>();
@@ -267,7 +267,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 DataColumn dc = d_Table.Columns[importFileSettingDetailDtoMaterial.ColumnIndex];
                 if (dc == null)
                 {
-                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["Optimization::OMS:SettingMaterialColumnNotExist"]);
+                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["Optimization::OMS:SettingMaterialColumnNotExist"]);
                     return operationResult;
                 }
                 foreach (DataRow r in d_Table.Rows)
@@ -313,7 +313,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     if (string.IsNullOrEmpty(stockPath) || !DirectoryHelper.IsExistDirectory(stockPath))
                     {
                         result.ResultType = OperationResultType.Exception;
-                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, string.Format(L["Optimization::CRSystemParametersPath"], stockPath));
+                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, string.Format(L["Optimization::CRSystemParametersPath"], stockPath));
                         return operationResult;
                     }
                     string exportPath = newExportPath;
@@ -351,7 +351,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     partOptParamDto.PartOptParamCode, offCutOptimizationSettingDto, importFileSettingDetailDtos, OptimizeCallType.CSV, factoryDto.FCode,true);
                             if (dealCustomOptimizationResult.ResultType == OperationResultType.Error)
                             {
-                                await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, dealCustomOptimizationResult.Message);
+                                await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, dealCustomOptimizationResult.Message);
                                 operationResult.Message = dealCustomOptimizationResult.Message;
                                 operationResult.ResultType = OperationResultType.Error;
                                 return operationResult;
@@ -372,7 +372,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                         if (dealCustomOptimizationResult.ResultType != OperationResultType.Success)
                                         {
                                             isCROptimize = false;
-                                            await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, dealCustomOptimizationResult.Message);
+                                            await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, dealCustomOptimizationResult.Message);
                                         }
                                     }
                                     else
@@ -380,7 +380,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                         var detalNoUseBoardReslut = await DetalNoUseBoardAsync(stockPath, resultDic);
                                         if (detalNoUseBoardReslut.ResultType == OperationResultType.Error)
                                         {
-                                            await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, "[DetalNoUseBoardAsync]" + detalNoUseBoardReslut.Message);
+                                            await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, "[DetalNoUseBoardAsync]" + detalNoUseBoardReslut.Message);
                                             operationResult.Message = detalNoUseBoardReslut.Message;
                                             operationResult.ResultType = OperationResultType.Error;
                                             return operationResult;
@@ -494,7 +494,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     {
                                         isCROptimize = false;
                                         //更新优化队列状态
-                                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, dealCustomOptimizationResult.Message);
+                                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, dealCustomOptimizationResult.Message);
                                         return operationResult;
                                     }
                                     else if (dealCustomOptimizationResult.ResultType == OperationResultType.Warning)
@@ -527,7 +527,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     if (result.ResultType != OperationResultType.Success)
                                     {
                                         //更新优化队列状态
-                                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, result.Message);
+                                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, result.Message);
                                         return operationResult;
                                     }
                                 }
@@ -546,7 +546,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                             {
                                 result.Message = L["Optimization::FMS:IsCustomOptimizationHint"];
                             }
-                            var csvOptimizeLogDto = await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Success, "Success", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, result.Message);
+                            var csvOptimizeLogDto = await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeSuccess, "Success", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, result.Message);
                             // The .saw file is looked for first in the configured saw folder, then
                             // in the export subfolder named after the plan.
                             string filePath = Path.Combine(optimizeSettingDto.SawPath, optimizeQueue.PlanNo + ".saw");
@@ -597,7 +597,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     if (readSawAddBatchBrowseResult.ResultType == OperationResultType.NoChanged)
                                     {
                                         //更新优化队列状态
-                                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, readSawAddBatchBrowseResult.Message);
+                                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, readSawAddBatchBrowseResult.Message);
                                         return readSawAddBatchBrowseResult;
                                     }
                                 }
@@ -618,7 +618,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         else
                         {
                             //更新优化队列状态
-                            await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, result.Message);
+                            await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, result.Message);
                             await UpdateOptimizeFillQueueFaildStatus(optimizeQueue);
                         }
                         // The optimizer output is gathered either into a folder per plan or
@@ -664,7 +664,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     if (readSawAddBatchBrowseResult.ResultType == OperationResultType.NoChanged)
                                     {
                                         //更新优化队列状态
-                                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, readSawAddBatchBrowseResult.Message);
+                                        await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, readSawAddBatchBrowseResult.Message);
                                         return readSawAddBatchBrowseResult;
                                     }
                                 }
@@ -696,7 +696,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                 OperationResult checkResult = VerificationOptimizedData(mdb_Path);
                                 if (checkResult.ResultType != OperationResultType.Success)
                                 {
-                                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, checkResult.Message);
+                                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, checkResult.Message);
                                     return operationResult;
                                 }
                             }
@@ -741,7 +741,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                 if (csvOptimizeBatchBrowseDtos.Count <= 0)
                                 {
                                     //更新优化队列状态
-                                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["Optimization::NoMultipleParameterYieldHint"]);
+                                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["Optimization::NoMultipleParameterYieldHint"]);
                                 }
                                 else
                                 {
@@ -873,7 +873,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                             }
                             await UpdateOptimizeFillQueueFaildStatus(optimizeQueue);
                             //更新优化队列状态
-                            await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, result.Message);
+                            await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, result.Message);
                             operationResult.Message = result.Message;
                             operationResult.ResultType = result.ResultType;
                             return operationResult;
@@ -890,7 +890,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     }
                     await UpdateOptimizeFillQueueFaildStatus(optimizeQueue);
                     // CSV 文件不存在
-                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.Failure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["Optimization::OMS:CsvLackOptimizeData"]);
+                    await UpdateOptimizeQueueStatusAsync(optimizeQueue, OptimizeStatus.OptimizeFailure, "Failure", offCutOptimizationSettingDto, partOptParamDto, partSawParamDto, newcsvFile_Path, L["Optimization::OMS:CsvLackOptimizeData"]);
                     operationResult.Message = result.Message;
                     operationResult.ResultType = result.ResultType;
                     return operationResult;

@@ -139,7 +139,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
             {
                 MaxResultCount = 999,
                 Sorting = "ImportTime desc"
-            })).Items.Where(t => t.SplitStatusType != Fentavan.Optimization.SplitSawQueues.SplitStatusType.Done && t.SplitStatusType != Fentavan.Optimization.SplitSawQueues.SplitStatusType.Failed).OrderByDescending(t => t.ImportTime);
+            })).Items.Where(t => t.SplitStatusType != Fentavan.Optimization.SplitSawQueues.SplitStatusType.SplitSucceed && t.SplitStatusType != Fentavan.Optimization.SplitSawQueues.SplitStatusType.SplitFailed).OrderByDescending(t => t.ImportTime);
             
     }
 
@@ -309,7 +309,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
                     // Only one job is handled at a time. A new UnStarting job is scheduled only
                     // when no row is InProcess. Otherwise this pass only checks the running job
                     // for a timeout.
-                    if (optimizeQueues.Items.Where(t => t.SplitStatusType == Fentavan.Optimization.SplitSawQueues.SplitStatusType.InProcess).Count() == 0)
+                    if (optimizeQueues.Items.Where(t => t.SplitStatusType == Fentavan.Optimization.SplitSawQueues.SplitStatusType.Processing).Count() == 0)
                     {
                         //获取未开始的数据
                         var optimizeQueue = optimizeQueues.Items.Where(t => t.SplitStatusType == Fentavan.Optimization.SplitSawQueues.SplitStatusType.UnStarting);
@@ -326,7 +326,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
                     {
                         // If several rows are InProcess, only the first in the returned
                         // "ImportTime desc" order is checked for a timeout.
-                        var currOptimizeQueueDto = optimizeQueues.Items.Where(t => t.SplitStatusType == Fentavan.Optimization.SplitSawQueues.SplitStatusType.InProcess).First();
+                        var currOptimizeQueueDto = optimizeQueues.Items.Where(t => t.SplitStatusType == Fentavan.Optimization.SplitSawQueues.SplitStatusType.Processing).First();
 
                         // StartTime is cast to DateTime, so an InProcess row must have a start
                         // time. A job that has stayed InProcess for 3 minutes or more, measured
@@ -337,7 +337,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
                         {
                             // The queued row is updated with the Failed status and the overtime
                             // message is logged. On the next tick a new job can then be scheduled.
-                            currOptimizeQueueDto.SplitStatusType = Fentavan.Optimization.SplitSawQueues.SplitStatusType.Failed;
+                            currOptimizeQueueDto.SplitStatusType = Fentavan.Optimization.SplitSawQueues.SplitStatusType.SplitFailed;
                             var input = _objectMapper.Map<SplitSawQueueDto, SplitSawQueueUpdateDto>(currOptimizeQueueDto);
                             await _splitSawQueuesAppService.UpdateAsync(currOptimizeQueueDto.Id, input);
                             _splitSawService.WriteOptimizeLog(currOptimizeQueueDto, L["Optimization::SplitSawQueue:OptimizeOvertime"]);
@@ -429,13 +429,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
                         case Fentavan.Optimization.SplitSawQueues.SplitStatusType.UnStarting:
                             eventArgs.DisplayText = L["Optimization::SplitSawQueue:UnStarting"];
                             break;
-                        case Fentavan.Optimization.SplitSawQueues.SplitStatusType.Done:
+                        case Fentavan.Optimization.SplitSawQueues.SplitStatusType.SplitSucceed:
                             eventArgs.DisplayText = L["Optimization::SplitSawQueue:SplitSucceed"];
                             break;
-                        case Fentavan.Optimization.SplitSawQueues.SplitStatusType.InProcess:
+                        case Fentavan.Optimization.SplitSawQueues.SplitStatusType.Processing:
                             eventArgs.DisplayText = L["Optimization::SplitSawQueue:Processing"];
                             break;
-                        case Fentavan.Optimization.SplitSawQueues.SplitStatusType.Failed:
+                        case Fentavan.Optimization.SplitSawQueues.SplitStatusType.SplitFailed:
                             eventArgs.DisplayText = L["Optimization::SplitSawQueue:SplitFailed"];
                             break;
                     }

@@ -258,7 +258,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                 var errmsg = ex.InnerException == null ? ex.Message : ex.InnerException?.Message;
                 if (errmsg != "无线条添加")
                 {
-                    optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Error;
+                    optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                 }
                 optimizeQueueEntity.ErrorMsg += "【窄条填充】：" + errmsg;
                 // Whatever the failure, the input file is copied to outputPath so later steps and
@@ -276,7 +276,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                 // through Convert.ToInt32 below, so it must be numeric.
                 if (string.IsNullOrEmpty(_virtualStorageBuildForm._timerMin) || string.IsNullOrEmpty(_virtualStorageBuildForm._maxHeight) || string.IsNullOrEmpty(_virtualStorageBuildForm._dllOptimizetype) || string.IsNullOrEmpty(_virtualStorageBuildForm._retainDate))
                 {
-                    optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Error;
+                    optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                     optimizeQueueEntity.ErrorMsg += "【虚拟料仓】：配置不正确！";
                     await Task.CompletedTask;
                 }
@@ -291,7 +291,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
             }
             catch (Exception ex)
             {
-                optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Error;
+                optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                 optimizeQueueEntity.ErrorMsg += "【虚拟料仓】：" + (ex.InnerException?.ToString() == null ? ex.Message : ex.InnerException?.Message);
             }
         }
@@ -308,7 +308,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
             }
             catch (Exception ex)
             {
-                optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Error;
+                optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                 optimizeQueueEntity.ErrorMsg += "【Saw排序】：" + (ex.InnerException?.ToString() == null ? ex.Message : ex.InnerException?.Message);
             }
         }
@@ -333,7 +333,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                 var queues = (await _TSVirtualStorageStripFillTasksAppService.GetListAsync(new GetTSVirtualStorageStripFillTasksInput()
                 {
                     Sorting = "CreatedTime desc",
-                    OptimizeStatus = OptimizeStatus.Optimizing
+                    OptimizeStatus = OptimizeStatus.Optimizeing
                 })
                );
                 optimizeQueueEntity = queues.Items.FirstOrDefault();
@@ -347,7 +347,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                             queues = (await _TSVirtualStorageStripFillTasksAppService.GetListAsync(new GetTSVirtualStorageStripFillTasksInput()
                             {
                                 Sorting = "CreatedTime desc",
-                                OptimizeStatus = OptimizeStatus.Unoptimized
+                                OptimizeStatus = OptimizeStatus.NotOptimize
                             })
                            );
                             optimizeQueueEntity = queues.Items.FirstOrDefault();
@@ -360,7 +360,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                         {
 
                             //更新优化状态为优化中， 执行短暂的时间，会导致当有两笔未优化的记录被重复使用（而在加上lock后不会出现该情况）。
-                            optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Optimizing;
+                            optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Optimizeing;
                             // The Optimizing status is saved before any file work starts, so a
                             // timer tick arriving during the run sees this job through the first
                             // query and goes to the timeout branch instead of picking a second
@@ -378,7 +378,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                             if (string.IsNullOrEmpty(_sawReadPath) || string.IsNullOrEmpty(_sawOutputPath))
                             {
                                 optimizeQueueEntity.ErrorMsg += "配置不正确！";
-                                optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Error;
+                                optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                             }
                             else
                             {
@@ -419,11 +419,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                                             // Each later step runs only while the status is not
                                             // Error, so one failed step skips the rest of the
                                             // chain.
-                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                             {
                                                 await StripFill(optimizeQueueEntity, filePath, outputPath);
                                             }
-                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                             {
                                                 // After strip fill the working file is the output
                                                 // file, so saw sort reads and writes outputPath in
@@ -435,11 +435,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                                         break;
                                     case "101":
                                         {
-                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                             {
                                                 await StripFill(optimizeQueueEntity, filePath, outputPath);
                                             }
-                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                             {
                                                 await VirtualStorageBuild(optimizeQueueEntity, outputPath);
                                             }
@@ -447,11 +447,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                                         break;
                                     case "011":
                                         {
-                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                             {
                                                 await SawSort(optimizeQueueEntity, filePath, outputPath);
                                             }
-                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                             {
                                                 await VirtualStorageBuild(optimizeQueueEntity, outputPath);
                                             }
@@ -459,15 +459,15 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                                         break;
                                     case "111":
                                         {
-                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                             {
                                                 await StripFill(optimizeQueueEntity, filePath, outputPath);
                                             }
-                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                             {
                                                 await SawSort(optimizeQueueEntity, outputPath, outputPath);
                                             }
-                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                            if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                             {
                                                 await VirtualStorageBuild(optimizeQueueEntity, outputPath);
                                             }
@@ -477,10 +477,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                                 // The input file is moved into the Finish folder only when every
                                 // step succeeded. A failed job keeps its file in SawReadPath so a
                                 // reset or manual run can find it again.
-                                if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.Error)
+                                if (optimizeQueueEntity.OptimizeStatus != OptimizeStatus.OptimizeFailure)
                                 {
                                     //数据全部处理完后把Saw移动到Finish
-                                    optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Optimized;
+                                    optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeSuccess;
                                     if (File.Exists(filePath))
                                     {
                                         // Copy with overwrite and then delete, instead of a move,
@@ -517,7 +517,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                     if ((DateTime.Now - lastOptimizeTime).TotalMinutes >= Convert.ToInt32(FormatHelper.FormatInteger(WarningTime)))
                     {
                         optimizeQueueEntity.ErrorMsg = "优化工单超时";
-                        optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Error;
+                        optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                         optimizeQueueEntity.Optimizationtime = DateTime.Now;
                         updateDto = _objectMapper.Map<TSVirtualStorageStripFillTaskDto, TSVirtualStorageStripFillTaskUpdateDto>(optimizeQueueEntity);
                         await _TSVirtualStorageStripFillTasksAppService.UpdateAsync(optimizeQueueEntity.Id, updateDto);
@@ -536,7 +536,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                 if (optimizeQueueEntity != null)
                 {
                     optimizeQueueEntity.ErrorMsg = ex.Message;
-                    optimizeQueueEntity.OptimizeStatus = OptimizeStatus.Error;
+                    optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                     optimizeQueueEntity.Optimizationtime = DateTime.Now;
                     updateDto = _objectMapper.Map<TSVirtualStorageStripFillTaskDto, TSVirtualStorageStripFillTaskUpdateDto>(optimizeQueueEntity);
                     await _TSVirtualStorageStripFillTasksAppService.UpdateAsync(optimizeQueueEntity.Id, updateDto);
@@ -632,19 +632,19 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                 {
                     switch ((OptimizeStatus)eventArgs.Value)
                     {
-                        case OptimizeStatus.Unoptimized:
+                        case OptimizeStatus.NotOptimize:
                             eventArgs.DisplayText = "未优化";
                             break;
-                        case OptimizeStatus.Optimizing:
+                        case OptimizeStatus.Optimizeing:
                             eventArgs.DisplayText = "优化中";
                             break;
-                        case OptimizeStatus.Optimized:
+                        case OptimizeStatus.OptimizeSuccess:
                             eventArgs.DisplayText = "优化完成";
                             break;
-                        case OptimizeStatus.Error:
+                        case OptimizeStatus.OptimizeFailure:
                             eventArgs.DisplayText = "优化失败";
                             break;
-                        case OptimizeStatus.Sending:
+                        case OptimizeStatus.Send:
                             eventArgs.DisplayText = "已发送";
                             break;
                     }
@@ -739,7 +739,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                     int index = dg_optimize_view.GetDataSourceRowIndex(row);
                     if (index < 0) { return; }
                     var temp = queues[index];
-                    temp.OptimizeStatus = OptimizeStatus.Unoptimized;
+                    temp.OptimizeStatus = OptimizeStatus.NotOptimize;
                     var optimizationDto = _objectMapper.Map<TSVirtualStorageStripFillTaskDto, TSVirtualStorageStripFillTaskUpdateDto>(temp);
                     await _TSVirtualStorageStripFillTasksAppService.UpdateAsync(temp.Id, optimizationDto);
                 }
@@ -766,9 +766,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                         // and the grid is refreshed so the change shows. Optimize is then given
                         // the job directly, so it runs even when other Unoptimized jobs are newer,
                         // unless another job is already Optimizing.
-                        if (data.OptimizeStatus != OptimizeStatus.Unoptimized)
+                        if (data.OptimizeStatus != OptimizeStatus.NotOptimize)
                         {
-                            data.OptimizeStatus = OptimizeStatus.Unoptimized;
+                            data.OptimizeStatus = OptimizeStatus.NotOptimize;
                             updateDto = _objectMapper.Map<TSVirtualStorageStripFillTaskDto, TSVirtualStorageStripFillTaskUpdateDto>(data);
                             await _TSVirtualStorageStripFillTasksAppService.UpdateAsync(data.Id, updateDto);
                             dg_optimize_view.RefreshData();
@@ -789,9 +789,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                     }
                     WarningTime = labWarningTime.EditValue == null ? txtWarningTime.NullText : labWarningTime.EditValue.ToString();
                     data = dg_optimize_view.GetFocusedRow() as TSVirtualStorageStripFillTaskDto;
-                    if (data.OptimizeStatus != OptimizeStatus.Unoptimized)
+                    if (data.OptimizeStatus != OptimizeStatus.NotOptimize)
                     {
-                        data.OptimizeStatus = OptimizeStatus.Unoptimized;
+                        data.OptimizeStatus = OptimizeStatus.NotOptimize;
                         updateDto = _objectMapper.Map<TSVirtualStorageStripFillTaskDto, TSVirtualStorageStripFillTaskUpdateDto>(data);
                         await _TSVirtualStorageStripFillTasksAppService.UpdateAsync(data.Id, updateDto);
                         dg_optimize_view.RefreshData();
@@ -824,7 +824,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                         var temp = queues[index];
                         // Jobs in Optimizing are never deleted, so a running job keeps its row and
                         // the timeout check can still find it.
-                        if (temp.OptimizeStatus != OptimizeStatus.Optimizing)
+                        if (temp.OptimizeStatus != OptimizeStatus.Optimizeing)
                         {
                             // The delete is started without waiting for it, so the reload below
                             // may still show rows being deleted.

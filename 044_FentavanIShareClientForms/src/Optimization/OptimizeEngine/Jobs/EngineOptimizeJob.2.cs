@@ -315,7 +315,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                                 var messageExecute = await _splitSawService.ScheduleAutoSplitSawQueue(Path.Combine(dto.ImportSawPath, csvInformation.PlanNo + ".saw"));
                                 // A failed split gives 10 if filling succeeded and 8 otherwise. A
                                 // successful split gives 11 if filling succeeded and 9 otherwise.
-                                if (messageExecute.SplitStatusType == SplitStatusType.Failure)
+                                if (messageExecute.SplitStatusType == SplitStatusType.SplitFailed)
                                 {
                                     if (IsFill)
                                     {

@@ -76,7 +76,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
             var list = await _sawOffcutConvertsAppService.GetListAsync(new GetSawOffcutConvertsInput { MaxResultCount = 999 });
             // Running acts as a lock: if a record is stuck in Running, no later file is ever
             // converted.
-            if (list.Items.Where(t => t.ConvertStatus == ConvertStatus.Running).Count() == 0)
+            if (list.Items.Where(t => t.ConvertStatus == ConvertStatus.Converting).Count() == 0)
             {
                 var sawOffcutConvertsList = list.Items.Where(t => t.ConvertStatus == ConvertStatus.Prepare);
                 if (sawOffcutConvertsList.Count() > 0)
@@ -105,7 +105,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
                 if (sawOffcutConvertsQueue != null)
                 {
                     //0:准备 1:执行中 2:成功 3:失败
-                    sawOffcutConvertsQueue.ConvertStatus = ConvertStatus.Running;
+                    sawOffcutConvertsQueue.ConvertStatus = ConvertStatus.Converting;
                     var sawOffcutConvertUpdateDto = _objectMapper.Map<SawOffcutConvertDto, SawOffcutConvertUpdateDto>(sawOffcutConvertsQueue);
                     await _sawOffcutConvertsAppService.UpdateAsync(sawOffcutConvertsQueue.Id, sawOffcutConvertUpdateDto);
 
