@@ -25,5 +25,10 @@ public enum CirculationWorkOrderType
     /// <summary>
     /// 板件类周转卡--平开材料
     /// </summary>
-    D = 3
+    D = 3,
+
+    /// <summary>
+    /// 原料准备工单: an operation that prepares the order's raw material (the order pool schedules it apart)
+    /// </summary>
+    原料准备工单 = 4
 }
