@@ -5,6 +5,7 @@ namespace pelvoVan.Application.Enums
     /// </summary>
     public enum AllowRest
     {
-        any
+        any,
+        Forbid
     }
 }

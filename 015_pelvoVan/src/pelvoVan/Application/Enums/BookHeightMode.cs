@@ -5,5 +5,6 @@ namespace pelvoVan.Application.Enums
     /// </summary>
     public enum BookHeightMode
     {
+        WarnIfExceeded
     }
 }

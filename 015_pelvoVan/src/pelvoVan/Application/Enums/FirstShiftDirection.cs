@@ -6,6 +6,7 @@ namespace pelvoVan.Application.Enums
     public enum FirstShiftDirection
     {
         keep,
-        width
+        width,
+        FindBestConfiguration
     }
 }
