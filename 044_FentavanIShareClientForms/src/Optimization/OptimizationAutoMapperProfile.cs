@@ -17,6 +17,7 @@ using Fentavan.iShare.Client.Forms.Optimization.OptimizationFillResultCompare.Vi
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.SplitSaw.ViewModels;
+using Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask.ViewModel;
 using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.CSVImportFileSettingDetails;
 using Fentavan.Optimization.CSVImportFileSettings;

@@ -18,6 +18,7 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.BasicSetup.CodeRules;
 using Fentavan.Warehouse.Storehouse;
+using Fentavan.iShare.Client.Forms.Warehouse.Storehouse.ViewModules;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.BoardOffcutStorage
 {

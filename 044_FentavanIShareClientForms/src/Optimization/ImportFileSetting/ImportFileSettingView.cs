@@ -331,8 +331,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
                     }
                     else if (strs == "xls")
                     {
-                        Aspose.Cells.Workbook workbook = new Aspose.Cells.Workbook(folderPath);
-                        Aspose.Cells.Cells cells = workbook.Worksheets[0].Cells;
+                        global::Aspose.Cells.Workbook workbook = new global::Aspose.Cells.Workbook(folderPath);
+                        global::Aspose.Cells.Cells cells = workbook.Worksheets[0].Cells;
                         // MaxColumn is a zero-based index, so adding 1 gives the column count.
                         // With exportColumnName set to false, the first sheet row is exported as
                         // data rather than used as headers.
@@ -340,8 +340,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
                     }
                     else if (strs == "xlsx")
                     {
-                        Aspose.Cells.Workbook workbook = new Aspose.Cells.Workbook(folderPath);
-                        Aspose.Cells.Cells cells = workbook.Worksheets[0].Cells;
+                        global::Aspose.Cells.Workbook workbook = new global::Aspose.Cells.Workbook(folderPath);
+                        global::Aspose.Cells.Cells cells = workbook.Worksheets[0].Cells;
                         importTable = cells.ExportDataTable(0, 0, cells.MaxDataRow, cells.MaxColumn + 1, false);
                     }
                    

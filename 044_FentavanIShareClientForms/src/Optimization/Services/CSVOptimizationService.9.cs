@@ -295,7 +295,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 FileHelper.CopyFile(csvFile_Path, Path.Combine(backUpsAutoOptimizeCheckCsvPartCountFileDir, optimizeQueue.PlanNo + ".csv"));
                 OperationResult result = new OperationResult(OperationResultType.Success);
                 OptimizeConfiguration dataManager = new OptimizeConfiguration(optimizeSettingDto.UserNamePath);
-                string cRVersion = dataManager.CRVersion;
+                string cRVersion = dataManager.CRVersion.ToString();
                 var dictData = dataManager.ReadConfigurationFile();
 
                 // 如果CSV文件存在  
@@ -393,7 +393,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                         // Every row in _W whose barcode (last column) matches no
                                         // unplaced part is removed from the first table, so it
                                         // keeps only the unplaced parts, which are saved as _N.
-                                        List<PartEntity> unUsePartsIndex = resultDic.unUsedParts;
+                                        var unUsePartsIndex = resultDic.unUsedParts;
                                         optimizePartCount = optimizePartCount - unUsePartsIndex.Count();
                                         for (int m = 0; m < firstDataTable_W.Rows.Count; m++)
                                         {
@@ -553,7 +553,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                             string filePath2 = Path.Combine(newExportPath, optimizePlanNo);
                             if (!File.Exists(filePath))
                                 filePath = Path.Combine(filePath2, optimizeQueue.PlanNo + ".saw");
-                            if (optimizeQueue.OptimizationType == OptimizationType.OMS)
+                            if (optimizeQueue.OptimizationType == Fentavan.ProductionScheduling.ProductionBatchs.OptimizationType.OMS)
                             {
                                 // With virtual storage on, the saw file is copied to the split-saw
                                 // queue folder and the queue record is replaced with a paused one

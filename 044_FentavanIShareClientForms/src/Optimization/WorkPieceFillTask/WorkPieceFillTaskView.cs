@@ -1,3 +1,4 @@
+using Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask.ViewModel;
 using Fentavan.Utility.Data;
 using System;
 using System.Collections.Generic;

@@ -15,7 +15,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
         /// </summary>
         private string INFO4 = "";
         List<int> FillIndex = new List<int>();
-        List<object> picturesDatas = new List<object>();
+        List<dynamic> picturesDatas = new List<object>();
         Dictionary<string, string> texture = new Dictionary<string, string>();
         Dictionary<string, string> Thks = new Dictionary<string, string>();
 

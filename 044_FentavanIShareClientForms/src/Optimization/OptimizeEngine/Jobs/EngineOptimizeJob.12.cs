@@ -352,8 +352,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                 {
 
                     pelvoVan.Application.Models.AutoPanelSizers.Data.Part part = new pelvoVan.Application.Models.AutoPanelSizers.Data.Part();
-                    part.Label = n.PartCode.Trim();
-                    part.Id = n.PartCode.Trim();
+                    part.Label = n.PartCod.Trim();
+                    part.Id = n.PartCod.Trim();
                     part.Length = FormatHelper.FormatDouble(n.Length.ToString());
                     part.Width = FormatHelper.FormatDouble(n.Width.ToString());
                     part.GrainType = n.Grain;

@@ -139,6 +139,6 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
         /// Held as plain objects, so a caller has to cast each item back to its real view model
         /// type.
         /// </summary>
-        private List<object> SawWorkpieceViewModels;
+        private List<dynamic> SawWorkpieceViewModels;
     }
 }
