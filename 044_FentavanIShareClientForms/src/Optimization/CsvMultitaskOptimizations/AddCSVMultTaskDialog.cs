@@ -280,7 +280,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                                 PlanNo = fileName,
                                 FileData = serializeApi,
                                 FileName = safeFileName,
-                                OptimizeState = OptimizeState.optimizeAwait,
+                                OptimizeState = OptimizeState.UnOptimized,
                                 PartCount = numbers.Sum(),
                                 PartAreaCount = (lengths.Select(t => t / 1000).Sum() *
                                     widths.Select(t => t / 1000).Sum()),
@@ -314,7 +314,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                                             FileName = $"{fileName}-{index.ToString()}",
                                             OptParams = optParamCode,
                                             SawParams = sawParamCode,
-                                            OptimizeState = OptimizeState.optimizeAwait
+                                            OptimizeState = OptimizeState.UnOptimized
                                         };
                                         jobsCreateDtos.Add(job);
                                     }

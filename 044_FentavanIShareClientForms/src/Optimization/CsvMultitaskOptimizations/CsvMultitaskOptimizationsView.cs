@@ -939,7 +939,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                     var model = gridView.GetRow(rowHandle) as CsvMultiTaskOptimizationViewModel;
                     // Only tasks that are not optimizing, not succeeded and not already waiting
                     // can be reset. This leaves failed tasks, among other states.
-                    if (model.OptimizeState != Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.Optimizating && model.OptimizeState != Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.OptimizeSucceed && model.OptimizeState != Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.Waiting )
+                    if (model.OptimizeState != Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.Optimizating && model.OptimizeState != Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.OptimizeSucceed && model.OptimizeState != Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.UnOptimized )
                     {
                        
                         csvMultitaskOptimizations.Add(model);
@@ -971,7 +971,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                     var csv = _objectMapper.Map<CsvMultiTaskOptimizationViewModel, CsvMultitaskOptimizationUpdateDto>(csvMultitaskOptimizations[i]);
                     // A reset puts the task back to Waiting with its error text cleared, so the
                     // scheduled job can pick it up again.
-                    csv.OptimizeState = Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.Waiting;
+                    csv.OptimizeState = Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.UnOptimized;
                     csv.ErrorMsg = "";
                     await _csvMultitaskOptimizationsAppService.UpdateAsync(csvMultitaskOptimizations[i].Id, csv);
 

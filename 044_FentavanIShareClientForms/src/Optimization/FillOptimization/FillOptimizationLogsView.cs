@@ -149,13 +149,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization
 				case Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.OptimizeSucceed:
 					eventArgs.DisplayText = (string)L["Optimization::SplitSawHistory:SplitSucceed"];
 					break;
-				case Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.Processing:
+				case Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.Optimizating:
 					eventArgs.DisplayText = (string)L["Optimization::SplitSawHistory:Processing"];
 					break;
 				case Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.OptimizeFailed:
 					eventArgs.DisplayText = (string)L["Optimization::SplitSawHistory:SplitFailed"];
 					break;
-				case Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.UnStarting:
+				case Fentavan.Optimization.CsvMultitaskOptimizations.OptimizeState.UnOptimized:
 					eventArgs.DisplayText = (string)L["Optimization::SplitSawHistory:UnStarting"];
 					break;
 			}

@@ -172,7 +172,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
             this.ImportFileEncodingImageComboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.ImportFileEncodingImageComboBoxEdit.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("ASCII", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.Ascii, 0),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("ASCII", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.ASCII, 0),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("UTF-8", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.UTF8, 1),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Unicode", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.Unicode, 2),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("GB2312", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.UnicodeGb2312, 3)});

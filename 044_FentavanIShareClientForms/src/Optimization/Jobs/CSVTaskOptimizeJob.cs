@@ -54,10 +54,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
 
             // Only one request is processed at a time. If any request is already optimizing, this
             // run only checks it for a timeout and does not start another.
-            var optimizedData = csvMultitaskOptimizations.Where(t => t.OptimizeState == OptimizeState.Optimizing).ToList();
+            var optimizedData = csvMultitaskOptimizations.Where(t => t.OptimizeState == OptimizeState.Optimizating).ToList();
             if (optimizedData.Count() == 0)
             {
-                var waitOptimizeDatas = csvMultitaskOptimizations.Where(t => t.OptimizeState == OptimizeState.WaitOptimize).ToList();
+                var waitOptimizeDatas = csvMultitaskOptimizations.Where(t => t.OptimizeState == OptimizeState.UnOptimized).ToList();
                 // Urgent waiting requests always win over non-urgent ones. Within the chosen group
                 // the most recently created one is taken, not the oldest.
                 var unOptimizedData = waitOptimizeDatas.Where(t => t.IsUrgent).Count() > 0 ? waitOptimizeDatas.Where(t => t.IsUrgent).OrderByDescending(t => t.CreationTime).FirstOrDefault() : waitOptimizeDatas.OrderByDescending(t => t.CreationTime).FirstOrDefault();
@@ -186,7 +186,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                 {
                     // The same mapped DTO is reused here, so the fresh UpdateTime is kept when the
                     // state is changed to Error.
-                    optimizeQueueUpdateDto.OptimizeState = OptimizeState.Error;
+                    optimizeQueueUpdateDto.OptimizeState = OptimizeState.OptimizeFailed;
                     optimizeQueueUpdateDto.ErrorMsg = _localizationConfiguration["ProductionScheduling::OptimizeQueues:OptimizeOvertime"];
                     await _csvMultitaskOptimizationsAppService.UpdateAsync(unOptimizedData.Id, optimizeQueueUpdateDto);
                 }

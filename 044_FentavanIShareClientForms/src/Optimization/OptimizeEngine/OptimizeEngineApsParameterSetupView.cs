@@ -24,7 +24,6 @@ using Fentavan.Optimization.EngineSettings;
 using Fentavan.Optimization.EngineSettings.Enums;
 using Fentavan.Optimization.ImportFileSettings;
 using Fentavan.Optimization.ImportFileSettingDetails;
-using Microsoft.Win32;
 using Newtonsoft.Json;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;

@@ -139,7 +139,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
 
             // The Running state and the start and update times are saved before the optimization
             // runs, so the stored task shows as started while the optimizer is working.
-            csvMultitaskOptimizationDto.OptimizeState = OptimizeState.Running;
+            csvMultitaskOptimizationDto.OptimizeState = OptimizeState.Optimizating;
             csvMultitaskOptimizationDto.UpdateTime = DateTime.Now;
             csvMultitaskOptimizationDto.StartTime = DateTime.Now;
 

@@ -114,7 +114,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             #region 包装计算
             // Package calculation runs only for the Jaldeza factory. The resulting package area
             // is refreshed with the Velsavan OEM type.
-            if (factoryModel.FactoryCode == FactoryConstants.Jaldeza)
+            if (factoryModel.FCode == FactoryConstants.Jaldeza)
             {
                 List<PackageImport.QueryResult<string, BoardInfo>> packageBoard = new List<PackageImport.QueryResult<string, BoardInfo>>();
 
@@ -387,8 +387,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                 BoardsCode = board.Key,
                                 ProgramDrillingCoordinate = resultPart.BoardDrillCoordinate.ToString(),
                                 ProgramSawAngle = resultPart.BoardSawAngle.ToString(),
-                                ProductionDrillingCoordinate = factoryModel.FactoryCode == FactoryConstants.Jaldeza || factoryModel.FactoryCode == FactoryConstants.Velsavan ? resultPart.BoardDrillCoordinate.ToString() : null,
-                                ProductionSawAngle = factoryModel.FactoryCode == FactoryConstants.Jaldeza || factoryModel.FactoryCode == FactoryConstants.Velsavan ? resultPart.BoardSawAngle.ToString() : null
+                                ProductionDrillingCoordinate = factoryModel.FCode == FactoryConstants.Jaldeza || factoryModel.FCode == FactoryConstants.Velsavan ? resultPart.BoardDrillCoordinate.ToString() : null,
+                                ProductionSawAngle = factoryModel.FCode == FactoryConstants.Jaldeza || factoryModel.FCode == FactoryConstants.Velsavan ? resultPart.BoardSawAngle.ToString() : null
 
                             };
                             ProductionBatchDetailPartCreateDtos.Add(dto);

@@ -95,7 +95,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     boardCreateDto.BoardsStockQuantity = item.boards.BoardsOrderQuantity;
                     boardCreateDto.BoardsCost = Convert.ToDecimal(item.boards.BoardsCost);
                     boardCreateDto.BoardsMinimumQuantity = decimal.One;
-                    boardCreateDto.BoardsGrain = materialDto.MaterialsGrain;
+                    boardCreateDto.BoardsGrain = (Fentavan.Optimization.Boards.BoardsGrainType)materialDto.MaterialsGrain;
                     boardCreateDto.BoardsStatus = BoardsStatus.Completely_Unused;
                     boardCreateDto.FCode = "";
                     boardCreateDto.FName = "";

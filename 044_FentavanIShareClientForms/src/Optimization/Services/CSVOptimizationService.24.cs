@@ -239,7 +239,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         boardCreateDto.BoardsCost = xcost;
                         // New leftovers always start in WaitStock with a minimum quantity of 1.
                         boardCreateDto.BoardsMinimumQuantity = 1;
-                        boardCreateDto.BoardsGrain = material.MaterialsGrain;
+                        boardCreateDto.BoardsGrain = (Fentavan.Optimization.Boards.BoardsGrainType)material.MaterialsGrain;
                         boardCreateDto.BoardsStatus = Optimization.Boards.BoardsStatus.WaitStock;
                         boardCreateDto.FCode = "";
                         boardCreateDto.FName = "";

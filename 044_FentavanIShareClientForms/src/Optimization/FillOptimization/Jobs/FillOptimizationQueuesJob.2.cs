@@ -50,10 +50,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                     CsvWorkpieceViewModels = new List<object>();
                     // Marking the entry as optimizing and pushing it before any file work lets
                     // other readers of the queue see it is taken.
-                    fillOptimizationQueue.OptimizeState = OptimizeState.Optimize;
+                    fillOptimizationQueue.OptimizeState = OptimizeState.Optimizating;
                     var queue = _objectMapper.Map<FillOptimizationQueueDto, FillOptimizationQueueUpdateDto>(fillOptimizationQueue);
                     await _fillOptimizationQueuesAppService.UpdateAsync(fillOptimizationQueue.Id, queue);//更新队列头为正在优优化
-                    var sawAndcsv = Newtonsoft.Json.JsonConvert.DeserializeObject<SawAndCsvClass>(fillOptimizationQueue.FileData);
+                    var sawAndcsv = Newtonsoft.Json.JsonConvert.DeserializeObject<ViewModels.SawAndCsvClass>(fillOptimizationQueue.FileData);
                     csvlines = sawAndcsv.CsvFileData.Split(Separator);
                     sawlines = sawAndcsv.SawFileData.Split(Separator);
                     // The file is opened in Append mode below, so an old file with the same plan
@@ -108,7 +108,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                         fillOptimizationQueue.PlanNo, CboradsViewModels, StandardsViewModels, SplitboradsViewModels,
                         minLengthOfStrip, utilizationRate,isFillCPart, isFillStrip, isFillStandard);
 
-                    fillOptimizationQueue.OptimizeState = OptimizeState.Completed;
+                    fillOptimizationQueue.OptimizeState = OptimizeState.OptimizeSucceed;
 
                     var update = _objectMapper.Map<FillOptimizationQueueDto, FillOptimizationQueueUpdateDto>(fillOptimizationQueue);
                     // On success the queue entry is deleted with false, while the failure path
@@ -124,7 +124,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                 SavePicturePath(_yaml["FillSawSavePath"], fillOptimizationQueue.PlanNo);
                 // The state and message are set on the local object only; the entry is then
                 // deleted rather than updated.
-                fillOptimizationQueue.OptimizeState = OptimizeState.ERROR;//优化出现问题
+                fillOptimizationQueue.OptimizeState = OptimizeState.OptimizeFailed;//优化出现问题
                 fillOptimizationQueue.ExcetpionMsg = err.Message;
                 var queue = _objectMapper.Map<FillOptimizationQueueDto, FillOptimizationQueueUpdateDto>(fillOptimizationQueue);
                 await _fillOptimizationQueuesAppService.DeleteAsync(fillOptimizationQueue.Id, true);//删除远程队列头以及明细

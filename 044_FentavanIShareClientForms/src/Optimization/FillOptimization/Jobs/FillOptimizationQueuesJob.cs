@@ -147,11 +147,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
             // A job is picked only when no queue entry is in the 正在优化 state. Together with
             // DisallowConcurrentExecution, this allows at most one optimization at a time within
             // this scheduler.
-            if (fillOptimizationQueues.Items.Where(t => t.OptimizeState == OptimizeState.正在优化).Count() == 0)
+            if (fillOptimizationQueues.Items.Where(t => t.OptimizeState == OptimizeState.Optimizating).Count() == 0)
             {
                 // The waiting jobs are sorted by CreationTime, newest first, so the most recently
                 // queued job runs before older ones.
-                var fillOptimizationQueue = fillOptimizationQueues.Items.Where(t => t.OptimizeState == OptimizeState.待优化).OrderByDescending(t => t.CreationTime);
+                var fillOptimizationQueue = fillOptimizationQueues.Items.Where(t => t.OptimizeState == OptimizeState.UnOptimized).OrderByDescending(t => t.CreationTime);
                 if (fillOptimizationQueue.Count() > 0)
                 {
                     var _fillOptimizationQueue = fillOptimizationQueue.First();
@@ -212,7 +212,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
 
                         // These changes are set on the in-memory DTO and are used by the log entry
                         // below.
-                        _fillOptimizationQueue.OptimizeState = OptimizeState.优化异常;
+                        _fillOptimizationQueue.OptimizeState = OptimizeState.OptimizeFailed;
                         _fillOptimizationQueue.ExcetpionMsg = "处理超时！";
 
                         // The result of this mapping is not used, so no update is sent to the

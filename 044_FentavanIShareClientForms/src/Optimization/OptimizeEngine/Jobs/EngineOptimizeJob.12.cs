@@ -249,7 +249,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                                     board.Limit = (int)batchMaterials1.BoardsLimit;
                                     board.Length = FormatHelper.FormatDouble(batchMaterials1.BoardsLength.ToString());
                                     board.Width = FormatHelper.FormatDouble(batchMaterials1.BoardsWidth.ToString());
-                                    board.GrainType = batchMaterials1.BoardsGrain;
+                                    board.GrainType = (pelvoVan.Application.Enums.GrainType)batchMaterials1.BoardsGrain;
                                     board.Cost = FormatHelper.FormatDouble(batchMaterials1.BoardsCost.ToString());
                                     // The price table replaces the cost of big boards only when
                                     // the setting is on and an entry matches the exact length and
@@ -308,7 +308,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                                     board.Limit = (int)boardItem.Board.BoardsLimit;
                                     board.Length = FormatHelper.FormatDouble(boardItem.Board.BoardsLength.ToString());
                                     board.Width = FormatHelper.FormatDouble(boardItem.Board.BoardsWidth.ToString());
-                                    board.GrainType = boardItem.Board.BoardsGrain;
+                                    board.GrainType = (pelvoVan.Application.Enums.GrainType)boardItem.Board.BoardsGrain;
                                     board.Cost = FormatHelper.FormatDouble(boardItem.Board.BoardsCost.ToString());
                                     if (boardItem.Board.BoardsType == BoardsType.Big && _optimizationEngineSettingsDto != null && _optimizationEngineSettingsDto.IsSetBigboardCost && priceSetting.Items.Count() > 0 && priceSetting.Items.Where(x => x.Length == boardItem.Board.BoardsLength && x.Width == boardItem.Board.BoardsWidth).Count() > 0)
                                     {
@@ -356,7 +356,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                     part.Id = n.PartCod.Trim();
                     part.Length = FormatHelper.FormatDouble(n.Length.ToString());
                     part.Width = FormatHelper.FormatDouble(n.Width.ToString());
-                    part.GrainType = n.Grain;
+                    part.GrainType = (pelvoVan.Application.Enums.GrainType)n.Grain;
                     part.MaterialId = n.MatCod.Trim();
                     part.Quantity = n.Quantity.ToString();
                     // Single quotes are stripped from the tag text.
