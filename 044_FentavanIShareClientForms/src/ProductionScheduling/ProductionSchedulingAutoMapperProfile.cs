@@ -31,19 +31,25 @@ using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.Eng
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerSchedulingPlan.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerWorkOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerBatchRelease.ViewModels;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.FileTransfer.ViewModels;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.InformationBar.ViewModel;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.MachineCollections.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Machines.ViewModel;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting.ViewModel;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Operations.Enums;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Operations.ViewModel;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.OrderKanban.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam.ViewModel;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.PartSawParam.ViewModel;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.SplitSawSettings.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.WorkerOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.WorkGroups.ViewModel;
 using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
+using Fentavan.iShare.Client.Forms.SplitOrder.Factorys.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.WorkShop.ViewModels;
 using Fentavan.iShare.Client.Forms.WorkShop.LabelQueues.ViewModel;
@@ -155,7 +161,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
             CreateMap<OperationDto, OperationViewModel>();
             CreateMap<OperationViewModel, OperationCreateViewModel>()
                 .ForMember(x => x.OperationTypeName,
-                    d => d.MapFrom(x => x.OperationTypeName)); ;
+                    d => d.MapFrom(x => x.TypeName)); ;
             // The operation type is stored on the server as its enum name, not its numeric value.
             // Renaming an enum member therefore changes the stored text.
             CreateMap<OperationCreateViewModel, OperationCreateDto>()
@@ -183,7 +189,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
 
             CreateMap<IdentityUserDto, UserLookupDto>();
             CreateMap<OperationDto, OperationLookupDto>();
-            CreateMap<MachineDto, MachineLookupDto>();
+            CreateMap<MachineDto, MachineMonitors.ViewModels.MachineLookupDto>();
 
 
             // 机台监控
@@ -303,7 +309,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
 
 
             CreateMap<OptimizeBatchBrowseDto, OptimizeBatchBrowseCreateDto>();
-            CreateMap<OptimizeBatchBrowseDto, OptimizeBatchBrowseViewModel>();
+            CreateMap<OptimizeBatchBrowseDto, WorkerOrder.ViewModels.OptimizeBatchBrowseViewModel>();
             CreateMap<OptimizeBoardDto, OptimizeBoardCreateDto>();
             // The full namespace is written out because a type with the same name exists in
             // WorkShop.ViewModels, which is used further down.
@@ -467,7 +473,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
             CreateMap<FileTransferViewModel, FileTransferCreateDto>();
             CreateMap<FileTransferViewModel, FileTransferUpdateDto>();
 
-            CreateMap<OptimizeLogDto, Fentavan.iShare.Client.Forms.Optimization.OptimizeHistory.ViewModels.OptimizeLogViewModel>();
+            CreateMap<OptimizeLogDto, Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels.OptimizeLogViewModel>();
 
             CreateMap<ProductionSolutionCombinationDto, ProductionSolutionCombinationViewModel>();
             CreateMap<ProductionSolutionCombinationViewModel, ProductionSolutionCombinationUpdateDto>();

@@ -41,7 +41,7 @@ using Newtonsoft.Json;
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.EquipmentFeedback
 {
     /// <summary>
-    /// Screen that keeps the machine-database connections of feedback type WorkOrdersCollecting
+    /// Screen that keeps the machine-database connections of feedback type Feedback
     /// and, while acquisition runs, copies unsent rows from each machine database to the central
     /// services on a timer.
     /// </summary>
@@ -248,12 +248,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.EquipmentFeedback
         }
 
         /// <summary>
-        /// Always lists only WorkOrdersCollecting monitors. Add and edit force that type so saved
+        /// Always lists only Feedback monitors. Add and edit force that type so saved
         /// rows stay in this list.
         /// </summary>
         private async void Reload()
         {
-            var input = new GetMachineMonitorsInput { MachineFeedbackType = MachineFeedbackType.WorkOrdersCollecting, }.Paged(_page);
+            var input = new GetMachineMonitorsInput { MachineFeedbackType = MachineFeedbackType.Feedback, }.Paged(_page);
             var result = await _machineMonitorAppService.GetListAsync(input);
             gridControl.DataSource = _objectMapper.Map<IReadOnlyList<MachineMonitorDto>, BindingList<MachineMonitorViewModel>>(result.Items);
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("Machine.MachineCollections");
@@ -325,7 +325,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.EquipmentFeedback
             {
                 // Set before mapping so the update cannot move the monitor out of this screen's
                 // filter.
-                selectedModel.MachineFeedbackType = MachineFeedbackType.WorkOrdersCollecting;
+                selectedModel.MachineFeedbackType = MachineFeedbackType.Feedback;
                 var updateModel = _objectMapper.Map<MachineMonitorViewModel, MachineMonitorUpdateDto>(selectedModel);
                 await _machineMonitorAppService.UpdateAsync(selectedModel.Id, updateModel);
                 Reload();
@@ -339,7 +339,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.EquipmentFeedback
             _dialog.bindingSource1.DataSource = selectedModel;
             if (_dialog.ShowDialog() == DialogResult.OK)
             {
-                selectedModel.MachineFeedbackType = MachineFeedbackType.WorkOrdersCollecting;
+                selectedModel.MachineFeedbackType = MachineFeedbackType.Feedback;
                 var createModel = _objectMapper.Map<MachineMonitorViewModel, MachineMonitorCreateDto>(selectedModel);
                 await _machineMonitorAppService.CreateAsync(createModel);
                 Reload();
@@ -368,9 +368,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.EquipmentFeedback
 
         private async void StartAcquisition_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Unpaged query. Every WorkOrdersCollecting monitor is considered, not just the grid
+            // Unpaged query. Every Feedback monitor is considered, not just the grid
             // page.
-            var machine = await _machineMonitorAppService.GetListAsync(new GetMachineMonitorsInput { MachineFeedbackType = MachineFeedbackType.WorkOrdersCollecting, });
+            var machine = await _machineMonitorAppService.GetListAsync(new GetMachineMonitorsInput { MachineFeedbackType = MachineFeedbackType.Feedback, });
 
             if (machine.Items.Count > 0)
             {

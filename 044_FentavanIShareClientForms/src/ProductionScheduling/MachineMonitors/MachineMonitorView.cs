@@ -192,7 +192,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
         /// </summary>
         async void Reload()
         {
-            var result = await _machineMonitorAppService.GetListAsync(new GetMachineMonitorsInput { MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Database }.Paged(_page));
+            var result = await _machineMonitorAppService.GetListAsync(new GetMachineMonitorsInput { MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Monitor }.Paged(_page));
             gridControl.DataSource = _objectMapper.Map<IReadOnlyList<MachineMonitorDto>, BindingList<MachineMonitorViewModel>>(result.Items);
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("ProductionScheduling.MachineMonitors");
             gridView.LoadLayoutString(_pageConfigurationDto.Config);
@@ -244,7 +244,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                     // The feedback type and table name are forced after the dialog closes. Every
                     // monitor saved from this screen reads T_PartTracking, whatever the user
                     // typed.
-                    viewmodel.MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Database;
+                    viewmodel.MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Monitor;
                     viewmodel.TableName = "T_PartTracking";
                     var monitor = _objectMapper.Map<MachineMonitorViewModel, MachineMonitorUpdateDto>(viewmodel);
                     await _machineMonitorAppService.UpdateAsync(viewmodel.Id, monitor);
@@ -258,7 +258,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
             _dialog.bindingSource1.DataSource = viewmodel;
             if (_dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                viewmodel.MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Database;
+                viewmodel.MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Monitor;
                 viewmodel.TableName = "T_PartTracking";
                 var monitor = _objectMapper.Map<MachineMonitorViewModel, MachineMonitorCreateDto>(viewmodel);
                 await _machineMonitorAppService.CreateAsync(monitor);
@@ -307,7 +307,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
         /// </summary>
         private async void StartAcquisition_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var resultMonitor = await _machineMonitorAppService.GetListAsync(new GetMachineMonitorsInput { IsFeedback = true, MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Database });
+            var resultMonitor = await _machineMonitorAppService.GetListAsync(new GetMachineMonitorsInput { IsFeedback = true, MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Monitor });
             if (resultMonitor.Items.Count > 0)
             {
                 int time = 60;
@@ -355,9 +355,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                                                     // monitor fields, for example
                                                     // Server=srv;Database=db;User Id = u;Password = p;.
                                                     var connectionString = string.Format("Server={0};Database={1};User Id = {2};Password = {3};", monitor.ServerName, monitor.DatabaseName, monitor.UserName, monitor.Password);
-                                                    // A missing WorkOrderType falls back to Plan, so the
+                                                    // A missing WorkOrderType falls back to WorkOrder, so the
                                                     // int cast in FeedBackAsync always has a value.
-                                                    MachineMonitorViewModel monitorViewModel = new MachineMonitorViewModel { Id = Mname.Id, TableName = monitor.TableName, MDCode = monitor.MDCode, MachineShutDownTime = monitor.MachineShutDownTime, WorkOrderType = monitor.WorkOrderType ?? Fentavan.ProductionScheduling.MachineMonitors.WorkOrderType.Plan };
+                                                    MachineMonitorViewModel monitorViewModel = new MachineMonitorViewModel { Id = Mname.Id, TableName = monitor.TableName, MDCode = monitor.MDCode, MachineShutDownTime = monitor.MachineShutDownTime, WorkOrderType = monitor.WorkOrderType ?? Fentavan.ProductionScheduling.MachineMonitors.WorkOrderType.WorkOrder };
                                                     connectString.Add(monitorViewModel, connectionString);
                                                 }
                                             }
@@ -571,9 +571,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                                 }
                                 var qdto = await _workOrderDetailAppService.SupplementaryUpiAsync(upi, item.Key.Id, handler, scanDate, FeekBackMachineLogDto, (int)item.Key.WorkOrderType);
 
-                                // Slave status means the report was accepted, so the row is marked
+                                // A Completed status means the report was accepted, so the row is marked
                                 // 30 and leaves the Status 10 query.
-                                if (qdto.Status == WorkOrderDetailStatus.Slave)
+                                if (qdto.Status == WorkOrderDetailStatus.Completed)
                                 {
                                     string snum2 = string.Format("update {0} set Status = 30, SyncTime1 = GETDATE() where UPI = @Upi and MachineCode = @MachineCode", item.Key.TableName);
                                     await FreeSqlHelper.GetFreeSql(item.Value).Ado.ExecuteNonQueryAsync(snum2, new { Upi = upi, MachineCode = item.Key.MDCode });
@@ -669,7 +669,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
         /// </summary>
         private async void SynchronizeAccount_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var result = await _machineMonitorAppService.GetListAsync(new GetMachineMonitorsInput { IsFeedback = true, MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Database });
+            var result = await _machineMonitorAppService.GetListAsync(new GetMachineMonitorsInput { IsFeedback = true, MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Monitor });
             List<string> list = new List<string>();
             //创建采集机器表
             string partTracking = @"IF NOT EXISTS(SELECT * FROM sys.tables WHERE name = 'T_PartTracking')
@@ -911,7 +911,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
 
                                                         ) ON[PRIMARY]
                                                         END");
-            // With no feedback-enabled Database monitors, the method does nothing and shows no
+            // With no feedback-enabled Monitor-kind monitors, the method does nothing and shows no
             // message.
             if (result.Items.Count > 0)
             {
@@ -928,7 +928,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                         if (machineResult.Items.Count > 0 && Mname != null)
                         {
                             var connectionString = string.Format("Server={0};Database={1};User Id = {2};Password = {3};", monitor.ServerName, monitor.DatabaseName, monitor.UserName, monitor.Password);
-                            MachineMonitorViewModel monitorViewModel = new MachineMonitorViewModel { Id = Mname.Id, TableName = monitor.TableName, MDCode = monitor.MDCode, MachineShutDownTime = monitor.MachineShutDownTime, WorkOrderType = monitor.WorkOrderType ?? Fentavan.ProductionScheduling.MachineMonitors.WorkOrderType.Plan };
+                            MachineMonitorViewModel monitorViewModel = new MachineMonitorViewModel { Id = Mname.Id, TableName = monitor.TableName, MDCode = monitor.MDCode, MachineShutDownTime = monitor.MachineShutDownTime, WorkOrderType = monitor.WorkOrderType ?? Fentavan.ProductionScheduling.MachineMonitors.WorkOrderType.WorkOrder };
                             connectString.Add(monitorViewModel, connectionString);
                         }
                     }

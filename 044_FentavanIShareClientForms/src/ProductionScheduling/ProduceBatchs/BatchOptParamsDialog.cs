@@ -49,7 +49,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs
         private async System.Threading.Tasks.Task InitData()
         {
             Controls.SetControlsStyle();
-            this.SetFormControlsStyle(L: L, isButton: true);
+            this.SetFormControlsStyle(L: L, isAdjustmentButton: true);
             Save.Text = L["AbpUi::Save"];
             simpleButton2.Text = L["AbpUi::Close"];
             ItemForWono.Text = L["ProductionScheduling::Wono"];

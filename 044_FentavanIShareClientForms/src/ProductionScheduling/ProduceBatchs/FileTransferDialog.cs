@@ -6,6 +6,7 @@ using Fentavan.iShare.Client.Forms.CatalogManagentment.Setting;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.ProductionScheduling.FileTransfers;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.FileTransfer.ViewModels;
 using Volo.Abp.Application.Dtos;
 using System.Collections.Generic;
 using System.Linq;

@@ -375,7 +375,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             this.lookUpEdit1.Location = new Point(12, 37);
             this.lookUpEdit1.Name = "lookUpEdit1";
             this.lookUpEdit1.Properties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.lookUpEdit1.Properties.Columns.AddRange(new LookUpColumnInfo[] {
             new LookUpColumnInfo("NodeName", "Name1")});
             this.lookUpEdit1.Properties.DisplayMember = "NodeName";
@@ -391,7 +391,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             this.comboBoxEdit2.Location = new Point(12, 94);
             this.comboBoxEdit2.Name = "comboBoxEdit2";
             this.comboBoxEdit2.Properties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.comboBoxEdit2.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
             this.comboBoxEdit2.Properties.SelectedValueChanged += new EventHandler(this.comboBoxEdit2_Properties_SelectedValueChanged);
             this.comboBoxEdit2.Size = new Size(316, 20);

@@ -1004,7 +1004,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             }
             ProductionSolutionViewModel taskproductionsolution = tileView1.GetRow(RowHandle) as ProductionSolutionViewModel;
 
-            if (taskproductionsolution.SolutionStatus != SolutionStatusType.Pending && taskproductionsolution.SolutionStatus != SolutionStatusType.OptimizationCompleted)
+            if (taskproductionsolution.SolutionStatus != SolutionStatusType.Create && taskproductionsolution.SolutionStatus != SolutionStatusType.Optimized)
             {
                 XtraMessageBox.Show(L["ProductionScheduling::productionSolutionStatusChanged"]);
                 return;
@@ -1023,7 +1023,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 // name. The catch reports it and reloads.
                 var rejectprodutionstatus = (RejectProductionSolutionStatus)Enum.Parse(typeof(RejectProductionSolutionStatus), value.SolutionSettingDto.RejectProductionSolutions);
                 //如果是方案设置参数是空
-                if (rejectprodutionstatus == RejectProductionSolutionStatus.NotSet)
+                if (rejectprodutionstatus == RejectProductionSolutionStatus.RejectConsumerProductionSolutionsSelect)
                 {
                     // The overlay is closed before the modal dialog so that it doesn't cover the
                     // dialog. It is shown again before the server call.
@@ -1034,7 +1034,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                     {
                         var model = (_rejectProductionSolutionTypeDialog.bindingSource_rejectProductionSolution.DataSource as RejectPorductionSolutionOrderTypeViewModel);
                         //如果选择查看详情，进入详情界面
-                        if (model.rejectProductionSolutionStatus == RejectProductionSolutionStatus.RejectToDetail)
+                        if (model.rejectProductionSolutionStatus == RejectProductionSolutionStatus.RejectProductionSolutionSingle)
                         {
                             //获取这个方案是否存在确认过的批次
                             var result1 = await _productionSolutionAppService.VerificationRejectProductionSolutionAsync(taskproductionsolution.SolutionNo);
@@ -1090,8 +1090,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 }
                 else
                 {
-                    // Under DeleteGeneralBatch, a plan that already has a batch is refused.
-                    if (rejectprodutionstatus == RejectProductionSolutionStatus.DeleteGeneralBatch && taskproductionsolution.IsGenerateProductionBatch)
+                    // Under RejectProductionSolutionMultiple, a plan that already has a batch is refused.
+                    if (rejectprodutionstatus == RejectProductionSolutionStatus.RejectProductionSolutionMultiple && taskproductionsolution.IsGenerateProductionBatch)
                     {
                         XtraMessageBox.Show(L["ProductionScheduling::BatchCreated"]);
                         overlayHandle.Close();
@@ -1137,7 +1137,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 return;
             }
 
-            var taskList = tileView1.GetRow(RowHandle) as ProductionSolutionViewModel; if (taskList.SolutionStatus != SolutionStatusType.Pending)
+            var taskList = tileView1.GetRow(RowHandle) as ProductionSolutionViewModel; if (taskList.SolutionStatus != SolutionStatusType.Create)
             {
                 XtraMessageBox.Show(L["ProductionScheduling::productionSolutionStatusChanged"]);
                 return;
@@ -1262,7 +1262,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 return;
             }
 
-            if (taskList.SolutionStatus != SolutionStatusType.Pending)
+            if (taskList.SolutionStatus != SolutionStatusType.Create)
             {
                 await BindData();
                 return;
@@ -1589,7 +1589,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             this.colIsGenerateProductionBatch = new DevExpress.XtraGrid.Columns.TileViewColumn();
             this.colSolutionConfigName = new DevExpress.XtraGrid.Columns.TileViewColumn();
             this.colSolutionProductionDate = new DevExpress.XtraGrid.Columns.TileViewColumn();
-            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(WaitForm1), true, true, typeof(System.Windows.Forms.UserControl));
+            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.WaitForm8), true, true, typeof(System.Windows.Forms.UserControl));
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.dataLayoutControl1 = new DevExpress.XtraDataLayout.DataLayoutControl();
             this.ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();

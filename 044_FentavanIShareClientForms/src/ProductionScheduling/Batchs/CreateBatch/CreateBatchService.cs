@@ -217,8 +217,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.CreateBatch
                 IsCreateOptimizeQueue = isCreateOptimizeQueue,
                 IsCreateOrderPoolByFactory = isCreateOrderPoolByFactory
             };
-            // The optimize flag is set only for solutions whose status is OptimizeSuccess.
-            if (productionSolutionViewModel.SolutionStatus == Fentavan.ProductionScheduling.ProductionSolutions.SolutionStatusType.OptimizeSuccess)
+            // The optimize flag is set only for solutions whose status is Optimized.
+            if (productionSolutionViewModel.SolutionStatus == Fentavan.ProductionScheduling.ProductionSolutions.SolutionStatusType.Optimized)
             {
                 createProductionBatchInput.isOptimize = true;
             }

@@ -64,13 +64,13 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             // Only the first 999 enabled settings are fetched; a workstation beyond that count is
             // never offered work.
             var optimizeSettingList = await _optimizeSettingAppService.GetListAsync(new GetOptimizeSettingsInput { MaxResultCount = 999, IsEnable = true });
-            // Ends the run when no enabled workstation is in the Ready state, before any queue
+            // Ends the run when no enabled workstation is free (ready for work), before any queue
             // lookup.
-            if (!optimizeSettingList.Items.ToList().Any(x => x.SettingStatus == SettingStatus.Ready && x.IsEnable == true))
+            if (!optimizeSettingList.Items.ToList().Any(x => x.SettingStatus == SettingStatus.Free && x.IsEnable == true))
             {
                 return;
             }
-            var optimizesetting_list = optimizeSettingList.Items.ToList().Where(x => x.SettingStatus == SettingStatus.Ready && x.IsEnable == true).ToList();
+            var optimizesetting_list = optimizeSettingList.Items.ToList().Where(x => x.SettingStatus == SettingStatus.Free && x.IsEnable == true).ToList();
             // A queue entry waits for work only while IpAddress is empty; setting it below is what
             // claims the entry. Only the first 999 entries are looked at.
             var OptimizeQueueDto_List = (await _optimizeQueueAppService.GetListAsync(new GetOptimizeQueuesInput { MaxResultCount = 999 })).Items.ToList().Where(x => string.IsNullOrEmpty(x.IpAddress)).ToList();

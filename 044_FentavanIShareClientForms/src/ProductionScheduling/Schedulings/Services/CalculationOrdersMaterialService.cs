@@ -47,7 +47,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
 
         private readonly IMaterialCalculationPoolsAppService _materialCalculationPoolsAppService;
 
-        private readonly Warehouse.MappingMaterials.IMappingMaterialsAppService _mappingMaterialsAppService;
+        private readonly IMappingMaterialsAppService _mappingMaterialsAppService;
 
         /// <summary>
         /// CalculationOrdersMaterialService

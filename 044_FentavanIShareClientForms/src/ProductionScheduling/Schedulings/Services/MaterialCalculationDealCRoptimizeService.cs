@@ -4,7 +4,8 @@ using System.Data;
 using System.Data.OleDb;
 using System.Linq;
 using System.Threading.Tasks;
-using Fentavan.Utility.Extensions;
+using Fentavan.Utility.Data;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.ProductionScheduling.OptimizeBoards;
 using Fentavan.ProductionScheduling.OptimizeMaterials;
@@ -340,7 +341,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                     // patterns with 3 and 5 boards give 8. Value is taken directly, so every
                     // pattern row must carry a board quantity.
                     d.Cnt = (float)(sawPictureBrowItem.ToList().Sum(item => item.BoardsQty.Value));
-                    d.ItemType = ItemType.Material;
+                    d.ItemType = ItemType.Board;
                     d.MCNO = optimizeQueueEntity.PlanNo;
                     // The material summary is matched by index alone, and the first match wins.
                     // When no material matches, the pattern's own material code is used as the
@@ -371,7 +372,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                 // the queue's plan number.
                 return await _calculationOrdersMaterialService
                     .CalculationOrdersMaterialAsync(CalculationNodeType.SelfOptimize,
-                        CalculationChannel.CRImport, MaterialCalcDetailDtoAllList, null,
+                        CalculationChannel.CR, MaterialCalcDetailDtoAllList, null,
                         optimizeQueueEntity.PlanNo);
             }
 

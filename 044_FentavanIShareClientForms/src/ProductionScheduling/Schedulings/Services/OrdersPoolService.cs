@@ -121,7 +121,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
             {
                 // The status is forced to audited whatever the caller set, so only approved orders
                 // reach the pool. The caller's input object is changed as well.
-                getOrderWithOrderExtendPropertiesInput.importOrderStatus = ImportOrderStatus.Audit_True;
+                getOrderWithOrderExtendPropertiesInput.importOrderStatus = ImportOrderStatus.Audited;
                 var data = await _orderForOrderPoolAppService.GetOrderWithOrderExtendPropertiesAsync(getOrderWithOrderExtendPropertiesInput);
                 if (data != null && data.Any())
                 {
@@ -164,7 +164,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                             orderPoolViewModel.ProductionSolutionOrderId = x.ProductionSolutionOrder.Id;
                             orderPoolViewModel.RejectProductionSolutionDate= x.ProductionSolutionOrder.RejectProductionSolutionDate;
                             orderPoolViewModel.RejectProductionSolutionHandler= x.ProductionSolutionOrder.RejectProductionSolutionHandler;
-                            orderPoolViewModel.PriorityColor= x.ProductionSolutionOrder.PriorityColor;
+                            orderPoolViewModel.PriorityColor= x.ProductionSolutionOrder.PriorityColor.ToString();
                             orderPoolViewModel.CompleteOrderPoolDateTime = x.ProductionSolutionOrder.CompleteOrderPoolDateTime;
                            
                             }

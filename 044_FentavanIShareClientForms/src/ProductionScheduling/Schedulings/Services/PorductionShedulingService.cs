@@ -58,7 +58,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                 SolutionProductionDateMin = startDate,//solutionProductionDateMin,查询最小排产时间
                 SolutionProductionDateMax = endDate, //solutionProductionDateMax,查询最大排产时间
                 SolutionConfigCode = solutionCode,
-                SolutionStatus = SolutionStatusType.Planed,
+                SolutionStatus = Fentavan.ProductionScheduling.ProductionSolutions.SolutionStatusType.Create,
                 FactoryIds = FactoryIds,
             });
             // The solution view models are mapped before the statistics call, so the result keeps
@@ -264,7 +264,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                 SolutionProductionDateMin = startDate,//solutionProductionDateMin,查询最小排产时间
                 SolutionProductionDateMax = endDate, //solutionProductionDateMax,查询最大排产时间
                 SolutionConfigCode = solutionCode,
-                SolutionStatus = SolutionStatusType.Planed,
+                SolutionStatus = Fentavan.ProductionScheduling.ProductionSolutions.SolutionStatusType.Create,
                 FactoryIds = FactoryIds,
             });
             var SchedulingResult = new ProductionSolutionStatisticsResult();

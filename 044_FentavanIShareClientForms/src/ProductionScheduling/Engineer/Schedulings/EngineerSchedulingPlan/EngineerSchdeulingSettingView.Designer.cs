@@ -266,9 +266,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
             this.rejectProductionSolutionStatusImageComboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.rejectProductionSolutionStatusImageComboBoxEdit.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectConsumerProductionSolutionDetailsSelect", Fentavan.EngineeringOrder.EngineerProductionSolutions.RejectEngineerProductionSolutionStatus.RejectSelect, 0),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectSingleProductionSolutionOrder", Fentavan.EngineeringOrder.EngineerProductionSolutions.RejectEngineerProductionSolutionStatus.RejectSingle, 1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectAllproductionSolutionOrder", Fentavan.EngineeringOrder.EngineerProductionSolutions.RejectEngineerProductionSolutionStatus.RejectAll, 2)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectConsumerProductionSolutionDetailsSelect", Fentavan.EngineeringOrder.EngineerProductionSolutions.RejectEngineerProductionSolutionStatus.RejectConsumerProductionSolutionDetailsSelect, 0),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectSingleProductionSolutionOrder", Fentavan.EngineeringOrder.EngineerProductionSolutions.RejectEngineerProductionSolutionStatus.RejectProductionSolutionSingle, 1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectAllproductionSolutionOrder", Fentavan.EngineeringOrder.EngineerProductionSolutions.RejectEngineerProductionSolutionStatus.RejectProductionSolutionMultiple, 2)});
             this.rejectProductionSolutionStatusImageComboBoxEdit.Properties.UseCtrlScroll = true;
             this.rejectProductionSolutionStatusImageComboBoxEdit.Properties.EditValueChanged += new System.EventHandler(this.rejectProductionSolutionStatusImageComboBoxEdit_Properties_EditValueChanged);
             this.rejectProductionSolutionStatusImageComboBoxEdit.Size = new System.Drawing.Size(273, 20);

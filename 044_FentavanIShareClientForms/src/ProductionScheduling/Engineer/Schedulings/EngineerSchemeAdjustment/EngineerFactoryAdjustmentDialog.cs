@@ -69,7 +69,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
         }
         private void InitData()
         {
-            this.SetControlsStyle(base.Controls, null, "", "", true);
+            base.Controls.SetControlsStyle(null, "", "", true);
             this.SetFormControlsStyle("", L, "ProductionScheduling", "", true, false, false, true);
             Save.Text = L["ProductionScheduling::CommitEdit"];
             simpleButton2.Text = L["ProductionScheduling::CloseEdit"];
