@@ -39,6 +39,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
         /// The data sheet setting fields of each fill result table, by table name.
         /// </summary>
         private Dictionary<string, List<FillOptimizationDataSheetSettingField>> fillOptimizationDataSheetSettingFields;
+        /// <summary>
+        /// The saw file's pictures (one a pattern), and the workpieces written to the filled saw file, as the fill helper keeps them.
+        /// </summary>
+        private List<dynamic> picturesDatas = new List<object>();
+        private List<dynamic> SawWorkpieceWriteViewModels = new List<object>();
         private IObjectMapper _objectMapper;
         private IFillOptimizationQueuesAppService _fillOptimizationQueuesAppService;
         private IFillCPartAndStripOptimizationMaterialsAppService _fillCPartAndStripOptimizationMaterialsAppService;
