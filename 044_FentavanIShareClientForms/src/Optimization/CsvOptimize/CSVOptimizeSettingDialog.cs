@@ -496,7 +496,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
             SawTypeTextEdit.Properties.Appearance.Options.UseTextOptions = true;
             SawTypeTextEdit.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
             SawTypeTextEdit.Properties.Buttons.AddRange(new EditorButton[] {
-                new EditorButton(ElneLio.Combo) });
+                new EditorButton(ButtonPredefines.Combo) });
             SawTypeTextEdit.Properties.Items.AddRange(new object[] {
                 "CAD4",
                 "CAD5" });

@@ -75,7 +75,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         ";
                 var outDs = DataProvider.Instance(connectionString).GetDataSet(sql);
 
-                using (OleDbConnection conn = Forms.Shared.OleConnectionProvider.GetOleConnection(mdbFilePath))
+                using (OleDbConnection conn = OleConnectionProvider.GetOleConnection(mdbFilePath))
                 {
                     if (conn.State != System.Data.ConnectionState.Open)
                     {
