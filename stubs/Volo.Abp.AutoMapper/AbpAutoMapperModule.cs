@@ -27,17 +27,38 @@ namespace Volo.Abp.AutoMapper
             {
                 foreach (var assembly in options.Assemblies.Keys)
                 {
-                    expression.AddMaps(assembly);
+                    foreach (var profileType in ProfileTypes(assembly))
+                    {
+                        expression.AddProfile(profileType);
+                    }
                 }
             });
             foreach (var assembly in options.Assemblies.Where(a => a.Value).Select(a => a.Key))
             {
-                foreach (var profileType in assembly.GetTypes().Where(t => typeof(Profile).IsAssignableFrom(t) && !t.IsAbstract))
+                foreach (var profileType in ProfileTypes(assembly))
                 {
                     configuration.AssertConfigurationIsValid(((Profile)Activator.CreateInstance(profileType)).ProfileName);
                 }
             }
             return configuration.CreateMapper(provider.GetService);
+        }
+
+        /// <summary>
+        /// The assembly's profiles. Types that can't be loaded here (fields of WPF types, which Mono lacks)
+        /// are passed over: a profile is never one of them.
+        /// </summary>
+        private static IEnumerable<Type> ProfileTypes(Assembly assembly)
+        {
+            Type[] types;
+            try
+            {
+                types = assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                types = e.Types.Where(t => t != null).ToArray();
+            }
+            return types.Where(t => typeof(Profile).IsAssignableFrom(t) && !t.IsAbstract);
         }
     }
 

@@ -47,6 +47,7 @@ namespace Volo.Abp.Identity
         public bool IsActive { get; set; }
         public string ConcurrencyStamp { get; set; }
         public string[] RoleNames { get; set; }
+        public int AccessFailedCount { get; set; }
     }
 
     public class IdentityRoleDto : ExtensibleEntityDto<Guid>

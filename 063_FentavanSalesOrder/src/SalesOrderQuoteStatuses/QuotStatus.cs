@@ -23,6 +23,8 @@ namespace Fentavan.SalesOrder.SalesOrderQuoteStatuses
         /// <summary>
         /// 订单创建前节点
         /// </summary>
-        CreatedBefore
+        CreatedBefore,
+        Rejected,
+        Fail_QuoteFail
     }
 }

@@ -16,6 +16,7 @@ namespace Fentavan.SplitOrder.CatalogProductAttachments
         /// <summary>
         /// 产品图片: the product's own picture, which the standard product packing screens show
         /// </summary>
-        Product = 2
+        Product = 2,
+        NestProductPackage
     }
 }

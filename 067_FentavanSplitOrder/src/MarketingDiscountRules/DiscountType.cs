@@ -12,6 +12,9 @@ namespace Fentavan.SplitOrder.MarketingDiscountRules
         /// <summary>
         /// 按材料
         /// </summary>
-        ByMaterial = 1
+        ByMaterial = 1,
+        Discount,
+        EXPRESSION,
+        DealerToFentavan
     }
 }

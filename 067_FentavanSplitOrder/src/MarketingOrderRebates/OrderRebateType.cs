@@ -13,6 +13,9 @@ namespace Fentavan.SplitOrder.MarketingOrderRebates
         /// 按材料
         /// </summary>
         ByMaterial = 1,
+        All,
+        Discount,
+        FundAllocation
 
     }
 }

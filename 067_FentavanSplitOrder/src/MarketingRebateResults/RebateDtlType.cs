@@ -12,6 +12,8 @@ namespace Fentavan.SplitOrder.MarketingRebateResults
         /// <summary>
         /// 传参金额
         /// </summary>
-        ByAmount = 1
+        ByAmount = 1,
+        New,
+        Total
     }
 }

@@ -16,6 +16,7 @@ namespace Fentavan.SplitOrder.MarketingRebates
         /// <summary>
         /// 报价类型元素
         /// </summary>
-        QuoteTypeElement =2
+        QuoteTypeElement =2,
+        Total
     }
 }

@@ -18,6 +18,8 @@ namespace Fentavan.SplitOrder.MarketingRebates
         /// <summary>
         /// 按多笔
         /// </summary>
-        Multiple = 2
+        Multiple = 2,
+        Amount,
+        Category
     }
 }

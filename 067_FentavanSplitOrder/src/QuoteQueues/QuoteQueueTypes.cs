@@ -13,6 +13,7 @@ namespace Fentavan.SplitOrder.QuoteQueues
         Excel = 2,
         Product = 3,
         Material = 4,
-        Detail = 5
+        Detail = 5,
+        GenerateQuote
     }
 }

@@ -8,6 +8,10 @@ namespace Fentavan.SplitOrder.QuoteTypeResults
         Create,
         Update,
         SaveButton,
-        ReCalculation
+        ReCalculation,
+        Internal,
+        MaterialAllocation,
+        Append,
+        NormalSeller
     }
 }

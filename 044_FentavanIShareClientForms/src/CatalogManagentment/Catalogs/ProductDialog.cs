@@ -1,3 +1,4 @@
+using Volo.Abp.Content;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Design;

@@ -657,7 +657,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingDiscount
                 }
                 // Discount-type rules always get the order page. Other types keep whatever the
                 // loop above decided, so this only ever turns the page on.
-                if (dto.DiscountType == DiscountType.折扣)
+                if (dto.DiscountType == DiscountType.Discount)
                 {
                     tp_Order.PageVisible = true;
                 }

@@ -54,7 +54,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebate
         private readonly QuoteType.QuoteType.Contracts.IOrderQuoteService _orderQuoteService;
         private readonly IQuoteSettingsAppService _quoteSettingsAppService;
 
-        private readonly SalesOrder.Dealers.IDealerAppService _dealerAppService;
+        private readonly global::Fentavan.SalesOrder.Dealers.IDealerAppService _dealerAppService;
         private readonly IMarketingOrderRebateDealersAppService _marketingOrderRebateDealersAppService;
         /// <summary>
         /// These are route keys for saved grid layouts on the server. Renaming them orphans layouts
@@ -101,7 +101,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebate
               IQuoteTypesAppService quoteTypeAppService,
               QuoteType.QuoteType.Contracts.IOrderQuoteService orderQuoteService,
               IQuoteSettingsAppService quoteSettingsAppService,
-              SalesOrder.Dealers.IDealerAppService dealerAppService,
+              global::Fentavan.SalesOrder.Dealers.IDealerAppService dealerAppService,
               IMarketingOrderRebateDealersAppService marketingOrderRebateDealersAppService)
         {
             L = l;

@@ -137,7 +137,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
             if (dto == null) this.Text = L[$"SplitOrder::MarketingRebateDtlDialog:AddTitle{dtlType.ToString()}"];
             else this.Text = string.Format(L[$"SplitOrder::MarketingRebateDtlDialog:EditTitle{dtlType.ToString()}"], dto.RuleName);
 
-            if (dtlType == RebateDtlType.RebateDtlType_Amount) lcItem_Qte.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            if (dtlType == RebateDtlType.ByAmount) lcItem_Qte.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             else lcItem_Qte.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
             _marketingRebateId = marketingRebateId;
@@ -260,7 +260,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                 MarketingRebateId = _marketingRebateId,
                 RuleName = edtRuleName.Text,
                 Remark = edtRemark.Text,
-                RebateDtlType = lcItem_Qte.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always ? RebateDtlType.RebateDtlType_Qte : RebateDtlType.RebateDtlType_Amount,
+                RebateDtlType = lcItem_Qte.Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Always ? RebateDtlType.ByMaterial : RebateDtlType.ByAmount,
             };
             return dto;
         }
@@ -294,12 +294,12 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
 
                 var dto = GetValue();
 
-                if (dto.RebateDtlType == RebateDtlType.RebateDtlType_Amount)
+                if (dto.RebateDtlType == RebateDtlType.ByAmount)
                 {
                     var amountRes = await _marketingRebateDetailsAppService.GetItemListAsync(new GetMarketingRebateDetailsInput()
                     {
                         MarketingRebateId = dto.MarketingRebateId,
-                        RebateDtlType = RebateDtlType.RebateDtlType_Amount,
+                        RebateDtlType = RebateDtlType.ByAmount,
                     });
                     // Only the first amount rule that comes back is checked. If it is the rule
                     // being edited (its Id equals _id), saving is allowed, so an amount rule can
@@ -390,7 +390,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                 // A ratio row edits its value with the percentage mask editor. Every other type
                 // reuses the threshold editor with the "0.##" format, so fixed amounts show like
                 // thresholds.
-                if ((gv_Ladder.GetRow(e.RowHandle) as MarketingRebateDetailLadderDto).RebateType == RebateType.Ratio)
+                if ((gv_Ladder.GetRow(e.RowHandle) as MarketingRebateDetailLadderDto).RebateType == RebateType.ByPercentage)
                 {
                     e.RepositoryItem = edtRebateValue;
                 }

@@ -290,7 +290,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                 case "col_CustomUpperLimit":
                     {
                         // For 不限 only the localized limit type is shown, with no value.
-                        if (dto.UpperLimitType == UpperLimitType.不限)
+                        if (dto.UpperLimitType == UpperLimitType.None)
                         {
                             e.DisplayText = L["SplitOrder::MarketingRebateDialog_UpperLimitType:" + dto.UpperLimitType.ToString()];
                             return;
@@ -299,7 +299,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                         // value. 数值 shows the raw value; any other RebateType appends a percent
                         // sign, so a RebateValue of 5 shows as 5%.
                         e.DisplayText = L["SplitOrder::MarketingRebateDialog_UpperLimitType:" + dto.UpperLimitType.ToString()] +
-                            L["SplitOrder::MarketingRebateSettingView:LessThen"] + (dto.RebateType == RebateType.数值 ? dto.RebateValue.ToString() : dto.RebateValue.ToString() + "%");
+                            L["SplitOrder::MarketingRebateSettingView:LessThen"] + (dto.RebateType == RebateType.ByFixed ? dto.RebateValue.ToString() : dto.RebateValue.ToString() + "%");
                     }
                     break;
             }
@@ -346,9 +346,9 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                 // A rule by material cannot be added to a campaign whose order level is 销售订单. The
                 // check happens here before the dialog opens, and cancelling leaves the detail
                 // grid unchanged.
-                if (dtlType == RebateDtlType.按物料)
+                if (dtlType == RebateDtlType.ByMaterial)
                 {
-                    if (marketingRebateDto.OrderLevel == RebateLevel.销售订单)
+                    if (marketingRebateDto.OrderLevel == RebateLevel.SalesOrder)
                     {
                         ToastNotificationsHelper.ShowNotification(L["SplitOrder::MarketingRebateSettingView:CannotAddByMaterial"], L["iShare::Notification"]);
                         return DialogResult.Cancel;
@@ -356,12 +356,12 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                 }
                 // At most one rule by amount is allowed per campaign. The server is asked for
                 // existing 按金额 rules of this campaign, and any count above zero blocks the add.
-                if (dtlType == RebateDtlType.按金额)
+                if (dtlType == RebateDtlType.ByAmount)
                 {
                     var dtlResult = await _marketingRebateDetailsAppService.GetItemListAsync(new GetMarketingRebateDetailsInput
                     {
                         MarketingRebateId = marketingRebateDto.Id,
-                        RebateDtlType = RebateDtlType.按金额
+                        RebateDtlType = RebateDtlType.ByAmount
                     });
                     if (dtlResult.TotalCount > 0)
                     {
@@ -382,7 +382,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
 
         private async void btnAddDtl_1_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var r = await ShowDtlDialog(RebateDtlType.按物料);
+            var r = await ShowDtlDialog(RebateDtlType.ByMaterial);
             if (r == DialogResult.OK)
             {
                 await LoadDtlDataAsync();
@@ -391,7 +391,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
 
         private async void btnAddDtl_2_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var r = await ShowDtlDialog(RebateDtlType.按金额);
+            var r = await ShowDtlDialog(RebateDtlType.ByAmount);
             if (r == DialogResult.OK)
             {
                 await LoadDtlDataAsync();

@@ -92,7 +92,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                     // 15 becomes "15%".
                     e.DisplayText = (string)L["SplitOrder::MarketingRebateDialog_UpperLimitType:" + dto.UpperLimitType.ToString()] +
                         (string)L["SplitOrder::MarketingRebateSettingView:LessThen"] +
-                        (dto.RebateType == RebateType.金额 ? dto.RebateValue.ToString() : (dto.RebateValue.ToString() + "%"));
+                        (dto.RebateType == RebateType.ByFixed ? dto.RebateValue.ToString() : (dto.RebateValue.ToString() + "%"));
                     break;
                 default: break;
             }

@@ -47,12 +47,12 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.Jobs
             {
                 MaxResultCount = 999
             });
-            var model = allQuoteQueue.Items.Where(t => t.QuoteQueueStatus == QuoteQueueStatus.Executing);
+            var model = allQuoteQueue.Items.Where(t => t.QuoteQueueStatus == QuoteQueueStatus.Generationing);
             // A new item starts only when none is Executing, which keeps at most one calculation
             // running.
             if (model.Count() == 0)
             {
-                var nexModel = allQuoteQueue.Items.Where(t => t.QuoteQueueStatus == QuoteQueueStatus.None);
+                var nexModel = allQuoteQueue.Items.Where(t => t.QuoteQueueStatus == QuoteQueueStatus.NotStarted);
                 if (nexModel.Count() > 0)
                 {
                     // OrderByDescending is a stable sort, so items with equal priority keep the
@@ -60,7 +60,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.Jobs
                     var oldModle = nexModel.OrderByDescending(t => t.Priority).First();
                     try
                     {
-                        oldModle.QuoteQueueStatus = QuoteQueueStatus.Executing;
+                        oldModle.QuoteQueueStatus = QuoteQueueStatus.Generationing;
                         oldModle.UpdateTime = DateTime.Now;
                         var updateModel = _objectMapper.Map<QuoteQueueDto, QuoteQueueUpdateDto>(oldModle);
                         await _quoteQueuesAppService.UpdateAsync(oldModle.Id, updateModel);
@@ -72,7 +72,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.Jobs
                     {
                         // Any failure while starting, including one from the service update or the
                         // handler, leaves the item recorded as Throw with the formatted message.
-                        oldModle.QuoteQueueStatus = QuoteQueueStatus.Throw;
+                        oldModle.QuoteQueueStatus = QuoteQueueStatus.GenerationFailure;
                         oldModle.ErrorMsg = ex.FormatMessage();
                         var updateModel = _objectMapper.Map<QuoteQueueDto, QuoteQueueUpdateDto>(oldModle);
                         await _quoteQueuesAppService.UpdateAsync(oldModle.Id, updateModel);
@@ -81,7 +81,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.Jobs
             }
             else
             {
-                var newModle = model.First(t => t.QuoteQueueStatus == QuoteQueueStatus.Executing);
+                var newModle = model.First(t => t.QuoteQueueStatus == QuoteQueueStatus.Generationing);
                 // The heartbeat is saved before the timeout check, so UpdateTime is written on
                 // every tick, even on the tick that marks the item failed.
                 newModle.UpdateTime = DateTime.Now;
@@ -93,7 +93,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.Jobs
                     // This reuses the DTO that was already mapped, so the second write keeps the
                     // fresh UpdateTime. For example, StartTime 10:00 and a tick at 10:06 give
                     // exactly 6.0 minutes, which counts as overtime.
-                    quoteQueueUpdateDto.QuoteQueueStatus = QuoteQueueStatus.Throw;
+                    quoteQueueUpdateDto.QuoteQueueStatus = QuoteQueueStatus.GenerationFailure;
                     quoteQueueUpdateDto.ErrorMsg = L["SplitOrder::QuoteQueues:quoteOvertime"];
                     await _quoteQueuesAppService.UpdateAsync(newModle.Id, quoteQueueUpdateDto);
                 }

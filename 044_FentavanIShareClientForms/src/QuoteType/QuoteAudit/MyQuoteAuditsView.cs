@@ -1,3 +1,4 @@
+using Volo.Abp.Content;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -253,7 +254,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                         // belong to the same sales order.
                         var orderIds = dtos.Select(t => t.SalesOrderQuoteStatus).ToList()
                             .Where(t => t.AssignUserId == _currentUser.Id && t.SalesOrderId == model.Id)
-                            .Select(t => t.OrderId).ToList();
+                            .Select(t => t.OrderId.ToString()).ToList();
                        var orderDtos = await _orderAppService.GetQuoteAuditListOrderAsync(new GetQuoteAuditListOrderInput()
                         {
                             OrderIds = orderIds
@@ -405,12 +406,12 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                     // hint lists the OrderId of each such order, joined with commas and ending in
                     // a trailing comma.
                     var qOrders = dtos.Items.Where(t =>
-                        t.QuoteStatus == QuotStatus.NotQuoted|| t.QuoteStatus == QuotStatus.Rejected).ToList();
+                        t.QuoteStatus == QuotStatus.Created|| t.QuoteStatus == QuotStatus.Rejected).ToList();
                   
                     if (qOrders.Count() > 0)
                          {
                                     string hintOrderNo = string.Empty;
-                        var ids1 = qOrders.Select(t => t.OrderId).ToList();
+                        var ids1 = qOrders.Select(t => t.OrderId.ToString()).ToList();
                         
                         var inputDto = new GetQuoteAuditListOrderInput()
                         {
@@ -436,7 +437,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                     }
                     string hintOrderNo2 = string.Empty;
                     var isQuotePass = true;
-                    var ids = dtos.Items.Select(t => t.OrderId).ToList();
+                    var ids = dtos.Items.Select(t => t.OrderId.ToString()).ToList();
 
                     var inputDto2 = new GetQuoteAuditListOrderInput()
                     {
@@ -784,7 +785,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                await _auditOrderLogsAppService.CreateAsync(new AuditOrderLogCreateDto()
                {
                    AuditName= prize,
-                   AuditOperationType= AuditOperationType.SubmitIsRejected,
+                   AuditOperationType= AuditOperationType.QuoteRejected,
                    Handler= _currentUser.UserName,
                    OrderId= quoteOrderView.OrderId,
                    SalesOrderId=quoteOrderView.SalesOrderNo

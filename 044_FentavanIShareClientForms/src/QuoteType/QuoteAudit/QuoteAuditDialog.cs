@@ -525,7 +525,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                 await _auditOrderLogsAppService.CreateAsync(new AuditOrderLogCreateDto
                 {
                     AuditName = auditName,
-                    AuditOperationType = AuditOperationType.提交审核通过,
+                    AuditOperationType = AuditOperationType.QuoteAudited,
                     Handler = _currentUser.UserName,
                     OrderId = orderObject.OrderId,
                     SalesOrderId = orderObject.SalesOrderNo
@@ -593,7 +593,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                 // changed, but the detail and solution updates below still run.
                 if (quoteResults.Count > 0)
                 {
-                    await _quoteTypeResultsAppService.BulkInsertAsync(new QuoteTypeResultBulkCreateDto { QuoteResultContents = quoteResults, OperationType = OperationType.物料分配 });
+                    await _quoteTypeResultsAppService.BulkInsertAsync(new QuoteTypeResultBulkCreateDto { QuoteResultContents = quoteResults, OperationType = OperationType.MaterialAllocation });
 
                     barEditItem1.EditValue = "30";
                     //更新订单和销售订单的总价
@@ -672,7 +672,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                 quoteResults.AddRange(_quoteResults);
                 if (quoteResults.Count > 0)
                 {
-                    await _quoteTypeResultsAppService.BulkInsertAsync(new QuoteTypeResultBulkCreateDto { QuoteResultContents = quoteResults, OperationType = OperationType.物料分配 });
+                    await _quoteTypeResultsAppService.BulkInsertAsync(new QuoteTypeResultBulkCreateDto { QuoteResultContents = quoteResults, OperationType = OperationType.MaterialAllocation });
 
                     barEditItem1.EditValue = "50";
                     //更新订单和销售订单的总价

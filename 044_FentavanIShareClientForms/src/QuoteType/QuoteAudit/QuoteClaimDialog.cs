@@ -162,7 +162,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
             // a single load returns at most 999 orders.
             var orders = await _orderAppService.GetQuoteAuditListOrderAsync(new GetQuoteAuditListOrderInput()
             {
-                OrderIds = sales.Select(t => t.OrderId).ToList()
+                OrderIds = sales.Select(t => t.OrderId.ToString()).ToList()
             }.Paged(_page));
             var beOrderList = _objectMapper.Map<IReadOnlyList<OrderDto>, IReadOnlyList<OrderViewModel>>(
                     orders.Items.Select(t => t.Order).ToList());

@@ -1,3 +1,4 @@
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -329,10 +330,10 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue
         /// </summary>
         private async Task MarkQueueAsSuccessfulAsync(QuoteQueueDto quoteQueue, CurrentUserDto currentUser)
         {
-            quoteQueue.QuoteQueueStatus = QuoteQueueStatus.GeneratedSuccessfully;
+            quoteQueue.QuoteQueueStatus = QuoteQueueStatus.GenerationSuccess;
             var updateDto = _objectMapper.Map<QuoteQueueDto, QuoteQueueUpdateDto>(quoteQueue);
             await _quoteQueuesAppService.UpdateAsync(quoteQueue.Id, updateDto);
-            await CreateQuoteQueueLogAsync(quoteQueue, QuoteQueueStatus.GeneratedSuccessfully, null, currentUser);
+            await CreateQuoteQueueLogAsync(quoteQueue, QuoteQueueStatus.GenerationSuccess, null, currentUser);
             await SubmitSalesOrderCalculationStatusAsync(quoteQueue.SalesOrderNo, "QuoteCalculationSucceed");
         }
 
@@ -496,7 +497,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue
             // so fewer rows than that may appear.
             var queues = await _quoteQueuesAppService.GetListAsync(new GetQuoteQueuesInput
                 { MaxResultCount = 999 });
-            var items = queues.Items.Where(t => t.QuoteQueueStatus != QuoteQueueStatus.GeneratedSuccessfully);
+            var items = queues.Items.Where(t => t.QuoteQueueStatus != QuoteQueueStatus.GenerationSuccess);
             var viewModels =
                 _objectMapper.Map<List<QuoteQueueDto>, List<QuoteQueueViewModel>>(items
                     .OrderByDescending(t => t.Priority).ToList());

@@ -285,7 +285,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType
         /// Builds columns from data source rows. Type.GetType returns null for a name it cannot
         /// resolve, and assigning null to DataType throws.
         /// </summary>
-        private static List<System.Data.DataColumn> GetDataSourceSqlColumn(List<QuoteTypeDataSourceDto> quoteTypeDataSourceDtos)
+        private static List<System.Data.DataColumn> GetDataSourceSqlColumn(List<Fentavan.SplitOrder.QuoteTypes.QuoteTypeDataSourceDto> quoteTypeDataSourceDtos)
         {
             var columns = new List<System.Data.DataColumn>();
             foreach (var item in quoteTypeDataSourceDtos)

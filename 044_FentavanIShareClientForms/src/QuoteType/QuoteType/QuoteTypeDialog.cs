@@ -1,3 +1,5 @@
+using QuoteTypeDataSourceDto = Fentavan.SplitOrder.QuoteTypeDataSources.QuoteTypeDataSourceDto;
+using OrderSourceType = Fentavan.SplitOrder.Orders.OrderSourceType;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Fentavan.SplitOrder.QuoteTypes;

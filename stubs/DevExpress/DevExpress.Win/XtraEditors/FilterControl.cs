@@ -49,7 +49,11 @@ namespace DevExpress.XtraEditors.Filtering
         Type IBoundProperty.Type => ColumnType;
     }
 
-    public class FilterColumnCollection : List<FilterColumn> { }
+    public class FilterColumnCollection : List<FilterColumn>
+    {
+        /// <summary>The column of the field, or null.</summary>
+        public FilterColumn this[string fieldName] => Find(c => c.FieldName == fieldName);
+    }
 
     /// <summary>The editing menu of the visual filter tree; the stand-in edits text and does not raise it.</summary>
     public class PopupMenuShowingEventArgs : EventArgs

@@ -221,7 +221,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                                                         {
                                                                             MarketingRebateId = rebateDto.Id,
                                                                             MarketingRebateDtlId = rebateDtlDto.Id,
-                                                                            ResultLevel = dtlQteMapDtosCache.Count > 0 ? RebateLevel.OrderAndType : RebateLevel.Order,
+                                                                            ResultLevel = dtlQteMapDtosCache.Count > 0 ? RebateLevel.QuoteTypeElement : RebateLevel.Order,
                                                                             SalesOrderId = qtrDto.SalesOrderNo,
                                                                             OrderId = qtrDto.OrderId,
                                                                             QuoteTypeResultId = qtrDto.Id,
@@ -229,7 +229,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                                                             RebateThreshold = dynDtlLadderDto.RebateThreshold,
                                                                             RebateType = dynDtlLadderDto.RebateType,
                                                                             RebateValue = dynDtlLadderDto.RebateValue,
-                                                                            Rebate = dynDtlLadderDto.RebateValue * (dynDtlLadderDto.RebateType == RebateType.FixedValues ? decimal.One : item.SumPrice),
+                                                                            Rebate = dynDtlLadderDto.RebateValue * (dynDtlLadderDto.RebateType == RebateType.ByFixed ? decimal.One : item.SumPrice),
                                                                         };
                                                                         mrrDtos.Add(mrrCreateDto);
                                                                         // Only the first mapped element that reaches a tier
@@ -247,7 +247,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                                             {
                                                                 MarketingRebateId = rebateDto.Id,
                                                                 MarketingRebateDtlId = rebateDtlDto.Id,
-                                                                ResultLevel = dtlQteMapDtosCache.Count > 0 ? RebateLevel.OrderAndType : RebateLevel.Order,
+                                                                ResultLevel = dtlQteMapDtosCache.Count > 0 ? RebateLevel.QuoteTypeElement : RebateLevel.Order,
                                                                 SalesOrderId = qtrDto.SalesOrderNo,
                                                                 OrderId = qtrDto.OrderId,
                                                                 QuoteTypeResultId = qtrDto.Id,
@@ -255,7 +255,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                                                 RebateThreshold = ladderDto.RebateThreshold,
                                                                 RebateType = ladderDto.RebateType,
                                                                 RebateValue = ladderDto.RebateValue,
-                                                                Rebate = ladderDto.RebateValue * (ladderDto.RebateType == RebateType.FixedValues ? decimal.One : qtrDto.QuotationTypePrice),
+                                                                Rebate = ladderDto.RebateValue * (ladderDto.RebateType == RebateType.ByFixed ? decimal.One : qtrDto.QuotationTypePrice),
                                                             };
                                                             mrrDtos.Add(mrrCreateDto);
                                                             // After one detail produces a result, the other
@@ -299,7 +299,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                                 // RebateValue times upperRebate, so a value of 1.2
                                                 // on a total of 800 gives 960, and that is only
                                                 // reached when the value is at most one.
-                                                decimal? higher = rebateDto.RebateValue * (gridType == RebateType.FixedValues ? chfb : upperRebate);
+                                                decimal? higher = rebateDto.RebateValue * (gridType == RebateType.ByFixed ? chfb : upperRebate);
 
                                                 // 超过上限
                                                 if (upperRebate >= higher)
@@ -315,7 +315,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                                         QuoteTypeResultId = null,
                                                         QuoteTypeElementId = null,
                                                         RebateThreshold = higher,
-                                                        RebateType = RebateType.FixedValues,
+                                                        RebateType = RebateType.ByFixed,
                                                         RebateValue = higher,
                                                         Rebate = higher,
                                                     });
@@ -390,7 +390,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                                     RebateValue = ladderDto.RebateValue,
                                                 };
                                                 var value = ladderDto.RebateValue;
-                                                mrrCreateDto.Rebate = value * (ladderDto.RebateType == RebateType.FixedValues ? chfb : quotationTypePrice);
+                                                mrrCreateDto.Rebate = value * (ladderDto.RebateType == RebateType.ByFixed ? chfb : quotationTypePrice);
                                                 mrrDtos.Add(mrrCreateDto);
                                                 break;
                                             }
@@ -414,7 +414,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                             {
                                                 upperRebate = mrrDtos.Sum(x => x.Rebate);
                                             }
-                                            decimal? higher = rebateDto.RebateValue * (gridSalesType == RebateType.FixedValues ? chfb : upperRebate);
+                                            decimal? higher = rebateDto.RebateValue * (gridSalesType == RebateType.ByFixed ? chfb : upperRebate);
                                             // 超过上限
                                             if (upperRebate >= higher)
                                             {
@@ -432,7 +432,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                                     QuoteTypeResultId = null,
                                                     QuoteTypeElementId = null,
                                                     RebateThreshold = higher,
-                                                    RebateType = RebateType.FixedValues,
+                                                    RebateType = RebateType.ByFixed,
                                                     RebateValue = higher,
                                                     Rebate = higher,
                                                 });

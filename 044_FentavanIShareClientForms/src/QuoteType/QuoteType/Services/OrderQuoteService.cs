@@ -1,3 +1,4 @@
+using System.Linq.Dynamic.Core;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -974,14 +975,14 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
                     }
 
                     #region 售后订单报价
-                    var list = await this._afterSalesOrderJudgmentsAppService.GetListAsync(new Shipment.AfterSalesOrderJudgments.GetAfterSalesOrderJudgmentsInput()
+                    var list = await this._afterSalesOrderJudgmentsAppService.GetListAsync(new global::Fentavan.Shipment.AfterSalesOrderJudgments.GetAfterSalesOrderJudgmentsInput()
                     {
                         AfterSalesOrderId = afterSalesOrderId
                     });
                     foreach (var item in list.Items.Select(t => t.AfterSalesOrderJudgment))
                     {
                         item.MaterialCost = allSumPriceData;
-                        var aa = _objectMapper.Map<Shipment.AfterSalesOrderJudgments.AfterSalesOrderJudgmentDto, Shipment.AfterSalesOrderJudgments.AfterSalesOrderJudgmentUpdateDto>(item);
+                        var aa = _objectMapper.Map<global::Fentavan.Shipment.AfterSalesOrderJudgments.AfterSalesOrderJudgmentDto, global::Fentavan.Shipment.AfterSalesOrderJudgments.AfterSalesOrderJudgmentUpdateDto>(item);
                         await _afterSalesOrderJudgmentsAppService.UpdateAsync(item.Id, aa);
                     }
 

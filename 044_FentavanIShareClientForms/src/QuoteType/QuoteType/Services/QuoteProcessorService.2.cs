@@ -50,8 +50,8 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
                             // match. A numeric value of zero is excluded from the numeric
                             // comparison and can only match as text.
                             ret = _sorce.ToString().Trim() == row[fe.ElementSource].ToString().Trim()
-                                || (ELTATO.Helpers.FormatHelper.FormatDecimal(ele.Fields[fe.ElementSource].ToString()) == ELTATO.Helpers.FormatHelper.FormatDecimal(row[fe.ElementSource].ToString())
-                                    && ELTATO.Helpers.FormatHelper.FormatDecimal(ele.Fields[fe.ElementSource].ToString()) != 0);
+                                || (Fentavan.Utility.Data.FormatHelper.FormatDecimal(ele.Fields[fe.ElementSource].ToString()) == Fentavan.Utility.Data.FormatHelper.FormatDecimal(row[fe.ElementSource].ToString())
+                                    && Fentavan.Utility.Data.FormatHelper.FormatDecimal(ele.Fields[fe.ElementSource].ToString()) != 0);
                         }
                     });
                     return ret;
@@ -81,19 +81,19 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
                                 // "L" keeps entries whose boundary equals the largest boundary not
                                 // above the row value. With boundaries 10, 20 and 30 and a row
                                 // value of 25, only the entries at 20 pass.
-                                ret = ELTATO.Helpers.FormatHelper.FormatDecimal(ele.Fields[fe.ElementSource].ToString())
+                                ret = Fentavan.Utility.Data.FormatHelper.FormatDecimal(ele.Fields[fe.ElementSource].ToString())
                                     == equalsMatches
-                                        .Where(w => ELTATO.Helpers.FormatHelper.FormatDecimal(w.Fields[fe.ElementSource].ToString()) <= ELTATO.Helpers.FormatHelper.FormatDecimal(row[fe.ElementSource].ToString()))
-                                        .Max(m => ELTATO.Helpers.FormatHelper.FormatDecimal(m.Fields[fe.ElementSource].ToString()));
+                                        .Where(w => Fentavan.Utility.Data.FormatHelper.FormatDecimal(w.Fields[fe.ElementSource].ToString()) <= Fentavan.Utility.Data.FormatHelper.FormatDecimal(row[fe.ElementSource].ToString()))
+                                        .Max(m => Fentavan.Utility.Data.FormatHelper.FormatDecimal(m.Fields[fe.ElementSource].ToString()));
                                 break;
                             case "R":
                                 // "R" keeps entries whose boundary equals the smallest boundary
                                 // not below the row value. With boundaries 10, 20 and 30 and a row
                                 // value of 25, only the entries at 30 pass.
-                                ret = ELTATO.Helpers.FormatHelper.FormatDecimal(ele.Fields[fe.ElementSource].ToString())
+                                ret = Fentavan.Utility.Data.FormatHelper.FormatDecimal(ele.Fields[fe.ElementSource].ToString())
                                     == equalsMatches
-                                        .Where(w => ELTATO.Helpers.FormatHelper.FormatDecimal(w.Fields[fe.ElementSource].ToString()) >= ELTATO.Helpers.FormatHelper.FormatDecimal(row[fe.ElementSource].ToString()))
-                                        .Min(m => ELTATO.Helpers.FormatHelper.FormatDecimal(m.Fields[fe.ElementSource].ToString()));
+                                        .Where(w => Fentavan.Utility.Data.FormatHelper.FormatDecimal(w.Fields[fe.ElementSource].ToString()) >= Fentavan.Utility.Data.FormatHelper.FormatDecimal(row[fe.ElementSource].ToString()))
+                                        .Min(m => Fentavan.Utility.Data.FormatHelper.FormatDecimal(m.Fields[fe.ElementSource].ToString()));
                                 break;
                         }
                     });

@@ -22,7 +22,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
         /// elements produce one entry per child material found in the table, and ungrouped elements
         /// match by material id.
         /// </summary>
-        private async Task<List<object>> GetFinalMatches(DataTable dt, QuoteTypeDto quoteTypeDto, List<ElementViewModel> typeElements)
+        private async Task<List<dynamic>> GetFinalMatches(DataTable dt, QuoteTypeDto quoteTypeDto, List<ElementViewModel> typeElements)
         {
             List<string> matId_List = new List<string>();
             // Save values from ElementSource of each row in matId_List
