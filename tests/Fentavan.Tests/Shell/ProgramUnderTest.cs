@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -40,8 +41,8 @@ namespace Fentavan.Tests.Shell
             // The shipped files with the server's address in place of the one they name.
             foreach (var name in new[] { "appsettings.json", "fms.json" })
             {
-                var text = File.ReadAllText(Path.Combine(AssemblyFolder, name)).Replace("http://127.0.0.1:44388/", Server.BaseUrl)
-                    .Replace("http://127.0.0.1:44388", Server.BaseUrl.TrimEnd('/'));
+                // (any port: a run that was stopped leaves the port of its server)
+                var text = Regex.Replace(File.ReadAllText(Path.Combine(AssemblyFolder, name)), @"http://127\.0\.0\.1:\d+/?", m => m.Value.EndsWith("/") ? Server.BaseUrl : Server.BaseUrl.TrimEnd('/'));
                 foreach (var folder in new[] { ProgramFolder, AssemblyFolder }.Distinct())
                 {
                     Keep(Path.Combine(folder, name));
@@ -129,6 +130,9 @@ namespace Fentavan.Tests.Shell
             var watch = Stopwatch.StartNew();
             while (!condition())
             {
+                var failure = _shownFailure;
+                _shownFailure = null;
+                failure?.Throw();
                 if (watch.Elapsed > TimeSpan.FromMinutes(3))
                 {
                     throw new TimeoutException("The program did not get there in three minutes.");
@@ -142,6 +146,8 @@ namespace Fentavan.Tests.Shell
         /// Runs the action on the first visible form that the test picks, from the message loop of
         /// whatever modal form is open then (a dialog blocks the code that opened it).
         /// </summary>
+        private static ExceptionDispatchInfo _shownFailure;
+
         public static System.Windows.Forms.Timer WhenShown(Func<Form, bool> pick, Action<Form> action)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -152,7 +158,16 @@ namespace Fentavan.Tests.Shell
                 {
                     timer.Stop();
                     timer.Dispose();
-                    action(form);
+                    try
+                    {
+                        action(form);
+                    }
+                    catch (Exception failure)
+                    {
+                        // A failed check closes the dialog so that the test's wait below it ends with the failure.
+                        _shownFailure = ExceptionDispatchInfo.Capture(failure);
+                        form.Close();
+                    }
                 }
             };
             timer.Start();
