@@ -51,7 +51,7 @@ namespace Fentavan.iShare.Client.Forms.DataPermission
         private void Add(string field, BaseEdit edit)
         {
             edit.Name = field + "Edit";
-            edit.DataBindings.Add(new Binding("EditValue", bindingSource, field, true, DataSourceUpdateMode.OnPropertyChanged));
+            edit.DataBindings.Add(new Binding("EditValue", bindingSource, field, true, DataSourceUpdateMode.OnPropertyChanged) { DataSourceNullValue = null });
             dataLayoutControl1.Controls.Add(edit);
             dataLayoutControl1.Root.AddItem(L["DataPermission::User:" + field], edit).Name = "ItemFor" + field;
         }
