@@ -1,0 +1,53 @@
+using System.Collections;
+using System.Linq;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardProductionBatche;
+using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardProductionBatche.ViewModel;
+using Fentavan.StandardOrder.StandardProductionBatches;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+
+namespace Fentavan.Tests.StandardOrder
+{
+    /// <summary>
+    /// The standard-order screens as a user reaches them: signed in, opened from the main window's ribbon by
+    /// their menu key, on records the test stored through the module's app services.
+    /// </summary>
+    public class StandardOrderScreenTests
+    {
+        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
+
+        [Fact]
+        public void The_batch_screen_lists_the_stored_batch_and_releases_it() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                var batches = client.ServiceProvider.GetRequiredService<IStandardProductionBatchesAppService>();
+                batches.CreateAsync(new StandardProductionBatchCreateDto { PlanNo = "P-0001", IsRelease = false }).GetAwaiter().GetResult();
+                string message = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<StandardProductionBatcheView>(shell, "StandardOrder.StandardProductionBatches");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    Assert.Equal("P-0001", Rows(screen).Cast<StandardProductionBatchViewModel>().Single().PlanNo);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = 0;
+                    var shown = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { message = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    Field<BarButtonItem>(screen, "btnBatchRelease").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => message != null);
+                    shown.Dispose();
+                });
+
+                // The release succeeded (a failure shows the server's error instead); the texts are not in the
+                // first commit, so the message shows its key.
+                Assert.StartsWith("StandardOrder::ProductionBatchReleaseSuccess", message);
+            }
+        });
+    }
+}
