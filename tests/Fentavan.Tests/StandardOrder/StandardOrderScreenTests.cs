@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Linq;
 using DevExpress.XtraBars;
@@ -5,6 +6,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardProductionBatche;
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardProductionBatche.ViewModel;
+using Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool;
+using Fentavan.StandardOrder.EngineerOrders;
 using Fentavan.StandardOrder.StandardProductionBatches;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
@@ -47,6 +50,33 @@ namespace Fentavan.Tests.StandardOrder
                 // The release succeeded (a failure shows the server's error instead); the texts are not in the
                 // first commit, so the message shows its key.
                 Assert.StartsWith("StandardOrder::ProductionBatchReleaseSuccess", message);
+            }
+        });
+
+        // Scheduling plans an order's item details; an order the server holds none for is refused with
+        // the message and nothing is scheduled.
+        [Fact]
+        public void The_order_pool_lists_the_orders_waiting_to_be_planned_and_refuses_to_schedule_one_without_item_details() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                var orders = client.ServiceProvider.GetRequiredService<IEngineerOrdersAppService>();
+                orders.CreateAsync(new EngineerOrderCreateDto { OrderId = "EO-0001", Status = ImportEngineerOrderStatus.Checked, DeliveryDate = DateTime.Now.AddDays(30) }).GetAwaiter().GetResult();
+                string message = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<EngineerOrderPoolView>(shell, "StandardOrder.OrderPools");
+                    ProgramUnderTest.PumpUntil(() => (Field<GridControl>(screen, "gridControl_EngineerOrder").DataSource as IList)?.Count == 1);
+                    Field<GridView>(screen, "gridView_EngineerOrder").FocusedRowHandle = 0;
+                    var shown = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { message = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    Field<BarButtonItem>(screen, "btnScheduling").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => message != null);
+                    shown.Dispose();
+                });
+
+                Assert.Equal("StandardOrder::NoFindOrderItemDetails", message);
             }
         });
     }
