@@ -1,5 +1,4 @@
 using ELTATO.Helpers;
-using Fentavan.Utility.Forms;
 using Fentavan.Utility.IO;
 using Fentavan.iShare.FileManagement.Files;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;

@@ -26,10 +26,6 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.MultiTenancy;
 using Volo.Abp.ObjectMapping;
 using static CSScriptLibrary.CSScript;
-using static ELTATO.Localization.EltatoLocalizationHelper;
-using static Fentavan.iShare.Client.Core.CmdHelper;
-using static Fentavan.iShare.Client.Core.ClientConsts;
-using static Fentavan.Optimization.Nest.Enums.PublishEnum;
 using TreeList = DevExpress.XtraTreeList;
 using System.Runtime.CompilerServices;
 

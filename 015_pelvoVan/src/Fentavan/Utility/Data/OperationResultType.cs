@@ -93,6 +93,11 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// The work was cancelled, or never started.
         /// </summary>
-        Canceled
+        Canceled,
+
+        /// <summary>
+        /// The work was refused with a message meant for the user.
+        /// </summary>
+        UserFriendlyException
     }
 }
