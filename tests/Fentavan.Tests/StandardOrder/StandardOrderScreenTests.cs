@@ -7,7 +7,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardProductionBatche;
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardProductionBatche.ViewModel;
 using Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool;
+using DevExpress.XtraEditors.Repository;
+using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.ProductionCapacity;
+using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.ProductionCapacity.ViewModel;
 using Fentavan.StandardOrder.EngineerOrders;
+using Fentavan.StandardOrder.WorkflowDesigners;
 using Fentavan.StandardOrder.StandardProductionBatches;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
@@ -77,6 +81,25 @@ namespace Fentavan.Tests.StandardOrder
                 });
 
                 Assert.Equal("StandardOrder::NoFindOrderItemDetails", message);
+            }
+        });
+
+        [Fact]
+        public void The_capacity_design_screen_offers_the_stored_designs() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                var designs = client.ServiceProvider.GetRequiredService<IWorkflowDesignersAppService>();
+                designs.CreateAsync(new WorkflowDesignerCreateDto { Name = "Panel line", IsActive = true, WorkflowXml = "<Diagram />" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ProductionCapacityDesignView>(shell, "StandardOrder.SchedulingManagement.ProductionCapacity");
+                    var list = Field<RepositoryItemLookUpEdit>(screen, "lookDesignList");
+                    ProgramUnderTest.PumpUntil(() => (list.DataSource as IList)?.Count == 1);
+                    Assert.Equal("Panel line", ((IList)list.DataSource).Cast<WorkflowDesignerViewModel>().Single().Name);
+                });
             }
         });
     }
