@@ -2,7 +2,8 @@
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
 // it asks for (StubWireFormat): Create* stores what was sent with a new id, Get*(id) returns that
 // item, a Get* for a list or page returns the stored items (paged by SkipCount/MaxResultCount),
-// Update* changes an item, Delete* removes it; any other call gets an empty result of its kind.
+// Update* changes an item (of a service of one item without an id, such as its settings, Update*
+// stores it and Get*() returns it), Delete* removes it; any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
 using Newtonsoft.Json.Linq;
 using Volo.Abp.Http;
@@ -49,6 +50,14 @@ class Stores
                 foreach (var input in objects)
                 {
                     var id = ids.Count > 0 && objects.Count == 1 ? ids[0] : IdOf(input);
+                    if (id == null)
+                    {
+                        // A service of one item without an id (its settings): the update is that item.
+                        store.RemoveAll(o => IdOf(o) == null);
+                        store.Add((JObject)input.DeepClone());
+                        updated.Add(input);
+                        continue;
+                    }
                     var item = store.FirstOrDefault(o => IdOf(o) == id);
                     if (item == null)
                     {
@@ -64,6 +73,10 @@ class Stores
             {
                 store.RemoveAll(o => ids.Contains(IdOf(o)));
                 return Result(kind, new List<JObject>(), null, null);
+            }
+            if (name.StartsWith("Get") && kind == StubWireFormat.Dto && arguments.Count == 0)
+            {
+                return (object)store.FirstOrDefault(o => IdOf(o) == null) ?? new JObject();
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && ids.Count == 1 && arguments.Count == 1)
             {

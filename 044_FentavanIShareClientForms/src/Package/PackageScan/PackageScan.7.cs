@@ -331,7 +331,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                             {
                                 // An unscanned part goes through the same ScanAsync path as a
                                 // scanned code. flag holds its result for the feedback below.
-                                flag = await ScanAsync(data.Upi.Trim());
+                                flag = await ScanAsync(data.Upi.Trim(), ScanType.GoOffStage);
                             }
                             else if ((data?.IsScanComplete == true) && isRevokeScan)
                             {

@@ -260,6 +260,8 @@ namespace DevExpress.XtraEditors
         public new CheckedListBoxControlItems Items { get; }
         public new BorderStyles BorderStyle { get; set; }
         public IStyleController StyleController { get; set; }
+        /// <summary>Kept as set: Windows Forms' checked list selects one item at a time.</summary>
+        public new SelectionMode SelectionMode { get; set; }
 
         /// <summary>The list's items as CheckedListBoxItems, each checked as its CheckState says when it is added.</summary>
         public class CheckedListBoxControlItems : System.Collections.Generic.IEnumerable<CheckedListBoxItem>

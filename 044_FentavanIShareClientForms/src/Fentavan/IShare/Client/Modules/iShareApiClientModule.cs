@@ -22,7 +22,8 @@ namespace Fentavan.iShare.Client.Modules
     typeof(iShareHttpApiClientModule),
     typeof(AbpHttpClientIdentityModelModule),
     typeof(AbpUiModule),
-typeof(ClientCoreModule)
+typeof(ClientCoreModule),
+    typeof(Volo.Abp.Security.AbpSecurityModule)
     )]
     public class iShareApiClientModule : AbpModule
     {
