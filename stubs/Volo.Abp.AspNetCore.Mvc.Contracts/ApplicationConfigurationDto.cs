@@ -39,6 +39,11 @@ namespace Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations
     public class CurrentCultureDto
     {
         public string CultureName { get; set; }
+
+        private string _name;
+
+        /// <summary>The culture's name; the server sends the same name as CultureName.</summary>
+        public string Name { get => _name ?? CultureName; set => _name = value; }
     }
 
     public class ApplicationAuthConfigurationDto

@@ -337,7 +337,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
             CreateMap<ItemDetailEdgeDto, ItemDetailEdgeViewModel>();
             CreateMap<AssemblyDto, AssemblyViewModel>();
             CreateMap<OrderDto, OrderViewModels>();
-            CreateMap<EdgeDto, EdgeViewModel>();
+            CreateMap<EdgeDto, Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels.EdgeViewModel>();
 
 
 
@@ -348,7 +348,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
             // The name is qualified because OrderViewModel also exists in the audit-orders
             // namespace, which is the source of the pool map above.
             CreateMap<OrderDto, Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels.OrderViewModel>();
-            CreateMap<OrderExtendDto, OrderExtendViewModel>();
+            CreateMap<OrderExtendDto, Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels.OrderExtendViewModel>();
             CreateMap<OrderStatusDto, OrderStatusViewModel>();
             CreateMap<OrderWithCreateBatchPropertiesDto, OrderWithCreateBatchPropertiesViewModel>();
 

@@ -29,5 +29,11 @@ namespace Fentavan.SplitOrder.OrderLogs
         [StringLength(OrderLogConsts.ExceptionMsgMaxLength)]
         public string ExceptionMsg { get; set; }
         public string JsonVersion { get; set; }
+        /// <summary>The design database's server, user and password of the imported order's queue entry.</summary>
+        public string ServerName { get; set; }
+        public string UserName { get; set; }
+        public string Password { get; set; }
+        /// <summary>The design database's published version at the time of the import.</summary>
+        public string PublishVersionName { get; set; }
     }
 }

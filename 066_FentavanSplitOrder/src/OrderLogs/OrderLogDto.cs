@@ -22,5 +22,7 @@ namespace Fentavan.SplitOrder.OrderLogs
         public string OrderCode { get; set; }
         public string ExceptionMsg { get; set; }
         public string JsonVersion { get; set; }
+        /// <summary>The design database's published version at the time of the import.</summary>
+        public string PublishVersionName { get; set; }
     }
 }

@@ -32,6 +32,32 @@ namespace ELTATO.Data
             }
         }
 
+        /// <summary>
+        /// As ExecuteNonQuery, inside the transaction when one is given (its connection is used),
+        /// with the command's timeout (seconds) and type when given.
+        /// </summary>
+        public int ExecuteNonQuery(string sql, object parameters, IDbTransaction transaction, int? commandTimeout, CommandType? commandType)
+        {
+            if (transaction != null)
+            {
+                using (var command = Command((SqlConnection)transaction.Connection, sql, parameters))
+                {
+                    command.Transaction = (SqlTransaction)transaction;
+                    if (commandTimeout.HasValue) command.CommandTimeout = commandTimeout.Value;
+                    if (commandType.HasValue) command.CommandType = commandType.Value;
+                    return command.ExecuteNonQuery();
+                }
+            }
+            using (var connection = new SqlConnection(_connectionString))
+            using (var command = Command(connection, sql, parameters))
+            {
+                if (commandTimeout.HasValue) command.CommandTimeout = commandTimeout.Value;
+                if (commandType.HasValue) command.CommandType = commandType.Value;
+                connection.Open();
+                return command.ExecuteNonQuery();
+            }
+        }
+
         public object ExecuteScalar(string sql, object parameters = null)
         {
             using (var connection = new SqlConnection(_connectionString))

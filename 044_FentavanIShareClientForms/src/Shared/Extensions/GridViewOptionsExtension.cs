@@ -50,6 +50,14 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
             return parts.Count == 0 ? null : string.Join(", ", parts);
         }
 
+        /// <summary>
+        /// The grid's active filter as a query's FilterText, or null when it is not filtered.
+        /// </summary>
+        public static string GetFilterExpression(this GridView gridView)
+        {
+            return string.IsNullOrEmpty(gridView.ActiveFilterString) ? null : gridView.ActiveFilterString;
+        }
+
         private static void NumberRow(object sender, RowIndicatorCustomDrawEventArgs e)
         {
             if (e.Info.IsRowIndicator && e.RowHandle >= 0)

@@ -8,6 +8,8 @@ namespace ELTATO.DataTransform.Optimize
         Success,
         Failed,
         Error,
-        通过 = Success
+        通过 = Success,
+        /// <summary>Finished, with warnings for the user.</summary>
+        Warn = 3
     }
 }

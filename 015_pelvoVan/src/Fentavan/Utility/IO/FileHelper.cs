@@ -175,6 +175,24 @@ namespace Fentavan.Utility.IO
         }
 
         /// <summary>
+        /// 检查文件是否被其他程序占用（无法以独占方式打开）
+        /// </summary>
+        public static bool FileIsUsed(string fileName)
+        {
+            try
+            {
+                using (new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    return false;
+                }
+            }
+            catch (IOException)
+            {
+                return File.Exists(fileName);
+            }
+        }
+
+        /// <summary>
         /// 获取文件夹中特定文件名列表
         /// </summary>
         /// <param name="dir">文件目录</param>

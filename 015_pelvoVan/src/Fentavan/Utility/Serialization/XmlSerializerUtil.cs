@@ -51,5 +51,13 @@ namespace Fentavan.Utility.Serialization
                 return (T)serializer.Deserialize(reader);
             }
         }
+
+        /// <summary>
+        /// The object held in the XML text, as XmlStringDeserialize reads it.
+        /// </summary>
+        public static T XmlDeserializeString<T>(this string xmlString)
+        {
+            return XmlStringDeserialize<T>(xmlString);
+        }
     }
 }

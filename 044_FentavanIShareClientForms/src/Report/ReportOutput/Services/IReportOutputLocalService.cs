@@ -27,7 +27,7 @@ namespace Fentavan.iShare.Client.Forms.Report.ReportOutput.Services
         /// <param name="mergeExcelExportFilePath"></param>
         /// <param name="uploadSalesOrderField"></param>
         /// <returns></returns>
-        Task<OperationResult> ReportOutputDataAsync(string outputCode, string parameterName, string keyValue, string reportPrinter, string mergeExcelExportFilePath, string uploadSalesOrderField = "");
+        Task<OperationResult> ReportOutputDataAsync(string outputCode, string parameterName, string keyValue, string reportPrinter = "", string mergeExcelExportFilePath = "", string uploadSalesOrderField = "");
 
         /// <summary>
         /// 自定义报表报表加载报表接口(主表SQL)
