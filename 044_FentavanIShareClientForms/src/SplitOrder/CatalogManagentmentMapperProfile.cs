@@ -3,6 +3,8 @@ using Fentavan.SplitOrder.Catalogs;
 using Fentavan.SplitOrder.CatalogAbnormals;
 using Fentavan.SplitOrder.CatalogProducts;
 using Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs.ViewModels;
+using Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals.ViewModels;
+using Fentavan.iShare.Client.Forms.CatalogManagentment.Setting.ViewModels;
 using Fentavan.ProductionScheduling.Operations;
 using Fentavan.SplitOrder.CatalogProductAttachments;
 using Fentavan.SplitOrder.CatalogProductMaterialStatistics;

@@ -204,7 +204,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
         {
             // Both sides are compared as strings, so the match works whether the cell holds the
             // enum itself or its name.
-            if (this.gridView.GetRowCellValue(e.RowHandle, "ImportOrderLogStatus").ToString() == ImportOrderLogStatus.Incorrect.ToString())
+            if (this.gridView.GetRowCellValue(e.RowHandle, "ImportOrderLogStatus").ToString() == ImportOrderLogStatus.Failed.ToString())
             {
                 // Every cell of an Incorrect row gets a light red background (255, 193, 193),
                 // which highlights the whole row.

@@ -463,7 +463,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
             {
                 if (importOrderLogDtos.Any(x => x.OrderId == item.NAME))
                 {
-                    item.STATUS = importOrderLogDtos.FirstOrDefault(x => x.OrderId == item.NAME).ImportOrderLogStatus == ImportOrderLogStatus.ImportSucess ? 2 : 1;
+                    item.STATUS = importOrderLogDtos.FirstOrDefault(x => x.OrderId == item.NAME).ImportOrderLogStatus == ImportOrderLogStatus.Successed ? 2 : 1;
                 }
                 else
                 {
@@ -699,7 +699,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                             (SplitOrderSettingDto)checkSettingOperationResult.Data!);
                         // Only partial success shows a message. Full success and errors are left
                         // to the output service.
-                        if (operationResult.ResultType == OperationResultType.PartialSuccess)
+                        if (operationResult.ResultType == OperationResultType.ConditionalSuccess)
                         {
                             XtraMessageBox.Show(operationResult.Message);
                         }
@@ -859,7 +859,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                 {
                     var excelTemplates = await this._iIXExcelTemplatesAppService.GetMsAsync(new GetIXExcelTemplatesInput()
                     {
-                        OrderType = OrderType.Order,
+                        OrderType = Fentavan.BasicSetup.IXExcelTemplates.OrderType.SalesOrder,
                         IsActive = true
                     });
 
@@ -885,7 +885,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                             Handler = currentUser.UserName,
                             AssemblyOperationDtos = assemblyOperationDtos.ToList()
                         });
-                        if (status == ImportOrderLogStatus.ImportFailed)
+                        if (status == ImportOrderLogStatus.Failed)
                         {
                             XtraMessageBox.Show(L["SplitOrder::ImportOrderFailedMsg"].ToString().FormatWith(orderCreateDtoList.FirstOrDefault()!.OrderId));
                         }

@@ -534,7 +534,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                     if (isExistPage)
                     {
                         #region 生成BOM数据任务
-                        result = await _importedOrderCustomizeProjectManager.GenerateBOMDataTaskAsync(proadmins, iXVersion, Fentavan.SplitOrder.ImportOrderLogs.ImportOrderType.AutomaticTask);
+                        result = await _importedOrderCustomizeProjectManager.GenerateBOMDataTaskAsync(proadmins, iXVersion, Fentavan.SplitOrder.ImportOrderLogs.ImportOrderType.Automatic);
                         #endregion
                     }
                     else
@@ -1004,7 +1004,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                             Handler = current.UserName,
                             AssemblyOperationDtos = assemblyOperationDto.ToList<Fentavan.SplitOrder.Assemblies.AssemblyOperationDto>()
                         });
-                        if (result == ImportOrderLogStatus.Fail)
+                        if (result == ImportOrderLogStatus.Failed)
                         {
                             // Success, failure and the follow-up business event refer only to the
                             // first order read from the file.

@@ -930,7 +930,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
                 // of that order by adding 9999 (-3 becomes 9996), so it only shows when every
                 // order in the group has it. An order whose import failed and whose audit has not
                 // started shows the "not imported" label instead of its status name.
-                e.TotalValue = orderList.OrderBy(o => (int)o.AuditStatus == -3 ? (AuditStatus)((int)o.AuditStatus + 9999) : o.AuditStatus).Select(s => (s.Status == ImportOrderStatus.ImportFail && s.AuditStatus == AuditStatus.NotStarted) ? L["SplitOrder::AuditOrderView:OrderNotImport"] : L["SplitOrder::Enum:" + s.AuditStatus]).FirstOrDefault();
+                e.TotalValue = orderList.OrderBy(o => (int)o.AuditStatus == -3 ? (AuditStatus)((int)o.AuditStatus + 9999) : o.AuditStatus).Select(s => (s.Status == (int)ImportOrderStatus.SplitFailed && s.AuditStatus == AuditStatus.NotStarted) ? L["SplitOrder::AuditOrderView:OrderNotImport"] : L["SplitOrder::Enum:" + s.AuditStatus]).FirstOrDefault();
             }
         }
 
@@ -941,7 +941,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
                 var status = gridView.GetRowCellValue(e.RowHandle, "Status") as ImportOrderStatus?;
                 // A failed import whose audit has not started shows "not imported", the same rule
                 // as the group footer.
-                if (status == ImportOrderStatus.ImportFail && (AuditStatus)e.CellValue == AuditStatus.NotStarted)
+                if (status == ImportOrderStatus.SplitFailed && (AuditStatus)e.CellValue == AuditStatus.NotStarted)
                 {
                     e.DisplayText = L["SplitOrder::AuditOrderView:OrderNotImport"];
                     return;

@@ -344,7 +344,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders
                 {
                     // Only rows that have not started are deleted. Rows in progress or finished
                     // stay, so a running import is not cut off.
-                    if (item.ImportOrderLogStatus == AutomaticImportOrderStatus.UnStart)
+                    if (item.ImportOrderLogStatus == AutomaticImportOrderStatus.NotStarted)
                     {
                         _logFile.WriteImportLogsFile("移除：" + item.OrderId, true);
                         ids.Add(item.Id);

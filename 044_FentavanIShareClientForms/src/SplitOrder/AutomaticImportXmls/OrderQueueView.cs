@@ -61,6 +61,7 @@ using Fentavan.IShare.Client.Core.SignalR.OptimizationQueue;
 using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 using Quartz;
+using Fentavan.Utility.Diagnostics;
 using static Fentavan.Utility.Extensions.ExceptionExtensions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
@@ -360,13 +361,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
             var operationResult = AnalysisLicenseFactory.AnalysisLiscenseFile(licService);
             // A key file exception blocks starting only when the key version check is also off. It
             // then opens the register dialog instead.
-            if (operationResult.ResultType == OptimizeResultType.Exception && !this._dogLicenseManager.CheckKeyVersionAsync)
+            if (operationResult.ResultType == OptimizeResultType.Error && !this._dogLicenseManager.CheckKeyVersionAsync)
             {
                 _logFile.WriteImportLogsFile("加密锁文件异常，信息是" + operationResult.Message, true);
                 _importFileRegisterDialog.ShowDialog();
                 return;
             }
-            if (operationResult.ResultType == OptimizeResultType.Ok)
+            if (operationResult.ResultType == OptimizeResultType.Success)
             {
                 // The data is cast with as, so a non-list payload leaves the special versions
                 // null.
@@ -473,7 +474,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
                         timer.Interval = _settingDto.AutomaticSplitOrderSettingDto.TimeInterval * 1000;
                         timer.Start();
                         btnStart.Enabled = false;
-                        await UpdateOrderStationStatus(RunningStatusType.ContinueOperation);
+                        await UpdateOrderStationStatus(RunningStatusType.Online);
                     }
                     else
                     {
@@ -569,7 +570,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
                             Handler = orderLogDto.Handler,
                             ImportStartTime = DateTime.Now,
                             ImportEndTime = DateTime.Now,
-                            ImportOrderLogStatus = Fentavan.SplitOrder.ImportOrderLogs.ImportOrderLogStatus.ImportError,
+                            ImportOrderLogStatus = Fentavan.SplitOrder.ImportOrderLogs.ImportOrderLogStatus.Failed,
                             IpAddress = orderLogDto.IPAddress,
                             OrderId = orderLogDto.OrderId,
                             OrderCode = orderLogDto.OrderCode,
@@ -588,7 +589,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
                         Handler = orderLogDto.Handler,
                         ImportStartTime = DateTime.Now,
                         ImportEndTime = DateTime.Now,
-                        ImportOrderLogStatus = Fentavan.SplitOrder.ImportOrderLogs.ImportOrderLogStatus.ImportError,
+                        ImportOrderLogStatus = Fentavan.SplitOrder.ImportOrderLogs.ImportOrderLogStatus.Failed,
                         IpAddress = orderLogDto.IPAddress,
                         OrderId = orderLogDto.OrderId,
                         OrderCode = orderLogDto.OrderCode,
@@ -616,7 +617,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
                 foreach (var item in orderWorkStation.Items)
                 {
                     var viewModel = _objectMapper.Map<OrderWorkStationDto, OrderWorkStationViewModel>(item);
-                    if (viewModel.RunningStatusType == RunningStatusType.Finish)
+                    if (viewModel.RunningStatusType == RunningStatusType.Offline)
                     {
                         return;
                     }
@@ -679,7 +680,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
         private async Task StopTimerEventAsync()
         {
             await this._scheduleCenter.StopJobAsync(_jobName, _jobGroup);
-            await UpdateOrderStationStatus(RunningStatusType.Pause);
+            await UpdateOrderStationStatus(RunningStatusType.Stop);
             timer.Stop();
             btnStart.Enabled = true;
         }

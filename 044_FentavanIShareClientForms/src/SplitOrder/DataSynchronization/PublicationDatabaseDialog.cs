@@ -128,7 +128,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization
             }
             if (!await _licenseVersionsAppService.CheckLicenseAsync("SplitOrder.DatabaseSyncPublishes.CAMUpdateDownload"))
             {
-                int camIndex = publishTypeSource.FindIndex(w => w.Id == PublishType.CAM);
+                int camIndex = publishTypeSource.FindIndex(w => w.Id == PublishType.Cam);
                 if (camIndex >= 0)
                 {
                     publishTypeSource.RemoveAt(camIndex);
@@ -593,7 +593,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization
                     }
                     else
                     {
-                        var camData = await _databaseSyncPublishesAppService.GetListAsync(new GetDatabaseSyncPublishesInput() { PublishType = PublishType.CAM});
+                        var camData = await _databaseSyncPublishesAppService.GetListAsync(new GetDatabaseSyncPublishesInput() { PublishType = PublishType.Cam});
                         if (camData != null && camData.Items.Count > 0)
                         {
                             int count = camData.Items.Where(w => w.PublishDate.ToShortDateString() == DateTime.Now.ToShortDateString()).ToList().Count() + 1;

@@ -21,7 +21,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate
             Save.Text = L["AbpUi::Save"];
             Close.Text = L["AbpUi::Close"];
             // The view model supplies the columns that rule clauses can refer to.
-            RuleExpression.SourceControl = new TemplateRuleViewModel();
+            RuleExpression.SourceControl = new EdgeMachiningSequences.ViewModels.TemplateRuleViewModel();
             RuleExpression.InitUnboundFilterColumn(L, "SplitOrder::Audit:OrderItemDetail.");
             RuleExpression.PopupMenuShowing += OnFilterControlPopupMenuShowing;
             RuleExpression.InitNode += OnInitNode;

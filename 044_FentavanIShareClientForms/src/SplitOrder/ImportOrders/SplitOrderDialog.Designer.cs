@@ -370,9 +370,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders
             this.DeliveryDateDateEdit.Name = "DeliveryDateDateEdit";
             this.DeliveryDateDateEdit.Properties.AllowNullInput = DefaultBoolean.True;
             this.DeliveryDateDateEdit.Properties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.DeliveryDateDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.DeliveryDateDateEdit.Size = new System.Drawing.Size(151, 20);
             this.DeliveryDateDateEdit.StyleController = this.dataLayoutControl1;
             this.DeliveryDateDateEdit.TabIndex = 23;
@@ -385,9 +385,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders
             this.ShippingDateDateEdit.Name = "ShippingDateDateEdit";
             this.ShippingDateDateEdit.Properties.AllowNullInput = DefaultBoolean.True;
             this.ShippingDateDateEdit.Properties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.ShippingDateDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.ShippingDateDateEdit.Size = new System.Drawing.Size(158, 20);
             this.ShippingDateDateEdit.StyleController = this.dataLayoutControl1;
             this.ShippingDateDateEdit.TabIndex = 24;
@@ -400,9 +400,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders
             this.WarehousDateDateEdit.Name = "WarehousDateDateEdit";
             this.WarehousDateDateEdit.Properties.AllowNullInput = DefaultBoolean.True;
             this.WarehousDateDateEdit.Properties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.WarehousDateDateEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new EditorButton[] {
-            new EditorButton(ElneLio.Combo)});
+            new EditorButton(ButtonPredefines.Combo)});
             this.WarehousDateDateEdit.Size = new System.Drawing.Size(163, 20);
             this.WarehousDateDateEdit.StyleController = this.dataLayoutControl1;
             this.WarehousDateDateEdit.TabIndex = 25;

@@ -151,7 +151,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls
             // The special-version list stays null unless the key file analysis returns OK. It is
             // passed on to the import as it is.
             var result = AnalysisLicenseFactory.AnalysisLiscenseFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lic", "EAI.Key"));
-            if (result.ResultType == OptimizeResultType.OK)
+            if (result.ResultType == OptimizeResultType.Success)
             {
                 _specialVersions = (List<string>)result.Data;
             }

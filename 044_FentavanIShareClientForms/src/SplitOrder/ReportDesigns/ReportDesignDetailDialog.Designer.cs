@@ -354,7 +354,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
             // 
             // bindingSource1
             // 
-            ReportDesignDetailDialogDataSourceDesignerInfo1.ExportFileType = Fentavan.SplitOrder.ReportDesignDetails.ExportFileType.Excel;
+            ReportDesignDetailDialogDataSourceDesignerInfo1.ExportFileType = Fentavan.SplitOrder.ReportDesignDetails.ExportFileType.Xlsx;
             ReportDesignDetailDialogDataSourceDesignerInfo1.Id = System.Guid.Parse("00000000-0000-0000-0000-000000000000");
             ReportDesignDetailDialogDataSourceDesignerInfo1.IsEnable = false;
             ReportDesignDetailDialogDataSourceDesignerInfo1.Printer = null;

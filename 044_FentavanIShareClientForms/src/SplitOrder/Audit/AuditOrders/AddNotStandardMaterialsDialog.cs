@@ -213,7 +213,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         /// </summary>
         private async void Reload()
         {
-            var getBaseMaterielInput = new Warehouse.BaseMateriel.GetBaseMaterielInput
+            var getBaseMaterielInput = new global::Fentavan.Warehouse.BaseMateriel.GetBaseMaterielInput
             {
                 IsLeaf = true,
                 Sorting = "ItemCode desc",
@@ -221,7 +221,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 
             var baseMateriel = await _baseMaterielAppService.GetNotStandardMaterialsAsync(getBaseMaterielInput);
             // Filtering is done on the client after the service returns the list.
-            baseMateriel = baseMateriel.Where(d => d.status == Warehouse.BaseMateriel.Status.专用).ToList();
+            baseMateriel = baseMateriel.Where(d => d.status == global::Fentavan.Warehouse.BaseMateriel.Status.专用).ToList();
             gridControl.DataSource = _objectMapper.Map<List<BaseMaterielDto>, List<BaseMaterielViewModel>>(baseMateriel);
 
             gridView.LoadLayoutString(_pageConfigurationDto.Config);

@@ -589,7 +589,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                                         Barcode = kp.Value.Barcode,
                                         FieldName = field,
                                         FieldValue = ov,
-                                        ActionType = ActionType.Modify
+                                        ActionType = ActionType.Update
                                     };
                                     auditOrderHistoryDtos.Add(auditOrderHistoryDto);
                                 }

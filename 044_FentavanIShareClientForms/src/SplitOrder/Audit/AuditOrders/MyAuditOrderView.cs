@@ -1509,7 +1509,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             splashScreenManager1.SetWaitFormDescription(L["iShare::OMS:CutRiteOptimize"]);
 
             string sawFile = Path.Combine(optimizeSettingDto.SawPath, orderViewModel.OrderId + ".saw");
-            ELTATO.DataTransform.Optimize.OptimizeResult result2 = new ELTATO.DataTransform.Optimize.OptimizeResult(ELTATO.DataTransform.Optimize.OptimizeResultType.Suceess);
+            ELTATO.DataTransform.Optimize.OptimizeResult result2 = new ELTATO.DataTransform.Optimize.OptimizeResult(ELTATO.DataTransform.Optimize.OptimizeResultType.Success);
             // The timeout comes from the group setting in minutes and is passed to the optimizer.
             int timeout = offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.MinuteTimeOut;
             // Any old mdb is deleted first, so the existence check below shows this run's output
@@ -1530,7 +1530,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             }
             // A warning from the optimizer goes on as a warning result. Its message is kept for
             // the failure text below.
-            if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Warn)
+            if (result.ResultType == Fentavan.Utility.Data.OperationResultType.Warning)
             {
                 result2.ResultType = ELTATO.DataTransform.Optimize.OptimizeResultType.Warn;
                 result2.Message = result.Message;
@@ -1542,20 +1542,20 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 
             if (Directory.Exists(exportPath))
             {
-                if (result2.ResultType == ELTATO.DataTransform.Optimize.OptimizeResultType.Suceess)
+                if (result2.ResultType == ELTATO.DataTransform.Optimize.OptimizeResultType.Success)
                 {
                     // Success still needs both the mdb and the saw file. A missing one lowers the
                     // result to a warning and stores no reservations.
                     if (!Fentavan.Utility.IO.FileHelper.IsExistFile(filename))
                     {
 
-                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Warn;
+                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Warning;
                         result.Message = L["Optimization::MDBFileDataNotGenerated"];//"未生成MDB文件数据";
                     }
                     else if (!Fentavan.Utility.IO.FileHelper.IsExistFile(sawFile))
                     {
 
-                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Warn;
+                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Warning;
                         result.Message = L["Optimization::SAWFileDataNotGenerated"];//"未生成锯切文件数据";
                     }
                     else
@@ -1616,7 +1616,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     //判断返回消息是否包含 行动提示
                     if (result2.Message.Contains("行动不成功") && result2.Message.Length <= 40)
                     {
-                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Warn;
+                        result.ResultType = Fentavan.Utility.Data.OperationResultType.Warning;
                         result.Message = string.Format(L["Optimization::FailedToOptimizeData"], result2.Message);
                     }
                     else

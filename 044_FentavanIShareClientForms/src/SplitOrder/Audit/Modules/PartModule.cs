@@ -265,7 +265,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Modules
             comboBoxEdit2.EditValue = "0";
             comboBoxEdit2.Location = new System.Drawing.Point(995, 671);
             comboBoxEdit2.Name = "comboBoxEdit2";
-            comboBoxEdit2.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ElneLio.Combo) });
+            comboBoxEdit2.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             comboBoxEdit2.Properties.Items.AddRange(new object[] { "0", "1", "2" });
             comboBoxEdit2.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
             comboBoxEdit2.Size = new System.Drawing.Size(50, 20);

@@ -622,7 +622,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
                             OrderId = orderId,
                             Barcode = modelGroup.LeftBarcode,
                             ErrorLevel = item.Level == "Severity" ? 2 : item.Level == "Remind" ? 1 : 0,
-                            ErrorFrom = ErrorFrom.IXCheck,
+                            ErrorFrom = ErrorFrom.ByIxCheck,
                             Msg = item.Message,
                             GroupNo = groupNo
                         });
@@ -645,7 +645,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
                             OrderId = orderId,
                             Barcode = modelGroup.RightBarcode,
                             ErrorLevel = item.Level == "Severity" ? 2 : item.Level == "Remind" ? 1 : 0,
-                            ErrorFrom = ErrorFrom.IXCheck,
+                            ErrorFrom = ErrorFrom.ByIxCheck,
                             Msg = item.Message,
                             GroupNo = groupNo
                         });

@@ -180,7 +180,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
                     order.ModifyJson = "";
                     // A missing error list counts as a failure; only an existing empty list
                     // passes.
-                    jsonCheckResult.CheckStatus = Convert.ToInt32(order?.Errorlist?.Count ?? 1) > 0 ? CheckStatusType.NoPass : CheckStatusType.Passed;
+                    jsonCheckResult.CheckStatus = Convert.ToInt32(order?.Errorlist?.Count ?? 1) > 0 ? CheckStatusType.Failed : CheckStatusType.Succeed;
                     jsonCheckResult.ErrorQty = Convert.ToInt32(order?.Errorlist?.Count);
                     jsonCheckResult.JsonExceptionMessage = L["SalesOrder::Success"];
                     jsonCheckResult.JsonResult = JsonConvert.SerializeObject(order);
@@ -188,7 +188,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
                 catch (Exception ex)
                 {
                     order.ModifyJson = "";
-                    jsonCheckResult.CheckStatus = CheckStatusType.NoPass;
+                    jsonCheckResult.CheckStatus = CheckStatusType.Failed;
                     // An exception is recorded as a failed check with zero errors; the message
                     // carries the full exception chain.
                     jsonCheckResult.ErrorQty = 0;

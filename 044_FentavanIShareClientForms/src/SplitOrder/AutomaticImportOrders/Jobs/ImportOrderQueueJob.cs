@@ -156,7 +156,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders.Jobs
                             DataBaseName = dataBaseName,
                             UserName = userName,
                             Password = password,
-                            ImportOrderLogStatus = AutomaticImportOrderStatus.等待执行
+                            ImportOrderLogStatus = AutomaticImportOrderStatus.NotStarted
                         });
                     }
                     catch (Exception ex)
@@ -220,7 +220,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders.Jobs
                     try
                     {
                         item.ImportStartTime = DateTime.Now;
-                        item.ImportOrderLogStatus = AutomaticImportOrderStatus.正在执行;
+                        item.ImportOrderLogStatus = AutomaticImportOrderStatus.ImportingOrder;
                         await UpdateDto(item);
                         // The database override applies only when all four values are present;
                         // otherwise the connection already configured stays in use.

@@ -145,7 +145,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                                 else
                                 {
                                     orderQueueViewModel.OrderId = Path.GetFileNameWithoutExtension(importFile).GetSubStringLength(30);
-                                    orderQueueViewModel.AutomaticImportXmlStatus = AutomaticImportXmlStatus.Result;
+                                    orderQueueViewModel.AutomaticImportXmlStatus = AutomaticImportXmlStatus.Failure;
                                     // The message is cut to 4000 characters, so a long parser
                                     // message cannot overflow the log column.
                                     orderQueueViewModel.ExceptionMsg = L["SplitOrder::AnalysisJsonFileIsErrorMsg"].ToString().FormatWith(operationResult.Message, Path.GetFileName(importFile)).GetSubStringLength(4000);

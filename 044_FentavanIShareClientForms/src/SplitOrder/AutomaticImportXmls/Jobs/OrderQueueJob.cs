@@ -33,6 +33,7 @@ using Fentavan.SplitOrder.OrderWorkStations;
 using Fentavan.SplitOrder.Settings;
 using Quartz;
 using Volo.Abp.ObjectMapping;
+using Fentavan.Utility.Diagnostics;
 using static Fentavan.Utility.Extensions.ExceptionExtensions;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
@@ -479,7 +480,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                     var logCreated = await _jsonCheckResultsAppService.CreateAsync(new JsonCheckResultCreateDto
                     {
                         OrderId = orderId,
-                        CheckStatus = CheckStatusType.Processing,
+                        CheckStatus = CheckStatusType.Default,
                         SalesOrderId = "N"
                     });
 
@@ -500,7 +501,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                     await _jsonCheckQueueLogsAppService.CreateAsync(new JsonCheckQueueLogCreateDto()
                     {
                         FileName = Path.GetFileNameWithoutExtension(importFile),
-                        CheckStatus = checkResponse.Success ? CheckStatus.Pass : CheckStatus.Failure,
+                        CheckStatus = checkResponse.Success ? CheckStatus.Succeed : CheckStatus.Failed,
                         ExceptionMsg = checkResponse.Message
                     });
                 }
@@ -557,11 +558,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                     await ExecuteProcessEventAsync(viewModel);
 
                     //更新订单站状态
-                    await UpdateOrderStationStatus(RunningStatusType.Running, true);
+                    await UpdateOrderStationStatus(RunningStatusType.Busy, true);
                 }
                 else
                 {
-                    await UpdateOrderStationStatus(RunningStatusType.None, true);
+                    await UpdateOrderStationStatus(RunningStatusType.Free, true);
                 }
             }
             catch (Exception ex)
@@ -604,7 +605,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                     var orderStationViewModel = _objectMapper.Map<OrderWorkStationDto, OrderWorkStationViewModel>(orderStation);
                     // A paused station stops the whole loop. Neither this station nor any later
                     // one in the list is updated.
-                    if (orderStationViewModel.RunningStatusType == RunningStatusType.Pause)
+                    if (orderStationViewModel.RunningStatusType == RunningStatusType.Stop)
                     {
                         return;
                     }
@@ -648,7 +649,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
             orderLogDto.EndTime = DateTime.Now;
             orderLogDto.ExceptionMsg = orderLogDto.ExceptionMsg.GetSubStringLength(4000);
             var databasePublishVersionSql = _databaseSyncPublishMananger.GetPublishVersion();
-            orderLogDto.PublishVersionName = ELTATO.Data.DataProvider.Instance(_version.GetDatabaseConnection).ExecuteScalar(databasePublishVersionSql);
+            orderLogDto.PublishVersionName = ELTATO.Data.DataProvider.Instance(_version.GetDatabaseConnection).ExecuteScalar(databasePublishVersionSql)?.ToString();
             //删除队列表并保存管理表
             var orderLogCreateDto = await _orderLogAppService.CreateAsync(orderLogDto);
             // The queue entry is deleted and the XML stored only when the log row was created. If
@@ -660,7 +661,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                 await _orderQueueAppService.DeleteAsync(viewModel.Id);
 
                 //更新订单站状态
-                await UpdateOrderStationStatus(RunningStatusType.None, false);
+                await UpdateOrderStationStatus(RunningStatusType.Free, false);
             }
             // Archiving, the text log and the callback run even when the log row was not created.
             DeleteCurrentXmlFile(viewModel);

@@ -74,7 +74,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
 
                             // A workstation takes a new order only if it holds none and its status
                             // is None; each workstation takes at most one order per run.
-                            if (defaultItems.Items.Count > 0 && item.RunningStatus == RunningStatusType.None)
+                            if (defaultItems.Items.Count > 0 && item.RunningStatus == RunningStatusType.Free)
                             {
                                 // The full row is reloaded because the list call omits the XML
                                 // content, which is needed below.
@@ -110,7 +110,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
 
 
                                 var ws = objectMapper.Map<OrderWorkStationDto, OrderWorkStationViewModel>(item);
-                                ws.RunningStatusType = RunningStatusType.Running;
+                                ws.RunningStatusType = RunningStatusType.Busy;
                                 await orderWorkStationsAppService.UpdateAsync(ws.Id, objectMapper.Map<OrderWorkStationViewModel, OrderWorkStationUpdateDto>(ws));
 
                 
@@ -140,7 +140,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
 
                                 if (ws.Items.Any())
                                 {
-                                    if(ws.Items[0].LastModificationTime.HasValue && ws.Items[0].RunningStatus == RunningStatusType.Running)
+                                    if(ws.Items[0].LastModificationTime.HasValue && ws.Items[0].RunningStatus == RunningStatusType.Busy)
                                     {
                                         overTimeFlag = (DateTime.Now - ws.Items[0].LastModificationTime.Value).TotalMinutes >= settingDto.AutomaticSplitOrderSettingDto.OverTime * 2;
                                     }
@@ -166,7 +166,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                                 ohd.StartTime = model.StartTime == null ? DateTime.Now : model.StartTime.Value;
                                 ohd.EndTime = DateTime.Now;
                                 ohd.ExceptionMsg = L["SplitOrder::WorkStationIsNoStart"].ToString().FormatWith(model.IPAddress);
-                                ohd.AutomaticImportXmlStatus = AutomaticImportXmlStatus.Result;
+                                ohd.AutomaticImportXmlStatus = AutomaticImportXmlStatus.Failure;
 
                                 // The queue row is deleted only after a log entry was returned, so
                                 // a timed-out order is never removed without a record.

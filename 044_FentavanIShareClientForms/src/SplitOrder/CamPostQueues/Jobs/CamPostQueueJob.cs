@@ -1,6 +1,6 @@
 using ELTATO;
 using ELTATO.Helpers;
-using Fentavan.Utility.Extensions;
+using static Fentavan.Utility.Extensions.ExceptionExtensions;
 using Fentavan.Utility.IO;
 using Fentavan.Abp.Notifications;
 using Fentavan.IShare.Client.Core.Logs;
@@ -66,7 +66,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Jobs
                     // order that fails keeps its status and is tried again on the next poll.
                     try
                     {
-                        if (entity.CamPostStatus == CamPostStatus.Import)
+                        if (entity.CamPostStatus == CamPostStatus.NoStarted)
                         {
                             _logFile.WriteJobsFile($"订单号【{entity.OrderId}】开始拆单!");
 
@@ -113,7 +113,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Jobs
                                 // missing and only logged, so this order is not imported again.
                                 await _camPostQueuesAppService.UpdateAsync(entity.Id, new CamPostQueueUpdateDto
                                 {
-                                    CamPostStatus = CamPostStatus.Operating,
+                                    CamPostStatus = CamPostStatus.Running,
                                     Handler = _handler,
                                     IPAddress = _ipAddress,
                                     OrderId = entity.OrderId,
@@ -128,7 +128,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Jobs
                                 _logFile.WriteJobsFile($"pxm文件【{savePath}】下载失败!");
                             }
                         }//拆单完成
-                        else if (entity.CamPostStatus == CamPostStatus.Operated)
+                        else if (entity.CamPostStatus == CamPostStatus.Completed)
                         {
                             _logFile.WriteJobsFile($"订单号【{entity.OrderId}】拆单完成!");
                             await _camPostQueueManager.ExecuteOrderQueueCompleteAsync(entity, _settingDto);

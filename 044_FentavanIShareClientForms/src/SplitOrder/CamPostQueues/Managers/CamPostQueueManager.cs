@@ -121,7 +121,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Managers
             {
                 OrderId = dto.OrderId,
                 ImportStartTime = dto.StartTime ,
-                ImportOrderLogStatus = ImportOrderLogStatus.Success,
+                ImportOrderLogStatus = ImportOrderLogStatus.Successed,
                 Handler = dto.Handler ,
                 IpAddress = dto.IPAddress ,
                 ImportEndTime =DateTime.Now,
@@ -131,7 +131,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Managers
             // ExecuteOrderCompleteAsync captured.
             if (operationResult.ResultType == OperationResultType.Error)
             {
-                importLog.ImportOrderLogStatus = ImportOrderLogStatus.Failure;
+                importLog.ImportOrderLogStatus = ImportOrderLogStatus.Failed;
                 importLog.ExceptionMsg = operationResult.Message;
                 
             }
@@ -139,7 +139,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Managers
 
             // The client-side check, the IX check refresh and material calculation run only after
             // a successful import. A failed import skips all of them.
-            if (importLog.ImportOrderLogStatus == ImportOrderLogStatus.Success)
+            if (importLog.ImportOrderLogStatus == ImportOrderLogStatus.Successed)
             {
                 var orderAuditingSetting =await _orderAuditingSettingsAppService.GetAsync();
 

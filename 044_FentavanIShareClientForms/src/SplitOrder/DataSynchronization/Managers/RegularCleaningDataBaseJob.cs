@@ -73,7 +73,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.Managers
                         string isWccTableNumSql = IsWccTable(table);
                         // The table is copied only if it also exists in the backup database;
                         // otherwise its old rows are still deleted below without a copy.
-                        string value = DataProvider.Instance(connectStringBackup).ExecuteScalar(isWccTableNumSql);
+                        string value = DataProvider.Instance(connectStringBackup).ExecuteScalar(isWccTableNumSql)?.ToString();
                         if (value == "1")
                         {
                             var tableQuerySyncDateBase = table;
@@ -94,7 +94,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.Managers
                                 // Existence in the backup is checked again before the bulk insert,
                                 // in case the table was dropped during the SELECT.
                                 isWccTableNumSql = IsWccTable(table);
-                                value = DataProvider.Instance(connectStringBackup).ExecuteScalar(isWccTableNumSql);
+                                value = DataProvider.Instance(connectStringBackup).ExecuteScalar(isWccTableNumSql)?.ToString();
                                 if (value == "1")
                                 {
                                     // Identity values are kept, so inserting a row whose key

@@ -165,7 +165,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Services
             }
             catch (Exception ex)
             {
-                operationResult.ResultType = Fentavan.Utility.Data.OperationResultType.ProgrammerError;
+                operationResult.ResultType = Fentavan.Utility.Data.OperationResultType.Error;
                 operationResult.Message = ex.Message;
             }
 

@@ -31,7 +31,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
         /// </summary>
         public OperationResult SyncFile(OrderCreateDto orderDto, SplitOrderSettingDto splitSettingDto, IJudgeVersion version)
         {
-            OperationResult result = new OperationResult(OperationResultType.OK);
+            OperationResult result = new OperationResult(OperationResultType.Success);
             try
             {
                 if (splitSettingDto.FileSyncSettingDto.EnableImorderPath)

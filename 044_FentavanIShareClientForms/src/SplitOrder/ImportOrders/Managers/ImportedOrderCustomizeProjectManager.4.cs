@@ -1,4 +1,5 @@
 using System;
+using static Fentavan.Utility.Extensions.ObjectExtensions;
 using System.Collections.Generic;
 using System.Data;
 using System.Dynamic;

@@ -273,16 +273,16 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
             #region 根据图号自动生成顶面、背面
             UPIRuleDto topRule = null;
             UPIRuleDto backRule = null;
-            var upiRuleResult = await _uPIRulesAppService.GetListAsync(new GetUPIRulesInput() { UPIOrderType = Fentavan.BasicSetups.UPIRules.UPIOrderType.Both });
+            var upiRuleResult = await _uPIRulesAppService.GetListAsync(new GetUPIRulesInput() { UPIOrderType = Fentavan.BasicSetups.UPIRules.UPIOrderType.SalesOrder });
             if (upiRuleResult != null && upiRuleResult.Items.Count > 0)
             {
-                var _top = upiRuleResult.Items.Where(w => w.UPIType == Fentavan.BasicSetups.UPIRules.UPIType.Top).FirstOrDefault();
+                var _top = upiRuleResult.Items.Where(w => w.UPIType == Fentavan.BasicSetups.UPIRules.UPIType.CNCBarcode1).FirstOrDefault();
                 if (_top != null)
                 {
                     topRule = _top;
                 }
 
-                var _back = upiRuleResult.Items.Where(w => w.UPIType == Fentavan.BasicSetups.UPIRules.UPIType.Back).FirstOrDefault();
+                var _back = upiRuleResult.Items.Where(w => w.UPIType == Fentavan.BasicSetups.UPIRules.UPIType.CNCBarcode2).FirstOrDefault();
                 if (_back != null)
                 {
                     backRule = _back;
@@ -673,7 +673,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
 
         private async Task UpdateSalesOrderAsync(IReadOnlyList<OrderDto> orderDtos, ImportOrderLogStatus status)
         {
-            if (orderDtos.Any() && status == ImportOrderLogStatus.Suceess)
+            if (orderDtos.Any() && status == ImportOrderLogStatus.Successed)
             {
                 await _salesOrderQuoteStatusesAppService.DeleteByOrderIdAsync(orderDtos[0].Id);
             }
@@ -681,7 +681,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
 
         private async Task UpdateIXOrderStatusAsync(ProadminViewModel viewModel, IJudgeVersion version, ImportOrderLogStatus status)
         {
-            viewModel.STATUS = status == ImportOrderLogStatus.Suceess ? 2 : 1;
+            viewModel.STATUS = status == ImportOrderLogStatus.Successed ? 2 : 1;
             await FreeSqlHelper.GetFreeSql(version.GetDatabaseConnection)
                 .Update<ProadminViewModel>()
                 .SetSource(viewModel)

@@ -64,7 +64,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
         /// <returns></returns>
         private Task<OperationResult> ReportOutputAsync(DataTable dt, ReportDesignDetailDto reportDesignDetail, SplitOrderSettingDto splitSettingDto, ReportOutputType reportOutputType, ReportDesignDto reportDesignDto, string orderId)
         {
-            OperationResult result = new OperationResult(OperationResultType.Fail);
+            OperationResult result = new OperationResult(OperationResultType.Failed);
 
             string exportFilePath = string.Empty;
             string reportName = string.Empty;
@@ -174,9 +174,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
             {
                 // CSV uses the system default encoding and a comma separator, and it skips column
                 // headers.
-                case ExportFileType.CSV: return new StiCsvExportSettings() { Separator = ",", Encoding = Encoding.Default, ExportDataOnly = false, SkipColumnHeaders = true, DataExportMode = Stimulsoft.Report.Export.StiDataExportMode.DataAndHeadersFooters };
-                case ExportFileType.PDF: return new StiPdfExportSettings();
-                case ExportFileType.XLS: return new StiExcelExportSettings();
+                case ExportFileType.Csv: return new StiCsvExportSettings() { Separator = ",", Encoding = Encoding.Default, ExportDataOnly = false, SkipColumnHeaders = true, DataExportMode = Stimulsoft.Report.Export.StiDataExportMode.DataAndHeadersFooters };
+                case ExportFileType.Pdf: return new StiPdfExportSettings();
+                case ExportFileType.Xls: return new StiExcelExportSettings();
                 // Any type other than CSV, PDF or XLS exports as Excel 2007.
                 default: return new StiExcel2007ExportSettings();
             }
@@ -205,7 +205,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
 
             bool isExportCut = false, isExportReport = false;
 
-            OperationResult result = new OperationResult(OperationResultType.Fail);
+            OperationResult result = new OperationResult(OperationResultType.Failed);
 
             // The merge list is keyed by order name and shared by every design in the loop, so
             // each design's merge also sees paths collected for earlier designs.

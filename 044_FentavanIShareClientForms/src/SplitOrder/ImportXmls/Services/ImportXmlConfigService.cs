@@ -238,12 +238,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls.Services
 
                 //xml文件
                 string errMsg = string.Empty;
-                if (XmlUtils.LoadXMLFromFile(newfilename, ref errMsg) == null)
+                if (XmlUtils.LoadXMLFromFile(newfilename, out errMsg) == null)
                 {
                     //文件有错将进行比较，判断是否加密了
                     tfn = Path.Combine(Path.GetDirectoryName(newfilename), Guid.NewGuid().ToString() + ".xml");
                     DesHelper.DecryptFile(newfilename, tfn, "YOUR_DES_KEY");
-                    if (XmlUtils.LoadXMLFromFile(tfn, ref errMsg) == null) //找不到节点字段
+                    if (XmlUtils.LoadXMLFromFile(tfn, out errMsg) == null) //找不到节点字段
                     {
                         result.ResultType = OperationResultType.Error;
                         result.Message = string.Format(L["SplitOrder::XmlFileFormatIsError"],
