@@ -46,7 +46,7 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
         private void Add(string field, BaseEdit edit)
         {
             edit.Name = field + "Edit";
-            edit.DataBindings.Add(new Binding("EditValue", bindingSource1, field, true, DataSourceUpdateMode.OnPropertyChanged));
+            edit.DataBindings.Add(new Binding("EditValue", bindingSource1, field, true, DataSourceUpdateMode.OnPropertyChanged) { DataSourceNullValue = null });
             dataLayoutControl1.Controls.Add(edit);
             dataLayoutControl1.Root.AddItem(L["Report::Report:" + field], edit).Name = "ItemFor" + field;
         }
