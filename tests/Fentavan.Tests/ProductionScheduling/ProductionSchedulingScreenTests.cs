@@ -1,0 +1,73 @@
+using System.Collections;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using Fentavan.iShare.Client.Forms.ProductionScheduling;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.EquipmentFeedback;
+using Fentavan.ProductionScheduling.MachineMonitors;
+using Fentavan.ProductionScheduling.WorkGroups;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Http;
+using Fentavan.Tests.Shell;
+using Fentavan.Tests.Warehouse;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+namespace Fentavan.Tests.ProductionScheduling
+{
+    /// <summary>
+    /// The production scheduling screens as a user reaches them: signed in through the login form, opened
+    /// from the main window's ribbon by their menu key, on data the test stored through the module's app service.
+    /// </summary>
+    public class ProductionSchedulingScreenTests
+    {
+        private static IList Rows(object screen, string grid) => WarehouseScreenTests.Field<GridControl>(screen, grid).DataSource as IList;
+
+        [Fact]
+        public void The_work_group_screen_lists_the_stored_groups_and_deletes_the_chosen_one() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingClientTestModule>(program.Server))
+            {
+                var groups = client.ServiceProvider.GetRequiredService<IWorkGroupAppService>();
+                groups.CreateAsync(new WorkGroupCreateDto { WGCode = "WG01", WGName = "Cutting" }).GetAwaiter().GetResult();
+                groups.CreateAsync(new WorkGroupCreateDto { WGCode = "WG02", WGName = "Edging" }).GetAwaiter().GetResult();
+
+                WarehouseScreenTests.InShell(program, shell =>
+                {
+                    var screen = WarehouseScreenTests.Open<WorkGroupsView>(shell, "ProductionScheduling.Basic.WorkGroups");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl")?.Count == 2);
+                    var yes = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+                    WarehouseScreenTests.Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl")?.Count == 1);
+                    yes.Dispose();
+                });
+
+                Assert.Single(groups.GetListAsync(new GetWorkGroupsInput { MaxResultCount = 999 }).GetAwaiter().GetResult().Items);
+            }
+        });
+
+        [Fact]
+        public void The_machine_collection_screen_lists_the_stored_feedback_connections_and_deletes_the_chosen_one() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingClientTestModule>(program.Server))
+            {
+                var monitors = client.ServiceProvider.GetRequiredService<IMachineMonitorAppService>();
+                monitors.CreateAsync(new MachineMonitorCreateDto { MDCode = "SAW01", MachineFeedbackType = MachineFeedbackType.Feedback, TableName = "SawFeedback" }).GetAwaiter().GetResult();
+
+                WarehouseScreenTests.InShell(program, shell =>
+                {
+                    var screen = WarehouseScreenTests.Open<MachineCollectionsView>(shell, "Machine.MachineCollections");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl")?.Count == 1);
+                    var yes = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+                    WarehouseScreenTests.Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl")?.Count == 0);
+                    yes.Dispose();
+                });
+
+                Assert.Empty(monitors.GetListAsync(new GetMachineMonitorsInput { MaxResultCount = 999 }).GetAwaiter().GetResult().Items);
+            }
+        });
+    }
+}
