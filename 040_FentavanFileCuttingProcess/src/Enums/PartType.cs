@@ -7,6 +7,18 @@ namespace Fentavan.FileCuttingProcess.Enums
 	{
 		Default,
 		Cpart,
-		Stripe
+		Stripe,
+		/// <summary>
+		/// A finished part (成品).
+		/// </summary>
+		Workpiece,
+		/// <summary>
+		/// An offcut, edge strips included (余料(含边料)).
+		/// </summary>
+		EdgeCutoff,
+		/// <summary>
+		/// An offcut that becomes a part (余料变为板件).
+		/// </summary>
+		Cutoff
 	}
 }

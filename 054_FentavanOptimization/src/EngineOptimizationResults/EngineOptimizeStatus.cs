@@ -74,6 +74,22 @@ namespace Fentavan.Optimization.EngineOptimizationResults
         /// <summary>
         /// 分割+填充失败
         /// </summary>
-        FillSplitFailure
+        FillSplitFailure,
+
+        /// <summary>
+        /// The states the engine allocation screen reads and sets: allocation to a workstation
+        /// failed, optimised with a warning, uploaded, a second optimisation pass, the optimiser's
+        /// cache, counting and sentry stages, an abnormal end, and the allocation-priority run.
+        /// </summary>
+        AllocationFailed,
+        OptimizeWarning,
+        UploddingSucceed,
+        Optimizeing2,
+        OptimizationCache,
+        OptimizationCounting,
+        OptimizationSentry,
+        OptimizationSentryFailure,
+        OptimizationAbnormal,
+        AllocationPriority
     }
 }

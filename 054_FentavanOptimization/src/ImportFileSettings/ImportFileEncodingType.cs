@@ -30,6 +30,12 @@ namespace Fentavan.Optimization.ImportFileSettings
         /// GB2312
         /// </summary>
         [Display(Name = "GB2312")]
-        GB2312
+        GB2312,
+
+        /// <summary>
+        /// The system's default encoding (a new engine import setting starts with it).
+        /// </summary>
+        [Display(Name = "Default")]
+        Default
     }
 }

@@ -7,6 +7,14 @@ namespace Fentavan.Optimization.ImportFileSettings
     {
         Csv,
         Xls,
-        Xlsx
+        Xlsx,
+        /// <summary>
+        /// Columns of a fixed number of characters (the engine's import settings).
+        /// </summary>
+        FixedCharacterCount,
+        /// <summary>
+        /// An optimiser import-parameter setting (the engine allocation offers these).
+        /// </summary>
+        OptimizeImportParameterSetting
     }
 }

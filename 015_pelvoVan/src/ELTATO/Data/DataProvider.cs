@@ -86,6 +86,28 @@ namespace ELTATO.Data
             return dataSet.Tables.Count > 0 ? dataSet.Tables[0] : new DataTable();
         }
 
+        /// <summary>
+        /// The rows of the query as T, each column set on the writable property of the same name
+        /// (case ignored); DBNull leaves the property as it is.
+        /// </summary>
+        public List<T> QueryList<T>(string sql, object parameters = null) where T : new()
+        {
+            var list = new List<T>();
+            foreach (DataRow row in GetDataTable(sql, parameters).Rows)
+            {
+                var item = new T();
+                foreach (DataColumn column in row.Table.Columns)
+                {
+                    var property = typeof(T).GetProperty(column.ColumnName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
+                    if (property == null || !property.CanWrite || row[column] == System.DBNull.Value) continue;
+                    var type = System.Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                    property.SetValue(item, System.Convert.ChangeType(row[column], type));
+                }
+                list.Add(item);
+            }
+            return list;
+        }
+
         /// <summary>Copies the rows of table into tableName (columns by name), keeping their identity values.</summary>
         public void BatchInsertKeepIdentityData(string tableName, DataTable table)
         {

@@ -6,10 +6,21 @@ namespace Fentavan.Optimization.EngineSettings.Enums
     public enum SawType
     {
         /// <summary>
-        /// The values are set explicitly to 4 and 5, so there is no member with value 0 and a
-        /// default SawType is not one of the named values.
+        /// The values are set explicitly; 0 is Unknown.
         /// </summary>
         CAD4 = 4,
         CAD5 = 5,
+        /// <summary>
+        /// Not set (an APS workstation's saved setting).
+        /// </summary>
+        Unknown = 0,
+        /// <summary>
+        /// A HOLZ-HER saw: its saw files are signed.
+        /// </summary>
+        HOLZ_HER = 6,
+        /// <summary>
+        /// The machining-centre saw format (n_saw output).
+        /// </summary>
+        MachiningCenterSawFormat = 7,
     }
 }

@@ -11,6 +11,14 @@ namespace ELTATO.DataTransform.Enums
         SCM,
         CAD3,
         CAD4,
-        CAD5
+        CAD5,
+        /// <summary>
+        /// The machining-centre saw output (n_saw).
+        /// </summary>
+        OPTIMIZEMACHINETYPE_N_SAW,
+        /// <summary>
+        /// The single-saw output (saw).
+        /// </summary>
+        OPTIMIZEMACHINETYPE_SAW
     }
 }

@@ -98,6 +98,21 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// The work was refused with a message meant for the user.
         /// </summary>
-        UserFriendlyException
+        UserFriendlyException,
+
+        /// <summary>
+        /// There was nothing to do.
+        /// </summary>
+        NoAction,
+
+        /// <summary>
+        /// The work needs a sign-in first.
+        /// </summary>
+        Login,
+
+        /// <summary>
+        /// The work returned data to show.
+        /// </summary>
+        ReturnData
     }
 }
