@@ -12,6 +12,15 @@ namespace Fentavan.ProductionScheduling.ProductionBatchs
         Automatic = 2,
         Failure = 3,
         CSV = 4,
-        OMS = 5
+        OMS = 5,
+        /// <summary>
+        /// The CSV optimisation kinds that the optimisation logs record (their settings name them
+        /// OptimizationTypeNormal, ...Preliminary, ...Transom, ...Patch, ...Transom2).
+        /// </summary>
+        Normal = 6,
+        Preliminary = 7,
+        Transom = 8,
+        Patch = 9,
+        Transom2 = 10
     }
 }

@@ -113,6 +113,11 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// The work returned data to show.
         /// </summary>
-        ReturnData
+        ReturnData,
+
+        /// <summary>
+        /// A notice for the user; nothing failed.
+        /// </summary>
+        Info
     }
 }
