@@ -17,7 +17,7 @@ namespace ElneLio
         /// Defaults to an empty ExpandoObject, so Data is non-null until replaced and members can
         /// be added dynamically.
         /// </summary>
-        public object Data { get; set; } = new System.Dynamic.ExpandoObject();
+        public dynamic Data { get; set; } = new System.Dynamic.ExpandoObject();
         public string ExceptionMsg { get; set; }
         public string PlanNo { get; set; }
     }

@@ -551,7 +551,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.AutoOptimizationQueue
         {
             OperationResult result = new OperationResult(OperationResultType.Success);
             string planNoTemp = string.Empty;
-            if (offCutOptimizationSettingDto.OffCutOptimizationAutoSettingDto.AutoOptimizationType == OptimizationTypeEnum.OptimizationTypeTransom.ToString() || offCutOptimizationSettingDto.OffCutOptimizationAutoSettingDto.AutoOptimizationType == OptimizationTypeEnum.OptimizationTypeTransom2.ToString())
+            if (offCutOptimizationSettingDto.OffCutOptimizationAutoSettingDto.AutoOptimizationType == Enums.OptimizationType.OptimizationTypeTransom.ToString() || offCutOptimizationSettingDto.OffCutOptimizationAutoSettingDto.AutoOptimizationType == Enums.OptimizationType.OptimizationTypeTransom2.ToString())
             {
                 planNoTemp = planNo + "_C";
             }

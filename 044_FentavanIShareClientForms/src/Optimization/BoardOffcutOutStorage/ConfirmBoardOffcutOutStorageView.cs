@@ -40,7 +40,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.BoardOffcutOutStorage
 
         private void InitData()
         {
-            this.SetFormControlsStyle(L["Optimization::OMS:RecommendOffCut"], name: "");
+            this.SetFormControlsStyle(L["Optimization::OMS:RecommendOffCut"], moduleName: "");
             Controls.SetControlsStyle();
             this.Save.Text = L["Optimization::OMS:OutStorageConfirmButton"];
             this.simpleButtonTakeup.Text = L["Optimization::OffCutOutInStorage:TakeupConfirm"];

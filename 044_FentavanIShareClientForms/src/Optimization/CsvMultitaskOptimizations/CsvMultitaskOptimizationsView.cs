@@ -404,10 +404,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
             var scheduleFlag = await _scheduleCenter.AddJobAsync(
                 jobName: _jobName,
                 jobGroup: _jobGroup,
-                jobClassName: "Fentavan.iShare.Client.Forms.Optimization.Jobs.CSVTaskOptimizeJob",
-                jobClassAssemblyName: "Fentavan.iShare.Client",
-                jobData: data,
-                intervalSecond: intervalTime);
+                jobNamespaceAndClassName: "Fentavan.iShare.Client.Forms.Optimization.Jobs.CSVTaskOptimizeJob",
+                jobAssemblyName: "Fentavan.iShare.Client",
+                jobDataMap: data,
+                intervalSeconds: intervalTime);
 
             if (scheduleFlag.Code != 0)
                 XtraMessageBox.Show(scheduleFlag.Message);

@@ -1438,7 +1438,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
             }
             else if (result.ResultType == OperationResultType.Error)
             {
-                optResult.ResultType = OptimizeResultType.Fail;
+                optResult.ResultType = OptimizeResultType.Failed;
                 optResult.Message = result.Message;
             }
             else

@@ -44,6 +44,7 @@ using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.Materials;
 using Fentavan.Optimization.Settings;
 using Fentavan.Optimization.EngineCsvfileSplitRules.Enums;
+using CombHelper = Fentavan.Utility.DataCutting.Data.CombHelper;
 using Fentavan.Optimization.EngineOptimizationBatchMaterials;
 using Fentavan.Optimization.EngineMultipleParameterResults;
 
@@ -1188,7 +1189,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                 var engineCsvDetailParts = await engineCsvDetailPartsAppService.GetCsvDetailPartsAsync(engineCsvInformationDto.Id);
                 engineCsvDetailParts = engineCsvDetailParts.OrderBy(n => n.SequenceNo).ToList();
                 //材料分组信息
-                if (optimizeSettingDto.engineCsvfileSplitRuleDto.CsvfileSplitType == CSVSplitType.ByMaterial)
+                if (optimizeSettingDto.engineCsvfileSplitRuleDto.CsvfileSplitType == CSVSplitType.AccordingToMaterials)
                 {
                     List<string> matCode = engineCsvDetailParts.GroupBy(x => x.MatCod).Select(m => m.Key).OrderBy(m => m).ToList();
                     engineCsvDetailParts.ForEach(x =>

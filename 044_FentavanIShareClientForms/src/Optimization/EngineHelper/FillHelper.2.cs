@@ -5,6 +5,7 @@ using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
 using Fentavan.Optimization.EngineCsvDetailParts;
 using Fentavan.Optimization.EngineCsvInformations;
+using Fentavan.Optimization.EngineOptimizationResults;
 using Fentavan.Optimization.EngineSettings;
 using Fentavan.Optimization.ImportFileSettingDetails;
 using Newtonsoft.Json;
@@ -41,7 +42,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                 sawPathAfterFilling = fillSettingViewModel.SawPathAfterFilling;
             }
             var isFill = false;
-            csvInformation.OptimizeStatus = (int)OptimizeStatus.EngineCreateStart;
+            csvInformation.OptimizeStatus = (int)EngineOptimizeStatus.Filling;
             await _engineCsvInformationsAppService.UpdateCsvInfoAsync(csvInformation);
             // The saw results from the cutting optimization are read into shared fields that the
             // analysis steps below depend on, so this read must come first.
@@ -138,7 +139,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                 {
                     Directory.Delete(Path.Combine(sawPathAfterFilling, "pic", csvInformation.PlanNo), true);
                 }
-                csvInformation.OptimizeStatus = (int)OptimizeStatus.OptimizeFailure;
+                csvInformation.OptimizeStatus = (int)EngineOptimizeStatus.OptimizeFailure;
                 csvInformation.ExceptionMsg = L[$"Optimization::Enum:OptimizationType:FillFailure"] + "-填充处理超时！";
                 await _engineCsvInformationsAppService.UpdateCsvInfoAsync(csvInformation);
                 await _engineOptimizationService.QueueWriteOptimizeLogAsync(csvInformation, csvInformation.ImportPartSawParams, csvInformation.ImportPartOptParams, string.Empty, csvInformation.ExceptionMsg, OptimizeResults.Failure.ToString(), null, null, null, null, null, null, null, null, null, null,
@@ -149,7 +150,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
             // ExceptionMsg and the queued log.
             if (csvInformation != null)
             {
-                csvInformation.OptimizeStatus = (int)OptimizeStatus.EngineCreateCompleted;
+                csvInformation.OptimizeStatus = (int)EngineOptimizeStatus.FillSussess;
                 await _engineCsvInformationsAppService.UpdateCsvInfoAsync(csvInformation);
             }
             return isFill;

@@ -31,7 +31,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
         private readonly Fentavan.Optimization.CSVImportFileSettingDetails.ICSVImportFileSettingDetailsAppService _csvImportFileSettingDetailAppService;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
-        private readonly CSVImportFileSettingDialog _csvImportFileSettingDialog;
+        private readonly ImportFileSettingDialog _csvImportFileSettingDialog;
         private readonly CSVImportFileSettingDetailDialog _csvImportFileSettingDetailDialog;
         private readonly CSVSelectFileView _csvSelectFileView;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
@@ -45,7 +45,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
             Fentavan.Optimization.CSVImportFileSettings.ICSVImportFileSettingsAppService csvImportFileSettingAppService,
             Fentavan.Optimization.CSVImportFileSettingDetails.ICSVImportFileSettingDetailsAppService csvImportFileSettingDetailAppService,
             ILocalizationConfiguration l,
-            CSVImportFileSettingDialog csvImportFileSettingDialog,
+            ImportFileSettingDialog csvImportFileSettingDialog,
             CSVImportFileSettingDetailDialog csvImportFileSettingDetailDialog,
             CSVSelectFileView csvSelectFileView,
             IObjectMapper objectMapper,

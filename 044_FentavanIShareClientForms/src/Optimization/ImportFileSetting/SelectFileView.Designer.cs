@@ -175,7 +175,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("ASCII", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.ASCII, 0),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("UTF-8", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.UTF8, 1),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Unicode", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.Unicode, 2),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("GB2312", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.UnicodeGb2312, 3)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("GB2312", Fentavan.Optimization.ImportFileSettings.ImportFileEncodingType.GB2312, 3)});
             this.ImportFileEncodingImageComboBoxEdit.Properties.UseCtrlScroll = true;
             this.ImportFileEncodingImageComboBoxEdit.Size = new System.Drawing.Size(422, 20);
             this.ImportFileEncodingImageComboBoxEdit.StyleController = this.dataLayoutControl1;

@@ -14,6 +14,7 @@ using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization;
 using Fentavan.Optimization.EngineCsvInformations;
+using Fentavan.Optimization.EngineOptimizationResults;
 using Fentavan.Optimization.EngineSettings;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Volo.Abp.DependencyInjection;
@@ -41,35 +42,35 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 
                 // Finished jobs are those with a terminal optimisation status and an assigned
                 // workstation. Higher priority comes first, then the oldest creation time.
-                var oping = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => (t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizeFailure 
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizeSucceed
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.AllocationFailed
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizeWarning) && !string.IsNullOrEmpty(t.IpAddress)).OrderByDescending(t => t.priority).ThenBy(t => t.CreationTime).ToList();
+                var oping = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => (t.OptimizeStatus == (int)EngineOptimizeStatus.OptimizeFailure 
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.OptimizeSuccess
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.AllocationFailed
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.OptimizeWarning) && !string.IsNullOrEmpty(t.IpAddress)).OrderByDescending(t => t.priority).ThenBy(t => t.CreationTime).ToList();
 
                 // Jobs still in flight on a workstation, from upload through the cache, counting
                 // and sentry stages. Jobs with no workstation are left out.
-                var optimizeedQueueDatas = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => (t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.UploddingSucceed
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.UploddingFailed
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.Optimizeing
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.Optimizeing2
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizationCache
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizationCounting
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizationSentry
-                || t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizationSentryFailure)
+                var optimizeedQueueDatas = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => (t.OptimizeStatus == (int)EngineOptimizeStatus.UploddingSucceed
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.UploadFailed
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.Optimizeing
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.Optimizeing2
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.OptimizationCache
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.OptimizationCounting
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.OptimizationSentry
+                || t.OptimizeStatus == (int)EngineOptimizeStatus.OptimizationSentryFailure)
                 && !string.IsNullOrEmpty(t.IpAddress)).ToList();
 
                 // The waiting queue is only unassigned waiting jobs. The test is for an exact
                 // empty string, so a null IpAddress does not match and that job is shown in no
                 // grid.
-                var optimizeQueueDatas = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => t.IpAddress == "" && t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizeWaiting).ToList();
+                var optimizeQueueDatas = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => t.IpAddress == "" && t.OptimizeStatus == (int)EngineOptimizeStatus.NotOptimize).ToList();
 
                 // Abnormal jobs are listed whatever their workstation.
-                var optimizeAbnormalQueueDatas = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizationAbnormal).ToList();
+                var optimizeAbnormalQueueDatas = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => t.OptimizeStatus == (int)EngineOptimizeStatus.OptimizationAbnormal).ToList();
 
                 // Waiting jobs that already have a workstation and carry an error. This stays a
                 // deferred query, so it is re-evaluated on every use in the workstation loop
                 // below.
-                var optimizeQueueExceptionMsg = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => !string.IsNullOrEmpty(t.IpAddress) && t.OptimizeStatus == (int)Fentavan.Optimization.OptimizeStatus.OptimizeWaiting && !string.IsNullOrEmpty(t.ExceptionMsg));
+                var optimizeQueueExceptionMsg = (optimizeQueues.Items ?? new List<EngineCsvInformationDto>()).Where(t => !string.IsNullOrEmpty(t.IpAddress) && t.OptimizeStatus == (int)EngineOptimizeStatus.NotOptimize && !string.IsNullOrEmpty(t.ExceptionMsg));
 
                 var optimizeingQueueDatasViewModels = new List<OptimizeingQueueDatasViewModel>();
 
@@ -317,7 +318,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 
                         // Failed jobs are never reassigned. Setting IpAddress to a workstation
                         // takes the job out of the unassigned waiting list on the next reload.
-                        if (newView != null && newView.OptimizeStatus != (int)Fentavan.Optimization.OptimizeStatus.OptimizeFailure)
+                        if (newView != null && newView.OptimizeStatus != (int)EngineOptimizeStatus.OptimizeFailure)
                         {
                             // The DTO bound to the grid is changed in place before mapping it to
                             // the update DTO.

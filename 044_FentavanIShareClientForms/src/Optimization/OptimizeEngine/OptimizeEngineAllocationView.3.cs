@@ -151,7 +151,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                     {
                                         ZipName = zipfileName,
                                         FileName = zipfileName,
-                                        OptimizeStatus = (int)OptimizeStatusEnum.ExceptionEnd,
+                                        OptimizeStatus = (int)EngineOptimizeStatus.OptimizationAbnormal,
                                         ExceptionMsg = string.Format(L["Optimization::IsExistOneCsv"], zipfileName),
                                         UpdateTime = DateTime.Now,
                                         PlanNo = zipfileName,
@@ -213,7 +213,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                         {
                                             ZipName = zipfileName,
                                             FileName = Path.GetFileName(path),
-                                            OptimizeStatus = (int)OptimizeStatusEnum.ExceptionEnd,
+                                            OptimizeStatus = (int)EngineOptimizeStatus.OptimizationAbnormal,
                                             ExceptionMsg = csvAnalysisResult.Message,
                                             UpdateTime = DateTime.Now,
                                             PlanNo = Path.GetFileNameWithoutExtension(path),
@@ -241,7 +241,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                     var tempResultModel = new EngineCsvInformationCreateDto()
                                     {
                                         FileName = Path.GetFileName(fileName),
-                                        OptimizeStatus = (int)OptimizeStatusEnum.ExceptionEnd,
+                                        OptimizeStatus = (int)EngineOptimizeStatus.OptimizationAbnormal,
                                         ExceptionMsg = csvAnalysisResult.Message,
                                         UpdateTime = DateTime.Now,
                                         PlanNo = Path.GetFileNameWithoutExtension(fileName),
@@ -256,7 +256,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                         var tempResultModel = new EngineCsvInformationCreateDto()
                         {
                             FileName = Path.GetFileName(fileNameTemp),
-                            OptimizeStatus = (int)OptimizeStatusEnum.ExceptionEnd,
+                            OptimizeStatus = (int)EngineOptimizeStatus.OptimizationAbnormal,
                             ExceptionMsg = ex.FormatMessage(false),
                             UpdateTime = DateTime.Now,
                             PlanNo = Path.GetFileNameWithoutExtension(fileNameTemp),
@@ -375,7 +375,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                         {
                                             ZipName = zipfileName,
                                             FileName = Path.GetFileName(path),
-                                            OptimizeStatus = (int)OptimizeStatusEnum.ExceptionEnd,
+                                            OptimizeStatus = (int)EngineOptimizeStatus.OptimizationAbnormal,
                                             ExceptionMsg = sawAnalysisResult.Message,
                                             UpdateTime = DateTime.Now,
                                             PlanNo = Path.GetFileNameWithoutExtension(path),
@@ -412,7 +412,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                     var tempResultModel = new EngineCsvInformationCreateDto()
                                     {
                                         FileName = Path.GetFileName(fileName),
-                                        OptimizeStatus = (int)OptimizeStatusEnum.ExceptionEnd,
+                                        OptimizeStatus = (int)EngineOptimizeStatus.OptimizationAbnormal,
                                         ExceptionMsg = sawAnalysisResult.Message,
                                         UpdateTime = DateTime.Now,
                                         PlanNo = Path.GetFileNameWithoutExtension(fileName),
@@ -454,7 +454,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 foreach (var rowHandle in rows)
                 {
                     if (gridView.GetRow(rowHandle) is EngineCsvInformationDto row &&
-                        row.OptimizeStatus != (int)OptimizeStatusEnum.Waiting)
+                        row.OptimizeStatus != (int)EngineOptimizeStatus.NotOptimize)
                     {
                         ids.Add(row.Id);
                     }

@@ -17,6 +17,8 @@ using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.EngineOptimizationBatchMaterials;
 using Fentavan.Optimization.EngineOptimizationResults;
+using Fentavan.Optimization.EngineCsvInformations;
+using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
 using Fentavan.Optimization.ImportFileSettingDetails;
 using Fentavan.Optimization.Settings;
 using Fentavan.ProductionScheduling.ProductionBatchs;
@@ -149,23 +151,23 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         {
             var fieldName = e.Column.FieldName;
 
-            if (fieldName == nameof(TotallyProduceResultDto.OptimizeStatus))
+            if (fieldName == nameof(EngineCsvInformationDto.OptimizeStatus))
             {
                 // The raw status number is shown through its localized enum name.
                 e.DisplayText = (string)L["Optimization::Enum:OptimizeStatus:" + e.Value.ToString()];
             }
-            if (fieldName == nameof(TotallyProduceResultDto.OptimizationType))
+            if (fieldName == nameof(EngineCsvInformationDto.OptimizationType))
             {
                 // NotOptimize is shown blank. Note that this key has no colon before the type
                 // name, unlike the status key.
                 e.DisplayText = ((OptimizationType)int.Parse(e.Value.ToString())).ToString() == "NotOptimize" ? "" : (string)L["Optimization::Enum:OptimizationType" + ((OptimizationType)int.Parse(e.Value.ToString())).ToString()];
             }
-            if (fieldName == nameof(TotallyProduceResultDto.UpdateTime))
+            if (fieldName == nameof(EngineCsvInformationDto.UpdateTime))
             {
                 // DateTime.MinValue stands for "not set" and is shown blank.
                 e.DisplayText = Convert.ToDateTime(e.Value) == DateTime.MinValue ? "" : Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
             }
-            if (fieldName == nameof(TotallyProduceResultDto.StartTime))
+            if (fieldName == nameof(EngineCsvInformationDto.StartTime))
             {
                 e.DisplayText = Convert.ToDateTime(e.Value) == DateTime.MinValue ? "" : Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
             }
@@ -175,26 +177,26 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         {
             var fieldName = e.Column.FieldName;
 
-            if (fieldName == nameof(OptimizationEngineResultDto.OptimizeStatus))
+            if (fieldName == nameof(EngineCsvInformationDto.OptimizeStatus))
             {
                 // Rows with no status keep their default text. The other fields have no such
                 // check.
                 if (e.Value == null) return;
                 e.DisplayText = (string)L["Optimization::Enum:OptimizeStatus:" + e.Value.ToString()];
             }
-            if (fieldName == nameof(OptimizationEngineResultDto.WorkStationStatus))
+            if (fieldName == nameof(OptimizeingQueueDatasViewModel.WorkStationStatus))
             {
                 e.DisplayText = (string)L["Optimization::Enum:WorkStationStatus:" + e.Value.ToString()];
             }
-            if (fieldName == nameof(OptimizationEngineResultDto.OptimizationType))
+            if (fieldName == nameof(EngineCsvInformationDto.OptimizationType))
             {
                 e.DisplayText = ((OptimizationType)int.Parse(e.Value.ToString())).ToString() == "NotOptimize" ? "" : (string)L["Optimization::Enum:OptimizationType" + ((OptimizationType)int.Parse(e.Value.ToString())).ToString()];
             }
-            if (fieldName == nameof(OptimizationEngineResultDto.UpdateTime))
+            if (fieldName == nameof(EngineCsvInformationDto.UpdateTime))
             {
                 e.DisplayText = Convert.ToDateTime(e.Value) == DateTime.MinValue ? "" : Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
             }
-            if (fieldName == nameof(OptimizationEngineResultDto.StartTime))
+            if (fieldName == nameof(EngineCsvInformationDto.StartTime))
             {
                 e.DisplayText = Convert.ToDateTime(e.Value) == DateTime.MinValue ? "" : Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd HH:mm:ss");
             }

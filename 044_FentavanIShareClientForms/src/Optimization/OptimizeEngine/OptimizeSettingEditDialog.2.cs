@@ -239,7 +239,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         /// </summary>
         private void OptimizeSettingEditDialog_Shown(object sender, EventArgs e)
         {
-            if (this.IsEdit)
+            if (IsEdit)
             {
                 Save.Visible = true;
             }

@@ -19,7 +19,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting.ViewModels
 		/// <summary>
 		/// 导入文件类型：0-EB，1-AS，2-Custom
 		/// </summary>
-		public ImportFileType ImportFileType { get; set; } = ImportFileType.EB;
+		public ImportFileType ImportFileType { get; set; } = ImportFileType.Csv;
 
 		/// <summary>
 		/// 分隔符
@@ -90,7 +90,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting.ViewModels
 		/// <summary>
 		/// 导入文件类型：0-EB，1-AS，2-Custom
 		/// </summary>
-		public ImportFileType ImportFileType { get; set; } = ImportFileType.EB;
+		public ImportFileType ImportFileType { get; set; } = ImportFileType.Csv;
 		/// <summary>
 		/// 分隔符
 		/// </summary>
@@ -140,7 +140,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting.ViewModels
 		/// <summary>
 		/// 导入文件类型：0-EB，1-AS，2-Custom
 		/// </summary>
-		public ImportFileType ImportFileType { get; set; } = ImportFileType.EB;
+		public ImportFileType ImportFileType { get; set; } = ImportFileType.Csv;
 
 		/// <summary>
 		/// 分隔符

@@ -551,7 +551,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                     // The request is saved as JSON under the run name before optimising, replacing
                     // any earlier file with the same name.
                     FileHelper.WriteFile(JsonConvert.SerializeObject(parameterViewModel), Path.Combine(jsonPath, $"{parameterViewModel.Job.RunName}.json"));
-                    var op = DataTransform.OptimizeFactory.Create(parameterViewModel);
+                    var op = ELTATO.DataTransform.OptimizeFactory.Create(parameterViewModel);
                     // Only the result and message from the optimiser are returned unless it
                     // succeeds.
                     apsResult.ResultType = op.ResultType;

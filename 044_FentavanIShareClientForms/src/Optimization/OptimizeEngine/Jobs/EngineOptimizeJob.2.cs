@@ -213,9 +213,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                     _optimizeSettingDto = await _optimizeSettingAppService.GetOptimizationEngineSettingAsync(_optimizeSettingDto.engineSetting.IpAddress);
                     // The workstation status is written only when it differs from Optimizing,
                     // which avoids a redundant update on each run.
-                    if (_optimizeSettingDto.engineSetting != null && _optimizeSettingDto.engineSetting.WorkStationStatus != WorkStationStatus.Optimizing)
+                    if (_optimizeSettingDto.engineSetting != null && _optimizeSettingDto.engineSetting.WorkStationStatus != WorkStationStatus.Occupancy)
                     {
-                        _optimizeSettingDto.engineSetting.WorkStationStatus = WorkStationStatus.Optimizing;
+                        _optimizeSettingDto.engineSetting.WorkStationStatus = WorkStationStatus.Occupancy;
                         await _optimizeSettingAppService.UpdateOptimizationEngineSettingAsync(_optimizeSettingDto.engineSetting.IpAddress, _optimizeSettingDto);
                     }
                     //一块一块的执行优化
@@ -226,7 +226,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                     }
                     else
                     {
-                        result = await ApsOptimizeAsync(csvInformation, _optimizeSettingDto, _engineOptimizationService, MinuteTimeOut, _optimizationEngineSettingsDto);
+                        result = await ComparisonMaterial(csvInformation, _optimizeSettingDto);
                     }
                     // The record is read again by PlanNo because the optimizer may have changed
                     // its status in storage meanwhile. If it now reads 3, 0 or -1, the result
@@ -574,9 +574,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                     // When no list is pending or running, the workstation is set back to Idle. The
                     // write happens only if the status actually changed.
                     _optimizeSettingDto = await _optimizeSettingAppService.GetOptimizationEngineSettingAsync(_optimizeSettingDto.engineSetting.IpAddress);
-                    if (_optimizeSettingDto.engineSetting != null && _optimizeSettingDto.engineSetting.WorkStationStatus != WorkStationStatus.Idle)
+                    if (_optimizeSettingDto.engineSetting != null && _optimizeSettingDto.engineSetting.WorkStationStatus != WorkStationStatus.Free)
                     {
-                        _optimizeSettingDto.engineSetting.WorkStationStatus = WorkStationStatus.Idle;
+                        _optimizeSettingDto.engineSetting.WorkStationStatus = WorkStationStatus.Free;
                         await _optimizeSettingAppService.UpdateOptimizationEngineSettingAsync(_optimizeSettingDto.engineSetting.IpAddress, _optimizeSettingDto);
                     }
                 }

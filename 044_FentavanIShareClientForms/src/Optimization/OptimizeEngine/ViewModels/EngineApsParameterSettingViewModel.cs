@@ -22,6 +22,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels
 
         public bool? IntelligentParameters { get; set; }
 
+        /// <summary>
+        /// The import parameter of the optimisation JSON (OptJson), shown in the list.
+        /// </summary>
+        public string OptimizeImportParameter { get; set; }
+
         [Display(AutoGenerateField = false)]
         public string OptJson { get; set; }
 

@@ -78,7 +78,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
             // converted.
             if (list.Items.Where(t => t.ConvertStatus == ConvertStatus.Converting).Count() == 0)
             {
-                var sawOffcutConvertsList = list.Items.Where(t => t.ConvertStatus == ConvertStatus.Prepare);
+                var sawOffcutConvertsList = list.Items.Where(t => t.ConvertStatus == ConvertStatus.Unstarted);
                 if (sawOffcutConvertsList.Count() > 0)
                 {
                     // The newest waiting record is taken first, so older waiting records wait
@@ -233,7 +233,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
 
                     // The queue record is deleted by file name instead of being updated, so the
                     // log is the only lasting record of the Success status.
-                    sawOffcutConvertsQueue.ConvertStatus = ConvertStatus.Success;
+                    sawOffcutConvertsQueue.ConvertStatus = ConvertStatus.ConvertSuccess;
                     
                    await _sawOffcutConvertsAppService.DeleteAsync(sawOffcutConvertsQueue.SawFileName);
                     exceptionMsg = "优化成功";
@@ -247,7 +247,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
                 {
                     File.Delete(Path.Combine(_yaml["ImportSawPath"], sawOffcutConvertsQueue.SawFileName + ".saw"));
                 }
-                sawOffcutConvertsQueue.ConvertStatus = ConvertStatus.Failed;
+                sawOffcutConvertsQueue.ConvertStatus = ConvertStatus.ConvertFailed;
                 exceptionMsg = ex.Message;
             }
             // Runs on both paths; the log entry carries either the success text or the exception
