@@ -12,6 +12,7 @@ using Fentavan.IShare.Client.Core.Extensions.DataConvert;
 using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.ViewModel;
+using CsvOptimizeFileHelper = Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.CsvOptimizeFileHelper;
 using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.Optimization.Boards;
