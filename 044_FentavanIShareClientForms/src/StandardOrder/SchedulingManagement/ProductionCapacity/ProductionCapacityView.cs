@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Shared.Consts;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Volo.Abp.DependencyInjection;
+using Volo.Abp.ObjectMapping;
+using Fentavan.StandardOrder.WorkflowDesigners;
+using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.ProductionCapacity.ViewModel;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.ProductionCapacity
+{
+    /// <summary>
+    /// The production flow designs (StandardOrder.WorkflowDesigners), each design's name and whether it is active or the default: listed a page at a time, queried by text, designed in ProductionCapacityDesignFrm, deleted.
+    /// </summary>
+    public partial class ProductionCapacityView : XtraUserControl, ITransientDependency
+    {
+        private readonly IWorkflowDesignersAppService _appService;
+        private readonly IServiceProvider _serviceProvider;
+        private readonly IObjectMapper _objectMapper;
+        private readonly ILocalizationConfiguration L;
+        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly PagedModel _page = new PagedModel();
+
+        public ProductionCapacityView(IWorkflowDesignersAppService appService, IServiceProvider serviceProvider, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        {
+            _appService = appService;
+            _serviceProvider = serviceProvider;
+            _objectMapper = objectMapper;
+            L = l;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            InitializeComponent();
+            gridControl.SetNavigator();
+        }
+
+        private async void ProductionCapacityView_Load(object sender, EventArgs e)
+        {
+            btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
+            btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
+            btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnQuery.Text = L["iShare::Permission:Search"];
+            lbltxtFilterText.Text = L["iShare::Search"];
+            btnEdit.Visibility = await Granted("StandardOrder.WorkflowDesigners.Edit");
+            btnDelete.Visibility = await Granted("StandardOrder.WorkflowDesigners.Delete");
+            await Reload();
+        }
+
+        private async Task<BarItemVisibility> Granted(string policy) =>
+            await _applicationConfigurationProvider.IsGrantedPolicyAsync(policy) ? BarItemVisibility.Always : BarItemVisibility.Never;
+
+        private async Task Reload()
+        {
+            var result = await _appService.GetListAsync(new GetWorkflowDesignersInput { FilterText = Text(txtFilterText) }.Paged(_page));
+            gridControl.DataSource = _objectMapper.Map<IReadOnlyList<WorkflowDesignerListDto>, BindingList<WorkflowDesignerViewModel>>(result.Items);
+            foreach (GridColumn column in gridView.Columns.ToList())
+            {
+                column.Caption = L["StandardOrder::WorkflowDesigner:" + column.FieldName];
+            }
+            gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
+        }
+
+        private static string Text(TextEdit edit) => string.IsNullOrEmpty(edit.Text) ? null : edit.Text;
+
+        private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        {
+            _page.Actions((string)e.Button.Tag);
+            await Reload();
+        }
+
+        private async void btnQuery_Click(object sender, EventArgs e)
+        {
+            _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnEdit_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is WorkflowDesignerViewModel model))
+            {
+                return;
+            }
+            // The design form saves the design itself (SaveDesignAsync); the list is read again when it closes.
+            var designer = _serviceProvider.GetRequiredService<ProductionCapacityDesignFrm>();
+            designer.Id = model.Id;
+            designer.ShowDialog();
+            await Reload();
+        }
+
+        private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is WorkflowDesignerViewModel model)
+                || XtraMessageBox.Show(L["iShare::DeleteConfirmationMessage"], L["iShare::Actions"], MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return;
+            }
+            await _appService.DeleteAsync(model.Id);
+            await Reload();
+        }
+
+        private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await Reload();
+        }
+    }
+}
