@@ -139,6 +139,16 @@ namespace Fentavan.Optimization.EngineCsvDetailParts
 
         
         public string Barcode { get; set; }
+
+        /// <summary>
+        /// The part's decoding text (the APS run tags the part with it).
+        /// </summary>
+        public string PartDecoding { get; set; }
+
+        /// <summary>
+        /// The stack the part is to go to.
+        /// </summary>
+        public string TargetStackNo { get; set; }
         
 
         

@@ -352,13 +352,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                 {
 
                     pelvoVan.Application.Models.AutoPanelSizers.Data.Part part = new pelvoVan.Application.Models.AutoPanelSizers.Data.Part();
-                    part.Label = n.PartCod.Trim();
+                    part.Code = n.PartCod.Trim();
                     part.Id = n.PartCod.Trim();
                     part.Length = FormatHelper.FormatDouble(n.Length.ToString());
                     part.Width = FormatHelper.FormatDouble(n.Width.ToString());
                     part.GrainType = (pelvoVan.Application.Enums.GrainType)n.Grain;
                     part.MaterialId = n.MatCod.Trim();
-                    part.Quantity = n.Quantity.ToString();
+                    part.QuantityRequired = n.Quantity;
                     // Single quotes are stripped from the tag text.
                     part.Tags.Tag.Add(n.PartDecoding.Replace("'", "").Trim());
                     part.TargetStackNo = n.TargetStackNo;

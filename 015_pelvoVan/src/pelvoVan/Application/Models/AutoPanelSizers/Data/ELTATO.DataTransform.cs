@@ -18,6 +18,16 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Data
 
         public string Code { get; set; }
 
+        /// <summary>
+        /// The part's tags (the engine job gives it the part's decoding text).
+        /// </summary>
+        public PartTags Tags { get; set; } = new PartTags();
+
+        /// <summary>
+        /// The stack the part is to go to (the engine job's CSV detail).
+        /// </summary>
+        public string TargetStackNo { get; set; }
+
         public string LowerEdgeCode { get; set; }
 
         public string UpperEdgeCode { get; set; }
@@ -122,5 +132,13 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Data
 
         #endregion
         #endregion
+    }
+
+    /// <summary>
+    /// Tags of a part, in the order they were added.
+    /// </summary>
+    public class PartTags
+    {
+        public List<string> Tag { get; set; } = new List<string>();
     }
 }
