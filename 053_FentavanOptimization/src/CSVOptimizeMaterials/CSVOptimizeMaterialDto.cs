@@ -39,5 +39,10 @@ namespace Fentavan.Optimization.CSVOptimizeMaterials
         public double RemainingWorkpiece { get; set; }
         public double Scrap { get; set; }
         public double Scrap2 { get; set; }
+        /// <summary>
+        /// The material's grain and thickness, which the offcut import matches stock boards by.
+        /// </summary>
+        public Fentavan.Optimization.Materials.MaterialsGrainType MaterialGrain { get; set; }
+        public decimal MaterialThickness { get; set; }
     }
 }

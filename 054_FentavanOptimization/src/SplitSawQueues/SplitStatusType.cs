@@ -23,6 +23,11 @@ namespace Fentavan.Optimization.SplitSawQueues
         /// <summary>
         /// 分割失败
         /// </summary>
-        SplitFailed
+        SplitFailed,
+
+        /// <summary>
+        /// Queued and held: not split until it is started.
+        /// </summary>
+        Paused
     }
 }

@@ -24,5 +24,9 @@ namespace Fentavan.Optimization.Boards
         Store,
         Order,
         BoardsStock,
+        /// <summary>
+        /// An offcut waiting for its outbound to be reviewed; it can't be cut again.
+        /// </summary>
+        UnReviewedOutBound,
     }
 }

@@ -28,6 +28,7 @@ namespace Fentavan.DataCutting.Application.Shared
 
     public enum BoardsStatus
     {
+        UnUsed
     }
 
     public enum BoardsCostMethodType
