@@ -74,8 +74,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 {
                     PlanNo= planNo,
                     FileName=planNo,
-                    OptimizationType=Fentavan.Optimization.EngineCsvInformations.OptimizationType.Normal,
-                    OptimizeStatus= Fentavan.Optimization.EngineCsvInformations.OptimizeStatus.Queued
+                    OptimizationType=(int)Fentavan.iShare.Client.Forms.Optimization.Enums.OptimizationType.OptimizationTypeNormal,
+                    OptimizeStatus= (int)Fentavan.Optimization.EngineOptimizationResults.EngineOptimizeStatus.NotOptimize
                 });
 
                 // Only enabled settings are considered, and a default setting is taken ahead of a
@@ -91,7 +91,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     {
                         switch (ImportFileSetting.ImportFileEncoding)
                         {
-                            case ImportFileEncodingType.ANSI:
+                            case ImportFileEncodingType.GB2312:
                                 // The enum name itself is passed as the encoding name. So the
                                 // renamed value changes which code page GetEncoding looks up.
                                 encode = Encoding.GetEncoding(ImportFileSetting.ImportFileEncoding.ToString());
@@ -309,7 +309,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         }
                         string[] strArray = null;
                         ReadAllLines(file.FullName, out strArray, encoding);
-                        OperationResult operationResult2 = await AnalysisSawAsync(strArray, file.Name);
+                        OperationResult operationResult2 = await ImportCSVOffcut(strArray, file.Name);
                         if (!string.IsNullOrEmpty(operationResult2.Message))
                         {
                             // Parse messages from every file are collected into one result, one

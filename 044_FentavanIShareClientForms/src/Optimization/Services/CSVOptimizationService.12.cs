@@ -91,7 +91,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                             // Rows are looked up by CSV file name only, so two archives holding a
                             // file of the same name share rows.
                             var expandoObjects = await _workpieceFillReadCsvDatasAppService.GetWorkpieceFillReadCsvData(Path.GetFileName(unZipFile));
-                            var upxData = _workPieceFillView.GetUpxData(_workPieceFillView.UpxFilePath);
+                            dynamic upxData = _workPieceFillView.GetUpxData(_workPieceFillView.UpxFilePath);
                             // Rows are grouped by the whole key/value pair at the material column.
                             // Rows match only when the material value is equal.
                             var groupbyexpandoObjects = expandoObjects.GroupBy(x => x.ElementAt(((int)upxData.materialCodeIndex)));

@@ -165,7 +165,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             }
             else if (optResultMsg.ResultType == OperationResultType.Warning)
             {
-                optResult.ResultType = OptimizeResultType.Warning;
+                optResult.ResultType = OptimizeResultType.Warn;
                 optResult.Message = optResultMsg.Message;
             }
             else
@@ -302,8 +302,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             if (workOrderDto != null)
             {
 
-                var optResult = await OptimizeWorkorderMaterialAsync(fileName, new OptimizeQueueDto() { PlanNo = planNo },
-              optPartParameter, planNo, workOrderDto);
+                var optResult = await SawToDatabase(fileName, planNo, optPartParameter, workOrderDto);
 
                 // Any result other than Success, warnings included, is reported to the caller as
                 // Error with the original message.

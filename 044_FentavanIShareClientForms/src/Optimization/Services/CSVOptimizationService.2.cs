@@ -339,10 +339,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                 // The strip type passes only the collected parts. The other branch
                                 // also passes the material summaries so remaining counts can go
                                 // back into stock.
-                                result = await ImportMaterialStockCustomOptimizationAsync(backOptimizeCsv, dataParams,
+                                result = await ImportMaterialStockCustomOptimization2Async(backOptimizeCsv, dataParams,
                                     stockPath, planNo, reportName,
                                     reportXml, fileDir, sawPictureBrowseDtos2.Distinct(new PicturesComparer()).ToList(), optimizePartsSawPictureDtos, optimizeBoardDtos,
-                                    productionBatchDetailPartDtos, offCutOptimizationSettingDto, importFileSettingDetailDtos, optimizeCallType, fCode, isAutoOptimize, dealFinish);
+                                    new List<CSVOptimizeMaterialDto>(), productionBatchDetailPartDtos, offCutOptimizationSettingDto, importFileSettingDetailDtos, optimizeCallType, fCode, isAutoOptimize, dealFinish);
                             }
                             else
                             {
@@ -358,10 +358,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         {
                             if (offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.OptimizationType == "OptimizationTypeTransom")
                             {
-                                result = await ImportMaterialStockCustomOptimizationAsync(backOptimizeCsv, dataParams,
+                                result = await ImportMaterialStockCustomOptimization2Async(backOptimizeCsv, dataParams,
                                     stockPath, planNo, reportName,
                                     reportXml, fileDir, sawPictureBrowseDtos2.Distinct(new PicturesComparer()).ToList(), optimizePartsSawPictureDtos, optimizeBoardDtos,
-                                    productionBatchDetailPartDtos, offCutOptimizationSettingDto, importFileSettingDetailDtos, optimizeCallType, fCode, isAutoOptimize, dealFinish);
+                                    new List<CSVOptimizeMaterialDto>(), productionBatchDetailPartDtos, offCutOptimizationSettingDto, importFileSettingDetailDtos, optimizeCallType, fCode, isAutoOptimize, dealFinish);
                             }
                             else
                             {

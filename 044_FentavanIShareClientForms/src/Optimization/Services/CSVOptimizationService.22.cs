@@ -26,6 +26,7 @@ using Volo.Abp.Identity;
 using System.IO;
 using BoardEntity = Fentavan.DataCutting.iCuttingNestSaw.Model.BoardEntity;
 using PartEntity = Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity;
+using SawNestConfig = Fentavan.DataCutting.iCuttingNestSaw.Model.SawNestConfig;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.Services
 {
@@ -36,7 +37,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
         /// records the boards and materials it used in the local database. Any validation failure
         /// returns ValidError with a localized message and writes nothing.
         /// </summary>
-        public async Task<OperationResult> OptimizationByOffCutList(List<Fentavan.ProductionScheduling.ProductionBatchDetailParts.ProductionBatchDetailPartDto> productionBatchDetailPartList, string planNo, Fentavan.SplitOrder.Factorys.FactoryDto factoryModel = null)
+        public async Task<OperationResult> OptimizationByOffCutList(List<Fentavan.ProductionScheduling.ProductionBatchDetailParts.ProductionBatchDetailPartDto> productionBatchDetailPartList, string planNo, ELTATO.Data.AccessDapper db, Fentavan.SplitOrder.Factorys.FactoryDto factoryModel = null)
         {
             OperationResult result = new OperationResult(OperationResultType.Success);
 

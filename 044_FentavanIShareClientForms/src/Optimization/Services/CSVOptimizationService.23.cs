@@ -40,9 +40,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
         /// <param name="fileName">文件路径</param>
         /// <param name="safeName">安全名称</param>
         /// <returns></returns>
+        public Task<OperationResult> ReadMdbWriteOffcutAsync(string filename, string safeName) => ImportBoardScanOffcutAsync(filename, safeName);
+
         public async Task<OperationResult> ImportBoardScanOffcutAsync(string fileName, string safeName)
         {
-            OperationResult operationResult = new OperationResult(OperationResultType.Saved);
+            OperationResult operationResult = new OperationResult(OperationResultType.Success);
             List<string> materials = new List<string>();
             int importCount = 0;
             using (var connection = OleConnectionProvider.GetOleConnection(fileName))
@@ -51,7 +53,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 {
                     connection.Open();
                 }
-                var BatchBrowses = CSVBatchBrowseReader(connection);
+                var BatchBrowses = CSVBatchBrowseReader(connection, "");
                 if(BatchBrowses.Count == 0)
                 {
                     connection.Close();

@@ -126,7 +126,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         }
                         // A leftover already awaiting outbound review cannot be cut again, so the
                         // import is rejected.
-                        if (optimizeBoard.Board.BoardsStatus == Optimization.Boards.BoardsStatus.UnReviewedOutBound)
+                        if (optimizeBoard.Board.BoardsStatus == Fentavan.Optimization.Boards.BoardsStatus.UnReviewedOutBound)
                         {
                             throw new Exception("板材编码：" + optimizeBoard.Board.BoardsCode + "存在非待入库/入库状态余料！");
                         }
@@ -234,13 +234,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         boardCreateDto.BoardsWidth = boardsWidth;
                         boardCreateDto.MaterialId = material.Id;
                         boardCreateDto.BoardsMaterialCode = material.MaterialsCode;
-                        boardCreateDto.BoardsType = Optimization.Boards.BoardsType.OffCut;
+                        boardCreateDto.BoardsType = Fentavan.Optimization.Boards.BoardsType.OffCut;
                         boardCreateDto.BoardsStockQuantity = xstock;
                         boardCreateDto.BoardsCost = xcost;
                         // New leftovers always start in WaitStock with a minimum quantity of 1.
                         boardCreateDto.BoardsMinimumQuantity = 1;
                         boardCreateDto.BoardsGrain = (Fentavan.Optimization.Boards.BoardsGrainType)material.MaterialsGrain;
-                        boardCreateDto.BoardsStatus = Optimization.Boards.BoardsStatus.WaitStock;
+                        boardCreateDto.BoardsStatus = Fentavan.Optimization.Boards.BoardsStatus.StayStorage;
                         boardCreateDto.FCode = "";
                         boardCreateDto.FName = "";
                         boardCreateDto.LastModificationTime = DateTime.Now;
@@ -324,7 +324,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         {
                             if(resultBrd2.Items.FirstOrDefault()?.Board!=null)
                             {
-                                item.BoardsType = resultBrd2.Items.FirstOrDefault().Board.BoardsType;
+                                item.BoardsType = (Fentavan.ProductionScheduling.OptimizeBoards.OptimizeBoardsType)resultBrd2.Items.FirstOrDefault().Board.BoardsType;
                             }
                         }
                     }

@@ -99,13 +99,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                             // Materials are gathered from both the unused parts and the first
                             // entry of each result group. AddIfNotContains keeps the list free of
                             // duplicates.
-                            List<string> materialsCodes = resultNestingEntityDIC.unUsedParts.Select(p => p.clsMaterial)
+                            List<string> materialsCodes = resultNestingEntityDIC.unUsedParts.Select(p => p.MatName)
                                 .Distinct().ToList();
                             // FirstOrDefault on an empty result group yields null, and reading
                             // MaterialsCode from it throws. The block at 248 filters out empty
                             // groups, but this one does not.
                             foreach (string item in resultNestingEntityDIC.ResultEitiesDic
-                                .Select(p => p.Value.FirstOrDefault().MaterialsCode).Distinct().ToList())
+                                .Select(p => p.Value.FirstOrDefault().BoardEntity.MatName).Distinct().ToList())
                             {
                                 materialsCodes.AddIfNotContains(item);
                             }
@@ -138,7 +138,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     offcutDatas = await _boardAppService.GetOffcutByBinCodesDataAsync(
                                         new OffcutByBinCodeDataDto()
                                         {
-                                            BinCodes = deviceLists.Select(p => p.BinCode).ToList()
+                                            BinCodes = deviceLists.Select(p => p.Code).ToList()
                                         });
                                 }
                             }
@@ -172,8 +172,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                 {
                                     //根据排版结果添加板材信息
                                     var boardCodesDics = resultNestingEntityDIC.ResultEitiesDic.Values.Select(p =>
-                                            p.Select(r => r.BaseData))
-                                        .Select(q => q.Select(s => s.BarID));
+                                            p.Select(r => r.BoardEntity))
+                                        .Select(q => q.Select(s => s.BoardID));
 
                                     foreach (var fBoardIds in boardCodesDics)
                                     {
@@ -261,7 +261,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     //添加材料数据
                                     IEnumerable<string> materialIds = resultNestingEntityDIC.ResultEitiesDic
                                         .Where(p => p.Value.Count > 0)
-                                        .Select(matKeyValue => matKeyValue.Value.FirstOrDefault().MaterialsCode)
+                                        .Select(matKeyValue => matKeyValue.Value.FirstOrDefault().BoardEntity.MatName)
                                         .Distinct();
                                     foreach (string matId in materialIds)
                                     {
@@ -594,12 +594,12 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                             db.SubmitChanges();
 
                             //获取已读取的板库材料种类
-                            List<string> materialsCodes = result.unUsedParts.Select(p => p.clsMaterial).Distinct()
+                            List<string> materialsCodes = result.unUsedParts.Select(p => p.MatName).Distinct()
                                 .ToList();
                             // Unlike the later material loop, this selection does not guard
                             // against empty groups, so an empty group throws here.
                             foreach (string item in result.ResultEitiesDic
-                                .Select(p => p.Value.FirstOrDefault().MaterialsCode).Distinct().ToList())
+                                .Select(p => p.Value.FirstOrDefault().BoardEntity.MatName).Distinct().ToList())
                             {
                                 materialsCodes.AddIfNotContains(item);
                             }
@@ -629,7 +629,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     offcutDatas = await _boardAppService.GetOffcutByBinCodesDataAsync(
                                         new OffcutByBinCodeDataDto()
                                         {
-                                            BinCodes = deviceLists.Select(p => p.BinCode).ToList()
+                                            BinCodes = deviceLists.Select(p => p.Code).ToList()
                                         });
                                 }
                             }
@@ -654,8 +654,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                 {
                                     //根据排版结果添加板材信息
                                     var boardCodesDics = result.ResultEitiesDic.Values.Select(p =>
-                                            p.Select(r => r.BaseData))
-                                        .Select(q => q.Select(s => s.BarID));
+                                            p.Select(r => r.BoardEntity))
+                                        .Select(q => q.Select(s => s.BoardID));
 
                                     foreach (var fBoardIds in boardCodesDics)
                                     {
@@ -729,7 +729,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
 
                                     //添加材料数据
                                     IEnumerable<string> materialIds = result.ResultEitiesDic
-                                        .Select(matKeyValue => matKeyValue.Value.FirstOrDefault()?.MaterialsCode)
+                                        .Select(matKeyValue => matKeyValue.Value.FirstOrDefault()?.BoardEntity.MatName)
                                         .Where(matCode => !string.IsNullOrEmpty(matCode))
                                         .Distinct();
                                     foreach (string matId in materialIds)

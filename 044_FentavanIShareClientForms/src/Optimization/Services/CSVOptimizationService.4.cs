@@ -232,9 +232,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                         {
                                             productionBatchDetailPartList = CSVFileHelper
                                                .OpenBackCsvQueue(Path.Combine(backupsAutoOptimizeQueueCsvFileDir, planNo + ".csv"), optimizationSetting, importFileSettingDetailDtos);
-                                            result = await ImportMaterialStockPreliminaryAsync(
-                                                dbContext, planNo, productionBatchDetailPartList, optimizationSetting, factoryDto
-                                            );
+                                            result = await OptimizationByOffCutList(productionBatchDetailPartList, planNo, dbContext, factoryDto);
                                         }
                                     }
                                 }
@@ -299,18 +297,14 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                             if (optimizationSetting.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.OptimizationType == "OptimizationTypePreliminary"
                                                 && (int)optimizeCallType == 0)
                                             {
-                                                result = await ImportMaterialStockPreliminaryAsync(
-                                                    dbContext, planNo, productionBatchDetailPartList, optimizationSetting, factoryDto
-                                                );
+                                                result = await OptimizationByOffCutList(productionBatchDetailPartList, planNo, dbContext, factoryDto);
                                             }
                                             else if (optimizationSetting.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.OptimizationType == "OptimizationTypePreliminary"
                                                 && optimizeCallType == OptimizeCallType.CSV)
                                             {
                                                 productionBatchDetailPartList = CSVFileHelper
                                                     .OpenBackCsvQueue(Path.Combine(backupsOptimizeQueueCsvFileDir, planNo + ".csv"), optimizationSetting, importFileSettingDetailDtos);
-                                                result = await ImportMaterialStockPreliminaryAsync(
-                                                    dbContext, planNo, productionBatchDetailPartList, optimizationSetting, factoryDto
-                                                );
+                                                result = await OptimizationByOffCutList(productionBatchDetailPartList, planNo, dbContext, factoryDto);
                                             }
                                         }
                                     }

@@ -14,6 +14,7 @@ using System.Data.OleDb;
 using System.Linq;
 using System.Data;
 using ELTATO.Helpers;
+using ELTATO.Utility.Drawing;
 using System.Dynamic;
 using System.IO;
 using System.Windows.Forms;

@@ -255,7 +255,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             {
                 // Any failure is reported as a duplicate warning that carries the exception
                 // message, not thrown.
-                returnResult.ResultType = OperationResultType.WarningWhenDuplicated;
+                returnResult.ResultType = OperationResultType.Warning;
                 returnResult.Message = ex.Message;
 
             }

@@ -66,7 +66,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                             // Each dictionary value is the nesting result for one material key and
                             // becomes its own list of board ids, so a board that repeats within
                             // one material's result is counted once per occurrence in that list.
-                            var allBoardIds = result.ResultEitiesDic.Values.Select(x => x.Select(t => t.BoardId)).Select(x => x.ToList());
+                            var allBoardIds = result.ResultEitiesDic.Values.Select(x => x.Select(t => t.BoardEntity.BoardID)).Select(x => x.ToList());
                             foreach (var fBoardIds in allBoardIds)
                             {
                                 // Each distinct board id is handled once per material group. The
@@ -192,7 +192,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             var result = new OperationResult(OperationResultType.Success);
             // The queue entry is saved as running before any work starts. The early returns below
             // do not reset this status.
-            optimizeQueue.OptimizeStatus = OptimizeStatus.优化中;
+            optimizeQueue.OptimizeStatus = OptimizeStatus.Optimizeing;
             optimizeQueue.ImportPartOptParams = partOptParamCode;
             optimizeQueue.ImportPartSawParams = partSawParamCode;
             optimizeQueue.UpdateTime = DateTime.Now;
@@ -201,16 +201,16 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             switch (offCutOptimizationSettingDto.OffCutOptimizationAutoSettingDto.AutoOptimizationType)
             {
                 case "OptimizationTypeNormal":
-                    optimizeQueue.OptimizationType = OptimizationType.Normal;
+                    optimizeQueue.OptimizationType = Fentavan.ProductionScheduling.ProductionBatchs.OptimizationType.Normal;
                     break;
                 case "OptimizationTypePreliminary":
-                    optimizeQueue.OptimizationType = OptimizationType.Preliminary;
+                    optimizeQueue.OptimizationType = Fentavan.ProductionScheduling.ProductionBatchs.OptimizationType.Preliminary;
                     break;
                 case "OptimizationTypeTransom":
-                    optimizeQueue.OptimizationType = OptimizationType.Transom;
+                    optimizeQueue.OptimizationType = Fentavan.ProductionScheduling.ProductionBatchs.OptimizationType.Transom;
                     break;
                 case "OptimizationTypeTransom2":
-                    optimizeQueue.OptimizationType = OptimizationType.Transom2;
+                    optimizeQueue.OptimizationType = Fentavan.ProductionScheduling.ProductionBatchs.OptimizationType.Transom2;
                     break;
             }
             optimizeQueue.StartTime = DateTime.Now;
@@ -249,7 +249,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             }
             else if (result.ResultType == OperationResultType.Failure)
             {
-                optResult.ResultType = OptimizeResultType.Failure;
+                optResult.ResultType = OptimizeResultType.Failed;
                 optResult.Message = result.Message;
             }
             else
@@ -288,7 +288,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     {
                         DataSignFactory.SignSawFile(sawFile, false, false);
                     }
-                    OptimizeHelper.OutPutCutRiteOptimizeFile(planNo, sysexportPath, offCutOptimizationSettingDto, false);
+                    OptimizeHelper.OutPutCutRiteOptimizeFile(planNo, sysexportPath, offCutOptimizationSettingDto, false, false);
                     #endregion
 
                     #region 生成封边锯边优化文件

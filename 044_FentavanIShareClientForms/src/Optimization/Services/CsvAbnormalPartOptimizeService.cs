@@ -305,7 +305,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     // used by a pattern are not recorded there. The list belongs
                                     // to the caller and is only appended to, and
                                     // OptimizeWorkorderMaterialAsync later stores it.
-                                    if (materialInfo !=null&& materialInfo.BoardDtos.FirstOrDefault(t=>t.BoardsCode== boardCode&& t.BoardsType == DataCutting.Application.Shared.BoardsType.StockSizeBoard) !=null)
+                                    if (materialInfo !=null&& materialInfo.BoardDtos.FirstOrDefault(t=>t.BoardsCode== boardCode&& t.BoardsType == DataCutting.Application.Shared.BoardsType.StockMaterial) !=null)
                                     {
                                         cSVOptimizeBoardDtos.Add(new CSVOptimizeBoardDto()
                                         {
@@ -315,7 +315,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                             BoardsStockQuantity = stockQuantity,
                                             BoardsOrderQuantity = sawData.BoardUseCount,
                                             BoardsMaterialCode = materialCode,
-                                            BoardsType = (int)DataCutting.Application.Shared.BoardsType.StockSizeBoard,
+                                            BoardsType = (int)DataCutting.Application.Shared.BoardsType.StockMaterial,
                                             Information = materialCode,
                                         });
                                     }

@@ -1,5 +1,6 @@
 using ELTATO.Data;
 using ELTATO.Utility;
+using ELTATO.Utility.Drawing;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;

@@ -52,7 +52,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             OperationResult result = new OperationResult(OperationResultType.Success);
             try
             {
-                OptimizeResult optResult = new OptimizeResult(OptimizeResultType.OK);
+                OptimizeResult optResult = new OptimizeResult(OptimizeResultType.Success);
 
                 OptimizeConfiguration oms = new OptimizeConfiguration(optimizeSettingDto.UserNamePath);
                 var specialType = oms.CRVersion;
@@ -142,11 +142,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 //8、锯切类型
                 if (optimizeSettingDto.SawType == SawType.KdxW4ChildParts)
                 {
-                    opViewModel.OptimizeMachineTypes.Add(OptimizeMachineType.SawMini);
+                    opViewModel.OptimizeMachineTypes.Add(OptimizeMachineType.OPTIMIZEMACHINETYPE_N_SAW);
                 }
                 else
                 {
-                    opViewModel.OptimizeMachineTypes.Add(OptimizeMachineType.Saw);
+                    opViewModel.OptimizeMachineTypes.Add(OptimizeMachineType.OPTIMIZEMACHINETYPE_SAW);
                 }
 
                 //优化前处理优化进程
@@ -163,7 +163,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
 
                 // Any result other than OK becomes ERROR. The optimizer's message is passed on in
                 // every case.
-                if (optResult.ResultType != OptimizeResultType.OK)
+                if (optResult.ResultType != OptimizeResultType.Success)
                 {
                     result.ResultType = OperationResultType.Error;
                 }
