@@ -11,10 +11,14 @@ using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.StandardOrder;
 using Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting;
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.ProductionCapacity;
+using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.ProductionStatistics;
+using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardProductionBatche;
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardWorkOrders;
 using Fentavan.iShare.Client.Forms.StandardOrder.StandardProductProcessDatas.ViewModels;
 using Fentavan.StandardOrder.StandardOrderEmployees;
 using Fentavan.StandardOrder.StandardOrderMachineEmployees;
+using Fentavan.StandardOrder.StandardOrderTrackingCardScanRecords;
+using Fentavan.StandardOrder.StandardProductionBatches;
 using Fentavan.StandardOrder.StandardProductProcessDatas;
 using Fentavan.StandardOrder.StandardQualityInspections;
 using Fentavan.StandardOrder.StandardWorkOrders;
@@ -48,6 +52,8 @@ namespace Fentavan.Tests.StandardOrder
             yield return new object[] { "StandardOrder.UserLanguages", typeof(UserLanguageView), Store<IUserLanguagesAppService>(s => s.CreateAsync(new UserLanguageCreateDto { UserName = "admin", Language = "en" })) };
             yield return new object[] { "StandardOrder.WorkflowDesigners", typeof(ProductionCapacityView), Store<IWorkflowDesignersAppService>(s => s.CreateAsync(new WorkflowDesignerCreateDto { Name = "Flow", IsActive = true })) };
             yield return new object[] { "StandardOrder.StandardQualityInspections", typeof(StandardQualityInspectionView), Store<IStandardQualityInspectionsAppService>(s => s.CreateAsync(new StandardQualityInspectionCreateDto { CardNumber = "C1", OrderId = "SO1" })) };
+            yield return new object[] { "StandardOrder.SchedulingManagement.ProductionStatistics", typeof(ProductionStatisticsView), Store<IStandardOrderTrackingCardScanRecordsAppService>(s => s.CreateAsync(new StandardOrderTrackingCardScanRecordCreateDto { UserName = "ann", ScanQty = 3 })) };
+            yield return new object[] { "StandardOrder.StandardProductionBatcheHistory", typeof(StandardProductionBatcheHistoryView), Store<IStandardProductionBatchesAppService>(s => s.CreateAsync(new StandardProductionBatchCreateDto { PlanNo = "P-0001", IsRelease = true })) };
             yield return new object[] { "StandardOrder.StandardWorkOrders", typeof(StandardWorkOrderView), Store<IStandardWorkOrdersAppService>(s => s.CreateAsync(new StandardWorkOrderCreateDto { PlanNo = "P1", Wono = "W1", SolutionConfigCode = "C1", SolutionConfigName = "Cut", SolutionNo = "S1" })) };
         }
 
@@ -165,6 +171,60 @@ namespace Fentavan.Tests.StandardOrder
                 });
 
                 Assert.Single(languages.GetListAsync(new GetUserLanguagesInput()).GetAwaiter().GetResult().Items);
+            }
+        });
+
+        // The chosen released batch's work orders show below it, with the chosen work order's details.
+        [Fact]
+        public void The_batch_history_screen_shows_the_work_orders_of_the_chosen_batch() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IStandardProductionBatchesAppService>().CreateAsync(new StandardProductionBatchCreateDto { PlanNo = "P-0001", IsRelease = true }).GetAwaiter().GetResult();
+                var workOrders = client.ServiceProvider.GetRequiredService<IStandardWorkOrdersAppService>();
+                workOrders.CreateAsync(new StandardWorkOrderCreateDto { PlanNo = "P-0001", Wono = "W1", SolutionConfigCode = "C1", SolutionConfigName = "Cut", SolutionNo = "S1" }).GetAwaiter().GetResult();
+                workOrders.CreateAsync(new StandardWorkOrderCreateDto { PlanNo = "P-0001", Wono = "W2", SolutionConfigCode = "C1", SolutionConfigName = "Cut", SolutionNo = "S1" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<StandardProductionBatcheHistoryView>(shell, "StandardOrder.StandardProductionBatcheHistory");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    var list = Field<StandardWorkOrderListView>(screen, "_workOrders");
+                    ProgramUnderTest.PumpUntil(() => Rows(list)?.Count == 2);
+                    Assert.Equal(new[] { "W1", "W2" }, Rows(list).Cast<StandardWorkOrderDto>().Select(w => w.Wono).OrderBy(w => w));
+                });
+            }
+        });
+
+        // The details of the chosen user's summary are the scan records of the user over its time span.
+        [Fact]
+        public void The_production_statistics_screen_shows_the_scan_records_of_the_chosen_user() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                var records = client.ServiceProvider.GetRequiredService<IStandardOrderTrackingCardScanRecordsAppService>();
+                records.CreateAsync(new StandardOrderTrackingCardScanRecordCreateDto { UserName = "ann", CardNumber = "C1", ScanQty = 3 }).GetAwaiter().GetResult();
+                records.CreateAsync(new StandardOrderTrackingCardScanRecordCreateDto { UserName = "ann", CardNumber = "C2", ScanQty = 4 }).GetAwaiter().GetResult();
+                int? shown = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ProductionStatisticsView>(shell, "StandardOrder.SchedulingManagement.ProductionStatistics");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = 0;
+                    var dialog = ProgramUnderTest.WhenShown(f => f is ProductionStatisticsDetailsDialog, f =>
+                    {
+                        shown = (Field<GridControl>(f, "gridControl").DataSource as IList)?.Count;
+                        f.Close();
+                    });
+                    Field<BarButtonItem>(screen, "btnDetails").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => shown != null);
+                    dialog.Dispose();
+                });
+
+                Assert.Equal(2, shown);
             }
         });
     }
