@@ -1,6 +1,6 @@
 // Stand-in for Volo.Abp.Security: the signed-in user as ABP hands it to services. Part 042's
-// finder interfaces and part 044's delivery plan dialog take it as a parameter and call none of its
-// members; AbpSecurityModule registers it, as ABP's security module does.
+// finder interfaces and part 044's delivery plan dialog take it as a parameter; the data synchronisation
+// screen reads its UserName; AbpSecurityModule registers it, as ABP's security module does.
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.Modularity;
 
@@ -8,10 +8,13 @@ namespace Volo.Abp.Users
 {
     public interface ICurrentUser
     {
+        string UserName { get; }
     }
 
+    /// <summary>The user of the thread's principal, as ABP's current user reads it.</summary>
     public class CurrentUser : ICurrentUser
     {
+        public string UserName => System.Threading.Thread.CurrentPrincipal?.Identity?.Name;
     }
 }
 

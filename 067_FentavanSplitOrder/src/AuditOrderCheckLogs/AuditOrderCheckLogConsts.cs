@@ -46,6 +46,8 @@ namespace Fentavan.SplitOrder.AuditOrderCheckLogs
         /// <summary>
         /// Json检查
         /// </summary>
-        JSON = 3
+        JSON = 3,
+        Barcode = 4,
+        IX = 5
     }
 }

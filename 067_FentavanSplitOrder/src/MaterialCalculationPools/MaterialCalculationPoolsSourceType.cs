@@ -12,6 +12,9 @@ namespace Fentavan.SplitOrder.MaterialCalculationPools
         /// <summary>
         /// json
         /// </summary>
-        Json = 1
+        Json = 1,
+        ImportOrder = 2,
+        AuditOrder = 3,
+        Manual = 4
     }
 }

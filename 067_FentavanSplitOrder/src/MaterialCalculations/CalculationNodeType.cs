@@ -20,6 +20,7 @@ namespace Fentavan.SplitOrder.MaterialCalculations
         /// <summary>
         /// 自优化 (the optimisation queue's own plan, through the CR import)
         /// </summary>
-        SelfOptimize = 3
+        SelfOptimize = 3,
+        WebService = 4
     }
 }

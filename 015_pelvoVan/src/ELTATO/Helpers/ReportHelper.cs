@@ -1,5 +1,8 @@
+using System;
 using System.Data;
+using Fentavan.Utility.Data;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Export;
 
 namespace ELTATO.Helpers
 {
@@ -19,6 +22,25 @@ namespace ELTATO.Helpers
             report.DataStore.RegData(dataName, dataName, data);
             report.Dictionary.Synchronize();
             return report;
+        }
+
+        /// <summary>
+        /// Renders the template with the table as its data and writes it to the file in the format, with the
+        /// settings; Success with the file as Data, or Error with the reason.
+        /// </summary>
+        public static OperationResult ExportReportFile(DataTable data, string reportXml, StiExportFormat format, string filePath, string dataName, StiExportSettings settings)
+        {
+            try
+            {
+                var report = PrintReportFile(data, reportXml, dataName);
+                report.Render(false);
+                report.ExportDocument(format, filePath, settings);
+                return new OperationResult(OperationResultType.Success) { Data = filePath };
+            }
+            catch (Exception ex)
+            {
+                return new OperationResult(OperationResultType.Error, ex.Message);
+            }
         }
 
         /// <summary>

@@ -33,5 +33,10 @@ namespace Fentavan.Drawing.Domain.Dtos
         /// 西班牙语
         /// </summary>
         es = 4,
+
+        /// <summary>
+        /// 德语
+        /// </summary>
+        German = 5,
     }
 }

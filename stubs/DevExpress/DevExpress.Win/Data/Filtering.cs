@@ -312,6 +312,14 @@ namespace DevExpress.Data.Filtering
         public static string GetDataSetWhere(CriteriaOperator criteria) => criteria?.Text(Dialect.DataSet) ?? "";
     }
 
+    /// <summary>Evaluates criteria against objects described by the given properties (null criteria fit every object).</summary>
+    public class ExpressionEvaluator
+    {
+        readonly CriteriaOperator criteria;
+        public ExpressionEvaluator(PropertyDescriptorCollection properties, CriteriaOperator criteria) { this.criteria = criteria; }
+        public bool Fit(object theObject) => ReferenceEquals(criteria, null) || criteria.Fit(theObject);
+    }
+
     /// <summary>Comparison and arithmetic on the values of rows and criteria constants.</summary>
     internal static class Values
     {

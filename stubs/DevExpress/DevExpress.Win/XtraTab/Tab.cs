@@ -43,6 +43,10 @@ namespace DevExpress.XtraTab
         public event CustomHeaderButtonEventHandler CustomHeaderButtonClick;
         public DefaultBoolean ShowTabHeader { get; set; }
 
+        XtraTabPageCollection tabPages;
+        /// <summary>The pages, to which Add() adds a new empty page.</summary>
+        public new XtraTabPageCollection TabPages => tabPages ?? (tabPages = new XtraTabPageCollection(this));
+
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
 
@@ -68,6 +72,18 @@ namespace DevExpress.XtraTab
 
         public void BeginInit() { }
         public void EndInit() { }
+    }
+
+    public class XtraTabPageCollection : TabControl.TabPageCollection
+    {
+        public XtraTabPageCollection(TabControl owner) : base(owner) { }
+
+        public XtraTabPage Add()
+        {
+            var page = new XtraTabPage();
+            Add(page);
+            return page;
+        }
     }
 }
 

@@ -194,6 +194,12 @@ namespace Fentavan.Utility.IO
         }
 
         #endregion
+        /// <summary>The files of the folder that match the patterns (FileHelper.GetAllFiles, called on the folder's path).</summary>
+        public static List<string> GetAllFiles(this string dir, params string[] extensions)
+        {
+            return FileHelper.GetAllFiles(dir, extensions);
+        }
+
         #region 创建目录
         /// <summary>
         /// 创建目录.
