@@ -27,6 +27,7 @@ using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.CamCenter.MachineTest.ViewModel;
+using ProadminViewModel = Fentavan.iShare.Client.Forms.SplitOrder.ViewModels.ProadminViewModel;
 using Fentavan.ProductionScheduling.Operations;
 using Fentavan.SplitOrder.Assemblies;
 using Fentavan.SplitOrder.ImportOrderLogs;

@@ -12,10 +12,10 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
         {
             return language switch
             {
-                "en" => LanguagesType.English,
-                "ja-JP" => LanguagesType.Japanese,
-                "es" => LanguagesType.Spanish,
-                "zh-Hant" => LanguagesType.TraditionalChinese,
+                "en" => LanguagesType.en,
+                "ja-JP" => LanguagesType.ja_JP,
+                "es" => LanguagesType.es,
+                "zh-Hant" => LanguagesType.zh_Hant,
                 _ => LanguagesType.German,
             };
         }

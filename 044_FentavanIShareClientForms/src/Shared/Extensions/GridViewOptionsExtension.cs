@@ -53,6 +53,13 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
         /// <summary>
         /// The grid's active filter as a query's FilterText, or null when it is not filtered.
         /// </summary>
+        /// <summary>The grid's filter as an MS SQL where clause (null when nothing is filtered).</summary>
+        public static string GetFilterSqlExpression(this GridView gridView)
+        {
+            var where = DevExpress.Data.Filtering.CriteriaToWhereClauseHelper.GetMsSqlWhere(gridView.ActiveFilterCriteria);
+            return string.IsNullOrEmpty(where) ? null : where;
+        }
+
         public static string GetFilterExpression(this GridView gridView)
         {
             return string.IsNullOrEmpty(gridView.ActiveFilterString) ? null : gridView.ActiveFilterString;

@@ -15,7 +15,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Helpers
         /// One row per enum member. Captions use the key moduleName + member name, so moduleName
         /// "Order:" and member Draft read L["Order:Draft"].
         /// </summary>
-        public static void InitLookupEditDatasource(RepositoryItemLookUpEdit lookupEdit, ILocalizationConfiguration l, String moduleName)
+        public static void InitLookupEditDatasource(RepositoryItemLookUpEdit lookupEdit, ILocalizationConfiguration l, String moduleName = "")
         {
             var datasource = new BindingList<EnumLookupDto<T>>();
 
@@ -37,7 +37,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Helpers
         /// <summary>
         /// Same setup as above, but for a standalone LookUpEdit through its Properties.
         /// </summary>
-        public static void InitLookupEditDatasource(DevExpress.XtraEditors.LookUpEdit lookupEdit, ILocalizationConfiguration l, String moduleName)
+        public static void InitLookupEditDatasource(DevExpress.XtraEditors.LookUpEdit lookupEdit, ILocalizationConfiguration l, String moduleName = "")
         {
             var datasource = new BindingList<EnumLookupDto<T>>();
 

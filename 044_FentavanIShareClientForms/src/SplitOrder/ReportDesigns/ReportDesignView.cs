@@ -566,7 +566,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
                 // runs. It returns several result sets, and the report uses the third one (index
                 // 2). If fewer tables come back, the indexer throws and the catch below shows the
                 // message.
-                if (model.ReportDataType == Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.StockDetailList)//开料清单 
+                if (model.ReportDataType == Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.Cut)//开料清单 
                 {
                     // The three placeholders receive N'' and two empty strings. This runs the
                     // query unfiltered, so it returns sample data for the designer rather than
@@ -632,19 +632,19 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
             {
                 switch (model.ReportDataType)
                 {
-                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.PartList:
+                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.ProductPart:
                         stiReport.Load(System.IO.Path.Combine(mrtFlodPath, "产品板件清单.mrt"));
                         break;
-                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.AccessoriesList:
+                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.ProductMetal:
                         stiReport.Load(System.IO.Path.Combine(mrtFlodPath, "产品五金清单.mrt"));
                         break;
-                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.CadPartDetailList:
+                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.Part:
                         stiReport.Load(System.IO.Path.Combine(mrtFlodPath, "板件清单.mrt"));
                         break;
-                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.AccessoryDetailLit:
+                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.Metal:
                         stiReport.Load(System.IO.Path.Combine(mrtFlodPath, "五金清单.mrt"));
                         break;
-                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.StockDetailList:
+                    case Fentavan.SplitOrder.ReportDesignDetails.ReportDataType.Cut:
                         stiReport.Load(System.IO.Path.Combine(mrtFlodPath, "开料清单.mrt"));
                         break;
                     default:

@@ -1175,7 +1175,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     IsCutSize = false,
                     AlertUids = new List<string>(),
                     IsSvgCoordinate = false,
-                    DrawingColorTheme = DrawingColorTheme.HoleImgOrLabelPrint
+                    DrawingColorTheme = DrawingColorTheme.PrintDrawingView
                 };
 
                 var dxfDoc = new DxfDocument();

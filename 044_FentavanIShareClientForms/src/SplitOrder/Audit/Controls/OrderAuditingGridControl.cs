@@ -38,7 +38,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Controls
     {
         private OperMode _operMode;
         private ILocalizationConfiguration L;
-        private OrderPxmModelDilog _OrderPxmModelDilog;
+        private dynamic _OrderPxmModelDilog;
         private Dictionary<Guid, List<string>> _modifiedDict;
         public ILookup<string, AuditOrderHistoryDto> _histories;
         private ILookup<string, OrderItemDetailDto> _assHardware;

@@ -54,7 +54,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Controls
             await OrderAuditingSettingDataBind();
 
             _itemDetailTransformsAppService = itemDetailTransformsAppService;
-            oagExample.Bind(l, _itemDetailTransformsAppService);
+            oagExample.Bind(l, _itemDetailTransformsAppService, false, AuditOrders.OperMode.ReadOnlyMode);
             btnNewPage.InitImageAndLanguage("SplitOrder::NewPage", L);
             btnNewPage.Visibility = await _dogLicenseManager.IsGrantedPolicyAsync("AuditOrder.OrderAuditingSettings.Creatnewpage") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             btnDelPage.InitImageAndLanguage("SplitOrder::DelPage", L);

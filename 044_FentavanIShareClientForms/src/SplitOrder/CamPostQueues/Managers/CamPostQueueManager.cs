@@ -853,7 +853,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Managers
             var result = new OperationResult(OperationResultType.Success);
             try
             {
-                result.Data = PorcessFileFactory.ConvertFxmAndMprFile(fxmFile);
+                result.Data = Fentavan.Drawing.ProcessFileFactory.ConvertFxmAndMprFile(fxmFile, new Fentavan.Drawing.ViewModels.FileParameter());
             }
             catch (Exception ex)
             {

@@ -623,7 +623,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                             // single groove is passed on unchanged.
                             if (test.Count > 1)
                             {
-                                test_List = script.ExecuteScript(test);
+                                test_List = (Dictionary<string, object>)script.ExecuteScript(test);
                             }
                             else
                             {

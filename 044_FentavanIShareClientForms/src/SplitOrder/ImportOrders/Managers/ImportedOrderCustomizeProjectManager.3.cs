@@ -68,7 +68,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
             else
             {
 
-                List<MprHelperForProcess.Move> smpm = MprHelperForProcess.GetContour(mpr.Processing, mpr.ContourElements);
+                List<MprHelperForProcess.Move> smpm = GetContour(mpr.Processing, mpr.ContourElements);
                 // The loop starts at 1, so the first move returned by GetContour is never added to
                 // the summary.
                 for (int i = 1; i < smpm.Count(); i++)

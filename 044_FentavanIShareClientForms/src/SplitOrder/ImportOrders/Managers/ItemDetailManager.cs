@@ -62,7 +62,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
         public void CombinOrderItemDetailMetalParts(List<OrderItemCreateDto> orderItemCreateDtos, SplitOrderSettingDto setting)
         {
             OrderItemMetalType _metalType = OrderItemDetailTypeHelper.GetOrderItemDetailType(setting.ImportOrderSettingDto);
-            if (orderItemCreateDtos.Count == 0 || _metalType != OrderItemMetalType.CombineMetal)
+            if (orderItemCreateDtos.Count == 0 || _metalType != OrderItemMetalType.Order)
             {
                 return;
             }
@@ -563,7 +563,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
             OperationResult operationResult = new OperationResult(OperationResultType.Success);
             try
             {
-                operationResult.Data = PorcessFileFactory.ConvertFxmAndMprFile(fxmFile);
+                operationResult.Data = Fentavan.Drawing.ProcessFileFactory.ConvertFxmAndMprFile(fxmFile, new Fentavan.Drawing.ViewModels.FileParameter());
             }
             catch (Exception ex)
             {

@@ -371,7 +371,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                                             SegY = pxmPartDescriptionContourSegment.y.FormatFloat(),
                                             SBulge = pxmPartDescriptionContourSegment.bulge.FormatFloat(),
                                             SBulgeSpecified = pxmPartDescriptionContourSegment.bulgeSpecified,
-                                            SSId = pxmPartDescriptionContourSegment.sid.FormatInteger(),
+                                            SSId = FormatHelper.FormatInteger(pxmPartDescriptionContourSegment.sid),
                                             SCid = pxmPartDescriptionContourSegment.cid
                                         });
                                     startX = pxmPartDescriptionContourSegment.x.FormatFloat();

@@ -931,10 +931,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                 bool isMaterial = licenseDto.RoleLists.Contains("MaterialCalculation.MaterialCalculations");
                 if (isMaterial)
                 {
-                    EnterMaterialPoolMode enterMaterialPoolMode = EnterMaterialPoolMode.BatchProduce;
+                    EnterMaterialPoolMode enterMaterialPoolMode = EnterMaterialPoolMode.Artificial;
                     if (settingDto.AutomaticSplitOrderSettingDto.IsAutomaticEnterOptimizeQueue)
                     {
-                        enterMaterialPoolMode = EnterMaterialPoolMode.ProductToQueue;
+                        enterMaterialPoolMode = EnterMaterialPoolMode.Automatic;
                     }
                     await _calculationOrdersMaterialService.CreatePoolDataForOrdersAsync(new CreatePoolDataForOrdersInput
                     {

@@ -471,7 +471,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
                             var connectionDto = connectionList.Where(s => s.AssemblyId == itemDetail.AssemblyId && itemDetail.Discriminator == "AssemblyEntity").FirstOrDefault();
                             if (connectionDto != null)
                             {
-                                itemDetail.ConnectionStatus = connectionDto.Status.FormatInteger();
+                                itemDetail.ConnectionStatus = FormatHelper.FormatInteger(connectionDto.Status);
                             }
                             itemDetail.ItemDetailConnectionCreateDtos = connectionList.Where(s => s.AssemblyId == itemDetail.AssemblyId && itemDetail.Discriminator == "AssemblyEntity").ToList();
                             itemDetail.DrawrefCreateDtos = drawefList.Where(s => s.AssemblyId == itemDetail.AssemblyId && itemDetail.Discriminator == "AssemblyEntity").ToList();

@@ -258,7 +258,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
                                     foreach (var viewModel in proadminViewModels)
                                     {
                                         var dt = await FreeSqlHelper.GetFreeSql(version.GetDatabaseConnection).Ado.ExecuteDataTableAsync(reportSql.FormatWith(EscapeSqlValue(viewModel.NAME)));
-                                        if (reportDesignDetail.ReportDataType == ReportDataType.One)
+                                        if (reportDesignDetail.ReportDataType == ReportDataType.Part)
                                         {
                                             // Only the One report type fills slot and contour
                                             // columns, using a per-order slot query.

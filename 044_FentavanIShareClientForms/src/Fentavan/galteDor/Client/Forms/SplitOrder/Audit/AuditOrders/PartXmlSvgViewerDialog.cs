@@ -81,7 +81,7 @@ namespace Fentavan.galteDor.Client.Forms.SplitOrder.Audit.AuditOrders
                 // UIDs from a previous Init call do not remain.
                 _fileParameter.AlertUids.AddRange(JsonConvert.DeserializeObject<List<string>>(errorUid));
             }
-            DrawSvg(DisplayMachingFace.DrillFace);
+            DrawSvg(DisplayMachingFace.Default);
         }
         public void DrawSvg(DisplayMachingFace displayMachingFace)
         {
@@ -101,23 +101,23 @@ namespace Fentavan.galteDor.Client.Forms.SplitOrder.Audit.AuditOrders
             // Comparing with 0 assumes DrillFace is the zero value of the enum; the button for the
             // face now shown is disabled and the other two stay enabled.
             btnShowDefault.Enabled = displayMachingFace != 0;
-            btnShowTop.Enabled = displayMachingFace != DisplayMachingFace.TopDrillFace;
-            btnShowBottom.Enabled = displayMachingFace != DisplayMachingFace.BottomDrillFace;
+            btnShowTop.Enabled = displayMachingFace != DisplayMachingFace.Top;
+            btnShowBottom.Enabled = displayMachingFace != DisplayMachingFace.Bottom;
         }
 
         private void btnShowDefault_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DrawSvg(DisplayMachingFace.DrillFace);
+            DrawSvg(DisplayMachingFace.Default);
         }
 
         private void btnShowTop_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DrawSvg(DisplayMachingFace.TopDrillFace);
+            DrawSvg(DisplayMachingFace.Top);
         }
 
         private void btnShowBottom_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DrawSvg(DisplayMachingFace.BottomDrillFace);
+            DrawSvg(DisplayMachingFace.Bottom);
         }
 
         private void btnExportDxf_ItemClick(object sender, ItemClickEventArgs e)
@@ -128,8 +128,8 @@ namespace Fentavan.galteDor.Client.Forms.SplitOrder.Audit.AuditOrders
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 var filePath = saveFileDialog.FileName;
-                var topSvgDoc = GetSvgDoc(DisplayMachingFace.TopDrillFace);
-                var bottomSvgDoc = GetSvgDoc(DisplayMachingFace.BottomDrillFace);
+                var topSvgDoc = GetSvgDoc(DisplayMachingFace.Top);
+                var bottomSvgDoc = GetSvgDoc(DisplayMachingFace.Bottom);
                 XmlDocument xmlDocument = new XmlDocument();
                 xmlDocument.LoadXml(_partXml);
                 // The part depth sets the vertical spacing between the two faces; when it is
@@ -203,7 +203,7 @@ namespace Fentavan.galteDor.Client.Forms.SplitOrder.Audit.AuditOrders
             _fileParameter.DisplayMachingFace = displayMachingFace;
             // Export always renders in the black theme with IsSvgCoordinate false, whatever the
             // on-screen settings are.
-            _fileParameter.DrawingColorTheme = DrawingColorTheme.blackTheme;
+            _fileParameter.DrawingColorTheme = DrawingColorTheme.PrintDrawingView;
             _fileParameter.IsSvgCoordinate = false;
             var face0String = ProcessFileFactory.ConvertPxmPartStringDrawSVGString(_partXml, _fileParameter);
             _fileParameter.DisplayMachingFace = faceTemp;
