@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Shared.Consts;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Volo.Abp.DependencyInjection;
+using Volo.Abp.ObjectMapping;
+using Fentavan.EngineeringOrder.EngineerWorkOrders;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerWorkOrder.ViewModels;
+
+namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerWorkOrder
+{
+    /// <summary>
+    /// The engineering work orders (EngineeringOrder.EngineerWorkOrders): listed a page at a time, queried by text.
+    /// </summary>
+    public partial class EngineerWorkerOrderView : XtraUserControl, ITransientDependency
+    {
+        private readonly IEngineerWorkOrdersAppService _appService;
+        private readonly IObjectMapper _objectMapper;
+        private readonly ILocalizationConfiguration L;
+        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly PagedModel _page = new PagedModel();
+
+        public EngineerWorkerOrderView(IEngineerWorkOrdersAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        {
+            _appService = appService;
+            _objectMapper = objectMapper;
+            L = l;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            InitializeComponent();
+            gridControl.SetNavigator();
+        }
+
+        private async void EngineerWorkerOrderView_Load(object sender, EventArgs e)
+        {
+            btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnQuery.Text = L["iShare::Permission:Search"];
+            lbltxtFilterText.Text = L["iShare::Search"];
+            await Reload();
+        }
+
+        private async Task Reload()
+        {
+            var result = await _appService.GetListAsync(new GetEngineerWorkOrdersInput { FilterText = string.IsNullOrEmpty(txtFilterText.Text) ? null : txtFilterText.Text }.Paged(_page));
+            // The list holds each work order with its batch and detail; the grid shows the work orders.
+            gridControl.DataSource = _objectMapper.Map<List<EngineerWorkOrderDto>, BindingList<EngineerWorkOrderViewModel>>(result.Items.Select(i => i.EngineerWorkOrder).ToList());
+            foreach (GridColumn column in gridView.Columns.ToList())
+            {
+                column.Caption = L["ProductionScheduling::WorkOrder:" + column.FieldName];
+            }
+            gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
+        }
+
+        private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        {
+            _page.Actions((string)e.Button.Tag);
+            await Reload();
+        }
+
+        private async void btnQuery_Click(object sender, EventArgs e)
+        {
+            _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await Reload();
+        }
+    }
+}
