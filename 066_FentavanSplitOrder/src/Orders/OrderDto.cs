@@ -402,5 +402,10 @@ namespace Fentavan.SplitOrder.Orders
         /// 订单池退回操作人
         /// </summary>
         public string OrderPoolRejectHandler { get; set; }
+
+        /// <summary>
+        /// 方案退回（排产方案退回的订单）
+        /// </summary>
+        public bool SolutionReject { get; set; }
     }
 }

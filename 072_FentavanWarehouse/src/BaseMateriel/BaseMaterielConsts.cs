@@ -67,6 +67,7 @@ namespace Fentavan.Warehouse.BaseMateriel
         未审核 = 1,
         已审核 = 2,
         失效 = 3,
+        专用 = 4,
     }
 
     /// <summary>
