@@ -29,6 +29,7 @@ using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.Shared.Services;
 using Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.CamCenter.MachineTest.ViewModel;
+using ProadminViewModel = Fentavan.iShare.Client.Forms.SplitOrder.ViewModels.ProadminViewModel;
 using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Contracts;
