@@ -1,9 +1,14 @@
 using System;
 using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
 using System.Threading.Tasks;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.SplitOrder;
+using Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns;
+using Fentavan.SplitOrder.ReportDesigns;
 using Fentavan.SplitOrder.ImportOrderLogs;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
@@ -20,6 +25,21 @@ namespace Fentavan.Tests.SplitOrder
     public class SplitOrderScreenTests
     {
         private static IList Rows(object screen, string grid) => Field<GridControl>(screen, grid).DataSource as IList;
+
+        /// <summary>Answers Yes to every message box (the licence notice, a confirmation) until disposed.</summary>
+        private static Timer AnswerYes()
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && ProgramUnderTest.IsMessageBox(f)).ToList())
+                {
+                    box.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
 
         [Fact]
         public void The_import_log_screen_lists_the_stored_logs_and_reloads_new_ones() => ProgramUnderTest.OnGuiThread(() =>
@@ -42,6 +62,30 @@ namespace Fentavan.Tests.SplitOrder
                     ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl")?.Count == 2);
                     licence.Dispose();
                 });
+            }
+        });
+
+        [Fact]
+        public void The_report_design_screen_lists_the_stored_report_group_and_deletes_the_chosen_one() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                var designs = client.ServiceProvider.GetRequiredService<IReportDesignAppService>();
+                designs.CreateAsync(new ReportDesignCreateDto { GroupName = "Order lists" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var yes = AnswerYes();
+                    var screen = Open<ReportDesignView>(shell, "SplitOrder.ReportDesigns");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl")?.Count == 1);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = 0;
+                    Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl")?.Count == 0);
+                    yes.Dispose();
+                });
+
+                Assert.Empty(designs.GetListAsync(new GetReportDesignsInput { MaxResultCount = 10 }).GetAwaiter().GetResult().Items);
             }
         });
     }
