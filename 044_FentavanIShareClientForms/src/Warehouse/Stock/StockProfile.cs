@@ -48,6 +48,8 @@ using Fentavan.Warehouse.MaterialRequisitionTypes;
 using Fentavan.Warehouse.PurchaseCycleTypes;
 using Fentavan.Warehouse.Tray;
 using Fentavan.Warehouse.CompositeMaterialDetails;
+using Fentavan.Warehouse.Supplier;
+using Fentavan.iShare.Client.Forms.Warehouse.Supplier.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
 {
@@ -213,6 +215,10 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             CreateMap<TrayDto, TrayViewModel>();
             //复合物料构成明细
             CreateMap<CompositeMaterialDetailDto, CompositeMaterialDetailViewModel>();
+            //供应商
+            CreateMap<SupplierDto, SupplierViewModel>();
+            CreateMap<SupplierViewModel, SupplierCreateDto>();
+            CreateMap<SupplierViewModel, SupplierUpdateDto>();
 
             // The same PurchaseOrderDto also feeds a summary view model, separate from the
             // editable PurchaseOrderViewModel.

@@ -8,6 +8,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PurchaseOrders.ViewModels
     /// </summary>
     public class PurchaseOrderViewModel
     {
+        public Guid Id { get; set; }
         public string PONumber { get; set; }
         public string SupplierCode { get; set; }
         public string SupplierName { get; set; }

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Shared.Consts;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Volo.Abp.DependencyInjection;
+using Volo.Abp.ObjectMapping;
+using Fentavan.Warehouse.OutboundOrder;
+
+namespace Fentavan.iShare.Client.Forms.Warehouse.OutboundOrder
+{
+    /// <summary>
+    /// The outbound orders of requisitioned material (Warehouse.MaterialRequisitionOutBoundOrders): listed a page at a
+    /// time, queried by text, audited by their number, deleted with their lines.
+    /// </summary>
+    public partial class MaterialRequisitionOutBoundOrderView : XtraUserControl, ITransientDependency
+    {
+        private readonly IOutboundOrderAppService _appService;
+        private readonly IObjectMapper _objectMapper;
+        private readonly ILocalizationConfiguration L;
+        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly PagedModel _page = new PagedModel();
+
+        public MaterialRequisitionOutBoundOrderView(IOutboundOrderAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        {
+            _appService = appService;
+            _objectMapper = objectMapper;
+            L = l;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            InitializeComponent();
+            gridControl.SetNavigator();
+        }
+
+        private async void MaterialRequisitionOutBoundOrderView_Load(object sender, EventArgs e)
+        {
+            btnAudit.InitImageAndLanguage("Warehouse::Permission:Audit", L);
+            btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
+            btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnQuery.Text = L["iShare::Permission:Search"];
+            lbltxtFilterText.Text = L["iShare::Search"];
+            btnAudit.Visibility = await Granted("Warehouse.MaterialRequisitionOutBoundOrders.Audit");
+            btnDelete.Visibility = await Granted("Warehouse.MaterialRequisitionOutBoundOrders.Delete");
+            await Reload();
+        }
+
+        private async Task<BarItemVisibility> Granted(string policy) =>
+            await _applicationConfigurationProvider.IsGrantedPolicyAsync(policy) ? BarItemVisibility.Always : BarItemVisibility.Never;
+
+        private async Task Reload()
+        {
+            var result = await _appService.GetListAsync(new GetOutboundOrderInput { OutBoundType = OutBoundTypes.MaterialRequisitionOutBound, FilterText = string.IsNullOrEmpty(txtFilterText.Text) ? null : txtFilterText.Text }.Paged(_page));
+            gridControl.DataSource = new BindingList<OutboundOrderDto>(result.Items.ToList());
+            foreach (GridColumn column in gridView.Columns.ToList())
+            {
+                column.Caption = L["Warehouse::OutboundOrder:" + column.FieldName];
+            }
+            gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
+        }
+
+        private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        {
+            _page.Actions((string)e.Button.Tag);
+            await Reload();
+        }
+
+        private async void btnQuery_Click(object sender, EventArgs e)
+        {
+            _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnAudit_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is OutboundOrderDto model)
+                || XtraMessageBox.Show(L["Warehouse::Permission:Audit"], L["iShare::Actions"], MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return;
+            }
+            await _appService.AuditOutboundOrdersAsync(new AuditOutboundOrderInput { OutboundOrderNos = new List<string> { model.OutboundOrderNum } });
+            await Reload();
+        }
+
+        private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is OutboundOrderDto model)
+                || XtraMessageBox.Show(L["iShare::DeleteConfirmationMessage"], L["iShare::Actions"], MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return;
+            }
+            await _appService.DeleteOutboundOrderInfoAsync(new GetOutboundOrderUpdateInput { dto = model });
+            await Reload();
+        }
+
+        private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await Reload();
+        }
+    }
+}
