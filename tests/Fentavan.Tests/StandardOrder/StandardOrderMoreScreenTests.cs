@@ -1,0 +1,114 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraGantt;
+using DevExpress.XtraGrid;
+using DevExpress.XtraScheduler;
+using Fentavan.iShare.Client.Forms.StandardOrder;
+using Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting;
+using Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting.ViewModels;
+using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.OrderGantt;
+using Fentavan.StandardOrder.ScrapLedgers;
+using Fentavan.StandardOrder.StandardOrderAbnormalParts;
+using Fentavan.StandardOrder.StandardOrderCalendars;
+using Fentavan.StandardOrder.StandardOrderMachines;
+using Fentavan.StandardOrder.StandardOrderOperations;
+using Fentavan.StandardOrder.StandardProductProcessDataDrawings;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+using ShellForm = Fentavan.iShare.Client.Shell;
+
+namespace Fentavan.Tests.StandardOrder
+{
+    /// <summary>
+    /// The StandardOrder area's basic-setting, calendar, Gantt, scrap-ledger and drawing screens as a user
+    /// reaches them: signed in, opened from the ribbon by their menu key, on records the test stored through
+    /// the module's app services.
+    /// </summary>
+    public class StandardOrderMoreScreenTests
+    {
+        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
+
+        private static object Store<TService>(Func<TService, Task> create) => (Action<IServiceProvider>)(services => create(services.GetRequiredService<TService>()).GetAwaiter().GetResult());
+
+        private static Control OpenByType(ShellForm shell, string menuKey, Type screenType) =>
+            (Control)typeof(Warehouse.WarehouseScreenTests).GetMethod("Open", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).MakeGenericMethod(screenType).Invoke(null, new object[] { shell, menuKey });
+
+        public static IEnumerable<object[]> ListScreens()
+        {
+            yield return new object[] { "StandardOrder.StandardOrderOperations", typeof(StandardOrderOperationView), Store<IStandardOrderOperationsAppService>(s => s.CreateAsync(new StandardOrderOperationCreateDto { OPCode = "OP1" })) };
+            yield return new object[] { "StandardOrder.StandardOrderMachines", typeof(StandardOrderMachineView), Store<IStandardOrderMachinesAppService>(s => s.CreateAsync(new StandardOrderMachineCreateDto { MDCode = "SAW1" })) };
+            yield return new object[] { "StandardOrder.StandardOrderAbnormalParts", typeof(StandardOrderAbnormalPartView), Store<IStandardOrderAbnormalPartsAppService>(s => s.CreateAsync(new StandardOrderAbnormalPartCreateDto { Code = "AP1" })) };
+            yield return new object[] { "StandardOrder.ScrapLedgers", typeof(ScrapLedgerView), Store<IScrapLedgersAppService>(s => s.CreateAsync(new ScrapLedgerCreateDto { Code = "SL1", WoodType = "Oak" })) };
+            yield return new object[] { "StandardOrder.StandardProductDrawings", typeof(StandardProductDrawingView), Store<IStandardProductProcessDataDrawingsAppService>(s => s.CreateAsync(new StandardProductProcessDataDrawingCreateDto { DRAWINGTYPE = "PDF", FileExtension = ".pdf" })) };
+        }
+
+        // Each list screen reads its app service's list when it opens: the two records stored show.
+        [Theory]
+        [MemberData(nameof(ListScreens))]
+        public void A_list_screen_opened_from_the_ribbon_shows_the_two_stored_records(string menuKey, Type screenType, Action<IServiceProvider> store) => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                store(client.ServiceProvider);
+                store(client.ServiceProvider);
+
+                InShell(program, shell =>
+                {
+                    var screen = OpenByType(shell, menuKey, screenType);
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                });
+            }
+        });
+
+        // The calendar shows a day off as one appointment and a working day as one per period it can
+        // read; the "Default" row holds the default times and is no day.
+        [Fact]
+        public void The_calendar_screen_shows_the_stored_days_as_appointments_but_not_the_default_row() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                var calendars = client.ServiceProvider.GetRequiredService<IStandardOrderCalendarsAppService>();
+                var day = DateTime.Today;
+                calendars.CreateAsync(new StandardOrderCalendarCreateDto { DayName = "Default", Date = day, IsWeekday = true, MorningTimePeriod = "08:00-12:00" }).GetAwaiter().GetResult();
+                calendars.CreateAsync(new StandardOrderCalendarCreateDto { DayName = "Sun", Date = day.AddDays(1), IsWeekday = false }).GetAwaiter().GetResult();
+                calendars.CreateAsync(new StandardOrderCalendarCreateDto { DayName = "Mon", Date = day.AddDays(2), IsWeekday = true, MorningTimePeriod = "08:00-12:00", AfternoonTimePeriod = "13:00-17:00", EveningTimePeriod = "late" }).GetAwaiter().GetResult();
+                IList appointments = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<StandardOrderCalendarView>(shell, "StandardOrder.StandardOrderCalendars");
+                    var storage = (SchedulerDataStorage)Field<SchedulerControl>(screen, "schedulerControl1").DataStorage;
+                    ProgramUnderTest.PumpUntil(() => (appointments = storage.Appointments.DataSource as IList) != null);
+                });
+
+                var shown = appointments.Cast<StandardOrderCalendarViewModel>().ToList();
+                Assert.Equal(new[] { day.AddDays(1), day.AddDays(2).AddHours(8), day.AddDays(2).AddHours(13) }, shown.Select(a => a.Start).OrderBy(s => s));
+            }
+        });
+
+        // The chart shows what the server plans for the batches' orders; the stand-in server plans none.
+        [Fact]
+        public void The_order_Gantt_screen_opens_from_the_ribbon_and_binds_the_planned_orders() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            {
+                InShell(program, shell =>
+                {
+                    var screen = Open<OrderGanttView>(shell, "StandardOrder.SchedulingManagement.OrderGantts");
+                    var chart = Field<GanttControl>(screen, "ganttControl1");
+                    ProgramUnderTest.PumpUntil(() => chart.DataSource is IList);
+                    Assert.Empty((IList)chart.DataSource);
+                });
+            }
+        });
+    }
+}
