@@ -214,10 +214,12 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A panel shown as a drop-down under a button.</summary>
-    public class PopupControlContainer : Panel, IDXDropDownControl
+    public class PopupControlContainer : Panel, IDXDropDownControl, ISupportInitialize
     {
         ToolStripDropDown dropDown;
         public PopupControlContainer() { }
+        public void BeginInit() { }
+        public void EndInit() { }
         public PopupControlContainer(IContainer container) { container?.Add(this); }
         public BarManager Manager { get; set; }
         public object Ribbon { get; set; }
