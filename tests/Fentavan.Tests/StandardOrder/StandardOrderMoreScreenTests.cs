@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGantt;
 using DevExpress.XtraGrid;
 using DevExpress.XtraScheduler;
@@ -12,6 +14,7 @@ using Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting;
 using Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting.ViewModels;
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.OrderGantt;
 using Fentavan.StandardOrder.ScrapLedgers;
+using Fentavan.StandardOrder.SettingMultilinguals;
 using Fentavan.StandardOrder.StandardOrderAbnormalParts;
 using Fentavan.StandardOrder.StandardOrderCalendars;
 using Fentavan.StandardOrder.StandardOrderMachines;
@@ -65,6 +68,36 @@ namespace Fentavan.Tests.StandardOrder
                     var screen = OpenByType(shell, menuKey, screenType);
                     ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
                 });
+            }
+        });
+
+        // An operation is added through its dialog; its name is stored as the operation's translation
+        // for the current language.
+        [Fact]
+        public void The_operation_screen_adds_an_operation_with_its_name_through_its_dialog() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                InShell(program, shell =>
+                {
+                    var screen = Open<StandardOrderOperationView>(shell, "StandardOrder.StandardOrderOperations");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen) != null);
+                    var dialog = ProgramUnderTest.WhenShown(f => f is StandardOrderOperationDialog, f =>
+                    {
+                        var model = (StandardOrderOperationViewModel)((StandardOrderOperationDialog)f).bindingSource1.DataSource;
+                        model.OPCode = "OP1";
+                        model.OPName = "Cut";
+                        Field<SimpleButton>(f, "Save").PerformClick();
+                    });
+                    Field<BarButtonItem>(screen, "btnAdd").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    dialog.Dispose();
+                });
+
+                var name = client.ServiceProvider.GetRequiredService<ISettingMultilingualsAppService>().GetListAsync(new GetSettingMultilingualsInput()).GetAwaiter().GetResult().Items.Single();
+                Assert.Equal(("Cut", "T_SolidWood_StandardOrderOperations"), (name.Name, name.TableName));
+                Assert.NotNull(name.SettingId);
             }
         });
 
