@@ -14,12 +14,14 @@ using Fentavan.iShare.Client.Forms.Optimization.FillOptimization.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.OffcutInventory;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeHistory;
 using Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts;
+using Fentavan.iShare.Client.Forms.Optimization.SplitSaw;
 using Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill;
 using Fentavan.Optimization.CsvMultiTaskOptimizationHistories;
 using Fentavan.Optimization.FillOptimizationDataSheetSettings;
 using Fentavan.Optimization.FillOptimizationQueues;
 using Fentavan.Optimization.OffcutInventoryLogs;
 using Fentavan.Optimization.SawOffcutConverts;
+using Fentavan.Optimization.SplitSawMaterials;
 using Fentavan.Optimization.TSVirtualStorageStripFillSLogs;
 using Fentavan.ProductionScheduling.OptimizeLogs;
 using Fentavan.Tests.CustomMenu;
@@ -55,6 +57,7 @@ namespace Fentavan.Tests.Optimization
             yield return new object[] { "Optimization.VirtualStorgeStackAndStripFillRecord", typeof(TSVirtualStorageStripFillLogView), Store<ITSVirtualStorageStripFillSLogsAppService>(s => s.CreateAsync(new TSVirtualStorageStripFillSLogCreateDto { BatchNo = "B1", Runs = "R1", CreatedTime = DateTime.Now })) };
             yield return new object[] { "Optimization.SawOffcutConverts", typeof(SawOffcutConvertsView), Store<ISawOffcutConvertsAppService>(s => s.CreateAsync(new SawOffcutConvertCreateDto { SawFileName = "p1.saw", ImportTime = DateTime.Now })) };
             yield return new object[] { "Optimization.OffcutInventory", typeof(OffcutInventoryView), Store<IOffcutInventoryLogsAppService>(s => s.CreateAsync(new OffcutInventoryLogCreateDto { BoardsCode = "OC1", Handler = "admin", ScanDateTime = DateTime.Now })) };
+            yield return new object[] { "Optimization.SplitSawResultBrowses", typeof(SplitSawResultBrowsesView), Store<ISplitSawMaterialsAppService>(s => s.CreateAsync(new SplitSawMaterialCreateDto { PlanNo = "P1", FileName = "p1.saw", SawCode = "S1", BoardsMaterialCode = "MDF18" })) };
             yield return new object[] { "Optimization.FillOptimizationDataSheetSettings", typeof(FillOptimizationDataSheetSettingView), Store<IFillOptimizationDataSheetSettingsAppService>(s => s.CreateAsync(new FillOptimizationDataSheetSettingCreateDto { DataTableName = "T_Optimization_FillCPartAndStripStandParts", Info01Field = "1" })) };
         }
 
