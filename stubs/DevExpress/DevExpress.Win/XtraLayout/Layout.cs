@@ -153,7 +153,11 @@ namespace DevExpress.XtraLayout
         public bool StartNewLine { get; set; }
     }
 
-    public class EmptySpaceItem : BaseLayoutItem { }
+    /// <summary>An empty cell of the layout: a layout item without a control or caption, as DevExpress derives it.</summary>
+    public class EmptySpaceItem : LayoutControlItem
+    {
+        public EmptySpaceItem() { TextVisible = false; }
+    }
     public class SimpleSeparator : BaseLayoutItem { }
     public class SplitterItem : BaseLayoutItem { }
 
@@ -333,6 +337,8 @@ namespace DevExpress.XtraLayout
             if (item.HasBounds) return item.Height;
             switch (item)
             {
+                case EmptySpaceItem _:
+                    return 10;
                 case LayoutControlItem ci:
                     var control = ci.Control?.Height ?? 20;
                     return control + item.Padding.Top + item.Padding.Bottom + (ci.TextVisible && ci.TextLocation == Locations.Top ? 16 : 0);

@@ -280,11 +280,13 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     /// <summary>A round menu; shown as a popup menu of its links.</summary>
-    public class RadialMenu : PopupMenu
+    public class RadialMenu : PopupMenu, System.ComponentModel.ISupportInitialize
     {
         public RadialMenu() { }
         public RadialMenu(IContainer container) : base(container) { }
         public RadialMenu(BarManager manager) : base(manager) { }
+        public void BeginInit() { }
+        public void EndInit() { }
         public Color BackColor { get; set; }
         public Color BorderColor { get; set; }
         public Image Glyph { get; set; }
