@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Shared.Consts;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Volo.Abp.DependencyInjection;
+using Volo.Abp.ObjectMapping;
+using Fentavan.SplitOrder.CamPostQueues;
+using Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.ViewModels;
+
+namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues
+{
+    /// <summary>
+    /// The CAM post-processing queue (SplitOrder.CamPostQueues): the queued orders listed a page at a time and queried by text.
+    /// </summary>
+    public partial class CamPostQueueView : XtraUserControl, ITransientDependency
+    {
+        private readonly ICamPostQueuesAppService _appService;
+        private readonly IObjectMapper _objectMapper;
+        private readonly ILocalizationConfiguration L;
+        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly PagedModel _page = new PagedModel();
+
+        public CamPostQueueView(ICamPostQueuesAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        {
+            _appService = appService;
+            _objectMapper = objectMapper;
+            L = l;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            InitializeComponent();
+            gridControl.SetNavigator();
+        }
+
+        private async void CamPostQueueView_Load(object sender, EventArgs e)
+        {
+            btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnQuery.Text = L["iShare::Permission:Search"];
+            lbltxtFilterText.Text = L["iShare::Search"];
+            await Reload();
+        }
+
+        private async Task Reload()
+        {
+            var result = await _appService.GetListAsync(new GetCamPostQueuesInput { FilterText = string.IsNullOrEmpty(txtFilterText.Text) ? null : txtFilterText.Text }.Paged(_page));
+            gridControl.DataSource = _objectMapper.Map<IReadOnlyList<CamPostQueueDto>, BindingList<CamPostQueueViewModel>>(result.Items);
+            foreach (GridColumn column in gridView.Columns.ToList())
+            {
+                column.Caption = L["SplitOrder::CamPostQueue:" + column.FieldName];
+            }
+            gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
+        }
+
+        private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        {
+            _page.Actions((string)e.Button.Tag);
+            await Reload();
+        }
+
+        private async void btnQuery_Click(object sender, EventArgs e)
+        {
+            _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await Reload();
+        }
+    }
+}
