@@ -13,6 +13,9 @@ with_display() {
 
 case "${1:-test}" in
   test)
+    # Every program and module client a test starts watches its settings file: polling keeps a
+    # whole run within the machine's limit of inotify instances (128 a user by default).
+    export DOTNET_USE_POLLING_FILE_WATCHER=1
     dotnet build Fentavan.iShare.sln -nologo -v q -clp:ErrorsOnly
     dotnet build tests/Fentavan.Tests/Fentavan.Tests.csproj -nologo -v q -clp:ErrorsOnly
     runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
