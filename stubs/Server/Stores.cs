@@ -25,7 +25,7 @@ class Stores
     private List<JObject> Of(string service) => _stores.GetOrAdd(service, _ => new List<JObject>());
 
     /// <summary>Returns the answer, null for no content, or NotFound.</summary>
-    public object Call(string service, string method, JArray arguments, string kind)
+    public object Call(string service, string method, JArray arguments, string kind, string itemType = null)
     {
         var name = method.EndsWith("Async") ? method[..^5] : method;
         var store = Of(service);
@@ -80,14 +80,26 @@ class Stores
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && ids.Count == 1 && arguments.Count == 1)
             {
-                return (object)store.FirstOrDefault(o => IdOf(o) == ids[0]) ?? new NotFound(ids[0].Value);
+                var item = store.FirstOrDefault(o => IdOf(o) == ids[0]);
+                return item == null ? new NotFound(ids[0].Value) : WithNavigation(item, itemType);
             }
             if (name.StartsWith("Get"))
             {
-                return Result(kind, store.ToList(), null, objects.FirstOrDefault());
+                return Result(kind, store.Select(o => WithNavigation(o, itemType)).ToList(), null, objects.FirstOrDefault());
             }
             return Result(kind, new List<JObject>(), null, null);
         }
+    }
+
+    /// <summary>
+    /// An item asked for as X...WithNavigationPropertiesDto holds the stored X under the name X (its related
+    /// items, which the store does not join, stay empty); a stored item that holds X already is returned as it is.
+    /// </summary>
+    private static JObject WithNavigation(JObject item, string itemType)
+    {
+        const string suffix = "WithNavigationPropertiesDto";
+        var entity = itemType != null && itemType.EndsWith(suffix) ? itemType[..^suffix.Length] : null;
+        return entity == null || Property(item, entity) != null ? item : new JObject { [entity] = item };
     }
 
     /// <summary>The stored items whose properties equal the given values (case-insensitive), paged.</summary>

@@ -1,7 +1,8 @@
 // Stand-in wire format of an app-service call, shared by the client proxies (stubs/Volo.Abp.Http.Client)
 // and the stand-in server (stubs/Server, which links this file):
 //   POST {BaseUrl}/api/stub/{interface full name}/{method name}
-//   body: JSON array of the arguments; header X-Stub-Result: the kind of result the method wants.
+//   body: JSON array of the arguments; header X-Stub-Result: the kind of result the method wants,
+//   X-Stub-Item: the name of its item type.
 //   answer: JSON of the result (none: empty body); paged: { "items": [...], "totalCount": n }.
 //   error: a status >= 400 with header _AbpErrorFormat: true and a RemoteServiceErrorResponse body.
 namespace Volo.Abp.Http
@@ -11,6 +12,9 @@ namespace Volo.Abp.Http
         public const string RoutePrefix = "api/stub/";
 
         public const string ResultKindHeader = "X-Stub-Result";
+
+        /// <summary>The name of the result's item type (of the list's items for a list or page).</summary>
+        public const string ItemTypeHeader = "X-Stub-Item";
 
         public const string ErrorFormatHeader = "_AbpErrorFormat";
 

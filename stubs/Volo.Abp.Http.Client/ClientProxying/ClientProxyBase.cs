@@ -44,6 +44,7 @@ namespace Volo.Abp.Http.Client.ClientProxying
                 Content = new StringContent(JsonConvert.SerializeObject(arguments), Encoding.UTF8, "application/json")
             };
             request.Headers.Add(StubWireFormat.ResultKindHeader, GetResultKind(resultType));
+            request.Headers.Add(StubWireFormat.ItemTypeHeader, GetItemType(resultType).Name);
             request.Headers.AcceptLanguage.Add(new StringWithQualityHeaderValue(CultureInfo.CurrentUICulture.Name.IsNullOrEmpty() ? "en" : CultureInfo.CurrentUICulture.Name));
             await ServiceProvider.GetRequiredService<IRemoteServiceHttpClientAuthenticator>()
                 .Authenticate(new RemoteServiceHttpClientAuthenticateContext(client, request, remoteService, remoteServiceName)).ConfigureAwait(false);
@@ -86,6 +87,13 @@ namespace Volo.Abp.Http.Client.ClientProxying
             }
             error = error ?? new RemoteServiceErrorInfo($"Remote service call failed: {(int)response.StatusCode} {response.ReasonPhrase}", body);
             return new AbpRemoteCallException(error, (int)response.StatusCode);
+        }
+
+        /// <summary>The type of the result's items (of Items for a page, of the elements for a list), else the result's own type.</summary>
+        public static Type GetItemType(Type resultType)
+        {
+            var type = resultType.GetProperty("Items")?.PropertyType ?? resultType;
+            return type.IsArray ? type.GetElementType() : type.IsGenericType && typeof(IEnumerable).IsAssignableFrom(type) ? type.GetGenericArguments()[0] : type;
         }
 
         public static string GetResultKind(Type resultType)
