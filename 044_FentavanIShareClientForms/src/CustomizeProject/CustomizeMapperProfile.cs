@@ -9,6 +9,11 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject
             // Convention-based map: only same-named members are copied; unmatched destination
             // members keep defaults.
             CreateMap<Lanlevik.ViewModels.BomSyncPublishViewModel, Fentavan.SplitOrder.BomSyncPublishes.BomSyncPublishUpdateDto>();
+            // The machine category screen and dialog (the dialog's machining type lookup).
+            CreateMap<Fentavan.CamCenter.MachineCategories.MachineCategoryDto, CamCenter.MachineCategories.ViewModel.MachineCategoryViewModel>();
+            CreateMap<CamCenter.MachineCategories.ViewModel.MachineCategoryViewModel, Fentavan.CamCenter.MachineCategories.MachineCategoryCreateDto>();
+            CreateMap<CamCenter.MachineCategories.ViewModel.MachineCategoryViewModel, Fentavan.CamCenter.MachineCategories.MachineCategoryUpdateDto>();
+            CreateMap<Fentavan.CamCenter.MachiningTypes.MachiningTypeDto, CamCenter.MachiningTypes.ViewModel.MachiningTypeViewModel>();
 
 
 

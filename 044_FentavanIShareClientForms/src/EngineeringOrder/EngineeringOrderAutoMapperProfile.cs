@@ -2,6 +2,9 @@ using System;
 using AutoMapper;
 using Fentavan.EngineeringOrder.EngineerDeliveryPlanDetails;
 using Fentavan.EngineeringOrder.EngineerDeliveryPlans;
+using Fentavan.EngineeringOrder.EngineerEdgeGroovePrograms;
+using Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates;
+using Fentavan.EngineeringOrder.EngineerEdgePrograms;
 using Fentavan.EngineeringOrder.EngineerInOutBoundStatisticss;
 using Fentavan.EngineeringOrder.EngineerOrderAbnormalPartDetails;
 using Fentavan.EngineeringOrder.EngineerOrderAbnormalParts;
@@ -23,6 +26,7 @@ using Fentavan.EngineeringOrder.StandardOrders;
 using Fentavan.ProductionScheduling.Operations;
 using Fentavan.SalesOrder.WorkflowLogs;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerProductionBatchSurplusMaterial.ViewModels;
+using Fentavan.iShare.Client.Forms.EngineerEdge.ViewModels;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAInOutBound.ViewModels;
 using EAbnormalPartDetailsViewModel = Fentavan.iShare.Client.Forms.ProductionScheduling.AbnormalParts.ViewModel.AbnormalPartDetailsViewModel;
@@ -177,6 +181,19 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             CreateMap<EngineerProductionBatchViewModel, EngineerProductionBatchUpdateDto>();
             // Lets a fetched job be sent back as an update without going through the view model.
             CreateMap<ProjectOrderJobDto, ProjectOrderJobUpdateDto>();
+            // The edge-banding program, groove program and process template screens and dialogs.
+            CreateMap<EngineerEdgeProgramDto, EdgeProgramViewModel>();
+            CreateMap<EdgeProgramCreateViewModel, EngineerEdgeProgramCreateDto>();
+            CreateMap<EdgeProgramViewModel, EngineerEdgeProgramUpdateDto>();
+            CreateMap<EngineerEdgeGrooveProgramDto, EdgeGrooveProgramViewModel>();
+            CreateMap<EdgeGrooveProgramCreateViewModel, EngineerEdgeGrooveProgramCreateDto>();
+            CreateMap<EdgeGrooveProgramViewModel, EngineerEdgeGrooveProgramUpdateDto>();
+            CreateMap<EngineerEdgeProcessTemplateDto, EdgeProcessTemplateViewModel>();
+            CreateMap<EdgeProcessTemplateCreateViewModel, EngineerEdgeProcessTemplateCreateDto>();
+            CreateMap<EdgeProcessTemplateViewModel, EngineerEdgeProcessTemplateUpdateDto>();
+            // The abnormal part screen's dialog.
+            CreateMap<EAbnormalPartsViewModel, EngineerOrderAbnormalPartCreateDto>();
+            CreateMap<EAbnormalPartsViewModel, EngineerOrderAbnormalPartUpdateDto>();
         }
 
 

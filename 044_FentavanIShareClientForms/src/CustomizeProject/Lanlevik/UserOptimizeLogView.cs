@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Shared.Consts;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Volo.Abp.DependencyInjection;
+using Volo.Abp.ObjectMapping;
+using Fentavan.Optimization.CSVOptimizeLogs;
+
+namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
+{
+    /// <summary>
+    /// The log of the users' optimisations (CustomizeProject.UserOptimizeLog; the optimisation queue writes one entry a run
+    /// through the CSV optimisation log service): listed a page at a time, queried by text.
+    /// </summary>
+    public partial class UserOptimizeLogView : XtraUserControl, ITransientDependency
+    {
+        private readonly ICSVOptimizeLogsAppService _appService;
+        private readonly IObjectMapper _objectMapper;
+        private readonly ILocalizationConfiguration L;
+        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly PagedModel _page = new PagedModel();
+
+        public UserOptimizeLogView(ICSVOptimizeLogsAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        {
+            _appService = appService;
+            _objectMapper = objectMapper;
+            L = l;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            InitializeComponent();
+            gridControl.SetNavigator();
+        }
+
+        private async void UserOptimizeLogView_Load(object sender, EventArgs e)
+        {
+            btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnQuery.Text = L["iShare::Permission:Search"];
+            lbltxtFilterText.Text = L["iShare::Search"];
+            await Reload();
+        }
+
+        private async Task<BarItemVisibility> Granted(string policy) =>
+            await _applicationConfigurationProvider.IsGrantedPolicyAsync(policy) ? BarItemVisibility.Always : BarItemVisibility.Never;
+
+        private async Task Reload()
+        {
+            var result = await _appService.GetListAsync(new GetCSVOptimizeLogsInput { FilterText = string.IsNullOrEmpty(txtFilterText.Text) ? null : txtFilterText.Text }.Paged(_page));
+            gridControl.DataSource = new BindingList<CSVOptimizeLogDto>(result.Items.ToList());
+            foreach (GridColumn column in gridView.Columns.ToList())
+            {
+                column.Caption = L["CustomizeProject::UserOptimizeLog:" + column.FieldName];
+            }
+            gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
+        }
+
+        private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        {
+            _page.Actions((string)e.Button.Tag);
+            await Reload();
+        }
+
+        private async void btnQuery_Click(object sender, EventArgs e)
+        {
+            _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await Reload();
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Shared.Consts;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Volo.Abp.DependencyInjection;
+using Volo.Abp.ObjectMapping;
+using Fentavan.EngineeringOrder.EngineerDeliveryPlans;
+using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
+
+namespace Fentavan.iShare.Client.Forms.EngineeringOrder
+{
+    /// <summary>
+    /// The engineering orders' completed delivery plans (EngineeringOrder.EngineerDeliveryHistory): listed a page at a time,
+    /// queried by text.
+    /// </summary>
+    public partial class ProjectOrderDeliveryPlanHistoryView : XtraUserControl, ITransientDependency
+    {
+        private readonly IEngineerDeliveryPlansAppService _appService;
+        private readonly IObjectMapper _objectMapper;
+        private readonly ILocalizationConfiguration L;
+        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly PagedModel _page = new PagedModel();
+
+        public ProjectOrderDeliveryPlanHistoryView(IEngineerDeliveryPlansAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        {
+            _appService = appService;
+            _objectMapper = objectMapper;
+            L = l;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            InitializeComponent();
+            gridControl.SetNavigator();
+        }
+
+        private async void ProjectOrderDeliveryPlanHistoryView_Load(object sender, EventArgs e)
+        {
+            btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnQuery.Text = L["iShare::Permission:Search"];
+            lbltxtFilterText.Text = L["iShare::Search"];
+            await Reload();
+        }
+
+        private async Task<BarItemVisibility> Granted(string policy) =>
+            await _applicationConfigurationProvider.IsGrantedPolicyAsync(policy) ? BarItemVisibility.Always : BarItemVisibility.Never;
+
+        private async Task Reload()
+        {
+            var result = await _appService.GetListAsync(new GetEngineerDeliveryPlansInput { FilterText = string.IsNullOrEmpty(txtFilterText.Text) ? null : txtFilterText.Text, EngineerDeliveryPlanState = EngineerDeliveryPlanStatus.Completed }.Paged(_page));
+            gridControl.DataSource = _objectMapper.Map<IReadOnlyList<EngineerDeliveryPlanDto>, BindingList<ProjectOrderDeliveryPlanViewModel>>(result.Items);
+            foreach (GridColumn column in gridView.Columns.ToList())
+            {
+                column.Caption = L["EngineeringOrder::ProjectOrderDeliveryPlan:" + column.FieldName];
+            }
+            gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
+        }
+
+        private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        {
+            _page.Actions((string)e.Button.Tag);
+            await Reload();
+        }
+
+        private async void btnQuery_Click(object sender, EventArgs e)
+        {
+            _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await Reload();
+        }
+    }
+}
