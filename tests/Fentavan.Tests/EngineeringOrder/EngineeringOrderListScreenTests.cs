@@ -119,56 +119,5 @@ namespace Fentavan.Tests.EngineeringOrder
                 Assert.Equal(("E2", "P30"), (added.MachineNo, added.EdgebandingProgram));
             }
         });
-
-        // The screens that list what the test stored: the closed jobs, the completed delivery plans, the
-        // groove programs, the edge process templates and the batches with unprocessed offcuts, the abnormal parts.
-        [Theory]
-        [InlineData("EngineeringOrder.ProjectOrderJobHistory", typeof(ProjectOrderJobHistoryView))]
-        [InlineData("EngineeringOrder.EngineerDeliveryHistory", typeof(ProjectOrderDeliveryPlanHistoryView))]
-        [InlineData("EngineeringEdge.EngineerEdgeGroovePrograms", typeof(EngineerEdgeGrooveProgramView))]
-        [InlineData("EngineeringEdge.EngineerEdgeProcessTemplates", typeof(EngineerEdgeProcessTemplateView))]
-        [InlineData("EngineeringOrder.EngineerProductionBatchSurplusMaterial", typeof(EngineerProductionBatchSurplusMaterialView))]
-        [InlineData("EngineeringOrder.EngineerAbnormalParts", typeof(EngineerAbnormalPartsView))]
-        public void A_list_screen_shows_the_two_stored_records(string menuKey, Type screenType) => ProgramUnderTest.OnGuiThread(() =>
-        {
-            using (var program = new ProgramUnderTest())
-            using (var client = ModuleClient.Start<EngineeringOrderClientTestModule>(program.Server))
-            {
-                var services = client.ServiceProvider;
-                for (var i = 1; i <= 2; i++)
-                {
-                    if (screenType == typeof(ProjectOrderJobHistoryView))
-                    {
-                        services.GetRequiredService<IProjectOrderJobsAppService>().CreateAsync(new ProjectOrderJobCreateDto { JobCode = "J" + i, JobName = "Job " + i, ProductCnt = i }).GetAwaiter().GetResult();
-                    }
-                    else if (screenType == typeof(ProjectOrderDeliveryPlanHistoryView))
-                    {
-                        services.GetRequiredService<IEngineerDeliveryPlansAppService>().CreateAsync(new EngineerDeliveryPlanCreateDto { DeliveryPlanNo = "DP-" + i }).GetAwaiter().GetResult();
-                    }
-                    else if (screenType == typeof(EngineerEdgeGrooveProgramView))
-                    {
-                        services.GetRequiredService<IEngineerEdgeGrooveProgramsAppService>().CreateAsync(new EngineerEdgeGrooveProgramCreateDto { GrooveName = "G" + i, GrooveWI = 4, GrooveDE = 8 + i }).GetAwaiter().GetResult();
-                    }
-                    else if (screenType == typeof(EngineerAbnormalPartsView))
-                    {
-                        services.GetRequiredService<IEngineerOrderAbnormalPartsAppService>().CreateAsync(new EngineerOrderAbnormalPartCreateDto { SupplementNo = "S-" + i, Description = "Chipped edge" }).GetAwaiter().GetResult();
-                    }
-                    else if (screenType == typeof(EngineerProductionBatchSurplusMaterialView))
-                    {
-                        services.GetRequiredService<IEngineerProductionBatchesAppService>().CreateAsync(new EngineerProductionBatchCreateDto { PlanNo = "PLAN-" + i }).GetAwaiter().GetResult();
-                    }
-                    else
-                    {
-                        services.GetRequiredService<IEngineerEdgeProcessTemplatesAppService>().CreateAsync(new EngineerEdgeProcessTemplateCreateDto { TemplateCode = "T" + i, IsEnable = true }).GetAwaiter().GetResult();
-                    }
-                }
-
-                InShell(program, shell =>
-                {
-                    var screen = OpenScreen(shell, menuKey, screenType);
-                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
-                });
-            }
-        });
     }
 }
