@@ -1,9 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals;
@@ -112,6 +114,47 @@ namespace Fentavan.Tests.Marketing
                     ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
                     yes.Dispose();
                 });
+            }
+        });
+
+        [Fact]
+        public void The_quote_type_screen_adds_a_quote_type_through_its_dialog_beside_the_two_stored() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                var quoteTypes = client.ServiceProvider.GetRequiredService<IQuoteTypesAppService>();
+                quoteTypes.CreateAsync(new QuoteTypeCreateDto { QuoteTypeCode = "Q1", QuoteTypeName = "Panels" }).GetAwaiter().GetResult();
+                quoteTypes.CreateAsync(new QuoteTypeCreateDto { QuoteTypeCode = "Q2", QuoteTypeName = "Doors" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<QuoteTypeView>(shell, "QuoteType.QuoteTypes");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    var dialog = ProgramUnderTest.WhenShown(f => f is QuoteTypeDialog, f =>
+                    {
+                        try
+                        {
+                            var model = (Fentavan.iShare.Client.Forms.QuoteType.QuoteType.ViewModels.QuoteTypeViewModel)((QuoteTypeDialog)f).bindingSource1.Current;
+                            model.QuoteTypeCode = "Q3";
+                            model.QuoteTypeName = "Drawers";
+                            Field<SimpleButton>(f, "Save").PerformClick();
+                        }
+                        finally
+                        {
+                            // A refused save would leave the modal dialog open and the test waiting.
+                            if (f.Visible)
+                            {
+                                f.Close();
+                            }
+                        }
+                    });
+                    Field<BarButtonItem>(screen, "btnAdd").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 3);
+                    dialog.Dispose();
+                });
+
+                Assert.Equal(new[] { "Q1", "Q2", "Q3" }, quoteTypes.GetListAsync(new GetQuoteTypesInput()).GetAwaiter().GetResult().Items.Select(q => q.QuoteTypeCode).OrderBy(c => c));
             }
         });
 
