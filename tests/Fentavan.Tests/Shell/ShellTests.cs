@@ -38,6 +38,7 @@ namespace Fentavan.Tests.Shell
         {
             Exception failure = null;
             var done = false;
+            System.Windows.Forms.Timer closer = null;
             var refused = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f =>
             {
                 failure = new Exception("The sign-in was refused: " + ProgramUnderTest.MessageOf(f));
@@ -57,6 +58,14 @@ namespace Fentavan.Tests.Shell
                 }
                 finally
                 {
+                    if (failure != null)
+                    {
+                        // A failed check can leave a screen's dialog or message open: it is closed, so
+                        // that the logout is not held under its modal loop.
+                        closer = new System.Windows.Forms.Timer { Interval = 500 };
+                        closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(o => o.Visible && o.Modal).ToList().ForEach(o => o.Close());
+                        closer.Start();
+                    }
                     Item((ShellForm)f, "Logout").PerformClick();
                     done = true;
                 }
@@ -70,6 +79,7 @@ namespace Fentavan.Tests.Shell
             {
                 refused.Dispose();
                 shown.Dispose();
+                closer?.Dispose();
             }
             if (failure != null)
             {
