@@ -105,7 +105,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
     /// <summary>The documents of a document manager, one tab a document.</summary>
     public abstract class BaseView : Component, ISupportInitialize
     {
-        readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
+        readonly TabControl tabs = new DocumentTabControl { Dock = DockStyle.Fill };
         DocumentManager manager;
 
         protected BaseView()
@@ -186,6 +186,15 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public void BeginInit() { }
         public void EndInit() { }
         public void BeginUpdate() { }
+
+        /// <summary>
+        /// Mono's TabControl reads its selected page when it gets the focus, and it gets it from its last page while
+        /// that page is being removed, before its selection is cleared: it takes Enter only while it has pages.
+        /// </summary>
+        sealed class DocumentTabControl : TabControl
+        {
+            protected override void OnEnter(EventArgs e) { if (TabCount > 0) base.OnEnter(e); }
+        }
         public void EndUpdate() { }
     }
 }
