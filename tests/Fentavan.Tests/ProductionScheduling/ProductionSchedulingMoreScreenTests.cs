@@ -1,9 +1,12 @@
+using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using Fentavan.BasicSetup.Calendars;
 using Fentavan.EngineeringOrder.EngineerWorkOrders;
 using Fentavan.EngineeringOrder.Settings;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs;
@@ -16,15 +19,23 @@ using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels;
 using Fentavan.ProductionScheduling.MachineMonitors;
 using Fentavan.ProductionScheduling.ProductionSolutionBatchBrowses;
+using Fentavan.ProductionScheduling.ProductionSolutions;
 using Fentavan.ProductionScheduling.Settings;
+using Fentavan.Tests.BasicSetup;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.Modularity;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
 namespace Fentavan.Tests.ProductionScheduling
 {
+    [DependsOn(typeof(ProductionSchedulingListClientTestModule), typeof(BasicSetupClientTestModule))]
+    public class ProductionSchedulingPlanClientTestModule : AbpModule
+    {
+    }
+
     /// <summary>
     /// More of the ProductionScheduling area's screens as a user reaches them: signed in, opened from the
     /// ribbon by their menu key, on records and settings the test stored through the modules' app services.
@@ -194,6 +205,34 @@ namespace Fentavan.Tests.ProductionScheduling
 
                 var stored = settings.GetAsync().GetAwaiter().GetResult().EngineerSolutionSettingDto;
                 Assert.Equal((true, true, "RejectProductionSolutionMultiple"), (stored.CreateProductionSolutionAllOrder, stored.VerificationSolution, stored.RejectProductionSolutions));
+            }
+        });
+
+        // The plan board shows the solutions planned on each working day of the calendar as that day's cards.
+        [Fact]
+        public void The_scheduling_plan_screen_shows_the_stored_solutions_on_their_working_day() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingPlanClientTestModule>(program.Server))
+            {
+                var today = DateTime.Today;
+                client.ServiceProvider.GetRequiredService<ICalendarAppService>().CreateAsync(new CalendarCreateDto { Date = today, IsWeekday = true, DayName = today.DayOfWeek.ToString() }).GetAwaiter().GetResult();
+                var solutions = client.ServiceProvider.GetRequiredService<IProductionSolutionAppService>();
+                solutions.CreateAsync(new ProductionSolutionCreateDto { SolutionNo = "FA01", SolutionProductionDate = today }).GetAwaiter().GetResult();
+                solutions.CreateAsync(new ProductionSolutionCreateDto { SolutionNo = "FA02", SolutionProductionDate = today }).GetAwaiter().GetResult();
+                string message = null;
+                BindingList<ProductionSolutionViewModel> cards = null;
+
+                InShell(program, shell =>
+                {
+                    var failed = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { message = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    var screen = Open<SchedulingPlanView>(shell, "ProductionScheduling.Basic.ProductionSchedulingPlans");
+                    ProgramUnderTest.PumpUntil(() => message != null || (cards = Field<GridControl>(screen, "gridControl").DataSource as BindingList<ProductionSolutionViewModel>) != null);
+                    failed.Dispose();
+                });
+
+                Assert.Null(message);
+                Assert.Equal(new[] { "FA01", "FA02" }, cards.Where(c => c.Id != Guid.Empty && c.GroupDate == today.ToString("yyyy-MM-dd")).Select(c => c.SolutionNo).OrderBy(n => n));
             }
         });
     }
