@@ -2,8 +2,9 @@
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
 // it asks for (StubWireFormat): Create* stores what was sent with a new id, Get*(id) returns that
 // item, a Get* for a list or page returns the stored items (paged by SkipCount/MaxResultCount),
-// Update* changes an item (of a service of one item without an id, such as its settings, Update*
-// stores it and Get*() returns it), Delete* removes it; any other call gets an empty result of its kind.
+// Update* changes an item (a batch input, whose one property is a list of items with ids, changes
+// each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
+// returns it), Delete* removes it; any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
 using Newtonsoft.Json.Linq;
 using Volo.Abp.Http;
@@ -47,7 +48,7 @@ class Stores
             if (name.StartsWith("Update"))
             {
                 var updated = new List<JObject>();
-                foreach (var input in objects)
+                foreach (var input in objects.SelectMany(o => ids.Count == 0 && Batch(o) is { } batch ? batch : [o]))
                 {
                     var id = ids.Count > 0 && objects.Count == 1 ? ids[0] : IdOf(input);
                     if (id == null)
@@ -147,6 +148,11 @@ class Stores
 
     private static Guid? GuidOf(JToken token) =>
         token.Type is JTokenType.String or JTokenType.Guid && Guid.TryParse(token.ToString(), out var id) ? id : null;
+
+    /// <summary>The items of a batch update: an input without an id whose one property is a list of items with ids.</summary>
+    private static List<JObject> Batch(JObject input) =>
+        IdOf(input) == null && input.Properties().Count() == 1 && input.Properties().Single().Value is JArray { Count: > 0 } items
+            && items.All(i => i is JObject item && IdOf(item) != null) ? items.Cast<JObject>().ToList() : null;
 
     private static Guid? IdOf(JObject item) => Property(item, "Id") is { } id ? GuidOf(id.Value) : null;
 

@@ -9,6 +9,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Fentavan.iShare.Client.Forms.Warehouse;
+using Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel.ViewModels;
+using Fentavan.iShare.Client.Forms.Warehouse.RawMaterial;
 using Fentavan.iShare.Client.Forms.Warehouse.Stock;
 using Fentavan.iShare.Client.Forms.Warehouse.Storehouse;
 using Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation;
@@ -17,6 +19,7 @@ using Fentavan.iShare.Client.Forms.Warehouse.Tray;
 using Fentavan.iShare.Client.Forms.Warehouse.Tray.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.WarehouseSettings;
 using Fentavan.iShare.Client.Forms.Warehouse.WarehouseSettings.ViewModels;
+using Fentavan.Warehouse.BaseMateriel;
 using Fentavan.Warehouse.PurchaseOrderDetails;
 using Fentavan.Warehouse.PurchaseOrders;
 using Fentavan.Warehouse.PurchaseRequestionOrders;
@@ -150,6 +153,33 @@ namespace Fentavan.Tests.Warehouse
                 });
             },
             w => Assert.Equal("W1", w.GetRequiredService<IStorehouseAppService>().GetStorehouseAsync(new GetStorehouseInput()).GetAwaiter().GetResult().Single().Code));
+
+        // A material passes the audit when it has its measurement and its quotations' shares make 100.
+        [Fact]
+        public void The_raw_material_screen_audits_the_chosen_material() => Run(
+            w =>
+            {
+                var materials = w.GetRequiredService<IBaseMaterielAppService>();
+                materials.CreateAsync(new BaseMaterielCreateDto { Code = "B18", Name = "Oak 18", status = Status.未审核, MeasurementUnits = "m2", MeasurementValue = 2.97m }).GetAwaiter().GetResult();
+                materials.CreateAsync(new BaseMaterielCreateDto { Code = "B25", Name = "Oak 25", status = Status.未审核, MeasurementUnits = "m2", MeasurementValue = 2.97m }).GetAwaiter().GetResult();
+                var quotations = w.GetRequiredService<ISupplierQuotationAppService>();
+                quotations.CreateSupplierQuotationAsync(new SupplierQuotationCreateDto { SupplierCode = "S1", ItemCode = "B18", Price = 10, PurchaseProportion = 60 }).GetAwaiter().GetResult();
+                quotations.CreateSupplierQuotationAsync(new SupplierQuotationCreateDto { SupplierCode = "S2", ItemCode = "B18", Price = 12, PurchaseProportion = 40 }).GetAwaiter().GetResult();
+            },
+            shell =>
+            {
+                var screen = Open<RawMaterialView>(shell, "Warehouse.RawMaterials");
+                ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                var listed = Rows(screen);
+                Field<GridView>(screen, "gridView").FocusedRowHandle = listed.Cast<BaseMaterielViewModel>().ToList().FindIndex(m => m.Code == "B18");
+                Confirming(() =>
+                {
+                    Field<BarButtonItem>(screen, "btn_Audit").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen) != listed);
+                });
+            },
+            w => Assert.Equal(new[] { "B18:已审核", "B25:未审核" }, w.GetRequiredService<IBaseMaterielAppService>().GetBaseMaterielsForConditionItemCodeAsyn(null).GetAwaiter().GetResult()
+                .Select(m => m.Code + ":" + m.status).OrderBy(m => m)));
 
         [Fact]
         public void The_stock_warning_screen_makes_a_purchase_requisition_for_the_chosen_stock() => Run(
