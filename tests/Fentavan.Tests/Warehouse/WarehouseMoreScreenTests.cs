@@ -74,9 +74,9 @@ namespace Fentavan.Tests.Warehouse
                 var screen = Open<WarehouseSettingsView>(shell, "Warehouse.WarehouseSettings");
                 OccupationSettingViewModel loaded = null;
                 ProgramUnderTest.PumpUntil(() => (loaded = screen.bindingSource_OccupationSetting.DataSource as OccupationSettingViewModel) != null);
-                // The editors write into this view model; the save sends it.
-                loaded.IsOccupationMaterial = true;
-                loaded.MaterialCountingMode = 1;
+                // As a click does: ticks the box, and picks the second counting mode (CutRite).
+                Field<CheckEdit>(screen, "IsOccupationMaterialCheckEdit").Controls.OfType<CheckBox>().Single().CheckState = CheckState.Checked;
+                Field<LookUpEdit>(screen, "MaterialCountingModeLookUpEdit").Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
                 Field<BarButtonItem>(screen, "btnSave").PerformClick();
                 // The screen reads the settings back after the save.
                 ProgramUnderTest.PumpUntil(() => screen.bindingSource_OccupationSetting.DataSource is OccupationSettingViewModel reloaded && reloaded != loaded);
