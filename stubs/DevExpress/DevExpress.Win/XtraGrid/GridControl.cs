@@ -49,7 +49,7 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get => dataSource;
-            set { dataSource = value; Rebind(); OnDataSourceChanged(); }
+            set { dataSource = value; shown = null; Rebind(); OnDataSourceChanged(); }
         }
 
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; Rebind(); } }
@@ -97,13 +97,19 @@ namespace DevExpress.XtraGrid
         {
             itemProperties = null;
             if (dataSource != null && Grid.BindingContext != null && Grid.DataSource != null)
-                (Grid.BindingContext[dataSource, dataMember] as CurrencyManager)?.Refresh();
+                (Grid.BindingContext[Shown, dataMember] as CurrencyManager)?.Refresh();
             (mainView as ColumnView)?.OnDataLoaded();
             navigator.UpdateText();
         }
 
         /// <summary>The rows of the data source, in the order they are shown.</summary>
-        internal IList List => dataSource == null ? null : LookUpHelper.GetList(dataSource, dataMember);
+        internal IList List => dataSource == null ? null : LookUpHelper.GetList(Shown, dataMember);
+
+        object shown;
+
+        /// <summary>What the rows are bound to: the data source, or the rows of a sequence (a query) read once into a list of its item type.</summary>
+        object Shown => shown ?? (shown = !(dataSource is IEnumerable sequence) || dataSource is IList || dataSource is IListSource || dataSource is string ? dataSource
+            : LookUpHelper.GetItemType(dataSource) is var type && type != typeof(object) ? Activator.CreateInstance(typeof(List<>).MakeGenericType(type), sequence) : sequence.Cast<object>().ToList());
 
         PropertyDescriptorCollection itemProperties;
 
@@ -120,11 +126,11 @@ namespace DevExpress.XtraGrid
             if (view == null) return;
             view.BuildGridColumns(Grid);
             if (Grid.BindingContext == null) Grid.BindingContext = new BindingContext();
-            if (!ReferenceEquals(Grid.DataSource, dataSource) || Grid.DataMember != dataMember)
+            if (!ReferenceEquals(Grid.DataSource, Shown) || Grid.DataMember != dataMember)
             {
                 Grid.DataSource = null;
                 Grid.DataMember = dataMember;
-                Grid.DataSource = dataSource;
+                Grid.DataSource = Shown;
             }
             view.OnDataLoaded();
             navigator.UpdateText();
