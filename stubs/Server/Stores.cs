@@ -100,7 +100,17 @@ class Stores
     {
         const string suffix = "WithNavigationPropertiesDto";
         var entity = itemType != null && itemType.EndsWith(suffix) ? itemType[..^suffix.Length] : null;
-        return entity == null || Property(item, entity) != null ? item : new JObject { [entity] = item };
+        if (entity == null || Property(item, entity) != null)
+        {
+            return item;
+        }
+        var wrapped = new JObject { [entity] = item };
+        // A list row, XListWithNavigationPropertiesDto, holds its X under the name X as well.
+        if (entity.EndsWith("List"))
+        {
+            wrapped[entity[..^4]] = item;
+        }
+        return wrapped;
     }
 
     /// <summary>The stored items whose properties equal the given values (case-insensitive), paged.</summary>
