@@ -13,8 +13,9 @@ namespace Fentavan.iShare.Client.Forms.Report
     {
         public ReportAutoMapperProfile()
         {
-            CreateMap<StimulsoftReportDto, ReportModel>();
-            CreateMap<ReportModel, CreateOrEditStimulsoftReportInput>();
+            // The report type travels as an int; the model holds it as its byte-based enum.
+            CreateMap<StimulsoftReportDto, ReportModel>().ForMember(m => m.ReportType, o => o.MapFrom(d => (ReportType)d.ReportType));
+            CreateMap<ReportModel, CreateOrEditStimulsoftReportInput>().ForMember(i => i.ReportType, o => o.MapFrom(m => (int)m.ReportType));
             CreateMap<SaveStimulsoftReport, SaveStimulsoftReportInput>();
 
             CreateMap<StimulsoftReportSqlDto, ReportSqlModel>();

@@ -1,0 +1,80 @@
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.iShare.Client.Forms.Report.Report;
+using Fentavan.iShare.Client.Forms.Report.Report.ViewModel;
+using Fentavan.iShare.Client.Forms.Report.ReportOutput;
+using Fentavan.Report.ReportOutput;
+using Fentavan.Report.ReportOutput.Dto;
+using Fentavan.Report.StimulsoftReports;
+using Fentavan.Report.StimulsoftReports.Dto;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+
+namespace Fentavan.Tests.Report
+{
+    /// <summary>
+    /// The report list and the report output files, opened from the ribbon by their menu keys, on records
+    /// the test stored through the report services.
+    /// </summary>
+    public class ReportMoreScreenTests
+    {
+        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
+
+        [Fact]
+        public void The_report_list_deletes_the_chosen_one_of_the_two_stored_reports() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ReportClientTestModule>(program.Server))
+            {
+                var reports = client.ServiceProvider.GetRequiredService<IStimulsoftReportAppService>();
+                reports.CreateStimulsoftReportAsync(new CreateOrEditStimulsoftReportInput { Name = "Daily output", IsEnabled = true }).GetAwaiter().GetResult();
+                reports.CreateStimulsoftReportAsync(new CreateOrEditStimulsoftReportInput { Name = "Stock", ReportType = 1 }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ReportView>(shell, "Reports.Report");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = Rows(screen).Cast<ReportModel>().ToList().FindIndex(r => r.Name == "Stock");
+                    var yes = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+                    Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    yes.Dispose();
+                });
+
+                Assert.Equal("Daily output", reports.GetStimulsoftReportsAsync(new GetStimulsoftReportInput()).GetAwaiter().GetResult().Items.Single().Name);
+            }
+        });
+
+        [Fact]
+        public void The_report_output_file_list_deletes_the_chosen_one_of_the_two_stored() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ReportClientTestModule>(program.Server))
+            {
+                var outputs = client.ServiceProvider.GetRequiredService<IReportOutputAppService>();
+                outputs.CreateAsync(new CreateOrUpdateReportOutputInput { Code = "LABEL", Name = "Labels" }).GetAwaiter().GetResult();
+                outputs.CreateAsync(new CreateOrUpdateReportOutputInput { Code = "LIST", Name = "Packing list" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ReportOutputView>(shell, "Report.OutputFile");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = Rows(screen).Cast<ReportOutputDto>().ToList().FindIndex(o => o.Code == "LIST");
+                    var yes = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+                    Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    yes.Dispose();
+                });
+
+                Assert.Equal("LABEL", outputs.GetListAsync(new GetReportOutputFileInput()).GetAwaiter().GetResult().Items.Single().Code);
+            }
+        });
+    }
+}
