@@ -1,8 +1,8 @@
 // Stand-in server: one in-memory store per app-service interface, seeded at start from
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
-// it asks for (StubWireFormat): Create* stores what was sent with a new id, Get*(id) returns that
-// item, a Get* for a list or page returns the stored items (paged by SkipCount/MaxResultCount),
-// Update* changes an item (a batch input, whose one property is a list of items with ids, changes
+// it asks for (StubWireFormat): Create* stores what was sent with a new id (ResetCreate* in place of
+// all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
+// items (paged by SkipCount/MaxResultCount), Update* changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
 // returns it), Delete* removes it; any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
@@ -35,6 +35,11 @@ class Stores
         var objects = values.OfType<JObject>().ToList();
         lock (store)
         {
+            if (name.StartsWith("ResetCreate"))
+            {
+                store.Clear();
+                name = name.Substring(5);
+            }
             if (name.StartsWith("Create"))
             {
                 var created = objects.Select(o => (JObject)o.DeepClone()).ToList();
