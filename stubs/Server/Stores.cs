@@ -6,6 +6,7 @@
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
 // returns it), Delete* removes it; any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 using Volo.Abp.Http;
 
@@ -33,6 +34,19 @@ class Stores
         var values = arguments.SelectMany(a => a is JArray many ? many.Children() : new[] { a }.AsEnumerable()).ToList();
         var ids = values.Select(GuidOf).Where(id => id != null).ToList();
         var objects = values.OfType<JObject>().ToList();
+        // The data-permission service keeps the user and the role rules apart (Get<Owner>AccessRules,
+        // Update<Owner>Rule, <Owner>RuleDelete(id)); an update carries no id: the owner and the table
+        // pick the rule it changes, else it adds one.
+        var rule = Regex.Match(name, "^(Get|Update)?(User|Role)(AccessRules|Rule|RuleDelete)$");
+        if (service.EndsWith(".IDataPermissionAppService") && rule.Success)
+        {
+            store = Of(service + "." + rule.Groups[2].Value);
+            var key = objects.FirstOrDefault();
+            var same = key == null ? null : store.ToList().FirstOrDefault(o => new[] { rule.Groups[2].Value + "Id", "TableName" }
+                .All(k => string.Equals((string)Property(o, k)?.Value, (string)Property(key, k)?.Value, StringComparison.OrdinalIgnoreCase)));
+            ids = same == null ? ids : new List<Guid?> { IdOf(same) };
+            name = rule.Groups[3].Value == "RuleDelete" ? "Delete" : rule.Groups[1].Value != "Update" ? "Get" : same == null ? "Create" : "Update";
+        }
         lock (store)
         {
             if (name.StartsWith("ResetCreate"))
