@@ -66,6 +66,9 @@ namespace Fentavan.Tests.BasicSetup
         {
             yield return Screen<EmployeesView, IEmployeesAppService>("Personnel.Employees",
                 s => s.CreateAsync(new EmployeeCreateDto { EmployeeCode = "E1", EmployeeName = "Ann", UserId = Guid.NewGuid() }), s => s.GetListAsync(new GetEmployeesInput()).GetAwaiter().GetResult().TotalCount);
+            yield return Screen<RoleAccessRulesView, IDataPermissionAppService>("DataPermission.AccessRules.RoleAccessRules",
+                s => s.UpdateRoleRuleAsync(new UpdateRoleAccessRuleInput { RoleId = Guid.NewGuid(), TableName = "SalesOrder", IsEnable = true, Rules = "DealerId = @UserDealerId" }),
+                s => s.GetRoleAccessRulesAsync(new PagedAndSortedResultRequestDto()).GetAwaiter().GetResult().TotalCount);
             yield return Screen<UserAccessRulesView, IDataPermissionAppService>("DataPermission.AccessRules.UserAccessRules",
                 s => s.UpdateUserRuleAsync(new UpdateUserAccessRuleInput { UserId = Guid.NewGuid(), TableName = "SalesOrder", IsEnable = true, Rules = "DealerId = @UserDealerId" }),
                 s => s.GetUserAccessRulesAsync(new PagedAndSortedResultRequestDto()).GetAwaiter().GetResult().TotalCount);
