@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
@@ -5,17 +6,29 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
 using Fentavan.EngineeringOrder.EngineerEdgeGroovePrograms;
 using Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates;
 using Fentavan.EngineeringOrder.EngineerOrderAbnormalParts;
 using Fentavan.EngineeringOrder.EngineerProductionBatches;
+using Fentavan.EngineeringOrder.PackageSettings;
+using Fentavan.EngineeringOrder.ProofingOrderItemDetails;
+using Fentavan.EngineeringOrder.ProofingOrders;
 using Fentavan.EngineeringOrder.ProjectOrderJobs;
 using Fentavan.EngineeringOrder.Settings;
+using Fentavan.EngineeringOrder.StandardOrderPackageDetails;
+using Fentavan.EngineeringOrder.StandardOrderPackages;
+using Fentavan.EngineeringOrder.StandardOrders;
 using Fentavan.iShare.Client.Forms.EngineerEdge;
 using Fentavan.iShare.Client.Forms.EngineeringOrder;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerAbnormalParts;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerProductionBatchSurplusMaterial;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScanSetting;
+using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan;
+using Fentavan.iShare.Client.Forms.Shared.Helpers;
+using Fentavan.iShare.Client.Forms.WorkShop;
+using Fentavan.ProductionScheduling.Machines;
+using Fentavan.Tests.ProductionScheduling;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
@@ -159,6 +172,54 @@ namespace Fentavan.Tests.EngineeringOrder
                 });
 
                 Assert.True(settings.GetAsync().GetAwaiter().GetResult().EngineeringOPSettingDto.IsCheckFactory);
+            }
+        });
+
+        // The packing verification station: the operator signs in as it opens; a part scanned of a locked
+        // project's packed standard order marks its row of the standard package scanned by that operator.
+        [Fact]
+        public void The_packing_verification_scan_marks_the_scanned_part_of_its_standard_package() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingListClientTestModule>(program.Server))
+            {
+                var services = client.ServiceProvider;
+                var machine = services.GetRequiredService<IMachineAppService>().CreateAsync(new MachineCreateDto { MDCode = "PA1", MDName = "Packing" }).GetAwaiter().GetResult();
+                services.GetRequiredService<IProjectOrderPackageSettingAppService>().UpdateAsync(new ProjectOrderPackageSettingDto { PAMachine = machine.Id.ToString(), WorkGroupCode = Guid.NewGuid().ToString() }).GetAwaiter().GetResult();
+                services.GetRequiredService<IProofingOrderItemDetailsAppService>().CreateAsync(new ProofingOrderItemDetailCreateDto { OrderId = "PO-1", Barcode = "U-1" }).GetAwaiter().GetResult();
+                services.GetRequiredService<IProofingOrdersAppService>().CreateAsync(new ProofingOrderCreateDto { OrderId = "PO-1" }).GetAwaiter().GetResult();
+                services.GetRequiredService<IProjectOrderJobsAppService>().CreateAsync(new ProjectOrderJobCreateDto { JobName = "SO-1", ParentId = Guid.NewGuid(), IsLocked = true }).GetAwaiter().GetResult();
+                services.GetRequiredService<IStandardOrdersAppService>().CreateAsync(new StandardOrderCreateDto { OrderId = "SO-1", Status = 9 }).GetAwaiter().GetResult();
+                var package = services.GetRequiredService<IStandardOrderPackagesAppService>().CreateAsync(new StandardOrderPackageCreateDto { OrderId = "SO-1", PackageCode = "PK-1" }).GetAwaiter().GetResult();
+                var details = services.GetRequiredService<IStandardOrderPackageDetailsAppService>();
+                // The item detail's create input holds no row id or top UPI: the package row without them is the part's.
+                details.CreateAsync(new StandardOrderPackageDetailCreateDto { OrderId = "SO-1", PackageId = package.Id, PackageQty = 1, ProductName = "Door" }).GetAwaiter().GetResult();
+                details.CreateAsync(new StandardOrderPackageDetailCreateDto { OrderId = "SO-1", PackageId = package.Id, PackageQty = 1, ProductName = "Side", RowId = "R2", Upi = "U-2" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var signIn = ProgramUnderTest.WhenShown(f => f is UserSign, f =>
+                    {
+                        Field<TextEdit>(f, "txtPerson").Text = "ann";
+                        f.DialogResult = DialogResult.OK;
+                    });
+                    var screen = Open<ProjectOrderPAScan>(shell, "EngineeringOrder.ProjectOrderPAScan");
+                    ProgramUnderTest.PumpUntil(() => Field<SimpleLabelItem>(screen, "SignPersonnelData").Text == "ann");
+                    signIn.Dispose();
+                    bool? passed = null;
+                    var result = ProgramUnderTest.WhenShown(f => f is Warning, f => passed = ((Warning)f).result);
+                    Field<TextEdit>(screen, "ScanValue").Text = "U-1";
+                    Field<SimpleButton>(screen, "btnScan").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => passed != null);
+                    result.Dispose();
+
+                    Assert.True(passed);
+                    var scanned = screen.StandardOrderPackageDetailData.Single(d => d.IsScanComplete);
+                    Assert.Equal(("Door", "U-1", "ann"), (scanned.ProductName, scanned.Upi, scanned.ScanName));
+                    Assert.Equal("1", Field<SimpleLabelItem>(screen, "ScanCount").Text);
+                    // Closing the station on logout asks first, then signs the operator out.
+                    ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+                });
             }
         });
     }
