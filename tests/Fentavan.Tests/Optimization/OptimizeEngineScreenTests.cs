@@ -6,11 +6,14 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.ViewModels;
 using Fentavan.Optimization.EngineOptimizationDockingSettings;
+using Fentavan.Optimization.EngineApsParameterSettings;
 using Fentavan.Optimization.EngineOptimizationResults;
+using Fentavan.Optimization.EngineSettings;
 using Fentavan.Optimization.Settings;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
@@ -124,6 +127,35 @@ namespace Fentavan.Tests.Optimization
                 Assert.Equal("Data Source = db2;Initial Catalog = fms;User ID = sa;Password =pw;", set.Oppen_DatabaseLink);
                 Assert.Equal("-A", set.RemoveSuffixASPlanNo);
                 Assert.True(set.LinkIsEnable);
+            }
+        });
+
+        // The parameter sets are listed by name; they show only once a standard engine setting exists.
+        [Fact]
+        public void The_APS_parameter_screen_lists_the_stored_sets_by_name_and_deletes_the_chosen_one() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                Service<IEngineSettingsAppService>(client).UpdateOptimizationEngineSettingAsync("127.0.0.1", new OptimizationEngineSettingDto { engineSetting = new EngineSettingDto() }).GetAwaiter().GetResult();
+                var parameters = Service<IEngineApsParameterSettingsAppService>(client);
+                parameters.CreateAsync(new EngineApsParameterSettingCreateDto { ParameterName = "P-B", IsEnable = true }).GetAwaiter().GetResult();
+                parameters.CreateAsync(new EngineApsParameterSettingCreateDto { ParameterName = "P-A", IsEnable = true }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<OptimizeEngineApsParameterSetupView>(shell, "Optimization.OptimizeEngineApsParameterSetup");
+                    var view = Field<GridView>(screen, "gridView1");
+                    ProgramUnderTest.PumpUntil(() => view.DataRowCount == 2);
+                    Assert.Equal(new[] { "P-A", "P-B" }, new[] { 0, 1 }.Select(r => ((EngineApsParameterSettingViewModel)view.GetRow(r)).ParameterName));
+                    view.FocusedRowHandle = 1;
+                    var yes = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+                    Field<BarButtonItem>(screen, "btnDeleteSawRule").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => view.DataRowCount == 1);
+                    yes.Dispose();
+                });
+
+                Assert.Equal("P-A", parameters.GetListAsync(new GetEngineApsParameterSettingsInput()).GetAwaiter().GetResult().Items.Single().ParameterName);
             }
         });
 

@@ -55,7 +55,18 @@ namespace DevExpress.XtraGrid.Columns
             set { visibleIndex = value; visible = value >= 0; Changed(); }
         }
 
-        public int Width { get => width; set { width = value; Changed(); } }
+        public int Width
+        {
+            get => width;
+            set
+            {
+                if (width == value) return;
+                width = value;
+                // A shown column takes its width in place: rebuilding the columns while the grid paints (a display-text handler sets a width) left it painting removed cells.
+                var shown = ViewCore?.GridControl?.Grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().FirstOrDefault(c => c.Tag == this);
+                if (shown != null) shown.Width = Math.Max(value, 20); else Changed();
+            }
+        }
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
         public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; Changed(); } }
