@@ -33,7 +33,7 @@ case "${1:-test}" in
     until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do kill -0 $server; sleep 0.5; done
     # The program reads its settings (appsettings.json), login profile (fms.json) and image gallery from its folder.
     cd 044_FentavanIShareClientForms/bin/Debug/net48
-    with_display mono Fentavan.IShare.Client.Forms.exe
+    with_display mono Fentavan.iShare.Client.exe
     ;;
   *)
     echo "usage: $0 [test|start|server]" >&2
