@@ -186,6 +186,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public void BeginInit() { }
         public void EndInit() { }
         public void BeginUpdate() { }
+        public void EndUpdate() { }
 
         /// <summary>
         /// Mono's TabControl reads its selected page when it gets the focus, and it gets it from its last page while
@@ -195,7 +196,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         {
             protected override void OnEnter(EventArgs e) { if (TabCount > 0) base.OnEnter(e); }
         }
-        public void EndUpdate() { }
     }
 }
 
