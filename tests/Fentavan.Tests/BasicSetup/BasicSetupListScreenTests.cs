@@ -32,7 +32,6 @@ namespace Fentavan.Tests.BasicSetup
     /// </summary>
     public class BasicSetupListScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         private static void Focus(object screen, int row) => Field<GridView>(screen, "gridView").FocusedRowHandle = row;
 

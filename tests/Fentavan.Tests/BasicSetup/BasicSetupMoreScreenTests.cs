@@ -50,7 +50,6 @@ namespace Fentavan.Tests.BasicSetup
     /// </summary>
     public class BasicSetupMoreScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         private static Control OpenScreen(Fentavan.iShare.Client.Shell shell, Type screenType, string menuKey) =>
             (Control)typeof(Warehouse.WarehouseScreenTests).GetMethod("Open", BindingFlags.Static | BindingFlags.NonPublic).MakeGenericMethod(screenType).Invoke(null, new object[] { shell, menuKey });

@@ -19,7 +19,6 @@ namespace Fentavan.Tests.BasicSetup
     /// </summary>
     public class BasicSetupScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         [Fact]
         public void The_interface_log_screen_lists_the_stored_entries() => ProgramUnderTest.OnGuiThread(() =>

@@ -30,7 +30,6 @@ namespace Fentavan.Tests.CustomizeProject
     /// </summary>
     public class CustomizeProjectListScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         [Fact]
         public void The_machine_category_screen_lists_the_stored_categories_and_adds_one_through_its_dialog() => ProgramUnderTest.OnGuiThread(() =>

@@ -33,7 +33,6 @@ namespace Fentavan.Tests.EngineeringOrder
     /// </summary>
     public class EngineeringOrderListScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         /// <summary>Runs the action on the dialog once it shows, then closes it if a refused save left it open.</summary>
         private static Timer InDialog<TDialog>(Action<Form> action) => ProgramUnderTest.WhenShown(f => f is TDialog, f =>

@@ -43,7 +43,6 @@ namespace Fentavan.Tests.EngineeringOrder
     /// </summary>
     public class EngineeringOrderMoreScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         /// <summary>Focuses the second row, confirms the delete and waits for the list read again.</summary>
         private static void DeleteSecondRow(object screen)

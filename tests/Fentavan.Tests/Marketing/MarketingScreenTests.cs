@@ -20,7 +20,6 @@ namespace Fentavan.Tests.Marketing
     /// </summary>
     public class MarketingScreenTests
     {
-        private static IList Rows(object screen, string grid) => Field<GridControl>(screen, grid).DataSource as IList;
 
         private static Control Find(Control parent, Type type) =>
             parent.Controls.Cast<Control>().FirstOrDefault(type.IsInstanceOfType) ?? parent.Controls.Cast<Control>().Select(c => Find(c, type)).FirstOrDefault(c => c != null);

@@ -45,7 +45,6 @@ namespace Fentavan.Tests.Optimization
     /// </summary>
     public class OptimizationListScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         private static object Store<TService>(Func<TService, Task> create) => (Action<IServiceProvider>)(services => create(services.GetRequiredService<TService>()).GetAwaiter().GetResult());
 

@@ -34,7 +34,6 @@ namespace Fentavan.Tests.Optimization
     /// </summary>
     public class OptimizationMoreScreenTests
     {
-        private static IList Rows(object screen, string grid) => Field<GridControl>(screen, grid).DataSource as IList;
 
         private static T Service<T>(Volo.Abp.IAbpApplicationWithInternalServiceProvider client) => client.ServiceProvider.GetRequiredService<T>();
 

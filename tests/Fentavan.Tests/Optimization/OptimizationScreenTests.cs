@@ -14,6 +14,7 @@ using Fentavan.Tests.Shell;
 using Fentavan.Tests.Warehouse;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
 namespace Fentavan.Tests.Optimization
 {
@@ -23,7 +24,6 @@ namespace Fentavan.Tests.Optimization
     /// </summary>
     public class OptimizationScreenTests
     {
-        private static IList Rows(object screen, string grid) => WarehouseScreenTests.Field<GridControl>(screen, grid).DataSource as IList;
 
         private static T Service<T>(Volo.Abp.IAbpApplicationWithInternalServiceProvider client) => client.ServiceProvider.GetRequiredService<T>();
 

@@ -30,7 +30,6 @@ namespace Fentavan.Tests.Package
     /// </summary>
     public class PackageListScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         /// <summary>Open&lt;T&gt; of a screen type that a theory's case names.</summary>
         internal static Control OpenScreen(Fentavan.iShare.Client.Shell shell, string menuKey, Type screenType) =>

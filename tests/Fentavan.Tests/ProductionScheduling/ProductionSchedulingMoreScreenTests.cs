@@ -42,7 +42,6 @@ namespace Fentavan.Tests.ProductionScheduling
     /// </summary>
     public class ProductionSchedulingMoreScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         private static void DeleteFocused(object screen)
         {

@@ -12,6 +12,7 @@ using Fentavan.Tests.Shell;
 using Fentavan.Tests.Warehouse;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
 namespace Fentavan.Tests.ProductionScheduling
 {
@@ -21,7 +22,6 @@ namespace Fentavan.Tests.ProductionScheduling
     /// </summary>
     public class ProductionSchedulingScreenTests
     {
-        private static IList Rows(object screen, string grid) => WarehouseScreenTests.Field<GridControl>(screen, grid).DataSource as IList;
 
         [Fact]
         public void The_work_group_screen_lists_the_stored_groups_and_deletes_the_chosen_one() => ProgramUnderTest.OnGuiThread(() =>

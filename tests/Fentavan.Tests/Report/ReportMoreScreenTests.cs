@@ -25,7 +25,6 @@ namespace Fentavan.Tests.Report
     /// </summary>
     public class ReportMoreScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         [Fact]
         public void The_report_list_deletes_the_chosen_one_of_the_two_stored_reports() => ProgramUnderTest.OnGuiThread(() =>

@@ -29,7 +29,6 @@ namespace Fentavan.Tests.Shipment
     /// </summary>
     public class ShipmentMoreScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         private static object OpenFromRibbon(Fentavan.iShare.Client.Shell shell, Type screenType, string menuKey) =>
             typeof(Warehouse.WarehouseScreenTests).GetMethod("Open", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)

@@ -25,7 +25,6 @@ namespace Fentavan.Tests.Shipment
     /// </summary>
     public class ShipmentScreenTests
     {
-        private static IList Rows(object screen, string grid) => Field<GridControl>(screen, grid).DataSource as IList;
 
         [Fact]
         public void The_installation_assignment_screen_opens_from_the_ribbon_with_the_assignments_the_server_lists() => ProgramUnderTest.OnGuiThread(() =>

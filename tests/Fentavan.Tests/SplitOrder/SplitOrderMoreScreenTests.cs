@@ -30,7 +30,6 @@ namespace Fentavan.Tests.SplitOrder
     /// </summary>
     public class SplitOrderMoreScreenTests
     {
-        private static IList Rows(object screen, string grid) => Field<GridControl>(screen, grid).DataSource as IList;
 
         [Fact]
         public void The_workshop_screen_lists_the_stored_workshops_and_deletes_the_chosen_one() => ProgramUnderTest.OnGuiThread(() =>

@@ -24,7 +24,6 @@ namespace Fentavan.Tests.SplitOrder
     /// </summary>
     public class SplitOrderScreenTests
     {
-        private static IList Rows(object screen, string grid) => Field<GridControl>(screen, grid).DataSource as IList;
 
         /// <summary>Answers Yes to every message box (the licence notice, a confirmation) until disposed.</summary>
         private static Timer AnswerYes()

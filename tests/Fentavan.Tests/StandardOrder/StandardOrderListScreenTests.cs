@@ -39,7 +39,6 @@ namespace Fentavan.Tests.StandardOrder
     /// </summary>
     public class StandardOrderListScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         private static object Store<TService>(Func<TService, Task> create) => (Action<IServiceProvider>)(services => create(services.GetRequiredService<TService>()).GetAwaiter().GetResult());
 

@@ -27,7 +27,6 @@ namespace Fentavan.Tests.StandardOrder
     /// </summary>
     public class StandardOrderScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         [Fact]
         public void The_batch_screen_lists_the_stored_batch_and_releases_it() => ProgramUnderTest.OnGuiThread(() =>

@@ -54,7 +54,6 @@ namespace Fentavan.Tests.Warehouse
     /// </summary>
     public class WarehouseListScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         private static void Focus(object screen, int row) => Field<GridView>(screen, "gridView").FocusedRowHandle = row;
 

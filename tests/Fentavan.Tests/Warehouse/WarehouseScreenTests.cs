@@ -47,7 +47,7 @@ namespace Fentavan.Tests.Warehouse
         internal static TField Field<TField>(object screen, string name) =>
             (TField)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(screen);
 
-        private static IList Rows(object screen, string grid) => Field<GridControl>(screen, grid).DataSource as IList;
+        internal static IList Rows(object screen, string grid = "gridControl") => Field<GridControl>(screen, grid).DataSource as IList;
 
         [Fact]
         public void The_WMS_rule_screen_lists_the_stored_pre_occupancy_rules_and_deletes_the_chosen_one() => ProgramUnderTest.OnGuiThread(() =>

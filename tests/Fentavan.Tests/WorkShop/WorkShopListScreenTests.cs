@@ -46,7 +46,6 @@ namespace Fentavan.Tests.WorkShop
     /// </summary>
     public class WorkShopListScreenTests
     {
-        private static IList Rows(object screen) => Field<GridControl>(screen, "gridControl").DataSource as IList;
 
         private static object Store<TService>(Func<TService, Task> create) => (Action<IServiceProvider>)(services => create(services.GetRequiredService<TService>()).GetAwaiter().GetResult());
 

@@ -18,7 +18,6 @@ namespace Fentavan.Tests.WorkShop
     /// </summary>
     public class WorkShopMoreScreenTests
     {
-        private static IList Rows(object screen, string grid) => Field<GridControl>(screen, grid).DataSource as IList;
 
         // The queue is read on a scheduler's callback and handed to the grid on the UI thread.
         [Fact]
