@@ -131,6 +131,8 @@ namespace Fentavan.Tests.BasicSetup
                             }
                         }
                     });
+                    // The signed-in admin holds the screen's Create policy, so its button shows.
+                    Assert.Equal(BarItemVisibility.Always, Field<BarButtonItem>(screen, "btnAdd").Visibility);
                     Field<BarButtonItem>(screen, "btnAdd").PerformClick();
                     ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 3);
                     dialog.Dispose();
