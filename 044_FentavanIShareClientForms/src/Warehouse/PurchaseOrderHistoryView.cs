@@ -213,7 +213,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "Warehouse.PurchaseOrderTypes", Config = gridView1.GetLayoutString() });
+            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "Warehouse.PurchaseOrders", Config = gridView1.GetLayoutString() });
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
@@ -223,7 +223,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
         /// </summary>
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
-            await _pageConfigurationAppService.DeletePageConfigAsync("Warehouse.PurchaseOrderTypes");
+            await _pageConfigurationAppService.DeletePageConfigAsync("Warehouse.PurchaseOrders");
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 

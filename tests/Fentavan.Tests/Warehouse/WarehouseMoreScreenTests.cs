@@ -182,6 +182,27 @@ namespace Fentavan.Tests.Warehouse
                 .Select(m => m.Code + ":" + m.status).OrderBy(m => m)));
 
         [Fact]
+        public void The_raw_material_screen_deletes_the_chosen_material() => Run(
+            w =>
+            {
+                var materials = w.GetRequiredService<IBaseMaterielAppService>();
+                materials.CreateAsync(new BaseMaterielCreateDto { Code = "B18", Name = "Oak 18" }).GetAwaiter().GetResult();
+                materials.CreateAsync(new BaseMaterielCreateDto { Code = "B25", Name = "Oak 25" }).GetAwaiter().GetResult();
+            },
+            shell =>
+            {
+                var screen = Open<RawMaterialView>(shell, "Warehouse.RawMaterials");
+                ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                Field<GridView>(screen, "gridView").FocusedRowHandle = Rows(screen).Cast<BaseMaterielViewModel>().ToList().FindIndex(m => m.Code == "B25");
+                Confirming(() =>
+                {
+                    Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                });
+            },
+            w => Assert.Equal("B18", w.GetRequiredService<IBaseMaterielAppService>().GetBaseMaterielsForConditionItemCodeAsyn(null).GetAwaiter().GetResult().Single().Code));
+
+        [Fact]
         public void The_stock_warning_screen_makes_a_purchase_requisition_for_the_chosen_stock() => Run(
             w =>
             {

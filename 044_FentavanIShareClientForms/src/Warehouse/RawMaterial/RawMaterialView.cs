@@ -263,12 +263,12 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
         /// <param name="e"></param>
         private async void btnDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            RawMaterialViewModel rawMaterialViewModel = this.gridView.GetFocusedRow() as RawMaterialViewModel;
+            BaseMaterielViewModel rawMaterialViewModel = this.gridView.GetFocusedRow() as BaseMaterielViewModel;
             if (rawMaterialViewModel == null) { return; }
             //询问是否删除
             if (rawMaterialViewModel != null && XtraMessageBox.Show(L["iShare::DeleteConfirmationMessage"], L["iShare::Actions"], MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                await _rawMaterialsAppService.DeleteAsync(rawMaterialViewModel.Id);
+                await _baseMaterielAppService.DeletetAsync(rawMaterialViewModel.Id);
                 await Reload();
             }
         }
