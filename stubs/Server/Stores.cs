@@ -4,7 +4,7 @@
 // all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
 // items (paged by SkipCount/MaxResultCount), Update* changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
-// returns it), Delete* removes it; any other call gets an empty result of its kind.
+// returns it), Delete* removes it (by values that are not ids: the items holding each value in a property); any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
@@ -91,7 +91,10 @@ class Stores
             }
             if (name.StartsWith("Delete"))
             {
-                store.RemoveAll(o => ids.Contains(IdOf(o)));
+                // A delete by values that are not ids (such as a plan number) removes the items holding each of them in a property.
+                var keys = ids.Count == 0 ? values.Where(v => v.Type == JTokenType.String).Select(v => (string)v).ToList() : [];
+                store.RemoveAll(o => ids.Contains(IdOf(o)) || keys.Count > 0
+                    && keys.All(k => o.Properties().Any(p => string.Equals((p.Value as JValue)?.Value as string, k, StringComparison.OrdinalIgnoreCase))));
                 return Result(kind, new List<JObject>(), null, null);
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && arguments.Count == 0)
@@ -112,13 +115,12 @@ class Stores
     }
 
     /// <summary>
-    /// An item asked for as X...WithNavigationPropertiesDto holds the stored X under the name X (its related
+    /// An item asked for as X...With[Y]NavigationPropertiesDto holds the stored X under the name X (its related
     /// items, which the store does not join, stay empty); a stored item that holds X already is returned as it is.
     /// </summary>
     private static JObject WithNavigation(JObject item, string itemType)
     {
-        const string suffix = "WithNavigationPropertiesDto";
-        var entity = itemType != null && itemType.EndsWith(suffix) ? itemType[..^suffix.Length] : null;
+        var entity = itemType == null ? null : Regex.Match(itemType, "^(.+)With\\w*NavigationPropertiesDto$") is { Success: true } match ? match.Groups[1].Value : null;
         if (entity == null || Property(item, entity) != null)
         {
             return item;

@@ -1,9 +1,16 @@
+using System;
 using System.Collections;
+using System.IO;
+using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using Fentavan.iShare.Client.Forms.WorkShop;
 using Fentavan.iShare.Client.Forms.WorkShop.StripFills;
+using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.Optimization.StripFillRecords;
 using Fentavan.ProductionScheduling.FileTransferQueues;
+using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
+using Fentavan.ProductionScheduling.Settings;
+using Fentavan.ProductionScheduling.WorkOrderDetails;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
@@ -36,6 +43,41 @@ namespace Fentavan.Tests.WorkShop
                     ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl_FileTransferQueue")?.Count == 2);
                 });
             }
+        });
+
+        // Started from the screen, the job sends each queued plan's files and then clears the plan's
+        // queue entries by its plan number; a plan whose parts are not in the queue entry's UPIs sends nothing and stays.
+        [Fact]
+        public void The_file_transfer_job_clears_the_queue_entries_of_the_plan_it_sent() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "b1.txt"), "part");
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<WorkShopListClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IProductionSchedulingSettingAppService>().UpdateAsync(new ProductionSchedulingSettingDto { BatchSettingDto = new BatchSettingDto() }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IProductionBatchDetailPartAppService>().CreateAsync(new ProductionBatchDetailPartCreateDto { PlanNo = "P1", UPI = "U1", Barcode = "b1" }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IWorkOrderDetailAppService>().CreateAsync(new WorkOrderDetailCreateDto { Wono = "W1", Upi = "U1" }).GetAwaiter().GetResult();
+                var queues = client.ServiceProvider.GetRequiredService<IFileTransferQueuesAppService>();
+                foreach (var planNo in new[] { "P1", "P1", "P2" })
+                {
+                    queues.CreateAsync(new FileTransferQueueCreateDto { PlanNo = planNo, UPIs = planNo == "P1" ? "U1" : "U2",
+                        SourcePath = folder + "/{{barcode}}.txt", TargetPath = folder + "/out/{{barcode}}.txt" }).GetAwaiter().GetResult();
+                }
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<FileTransferQueueView>(shell, "WorkShop.FileTransferQueues");
+                    Field<BarEditItem>(screen, "barEditItem1").EditValue = "1";
+                    Field<BarButtonItem>(screen, "btnStartFileTransfer").PerformClick();
+                    // The job hands the queue to the screen at the start of each run.
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl_FileTransferQueue")?.Count == 1);
+                    Assert.Equal("P2", ((FileTransferQueueViewModel)Rows(screen, "gridControl_FileTransferQueue")[0]).PlanNo);
+                    Assert.True(File.Exists(Path.Combine(folder, "out", "b1.txt")));
+                });
+            }
+            Directory.Delete(folder, true);
         });
 
         [Fact]
