@@ -4,7 +4,10 @@
 // all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
 // items (paged by SkipCount/MaxResultCount), Update* changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
-// returns it), Delete* removes it (by values that are not ids: the items holding each value in a property); any other call gets an empty result of its kind.
+// returns it), Delete* removes it (by values that are not ids: the items holding each value in a property),
+// Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
+// with the same first property, and Get*(value) of one such value returns the item holding it; any other
+// call gets an empty result of its kind.
 using System.Collections.Concurrent;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
@@ -34,6 +37,7 @@ class Stores
         var values = arguments.SelectMany(a => a is JArray many ? many.Children() : new[] { a }.AsEnumerable()).ToList();
         var ids = values.Select(GuidOf).Where(id => id != null).ToList();
         var objects = values.OfType<JObject>().ToList();
+        var keys = ids.Count == 0 ? values.Where(v => v.Type == JTokenType.String).Select(v => (string)v).ToList() : [];
         // The data-permission service keeps the user and the role rules apart (Get<Owner>AccessRules,
         // Update<Owner>Rule, <Owner>RuleDelete(id)); an update carries no id: the owner and the table
         // pick the rule it changes, else it adds one.
@@ -92,14 +96,25 @@ class Stores
             if (name.StartsWith("Delete"))
             {
                 // A delete by values that are not ids (such as a plan number) removes the items holding each of them in a property.
-                var keys = ids.Count == 0 ? values.Where(v => v.Type == JTokenType.String).Select(v => (string)v).ToList() : [];
-                store.RemoveAll(o => ids.Contains(IdOf(o)) || keys.Count > 0
-                    && keys.All(k => o.Properties().Any(p => string.Equals((p.Value as JValue)?.Value as string, k, StringComparison.OrdinalIgnoreCase))));
+                store.RemoveAll(o => ids.Contains(IdOf(o)) || Holds(o, keys));
                 return Result(kind, new List<JObject>(), null, null);
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && arguments.Count == 0)
             {
                 return (object)store.FirstOrDefault(o => IdOf(o) == null) ?? new JObject();
+            }
+            if (name.StartsWith("Save") && objects.Count == 1 && IdOf(objects[0]) == null)
+            {
+                var saved = (JObject)objects[0].DeepClone();
+                var first = saved.Properties().FirstOrDefault();
+                store.RemoveAll(o => first != null && JToken.DeepEquals(Property(o, first.Name)?.Value, first.Value));
+                SetId(saved, Guid.NewGuid());
+                store.Add(saved);
+                return Result(kind, [saved], saved, null);
+            }
+            if (name.StartsWith("Get") && kind == StubWireFormat.Dto && keys.Count == 1 && arguments.Count == 1)
+            {
+                return (object)store.FirstOrDefault(o => Holds(o, keys)) ?? new JObject();
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && ids.Count == 1 && arguments.Count == 1)
             {
@@ -173,6 +188,10 @@ class Stores
                 return null;
         }
     }
+
+    /// <summary>Whether the item holds each of the values (case-insensitive) in one of its text properties.</summary>
+    private static bool Holds(JObject item, List<string> values) =>
+        values.Count > 0 && values.All(v => item.Properties().Any(p => string.Equals((p.Value as JValue)?.Value as string, v, StringComparison.OrdinalIgnoreCase)));
 
     private static JProperty Property(JObject item, string name) =>
         item?.Properties().FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -19,6 +20,7 @@ using Fentavan.iShare.Client.Forms.Warehouse.Tray;
 using Fentavan.iShare.Client.Forms.Warehouse.Tray.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.WarehouseSettings;
 using Fentavan.iShare.Client.Forms.Warehouse.WarehouseSettings.ViewModels;
+using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.Warehouse.BaseMateriel;
 using Fentavan.Warehouse.PurchaseOrderDetails;
 using Fentavan.Warehouse.PurchaseOrders;
@@ -129,6 +131,24 @@ namespace Fentavan.Tests.Warehouse
                 });
             },
             w => Assert.Equal("T1", w.GetRequiredService<ITrayAppService>().GetListAsync(new GetTrayInput()).GetAwaiter().GetResult().Items.Single().TrayCode));
+
+        [Fact]
+        public void The_tray_screen_saves_its_grid_layout_and_restores_the_default() => Run(
+            w => w.GetRequiredService<ITrayAppService>().CreateAsync(new TrayCreateDto { TrayCode = "T1", TrayName = "Tray 1", IsEnable = true }).GetAwaiter().GetResult(),
+            shell =>
+            {
+                var screen = Open<TrayView>(shell, "Warehouse.Trays");
+                ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                var pages = Field<IPageConfigurationAppService>(screen, "_pageConfigurationAppService");
+                string Saved() => Task.Run(() => pages.GetPageConfigAsync("Warehouse.Trays")).Result?.Config;
+                Field<GridView>(screen, "gridView1").Columns.ColumnByFieldName("TrayName").VisibleIndex = -1;
+                Field<BarButtonItem>(screen, "btnLayout").PerformClick();
+                ProgramUnderTest.PumpUntil(() => Saved() != null);
+                Assert.Matches("FieldName=\"TrayName\"[^>]*VisibleIndex=\"-1\"", Saved());
+                Field<BarButtonItem>(screen, "btnLayoutRestore").PerformClick();
+                ProgramUnderTest.PumpUntil(() => Saved() == null);
+            },
+            w => { });
 
         // The tree deletes the nodes whose boxes are checked (checking a node selects it).
         [Fact]
