@@ -119,11 +119,11 @@ class Stores
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && ids.Count == 1 && arguments.Count == 1)
             {
                 var item = store.FirstOrDefault(o => IdOf(o) == ids[0]);
-                return item == null ? new NotFound(ids[0].Value) : WithNavigation(item, itemType);
+                return item == null ? new NotFound(ids[0].Value) : WithNavigation(item, itemType, service);
             }
             if (name.StartsWith("Get"))
             {
-                return Result(kind, store.Select(o => WithNavigation(o, itemType)).ToList(), null, objects.FirstOrDefault());
+                return Result(kind, store.Select(o => WithNavigation(o, itemType, service)).ToList(), null, objects.FirstOrDefault());
             }
             return Result(kind, new List<JObject>(), null, null);
         }
@@ -132,10 +132,16 @@ class Stores
     /// <summary>
     /// An item asked for as X...With[Y]NavigationPropertiesDto holds the stored X under the name X (its related
     /// items, which the store does not join, stay empty); a stored item that holds X already is returned as it is.
+    /// One asked for as ...DtoWithNavigationProperties holds it under the name of the entity its service is named
+    /// for (FactoryiesDtoWithNavigationProperties of IStandardOrderFactoriesAppService: StandardOrderFactory).
     /// </summary>
-    private static JObject WithNavigation(JObject item, string itemType)
+    private static JObject WithNavigation(JObject item, string itemType, string service)
     {
-        var entity = itemType == null ? null : Regex.Match(itemType, "^(.+)With\\w*NavigationPropertiesDto$") is { Success: true } match ? match.Groups[1].Value : null;
+        var entity = itemType == null ? null
+            : Regex.Match(itemType, "^(.+)With\\w*NavigationPropertiesDto$") is { Success: true } match ? match.Groups[1].Value
+            : itemType.EndsWith("DtoWithNavigationProperties")
+                ? Regex.Replace(Regex.Match(service, @"\.I(\w+)AppService$").Groups[1].Value, "(ies|s)$", m => m.Value == "ies" ? "y" : "")
+                : null;
         if (entity == null || Property(item, entity) != null)
         {
             return item;

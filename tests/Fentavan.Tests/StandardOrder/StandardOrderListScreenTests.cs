@@ -14,13 +14,19 @@ using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.Production
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.ProductionStatistics;
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardProductionBatche;
 using Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.StandardWorkOrders;
+using Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting.ViewModels;
 using Fentavan.iShare.Client.Forms.StandardOrder.StandardProductProcessDatas.ViewModels;
+using Fentavan.StandardOrder.ProductQuantitativeDatas;
+using Fentavan.StandardOrder.StandardOrderFactories;
 using Fentavan.StandardOrder.StandardOrderEmployees;
 using Fentavan.StandardOrder.StandardOrderMachineEmployees;
+using Fentavan.StandardOrder.StandardOrderQualityTypes;
 using Fentavan.StandardOrder.StandardOrderTrackingCardScanRecords;
 using Fentavan.StandardOrder.StandardProductionBatches;
 using Fentavan.StandardOrder.StandardProductProcessDatas;
 using Fentavan.StandardOrder.StandardQualityInspections;
+using Fentavan.StandardOrder.StandardOrderUnits;
+using Fentavan.StandardOrder.StandardOrderWorkShops;
 using Fentavan.StandardOrder.StandardWorkOrders;
 using Fentavan.StandardOrder.SWExcelTemplates;
 using Fentavan.StandardOrder.UserLanguages;
@@ -73,6 +79,90 @@ namespace Fentavan.Tests.StandardOrder
                     var screen = open.Invoke(null, new object[] { shell, menuKey });
                     ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
                 });
+            }
+        });
+
+        private static object Store<TService>(Func<TService, string, Task> create) => (Action<IServiceProvider, string>)((services, code) => create(services.GetRequiredService<TService>(), code).GetAwaiter().GetResult());
+
+        private static object Code<TRow>(Func<TRow, string> code) => (Func<object, string>)(row => code((TRow)row));
+
+        // The screens whose rows are the entity with its translated names: the menu key, the screen, how a record
+        // with a code is stored and how a row shows its code.
+        public static IEnumerable<object[]> NamedEntityScreens()
+        {
+            yield return new object[] { "StandardOrder.StandardOrderFactories", typeof(FactoriesView), Store<IStandardOrderFactoriesAppService>((s, c) => s.CreateAsync(new StandardOrderFactoryCreateDto { FCode = c })), Code<FactoriesWithNavigationPropertiesViewModel>(r => r.StandardOrderFactory.FCode) };
+            yield return new object[] { "StandardOrder.StandardOrderWorkShops", typeof(StandardOrderWorkShopView), Store<IStandardOrderWorkShopsAppService>((s, c) => s.CreateAsync(new StandardOrderWorkShopCreateDto { WSCode = c, WSName = "Panel line" })), Code<StandardOrderWorkShopWithNavigationPropertiesViewModel>(r => r.StandardOrderWorkShop.WSCode) };
+            yield return new object[] { "StandardOrder.StandardOrderUnits", typeof(StandardOrderUnitView), Store<IStandardOrderUnitsAppService>((s, c) => s.CreateAsync(new StandardOrderUnitCreateDto { UnitCode = c, UnitName = "Piece" })), Code<StandardOrderUnitWithNavigationPropertiesViewModel>(r => r.StandardOrderUnit.UnitCode) };
+            yield return new object[] { "StandardOrder.StandardOrderQualityTypes", typeof(StandardOrderQualityTypeView), Store<IStandardOrderQualityTypesAppService>((s, c) => s.CreateAsync(new StandardOrderQualityTypeCreateDto { LevelCode = c })), Code<StandardOrderQualityTypeWithNavigationPropertiesViewModel>(r => r.StandardOrderQualityType.LevelCode) };
+            yield return new object[] { "StandardOrder.ProductQuantitativeDatas", typeof(ProductQuantitativeDataView), Store<IProductQuantitativeDatasAppService>((s, c) => s.CreateAsync(new ProductQuantitativeDataCreateDto { Code = c, WorksNumber = 2 })), Code<ProductQuantitativeDataWithNavigationPropertiesDto>(r => r.ProductQuantitativeData.Code) };
+        }
+
+        // The rows are read from the server's list of the entity with its names; delete removes the focused row's entity.
+        [Theory]
+        [MemberData(nameof(NamedEntityScreens))]
+        public void A_named_entity_screen_shows_the_two_stored_and_deletes_the_focused_one(string menuKey, Type screenType, Action<IServiceProvider, string> store, Func<object, string> code) => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                store(client.ServiceProvider, "A1");
+                store(client.ServiceProvider, "A2");
+
+                InShell(program, shell =>
+                {
+                    var open = typeof(Warehouse.WarehouseScreenTests).GetMethod("Open", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).MakeGenericMethod(screenType);
+                    var screen = open.Invoke(null, new object[] { shell, menuKey });
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Assert.Equal(new[] { "A1", "A2" }, Rows(screen).Cast<object>().Select(code).OrderBy(c => c));
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = Rows(screen).Cast<object>().Select(code).ToList().IndexOf("A1");
+                    var yes = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+                    Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    yes.Dispose();
+                    Assert.Equal("A2", code(Rows(screen)[0]));
+                });
+            }
+        });
+
+        [Fact]
+        public void The_quantitative_data_screen_adds_a_quota_through_its_dialog_beside_the_two_stored() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                var quotas = client.ServiceProvider.GetRequiredService<IProductQuantitativeDatasAppService>();
+                quotas.CreateAsync(new ProductQuantitativeDataCreateDto { Code = "Q1" }).GetAwaiter().GetResult();
+                quotas.CreateAsync(new ProductQuantitativeDataCreateDto { Code = "Q2" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ProductQuantitativeDataView>(shell, "StandardOrder.ProductQuantitativeDatas");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    var dialog = ProgramUnderTest.WhenShown(f => f is ProductQuantitativeDataDialog, f =>
+                    {
+                        try
+                        {
+                            var model = (ProductQuantitativeDataViewModel)((ProductQuantitativeDataDialog)f).bindingSource.Current;
+                            model.Code = "Q3";
+                            model.WorksNumber = 4;
+                            Field<SimpleButton>(f, "Save").PerformClick();
+                        }
+                        finally
+                        {
+                            if (f.Visible)
+                            {
+                                f.Close();
+                            }
+                        }
+                    });
+                    Field<BarButtonItem>(screen, "btnAdd").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 3);
+                    dialog.Dispose();
+                });
+
+                var stored = quotas.GetListAsync(new GetProductQuantitativeDatasInput()).GetAwaiter().GetResult().Items.Select(q => q.ProductQuantitativeData).ToList();
+                Assert.Equal(new[] { "Q1", "Q2", "Q3" }, stored.Select(q => q.Code).OrderBy(c => c));
+                Assert.Equal(4, stored.Single(q => q.Code == "Q3").WorksNumber);
             }
         });
 
