@@ -13,7 +13,9 @@ using Fentavan.iShare.Client.Forms.JsonCheck;
 using Fentavan.iShare.Client.Forms.SplitOrder;
 using Fentavan.iShare.Client.Forms.SplitOrder.Audit;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls;
+using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues;
+using Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeMachiningSequences.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeGrooveProgram;
@@ -31,6 +33,7 @@ using Fentavan.SalesOrder.JsonCheckResults;
 using Fentavan.SplitOrder.AuditOrderLogs;
 using Fentavan.SplitOrder.CamPostQueues;
 using Fentavan.SplitOrder.DatabaseSyncPublishes;
+using Fentavan.SplitOrder.DataSynchronizations;
 using Fentavan.SplitOrder.EdgeGroovePrograms;
 using Fentavan.SplitOrder.EdgeProcessTemplates;
 using Fentavan.SplitOrder.EdgePrograms;
@@ -41,6 +44,7 @@ using Fentavan.SplitOrder.JsonCheckQueueLogs;
 using Fentavan.SplitOrder.Knives;
 using Fentavan.SplitOrder.OrderItemDetailInfoMappings;
 using Fentavan.SplitOrder.OrderLogs;
+using Fentavan.SplitOrder.OrderQueues;
 using Fentavan.SplitOrder.OrderWorkStations;
 using Fentavan.SplitOrder.ProductionSolutionConfigs;
 using Fentavan.SplitOrder.PxmUpdateQueues;
@@ -213,6 +217,59 @@ namespace Fentavan.Tests.SplitOrder
                 });
 
                 Assert.Equal("F1", factories.GetListAsync(new GetFactorysInput()).GetAwaiter().GetResult().Items.Single().FCode);
+            }
+        });
+
+        // A deleted order is logged first and then taken off the queue, as the job does with an order that timed out.
+        [Fact]
+        public void The_work_station_queue_screen_logs_the_chosen_order_and_takes_it_off_the_queue() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                var queue = client.ServiceProvider.GetRequiredService<IOrderQueueAppService>();
+                queue.CreateAsync(new OrderQueueCreateDto { OrderId = "SO1", DatabaseName = "db1", IPAddress = "ws1", AutomaticImportXmlStatus = AutomaticImportXmlStatus.WaitingFor }).GetAwaiter().GetResult();
+                queue.CreateAsync(new OrderQueueCreateDto { OrderId = "SO2", DatabaseName = "db1", IPAddress = "ws2", AutomaticImportXmlStatus = AutomaticImportXmlStatus.WaitingFor }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<OrderWorkStationQueueView>(shell, "SplitOrder.OrderWorkStations");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = Rows(screen).Cast<OrderQueueViewModel>().ToList().FindIndex(q => q.OrderId == "SO2");
+                    var yes = AnswerYes();
+                    Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    yes.Dispose();
+                });
+
+                Assert.Equal("SO1", queue.GetListWithNoXMLContextAsync(new GetOrderQueuesInput()).GetAwaiter().GetResult().Items.Single().OrderId);
+                var log = client.ServiceProvider.GetRequiredService<IOrderLogAppService>().GetListAsync(new GetOrderLogsInput()).GetAwaiter().GetResult().Items.Single();
+                Assert.Equal(("SO2", "ws2"), (log.OrderId, log.IPAddress));
+            }
+        });
+
+        [Fact]
+        public void The_data_synchronization_setting_screen_deletes_the_chosen_setting() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                var settings = client.ServiceProvider.GetRequiredService<IDataSynchronizationsAppService>();
+                settings.CreateAsync(new DataSynchronizationCreateDto { DSName = "DS1", ServerName = "srv1", DataBase = "db1", UserName = "sa", Password = "pw" }).GetAwaiter().GetResult();
+                settings.CreateAsync(new DataSynchronizationCreateDto { DSName = "DS2", ServerName = "srv2", DataBase = "db2", UserName = "sa", Password = "pw" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<DataSynchronizationSettingView>(shell, "SplitOrder.DataSynchronizationSettings");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = Rows(screen).Cast<DataSynchronizationInfoViewModel>().ToList().FindIndex(d => d.DSName == "DS2");
+                    var yes = AnswerYes();
+                    Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    yes.Dispose();
+                });
+
+                Assert.Equal("DS1", settings.GetListAsync(new GetDataSynchronizationsInput()).GetAwaiter().GetResult().Items.Single().DSName);
             }
         });
     }

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Shared.Consts;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Volo.Abp.DependencyInjection;
+using Volo.Abp.ObjectMapping;
+using Fentavan.SplitOrder.DataSynchronizations;
+using Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.ViewModels;
+
+namespace Fentavan.iShare.Client.Forms.SplitOrder
+{
+    /// <summary>
+    /// The data synchronization settings (SplitOrder.DataSynchronizationSettings): the databases that the data synchronization copies from, with their publish and cleaning settings, listed a page at a time, queried by text, deleted.
+    /// </summary>
+    public partial class DataSynchronizationSettingView : XtraUserControl, ITransientDependency
+    {
+        private readonly IDataSynchronizationsAppService _appService;
+        private readonly IObjectMapper _objectMapper;
+        private readonly ILocalizationConfiguration L;
+        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly PagedModel _page = new PagedModel();
+
+        public DataSynchronizationSettingView(IDataSynchronizationsAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        {
+            _appService = appService;
+            _objectMapper = objectMapper;
+            L = l;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            InitializeComponent();
+            gridControl.SetNavigator();
+        }
+
+        private async void DataSynchronizationSettingView_Load(object sender, EventArgs e)
+        {
+            btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
+            btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnQuery.Text = L["iShare::Permission:Search"];
+            lbltxtFilterText.Text = L["iShare::Search"];
+            btnDelete.Visibility = await Granted("SplitOrder.DataSynchronizationSettings.Delete");
+            btnReload.Visibility = await Granted("SplitOrder.DataSynchronizationSettings.Reload");
+            await Reload();
+        }
+
+        private async Task<BarItemVisibility> Granted(string policy) =>
+            await _applicationConfigurationProvider.IsGrantedPolicyAsync(policy) ? BarItemVisibility.Always : BarItemVisibility.Never;
+
+        private async Task Reload()
+        {
+            var result = await _appService.GetListAsync(new GetDataSynchronizationsInput { FilterText = string.IsNullOrEmpty(txtFilterText.Text) ? null : txtFilterText.Text }.Paged(_page));
+            gridControl.DataSource = _objectMapper.Map<IReadOnlyList<DataSynchronizationDto>, BindingList<DataSynchronizationInfoViewModel>>(result.Items);
+            foreach (GridColumn column in gridView.Columns.ToList())
+            {
+                column.Caption = L["SplitOrder::DataSynchronization:" + column.FieldName];
+            }
+            gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
+        }
+
+        private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        {
+            _page.Actions((string)e.Button.Tag);
+            await Reload();
+        }
+
+        private async void btnQuery_Click(object sender, EventArgs e)
+        {
+            _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is DataSynchronizationInfoViewModel model)
+                || XtraMessageBox.Show(L["iShare::DeleteConfirmationMessage"], L["iShare::Actions"], MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return;
+            }
+            await _appService.DeleteAsync(model.Id);
+            await Reload();
+        }
+
+        private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await Reload();
+        }
+    }
+}
