@@ -131,14 +131,15 @@ class Stores
 
     /// <summary>
     /// An item asked for as X...With[Y]NavigationPropertiesDto holds the stored X under the name X (its related
-    /// items, which the store does not join, stay empty); a stored item that holds X already is returned as it is.
+    /// items, which the store does not join, stay empty); so does a batch row asked for as XWithOptimizeBatchBrowseDto
+    /// (its optimisation browse stays empty); a stored item that holds X already is returned as it is.
     /// One asked for as ...DtoWithNavigationProperties holds it under the name of the entity its service is named
     /// for (FactoryiesDtoWithNavigationProperties of IStandardOrderFactoriesAppService: StandardOrderFactory).
     /// </summary>
     private static JObject WithNavigation(JObject item, string itemType, string service)
     {
         var entity = itemType == null ? null
-            : Regex.Match(itemType, "^(.+)With\\w*NavigationPropertiesDto$") is { Success: true } match ? match.Groups[1].Value
+            : Regex.Match(itemType, "^(.+)With(\\w*NavigationProperties|OptimizeBatchBrowse)Dto$") is { Success: true } match ? match.Groups[1].Value
             : itemType.EndsWith("DtoWithNavigationProperties")
                 ? Regex.Replace(Regex.Match(service, @"\.I(\w+)AppService$").Groups[1].Value, "(ies|s)$", m => m.Value == "ies" ? "y" : "")
                 : null;
