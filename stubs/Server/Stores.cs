@@ -6,8 +6,9 @@
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
 // returns it), Delete* removes it (by values that are not ids: the items holding each value in a property),
 // Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
-// with the same first property, and Get*(value) of one such value returns the item holding it; any other
-// call gets an empty result of its kind.
+// with the same first property, Get*(value) of one such value returns the item holding it, and
+// Dequeue*(value) returns the first item holding it (a queue's entry for this machine's address), which
+// stays stored until the caller deletes it; any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
@@ -102,6 +103,11 @@ class Stores
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && arguments.Count == 0)
             {
                 return (object)store.FirstOrDefault(o => IdOf(o) == null) ?? new JObject();
+            }
+            if (name.StartsWith("Dequeue"))
+            {
+                var next = store.FirstOrDefault(o => Holds(o, keys));
+                return next == null ? null : Result(kind, [next], next, null);
             }
             if (name.StartsWith("Save") && objects.Count == 1 && IdOf(objects[0]) == null)
             {

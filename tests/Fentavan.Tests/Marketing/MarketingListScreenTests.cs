@@ -14,6 +14,7 @@ using Fentavan.iShare.Client.Forms.CatalogManagentment.Setting;
 using Fentavan.iShare.Client.Forms.ContractOrder;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteGroup;
+using Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteSetting;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteType;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteTypeDataSource;
@@ -22,6 +23,7 @@ using Fentavan.SalesOrder.SalesOrderQuotes;
 using Fentavan.SplitOrder.AuditOrderLogs;
 using Fentavan.SplitOrder.CatalogAbnormals;
 using Fentavan.SplitOrder.Catalogs;
+using Fentavan.SplitOrder.QuoteQueueLogs;
 using Fentavan.SplitOrder.QuoteTypeDataSources;
 using Fentavan.SplitOrder.QuoteTypeGroupNames;
 using Fentavan.SplitOrder.QuoteTypes;
@@ -61,6 +63,7 @@ namespace Fentavan.Tests.Marketing
         {
             yield return new object[] { "ContractOrder.ContractOrderQuotesHistory", typeof(ContractOrderQuotesHistoryView), Store<IContractOrderQuotesAppService>(s => s.CreateAsync(new ContractOrderQuoteCreateDto { ContractOrderId = "CO1", OperateStatusType = ProcessingStatusType.Completed })) };
             yield return new object[] { "QuoteType.QuoteAuditLogs", typeof(QuoteAuditLogsView), Store<IAuditOrderLogsAppService>(s => s.CreateAsync(new AuditOrderLogCreateDto { OrderId = "SO1", Handler = "admin" })) };
+            yield return new object[] { "QuoteType.QuoteQueueLogView", typeof(QuoteQueueLogView), Store<IQuoteQueueLogsAppService>(s => s.CreateAsync(new QuoteQueueLogCreateDto { SalesOrderNo = "SO1", OrderNo = "SO1-01", Handler = "admin" })) };
         }
 
         // Each list screen reads its app service's list when it opens: the two records stored show.
