@@ -77,7 +77,12 @@ class Stores
                     var id = ids.Count > 0 && objects.Count == 1 ? ids[0] : IdOf(input);
                     if (id == null)
                     {
-                        // A service of one item without an id (its settings): the update is that item.
+                        // A service of one item without an id (its settings): the update is that item. A store of
+                        // items with ids is not one: an update that names none of them changes nothing.
+                        if (store.Any(o => IdOf(o) != null))
+                        {
+                            continue;
+                        }
                         store.RemoveAll(o => IdOf(o) == null);
                         store.Add((JObject)input.DeepClone());
                         updated.Add(input);

@@ -8,17 +8,21 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.iShare.Client.Forms.Optimization.BoardOffcutStorage;
 using Fentavan.iShare.Client.Forms.Optimization.CsvMultiTaskOptimizationHistory;
 using Fentavan.iShare.Client.Forms.Optimization.FillOptimization;
 using Fentavan.iShare.Client.Forms.Optimization.FillOptimization.ViewModels;
+using Fentavan.iShare.Client.Forms.Optimization.Materials.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.OffcutInventory;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeHistory;
 using Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts;
 using Fentavan.iShare.Client.Forms.Optimization.SplitSaw;
 using Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill;
+using Fentavan.Optimization.Boards;
 using Fentavan.Optimization.CsvMultiTaskOptimizationHistories;
 using Fentavan.Optimization.FillOptimizationDataSheetSettings;
 using Fentavan.Optimization.FillOptimizationQueues;
+using Fentavan.Optimization.Materials;
 using Fentavan.Optimization.OffcutInventoryLogs;
 using Fentavan.Optimization.SawOffcutConverts;
 using Fentavan.Optimization.SplitSawMaterials;
@@ -143,6 +147,54 @@ namespace Fentavan.Tests.Optimization
                 });
 
                 Assert.Single(queues.GetListAsync(new GetFillOptimizationQueuesInput()).GetAwaiter().GetResult().Items);
+            }
+        });
+
+        // An offcut added in BoardOffcutDialog is stored as a one-piece offcut board of the chosen material.
+        [Fact]
+        public void The_offcut_storage_screen_stores_an_offcut_added_in_its_dialog() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                var material = client.ServiceProvider.GetRequiredService<IMaterialAppService>().CreateAsync(new MaterialCreateDto { MaterialsCode = "MDF18" }).GetAwaiter().GetResult();
+                var boards = client.ServiceProvider.GetRequiredService<IBoardAppService>();
+                boards.CreateAsync(new BoardCreateDto { BoardsCode = "OC1", BoardsMaterialCode = "MDF18", BoardsType = BoardsType.Offcut, BoardsLength = 900, BoardsWidth = 400 }).GetAwaiter().GetResult();
+                boards.CreateAsync(new BoardCreateDto { BoardsCode = "OC2", BoardsMaterialCode = "MDF18", BoardsType = BoardsType.Offcut, BoardsLength = 700, BoardsWidth = 350 }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<BoardOffcutStorageView>(shell, "Optimization.BoardOffcutStorage");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    var dialog = ProgramUnderTest.WhenShown(f => f is BoardOffcutDialog, f =>
+                    {
+                        try
+                        {
+                            // As a user does: picks the material, types the code and the size, leaving each field (which writes it to the bound board).
+                            ProgramUnderTest.PumpUntil(() => Field<SearchLookUpEdit>(f, "BoardsMaterialCodeSearchLookUpEdit").Properties.DataSource != null);
+                            Field<SearchLookUpEdit>(f, "BoardsMaterialCodeSearchLookUpEdit").Controls.OfType<ComboBox>().Single().SelectedIndex = 0;
+                            foreach (var (field, text) in new[] { ("BoardsCodeTextEdit", "OC3"), ("BoardsLengthTextEdit", "800"), ("BoardsWidthTextEdit", "300") })
+                            {
+                                Field<TextEdit>(f, field).Text = text;
+                                Field<TextEdit>(f, field).DataBindings[0].WriteValue();
+                            }
+                            Field<SimpleButton>(f, "Save").PerformClick();
+                        }
+                        finally
+                        {
+                            if (f.Visible)
+                            {
+                                f.Close();
+                            }
+                        }
+                    });
+                    Field<BarButtonItem>(screen, "btnAdd").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 3);
+                    dialog.Dispose();
+                });
+
+                var added = boards.GetListAsync(new GetBoardsInput()).GetAwaiter().GetResult().Items.Select(b => b.Board).Single(b => b.BoardsCode == "OC3");
+                Assert.Equal((BoardsType.Offcut, material.Id, 1m, 800m), (added.BoardsType, added.MaterialId, added.BoardsStockQuantity, added.BoardsLength));
             }
         });
     }

@@ -10,10 +10,13 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.EngineeringOrder.EngineerProductionBatches;
 using Fentavan.EngineeringOrder.EngineerProductionSolutions;
+using Fentavan.EngineeringOrder.Settings;
 using Fentavan.iShare.Client.Forms.ProductionScheduling;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.DeliveryDayChange;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerBatchRelease;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerMathSilo;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProductionBatchProductionTaskHistory;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerSchedulingPlan;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.FileTransfer;
@@ -26,6 +29,7 @@ using Fentavan.iShare.Client.Forms.ProductionScheduling.PartSawParam;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine.ViewModels;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionSolutionKanban;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.WorkerOrder;
 using Fentavan.ProductionScheduling.AbnormalParts;
 using Fentavan.ProductionScheduling.FileTransfers;
@@ -37,10 +41,13 @@ using Fentavan.ProductionScheduling.PartOptParams;
 using Fentavan.ProductionScheduling.PartSawParams;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Fentavan.ProductionScheduling.ProductionLines;
+using Fentavan.ProductionScheduling.ProductionSolutions;
 using Fentavan.ProductionScheduling.WorkOrders;
+using Fentavan.SalesOrder.SalesOrders;
 using Fentavan.SplitOrder.Orders;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.EngineeringOrder;
+using Fentavan.Tests.SalesOrder;
 using Fentavan.Tests.Shell;
 using Fentavan.Tests.SplitOrder;
 using Microsoft.Extensions.DependencyInjection;
@@ -50,7 +57,7 @@ using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
 namespace Fentavan.Tests.ProductionScheduling
 {
-    [DependsOn(typeof(ProductionSchedulingClientTestModule), typeof(EngineeringOrderClientTestModule), typeof(SplitOrderClientTestModule))]
+    [DependsOn(typeof(ProductionSchedulingClientTestModule), typeof(EngineeringOrderClientTestModule), typeof(SplitOrderClientTestModule), typeof(SalesOrderClientTestModule))]
     public class ProductionSchedulingListClientTestModule : AbpModule
     {
     }
@@ -87,6 +94,8 @@ namespace Fentavan.Tests.ProductionScheduling
             yield return new object[] { "EngineeringOrder.EngineerProductionBatchProductionTaskHistory", typeof(EngineerProductionBatchProductionTaskHistoryView), Store<IEngineerProductionBatchesAppService>(s => s.CreateAsync(new EngineerProductionBatchCreateDto { Handler = "admin" })) };
             yield return new object[] { "EngineeringOrder.EngineerProductionSchedulingPlans", typeof(EngineerSchedulingPlanView), Store<IEngineerProductionSolutionsAppService>(s => s.CreateAsync(new EngineerProductionSolutionCreateDto { Handler = "admin" })) };
             yield return new object[] { "Kanban.Basic.OrderKanban", typeof(OrderKanbanView), Store<IOrderAppService>(s => s.CreateAsync(new OrderCreateDto { OrderId = "SO1" })) };
+            yield return new object[] { "Kanban.Basic.ProductionSolutionAreaStatisticsKanban", typeof(ProductionSolutionStatisticsView), Store<IProductionSolutionAppService>(s => s.CreateAsync(new ProductionSolutionCreateDto { SolutionNo = "FA01", SolutionProductionDate = DateTime.Today, TotalOrderPartArea = 12.5f })) };
+            yield return new object[] { "ProductionScheduling.DeliveryDayChange", typeof(DeliveryDayChangeView), Store<ISalesOrderAppService>(s => s.CreateAsync(new SalesOrderCreateDto { Compname = "Oak & Co", Contact = "Lin" })) };
         }
 
         // Each list screen reads its app service's list when it opens: the two records stored show.
@@ -204,6 +213,40 @@ namespace Fentavan.Tests.ProductionScheduling
                 });
 
                 Assert.Single(machines.GetListAsync(new GetMachinesInput()).GetAwaiter().GetResult().Items);
+            }
+        });
+
+        // The engineering batch settings screen binds one editor a setting: it shows the stored settings, and what is typed
+        // into an editor is saved beside the settings' other sections.
+        [Fact]
+        public void The_engineering_batch_settings_screen_shows_the_stored_settings_and_saves_the_changed_ones() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingListClientTestModule>(program.Server))
+            {
+                var settings = client.ServiceProvider.GetRequiredService<IEngineeringOrderSettingsAppService>();
+                settings.UpdateAsync(new EngineeringOrderSettingDto
+                {
+                    EngineeringBatchSettingDto = new EngineeringBatchSettingDto { SawPictureNo = "SAW1", RestWorkOrder = true },
+                    EngineerSolutionSettingDto = new EngineerSolutionSettingDto { VerificationSolution = true },
+                }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<EngineerProduceBatchSettingView>(shell, "EngineeringOrder.EngineerProductionBatchSetting");
+                    var binding = Field<BindingSource>(screen, "bindingSource1");
+                    var sawPictureNo = (BaseEdit)((Control)screen).Controls.Find("SawPictureNoEdit", true).Single();
+                    ProgramUnderTest.PumpUntil(() => binding.DataSource is EngineeringBatchSettingViewModel && Equals(sawPictureNo.EditValue, "SAW1"));
+                    sawPictureNo.EditValue = "SAW2";
+                    var shown = binding.DataSource;
+                    Field<BarButtonItem>(screen, "btnSave").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => binding.DataSource != shown);
+                });
+
+                var stored = settings.GetAsync().GetAwaiter().GetResult();
+                Assert.Equal("SAW2", stored.EngineeringBatchSettingDto.SawPictureNo);
+                Assert.True(stored.EngineeringBatchSettingDto.RestWorkOrder);
+                Assert.True(stored.EngineerSolutionSettingDto.VerificationSolution);
             }
         });
     }
