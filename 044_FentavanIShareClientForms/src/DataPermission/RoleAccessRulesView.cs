@@ -47,9 +47,10 @@ namespace Fentavan.iShare.Client.Forms.DataPermission
             ILocalizationConfiguration l,
             RoleAccessRulesDialog dialog,
             IObjectMapper objectMapper, IApplicationConfigurationProvider applicationConfigurationProvider,
-          IAddDynamicButtonService addDynamicButtonService)
+          IAddDynamicButtonService addDynamicButtonService, IPageConfigurationAppService pageConfigurationAppService)
         {
             _applicationConfigurationProvider = applicationConfigurationProvider;
+            _pageConfigurationAppService = pageConfigurationAppService;
 
             InitializeComponent();
             L = l;

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.Report.Report;
@@ -48,6 +49,36 @@ namespace Fentavan.Tests.Report
                 });
 
                 Assert.Equal("Daily output", reports.GetStimulsoftReportsAsync(new GetStimulsoftReportInput()).GetAwaiter().GetResult().Items.Single().Name);
+            }
+        });
+
+        // Save with no name marks the name editor and keeps the dialog open; with a name it stores the report.
+        [Fact]
+        public void The_report_list_adds_a_report_through_its_dialog_once_it_has_a_name() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ReportClientTestModule>(program.Server))
+            {
+                InShell(program, shell =>
+                {
+                    var screen = Open<ReportView>(shell, "Reports.Report");
+                    ProgramUnderTest.PumpUntil(() => Field<ReportDialog>(screen, "_dialog").ReportTypeImageComboBoxEdit.Properties.DataSource != null);
+                    var dialog = ProgramUnderTest.WhenShown(f => f is ReportDialog, f =>
+                    {
+                        var save = f.Controls.OfType<SimpleButton>().First();
+                        var name = f.Controls.Find("NameEdit", true).OfType<TextEdit>().Single();
+                        save.PerformClick();
+                        Assert.Equal(DialogResult.None, f.DialogResult);
+                        Assert.NotEqual("", name.ErrorText);
+                        name.EditValue = "Daily output";
+                        save.PerformClick();
+                    });
+                    Field<BarButtonItem>(screen, "btnAdd").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    dialog.Dispose();
+                });
+
+                Assert.Equal("Daily output", client.ServiceProvider.GetRequiredService<IStimulsoftReportAppService>().GetStimulsoftReportsAsync(new GetStimulsoftReportInput()).GetAwaiter().GetResult().Items.Single().Name);
             }
         });
 

@@ -66,7 +66,8 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItem Properties => properties;
 
-        public virtual object EditValue { get => editValue; set => SetEditValue(value, true); }
+        /// <summary>DBNull is the null value, as null is: it reads back as null and is no change from null.</summary>
+        public virtual object EditValue { get => editValue; set => SetEditValue(value is DBNull ? null : value, true); }
 
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
         public event CustomDisplayTextEventHandler CustomDisplayText { add => Properties.CustomDisplayText += value; remove => Properties.CustomDisplayText -= value; }
