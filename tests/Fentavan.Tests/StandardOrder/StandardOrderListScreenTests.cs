@@ -158,6 +158,8 @@ namespace Fentavan.Tests.StandardOrder
                     Field<BarButtonItem>(screen, "btnAdd").PerformClick();
                     ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 3);
                     dialog.Dispose();
+                    // The grid shows the code of the row's quota (a field of the nested entity).
+                    Assert.Contains("Q3", Enumerable.Range(0, 3).Select(h => Field<GridView>(screen, "gridView").GetRowCellDisplayText(h, "ProductQuantitativeData.Code")));
                 });
 
                 var stored = quotas.GetListAsync(new GetProductQuantitativeDatasInput()).GetAwaiter().GetResult().Items.Select(q => q.ProductQuantitativeData).ToList();

@@ -215,6 +215,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row == null) return null;
             var pd = FindProperty(fieldName) ?? TypeDescriptor.GetProperties(row).Find(fieldName, true);
             if (pd != null) return pd.GetValue(row);
+            // A field of a related object, such as "Order.Code".
+            if (fieldName != null && fieldName.Contains("."))
+                return fieldName.Split('.').Aggregate(row, (o, name) => o == null ? null : TypeDescriptor.GetProperties(o).Find(name, true)?.GetValue(o));
             var column = Columns[fieldName];
             if (column == null || CustomUnboundColumnData == null) return null;
             var e = new CustomColumnDataEventArgs(column, rowHandle, row, null, true);
@@ -502,7 +505,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellFormatting += (s, e) =>
             {
                 if (!IsShown || e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column) || grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
-                e.Value = GetDisplayText(e.RowIndex, column, e.Value);
+                e.Value = GetDisplayText(e.RowIndex, column, column.FieldName != null && column.FieldName.Contains(".") ? GetRowCellValue(e.RowIndex, column) : e.Value);
                 e.FormattingApplied = true;
             };
             grid.CellParsing += (s, e) =>
