@@ -17,6 +17,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
         {
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
+            this.btnLog = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.panelQuery = new DevExpress.XtraEditors.PanelControl();
@@ -37,9 +38,10 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
-            this.btnReload});
+            this.btnReload,
+            this.btnLog});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 5;
+            this.ribbonControl.MaxItemId = 6;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -56,6 +58,13 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             this.btnReload.Name = "btnReload";
             this.btnReload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReload_ItemClick);
             // 
+            // btnLog
+            // 
+            this.btnLog.Caption = "Log";
+            this.btnLog.Id = 5;
+            this.btnLog.Name = "btnLog";
+            this.btnLog.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnLog_ItemClick);
+            // 
             // ribbonPage
             // 
             this.ribbonPage.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
@@ -65,6 +74,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             // ribbonPageGroup
             // 
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnLog);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
             // panelQuery
@@ -137,6 +147,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
         private DevExpress.XtraBars.BarButtonItem btnReload;
+        private DevExpress.XtraBars.BarButtonItem btnLog;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;
         private DevExpress.XtraEditors.PanelControl panelQuery;

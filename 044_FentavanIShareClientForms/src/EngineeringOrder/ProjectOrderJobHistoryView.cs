@@ -15,12 +15,13 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.EngineeringOrder.ProjectOrderJobs;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
+using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob;
 
 namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 {
     /// <summary>
     /// The closed project order jobs (EngineeringOrder.ProjectOrderJobHistory; the job screen lists the open ones): listed a
-    /// page at a time, queried by text.
+    /// page at a time, queried by text; Log shows the workflow log of the chosen job's sales order (WorkflowLogDialog).
     /// </summary>
     public partial class ProjectOrderJobHistoryView : XtraUserControl, ITransientDependency
     {
@@ -29,9 +30,11 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
+        private readonly WorkflowLogDialog _workflowLogDialog;
 
-        public ProjectOrderJobHistoryView(IProjectOrderJobsAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public ProjectOrderJobHistoryView(IProjectOrderJobsAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider, WorkflowLogDialog workflowLogDialog)
         {
+            _workflowLogDialog = workflowLogDialog;
             _appService = appService;
             _objectMapper = objectMapper;
             L = l;
@@ -43,6 +46,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
         private async void ProjectOrderJobHistoryView_Load(object sender, EventArgs e)
         {
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnLog.InitImageAndLanguage("EngineeringOrder::ProjectOrderJobs:Log", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             await Reload();
@@ -72,6 +76,17 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
         {
             _page.PageIndex = 1;
             await Reload();
+        }
+
+        private async void btnLog_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is ProjectOrderJobViewModel row))
+            {
+                return;
+            }
+            _workflowLogDialog.salesOrderId = row.SalesOrderId;
+            await _workflowLogDialog.GetData();
+            _workflowLogDialog.ShowDialog();
         }
 
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)

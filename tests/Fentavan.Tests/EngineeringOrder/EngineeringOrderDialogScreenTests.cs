@@ -1,0 +1,85 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.EngineeringOrder.ProjectOrderJobs;
+using Fentavan.iShare.Client.Forms.EngineeringOrder;
+using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob;
+using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
+using Fentavan.SalesOrder.SalesOrders;
+using Fentavan.SalesOrder.WorkflowLogs;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Volo.Abp.Http;
+using Volo.Abp.Http.Client;
+using Volo.Abp.Http.Client.Authentication;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+
+namespace Fentavan.Tests.EngineeringOrder
+{
+    /// <summary>
+    /// The EngineeringOrder area's first-commit dialogs that its screens open, as a user reaches them:
+    /// the screen opened from the ribbon by its menu key, on records the test stored on the stand-in server.
+    /// </summary>
+    public class EngineeringOrderDialogScreenTests
+    {
+        /// <summary>
+        /// Stores a workflow log in the workflow log service's store as the server hands it back: the
+        /// service's create takes a task log of a workflow definition, which holds none of the log's fields.
+        /// </summary>
+        private static void StoreWorkflowLog(IServiceProvider services, WorkflowLogDto log)
+        {
+            var remote = services.GetRequiredService<IRemoteServiceConfigurationProvider>().GetConfigurationOrDefaultAsync("EngineeringOrder").GetAwaiter().GetResult();
+            var client = services.GetRequiredService<IHttpClientFactory>().CreateClient("EngineeringOrder");
+            var request = new HttpRequestMessage(HttpMethod.Post, remote.BaseUrl.TrimEnd('/') + "/" + StubWireFormat.Route(typeof(IWorkflowLogAppService).FullName, "CreateAsync"))
+            {
+                Content = new StringContent(new JArray(JObject.FromObject(log)).ToString(Formatting.None), Encoding.UTF8, "application/json")
+            };
+            request.Headers.Add(StubWireFormat.ResultKindHeader, StubWireFormat.Dto);
+            services.GetRequiredService<IRemoteServiceHttpClientAuthenticator>().Authenticate(new RemoteServiceHttpClientAuthenticateContext(client, request, remote, "EngineeringOrder")).GetAwaiter().GetResult();
+            client.SendAsync(request).GetAwaiter().GetResult().EnsureSuccessStatusCode();
+        }
+
+        // Log on the closed job list shows the workflow log of the chosen job's sales order, oldest first.
+        [Fact]
+        public void The_closed_project_job_screen_shows_the_workflow_log_of_the_chosen_jobs_sales_order() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<EngineeringOrderClientTestModule>(program.Server))
+            {
+                var jobs = client.ServiceProvider.GetRequiredService<IProjectOrderJobsAppService>();
+                jobs.CreateAsync(new ProjectOrderJobCreateDto { JobCode = "J-1", JobName = "Tower A", SalesOrderId = "SO-1", IsClosed = true }).GetAwaiter().GetResult();
+                jobs.CreateAsync(new ProjectOrderJobCreateDto { JobCode = "J-2", JobName = "Tower B", SalesOrderId = "SO-2", IsClosed = true }).GetAwaiter().GetResult();
+                StoreWorkflowLog(client.ServiceProvider, new WorkflowLogDto { SalesOrderNo = "SO-2", WorkflowNodeName = "Imported", OperateStatus = OperateStatusType.Create, CreationTime = new DateTime(2026, 3, 2, 9, 0, 0) });
+                StoreWorkflowLog(client.ServiceProvider, new WorkflowLogDto { SalesOrderNo = "SO-2", WorkflowNodeName = "Created", OperateStatus = OperateStatusType.Create, CreationTime = new DateTime(2026, 3, 1, 9, 0, 0) });
+                StoreWorkflowLog(client.ServiceProvider, new WorkflowLogDto { SalesOrderNo = "SO-1", WorkflowNodeName = "Other", OperateStatus = OperateStatusType.Forward, CreationTime = new DateTime(2026, 2, 1, 9, 0, 0) });
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ProjectOrderJobHistoryView>(shell, "EngineeringOrder.ProjectOrderJobHistory");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    var gridView = Field<GridView>(screen, "gridView");
+                    gridView.FocusedRowHandle = Enumerable.Range(0, 2).Single(i => ((ProjectOrderJobViewModel)gridView.GetRow(i)).SalesOrderId == "SO-2");
+                    string[] shown = null;
+                    var dialog = ProgramUnderTest.WhenShown(f => f is WorkflowLogDialog, f =>
+                    {
+                        shown = ((IEnumerable)Field<GridControl>(f, "gridControl").DataSource).Cast<WorkflowLogViewModel>().Select(l => l.WorkflowNodeName).ToArray();
+                        f.Close();
+                    });
+                    Field<BarButtonItem>(screen, "btnLog").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => shown != null);
+                    dialog.Dispose();
+                    Assert.Equal(new[] { "Created", "Imported" }, shown);
+                });
+            }
+        });
+    }
+}
