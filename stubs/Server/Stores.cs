@@ -1,8 +1,8 @@
 // Stand-in server: one in-memory store per app-service interface, seeded at start from
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
-// it asks for (StubWireFormat): Create* stores what was sent with a new id (ResetCreate* in place of
-// all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
-// items (paged by SkipCount/MaxResultCount), Update* changes an item (a batch input, whose one property is a list of items with ids, changes
+// it asks for (StubWireFormat): Create* stores what was sent with a new id (each item of a batch input,
+// whose one property is a list of items with ids; ResetCreate* in place of all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
+// items (paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines) changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
 // returns it), Delete* removes it (by values that are not ids: the items holding each value in a property),
 // Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
@@ -61,7 +61,7 @@ class Stores
             }
             if (name.StartsWith("Create"))
             {
-                var created = objects.Select(o => (JObject)o.DeepClone()).ToList();
+                var created = objects.SelectMany(o => Batch(o) ?? [o]).Select(o => (JObject)o.DeepClone()).ToList();
                 foreach (var item in created)
                 {
                     SetId(item, Guid.NewGuid());
@@ -69,7 +69,7 @@ class Stores
                 }
                 return Result(kind, created, created.FirstOrDefault(), null);
             }
-            if (name.StartsWith("Update"))
+            if (name.StartsWith("Update") || name.StartsWith("Qualitytest"))
             {
                 var updated = new List<JObject>();
                 foreach (var input in objects.SelectMany(o => ids.Count == 0 && Batch(o) is { } batch ? batch : [o]))

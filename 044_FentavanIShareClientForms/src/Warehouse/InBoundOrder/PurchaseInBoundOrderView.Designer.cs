@@ -18,6 +18,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
+            this.btnQualityTest = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.panelQuery = new DevExpress.XtraEditors.PanelControl();
@@ -39,9 +40,10 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
             this.btnDelete,
-            this.btnReload});
+            this.btnReload,
+            this.btnQualityTest});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 3;
+            this.ribbonControl.MaxItemId = 4;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -65,6 +67,13 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
             this.btnReload.Name = "btnReload";
             this.btnReload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReload_ItemClick);
             // 
+            // btnQualityTest
+            // 
+            this.btnQualityTest.Caption = "QualityTest";
+            this.btnQualityTest.Id = 3;
+            this.btnQualityTest.Name = "btnQualityTest";
+            this.btnQualityTest.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnQualityTest_ItemClick);
+            // 
             // ribbonPage
             // 
             this.ribbonPage.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
@@ -75,6 +84,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
             // 
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnQualityTest);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
             // panelQuery
@@ -148,6 +158,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
+        private DevExpress.XtraBars.BarButtonItem btnQualityTest;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;
         private DevExpress.XtraEditors.PanelControl panelQuery;

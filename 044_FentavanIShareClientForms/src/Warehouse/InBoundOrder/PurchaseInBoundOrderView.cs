@@ -14,24 +14,28 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.Warehouse.InBoundOrders;
+using Fentavan.iShare.Client.Forms.Warehouse.InBoundOrder;
+using Fentavan.iShare.Client.Forms.Warehouse.InBoundOrder.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.Warehouse
 {
     /// <summary>
     /// The inbound orders of purchased material (Warehouse.PurchaseInBoundOrders): listed a page at a time, queried
-    /// by text, deleted with their lines.
+    /// by text, deleted with their lines; the chosen order's lines are quality tested in QualityTestDialog.
     /// </summary>
     public partial class PurchaseInBoundOrderView : XtraUserControl, ITransientDependency
     {
         private readonly IInBoundOrdersAppService _appService;
+        private readonly QualityTestDialog _qualityTestDialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public PurchaseInBoundOrderView(IInBoundOrdersAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public PurchaseInBoundOrderView(IInBoundOrdersAppService appService, QualityTestDialog qualityTestDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _qualityTestDialog = qualityTestDialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -43,9 +47,11 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
         {
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnQualityTest.InitImageAndLanguage("Warehouse::Permission:QualityTest", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             btnDelete.Visibility = await Granted("Warehouse.PurchaseInBoundOrders.Delete");
+            btnQualityTest.Visibility = await Granted("Warehouse.PurchaseInBoundOrders.QualityTest");
             await Reload();
         }
 
@@ -84,6 +90,16 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
             }
             await _appService.DeletePurchaseInBoundOrderInfoAsync(new GetInBoundOrdersUpdateInput { dto = model });
             await Reload();
+        }
+
+        private void btnQualityTest_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is InBoundOrderDto model))
+            {
+                return;
+            }
+            _qualityTestDialog._inBoundOrderViewModel = new InBoundOrderViewModel { InBoundOrderNo = model.InBoundOrderNo, PONumber = model.PONumber };
+            _qualityTestDialog.ShowDialog();
         }
 
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)

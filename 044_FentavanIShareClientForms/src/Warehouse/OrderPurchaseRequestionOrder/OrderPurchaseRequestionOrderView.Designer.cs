@@ -17,6 +17,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder
         {
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
+            this.btnViewAttachment = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.panelQuery = new DevExpress.XtraEditors.PanelControl();
@@ -37,9 +38,10 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder
             this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
-            this.btnReload});
+            this.btnReload,
+            this.btnViewAttachment});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 2;
+            this.ribbonControl.MaxItemId = 3;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -56,6 +58,13 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder
             this.btnReload.Name = "btnReload";
             this.btnReload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReload_ItemClick);
             // 
+            // btnViewAttachment
+            // 
+            this.btnViewAttachment.Caption = "ViewAttachment";
+            this.btnViewAttachment.Id = 2;
+            this.btnViewAttachment.Name = "btnViewAttachment";
+            this.btnViewAttachment.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnViewAttachment_ItemClick);
+            // 
             // ribbonPage
             // 
             this.ribbonPage.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
@@ -65,6 +74,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder
             // ribbonPageGroup
             // 
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnViewAttachment);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
             // panelQuery
@@ -137,6 +147,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
         private DevExpress.XtraBars.BarButtonItem btnReload;
+        private DevExpress.XtraBars.BarButtonItem btnViewAttachment;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;
         private DevExpress.XtraEditors.PanelControl panelQuery;

@@ -15,24 +15,30 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.Warehouse.OrderRequirements;
 using Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder.ViewModels;
+using Fentavan.SplitOrder.OrderItemDetailUploadPics;
 
 namespace Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder
 {
     /// <summary>
     /// The material the orders require to be purchased (Warehouse.OrderPurchaseRequestionOrders): listed a page at a
-    /// time and queried by text.
+    /// time and queried by text; the drawings of the chosen line's order and item are shown in
+    /// OrderRequestionOrderAttachmentDialog.
     /// </summary>
     public partial class OrderPurchaseRequestionOrderView : XtraUserControl, ITransientDependency
     {
         private readonly IOrderRequirementsAppService _appService;
+        private readonly IOrderItemDetailUploadPicsAppService _orderItemDetailUploadPicsAppService;
+        private readonly OrderRequestionOrderAttachmentDialog _attachmentDialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public OrderPurchaseRequestionOrderView(IOrderRequirementsAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public OrderPurchaseRequestionOrderView(IOrderRequirementsAppService appService, IOrderItemDetailUploadPicsAppService orderItemDetailUploadPicsAppService, OrderRequestionOrderAttachmentDialog attachmentDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _orderItemDetailUploadPicsAppService = orderItemDetailUploadPicsAppService;
+            _attachmentDialog = attachmentDialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -43,8 +49,10 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder
         private async void OrderPurchaseRequestionOrderView_Load(object sender, EventArgs e)
         {
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnViewAttachment.InitImageAndLanguage("Warehouse::Permission:ViewAttachment", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
+            btnViewAttachment.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("Warehouse.OrderPurchaseRequestionOrders.ViewAttachment") ? BarItemVisibility.Always : BarItemVisibility.Never;
             await Reload();
         }
 
@@ -74,6 +82,17 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
         {
             await Reload();
+        }
+
+        private async void btnViewAttachment_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is OrderRequirementViewModel model))
+            {
+                return;
+            }
+            var pics = await _orderItemDetailUploadPicsAppService.GetOrderItemDetailUploadPicsForOrderWithItemCodeAsync(new GetOrderItemDetailUploadPicsInput { OrderId = model.OrderId, ItemCode = model.ItemCode });
+            _attachmentDialog._orderRequirementAttachmentViewModels = pics.Select(p => new OrderRequirementAttachmentViewModel { OrderId = p.OrderId, ItemCode = p.ItemCode, FileUploadId = p.FileUploadId, DrawPic = p.DrawPic }).ToList();
+            _attachmentDialog.ShowDialog();
         }
     }
 }

@@ -167,8 +167,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
 
 		private void WHCodeLookUpEdit_EditValueChanged(object sender, EventArgs e)
 		{
-			// When adding, DataSource is still the design-time type, so the cast gives null and
-			// nothing is written.
+			// While DataSource is still the design-time type, the cast gives null and nothing is
+			// written.
 			StockDetailViewModel stockDetail = this.bindingSource_StockDetail.DataSource as StockDetailViewModel;
 			if (stockDetail != null)
 			{

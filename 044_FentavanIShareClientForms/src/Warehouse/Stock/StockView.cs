@@ -14,27 +14,32 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.Warehouse.Stock;
+using Fentavan.Warehouse.StockDetails;
 using Fentavan.iShare.Client.Forms.Warehouse.Stock.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
 {
     /// <summary>
     /// The stock of each material (Warehouse.Stocks): listed a page at a time, queried by text, added and edited in
-    /// StockDialogs, deleted.
+    /// StockDialogs, deleted; a detail of the chosen stock's item is added in StockDetailDialog.
     /// </summary>
     public partial class StockView : XtraUserControl, ITransientDependency
     {
         private readonly IStockAppService _appService;
         private readonly StockDialogs _dialog;
+        private readonly StockDetailDialog _detailDialog;
+        private readonly IStockDetailsAppService _stockDetailsAppService;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public StockView(IStockAppService appService, StockDialogs dialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public StockView(IStockAppService appService, StockDialogs dialog, StockDetailDialog detailDialog, IStockDetailsAppService stockDetailsAppService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
             _dialog = dialog;
+            _detailDialog = detailDialog;
+            _stockDetailsAppService = stockDetailsAppService;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -48,11 +53,13 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnAddDetail.InitImageAndLanguage("Warehouse::Permission:AddDetail", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             btnAdd.Visibility = await Granted("Warehouse.Stocks.Create");
             btnEdit.Visibility = await Granted("Warehouse.Stocks.Edit");
             btnDelete.Visibility = await Granted("Warehouse.Stocks.Delete");
+            btnAddDetail.Visibility = await Granted("Warehouse.Stocks.AddDetail");
             await Reload();
         }
 
@@ -119,6 +126,22 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             }
             await _appService.DeletetAsync(model.Id);
             await Reload();
+        }
+
+        private async void btnAddDetail_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is StockViewModel stock))
+            {
+                return;
+            }
+            // The dialog keeps the item of a new detail read-only: it is the chosen stock's.
+            var model = new StockDetailViewModel { ItemCode = stock.ItemCode, ItemName = stock.ItemName, StockId = stock.Id };
+            _detailDialog._IsEdit = false;
+            _detailDialog.bindingSource_StockDetail.DataSource = model;
+            if (_detailDialog.ShowDialog() == DialogResult.OK)
+            {
+                await _stockDetailsAppService.CreateStockDetailAsync(_objectMapper.Map<StockDetailViewModel, StockDetailDto>(model));
+            }
         }
 
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
