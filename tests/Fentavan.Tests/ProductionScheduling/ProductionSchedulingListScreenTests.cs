@@ -30,6 +30,8 @@ using Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionLine.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProductionSolutionKanban;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.SplitSawSettings;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.SplitSawSettings.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.WorkerOrder;
 using Fentavan.ProductionScheduling.AbnormalParts;
 using Fentavan.ProductionScheduling.FileTransfers;
@@ -42,6 +44,7 @@ using Fentavan.ProductionScheduling.PartSawParams;
 using Fentavan.ProductionScheduling.ProductionBatchs;
 using Fentavan.ProductionScheduling.ProductionLines;
 using Fentavan.ProductionScheduling.ProductionSolutions;
+using Fentavan.ProductionScheduling.SplitSawSettings;
 using Fentavan.ProductionScheduling.WorkOrders;
 using Fentavan.SalesOrder.SalesOrders;
 using Fentavan.SplitOrder.Orders;
@@ -158,6 +161,52 @@ namespace Fentavan.Tests.ProductionScheduling
                 });
 
                 Assert.Equal(new[] { "L1", "L2", "L3" }, lines.GetListAsync(new GetProductionLinesInput()).GetAwaiter().GetResult().Items.Select(l => l.ProductLine).OrderBy(c => c));
+            }
+        });
+
+        // A new split saw setting starts on the first operation the dialog lists.
+        [Fact]
+        public void The_split_saw_setting_screen_adds_a_setting_through_its_dialog_beside_the_two_stored() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IOperationAppService>().CreateAsync(new OperationCreateDto { OPCode = "CU", OPName = "Cutting" }).GetAwaiter().GetResult();
+                var settings = client.ServiceProvider.GetRequiredService<ISplitSawSettingsAppService>();
+                settings.CreateAsync(new SplitSawSettingCreateDto { OPCode = "CU", SplitFilePath = "split1" }).GetAwaiter().GetResult();
+                settings.CreateAsync(new SplitSawSettingCreateDto { OPCode = "CU", SplitFilePath = "split2" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<SplitSawSettingView>(shell, "ProductionScheduling.SplitSawSettings");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    var dialog = ProgramUnderTest.WhenShown(f => f is SplitSawSettingDialog, f =>
+                    {
+                        try
+                        {
+                            var model = (SplitSawSettingViewModel)((SplitSawSettingDialog)f).bindingSource_splitsawSetting.Current;
+                            var operation = Field<BaseEdit>(f, "OPCodeLookUpEdit");
+                            ProgramUnderTest.PumpUntil(() => Equals(operation.EditValue, "CU"));
+                            model.OPCode = (string)operation.EditValue;
+                            model.SplitFilePath = "split3";
+                            Field<BaseEdit>(f, "SplitFilePathTextEdit").EditValue = model.SplitFilePath;
+                            Field<SimpleButton>(f, "Save").PerformClick();
+                        }
+                        finally
+                        {
+                            if (f.DialogResult == DialogResult.None)
+                            {
+                                f.DialogResult = DialogResult.Cancel;
+                            }
+                        }
+                    });
+                    Field<BarButtonItem>(screen, "btnAdd").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 3);
+                    dialog.Dispose();
+                });
+
+                var added = settings.GetListAsync(new GetSplitSawSettingsInput()).GetAwaiter().GetResult().Items.Single(s => s.SplitFilePath == "split3");
+                Assert.Equal("CU", added.OPCode);
             }
         });
 
