@@ -60,6 +60,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder
 
             CreateMap<SalesOrderFilesDto, SalesOrderFilesModel>();
             CreateMap<SalesOrderQuoteDto, SalesOrderQuoteViewModel>();
+            CreateMap<SalesOrderQuoteDto, SalesOrderQuoteUpdateDto>();
             // A server detail record can go straight to an update record without passing through a
             // screen model.
             CreateMap<SalesOrderQuoteDetailDto, SalesOrderQuoteDetailUpdateDto>();

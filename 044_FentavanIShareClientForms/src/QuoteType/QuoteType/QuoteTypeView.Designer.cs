@@ -19,6 +19,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType
             this.btnAdd = new DevExpress.XtraBars.BarButtonItem();
             this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
+            this.btnQuoteResultHeader = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -43,9 +44,10 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType
             this.btnAdd,
             this.btnEdit,
             this.btnDelete,
+            this.btnQuoteResultHeader,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 5;
+            this.ribbonControl.MaxItemId = 6;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -76,6 +78,13 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnDelete_ItemClick);
             // 
+            // btnQuoteResultHeader
+            // 
+            this.btnQuoteResultHeader.Caption = "Quote Result Header";
+            this.btnQuoteResultHeader.Id = 5;
+            this.btnQuoteResultHeader.Name = "btnQuoteResultHeader";
+            this.btnQuoteResultHeader.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnQuoteResultHeader_ItemClick);
+            // 
             // btnReload
             // 
             this.btnReload.Caption = "Reload";
@@ -94,6 +103,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType
             this.ribbonPageGroup.ItemLinks.Add(this.btnAdd);
             this.ribbonPageGroup.ItemLinks.Add(this.btnEdit);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnQuoteResultHeader);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
@@ -169,6 +179,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType
         private DevExpress.XtraBars.BarButtonItem btnAdd;
         private DevExpress.XtraBars.BarButtonItem btnEdit;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
+        private DevExpress.XtraBars.BarButtonItem btnQuoteResultHeader;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;

@@ -19,19 +19,22 @@ using Fentavan.iShare.Client.Forms.QuoteType.QuoteType.ViewModels;
 namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType
 {
     /// <summary>
-    /// The quote types (QuoteType.QuoteTypes): listed a page at a time, queried by text, added and edited in QuoteTypeDialog, deleted.
+    /// The quote types (QuoteType.QuoteTypes): listed a page at a time, queried by text, added and edited in QuoteTypeDialog, deleted,
+    /// their result columns laid out in QuoteResultHeaderDialog.
     /// </summary>
     public partial class QuoteTypeView : XtraUserControl, ITransientDependency
     {
         private readonly IQuoteTypesAppService _appService;
         private readonly QuoteTypeDialog _dialog;
+        private readonly QuoteResultHeaderDialog _resultHeaderDialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public QuoteTypeView(IQuoteTypesAppService appService, QuoteTypeDialog dialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public QuoteTypeView(IQuoteTypesAppService appService, QuoteTypeDialog dialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider, QuoteResultHeaderDialog resultHeaderDialog)
         {
+            _resultHeaderDialog = resultHeaderDialog;
             _appService = appService;
             _dialog = dialog;
             _objectMapper = objectMapper;
@@ -46,12 +49,14 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType
             btnAdd.InitImageAndLanguage("iShare::Permission:Create", L);
             btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
+            btnQuoteResultHeader.InitImageAndLanguage("SplitOrder::Quote:QuoteResultHeader", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             btnAdd.Visibility = await Granted("QuoteType.QuoteTypes.Create");
             btnEdit.Visibility = await Granted("QuoteType.QuoteTypes.Edit");
             btnDelete.Visibility = await Granted("QuoteType.QuoteTypes.Delete");
+            btnQuoteResultHeader.Visibility = await Granted("QuoteType.QuoteTypes.QuoteResultHeader");
             await Reload();
         }
 
@@ -118,6 +123,19 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType
             }
             await _appService.DeleteAsync(model.Id);
             await Reload();
+        }
+
+        private async void btnQuoteResultHeader_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is QuoteTypeViewModel model))
+            {
+                return;
+            }
+            _resultHeaderDialog.QuoteTypeDto = await _appService.GetAsync(model.Id);
+            if (_resultHeaderDialog.ShowDialog() == DialogResult.OK)
+            {
+                await Reload();
+            }
         }
 
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)

@@ -57,6 +57,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             _salesOrderAppService = salesOrderAppService;
             _salesOrderQuotesAppService = salesOrderQuotesAppService;
             InitializeComponent();
+            InitBind();
         }
 
 

@@ -17,6 +17,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
         {
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
+            this.btnReject = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -39,9 +40,10 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
             this.btnDelete,
+            this.btnReject,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 3;
+            this.ribbonControl.MaxItemId = 4;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -57,6 +59,13 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             this.btnDelete.Id = 1;
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnDelete_ItemClick);
+            // 
+            // btnReject
+            // 
+            this.btnReject.Caption = "Reject";
+            this.btnReject.Id = 3;
+            this.btnReject.Name = "btnReject";
+            this.btnReject.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReject_ItemClick);
             // 
             // btnReload
             // 
@@ -74,6 +83,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             // ribbonPageGroup
             // 
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnReject);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
@@ -147,6 +157,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
+        private DevExpress.XtraBars.BarButtonItem btnReject;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;

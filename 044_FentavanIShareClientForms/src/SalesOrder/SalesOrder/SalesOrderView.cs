@@ -19,7 +19,8 @@ using Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder.ViewModels;
 namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
 {
     /// <summary>
-    /// The sales orders (SalesOrder.SalesOrders, also the menu's SalesOrder.DesignSolutionCheck): listed a page at a time, queried by text, deleted.
+    /// The sales orders (SalesOrder.SalesOrders, also the menu's SalesOrder.DesignSolutionCheck): listed a page at a time, queried by text, deleted,
+    /// rejected to a previous node in SalesOrderMultiRejectDialog.
     /// </summary>
     public partial class SalesOrderView : XtraUserControl, ITransientDependency
     {
@@ -27,10 +28,12 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly SalesOrderMultiRejectDialog _rejectDialog;
         private readonly PagedModel _page = new PagedModel();
 
-        public SalesOrderView(ISalesOrderAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public SalesOrderView(ISalesOrderAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider, SalesOrderMultiRejectDialog rejectDialog)
         {
+            _rejectDialog = rejectDialog;
             _appService = appService;
             _objectMapper = objectMapper;
             L = l;
@@ -42,10 +45,12 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
         private async void SalesOrderView_Load(object sender, EventArgs e)
         {
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
+            btnReject.InitImageAndLanguage("SalesOrder::Order:Reject", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             btnDelete.Visibility = await Granted("SalesOrder.SalesOrders.Delete");
+            btnReject.Visibility = await Granted("SalesOrder.SalesOrders.CrossMultiNode");
             await Reload();
         }
 
@@ -86,6 +91,20 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             }
             await _appService.DeleteAsync(model.Id);
             await Reload();
+        }
+
+        private async void btnReject_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is SalesOrderModel model))
+            {
+                return;
+            }
+            _rejectDialog.SalesOrderId = model.Id;
+            _rejectDialog.SalesOrderNo = model.SalesOrderId;
+            if (_rejectDialog.ShowDialog() == DialogResult.OK)
+            {
+                await Reload();
+            }
         }
 
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
