@@ -20,6 +20,7 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge
             this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
+            this.btnDetailCreate = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.panelQuery = new DevExpress.XtraEditors.PanelControl();
@@ -43,9 +44,10 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge
             this.btnAdd,
             this.btnEdit,
             this.btnDelete,
-            this.btnReload});
+            this.btnReload,
+            this.btnDetailCreate});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 5;
+            this.ribbonControl.MaxItemId = 6;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -83,6 +85,13 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge
             this.btnReload.Name = "btnReload";
             this.btnReload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReload_ItemClick);
             // 
+            // btnDetailCreate
+            // 
+            this.btnDetailCreate.Caption = "DetailCreate";
+            this.btnDetailCreate.Id = 5;
+            this.btnDetailCreate.Name = "btnDetailCreate";
+            this.btnDetailCreate.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnDetailCreate_ItemClick);
+            // 
             // ribbonPage
             // 
             this.ribbonPage.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
@@ -95,6 +104,7 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge
             this.ribbonPageGroup.ItemLinks.Add(this.btnEdit);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnDetailCreate);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
             // panelQuery
@@ -170,6 +180,7 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge
         private DevExpress.XtraBars.BarButtonItem btnEdit;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
+        private DevExpress.XtraBars.BarButtonItem btnDetailCreate;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;
         private DevExpress.XtraEditors.PanelControl panelQuery;

@@ -13,6 +13,7 @@ using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
+using Fentavan.EngineeringOrder.EngineerEdgeMachiningSequences;
 using Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates;
 using Fentavan.iShare.Client.Forms.EngineerEdge.ViewModels;
 
@@ -20,21 +21,26 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge
 {
     /// <summary>
     /// The engineering orders' edge process templates (EngineeringEdge.EngineerEdgeProcessTemplates): listed a page at a
-    /// time, queried by text, added and edited (with their rule) in EdgeProcessTemplateDialog, deleted.
+    /// time, queried by text, added and edited (with their rule) in EdgeProcessTemplateDialog, deleted; a machining sequence
+    /// of the chosen template is added in EdgeProcessTemplateDetailDialog.
     /// </summary>
     public partial class EngineerEdgeProcessTemplateView : XtraUserControl, ITransientDependency
     {
         private readonly IEngineerEdgeProcessTemplatesAppService _appService;
         private readonly EdgeProcessTemplateDialog _dialog;
+        private readonly IEngineerEdgeMachiningSequencesAppService _sequencesAppService;
+        private readonly EdgeProcessTemplateDetailDialog _detailDialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public EngineerEdgeProcessTemplateView(IEngineerEdgeProcessTemplatesAppService appService, EdgeProcessTemplateDialog dialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public EngineerEdgeProcessTemplateView(IEngineerEdgeProcessTemplatesAppService appService, EdgeProcessTemplateDialog dialog, IEngineerEdgeMachiningSequencesAppService sequencesAppService, EdgeProcessTemplateDetailDialog detailDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
             _dialog = dialog;
+            _sequencesAppService = sequencesAppService;
+            _detailDialog = detailDialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -48,11 +54,13 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge
             btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnDetailCreate.InitImageAndLanguage("EngineeringOrder::Permission:DetailCreate", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             btnAdd.Visibility = await Granted("EngineeringEdge.EngineerEdgeProcessTemplates.Create");
             btnEdit.Visibility = await Granted("EngineeringEdge.EngineerEdgeProcessTemplates.Edit");
             btnDelete.Visibility = await Granted("EngineeringEdge.EngineerEdgeProcessTemplates.Delete");
+            btnDetailCreate.Visibility = await Granted("EngineeringEdge.EngineerEdgeProcessTemplates.DetailCreate");
             await Reload();
         }
 
@@ -117,6 +125,22 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge
             }
             await _appService.DeleteAsync(model.Id);
             await Reload();
+        }
+
+        private async void btnDetailCreate_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is EdgeProcessTemplateViewModel row))
+            {
+                return;
+            }
+            var model = new EdgeMachiningSequencesCreateViewModel();
+            _detailDialog.bindingSource1.DataSource = model;
+            if (_detailDialog.ShowDialog() == DialogResult.OK)
+            {
+                var input = _objectMapper.Map<EdgeMachiningSequencesCreateViewModel, EngineerEdgeMachiningSequenceCreateDto>(model);
+                input.EngineerEdgeProcessTemplateId = row.Id;
+                await _sequencesAppService.CreateAsync(input);
+            }
         }
 
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)

@@ -3,6 +3,7 @@ using AutoMapper;
 using Fentavan.EngineeringOrder.EngineerDeliveryPlanDetails;
 using Fentavan.EngineeringOrder.EngineerDeliveryPlans;
 using Fentavan.EngineeringOrder.EngineerEdgeGroovePrograms;
+using Fentavan.EngineeringOrder.EngineerEdgeMachiningSequences;
 using Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates;
 using Fentavan.EngineeringOrder.EngineerEdgePrograms;
 using Fentavan.EngineeringOrder.EngineerInOutBoundStatisticss;
@@ -191,6 +192,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             CreateMap<EngineerEdgeProcessTemplateDto, EdgeProcessTemplateViewModel>();
             CreateMap<EdgeProcessTemplateCreateViewModel, EngineerEdgeProcessTemplateCreateDto>();
             CreateMap<EdgeProcessTemplateViewModel, EngineerEdgeProcessTemplateUpdateDto>();
+            CreateMap<EdgeMachiningSequencesCreateViewModel, EngineerEdgeMachiningSequenceCreateDto>();
             // The abnormal part screen's dialog.
             CreateMap<EAbnormalPartsViewModel, EngineerOrderAbnormalPartCreateDto>();
             CreateMap<EAbnormalPartsViewModel, EngineerOrderAbnormalPartUpdateDto>();

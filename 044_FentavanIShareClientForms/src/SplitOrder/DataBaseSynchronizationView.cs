@@ -14,24 +14,28 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.SplitOrder.DatabaseSyncPublishes;
+using Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization;
 using Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder
 {
     /// <summary>
-    /// The database synchronisation publishes (SplitOrder.DatabaseSyncPublishes): listed a page at a time, queried by text, deleted.
+    /// The database synchronisation publishes (SplitOrder.DatabaseSyncPublishes): listed a page at a time, queried by text, edited in
+    /// PublicationDatabaseDialog, deleted.
     /// </summary>
     public partial class DataBaseSynchronizationView : XtraUserControl, ITransientDependency
     {
         private readonly IDatabaseSyncPublishesAppService _appService;
+        private readonly PublicationDatabaseDialog _dialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public DataBaseSynchronizationView(IDatabaseSyncPublishesAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public DataBaseSynchronizationView(IDatabaseSyncPublishesAppService appService, PublicationDatabaseDialog dialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _dialog = dialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -41,10 +45,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 
         private async void DataBaseSynchronizationView_Load(object sender, EventArgs e)
         {
+            btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
+            btnEdit.Visibility = await Granted("SplitOrder.DatabaseSyncPublishes.Edit");
             btnDelete.Visibility = await Granted("SplitOrder.DatabaseSyncPublishes.Delete");
             await Reload();
         }
@@ -72,6 +78,23 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
         private async void btnQuery_Click(object sender, EventArgs e)
         {
             _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnEdit_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is DatabaseSyncPublishViewModel model))
+            {
+                return;
+            }
+            // The dialog edits the grid's own row; a cancelled edit is undone by reading the list again.
+            _dialog.bindingSource.DataSource = model;
+            _dialog.Type = "edit";
+            _dialog.Init();
+            if (_dialog.ShowDialog() == DialogResult.OK)
+            {
+                await _appService.UpdateAsync(model.Id, _objectMapper.Map<DatabaseSyncPublishViewModel, DatabaseSyncPublishUpdateDto>(model));
+            }
             await Reload();
         }
 

@@ -3,10 +3,16 @@ using System.Collections;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
+using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.EngineeringOrder.EngineerEdgeMachiningSequences;
+using Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates;
 using Fentavan.EngineeringOrder.ProjectOrderJobs;
+using Fentavan.iShare.Client.Forms.EngineerEdge;
+using Fentavan.iShare.Client.Forms.EngineerEdge.ViewModels;
 using Fentavan.iShare.Client.Forms.EngineeringOrder;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob;
 using Fentavan.iShare.Client.Forms.EngineeringOrder.ViewModels;
@@ -79,6 +85,38 @@ namespace Fentavan.Tests.EngineeringOrder
                     dialog.Dispose();
                     Assert.Equal(new[] { "Created", "Imported" }, shown);
                 });
+            }
+        });
+
+        [Fact]
+        public void The_edge_process_template_screen_adds_a_machining_sequence_to_the_chosen_template() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<EngineeringOrderClientTestModule>(program.Server))
+            {
+                var templates = client.ServiceProvider.GetRequiredService<IEngineerEdgeProcessTemplatesAppService>();
+                templates.CreateAsync(new EngineerEdgeProcessTemplateCreateDto { TemplateCode = "T1", TemplateName = "Front", MachineNo = "E1" }).GetAwaiter().GetResult();
+                var back = templates.CreateAsync(new EngineerEdgeProcessTemplateCreateDto { TemplateCode = "T2", TemplateName = "Back", MachineNo = "E1" }).GetAwaiter().GetResult();
+                var sequences = client.ServiceProvider.GetRequiredService<IEngineerEdgeMachiningSequencesAppService>();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<EngineerEdgeProcessTemplateView>(shell, "EngineeringEdge.EngineerEdgeProcessTemplates");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = Rows(screen).Cast<EdgeProcessTemplateViewModel>().ToList().FindIndex(t => t.TemplateCode == "T2");
+                    var dialog = ProgramUnderTest.WhenShown(f => f is EdgeProcessTemplateDetailDialog, f =>
+                    {
+                        ((EdgeMachiningSequencesCreateViewModel)((EdgeProcessTemplateDetailDialog)f).bindingSource1.Current).Edge1 = "PVC-W";
+                        Field<BaseEdit>(f, "Edge1TextEdit").EditValue = "PVC-W";
+                        Field<SimpleButton>(f, "Save").PerformClick();
+                    });
+                    Field<BarButtonItem>(screen, "btnDetailCreate").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => sequences.GetListAsync(new GetEngineerEdgeMachiningSequencesInput()).GetAwaiter().GetResult().Items.Count == 1);
+                    dialog.Dispose();
+                });
+
+                var added = sequences.GetListAsync(new GetEngineerEdgeMachiningSequencesInput()).GetAwaiter().GetResult().Items.Single().EngineerEdgeMachiningSequence;
+                Assert.Equal(("PVC-W", (Guid?)back.Id), (added.Edge1, added.EngineerEdgeProcessTemplateId));
             }
         });
     }

@@ -13,27 +13,33 @@ using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
+using Fentavan.SplitOrder.EdgeMachiningSequences;
 using Fentavan.SplitOrder.EdgeProcessTemplates;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeMachiningSequences.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate
 {
     /// <summary>
-    /// The edge-banding process templates (Edge.EdgeProcessTemplates): listed a page at a time, queried by text, added and edited in EdgeProcessTemplateDialog, deleted.
+    /// The edge-banding process templates (Edge.EdgeProcessTemplates): listed a page at a time, queried by text, added and edited in EdgeProcessTemplateDialog, deleted;
+    /// a machining sequence of the chosen template is added in EdgeMachiningSequencesDialog.
     /// </summary>
     public partial class EdgeProcessTemplateView : XtraUserControl, ITransientDependency
     {
         private readonly IEdgeProcessTemplatesAppService _appService;
         private readonly EdgeProcessTemplateDialog _dialog;
+        private readonly IEdgeMachiningSequencesAppService _sequencesAppService;
+        private readonly EdgeMachiningSequencesDialog _sequencesDialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public EdgeProcessTemplateView(IEdgeProcessTemplatesAppService appService, EdgeProcessTemplateDialog dialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public EdgeProcessTemplateView(IEdgeProcessTemplatesAppService appService, EdgeProcessTemplateDialog dialog, IEdgeMachiningSequencesAppService sequencesAppService, EdgeMachiningSequencesDialog sequencesDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
             _dialog = dialog;
+            _sequencesAppService = sequencesAppService;
+            _sequencesDialog = sequencesDialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -47,11 +53,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate
             btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnDetailCreate.InitImageAndLanguage("SplitOrder::Permission:DetailCreate", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             btnAdd.Visibility = await Granted("Edge.EdgeProcessTemplates.Create");
             btnEdit.Visibility = await Granted("Edge.EdgeProcessTemplates.Edit");
             btnDelete.Visibility = await Granted("Edge.EdgeProcessTemplates.Delete");
+            btnDetailCreate.Visibility = await Granted("Edge.EdgeProcessTemplates.DetailCreate");
             await Reload();
         }
 
@@ -116,6 +124,22 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate
             }
             await _appService.DeleteAsync(model.Id);
             await Reload();
+        }
+
+        private async void btnDetailCreate_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is EdgeProcessTemplateViewModel row))
+            {
+                return;
+            }
+            var model = new EdgeMachiningSequencesCreateViewModel();
+            _sequencesDialog.bindingSource1.DataSource = model;
+            if (_sequencesDialog.ShowDialog() == DialogResult.OK)
+            {
+                var input = _objectMapper.Map<EdgeMachiningSequencesCreateViewModel, EdgeMachiningSequenceCreateDto>(model);
+                input.EdgeProcessTemplateId = row.Id;
+                await _sequencesAppService.CreateAsync(input);
+            }
         }
 
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)

@@ -16,6 +16,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
         private void InitializeComponent()
         {
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
+            this.btnGroupRule = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -38,10 +40,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
+            this.btnEdit,
+            this.btnGroupRule,
             this.btnDelete,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 5;
+            this.ribbonControl.MaxItemId = 6;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -50,6 +54,20 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             this.ribbonControl.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Hide;
             this.ribbonControl.Size = new System.Drawing.Size(884, 31);
             this.ribbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
+            // 
+            // btnEdit
+            // 
+            this.btnEdit.Caption = "Edit";
+            this.btnEdit.Id = 2;
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEdit_ItemClick);
+            // 
+            // btnGroupRule
+            // 
+            this.btnGroupRule.Caption = "ProductionSolutionConfigRules";
+            this.btnGroupRule.Id = 5;
+            this.btnGroupRule.Name = "btnGroupRule";
+            this.btnGroupRule.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnGroupRule_ItemClick);
             // 
             // btnDelete
             // 
@@ -73,6 +91,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             // 
             // ribbonPageGroup
             // 
+            this.ribbonPageGroup.ItemLinks.Add(this.btnEdit);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnGroupRule);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
@@ -146,6 +166,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
         }
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
+        private DevExpress.XtraBars.BarButtonItem btnEdit;
+        private DevExpress.XtraBars.BarButtonItem btnGroupRule;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;

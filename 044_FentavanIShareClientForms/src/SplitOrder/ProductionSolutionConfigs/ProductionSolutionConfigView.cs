@@ -15,23 +15,29 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.SplitOrder.ProductionSolutionConfigs;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
+using Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
 {
     /// <summary>
-    /// The production solution configs (SplitOrder.Basic.ProductionSolutionConfigs): listed a page at a time, queried by text, deleted.
+    /// The production solution configs (SplitOrder.Basic.ProductionSolutionConfigs): listed a page at a time, queried by text, edited in
+    /// ProductionSolutionConfigUpdateDialog, given thickness group rules in SolutionConfigGroupRuleDialog, deleted.
     /// </summary>
     public partial class ProductionSolutionConfigView : XtraUserControl, ITransientDependency
     {
         private readonly IProductionSolutionConfigAppService _appService;
+        private readonly ProductionSolutionConfigUpdateDialog _dialog;
+        private readonly SolutionConfigGroupRuleDialog _groupRuleDialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public ProductionSolutionConfigView(IProductionSolutionConfigAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public ProductionSolutionConfigView(IProductionSolutionConfigAppService appService, ProductionSolutionConfigUpdateDialog dialog, SolutionConfigGroupRuleDialog groupRuleDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _dialog = dialog;
+            _groupRuleDialog = groupRuleDialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -41,10 +47,14 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
 
         private async void ProductionSolutionConfigView_Load(object sender, EventArgs e)
         {
+            btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
+            btnGroupRule.InitImageAndLanguage("SplitOrder::Permission:ProductionSolutionConfigRules", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
+            btnEdit.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.Edit");
+            btnGroupRule.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.ProductionSolutionConfigRules");
             btnDelete.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.Delete");
             await Reload();
         }
@@ -73,6 +83,34 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
         {
             _page.PageIndex = 1;
             await Reload();
+        }
+
+        private async void btnEdit_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is ProductionSolutionConfigViewModel model))
+            {
+                return;
+            }
+            // The dialog edits the grid's own row; a cancelled edit is undone by reading the list again.
+            _dialog.bindingSource_PorductionSolutionConfig.DataSource = model;
+            if (_dialog.ShowDialog() == DialogResult.OK)
+            {
+                await _appService.UpdateAsync(model.Id, _objectMapper.Map<ProductionSolutionConfigViewModel, ProductionSolutionConfigUpdateDto>(model));
+            }
+            await Reload();
+        }
+
+        private void btnGroupRule_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is ProductionSolutionConfigViewModel model))
+            {
+                return;
+            }
+            // The dialog checks the new rule against the config's rules and stores it itself.
+            _groupRuleDialog._IsEdit = false;
+            _groupRuleDialog._configId = model.Id;
+            _groupRuleDialog.bindingSource_ProductionSolutionConfigDetailViewModel.DataSource = new ProductionSolutionConfigGroupRuleViewModel { ProductionSolutionConfigId = model.Id };
+            _groupRuleDialog.ShowDialog();
         }
 
         private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
