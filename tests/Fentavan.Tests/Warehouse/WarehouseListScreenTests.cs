@@ -2,14 +2,17 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.iShare.Client.Forms.Warehouse.InBoundOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.MappingMaterial;
 using Fentavan.iShare.Client.Forms.Warehouse.MaterialRequisitionTypes;
 using Fentavan.iShare.Client.Forms.Warehouse.MaterialRequisitionTypes.ViewModels;
+using Fentavan.iShare.Client.Forms.Warehouse.OutboundOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.PurchaseCycleTypes;
 using Fentavan.iShare.Client.Forms.Warehouse.PurchaseCycleTypes.ViewModels;
 using Fentavan.iShare.Client.Forms.Warehouse.Supplier;
@@ -25,9 +28,11 @@ using Fentavan.Warehouse.Stock;
 using Fentavan.Warehouse.ReturnOrders;
 using Fentavan.Warehouse.Departments;
 using Fentavan.Warehouse.TrackLines;
+using Fentavan.Warehouse.InBoundOrderDetails;
 using Fentavan.Warehouse.InBoundOrders;
 using Fentavan.Warehouse.MaterialRequisitionOrder;
 using Fentavan.Warehouse.OutboundOrder;
+using Fentavan.Warehouse.OutboundOrderDetail;
 using Fentavan.Warehouse.PurchaseRequestionOrders;
 using Fentavan.Warehouse.OrderRequirements;
 using Fentavan.Warehouse.BaseMateriel;
@@ -96,6 +101,8 @@ namespace Fentavan.Tests.Warehouse
             ["MaterialCalculation.MaterialCalculationLogs"] = (w, s) => Twice(i => s.GetRequiredService<IMaterialCalculationLogsAppService>().CreateAsync(new MaterialCalculationLogCreateDto { MCNO = "MC" + i, OrderNos = "O" + i })),
             ["MaterialCalculation.MaterialCalculations"] = (w, s) => Twice(i => s.GetRequiredService<IMaterialCalculationsAppService>().CreateAsync(new MaterialCalculationCreateDto { MCNO = "MC" + i, OrderNos = "O" + i })),
             ["MaterialCalculation.MaterialCalculationQueues"] = (w, s) => Twice(i => s.GetRequiredService<IMaterialCalculationQueuesAppService>().CreateAsync(new MaterialCalculationQueueCreateDto { MCNO = "MC" + i, OrderNos = "O" + i })),
+            ["Warehouse.InBoundInfo"] = (w, s) => Twice(i => w.GetRequiredService<IInBoundOrderDetailsAppService>().CreateAsync(new InBoundOrderDetailCreateDto { InBoundOrderNo = "IN" + i, ItemCode = "B" + i })),
+            ["Warehouse.OutBoundInfo"] = (w, s) => Twice(i => w.GetRequiredService<IOutboundOrderDetailAppService>().CreateAsync(new OutboundOrderDetailCreateDto { OutboundOrderNum = "OUT" + i, Code = "B" + i })),
             ["MaterialCalculation.MaterialCalculationPool"] = (w, s) => Twice(i => s.GetRequiredService<IMaterialCalculationPoolsAppService>().CreateAsync(new MaterialCalculationPoolCreateDto { OrderId = "O" + i, OrderCnt = i })),
         };
 
@@ -126,6 +133,8 @@ namespace Fentavan.Tests.Warehouse
         [InlineData("Warehouse.PurchaseRequestionOrders")]
         [InlineData("Warehouse.OrderPurchaseRequestionOrders")]
         [InlineData("Warehouse.CompositeMaterials")]
+        [InlineData("Warehouse.InBoundInfo")]
+        [InlineData("Warehouse.OutBoundInfo")]
         [InlineData("MaterialCalculation.MaterialCalculationLogs")]
         [InlineData("MaterialCalculation.MaterialCalculations")]
         [InlineData("MaterialCalculation.MaterialCalculationQueues")]
@@ -263,6 +272,57 @@ namespace Fentavan.Tests.Warehouse
                 });
 
                 Assert.Equal(new[] { "Edge banding", "Type 1" }, types.GetListAsync(new GetMaterialRequisitionTypesInput()).GetAwaiter().GetResult().Items.Select(t => t.Name).OrderBy(n => n));
+            }
+        });
+
+        /// <summary>Types the text into the box and presses Enter, as a scanner does.</summary>
+        private static void Enter(TextEdit box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+        }
+
+        // The menu key, how two lines of order "NO1" (serial numbers SN1 and SN2) are stored, the order number box,
+        // and the count the screen keeps for the line SN1.
+        public static IEnumerable<object[]> ScanScreens()
+        {
+            yield return new object[] { "Warehouse.InBoundOrderScans", (Action<IServiceProvider>)(w => Twice(i => w.GetRequiredService<IInBoundOrderDetailsAppService>().CreateAsync(new InBoundOrderDetailCreateDto { InBoundOrderNo = "NO1", ItemCode = "B" + i, SerialNumber = "SN" + i }))),
+                "txtInBoundOrderNo", (Func<IList, decimal>)(rows => rows.Cast<InBoundOrderDetailViewModel>().Single(l => l.SerialNumber == "SN1").ScanCnt ?? 0) };
+            yield return new object[] { "Warehouse.OutBoundOrderScans", (Action<IServiceProvider>)(w => Twice(i => w.GetRequiredService<IOutboundOrderDetailAppService>().CreateAsync(new OutboundOrderDetailCreateDto { OutboundOrderNum = "NO1", Code = "B" + i, SerialNumber = "SN" + i, Cnt = 5 }))),
+                "txtOutboundOrderNum", (Func<IList, decimal>)(rows => rows.Cast<OutboundOrderDetailViewModel>().Single(l => l.SerialNumber == "SN1").OutboudedCnt) };
+        }
+
+        // An empty scan is refused with the screen's message; the order number lists the order's lines, each scan of a
+        // line's serial number counts it, and Submit sends the counted lines and lists the order again from the server.
+        [Theory]
+        [MemberData(nameof(ScanScreens))]
+        public void A_scan_screen_counts_the_scanned_lines_of_the_order_and_submits_them(string menuKey, Action<IServiceProvider> store, string orderBox, Func<IList, decimal> counted) => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<WarehouseClientTestModule>(program.Server))
+            {
+                store(client.ServiceProvider);
+                string message = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = OpenScreen(shell, menuKey);
+                    var refused = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { message = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    Enter(Field<TextEdit>(screen, "txtScan"), "");
+                    ProgramUnderTest.PumpUntil(() => message != null);
+                    refused.Dispose();
+                    Enter(Field<TextEdit>(screen, orderBox), "NO1");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Enter(Field<TextEdit>(screen, "txtScan"), "SN1");
+                    Enter(Field<TextEdit>(screen, "txtScan"), "SN1");
+                    Assert.Equal(2, counted(Rows(screen)));
+                    var listed = Rows(screen);
+                    Field<BarButtonItem>(screen, "btnSubmit").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen) != listed);
+                    Assert.Equal(0, counted(Rows(screen)));
+                });
+
+                Assert.EndsWith("Scan:PleaseScan", message);
             }
         });
 

@@ -151,6 +151,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             CreateMap<OutboundOrderViewModel, OutboundOrderDto>();
             CreateMap<OutboundOrderDetailViewModel, OutboundOrderDetailDto>();
             CreateMap<OutboundOrderDetailDto, OutboundOrderDetailViewModel>();
+            // The outbound scan screen submits its counted lines in the scan shape.
+            CreateMap<OutboundOrderDetailViewModel, OutBoundOrderDetailScanDto>();
             CreateMap<OutboundOrderDetailItemDto, OutboundOrderDetailItemViewModel>();
             //付款单
             CreateMap<PaymentOrderDto, PaymentOrderViewModel>();

@@ -1,0 +1,64 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading.Tasks;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Volo.Abp.Application.Dtos;
+using Volo.Abp.DependencyInjection;
+using Fentavan.Warehouse.InBoundOrderDetails;
+
+namespace Fentavan.iShare.Client.Forms.Warehouse.OutOrInBoundDetail
+{
+    /// <summary>
+    /// The inbound records (Warehouse.InBoundInfo): the inbound order lines received between two dates (this month when
+    /// it opens), each with its order, purchase order, stock and material as GetInBoundOrderInfoListAsync joins them.
+    /// </summary>
+    public partial class InBoundInfoView : XtraUserControl, ITransientDependency
+    {
+        private readonly IInBoundOrderDetailsAppService _appService;
+        private readonly ILocalizationConfiguration L;
+
+        public InBoundInfoView(IInBoundOrderDetailsAppService appService, ILocalizationConfiguration l)
+        {
+            _appService = appService;
+            L = l;
+            InitializeComponent();
+            var today = DateTime.Today;
+            dateStart.DateTime = new DateTime(today.Year, today.Month, 1);
+            dateEnd.DateTime = dateStart.DateTime.AddMonths(1).AddDays(-1);
+        }
+
+        private async void InBoundInfoView_Load(object sender, EventArgs e)
+        {
+            btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnQuery.Text = L["iShare::Permission:Search"];
+            lblStart.Text = L["Warehouse::InBoundInfo:StartTime"];
+            lblEnd.Text = L["Warehouse::InBoundInfo:EndTime"];
+            foreach (GridColumn column in gridView.Columns.ToList())
+            {
+                column.Caption = L["Warehouse::InBoundInfo:" + column.FieldName];
+            }
+            await Reload();
+        }
+
+        private async Task Reload()
+        {
+            var result = await _appService.GetInBoundOrderInfoListAsync(new GetInBoundOrderInfoInput { StartTime = dateStart.DateTime.Date, EndTime = dateEnd.DateTime.Date, MaxResultCount = LimitedResultRequestDto.MaxMaxResultCount });
+            gridControl.DataSource = new BindingList<InBoundOrderInfoDto>(result);
+        }
+
+        private async void btnQuery_Click(object sender, EventArgs e)
+        {
+            await Reload();
+        }
+
+        private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await Reload();
+        }
+    }
+}
