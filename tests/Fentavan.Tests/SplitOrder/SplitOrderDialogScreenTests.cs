@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -9,17 +10,21 @@ using Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization;
 using Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeMachiningSequences.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate;
+using Fentavan.iShare.Client.Forms.SplitOrder.OrderDataBackups;
+using Fentavan.iShare.Client.Forms.SplitOrder.OrderDataBackups.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs;
 using Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
 using Fentavan.SplitOrder.DatabaseSyncPublishes;
 using Fentavan.SplitOrder.EdgeMachiningSequences;
 using Fentavan.SplitOrder.EdgeProcessTemplates;
+using Fentavan.SplitOrder.OrderBackupLogs;
 using Fentavan.SplitOrder.ProductionSolutionConfigGroupRules;
 using Fentavan.SplitOrder.ProductionSolutionConfigs;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json.Linq;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
@@ -43,6 +48,56 @@ namespace Fentavan.Tests.SplitOrder
                 {
                     f.DialogResult = DialogResult.Cancel;
                 }
+            }
+        });
+
+        // Reduction shows the backups of the chosen log's day and sales order under the backup path the Orders screen
+        // saved; restoring the log's order there marks the log restored by the signed-in user.
+        [Fact]
+        public void The_order_backup_screen_marks_the_chosen_log_restored_once_its_backup_is_restored() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var pathFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataBase", "OrderDataBackups.json");
+            var backups = Path.Combine(Path.GetTempPath(), "tst-order-backups");
+            var backupTime = new DateTime(2024, 5, 6, 10, 0, 0);
+            Directory.CreateDirectory(Path.Combine(backups, backupTime.ToLongDateString(), "S1"));
+            File.WriteAllText(Path.Combine(backups, backupTime.ToLongDateString(), "S1", "SO1.json"), "{}");
+            Directory.CreateDirectory(Path.GetDirectoryName(pathFile));
+            File.WriteAllText(pathFile, new JArray(new JObject { ["BackupPath"] = backups }).ToString());
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+                {
+                    var logs = client.ServiceProvider.GetRequiredService<IOrderBackupLogsAppService>();
+                    logs.CreateAsync(new OrderBackupLogCreateDto { OrderId = "SO1", SalesOrderNo = "S1", Handler = "admin", BackupTime = backupTime }).GetAwaiter().GetResult();
+                    logs.CreateAsync(new OrderBackupLogCreateDto { OrderId = "SO2", SalesOrderNo = "S2", Handler = "admin", BackupTime = backupTime }).GetAwaiter().GetResult();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<OrderDataBackupsView>(shell, "SplitOrder.OrderDataBackups");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                        Field<GridView>(screen, "gridView").FocusedRowHandle = Rows(screen).Cast<OrderBackupLogViewModel>().ToList().FindIndex(l => l.OrderId == "SO1");
+                        var dialog = InDialog<OrderDataBackupLogDialog>(f =>
+                        {
+                            ((OrderDataBackupLogDialog)f).gridView.SelectRow(0);
+                            Field<SimpleButton>(f, "btnReduction").PerformClick();
+                            ProgramUnderTest.PumpUntil(() => f.DialogResult == DialogResult.OK);
+                        });
+                        Field<BarButtonItem>(screen, "btnReduction").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Rows(screen).Cast<OrderBackupLogViewModel>().Any(l => l.IsReduction));
+                        dialog.Dispose();
+                    });
+
+                    var stored = logs.GetListAsync(new GetOrderBackupLogsInput()).GetAwaiter().GetResult().Items;
+                    var restored = stored.Single(l => l.OrderId == "SO1");
+                    Assert.Equal((true, "admin"), (restored.IsReduction, restored.ReductionHandler));
+                    Assert.False(stored.Single(l => l.OrderId == "SO2").IsReduction);
+                }
+            }
+            finally
+            {
+                File.Delete(pathFile);
+                Directory.Delete(backups, true);
             }
         });
 
