@@ -23,8 +23,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             this.PackagePicture = new DevExpress.XtraGrid.Columns.TileViewColumn();
             this.repositoryItemPictureEdit11 = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.elementHost = new System.Windows.Forms.Integration.ElementHost();
-            this.packageView1 = new Fentavan.GraphicDisplay.Core.PackageView();
+            this.elementHost = Fentavan.GraphicDisplay.Core.WpfRuntime.Host(() => new Fentavan.GraphicDisplay.Core.PackageView());
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.tileView3 = new DevExpress.XtraGrid.Views.Tile.TileView();
             this.Shelf = new DevExpress.XtraGrid.Columns.TileViewColumn();
@@ -94,7 +93,6 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             this.elementHost.Size = new System.Drawing.Size(646, 467);
             this.elementHost.TabIndex = 8;
             this.elementHost.Text = "elementHost1";
-            this.elementHost.Child = this.packageView1;
             // 
             // gridControl1
             // 
@@ -309,8 +307,9 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
 
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private System.Windows.Forms.Integration.ElementHost elementHost;
-        private Fentavan.GraphicDisplay.Core.PackageView packageView1;
+        // The WPF host is a plain control here: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private System.Windows.Forms.Control elementHost;
+        private Fentavan.GraphicDisplay.Core.PackageView packageView1 => Fentavan.GraphicDisplay.Core.WpfRuntime.ViewOf<Fentavan.GraphicDisplay.Core.PackageView>(this.elementHost);
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Tile.TileView tileView3;

@@ -1,3 +1,4 @@
+using Fentavan.GraphicDisplay.Core;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Package.PackageingSorting.Managers;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
@@ -41,9 +42,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
         /// <summary>
         /// 箱体3D层级显示模型
         /// </summary>
-        public Model3DGroup PartModels { get; set; }
+        public Model3DGroup PartModels { get => (Model3DGroup)_partModels; set => _partModels = value; }
         public string PackageCode { get; set; }
-        private Dictionary<Guid, GeometryModel3D> _upiPair = new Dictionary<Guid, GeometryModel3D>();
+        private Dictionary<Guid, GeometryModel3D> _upiPair => (Dictionary<Guid, GeometryModel3D>)(_upiPairs ??= new Dictionary<Guid, GeometryModel3D>());
+        // The 3D models are held untyped: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private object _partModels, _upiPairs;
         CatalogProductAttachmentDto partDto = new CatalogProductAttachmentDto();
         private TaskPackagePicList taskPackagePicCompleteList;
         /// <summary>
@@ -76,10 +79,14 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             _objectMapper = objectMapper;
             InitializeComponent();
             InitBind();
-            PartModels = new Model3DGroup();
             // The WPF package view binds to this form, which is how it sees PartModels. PartModels
-            // must be created before this point.
-            packageView1.DataContext = this;
+            // must be created before this point. Both are WPF objects, made only where WPF runs
+            // (not under Mono).
+            WpfRuntime.Run(() =>
+            {
+                PartModels = new Model3DGroup();
+                packageView1.DataContext = this;
+            });
         }
         private void InitBind()
         {
@@ -114,7 +121,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                         if (packageDetailDto.Count() > 0 && packageList.Items.Count() > 0)
                         {
                             //展开箱体部件数据
-                            InitDisplay(packageDetailDto);
+                            WpfRuntime.Run(() => InitDisplay(packageDetailDto));
                             //加载箱体展示数据
                             BindPicData(packageDetailDto, Convert.ToDecimal(packageList.Items.FirstOrDefault().CatalogProductPackage.BoxWidth), Convert.ToDecimal(packageList.Items.FirstOrDefault().CatalogProductPackage.BoxLength));
                             // The gallery is loaded with the code stored on the package rather
@@ -130,8 +137,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                         // step when changing what gets displayed.
                         Loading(false, L["Package::OMSClient:NotCode"], 0);
                         gridControl1.DataSource = new BindingList<PackagePictureViewModel>();
-                        PartModels.Children.Clear();
-                        _upiPair.Clear();
+                        WpfRuntime.Run(() =>
+                        {
+                            PartModels.Children.Clear();
+                            _upiPair.Clear();
+                        });
                         galleryControl1.Gallery.Groups.Clear();
                     }
                 }
@@ -139,8 +149,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                 {
                     Loading(false, L["Package::OMSClient:NotCode"], 0);
                     gridControl1.DataSource = new BindingList<PackagePictureViewModel>();
-                    PartModels.Children.Clear();
-                    _upiPair.Clear();
+                    WpfRuntime.Run(() =>
+                    {
+                        PartModels.Children.Clear();
+                        _upiPair.Clear();
+                    });
                     galleryControl1.Gallery.Groups.Clear();
                 }
                 return;
@@ -151,8 +164,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                 // is shown in the status bar with the warning color, type 0.
                 Loading(false, ex.Message, 0);
                 gridControl1.DataSource = new BindingList<PackagePictureViewModel>();
-                PartModels.Children.Clear();
-                _upiPair.Clear();
+                WpfRuntime.Run(() =>
+                {
+                    PartModels.Children.Clear();
+                    _upiPair.Clear();
+                });
                 galleryControl1.Gallery.Groups.Clear();
             }
             finally

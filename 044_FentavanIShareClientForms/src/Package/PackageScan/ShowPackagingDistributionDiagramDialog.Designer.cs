@@ -41,8 +41,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.pictureEdit1 = new DevExpress.XtraEditors.PictureEdit();
-            this.elementHost = new System.Windows.Forms.Integration.ElementHost();
-            this.packageView1 = new Fentavan.GraphicDisplay.Core.PackageView();
+            this.elementHost = Fentavan.GraphicDisplay.Core.WpfRuntime.Host(() => new Fentavan.GraphicDisplay.Core.PackageView());
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.simpleLabelOrderId = new DevExpress.XtraLayout.SimpleLabelItem();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -171,7 +170,6 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             this.elementHost.Size = new System.Drawing.Size(509, 410);
             this.elementHost.TabIndex = 7;
             this.elementHost.Text = "elementHost1";
-            this.elementHost.Child = this.packageView1;
             // 
             // Root
             // 
@@ -316,8 +314,9 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup2;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private System.Windows.Forms.Integration.ElementHost elementHost;
-        private GraphicDisplay.Core.PackageView packageView1;
+        // The WPF host is a plain control here: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private System.Windows.Forms.Control elementHost;
+        private Fentavan.GraphicDisplay.Core.PackageView packageView1 => Fentavan.GraphicDisplay.Core.WpfRuntime.ViewOf<Fentavan.GraphicDisplay.Core.PackageView>(this.elementHost);
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.SimpleLabelItem simpleLabelOrderId;
         private DevExpress.XtraLayout.SimpleLabelItem simpleLabelAreas;

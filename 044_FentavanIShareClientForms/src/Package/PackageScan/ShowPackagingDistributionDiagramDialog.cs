@@ -31,7 +31,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 
         private readonly IOptimizationPackageDetailsAppService _packageDetailAppService;
 
-        public Model3DGroup PartModels { get; set; }
+        public Model3DGroup PartModels { get => (Model3DGroup)_partModels; set => _partModels = value; }
 
         public static string orderId { get; set; }
         public static string upi { get; set; }
@@ -45,7 +45,9 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
         public static byte[] PackagePicture { get; set; }
 
         private Guid OptimizationPackageId { get; set; }
-        private Dictionary<Guid, GeometryModel3D> _upiPair = new Dictionary<Guid, GeometryModel3D>();
+        private Dictionary<Guid, GeometryModel3D> _upiPair => (Dictionary<Guid, GeometryModel3D>)(_upiPairs ??= new Dictionary<Guid, GeometryModel3D>());
+        // The 3D models are held untyped: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private object _partModels, _upiPairs;
         private float zoomSpeedFactor = 0.05f;
 
         public ShowPackagingDistributionDiagramDialog(ILocalizationConfiguration l,
@@ -59,10 +61,14 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             MinimizeBox = false;
 
             WindowState = FormWindowState.Maximized;
-            PartModels = new Model3DGroup();
             // The 3D view binds to this form, so PartModels must be the same instance that
-            // InitDisplay later fills.
-            packageView1.DataContext = this;
+            // InitDisplay later fills. Both are WPF objects, made only where WPF runs (not under
+            // Mono).
+            WpfRuntime.Run(() =>
+            {
+                PartModels = new Model3DGroup();
+                packageView1.DataContext = this;
+            });
 
             // Labels start with a blank argument so the captions show before any scan.
             simpleLabelOrderId.Text = string.Format(L["Package::OrderId"]," ");
@@ -75,17 +81,17 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 
         private void btnFront_ItemClick(object sender, ItemClickEventArgs e)
         {
-            packageView1.FrontView();
+            WpfRuntime.Run(() => packageView1.FrontView());
         }
 
         private void btnTop_ItemClick(object sender, ItemClickEventArgs e)
         {
-            packageView1.TopView();
+            WpfRuntime.Run(() => packageView1.TopView());
         }
 
         private void btnISO_ItemClick(object sender, ItemClickEventArgs e)
         {
-            packageView1.ISOView();
+            WpfRuntime.Run(() => packageView1.ISOView());
         }
 
         private void InitDisplay(List<OptimizationPackageDetailDto> packageDetailDto)
@@ -209,7 +215,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                         .Where(x => x.OptimizationPackageId == OptimizationPackageId)
                         .ToList();
 
-                        InitDisplay(frameOrSeqMaster);
+                        WpfRuntime.Run(() => InitDisplay(frameOrSeqMaster));
                     }
                 }
                 catch

@@ -23,8 +23,7 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.galleryControl1 = new DevExpress.XtraBars.Ribbon.GalleryControl();
             this.galleryControlClient1 = new DevExpress.XtraBars.Ribbon.GalleryControlClient();
-            this.elementHost = new System.Windows.Forms.Integration.ElementHost();
-            this.packageView1 = new Fentavan.GraphicDisplay.Core.PackageView();
+            this.elementHost = Fentavan.GraphicDisplay.Core.WpfRuntime.Host(() => new Fentavan.GraphicDisplay.Core.PackageView());
             this.gridControl2 = new DevExpress.XtraGrid.GridControl();
             this.tileView3 = new DevExpress.XtraGrid.Views.Tile.TileView();
             this.Shelf = new DevExpress.XtraGrid.Columns.TileViewColumn();
@@ -130,7 +129,6 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
             this.elementHost.Size = new System.Drawing.Size(296, 301);
             this.elementHost.TabIndex = 7;
             this.elementHost.Text = "elementHost1";
-            this.elementHost.Child = this.packageView1;
             // 
             // gridControl2
             // 
@@ -315,8 +313,9 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
 
         private DevExpress.XtraDataLayout.DataLayoutControl dataLayoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private System.Windows.Forms.Integration.ElementHost elementHost;
-        private Fentavan.GraphicDisplay.Core.PackageView packageView1;
+        // The WPF host is a plain control here: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private System.Windows.Forms.Control elementHost;
+        private Fentavan.GraphicDisplay.Core.PackageView packageView1 => Fentavan.GraphicDisplay.Core.WpfRuntime.ViewOf<Fentavan.GraphicDisplay.Core.PackageView>(this.elementHost);
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraGrid.GridControl gridControl2;
         private DevExpress.XtraGrid.Views.Tile.TileView tileView3;

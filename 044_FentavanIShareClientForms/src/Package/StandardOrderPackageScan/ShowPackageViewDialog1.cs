@@ -5,6 +5,7 @@ using DevExpress.XtraBars.Ribbon.Gallery;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using HelixToolkit.Wpf;
+using Fentavan.GraphicDisplay.Core;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Package.PackageingSorting.Managers;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
@@ -34,13 +35,15 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
 {
     public partial class ShowPackageViewDialog1 : DevExpress.XtraEditors.XtraForm, ITransientDependency
     {
-        public Model3DGroup PartModels { get; set; }
+        public Model3DGroup PartModels { get => (Model3DGroup)_partModels; set => _partModels = value; }
 
         /// <summary>
         /// This maps each detail Id to its 3D model. It is cleared together with PartModels so the
         /// two stay in step.
         /// </summary>
-        readonly Dictionary<Guid, GeometryModel3D> _upiPair = new Dictionary<Guid, GeometryModel3D>();
+        private Dictionary<Guid, GeometryModel3D> _upiPair => (Dictionary<Guid, GeometryModel3D>)(_upiPairs ??= new Dictionary<Guid, GeometryModel3D>());
+        // The 3D models are held untyped: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private object _partModels, _upiPairs;
         readonly ILocalizationConfiguration L;
 
         readonly IObjectMapper _objectMapper;
@@ -71,10 +74,14 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
             InitializeComponent();
             // PartModels is created after InitializeComponent, so the designer's controls exist
             // before the binding is set up.
-            PartModels = new Model3DGroup();
             // The WPF package view binds to this form, which is how PartModels reaches the 3D
-            // view. PartModels must exist before the binding is set.
-            packageView1.DataContext = this;
+            // view. PartModels must exist before the binding is set. Both are WPF objects, made
+            // only where WPF runs (not under Mono).
+            WpfRuntime.Run(() =>
+            {
+                PartModels = new Model3DGroup();
+                packageView1.DataContext = this;
+            });
         }
         readonly string[] BroadColor = "#EF9A9A,#F48FB1,#CE93D8,#B39DDB,#9FA8DA,#90CAF9,#81D4FA,#80CBC4,#A5D6A7,#C5E1A5,#DCE775,#FDD835,#FFB300,#FFCC80,#FF5722,#E57373,#F06292,#BA68C8,#9575CD,#7986CB,#64B5F6,#4FC3F7,#4DB6AC,#81C784,#AED581,#D4E157,#FBC02D,#FFA000,#FFB74D,#E64A19,#EF5350,#EC407A,#AB47BC,#7E57C2,#5C6BC0,#42A5F5,#29B6F6,#26A69A,#66BB6A,#9CCC65,#CDDC39,#F9A825,#FF8F00,#FFA726,#D84315,#F44336,#E91E63,#9C27B0,#673AB7,#3F51B5,#2196F3,#03A9F4,#009688,#4CAF50,#8BC34A,#C0CA33,#F57F17,#FB8C00,#FF9800,#EF6C00,#E53935,#1E88E5,#039BE5,#1976D2,#0288D1,#00897B,#43A047,#7CB342,#AFB42B,#689F38".Split(',');
         public async Task ChangeDiagramAsync()
@@ -115,11 +122,11 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
             //3D图形
             if (!isHasPic)
             {
-                InitDisplay(packageDetailDtos);
+                WpfRuntime.Run(() => InitDisplay(packageDetailDtos));
             }
             else
             {
-                PartModels.Children.Clear();
+                WpfRuntime.Run(() => PartModels.Children.Clear());
             }
         }
 

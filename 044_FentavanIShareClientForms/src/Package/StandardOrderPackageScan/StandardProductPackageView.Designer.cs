@@ -36,8 +36,7 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
             this.Shelf = new DevExpress.XtraGrid.Columns.TileViewColumn();
             this.repositoryItemImageEdit11 = new DevExpress.XtraEditors.Repository.RepositoryItemImageEdit();
             this.DisplayTypeCom = new DevExpress.XtraEditors.ImageComboBoxEdit();
-            this.elementHost = new System.Windows.Forms.Integration.ElementHost();
-            this.packageView11 = new Fentavan.GraphicDisplay.Core.PackageView();
+            this.elementHost = Fentavan.GraphicDisplay.Core.WpfRuntime.Host(() => new Fentavan.GraphicDisplay.Core.PackageView());
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.LabUpi = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -303,7 +302,6 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
             this.elementHost.Size = new System.Drawing.Size(300, 254);
             this.elementHost.TabIndex = 7;
             this.elementHost.Text = "elementHost1";
-            this.elementHost.Child = this.packageView11;
             // 
             // Root
             // 
@@ -550,9 +548,10 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
         private DevExpress.XtraLayout.LayoutControlItem DisplayType;
         private DevExpress.XtraLayout.SimpleLabelItem LabPackageCode;
         private DevExpress.XtraLayout.SimpleLabelItem LabSpecifications;
-        private System.Windows.Forms.Integration.ElementHost elementHost;
+        // The WPF host is a plain control here: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private System.Windows.Forms.Control elementHost;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private Fentavan.GraphicDisplay.Core.PackageView packageView11;
+        private Fentavan.GraphicDisplay.Core.PackageView packageView11 => Fentavan.GraphicDisplay.Core.WpfRuntime.ViewOf<Fentavan.GraphicDisplay.Core.PackageView>(this.elementHost);
         private DevExpress.XtraLayout.SplitterItem splitterItem3;
     }
 }

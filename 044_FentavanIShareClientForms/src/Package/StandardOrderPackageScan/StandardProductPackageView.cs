@@ -22,6 +22,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Media.Media3D;
+using Fentavan.GraphicDisplay.Core;
 using static Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.ScanForAutoOptimizationPackagingView;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
@@ -51,13 +52,15 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
         private string CurrPackageCode { get; set; } = string.Empty;	
         private string CurrSpecifications { get; set; } = string.Empty;
 
-       public System.Windows.Media.Media3D.Model3DGroup PartModels { get; set; }//托起3D模型的Model3DGroup
+       public System.Windows.Media.Media3D.Model3DGroup PartModels { get => (System.Windows.Media.Media3D.Model3DGroup)_partModels; set => _partModels = value; }//托起3D模型的Model3DGroup
 
         /// <summary>
         /// Maps each part Id to its 3D model. It is cleared together with PartModels, so both
         /// always describe the same scan.
         /// </summary>
-        Dictionary<Guid, GeometryModel3D> _upiPair = new Dictionary<Guid, GeometryModel3D>();//UPI相对于GeometryModel3D
+        private Dictionary<Guid, GeometryModel3D> _upiPair => (Dictionary<Guid, GeometryModel3D>)(_upiPairs ??= new Dictionary<Guid, GeometryModel3D>());//UPI相对于GeometryModel3D
+        // The 3D models are held untyped: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private object _partModels, _upiPairs;
 
         public ShowPackageViewDialog1 _showPackageViewDialog1;
         public ShowPackageViewDialog2 _showPackageViewDialog2;
@@ -96,10 +99,13 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
             this._objectMapper = objectMapper;
             InitializeComponent();
             this.InitBind();
-            PartModels = new Model3DGroup();
             // The WPF view binds to this control, so PartModels must exist before DataContext is
-            // set.
-            packageView11.DataContext = this;
+            // set. Both are WPF objects, made only where WPF runs (not under Mono).
+            WpfRuntime.Run(() =>
+            {
+                PartModels = new Model3DGroup();
+                packageView11.DataContext = this;
+            });
         }                    
 
         /// <summary>
@@ -305,7 +311,7 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                             CurrPackageCode = package.PackageCode;
                             CurrSpecifications = $"{package.BoxLength}*{package.BoxWidth}*{package.BoxHeight}";
 
-                            InitDisplay(detailList);
+                            WpfRuntime.Run(() => InitDisplay(detailList));
 
                             // The three switch cases map to the three combo items: index 0 is
                             // automatic, 1 is by sequence, and 2 is by shelf.
@@ -381,7 +387,7 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                                 // The specification string is length*width*height. For example, a
                                 // box of 2440, 1220 and 50 shows as "2440*1220*50".
                                 CurrSpecifications = $"{packages.Items.FirstOrDefault().CatalogProductPackage.BoxLength}*{packages.Items.FirstOrDefault().CatalogProductPackage.BoxWidth}*{packages.Items.FirstOrDefault().CatalogProductPackage.BoxHeight}";
-                                InitDisplay(detailList);
+                                WpfRuntime.Run(() => InitDisplay(detailList));
                                 switch (DisplayTypeCom.SelectedIndex)
                                 {
                                     case 0:
@@ -435,7 +441,7 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                                 {
                                     CurrPackageCode = pagedetailCode.Items.FirstOrDefault().CatalogProductPackage.PackageCode;
                                     CurrSpecifications = $"{pagedetailCode.Items.FirstOrDefault().CatalogProductPackage.BoxLength}*{pagedetailCode.Items.FirstOrDefault().CatalogProductPackage.BoxWidth}*{pagedetailCode.Items.FirstOrDefault().CatalogProductPackage.BoxHeight}";
-                                    InitDisplay(detailList);
+                                    WpfRuntime.Run(() => InitDisplay(detailList));
                                     switch (DisplayTypeCom.SelectedIndex)
                                     {
                                         case 0:
@@ -478,8 +484,11 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                                 Loading(false, L["Package::OMSClient:NotCode"], 0);
                                 
                                 this.gridControl2.DataSource =new BindingList<PackagePictureViewModel>();
-                                PartModels.Children.Clear();
-                                _upiPair.Clear();
+                                WpfRuntime.Run(() =>
+                                {
+                                    PartModels.Children.Clear();
+                                    _upiPair.Clear();
+                                });
 
                                 (galleryControl1.Gallery as BaseGallery).Groups.Clear();
 
@@ -491,8 +500,11 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                 {
                     Loading(false, L["Package::OMSClient:NotCode"], 0);
                     this.gridControl2.DataSource = new BindingList<PackagePictureViewModel>();
-                    PartModels.Children.Clear();
-                    _upiPair.Clear();
+                    WpfRuntime.Run(() =>
+                    {
+                        PartModels.Children.Clear();
+                        _upiPair.Clear();
+                    });
                     (galleryControl1.Gallery as BaseGallery).Groups.Clear();
                 }
 
@@ -504,8 +516,11 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                 Loading(false, ex.Message, 0);
                 this.gridControl2.DataSource = new BindingList<PackagePictureViewModel>();
 
-                PartModels.Children.Clear();
-                _upiPair.Clear();
+                WpfRuntime.Run(() =>
+                {
+                    PartModels.Children.Clear();
+                    _upiPair.Clear();
+                });
                 (galleryControl1.Gallery as BaseGallery).Groups.Clear();
             }
             finally {

@@ -169,5 +169,37 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
                 }
             }
         }
+
+        /// <summary>
+        /// The style of a dialog that edits a record: the style above (captions of its layout items from moduleName and
+        /// moduleName2, item spacing when layoutControl is set, no maximize or minimize box), the editors of its layout
+        /// controls enabled as enableControl says and read-only as staticControl says, and its buttons shown, and placed,
+        /// as btnVisble says.
+        /// </summary>
+        public static void SetFormControlsStyle(this Form form, string title, ILocalizationConfiguration L, string moduleName, string moduleName2, bool enableControl, bool staticControl, bool layoutControl, bool btnVisble)
+        {
+            if (form is XtraForm xtraForm)
+            {
+                xtraForm.SetFormControlsStyle(title, L, moduleName, moduleName2, layoutControl, false, false, btnVisble);
+            }
+            foreach (Control item in form.Controls)
+            {
+                if (item is DevExpress.XtraLayout.LayoutControl layoutControlItems)
+                {
+                    foreach (var layoutItem in layoutControlItems.Items)
+                    {
+                        if ((layoutItem as LayoutControlItem)?.Control is BaseEdit edit)
+                        {
+                            edit.Enabled = enableControl;
+                            edit.Properties.ReadOnly = staticControl;
+                        }
+                    }
+                }
+                if (item is SimpleButton button)
+                {
+                    button.Visible = btnVisble;
+                }
+            }
+        }
     }
 }

@@ -16,8 +16,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         private void InitializeComponent()
         {
             this.OrderInfoLabel = new DevExpress.XtraEditors.LabelControl();
-            this.order3D = new System.Windows.Forms.Integration.ElementHost();
-            this.fentavan3D = new Fentavan.GraphicDisplay.Core.Fentavan3D();
+            this.order3D = Fentavan.GraphicDisplay.Core.WpfRuntime.Host(() => new Fentavan.GraphicDisplay.Core.Fentavan3D());
             this.SuspendLayout();
             // 
             // OrderInfoLabel
@@ -39,7 +38,6 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             this.order3D.Size = new System.Drawing.Size(1108, 614);
             this.order3D.TabIndex = 0;
             this.order3D.Text = "elementHost1";
-            this.order3D.Child = this.fentavan3D;
             // 
             // OrderPxmModelDilog
             // 
@@ -57,8 +55,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Integration.ElementHost order3D;
-        private Fentavan.GraphicDisplay.Core.Fentavan3D fentavan3D;
+        // The WPF host is a plain control here: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private System.Windows.Forms.Control order3D;
+        private Fentavan.GraphicDisplay.Core.Fentavan3D fentavan3D => Fentavan.GraphicDisplay.Core.WpfRuntime.ViewOf<Fentavan.GraphicDisplay.Core.Fentavan3D>(this.order3D);
         private DevExpress.XtraEditors.LabelControl OrderInfoLabel;
     }
 }

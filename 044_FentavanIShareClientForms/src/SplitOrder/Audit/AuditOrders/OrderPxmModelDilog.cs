@@ -6,6 +6,7 @@ using Fentavan.Drawing;
 using Fentavan.Drawing.Domain.Dtos;
 using Fentavan.Drawing.ViewModels;
 using Fentavan.GraphicDisplay.Core;
+using Fentavan.GraphicDisplay.Core.Model;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
@@ -51,8 +52,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             get; set;
         }
 
-        private System.Windows.Media.Media3D.ModelVisual3D visual3D { get; set; }
-        private System.Windows.Media.Media3D.Model3DGroup PartModels { get; set; }
+        private System.Windows.Media.Media3D.ModelVisual3D visual3D { get => (System.Windows.Media.Media3D.ModelVisual3D)_visual3D; set => _visual3D = value; }
+        private System.Windows.Media.Media3D.Model3DGroup PartModels { get => (System.Windows.Media.Media3D.Model3DGroup)_partModels; set => _partModels = value; }
+        // The 3D objects are held untyped: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
+        private object _visual3D, _partModels;
         public OrderPxmModelDilog( ILocalizationConfiguration l,
                              IOrderAppService orderAppService,
                              IObjectMapper objectMapper,
@@ -69,7 +72,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             _orderItemDetailAppService= orderItemDetailAppService;
             _itemDetailTransformsAppService = itemDetailTransformsAppService;
             InitializeComponent();
-            InitBind();
+            // The order is loaded into the WPF 3D view, so only where WPF runs (not under Mono).
+            WpfRuntime.Run(InitBind);
         }
         /// <summary>
         /// This is async void and runs from both the constructor and DataBind. Exceptions thrown
@@ -92,112 +96,121 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     OrderId=OrderId,
                     MaxResultCount=999
                 });
-                if (detail.Items.Count > 0)
+                ShowOrder3D(detail);
+                fentavan3D.LoadData();
+            }
+        }
+        /// <summary>
+        /// Builds the order's parts in 3D from their transforms. It is apart from InitBind, and its worker threads take
+        /// their arguments when started, so that no class the compiler makes for them holds a WPF object: under Mono,
+        /// which has no WPF, such a class does not load, and ABP's registration loads every class of the program.
+        /// </summary>
+        private void ShowOrder3D(Volo.Abp.Application.Dtos.PagedResultDto<ItemDetailTransformDto> detail)
+        {
+            if (detail.Items.Count > 0)
+            {
+                Dictionary<string, Thread> _threadList = new Dictionary<string, Thread>();
+                try
                 {
-                    Dictionary<string, Thread> _threadList = new Dictionary<string, Thread>();
-                    try
-                    {
-                        var visual3DAll = new OrderVisual3D();
-                        var itemsview = new List<ItemDetailViewModel>();
-                        var itemDataview = new OrderItemVisual3D();
-
-                        var front = true;
-                        var xmax= detail.Items.Max(i => {
-                            return i.ArticleX + i.X;
-                        });
-                        var xmin = detail.Items.Min(i => {
-                            return i.ArticleX + i.X;
-                        });
-                        var ymax = detail.Items.Max(i => {
-                            return i.ArticleY + i.Y; 
-                        });
-                        var ymin = detail.Items.Min(i => {
-                            return i.ArticleY + i.Y;
-                        });
-                        var zmax = detail.Items.Max(i => {
-                            return i.ArticleZ + i.Z;
-                        });
-                        var zmin = detail.Items.Min(i => {
-                            return i.ArticleZ + i.Z;
-                        });
-                        // The center is the negated midpoint of all article-plus-part origins, so
-                        // the model sits around the origin. For example, xmax = 1000 and xmin = 0
-                        // give center.X = -500.
-                        var center = new System.Windows.Media.Media3D.Vector3D(-(xmax + xmin) / 2, -(ymax + ymin) / 2, -(zmax + zmin) / 2);
-                        // This is true only when no article in the order carries any rotation. It
-                        // lets getTransform skip rotating part offsets.
-                        front = detail.Items.Where(i => (i.ArticleOrx != 0 || i.ArticleOry != 0 || i.ArticleOrz != 0)).Count() == 0;
-
-                        var items = new List<List<OrderItemDetailVisual3D>>();
-                        var cnt = 0;
-                        // Items are sorted by article Z and then part Z, both descending. This
-                        // fixes the order in which parts are added to the view.
-                        foreach (var item in detail.Items.OrderByDescending(i => i.ArticleZ).ThenByDescending(i => i.Z))
-                        {
-                            // Each item gets its own list, added in sort order before its thread
-                            // starts. Parts therefore reach the view in this order no matter which
-                            // thread finishes first, and no two threads write the same list.
-                            var listdetail = new List<OrderItemDetailVisual3D>();
-                            items.Add(listdetail);
-                            var detail3D = new OrderItemDetailVisual3D();
-                            detail3D.PartXml = item.PartXml;
-                            // Drilling images are drawn only when the 3D control raises this
-                            // event, not while the model loads.
-                            detail3D.GenerateHoleImageEvent += (partXml) =>
-                            {
-                                return GenerateHoleImage(partXml);
-                            };
-                            // The thread captures the loop variables. Each iteration has its own
-                            // listdetail, item and detail3D, so threads do not share them.
-                            var task = new Thread(() => Getdetail3D(listdetail, null, item, center, front, detail3D));
-                            if (!_threadList.ContainsKey(cnt.ToString()))
-                            {
-                                _threadList.Add(cnt.ToString(), task);
-                            }
-                            task.Start();
-                            // This throttles the loop so that at most two outline threads run
-                            // while the next one is started. The call blocks the UI thread in 10
-                            // ms sleeps until a slot frees up.
-                            SleepNewThread(_threadList, 2);
-                            cnt++;
-
-                        }
-                        // This waits for every worker to finish before reading the lists, because
-                        // the workers fill them from other threads.
-                        SleepNewThread(_threadList);
-                        foreach (var itemlist in items)
-                        {
-                            foreach (var detaill in itemlist)
-                            {
-                                
-                                detaill.LoadData();
-                                itemDataview.Items.Add(detaill);
-                            }
-                        }
-                        itemDataview.LoadData();
-                        visual3DAll.Items.Add(itemDataview);
-                        fentavan3D.LoadData(visual3DAll);
-                        GetChild(visual3DAll);
-                    }
-                    catch (Exception e)
-                    {
-                        // This waits out the remaining threads before an empty model replaces the
-                        // failed one, and the error message is shown in the label.
-                        SleepNewThread(_threadList);
-                        OrderVisual3D visual3DAll = new OrderVisual3D();
-                        fentavan3D.LoadData(visual3DAll);
-                        GetChild(visual3DAll);
-                        this.OrderInfoLabel.Text = e.Message;
-                    }
-                }
-                else
-                {
-                    this.OrderInfoLabel.Text = (string)L["iShare::NoData"];
                     var visual3DAll = new OrderVisual3D();
+                    var itemsview = new List<ItemDetailViewModel>();
+                    var itemDataview = new OrderItemVisual3D();
+
+                    var front = true;
+                    var xmax= detail.Items.Max(i => {
+                        return i.ArticleX + i.X;
+                    });
+                    var xmin = detail.Items.Min(i => {
+                        return i.ArticleX + i.X;
+                    });
+                    var ymax = detail.Items.Max(i => {
+                        return i.ArticleY + i.Y; 
+                    });
+                    var ymin = detail.Items.Min(i => {
+                        return i.ArticleY + i.Y;
+                    });
+                    var zmax = detail.Items.Max(i => {
+                        return i.ArticleZ + i.Z;
+                    });
+                    var zmin = detail.Items.Min(i => {
+                        return i.ArticleZ + i.Z;
+                    });
+                    // The center is the negated midpoint of all article-plus-part origins, so
+                    // the model sits around the origin. For example, xmax = 1000 and xmin = 0
+                    // give center.X = -500.
+                    var center = new System.Windows.Media.Media3D.Vector3D(-(xmax + xmin) / 2, -(ymax + ymin) / 2, -(zmax + zmin) / 2);
+                    // This is true only when no article in the order carries any rotation. It
+                    // lets getTransform skip rotating part offsets.
+                    front = detail.Items.Where(i => (i.ArticleOrx != 0 || i.ArticleOry != 0 || i.ArticleOrz != 0)).Count() == 0;
+
+                    var items = new List<List<OrderItemDetailVisual3D>>();
+                    var cnt = 0;
+                    // Items are sorted by article Z and then part Z, both descending. This
+                    // fixes the order in which parts are added to the view.
+                    foreach (var item in detail.Items.OrderByDescending(i => i.ArticleZ).ThenByDescending(i => i.Z))
+                    {
+                        // Each item gets its own list, added in sort order before its thread
+                        // starts. Parts therefore reach the view in this order no matter which
+                        // thread finishes first, and no two threads write the same list.
+                        var listdetail = new List<OrderItemDetailVisual3D>();
+                        items.Add(listdetail);
+                        var detail3D = new OrderItemDetailVisual3D();
+                        detail3D.PartXml = item.PartXml;
+                        // Drilling images are drawn only when the 3D control raises this
+                        // event, not while the model loads.
+                        detail3D.GenerateHoleImageEvent += (partXml) =>
+                        {
+                            return GenerateHoleImage(partXml);
+                        };
+                        // The thread is started with this iteration's listdetail, item and
+                        // detail3D, so threads do not share them.
+                        var task = new Thread(Getdetail3D);
+                        if (!_threadList.ContainsKey(cnt.ToString()))
+                        {
+                            _threadList.Add(cnt.ToString(), task);
+                        }
+                        task.Start(new object[] { listdetail, item, center, front, detail3D });
+                        // This throttles the loop so that at most two outline threads run
+                        // while the next one is started. The call blocks the UI thread in 10
+                        // ms sleeps until a slot frees up.
+                        SleepNewThread(_threadList, 2);
+                        cnt++;
+
+                    }
+                    // This waits for every worker to finish before reading the lists, because
+                    // the workers fill them from other threads.
+                    SleepNewThread(_threadList);
+                    foreach (var itemlist in items)
+                    {
+                        foreach (var detaill in itemlist)
+                        {
+                            
+                            detaill.LoadData();
+                            itemDataview.Items.Add(detaill);
+                        }
+                    }
+                    itemDataview.LoadData();
+                    visual3DAll.Items.Add(itemDataview);
                     fentavan3D.LoadData(visual3DAll);
                     GetChild(visual3DAll);
                 }
-                fentavan3D.LoadData();
+                catch (Exception e)
+                {
+                    // This waits out the remaining threads before an empty model replaces the
+                    // failed one, and the error message is shown in the label.
+                    SleepNewThread(_threadList);
+                    OrderVisual3D visual3DAll = new OrderVisual3D();
+                    fentavan3D.LoadData(visual3DAll);
+                    GetChild(visual3DAll);
+                    this.OrderInfoLabel.Text = e.Message;
+                }
+            }
+            else
+            {
+                this.OrderInfoLabel.Text = (string)L["iShare::NoData"];
+                var visual3DAll = new OrderVisual3D();
+                fentavan3D.LoadData(visual3DAll);
+                GetChild(visual3DAll);
             }
         }
         private BitmapSource GenerateHoleImage(string partXml)
@@ -247,6 +260,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 SleepNewThread(_threadList, cnt);
 
             }
+        }
+        private void Getdetail3D(object arguments)
+        {
+            var a = (object[])arguments;
+            Getdetail3D((List<OrderItemDetailVisual3D>)a[0], null, (ItemDetailTransformDto)a[1], (System.Windows.Media.Media3D.Vector3D)a[2], (bool)a[3], (OrderItemDetailVisual3D)a[4]);
         }
         private void Getdetail3D(List<OrderItemDetailVisual3D> item, ItemViewModel itemView, ItemDetailTransformDto part, System.Windows.Media.Media3D.Vector3D center, bool front, OrderItemDetailVisual3D detail)
         {     
@@ -400,16 +418,16 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         /// </summary>
         public void DataBind()
         {
-            fentavan3D.SelectItem("");
+            WpfRuntime.Run(() => fentavan3D.SelectItem(""));
             this.OrderInfoLabel.Text = "";
             this.Text = OrderId;
             this.OrderInfoLabel.Text = "";
-            InitBind();
+            WpfRuntime.Run(InitBind);
         }
 
         private void OrderPxmModelDilog_SizeChanged(object sender, EventArgs e)
         {
-            fentavan3D.SetSize(order3D.Width, order3D.Height);
+            WpfRuntime.Run(() => fentavan3D.SetSize(order3D.Width, order3D.Height));
         }
 
         private void OrderPxmModelDilog_Shown(object sender, EventArgs e)
@@ -423,11 +441,14 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         /// </summary>
         private void OrderPxmModelDilog_FormClosing(object sender, FormClosingEventArgs e)
         {
-            fentavan3D.ClearItem();
-            fentavan3D.LoadData();
-            this.fentavan3D.Models.Children.Clear();
+            WpfRuntime.Run(() =>
+            {
+                fentavan3D.ClearItem();
+                fentavan3D.LoadData();
+                this.fentavan3D.Models.Children.Clear();
+            });
             this.OrderInfoLabel.Text = "";
-            fentavan3D.SelectItem("");
+            WpfRuntime.Run(() => fentavan3D.SelectItem(""));
         }
         /// <summary>
         /// When IsSelect is false, only the failure text is shown and the current selection is
@@ -438,7 +459,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             if (IsSelect)
             {
                 this.OrderInfoLabel.Text = "";
-                fentavan3D.SelectItem(barcode);
+                WpfRuntime.Run(() => fentavan3D.SelectItem(barcode));
             }
             else
             {
