@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -31,10 +33,123 @@ namespace Fentavan.Tests.Shell
         }
 
         /// <summary>
-        /// Presses OK and, once the main window shows, runs the action in its message loop, then logs
-        /// out (back to the login form). A message box instead of the main window fails the sign-in.
+        /// Types the user name and the password into their editors as a user does: a click into each, then its
+        /// keys, so that each editor is entered and left as the user moves on.
         /// </summary>
-        internal static void SignIn(ProgramUnderTest program, Action<ShellForm> inShell)
+        private static void TypeAsUser(ProgramUnderTest program, string userName, string password)
+        {
+            Type(program, "", "");
+            foreach (var (editor, text) in new[] { ("UserNameTextEdit", userName), ("PasswordTextEdit", password) })
+            {
+                var edit = program.Control<TextEdit>(editor);
+                User.Click(edit);
+                ProgramUnderTest.PumpUntil(() => edit.ContainsFocus);
+                User.Type(edit, text);
+                ProgramUnderTest.PumpUntil(() => (string)edit.EditValue == text);
+            }
+        }
+
+        /// <summary>
+        /// The user's mouse and keyboard as the X server hands them to the program, whose Windows Forms reads them
+        /// from its display: a left click goes to the innermost window at its point (Windows Forms hands the click
+        /// on a disabled control to its first enabled parent), a key to the control that holds the focus.
+        /// </summary>
+        private static class User
+        {
+            [StructLayout(LayoutKind.Sequential, Size = 192)]
+            private struct XEvent
+            {
+                public int Type;
+                public IntPtr Serial;
+                public int SendEvent;
+                public IntPtr Display, Window, Root, Subwindow, Time;
+                public int X, Y, XRoot, YRoot;
+                public uint State, Detail;
+                public int SameScreen;
+            }
+
+            [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr name);
+            [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+            [DllImport("libX11")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
+            [DllImport("libX11")] private static extern bool XTranslateCoordinates(IntPtr display, IntPtr from, IntPtr to, int x, int y, out int toX, out int toY, out IntPtr child);
+            [DllImport("libX11")] private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, ref XEvent e);
+            [DllImport("libX11")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+            [DllImport("libX11")] private static extern IntPtr XKeycodeToKeysym(IntPtr display, byte keycode, int index);
+            [DllImport("libX11")] private static extern IntPtr XStringToKeysym(string name);
+
+            private const int KeyPress = 2, ButtonPress = 4, ShiftMask = 1, Button1Mask = 0x100;
+            private static long time;
+
+            public static void Click(Control control) => Send(control, (display, e) =>
+            {
+                e.Detail = 1;
+                return new[] { e, Next(e, Button1Mask) };
+            });
+
+            /// <summary>Each character's key (shifted where the character is its key's second one).</summary>
+            public static void Type(Control control, string text) => Send(control, (display, e) =>
+                text.SelectMany(c => Key(display, e, (IntPtr)c)).ToArray());
+
+            /// <summary>A key by its X name (Return, Tab).</summary>
+            public static void Press(Control control, string key) => Send(control, (display, e) => Key(display, e, XStringToKeysym(key)));
+
+            private static XEvent[] Key(IntPtr display, XEvent e, IntPtr keysym)
+            {
+                e.Type = KeyPress;
+                e.Detail = XKeysymToKeycode(display, keysym);
+                if (XKeycodeToKeysym(display, (byte)e.Detail, 0) == keysym)
+                {
+                    return new[] { e, Next(e, 0) };
+                }
+                var shift = Key(display, e, XStringToKeysym("Shift_L"));
+                e.State = ShiftMask;
+                return new[] { shift[0], e, Next(e, ShiftMask), shift[1] };
+            }
+
+            /// <summary>The release that follows a press.</summary>
+            private static XEvent Next(XEvent press, uint state)
+            {
+                press.Type++;
+                press.State = state;
+                return press;
+            }
+
+            /// <summary>Sends the events, made from a press at the middle of the control, to the innermost window there.</summary>
+            private static void Send(Control control, Func<IntPtr, XEvent, XEvent[]> events)
+            {
+                var point = control.PointToScreen(new Point(control.Width / 2, control.Height / 2));
+                var display = XOpenDisplay(IntPtr.Zero);
+                try
+                {
+                    var root = XDefaultRootWindow(display);
+                    var e = new XEvent { Type = ButtonPress, SendEvent = 1, Display = display, Root = root, XRoot = point.X, YRoot = point.Y, SameScreen = 1 };
+                    for (var child = root; child != IntPtr.Zero; )
+                    {
+                        e.Window = child;
+                        XTranslateCoordinates(display, root, child, point.X, point.Y, out e.X, out e.Y, out child);
+                    }
+                    foreach (var one in events(display, e))
+                    {
+                        // A second press within the double-click time at the same point is a double click.
+                        var copy = one;
+                        copy.Time = (IntPtr)(time += 1000);
+                        // Each kind of event goes to the windows that asked for it (KeyPress 1, KeyRelease 2, ButtonPress 4, ButtonRelease 8).
+                        XSendEvent(display, one.Window, true, (IntPtr)(1 << (one.Type - KeyPress)), ref copy);
+                    }
+                }
+                finally
+                {
+                    XCloseDisplay(display);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Presses OK (or does what the user does to sign in) and, once the main window shows, runs the action in
+        /// its message loop, then logs out (back to the login form). A message box instead of the main window
+        /// fails the sign-in.
+        /// </summary>
+        internal static void SignIn(ProgramUnderTest program, Action<ShellForm> inShell, Action press = null)
         {
             Exception failure = null;
             var done = false;
@@ -72,7 +187,7 @@ namespace Fentavan.Tests.Shell
             });
             try
             {
-                program.Control<SimpleButton>("btnOK").PerformClick();
+                (press ?? program.Control<SimpleButton>("btnOK").PerformClick)();
                 ProgramUnderTest.PumpUntil(() => done && program.Login.Visible);
             }
             finally
@@ -118,6 +233,26 @@ namespace Fentavan.Tests.Shell
                 Assert.True(program.Login.Visible);
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is ShellForm && f.Visible);
                 Assert.True(program.Control<SimpleButton>("btnOK").Enabled);
+            }
+        });
+
+        [Fact]
+        public void A_click_on_the_login_button_signs_in() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            {
+                TypeAsUser(program, StandInServer.UserName, StandInServer.Password);
+                SignIn(program, shell => { }, () => User.Click(program.Control<SimpleButton>("btnOK")));
+            }
+        });
+
+        [Fact]
+        public void Enter_typed_right_after_the_password_signs_in() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            {
+                TypeAsUser(program, StandInServer.UserName, StandInServer.Password);
+                SignIn(program, shell => { }, () => User.Press(program.Control<TextEdit>("PasswordTextEdit"), "Return"));
             }
         });
 

@@ -121,19 +121,22 @@ namespace Fentavan.iShare.Client
             InitLanguage(language);
             ddlLanguage.EditValue = language;
             InitLogoPicture();
+            // Login follows the password as it is typed too: leaving the user name for the empty password
+            // disables it, and the password typed then (the editor not yet left) enables it again.
+            PasswordTextEdit.EditValueChanged += (sender, e) => PassWordInputValid();
             SplashScreenManager.CloseForm();
         }
 
         /// <summary>
         /// The form has no border (FormBorderStyle.None), so pressing the left mouse button
         /// anywhere on it is passed to Windows as a press on the caption. This lets the user drag
-        /// the window.
+        /// the window. The drag goes through user32, so it is done only where Windows runs the form.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
 
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // 防止移动窗口生成的多个WM_NCLBUTTONDOWN消息
                 ReleaseCapture();
