@@ -78,7 +78,7 @@ app.MapGet("/api/abp/application-configuration", (HttpRequest request) =>
     return Json(new JObject
     {
         ["localization"] = new JObject { ["values"] = new JObject(), ["currentCulture"] = Culture(CultureOf(request)) },
-        ["auth"] = new JObject { ["grantedPolicies"] = new JObject(signedIn ? grantedPolicies.Select(p => new JProperty((string)p, true)) : null) },
+        ["auth"] = new JObject { ["grantedPolicies"] = new JObject(grantedPolicies.Where(_ => signedIn).Select(p => new JProperty((string)p, true))) },
         ["setting"] = new JObject { ["values"] = JObject.FromObject(settings.GetSection("Settings").GetChildren().ToDictionary(s => s.Key, s => s.Value)) },
         ["currentUser"] = signedIn
             ? new JObject { ["isAuthenticated"] = true, ["id"] = user["Id"], ["tenantId"] = tenant["Id"], ["userName"] = userName, ["name"] = user["Name"],

@@ -2,7 +2,7 @@
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
 // it asks for (StubWireFormat): Create* stores what was sent with a new id (each item of a batch input,
 // whose one property is a list of items with ids; ResetCreate* in place of all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
-// items (paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines) changes an item (a batch input, whose one property is a list of items with ids, changes
+// items (those holding the input's FilterText or Filter in a text property; paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines) changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
 // returns it), Delete* removes it (by values that are not ids: the items holding each value in a property),
 // Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
@@ -134,7 +134,10 @@ class Stores
             }
             if (name.StartsWith("Get"))
             {
-                return Result(kind, store.Select(o => WithNavigation(o, itemType, service)).ToList(), null, objects.FirstOrDefault());
+                // A list input's free text (FilterText, or Filter) keeps the items that hold it in a text property.
+                var text = objects.FirstOrDefault()?.Properties().FirstOrDefault(p => p.Name is "FilterText" or "Filter" && p.Value.Type == JTokenType.String && (string)p.Value != "");
+                return Result(kind, store.Where(o => text == null || o.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains((string)text.Value, StringComparison.OrdinalIgnoreCase)))
+                    .Select(o => WithNavigation(o, itemType, service)).ToList(), null, objects.FirstOrDefault());
             }
             return Result(kind, new List<JObject>(), null, null);
         }

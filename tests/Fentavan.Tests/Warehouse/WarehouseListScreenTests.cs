@@ -178,6 +178,28 @@ namespace Fentavan.Tests.Warehouse
         });
 
         [Fact]
+        public void The_purchase_cycle_type_screens_search_keeps_only_the_type_holding_the_text() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<WarehouseClientTestModule>(program.Server))
+            {
+                var types = client.ServiceProvider.GetRequiredService<IPurchaseCycleTypesAppService>();
+                types.CreateAsync(new PurchaseCycleTypeCreateDto { PurchaseCycleCode = "PC01", OrderType = "Weekly", Cycles = 7 }).GetAwaiter().GetResult();
+                types.CreateAsync(new PurchaseCycleTypeCreateDto()).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = OpenScreen(shell, "Warehouse.PurchaseCycleTypes");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Field<TextEdit>(screen, "txtFilterText").EditValue = "weekly";
+                    Field<SimpleButton>(screen, "btnQuery").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    Assert.Equal("PC01", Rows(screen).Cast<PurchaseCycleTypeViewModel>().Single().PurchaseCycleCode);
+                });
+            }
+        });
+
+        [Fact]
         public void The_supplier_screen_adds_a_supplier_through_its_dialog() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
