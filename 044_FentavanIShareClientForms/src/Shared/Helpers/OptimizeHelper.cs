@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using Fentavan.Utility.IO;
 using Fentavan.Optimization.Settings;
+using Fentavan.DataCutting.iCuttingNestSaw.Model;
+using NestingLibPort.Model;
 using Volo.Abp;
 
 namespace Fentavan.iShare.Client.Forms.Shared.Helpers
@@ -28,6 +30,62 @@ namespace Fentavan.iShare.Client.Forms.Shared.Helpers
                 }
             }
             return mySkuPath;
+        }
+
+        /// <summary>
+        /// Reads back the optimiser's result of a plan from the saw file in its folder
+        /// ({optimizeFilePath}/{planNo}.saw): each board a pattern (PTN2: board number, rotation, board count)
+        /// is cut on gives one result entry under its material, its board (BRD2: code, length, width,
+        /// thickness, material) as the entry's board. Every part of the file is placed, so no part is left
+        /// unused. The entry at resultIndex is handed back in resultEntity. A plan without its saw file gives
+        /// an empty result.
+        /// </summary>
+        public static ResultNestingEntityDIC ImportResultNestingEntity(string optimizeFilePath, string planNo, int resultIndex, ref ResultNestingEntity resultEntity)
+        {
+            var result = new ResultNestingEntityDIC
+            {
+                ResultEitiesDic = new Dictionary<string, List<ResultNestingEntity>>(),
+                unUsedParts = new List<Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity>(),
+                unUsedHeaderInfos = new List<Fentavan.DataCutting.iCuttingNestSaw.Model.CuttingHeaderInfo>()
+            };
+            string sawFile = Path.Combine(optimizeFilePath, planNo + ".saw");
+            if (!File.Exists(sawFile))
+            {
+                return result;
+            }
+            var lines = File.ReadAllLines(sawFile, System.Text.Encoding.Default).Select(l => l.Split(',')).ToList();
+            var boards = lines.Where(f => f[0] == "BRD2").ToList();
+            var entities = new List<ResultNestingEntity>();
+            foreach (var pattern in lines.Where(f => f[0] == "PTN2"))
+            {
+                var board = boards[int.Parse(pattern[1]) - 1];
+                for (int i = 0; i < Math.Max(int.Parse(pattern[3]), 1); i++)
+                {
+                    var entity = new ResultNestingEntity
+                    {
+                        BoardEntity = new NestingLibPort.Model.BoardEntity
+                        {
+                            BoardID = board[1],
+                            MatName = board[7],
+                            Length = float.Parse(board[2]),
+                            Width = float.Parse(board[3]),
+                            Thick = float.Parse(board[6])
+                        }
+                    };
+                    if (!result.ResultEitiesDic.TryGetValue(board[7], out var materialEntities))
+                    {
+                        materialEntities = new List<ResultNestingEntity>();
+                        result.ResultEitiesDic.Add(board[7], materialEntities);
+                    }
+                    materialEntities.Add(entity);
+                    entities.Add(entity);
+                }
+            }
+            if (resultIndex >= 0 && resultIndex < entities.Count)
+            {
+                resultEntity = entities[resultIndex];
+            }
+            return result;
         }
 
         public static void OutPutCutRiteOptimizeFile(string planNo, string sysexppath, OffCutOptimizationSettingDto offCutOptimizationSettingDto, bool isCopySawFile, bool isDeleteMdbFile)

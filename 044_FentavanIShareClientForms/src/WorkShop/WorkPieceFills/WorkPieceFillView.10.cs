@@ -15,7 +15,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
 {
     public partial class WorkPieceFillView : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
-        public async Task GeneratePic(string baseFilePath, string saveFilePath, string runs)
+        public async Task SaveFile2(string baseFilePath, string saveFilePath, string runs)
         {
             if (sawlines != null && CsvWorkpieceViewModels != null && CsvWorkpieceViewModels.Count > 0)
             {
@@ -48,7 +48,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 yAMLHelper["FillOleOffcutMaxWidth"] = _yaml["FillOleOffcutMaxWidth"];
                 yAMLHelper["FillRatioUpper"] = _yaml["FillRatioUpper"];
                 yAMLHelper["FillRatioLower"] = _yaml["FillRatioLower"];
-                ELTATO.Utility.IO.DirectoryHelper.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fentavan.DataCutritePartner", "Contents"));
+                Fentavan.Utility.IO.DirectoryHelper.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fentavan.DataCutritePartner", "Contents"));
                 yAMLHelper.Save();
                 start.RedirectStandardInput = true;
                 start.RedirectStandardOutput = true;
@@ -348,7 +348,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                     }
                     // Signing comes last because any later write to the file would invalidate the
                     // signature.
-                    DataSignFactory.SignSawFile(saveFilePath, false, false);
+                    ELTATO.DataSign.DataSignFactory.SignSawFile(saveFilePath, false, false);
                 }
             }
         }

@@ -19,7 +19,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
         /// </summary>
         public void AnalysisSaw(string[] sawlines)
         {
-            SawWorkpieceViewModels = new List<object>();
+            SawWorkpieceViewModels = new List<dynamic>();
             BRD2List = new List<string>();
             XBRD2List = new List<string>();
             PNL2List = new List<string>();

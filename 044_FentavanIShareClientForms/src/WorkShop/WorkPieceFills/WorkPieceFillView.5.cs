@@ -139,7 +139,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
         public async Task ImportSaw(string sawFileFullName)
         {
             // The encoding is detected per file and stored in a field. Each import overwrites it.
-            encoding = EncodingType.GetType(sawFileFullName);
+            encoding = Fentavan.iShare.Client.Forms.Optimization.Services.EncodingType.GetType(sawFileFullName);
             ReadAllLines(sawFileFullName, out sawlines, encoding);
             // Both analyses run over the same lines, and the grid is rebuilt afterwards from the
             // CSV and saw view models.
@@ -160,7 +160,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
 
                 // The settings come from the yaml that GetConfigAndVilidateYaml loads. The
                 // HaveTitleRow value decides whether the first CSV row becomes column names.
-                bool isHaveTitleRow = FormatHelper.Formate<bool>(_yaml["HaveTitleRow"]);
+                bool isHaveTitleRow = Fentavan.Utility.Data.FormatHelper.Formate<bool>(_yaml["HaveTitleRow"]);
 
                 // 读取Upx文件，将参数转换为dynamic
                 dynamic parameter = GetUpxData(UpxFilePath);
@@ -168,9 +168,9 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 if (isHaveTitleRow)
                     CsvDatatable = Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills.Services.Import.Csv2Dt(fileFullName); 
                 else
-                    CsvDatatable = Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills.Services.Import.Csv2Dt(fileFullName, withHeader: false);
+                    CsvDatatable = Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills.Services.Import.Csv2Dt(fileFullName, haveTitleRow: false);
 
-                encoding = EncodingType.GetType(fileFullName);
+                encoding = Fentavan.iShare.Client.Forms.Optimization.Services.EncodingType.GetType(fileFullName);
                 ReadAllLines(fileFullName, out this.csvlines,encoding);
                 // This takes the file name without its extension and without its folder. It relies
                 // on a backslash being in the path: with no backslash, LastIndexOf returns -1 and
@@ -183,7 +183,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 List<ExpandoObject> paramList = new List<ExpandoObject>();
                 foreach (DataRow row in CsvDatatable.Rows)
                 {
-                    var data = ModelHandler<ExpandoObject>.ToExpandoObject(row);
+                    var data = ElneLio.ModelHandler<ExpandoObject>.ToExpandoObject(row);
                     paramList.Add(data);
                 }
 
@@ -203,7 +203,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 List<ExpandoObject> paramList2 = new List<ExpandoObject>();
                 foreach (DataRow row in CsvDatatable.Rows)
                 {
-                    var data = ModelHandler<ExpandoObject>.ToExpandoObject(row);
+                    var data = ElneLio.ModelHandler<ExpandoObject>.ToExpandoObject(row);
                     paramList2.Add(data);
                 }
 
@@ -257,7 +257,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 foreach (var subitem in item.Value)
                 {
                     // 绘制画布
-                    SVGDocument svgDocument = subitem.svgDocument;
+                    Svg.SvgDocument svgDocument = subitem.svgDocument;
                     var drawpic = svgDocument.Draw();
 
                     // Images are numbered from 1 within each material, for example material "A"
@@ -281,7 +281,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
         {
             // The csvFile argument is replaced here, so the parameter never takes effect.
             csvFile = @"C:\V11\lanlevik\导入\Q211117_bb_01_HPL300A.csv";
-            var encoding = EncodingType.GetType(csvFile);
+            var encoding = Fentavan.iShare.Client.Forms.Optimization.Services.EncodingType.GetType(csvFile);
             string[] lines = File.ReadAllLines(csvFile, encoding);
 
             // 读取prm文件

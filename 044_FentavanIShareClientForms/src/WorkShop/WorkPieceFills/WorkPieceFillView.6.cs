@@ -63,7 +63,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                     Length = OffcutLen,
                     Width = OffcutWid,
                     Thick = OffcuThk,
-                    BoardStyle = BoardStyle.Usable,
+                    BoardStyle = BoardStyle.Offcut,
                     BoardNumber = 1,
 
                     Grain = GrainD
@@ -119,7 +119,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 
                 // The nester keeps its state in a shared instance. GetSawCommdString and
                 // CreateSawString below read the result of this call, so it must run first.
-                CutNestSaw.CuttingNestEntitiesResult(parts, boardEntities, "1", sawNestConfig, 300, 300, 50, true);
+                CutNestSaw.CuttingNestEntitiesResult(parts, boardEntities, "1", sawNestConfig, 300, 300, _SmallStripValue: 50, _ignoreUnUsed: true);
 
                 string path = AppDomain.CurrentDomain.BaseDirectory + "temp.saw";
                 var mo = CutNestSaw.GetSawCommdString();

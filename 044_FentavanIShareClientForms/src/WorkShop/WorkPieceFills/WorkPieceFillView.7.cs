@@ -32,9 +32,9 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
         /// Makes a new list of ExpandoObject copies so edits to the copies leave the source items
         /// unchanged. Each item must be castable to IDictionary&lt;string, object&gt;.
         /// </summary>
-        private List<Object> CloneList(List<Object> list)
+        private List<dynamic> CloneList(List<dynamic> list)
         {
-            List<Object> newList = new List<Object>();
+            List<dynamic> newList = new List<dynamic>();
             foreach(dynamic item in list)
             {
                 dynamic clone = new System.Dynamic.ExpandoObject();
@@ -92,7 +92,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
             // The old list is copied before the export below replaces it at the same path, so the
             // previous counts survive.
             File.Copy(this.CsvFilePath, backupFile, true);
-            Export.Dt2Csv(CsvDatatable, this.CsvFilePath, ",", columns, Encoding.Default);
+            Services.Export.Dt2Csv(CsvDatatable, this.CsvFilePath, ",", columns, Encoding.Default);
 
             // Re-importing refreshes the view from the file just written.
             await ImportCsv(this.CsvFilePath);

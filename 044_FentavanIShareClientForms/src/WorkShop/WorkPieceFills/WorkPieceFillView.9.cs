@@ -142,7 +142,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
             WriteAllText(saveFileName, results, encoding);
             // Signing comes after the write, so the signature covers the final contents of the
             // file.
-            DataSignFactory.SignSawFile(saveFileName, false,false);
+            ELTATO.DataSign.DataSignFactory.SignSawFile(saveFileName, false,false);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
     /// </summary>
     public partial class WorkPieceFillView: DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
-        private List<Object> CsvWorkpieceViewModels;//csv读取后数据
+        private List<dynamic> CsvWorkpieceViewModels;//csv读取后数据
         private DataTable CsvDatatable;         //csv转换的datatable
         private string[] sawlines;              //saw文件每行内容
         private string[] csvlines;              //csv文件每行内容
@@ -62,7 +62,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
         private float SawingThk;
         private decimal sawRadius;
         private Encoding encoding;
-        private List<Object> OffcutViewModels;
+        private List<dynamic> OffcutViewModels;
         private IContainer components;
         private GridControl gridControl1;
         private GridView gridView1;
@@ -92,6 +92,11 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
         private ILocalizationConfiguration L;
         private IObjectMapper _objectMapper;
         private IAddDynamicButtonService _addDynamicButtonService;
+        /// <summary>
+        /// The fill settings that the fill optimisation settings screen saves: paths, the UPI positions, the
+        /// optimiser's import parameter and the fill limits.
+        /// </summary>
+        private static YAMLHelper _yaml = new YAMLHelper(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Contents", "OffcutWorkpiecePack.yml"));
         /// <summary>
         /// CSV路径
         /// </summary>
@@ -157,10 +162,10 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
             // Writes the change back into the exe's config file. Only modified entries are saved.
             configuration.Save(ConfigurationSaveMode.Modified);
         }
-        private List<Object> SawWorkpieceViewModels = new List<Object>();
-        private List<Object> SawWorkpieceViewModelsTemp = new List<Object>();
-        private List<Object> SawWorkpieceWriteViewModels = new List<Object>();
-        private List<Object> CsvWorkpieceViewModelsTemp = new List<Object>();//存储上次生成物料后记载的csv的临时数据
+        private List<dynamic> SawWorkpieceViewModels = new List<dynamic>();
+        private List<dynamic> SawWorkpieceViewModelsTemp = new List<dynamic>();
+        private List<dynamic> SawWorkpieceWriteViewModels = new List<dynamic>();
+        private List<dynamic> CsvWorkpieceViewModelsTemp = new List<dynamic>();//存储上次生成物料后记载的csv的临时数据
         /// <summary>
         /// Support-shaft information is held here between steps.
         /// </summary>
