@@ -332,7 +332,7 @@ namespace BLL
                     TSPartsSawPictureCreateDto.CreatedTime = DateTime.Now;
                     // Each stored row pairs the source file name with the old and new 1-based plan
                     // numbers.
-                    TSPartsSawPictureCreateDto.Status = Status.A1;
+                    TSPartsSawPictureCreateDto.Status = Status.Write;
                     TSPartsSawPictureCreateDtos.Add(TSPartsSawPictureCreateDto);
                 }
                 var TSPartsSawPictureDtos = _objectMapper.Map<List<TSPartsSawPictureCreateDto>, List<TSPartsSawPictureDto>>(TSPartsSawPictureCreateDtos);
