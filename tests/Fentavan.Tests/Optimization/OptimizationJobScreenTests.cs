@@ -1,0 +1,192 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
+using Fentavan.iShare.Client.Forms.Optimization.SplitSaw;
+using Fentavan.iShare.Client.Forms.WorkShop.StripFills;
+using Fentavan.Optimization.CsvMultitaskOptimizations;
+using Fentavan.Optimization.FillOptimizationLogs;
+using Fentavan.Optimization.FillOptimizationQueues;
+using Fentavan.Optimization.Settings;
+using Newtonsoft.Json;
+using Fentavan.Optimization.EngineCsvInformations;
+using Fentavan.Optimization.EngineOptimizationResults;
+using Fentavan.Optimization.EngineSettings;
+using Fentavan.Optimization.SplitSawHistories;
+using Fentavan.Optimization.SplitSawQueues;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+
+namespace Fentavan.Tests.Optimization
+{
+    /// <summary>
+    /// The optimisation area's jobs as the program runs them: its screens opened from the ribbon by their menu
+    /// keys, their Start running the work on queued entries and files of the test's own.
+    /// </summary>
+    public class OptimizationJobScreenTests
+    {
+        private static readonly string ProgramFolder = AppDomain.CurrentDomain.BaseDirectory;
+
+        // A saw file of two boards of different materials, a pattern each.
+        private static readonly string[] TwoMaterialSaw =
+        {
+            "BRD1,P59",
+            "BRD2,B1,2440,1220,0,0,18,WHITE,1,0",
+            "BRD2,B2,2440,1220,0,0,18,OAK,1,0",
+            "PNL2,1,WHITE,600,400,2,0,0,0,0,0,0,0,0,UPI1",
+            "PNL2,2,OAK,500,300,1,0,0,0,0,0,0,0,0,UPI2",
+            "PTN2,1,,2,1,",
+            "PTNR,(1),",
+            "PTN2,2,,1,1,",
+            "PTNR,(2),",
+            "INFO4,2,1"
+        };
+
+        // The queue job takes the queued saw file and writes one saw file a material, each with its own
+        // pattern only, marks the entry split and writes the run to the split history.
+        [Fact]
+        public void The_split_saw_queue_splits_the_queued_saw_file_by_material_and_records_the_run() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var queueFolder = Path.Combine(ProgramFolder, "BackUpsAutoSplitSawQueueCsvFile");
+            Directory.CreateDirectory(queueFolder);
+            File.WriteAllLines(Path.Combine(queueFolder, "P59.saw"), TwoMaterialSaw);
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+                {
+                    var queues = client.ServiceProvider.GetRequiredService<ISplitSawQueuesAppService>();
+                    var queued = queues.CreateAsync(new SplitSawQueueCreateDto { SawFileName = "P59", ImportTime = DateTime.Now, SplitStatusType = SplitStatusType.UnStarting }).GetAwaiter().GetResult();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<SplitSawQueueView>(shell, "Optimization.SplitSawQueues");
+                        ProgramUnderTest.PumpUntil(() => (Field<GridControl>(screen, "gridControl").DataSource as IEnumerable)?.Cast<object>().Count() == 1);
+                        Field<BarButtonItem>(screen, "btnStartOptimize").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => queues.GetAsync(queued.Id)).Result.SplitStatusType == SplitStatusType.SplitSucceed);
+                        Field<BarButtonItem>(screen, "barStopOptimize").PerformClick();
+                    });
+
+                    var split = Path.Combine(queueFolder, "SplitSawOutputPath");
+                    Assert.Equal(new[] { "PTN2,1,,2,1," }, File.ReadAllLines(Path.Combine(split, "P59_WHITE.saw")).Where(l => l.StartsWith("PTN2")));
+                    Assert.Equal(new[] { "PTN2,2,,1,1," }, File.ReadAllLines(Path.Combine(split, "P59_OAK.saw")).Where(l => l.StartsWith("PTN2")));
+                    var histories = client.ServiceProvider.GetRequiredService<ISplitSawHistoriesAppService>();
+                    ProgramUnderTest.PumpUntil(() => Task.Run(() => histories.GetListAsync(new GetSplitSawHistoriesInput())).Result.Items.Count == 1);
+                    var history = histories.GetListAsync(new GetSplitSawHistoriesInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("P59", SplitStatusType.SplitSucceed), (history.SawFileName, history.SplitStatusType));
+                }
+            }
+            finally
+            {
+                Directory.Delete(queueFolder, true);
+            }
+        });
+
+        // A waiting batch is listed; allocated to the chosen workstation it is stored with that workstation and
+        // the time of its allocation, and leaves the waiting list. (The stand-in server keeps no standard engine
+        // setting beside the engine list, so the screen first says so, as it does for a server without one.)
+        [Fact]
+        public void The_engine_allocation_screen_allocates_the_chosen_waiting_batch_to_the_chosen_workstation() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IEngineSettingsAppService>().CreateAsync(new EngineSettingCreateDto { IpAddress = "10.0.59.1", IsStandard = true }).GetAwaiter().GetResult();
+                var batches = client.ServiceProvider.GetRequiredService<IEngineCsvInformationsAppService>();
+                var batch = batches.CreateAsync(new EngineCsvInformationCreateDto { FileName = "P59.csv", PlanNo = "P59", IpAddress = "", OptimizeStatus = (int)EngineOptimizeStatus.NotOptimize, UpdateTime = DateTime.Now }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var told = false;
+                    var ok = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { told = true; f.Close(); });
+                    var screen = Open<OptimizeEngineAllocationView>(shell, "Optimization.OptimizeEngineAllocation");
+                    ProgramUnderTest.PumpUntil(() => told);
+                    ok.Dispose();
+                    Field<BarButtonItem>(screen, "btnReload").PerformClick();
+                    var waiting = Field<GridControl>(screen, "gridControl1");
+                    ProgramUnderTest.PumpUntil(() => (waiting.DataSource as IEnumerable)?.Cast<object>().Count() == 1);
+                    Field<BarEditItem>(screen, "barWorkstation").EditValue = "10.0.59.1";
+                    var yes = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = System.Windows.Forms.DialogResult.Yes);
+                    Field<BarButtonItem>(screen, "btnAllocation").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => (waiting.DataSource as IEnumerable)?.Cast<object>().Count() == 0);
+                    yes.Dispose();
+                });
+
+                var allocated = batches.GetAsync(batch.Id).GetAwaiter().GetResult();
+                Assert.Equal("10.0.59.1", allocated.IpAddress);
+                Assert.NotNull(allocated.AllocationTime);
+            }
+        });
+
+        // The fill job takes the queued plan: it writes the plan's saw file (signed) to the base folder, reads
+        // it with the queued parts list, and hands both to the fill console, which is not in the first commit, so
+        // the run fails there: the entry leaves the queue and the failed run is logged.
+        [Fact]
+        public void The_strip_fill_job_writes_the_queued_plan_up_to_the_fill_console_and_logs_the_failed_run() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "fill59-" + Guid.NewGuid().ToString("N"));
+            var settingsFile = Path.Combine(ProgramFolder, "Contents", "OffcutWorkpiecePack.yml");
+            var consoleFolder = Path.Combine(ProgramFolder, "Fentavan.DataCutritePartner");
+            Directory.CreateDirectory(Path.Combine(folder, "base"));
+            Directory.CreateDirectory(Path.GetDirectoryName(settingsFile));
+            File.WriteAllLines(settingsFile, new[]
+            {
+                "UpxPath: " + folder, "ImportParameter: fill", "UpiCsvPosition: 6", "UpiSawPosition: 1", "OrderIdPositionText: 7",
+                "IsCboardPositionText: 8", "PRIORITYPositionText: 9", "baseFilePath: " + Path.Combine(folder, "base"), "FillSawSavePath: " + Path.Combine(folder, "filled")
+            });
+            // The optimiser's import parameters, as it writes them (lines end in CR LF): the parts list's columns.
+            File.WriteAllText(Path.Combine(folder, "fill.upx"), string.Join("\r\n", "IMPORT", "IMPPNCODE,1", "IMPMATERIAL,2", "IMPLENGTH,3", "IMPWIDTH,4", "IMPQTY,5"));
+            var saw = new[] { "BRD1,P59F", "BRD2,WHITE,2440,1220,0,0,18,WHITE,1,0,0", "PNL2,1,WHITE,600,400,2,0,0,0,0,0,0,0,0,UPI1", "PTN2,1,,2,1,", "PTNR,(1),", "INFO4,2" };
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+                {
+                    client.ServiceProvider.GetRequiredService<IOptimizationSettingsAppService>().UpdateFillOptimizationSettingsAsync(new FillOptimizationSettingsDto { ImportFileSeparator = ";", TimeoutSetting = "0", MinLengthOfStrip = 300 }).GetAwaiter().GetResult();
+                    var queues = client.ServiceProvider.GetRequiredService<IFillOptimizationQueuesAppService>();
+                    queues.CreateAsync(new FillOptimizationQueueCreateDto
+                    {
+                        PlanNo = "P59F",
+                        FileName = "P59F.saw",
+                        FileData = JsonConvert.SerializeObject(new { SawFileData = string.Join(";", saw), CsvFileData = "C1,WHITE,300,200,2,UPIC1,O1,1,1" }),
+                        OptimizeState = OptimizeState.UnOptimized,
+                        UtilizationRate = 0.5f,
+                        IsFillCPart = true
+                    }).GetAwaiter().GetResult();
+                    var logs = client.ServiceProvider.GetRequiredService<IFillOptimizationLogsAppService>();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<StripFillView>(shell, "Optimization.StripFills");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetFillOptimizationLogsInput())).Result.Items.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                    });
+
+                    var log = logs.GetListAsync(new GetFillOptimizationLogsInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("P59F", OptimizeState.OptimizeFailed), (log.PlanNo, log.OptimizeState));
+                    Assert.Empty(queues.GetListAsync(new GetFillOptimizationQueuesInput()).GetAwaiter().GetResult().Items);
+                    Assert.Contains("PTN2,1,,2,1,", File.ReadAllLines(Path.Combine(folder, "base", "P59F.saw")));
+                    Assert.Contains("baseFilePath: " + Path.Combine(folder, "base", "P59F.saw"), File.ReadAllLines(Path.Combine(consoleFolder, "Contents", "OffcutWorkpiecePack.yml")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                File.Delete(settingsFile);
+                if (Directory.Exists(consoleFolder))
+                {
+                    Directory.Delete(consoleFolder, true);
+                }
+            }
+        });
+    }
+}
