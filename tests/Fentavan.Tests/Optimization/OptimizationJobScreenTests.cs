@@ -5,6 +5,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
+using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize;
+using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.ViewModel;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
 using Fentavan.iShare.Client.Forms.Optimization.SplitSaw;
 using Fentavan.iShare.Client.Forms.WorkShop.StripFills;
@@ -186,6 +188,38 @@ namespace Fentavan.Tests.Optimization
                 {
                     Directory.Delete(consoleFolder, true);
                 }
+            }
+        });
+
+        // The CSV optimisation queue is the parts lists in the CSV folder of the optimisation settings.
+        [Fact]
+        public void The_CSV_optimisation_queue_lists_the_parts_lists_of_the_CSV_folder() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "csv59-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "P59A.csv"), new[] { "C1,WHITE,600,400,2" });
+            File.WriteAllLines(Path.Combine(folder, "P59B.csv"), new[] { "C2,OAK,500,300,1" });
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+                {
+                    client.ServiceProvider.GetRequiredService<IOptimizationSettingsAppService>().UpdateOffCutOptimizationSettingAsync(new OffCutOptimizationSettingDto
+                    {
+                        OffCutOptimizationPathSettingDto = new OffCutOptimizationPathSettingDto { CsvFilePath = folder }
+                    }).GetAwaiter().GetResult();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<CsvOptimizeView>(shell, "Optimization.OptimizeQueue");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl1")?.Count == 2);
+                        Assert.Equal(new[] { "P59A", "P59B" }, Rows(screen, "gridControl1").Cast<CsvOptimizeViewModel>().Select(r => r.CsvFileName).OrderBy(n => n));
+                    });
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
             }
         });
     }
