@@ -8,6 +8,9 @@ using DevExpress.XtraGrid;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.ViewModel;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
+using Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts;
+using Fentavan.Optimization.SawOffcutConvertLogs;
+using Fentavan.Optimization.SawOffcutConverts;
 using Fentavan.iShare.Client.Forms.Optimization.SplitSaw;
 using Fentavan.iShare.Client.Forms.WorkShop.StripFills;
 using Fentavan.Optimization.CsvMultitaskOptimizations;
@@ -220,6 +223,62 @@ namespace Fentavan.Tests.Optimization
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        });
+
+        // The conversion job takes the queued saw file: its offcut (XBRD2) becomes a part (PNL2) after the
+        // file's parts and the pattern cutting it names that part; the converted file is written to the export
+        // folder, the entry leaves the queue and the run is logged.
+        [Fact]
+        public void The_saw_offcut_conversion_job_turns_the_offcuts_of_the_queued_saw_file_into_parts() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "offcut59-" + Guid.NewGuid().ToString("N"));
+            var settingsFile = Path.Combine(ProgramFolder, "Contents", "SawOffcutConvert.yml");
+            foreach (var sub in new[] { "import", "export", "original" })
+            {
+                Directory.CreateDirectory(Path.Combine(folder, sub));
+            }
+            Directory.CreateDirectory(Path.GetDirectoryName(settingsFile));
+            File.WriteAllLines(settingsFile, new[]
+            {
+                "UpiSawPosition: 14", "ImportSawPath: " + Path.Combine(folder, "import"), "SawExportpath: " + Path.Combine(folder, "export"), "OriginalSawPath: " + Path.Combine(folder, "original")
+            });
+            File.WriteAllLines(Path.Combine(folder, "import", "P59X.saw"), new[]
+            {
+                "BRD1,P59X", "BRD2,B1,2440,1220,0,0,18,WHITE,1,0", "PNL1,P59X", "PNL2,1,WHITE,600,400,2,0,0,0,0,0,0,0,0,UPI1",
+                "XBRD2,X1,800,500,WHITE,0,0,1,0,0,18", "PTN2,1,,2,1,", "PTNR,(1,X1),"
+            });
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+                {
+                    var queues = client.ServiceProvider.GetRequiredService<ISawOffcutConvertsAppService>();
+                    queues.CreateAsync(new SawOffcutConvertCreateDto { SawFileName = "P59X", ImportTime = DateTime.Now, ConvertStatus = ConvertStatus.Unstarted }).GetAwaiter().GetResult();
+                    var logs = client.ServiceProvider.GetRequiredService<ISawOffcutConvertLogsAppService>();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<SawOffcutConvertsView>(shell, "Optimization.SawOffcutConverts");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetSawOffcutConvertLogsInput())).Result.Items.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                    });
+
+                    var log = logs.GetListAsync(new GetSawOffcutConvertLogsInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("P59X", ConvertStatus.ConvertSuccess), (log.SawFileName, log.ConvertStatus));
+                    Assert.Empty(queues.GetListAsync(new GetSawOffcutConvertsInput()).GetAwaiter().GetResult().Items);
+                    var converted = File.ReadAllLines(Path.Combine(folder, "export", "P59X.saw"), System.Text.Encoding.GetEncoding("gb2312"));
+                    Assert.Equal(new[] { "PNL2,1,WHITE,600,400,2,0,0,0,0,0,0,0,0,UPI1", "PNL2,P59X-余料1,1,800,500,WHITE,18,0,0,0,0,1,0,0,X1" }, converted.Where(l => l.StartsWith("PNL2")));
+                    Assert.Contains("PTNR,(1,2),", converted);
+                    Assert.True(File.Exists(Path.Combine(folder, "original", "P59X.saw")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                File.Delete(settingsFile);
             }
         });
     }

@@ -14,12 +14,17 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.Optimization.SawOffcutConverts;
+using Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs;
 using Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.ViewModels;
+using Fentavan.IShare.Client.Core.Jobs;
+using Fentavan.Optimization.SawOffcutConvertLogs;
+using Quartz;
 
 namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts
 {
     /// <summary>
-    /// The saw offcut conversion queue (Optimization.SawOffcutConverts): the imported saw files waiting for or done with their offcut conversion, listed a page at a time and queried by text.
+    /// The saw offcut conversion queue (Optimization.SawOffcutConverts): the imported saw files waiting for or done with their offcut conversion, listed a page at a time and queried by text;
+    /// Start schedules SawOffcutConvertQueuesJob, which converts the newest waiting file, with the services it reads from its data map, and Stop removes it.
     /// </summary>
     public partial class SawOffcutConvertsView : XtraUserControl, ITransientDependency
     {
@@ -27,21 +32,33 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly ISawOffcutConvertLogsAppService _logsAppService;
+        private readonly IScheduleCenter _scheduleCenter;
         private readonly PagedModel _page = new PagedModel();
+        private readonly string _jobName = "SawOffcutConvertQueuesQuartz";
+        private readonly string _jobGroup = "SawOffcutConvertQueuesGroup";
 
-        public SawOffcutConvertsView(ISawOffcutConvertsAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public SawOffcutConvertsView(ISawOffcutConvertsAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider,
+            ISawOffcutConvertLogsAppService logsAppService, IScheduleCenter scheduleCenter)
         {
             _appService = appService;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
+            _logsAppService = logsAppService;
+            _scheduleCenter = scheduleCenter;
+            // The job is stopped whenever the screen's window goes away.
+            this.HandleDestroyed += async (sender, e) => await _scheduleCenter.StopJobAsync(_jobName, _jobGroup);
             InitializeComponent();
             gridControl.SetNavigator();
+            btnStop.Enabled = false;
         }
 
         private async void SawOffcutConvertsView_Load(object sender, EventArgs e)
         {
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
+            btnStart.InitImageAndLanguage("iShare::Permission:Start", L);
+            btnStop.InitImageAndLanguage("iShare::Permission:Stop", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             await Reload();
@@ -68,6 +85,35 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts
         {
             _page.PageIndex = 1;
             await Reload();
+        }
+
+        private async void btnStart_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            btnStart.Enabled = false;
+            btnStop.Enabled = true;
+            var jobdata = new JobDataMap
+            {
+                { "IObjectMapper", _objectMapper },
+                { "ISawOffcutConvertsAppService", _appService },
+                { "ISawOffcutConvertLogsAppService", _logsAppService }
+            };
+            await _scheduleCenter.StopJobAsync(_jobName, _jobGroup);
+            var result = await _scheduleCenter.AddJobAsync(_jobName, _jobGroup, typeof(SawOffcutConvertQueuesJob).FullName, "Fentavan.iShare.Client", jobdata, 10);
+            if (result.Code != 0)
+            {
+                XtraMessageBox.Show(result.Message);
+            }
+        }
+
+        private async void btnStop_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            btnStart.Enabled = true;
+            btnStop.Enabled = false;
+            var result = await _scheduleCenter.StopJobAsync(_jobName, _jobGroup);
+            if (result.Code != 0)
+            {
+                XtraMessageBox.Show(result.Message);
+            }
         }
 
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
