@@ -14,6 +14,7 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.Tests.Http;
 using Newtonsoft.Json.Linq;
+using Volo.Abp;
 
 namespace Fentavan.Tests.Shell
 {
@@ -183,6 +184,12 @@ namespace Fentavan.Tests.Shell
         public void Dispose()
         {
             Login.Dispose();
+            // As LoginForm.ApplicationExit does, without ending the test process: the application's shutdown
+            // releases the main window and the services it holds.
+            var application = (IAbpApplicationWithInternalServiceProvider)typeof(LoginForm)
+                .GetField("application", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Login);
+            application?.Shutdown();
+            application?.Dispose();
             Environment.CurrentDirectory = _savedDirectory;
             foreach (var file in _savedFiles)
             {

@@ -127,7 +127,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Sets EditValue from what the hosted control shows.</summary>
         public void RefreshEditValue() => SetEditValue(ValueFromInner(), false);
 
-        ErrorProvider errorProvider;
+        DXErrorProvider.DXErrorProvider errorProvider;
         string errorText = "";
 
         /// <summary>An error shown by an icon beside the editor; empty for none.</summary>
@@ -138,7 +138,7 @@ namespace DevExpress.XtraEditors
             {
                 errorText = value ?? "";
                 if (errorProvider == null && errorText == "") return;
-                (errorProvider ?? (errorProvider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, errorText);
+                (errorProvider ?? (errorProvider = new DXErrorProvider.DXErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink })).SetError(this, errorText);
             }
         }
 
@@ -146,6 +146,12 @@ namespace DevExpress.XtraEditors
         {
             base.OnGotFocus(e);
             Inner?.Focus();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) errorProvider?.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -15,6 +15,14 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : base(container) { }
+
+        // Mono's ErrorProvider keeps its tool tip window (and through it the form) in the table of native
+        // windows after Dispose; the tool tip goes with the provider.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) (typeof(ErrorProvider).GetField("tooltip", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(this) as IDisposable)?.Dispose();
+            base.Dispose(disposing);
+        }
     }
 
     public abstract class ValidationRuleBase
@@ -64,7 +72,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public class DXValidationProvider : Component, ISupportInitialize
     {
         readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
-        readonly ErrorProvider errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+        readonly DXErrorProvider errors = new DXErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
 
@@ -90,5 +98,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) errors.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }

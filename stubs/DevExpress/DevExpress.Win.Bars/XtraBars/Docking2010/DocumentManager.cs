@@ -116,6 +116,8 @@ namespace DevExpress.XtraBars.Docking2010.Views
             close.Click += (s, e) => { if (tabs.SelectedTab?.Tag is BaseDocument d) Close(d); };
             menu.Items.Add(close);
             tabs.ContextMenuStrip = menu;
+            // A control does not dispose its context menu, which would keep the main window alive.
+            tabs.Disposed += (s, e) => menu.Dispose();
         }
 
         public BaseDocumentCollection Documents { get; } = new BaseDocumentCollection();
