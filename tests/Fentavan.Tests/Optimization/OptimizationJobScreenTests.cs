@@ -55,7 +55,7 @@ namespace Fentavan.Tests.Optimization
         };
 
         // The queue job takes the queued saw file and writes one saw file a material, each with its own
-        // pattern only, marks the entry split and writes the run to the split history.
+        // pattern only, marks the entry split and writes the run to the split history, which its screen lists.
         [Fact]
         public void The_split_saw_queue_splits_the_queued_saw_file_by_material_and_records_the_run() => ProgramUnderTest.OnGuiThread(() =>
         {
@@ -69,6 +69,7 @@ namespace Fentavan.Tests.Optimization
                 {
                     var queues = client.ServiceProvider.GetRequiredService<ISplitSawQueuesAppService>();
                     var queued = queues.CreateAsync(new SplitSawQueueCreateDto { SawFileName = "P59", ImportTime = DateTime.Now, SplitStatusType = SplitStatusType.UnStarting }).GetAwaiter().GetResult();
+                    var histories = client.ServiceProvider.GetRequiredService<ISplitSawHistoriesAppService>();
 
                     InShell(program, shell =>
                     {
@@ -77,15 +78,16 @@ namespace Fentavan.Tests.Optimization
                         Field<BarButtonItem>(screen, "btnStartOptimize").PerformClick();
                         ProgramUnderTest.PumpUntil(() => Task.Run(() => queues.GetAsync(queued.Id)).Result.SplitStatusType == SplitStatusType.SplitSucceed);
                         Field<BarButtonItem>(screen, "barStopOptimize").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => histories.GetListAsync(new GetSplitSawHistoriesInput())).Result.Items.Count == 1);
+                        var historyScreen = Open<SplitSawHistoryView>(shell, "Optimization.SplitSawHistories");
+                        ProgramUnderTest.PumpUntil(() => Rows(historyScreen, "gridControl_optimizeHistory")?.Count == 1);
                     });
 
                     var split = Path.Combine(queueFolder, "SplitSawOutputPath");
                     Assert.Equal(new[] { "PTN2,1,,2,1," }, File.ReadAllLines(Path.Combine(split, "P59_WHITE.saw")).Where(l => l.StartsWith("PTN2")));
                     Assert.Equal(new[] { "PTN2,2,,1,1," }, File.ReadAllLines(Path.Combine(split, "P59_OAK.saw")).Where(l => l.StartsWith("PTN2")));
-                    var histories = client.ServiceProvider.GetRequiredService<ISplitSawHistoriesAppService>();
-                    ProgramUnderTest.PumpUntil(() => Task.Run(() => histories.GetListAsync(new GetSplitSawHistoriesInput())).Result.Items.Count == 1);
-                    var history = histories.GetListAsync(new GetSplitSawHistoriesInput()).GetAwaiter().GetResult().Items.Single();
-                    Assert.Equal(("P59", SplitStatusType.SplitSucceed), (history.SawFileName, history.SplitStatusType));
+                    var run = histories.GetListAsync(new GetSplitSawHistoriesInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("P59", SplitStatusType.SplitSucceed), (run.SawFileName, run.SplitStatusType));
                 }
             }
             finally
