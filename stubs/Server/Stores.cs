@@ -8,7 +8,9 @@
 // Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
 // with the same first property, Get*(value) of one such value returns the item holding it, and
 // Dequeue*(value) returns the first item holding it (a queue's entry for this machine's address), which
-// stays stored until the caller deletes it; any other call gets an empty result of its kind.
+// stays stored until the caller deletes it; Use*(input) returns the items holding one of each of the input's
+// values, joined with the items their <X>Id names (the boards of the given materials, with their material);
+// any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
@@ -51,6 +53,22 @@ class Stores
                 .All(k => string.Equals((string)Property(o, k)?.Value, (string)Property(key, k)?.Value, StringComparison.OrdinalIgnoreCase)));
             ids = same == null ? ids : new List<Guid?> { IdOf(same) };
             name = rule.Groups[3].Value == "RuleDelete" ? "Delete" : rule.Groups[1].Value != "Update" ? "Get" : same == null ? "Create" : "Update";
+        }
+        if (name.StartsWith("Use") && objects.Count == 1)
+        {
+            // A Use* call takes stored items out for a job (the boards of an optimisation's materials): the items
+            // holding, for each text or list of texts the input gives, one of its values, each with the properties
+            // of the stored item that its <X>Id names (a board's material); a caller asking for text gets them as
+            // JSON text.
+            var wanted = objects[0].Properties().Select(p => (p.Value as JArray)?.Children() ?? new[] { p.Value }.AsEnumerable())
+                .Select(v => v.Where(t => t.Type == JTokenType.String && (string)t != "").Select(t => (string)t).ToList()).Where(v => v.Count > 0).ToList();
+            List<JObject> stored;
+            lock (store)
+            {
+                stored = store.ToList();
+            }
+            var used = stored.Where(o => wanted.All(v => v.Any(t => Holds(o, [t])))).Select(Joined).ToList();
+            return kind == StubWireFormat.Scalar ? new JValue(new JArray(used).ToString(Newtonsoft.Json.Formatting.None)) : Result(kind, used, used.FirstOrDefault(), null);
         }
         lock (store)
         {
@@ -168,6 +186,29 @@ class Stores
             wrapped[entity[..^4]] = item;
         }
         return wrapped;
+    }
+
+    /// <summary>A copy of the item with the properties it lacks of each stored item that one of its <X>Id properties names.</summary>
+    private JObject Joined(JObject item)
+    {
+        var joined = (JObject)item.DeepClone();
+        foreach (var id in item.Properties().Where(p => p.Name.Length > 2 && p.Name.EndsWith("Id", StringComparison.OrdinalIgnoreCase)).Select(p => GuidOf(p.Value)).Where(id => id != null))
+        {
+            foreach (var other in _stores.Values)
+            {
+                lock (other)
+                {
+                    foreach (var property in other.FirstOrDefault(o => IdOf(o) == id)?.Properties() ?? [])
+                    {
+                        if (Property(joined, property.Name) == null)
+                        {
+                            joined[property.Name] = property.Value.DeepClone();
+                        }
+                    }
+                }
+            }
+        }
+        return joined;
     }
 
     /// <summary>The stored items whose properties equal the given values (case-insensitive), paged.</summary>

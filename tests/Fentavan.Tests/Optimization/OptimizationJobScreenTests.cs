@@ -23,14 +23,29 @@ using Fentavan.Optimization.EngineOptimizationResults;
 using Fentavan.Optimization.EngineSettings;
 using Fentavan.Optimization.SplitSawHistories;
 using Fentavan.Optimization.SplitSawQueues;
+using Fentavan.Optimization.Boards;
+using Fentavan.Optimization.CSVOptimizeLogs;
+using Fentavan.Optimization.ImportFileSettingDetails;
+using Fentavan.Optimization.Materials;
+using Fentavan.iShare.Client.Forms.Optimization.CsvOptimizeLogs;
+using Fentavan.ProductionScheduling.Settings;
+using Fentavan.SplitOrder.Factorys;
 using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.ProductionScheduling;
+using Fentavan.Tests.SplitOrder;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.Modularity;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
 namespace Fentavan.Tests.Optimization
 {
+    [DependsOn(typeof(OptimizationClientTestModule), typeof(ProductionSchedulingClientTestModule), typeof(SplitOrderClientTestModule))]
+    public class CsvOptimizationClientTestModule : AbpModule
+    {
+    }
+
     /// <summary>
     /// The optimisation area's jobs as the program runs them: its screens opened from the ribbon by their menu
     /// keys, their Start running the work on queued entries and files of the test's own.
@@ -225,6 +240,79 @@ namespace Fentavan.Tests.Optimization
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        });
+
+        // The CSV patch optimisation of a parts list of the CSV folder, through the screen's Optimize: the boards of
+        // its material are taken from stock (with their material), the parts and boards are logged, and both go to
+        // part 029's engine with the saw template shipped beside the program. The engine lacks the constructors of its
+        // manager and configuration graph (README, part 029), so it fails there: the screen says so and the failed run
+        // is stored and listed by the CSV optimisation log screen.
+        [Fact]
+        public void The_CSV_patch_optimisation_takes_the_boards_and_runs_the_parts_list_up_to_the_engine_and_logs_the_run() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "csvopt59-" + Guid.NewGuid().ToString("N"));
+            var template = Path.Combine(ProgramFolder, "SawTemplate");
+            var partsLog = Path.Combine(ProgramFolder, "AbnormalPartsLog");
+            Directory.CreateDirectory(folder);
+            Directory.CreateDirectory(template);
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(CsvOptimizeView).Assembly.Location), "SawTemplate", "saw.txt"), Path.Combine(template, "saw.txt"), true);
+            File.WriteAllLines(Path.Combine(folder, "P59C.csv"), new[] { "UPI1,WHITE,600,400,2", "UPI2,WHITE,500,300,1" });
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<CsvOptimizationClientTestModule>(program.Server))
+                {
+                    var services = client.ServiceProvider;
+                    var importFile = Guid.NewGuid();
+                    foreach (var (column, index) in new[] { ("BarCode", 0), ("material", 1), ("length", 2), ("width", 3), ("quantity", 4) })
+                    {
+                        services.GetRequiredService<IImportFileSettingDetailAppService>().CreateAsync(new ImportFileSettingDetailCreateDto { ImportFileSettingId = importFile, ColumnName = column, ColumnIndex = index }).GetAwaiter().GetResult();
+                    }
+                    services.GetRequiredService<IOptimizationSettingsAppService>().UpdateOffCutOptimizationSettingAsync(new OffCutOptimizationSettingDto
+                    {
+                        OffCutOptimizationPathSettingDto = new OffCutOptimizationPathSettingDto { CsvFilePath = folder, SawFilePath = Path.Combine(folder, "saw") },
+                        OffCutOptimizationBaseSettingDto = new OffCutOptimizationBaseSettingDto
+                        {
+                            GroupOptimizeSettingDto = new GroupOptimizeSettingDto { OptimizationType = "OptimizationTypePatch", ImportFileCode = importFile.ToString(), IsRemainMaterial = true },
+                            GroupArithmeticDto = new GroupArithmeticDto { SawRadius = 4, OffCutSize = "300*200" }
+                        }
+                    }).GetAwaiter().GetResult();
+                    services.GetRequiredService<IProductionSchedulingSettingAppService>().UpdateAsync(new ProductionSchedulingSettingDto { OPSettingDto = new OPSettingDto { Trim = 5 } }).GetAwaiter().GetResult();
+                    services.GetRequiredService<IFactoryAppService>().CreateAsync(new FactoryCreateDto { FCode = "F59", FName = "Factory 59", IsDefault = true }).GetAwaiter().GetResult();
+                    var white = services.GetRequiredService<IMaterialAppService>().CreateAsync(new MaterialCreateDto { MaterialsCode = "WHITE", MaterialsThickness = 18 }).GetAwaiter().GetResult();
+                    services.GetRequiredService<IBoardAppService>().CreateAsync(new BoardCreateDto { BoardsCode = "B59", BoardsMaterialCode = "WHITE", MaterialId = white.Id, BoardsLength = 2440, BoardsWidth = 1220, BoardsStockQuantity = 5, FCode = "F59" }).GetAwaiter().GetResult();
+                    var logs = services.GetRequiredService<ICSVOptimizeLogsAppService>();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<CsvOptimizeView>(shell, "Optimization.OptimizeQueue");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl1")?.Count == 1);
+                        var dialog = ProgramUnderTest.WhenShown(f => f is CsvOptimizeDialog, f => f.DialogResult = System.Windows.Forms.DialogResult.OK);
+                        var message = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.Close());
+                        Field<BarButtonItem>(screen, "btnOptimize").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetCSVOptimizeLogsInput())).Result.Items.Count == 1);
+                        dialog.Dispose();
+                        message.Dispose();
+                        var logScreen = Open<CsvOptimizeLogView>(shell, "Optimization.CsvOptimizeLogs");
+                        ProgramUnderTest.PumpUntil(() => Rows(logScreen, "gridControl_optimizeHistory")?.Count == 1);
+                    });
+
+                    var log = logs.GetListAsync(new GetCSVOptimizeLogsInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("P59C", "Failure"), (log.PlanNo, log.UpdateStatus));
+                    Assert.StartsWith("[DataCutting]:Optimization Error", log.ExceptionMsg);
+                    Assert.Contains("\"B59\"", File.ReadAllText(Path.Combine(partsLog, "P59CBoard.txt")));
+                    Assert.Contains("\"UPI2\"", File.ReadAllText(Path.Combine(partsLog, "P59CPart.txt")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                Directory.Delete(template, true);
+                if (Directory.Exists(partsLog))
+                {
+                    Directory.Delete(partsLog, true);
+                }
             }
         });
 
