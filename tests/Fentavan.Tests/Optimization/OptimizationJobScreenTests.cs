@@ -243,17 +243,18 @@ namespace Fentavan.Tests.Optimization
             }
         });
 
-        // The CSV patch optimisation of a parts list of the CSV folder, through the screen's Optimize: the boards of
-        // its material are taken from stock (with their material), the parts and boards are logged, and both go to
-        // part 029's engine with the saw template shipped beside the program. The engine lacks the constructors of its
-        // manager and configuration graph (README, part 029), so it fails there: the screen says so and the failed run
-        // is stored and listed by the CSV optimisation log screen.
+        // The CSV patch optimisation of a parts list of the CSV folder, through the screen's Optimize: the list is
+        // backed up, the boards of its material are taken from stock (with their material), the parts and boards are
+        // logged, and both go to part 029's engine with the saw template shipped beside the program. The engine lacks
+        // the constructors of its manager and configuration graph (README, part 029), so it fails there: the screen
+        // says so and the failed run is stored and listed by the CSV optimisation log screen.
         [Fact]
         public void The_CSV_patch_optimisation_takes_the_boards_and_runs_the_parts_list_up_to_the_engine_and_logs_the_run() => ProgramUnderTest.OnGuiThread(() =>
         {
             var folder = Path.Combine(Path.GetTempPath(), "csvopt59-" + Guid.NewGuid().ToString("N"));
             var template = Path.Combine(ProgramFolder, "SawTemplate");
             var partsLog = Path.Combine(ProgramFolder, "AbnormalPartsLog");
+            var backup = Path.Combine(ProgramFolder, "BackUpsOptimizeQueueCsvFile", "P59C_T.csv");
             Directory.CreateDirectory(folder);
             Directory.CreateDirectory(template);
             File.Copy(Path.Combine(Path.GetDirectoryName(typeof(CsvOptimizeView).Assembly.Location), "SawTemplate", "saw.txt"), Path.Combine(template, "saw.txt"), true);
@@ -301,6 +302,7 @@ namespace Fentavan.Tests.Optimization
                     var log = logs.GetListAsync(new GetCSVOptimizeLogsInput()).GetAwaiter().GetResult().Items.Single();
                     Assert.Equal(("P59C", "Failure"), (log.PlanNo, log.UpdateStatus));
                     Assert.StartsWith("[DataCutting]:Optimization Error", log.ExceptionMsg);
+                    Assert.True(File.Exists(backup));
                     Assert.Contains("\"B59\"", File.ReadAllText(Path.Combine(partsLog, "P59CBoard.txt")));
                     Assert.Contains("\"UPI2\"", File.ReadAllText(Path.Combine(partsLog, "P59CPart.txt")));
                 }
@@ -309,6 +311,7 @@ namespace Fentavan.Tests.Optimization
             {
                 Directory.Delete(folder, true);
                 Directory.Delete(template, true);
+                File.Delete(backup);
                 if (Directory.Exists(partsLog))
                 {
                     Directory.Delete(partsLog, true);

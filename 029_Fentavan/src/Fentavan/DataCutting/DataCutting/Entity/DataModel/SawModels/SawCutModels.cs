@@ -100,6 +100,16 @@ namespace Fentavan.DataCutting.DataCutting.Entity.DataModel.SawModels
     /// </summary>
     public  class SawCutEntity
     {
+        /// <summary>
+        /// An empty plan: the optimiser adds its parts, boards and solutions.
+        /// </summary>
+        public SawCutEntity()
+        {
+            SolutionCuttings = new List<SolutionCutting>();
+            Boards = new List<NestingLibPort.Model.BoardEntity>();
+            Parts = new List<Part>();
+        }
+
 
         /// <summary>
         /// 项目名字
