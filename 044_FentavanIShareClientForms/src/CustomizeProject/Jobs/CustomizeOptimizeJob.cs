@@ -34,7 +34,6 @@ using System.Windows.Forms;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using ELTATO.DataTransform.Optimize;
-using Fentavan.Utility.Common;
 using Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations;
 using Volo.Abp.Http.Client;
 

@@ -23,6 +23,7 @@ using Volo.Abp.ObjectMapping;
 using Volo.FileManagement.Files;
 using ELTATO.Helpers;
 using Fentavan.Utility.IO;
+using Fentavan.Utility.Extensions;
 
 using DevExpress.XtraGrid.Columns;
 using ELTATO.Version;

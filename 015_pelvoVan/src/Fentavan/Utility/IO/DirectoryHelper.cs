@@ -309,6 +309,15 @@ namespace Fentavan.Utility.IO
         #endregion
 
 
+        /// <summary>
+        /// Copies a folder with its files and subfolders into targetPath; an existing target is
+        /// removed first only when isDeleteTargetPath is set, otherwise the copies join it.
+        /// </summary>
+        public static void CopyDirectory(string sourcePath, string targetPath, bool isDeleteTargetPath)
+        {
+            FileHelper.CopyDirectory(sourcePath, targetPath, isDeleteTargetPath);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void CopyDirectory(string sourcePath, string targetPath)
         {
