@@ -1,10 +1,13 @@
 using DevExpress.XtraEditors;
+using Fentavan.iShare.Client.Core.Localizations;
+using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using System.Collections.Generic;
 using Volo.Abp;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.MultiTenancy;
 using Volo.Abp.ObjectMapping;
+using static Fentavan.ProductionScheduling.Permissions.ProductionSchedulingPermissions;
 
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
 {
@@ -13,6 +16,40 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
     /// </summary>
     public partial class PartOptParamDialog : XtraForm, ITransientDependency
     {
+        private readonly ILocalizationConfiguration L;
+
+        /// <summary>
+        /// The caller puts the parameter set to edit in bindingSource_partoptparam before it shows
+        /// the dialog; InitializeComponent must run before InitData and InitDataBind, which write
+        /// onto its controls.
+        /// </summary>
+        public PartOptParamDialog(ILocalizationConfiguration l)
+        {
+            InitializeComponent();
+            L = l;
+            InitData();
+            InitDataBind();
+        }
+
+        /// <summary>
+        /// Save: closes the dialog as OK once the layout's checks pass; the caller stores the values.
+        /// </summary>
+        private void simpleButton1_Click(object sender, System.EventArgs e)
+        {
+            if (DataLayoutControlHelper.ValidationConrol(dataLayoutControl1))
+            {
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// Close: a modal form closed this way reports Cancel to the caller.
+        /// </summary>
+        private void simpleButton2_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
         /// <summary>
         /// 初始化网格数据
         /// </summary>

@@ -16,6 +16,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
         private void InitializeComponent()
         {
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.btnAdd = new DevExpress.XtraBars.BarButtonItem();
+            this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -38,10 +40,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
             this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
+            this.btnAdd,
+            this.btnEdit,
             this.btnDelete,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 3;
+            this.ribbonControl.MaxItemId = 5;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -51,17 +55,31 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
             this.ribbonControl.Size = new System.Drawing.Size(884, 31);
             this.ribbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
             // 
+            // btnAdd
+            // 
+            this.btnAdd.Caption = "AddNew";
+            this.btnAdd.Id = 1;
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnAdd_ItemClick);
+            // 
+            // btnEdit
+            // 
+            this.btnEdit.Caption = "Edit";
+            this.btnEdit.Id = 2;
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEdit_ItemClick);
+            // 
             // btnDelete
             // 
             this.btnDelete.Caption = "Delete";
-            this.btnDelete.Id = 1;
+            this.btnDelete.Id = 3;
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnDelete_ItemClick);
             // 
             // btnReload
             // 
             this.btnReload.Caption = "Reload";
-            this.btnReload.Id = 2;
+            this.btnReload.Id = 4;
             this.btnReload.Name = "btnReload";
             this.btnReload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReload_ItemClick);
             // 
@@ -73,6 +91,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
             // 
             // ribbonPageGroup
             // 
+            this.ribbonPageGroup.ItemLinks.Add(this.btnAdd);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnEdit);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
@@ -146,6 +166,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
         }
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
+        private DevExpress.XtraBars.BarButtonItem btnAdd;
+        private DevExpress.XtraBars.BarButtonItem btnEdit;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;

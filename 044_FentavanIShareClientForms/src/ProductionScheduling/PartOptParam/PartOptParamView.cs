@@ -19,20 +19,22 @@ using Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam.ViewModel;
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
 {
     /// <summary>
-    /// The part optimisation parameters (ProductionScheduling.PartOptParams): listed a page at a time, queried by text,
-    /// deleted (their dialog, PartOptParamDialog, is not in the build).
+    /// The part optimisation parameters (ProductionScheduling.PartOptParams): listed a page at a time, queried by text, added and
+    /// edited in PartOptParamDialog, deleted.
     /// </summary>
     public partial class PartOptParamView : XtraUserControl, ITransientDependency
     {
         private readonly IPartOptParamsAppService _appService;
+        private readonly PartOptParamDialog _dialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public PartOptParamView(IPartOptParamsAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public PartOptParamView(IPartOptParamsAppService appService, PartOptParamDialog dialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _dialog = dialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -42,10 +44,14 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
 
         private async void PartOptParamView_Load(object sender, EventArgs e)
         {
+            btnAdd.InitImageAndLanguage("iShare::Permission:Create", L);
+            btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
+            btnAdd.Visibility = await Granted("ProductionScheduling.PartOptParams.Create");
+            btnEdit.Visibility = await Granted("ProductionScheduling.PartOptParams.Edit");
             btnDelete.Visibility = await Granted("ProductionScheduling.PartOptParams.Delete");
             await Reload();
         }
@@ -73,6 +79,33 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
         private async void btnQuery_Click(object sender, EventArgs e)
         {
             _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnAdd_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var model = new PartOptParamViewModel();
+            _dialog.bindingSource_partoptparam.DataSource = model;
+            if (_dialog.ShowDialog() == DialogResult.OK)
+            {
+                await _appService.CreateAsync(_objectMapper.Map<PartOptParamViewModel, PartOptParamCreateDto>(model));
+                await Reload();
+            }
+        }
+
+        private async void btnEdit_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is PartOptParamViewModel row))
+            {
+                return;
+            }
+            // The dialog edits the grid's own row; a cancelled edit is undone by reading the list again.
+            var model = row;
+            _dialog.bindingSource_partoptparam.DataSource = model;
+            if (_dialog.ShowDialog() == DialogResult.OK)
+            {
+                await _appService.UpdateAsync(row.Id, _objectMapper.Map<PartOptParamViewModel, PartOptParamUpdateDto>(model));
+            }
             await Reload();
         }
 

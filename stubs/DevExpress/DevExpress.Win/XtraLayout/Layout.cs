@@ -158,7 +158,11 @@ namespace DevExpress.XtraLayout
     {
         public EmptySpaceItem() { TextVisible = false; }
     }
-    public class SimpleSeparator : BaseLayoutItem { }
+    /// <summary>A separator line of the layout: a layout item without a control or caption, as DevExpress derives it.</summary>
+    public class SimpleSeparator : LayoutControlItem
+    {
+        public SimpleSeparator() { TextVisible = false; }
+    }
     public class SplitterItem : BaseLayoutItem { }
 
     public class SimpleLabelItem : BaseLayoutItem
