@@ -33,6 +33,7 @@ using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.CsvOptimizeFileHelpe
 using System.Windows.Forms;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
+using ELTATO.DataSign;
 using ELTATO.DataTransform.Optimize;
 using Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations;
 using Volo.Abp.Http.Client;

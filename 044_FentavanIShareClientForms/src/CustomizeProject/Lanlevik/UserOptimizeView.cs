@@ -285,7 +285,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
             datas.Add("IReportOutputLocalService", _reportOutputLocalService);
             datas.Add("IReportOutputAppService", _reportOutputService);
             datas.Add("CurrentUserDto", _current);
-            var result = await _scheduleCenter.AddJobAsync(_jobName, _jobGroup, "Fentavan.iShare.Client.Forms.CustomizeProject.Jobs.CustomizeOptimizeJob", "Fentavan.iShare.Client", datas, intervalInSeconds: 10);
+            var result = await _scheduleCenter.AddJobAsync(_jobName, _jobGroup, "Fentavan.iShare.Client.Forms.CustomizeProject.Jobs.CustomizeOptimizeJob", "Fentavan.iShare.Client", datas, intervalSeconds: 10);
             if (result.Code != 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(result.Message);

@@ -282,6 +282,9 @@ namespace DevExpress.XtraGrid.Views.Base
             set => SetFocusedRow(value, true);
         }
 
+        /// <summary>Leaves no row focused.</summary>
+        public void FocusInvalidRow() => FocusedRowHandle = GridControl.InvalidRowHandle;
+
         public GridColumn FocusedColumn
         {
             get => Grid?.CurrentCell == null ? Columns.FirstOrDefault(c => c.Visible) : Grid.Columns[Grid.CurrentCell.ColumnIndex].Tag as GridColumn;

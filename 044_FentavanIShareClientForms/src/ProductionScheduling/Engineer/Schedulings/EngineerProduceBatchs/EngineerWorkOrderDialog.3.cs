@@ -8,6 +8,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
     using Fentavan.EngineeringOrder.EngineerProductionBatches;
     using Fentavan.EngineeringOrder.EngineerWorkOrders;
     using Fentavan.iShare.Client.Core.Localizations;
+    using Fentavan.iShare.Client.Forms.Shared.Extensions;
     using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerWorkOrder.ViewModels;
     using System;
     using System.ComponentModel.DataAnnotations;

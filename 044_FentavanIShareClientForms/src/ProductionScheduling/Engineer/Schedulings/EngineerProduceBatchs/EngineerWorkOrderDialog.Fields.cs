@@ -11,6 +11,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
 {
     partial class EngineerWorkOrderDialog
     {
+        private System.ComponentModel.IContainer components = null;
         private RibbonControl ribbonControl2;
         private BarButtonItem btnAddNew;
         private BarButtonItem btnEdit;

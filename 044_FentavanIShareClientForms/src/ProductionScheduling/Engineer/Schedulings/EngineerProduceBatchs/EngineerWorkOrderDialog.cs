@@ -19,11 +19,107 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Fentavan.EngineeringOrder.EngineerOptimizeBatchBrowses;
+using Fentavan.EngineeringOrder.EngineerOptimizeBoards;
+using Fentavan.EngineeringOrder.EngineerOptimizeMaterials;
+using Fentavan.EngineeringOrder.EngineerOptimizeParts;
+using Fentavan.EngineeringOrder.EngineerOptimizePartsSawPictures;
+using Fentavan.EngineeringOrder.EngineerOptimizeRemainingMaterials;
+using Fentavan.EngineeringOrder.EngineerOptimizeSawPictureBrowses;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerWorkOrder;
 
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs
 {
     public partial class EngineerWorkOrderDialog : DevExpress.XtraEditors.XtraForm, ITransientDependency
     {
+        private readonly ILocalizationConfiguration L;
+        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly IAddDynamicButtonService _addDynamicButtonService;
+        private readonly IPageConfigurationAppService _pageConfigurationAppService;
+        private readonly IGridViewHelpService _gridViewHelpService;
+        private readonly IEngineerWorkOrdersAppService _engineerWorkOrdersAppService;
+        private readonly IEngineerWorkOrderDetailsAppService _engineerWorkOrderDetailsAppService;
+        private readonly IEngineerProductionBatchesAppService _productionBatchAppService;
+        private readonly IOperationAppService _operationAppService;
+        private readonly EngineerLookSawPictureDialog _engineerLookSawPictureDialog;
+        private PageConfigurationDto _pageConfigurationDto;
+        private PageConfigurationDto _pageConfigurationDto1;
+        private PageConfigurationDto _pageConfigurationDto2;
+        private PageConfigurationDto _pageConfigurationDto3;
+        private PageConfigurationDto _pageConfigurationDto4;
+        private PageConfigurationDto _pageConfigurationDto5;
+        private PageConfigurationDto _pageConfigurationDto6;
+        private PageConfigurationDto _pageConfigurationDto7;
+        private PageConfigurationDto _pageConfigurationDto8;
+        private PageConfigurationDto _pageConfigurationDto9;
+
+        /// <summary>
+        /// The engineering work orders by production batch: the batches with each operation's scan
+        /// progress, the chosen batch's work orders, and the chosen order's details and optimisation
+        /// results in the tabs. InitializeComponent must run before InitData, which writes onto its
+        /// controls.
+        /// </summary>
+        public EngineerWorkOrderDialog(ILocalizationConfiguration l, IObjectMapper objectMapper, IApplicationConfigurationProvider applicationConfigurationProvider,
+            IAddDynamicButtonService addDynamicButtonService, IPageConfigurationAppService pageConfigurationAppService, IGridViewHelpService gridViewHelpService,
+            IEngineerWorkOrdersAppService engineerWorkOrdersAppService, IEngineerWorkOrderDetailsAppService engineerWorkOrderDetailsAppService,
+            IEngineerProductionBatchesAppService productionBatchAppService, IOperationAppService operationAppService, EngineerLookSawPictureDialog engineerLookSawPictureDialog,
+            IEngineerOptimizeBoardsAppService optimizeBoardAppService, IEngineerOptimizePartsAppService optimizePartAppService,
+            IEngineerOptimizeMaterialsAppService optimizeMaterialAppService, IEngineerOptimizeBatchBrowsesAppService optimizeBatchBrowseAppService,
+            IEngineerOptimizePartsSawPicturesAppService optimizePartsSawPictureAppService, IEngineerOptimizeRemainingMaterialsAppService optimizeRemainingMaterialAppService,
+            IEngineerOptimizeSawPictureBrowsesAppService optimizeSawPictureBrowseAppService)
+        {
+            L = l;
+            _objectMapper = objectMapper;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            _addDynamicButtonService = addDynamicButtonService;
+            _pageConfigurationAppService = pageConfigurationAppService;
+            _gridViewHelpService = gridViewHelpService;
+            _engineerWorkOrdersAppService = engineerWorkOrdersAppService;
+            _engineerWorkOrderDetailsAppService = engineerWorkOrderDetailsAppService;
+            _productionBatchAppService = productionBatchAppService;
+            _operationAppService = operationAppService;
+            _engineerLookSawPictureDialog = engineerLookSawPictureDialog;
+            _optimizeBoardAppService = optimizeBoardAppService;
+            _optimizePartAppService = optimizePartAppService;
+            _optimizeMaterialAppService = optimizeMaterialAppService;
+            _optimizeBatchBrowseAppService = optimizeBatchBrowseAppService;
+            _optimizePartsSawPictureAppService = optimizePartsSawPictureAppService;
+            _optimizeRemainingMaterialAppService = optimizeRemainingMaterialAppService;
+            _optimizeSawPictureBrowseAppService = optimizeSawPictureBrowseAppService;
+            InitializeComponent();
+            InitData();
+        }
+
+        /// <summary>
+        /// Lists the engineering production batches in the batch grid: the plan number and, for each
+        /// operation, its scan progress (percent) and the scanned and total counts.
+        /// </summary>
+        private async Task Reload()
+        {
+            var batches = await _productionBatchAppService.GetListBatchNavigationProperties(new GetEngineerProductionBatchesInput { MaxResultCount = 999 });
+            var operations = (await _operationAppService.GetListAsync(new GetOperationsInput { MaxResultCount = 999 })).Items.ToList();
+            BuildDynamicTable(gridView11, batches, operations);
+            var table = new System.Data.DataTable();
+            table.Columns.Add("PlanNo");
+            foreach (var operation in operations)
+            {
+                table.Columns.Add(operation.OPCode, typeof(double));
+                table.Columns.Add(operation.OPCode + "sum");
+            }
+            foreach (var batch in batches)
+            {
+                var row = table.Rows.Add();
+                row["PlanNo"] = batch.PlanNo;
+                foreach (var operation in operations)
+                {
+                    var persent = batch.OperationPersent?.FirstOrDefault(p => p.OpCode == operation.OPCode);
+                    row[operation.OPCode] = persent?.Persent ?? 0;
+                    row[operation.OPCode + "sum"] = persent == null ? "" : persent.ScanCnt + "/" + persent.ToutalCnt;
+                }
+            }
+            gridControl3.DataSource = table;
+        }
+
         /// <summary>
         /// 动态创建列表
         /// </summary>
