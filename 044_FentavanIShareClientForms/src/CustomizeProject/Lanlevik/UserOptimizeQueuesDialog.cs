@@ -18,18 +18,12 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
     public partial class UserOptimizeQueuesDialog : XtraForm
     {
         private readonly ILocalizationConfiguration L;
-        private readonly IObjectMapper _objectMapper;
-        private readonly ICurrentTenant _currentTenant;
         private readonly IWorkOrderQueuesAppService _workOrderQueuesAppService;
-        private readonly IReportOutputLocalService _reportOutputLocalService;
 
         public UserOptimizeQueuesDialog(ILocalizationConfiguration l, IObjectMapper objectMapper, ICurrentTenant currentTenant, IWorkOrderQueuesAppService workOrderQueuesAppService, IReportOutputLocalService reportOutputLocalService)
         {
             L = l;
-            _objectMapper = objectMapper;
-            _currentTenant = currentTenant;
             _workOrderQueuesAppService = workOrderQueuesAppService;
-            _reportOutputLocalService = reportOutputLocalService;
             InitializeComponent();
             this.SetFormControlsStyle(L["CustomizeProject::Permission:OptimizeQueues"]);
         }

@@ -42,13 +42,10 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Controls
     {
         private readonly ILocalizationConfiguration L;
         private readonly IXExcelTemplateMsDto _msDto;
-        private readonly IObjectMapper _objectMapper;
         private readonly DogLicenseManager _dogLicenseManager;
-        private readonly IPageConfigurationAppService _pageConfigurationAppService;
         private readonly IXExcelTemplateOrderService _iXExcelTemplateOrderService;
         private readonly IXExcelTemplateStandardOrderService _iXExcelTemplateStandardOrderService;
         private readonly IIXExcelTemplatesAppService _iIXExcelTemplatesAppService;
-        private readonly IAddDynamicButtonService _addDynamicButtonService;
         private readonly BindingList<IXExcelTemplateDetailView> _details = new BindingList<IXExcelTemplateDetailView>();
 
         public IXExcelTemplateSettingControl(ILocalizationConfiguration l, IXExcelTemplateMsDto msDto, IObjectMapper objectMapper, DogLicenseManager dogLicenseManager,
@@ -58,13 +55,10 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Controls
         {
             L = l;
             _msDto = msDto;
-            _objectMapper = objectMapper;
             _dogLicenseManager = dogLicenseManager;
-            _pageConfigurationAppService = pageConfigurationAppService;
             _iXExcelTemplateOrderService = iXExcelTemplateOrderService;
             _iXExcelTemplateStandardOrderService = iXExcelTemplateStandardOrderService;
             _iIXExcelTemplatesAppService = iIXExcelTemplatesAppService;
-            _addDynamicButtonService = addDynamicButtonService;
             InitializeComponent();
             InitData();
         }
