@@ -33,8 +33,8 @@ using Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.CsvOptimizeFileHelpe
 using System.Windows.Forms;
 using Fentavan.iShare.Client.Forms.Shared;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
+using ELTATO.DataSign;
 using ELTATO.DataTransform.Optimize;
-using Fentavan.Utility.Common;
 using Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations;
 using Volo.Abp.Http.Client;
 
