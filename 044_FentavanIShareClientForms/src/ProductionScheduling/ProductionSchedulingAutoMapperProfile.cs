@@ -241,6 +241,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
             CreateMap<OptimizeSettingViewModel, OptimizeSettingUpdateDto>();
             CreateMap<OptimizeSettingDto, OptimizeSettingCreateDto>();
             CreateMap<OptimizeSettingDto, OptimizeSettingUpdateDto>();
+            CreateMap<OptimizeSettingDto, WorkStation.ViewModels.OptimizeSettingViewModel>();
 
 
             CreateMap<EmployeeWithNavigationPropertiesDto, EmployeeWithNavigationPropertiesViewModel>();
@@ -666,6 +667,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
                 .ForMember(dest => dest.FileName, opt => opt.MapFrom(s => s.PlanNo))
                 .ForMember(dest => dest.ImportDateTime, opt => opt.MapFrom(s => s.CreationTime));
             CreateMap<ProductionSolutionOrderPoolModel, ProductionSolutionOrderConfigInfo>();
+            CreateMap<ProductionSolutionOrderDto, ProductionSolutionOrderViewModel>();
         }
     }
 }

@@ -46,6 +46,17 @@ namespace Fentavan.ProductionScheduling.ProductionBatchs
         /// Position gives the order of this material inside the saw file.
         /// </summary>
         public int Position { get; set; }
+
+        /// <summary>
+        /// The BRD2 line's length, width, thickness and material id as written (the optimisation job splits by size).
+        /// </summary>
+        public string Length { get; set; }
+
+        public string Width { get; set; }
+
+        public string Thk { get; set; }
+
+        public string MID { get; set; }
     }
 
     public class SawFilebmp

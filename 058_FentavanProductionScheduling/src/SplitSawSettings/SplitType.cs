@@ -6,6 +6,10 @@ namespace Fentavan.ProductionScheduling.SplitSawSettings
         /// None is zero, so an unset SplitType means no split.
         /// </summary>
         None,
-        Size
+        Size,
+        /// <summary>
+        /// The optimisation job splits a saw file by its record types only with this split type.
+        /// </summary>
+        ByRecadType
     }
 }

@@ -26,6 +26,7 @@ using DevExpress.XtraSplashScreen;
 
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
+using ELTATO.DataSign;
 
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.WorkerOrder;
 

@@ -15,6 +15,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Volo.Abp.ObjectMapping;
+using ELTATO.DataSign;
 
 namespace Fentavan.iShare.Client.Forms.WorkShop.Job
 {

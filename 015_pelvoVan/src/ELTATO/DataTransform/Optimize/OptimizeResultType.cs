@@ -10,6 +10,8 @@ namespace ELTATO.DataTransform.Optimize
         Error,
         通过 = Success,
         /// <summary>Finished, with warnings for the user.</summary>
-        Warn = 3
+        Warn = 3,
+        /// <summary>The name the optimisation job sets for a run finished with warnings.</summary>
+        Warning = Warn
     }
 }

@@ -118,6 +118,16 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// A notice for the user; nothing failed.
         /// </summary>
-        Info
+        Info,
+
+        /// <summary>
+        /// The optimisation job: the run could not be imported or prepared (no work order, setting, file or path).
+        /// </summary>
+        ImporterError,
+
+        /// <summary>
+        /// The optimisation job: stock import failed with an exception.
+        /// </summary>
+        ExceptionError
     }
 }

@@ -1,3 +1,12 @@
+using Fentavan.EngineeringOrder.Settings;
+using Fentavan.ProductionScheduling.Settings;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs.ViewModels;
+using Fentavan.ProductionScheduling.ProductionBatchs;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.ViewModels;
+using Fentavan.iShare.Client.Core.Localizations;
+using Volo.Abp.ObjectMapping;
+using Fentavan.ProductionScheduling.OptimizeSettings;
+using ELTATO.Data;
 using CSScriptLibrary;
 using DevExpress.XtraEditors;
 using ELTATO;
@@ -51,9 +60,15 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
         /// reports success. Exceptions never escape. A failing material calculation returns
         /// Exception, and any thrown error returns Warning with its message.
         /// </summary>
-        public async Task<OperationResult> DealMaterialCalculationDealCRoptimizeResultAsync(OptimizeQueueDto optimizeQueueEntity, string optPartParameter)
+        public async Task<OperationResult> OptimizeWorkorderMaterial(string filename, OptimizeQueueDto optimizeQueueEntity, string optPartParameter, OptimizeSettingDto optimizeSetting,
+            ProductionSolutionViewModel productionSolutionViewModel, IObjectMapper _objectMapper, IProductionSolutionBatchBrowsesAppService _productionSolutionBatchBrowsesAppService,
+            ILocalizationConfiguration L, ProductionBatchViewModel productionBatchViewModel, IProductionBatchAppService productionBatchAppService, WorkOrderDto workOrderDto,
+            IBoardAppService boardAppService, IWorkOrderAppService workOrderAppService, EngineerProductionBatchViewModel engineerProductionBatchViewModel,
+            EngineerWorkOrderDto engineerWorkOrderDto, IEngineerWorkOrdersAppService engineerWorkOrdersAppService, IEngineerOptimizeBoardsAppService engineerOptimizeBoardsAppService,
+            BatchSettingDto batchSettingDto, EngineeringBatchSettingDto engineeringBatchSettingDto, bool IsWriteSurplusMaterial, IOptimizeBatchBrowseAppService optimizeBatchBrowseAppService,
+            bool IsGenerateRemainMaterial)
         {
-            OperationResult operationResult = new OperationResult(ELTATO.Utility.Data.OperationResultType.Success);
+            OperationResult operationResult = new OperationResult(Fentavan.Utility.Data.OperationResultType.Success);
             operationResult.Data = null;
             try
             {
@@ -72,7 +87,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             // and its service message is passed through unchanged.
                             if (!result.IsScucess)
                             {
-                                operationResult.ResultType = ELTATO.Utility.Data.OperationResultType.Exception;
+                                operationResult.ResultType = Fentavan.Utility.Data.OperationResultType.Exception;
                                 operationResult.Message = result.Msg;
                                 return operationResult;
                             }
@@ -135,7 +150,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                     var boardsDto = boardsResult.Items.FirstOrDefault().Board;
                                     if (boardsDto != null)
                                     {
-                                        item.BoardsType = boardsDto.BoardsType;
+                                        item.BoardsType = (Fentavan.ProductionScheduling.OptimizeBoards.OptimizeBoardsType)boardsDto.BoardsType;
                                     }
                                 }
                             }
@@ -241,7 +256,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                         con.Close();
                                         con.Dispose();
                                         operationResult.Message =ex.Message;
-                                        operationResult.ResultType = ELTATO.Utility.Data.OperationResultType.Warning;
+                                        operationResult.ResultType = Fentavan.Utility.Data.OperationResultType.Warning;
                                         return operationResult;
                                     }
                                 }
@@ -291,7 +306,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                 var boardsDto = boardsResult.Items.FirstOrDefault().Board;
                                 if (boardsDto != null)
                                 {
-                                    item.BoardsType = boardsDto.BoardsType;
+                                    item.BoardsType = (Fentavan.ProductionScheduling.OptimizeBoards.OptimizeBoardsType)boardsDto.BoardsType;
                                 }
                             }
                         }
@@ -375,7 +390,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             catch (Exception ex)
             {
                 operationResult.Message = ex.Message;
-                operationResult.ResultType = ELTATO.Utility.Data.OperationResultType.Warning;
+                operationResult.ResultType = Fentavan.Utility.Data.OperationResultType.Warning;
                 return operationResult;
             }
 

@@ -1,3 +1,6 @@
+using Fentavan.SplitOrder.Settings;
+using Fentavan.Utility.Extensions;
+using ELTATO.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -79,7 +82,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
 
             // Starts as NoChanged. Later steps overwrite it with the outcome of stock import and
             // optimization. The catch block reuses it to carry the exception text.
-            ELTATO.Utility.Data.OperationResult result = new ELTATO.Utility.Data.OperationResult(ELTATO.Utility.Data.OperationResultType.NoChanged);
+            Fentavan.Utility.Data.OperationResult result = new Fentavan.Utility.Data.OperationResult(Fentavan.Utility.Data.OperationResultType.NoChanged);
 
             ProductionSolutionViewModel productionSolutionViewModel = null;
             ProductionBatchViewModel productionBatchViewModel = null;
@@ -283,7 +286,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             // solution, and supply the engineering batch and its service instead.
                             await ReportOptimizeResult(_optimizeSettingApp, _optimizeLogAppService, _optimizeQueueAppService,
                                 _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message, cause, _userName, null, null, optimizeQueueDto, _productionBatchAppService,
-                                false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                                false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                             return;
                         }
                         if (await IsRemainMaterialAndMoreOptimizeSettingAsync(engineerWorkOrderDto.OPCode, _operationAppService, _optimizeSettingApp))
@@ -293,7 +296,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             result.ResultType = OperationResultType.ImporterError;
                             await ReportOptimizeResult(_optimizeSettingApp, _optimizeLogAppService, _optimizeQueueAppService,
                                 _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message, cause, _userName, null, null, optimizeQueueDto, _productionBatchAppService,
-                                false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                                false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                             return;
                         }
                         fileDto = await _reportOutputAppService.OutputFileAsync("EngineerWorkOrderOptimization", optimizeQueueDto.Wono);
@@ -465,7 +468,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             result.ResultType = OperationResultType.ImporterError;
                             await ReportOptimizeResult(_optimizeSettingApp, _optimizeLogAppService, _optimizeQueueAppService,
                                 _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message, cause, _userName, null, null, optimizeQueueDto, _productionBatchAppService, 
-                                false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                                false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                             return;
                         }
                         EngineerinputFileCode = Guid.Parse(splitSet.EngineeringBatchSettingDto.OptimizeBatchInputFileCode);
@@ -477,7 +480,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             result.ResultType = OperationResultType.ImporterError;
                             await ReportOptimizeResult(_optimizeSettingApp, _optimizeLogAppService, _optimizeQueueAppService,
                                 _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message, cause, _userName, null, null, optimizeQueueDto, _productionBatchAppService, 
-                                false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                                false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                             return;
                         }
                         // The engineering ID is copied into inputFileCode, because the detail
@@ -521,7 +524,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                     {
                         await ReportOptimizeResult(_optimizeSettingApp, _optimizeLogAppService, _optimizeQueueAppService,
                                 _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message, cause, _userName, null, null, optimizeQueueDto, _productionBatchAppService,
-                                false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                                false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                         return;
                     }
                 }
@@ -534,7 +537,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                     result.ResultType = OperationResultType.ImporterError;
                     await ReportOptimizeResult(_optimizeSettingApp, _optimizeLogAppService, _optimizeQueueAppService,
                         _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message, cause, _userName, productionBatchViewModel, productionSolutionViewModel, optimizeQueueDto, _productionBatchAppService,
-                        false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                        false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                     return;
                 }
                 #endregion
@@ -708,7 +711,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                     // throws and the run is handled by the catch block.
                     OptimizeConfiguration optimizeConfiguration = new OptimizeConfiguration(optimizesetting.UserNamePath);
                     
-                    string CRVersion = optimizeConfiguration.CRVersion;
+                    var CRVersion = optimizeConfiguration.CRVersion;
                     Dictionary<string, string> dic = optimizeConfiguration.ReadConfigurationFile();
 
                     var optPath = dic["SYSDATAPATH"];
@@ -725,7 +728,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message,
                             cause, _userName, productionBatchViewModel, productionSolutionViewModel
                             , optimizeQueueDto, _productionBatchAppService,
-                            false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                            false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                         return;
 
                     }
@@ -743,7 +746,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message,
                             cause, _userName, productionBatchViewModel, productionSolutionViewModel
                             , optimizeQueueDto, _productionBatchAppService,
-                            false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                            false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                         return;
 
                     }
@@ -772,7 +775,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                 _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message,
                                 cause, _userName, productionBatchViewModel, productionSolutionViewModel
                                 , optimizeQueueDto, _productionBatchAppService,
-                                false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                                false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                             return;
                         }
                         if (optimizeQueueDto.OptimizeQueueType == OptimizeQueueType.ProductOrder)
@@ -818,7 +821,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                         throw new System.Exception(string.Format(L["ProductionScheduling::NoFindWorkOrder"], optimizeQueueDto.Wono));
                                     }
 
-                                    result = await ImportMaterialStock(stockPath, optimizeQueueDto, optimizesetting, matId_List, _materialAppService, _boardAppService, L, IsRemainMaterial, _productionSolutionAppService, schedulingProductionSetDto: schedulingSetDto);
+                                    result = await ImportMaterialStock(stockPath, optimizeQueueDto, optimizesetting, matId_List, _materialAppService, _boardAppService, L, IsRemainMaterial, _productionSolutionAppService, schedulingSetDto: schedulingSetDto);
 
                                 }
                                 else
@@ -851,7 +854,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             {
                                 throw new System.Exception(string.Format(L["ProductionScheduling::NoFindWorkOrder"], optimizeQueueDto.Wono));
                             }
-                            result = await ImportMaterialStock(stockPath, optimizeQueueDto, optimizesetting, matId_List, _materialAppService, _boardAppService, L, IsRemainMaterial, _productionSolutionAppService, _engineerProductionBatchesAppService, schedulingProductionSetDto: schedulingSetDto);
+                            result = await ImportMaterialStock(stockPath, optimizeQueueDto, optimizesetting, matId_List, _materialAppService, _boardAppService, L, IsRemainMaterial, _productionSolutionAppService, _engineerProductionBatchesAppService, schedulingSetDto: schedulingSetDto);
 
                         }
                         // Log messages are cut to 3900 characters once they pass 4000, so they fit
@@ -871,7 +874,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                 _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message,
                                 cause, _userName, productionBatchViewModel, productionSolutionViewModel
                                 , optimizeQueueDto, _productionBatchAppService,
-                                false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                                false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                             return;
                         }
 
@@ -942,7 +945,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                 _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message,
                                 cause, _userName, productionBatchViewModel, productionSolutionViewModel
                                 , optimizeQueueDto, _productionBatchAppService,
-                                false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                                false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                             return;
                         }
 
@@ -1045,7 +1048,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message,
                             cause, _userName, productionBatchViewModel, productionSolutionViewModel
                             , optimizeQueueDto, _productionBatchAppService,
-                            false, engineerBatchViewModel: engineerBatchViewModel, engineerProdBatchesAppService: _engineerProductionBatchesAppService);
+                            false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
                     return;
                 }
             }
@@ -1083,7 +1086,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                     // A failed solution returns to Created with OptimizeStatus 1, so that it can
                     // be queued again.
                     productionSolutionViewModel.SolutionStatus = SolutionStatusType.Created;
-                    productionSolutionViewModel.OptimizeStatus = 1;
+                    productionSolutionViewModel.OptimizeStatus = (OptimizeStatus)1;
                     var solutionUpdateDto = _objectMapper.Map<ProductionSolutionViewModel, ProductionSolutionUpdateDto>(productionSolutionViewModel);
                     await _productionSolutionAppService.UpdateAsync(productionSolutionViewModel.Id, solutionUpdateDto);
                 }

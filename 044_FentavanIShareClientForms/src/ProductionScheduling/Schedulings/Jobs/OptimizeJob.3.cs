@@ -1,3 +1,4 @@
+using Fentavan.Utility.Data;
 using DevExpress.XtraEditors;
 using Fentavan.CustomMenu.LicenseManages;
 using Fentavan.ProductionScheduling.OptimizeQueues;

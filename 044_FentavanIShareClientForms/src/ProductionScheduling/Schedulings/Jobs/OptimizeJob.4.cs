@@ -1,3 +1,4 @@
+using Fentavan.Utility.Data;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -90,12 +91,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 if (IsSucess)
                 {
                     productionSolutionViewModel.SolutionStatus = SolutionStatusType.优化中;
-                    productionSolutionViewModel.OptimizeStatus = 2;
+                    productionSolutionViewModel.OptimizeStatus = (OptimizeStatus)2;
                 }
                 else
                 {
                     productionSolutionViewModel.SolutionStatus = SolutionStatusType.启动优化;
-                    productionSolutionViewModel.OptimizeStatus = 1;
+                    productionSolutionViewModel.OptimizeStatus = (OptimizeStatus)1;
                 }
                 var productionSolutionUpdateDto = objectMapper.Map<ProductionSolutionViewModel, ProductionSolutionUpdateDto>(productionSolutionViewModel);
 

@@ -1,3 +1,4 @@
+using ELTATO.DataSign;
 using ELTATO.DataTransform.Optimize;
 using Fentavan.Utility.Data;
 using Fentavan.Utility.IO;

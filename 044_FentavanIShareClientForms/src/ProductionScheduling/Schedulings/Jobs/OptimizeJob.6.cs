@@ -1,3 +1,5 @@
+using Fentavan.ProductionScheduling.ProductionBatchs;
+using ELTATO.DataSign;
 using Dapper;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Core.Localizations;

@@ -73,7 +73,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                 if (factoryDto != null)
                                 {
                                     string fcode = factoryDto.FCode;
-                                    boardDtos_material = boardDtos_material.Where(c => c.Board.FactoryFcode == fcode || c.Board.FactoryFcode == null).ToList();
+                                    boardDtos_material = boardDtos_material.Where(c => c.Board.FCode == fcode || c.Board.FCode == null).ToList();
                                 }
                             }
                         }
@@ -93,7 +93,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             if (factoryDto != null)
                             {
                                 string fcode = factoryDto.FCode;
-                                boardDtos_material = boardDtos_material.Where(c => c.Board.FactoryFcode == (fcode) || c.Board.FactoryFcode == null).ToList();
+                                boardDtos_material = boardDtos_material.Where(c => c.Board.FCode == (fcode) || c.Board.FCode == null).ToList();
                             }
                         }
                     }
@@ -139,14 +139,14 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                     boardDtos_notStock
                                  .ToList().ForEach(v =>
                                  {
-                                     binCodes.Add(v.Board.BoardBarCode);
+                                     binCodes.Add(v.Board.BinCode);
                                  });
                     var storehouseList = await _storehouseAppService.GetStorehouseForCodesAsync(new GetStorehouseForCodesInput() { Codes = binCodes });
                     foreach (var item in storehouseList)
                     {
                         if (item.IsEnableOptimization == false)
                         {
-                            foreach (var localResult in boardWithNavigationPropertiesDtos.Where(it => it.Board is not null && it.Board.BoardsType != BoardsType.Stock && it.Board.BoardBarCode == item.Code).ToList())
+                            foreach (var localResult in boardWithNavigationPropertiesDtos.Where(it => it.Board is not null && it.Board.BoardsType != BoardsType.Stock && it.Board.BinCode == item.Code).ToList())
                             {
                                 boardWithNavigationPropertiesDtos.Remove(localResult);
                             }
@@ -161,7 +161,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             {
                 var opCode = optimizeQueueEntity.OpCode;
                 var operationList = (await _operationAppService.GetListAsync(new GetOperationsInput() { IsAutoOptimize = true })).Items.ToList();
-                var op = operationList.FirstOrDefault(v => v.OpCode == opCode);
+                var op = operationList.FirstOrDefault(v => v.OPCode == opCode);
                 if (op is not null && !string.IsNullOrWhiteSpace(op.ProductLine))
                 {
                     // Only non-production boards are checked against the line. The first such

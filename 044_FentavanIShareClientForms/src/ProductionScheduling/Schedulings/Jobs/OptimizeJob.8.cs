@@ -1,4 +1,5 @@
 #region
+using Fentavan.Utility.Data;
 using Fentavan.EngineeringOrder.EngineerWorkOrders;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.ViewModels;
@@ -86,7 +87,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                     sawPic = Path.Combine(fileName, fileNameWithoutExtension + "-" + reader[2].Formate<int>().ToString("00000") + "J.bmp");
                     // A missing picture is not an error. The item is kept and SawPhoto stays
                     // unset.
-                    if (ELTATO.Utility.IO.FileHelper.IsExistFile(sawPic))
+                    if (Fentavan.Utility.IO.FileHelper.IsExistFile(sawPic))
                     {
                         var bitmap = new System.Drawing.Bitmap(sawPic);
                         // The result of TurnImagAsync is used when it is non-null. Otherwise the
@@ -164,7 +165,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                     // a dash, the pattern number padded to five digits, then "J.bmp". Both
                     // branches must stay in step.
                     sawPic = Path.Combine(fileName, fileNameWithoutExtension + "-" + reader[2].Formate<int>().ToString("00000") + "J.bmp");
-                    if (ELTATO.Utility.IO.FileHelper.IsExistFile(sawPic))
+                    if (Fentavan.Utility.IO.FileHelper.IsExistFile(sawPic))
                     {
                         var bitmap = new System.Drawing.Bitmap(sawPic);
                         // A null from TurnImagAsync falls back to reading the file as it is.

@@ -1,3 +1,4 @@
+using Fentavan.Utility.Data;
 using Fentavan.EngineeringOrder.EngineerOptimizeSawPictureBrowses;
 using Fentavan.EngineeringOrder.EngineerWorkOrders;
 using Fentavan.ProductionScheduling.OptimizeBoards;

@@ -1,3 +1,5 @@
+using Fentavan.ProductionScheduling.OptimizeQueues;
+using System;
 namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels
 {
     // The order pool's rows that the mapper profile maps the split order's DTOs to, beside
@@ -18,8 +20,22 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewMode
     {
     }
 
-    /// <summary>优化队列: a queue entry of the optimisation queue screen.</summary>
+    /// <summary>优化队列: a queue entry of the optimisation queue screen (the columns its grid shows, the id and the
+    /// IP address its Stop frees the setting of).</summary>
     public class OptimizeQueueViewModel
     {
+        public Guid Id { get; set; }
+        public string PlanNo { get; set; }
+        public string Wono { get; set; }
+        public DateTime? UpdateTime { get; set; }
+        public string IpAddress { get; set; }
+        public string ImportPartOptParams { get; set; }
+        public string ImportPartSawParams { get; set; }
+        public string ImportSourceFileName { get; set; }
+        public int? ImportSourceFileRows { get; set; }
+        public string ImportTargetFileName { get; set; }
+        public int? ImportTargetFileRows { get; set; }
+        public OptimizeStatus OptimizeStatus { get; set; }
+        public string OptimizationKind { get; set; }
     }
 }

@@ -30,6 +30,7 @@ using Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
+using Fentavan.iShare.Client.Forms.WorkShop;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.iShare.Client.Properties;
 using Fentavan.ProductionScheduling.ProductionBatchBoardSilos;
@@ -214,7 +215,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
                 engineerOptimizeBoardBrowseViewModel.SolutionConfigCode = engineerProductionBatchDto.SolutionConfigCode;
                 engineerOptimizeBoardBrowseViewModel.SolutionNo = engineerProductionBatchDto.SolutionNo;
                 engineerOptimizeBoardBrowseViewModel.Id = engineerProductionBatchDto.Id;
-                engineerOptimizeBoardBrowseViewModel.MatchSiloStatus = engineerProductionBatchDto.MatchSiloStatus;
+                engineerOptimizeBoardBrowseViewModel.MatchSiloStatus = (MatchSiloStatus)engineerProductionBatchDto.MatchSiloStatus;
 
                 // The totals are summed over the group. For example, rows with 10 and 15 parts
                 // give PartQtys 25. Convert.ToInt32 throws if a sum does not fit in an int.

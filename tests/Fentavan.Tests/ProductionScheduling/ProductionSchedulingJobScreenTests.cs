@@ -1,0 +1,151 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.WorkStation;
+using Fentavan.Optimization.ImportFileSettingDetails;
+using Fentavan.Optimization.ImportFileSettings;
+using Fentavan.ProductionScheduling.OptimizeLogs;
+using Fentavan.ProductionScheduling.OptimizeQueues;
+using Fentavan.ProductionScheduling.OptimizeSettings;
+using Fentavan.ProductionScheduling.ProductionBatchs;
+using Fentavan.ProductionScheduling.Settings;
+using Fentavan.ProductionScheduling.WorkOrders;
+using Fentavan.SplitOrder.Orders;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Optimization;
+using Fentavan.Tests.Shell;
+using Fentavan.Utility.Net;
+using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.Http.Client.ClientProxying;
+using Volo.Abp.Modularity;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+
+namespace Fentavan.Tests.ProductionScheduling
+{
+    [DependsOn(typeof(ProductionSchedulingListClientTestModule), typeof(OptimizationClientTestModule))]
+    public class ProductionSchedulingJobClientTestModule : AbpModule
+    {
+    }
+
+    /// <summary>
+    /// The scheduling jobs as the program runs them: the work station's optimisation job and the order pool, opened
+    /// from the ribbon by their menu keys, on data the test stored through the modules' app services.
+    /// </summary>
+    public class ProductionSchedulingJobScreenTests
+    {
+        /// <summary>The order pool reads IOrderForOrderPoolAppService, which has no create: the test stores into its store as a create would.</summary>
+        private interface IStore
+        {
+            Task<object> CreateAsync(object input);
+        }
+
+        // The work station's Start schedules OptimizeJob: it claims the free setting of this machine's IP address and
+        // takes the waiting entry of that address, whose work order, batch and import file setting are stored, and runs
+        // it up to the part list that the server's report gives (the stand-in server keeps no report file, so the
+        // optimiser is not reached): the failed run is logged, the entry leaves the queue and the setting is free again.
+        [Fact]
+        public void The_work_station_start_runs_the_waiting_entry_of_its_address_through_the_optimisation_job() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "optimize63-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<ProductionSchedulingJobClientTestModule>(program.Server))
+                {
+                    T Service<T>() => client.ServiceProvider.GetRequiredService<T>();
+                    var ip = IPScanner.GetIpAddress();
+                    var settings = Service<IOptimizeSettingAppService>();
+                    var setting = settings.CreateAsync(new OptimizeSettingCreateDto { IpAddress = ip, IsEnable = true, OptimizePath = folder, SawPath = folder, UserNamePath = folder }).GetAwaiter().GetResult();
+                    var importFile = Service<IImportFileSettingAppService>().CreateAsync(new ImportFileSettingCreateDto { ImportFileCode = "PS63" }).GetAwaiter().GetResult();
+                    Service<IImportFileSettingDetailAppService>().CreateAsync(new ImportFileSettingDetailCreateDto { ImportFileSettingId = importFile.Id, ColumnName = "material", ColumnIndex = 1 }).GetAwaiter().GetResult();
+                    Service<IProductionSchedulingSettingAppService>().UpdateAsync(new ProductionSchedulingSettingDto
+                    {
+                        BatchSettingDto = new BatchSettingDto { OptimizeBatchInputFileCode = importFile.Id.ToString() },
+                        SolutionSettingDto = new SolutionSettingDto()
+                    }).GetAwaiter().GetResult();
+                    Service<IWorkOrderAppService>().CreateAsync(new WorkOrderCreateDto { Wono = "W63", PlanNo = "P63" }).GetAwaiter().GetResult();
+                    Service<IProductionBatchAppService>().CreateAsync(new ProductionBatchCreateDto { PlanNo = "P63" }).GetAwaiter().GetResult();
+                    var queues = Service<IOptimizeQueueAppService>();
+                    queues.CreateAsync(new OptimizeQueueCreateDto
+                    {
+                        PlanNo = "P63", Wono = "W63", IpAddress = ip, OptimizeStatus = OptimizeStatus.Waiting, OptimizationKind = "Workorder",
+                        OptimizeQueueType = OptimizeQueueType.ProductOrder, UpdateTime = DateTime.Now
+                    }).GetAwaiter().GetResult();
+                    var logs = Service<IOptimizeLogAppService>();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<WorkStationView>(shell, "ProductionScheduling.WorkStation");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetOptimizeLogsInput())).Result.Items.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                    });
+
+                    var log = logs.GetListAsync(new GetOptimizeLogsInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("P63", "W63", "Failure"), (log.PlanNo, log.Wono, log.UpdateStatus));
+                    Assert.Empty(queues.GetListAsync(new GetOptimizeQueuesInput()).GetAwaiter().GetResult().Items);
+                    Assert.Equal(SettingStatus.Free, settings.GetAsync(setting.Id).GetAwaiter().GetResult().SettingStatus);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        });
+
+        // The order pool lists the stored orders; the chosen one is rejected as a production order in the reject
+        // dialog, which closes once the server took the rejection.
+        [Fact]
+        public void The_order_pool_lists_the_stored_orders_and_rejects_the_chosen_one() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingJobClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IProductionSchedulingSettingAppService>().UpdateAsync(new ProductionSchedulingSettingDto { SolutionSettingDto = new SolutionSettingDto() }).GetAwaiter().GetResult();
+                var pool = new ClientProxyBase<IOrderForOrderPoolAppService>(client.ServiceProvider);
+                foreach (var orderId in new[] { "A63-1", "A63-2" })
+                {
+                    pool.RequestAsync(typeof(IStore).GetMethod(nameof(IStore.CreateAsync)), new object[] { new OrderWithOrderExtendPropertiesDto { Order = new OrderDto { OrderId = orderId } } }, typeof(object)).GetAwaiter().GetResult();
+                }
+                DialogResult? rejected = null;
+                string message = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<OrderPoolsView>(shell, "ProductionScheduling.Basic.OrderPool");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Assert.Equal(new[] { "A63-1", "A63-2" }, Rows(screen).Cast<OrderPoolViewModel>().Select(o => o.OrderId));
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = 1;
+                    var failed = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { message = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    var dialog = ProgramUnderTest.WhenShown(f => f is OrderPoolRejectDialog, f =>
+                    {
+                        var type = Field<ComboBoxEdit>(f, "comboBoxEdit2");
+                        ProgramUnderTest.PumpUntil(() => type.Properties.Items.Count > 0);
+                        type.EditValue = type.Properties.Items[0];
+                        Field<SimpleButton>(f, "Save").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => f.DialogResult != DialogResult.None || message != null);
+                        rejected = f.DialogResult;
+                    });
+                    Field<BarButtonItem>(screen, "btnReject").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => rejected != null);
+                    dialog.Dispose();
+                    failed.Dispose();
+                });
+
+                Assert.Null(message);
+                Assert.Equal(DialogResult.OK, rejected);
+            }
+        });
+    }
+}
