@@ -12,6 +12,9 @@ namespace Fentavan.SplitOrder.MaterialCalculationQueues
         /// <summary>
         /// CR
         /// </summary>
-        CR = 1
+        CR = 1,
+        // The order material calculation's channels: from the order pool, from an order.
+        Pool = 2,
+        Order = 3
     }
 }

@@ -21,6 +21,8 @@ namespace Fentavan.SplitOrder.MaterialCalculations
         /// 自优化 (the optimisation queue's own plan, through the CR import)
         /// </summary>
         SelfOptimize = 3,
-        WebService = 4
+        WebService = 4,
+        // The order material calculation of the scheduling area.
+        ProductionScheduling = 5
     }
 }

@@ -28,6 +28,11 @@ namespace Fentavan.SplitOrder.MaterialCalculations
         /// <summary>
         /// 空面体
         /// </summary>
-        BottomSurf = 5
+        BottomSurf = 5,
+        // The names the order material calculation's results use: metal (Matel), bars, metal and cabinet spray finishes.
+        Metal = Matel,
+        Bar = 6,
+        MetalProcess = 7,
+        CabinetProcess = 8
     }
 }

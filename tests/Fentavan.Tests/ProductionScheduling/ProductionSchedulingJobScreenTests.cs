@@ -10,6 +10,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.WorkStation;
+using Fentavan.iShare.Client.Forms.WorkShop;
+using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.Optimization.ImportFileSettingDetails;
 using Fentavan.Optimization.ImportFileSettings;
 using Fentavan.ProductionScheduling.OptimizeLogs;
@@ -74,7 +76,7 @@ namespace Fentavan.Tests.ProductionScheduling
                         SolutionSettingDto = new SolutionSettingDto()
                     }).GetAwaiter().GetResult();
                     Service<IWorkOrderAppService>().CreateAsync(new WorkOrderCreateDto { Wono = "W63", PlanNo = "P63" }).GetAwaiter().GetResult();
-                    Service<IProductionBatchAppService>().CreateAsync(new ProductionBatchCreateDto { PlanNo = "P63" }).GetAwaiter().GetResult();
+                    Service<IProductionBatchAppService>().CreateAsync(new ProductionBatchCreateDto { PlanNo = "P63", IsSendFlatSilo = false }).GetAwaiter().GetResult();
                     var queues = Service<IOptimizeQueueAppService>();
                     queues.CreateAsync(new OptimizeQueueCreateDto
                     {
@@ -82,18 +84,24 @@ namespace Fentavan.Tests.ProductionScheduling
                         OptimizeQueueType = OptimizeQueueType.ProductOrder, UpdateTime = DateTime.Now
                     }).GetAwaiter().GetResult();
                     var logs = Service<IOptimizeLogAppService>();
+                    string message = null;
 
                     InShell(program, shell =>
                     {
+                        var failed = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { message = ProgramUnderTest.MessageOf(f); f.Close(); });
                         var screen = Open<WorkStationView>(shell, "ProductionScheduling.WorkStation");
                         ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
                         Field<BarButtonItem>(screen, "btnStart").PerformClick();
-                        ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetOptimizeLogsInput())).Result.Items.Count == 1);
+                        ProgramUnderTest.PumpUntil(() => message != null || Task.Run(() => logs.GetListAsync(new GetOptimizeLogsInput())).Result.Items.Count == 1);
                         Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                        failed.Dispose();
                     });
+
+                    Assert.Null(message);
 
                     var log = logs.GetListAsync(new GetOptimizeLogsInput()).GetAwaiter().GetResult().Items.Single();
                     Assert.Equal(("P63", "W63", "Failure"), (log.PlanNo, log.Wono, log.UpdateStatus));
+                    Assert.Equal("ProductionScheduling::notFindOpTemplateCSVFile", log.ExceptionMsg);
                     Assert.Empty(queues.GetListAsync(new GetOptimizeQueuesInput()).GetAwaiter().GetResult().Items);
                     Assert.Equal(SettingStatus.Free, settings.GetAsync(setting.Id).GetAwaiter().GetResult().SettingStatus);
                 }
@@ -145,6 +153,36 @@ namespace Fentavan.Tests.ProductionScheduling
 
                 Assert.Null(message);
                 Assert.Equal(DialogResult.OK, rejected);
+            }
+        });
+
+        // The production tasks list the stored batch; Send sends it (the stand-in server's send returns no boards of
+        // the batch, so no saw file is written) and says so, Close case closes it once confirmed.
+        [Fact]
+        public void The_production_task_screen_sends_and_closes_the_chosen_batch() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingJobClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IProductionBatchAppService>().CreateAsync(new ProductionBatchCreateDto { PlanNo = "P63", IsSendFlatSilo = false }).GetAwaiter().GetResult();
+                var messages = new System.Collections.Generic.List<string>();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ProductionBatchProductionTaskView>(shell, "WorkShop.ProductionBatchProductionTask");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    Assert.Equal("P63", Rows(screen).Cast<MathSiloProductionBatchViewModel>().Single().PlanNo);
+                    var sent = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { messages.Add(ProgramUnderTest.MessageOf(f)); f.Close(); });
+                    Field<BarButtonItem>(screen, "btnSend").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => messages.Count == 1);
+                    var confirmed = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { messages.Add(ProgramUnderTest.MessageOf(f)); f.DialogResult = DialogResult.Yes; });
+                    Field<BarButtonItem>(screen, "btnCloseCase").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => messages.Count == 2 && Rows(screen)?.Count == 1);
+                    sent.Dispose();
+                    confirmed.Dispose();
+                });
+
+                Assert.Equal(new[] { "ProductionScheduling::BoardBatchSendSucess", "ProductionScheduling::Permission:CloseCase" }, messages);
             }
         });
     }

@@ -16,6 +16,7 @@ using Fentavan.SplitOrder.MaterialCalculations;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.Orders;
 using Fentavan.Warehouse.MappingMaterials;
+using Fentavan.DataCutting;
 using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using System;
 using System.Collections.Generic;
@@ -685,7 +686,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                                                      sawRadius,
                                                                      minsawPrecision,
                                                                      sawPrecision,
-                                                                     false);
+                                                                     _ignoreUnUsed: false);
 
                         if (resultInfoEntitiesDic != null && resultInfoEntitiesDic.ResultEitiesDic != null && resultInfoEntitiesDic.ResultEitiesDic.Keys.Count > 0)
                         {
