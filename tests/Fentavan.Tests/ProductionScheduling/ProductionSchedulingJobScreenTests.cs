@@ -112,6 +112,28 @@ namespace Fentavan.Tests.ProductionScheduling
             }
         });
 
+        // The optimisation queue lists the stored entries when it opens.
+        [Fact]
+        public void The_optimisation_queue_lists_the_stored_entries() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingJobClientTestModule>(program.Server))
+            {
+                var queues = client.ServiceProvider.GetRequiredService<IOptimizeQueueAppService>();
+                foreach (var wono in new[] { "W63-1", "W63-2" })
+                {
+                    queues.CreateAsync(new OptimizeQueueCreateDto { PlanNo = "P63", Wono = wono, OptimizeStatus = OptimizeStatus.Waiting, OptimizationKind = "Workorder" }).GetAwaiter().GetResult();
+                }
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<OptimizeQueueView>(shell, "ProductionScheduling.Basic.OptimizeQueues");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl1")?.Count == 2);
+                    Assert.Equal(new[] { "W63-1", "W63-2" }, Rows(screen, "gridControl1").Cast<OptimizeQueueViewModel>().Select(q => q.Wono));
+                });
+            }
+        });
+
         // The order pool lists the stored orders; the chosen one is rejected as a production order in the reject
         // dialog, which closes once the server took the rejection.
         [Fact]

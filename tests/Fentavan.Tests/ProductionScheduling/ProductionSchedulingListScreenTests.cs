@@ -98,6 +98,7 @@ namespace Fentavan.Tests.ProductionScheduling
             yield return new object[] { "EngineeringOrder.EngineerProductionSchedulingPlans", typeof(EngineerSchedulingPlanView), Store<IEngineerProductionSolutionsAppService>(s => s.CreateAsync(new EngineerProductionSolutionCreateDto { Handler = "admin" })) };
             yield return new object[] { "Kanban.Basic.OrderKanban", typeof(OrderKanbanView), Store<IOrderAppService>(s => s.CreateAsync(new OrderCreateDto { OrderId = "SO1" })) };
             yield return new object[] { "Kanban.Basic.ProductionSolutionAreaStatisticsKanban", typeof(ProductionSolutionStatisticsView), Store<IProductionSolutionAppService>(s => s.CreateAsync(new ProductionSolutionCreateDto { SolutionNo = "FA01", SolutionProductionDate = DateTime.Today, TotalOrderPartArea = 12.5f })) };
+            yield return new object[] { "ProductionScheduling.SchemeAdjustment", typeof(Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.SchemeAdjustmentView), Store<Fentavan.SplitOrder.ProductionSolutionOrders.IProductionSolutionOrderAppService>(s => s.CreateAsync(new Fentavan.SplitOrder.ProductionSolutionOrders.ProductionSolutionOrderCreateDto { OrderName = "SO1", SolutionConfigCode = "C1" })) };
             yield return new object[] { "ProductionScheduling.DeliveryDayChange", typeof(DeliveryDayChangeView), Store<ISalesOrderAppService>(s => s.CreateAsync(new SalesOrderCreateDto { Compname = "Oak & Co", Contact = "Lin" })) };
         }
 
