@@ -11,6 +11,16 @@ public class FentavanBasePartXmlConfig : FentavanBaseXmlConfig
 	private string stockId;
 
 	/// <summary>
+	/// A part or stock entry with empty sizes and no stock id.
+	/// </summary>
+	public FentavanBasePartXmlConfig()
+	{
+		xValue = new FentavanNumberDataModel();
+		yValue = new FentavanNumberDataModel();
+		stockId = string.Empty;
+	}
+
+	/// <summary>
 	/// These attribute names must stay the same as those in WirteXmlConfigInfo, or saved values
 	/// will not read back.
 	/// </summary>

@@ -18,6 +18,19 @@ public sealed class FentavanGClass129
   public int int_1;
   public double double_0;
 
+  /// <summary>
+  /// An empty cut result, with the defaults that Init sets (no current element, marked elements
+  /// left out).
+  /// </summary>
+  public FentavanGClass129()
+  {
+    this.items = new List<FentavanGClass130>();
+    this.geometry = new FentavanGClass92();
+    this.gclass123_0 = new FentavanGClass123();
+    this.gclass123_1 = new FentavanGClass123();
+    this.Init();
+  }
+
   [MethodImpl(MethodImplOptions.NoInlining)]
   public double method_0()
   {

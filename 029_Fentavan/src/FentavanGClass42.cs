@@ -91,9 +91,9 @@ public class FentavanGClass42 : FentavanGClass41
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void PrepareBoard()
+	protected override void BeforeCalc()
 	{
-		base.PrepareBoard();
+		base.BeforeCalc();
 		// Trims are converted into grid steps only after the base setup, because they use
 		// double_8.
 		int_19 = (int)Math.Round(trimLeft / double_8);

@@ -12,6 +12,15 @@ public sealed class FentavanGClass92
 
 	private int _totalCount;
 
+	/// <summary>
+	/// No groups and no lines, as Init leaves them.
+	/// </summary>
+	public FentavanGClass92()
+	{
+		_groups = new List<FentavanGClass90>();
+		_groupSizes = new FentavanGClass121();
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void ResolveIndex(int index, out int group, out int localIndex)
 	{

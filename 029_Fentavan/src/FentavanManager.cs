@@ -9,6 +9,29 @@ using DataCutting.Optimize.Nest;
 [ComVisible(false)]
 public sealed class FentavanManager
 {
+    /// <summary>
+    /// An empty manager: no parts, stock, results or layouts, and no limit on the number of
+    /// distinct part and stock sizes (nothing sets one). Its settings are handed to it with
+    /// SetXmlConfigOperation.
+    /// </summary>
+    public FentavanManager()
+    {
+        this.cutResult = new FentavanGClass129();
+        this.resultSummary = new FentavanGClass92();
+        this.partItemList = new FentavanRemainingItemList();
+        this.remainingItemList = new FentavanRemainingItemList();
+        this.partItem = new FentavanPartItem(0.0, 0.0);
+        this.layoutInfo = new List<StockRange>();
+        this.stockPartLists = new List<FentavanGClass121>();
+        this.stockRemainingLists = new List<FentavanGClass121>();
+        this.partIndexMap = new FentavanGClass121();
+        this.partOrderMap = new FentavanGClass121();
+        this.partSizeKeys = new Dictionary<long, long>();
+        this.stockSizeKeys = new Dictionary<long, long>();
+        this.maxPartSizes = int.MaxValue;
+        this.maxStockSizes = int.MaxValue;
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public string InternalCalculate(bool aIsLinear)
     {

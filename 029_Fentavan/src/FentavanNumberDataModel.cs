@@ -21,6 +21,18 @@ public sealed class FentavanNumberDataModel
 
 	private bool syncCompound;
 
+	/// <summary>
+	/// An empty number (it reads as 0) shown as a plain decimal, with its fraction and
+	/// feet-and-inches parts ready for the values set later.
+	/// </summary>
+	public FentavanNumberDataModel()
+	{
+		fraction = new FentavanGClass95();
+		compound = new FeetInchFraction();
+		format = string.Empty;
+		Reset();
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public static bool smethod_0(string text)
 	{

@@ -106,6 +106,14 @@ public sealed partial class FentavanRemainingItemList
 
 	private List<FentavanPart> parts;
 
+	/// <summary>
+	/// An empty list, to which the manager and the nest add their parts.
+	/// </summary>
+	public FentavanRemainingItemList()
+	{
+		parts = new List<FentavanPart>();
+	}
+
 	public void ClearRemainingItem()
 	{
 		parts.Clear();

@@ -43,6 +43,31 @@ using Fentavan.DataCutting.Items;
     public int MaxDecimalPoint;
     public int _stockCount;
 
+    /// <summary>
+    /// New settings: the stock, part and layout lists and the number values are created empty,
+    /// then given the defaults of InitXmlConfigData.
+    /// </summary>
+    public FentavanXmlConfigOperation()
+    {
+      this._defaultStock = new FentavanPriorityPartXmlConfig();
+      this._sawWidth = new FentavanNumberDataModel();
+      this._allPartList = new FentavanXmlConfigEntity();
+      this._partLayoutList = new FentavanGClass64();
+      this._stockList = new FentavanXmlConfigEntity();
+      this._configName = string.Empty;
+      this._trimLeft = new FentavanNumberDataModel();
+      this._trimTop = new FentavanNumberDataModel();
+      this._trimRight = new FentavanNumberDataModel();
+      this._trimBottom = new FentavanNumberDataModel();
+      this._optionValue1 = new FentavanNumberDataModel();
+      this._optionValue2 = new FentavanNumberDataModel();
+      this._wasteSizeMin = new FentavanNumberDataModel();
+      this._useLayoutMinimization = new FentavanNumberDataModel();
+      this._crossSection = new FentavanNumberDataModel();
+      this._linearMaxSizePerStockThreshold = new FentavanNumberDataModel();
+      this.InitXmlConfigData();
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void ReadXmlConfigInfo()
     {

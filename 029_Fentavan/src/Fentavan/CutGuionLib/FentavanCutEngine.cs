@@ -14,6 +14,18 @@ namespace Fentavan.CutGuionLib
         private FentavanStockTask m_StockTask;
         private FentavanManager m_Manager;
 
+        /// <summary>
+        /// An engine with new settings (the stock task's defaults) and an empty manager that works
+        /// on them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public FentavanCutEngine()
+        {
+            m_StockTask = new FentavanStockTask();
+            m_Manager = new FentavanManager();
+            m_Manager.SetXmlConfigOperation(m_StockTask);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string Calculate(bool aLinearProcessing, CommonLib.FentavanOnCalcState aCalcStateEvent)
         {

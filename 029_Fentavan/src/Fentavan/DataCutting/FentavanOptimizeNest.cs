@@ -72,6 +72,15 @@ namespace Fentavan.DataCutting
 
         public double LinearMaxSizePerStockThreshold;
 
+        /// <summary>
+        /// A nest with no message and no limit on the cut length (nothing sets one).
+        /// </summary>
+        protected FentavanOptimizeNest()
+        {
+            this.maxCutLength = double.MaxValue;
+            this.errorMessage = string.Empty;
+        }
+
         protected abstract bool CalcNestData();
 
         protected abstract void FinishLayout();

@@ -193,7 +193,7 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void FinishLayout()
+		protected override void PrepareBoard()
 		{
 			method_59();
 		}
@@ -335,7 +335,7 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void PrepareBoard()
+		protected override void BeforeCalc()
 		{
 			DetermineScale();
 		}
@@ -373,7 +373,7 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void BeforeCalc()
+		protected override void FinishLayout()
 		{
 			if (!aIsLinear)
 			{

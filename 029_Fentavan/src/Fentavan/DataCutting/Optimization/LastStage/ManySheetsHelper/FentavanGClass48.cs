@@ -9,6 +9,15 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 
 		private global::FentavanGClass121 divisors;
 
+		/// <summary>
+		/// No values and no divisors yet: method_1 adds the values whose common divisor method_3 finds.
+		/// </summary>
+		public FentavanGClass48()
+		{
+			this.values = new global::FentavanGClass121();
+			this.divisors = new global::FentavanGClass121();
+		}
+
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool IsMissing(int value, global::FentavanGClass121 list)
 		{
