@@ -13,6 +13,15 @@ public sealed class FentavanGClass140
     private bool state;
     public int int_0;
 
+    /// <summary>
+    /// An empty list of patterns and their values.
+    /// </summary>
+    public FentavanGClass140()
+    {
+        this.items = new List<FentavanGClass139>();
+        this.values = new FentavanGClass123();
+    }
+
     // Methods
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void method_0(FentavanGClass140 source)

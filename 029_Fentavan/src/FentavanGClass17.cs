@@ -173,6 +173,23 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 
 	private FentavanGClass121 sizeClassOfItem;
 
+	/// <summary>
+	/// A calculator with its heuristic, bounds, reduction and improvement procedures and empty item
+	/// tables; InitializeProcedures hands them the strip to solve.
+	/// </summary>
+	public FentavanGClass17()
+	{
+		initialHeuristic = new FentavanGClass14();
+		simpleBound = new FentavanGClass38();
+		improvedBound = new FentavanGClass36();
+		reduction = new FentavanGClass37();
+		firstImprovement = new FentavanGClass9();
+		secondImprovement = new FentavanGClass10();
+		candidateItems = new FentavanGClass121();
+		itemMarks = new FentavanGClass121();
+		sizeClassOfItem = new FentavanGClass121();
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void InitializeProcedures()
 	{

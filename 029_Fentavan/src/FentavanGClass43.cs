@@ -33,6 +33,24 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	private double fillRatio = 0.9;
 
+	/// <summary>
+	/// A nest with its calculator, part and bar nesters, the bar calculator, empty best and candidate
+	/// layout sets and empty group tables, which CalcNestData configures and fills.
+	/// </summary>
+	public FentavanGClass43()
+	{
+		nestCalculator = new FentavanGClass32();
+		partNester = new FentavanGClass53();
+		bestLayouts = new FentavanGClass56();
+		linearCalculator = new FentavanGClass25();
+		linearNester = new FentavanGClass51();
+		groupStarts = new FentavanGClass121();
+		groupCounts = new FentavanGClass121();
+		groupStocks = new FentavanGClass121();
+		groupOptions = new FentavanGClass121();
+		candidateLayouts = new FentavanGClass56();
+	}
+
 	private void ConfigureCalculator(FentavanGClass32 calculator)
 	{
 		calculator.method_9().SetMaxCutLevel(GetMaxCutLevel());

@@ -1755,4 +1755,20 @@ public class FentavanGClass46 : FentavanGClass45
 	private FentavanGClass121 secondarySortKeys;
 
 	private FentavanGClass121 sortOrder;
+
+	/// <summary>
+	/// A single-sheet engine with its strip solver (the bin-packing calculator, as the other strip
+	/// solves take) and result collector, empty partner, selection
+	/// and sort tables and an empty result list.
+	/// </summary>
+	public FentavanGClass46()
+	{
+		this.stripSolver = new FentavanGClass17();
+		this.resultCollector = new FentavanGClass52();
+		this.partnerIndex = new FentavanGClass121();
+		this.gclass72_6 = new FentavanGClass72();
+		this.selectedItems = new FentavanGClass121();
+		this.resultList = new FentavanGClass140();
+		this.sortOrder = new FentavanGClass121();
+	}
 }

@@ -14,6 +14,16 @@ public sealed class LinkedIndexLists
 
     private FentavanGClass121 next;
 
+    /// <summary>
+    /// No lists and no nodes.
+    /// </summary>
+    public LinkedIndexLists()
+    {
+        heads = new FentavanGClass121();
+        tails = new FentavanGClass121();
+        next = new FentavanGClass121();
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int AddList()
     {

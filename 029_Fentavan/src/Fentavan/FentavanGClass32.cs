@@ -4,6 +4,12 @@ namespace Fentavan {
 [System.Runtime.InteropServices.ComVisible(false)]
 public sealed class FentavanGClass32 : FentavanGClass6 {
     private FentavanGClass31 calculator;
+    /// <summary>
+    /// A nest calculator with its own layout calculator.
+    /// </summary>
+    public FentavanGClass32() {
+        this.calculator = new FentavanGClass31();
+    }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private bool Calculate(int firstValue, int secondValue, int thirdValue, bool firstOption, bool secondOption) {
         // The calculator is reset before any setting is applied, so values from an earlier run

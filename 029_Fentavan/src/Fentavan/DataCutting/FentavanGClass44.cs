@@ -59,6 +59,33 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	public BitArray bitArray_2;
 	public BitArray bitArray_3;
 	public bool bool_7;
+	/// <summary>
+	/// A layout engine with empty part, strip and size tables, an empty knapsack, link graph and
+	/// cut-tree builder; the runner hands it the part tables and settings before each run.
+	/// </summary>
+	protected FentavanGClass44()
+	{
+		gclass121_0 = new FentavanGClass121();
+		gclass121_1 = new FentavanGClass121();
+		gclass121_2 = new FentavanGClass121();
+		gclass121_3 = new FentavanGClass121();
+		gclass121_4 = new FentavanGClass121();
+		gclass123_0 = new FentavanGClass123();
+		gclass121_5 = new FentavanGClass121();
+		gclass121_6 = new FentavanGClass121();
+		gclass72_0 = new FentavanGClass72();
+		gclass121_7 = new FentavanGClass121();
+		gclass72_1 = new FentavanGClass72();
+		gclass121_8 = new FentavanGClass121();
+		gclass72_2 = new FentavanGClass72();
+		stripIndex = new FentavanGClass72();
+		sizeCounts = new Dictionary<long, int>();
+		knapsack = new FentavanGClass111();
+		gclass134_0 = new LinkGraph();
+		gclass91_0 = new CutTreeBuilder();
+		secondarySizes = new FentavanGClass121();
+		primarySizes = new FentavanGClass121();
+	}
 	protected abstract bool vmethod_2(FentavanGClass140 gclass140_0, int int_10, int int_11, int int_12, int int_13, bool bool_8);
 	protected abstract void vmethod_4(int int_10, int int_11);
 	[MethodImpl(MethodImplOptions.NoInlining)]
