@@ -23,6 +23,17 @@ public abstract class FentavanGClass110
 	protected int int_5;
 	public LinkGraph gclass134_0;
 
+	/// <summary>
+	/// A solver with an empty piece pool and no marked or combined pieces; the lengths, quantities
+	/// and capacity are set before it runs.
+	/// </summary>
+	protected FentavanGClass110()
+	{
+		markedIndices = new FentavanGClass121();
+		pool = new FentavanGClass72();
+		combination = new FentavanGClass121();
+	}
+
 	protected abstract void vmethod_0();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -39,6 +39,16 @@ public abstract class FentavanGClass26 : FentavanGClass6
 
 	public FentavanGClass131 gclass131_0;
 
+	/// <summary>
+	/// A selection with an empty length index and search path; the sizes and capacity are set
+	/// before it runs.
+	/// </summary>
+	protected FentavanGClass26()
+	{
+		lengthIndex = new FentavanGClass72();
+		searchPath = new FentavanGClass121();
+	}
+
 	protected abstract void vmethod_0();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,6 +7,14 @@ public sealed class FentavanGClass37 : FentavanGClass34
     private FentavanGClass121 selectedItems;
     private int binCount;
 
+    /// <summary>
+    /// A reduction with no items selected.
+    /// </summary>
+    public FentavanGClass37()
+    {
+        this.selectedItems = new FentavanGClass121();
+    }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int CountFittingItems(int capacity, int excludedItem)
     {

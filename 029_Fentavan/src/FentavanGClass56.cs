@@ -64,10 +64,11 @@ public sealed class FentavanGClass56
 		return this.list_0.Where(item => item.int_1 == group).Sum(item => item.gclass140_0.method_17());
 	}
 
+	/// <summary>The layout of the group, or null when none lays it.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass55 method_11(int index)
+	public FentavanGClass55 method_11(int group)
 	{
-		return this.list_0[index];
+		return this.list_0.FirstOrDefault(item => item.int_1 == group);
 	}
 
 	/// <summary>Parts laid by all layouts.</summary>

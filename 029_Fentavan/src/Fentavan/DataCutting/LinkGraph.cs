@@ -163,4 +163,14 @@ public sealed class LinkGraph
     private FentavanGClass121 nextEdges;
 
     private FentavanGClass121 edgeTargets;
+
+    /// <summary>
+    /// A graph with no nodes and no edges; Reset sizes it.
+    /// </summary>
+    public LinkGraph()
+    {
+        this.firstEdges = new FentavanGClass121();
+        this.nextEdges = new FentavanGClass121();
+        this.edgeTargets = new FentavanGClass121();
+    }
 }

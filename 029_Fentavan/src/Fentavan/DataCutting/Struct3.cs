@@ -16,6 +16,15 @@ namespace Fentavan.DataCutting
         private FentavanGClass110 subSolver;
         public BitArray bitArray_2;
 
+        /// <summary>
+        /// A knapsack with no ratios and no piece at the maximum yet.
+        /// </summary>
+        public FentavanGClass111()
+        {
+            ratios = new FentavanGClass123();
+            atMaximum = new BitArray(0);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ComputeRatios()
         {
