@@ -28,6 +28,15 @@ public sealed class FentavanGClass113 : FentavanGClass110
 
 	private FentavanGClass121 selection;
 
+	/// <summary>
+	/// A solver with an empty piece plan and no selection; InitializePlan hands the plan its pieces.
+	/// </summary>
+	public FentavanGClass113()
+	{
+		plan = new FentavanGClass93();
+		selection = new FentavanGClass121();
+	}
+
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void InitializePlan()
 	{

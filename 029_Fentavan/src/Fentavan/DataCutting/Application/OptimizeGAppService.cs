@@ -102,7 +102,9 @@ namespace Fentavan.DataCutting.Application
                         UseLayoutMinimization = false,
                         MinimizeSheetRotation = false,
                         SawWidth = (double)machineParameterSettingDto.RipCut,
-                        MaxCutLevel = optimizeParameterSettingDto.MaxCutLevel,
+                        // No maximum cut level (0, which no layout fits) means no limit, the
+                        // engine's own default.
+                        MaxCutLevel = optimizeParameterSettingDto.MaxCutLevel > 0 ? optimizeParameterSettingDto.MaxCutLevel : int.MaxValue,
                         TrimLeft = (double)machineParameterSettingDto.Trim,
                         TrimRight = (double)machineParameterSettingDto.Trim,
                         TrimTop = (double)machineParameterSettingDto.Trim,

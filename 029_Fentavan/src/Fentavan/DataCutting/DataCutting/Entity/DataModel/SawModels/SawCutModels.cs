@@ -204,6 +204,13 @@ namespace Fentavan.DataCutting.DataCutting.Entity.DataModel.SawModels
     /// </summary>
     public class SolutionCutting
     {
+        /// <summary>
+        /// A solution with no layouts yet: the engine's result adds them.
+        /// </summary>
+        public SolutionCutting()
+        {
+            Layouts = new List<Layout>();
+        }
 
         /// <summary>
         /// 切割方案ID
