@@ -245,11 +245,12 @@ namespace Fentavan.Tests.Optimization
 
         // The CSV patch optimisation of a parts list of the CSV folder, through the screen's Optimize: the list is
         // backed up, the boards of its material are taken from stock (with their material), the parts and boards are
-        // logged, and both go to part 029's engine with the saw template shipped beside the program. The engine lacks
-        // the constructors of its manager and configuration graph (README, part 029), so it fails there: the screen
-        // says so and the failed run is stored and listed by the CSV optimisation log screen.
+        // logged, and both go to part 029's engine with the saw template shipped beside the program. The engine lays
+        // the parts up to its result collector, whose pattern key text (and the message of its failure) is a hidden
+        // string not in the first commit (README, part 029), so it fails there: the screen says so and the failed run
+        // is stored and listed by the CSV optimisation log screen.
         [Fact]
-        public void The_CSV_patch_optimisation_takes_the_boards_and_runs_the_parts_list_up_to_the_engine_and_logs_the_run() => ProgramUnderTest.OnGuiThread(() =>
+        public void The_CSV_patch_optimisation_runs_the_parts_list_through_the_engine_up_to_its_hidden_pattern_keys_and_logs_the_run() => ProgramUnderTest.OnGuiThread(() =>
         {
             var folder = Path.Combine(Path.GetTempPath(), "csvopt59-" + Guid.NewGuid().ToString("N"));
             var template = Path.Combine(ProgramFolder, "SawTemplate");
@@ -301,7 +302,7 @@ namespace Fentavan.Tests.Optimization
 
                     var log = logs.GetListAsync(new GetCSVOptimizeLogsInput()).GetAwaiter().GetResult().Items.Single();
                     Assert.Equal(("P59C", "Failure"), (log.PlanNo, log.UpdateStatus));
-                    Assert.StartsWith("[DataCutting]:Optimization Error", log.ExceptionMsg);
+                    Assert.StartsWith("[DataCutting]:Optimization Error Hidden string 11580", log.ExceptionMsg);
                     Assert.True(File.Exists(backup));
                     Assert.Contains("\"B59\"", File.ReadAllText(Path.Combine(partsLog, "P59CBoard.txt")));
                     Assert.Contains("\"UPI2\"", File.ReadAllText(Path.Combine(partsLog, "P59CPart.txt")));
