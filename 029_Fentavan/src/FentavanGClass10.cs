@@ -13,16 +13,6 @@ public sealed class FentavanGClass10 : FentavanGClass9
 
 	private List<FentavanGClass121> groupParts;
 
-	/// <summary>
-	/// An improvement with empty part selections and no groups.
-	/// </summary>
-	public FentavanGClass10()
-	{
-		candidateParts = new FentavanGClass121();
-		bestParts = new FentavanGClass121();
-		currentParts = new FentavanGClass121();
-		groupParts = new List<FentavanGClass121>();
-	}
 
 	private int maxDepth;
 

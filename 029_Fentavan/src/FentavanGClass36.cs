@@ -21,14 +21,6 @@ public sealed class FentavanGClass36 : FentavanGClass34
 
     public FentavanGClass38 gclass38_0;
 
-    /// <summary>
-    /// A bound with its own fallback solver; the calculator hands it the simple bound and the
-    /// reduction.
-    /// </summary>
-    public FentavanGClass36()
-    {
-        fallbackSolver = new FentavanGClass19();
-    }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunFallbackSolver()

@@ -269,18 +269,6 @@ namespace Fentavan.DataCutting
 
 		private FentavanGClass121 sortedBucket;
 
-		/// <summary>
-		/// An engine with an empty board, free-area helper, size set and merge candidates.
-		/// </summary>
-		protected FentavanGClass45()
-		{
-			visitedSizes = new FentavanGClass71();
-			layoutHelper = new FentavanGClass108();
-			board = new FentavanGClass53();
-			mergeCandidates = new List<MergeCandidate>();
-			candidatesByY = new FentavanGClass72();
-			candidatesByX = new FentavanGClass72();
-		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private SamePart CreatePart(int length, int width)
