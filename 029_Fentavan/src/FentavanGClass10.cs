@@ -13,7 +13,6 @@ public sealed class FentavanGClass10 : FentavanGClass9
 
 	private List<FentavanGClass121> groupParts;
 
-
 	private int maxDepth;
 
 	/// <summary>

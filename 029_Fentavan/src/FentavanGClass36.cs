@@ -21,7 +21,6 @@ public sealed class FentavanGClass36 : FentavanGClass34
 
     public FentavanGClass38 gclass38_0;
 
-
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunFallbackSolver()
     {

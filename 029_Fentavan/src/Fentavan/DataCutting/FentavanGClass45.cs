@@ -269,7 +269,6 @@ namespace Fentavan.DataCutting
 
 		private FentavanGClass121 sortedBucket;
 
-
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private SamePart CreatePart(int length, int width)
 		{
