@@ -197,10 +197,10 @@ namespace ElneLio
                         dynamic seq = seqItem.Key;
                         var datas = seqItem.ToList();
 
-                        List<Fentavan.SplitOrder.Detail> ds = new List<Fentavan.SplitOrder.Detail>();
+                        List<Detail> ds = new List<Detail>();
                         // For a picked file C:\x\A1.saw, this detail gets "VirtualStorage" as its
                         // path, while the header below gets "VirtualStorage\A1.saw".
-                        ds.Add(new Fentavan.SplitOrder.Detail()
+                        ds.Add(new Detail()
                         {
 
                             SawPathStr = Path.GetDirectoryName(Path.Combine("VirtualStorage", Path.GetFileName(filePath))),
@@ -210,8 +210,8 @@ namespace ElneLio
                             FileName = string.Format("{0}_{1}", SawNo, seq)
                         });
 
-                        Fentavan.SplitOrder.SawSplitService sawSplitService = new Fentavan.SplitOrder.SawSplitService();
-                        List<Fentavan.SplitOrder.I_SawFileSplit> sawFileSplits = new List<Fentavan.SplitOrder.I_SawFileSplit>();
+                        SawSplitService sawSplitService = new SawSplitService();
+                        List<I_SawFileSplit> sawFileSplits = new List<I_SawFileSplit>();
 
                         I_SawFileSplit sawFileSplit = new I_SawFileSplit()
                         {

@@ -12,6 +12,15 @@ namespace ElneLio
         /// Rebuilds result.Data for one run, splitting stack and incoming-material rows by
         /// StackParam. The match is exact, so a row with any other value lands in neither group.
         /// </summary>
+        /// <summary>
+        /// Loads the results of one run (a saw file's name, as its import stores them) into result.Data, which
+        /// Reload then shows.
+        /// </summary>
+        private async Task ResultReload(dynamic OptimizationRun)
+        {
+            await SearchAsync(OptimizationRun);
+        }
+
         public async Task SearchAsync(dynamic OptimizationRun)
         {
             datas = await _elneLioAppService.GetStackDatas(OptimizationRun);

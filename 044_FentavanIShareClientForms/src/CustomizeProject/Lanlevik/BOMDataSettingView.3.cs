@@ -19,7 +19,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
                 MPR220.Text = _yaml["MPR220"];
                 FolderFullPath.Text = _yaml["FolderFullPath"];
                 OrderPath.Text = _yaml["OrderPath"];
-                suonBomScript.Text = _yaml["suonBomScript"];
+                talvafenBomScript.Text = _yaml["talvafenBomScript"];
                 APIUrlPDM.Text = _yaml["APIUrlPDM"];
                 PDMprefix.Text = _yaml["PDMprefix"];
                 APIUrlERP.Text = _yaml["APIUrlERP"];
@@ -40,7 +40,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
                 analysisOfGrooveRule.Text = _yaml["analysisOfGrooveRule"];
                 txtEffectivedays.Text = _yaml["Effectivedays"];
                 // The stored text is converted to a bool before it ticks the publish box.
-                chkPublish.Checked = ELTATO.Helpers.FormatHelper.Formate<bool>(_yaml["Publish"]);
+                chkPublish.Checked = Fentavan.Utility.Data.FormatHelper.Formate<bool>(_yaml["Publish"]);
                 // Runs only when configuration exists, so without it the tree keeps its designer
                 // state.
                 treeListLoad();

@@ -22,6 +22,7 @@ using Fentavan.CustomizeProject.BomDetails;
 using Fentavan.CustomizeProject.BomProducts;
 using ELTATO.Helpers;
 using Newtonsoft.Json;
+using Fentavan.iShare.Client.Forms.CustomizeProject.Jobs;
 
 namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
 {
@@ -250,7 +251,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
                         try
                         {
                             // 这里把字典对象传入到脚本引擎中
-                            var ruleResult = _scriptService.VarLoadCode(talvafenBomScript.Text).ExecuteScript(dicls);
+                            dynamic ruleResult = _scriptService.VarLoadCode(talvafenBomScript.Text).ExecuteScript(dicls);
 
                             // 遍历集合对象（返回值可能对应多个规则）
                             foreach (var rule in ruleResult.list)

@@ -163,12 +163,29 @@ namespace DevExpress.XtraBars
         public Utils.Menu.IDXDropDownControl DropDownControl { get; set; }
         public bool ActAsDropDown { get; set; }
         public int GroupIndex { get; set; }
-        public bool Down { get; set; }
+        bool down;
+
+        /// <summary>Whether a check button (ButtonStyle Check) is pressed; a change raises DownChanged.</summary>
+        public bool Down
+        {
+            get => down;
+            set
+            {
+                if (down == value) return;
+                down = value;
+                DownChanged?.Invoke(this, new ItemClickEventArgs(this, null));
+            }
+        }
+
+        public event ItemClickEventHandler DownChanged;
 
         internal override void OnClick(BarItemLink link)
         {
             if ((ActAsDropDown || ButtonStyle == BarButtonStyle.DropDown) && DropDownControl != null)
                 DropDownControl.Show(null, null, Control.MousePosition);
+            // A check button is pressed by a click (one of its GroupIndex stays pressed), or released.
+            if (ButtonStyle == BarButtonStyle.Check)
+                Down = GroupIndex != 0 || !Down;
             base.OnClick(link);
         }
     }

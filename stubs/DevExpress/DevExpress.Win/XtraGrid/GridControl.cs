@@ -108,14 +108,15 @@ namespace DevExpress.XtraGrid
         object shown;
 
         /// <summary>What the rows are bound to: the data source, or the rows of a sequence (a query) read once into a list of its item type.</summary>
-        object Shown => shown ?? (shown = !(dataSource is IEnumerable sequence) || dataSource is IList || dataSource is IListSource || dataSource is string ? dataSource
+        object Shown => shown ?? (shown = dataSource is IList rows && typeof(IDictionary<string, object>).IsAssignableFrom(LookUpHelper.GetItemType(rows)) ? new DictionaryRows(rows)
+            : !(dataSource is IEnumerable sequence) || dataSource is IList || dataSource is IListSource || dataSource is string ? dataSource
             : LookUpHelper.GetItemType(dataSource) is var type && type != typeof(object) ? Activator.CreateInstance(typeof(List<>).MakeGenericType(type), sequence) : sequence.Cast<object>().ToList());
 
         PropertyDescriptorCollection itemProperties;
 
         /// <summary>The fields of the rows (kept until the data source is set or refreshed again).</summary>
         internal PropertyDescriptorCollection ItemProperties => itemProperties ?? (itemProperties =
-            dataSource == null ? PropertyDescriptorCollection.Empty : LookUpHelper.GetItemProperties(string.IsNullOrEmpty(dataMember) ? dataSource : LookUpHelper.GetList(dataSource, dataMember)));
+            dataSource == null ? PropertyDescriptorCollection.Empty : LookUpHelper.GetItemProperties(string.IsNullOrEmpty(dataMember) ? Shown : LookUpHelper.GetList(dataSource, dataMember)));
 
         /// <summary>Builds the shown columns from the main view and binds the DataGridView to the data source.</summary>
         internal void Rebind()
@@ -228,6 +229,34 @@ namespace DevExpress.XtraGrid
                 default: return;
             }
             view.FocusedRowHandle = h;
+        }
+    }
+
+    /// <summary>
+    /// Rows that are dictionaries of their fields (ExpandoObject rows, as DevExpress grids show them): the same rows,
+    /// with a field for each key that the rows hold.
+    /// </summary>
+    internal class DictionaryRows : List<object>, ITypedList
+    {
+        public DictionaryRows(IList rows) : base(rows.Cast<object>()) { }
+
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) =>
+            new PropertyDescriptorCollection(this.OfType<IDictionary<string, object>>().SelectMany(r => r.Keys).Distinct()
+                .Select(k => (PropertyDescriptor)new KeyDescriptor(k)).ToArray());
+
+        public string GetListName(PropertyDescriptor[] listAccessors) => "";
+
+        class KeyDescriptor : PropertyDescriptor
+        {
+            public KeyDescriptor(string key) : base(key, null) { }
+            public override Type ComponentType => typeof(IDictionary<string, object>);
+            public override bool IsReadOnly => false;
+            public override Type PropertyType => typeof(object);
+            public override bool CanResetValue(object component) => false;
+            public override object GetValue(object component) => (component as IDictionary<string, object>) is { } row && row.TryGetValue(Name, out var value) ? value : null;
+            public override void ResetValue(object component) { }
+            public override void SetValue(object component, object value) { if (component is IDictionary<string, object> row) row[Name] = value; }
+            public override bool ShouldSerializeValue(object component) => false;
         }
     }
 }

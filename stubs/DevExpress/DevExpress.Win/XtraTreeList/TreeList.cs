@@ -364,7 +364,7 @@ namespace DevExpress.XtraTreeList.Nodes
     /// <summary>A node: a data row (bound) or column values (unbound), with child nodes.</summary>
     public class TreeListNode
     {
-        readonly object[] values;
+        object[] values;
         internal TreeNode ViewNode;
         internal CheckState CheckStateCore;
         internal bool ExpandedCore;
@@ -413,20 +413,24 @@ namespace DevExpress.XtraTreeList.Nodes
         public object GetValue(object column)
         {
             if (TreeList == null) return null;
-            var c = column as TreeListColumn ?? (column is string name ? TreeList.Columns[name] : null);
+            var c = Column(column);
             var fieldName = c?.FieldName ?? column as string;
             if (Row != null) return LookUpHelper.GetMemberValue(Row, fieldName);
             var index = c == null ? -1 : TreeList.Columns.IndexOf(c);
             return values != null && index >= 0 && index < values.Length ? values[index] : null;
         }
 
+        /// <summary>A column given as itself, by field name or by index.</summary>
+        TreeListColumn Column(object column) => column as TreeListColumn ?? (column is string name ? TreeList.Columns[name]
+            : column is int index && index >= 0 && index < TreeList.Columns.Count ? TreeList.Columns[index] : null);
+
         public void SetValue(object column, object value)
         {
             if (TreeList == null) return;
-            var c = column as TreeListColumn ?? (column is string name ? TreeList.Columns[name] : null);
+            var c = Column(column);
             var fieldName = c?.FieldName ?? column as string;
             if (Row != null) TypeDescriptor.GetProperties(Row).Find(fieldName, true)?.SetValue(Row, value);
-            else { var index = c == null ? -1 : TreeList.Columns.IndexOf(c); if (values != null && index >= 0 && index < values.Length) values[index] = value; }
+            else { if (values == null) values = new object[TreeList.Columns.Count]; var index = c == null ? -1 : TreeList.Columns.IndexOf(c); if (values != null && index >= 0 && index < values.Length) values[index] = value; }
             TreeList.RefreshNodeText(this);
         }
 
