@@ -1,6 +1,6 @@
 // Stand-in server: one in-memory store per app-service interface, seeded at start from
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
-// it asks for (StubWireFormat): Create* stores what was sent with a new id (each item of a batch input,
+// it asks for (StubWireFormat): Create* stores what was sent with a new id (the next number where the client sends its id as a number; each item of a batch input,
 // whose one property is a list of items with ids; ResetCreate* in place of all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
 // items (those holding the input's FilterText or Filter in a text property; paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines) changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
@@ -64,7 +64,7 @@ class Stores
                 var created = objects.SelectMany(o => Batch(o) ?? [o]).Select(o => (JObject)o.DeepClone()).ToList();
                 foreach (var item in created)
                 {
-                    SetId(item, Guid.NewGuid());
+                    NewId(item, store);
                     store.Add(item);
                 }
                 return Result(kind, created, created.FirstOrDefault(), null);
@@ -119,7 +119,7 @@ class Stores
                 var saved = (JObject)objects[0].DeepClone();
                 var first = saved.Properties().FirstOrDefault();
                 store.RemoveAll(o => first != null && JToken.DeepEquals(Property(o, first.Name)?.Value, first.Value));
-                SetId(saved, Guid.NewGuid());
+                NewId(saved, store);
                 store.Add(saved);
                 return Result(kind, [saved], saved, null);
             }
@@ -226,6 +226,17 @@ class Stores
             && items.All(i => i is JObject item && IdOf(item) != null) ? items.Cast<JObject>().ToList() : null;
 
     private static Guid? IdOf(JObject item) => Property(item, "Id") is { } id ? GuidOf(id.Value) : null;
+
+    /// <summary>Gives a new item its id: the next number where the client keeps its id as a number, else a new Guid.</summary>
+    private static void NewId(JObject item, List<JObject> store)
+    {
+        if (Property(item, "Id") is { Value.Type: JTokenType.Integer } number)
+        {
+            number.Value = store.Select(o => Property(o, "Id")?.Value).Where(v => v?.Type == JTokenType.Integer).Select(v => (long)v).DefaultIfEmpty(0).Max() + 1;
+            return;
+        }
+        SetId(item, Guid.NewGuid());
+    }
 
     private static void SetId(JObject item, Guid id)
     {
