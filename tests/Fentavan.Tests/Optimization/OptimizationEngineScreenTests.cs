@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.iShare.Client.Forms.Optimization.Materials;
+using Fentavan.iShare.Client.Forms.Optimization.Materials.ViewModels;
+using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
+using Fentavan.Optimization.Boards;
+using Fentavan.Optimization.Materials;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+
+namespace Fentavan.Tests.Optimization
+{
+    /// <summary>
+    /// The optimisation engine's screens whose designer code the first commit lacks, as a user reaches them:
+    /// signed in, opened from the ribbon by their menu key, on what the test stored through the Optimization
+    /// module's app services.
+    /// </summary>
+    public class OptimizationEngineScreenTests
+    {
+        private static T Service<T>(Volo.Abp.IAbpApplicationWithInternalServiceProvider client) => client.ServiceProvider.GetRequiredService<T>();
+
+        // Asked off the UI thread, so that the proxy's awaits do not wait for the message loop that waits for them.
+        private static T Server<T>(Func<Task<T>> call) => Task.Run(call).GetAwaiter().GetResult();
+
+        // The focused material's boards are listed; a board added in the board dialog is stored under it, and
+        // the chosen board is deleted once confirmed.
+        [Fact]
+        public void The_board_warehouse_lists_adds_and_deletes_the_boards_of_the_focused_material() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                var material = Service<IMaterialAppService>(client).CreateAsync(new MaterialCreateDto { MaterialsCode = "WHITE18", MaterialsDescription = "White 18", MaterialsThickness = 18 }).GetAwaiter().GetResult();
+                var boards = Service<IBoardAppService>(client);
+                boards.CreateAsync(new BoardCreateDto { MaterialId = material.Id, BoardsCode = "B1", BoardsMaterialCode = "WHITE18", BoardsLength = 2440, BoardsWidth = 1220 }).GetAwaiter().GetResult();
+                boards.CreateAsync(new BoardCreateDto { MaterialId = material.Id, BoardsCode = "B2", BoardsMaterialCode = "WHITE18", BoardsLength = 2800, BoardsWidth = 2070 }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<OptimizeEngineBoardWarehouseView>(shell, "Optimization.OptimizeEngineBoardWarehouse");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl2")?.Count == 2);
+
+                    var dialog = ProgramUnderTest.WhenShown(f => f is BoardDialog, f =>
+                    {
+                        ((BoardViewModel)((BoardDialog)f).bindingSource_Board.DataSource).BoardsCode = "B3";
+                        f.DialogResult = DialogResult.OK;
+                    });
+                    Field<BarButtonItem>(screen, "btnAddDetail").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl2")?.Count == 3);
+                    dialog.Dispose();
+
+                    var rows = Rows(screen, "gridControl2").Cast<BoardViewModel>().ToList();
+                    Field<GridView>(screen, "gridView2").FocusedRowHandle = rows.FindIndex(b => b.BoardsCode == "B1");
+                    var yes = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.Yes);
+                    Field<BarButtonItem>(screen, "btnDeleteDetail").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl2")?.Count == 2);
+                    yes.Dispose();
+                });
+
+                var stored = Server(() => boards.GetListAsync(new GetBoardsInput { MaterialId = material.Id })).Items.Select(b => b.Board).ToList();
+                Assert.Equal(new[] { "B2", "B3" }, stored.Select(b => b.BoardsCode).OrderBy(c => c));
+                Assert.All(stored, b => Assert.Equal(material.Id, b.MaterialId));
+            }
+        });
+    }
+}
