@@ -1,14 +1,19 @@
 using System;
+using System.Collections;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.Optimization.Materials;
 using Fentavan.iShare.Client.Forms.Optimization.Materials.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
 using Fentavan.Optimization.Boards;
+using Fentavan.Optimization.EngineCsvInformations;
+using Fentavan.Optimization.EngineOptimizationResults;
 using Fentavan.Optimization.Materials;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
@@ -68,6 +73,71 @@ namespace Fentavan.Tests.Optimization
                 var stored = Server(() => boards.GetListAsync(new GetBoardsInput { MaterialId = material.Id })).Items.Select(b => b.Board).ToList();
                 Assert.Equal(new[] { "B2", "B3" }, stored.Select(b => b.BoardsCode).OrderBy(c => c));
                 Assert.All(stored, b => Assert.Equal(material.Id, b.MaterialId));
+            }
+        });
+
+        // The engine queue lists the workpiece lists queued for this machine (the stand-in server keeps no
+        // engine setting, so the screen first says so and lists the queue with starting disabled).
+        [Fact]
+        public void The_engine_queue_lists_the_queued_engine_tasks() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                var queue = Service<IEngineCsvInformationsAppService>(client);
+                foreach (var plan in new[] { "P61A", "P61B" })
+                {
+                    queue.CreateAsync(new EngineCsvInformationCreateDto { FileName = plan + ".csv", PlanNo = plan, IpAddress = "127.0.0.1", OptimizeStatus = (int)EngineOptimizeStatus.NotOptimize, UpdateTime = DateTime.Now }).GetAwaiter().GetResult();
+                }
+
+                InShell(program, shell =>
+                {
+                    var told = false;
+                    var ok = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { told = true; f.Close(); });
+                    var screen = Open<OptimizeEngineQueueView>(shell, "Optimization.OptimizeEngineQueues");
+                    ProgramUnderTest.PumpUntil(() => told && (Field<GridControl>(screen, "gridControl1").DataSource as IEnumerable)?.Cast<object>().Count() == 2);
+                    ok.Dispose();
+                    var listed = ((IEnumerable)Field<GridControl>(screen, "gridControl1").DataSource).Cast<EngineCsvInformationDto>();
+                    Assert.Equal(new[] { "P61A", "P61B" }, listed.Select(q => q.PlanNo).OrderBy(p => p));
+                    Assert.False(Field<BarButtonItem>(screen, "btnStartOptimize").Enabled);
+                });
+            }
+        });
+
+        // The internal testing tool's batch packing: each saw file of the folder goes into a zip named after
+        // its plan and the suffix, as a CSV without its first lines, with the plan's CSV files beside it.
+        [Fact]
+        public void The_internal_testing_tool_packs_each_saw_file_of_the_folder_with_its_CSV() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "tool61-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "P61.saw"), new[] { "HEADER", "BRD2,1,WHITE,2440,1220", "PNL2,1,WHITE,600,400,2" });
+            File.WriteAllLines(Path.Combine(folder, "P61.csv"), new[] { "C1,WHITE,600,400,2" });
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+                {
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<OptimizeInternalTestingTool>(shell, "Optimization.OptimizeInternalTestingTool");
+                        Field<ButtonEdit>(screen, "buttonEdit1").Text = folder;
+                        Field<SpinEdit>(screen, "spinEdit111").EditValue = 1m;
+                        Field<TextEdit>(screen, "textEdit21").Text = "_t";
+                        var done = false;
+                        var ok = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { done = true; f.Close(); });
+                        Field<SimpleButton>(screen, "simpleButton41").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => done);
+                        ok.Dispose();
+                    });
+                }
+
+                Assert.True(new FileInfo(Path.Combine(folder, "P61_t.zip")).Length > 0);
+                Assert.False(Directory.Exists(Path.Combine(folder, "P61")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
             }
         });
     }

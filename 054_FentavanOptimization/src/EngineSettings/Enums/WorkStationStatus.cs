@@ -28,6 +28,16 @@ namespace Fentavan.Optimization.EngineSettings.Enums
         /// <summary>
         /// 暂停
         /// </summary>
-        Stop
+        Stop,
+
+        /// <summary>
+        /// Taking in work again: the engine queue set it once its run stopped.
+        /// </summary>
+        importing,
+
+        /// <summary>
+        /// Given back for editing: the engine queue set it when left.
+        /// </summary>
+        ReleaseForEdit
     }
 }

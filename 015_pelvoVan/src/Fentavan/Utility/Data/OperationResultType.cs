@@ -118,6 +118,11 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// A notice for the user; nothing failed.
         /// </summary>
-        Info
+        Info,
+
+        /// <summary>
+        /// The input's parameters are wrong (an optimiser's output analysis refused them).
+        /// </summary>
+        ParameterError
     }
 }
