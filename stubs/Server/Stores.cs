@@ -1,12 +1,14 @@
 // Stand-in server: one in-memory store per app-service interface, seeded at start from
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
-// it asks for (StubWireFormat): Create* stores what was sent with a new id (each item of a batch input,
+// it asks for (StubWireFormat): Create* (and Insert*) stores what was sent with a new id (each item of a batch input,
 // whose one property is a list of items with ids; ResetCreate* in place of all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
-// items (those holding the input's FilterText or Filter in a text property; paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines) changes an item (a batch input, whose one property is a list of items with ids, changes
+// items with ids (a service's settings item is no list item) holding the input's FilterText or Filter in a text property (paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines, and BlukUpdate*, a list of items) changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
 // returns it), Delete* removes it (by values that are not ids: the items holding each value in a property),
 // Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
-// with the same first property, Get*(value) of one such value returns the item holding it, and
+// with the same first property, Get*(value) of one such value returns the item holding it (where none
+// does, the service's one item without an id: its settings, such as the engine setting asked for by this
+// machine's address), and
 // Dequeue*(value) returns the first item holding it (a queue's entry for this machine's address), which
 // stays stored until the caller deletes it; any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
@@ -59,7 +61,7 @@ class Stores
                 store.Clear();
                 name = name.Substring(5);
             }
-            if (name.StartsWith("Create"))
+            if (name.StartsWith("Create") || name.StartsWith("Insert"))
             {
                 var created = objects.SelectMany(o => Batch(o) ?? [o]).Select(o => (JObject)o.DeepClone()).ToList();
                 foreach (var item in created)
@@ -69,7 +71,7 @@ class Stores
                 }
                 return Result(kind, created, created.FirstOrDefault(), null);
             }
-            if (name.StartsWith("Update") || name.StartsWith("Qualitytest"))
+            if (name.StartsWith("Update") || name.StartsWith("Qualitytest") || name.StartsWith("BlukUpdate"))
             {
                 var updated = new List<JObject>();
                 foreach (var input in objects.SelectMany(o => ids.Count == 0 && Batch(o) is { } batch ? batch : [o]))
@@ -125,7 +127,7 @@ class Stores
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && keys.Count == 1 && arguments.Count == 1)
             {
-                return (object)store.FirstOrDefault(o => Holds(o, keys)) ?? new JObject();
+                return (object)store.FirstOrDefault(o => Holds(o, keys)) ?? store.FirstOrDefault(o => IdOf(o) == null) ?? new JObject();
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && ids.Count == 1 && arguments.Count == 1)
             {
@@ -136,7 +138,7 @@ class Stores
             {
                 // A list input's free text (FilterText, or Filter) keeps the items that hold it in a text property.
                 var text = objects.FirstOrDefault()?.Properties().FirstOrDefault(p => p.Name is "FilterText" or "Filter" && p.Value.Type == JTokenType.String && (string)p.Value != "");
-                return Result(kind, store.Where(o => text == null || o.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains((string)text.Value, StringComparison.OrdinalIgnoreCase)))
+                return Result(kind, store.Where(o => IdOf(o) != null).Where(o => text == null || o.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains((string)text.Value, StringComparison.OrdinalIgnoreCase)))
                     .Select(o => WithNavigation(o, itemType, service)).ToList(), null, objects.FirstOrDefault());
             }
             return Result(kind, new List<JObject>(), null, null);

@@ -8,16 +8,23 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.iShare.Client.Forms.Optimization.EngineHelper;
 using Fentavan.iShare.Client.Forms.Optimization.Materials;
 using Fentavan.iShare.Client.Forms.Optimization.Materials.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
 using Fentavan.Optimization.Boards;
+using Fentavan.Optimization.EngineApsParameterSettings;
+using Fentavan.Optimization.EngineCsvDetailParts;
 using Fentavan.Optimization.EngineCsvInformations;
+using Fentavan.Optimization.EngineFillSettings;
 using Fentavan.Optimization.EngineOptimizationResults;
+using Fentavan.Optimization.EngineSettings;
+using Fentavan.Optimization.EngineSettings.Enums;
 using Fentavan.Optimization.Materials;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
@@ -138,6 +145,61 @@ namespace Fentavan.Tests.Optimization
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        });
+
+        // Started from the engine queue, the engine optimisation job takes the queued list of this machine's
+        // engine (set up at 127.0.0.1): it marks the list optimising and writes the panel-saw optimiser's
+        // parameters from the list's parts and its parameter set; no board of the parts' material being in
+        // stock, the optimiser's request is refused, so the list is stored as failed and the failed run logged,
+        // which the queue's log lists.
+        [Fact]
+        public void The_engine_queue_starts_the_engine_job_which_takes_the_queued_list_and_logs_its_failed_run() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "engine61-" + Guid.NewGuid().ToString("N"));
+            var request = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "APS", "bin", "JSON", "P61.json");
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+                {
+                    Service<IEngineSettingsAppService>(client).UpdateOptimizationEngineSettingAsync("127.0.0.1", new OptimizationEngineSettingDto
+                    {
+                        engineSetting = new EngineSettingDto { IpAddress = "127.0.0.1", IsStandard = true, AlgorithmSelection = AlgorithmType.Aps, OptimizePath = folder, SawPath = folder, RefreshInterval = 30, OptimizeTimeoutPeriod = 1 },
+                        engineFillSettingDto = new EngineFillSettingDto()
+                    }).GetAwaiter().GetResult();
+                    Service<IEngineApsParameterSettingsAppService>(client).CreateAsync(new EngineApsParameterSettingCreateDto { ParameterName = "OPT61", IsEnable = true, OptJson = JsonConvert.SerializeObject(new AutoPanelSizerSet { TimeLimit = "1" }) }).GetAwaiter().GetResult();
+                    var queue = Service<IEngineCsvInformationsAppService>(client);
+                    var list = queue.CreateAsync(new EngineCsvInformationCreateDto { FileName = "P61.csv", PlanNo = "P61", IpAddress = "127.0.0.1", OptimizeStatus = (int)EngineOptimizeStatus.NotOptimize, UpdateTime = DateTime.Now, ImportPartOptParams = "OPT61", ImportPartSawParams = "SAW61" }).GetAwaiter().GetResult();
+                    var parts = Service<IEngineCsvDetailPartsAppService>(client);
+                    var part = parts.CreateAsync(new EngineCsvDetailPartCreateDto { EngineCsvInformationId = list.Id, PlanNo = "P61", PartCod = "PART61", MatCod = "WHITE18", Length = 600, Width = 400, Quantity = 2 }).GetAwaiter().GetResult();
+                    part.PartDecoding = "D61";
+                    parts.BlukUpdateAsync(new System.Collections.Generic.List<EngineCsvDetailPartDto> { part }).GetAwaiter().GetResult();
+                    var results = Service<IEngineOptimizationResultsAppService>(client);
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<OptimizeEngineQueueView>(shell, "Optimization.OptimizeEngineQueues");
+                        ProgramUnderTest.PumpUntil(() => (Field<BarEditItem>(screen, "barWorkstation").EditValue as string) == "127.0.0.1" && (Field<GridControl>(screen, "gridControl1").DataSource as IEnumerable)?.Cast<object>().Count() == 1);
+                        Field<BarButtonItem>(screen, "btnStartOptimize").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Server(() => results.GetListAsync(new GetEngineOptimizationResultsInput())).Items.Any(r => r.PlanNo == "P61"));
+                        Assert.Equal((int)EngineOptimizeStatus.OptimizeFailure, Server(() => queue.GetAsync(list.Id)).OptimizeStatus);
+                        Field<BarButtonItem>(screen, "btnReload").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => (Field<GridControl>(screen, "gridControl_optimizeHistory").DataSource as IEnumerable)?.Cast<object>().Any(r => (string)r.GetType().GetProperty("PlanNo").GetValue(r) == "P61") == true);
+                        Field<BarButtonItem>(screen, "barStopOptimize").PerformClick();
+                    });
+
+                    var log = results.GetListAsync(new GetEngineOptimizationResultsInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("P61", "Failure"), (log.PlanNo, log.UpdateStatus));
+                    Assert.Contains("WHITE18", log.ExceptionMsg);
+                    Assert.Contains("PART61", File.ReadAllText(request));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                File.Delete(request);
             }
         });
     }
