@@ -128,6 +128,11 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// The optimisation job: stock import failed with an exception.
         /// </summary>
-        ExceptionError
+        ExceptionError,
+
+        /// <summary>
+        /// The input's parameters are wrong (an optimiser's output analysis refused them).
+        /// </summary>
+        ParameterError
     }
 }
