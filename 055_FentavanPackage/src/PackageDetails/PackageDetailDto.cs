@@ -90,5 +90,15 @@ namespace Fentavan.Package.PackageDetails
         public string Subcontractor { get; set; }
         public DateTime? TransferTime { get; set; }
 
+        public string UID { get; set; }
+        public string UpiCodeDxf { get; set; }
+        public string UpiCodeDrill { get; set; }
+        public string UpiCodeLaser { get; set; }
+        public string Barcode { get; set; }
+        public string OrderCode { get; set; }
+        public string NominalShape { get; set; }
+        public float NominalLength { get; set; }
+        public float NominalWidth { get; set; }
+        public string MaterialCode { get; set; }
     }
 }

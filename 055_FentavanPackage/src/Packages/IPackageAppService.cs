@@ -18,7 +18,7 @@ namespace Fentavan.Package.Packages
         /// Every filter is optional; a null filter is left out of the query rather than matched
         /// against null.
         /// </summary>
-        Task<List<PackageDto>> GetPackageListAsync(string orderId = null, string packageCode = null, bool? isOptimizationPackage = null, Guid? parentId = null, string salesOrderId = null);
+        Task<List<PackageDto>> GetPackageListAsync(string orderId = null, string packageCode = null, bool? isOptimizationPackage = null, Guid? parentId = null, string salesOrderId = null, string Upi = null, string Id = null);
         Task<PackageDto> GetAsync(Guid id);
         Task DeleteAsync(Guid id);
         /// <summary>

@@ -79,5 +79,10 @@ namespace Fentavan.Package.Packages
         public string Subcontractor { get; set; }
 
         public DateTime? TransferTime { get; set; }
+        public PackageType PackageType { get; set; }
+        public bool IsCompleted { get; set; }
+        public bool IsConfirmed { get; set; }
+        public string CabinetCategory { get; set; }
+        public bool IsModifyBom { get; set; }
     }
 }

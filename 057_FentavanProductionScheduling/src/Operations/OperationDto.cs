@@ -47,5 +47,6 @@ namespace Fentavan.ProductionScheduling.Operations
         public virtual bool IsGenerateRemainMaterial { get; set; } = false;
         public ProductionType ProductType { get; set; }
         public string WorkOrderReport { get; set; }
+        public string OpForCode { get; set; }
     }
 }

@@ -89,5 +89,6 @@ namespace Fentavan.ProductionScheduling.WorkOrderDetails
         public string OrderExtendInfo4 { get; set; }
 
         public string OrderExtendInfo5 { get; set; }
+        public string OpForCode { get; set; }
     }
 }

@@ -118,5 +118,6 @@ namespace Fentavan.ProductionScheduling.WorkOrders{
 
         public DateTime? ReportPrintTime { get; set; }
 
+        public bool IsClosed { get; set; }
     }
 }

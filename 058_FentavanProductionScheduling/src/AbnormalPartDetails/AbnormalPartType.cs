@@ -64,6 +64,8 @@ namespace Fentavan.ProductionScheduling.AbnormalPartDetails
         AbnormalPartType27 = 27,
         //28 : 吸盘残胶
         AbnormalPartType28 = 28,
+        //29 : 其他
+        Other = 29,
 
     }
 }

@@ -8,5 +8,8 @@ namespace Fentavan.Drawing.Core.Enums
         NoDisplay = 0,
         Horizontal = 1,
         Vertical = 2,
+        Free = 3,
+        Left = 4,
+        Right = 5,
     }
 }

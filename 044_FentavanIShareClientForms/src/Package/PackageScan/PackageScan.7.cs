@@ -17,6 +17,7 @@ using DevExpress.XtraTreeList;
 using Fentavan.Utility.IO;
 using Fentavan.Abp.Notifications;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
+using Fentavan.Package.PackageDetails;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -93,7 +93,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
         {
             Loading(true);
 
-            if (!await CheckAsync())
+            if (!await CheckAsync(false))
             {
                 return;
             }

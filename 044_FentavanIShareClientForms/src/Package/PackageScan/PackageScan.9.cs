@@ -101,7 +101,7 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
                     // wherever the package list is reloaded.
                     if (scanRules != null && scanRules.Count > 0)
                     {
-                        packageData = _objectMapper.Map<IReadOnlyList<PackageDto>, List<PackageModel>>(packages.Where(x => scanRules.Contains(x.PackageType))
+                        packageData = _objectMapper.Map<IReadOnlyList<PackageDto>, List<PackageModel>>(packages.Where(x => scanRules.Contains(x.PackageType.ToString()))
                              .ToList());
                     }
                     else
@@ -332,7 +332,7 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
                 {
                     if (scanRules != null && scanRules.Count > 0)
                     {
-                        packageData = packageData.Where(x => scanRules.Contains(x.PackageType)).ToList();
+                        packageData = packageData.Where(x => scanRules.Contains(x.PackageType.ToString())).ToList();
                     }
                     else
                     {
@@ -377,7 +377,7 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
                     if (scanRules != null && scanRules.Count > 0)
                     {
                         packageData = _objectMapper.Map<IReadOnlyList<PackageDto>, List<PackageModel>>(olddata.Where(x =>
-                       scanRules.Contains(x.PackageType))
+                       scanRules.Contains(x.PackageType.ToString()))
                        .ToList());
                     }
                     else
@@ -451,7 +451,7 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
                         OrderId = OrderId,
                         TypeName = operationDto.TypeName
                     })).Items;
-                    if (cutItems.Select(x => x.WorkOrder).Any(x => x.Status != WorkOrderStatus.Completed))
+                    if (cutItems.Select(x => x.WorkOrder).Any(x => x.Status != WonoStatus.Complete))
                     {
                         Loading(false, L["Package::OMSClient:CIOrderNotCompleted"], 0);
                         OrderId = "0000";
@@ -492,7 +492,7 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
 
                         foreach (var o in uid.Items.Where(s => s.OpForCode == opitem.OpForCode).ToList())
                         {
-                            if (o.Status == WorkOrderDetailStatus.InProduction)
+                            if (o.Status == WorkOrderDetailStatus.UnProcessed)
                             {
                                 Loading(false, L["Package::OMSClient:IsReadyPackNotCompleted"], 0);
                                 OrderId = "0000";
@@ -509,7 +509,7 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
             if (scanRules != null && scanRules.Count > 0)
             {
                 packageData = _objectMapper.Map<List<PackageDto>, List<PackageModel>>
-                                                               (packages?.Where(x => scanRules.Contains(x.PackageType)).ToList());
+                                                               (packages?.Where(x => scanRules.Contains(x.PackageType.ToString())).ToList());
             }
 
             else
@@ -613,7 +613,7 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
                         if (scanRules != null && scanRules.Count > 0)
                         {
                             packageData = _objectMapper.Map<IReadOnlyList<PackageDto>, List<PackageModel>>(packs.Where(x =>
-                           scanRules.Contains(x.PackageType))
+                           scanRules.Contains(x.PackageType.ToString()))
                            .ToList());
                         }
                         else
@@ -901,7 +901,7 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
             if (scanRules != null && scanRules.Count > 0)
             {
                 packageData = _objectMapper.Map<List<PackageDto>, List<PackageModel>>
-                                                               (package?.Where(x => scanRules.Contains(x.PackageType)).ToList());
+                                                               (package?.Where(x => scanRules.Contains(x.PackageType.ToString())).ToList());
             }
             else
             {

@@ -24,7 +24,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
 {
     public partial class PackagingSorting : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
-        public async Task<bool> ScanAsync(string UpiCode, ScanType scanType, bool isCaptureUpi = true)
+        public async Task<bool> ScanAsync(string UpiCode, ScanType scanType = default, bool isCaptureUpi = true)
         {
             isPlay = true;
             // Empty input is rejected before any service call, with a prompt to enter a code.
@@ -101,7 +101,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                                 x.ScanName = PersonValue.Trim(',');
                                 x.ScanType = scanType;
                             });
-                            var package = await _packageAppService.GetAsync(packageDetailData.FirstOrDefault().PackageId);
+                            var package = await _packageAppService.GetAsync(packageDetailData.FirstOrDefault().PackageId.Value);
                             if (package != null)
                             {
                                 await PrinterReport(PrinterReportType.TagTemplateReport, new List<string> { package.PackageCode });
@@ -217,7 +217,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                                 x.ScanName = PersonValue.Trim(',');
                                 x.ScanType = scanType;
                             });
-                            var package = await _packageAppService.GetAsync(packageDetailData.FirstOrDefault().PackageId);
+                            var package = await _packageAppService.GetAsync(packageDetailData.FirstOrDefault().PackageId.Value);
                             if (package != null)
                             {
                                 await PrinterReport(PrinterReportType.TagTemplateReport, new List<string> { package.PackageCode });
@@ -353,7 +353,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
             if (packageDetailData.Where(x => x.IsScanComplete).Count() == packageDetailData.Count)
             {
                 //包成功之后打印成功标签
-                var package = await _packageAppService.GetAsync(packageDetailData.FirstOrDefault().PackageId);
+                var package = await _packageAppService.GetAsync(packageDetailData.FirstOrDefault().PackageId.Value);
                 if (package != null)
                 {
                     await PrinterReport(PrinterReportType.TagTemplateReport, new List<string> { package.PackageCode });

@@ -138,7 +138,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                             }
 
                             var optimizationpackageDetail = getPackageDetail.Items.Select(x => x.OptimizationPackageDetail).Where(x => x.OptimizationPackageId == OptimizationPackageId).ToList();
-                            InitDisplay(optimizationpackageDetail);
+                            Fentavan.GraphicDisplay.Core.WpfRuntime.Run(() => InitDisplay(optimizationpackageDetail));
                         }
                     }
                     catch
@@ -326,8 +326,11 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
             currSeqTxt.Text = string.Format(L["Package::CurrSequenceNo"], " ");
             ScanValue.Focus();
             OptimizationPackageId = Guid.Empty;
-            PartModels.Children.Clear();
-            _upiPair.Clear();
+            Fentavan.GraphicDisplay.Core.WpfRuntime.Run(() =>
+            {
+                PartModels.Children.Clear();
+                _upiPair.Clear();
+            });
             pictureEdit1.Image = null;
         }
 

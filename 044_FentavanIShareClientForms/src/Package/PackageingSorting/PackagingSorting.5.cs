@@ -120,7 +120,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
 
             // The order id comes from the first package returned; an empty result passes a null
             // order id.
-            await PrinterReport(PrinterReportType.ALLDetailedTemplateReport, pOrderId: packageData?.FirstOrDefault()?.OrderId);
+            await PrinterReport(PrinterReportType.ALLDetailedTemplateReport, orderid: packageData?.FirstOrDefault()?.OrderId);
         }
 
         /// <summary>

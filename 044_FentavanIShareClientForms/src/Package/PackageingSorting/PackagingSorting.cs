@@ -111,8 +111,9 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.XtraEditors.TextEdit ScanValue;
         private DevExpress.XtraEditors.SimpleButton btnScan;
-        private System.Windows.Forms.Integration.ElementHost elementHost;
-        private Fentavan.GraphicDisplay.Core.PackageView packageView1;
+        // The WPF host is a plain control here: under Mono, which has no WPF, a field of a WPF type stops the screen from loading (WpfRuntime).
+        private System.Windows.Forms.Control elementHost;
+        private Fentavan.GraphicDisplay.Core.PackageView packageView1 => Fentavan.GraphicDisplay.Core.WpfRuntime.ViewOf<Fentavan.GraphicDisplay.Core.PackageView>(this.elementHost);
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
         private DevExpress.XtraEditors.PictureEdit pictureEdit1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
@@ -174,7 +175,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
 
-        public System.Windows.Media.Media3D.Model3DGroup PartModels { get; set; }
+        public System.Windows.Media.Media3D.Model3DGroup PartModels { get => (System.Windows.Media.Media3D.Model3DGroup)_partModels; set => _partModels = value; }
         private Guid OptimizationPackageId { get; set; }
 
         /// <summary>
@@ -242,7 +243,9 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
         /// Maps a part id to the 3D model drawn for it, so a scanned part can find its geometry in
         /// the view.
         /// </summary>
-        private Dictionary<Guid, System.Windows.Media.Media3D.GeometryModel3D> _upiPair = new Dictionary<Guid, System.Windows.Media.Media3D.GeometryModel3D>();
+        private Dictionary<Guid, System.Windows.Media.Media3D.GeometryModel3D> _upiPair => (Dictionary<Guid, System.Windows.Media.Media3D.GeometryModel3D>)(_upiPairs ??= new Dictionary<Guid, System.Windows.Media.Media3D.GeometryModel3D>());
+        // The 3D models are held untyped: under Mono, which has no WPF, a field of a WPF type stops the screen from loading (WpfRuntime).
+        private object _partModels, _upiPairs;
         private readonly IAddDynamicButtonService _addDynamicButtonService;
         private readonly IAbnormalPartDetailsAppService _abnormalPartDetailsAppService;
 
@@ -314,10 +317,13 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
         private async void Init()
         {
 
-            PartModels = new System.Windows.Media.Media3D.Model3DGroup();
             // PartModels is created before DataContext is set, so the WPF package view binds to a
-            // non-null model group from the start.
-            packageView1.DataContext = this;
+            // non-null model group from the start. Both are WPF objects, made only where WPF runs.
+            Fentavan.GraphicDisplay.Core.WpfRuntime.Run(() =>
+            {
+                PartModels = new System.Windows.Media.Media3D.Model3DGroup();
+                packageView1.DataContext = this;
+            });
             ManualScan.Text = L["iShare::OMS:ManualScan"];
             PrinterSingleList.Caption = L["Package::OMSClient:PrinterSingleListText"];
             barAllList.Caption = L["Package::OMSClient:PrinterAllListText"];

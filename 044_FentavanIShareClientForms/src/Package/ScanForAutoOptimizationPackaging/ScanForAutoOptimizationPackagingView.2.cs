@@ -8,6 +8,8 @@ using Fentavan.iShare.Client.Core;
 using Fentavan.iShare.Client.Forms.Package.PackageScan;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
 using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.ViewModels;
+using Fentavan.iShare.Client.Forms.Shared.Helpers;
+using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.Package;
 using Fentavan.Package.PackageDetails;
 using Fentavan.Package.Packages;

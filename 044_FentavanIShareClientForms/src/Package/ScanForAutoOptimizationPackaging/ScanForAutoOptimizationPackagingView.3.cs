@@ -210,7 +210,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
         }
 
        
-        private async Task<bool> CheckAsync(bool isCheckSign)
+        private async Task<bool> CheckAsync(bool isCheckSign = true)
         {
             machineId = machineDto == null ? Guid.Empty : machineDto.Id;
             // Settings are reloaded only while either field is empty. Otherwise the static copy
@@ -254,7 +254,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
         /// </summary>
         /// <param name="packageId"></param>
         /// <returns></returns>
-        private async Task GetPackageDetailData(Guid? packageId, PackageType packageType)
+        private async Task GetPackageDetailData(Guid? packageId, PackageType packageType = default)
         {
 
             // Only Guid.Empty returns early. A null packageId goes on to the query as a null

@@ -76,7 +76,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
             }
             else if (UpiCode == newPageAgeCode && packageDetail_VMList.Where(e => e.PackageId == Guid.Empty).Count() > 0)//如果此时包装详情中存在已扫描的板件，则强制生成新包装
             {
-                var currPackage = await _packageAppService.GetAsync(packageDetail_VMList.Where(e => e.PackageId == Guid.Empty).FirstOrDefault().PackageId);
+                var currPackage = await _packageAppService.GetAsync(packageDetail_VMList.Where(e => e.PackageId == Guid.Empty).FirstOrDefault().PackageId.Value);
                 if (currPackage == null) return false;
                 var packageCodePrefix = currPackage.PackageCodePrefix;
                 var packageCodeSuffix = currPackage.PackageCodeSuffix;
@@ -451,7 +451,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
                     // which package, and no order switch happens.
                     if (packageDetailDtoList?.FirstOrDefault().OrderId == OrderId)
                     {
-                        var package = await _packageAppService.GetAsync(packageDetailDtoList.FirstOrDefault().PackageId);
+                        var package = await _packageAppService.GetAsync(packageDetailDtoList.FirstOrDefault().PackageId.Value);
                         Loading(false, string.Format(L["Package::OMSClient:ScanSameOrder"], package.PackageCode), 0);
                         return false;
                     }

@@ -15,6 +15,12 @@ namespace Fentavan.iShare.Client.Forms.Shared.Helpers
 
         public bool result { get; set; }
 
+        /// <summary>Whether the cabinet number of the scanned part shows under the result.</summary>
+        public bool IsDisplayCabinetNumber { get; set; }
+
+        /// <summary>The cabinet (container) number of the scanned part.</summary>
+        public string CabinetNumberStr { get; set; }
+
         public Warning()
         {
             FormBorderStyle = FormBorderStyle.None;
@@ -33,6 +39,10 @@ namespace Fentavan.iShare.Client.Forms.Shared.Helpers
             Shown += (s, e) =>
             {
                 labResult.Text = result ? "OK" : "NG";
+                if (IsDisplayCabinetNumber && !string.IsNullOrEmpty(CabinetNumberStr))
+                {
+                    labResult.Text += Environment.NewLine + CabinetNumberStr;
+                }
                 BackColor = result ? Color.Green : Color.Red;
                 closeTimer.Start();
             };

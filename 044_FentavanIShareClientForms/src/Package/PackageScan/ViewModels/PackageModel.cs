@@ -73,5 +73,8 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels
 
         [Display(AutoGenerateField = false)]
         public DateTime CreationTime { get; set; }
+        public PackageType PackageType { get; set; }
+        public bool IsCompleted { get; set; }
+        public int PackScanStatus { get; set; }
     }
 }

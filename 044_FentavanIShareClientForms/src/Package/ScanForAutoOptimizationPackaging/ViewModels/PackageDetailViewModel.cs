@@ -262,5 +262,15 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.
 
         public string Customer { get; set; }
         public string CabinetName { get; set; }
+        /// <summary>
+        /// The part's UPI, as the scan matches it.
+        /// </summary>
+        [Display(AutoGenerateField = false)]
+        public string UPI => Upi;
+        /// <summary>
+        /// The UPIs of the parts merged with this one (an assembled part or a set), which one scan marks together.
+        /// </summary>
+        [Display(AutoGenerateField = false)]
+        public string MergerArr { get; set; }
     }
 }

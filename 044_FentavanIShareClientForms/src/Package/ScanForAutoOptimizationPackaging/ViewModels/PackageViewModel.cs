@@ -97,5 +97,8 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.
         /// 箱高
         /// </summary>
         public virtual float BoxHeight { get; set; }
+        public bool IsConfirmed { get; set; }
+        public bool PackageHasConfirmed { get; set; }
+        public int CaseNumber { get; set; }
     }
 }

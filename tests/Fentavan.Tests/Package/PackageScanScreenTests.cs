@@ -1,0 +1,95 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using Fentavan.iShare.Client.Forms.Package.PackageingSorting;
+using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging;
+using Fentavan.iShare.Client.Forms.Shared.Helpers;
+using Fentavan.iShare.Client.Forms.WorkShop;
+using Fentavan.Package.Settings;
+using Fentavan.ProductionScheduling.Machines;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.ProductionScheduling;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp.Modularity;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+using PackageScanView = Fentavan.iShare.Client.Forms.Package.PackageScan.PackageScan;
+
+namespace Fentavan.Tests.Package
+{
+    [DependsOn(typeof(PackageClientTestModule), typeof(ProductionSchedulingClientTestModule))]
+    public class PackageScanClientTestModule : AbpModule
+    {
+    }
+
+    /// <summary>
+    /// The packing scan stations, opened from the ribbon by their menu key at a packing machine that
+    /// the package settings stored on the stand-in server name; a code is scanned as a scanner gives
+    /// it: typed into the scan box and ended with Enter.
+    /// </summary>
+    public class PackageScanScreenTests
+    {
+        /// <summary>Stores the packing machine and the package settings that name it and a work group.</summary>
+        private static void StoreStation(IServiceProvider services)
+        {
+            var machine = services.GetRequiredService<IMachineAppService>().CreateAsync(new MachineCreateDto { MDCode = "PA1", MDName = "Packing" }).GetAwaiter().GetResult();
+            services.GetRequiredService<IPackageSettingAppService>().UpdateAsync(new PackageSettingDto { PAMachine = machine.Id.ToString(), WorkGroupCode = Guid.NewGuid().ToString() }).GetAwaiter().GetResult();
+        }
+
+        /// <summary>Types the text into the box and presses Enter, as a scanner does.</summary>
+        private static void Scan(TextEdit box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+        }
+
+        /// <summary>Scans the code and returns the OK/NG result the station flashes with its message line at that moment.</summary>
+        private static (bool? Passed, string Message) ScanAndWait(object screen, string box, string code)
+        {
+            bool? passed = null;
+            string message = null;
+            var result = ProgramUnderTest.WhenShown(f => f is Warning, f =>
+            {
+                passed = ((Warning)f).result;
+                message = Field<SimpleLabelItem>(screen, "MsgLable").Text;
+                f.Close();
+            });
+            Scan(Field<TextEdit>(screen, box), code);
+            ProgramUnderTest.PumpUntil(() => passed != null);
+            result.Dispose();
+            return (passed, message);
+        }
+
+        // The package scan station signs its operator in as it opens; a code that is no part, package or
+        // order of the server's gives the station's "not a code" message and a failed scan.
+        [Fact]
+        public void The_package_scan_station_signs_its_operator_in_and_refuses_a_code_that_matches_nothing() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<PackageScanClientTestModule>(program.Server))
+            {
+                StoreStation(client.ServiceProvider);
+                InShell(program, shell =>
+                {
+                    var signIn = ProgramUnderTest.WhenShown(f => f is UserSign, f =>
+                    {
+                        Field<TextEdit>(f, "txtPerson").Text = "ann";
+                        f.DialogResult = DialogResult.OK;
+                    });
+                    var screen = Open<PackageScanView>(shell, "Package.PAScan");
+                    ProgramUnderTest.PumpUntil(() => Field<SimpleLabelItem>(screen, "SignPersonnelData").Text == "ann");
+                    signIn.Dispose();
+
+                    var (passed, message) = ScanAndWait(screen, "ScanValue", "X-404");
+                    Assert.False(passed);
+                    Assert.Equal("Package::OMSClient:NotCode", message);
+                    // Closing the station on logout asks first, then signs the operator out.
+                    ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.OK);
+                });
+            }
+        });
+    }
+}
