@@ -91,5 +91,51 @@ namespace Fentavan.Tests.Package
                 });
             }
         });
+    
+        // The packing sorting station signs its operator in as it opens; a code that is no part, package or
+        // order of the server's gives the station's "not a code" message and a failed scan.
+        [Fact]
+        public void The_packing_sorting_station_refuses_a_code_that_matches_nothing() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<PackageScanClientTestModule>(program.Server))
+            {
+                StoreStation(client.ServiceProvider);
+                InShell(program, shell =>
+                {
+                    var signIn = ProgramUnderTest.WhenShown(f => f is UserSign, f =>
+                    {
+                        Field<TextEdit>(f, "txtPerson").Text = "bob";
+                        f.DialogResult = DialogResult.OK;
+                    });
+                    var screen = Open<PackagingSorting>(shell, "Package.PackagingSorting");
+                    ProgramUnderTest.PumpUntil(() => Field<SimpleLabelItem>(screen, "SignPersonnelData").Text == "bob");
+                    signIn.Dispose();
+
+                    var (passed, message) = ScanAndWait(screen, "ScanValue", "X-404");
+                    Assert.False(passed);
+                    Assert.Equal("Package::OMSClient:NotCode", message);
+                });
+            }
+        });
+
+        // The automatic-optimisation packaging scan, which needs no operator: a code that is no part,
+        // package or order of the server's gives its "not a code" message with the code.
+        [Fact]
+        public void The_optimisation_packaging_scan_refuses_a_code_that_matches_nothing() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<PackageScanClientTestModule>(program.Server))
+            {
+                StoreStation(client.ServiceProvider);
+                InShell(program, shell =>
+                {
+                    var screen = Open<ScanForAutoOptimizationPackagingView>(shell, "Package.ScanForAutoOptimizationPackaging");
+                    var (passed, message) = ScanAndWait(screen, "txtUpi", "X-404");
+                    Assert.False(passed);
+                    Assert.Equal("Package::OMSClient:NotCodeX-404", message);
+                });
+            }
+        });
     }
 }
