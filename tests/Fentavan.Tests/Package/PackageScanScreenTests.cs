@@ -1,12 +1,17 @@
 using System;
+using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
 using Fentavan.iShare.Client.Forms.Package.PackageingSorting;
 using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging;
+using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.ViewModels;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.WorkShop;
+using Fentavan.Package.Packages;
 using Fentavan.Package.Settings;
 using Fentavan.ProductionScheduling.Machines;
 using Fentavan.Tests.CustomMenu;
@@ -119,21 +124,25 @@ namespace Fentavan.Tests.Package
             }
         });
 
-        // The automatic-optimisation packaging scan, which needs no operator: a code that is no part,
-        // package or order of the server's gives its "not a code" message with the code.
+        // The automatic-optimisation packaging scan, which needs no operator: an order's code scanned lists
+        // the order's stored package among the packed ones and tells that the order is packed (none of its
+        // packages is still open).
         [Fact]
-        public void The_optimisation_packaging_scan_refuses_a_code_that_matches_nothing() => ProgramUnderTest.OnGuiThread(() =>
+        public void The_optimisation_packaging_scan_lists_the_scanned_orders_packed_package() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<PackageScanClientTestModule>(program.Server))
             {
                 StoreStation(client.ServiceProvider);
+                client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", PackageCode = "PK-1" }).GetAwaiter().GetResult();
                 InShell(program, shell =>
                 {
                     var screen = Open<ScanForAutoOptimizationPackagingView>(shell, "Package.ScanForAutoOptimizationPackaging");
-                    var (passed, message) = ScanAndWait(screen, "txtUpi", "X-404");
+                    var (passed, message) = ScanAndWait(screen, "txtUpi", "O1");
                     Assert.False(passed);
-                    Assert.Equal("Package::OMSClient:NotCodeX-404", message);
+                    Assert.Equal("Package::OrderIsSuccesfully", message);
+                    var listed = (IEnumerable)Field<GridControl>(screen, "gridControl1").DataSource;
+                    Assert.Equal("PK-1", listed.Cast<PackageViewModel>().Single().PackageCode);
                 });
             }
         });

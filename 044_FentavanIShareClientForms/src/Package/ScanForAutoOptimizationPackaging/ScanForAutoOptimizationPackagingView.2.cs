@@ -44,7 +44,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
             taskPackageDetailInCompleteList = new TaskPackageDetailList();
             taskPackageDetailCompleteList.tempPackageDeatilList = new BindingList<PackageDetailViewModel>();
             taskPackageDetailInCompleteList.tempPackageDeatilList = new BindingList<PackageDetailViewModel>();
-            if (tempPackageDetails.Count > 0)
+            if (tempPackageDetails?.Count > 0)
             {
                 try
                 {

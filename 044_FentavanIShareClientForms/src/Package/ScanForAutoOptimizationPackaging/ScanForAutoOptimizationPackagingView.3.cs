@@ -351,7 +351,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
             else
             {
                 // With no rows the list becomes null rather than empty, and null is passed to both
-                // bind methods.
+                // bind methods, which then show no parts and no pictures.
                 packageDetail_VMList = null;
                 BindDetailData(packageDetail_VMList);
                 BindPicData(packageDetail_VMList);

@@ -397,7 +397,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
             taskPackagePicCompleteList = new TaskPackagePicList();
             taskPackagePicCompleteList.tempPackagePicList = new BindingList<PackagePictureViewModel>();
 
-            if (tempPackagePic.Count() > 0)
+            if (tempPackagePic?.Count() > 0)
             {
                 try
                 {
