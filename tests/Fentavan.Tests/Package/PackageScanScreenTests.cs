@@ -9,6 +9,7 @@ using DevExpress.XtraLayout;
 using Fentavan.iShare.Client.Forms.Package.PackageingSorting;
 using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging;
 using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.ViewModels;
+using PackageModel = Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels.PackageModel;
 using Fentavan.iShare.Client.Forms.Shared.Helpers;
 using Fentavan.iShare.Client.Forms.WorkShop;
 using Fentavan.Package.Packages;
@@ -69,9 +70,10 @@ namespace Fentavan.Tests.Package
         }
 
         // The package scan station signs its operator in as it opens; a code that is no part, package or
-        // order of the server's gives the station's "not a code" message and a failed scan.
+        // order of the server's gives its not-a-code message; an order's code lists the order's open package
+        // (its code still holds the open-package mark) and passes.
         [Fact]
-        public void The_package_scan_station_signs_its_operator_in_and_refuses_a_code_that_matches_nothing() => ProgramUnderTest.OnGuiThread(() =>
+        public void The_package_scan_station_refuses_an_unknown_code_and_lists_the_scanned_orders_open_package() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<PackageScanClientTestModule>(program.Server))
@@ -88,19 +90,22 @@ namespace Fentavan.Tests.Package
                     ProgramUnderTest.PumpUntil(() => Field<SimpleLabelItem>(screen, "SignPersonnelData").Text == "ann");
                     signIn.Dispose();
 
-                    var (passed, message) = ScanAndWait(screen, "ScanValue", "X-404");
-                    Assert.False(passed);
-                    Assert.Equal("Package::OMSClient:NotCode", message);
+                    Assert.Equal((false, "Package::OMSClient:NotCode"), ScanAndWait(screen, "ScanValue", "X-404"));
+                    client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", PackageCode = "B00001" }).GetAwaiter().GetResult();
+                    var (passed, _) = ScanAndWait(screen, "ScanValue", "O1");
+                    Assert.True(passed);
+                    var listed = (IEnumerable)Field<GridControl>(screen, "PackageParentGird").DataSource;
+                    Assert.Equal("B00001", listed.Cast<PackageModel>().Single().PackageCode);
                     // Closing the station on logout asks first, then signs the operator out.
                     ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.OK);
                 });
             }
         });
-    
-        // The packing sorting station signs its operator in as it opens; a code that is no part, package or
-        // order of the server's gives the station's "not a code" message and a failed scan.
+
+        // The packing sorting station signs its operator in as it opens; a code that matches nothing gives its
+        // not-a-code message; an order's code lists the order's pallet and passes.
         [Fact]
-        public void The_packing_sorting_station_refuses_a_code_that_matches_nothing() => ProgramUnderTest.OnGuiThread(() =>
+        public void The_packing_sorting_station_refuses_an_unknown_code_and_lists_the_scanned_orders_pallet() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<PackageScanClientTestModule>(program.Server))
@@ -117,27 +122,31 @@ namespace Fentavan.Tests.Package
                     ProgramUnderTest.PumpUntil(() => Field<SimpleLabelItem>(screen, "SignPersonnelData").Text == "bob");
                     signIn.Dispose();
 
-                    var (passed, message) = ScanAndWait(screen, "ScanValue", "X-404");
-                    Assert.False(passed);
-                    Assert.Equal("Package::OMSClient:NotCode", message);
+                    Assert.Equal((false, "Package::OMSClient:NotCode"), ScanAndWait(screen, "ScanValue", "X-404"));
+                    client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", PackageCode = "T1", LevelType = PackageType.托盘 }).GetAwaiter().GetResult();
+                    var (passed, _) = ScanAndWait(screen, "ScanValue", "O1");
+                    Assert.True(passed);
+                    var listed = (IEnumerable)Field<GridControl>(screen, "PackageParentGird").DataSource;
+                    Assert.Equal("T1", listed.Cast<PackageModel>().Single().PackageCode);
                 });
             }
         });
 
-        // The automatic-optimisation packaging scan, which needs no operator: an order's code scanned lists
-        // the order's stored package among the packed ones and tells that the order is packed (none of its
-        // packages is still open).
+        // The automatic-optimisation packaging scan, which needs no operator: a code that matches nothing
+        // gives its not-a-code message with the code; an order's code then lists the order's stored
+        // package among the packed ones and tells that the order is packed (none of its packages is open).
         [Fact]
-        public void The_optimisation_packaging_scan_lists_the_scanned_orders_packed_package() => ProgramUnderTest.OnGuiThread(() =>
+        public void The_optimisation_packaging_scan_refuses_an_unknown_code_and_lists_the_scanned_orders_packed_package() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<PackageScanClientTestModule>(program.Server))
             {
                 StoreStation(client.ServiceProvider);
-                client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", PackageCode = "PK-1" }).GetAwaiter().GetResult();
                 InShell(program, shell =>
                 {
                     var screen = Open<ScanForAutoOptimizationPackagingView>(shell, "Package.ScanForAutoOptimizationPackaging");
+                    Assert.Equal((false, "Package::OMSClient:NotCodeX-404"), ScanAndWait(screen, "txtUpi", "X-404"));
+                    client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", PackageCode = "PK-1" }).GetAwaiter().GetResult();
                     var (passed, message) = ScanAndWait(screen, "txtUpi", "O1");
                     Assert.False(passed);
                     Assert.Equal("Package::OrderIsSuccesfully", message);
