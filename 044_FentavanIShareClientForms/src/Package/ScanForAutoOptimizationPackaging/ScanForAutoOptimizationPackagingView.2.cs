@@ -8,6 +8,8 @@ using Fentavan.iShare.Client.Core;
 using Fentavan.iShare.Client.Forms.Package.PackageScan;
 using Fentavan.iShare.Client.Forms.Package.PackageScan.ViewModels;
 using Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging.ViewModels;
+using Fentavan.iShare.Client.Forms.Shared.Helpers;
+using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 using Fentavan.Package;
 using Fentavan.Package.PackageDetails;
 using Fentavan.Package.Packages;
@@ -42,7 +44,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
             taskPackageDetailInCompleteList = new TaskPackageDetailList();
             taskPackageDetailCompleteList.tempPackageDeatilList = new BindingList<PackageDetailViewModel>();
             taskPackageDetailInCompleteList.tempPackageDeatilList = new BindingList<PackageDetailViewModel>();
-            if (tempPackageDetails.Count > 0)
+            if (tempPackageDetails?.Count > 0)
             {
                 try
                 {
