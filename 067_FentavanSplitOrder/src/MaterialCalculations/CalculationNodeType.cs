@@ -21,6 +21,10 @@ namespace Fentavan.SplitOrder.MaterialCalculations
         /// 自优化 (the optimisation queue's own plan, through the CR import)
         /// </summary>
         SelfOptimize = 3,
-        WebService = 4
+        WebService = 4,
+        /// <summary>
+        /// 生产排产 (the production scheduling's material calculation of queued orders)
+        /// </summary>
+        ProductionScheduling = 5
     }
 }

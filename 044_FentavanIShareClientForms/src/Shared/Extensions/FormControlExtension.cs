@@ -201,5 +201,28 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
                 }
             }
         }
+
+        /// <summary>
+        /// The style of a dialog that holds Save, Reset and Delete buttons: the style above, and each of the form's
+        /// buttons named Save, Reset or Delete (wherever it is placed) shown as its flag says; its other buttons stay.
+        /// </summary>
+        public static void SetFormControlsStyle(this XtraForm xtraForm, string title, ILocalizationConfiguration L, string moduleName, string moduleName2, bool Save, bool Reset, bool Delete)
+        {
+            xtraForm.SetFormControlsStyle(title, L, moduleName, moduleName2);
+            var visible = new System.Collections.Generic.Dictionary<string, bool> { { "Save", Save }, { "Reset", Reset }, { "Delete", Delete } };
+            var controls = new System.Collections.Generic.Stack<Control>(System.Linq.Enumerable.Cast<Control>(xtraForm.Controls));
+            while (controls.Count > 0)
+            {
+                var control = controls.Pop();
+                if (control is SimpleButton && visible.TryGetValue(control.Name, out var show))
+                {
+                    control.Visible = show;
+                }
+                foreach (Control child in control.Controls)
+                {
+                    controls.Push(child);
+                }
+            }
+        }
     }
 }

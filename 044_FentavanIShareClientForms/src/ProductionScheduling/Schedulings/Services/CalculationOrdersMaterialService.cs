@@ -16,6 +16,7 @@ using Fentavan.SplitOrder.MaterialCalculations;
 using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.Orders;
 using Fentavan.Warehouse.MappingMaterials;
+using Fentavan.DataCutting;
 using Fentavan.DataCutting.iCuttingNestSaw.Model;
 using System;
 using System.Collections.Generic;
@@ -139,7 +140,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                     // string.
                     if (OrderIds == null || OrderIds.Count == 0)
                     {
-                        if (calculationChannel == CalculationChannel.Pool)
+                        if (calculationChannel == CalculationChannel.CR)
                         {
                             OrderIds = queueDto.OrderNos.Split(",").ToList();
                         }
@@ -194,7 +195,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
 
                             // Rules of type 橱柜 filter edge banding rather than order items, so
                             // they are handled before the switch and skip it with continue.
-                            if (rulesDto.FilterType == MaterialFilterType.橱柜)
+                            if (rulesDto.FilterType == MaterialFilterType.Edge)
                             {
                                 var qEdge = delEdges.AsQueryable().AppendWhere(new CriteriaToEFExpressionConverter(), expr) as IQueryable<EdgeDto>;
                                 var delEdges_ = qEdge.ToList();
@@ -209,7 +210,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
 
                             switch (rulesDto.FilterType)
                             {
-                                case MaterialFilterType.门板:
+                                case MaterialFilterType.Board:
                                     source = delParts.AsQueryable().AppendWhere(new CriteriaToEFExpressionConverter(), expr) as IQueryable<OrderItemDetailDto>;
                                     var delParts_ = source.ToList();
                                     if (delParts_ != null && delParts_.Count > 0)
@@ -217,7 +218,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                         delParts = delParts.Where(d => !delParts_.Any(v => v.Id == d.Id)).ToList();
                                     }
                                     break;
-                                case MaterialFilterType.五金:
+                                case MaterialFilterType.Metals:
                                     source = delMetals.AsQueryable().AppendWhere(new CriteriaToEFExpressionConverter(), expr) as IQueryable<OrderItemDetailDto>;
                                     var delMetals_ = source.ToList();
                                     if (delMetals_ != null && delMetals_.Count > 0)
@@ -225,7 +226,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                         delMetals = delMetals.Where(d => !delMetals_.Any(v => v.Id == d.Id)).ToList();
                                     }
                                     break;
-                                case MaterialFilterType.金属件:
+                                case MaterialFilterType.ProcessMetal:
                                     source = delMetalProcess.AsQueryable().AppendWhere(new CriteriaToEFExpressionConverter(), expr) as IQueryable<OrderItemDetailDto>;
                                     var delMetalProcess_ = source.ToList();
                                     if (delMetalProcess_ != null && delMetalProcess_.Count > 0)
@@ -285,7 +286,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                             itemBoardDetailDto.Cnt = itemBoard.ToList().Sum(f => f.Cnt);
                                             itemBoardDetailDto.ItemCode = itemBoard.Key;
                                             itemBoardDetailDto.ItemName = itemDisplayKeyOne;
-                                            itemBoardDetailDto.ItemType = ItemType.Metal;
+                                            itemBoardDetailDto.ItemType = ItemType.Matel;
                                             itemBoardDetailDto.MCNO = queueDto.MCNO;
                                             materialCalculationDetailDtos.Add(itemBoardDetailDto);
                                         }
@@ -306,7 +307,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                         itemBoardDetailDto.Cnt = item.ToList().Sum(f => f.Cnt);
                                         itemBoardDetailDto.ItemCode = item.Key;
                                         itemBoardDetailDto.ItemName = item.Key;
-                                        itemBoardDetailDto.ItemType = ItemType.Metal;
+                                        itemBoardDetailDto.ItemType = ItemType.Matel;
                                         itemBoardDetailDto.MCNO = queueDto.MCNO;
                                         materialCalculationDetailDtos.Add(itemBoardDetailDto);
                                     });
@@ -323,7 +324,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                         itemBoardDetailDto.Cnt = item.ToList().Sum(f => f.Cnt);
                                         itemBoardDetailDto.ItemCode = item.Key;
                                         itemBoardDetailDto.ItemName = item.Key;
-                                        itemBoardDetailDto.ItemType = ItemType.Metal;
+                                        itemBoardDetailDto.ItemType = ItemType.Matel;
                                         itemBoardDetailDto.MCNO = queueDto.MCNO;
                                         materialCalculationDetailDtos.Add(itemBoardDetailDto);
                                     });
@@ -361,7 +362,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                             if (queueDetails != null && queueDetails.Count > 0)
                                             {
                                                 var queueDetailDto_Bar = queueDetails
-                                                    .FirstOrDefault(c => c.BoardCode == mapField_metalItem.Key && c.DetailType == ItemType.Bar);
+                                                    .FirstOrDefault(c => c.BoardCode == mapField_metalItem.Key && c.DetailType == ItemType.SPP);
                                                 itemMetalDetailDto.ItemCode = queueDetailDto_Bar.BoardCode;
                                                 itemMetalDetailDto.ItemName = queueDetailDto_Bar.MatName;
                                                 // The bar count is the summed part length divided by
@@ -393,7 +394,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                                 itemMetalDetailDto.Total = mapField_metalItem.ToList().Sum(b => b.Length) / 1000;
                                                 itemMetalDetailDto.Cnt = 1;
                                             }
-                                            itemMetalDetailDto.ItemType = ItemType.Bar;
+                                            itemMetalDetailDto.ItemType = ItemType.SPP;
                                             itemMetalDetailDto.MCNO = queueDto.MCNO;
                                             materialCalculationDetailDtos.Add(itemMetalDetailDto);
                                         }
@@ -414,7 +415,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                         if (queueDetails != null && queueDetails.Count > 0)
                                         {
                                             var queueDetailDto_Bar = queueDetails
-                                                .FirstOrDefault(c => c.BoardCode == item.Key && c.DetailType == ItemType.Bar);
+                                                .FirstOrDefault(c => c.BoardCode == item.Key && c.DetailType == ItemType.SPP);
                                             itemMetalDetailDto.ItemCode = queueDetailDto_Bar.BoardCode;
                                             itemMetalDetailDto.ItemName = queueDetailDto_Bar.MatName;
                                             var itemCount_Metal = item.ToList().Sum(b => b.Length) / (queueDetailDto_Bar.Length * 1000);
@@ -432,7 +433,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                             itemMetalDetailDto.Total = item.ToList().Sum(b => b.Length) / 1000;
                                             itemMetalDetailDto.Cnt = 1;
                                         }
-                                        itemMetalDetailDto.ItemType = ItemType.Bar;
+                                        itemMetalDetailDto.ItemType = ItemType.SPP;
                                         itemMetalDetailDto.MCNO = queueDto.MCNO;
                                         materialCalculationDetailDtos.Add(itemMetalDetailDto);
                                     });
@@ -451,7 +452,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                    if (queueDetails != null && queueDetails.Count > 0)
                                    {
                                        var queueDetailDto_Bar = queueDetails
-                                           .FirstOrDefault(c => c.BoardCode == item.Key && c.DetailType == ItemType.Bar);
+                                           .FirstOrDefault(c => c.BoardCode == item.Key && c.DetailType == ItemType.SPP);
                                        itemMetalDetailDto.ItemCode = queueDetailDto_Bar.BoardCode;
                                        itemMetalDetailDto.ItemName = queueDetailDto_Bar.MatName;
                                        var itemCount_Metal = item.ToList().Sum(b => b.Length) / (queueDetailDto_Bar.Length * 1000);
@@ -469,7 +470,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                        itemMetalDetailDto.Total = item.ToList().Sum(b => b.Length) / 1000;
                                        itemMetalDetailDto.Cnt = 1;
                                    }
-                                   itemMetalDetailDto.ItemType = ItemType.Bar;
+                                   itemMetalDetailDto.ItemType = ItemType.SPP;
                                    itemMetalDetailDto.MCNO = queueDto.MCNO;
                                    materialCalculationDetailDtos.Add(itemMetalDetailDto);
                                });
@@ -640,7 +641,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                     // Only the Order channel runs the nesting optimizer to count boards. The Pool
                     // channel instead takes board rows from materialCalculationDetailDtos_CR,
                     // already computed by the caller.
-                    if (calculationChannel == CalculationChannel.Order)
+                    if (calculationChannel == CalculationChannel.NestSaw)
                     {
                         #region PenoWin计算
                         var cuttingNesSawConfig = new SawNestConfig();
@@ -685,7 +686,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                                                      sawRadius,
                                                                      minsawPrecision,
                                                                      sawPrecision,
-                                                                     false);
+                                                                     _ignoreUnUsed: false);
 
                         if (resultInfoEntitiesDic != null && resultInfoEntitiesDic.ResultEitiesDic != null && resultInfoEntitiesDic.ResultEitiesDic.Keys.Count > 0)
                         {
@@ -789,8 +790,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                     if (materialCalculationRulesDtos != null && materialCalculationRulesDtos.Count > 0)
                     {
                         var materialCalculationRules = materialCalculationRulesDtos
-                            .Where(d => d.FilterType == MaterialFilterType.柜体喷油件 ||
-                            d.FilterType == MaterialFilterType.金属件喷油件).ToList();
+                            .Where(d => d.FilterType == MaterialFilterType.Subsurface ||
+                            d.FilterType == MaterialFilterType.Sutsurface).ToList();
                         if (materialCalculationRules != null && materialCalculationRules.Count > 0)
                         {
                             foreach (var rulesDto in materialCalculationRules)
@@ -816,7 +817,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                             // The top surface (ItemType MetalProcess) and bottom surface (ItemType
                             // CabinetProcess) are accumulated separately, keyed by surface id. Cnt
                             // counts contributing panels, not the panels' own Cnt.
-                            var itemMaterial = results_Metal.FirstOrDefault(d => d.ItemCode == item.Surftid && d.ItemType == ItemType.MetalProcess);
+                            var itemMaterial = results_Metal.FirstOrDefault(d => d.ItemCode == item.Surftid && d.ItemType == ItemType.TopSurf);
                             var itemMaterial_SurfTlen = item.SurfTlen ?? 0;
                             // Area in square metres is found from millimetre sizes: 2000 x 600
                             // becomes 2 x 0.6 = 1.2. A missing length or width counts as 0.
@@ -831,7 +832,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                             {
                                 var itemMaterialDto = new MaterialCalculationDetailDto();
                                 itemMaterialDto.ItemCode = item.Surftid;
-                                itemMaterialDto.ItemType = ItemType.MetalProcess;
+                                itemMaterialDto.ItemType = ItemType.TopSurf;
                                 itemMaterialDto.Total = itemMaterial_SurfTlen_SurfTwidth;
                                 itemMaterialDto.ItemName = item.Surftnam;
                                 itemMaterialDto.Cnt = 1;
@@ -841,7 +842,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                         }
                         if (!string.IsNullOrWhiteSpace(item.Surfbid))
                         {
-                            var itemMaterial = results_Metal.FirstOrDefault(d => d.ItemCode == item.Surfbid && d.ItemType == ItemType.CabinetProcess);
+                            var itemMaterial = results_Metal.FirstOrDefault(d => d.ItemCode == item.Surfbid && d.ItemType == ItemType.BottomSurf);
                             var itemMaterial_SurfTlen = item.SurfBlen / 1000 * (item.SurfBwidth / 1000);
                             if (itemMaterial != null)
                             {
@@ -853,7 +854,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                 var itemMaterialDto = new MaterialCalculationDetailDto();
                                 itemMaterialDto.ItemCode = item.Surfbid;
                                 itemMaterialDto.Total = itemMaterial_SurfTlen;
-                                itemMaterialDto.ItemType = ItemType.CabinetProcess;
+                                itemMaterialDto.ItemType = ItemType.BottomSurf;
                                 itemMaterialDto.ItemName = item.Surfbnam;
                                 itemMaterialDto.Cnt = 1;
                                 itemMaterialDto.MCNO = queueDto.MCNO;
@@ -890,7 +891,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                     #region 结束队列
 
                     // 结束队列
-                    outDealEndMaterialCalculationQueueDtoParam.CalculationStatus = CalculationStatus.完成;
+                    outDealEndMaterialCalculationQueueDtoParam.CalculationStatus = CalculationStatus.CalculationSuccessful;
                     // The log uses the MCNO argument, not queueDto.MCNO; the queue was looked up
                     // by this same value.
                     outDealEndMaterialCalculationQueueDtoParam.MCNO = MCNO;
@@ -914,7 +915,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                 outDealEndMaterialCalculationQueueDtoParam.ExceptionMsg = ex.Message;
                 outDealEndMaterialCalculationQueueDtoParam.MCNO = MCNO;
                 outDealEndMaterialCalculationQueueDtoParam.OrderNos = string.Join(",", OrderIds);
-                outDealEndMaterialCalculationQueueDtoParam.CalculationStatus = CalculationStatus.异常;
+                outDealEndMaterialCalculationQueueDtoParam.CalculationStatus = CalculationStatus.CalculationFailed;
                 map.IsScucess = false;
                 // This call is not guarded. If closing the queue fails here, that exception leaves
                 // the method instead of the result being returned.

@@ -610,7 +610,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 
                             //验证包装信息
                             var packages = await _packageAppService.GetPackageListAsync(OrderDto.OrderId, null, null, null, null);
-                            var packageDetails = await _packageDetailAppService.GetPackageDetailListAsync(new Package.PackageDetails.GetPackageDetailsInput() { OrderId = OrderDto.OrderId });
+                            var packageDetails = await _packageDetailAppService.GetPackageDetailListAsync(new Fentavan.Package.PackageDetails.GetPackageDetailsInput() { OrderId = OrderDto.OrderId });
                             // Generation stops with GenerateFail when the order already has
                             // packages with a sequence number above zero and at least one
                             // scan-complete package detail. Orders processed earlier in the loop
