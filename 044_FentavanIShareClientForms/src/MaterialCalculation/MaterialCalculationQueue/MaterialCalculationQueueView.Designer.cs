@@ -18,6 +18,8 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationQu
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnClear = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
+            this.btnStart = new DevExpress.XtraBars.BarButtonItem();
+            this.btnStop = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.panelQuery = new DevExpress.XtraEditors.PanelControl();
@@ -39,9 +41,11 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationQu
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
             this.btnClear,
-            this.btnReload});
+            this.btnReload,
+            this.btnStart,
+            this.btnStop});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 3;
+            this.ribbonControl.MaxItemId = 5;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -65,6 +69,20 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationQu
             this.btnReload.Name = "btnReload";
             this.btnReload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReload_ItemClick);
             // 
+            // btnStart
+            // 
+            this.btnStart.Caption = "Start";
+            this.btnStart.Id = 3;
+            this.btnStart.Name = "btnStart";
+            this.btnStart.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnStart_ItemClick);
+            // 
+            // btnStop
+            // 
+            this.btnStop.Caption = "Stop";
+            this.btnStop.Id = 4;
+            this.btnStop.Name = "btnStop";
+            this.btnStop.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnStop_ItemClick);
+            // 
             // ribbonPage
             // 
             this.ribbonPage.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
@@ -75,6 +93,8 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationQu
             // 
             this.ribbonPageGroup.ItemLinks.Add(this.btnClear);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnStart);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnStop);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
             // panelQuery
@@ -148,6 +168,8 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationQu
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
         private DevExpress.XtraBars.BarButtonItem btnClear;
         private DevExpress.XtraBars.BarButtonItem btnReload;
+        private DevExpress.XtraBars.BarButtonItem btnStart;
+        private DevExpress.XtraBars.BarButtonItem btnStop;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;
         private DevExpress.XtraEditors.PanelControl panelQuery;

@@ -15,12 +15,18 @@ using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.SplitOrder.MaterialCalculationQueues;
 using Fentavan.iShare.Client.Forms.MaterialCalculation.ViewModels;
+using Fentavan.iShare.Client.Forms.MaterialCalculation.Jobs;
+using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services;
+using Fentavan.IShare.Client.Core.Jobs;
+using Fentavan.IShare.Client.Core.Logs;
+using Quartz;
 
 namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationQueue
 {
     /// <summary>
     /// The queue of the material calculations (MaterialCalculation.MaterialCalculationQueues): listed a page at a time,
-    /// queried by text, cleared.
+    /// queried by text, cleared; Start schedules MaterialCalculationJob (the next waiting calculation taken and worked out
+    /// through the material calculation service) with the services it reads from its data map, and Stop removes it.
     /// </summary>
     public partial class MaterialCalculationQueueView : XtraUserControl, ITransientDependency
     {
@@ -29,20 +35,34 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationQu
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
+        private readonly ICalculationOrdersMaterialService _calculationOrdersMaterialService;
+        private readonly ILogFile _logFile;
+        private readonly IScheduleCenter _scheduleCenter;
+        private readonly string _jobName = "MaterialCalculationQuartz";
+        private readonly string _jobGroup = "MaterialCalculationGroup";
 
-        public MaterialCalculationQueueView(IMaterialCalculationQueuesAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public MaterialCalculationQueueView(IMaterialCalculationQueuesAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider,
+            ICalculationOrdersMaterialService calculationOrdersMaterialService, ILogFile logFile, IScheduleCenter scheduleCenter)
         {
             _appService = appService;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
+            _calculationOrdersMaterialService = calculationOrdersMaterialService;
+            _logFile = logFile;
+            _scheduleCenter = scheduleCenter;
             InitializeComponent();
+            // The job is stopped whenever the screen's window goes away.
+            this.HandleDestroyed += async (sender, e) => await _scheduleCenter.StopJobAsync(_jobName, _jobGroup);
             gridControl.SetNavigator();
         }
 
         private async void MaterialCalculationQueueView_Load(object sender, EventArgs e)
         {
             btnClear.InitImageAndLanguage("SplitOrder::Permission:ClearCalcuateMaterialQueue", L);
+            btnStop.Enabled = false;
+            btnStart.InitImageAndLanguage("iShare::Permission:Start", L);
+            btnStop.InitImageAndLanguage("iShare::Permission:Stop", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
@@ -89,6 +109,35 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationQu
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
         {
             await Reload();
+        }
+
+        private async void btnStart_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            btnStart.Enabled = false;
+            btnStop.Enabled = true;
+            var jobdata = new JobDataMap
+            {
+                { "ILogFile", _logFile },
+                { "ICalculationOrdersMaterialService", _calculationOrdersMaterialService },
+                { "IMaterialCalculationQueuesAppService", _appService }
+            };
+            await _scheduleCenter.StopJobAsync(_jobName, _jobGroup);
+            var result = await _scheduleCenter.AddJobAsync(_jobName, _jobGroup, typeof(MaterialCalculationJob).FullName, "Fentavan.iShare.Client", jobdata, 10);
+            if (result.Code != 0)
+            {
+                XtraMessageBox.Show(result.Message);
+            }
+        }
+
+        private async void btnStop_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            btnStart.Enabled = true;
+            btnStop.Enabled = false;
+            var result = await _scheduleCenter.StopJobAsync(_jobName, _jobGroup);
+            if (result.Code != 0)
+            {
+                XtraMessageBox.Show(result.Message);
+            }
         }
     }
 }

@@ -1,0 +1,141 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using DevExpress.XtraBars;
+using Fentavan.iShare.Client.Forms.SplitOrder;
+using Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders;
+using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls;
+using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
+using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
+using Fentavan.SplitOrder.OrderQueueImportSettings;
+using Fentavan.SplitOrder.OrderQueues;
+using Fentavan.SplitOrder.Orders;
+using Fentavan.SplitOrder.Settings;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Volo.Abp.Http;
+using Volo.Abp.Http.Client;
+using Volo.Abp.Http.Client.Authentication;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+
+namespace Fentavan.Tests.SplitOrder
+{
+    /// <summary>
+    /// The split-order area's order list, check history and order file import, as a user reaches them: the screen
+    /// opened from the ribbon by its menu key, on records and files the test put on the stand-in server and disk.
+    /// </summary>
+    public class SplitOrderImportTests
+    {
+        /// <summary>
+        /// Stores an order in the order pool service's store as the server hands it back (the service lists orders
+        /// and creates none).
+        /// </summary>
+        private static void StoreOrder(IServiceProvider services, OrderDto order)
+        {
+            var remote = services.GetRequiredService<IRemoteServiceConfigurationProvider>().GetConfigurationOrDefaultAsync("SplitOrder").GetAwaiter().GetResult();
+            var client = services.GetRequiredService<IHttpClientFactory>().CreateClient("SplitOrder");
+            var request = new HttpRequestMessage(HttpMethod.Post, remote.BaseUrl.TrimEnd('/') + "/" + StubWireFormat.Route(typeof(IOrderForOrderPoolAppService).FullName, "CreateAsync"))
+            {
+                Content = new StringContent(new JArray(JObject.FromObject(order)).ToString(Formatting.None), Encoding.UTF8, "application/json")
+            };
+            request.Headers.Add(StubWireFormat.ResultKindHeader, StubWireFormat.Dto);
+            services.GetRequiredService<IRemoteServiceHttpClientAuthenticator>().Authenticate(new RemoteServiceHttpClientAuthenticateContext(client, request, remote, "SplitOrder")).GetAwaiter().GetResult();
+            client.SendAsync(request).GetAwaiter().GetResult().EnsureSuccessStatusCode();
+        }
+
+        [Fact]
+        public void The_order_list_shows_the_orders_on_the_server() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<ISplitOrderSettingsAppService>().UpdateAsync(new SplitOrderSettingDto { AutomaticSplitOrderSettingDto = new AutomaticSplitOrderSettingDto() }).GetAwaiter().GetResult();
+                StoreOrder(client.ServiceProvider, new OrderDto { OrderId = "O62A-1", Customer = "Wang" });
+
+                InShell(program, shell =>
+                {
+                    // The screen tells that the licence dongle refuses (none is present) once the list is loaded.
+                    string licence = null;
+                    ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { licence = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    var screen = Open<SplitOrderView>(shell, "SplitOrder.Basic.Orders");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1 && licence != null);
+                    Assert.Equal("O62A-1", Rows(screen).Cast<ViewOrderViewModel>().Single().OrderId);
+                    Assert.Contains("LoginFailed", licence);
+                });
+            }
+        });
+
+        [Fact]
+        public void The_check_history_lists_the_printed_order() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                StoreOrder(client.ServiceProvider, new OrderDto { OrderId = "O62A-2", AuditStatus = AuditStatus.Print });
+
+                InShell(program, shell =>
+                {
+                    // The screen tells that the licence dongle refuses (none is present) once the list is loaded.
+                    string licence = null;
+                    ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { licence = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    var screen = Open<OrderCheckHistoryView>(shell, "AuditOrder.OrderCheckHistory");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1 && licence != null);
+                    Assert.Equal("O62A-2", Rows(screen).Cast<OrderViewModel>().Single().OrderId);
+                    Assert.Contains("LoginFailed", licence);
+                });
+            }
+        });
+
+        // The import settings name the folder the job watches; the design software's version comes from the ini files
+        // that the split-order settings name. An order file dropped there is read and queued under its file name.
+        [Fact]
+        public void The_import_file_job_queues_an_order_file_dropped_in_the_import_settings_folder() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "import62a-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "in"));
+            File.WriteAllText(Path.Combine(folder, "imos.ini"), "[Path]\r\n");
+            File.WriteAllText(Path.Combine(folder, "cms.ini"), "[Path]\r\n");
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+                {
+                    client.ServiceProvider.GetRequiredService<ISplitOrderSettingsAppService>().UpdateAsync(new SplitOrderSettingDto
+                    {
+                        ImportOrderSettingDto = new ImportOrderSettingDto { DisableRegisterCheck = true, IMOSIniFilePath = Path.Combine(folder, "imos.ini"), CMSIniFilePath = Path.Combine(folder, "cms.ini") },
+                        AutomaticSplitOrderSettingDto = new AutomaticSplitOrderSettingDto()
+                    }).GetAwaiter().GetResult();
+                    client.ServiceProvider.GetRequiredService<IOrderQueueImportSettingsAppService>().CreateAsync(new OrderQueueImportSettingCreateDto
+                    {
+                        ImportFileDir = Path.Combine(folder, "in"), DatabaseName = "DB1", Priority = 2, IsEnable = true
+                    }).GetAwaiter().GetResult();
+                    var queues = client.ServiceProvider.GetRequiredService<IOrderQueueAppService>();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<OrderWorkStationView>(shell, "SplitOrder.OrderQueueImportSettings");
+                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                        File.WriteAllText(Path.Combine(folder, "in", "O62A-3.xml"), "<XML><Order><Head><ARTICLENO></ARTICLENO><CUSTOM_INFO1>7</CUSTOM_INFO1></Head></Order></XML>");
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => queues.GetListAsync(new GetOrderQueuesInput())).Result.Items.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                    });
+
+                    var queued = queues.GetListAsync(new GetOrderQueuesInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("O62A-3", "DB1", 2, ImportFileType.Xml, "7"), (queued.OrderId, queued.DatabaseName, queued.Priority, queued.ImportFileType, queued.JsonVersion));
+                    Assert.False(File.Exists(Path.Combine(folder, "in", "O62A-3.xml")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        });
+    }
+}
