@@ -1,6 +1,6 @@
 // Stand-in server: one in-memory store per app-service interface, seeded at start from
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
-// it asks for (StubWireFormat): Create* stores what was sent with a new id (each item of a batch input,
+// it asks for (StubWireFormat): Create* (and InsertMany* of a list) stores what was sent with a new id (each item of a batch input,
 // whose one property is a list of items with ids; ResetCreate* in place of all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
 // items (those holding the input's FilterText or Filter in a text property; paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines) changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
@@ -8,7 +8,7 @@
 // Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
 // with the same first property, Get*(value) of one such value returns the item holding it, and
 // Dequeue*(value) returns the first item holding it (a queue's entry for this machine's address), which
-// stays stored until the caller deletes it; any other call gets an empty result of its kind.
+// stays stored until the caller deletes it; Exists*(id) tells whether that item is stored; any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
@@ -59,7 +59,8 @@ class Stores
                 store.Clear();
                 name = name.Substring(5);
             }
-            if (name.StartsWith("Create"))
+            // InsertMany* of a list of items stores each as Create* does.
+            if (name.StartsWith("Create") || name.StartsWith("InsertMany"))
             {
                 var created = objects.SelectMany(o => Batch(o) ?? [o]).Select(o => (JObject)o.DeepClone()).ToList();
                 foreach (var item in created)
@@ -108,6 +109,11 @@ class Stores
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && arguments.Count == 0)
             {
                 return (object)store.FirstOrDefault(o => IdOf(o) == null) ?? new JObject();
+            }
+            // Exists*(id) tells whether an item with that id is stored.
+            if (name.StartsWith("Exists") && kind == StubWireFormat.Scalar && ids.Count == 1)
+            {
+                return new JValue(store.Any(o => IdOf(o) == ids[0]));
             }
             if (name.StartsWith("Dequeue"))
             {

@@ -7,9 +7,12 @@ using System.Threading.Tasks;
 using DevExpress.XtraBars;
 using Fentavan.iShare.Client.Forms.SplitOrder;
 using Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders;
+using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
+using Fentavan.SplitOrder.AutomaticImportOrderQueues;
+using Fentavan.SplitOrder.ImportOrderLogs;
 using Fentavan.SplitOrder.OrderQueueImportSettings;
 using Fentavan.SplitOrder.OrderQueues;
 using Fentavan.SplitOrder.Orders;
@@ -130,6 +133,53 @@ namespace Fentavan.Tests.SplitOrder
                     var queued = queues.GetListAsync(new GetOrderQueuesInput()).GetAwaiter().GetResult().Items.Single();
                     Assert.Equal(("O62A-3", "DB1", 2, ImportFileType.Xml, "7"), (queued.OrderId, queued.DatabaseName, queued.Priority, queued.ImportFileType, queued.JsonVersion));
                     Assert.False(File.Exists(Path.Combine(folder, "in", "O62A-3.xml")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        });
+
+        // The automatic import watches the folder its settings name: a dropped order file (its name the order
+        // number, empty: the design database of the ini files) is queued and imported; the design database is a
+        // SQL Server that this machine lacks, so the import fails there, is logged and the file goes to the error folder.
+        [Fact]
+        public void The_automatic_import_queues_a_dropped_order_file_and_imports_it() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "auto62a-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "auto"));
+            File.WriteAllText(Path.Combine(folder, "imos.ini"), "[DATABASE]\r\nSERVER=127.0.0.1,1\r\nDATABASE=D62\r\nUSER=u\r\nPASSWORD=p\r\n");
+            File.WriteAllText(Path.Combine(folder, "cms.ini"), "[DATABASE]\r\n");
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+                {
+                    client.ServiceProvider.GetRequiredService<ISplitOrderSettingsAppService>().UpdateAsync(new SplitOrderSettingDto
+                    {
+                        ImportOrderSettingDto = new ImportOrderSettingDto { DisableRegisterCheck = true, IMOSIniFilePath = Path.Combine(folder, "imos.ini"), CMSIniFilePath = Path.Combine(folder, "cms.ini") },
+                        AutomaticSplitOrderSettingDto = new AutomaticSplitOrderSettingDto { AutomaticImportOrderPath = Path.Combine(folder, "auto"), TimeInterval = 2 },
+                        ManualImportOrderSettingDto = new ManualImportOrderSettingDto()
+                    }).GetAwaiter().GetResult();
+                    var logs = client.ServiceProvider.GetRequiredService<IImportOrderLogAppService>();
+
+                    InShell(program, shell =>
+                    {
+                        string licence = null;
+                        ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { licence = ProgramUnderTest.MessageOf(f); f.Close(); });
+                        var screen = Open<AutomaticImportOrderView>(shell, "SplitOrder.AutomaticImportOrders");
+                        ProgramUnderTest.PumpUntil(() => licence != null && Field<BarButtonItem>(screen, "btnStart").Enabled);
+                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                        File.WriteAllText(Path.Combine(folder, "auto", "O62A-5.txt"), "");
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetImportOrderLogsInput())).Result.Items.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                    });
+
+                    var log = logs.GetListAsync(new GetImportOrderLogsInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("O62A-5", ImportOrderLogStatus.Failed, ImportOrderType.Automatic, "D62"), (log.OrderId, log.ImportOrderLogStatus, log.ImportOrderType, log.DataBaseName));
+                    Assert.Empty(client.ServiceProvider.GetRequiredService<IAutomaticImportOrderQueuesAppService>().GetListAsync(new GetAutomaticImportOrderQueuesInput()).GetAwaiter().GetResult().Items);
+                    Assert.True(File.Exists(Path.Combine(folder, "auto", "Error", DateTime.Now.ToString("yyyy-MM-dd"), "O62A-5.txt")));
                 }
             }
             finally
