@@ -9,9 +9,11 @@ using Fentavan.iShare.Client.Forms.SplitOrder;
 using Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls;
+using Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
 using Fentavan.SplitOrder.AutomaticImportOrderQueues;
+using Fentavan.SplitOrder.CamPostQueues;
 using Fentavan.SplitOrder.ImportOrderLogs;
 using Fentavan.SplitOrder.OrderQueueImportSettings;
 using Fentavan.SplitOrder.OrderQueues;
@@ -180,6 +182,48 @@ namespace Fentavan.Tests.SplitOrder
                     Assert.Equal(("O62A-5", ImportOrderLogStatus.Failed, ImportOrderType.Automatic, "D62"), (log.OrderId, log.ImportOrderLogStatus, log.ImportOrderType, log.DataBaseName));
                     Assert.Empty(client.ServiceProvider.GetRequiredService<IAutomaticImportOrderQueuesAppService>().GetListAsync(new GetAutomaticImportOrderQueuesInput()).GetAwaiter().GetResult().Items);
                     Assert.True(File.Exists(Path.Combine(folder, "auto", "Error", DateTime.Now.ToString("yyyy-MM-dd"), "O62A-5.txt")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        });
+
+        // The CAM post queue's job completes an order that CAM post-processing finished: the order (without parts
+        // here) is taken off the queue and its import is logged.
+        [Fact]
+        public void The_cam_post_job_completes_the_finished_order_of_the_queue() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "cam62a-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+                {
+                    client.ServiceProvider.GetRequiredService<ISplitOrderSettingsAppService>().UpdateAsync(new SplitOrderSettingDto
+                    {
+                        ImportOrderSettingDto = new ImportOrderSettingDto { MPRPath = folder },
+                        AutomaticSplitOrderSettingDto = new AutomaticSplitOrderSettingDto(),
+                        ManualImportOrderSettingDto = new ManualImportOrderSettingDto()
+                    }).GetAwaiter().GetResult();
+                    var queues = client.ServiceProvider.GetRequiredService<ICamPostQueuesAppService>();
+                    queues.CreateAsync(new CamPostQueueCreateDto { OrderId = "O62A-6", CamPostStatus = CamPostStatus.Completed, Handler = "admin" }).GetAwaiter().GetResult();
+                    var logs = client.ServiceProvider.GetRequiredService<IImportOrderLogAppService>();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<CamPostQueueView>(shell, "SplitOrder.CamPostQueues");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetImportOrderLogsInput())).Result.Items.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                    });
+
+                    var log = logs.GetListAsync(new GetImportOrderLogsInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("O62A-6", ImportOrderLogStatus.Successed), (log.OrderId, log.ImportOrderLogStatus));
+                    Assert.Empty(queues.GetListAsync(new GetCamPostQueuesInput()).GetAwaiter().GetResult().Items);
                 }
             }
             finally
