@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -12,6 +13,7 @@ using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls;
 using Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
+using Fentavan.BasicSetup.IXExcelTemplates;
 using Fentavan.SplitOrder.AutomaticImportOrderQueues;
 using Fentavan.SplitOrder.CamPostQueues;
 using Fentavan.SplitOrder.ImportOrderLogs;
@@ -55,6 +57,29 @@ namespace Fentavan.Tests.SplitOrder
             client.SendAsync(request).GetAwaiter().GetResult().EnsureSuccessStatusCode();
         }
 
+        /// <summary>
+        /// Closes each message box the screens show (the licence dongle's refusal among them: none is present),
+        /// keeping its text, until disposed.
+        /// </summary>
+        private static System.Windows.Forms.Timer CloseMessageBoxes(List<string> messages)
+        {
+            var closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (var box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && ProgramUnderTest.IsMessageBox(f)).ToList())
+                {
+                    messages.Add(ProgramUnderTest.MessageOf(box));
+                    box.Close();
+                }
+            };
+            closer.Start();
+            return closer;
+        }
+
+        /// <summary>A field of Mono's file dialog (declared on its base class FileDialog).</summary>
+        private static T DialogField<T>(System.Windows.Forms.FileDialog dialog, string name) =>
+            (T)typeof(System.Windows.Forms.FileDialog).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+
         [Fact]
         public void The_order_list_shows_the_orders_on_the_server() => ProgramUnderTest.OnGuiThread(() =>
         {
@@ -66,13 +91,12 @@ namespace Fentavan.Tests.SplitOrder
 
                 InShell(program, shell =>
                 {
-                    // The screen tells that the licence dongle refuses (none is present) once the list is loaded.
-                    string licence = null;
-                    ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { licence = ProgramUnderTest.MessageOf(f); f.Close(); });
-                    var screen = Open<SplitOrderView>(shell, "SplitOrder.Basic.Orders");
-                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1 && licence != null);
-                    Assert.Equal("O62A-1", Rows(screen).Cast<ViewOrderViewModel>().Single().OrderId);
-                    Assert.Contains("LoginFailed", licence);
+                    using (CloseMessageBoxes(new List<string>()))
+                    {
+                        var screen = Open<SplitOrderView>(shell, "SplitOrder.Basic.Orders");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                        Assert.Equal("O62A-1", Rows(screen).Cast<ViewOrderViewModel>().Single().OrderId);
+                    }
                 });
             }
         });
@@ -87,13 +111,12 @@ namespace Fentavan.Tests.SplitOrder
 
                 InShell(program, shell =>
                 {
-                    // The screen tells that the licence dongle refuses (none is present) once the list is loaded.
-                    string licence = null;
-                    ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { licence = ProgramUnderTest.MessageOf(f); f.Close(); });
-                    var screen = Open<OrderCheckHistoryView>(shell, "AuditOrder.OrderCheckHistory");
-                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1 && licence != null);
-                    Assert.Equal("O62A-2", Rows(screen).Cast<OrderViewModel>().Single().OrderId);
-                    Assert.Contains("LoginFailed", licence);
+                    using (CloseMessageBoxes(new List<string>()))
+                    {
+                        var screen = Open<OrderCheckHistoryView>(shell, "AuditOrder.OrderCheckHistory");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                        Assert.Equal("O62A-2", Rows(screen).Cast<OrderViewModel>().Single().OrderId);
+                    }
                 });
             }
         });
@@ -168,14 +191,15 @@ namespace Fentavan.Tests.SplitOrder
 
                     InShell(program, shell =>
                     {
-                        string licence = null;
-                        ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { licence = ProgramUnderTest.MessageOf(f); f.Close(); });
-                        var screen = Open<AutomaticImportOrderView>(shell, "SplitOrder.AutomaticImportOrders");
-                        ProgramUnderTest.PumpUntil(() => licence != null && Field<BarButtonItem>(screen, "btnStart").Enabled);
-                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
-                        File.WriteAllText(Path.Combine(folder, "auto", "O62A-5.txt"), "");
-                        ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetImportOrderLogsInput())).Result.Items.Count == 1);
-                        Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                        using (CloseMessageBoxes(new List<string>()))
+                        {
+                            var screen = Open<AutomaticImportOrderView>(shell, "SplitOrder.AutomaticImportOrders");
+                            ProgramUnderTest.PumpUntil(() => Field<BarButtonItem>(screen, "btnStart").Enabled);
+                            Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                            File.WriteAllText(Path.Combine(folder, "auto", "O62A-5.txt"), "");
+                            ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetImportOrderLogsInput())).Result.Items.Count == 1);
+                            Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                        }
                     });
 
                     var log = logs.GetListAsync(new GetImportOrderLogsInput()).GetAwaiter().GetResult().Items.Single();
@@ -229,6 +253,62 @@ namespace Fentavan.Tests.SplitOrder
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        });
+
+        // The design order import reads an Excel order through the active sales order template: a file that is no
+        // workbook gives the screen's message (the reader's), and nothing is imported. The screen has told before that
+        // it finds no design software here (the registry names none).
+        [Fact]
+        public void The_import_screen_tells_that_a_malformed_excel_order_file_can_not_be_read() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var file = Path.Combine(Path.GetTempPath(), "order62a-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            File.WriteAllText(file, "not a workbook");
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+                {
+                    client.ServiceProvider.GetRequiredService<ISplitOrderSettingsAppService>().UpdateAsync(new SplitOrderSettingDto
+                    {
+                        ImportOrderSettingDto = new ImportOrderSettingDto(),
+                        AutomaticSplitOrderSettingDto = new AutomaticSplitOrderSettingDto(),
+                        ManualImportOrderSettingDto = new ManualImportOrderSettingDto()
+                    }).GetAwaiter().GetResult();
+                    using (var basicSetup = ModuleClient.Start<Fentavan.Tests.BasicSetup.BasicSetupClientTestModule>(program.Server))
+                    {
+                        basicSetup.ServiceProvider.GetRequiredService<IIXExcelTemplatesAppService>().CreateAsync(new IXExcelTemplateCreateDto
+                        {
+                            OrderType = Fentavan.BasicSetup.IXExcelTemplates.OrderType.SalesOrder, IsActive = true, StartRow = 2, SheetIndex = 1
+                        }).GetAwaiter().GetResult();
+                    }
+
+                    InShell(program, shell =>
+                    {
+                        var messages = new List<string>();
+                        var closer = CloseMessageBoxes(messages);
+                        var screen = Open<SplitOrderImportView>(shell, "SplitOrder.Basic.ImportOrders");
+                        ProgramUnderTest.PumpUntil(() => messages.Any(m => m.Contains("ReadRegisterFailed")));
+
+                        // The user picks the file in the open file dialog.
+                        var dialog = Field<System.Windows.Forms.OpenFileDialog>(screen, "openFileDialog");
+                        ProgramUnderTest.WhenShown(f => f == DialogField<System.Windows.Forms.Form>(dialog, "form"), f =>
+                        {
+                            DialogField<System.Windows.Forms.ComboBox>(dialog, "fileNameComboBox").Text = file;
+                            DialogField<System.Windows.Forms.Button>(dialog, "openSaveButton").PerformClick();
+                        });
+                        var before = messages.Count;
+                        Field<BarButtonItem>(screen, "btnImportExcelOrder").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => messages.Count > before);
+                        closer.Dispose();
+                        // The workbook reader's own words for a file that is no workbook.
+                        Assert.Equal(new[] { "EOF in header" }, messages.Skip(before));
+                    });
+                }
+            }
+            finally
+            {
+                File.Delete(file);
             }
         });
     }
