@@ -10,7 +10,7 @@
 // does, the service's one item without an id: its settings, such as the engine setting asked for by this
 // machine's address), and
 // Dequeue*(value) returns the first item holding it (a queue's entry for this machine's address), which
-// stays stored until the caller deletes it; Use*(input) returns the items holding one of each of the input's
+// stays stored until the caller deletes it; Exists*(id) tells whether that item is stored; Use*(input) returns the items holding one of each of the input's
 // values, joined with the items their <X>Id names (the boards of the given materials, with their material);
 // any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
@@ -128,6 +128,11 @@ class Stores
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && arguments.Count == 0)
             {
                 return (object)store.FirstOrDefault(o => IdOf(o) == null) ?? new JObject();
+            }
+            // Exists*(id) tells whether an item with that id is stored.
+            if (name.StartsWith("Exists") && kind == StubWireFormat.Scalar && ids.Count == 1)
+            {
+                return new JValue(store.Any(o => IdOf(o) == ids[0]));
             }
             if (name.StartsWith("Dequeue"))
             {

@@ -22,7 +22,9 @@ namespace Fentavan.SplitOrder.MaterialCalculations
         /// </summary>
         SelfOptimize = 3,
         WebService = 4,
-        // The order material calculation of the scheduling area.
+        /// <summary>
+        /// 生产排产 (the production scheduling's material calculation of queued orders)
+        /// </summary>
         ProductionScheduling = 5
     }
 }
