@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds the program and runs its tests, or starts it.
-#   ./build.sh test    build the solution, then run the xunit tests under Mono (Xvfb when no display)
+#   ./build.sh test    build the solution, then run the xunit tests under Mono, on Xvfb
 #   ./build.sh start   start the stand-in server of stubs/Server, then the program under Mono
 #   ./build.sh server  start the stand-in server alone (127.0.0.1, port of stubs/Server/appsettings.json)
 set -euo pipefail
@@ -18,8 +18,31 @@ case "${1:-test}" in
     export DOTNET_USE_POLLING_FILE_WATCHER=1
     dotnet build Fentavan.iShare.sln -nologo -v q -clp:ErrorsOnly
     dotnet build tests/Fentavan.Tests/Fentavan.Tests.csproj -nologo -v q -clp:ErrorsOnly
-    runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-    with_display mono "$runner" tests/Fentavan.Tests/bin/Debug/net48/Fentavan.Tests.dll -parallel none -noappdomain
+    # The tests run in a few Mono processes side by side (TEST_PROCESSES, 4 by default), one test folder
+    # (namespace) a process, the folders with the most tests first, each slot on its own display and its
+    # own copies of the runner and of the test folder (a test writes the program's settings into both).
+    runner=$(dirname ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+    shards=tests/Fentavan.Tests/bin/shards
+    rm -rf "$shards" && mkdir -p "$shards"
+    (cd tests/Fentavan.Tests && for d in */; do d=${d%/}; [[ $d == bin || $d == obj ]] && continue
+      echo "$(cat "$d"/*.cs | grep -c '\[Fact\|\[InlineData\|yield return new object') $d"; done) | sort -rn | cut -d' ' -f2 > "$shards/queue"
+    cp "$shards/queue" "$shards/folders"
+    slot='while folder=$(flock "$0/queue" sh -c '"'"'head -n 1 "$0"; sed -i 1d "$0"'"'"' "$0/queue") && [ -n "$folder" ]; do
+        # On a busy machine a process at times finds the display closed to it: the folder runs once more.
+        for run in 1 2; do
+          mono "$0/$1/runner/xunit.console.exe" "$0/$1/tests/Fentavan.Tests.dll" -parallel none -noappdomain \
+            -namespace "Fentavan.Tests.$folder" > "$0/$folder.txt" 2>&1
+          grep -q "Could not open display" "$0/$folder.txt" || break
+        done
+        echo "== Fentavan.Tests.$folder" && grep -v "^ *\(Discover\|Start\|Finish\)\|^xUnit.net" "$0/$folder.txt"
+      done'
+    for ((i = 0; i < ${TEST_PROCESSES:-4}; i++)); do
+      mkdir -p "$shards/$i" && cp -r "$runner" "$shards/$i/runner" && cp -r tests/Fentavan.Tests/bin/Debug/net48 "$shards/$i/tests"
+      xvfb-run -n $((100 + 10 * i)) -a -s "-screen 0 1600x1000x24" bash -c "$slot" "$shards" $i &
+    done
+    wait
+    failed=$(while read -r folder; do grep -q "Total: .*, Errors: 0, Failed: 0," "$shards/$folder.txt" 2>/dev/null || echo "$folder"; done < "$shards/folders")
+    [ -z "$failed" ] || { echo "failed: $failed" | tr '\n' ' '; echo; exit 1; }
     ;;
   server)
     dotnet build stubs/Server/Server.csproj -nologo -v q -clp:ErrorsOnly

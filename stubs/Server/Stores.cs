@@ -99,11 +99,11 @@ class Stores
                     {
                         // A service of one item without an id (its settings): the update is that item. A store of
                         // items with ids is not one: an update that names none of them changes nothing.
-                        if (store.Any(o => IdOf(o) != null))
+                        if (store.Any(o => HasId(o)))
                         {
                             continue;
                         }
-                        store.RemoveAll(o => IdOf(o) == null);
+                        store.RemoveAll(o => !HasId(o));
                         store.Add((JObject)input.DeepClone());
                         updated.Add(input);
                         continue;
@@ -127,7 +127,7 @@ class Stores
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && arguments.Count == 0)
             {
-                return (object)store.FirstOrDefault(o => IdOf(o) == null) ?? new JObject();
+                return (object)store.FirstOrDefault(o => !HasId(o)) ?? new JObject();
             }
             // Exists*(id) tells whether an item with that id is stored.
             if (name.StartsWith("Exists") && kind == StubWireFormat.Scalar && ids.Count == 1)
@@ -150,7 +150,7 @@ class Stores
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && keys.Count == 1 && arguments.Count == 1)
             {
-                return (object)store.FirstOrDefault(o => Holds(o, keys)) ?? store.FirstOrDefault(o => IdOf(o) == null) ?? new JObject();
+                return (object)store.FirstOrDefault(o => Holds(o, keys)) ?? store.FirstOrDefault(o => !HasId(o)) ?? new JObject();
             }
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && ids.Count == 1 && arguments.Count == 1)
             {
@@ -161,7 +161,7 @@ class Stores
             {
                 // A list input's free text (FilterText, or Filter) keeps the items that hold it in a text property.
                 var text = objects.FirstOrDefault()?.Properties().FirstOrDefault(p => p.Name is "FilterText" or "Filter" && p.Value.Type == JTokenType.String && (string)p.Value != "");
-                return Result(kind, store.Where(o => IdOf(o) != null).Where(o => text == null || o.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains((string)text.Value, StringComparison.OrdinalIgnoreCase)))
+                return Result(kind, store.Where(o => HasId(o)).Where(o => text == null || o.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains((string)text.Value, StringComparison.OrdinalIgnoreCase)))
                     .Select(o => WithNavigation(o, itemType, service)).ToList(), null, objects.FirstOrDefault());
             }
             return Result(kind, new List<JObject>(), null, null);
@@ -274,6 +274,9 @@ class Stores
             && items.All(i => i is JObject item && IdOf(item) != null) ? items.Cast<JObject>().ToList() : null;
 
     private static Guid? IdOf(JObject item) => Property(item, "Id") is { } id ? GuidOf(id.Value) : null;
+
+    /// <summary>Whether the item has an id: a Guid, or a number where the client keeps its ids as numbers.</summary>
+    private static bool HasId(JObject item) => IdOf(item) != null || Property(item, "Id")?.Value.Type == JTokenType.Integer;
 
     /// <summary>Gives a new item its id: the next number where the client keeps its id as a number, else a new Guid.</summary>
     private static void NewId(JObject item, List<JObject> store)

@@ -29,7 +29,7 @@ namespace Fentavan.Tests.Marketing
                 var queues = client.ServiceProvider.GetRequiredService<IMarketingCalcQueuesAppService>();
                 var ipAddress = IPScanner.GetIpAddress();
                 queues.CreateAsync(new MarketingCalcQueueCreateDto { SalesOrderId = "SO1", IpAddress = ipAddress }).GetAwaiter().GetResult();
-                queues.CreateAsync(new MarketingCalcQueueCreateDto { SalesOrderId = "SO2", IpAddress = "10.255.0.2" }).GetAwaiter().GetResult();
+                queues.CreateAsync(new MarketingCalcQueueCreateDto { SalesOrderId = "SO2", IpAddress = "127.0.0.2" }).GetAwaiter().GetResult();
 
                 InShell(program, shell =>
                 {

@@ -120,7 +120,7 @@ namespace Fentavan.Tests.Optimization
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
             {
-                client.ServiceProvider.GetRequiredService<IEngineSettingsAppService>().CreateAsync(new EngineSettingCreateDto { IpAddress = "10.0.59.1", IsStandard = true }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IEngineSettingsAppService>().CreateAsync(new EngineSettingCreateDto { IpAddress = "127.0.0.2", IsStandard = true }).GetAwaiter().GetResult();
                 var batches = client.ServiceProvider.GetRequiredService<IEngineCsvInformationsAppService>();
                 var batch = batches.CreateAsync(new EngineCsvInformationCreateDto { FileName = "P59.csv", PlanNo = "P59", IpAddress = "", OptimizeStatus = (int)EngineOptimizeStatus.NotOptimize, UpdateTime = DateTime.Now }).GetAwaiter().GetResult();
 
@@ -134,7 +134,7 @@ namespace Fentavan.Tests.Optimization
                     Field<BarButtonItem>(screen, "btnReload").PerformClick();
                     var waiting = Field<GridControl>(screen, "gridControl1");
                     ProgramUnderTest.PumpUntil(() => (waiting.DataSource as IEnumerable)?.Cast<object>().Count() == 1);
-                    Field<BarEditItem>(screen, "barWorkstation").EditValue = "10.0.59.1";
+                    Field<BarEditItem>(screen, "barWorkstation").EditValue = "127.0.0.2";
                     var yes = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = System.Windows.Forms.DialogResult.Yes);
                     Field<BarButtonItem>(screen, "btnAllocation").PerformClick();
                     ProgramUnderTest.PumpUntil(() => (waiting.DataSource as IEnumerable)?.Cast<object>().Count() == 0);
@@ -142,7 +142,7 @@ namespace Fentavan.Tests.Optimization
                 });
 
                 var allocated = batches.GetAsync(batch.Id).GetAwaiter().GetResult();
-                Assert.Equal("10.0.59.1", allocated.IpAddress);
+                Assert.Equal("127.0.0.2", allocated.IpAddress);
                 Assert.NotNull(allocated.AllocationTime);
             }
         });
