@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using Fentavan.GraphicDisplay.Core;
 using System;
 using System.Windows.Forms;
 using System.Windows.Media.Media3D;
@@ -9,7 +10,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder
     {
         public void DataBind()
         {
-            this.kjlJsonAudit.SelectItem("");
+            WpfRuntime.Run(() => this.kjlJsonAudit.SelectItem(""));
             OrderInfoLabel.Text = "";
             // The window title shows OrderId; an empty value leaves the title blank.
             this.Text = OrderId;
@@ -18,14 +19,17 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder
         }
         private void OrderJsonModelDilog_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.kjlJsonAudit.ClearItem();
-            this.kjlJsonAudit.LoadData();
-            // The scene children are cleared after reloading, so the next time the dialog opens it
-            // starts from an empty model.
-            this.kjlJsonAudit.Models.Children.Clear();
+            WpfRuntime.Run(() =>
+            {
+                this.kjlJsonAudit.ClearItem();
+                this.kjlJsonAudit.LoadData();
+                // The scene children are cleared after reloading, so the next time the dialog opens it
+                // starts from an empty model.
+                this.kjlJsonAudit.Models.Children.Clear();
+            });
              
             OrderInfoLabel.Text = "";
-            this.kjlJsonAudit.SelectItem("");
+            WpfRuntime.Run(() => this.kjlJsonAudit.SelectItem(""));
         }
 
         private void OrderJsonModelDilog_Shown(object sender, EventArgs e)
@@ -39,7 +43,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder
         {
             // order3D is anchored on all four sides, so it follows the window. The 3D view is
             // given the host's size, not the form's.
-            this.kjlJsonAudit.SetSize(this.order3D.Width,this.order3D.Height);
+            WpfRuntime.Run(() => this.kjlJsonAudit.SetSize(this.order3D.Width,this.order3D.Height));
         }
       
         /// <summary>
@@ -118,8 +122,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder
         /// </summary>
         private void InitializeComponent()
         {
-            this.order3D = new System.Windows.Forms.Integration.ElementHost();
-            this.kjlJsonAudit = new Fentavan.GraphicDisplay.Core.KJLJsonAudit();
+            this.order3D = Fentavan.GraphicDisplay.Core.WpfRuntime.Host(() => new Fentavan.GraphicDisplay.Core.KJLJsonAudit());
             this.OrderInfoLabel = new DevExpress.XtraEditors.LabelControl();
             this.SuspendLayout();
             // 
@@ -132,7 +135,6 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder
             this.order3D.Size = new System.Drawing.Size(1108, 614);
             this.order3D.TabIndex = 0;
             this.order3D.Text = "elementHost1";
-            this.order3D.Child = this.kjlJsonAudit;
             // 
             // OrderInfoLabel
             // 
