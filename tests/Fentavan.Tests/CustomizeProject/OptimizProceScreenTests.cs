@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,6 +7,8 @@ using DevExpress.XtraEditors;
 using Fentavan.CustomizeProject.DataOptimizeSets;
 using Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik;
 using Fentavan.ProductionScheduling.OptimizeSettings;
+using Fentavan.ProductionScheduling.ProductionBatchs;
+using Fentavan.ProductionScheduling.ProductionSolutions;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.ProductionScheduling;
 using Fentavan.Tests.Shell;
@@ -17,7 +20,8 @@ namespace Fentavan.Tests.CustomizeProject
 {
     /// <summary>
     /// The optimisation process screen (CustomizeProject.OptimizProce) as a user reaches it: it reads this
-    /// machine's optimisation setting and the standard part settings, which its standard part dialog edits.
+    /// machine's optimisation setting and the standard part settings, which its standard part dialog edits; its Start
+    /// schedules the optimisation process job.
     /// </summary>
     public class OptimizProceScreenTests
     {
@@ -59,6 +63,68 @@ namespace Fentavan.Tests.CustomizeProject
                 var stored = sets.GetListAsync(new GetDataOptimizeSetsInput()).GetAwaiter().GetResult().Items.Single();
                 Assert.Equal("F1", stored.Factory);
                 Assert.True(stored.IsOpenStandardPart);
+            }
+        });
+
+        // Save keeps the screen's folders in the program's OptimizProceSetting.yml; Start schedules OptimizproceJob, which
+        // takes the optimised batch and reads its saw pictures through the server's report SQL, which the stand-in
+        // server does not hold: the job stops there and the schedule center writes its error to the jobs log.
+        [Fact]
+        public void The_optimisation_process_start_runs_the_optimised_batch_through_the_optimisation_process_job() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "optimizproce62c-" + Guid.NewGuid().ToString("N"))).FullName;
+            var contents = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Contents");
+            var settings = Path.Combine(contents, "OptimizProceSetting.yml");
+            var savedSettings = File.Exists(settings) ? File.ReadAllText(settings) : null;
+            var log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Jobs", DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+            var logWasThere = File.Exists(log);
+            Directory.CreateDirectory(contents);
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var scheduling = ModuleClient.Start<ProductionSchedulingClientTestModule>(program.Server))
+                using (var customize = ModuleClient.Start<CustomizeProjectClientTestModule>(program.Server))
+                {
+                    scheduling.ServiceProvider.GetRequiredService<IOptimizeSettingAppService>().CreateAsync(new OptimizeSettingCreateDto { IpAddress = "127.0.0.1", SawPath = folder }).GetAwaiter().GetResult();
+                    scheduling.ServiceProvider.GetRequiredService<IProductionBatchAppService>().CreateAsync(new ProductionBatchCreateDto { PlanNo = "P62C", FileName = "P62C-1", IsOptimize = true, BatchType = SolutionType.Enterprise, IsSendFlatSilo = false }).GetAwaiter().GetResult();
+
+                    InShell(program, shell =>
+                    {
+                        string saved = null;
+                        var messages = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.Close());
+                        var screen = Open<OptimizProceView>(shell, "CustomizeProject.OptimizProce");
+                        ProgramUnderTest.PumpUntil(() => Field<TextEdit>(screen, "txtUrlsaw").Text == folder);
+                        messages.Dispose();
+                        Field<TextEdit>(screen, "txtMatSolutionUrl").Text = folder;
+                        var savedMessage = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { saved = ProgramUnderTest.MessageOf(f); f.Close(); });
+                        Field<BarButtonItem>(screen, "btnSave").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => saved != null);
+                        savedMessage.Dispose();
+                        Assert.Equal("CustomizeProject::Permission:SaveSuccessed", saved);
+
+                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => File.Exists(log) && File.ReadAllText(log).Contains("OptimizproceJob"));
+                        Field<BarButtonItem>(screen, "barStop").PerformClick();
+                    });
+
+                    Assert.Contains("ReportOutputLocalService.GetDataSetAsync", File.ReadAllText(log));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                if (savedSettings == null)
+                {
+                    File.Delete(settings);
+                }
+                else
+                {
+                    File.WriteAllText(settings, savedSettings);
+                }
+                if (!logWasThere && File.Exists(log))
+                {
+                    File.Delete(log);
+                }
             }
         });
     }

@@ -20,6 +20,14 @@ namespace Fentavan.ProductionScheduling.ProductionSolutions
         /// <summary>
         /// 五金方案 (the scheduling plan opens its metal order pool)
         /// </summary>
-        MetalSolution = 3
+        MetalSolution = 3,
+        /// <summary>
+        /// The order types of a batch that the optimisation process job tells apart (its OrderType): an enterprise
+        /// batch's saw files are split between saws by material, an OEM batch's go to the OEM saw folder, and another
+        /// (daily needs) batch's are rewritten from the OEM folder into the new saw folder.
+        /// </summary>
+        Enterprise,
+        Oem,
+        Other
     }
 }

@@ -22,6 +22,8 @@ using ELTATO.Helpers;
 using System.Net;
 using System.Linq;
 using static Fentavan.iShare.Client.Forms.CustomizeProject.Services.CustomizeHelper;
+using ELTATO.DataSign;
+using OrderType = Fentavan.ProductionScheduling.ProductionSolutions.SolutionType;
 using Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations;
 
 namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
@@ -61,7 +63,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
             var _productionBatchAppService = context.JobDetail.JobDataMap["IProductionBatchAppService"] as IProductionBatchAppService;
             var _stimulsoftReportAppService = context.JobDetail.JobDataMap["IStimulsoftReportAppService"] as IStimulsoftReportAppService;
             var _workOrderQueuesAppService = context.JobDetail.JobDataMap["IWorkOrderQueuesAppService"] as IWorkOrderQueuesAppService;
-            var _optimizeSettingDto = context.JobDetail.JobDataMap["OptimizeSettingDto"] as ProductionScheduling.OptimizeSettings.OptimizeSettingDto;
+            var _optimizeSettingDto = context.JobDetail.JobDataMap["OptimizeSettingDto"] as Fentavan.ProductionScheduling.OptimizeSettings.OptimizeSettingDto;
             var _CSVOptimizeQueueAppService = context.JobDetail.JobDataMap["ICSVOptimizeQueuesAppService"] as ICSVOptimizeQueuesAppService;
             _objectMapper = context.JobDetail.JobDataMap["IObjectMapper"] as IObjectMapper;
             _reportOutputLocalService = context.JobDetail.JobDataMap["IReportOutputLocalService"] as IReportOutputLocalService;

@@ -128,6 +128,11 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// The optimisation job: stock import failed with an exception.
         /// </summary>
-        ExceptionError
+        ExceptionError,
+
+        /// <summary>
+        /// The customised optimisation job: the optimisation wrote no result file (its mdb or saw file is missing).
+        /// </summary>
+        No
     }
 }
