@@ -78,6 +78,7 @@ namespace Fentavan.Tests.CustomizeProject
             var savedSettings = File.Exists(settings) ? File.ReadAllText(settings) : null;
             var log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Jobs", DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
             var logWasThere = File.Exists(log);
+            var contentsWasThere = Directory.Exists(contents);
             Directory.CreateDirectory(contents);
             try
             {
@@ -116,6 +117,10 @@ namespace Fentavan.Tests.CustomizeProject
                 if (savedSettings == null)
                 {
                     File.Delete(settings);
+                    if (!contentsWasThere)
+                    {
+                        Directory.Delete(contents);
+                    }
                 }
                 else
                 {
