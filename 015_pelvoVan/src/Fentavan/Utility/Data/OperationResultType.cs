@@ -133,6 +133,11 @@ namespace Fentavan.Utility.Data
         /// <summary>
         /// The input's parameters are wrong (an optimiser's output analysis refused them).
         /// </summary>
-        ParameterError
+        ParameterError,
+
+        /// <summary>
+        /// The customised optimisation job: the optimisation wrote no result file (its mdb or saw file is missing).
+        /// </summary>
+        No
     }
 }
