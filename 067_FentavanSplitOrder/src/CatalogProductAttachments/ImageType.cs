@@ -17,6 +17,14 @@ namespace Fentavan.SplitOrder.CatalogProductAttachments
         /// 产品图片: the product's own picture, which the standard product packing screens show
         /// </summary>
         Product = 2,
-        NestProductPackage
+        NestProductPackage,
+        /// <summary>
+        /// 包装图: a package's picture, by package code (the catalogue product detail dialog)
+        /// </summary>
+        Package,
+        /// <summary>
+        /// 安装图: the product's installation picture
+        /// </summary>
+        InstallImage
     }
 }

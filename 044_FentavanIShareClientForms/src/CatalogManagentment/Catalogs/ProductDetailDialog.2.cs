@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using Volo.Abp.Content;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 using Volo.FileManagement.Files;

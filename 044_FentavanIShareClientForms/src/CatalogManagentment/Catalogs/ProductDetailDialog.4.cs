@@ -83,6 +83,16 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             }
         }
 
+        /// <summary>
+        /// Whether a program file (its name without extension) is the one of this UPI; the UPI
+        /// matched is given back, null when none.
+        /// </summary>
+        private static bool GetFileNameUpi(string upi, string fileName, out string selectedUpi)
+        {
+            selectedUpi = !string.IsNullOrEmpty(upi) && string.Equals(upi, fileName, StringComparison.OrdinalIgnoreCase) ? upi : null;
+            return selectedUpi != null;
+        }
+
         private async void btnGenerateRouting_Click(object sender, EventArgs e)
         {
             var waitForm = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);

@@ -3,13 +3,33 @@ using Fentavan.iShare.Client.Forms.CatalogManagentment.Dialogs;
 using Fentavan.SplitOrder.CatalogProductOrderItemDetails;
 using Fentavan.SplitOrder.CatalogProductOrderItems;
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
 
 namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
 {
     public partial class ProductDetailDialog : XtraForm, ITransientDependency
     {
+        /// <summary>The parts whose faces can be previewed, and their top and back UPIs (file names).</summary>
+        private List<CatalogProductOrderItemDetailPreview> CatalogProductOrderItemDetails = new List<CatalogProductOrderItemDetailPreview>();
+        private List<string> topUPIList = new List<string>();
+        private List<string> backUPIList = new List<string>();
+        /// <summary>"1" shows the part's own file; otherwise its preview file.</summary>
+        private string operationMode = string.Empty;
+        /// <summary>Set when a face was chosen; the page is loaded only then.</summary>
+        private bool previewFileChanged;
+        private readonly WebBrowser webBrowser1_Preview = new WebBrowser { Dock = DockStyle.Fill };
+
+        /// <summary>
+        /// The page has shown the chosen face; the next choice loads it again.
+        /// </summary>
+        private void Webbrowser_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            previewFileChanged = false;
+        }
+
         private void UpdatePreview(string fileName)
         {
             if (topUPIList.Any(w => w == fileName))

@@ -8,6 +8,7 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.IShare.Client.Core.Logs;
 using Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs.ViewModels;
+using Fentavan.iShare.Client.Forms.CatalogManagentment.Dialogs;
 using Fentavan.iShare.Client.Forms.Report.ReportOutput.Services;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.iShare.Client.Forms.WebView;
@@ -364,8 +365,8 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             gridControl1.ForceInitialize();
             // Layouts are restored after captions are set, so a restored layout can rearrange
             // columns but the captions remain the localized ones.
-            XtraGridExtension.LoadLayoutString(gridView1, "");
-            XtraGridExtension.LoadLayoutString(gridView, "");
+            GridViewExtension.LoadLayoutString(gridView1, "");
+            GridViewExtension.LoadLayoutString(gridView, "");
         }
         #endregion Methods
 

@@ -126,7 +126,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             })).Items
                         select w.CatalogProductAttachment).ToList();
 
-            var productAList = (from w in list where w.ImageType == ImageType.ProductImage select w).ToList();
+            var productAList = (from w in list where w.ImageType == ImageType.Product select w).ToList();
             var installAList = (from w in list where w.ImageType == ImageType.InstallImage select w).ToList();
 
             //图片格式支持
