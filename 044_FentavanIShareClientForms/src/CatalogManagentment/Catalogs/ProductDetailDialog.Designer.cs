@@ -239,6 +239,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             this.layParentOrderId.Name = "layParentOrderId";
             this.layoutControlItem10.Control = this.checkEdit2;
             this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.TextVisible = false;
             this.layCreator.Control = this.textEdit1;
             this.layCreator.Name = "layCreator";
             this.layCreationTime.Control = this.dateEdit1;
@@ -251,6 +252,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             this.layRemark.Name = "layRemark";
             this.layoutControlItem5.Control = this.galleryControl3;
             this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.TextVisible = false;
             this.ItemForDoorType.Control = this.DoorTypeTextEdit;
             this.ItemForDoorType.Name = "ItemForDoorType";
             this.ItemForDoorColour.Control = this.DoorColourTextEdit;
@@ -259,6 +261,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             this.ItemForCabinetColour.Name = "ItemForCabinetColour";
             this.layoutControlGroup3.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.ItemForDoorType, this.ItemForDoorColour, this.ItemForCabinetColour, this.emptySpaceItem4 });
             this.layoutControlGroup3.Name = "layoutControlGroup3";
+            this.layoutControlGroup3.TextVisible = false;
             this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layProductCode, this.layProductName, this.layProductSize, this.layVersion, this.laySpecialRouting, this.layProductStyle, this.layProductMaterial, this.layDoorMaterial, this.layBatchSize, this.layParentOrderId, this.layoutControlItem10, this.layCreator, this.layCreationTime, this.layLastModifier, this.layLastModificationTime, this.layRemark, this.layoutControlGroup3, this.emptySpaceItem2, this.layoutControlItem5, this.emptySpaceItem3 });
             this.layoutControlGroup1.Name = "Root";
@@ -536,7 +539,8 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             this.splitContainerControl1.Name = "splitContainerControl1";
             this.splitContainerControl1.Panel1.Controls.Add(this.dataLayoutControl1);
             this.splitContainerControl1.Panel2.Controls.Add(this.xtraTabControl1);
-            this.splitContainerControl1.SplitterPosition = 420;
+            this.splitContainerControl1.Size = new System.Drawing.Size(1400, 860);
+            this.splitContainerControl1.SplitterPosition = 460;
             // 
             // ProductDetailDialog
             // 
