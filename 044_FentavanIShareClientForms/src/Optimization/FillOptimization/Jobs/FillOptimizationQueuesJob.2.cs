@@ -142,7 +142,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
             }
             var time = endTime - startTime;
             double timeSeconds = time.TotalSeconds;
-            WriteOptimizeLog(fillOptimizationQueue, logMes, logRecord, startTime, endTime, timeSeconds);
+            await WriteOptimizeLog(fillOptimizationQueue, logMes, logRecord, startTime, endTime, timeSeconds);
 
         }
     }

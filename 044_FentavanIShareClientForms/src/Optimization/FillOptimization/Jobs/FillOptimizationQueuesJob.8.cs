@@ -122,7 +122,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
         /// <summary>
         /// Optional counters missing from logRecord are logged as 0.
         /// </summary>
-        private async void WriteOptimizeLog(FillOptimizationQueueDto fillOptimizationQueue,string exceptionMsg, LogRecord logRecord, DateTime? startTime = null, DateTime? endTime = null, double? span = 0)
+        private async System.Threading.Tasks.Task WriteOptimizeLog(FillOptimizationQueueDto fillOptimizationQueue,string exceptionMsg, LogRecord logRecord, DateTime? startTime = null, DateTime? endTime = null, double? span = 0)
         {
 
             FillOptimizationLogCreateDto record = new FillOptimizationLogCreateDto();

@@ -226,9 +226,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                         // The queue entry is deleted instead of saved with the 优化异常 state. The
                         // second argument is passed straight to the service.
                         await _fillOptimizationQueuesAppService.DeleteAsync(_fillOptimizationQueue.Id,true);
-                        // The log is written after the queue entry has been deleted and is not
-                        // awaited.
-                        WriteOptimizeLog(_fillOptimizationQueue, "处理超时！", new LogRecord(), null, null, 0d);
+                        // The log is written after the queue entry has been deleted.
+                        await WriteOptimizeLog(_fillOptimizationQueue, "处理超时！", new LogRecord(), null, null, 0d);
                     }
                 }
             }
