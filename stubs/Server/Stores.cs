@@ -2,7 +2,7 @@
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
 // it asks for (StubWireFormat): Create* (and Insert*) stores what was sent with a new id (the next number where the client sends its id as a number; each item of a batch input,
 // whose one property is a list of items with ids; ResetCreate* in place of all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
-// items with ids (a service's settings item is no list item) holding the input's FilterText or Filter in a text property and the values of its set numbers (paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines, and BlukUpdate*, a list of items) changes an item (a batch input, whose one property is a list of items with ids, changes
+// items with ids (a service's settings item is no list item) holding the input's FilterText or Filter in a text property (paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines, and BlukUpdate*, a list of items) changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
 // returns it), Delete* removes it (by values that are not ids: the items holding each value in a property),
 // Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
@@ -154,14 +154,9 @@ class Stores
             }
             if (name.StartsWith("Get"))
             {
-                // A list input's free text (FilterText, or Filter) keeps the items that hold it in a text property; its
-                // set numbers (a status asked for: not 0, which an unset filter leaves) keep the items holding the same
-                // number in the property of that name.
+                // A list input's free text (FilterText, or Filter) keeps the items that hold it in a text property.
                 var text = objects.FirstOrDefault()?.Properties().FirstOrDefault(p => p.Name is "FilterText" or "Filter" && p.Value.Type == JTokenType.String && (string)p.Value != "");
-                var set = objects.FirstOrDefault()?.Properties().Where(p => p.Name is not ("SkipCount" or "MaxResultCount")
-                    && p.Value.Type == JTokenType.Integer && (long)p.Value != 0).ToList() ?? [];
                 return Result(kind, store.Where(o => IdOf(o) != null).Where(o => text == null || o.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains((string)text.Value, StringComparison.OrdinalIgnoreCase)))
-                    .Where(o => set.All(f => Property(o, f.Name) is not { } p || JToken.DeepEquals(p.Value, f.Value)))
                     .Select(o => WithNavigation(o, itemType, service)).ToList(), null, objects.FirstOrDefault());
             }
             return Result(kind, new List<JObject>(), null, null);

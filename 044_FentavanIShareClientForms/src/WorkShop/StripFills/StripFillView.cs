@@ -160,7 +160,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.StripFills
                 var fillJob = new FillOptimizationQueuesJob();
                 await fillJob.Execute(new JobExecutionContextImpl(null, new TriggerFiredBundle(job, trigger, null, false, DateTimeOffset.UtcNow, null, null, null), fillJob));
 
-                var log = (await _fillOptimizationLogsAppService.GetListAsync(new GetFillOptimizationLogsInput { FilterText = planNo })).Items.LastOrDefault(x => x.PlanNo == planNo);
+                var log = (await _fillOptimizationLogsAppService.GetListAsync(new GetFillOptimizationLogsInput { FilterText = planNo, MaxResultCount = 999 })).Items.LastOrDefault(x => x.PlanNo == planNo);
                 if (log == null || log.OptimizeState != OptimizeState.OptimizeSucceed)
                 {
                     throw new Exception(log?.ExceptionMsg);
