@@ -64,7 +64,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             foreach (BatchStatus item in Enum.GetValues(typeof(BatchStatus)))
             {
                 // Only these two statuses are offered, even though the enum may hold more.
-                if (item == ProductionScheduling.ProductionSolutions.BatchStatus.Processing || item == ProductionScheduling.ProductionSolutions.BatchStatus.Completed)
+                if (item == Fentavan.ProductionScheduling.ProductionSolutions.BatchStatus.processing || item == Fentavan.ProductionScheduling.ProductionSolutions.BatchStatus.BatchComplet)
                 {
                     // The localization key is built from the enum member name, so renaming a
                     // member changes which text is looked up.
@@ -92,7 +92,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     var batchModel = BatchStatus.EditValue as EnumModel;
                     // The combo items are EnumModel instances added in InitBind, so Enumitem holds
                     // a BatchStatus value.
-                    batchStatus = (ProductionScheduling.ProductionSolutions.BatchStatus)batchModel.Enumitem;
+                    batchStatus = (Fentavan.ProductionScheduling.ProductionSolutions.BatchStatus)batchModel.Enumitem;
                 }
                 // Both criteria go into one request, and at most 200 batches come back. When only
                 // a status is chosen, FilterText is sent as an empty string.
@@ -218,7 +218,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             this.BatchStatus.Location = new System.Drawing.Point(22, 70);
             this.BatchStatus.Name = "BatchStatus";
             this.BatchStatus.Properties.Buttons.AddRange(new EditorButton[] {
-                new EditorButton(ElneLio.Combo)});
+                new EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.BatchStatus.Properties.TextEditStyle = TextEditStyles.HideTextEditor;
             this.BatchStatus.Size = new System.Drawing.Size(279, 20);
             this.BatchStatus.StyleController = this.dataLayoutControl1;

@@ -115,11 +115,11 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     WorkOrderDetailData.ForEach(item =>
                     {
                         // Completion marks every detail as fully scanned: ScanCnt is set to
-                        // TotalCnt and the status to PreComplete, stamped with this machine and
+                        // TotalCnt and the status to Completed, stamped with this machine and
                         // operator.
                         item.ScanCnt = item.TotalCnt;
                         item.ScanningDate = DateTime.Now;
-                        item.Status = WorkOrderDetailStatus.PreComplete;
+                        item.Status = WorkOrderDetailStatus.Completed;
                         item.OperatePeople = PersonValue;
                         item.MachineId = machineDto.Id;
                         item.MDCode = machineDto.MDCode;
@@ -134,7 +134,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                             machineId: machineDto.Id,
                             operationId: machineDto.OperationId.Value,
                             machineDto.OperatePeople,
-                            isAllComplete: true);
+                            isScanOrder: true);
                     }
                     else
                     {
@@ -142,7 +142,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                           machineId: machineDto.Id,
                           operationId: machineDto.OperationId.Value,
                           machineDto.OperatePeople,
-                          isAllComplete: false);
+                          isScanOrder: false);
                     }
                     timer2.Stop();
                     // After a successful submit, the local cache is emptied and written to
@@ -214,7 +214,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     item.ScanningDate = null;
                     item.ScanCnt = null;
                     item.OperatePeople = string.Empty;
-                    item.Status = WorkOrderDetailStatus.UnComplete;
+                    item.Status = WorkOrderDetailStatus.UnProcessed;
                     item.MachineId = null;
                     item.MDCode = null;
                 });
@@ -225,7 +225,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         machineId: machineDto.Id,
                         operationId: machineDto.OperationId.Value,
                         machineDto.OperatePeople,
-                        isAllComplete: true);
+                        isScanOrder: true);
                 }
                 else
                 {
@@ -233,7 +233,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                       machineId: machineDto.Id,
                       operationId: machineDto.OperationId.Value,
                       machineDto.OperatePeople,
-                      isAllComplete: false);
+                      isScanOrder: false);
                 }
                 // As with confirm, the cached scans are discarded and the empty list is persisted
                 // once the server accepts the revoke.
@@ -289,7 +289,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "WorkShop.CUScan",
-                Config = XtraGridExtension.GetLayoutString(gridView1)
+                Config = GridViewExtension.GetLayoutString(gridView1)
             });
             Loading(false, L["iShare::SuccessfullySaved"], 0);
         }
@@ -629,7 +629,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     _editor.TextEditStyle = TextEditStyles.HideTextEditor;
                     _editor.ButtonClick += this.RepositoryItemButtonEdit_ButtonClick;
                     _editor.Buttons[0].Caption = L["ProductionScheduling::" + "Download"];
-                    _editor.Buttons[0].Kind = ElneLio.Glyph;
+                    _editor.Buttons[0].Kind = ButtonPredefines.Glyph;
                     _editor.Buttons[0].ImageLocation = ImageLocation.TopCenter;
                     item.OptionsColumn.AllowEdit = true;
                     item.ColumnEdit = _editor;

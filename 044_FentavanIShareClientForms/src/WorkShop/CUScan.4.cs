@@ -210,7 +210,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                             {
                                 if (groupsLastOPCodeDetail.Where(w => w.Upi == scanData.LastOPCode).Count() > 0)
                                 {
-                                    if (groupsLastOPCodeDetail.Where(w => w.Upi == scanData.LastOPCode).FirstOrDefault().Status == WorkOrderDetailStatus.UnComplete)
+                                    if (groupsLastOPCodeDetail.Where(w => w.Upi == scanData.LastOPCode).FirstOrDefault().Status == WorkOrderDetailStatus.UnProcessed)
                                     {
                                         Loading(false, scanData.Upi + ", " + scanData.LastOPCode + ", " + L["Package::DataScan:NotCompleted"], -1);
                                         return false;
@@ -219,7 +219,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                             }
                         }
                     }
-                    if (scanData.Status != WorkOrderDetailStatus.Printed)
+                    if (scanData.Status != WorkOrderDetailStatus.Completed)
                     {
                         isChange = true;
                         var scanCnt = scanData.TotalCnt;
@@ -260,7 +260,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         if (scanData.TotalCnt <= scanData.ScanCnt)
                         {
                             scanData.ScanCnt = scanData.TotalCnt;
-                            scanData.Status = WorkOrderDetailStatus.Printed;
+                            scanData.Status = WorkOrderDetailStatus.Completed;
                             scanData.ScanningDate = DateTime.Now;
                             scanData.OperatePeople = PersonValue;
                             scanData.WorkGroupId = workGroupId;
@@ -270,8 +270,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         }
                         // Local progress holds only parts that are no longer UnComplete. It is
                         // rewritten on every counted scan so a restart can resume.
-                        saveWorkOrderDetail = WorkOrderDetailData.Where(w => w.Status != WorkOrderDetailStatus.UnComplete).ToList();
-                        _ = FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
+                        saveWorkOrderDetail = WorkOrderDetailData.Where(w => w.Status != WorkOrderDetailStatus.UnProcessed).ToList();
+                        FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
                         // Each counted scan restarts timer2, with IntervalTime in seconds
                         // converted to milliseconds. An IntervalTime of 0 leaves the timer
                         // unchanged.
@@ -291,7 +291,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     // server. This is an interim status update before the last part.
                     if (isChange)
                     {
-                        if (WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnComplete).Count() == 1)
+                        if (WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).Count() == 1)
                         {
                             List<WorkOrderDetailDto> upiChanges = _objectMapper.Map<List<WorkOrderDetailModel>, List<WorkOrderDetailDto>>(WorkOrderDetailData);
                             if (scanCodeType == ScanCodeType.OrderId)
@@ -309,7 +309,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     // the screen and the local file are cleared for the next order.
                     if (isChange)
                     {
-                        if (WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnComplete).Count() == 0 && !iscomplete)
+                        if (WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).Count() == 0 && !iscomplete)
                         {
                             List<WorkOrderDetailDto> upiChanges = _objectMapper.Map<List<WorkOrderDetailModel>, List<WorkOrderDetailDto>>(WorkOrderDetailData);
                             if (scanCodeType == ScanCodeType.OrderId)
@@ -330,21 +330,21 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                             WorkOrderDetailData = null;
                             timer2.Stop();
                             saveWorkOrderDetail = new List<WorkOrderDetailModel>();
-                            _ = FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
+                            FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
                         }
                     }
                     break;
                 // A work order scan completes every part that is not yet Printed in one step. If
                 // every part is already Printed, nothing happens and the scan still returns true.
                 case ScanCodeType.WorkOrderNo:
-                    if (WorkOrderDetailData?.Count(x => x.Status != WorkOrderDetailStatus.Printed) > 0)
+                    if (WorkOrderDetailData?.Count(x => x.Status != WorkOrderDetailStatus.Completed) > 0)
                     {
                         foreach (WorkOrderDetailModel item in WorkOrderDetailData)
                         {
-                            if (item.Status != WorkOrderDetailStatus.Printed)
+                            if (item.Status != WorkOrderDetailStatus.Completed)
                             {
                                 item.ScanCnt = item.TotalCnt;
-                                item.Status = WorkOrderDetailStatus.Printed;
+                                item.Status = WorkOrderDetailStatus.Completed;
                                 item.ScanningDate = DateTime.Now;
                                 item.OperatePeople = PersonValue;
                                 item.WorkGroupId = workGroupId;
@@ -370,23 +370,23 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         WorkOrderDetailData = null;
                         timer2.Stop();
                         saveWorkOrderDetail = new List<WorkOrderDetailModel>();
-                        _ = FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
+                        FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
                     }
                     break;
                 // An order scan completes only the UnComplete parts, and only if the scanned code
                 // matches one of their UPIs.
                 case ScanCodeType.OrderId:
-                    var detailDataUnCompleted = WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnComplete).ToList();
+                    var detailDataUnCompleted = WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).ToList();
                     if (detailDataUnCompleted != null)
                     {
                         if (detailDataUnCompleted.Count(x => x.Upi == code) > 0)
                         {
                             foreach (WorkOrderDetailModel item in detailDataUnCompleted)
                             {
-                                if (item.Status != WorkOrderDetailStatus.Printed)
+                                if (item.Status != WorkOrderDetailStatus.Completed)
                                 {
                                     item.ScanCnt = item.TotalCnt;
-                                    item.Status = WorkOrderDetailStatus.Printed;
+                                    item.Status = WorkOrderDetailStatus.Completed;
                                     item.ScanningDate = DateTime.Now;
                                     item.OperatePeople = PersonValue;
                                     item.WorkGroupId = workGroupId;
@@ -407,7 +407,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                             SetDetailData(WorkOrderDetailData);
                             // If parts remain, the scan type resets to UnKonw so the next scan is
                             // classified again.
-                            if (WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnComplete).Count() == 0)
+                            if (WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).Count() == 0)
                             {
                                 SoundPlayerHelper.SoundPlayer("工单完成扫描");
                                 Loading(false, L["ProductionScheduling::Wono"] + WorkOrderDetailData.FirstOrDefault().Wono + L["Package::DataScan:Scansucceeded"], 0);
@@ -415,7 +415,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                                 WorkOrderDetailData = null;
                                 timer2.Stop();
                                 saveWorkOrderDetail = new List<WorkOrderDetailModel>();
-                                _ = FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
+                                FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
                             }
                             else
                             {
@@ -427,14 +427,14 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 // A plan scan completes all UnComplete parts of the loaded order. It then reports,
                 // announces and prints like a work order scan.
                 case ScanCodeType.PlanNo:
-                    if (WorkOrderDetailData?.Count(x => x.Status != WorkOrderDetailStatus.Printed) > 0)
+                    if (WorkOrderDetailData?.Count(x => x.Status != WorkOrderDetailStatus.Completed) > 0)
                     {
-                        foreach (WorkOrderDetailModel item in WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnComplete).ToList())
+                        foreach (WorkOrderDetailModel item in WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).ToList())
                         {
-                            if (item.Status != WorkOrderDetailStatus.Printed)
+                            if (item.Status != WorkOrderDetailStatus.Completed)
                             {
                                 item.ScanCnt = item.TotalCnt;
-                                item.Status = WorkOrderDetailStatus.Printed;
+                                item.Status = WorkOrderDetailStatus.Completed;
                                 item.ScanningDate = DateTime.Now;
                                 item.OperatePeople = PersonValue;
                                 item.WorkGroupId = workGroupId;
@@ -459,7 +459,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         WorkOrderDetailData = null;
                         timer2.Stop();
                         saveWorkOrderDetail = new List<WorkOrderDetailModel>();
-                        _ = FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
+                        FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
                     }
                     break;
             }

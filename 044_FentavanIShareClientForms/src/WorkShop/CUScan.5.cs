@@ -42,13 +42,13 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             // When no part is still UnStart, the order counts as fully scanned, so undoing one
             // part sends the whole list to the scheduling service. Otherwise the undo only changes
             // local state, and the progress file written below carries it.
-            if (WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.UnStart).Count() == 0)
+            if (WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.UnProcessed).Count() == 0)
             {
                 if (model != null)
                 {
                     // The part goes back to unscanned, and its scan time, count and operator are
                     // cleared so it reads as never scanned.
-                    model.Status = WorkOrderDetailStatus.UnStart;
+                    model.Status = WorkOrderDetailStatus.UnProcessed;
                     model.ScanningDate = null;
                     model.ScanCnt = null;
                     model.OperatePeople = null;
@@ -69,7 +69,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             {
                 if (model != null)
                 {
-                    model.Status = WorkOrderDetailStatus.UnStart;
+                    model.Status = WorkOrderDetailStatus.UnProcessed;
                     model.ScanningDate = null;
                     model.ScanCnt = null;
                     model.OperatePeople = null;
@@ -77,11 +77,11 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             }
             // The local file holds only the Start parts. timer2_Tick sends them on, so an undone
             // part drops out of the next upload.
-            saveWorkOrderDetail = WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.Start).ToList();
+            saveWorkOrderDetail = WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.Completed).ToList();
             FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
             // The counts are recomputed from the data because the undo changed one status.
-            NotScanCount.Text = WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.UnStart).Count().ToString();
-            ScanCount.Text = WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.Start).Count().ToString();
+            NotScanCount.Text = WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.UnProcessed).Count().ToString();
+            ScanCount.Text = WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.Completed).Count().ToString();
         }
 
         /// <summary>
@@ -135,15 +135,15 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         /// <summary>
         /// 数据赋值
         /// </summary>
-        private void SetDetailData(List<WorkOrderDetailModel> data)
+        private void SetDetailData(List<WorkOrderDetailModel> data = null)
         {
             // Most recent scans come first. Parts with no scan date sort last, because null
             // compares lowest.
             data = data?.OrderByDescending(m => m.ScanningDate)?.ToList();
             var hasData = data?.Count > 0;
             BoardCount.Text = hasData ? Convert.ToString(data.Count) : "0";
-            NotScanCount.Text = hasData ? data.Where(t => t.Status == WorkOrderDetailStatus.UnStart).Count().ToString() : "0";
-            ScanCount.Text = hasData ? data.Where(t => t.Status == WorkOrderDetailStatus.Start).Count().ToString() : "0";
+            NotScanCount.Text = hasData ? data.Where(t => t.Status == WorkOrderDetailStatus.UnProcessed).Count().ToString() : "0";
+            ScanCount.Text = hasData ? data.Where(t => t.Status == WorkOrderDetailStatus.Completed).Count().ToString() : "0";
             WorkOrderDetailData = data;
             WorkOrderDetialView.DataSource = data;
             ScanValue.Text = string.Empty;
@@ -231,9 +231,9 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 {
                     // Uploads only while at least one part is still unscanned. A fully scanned
                     // order is sent through the status update instead.
-                    if (WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.UnStart).Count() > 0 && WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.Start).Count() != WorkOrderDetailData.Count)
+                    if (WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.UnProcessed).Count() > 0 && WorkOrderDetailData.Where(t => t.Status == WorkOrderDetailStatus.Completed).Count() != WorkOrderDetailData.Count)
                     {
-                        await _scanCommon.UpdateWorkOrderDetailDataAsync(WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.Start).ToList(), machineDto);
+                        await _scanCommon.UpdateWorkOrderDetailDataAsync(WorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.Completed).ToList(), machineDto);
                     }
                 }
             }

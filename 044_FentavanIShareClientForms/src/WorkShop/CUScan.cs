@@ -171,7 +171,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         MachineDto machineDto = null;
 
         PageConfigurationDto pageConfigurationDto = null;
-        ScanCodeType scanCodeType = ScanCodeType.PRODUCE;
+        ScanCodeType scanCodeType = ScanCodeType.UnKonw;
 
         bool iscomplete = false;
 

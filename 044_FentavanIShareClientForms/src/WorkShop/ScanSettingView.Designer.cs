@@ -171,25 +171,25 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             btnOrtherSeting.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("WorkShop.ScanSetting.ORSave") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             btnQCSeting.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("WorkShop.ScanSetting.QCSave") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            var reportData = await _stimulsoftReportAppService.GetStimulsoftReportsAsync(new Report.StimulsoftReports.Dto.GetStimulsoftReportInput { MaxResultCount = 999, IsEnabled = true });
-            var reportDatas = _objectMapper.Map<IReadOnlyList<Report.StimulsoftReports.Dto.StimulsoftReportDto>, List<ReportModel>>(reportData.Items);
+            var reportData = await _stimulsoftReportAppService.GetStimulsoftReportsAsync(new Fentavan.Report.StimulsoftReports.Dto.GetStimulsoftReportInput { MaxResultCount = 999, IsEnabled = true });
+            var reportDatas = _objectMapper.Map<IReadOnlyList<Fentavan.Report.StimulsoftReports.Dto.StimulsoftReportDto>, List<ReportModel>>(reportData.Items);
 
-            reportDatas.Add(new ReportModel { Id = Guid.Empty, Name = string.Empty, ReportSettingType = Report.Reports.ReportSettingType.MachinePrint });
-            reportDatas.Add(new ReportModel { Id = Guid.Empty, Name = string.Empty, ReportSettingType = Report.Reports.ReportSettingType.OrderPrint });
+            reportDatas.Add(new ReportModel { Id = Guid.Empty, Name = string.Empty, ReportSettingType = Fentavan.Report.Reports.ReportSettingType.MachinePrint });
+            reportDatas.Add(new ReportModel { Id = Guid.Empty, Name = string.Empty, ReportSettingType = Fentavan.Report.Reports.ReportSettingType.OrderPrint });
 
-            var catalogReports = reportDatas.Where(w => w.ReportSettingType == Report.Reports.ReportSettingType.CatalogAbnormalLable).ToList();
+            var catalogReports = reportDatas.Where(w => w.ReportSettingType == Fentavan.Report.Reports.ReportSettingType.CatalogAbnormalLable).ToList();
             var sortingProductionSolutionConfigData = await _dataDictionaryAppService.GetDataDictionaryDetailAsync("CICategory");
             var sortingProductionSolutionConfig = _objectMapper.Map<IReadOnlyList<Dictionary.DataDictionaryDetails.DataDictionaryDetailDto>, List<DataDictionaryModel>>(sortingProductionSolutionConfigData);
 
             #region 源头管控
 
-            var machineData = await _machineAppService.GetMachineAsync(new ProductionScheduling.Machines.GetMachinesInput());
+            var machineData = await _machineAppService.GetMachineAsync(new Fentavan.ProductionScheduling.Machines.GetMachinesInput());
 
-            var machineDatas = _objectMapper.Map<List<ProductionScheduling.Machines.MachineWithTypeNameDto>, List<MachineModel>>(machineData);
+            var machineDatas = _objectMapper.Map<List<Fentavan.ProductionScheduling.Machines.MachineWithTypeNameDto>, List<MachineModel>>(machineData);
             machineDatas.Add(new MachineModel { MDCode = string.Empty, Id = Guid.Empty, TypeName = string.Empty });
 
-            var workGroupData = await _workgroupAppService.GetListAsync(new ProductionScheduling.WorkGroups.GetWorkGroupsInput());
-            var workGroupDatas = _objectMapper.Map<IReadOnlyList<ProductionScheduling.WorkGroups.WorkGroupDto>, List<WorkGroupModel>>(workGroupData.Items);
+            var workGroupData = await _workgroupAppService.GetListAsync(new Fentavan.ProductionScheduling.WorkGroups.GetWorkGroupsInput());
+            var workGroupDatas = _objectMapper.Map<IReadOnlyList<Fentavan.ProductionScheduling.WorkGroups.WorkGroupDto>, List<WorkGroupModel>>(workGroupData.Items);
             workGroupDatas.Add(new WorkGroupModel { WGCode = string.Empty, Id = Guid.Empty });
 
             var productionSchedulingSettings = await _productionSchedulingSettingAppService.GetAsync();
@@ -621,7 +621,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 {
                     File.Create(_dataBaseFile).Close();
                 }
-                var temp = ELTATO.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
+                var temp = Fentavan.Utility.IO.FileHelper.ReadFile(_dataBaseFile);
                 if (!string.IsNullOrEmpty(temp))
                 {
                     imgPreviewList = _jsonSerializer.Deserialize<List<HolePreviewModel>>(temp);

@@ -19,6 +19,82 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 {
     public partial class ScanSettingView : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
+        private readonly IObjectMapper _objectMapper;
+        private readonly Fentavan.iShare.Client.Core.Localizations.ILocalizationConfiguration L;
+        private readonly Fentavan.IShare.Client.Core.ApplicationConfigurations.IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly IProductionSchedulingSettingAppService _productionSchedulingSettingAppService;
+        private readonly Fentavan.Report.StimulsoftReports.IStimulsoftReportAppService _stimulsoftReportAppService;
+        private readonly Fentavan.Dictionary.DataDictionaries.IDataDictionaryAppService _dataDictionaryAppService;
+        private readonly Fentavan.ProductionScheduling.Machines.IMachineAppService _machineAppService;
+        private readonly Fentavan.ProductionScheduling.WorkGroups.IWorkGroupAppService _workgroupAppService;
+        private readonly Fentavan.ProductionScheduling.MachineComPorts.IMachineComPortsAppService _machineComPortsAppService;
+        private readonly MachineComPortDialog _machineComPortDialog;
+        private readonly ICustomScanVoicesAppService _customScanVoicesAppService;
+        private readonly IFileDescriptorAppService _fileDescriptorAppService;
+        private readonly Fentavan.iShare.FileManagement.Files.iShareFileDescriptorAppService _iShareFileDescriptorAppService;
+        private readonly Volo.Abp.Json.IJsonSerializer _jsonSerializer;
+        private readonly Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services.IAddDynamicButtonService _addDynamicButtonService;
+        /// <summary>
+        /// True until InitBind has put the stored settings in the editors; the sorting solution
+        /// list ignores its item checks until then.
+        /// </summary>
+        private bool isInit = true;
+
+        public ScanSettingView(IObjectMapper objectMapper,
+            Fentavan.iShare.Client.Core.Localizations.ILocalizationConfiguration l,
+            Fentavan.IShare.Client.Core.ApplicationConfigurations.IApplicationConfigurationProvider applicationConfigurationProvider,
+            IProductionSchedulingSettingAppService productionSchedulingSettingAppService,
+            Fentavan.Report.StimulsoftReports.IStimulsoftReportAppService stimulsoftReportAppService,
+            Fentavan.Dictionary.DataDictionaries.IDataDictionaryAppService dataDictionaryAppService,
+            Fentavan.ProductionScheduling.Machines.IMachineAppService machineAppService,
+            Fentavan.ProductionScheduling.WorkGroups.IWorkGroupAppService workgroupAppService,
+            Fentavan.ProductionScheduling.MachineComPorts.IMachineComPortsAppService machineComPortsAppService,
+            MachineComPortDialog machineComPortDialog,
+            ICustomScanVoicesAppService customScanVoicesAppService,
+            IFileDescriptorAppService fileDescriptorAppService,
+            Fentavan.iShare.FileManagement.Files.iShareFileDescriptorAppService iShareFileDescriptorAppService,
+            Volo.Abp.Json.IJsonSerializer jsonSerializer,
+            Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services.IAddDynamicButtonService addDynamicButtonService)
+        {
+            _objectMapper = objectMapper;
+            L = l;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            _productionSchedulingSettingAppService = productionSchedulingSettingAppService;
+            _stimulsoftReportAppService = stimulsoftReportAppService;
+            _dataDictionaryAppService = dataDictionaryAppService;
+            _machineAppService = machineAppService;
+            _workgroupAppService = workgroupAppService;
+            _machineComPortsAppService = machineComPortsAppService;
+            _machineComPortDialog = machineComPortDialog;
+            _customScanVoicesAppService = customScanVoicesAppService;
+            _fileDescriptorAppService = fileDescriptorAppService;
+            _iShareFileDescriptorAppService = iShareFileDescriptorAppService;
+            _jsonSerializer = jsonSerializer;
+            _addDynamicButtonService = addDynamicButtonService;
+            // The hole preview settings, which the QC scan station reads from the same file.
+            _dataBaseFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataBase", "HolePreview.json");
+
+            InitializeComponent();
+            // Captions, permissions, lookups and the stored settings; not awaited.
+            InitBind();
+        }
+
+        /// <summary>
+        /// The material code fields of a part that an abnormal part's material can be matched by;
+        /// the Id is the value stored in CorreMaterialCode.
+        /// </summary>
+        private List<Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels.CorreMaterialCodeViewModel> InitializeCorreMaterialCodeViewModel()
+        {
+            return new List<Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels.CorreMaterialCodeViewModel>
+            {
+                new Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels.CorreMaterialCodeViewModel{Id=1,CorreMaterialCode="Matid 元素名称"},
+                new Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels.CorreMaterialCodeViewModel{Id=2,CorreMaterialCode="Matname 描述1"},
+                new Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels.CorreMaterialCodeViewModel{Id=3,CorreMaterialCode="MatOrderId 描述2"},
+                new Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels.CorreMaterialCodeViewModel{Id=4,CorreMaterialCode="MatComment 注释"},
+                new Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.ViewModels.CorreMaterialCodeViewModel{Id=5,CorreMaterialCode="MatBestellung 外购品ID"},
+            };
+        }
+
         #region 获取配置文件
 
         /// <summary>

@@ -118,5 +118,13 @@ namespace Fentavan.ProductionScheduling.WorkOrders{
 
         public DateTime? ReportPrintTime { get; set; }
 
+        /// <summary>
+        /// The order item the work order is for ("1-..." for a cabinet item), and whether it is an
+        /// ultra-HD one; the QC scan station does not submit an order holding a cabinet item that is not.
+        /// </summary>
+        public string? ItemId { get; set; }
+
+        public bool IsUltraHD { get; set; }
+
     }
 }

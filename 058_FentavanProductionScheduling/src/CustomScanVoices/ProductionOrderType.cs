@@ -6,6 +6,7 @@ namespace Fentavan.ProductionScheduling.CustomScanVoices
     public enum ProductionOrderType
     {
         RetailOrder = 0,         //零售单
-        EngineeringOrder = 1     //工程单
+        EngineeringOrder = 1,    //工程单
+        电柜 = 2                 //电柜 (the scan stations' voice prompts are stored under it)
     }
 }

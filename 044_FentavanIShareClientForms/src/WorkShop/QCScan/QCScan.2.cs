@@ -93,7 +93,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                     // Only Completed rows are sent, and only while at least one row is still
                     // Incomplete. An empty or null list, or one with no Incomplete rows, sends
                     // nothing and returns true.
-                    if (orderWorkOrderDetailData?.Count > 0 && orderWorkOrderDetailData.Count(t => t.Status == WorkOrderDetailStatus.Incomplete) > 0
+                    if (orderWorkOrderDetailData?.Count > 0 && orderWorkOrderDetailData.Count(t => t.Status == WorkOrderDetailStatus.UnProcessed) > 0
                         && orderWorkOrderDetailData.Count(t => t.Status == WorkOrderDetailStatus.Completed) != orderWorkOrderDetailData.Count)
                     {
                         await _scanCommon.UpdateWorkOrderDetailDataAsync(orderWorkOrderDetailData.Where(x => x.Status == WorkOrderDetailStatus.Completed).ToList(), machineDto);
@@ -103,7 +103,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                 {
                     if (orderWorkOrderDetailData?.Count > 0 && isAllData == false)//当前区分这个单据有没有子单子
                     {
-                        if (orderWorkOrderDetailData.Count(t => t.Status == WorkOrderDetailStatus.Incomplete) > 0)
+                        if (orderWorkOrderDetailData.Count(t => t.Status == WorkOrderDetailStatus.UnProcessed) > 0)
                         {
                             if (orderWorkOrderDetailData.Count(t => t.Status == WorkOrderDetailStatus.Completed) != orderWorkOrderDetailData.Count)
                             {
@@ -193,14 +193,14 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             if (!await CheckAsync(true))
                 return;
             var data = orderWorkOrderDetailData;
-            var num = data.Count(t => t.Status == WorkOrderDetailStatus.Incomplete);
-            var noUnprocessedCount = data.Count(t => t.Status != WorkOrderDetailStatus.Incomplete);
+            var num = data.Count(t => t.Status == WorkOrderDetailStatus.UnProcessed);
+            var noUnprocessedCount = data.Count(t => t.Status != WorkOrderDetailStatus.UnProcessed);
             var workOrderDetailModel = data?.FirstOrDefault(t => t.Upi == Upi);
             if (workOrderDetailModel == null)
                 return;
             // The local row is reset before the server call and stays reset if that call fails;
             // the failure only shows a message.
-            workOrderDetailModel.Status = WorkOrderDetailStatus.Incomplete;
+            workOrderDetailModel.Status = WorkOrderDetailStatus.UnProcessed;
             workOrderDetailModel.ScanningDate = null;
             workOrderDetailModel.ScanCnt = null;
             workOrderDetailModel.OperatePeople = personValue;
@@ -212,26 +212,26 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                 // set only for orders scanned by order id.
                 if (num == 0)
                 {
-                    var workOrderDetailDto = _objectMapper.Map<List<WorkOrderDetailModel>, List<ProductionScheduling.WorkOrderDetails.WorkOrderDetailDto>>(data);
+                    var workOrderDetailDto = _objectMapper.Map<List<WorkOrderDetailModel>, List<Fentavan.ProductionScheduling.WorkOrderDetails.WorkOrderDetailDto>>(data);
                     if (scanCodeTypeOrder == ScanCodeType.OrderId)
                         await _workOrderAppService.UpdateProductionSchedulingStatusAsync(workOrderDetailDto,
-                        machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople, isQCop: true);
+                        machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople, isScanOrder: true);
                     else
                         await _workOrderAppService.UpdateProductionSchedulingStatusAsync(workOrderDetailDto,
-                            machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople);
+                            machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople, false);
                 }
                 // Also counted before the undo: one means the undone item was the only row past
                 // Incomplete, so the order goes back to its not-yet-worked state on the server.
                 // For a one-item order both branches run.
                 if (noUnprocessedCount == 1)//直接按撤销时状态改为未完成，没有扫码之前状态是未作业的
                 {
-                    var workOrderDetailDto = _objectMapper.Map<List<WorkOrderDetailModel>, List<ProductionScheduling.WorkOrderDetails.WorkOrderDetailDto>>(data);
+                    var workOrderDetailDto = _objectMapper.Map<List<WorkOrderDetailModel>, List<Fentavan.ProductionScheduling.WorkOrderDetails.WorkOrderDetailDto>>(data);
                     if (scanCodeTypeOrder == ScanCodeType.OrderId)
                         await _workOrderAppService.UpdateProductionSchedulingStatusAsync(workOrderDetailDto,
-                        machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople, isQCop: true);
+                        machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople, isScanOrder: true);
                     else
                         await _workOrderAppService.UpdateProductionSchedulingStatusAsync(workOrderDetailDto,
-                            machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople);
+                            machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople, false);
                 }
             }
             catch (Exception ex)

@@ -256,10 +256,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                             {
                                 // A new synthesizer is made per scan. Speech errors are swallowed
                                 // so a missing voice never stops the scan.
-                                System.Speech.Synthesis.SpeechSynthesizer synth = new System.Speech.Synthesis.SpeechSynthesizer();
-                                synth.Rate = -1; //速度 [-10,10] 
-                                synth.Volume = 100;  //音量 [0,100] 
-                                synth.SpeakAsync(scanData.Single);
+                                Speak(scanData.Single);
                             }
                             catch (Exception) { }
 
@@ -284,7 +281,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                             }
                             else
                             {
-                                await _workOrderAppService.UpdateProductionSchedulingStatusAsync(wdSaves, machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople);
+                                await _workOrderAppService.UpdateProductionSchedulingStatusAsync(wdSaves, machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople, false);
                             }
                         }
                     }
@@ -350,6 +347,18 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             }
 
             return data;
+        }
+
+        /// <summary>
+        /// Speaks the text on the system's voice; apart from the scan so that a machine without the
+        /// speech assembly (Mono has none) fails here, where the scan catches it, and not in the scan.
+        /// </summary>
+        private static void Speak(string text)
+        {
+            System.Speech.Synthesis.SpeechSynthesizer synth = new System.Speech.Synthesis.SpeechSynthesizer();
+            synth.Rate = -1; //速度 [-10,10] 
+            synth.Volume = 100;  //音量 [0,100] 
+            synth.SpeakAsync(text);
         }
     }
 }

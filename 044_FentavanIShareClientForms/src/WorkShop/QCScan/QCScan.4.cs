@@ -38,8 +38,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             // Only NotScanned and Scanned are counted here, while the board total counts every
             // item. With 10 items, 6 scanned and 3 not scanned, the remaining one appears only in
             // the total.
-            LabelOrderNotScanCountValue.Text = load ? data.Count(t => t.Status == WorkOrderDetailStatus.NotScanned).ToString() : "0";
-            LabelOrderScanCountValue.Text = load ? data.Count(t => t.Status == WorkOrderDetailStatus.Scanned).ToString() : "0";
+            LabelOrderNotScanCountValue.Text = load ? data.Count(t => t.Status == WorkOrderDetailStatus.UnProcessed).ToString() : "0";
+            LabelOrderScanCountValue.Text = load ? data.Count(t => t.Status == WorkOrderDetailStatus.Completed).ToString() : "0";
             LabelOrderBoardCountValue.Text = load ? data.Count.ToString() : "0";
             #endregion
             #region 封端机订单图片数据
@@ -72,6 +72,16 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             var isCnc = (paged as PagedResultDto<WorkOrderDto>)?.Items?.Where(t => t.IsUltraHD == false && t.ItemId.Trim().StartsWith("1-")).Any() == true;
             if (isCnc) return;
             else await ScanOrderAsync(workOrderDetailModels);
+        }
+
+        /// <summary>
+        /// Submits the scanned details of the order: their states go to the server as the
+        /// machine's work, as an order scan when the order was scanned by its id.
+        /// </summary>
+        private async Task ScanOrderAsync(List<WorkOrderDetailModel> workOrderDetailModels)
+        {
+            var details = _objectMapper.Map<List<WorkOrderDetailModel>, List<WorkOrderDetailDto>>(workOrderDetailModels);
+            await _workOrderAppService.UpdateProductionSchedulingStatusAsync(details, machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople, scanCodeTypeOrder == ScanCodeType.OrderId);
         }
 
         #region 扫唛头
@@ -236,7 +246,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             if (XtraMessageBox.Show($"{L["Package::DataScan:ConductendconfirmationOrder"] + " " + orderIds}", "", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel) return;
 
             Loading(true);
-            int scanCoutn = orderWorkOrderDetailData.Count(m => m.Status == WorkOrderDetailStatus.Scanned);
+            int scanCoutn = orderWorkOrderDetailData.Count(m => m.Status == WorkOrderDetailStatus.Completed);
             int allCount = orderWorkOrderDetailData.Count();
             // Only a partly scanned batch is confirmed. With 4 of 10 scanned it proceeds, while 0
             // of 10 or 10 of 10 does nothing beyond clearing the loading state.
@@ -269,7 +279,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                         // machine, before the batch is sent.
                         item.ScanCnt = item.TotalCnt;
                         item.ScanningDate = DateTime.Now;
-                        item.Status = WorkOrderDetailStatus.Scanned;
+                        item.Status = WorkOrderDetailStatus.Completed;
                         item.OperatePeople = personValue;
                         item.MachineId = machineDto.Id;
                     });
@@ -337,7 +347,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                 // is left as it was.
                 orderWorkOrderDetailData.ForEach(item =>
                 {
-                    item.Status = WorkOrderDetailStatus.NotScanned;
+                    item.Status = WorkOrderDetailStatus.UnProcessed;
                     item.ScanningDate = null;
                     item.ScanCnt = null;
                     item.OperatePeople = string.Empty;

@@ -93,7 +93,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                         }
                     }
                     // The result dialog is modal and shows the outcome of the last scan only.
-                    new Package.PackageScan.Warning()
+                    new Shared.Helpers.Warning()
                     {
                         result = isSuccess
                     }.ShowDialog();
@@ -102,7 +102,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                 {
                     // With no rows selected, a message is shown and the handler returns. The
                     // finally block still closes the overlay.
-                    Loading(false, L[$"{nameof(Package)}::{nameof(OMSClient)}:{nameof(OMSClient.SelectItemOne)}"].ToString());
+                    Loading(false, L["Package::OMSClient:SelectItemOne"].ToString());
                     return;
                 }
                 Loading(false);
@@ -143,12 +143,12 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                     // the file at filePath.
                     List<WorkOrderDetailModel> workOrderDetailModels = orderWorkOrderDetailData;
                     saveWorkOrderDetail = workOrderDetailModels.Where(x => x.Status == WorkOrderDetailStatus.Completed).ToList();
-                    ELTATO.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
+                    Fentavan.Utility.IO.FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
                     SetDetailData(workOrderDetailModels.OrderByDescending(t => t.ScanningDate).ToList());
                 }
                 else
                 {
-                    Loading(false, L[$"{nameof(Package)}::{nameof(OMSClient)}:{nameof(OMSClient.SelectItemOne)}"].ToString());
+                    Loading(false, L["Package::OMSClient:SelectItemOne"].ToString());
                     return;
                 }
                 Loading(false);
@@ -173,7 +173,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                 WorkOrderDetailModel workOrderDetailModel = gridView3.GetFocusedRow() as WorkOrderDetailModel;
                 if (workOrderDetailModel==null)
                 {
-                    Loading(false, L[$"{nameof(Package)}::{nameof(OMSClient)}:{nameof(OMSClient.SelectItemOne)}"].ToString());
+                    Loading(false, L["Package::OMSClient:SelectItemOne"].ToString());
                     return;
                 }
                 Guid id = Guid.Empty;
@@ -305,7 +305,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                             SoundPlayerHelper.SoundPlayer("扫描失败");
                         }
                     }
-                    new Package.PackageScan.Warning()
+                    new Shared.Helpers.Warning()
                     {
                         result = isSuccess
                     }.ShowDialog();
@@ -448,7 +448,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                             }
                         }
                         // 读取文件内容
-                        GrainDirection grainDirection = GrainDirection.UnKnow;
+                        GrainDirection grainDirection = GrainDirection.NoDisplay;
                         // The file is split on CRLF only and blank lines are dropped. A file using
                         // bare LF endings comes through as a single line.
                         string[] lines = File.ReadAllText(fullPath).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries); // 根据换行符拆分字符串
@@ -487,7 +487,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                             }
                         }
                         // 90 or 270 means Horizontal grain and 0 or 180 means Vertical. Any other
-                        // value, or no WI found, leaves GrainDirection.UnKnow.
+                        // value, or no WI found, leaves GrainDirection.NoDisplay.
                         if (wiValue == "90" || (wiValue == "270"))
                         {
                             grainDirection = GrainDirection.Horizontal;

@@ -87,7 +87,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             }
             // The detail view is cleared only when no panel in the batch is left unfinished. An
             // empty list also counts as zero.
-            if (workOrderDetailModels.Count(m => m.Status != WorkOrderDetailStatus.Finished) == 0)
+            if (workOrderDetailModels.Count(m => m.Status != WorkOrderDetailStatus.Completed) == 0)
             {
                 SetDetailData(null);
             }
@@ -102,7 +102,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             });
             // A null result makes this comparison false, so the order-complete message only
             // appears when the query returned zero unfinished details.
-            if (detsilRes?.Items.Where(x => x.Status == WorkOrderDetailStatus.Unfinished).Count() == 0)
+            if (detsilRes?.Items.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).Count() == 0)
             {
                 Loading(false, L["ProductionScheduling::OrderId"] + workOrderDetailModels?.FirstOrDefault().OrderId + L["Package::DataScan:Scansucceeded"], 0);
 

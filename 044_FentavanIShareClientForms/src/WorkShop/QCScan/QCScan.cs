@@ -88,7 +88,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
         private readonly IItemDetailInformationAppService _itemDetailInformationAppService;
         private readonly IItemDetailEdgeAppService _itemDetailEdgeAppService;
         private readonly IPackageAppService _packageAppService;
-        private ScanCodeType scanCodeTypeOrder = ScanCodeType.Order;
+        private ScanCodeType scanCodeTypeOrder = ScanCodeType.OrderId;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraGrid.GridControl gridOrderData;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
@@ -465,7 +465,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
         /// failure it closes the loading state with the returned message and returns false, leaving
         /// those fields unchanged.
         /// </summary>
-        private async Task<bool> CheckAsync(bool isCheckSign)
+        private async Task<bool> CheckAsync(bool isCheckSign = true)
         {
             // On the first call from InitBind, productionSchedulingSettingDto and machineDto are
             // still null, and isCheckSign is false.

@@ -44,7 +44,7 @@ namespace Fentavan.IShare.Client.Core.Extensions.DataConvert
             return dataTable;
         }
         // 类型转换扩展方法
-        public static float SafeConvertToFloat(object value, float defaultValue = 0)
+        public static float SafeConvertToFloat(this object value, float defaultValue = 0)
         {
             if (value == null) return defaultValue;
 
@@ -68,7 +68,7 @@ namespace Fentavan.IShare.Client.Core.Extensions.DataConvert
         /// </summary>
         /// <param name="value">object</param>
         /// <returns>string</returns>
-        public static string GetSafeString(object value)
+        public static string GetSafeString(this object value)
         {
             if (value == null)
                 return string.Empty;

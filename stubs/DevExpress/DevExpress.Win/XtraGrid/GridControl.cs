@@ -54,6 +54,11 @@ namespace DevExpress.XtraGrid
 
         public string DataMember { get => dataMember; set { dataMember = value ?? ""; Rebind(); } }
         public event EventHandler DataSourceChanged;
+
+        /// <summary>Raised once the control is created.</summary>
+        public event EventHandler Load;
+        protected override void OnCreateControl() { base.OnCreateControl(); Load?.Invoke(this, EventArgs.Empty); }
+
         void OnDataSourceChanged()
         {
             DataSourceChanged?.Invoke(this, EventArgs.Empty);

@@ -82,7 +82,13 @@ namespace DevExpress.XtraEditors.Controls
         internal event EventHandler CollectionChanged;
         internal void OnChanged() => CollectionChanged?.Invoke(this, EventArgs.Empty);
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
-        protected override void InsertItem(int index, EditorButton item) { item.Collection = this; base.InsertItem(index, item); OnChanged(); }
+        /// <summary>The button a new button edit starts with; the first button the code adds takes its place, as designer code lists them all.</summary>
+        internal EditorButton Default;
+        protected override void InsertItem(int index, EditorButton item)
+        {
+            if (Default != null && item != Default && Count == 1 && this[0] == Default) { Default = null; RemoveItem(0); index = 0; }
+            item.Collection = this; base.InsertItem(index, item); OnChanged();
+        }
         protected override void RemoveItem(int index) { this[index].Collection = null; base.RemoveItem(index); OnChanged(); }
         protected override void ClearItems() { foreach (var b in this) b.Collection = null; base.ClearItems(); OnChanged(); }
     }

@@ -88,7 +88,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         TextEditStyles textEditStyle;
-        public RepositoryItemButtonEdit() { Buttons.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public RepositoryItemButtonEdit()
+        {
+            Buttons.CollectionChanged += (s, e) => OnPropertiesChanged();
+            // A plain button edit has one (ellipsis) button until its buttons are given.
+            if (GetType() == typeof(RepositoryItemButtonEdit)) { Buttons.Default = new EditorButton(); Buttons.Add(Buttons.Default); }
+        }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;

@@ -51,7 +51,7 @@ namespace Fentavan.iShare.Client.Util
         /// </summary>
         /// <param name="scanCodeType">扫描的条形码的类型</param>
         /// <param name="iscomplete">true：返回执行完成的工序的数据 false：返回执行未完成的工序的数据</param>
-        Task<ScanResult<List<WorkOrderDetailModel>, bool>> CheckCompletedAsync(PagedResultDto<WorkOrderWithNavigationPropertiesDto> woNoResult, ScanCodeType scanCodeType, bool iscomplete);
+        Task<ScanResult<List<WorkOrderDetailModel>, bool>> CheckCompletedAsync(PagedResultDto<WorkOrderWithNavigationPropertiesDto> woNoResult, ScanCodeType scanCodeType, bool iscomplete = false);
 
         /// <summary>
         /// 检查扫描的工单有无需要执行的 工序
