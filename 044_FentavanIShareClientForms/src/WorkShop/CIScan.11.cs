@@ -78,7 +78,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
             // The clear runs only when every passed detail is complete; an empty list also counts
             // as all complete and clears the display.
-            if (workOrderDetailModels.Count(m => m.Status != WorkOrderDetailStatus.complete) == 0)
+            if (workOrderDetailModels.Count(m => m.Status != WorkOrderDetailStatus.Completed) == 0)
             {
                 SetDetailData(null, "", true, true, null, null);
             }
@@ -88,7 +88,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             {
                 // The batch is looked up by the first detail still not complete; if all passed
                 // details are complete, Wono is null and the query filter differs.
-                var workOrderDetailDtosAll = await _workOrderDetailAppService.GetListAsync(new GetWorkOrderDetailsInput() { Wono = workOrderDetailModels?.Where(m => m.Status != WorkOrderDetailStatus.complete).FirstOrDefault()?.Wono, MaxResultCount = 9999999 });
+                var workOrderDetailDtosAll = await _workOrderDetailAppService.GetListAsync(new GetWorkOrderDetailsInput() { Wono = workOrderDetailModels?.Where(m => m.Status != WorkOrderDetailStatus.Completed).FirstOrDefault()?.Wono, MaxResultCount = 9999999 });
                 // Overlays the scanned statuses onto the server list by Upi, so the check below
                 // reflects this scan even if the server copy lags behind.
                 foreach (var item in workOrderDetailDtosAll?.Items) 
@@ -97,20 +97,20 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     { 
                         if (item2.Upi == item.Upi)
                         {
-                            if (item2.Status == WorkOrderDetailStatus.complete)
+                            if (item2.Status == WorkOrderDetailStatus.Completed)
                             {
-                                item.Status = WorkOrderDetailStatus.complete;
+                                item.Status = WorkOrderDetailStatus.Completed;
                             }
                             else
                             {
-                                item.Status = WorkOrderDetailStatus.not;
+                                item.Status = WorkOrderDetailStatus.UnProcessed;
                             }
                         }
                     }
                 }
 
                 // The batch counts as sorted only when no detail in it is left with status not.
-                if (workOrderDetailDtosAll?.Items.Where(x=> x.Status == WorkOrderDetailStatus.not).Count()==0)
+                if (workOrderDetailDtosAll?.Items.Where(x=> x.Status == WorkOrderDetailStatus.UnProcessed).Count()==0)
                 {
                     SoundPlayerHelper.SoundPlayer("批次完成分拣");
                     // Blocks the UI thread for two seconds so the sound can play before the
@@ -132,7 +132,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             // Order completion is checked for the first detail's OrderId only, and the message
             // shown replaces the batch message.
             var workOrderDetailDtosAll1 = await _workOrderDetailAppService.GetListAsync(new GetWorkOrderDetailsInput() { OrderId = workOrderDetailModels?.FirstOrDefault().OrderId, MaxResultCount = 9999999 });
-            if (workOrderDetailDtosAll1?.Items.Where(x => x.Status == WorkOrderDetailStatus.not).Count() == 0)
+            if (workOrderDetailDtosAll1?.Items.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).Count() == 0)
             {
                 Loading(false, L["ProductionScheduling::OrderId"] + workOrderDetailModels.FirstOrDefault().OrderId + L["Package::DataScan:Scansucceeded"], 0);
             }

@@ -130,7 +130,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 // cleared, before the list is mapped and sent.
                 batchWorkOrderDetailData.ForEach(item =>
                 {
-                    item.Status = WorkOrderDetailStatus.NotScan;
+                    item.Status = WorkOrderDetailStatus.UnProcessed;
                     item.ScanningDate = null;
                     item.ScanCnt = null;
                     item.OperatePeople = string.Empty;
@@ -155,7 +155,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         saveData,
                         machineDto.Id,
                         machineDto.OperationId.Value,
-                        machineDto.OperatePeople);
+                        machineDto.OperatePeople, false);
                 }
 
                 // The grids are cleared before the local save file is emptied, so a later save
@@ -207,7 +207,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
             Loading(true);
 
-            var batchCompleted = batchWorkOrderDetailData.Count(m => m.Status == WorkOrderDetailStatus.Compeleted);
+            var batchCompleted = batchWorkOrderDetailData.Count(m => m.Status == WorkOrderDetailStatus.Completed);
             var batchTotal = batchWorkOrderDetailData.Count();
 
             // The server update, local file reset and label print all sit inside this check, so a
@@ -250,7 +250,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     {
                         item.ScanCnt = item.TotalCnt;
                         item.ScanningDate = DateTime.Now;
-                        item.Status = WorkOrderDetailStatus.Compeleted;
+                        item.Status = WorkOrderDetailStatus.Completed;
                         item.OperatePeople = personValue;
                         item.MachineId = machineDto.Id;
                     });
@@ -272,7 +272,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                             saveData,
                             machineDto.Id,
                             machineDto.OperationId.Value,
-                            machineDto.OperatePeople);
+                            machineDto.OperatePeople, false);
                     }
 
                     // 停止定时器
@@ -343,7 +343,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             {
                 orderWorkOrderDetailData.ForEach(item =>
                 {
-                    item.Status = WorkOrderDetailStatus.NotScan;
+                    item.Status = WorkOrderDetailStatus.UnProcessed;
                     item.ScanningDate = null;
                     item.ScanCnt = null;
                     item.OperatePeople = string.Empty;
@@ -417,7 +417,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             }
 
             Loading(true);
-            var orderCompleted = orderWorkOrderDetailData.Count(m => m.Status == WorkOrderDetailStatus.Compeleted);
+            var orderCompleted = orderWorkOrderDetailData.Count(m => m.Status == WorkOrderDetailStatus.Completed);
             var orderTotal = orderWorkOrderDetailData.Count();
 
             // Same rule as the batch confirm: only a partly completed order set (for example 3 of
@@ -455,7 +455,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     {
                         item.ScanCnt = item.TotalCnt;
                         item.ScanningDate = DateTime.Now;
-                        item.Status = WorkOrderDetailStatus.Compeleted;
+                        item.Status = WorkOrderDetailStatus.Completed;
                         item.OperatePeople = personValue;
                         item.MachineId = machineDto.Id;
                     });

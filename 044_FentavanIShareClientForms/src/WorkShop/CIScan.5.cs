@@ -362,18 +362,18 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             // undo. A waitingNo of 0 means every row had been processed, so undoing one reopens
             // the whole set. A noUnprocessedCount of 1 means this was the only processed row, so
             // its progress is withdrawn.
-            var waitingNo = data.Where(x => x.Status == WorkOrderDetailStatus.Wating).Count();
+            var waitingNo = data.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).Count();
 
             // Example: with 5 rows of which 5 are processed, waitingNo is 0. With 5 rows of which
             // 1 is processed, noUnprocessedCount is 1. With one row that is processed, both hold
             // and the update is sent twice.
-            var noUnprocessedCount = data.Where(x => x.Status != WorkOrderDetailStatus.Wating).Count();
+            var noUnprocessedCount = data.Where(x => x.Status != WorkOrderDetailStatus.UnProcessed).Count();
 
             var item = data?.FirstOrDefault(t => t.Upi == Upi);
             // An Upi that is not in the current list returns without touching the server.
             if (item == null) return;
 
-            item.Status = WorkOrderDetailStatus.Wating;
+            item.Status = WorkOrderDetailStatus.UnProcessed;
             item.ScanningDate = null;
             item.ScanCnt = null;
             item.OperatePeople = null;
@@ -392,7 +392,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     // assumes the machine has an OperationId and throws if it is null.
                     await _workOrderAppService.UpdateProductionSchedulingStatusAsync(workOrderDetails, machineDto.Id, (Guid)machineDto.OperationId,
                                                                                                  machineDto.OperatePeople,
-                                                                                                productionSchedulingStatus: (tab.Equals(tabArr[0]) ? scanCodeTypeBatch : scanCodeTypeOrder) == ScanCodeType.OrderId);
+                                                                                                isScanOrder: (tab.Equals(tabArr[0]) ? scanCodeTypeBatch : scanCodeTypeOrder) == ScanCodeType.OrderId);
                     #endregion
                 }
 
@@ -402,7 +402,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     var workOrderDetails = _objectMapper.Map<List<WorkOrderDetailModel>, List<WorkOrderDetailDto>>(data);
                     await _workOrderAppService.UpdateProductionSchedulingStatusAsync(workOrderDetails, machineDto.Id, (Guid)machineDto.OperationId,
                                                                                              machineDto.OperatePeople,
-                                                                                            productionSchedulingStatus: (tab.Equals(tabArr[0]) ? scanCodeTypeBatch : scanCodeTypeOrder) == ScanCodeType.OrderId);
+                                                                                            isScanOrder: (tab.Equals(tabArr[0]) ? scanCodeTypeBatch : scanCodeTypeOrder) == ScanCodeType.OrderId);
                     #endregion
                 }
 

@@ -66,7 +66,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 productionSchedulingSettingDto.CISettingDto.ComPort,productionSchedulingSettingDto.CISettingDto.Baudrate);
             machineDto.OperatePeople = signInValue.PersonValue;
             personValue = signInValue.PersonValue;
-            Loading(false, signInValue.ReturnMes, ResultDataType.SUCCESS);
+            Loading(false, signInValue.ReturnMes, 0);
 
             LabelBatchSignPersonnelValue.Text = string.IsNullOrEmpty(signInValue.PersonValue) ? " " : signInValue.PersonValue.Trim(',');
             LabelOrderSignPersonnelValue.Text = string.IsNullOrEmpty(signInValue.PersonValue) ? " " : signInValue.PersonValue.Trim(',');
@@ -128,7 +128,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             }
 
             await _pageConfigurationAppService.SavePageConfigAsync(dto);
-            Loading(false, L["iShare::SuccessfullySaved"], ResultDataType.SUCCESS);
+            Loading(false, L["iShare::SuccessfullySaved"], 0);
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             // Deleting the stored configuration for this route key resets both tabs, since they
             // share one key.
             await _pageConfigurationAppService.DeletePageConfigAsync("WorkShop.CIScan");
-            Loading(false, L["iShare::SuccessfullyRestored"], ResultDataType.SUCCESS);
+            Loading(false, L["iShare::SuccessfullyRestored"], 0);
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
             if (string.IsNullOrEmpty(code))
             {
-                Loading(false, L["Package::OMSClient:InputCode"], ResultDataType.FAIL);
+                Loading(false, L["Package::OMSClient:InputCode"], -1);
                 isSuccess = false;
                 return data;
             }
@@ -202,7 +202,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
             // An Invalid type means the caller does not know the code type, so it is first looked
             // up in the rows already scanned on the active tab.
-            if (currentScanCodeType == ScanCodeType.Invalid)
+            if (currentScanCodeType == ScanCodeType.UnKonw)
             {
                 //扫描数据里筛选出是否已经存在
                 var currentDataResult = _scanCommon.CheckCodeInCurrentData(code, tab.Equals(tabArr[0]) ? batchWorkOrderDetailData : orderWorkOrderDetailData, barcode);
@@ -213,7 +213,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     // first.
                     if (!productionSchedulingSettingDto.CISettingDto.IsScanSwitchWorkOrder)
                     {
-                        Loading(false, L["Package::DataScan:WonoCanNotSwitch"], ResultDataType.FAIL);
+                        Loading(false, L["Package::DataScan:WonoCanNotSwitch"], -1);
                         isSuccess = false;
                         return data;
                     }
@@ -226,7 +226,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
             // Still Invalid after the local lookup, so the code is resolved against the server by
             // ScanCheck, which also sets the scan type for the active tab.
-            if (currentScanCodeType == ScanCodeType.Invalid)
+            if (currentScanCodeType == ScanCodeType.UnKonw)
             {
                 if (!await ScanCheck(code))
                 {
@@ -241,7 +241,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             {
                 // A known type overrides the tab's remembered type; otherwise the type remembered
                 // from the last resolved scan is reused.
-                if (currentScanCodeType != ScanCodeType.Invalid)
+                if (currentScanCodeType != ScanCodeType.UnKonw)
                 {
                     scanCodeTypeBatch = currentScanCodeType;
                 }
@@ -250,7 +250,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             }
             else
             {
-                if (currentScanCodeType != ScanCodeType.Invalid)
+                if (currentScanCodeType != ScanCodeType.UnKonw)
                 {
                     scanCodeTypeOrder = currentScanCodeType;
                 }
@@ -260,7 +260,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
             // Only rows still Open are kept and written to filePath, so the file holds just the
             // unfinished work; a null result writes an empty list.
-            saveWorkOrderDetail = (data ?? new List<WorkOrderDetailModel>()).Where(x => x.Status == WorkOrderDetailStatus.Open).ToList();
+            saveWorkOrderDetail = (data ?? new List<WorkOrderDetailModel>()).Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).ToList();
 
             FileHelper.WriteFile(_jsonSerializer.Serialize(saveWorkOrderDetail), filePath);
 
@@ -305,7 +305,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             // items check is the one that rejects the code.
             if (woNoResult == null || woNoResult?.Items == null || woNoResult?.Items.Count <= 0)
             {
-                Loading(false, L["Package::DataScan:Barcodedoesnotexist"], ResultDataType.FAIL);
+                Loading(false, L["Package::DataScan:Barcodedoesnotexist"], -1);
                 return false;
             }
 
@@ -345,7 +345,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
                     if (!checkResult.Success)
                     {
-                        Loading(false, checkResult.Msg, ResultDataType.FAIL);
+                        Loading(false, checkResult.Msg, -1);
                         return false;
                     }
                 }
@@ -359,7 +359,7 @@ if (tabArr[0].Equals(tab)){
             {
                 if (batchWorkOrderDetailData == null || batchWorkOrderDetailData?.Count == 0)
                 {
-                    Loading(false, L["Package::OMSClient:ScanUPIfirst"], ResultDataType.FAIL);
+                    Loading(false, L["Package::OMSClient:ScanUPIfirst"], -1);
                     return false;
                 }
             }
@@ -368,7 +368,7 @@ if (tabArr[0].Equals(tab)){
             {
                 if (batchWorkOrderDetailData.Select(t => t.OrderId).Contains(code))
                 {
-                    Loading(false, L["Package::OMSClient:ScanUPIfirst"], ResultDataType.FAIL);
+                    Loading(false, L["Package::OMSClient:ScanUPIfirst"], -1);
                     return false;
                 }
             }
@@ -377,7 +377,7 @@ if (scanCodeTypeOrder == ScanCodeType.OrderId)
             {
                 if (orderWorkOrderDetailData == null || orderWorkOrderDetailData?.Count == 0)
                 {
-                    Loading(false, L["Package::OMSClient:ScanUPIfirst"], ResultDataType.FAIL);
+                    Loading(false, L["Package::OMSClient:ScanUPIfirst"], -1);
                     return false;
                 }
             }
@@ -386,7 +386,7 @@ if (scanCodeTypeOrder == ScanCodeType.OrderId)
             {
                 if (orderWorkOrderDetailData.Select(t => t.OrderId).Contains(code))
                 {
-                    Loading(false, L["Package::OMSClient:ScanUPIfirst"], ResultDataType.FAIL);
+                    Loading(false, L["Package::OMSClient:ScanUPIfirst"], -1);
                     return false;
                 }
             }
@@ -399,7 +399,7 @@ if (scanCodeTypeOrder == ScanCodeType.OrderId)
             // The message is shown as a success notice even when the result is rejected below.
             if (!string.IsNullOrWhiteSpace(result.Msg))
             {
-                Loading(false, result.Msg, ResultDataType.SUCCESS);
+                Loading(false, result.Msg, 0);
             }
 
             // SecondData set to true rejects the scan even when Success is true.
@@ -423,7 +423,7 @@ if (scanCodeTypeOrder == ScanCodeType.OrderId)
             var planNoResult = await _productionBatchAppService.GetListAsync(new GetProductionBatchsInput { PlanNo = data.FirstOrDefault().PlanNo });
             if (planNoResult == null || planNoResult?.Items == null || planNoResult?.Items.Count <= 0)
             {
-                Loading(false, L["Package::DataScan:Batchnotfound"], ResultDataType.FAIL);
+                Loading(false, L["Package::DataScan:Batchnotfound"], -1);
                 SetDetailData(null);
                 return false;
             }
@@ -433,7 +433,7 @@ if (scanCodeTypeOrder == ScanCodeType.OrderId)
                 // counts the same as not released.
                 if (planNoResult?.Items.FirstOrDefault().IsRelease == false || planNoResult?.Items.FirstOrDefault().IsRelease == null)
                 {
-                    Loading(false, L["Package::DataScan:Notreleased"], ResultDataType.FAIL);
+                    Loading(false, L["Package::DataScan:Notreleased"], -1);
                     SetDetailData(null);
                     return false;
                 }

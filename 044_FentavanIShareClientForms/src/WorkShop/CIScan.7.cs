@@ -60,7 +60,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
                             if (productionSchedulingSettingDto.OPSettingDto.PartProcessRestrictions && !string.IsNullOrEmpty(scanData.LastOPCode) && groupsLastOPCodeDetail.Count() > 0 && groupsLastOPCodeDetail.Where(x => x.Upi == scanData.Upi
                                 && x.CurrentOPCode == scanData.LastOPCode).Count() > 0 && groupsLastOPCodeDetail.Where(x => x.Upi == scanData.Upi
-                                && x.CurrentOPCode == scanData.LastOPCode).FirstOrDefault().Status == WorkOrderDetailStatus.NotStarted)
+                                && x.CurrentOPCode == scanData.LastOPCode).FirstOrDefault().Status == WorkOrderDetailStatus.UnProcessed)
                             {
                                 // 该工序尚未完工
                                 Loading(false, scanData.Upi + ", " + scanData.LastOPCode + ", " + L["Package::DataScan:NotCompleted"], -1);
@@ -70,7 +70,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
                             // Only this branch sets isChange. That flag gates both the save and
                             // the removal below.
-                            if (scanData.Status != WorkOrderDetailStatus.ScanCompleted)
+                            if (scanData.Status != WorkOrderDetailStatus.Completed)
                             {
                                 isChange = true;
 
@@ -118,7 +118,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                                 if (scanData.TotalCnt <= scanData.ScanCnt)
                                 {
                                     scanData.ScanCnt = scanData.TotalCnt;
-                                    scanData.Status = WorkOrderDetailStatus.ScanCompleted;
+                                    scanData.Status = WorkOrderDetailStatus.Completed;
                                     scanData.ScanningDate = DateTime.Now;
                                     scanData.OperatePeople = personValue;
                                     scanData.WorkGroupId = workGroupId;
@@ -158,7 +158,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                                 // Only when this scan leaves exactly one completed item in the
                                 // list are the details mapped and sent to the scheduling service.
                                 // Later scans of the same list are not sent from here.
-                                if (data.Where(t => t.Status == WorkOrderDetailStatus.ScanCompleted).Count() == 1) // 本次扫描
+                                if (data.Where(t => t.Status == WorkOrderDetailStatus.Completed).Count() == 1) // 本次扫描
                                 {
                                     // 更新工单明细
                                     var updateData = this._objectMapper.Map<List<WorkOrderDetailModel>, List<WorkOrderDetailDto>>(data);
@@ -179,7 +179,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                             }
 
                             // 语音播放分拣单下发
-                            if (isPlay && data.Where(t => t.Status == WorkOrderDetailStatus.NotStarted && t.OrderId == scanData.OrderId).Count() == 0)
+                            if (isPlay && data.Where(t => t.Status == WorkOrderDetailStatus.UnProcessed && t.OrderId == scanData.OrderId).Count() == 0)
                             {
                                 // 获取订单明细
                                 var orderPickingDtos = await _workOrderDetailAppService.GetOrderPickingListAsync(scanData.OrderId, this.operationDto?.TypeName, new List<string>());
@@ -201,20 +201,20 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                                             if (item.Upi == group.Upi)
                                             {
                                                 // 对分拣工单进行标记
-                                                if (item.Status == WorkOrderDetailStatus.ScanCompleted)
+                                                if (item.Status == WorkOrderDetailStatus.Completed)
                                                 {
-                                                    group.Status = WorkOrderDetailStatus.ScanCompleted;
+                                                    group.Status = WorkOrderDetailStatus.Completed;
                                                 }
                                                 else
                                                 {
-                                                    group.Status = WorkOrderDetailStatus.NotStarted;
+                                                    group.Status = WorkOrderDetailStatus.UnProcessed;
                                                 }
                                             }
                                         }
                                     }
 
                                     // 进行判断
-                                    if (groups.Where(x => x.Status == WorkOrderDetailStatus.NotStarted).Count() == 0)
+                                    if (groups.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).Count() == 0)
                                     {
                                         // 语音下发
                                         SoundPlayerHelper.SoundPlayer(@"订单完成分拣");
@@ -233,7 +233,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                             {
                                 // Once no item is left not started, the whole list is saved with
                                 // the scanned code.
-                                if (data.Where(t => t.Status == WorkOrderDetailStatus.NotStarted).Count() == 0)
+                                if (data.Where(t => t.Status == WorkOrderDetailStatus.UnProcessed).Count() == 0)
                                 {
                                     await UpdateWorkOrderDataAsync(data, code);
 
@@ -253,17 +253,17 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         {
                             // When nothing is left not started, the list is returned unchanged and
                             // nothing is saved.
-                            if (data?.Where(m => m.Status == WorkOrderDetailStatus.NotStarted).Count() > 0)
+                            if (data?.Where(m => m.Status == WorkOrderDetailStatus.UnProcessed).Count() > 0)
                             {
                                 data.ForEach(item =>
                                 {
-                                    if (item.Status != WorkOrderDetailStatus.ScanCompleted)
+                                    if (item.Status != WorkOrderDetailStatus.Completed)
                                     {
                                         // Bulk scans fill each open item to its full quantity in
                                         // one step. Items that are already complete keep their
                                         // original stamps.
                                         item.ScanCnt = item.TotalCnt;
-                                        item.Status = WorkOrderDetailStatus.ScanCompleted;
+                                        item.Status = WorkOrderDetailStatus.Completed;
                                         item.ScanningDate = DateTime.Now;
                                         item.OperatePeople = personValue;
                                         item.WorkGroupId = CIScan.workGroupId;
@@ -293,14 +293,14 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         {
                             // When no matching item is still not started, nothing is saved and the
                             // list is kept.
-                            if (model2.Where(m => m.Status == WorkOrderDetailStatus.NotStarted).Count() > 0)
+                            if (model2.Where(m => m.Status == WorkOrderDetailStatus.UnProcessed).Count() > 0)
                             {
                                 model2.ForEach(item =>
                                 {
-                                    if (item.Status != WorkOrderDetailStatus.ScanCompleted)
+                                    if (item.Status != WorkOrderDetailStatus.Completed)
                                     {
                                         item.ScanCnt = item.TotalCnt;
-                                        item.Status = WorkOrderDetailStatus.ScanCompleted;
+                                        item.Status = WorkOrderDetailStatus.Completed;
                                         item.ScanningDate = DateTime.Now;
                                         item.OperatePeople = personValue;
                                         item.WorkGroupId = CIScan.workGroupId;
@@ -323,7 +323,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         // scans.
                         if (tabArr[0].Equals(this.tab))
                         {
-                            if (data?.Where(m => m.Status == WorkOrderDetailStatus.NotStarted).Count() > 0)
+                            if (data?.Where(m => m.Status == WorkOrderDetailStatus.UnProcessed).Count() > 0)
                             {
                                 // The check above looks at the whole list, but only items with a
                                 // matching plan number are completed. Only those items are saved,
@@ -331,10 +331,10 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                                 var model = data.Where(t => t.PlanNo?.ToLower() == code.ToLower()).ToList();
                                 model.ForEach(item =>
                                 {
-                                    if (item.Status != WorkOrderDetailStatus.ScanCompleted)
+                                    if (item.Status != WorkOrderDetailStatus.Completed)
                                     {
                                         item.ScanCnt = item.TotalCnt;
-                                        item.Status = WorkOrderDetailStatus.ScanCompleted;
+                                        item.Status = WorkOrderDetailStatus.Completed;
                                         item.ScanningDate = DateTime.Now;
                                         item.OperatePeople = personValue;
                                         item.WorkGroupId = CIScan.workGroupId;

@@ -24,7 +24,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
     public partial class CIScan : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
-        private async void SetDetailData(List<WorkOrderDetailModel> data, string currentTab = "", bool isextract = true, bool isRefresh = true, List<WorkOrderDetailModel> OrderIdGroupBydata = null, List<WorkOrderDetailModel> allData = null)
+        private async void SetDetailData(List<WorkOrderDetailModel> data = null, string currentTab = "", bool isextract = true, bool isRefresh = true, List<WorkOrderDetailModel> OrderIdGroupBydata = null, List<WorkOrderDetailModel> allData = null)
         {
             // Newest scans come first; a null list stays null and counts as empty below.
             data = data?.OrderByDescending(m => m.ScanningDate).ToList();
@@ -40,8 +40,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             // tab.
             if (tabArr[0].Equals(currentTab))
             {
-                LabelBatchNotScanCountValue.Text = !noEmpty ? "0" : data.Count(t => t.Status == WorkOrderDetailStatus.unscanned).ToString();
-                LabelBatchScanCountValue.Text = !noEmpty ? "0" : data.Count(t => t.Status == WorkOrderDetailStatus.scanned).ToString();
+                LabelBatchNotScanCountValue.Text = !noEmpty ? "0" : data.Count(t => t.Status == WorkOrderDetailStatus.UnProcessed).ToString();
+                LabelBatchScanCountValue.Text = !noEmpty ? "0" : data.Count(t => t.Status == WorkOrderDetailStatus.Completed).ToString();
                 LabelBatchBoardCountValue.Text = !noEmpty ? "0" : data.Count.ToString();
                 this.batchWorkOrderDetailData = data;
                 if (data == null)
@@ -75,8 +75,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     {
                         OrderClassification model = new OrderClassification();
                         model.OrderId = x.Key;
-                        model.Scanned = allData.Where(s => s.OrderId == x.Key && s.Status == WorkOrderDetailStatus.scanned).Count();
-                        model.UnScanned = allData.Where(s => s.OrderId == x.Key && s.Status == WorkOrderDetailStatus.unscanned).Count();
+                        model.Scanned = allData.Where(s => s.OrderId == x.Key && s.Status == WorkOrderDetailStatus.Completed).Count();
+                        model.UnScanned = allData.Where(s => s.OrderId == x.Key && s.Status == WorkOrderDetailStatus.UnProcessed).Count();
                         batchWorkOrderClassification.Add(model);
                     });
                 }
@@ -87,8 +87,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     {
                         OrderClassification model = new OrderClassification();
                         model.OrderId = x.Key;
-                        model.Scanned = data.Where(s => s.OrderId == x.Key && s.Status == WorkOrderDetailStatus.scanned).Count();
-                        model.UnScanned = data.Where(s => s.OrderId == x.Key && s.Status == WorkOrderDetailStatus.unscanned).Count();
+                        model.Scanned = data.Where(s => s.OrderId == x.Key && s.Status == WorkOrderDetailStatus.Completed).Count();
+                        model.UnScanned = data.Where(s => s.OrderId == x.Key && s.Status == WorkOrderDetailStatus.UnProcessed).Count();
                         batchWorkOrderClassification.Add(model);
                     });
                 }
@@ -107,8 +107,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             }
             else
             {
-                LabelOrderNotScanCountValue.Text = !noEmpty ? "0" : data.Count(t => t.Status == WorkOrderDetailStatus.unscanned).ToString();
-                LabelOrderScanCountValue.Text = !noEmpty ? "0" : data.Count(t => t.Status == WorkOrderDetailStatus.scanned).ToString();
+                LabelOrderNotScanCountValue.Text = !noEmpty ? "0" : data.Count(t => t.Status == WorkOrderDetailStatus.UnProcessed).ToString();
+                LabelOrderScanCountValue.Text = !noEmpty ? "0" : data.Count(t => t.Status == WorkOrderDetailStatus.Completed).ToString();
                 LabelOrderBoardCountValue.Text = !noEmpty ? "0" : data.Count.ToString();
                 this.orderWorkOrderDetailData = data;
                 gridOrderWorkOrderList.DataSource = data;
@@ -161,19 +161,19 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                                     {
                                         if (itemData.Upi == item.Upi)
                                         {
-                                            if (itemData.Status == WorkOrderDetailStatus.scanned)
+                                            if (itemData.Status == WorkOrderDetailStatus.Completed)
                                             {
-                                                item.Status = WorkOrderDetailStatus.scanned;
+                                                item.Status = WorkOrderDetailStatus.Completed;
                                             }
                                             else
                                             {
-                                                item.Status = WorkOrderDetailStatus.unscanned;
+                                                item.Status = WorkOrderDetailStatus.UnProcessed;
                                             }
                                         }
                                     }
                                 }
-                                orderPicking.Scanned = orderPicking.workOrderDetailDtos.Where(x => x.Status == WorkOrderDetailStatus.scanned).Count();
-                                orderPicking.UnScanned = orderPicking.workOrderDetailDtos.Where(x => x.Status == WorkOrderDetailStatus.unscanned).Count();
+                                orderPicking.Scanned = orderPicking.workOrderDetailDtos.Where(x => x.Status == WorkOrderDetailStatus.Completed).Count();
+                                orderPicking.UnScanned = orderPicking.workOrderDetailDtos.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).Count();
                             }
                         }
                         // An empty list is bound first so the grid lets go of the previous list
@@ -223,10 +223,21 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         }
 
         /// <summary>
+        /// Submits the sorted details of the list that the scan of code finished: their states go to
+        /// the server as this machine's work, as an order scan when the current tab scans by order.
+        /// </summary>
+        private async Task UpdateWorkOrderDataAsync(List<WorkOrderDetailModel> data, string code = null)
+        {
+            var details = _objectMapper.Map<List<WorkOrderDetailModel>, List<WorkOrderDetailDto>>(data);
+            await _workOrderAppService.UpdateProductionSchedulingStatusAsync(details, machineDto.Id, machineDto.OperationId.Value, machineDto.OperatePeople,
+                (tab.Equals(tabArr[0]) ? scanCodeTypeBatch : scanCodeTypeOrder) == ScanCodeType.OrderId);
+        }
+
+        /// <summary>
         /// 验证
         /// </summary>
         /// <returns></returns>
-        private async Task<bool> CheckAsync(bool isCheckSign)
+        private async Task<bool> CheckAsync(bool isCheckSign = false)
         {
             // Checks the CI station settings, the machine and the operator. When isCheckSign is
             // set, the sign check is included as well.

@@ -33,19 +33,19 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 {
                     if (batchWorkOrderDetailData?.Count > 0)
                     {
-                        if (batchWorkOrderDetailData.Count(t => t.Status == ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.HasScanned) > 0)
+                        if (batchWorkOrderDetailData.Count(t => t.Status == Fentavan.ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.Completed) > 0)
                         {
                             // Both checks must pass, so a list is skipped when it is empty, has no
                             // HasScanned row, or is entirely UnScanned.
-                            if (batchWorkOrderDetailData.Count(t => t.Status == ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.UnScanned) != batchWorkOrderDetailData.Count)
+                            if (batchWorkOrderDetailData.Count(t => t.Status == Fentavan.ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.UnProcessed) != batchWorkOrderDetailData.Count)
                                 await _scanCommon.UpdateWorkOrderDetailDataAsync(batchWorkOrderDetailData.ToList(), machineDto);
                         }
                     }
                     if (orderWorkOrderDetailData?.Count > 0)
                     {
-                        if (orderWorkOrderDetailData.Count(t => t.Status == ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.HasScanned) > 0)
+                        if (orderWorkOrderDetailData.Count(t => t.Status == Fentavan.ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.Completed) > 0)
                         {
-                            if (orderWorkOrderDetailData.Count(t => t.Status == ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.UnScanned) != orderWorkOrderDetailData.Count)
+                            if (orderWorkOrderDetailData.Count(t => t.Status == Fentavan.ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.UnProcessed) != orderWorkOrderDetailData.Count)
                                 await _scanCommon.UpdateWorkOrderDetailDataAsync(orderWorkOrderDetailData.ToList(), machineDto);
                         }
                     }
@@ -56,17 +56,17 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     // which list is saved.
                     if (batchWorkOrderDetailData?.Count > 0 && !isAllData && tab.Equals(tabArr[0]))
                     {
-                        if (batchWorkOrderDetailData.Count(t => t.Status == ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.HasScanned) > 0)
+                        if (batchWorkOrderDetailData.Count(t => t.Status == Fentavan.ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.Completed) > 0)
                         {
-                            if (batchWorkOrderDetailData.Count(t => t.Status == ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.UnScanned) != batchWorkOrderDetailData.Count)
+                            if (batchWorkOrderDetailData.Count(t => t.Status == Fentavan.ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.UnProcessed) != batchWorkOrderDetailData.Count)
                                 await _scanCommon.UpdateWorkOrderDetailDataAsync(batchWorkOrderDetailData.ToList(), machineDto);
                         }
                     }
                     if (orderWorkOrderDetailData?.Count > 0 && !isAllData && tab.Equals(tabArr[1]))
                     {
-                        if (orderWorkOrderDetailData.Count(t => t.Status == ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.HasScanned) > 0)
+                        if (orderWorkOrderDetailData.Count(t => t.Status == Fentavan.ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.Completed) > 0)
                         {
-                            if (orderWorkOrderDetailData.Count(t => t.Status == ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.UnScanned) != orderWorkOrderDetailData.Count)
+                            if (orderWorkOrderDetailData.Count(t => t.Status == Fentavan.ProductionScheduling.ProductionSolutions.WorkOrderDetailStatus.UnProcessed) != orderWorkOrderDetailData.Count)
                                 await _scanCommon.UpdateWorkOrderDetailDataAsync(orderWorkOrderDetailData.ToList(), machineDto);
                         }
                     }
