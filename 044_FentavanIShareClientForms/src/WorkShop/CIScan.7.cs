@@ -133,11 +133,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                                 {
                                     try
                                     {
-                                        new SpeechSynthesizer()
-                                        {
-                                            Rate = -1,
-                                            Volume = 100
-                                        }.SpeakAsync(scanData.Single);
+                                        Speak(scanData.Single);
                                     }
                                     catch
                                     {
@@ -359,6 +355,19 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 }
             }
             return data;
+        }
+
+        /// <summary>
+        /// Speaks the text on the system's voice; apart from the scan so that a machine without the
+        /// speech assembly (Mono has none) fails here, where the scan catches it, and not in the scan.
+        /// </summary>
+        private static void Speak(string text)
+        {
+            new SpeechSynthesizer()
+            {
+                Rate = -1,
+                Volume = 100
+            }.SpeakAsync(text);
         }
     }
 }
