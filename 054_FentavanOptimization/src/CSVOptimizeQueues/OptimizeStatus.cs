@@ -23,16 +23,7 @@ namespace Fentavan.Optimization.CSVOptimizeQueues
         /// <summary>
         /// 优化失败
         /// </summary>
-        OptimizeFailure,
-
-        // The names the customised optimisation job and the optimisation process job use: an entry waiting for its
-        // run (the process job queues it with 0) is pending, not yet optimised; one being run is optimising; one whose
-        // run failed is in error, an anomaly.
-        Pending = NotOptimize,
-        UnOptimized = NotOptimize,
-        Optimizing = Optimizeing,
-        Error = OptimizeFailure,
-        Anomaly = OptimizeFailure
+        OptimizeFailure
     }
 
 }

@@ -78,7 +78,7 @@ namespace Fentavan.Tests.CustomizeProject
                 {
                     scheduling.ServiceProvider.GetRequiredService<IOptimizeSettingAppService>().CreateAsync(new OptimizeSettingCreateDto { IpAddress = IPScanner.GetIpAddress(), OptimizePath = folder, UserNamePath = folder, SawPath = folder }).GetAwaiter().GetResult();
                     var queues = optimization.ServiceProvider.GetRequiredService<ICSVOptimizeQueuesAppService>();
-                    var entry = queues.CreateAsync(new CSVOptimizeQueueCreateDto { PlanNo = "P62C", IpAddress = IPScanner.GetIpAddress(), OptimizeStatus = OptimizeStatus.Pending }).GetAwaiter().GetResult();
+                    var entry = queues.CreateAsync(new CSVOptimizeQueueCreateDto { PlanNo = "P62C", IpAddress = IPScanner.GetIpAddress(), OptimizeStatus = OptimizeStatus.NotOptimize }).GetAwaiter().GetResult();
 
                     InShell(program, shell =>
                     {
@@ -94,7 +94,7 @@ namespace Fentavan.Tests.CustomizeProject
                     });
 
                     var failed = queues.GetAsync(entry.Id).GetAwaiter().GetResult();
-                    Assert.Equal((OptimizeStatus.Error, "优化失败", "CustomizeProject::Permission:CRUserNamePathError"), (failed.OptimizeStatus, failed.UpdateStatus, failed.ExceptionMsg));
+                    Assert.Equal((OptimizeStatus.OptimizeFailure, "优化失败", "CustomizeProject::Permission:CRUserNamePathError"), (failed.OptimizeStatus, failed.UpdateStatus, failed.ExceptionMsg));
                 }
             }
             finally

@@ -86,9 +86,9 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                     IpAddress = "127.0.0.1"
                 });
             }
-            if (input.Items.Where(t=>t.OptimizeStatus == OptimizeStatus.Optimizing).Count() == 0)
+            if (input.Items.Where(t=>t.OptimizeStatus == OptimizeStatus.Optimizeing).Count() == 0)
             {
-                var pendingList = input.Items.Where(t => t.OptimizeStatus == OptimizeStatus.Pending);
+                var pendingList = input.Items.Where(t => t.OptimizeStatus == OptimizeStatus.NotOptimize);
                 if (pendingList.Count() > 0)
                 {
                     CSVOptimizeQueueDto optimizeQueue = pendingList.OrderByDescending(t => t.CreationTime).First();
@@ -98,7 +98,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                         {
                             if (Encoding.Default.GetBytes(optimizeQueue.PlanNo).Length > 50)
                             {
-                                optimizeQueue.OptimizeStatus = OptimizeStatus.Error;
+                                optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                                 optimizeQueue.UpdateTime = DateTime.Now;
                                 optimizeQueue.UpdateStatus = "优化报错";
                                 optimizeQueue.ExceptionMsg = L["Optimization::CSVNameLengthHint"]; 
@@ -110,13 +110,13 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                             var result=await CutRiteOptimizeAsync(optimizeQueue, _optimizeSettingDto, _csvOptimizationService, minuteTimeOut);
                             if (result.ResultType == OperationResultType.Error)
                             {
-                                optimizeQueue.OptimizeStatus = OptimizeStatus.Error;
+                                optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                                 optimizeQueue.ExceptionMsg = result.Message;
                                 optimizeQueue.UpdateStatus = "优化失败";
                             }
                             else if(result.ResultType == OperationResultType.No)
                             {
-                                optimizeQueue.OptimizeStatus = OptimizeStatus.Error;
+                                optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                                 optimizeQueue.ExceptionMsg = result.Message;
                                 optimizeQueue.UpdateStatus = "文件数据丢失";
                             }
@@ -133,7 +133,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                         }
                         else
                         {
-                            optimizeQueue.OptimizeStatus = OptimizeStatus.Error;
+                            optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                             optimizeQueue.UpdateTime = DateTime.Now;
                             optimizeQueue.UpdateStatus = "优化报错";
                             optimizeQueue.ExceptionMsg = L["ProductionScheduling::OptimizeQueues:OptimizeSetting"];
@@ -144,7 +144,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                     }
                     catch (Exception ex)
                     {
-                        optimizeQueue.OptimizeStatus = OptimizeStatus.Error;
+                        optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                         optimizeQueue.UpdateTime = DateTime.Now;
                         optimizeQueue.UpdateStatus = "优化报错";
                         optimizeQueue.ExceptionMsg = ex.Message;
@@ -156,14 +156,14 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                     }
                 }
             }
-            else if(input.Items.Where(t => t.OptimizeStatus == OptimizeStatus.Optimizing).Count()>0)
+            else if(input.Items.Where(t => t.OptimizeStatus == OptimizeStatus.Optimizeing).Count()>0)
             {
-                CSVOptimizeQueueDto optimizeQueue = input.Items.Where(t => t.OptimizeStatus == OptimizeStatus.Optimizing).First();
+                CSVOptimizeQueueDto optimizeQueue = input.Items.Where(t => t.OptimizeStatus == OptimizeStatus.Optimizeing).First();
                 optimizeQueue.UpdateTime = DateTime.Now;
                 var totalMinutes = optimizeQueue.UpdateTime.Value - optimizeQueue.StartTime.Value;
                 if (totalMinutes.TotalMinutes >= minuteTimeOut)
                 {
-                    optimizeQueue.OptimizeStatus = OptimizeStatus.Error;
+                    optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                     optimizeQueue.ExceptionMsg = L["ProductionScheduling::OptimizeQueues:OptimizeOvertime"];
                     optimizeQueue.UpdateStatus = "优化超时";
                     var opUpdate = _objectMapper.Map<CSVOptimizeQueueDto, CSVOptimizeQueueUpdateDto>(optimizeQueue);
@@ -240,7 +240,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
             //生成导出文件
             string exportPath = sysexppath;
             string filename = Path.Combine(exportPath, optimizeQueue.PlanNo + ".mdb");
-            optimizeQueue.OptimizeStatus = OptimizeStatus.Optimizing;
+            optimizeQueue.OptimizeStatus = OptimizeStatus.Optimizeing;
             optimizeQueue.UpdateTime = DateTime.Now;
             optimizeQueue.StartTime = DateTime.Now;
             var optUpdate = _objectMapper.Map<CSVOptimizeQueueDto, CSVOptimizeQueueUpdateDto>(optimizeQueue);

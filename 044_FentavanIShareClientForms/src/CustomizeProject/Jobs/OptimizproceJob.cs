@@ -252,7 +252,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                         {
                             if (DateTime.Now > batch.LastModificationTime.Value.AddMinutes(8))
                             {
-                                if (optQueueDto == null || optQueueDto.OptimizeStatus == Fentavan.Optimization.CSVOptimizeQueues.OptimizeStatus.Anomaly || optQueueDto.OptimizeStatus == Fentavan.Optimization.CSVOptimizeQueues.OptimizeStatus.UnOptimized)
+                                if (optQueueDto == null || optQueueDto.OptimizeStatus == Fentavan.Optimization.CSVOptimizeQueues.OptimizeStatus.OptimizeFailure || optQueueDto.OptimizeStatus == Fentavan.Optimization.CSVOptimizeQueues.OptimizeStatus.NotOptimize)
                                 {
                                     var sql2 = $@" Update T_ProductionScheduling_ProductionBatch set BatchStatus=3,Remark=N'处理超时：处理超过8分钟未更新！',LastModificationTime=getdate() where Id='{batch.Id}' ";
                                     await _stimulsoftReportAppService.ExecuteNonQueryAsync(new GetReportSqlInput { SqlCommand = sql2 });
