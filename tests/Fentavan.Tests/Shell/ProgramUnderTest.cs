@@ -57,9 +57,18 @@ namespace Fentavan.Tests.Shell
             // tests' applications (of other modules) in this process may have filled.
             typeof(ApplicationConfigurationProvider).GetField("_applicationConfigurationDto", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             typeof(LocalizationConfiguration).GetField("localizations", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-            Login = new LoginForm();
-            Login.Show();
-            Application.DoEvents();
+            try
+            {
+                Login = new LoginForm();
+                Login.Show();
+                Application.DoEvents();
+            }
+            catch
+            {
+                // A program that does not start (no display) leaves no server running.
+                Server.Dispose();
+                throw;
+            }
         }
 
         private void Keep(string path)
