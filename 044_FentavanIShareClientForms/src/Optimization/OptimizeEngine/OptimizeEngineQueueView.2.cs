@@ -336,7 +336,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             foreach (var selectedRow in gridView.GetSelectedRows())
             {
                 var entity = gridView.GetRow(selectedRow) as EngineCsvInformationDto;
-                if (entity != null && entity.OptimizeStatus != (int)OptimizeStatusType.Optimizing)
+                if (entity != null && entity.OptimizeStatus != (int)EngineOptimizeStatus.Optimizeing)
                 {
                     ids.Add(entity.Id);
                 }
