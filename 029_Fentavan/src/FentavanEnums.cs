@@ -27,17 +27,12 @@ public enum FentavanGEnum5
 	const_3
 }
 
-/// <summary>
-/// Side a strip's free corner goes to. The layout sets it as Lengthwise or Crosswise and the
-/// strip filling reads it as Length or Width: the two names stand for the same two values.
-/// </summary>
+/// <summary>Side a strip's free corner goes to: none, lengthwise or crosswise.</summary>
 public enum FentavanGEnum3
 {
 	None,
 	Lengthwise,
-	Crosswise,
-	Length = Lengthwise,
-	Width = Crosswise
+	Crosswise
 }
 
 /// <summary>Cut direction of a layout: horizontal cuts first, vertical first, or chosen.</summary>

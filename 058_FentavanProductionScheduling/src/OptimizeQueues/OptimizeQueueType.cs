@@ -14,9 +14,6 @@ namespace Fentavan.ProductionScheduling.OptimizeQueues
         EngineerOrder = 5,
         ProduceBatch = 6,
         EngineerBatch = 7,
-        WorkOrder = 8,
-        // The names the optimisation job's result reading uses: a production order's queue, an engineering order's.
-        称量优化 = ProductOrder,
-        工程优化 = EngineeringOrder
+        WorkOrder = 8
     }
 }

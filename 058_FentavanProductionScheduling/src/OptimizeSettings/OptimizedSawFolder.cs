@@ -7,9 +7,6 @@ namespace Fentavan.ProductionScheduling.OptimizeSettings
     {
         Not = 0,                    //0 : 不使用自动分组
         AccordingOperationPlanNo = 1,       //1 : 根据工序 + 工单批次 自动分组
-        AccordingOperation = 2,             //2 : 根据工序 自动分组 
-        // The names the optimisation job uses: None leaves the saw file where it is, Boarder groups by operation alone.
-        None = Not,
-        Boarder = AccordingOperation
+        AccordingOperation = 2              //2 : 根据工序 自动分组 
     }
 }

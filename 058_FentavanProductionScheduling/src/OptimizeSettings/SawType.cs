@@ -16,10 +16,6 @@ namespace Fentavan.ProductionScheduling.OptimizeSettings
         /// </summary>
         KdxW4ChildParts = 6,
         CutRite2020 = 7,
-        GpdQxy = 8,
-        /// <summary>
-        /// The name the customised optimisation job signs a saw file by, as the CSV optimisation service does for CutRite2020.
-        /// </summary>
-        东角 = CutRite2020
+        GpdQxy = 8
     }
 }

@@ -8,9 +8,8 @@ namespace Fentavan.ProductionScheduling.ProductionBatchs
         Not = 0,                       //0 : 不使用
         Productivity = 1,              //1 : 产能
         BoardsUtilization = 2,         //2 : 板材
-        // The names the optimisation job uses: not confirmed is not used; a run of several parameters whose
-        // setting is EnoughSettingPaintingPre is not confirmed automatically.
-        NotConfirm = Not,
+        // The name the optimisation job uses: a run of several parameters whose setting is
+        // EnoughSettingPaintingPre is not confirmed automatically.
         EnoughSettingPaintingPre = 3
     }
 }

@@ -20,10 +20,7 @@ namespace Fentavan.SplitOrder.MaterialCalculationQueues
         /// <summary>
         /// 计算失败
         /// </summary>
-        CalculationFailed = 3,
-        // The names the order material calculation ends a queue entry with.
-        完成 = CalculationSuccessful,
-        异常 = CalculationFailed
+        CalculationFailed = 3
     }
 
 }

@@ -34,10 +34,8 @@ namespace Fentavan.SplitOrder.MaterialCalculationRules
         /// 气泡膜
         /// </summary>
         Sutsurface = 5,
-        // The names the order material calculation's filter rules use: metal parts and their spray finishes are the
-        // metal kinds; cabinets, door panels, hardware and cabinet spray finishes follow.
-        金属件 = Metals,
-        金属件喷油件 = ProcessMetal,
+        // The names the order material calculation's filter rules use: cabinets, door panels, hardware and cabinet
+        // spray finishes.
         橱柜 = 6,
         门板 = 7,
         五金 = 8,

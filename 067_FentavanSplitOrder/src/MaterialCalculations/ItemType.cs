@@ -29,8 +29,7 @@ namespace Fentavan.SplitOrder.MaterialCalculations
         /// 空面体
         /// </summary>
         BottomSurf = 5,
-        // The names the order material calculation's results use: metal (Matel), bars, metal and cabinet spray finishes.
-        Metal = Matel,
+        // The names the order material calculation's results use: bars, metal and cabinet spray finishes.
         Bar = 6,
         MetalProcess = 7,
         CabinetProcess = 8

@@ -36,7 +36,7 @@ namespace ELTATO.DataTransform
                 result = optimizeFileContract.OptimizeExecute(optimizeParameterViewModel);
                 // The loop stops at the first 通过 result. If none passes, the last attempt's result
                 // is returned. Sleep blocks the calling thread throughout.
-                if (result.ResultType == OptimizeResultType.通过)
+                if (result.ResultType == OptimizeResultType.Success)
                     break;
             }
             return result;

@@ -539,7 +539,7 @@ namespace Fentavan.DataCutting
 					lengthNode = CreateNode(offset, size, strip.gclass139_0.bool_0);
 					if (lengthNode != null && method_92() && freeArea.int_1 < layoutHelper.method_40())
 					{
-						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Length && freeArea.int_0 + offset == layoutHelper.method_39() && freeArea.int_1 + size == layoutHelper.method_40();
+						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Lengthwise && freeArea.int_0 + offset == layoutHelper.method_39() && freeArea.int_1 + size == layoutHelper.method_40();
 						if (fillsCorner || CanExtendLength(strip))
 						{
 							AlignPartChain((SamePartLeaf)lengthNode.gclass137_0, strip.gclass139_0.gclass137_0, false, strip.gclass139_0.bool_0);
@@ -560,7 +560,7 @@ namespace Fentavan.DataCutting
 					widthNode = CreateNode(size, offset, strip.gclass139_0.bool_0);
 					if (widthNode != null && method_92() && freeArea.int_0 < layoutHelper.method_39())
 					{
-						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Width && freeArea.int_1 + offset == layoutHelper.method_40() && freeArea.int_0 + size == layoutHelper.method_39();
+						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Crosswise && freeArea.int_1 + offset == layoutHelper.method_40() && freeArea.int_0 + size == layoutHelper.method_39();
 						if (fillsCorner || CanExtendWidth(strip))
 						{
 							AlignPartChain((SamePartLeaf)widthNode.gclass137_0, strip.gclass139_0.gclass137_0, true, !strip.gclass139_0.bool_0);
@@ -587,7 +587,7 @@ namespace Fentavan.DataCutting
 					}
 					strip.gclass139_0.method_3(widthNode);
 				}
-				if (genum3_0 == FentavanGEnum3.Length && strip.int_3 == 0 && widthNode.method_2() == null && widthNode.method_0() == null)
+				if (genum3_0 == FentavanGEnum3.Lengthwise && strip.int_3 == 0 && widthNode.method_2() == null && widthNode.method_0() == null)
 				{
 					AddLengthRemainder(widthNode, strip.method_1());
 				}
@@ -610,7 +610,7 @@ namespace Fentavan.DataCutting
 					}
 					strip.gclass139_0.method_1(lengthNode);
 				}
-				if (genum3_0 == FentavanGEnum3.Width && strip.int_2 == 0 && lengthNode.method_2() == null && lengthNode.method_0() == null)
+				if (genum3_0 == FentavanGEnum3.Crosswise && strip.int_2 == 0 && lengthNode.method_2() == null && lengthNode.method_0() == null)
 				{
 					AddWidthRemainder(lengthNode, strip.method_5());
 				}
@@ -1055,11 +1055,11 @@ namespace Fentavan.DataCutting
 			FentavanGEnum3 mode = genum3_0;
 			// In Length mode a length of 0 never matches, so only pieces as wide as int_15 are
 			// marked; Width mode is the mirror case.
-			if (mode == FentavanGEnum3.Length)
+			if (mode == FentavanGEnum3.Lengthwise)
 			{
 				MarkFullNodes(root, 0, int_15);
 			}
-			else if (mode == FentavanGEnum3.Width)
+			else if (mode == FentavanGEnum3.Crosswise)
 			{
 				MarkFullNodes(root, int_14, 0);
 			}

@@ -33,14 +33,7 @@ namespace Fentavan.ProductionScheduling.ProductionSolutions
         /// <summary>
         /// 下达完结
         /// </summary>
-        ReleaseComplet =6,
-        // The names the optimisation job and queue screens use: a solution set back for a new run is created
-        // again, one whose run is taken is optimising, one whose result is stored is optimised.
-        Created = Create,
-        NotBegin = Create,
-        启动优化 = Create,
-        优化中 = Optimizing,
-        优化成功 = Optimized
+        ReleaseComplet =6
 
     }
 }

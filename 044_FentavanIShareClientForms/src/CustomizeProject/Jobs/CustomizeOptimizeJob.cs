@@ -307,7 +307,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
             }
             if (result.ResultType == OperationResultType.Warning)
             {
-                optResult.ResultType = OptimizeResultType.Warning;
+                optResult.ResultType = OptimizeResultType.Warn;
                 optResult.Message = result.Message;
             }
             else
@@ -332,7 +332,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                         return result;
                     }
                     
-                    if (optimizeSettingDto.SawType == SawType.东角 && FileHelper.IsExistFile(sawFile))
+                    if (optimizeSettingDto.SawType == SawType.CutRite2020 && FileHelper.IsExistFile(sawFile))
                     {
                         DataSignFactory.SignSawFile(sawFile);
                     }

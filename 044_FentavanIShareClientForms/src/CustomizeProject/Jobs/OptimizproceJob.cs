@@ -72,7 +72,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
 
             var planList = await _productionBatchAppService.GetListAsync(new GetProductionBatchsInput()
             {
-                BatchStatus = BatchStatus.Optimizing
+                BatchStatus = BatchStatus.BatchComplet
             });
             if (planList.Items.Count > 0)
             {
@@ -235,7 +235,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                 //判断是否超时
                 var planList1 = await _productionBatchAppService.GetListAsync(new GetProductionBatchsInput()
                 {
-                    BatchStatus = BatchStatus.PlanUpdata
+                    BatchStatus = BatchStatus.processing
                 });
                 if (planList1.Items.Count == 0)
                 {

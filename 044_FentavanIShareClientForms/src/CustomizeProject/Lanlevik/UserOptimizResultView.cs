@@ -208,7 +208,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
                 planNo = this.barEditItem1.EditValue.ToString();
             }
             // Only batches in WaitOptimize status are listed.
-            var list = (await _productionBatchAppService.GetListAsync(new GetProductionBatchsInput(){BatchStatus=BatchStatus.WaitOptimize,PlanNo=planNo})).Items;
+            var list = (await _productionBatchAppService.GetListAsync(new GetProductionBatchsInput(){BatchStatus=BatchStatus.Reject,PlanNo=planNo})).Items;
             // Newest batches come first, so after a reload the top row is the most recent one.
             var newlist= list.OrderByDescending(x => x.CreationTime).ToList();
             if (newlist != null && newlist.Any())

@@ -303,7 +303,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 {
                     var item = optimizeSetting.Items.ToList().FirstOrDefault();
                     var update = _objectMapper.Map<OptimizeSettingDto, OptimizeSettingUpdateDto>(item!);
-                    update.SettingStatus = SettingStatus.NotProcessing;
+                    update.SettingStatus = SettingStatus.Free;
                     await _optimizeSettingAppService.UpdateAsync(item.Id, update);
                 }
             }
@@ -377,10 +377,10 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 }
                 foreach (var item in optimizeSettingListResult.Items!.ToList())
                 {
-                    if (item.SettingStatus == SettingStatus.Processing)
+                    if (item.SettingStatus == SettingStatus.Busy)
                     {
                         var update = _objectMapper.Map<OptimizeSettingDto, OptimizeSettingUpdateDto>(item);
-                        update.SettingStatus = SettingStatus.NotProcessing;
+                        update.SettingStatus = SettingStatus.Free;
                         await _optimizeSettingAppService.UpdateAsync(item.Id, update);
                     }
                 }
@@ -440,7 +440,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                             // Only the first plan returned for the number is reset.
                             var itemSolution = resultSolution.Items.ToList().FirstOrDefault();
                             var update = _objectMapper.Map<ProductionSolutionDto, ProductionSolutionUpdateDto>(itemSolution);
-                            update.SolutionStatus = SolutionStatusType.NotBegin;
+                            update.SolutionStatus = SolutionStatusType.Create;
                             await _productionSolutionAppService.UpdateAsync(itemSolution.Id, update);
                             await _optimizeQueueAppService.DeleteAsync(item.Id);
                         }
@@ -461,10 +461,10 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
 
                 foreach (var item in optimizeSettingListResult.Items!.ToList())
                 {
-                    if (item.SettingStatus == SettingStatus.Processing)
+                    if (item.SettingStatus == SettingStatus.Busy)
                     {
                         var update = _objectMapper.Map<OptimizeSettingDto, OptimizeSettingUpdateDto>(item);
-                        update.SettingStatus = SettingStatus.NotProcessing;
+                        update.SettingStatus = SettingStatus.Free;
                         await _optimizeSettingAppService.UpdateAsync(item.Id, update);
                     }
                 }

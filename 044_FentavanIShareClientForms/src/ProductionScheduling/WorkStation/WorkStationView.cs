@@ -265,7 +265,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.WorkStation
             btnStop.Enabled = false;
             await _scheduleCenter.StopJobAsync(_jobName, _jobGroup);
             var settings = await _appService.GetListAsync(new GetOptimizeSettingsInput { MaxResultCount = 999 });
-            foreach (var item in settings.Items.Where(c => c.SettingStatus == SettingStatus.Optimizing))
+            foreach (var item in settings.Items.Where(c => c.SettingStatus == SettingStatus.Busy))
             {
                 var update = _objectMapper.Map<OptimizeSettingDto, OptimizeSettingUpdateDto>(item);
                 update.SettingStatus = SettingStatus.Free;

@@ -1,8 +1,7 @@
 namespace pelvoVan.Application.Enums
 {
     /// <summary>
-    /// Kind of an element of the optimizer response tree. The saw-file builders read some kinds under
-    /// a second name: a part is a panel, a rest an offcut and a tension trim a spacer.
+    /// Kind of an element of the optimizer response tree.
     /// </summary>
     public enum APSResponseChildType
     {
@@ -16,9 +15,6 @@ namespace pelvoVan.Application.Enums
         Cut,
         Dado,
         RebateXDado,
-        RebateYDado,
-        Panel = Part,
-        Offcut = Rest,
-        Spacer = TensionTrim
+        RebateYDado
     }
 }

@@ -75,7 +75,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 using (var con = OleConnectionProvider.GetOleConnection(filename))
                 {
                     if (con.State != ConnectionState.Open) con.Open();
-                    if(optimizeQueueEntity.OptimizeQueueType==Fentavan.ProductionScheduling.OptimizeQueues.OptimizeQueueType.称量优化)
+                    if(optimizeQueueEntity.OptimizeQueueType==Fentavan.ProductionScheduling.OptimizeQueues.OptimizeQueueType.ProductOrder)
                     {
                         // The optimization kind is checked before the view models. A material
                         // calculation is therefore handled by its own service even when a batch or
@@ -114,7 +114,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             opt.id = productionSolutionViewModel.Id;
                             // This status is set after the update DTO was mapped at 98. Moving
                             // either line changes what the update DTO carries.
-                            productionSolutionViewModel.SolutionStatus = Fentavan.ProductionScheduling.ProductionSolutions.SolutionStatusType.优化成功;
+                            productionSolutionViewModel.SolutionStatus = Fentavan.ProductionScheduling.ProductionSolutions.SolutionStatusType.Optimized;
                             opt.productionSolutionUpdateDto = productionSolutionUpdateDto;
                             opt.ProductionSolutionBatchBrowseCreateDtos = new List<Fentavan.ProductionScheduling.ProductionSolutionBatchBrowses.ProductionSolutionBatchBrowseCreateDto>();
                             opt.ProductionSolutionSawPictureBrowseCreateDtos = new List<Fentavan.ProductionScheduling.ProductionSolutionSawPictureBrowses.ProductionSolutionSawPictureBrowseCreateDto>();
@@ -292,7 +292,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                             optRemainingMaterialDtos = null;
                         }
                     }
-                    else if(optimizeQueueEntity.OptimizeQueueType == Fentavan.ProductionScheduling.OptimizeQueues.OptimizeQueueType.工程优化)
+                    else if(optimizeQueueEntity.OptimizeQueueType == Fentavan.ProductionScheduling.OptimizeQueues.OptimizeQueueType.EngineeringOrder)
                     {
                         var optMaterialDtos = await MaterialReader(con, optimizeQueueEntity, optPartParameter, L, workOrderDto, engineerWorkOrderDto);
                         var boards =await BoardReader(con, optimizeQueueEntity, optPartParameter, L, workOrderDto, engineerWorkOrderDto);

@@ -188,7 +188,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 List<string> matId_List = new List<string>();
 
                 //修改状态为优化中
-                optimizesetting.SettingStatus = SettingStatus.Optimizing;
+                optimizesetting.SettingStatus = SettingStatus.Busy;
                 // The status change is only persisted through the mapped update DTO. This same DTO
                 // instance is passed on to ReportOptimizeResult and Optimize later.
                 var optimizesettingUpdateDto = _objectMapper.Map<OptimizeSettingDto, OptimizeSettingUpdateDto>(optimizesetting);
@@ -953,7 +953,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                         // optResult, so Optimize records it together with the result.
                         if (result.ResultType == OperationResultType.Warning)
                         {
-                            optResult.ResultType = OptimizeResultType.Warning;
+                            optResult.ResultType = OptimizeResultType.Warn;
                             optResult.Message = result.Message;
                         }
                         else
@@ -1085,7 +1085,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 {
                     // A failed solution returns to Created with OptimizeStatus 1, so that it can
                     // be queued again.
-                    productionSolutionViewModel.SolutionStatus = SolutionStatusType.Created;
+                    productionSolutionViewModel.SolutionStatus = SolutionStatusType.Create;
                     productionSolutionViewModel.OptimizeStatus = (OptimizeStatus)1;
                     var solutionUpdateDto = _objectMapper.Map<ProductionSolutionViewModel, ProductionSolutionUpdateDto>(productionSolutionViewModel);
                     await _productionSolutionAppService.UpdateAsync(productionSolutionViewModel.Id, solutionUpdateDto);

@@ -59,7 +59,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             // Enum.Parse throws if the stored setting text is not a
             // ConfirmMorenOptimizeParameterResultType name. Only a remaining-material operation
             // set to NotConfirm fails the check.
-            if (operationdto.IsRemainMaterial && (ConfirmMorenOptimizeParameterResultType)Enum.Parse(typeof(ConfirmMorenOptimizeParameterResultType), productionSchedulingSettingDto.BatchSettingDto.ConfirmMorenOptimizeParameterResult) == ConfirmMorenOptimizeParameterResultType.NotConfirm)
+            if (operationdto.IsRemainMaterial && (ConfirmMorenOptimizeParameterResultType)Enum.Parse(typeof(ConfirmMorenOptimizeParameterResultType), productionSchedulingSettingDto.BatchSettingDto.ConfirmMorenOptimizeParameterResult) == ConfirmMorenOptimizeParameterResultType.Not)
             {
                 IsPass = false;
             }

@@ -78,7 +78,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             var optimizeLogCreateDto = objectMapper.Map<OptimizeLogDto, OptimizeLogCreateDto>(logDto);
             // The optimization setting is reset on success and on failure alike, before any status
             // work, so it is released even if a later step throws.
-            optimizeSetting.SettingStatus = SettingStatus.否;
+            optimizeSetting.SettingStatus = SettingStatus.Free;
             optimizeSettingUpdateDto = objectMapper.Map<OptimizeSettingDto, OptimizeSettingUpdateDto>(optimizeSetting);
             await optimizeSettingAppService.UpdateAsync(optimizeSetting.Id, optimizeSettingUpdateDto);
 
@@ -90,12 +90,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 // failed run puts it back to 启动优化 with OptimizeStatus 1.
                 if (IsSucess)
                 {
-                    productionSolutionViewModel.SolutionStatus = SolutionStatusType.优化中;
+                    productionSolutionViewModel.SolutionStatus = SolutionStatusType.Optimizing;
                     productionSolutionViewModel.OptimizeStatus = (OptimizeStatus)2;
                 }
                 else
                 {
-                    productionSolutionViewModel.SolutionStatus = SolutionStatusType.启动优化;
+                    productionSolutionViewModel.SolutionStatus = SolutionStatusType.Create;
                     productionSolutionViewModel.OptimizeStatus = (OptimizeStatus)1;
                 }
                 var productionSolutionUpdateDto = objectMapper.Map<ProductionSolutionViewModel, ProductionSolutionUpdateDto>(productionSolutionViewModel);

@@ -552,7 +552,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
 
                                 // None leaves the split source file where the optimizer exported
                                 // it.
-                                if (optimizeSetting.OptimizedSawFolder != OptimizedSawFolder.None)
+                                if (optimizeSetting.OptimizedSawFolder != OptimizedSawFolder.Not)
                                 {
                                     // 移动到订单对应的文件夹中
                                     string strFolder = Path.GetDirectoryName(sawFile);
@@ -561,7 +561,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                     // OpCode alone, any other value uses PlanNo and OpCode joined
                                     // by an underscore. With PlanNo "P01" and OpCode "W7" that
                                     // gives "P01_W7" or just "W7", created beside the saw file.
-                                    string strPath = Path.Combine(strFolder, optimizeSetting.OptimizedSawFolder == OptimizedSawFolder.Boarder ? strWonoOrCwono : queueDto.PlanNo + "_" + strWonoOrCwono);
+                                    string strPath = Path.Combine(strFolder, optimizeSetting.OptimizedSawFolder == OptimizedSawFolder.AccordingOperation ? strWonoOrCwono : queueDto.PlanNo + "_" + strWonoOrCwono);
                                     if (Directory.Exists(strPath))
                                     {
                                         string strNewSawFile = Path.Combine(strPath, Path.GetFileNameWithoutExtension(sawFile) + ".saw");

@@ -79,7 +79,7 @@ public static class MaterialDependingOffcuts
     /// </summary>
     public static double LargeValueForOffcuts(UnitOfLength unitOfLength)
     {
-        return unitOfLength == UnitOfLength.Millimetre
+        return unitOfLength == UnitOfLength.mm
                    ? 9999
                    : 395;
     }
@@ -90,7 +90,7 @@ public static class MaterialDependingOffcuts
     /// </summary>
     public static double LargeValueForAreaOffcuts(UnitOfLength unitOfLength)
     {
-        return unitOfLength == UnitOfLength.Millimetre
+        return unitOfLength == UnitOfLength.mm
                    ? 99
                    : 1000;
     }

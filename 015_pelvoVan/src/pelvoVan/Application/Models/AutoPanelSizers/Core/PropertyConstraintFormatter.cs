@@ -27,7 +27,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
         {
             // Any unit other than Imperial, including values added later, falls back to the metric
             // format.
-            var unitSystem = unitOfLength == UnitOfLength.Imperial ? UnitSystem.Imperial : UnitSystem.Metric;
+            var unitSystem = unitOfLength == UnitOfLength.inch ? UnitSystem.Imperial : UnitSystem.Metric;
 
             // The value is rounded by formatting it to text with the configured format and parsing
             // it back. For example, with format "0.00", 12.3456 becomes "12.35" and then 12.35. If
@@ -70,7 +70,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static double FormatAreaToDoubleFromPropConstraint(double valueToFormat, UnitOfLength unitOfLength)
         {
-            var unitSystem = unitOfLength == UnitOfLength.Imperial ? UnitSystem.Imperial : UnitSystem.Metric;
+            var unitSystem = unitOfLength == UnitOfLength.inch ? UnitSystem.Imperial : UnitSystem.Metric;
 
             // Areas use their own machine parameter format, separate from the one for lengths, so
             // their precision can differ.
@@ -92,7 +92,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string FormatStringForGrid(string valueToFormat, UnitOfLength unitOfLength, ColumnModel column, bool partsGrid = true)
         {
-            var unitSystem = unitOfLength == UnitOfLength.Imperial ? UnitSystem.Imperial : UnitSystem.Metric;
+            var unitSystem = unitOfLength == UnitOfLength.inch ? UnitSystem.Imperial : UnitSystem.Metric;
 
             // Null or non-numeric text leaves this empty. Recognised columns then return an empty
             // string instead of the original text.
@@ -156,7 +156,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
         {
             // The current UI culture supplies separators, so "1.5" may appear as "1,5" under some
             // cultures.
-            return unitOfLength != UnitOfLength.Imperial
+            return unitOfLength != UnitOfLength.inch
                 ? value.ToString(unitSystem.Metric.Format, CultureInfo.CurrentUICulture.NumberFormat)
                 : value.ToString(unitSystem.Imperial.Format, CultureInfo.CurrentUICulture.NumberFormat);
         }
@@ -173,7 +173,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
         {
             // Formats with the UI culture like FormatValue, then parses the text back into a
             // rounded double, with 0 when parsing fails.
-            return unitOfLength != UnitOfLength.Imperial
+            return unitOfLength != UnitOfLength.inch
                 ? Converters.TryTo<double>(value.ToString(unitSystem.Metric.Format, CultureInfo.CurrentUICulture.NumberFormat)) ?? 0
                 : Converters.TryTo<double>(value.ToString(unitSystem.Imperial.Format, CultureInfo.CurrentUICulture.NumberFormat)) ?? 0;
         }

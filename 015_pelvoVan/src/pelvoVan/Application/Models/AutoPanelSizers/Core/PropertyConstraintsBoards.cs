@@ -45,7 +45,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
                     // Only Millimeter picks the metric constraint. Every other UnitOfLength value
                     // falls through to the imperial one, including any value added to the enum
                     // later.
-                    case UnitOfLength.Millimeter:   // base measurement system
+                    case UnitOfLength.mm:   // base measurement system
                         // The metric and imperial branches pass the same final false argument.
                         // Change both together to keep the two unit systems formatting alike.
                         return PropertyConstraints.Current.Board.Length.Metric.ToString(boardLength.Value, formatProvider, false);
@@ -88,7 +88,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
                 // the two can carry different limits or precision.
                 switch (unitOfLength)
                 {
-                    case UnitOfLength.Millimeter:   // base measurement system
+                    case UnitOfLength.mm:   // base measurement system
                         return PropertyConstraints.Current.Board.Width.Metric.ToString(boardWidth.Value, formatProvider, false);
                     default:
                         return PropertyConstraints.Current.Board.Width.Imperial.ToString(boardWidth.Value, formatProvider, false);

@@ -43,7 +43,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
                 // as imperial.
                 switch (unitOfLength)
                 {
-                    case UnitOfLength.Millimeter:   // base measurement system
+                    case UnitOfLength.mm:   // base measurement system
                         // Reads the Part constraints, not the Board ones, so part sizes may round
                         // or limit differently from board sizes of the same number.
                         return PropertyConstraints.Current.Part.Length.Metric.ToString(partLength.Value, formatProvider, false);
@@ -82,7 +82,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Core
             {
                 switch (unitOfLength)
                 {
-                    case UnitOfLength.Millimeter:   // base measurement system
+                    case UnitOfLength.mm:   // base measurement system
                         return PropertyConstraints.Current.Part.Width.Metric.ToString(partWidth.Value, formatProvider, false);
                     default:
                         // Every non-millimeter unit lands here, with the same final false argument

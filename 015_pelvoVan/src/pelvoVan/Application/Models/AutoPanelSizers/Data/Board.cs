@@ -73,7 +73,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Data
             {
                 // The grain follows the longer side; equal sides, or a missing size, fall to
                 // Length only when the comparison holds, otherwise Width.
-                var boardType = board.Length >= board.Width ? GrainType.Length : GrainType.Width;
+                var boardType = board.Length >= board.Width ? GrainType.GrainAlongLength : GrainType.GrainAlongWidth;
                 // The label is the enum's numeric value as text.
                 var boardLabel = (int)boardType;
 

@@ -80,7 +80,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                         foreach (var block in lay.Block.Childs)
                         {
                             var asapSummaryChildType = block.ChildType;
-                            if (asapSummaryChildType == APSResponseChildType.Panel || asapSummaryChildType == APSResponseChildType.Spacer || asapSummaryChildType == APSResponseChildType.Offcut || asapSummaryChildType == APSResponseChildType.Block)
+                            if (asapSummaryChildType == APSResponseChildType.Part || asapSummaryChildType == APSResponseChildType.TensionTrim || asapSummaryChildType == APSResponseChildType.Rest || asapSummaryChildType == APSResponseChildType.Block)
                             {
                                 // The dynamic cast defers overload resolution to run time, so the
                                 // block's actual type picks the CreateSheetItem overload. Children
@@ -135,7 +135,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                     foreach (var block in lay.Block.Childs)
                     {
                         var asapSummaryChildType = block.ChildType;
-                        if (asapSummaryChildType == APSResponseChildType.Panel || asapSummaryChildType == APSResponseChildType.Spacer || asapSummaryChildType == APSResponseChildType.Offcut || asapSummaryChildType == APSResponseChildType.Block)
+                        if (asapSummaryChildType == APSResponseChildType.Part || asapSummaryChildType == APSResponseChildType.TensionTrim || asapSummaryChildType == APSResponseChildType.Rest || asapSummaryChildType == APSResponseChildType.Block)
                         {
                             CreateSheetItem(job, (dynamic)block, lay, lay, itemsOrder, currentLayout.PtnrRecord.PtnrRecordElements, allParts, boardChild, material, sawFile, hasPremiumOrAdvancedLicenseAccess, planName);
                         }
@@ -172,7 +172,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
             foreach (var block in layout.Block.Childs)
             {
                 var asapSummaryChildType = block.ChildType;
-                if (asapSummaryChildType == APSResponseChildType.Panel || asapSummaryChildType == APSResponseChildType.Spacer || asapSummaryChildType == APSResponseChildType.Offcut || asapSummaryChildType == APSResponseChildType.Block)
+                if (asapSummaryChildType == APSResponseChildType.Part || asapSummaryChildType == APSResponseChildType.TensionTrim || asapSummaryChildType == APSResponseChildType.Rest || asapSummaryChildType == APSResponseChildType.Block)
                 {
                     CreateSheetItem(job, (dynamic)block, layout, layout, itemsOrder, currentLayout.PtnrRecord.PtnrRecordElements, allParts, board, material, sawFile, hasPremiumOrAdvancedLicenseAccess, planName);
                 }
@@ -217,7 +217,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                 foreach (var child in block.Childs)
                 {
                     var asapSummaryChildType = child.ChildType;
-                    if (asapSummaryChildType == APSResponseChildType.Panel || asapSummaryChildType == APSResponseChildType.Spacer || asapSummaryChildType == APSResponseChildType.Offcut || asapSummaryChildType == APSResponseChildType.Block)
+                    if (asapSummaryChildType == APSResponseChildType.Part || asapSummaryChildType == APSResponseChildType.TensionTrim || asapSummaryChildType == APSResponseChildType.Rest || asapSummaryChildType == APSResponseChildType.Block)
                     {
                         CreateSheetItem(job, (dynamic)child, block, sheet, subItemsOrder, sawBlock.PtnrRecordElements, parts, board, material, sawFile, hasPremiumOrAdvancedLicenseAccess, planName);
                     }
