@@ -33,12 +33,6 @@ namespace Fentavan.SplitOrder.MaterialCalculationRules
         /// <summary>
         /// 气泡膜
         /// </summary>
-        Sutsurface = 5,
-        // The names the order material calculation's filter rules use: cabinets, door panels, hardware and cabinet
-        // spray finishes.
-        橱柜 = 6,
-        门板 = 7,
-        五金 = 8,
-        柜体喷油件 = 9
+        Sutsurface = 5
     }
 }

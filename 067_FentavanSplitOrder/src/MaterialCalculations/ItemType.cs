@@ -28,10 +28,6 @@ namespace Fentavan.SplitOrder.MaterialCalculations
         /// <summary>
         /// 空面体
         /// </summary>
-        BottomSurf = 5,
-        // The names the order material calculation's results use: bars, metal and cabinet spray finishes.
-        Bar = 6,
-        MetalProcess = 7,
-        CabinetProcess = 8
+        BottomSurf = 5
     }
 }
