@@ -131,7 +131,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             var packageSetting = await _packageSettingAppService.GetAsync();
 
             // 料箱条码
-            if (packageSetting.InBoundBinMode != InBoundBinModeType.StoreHouse)
+            if (packageSetting.InBoundBinMode != InBoundBinModeType.Bin)
             {
                 var tray = new GetTrayInput();
                 tray.TrayType = TrayType.Tray_InWarehouse;
@@ -209,7 +209,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     }
                 }
 
-                if (packageSetting.InBoundMode == InBoundModeType.BarCode && packageSetting.WarehousingCheck != WarehousingCheckType.SpecialEquipment)
+                if (packageSetting.InBoundMode == InBoundModeType.Package && packageSetting.WarehousingCheck != WarehousingCheckType.OrderId)
                 {
                     foreach (var package in packageVM_List)
                     {

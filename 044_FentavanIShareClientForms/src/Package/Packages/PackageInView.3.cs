@@ -61,7 +61,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             // In sales order mode a sales package needs a sales order. It is also blocked while
             // any package of that sales order still has SequenceNo 0. Only the first 999 packages
             // are fetched for this check.
-            if (setting.InBoundMode == InBoundModeType.SalesOrder)
+            if (setting.InBoundMode == InBoundModeType.SalesOrderId)
             {
                 if (string.IsNullOrEmpty(salesOrderId))
                 {
@@ -86,7 +86,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             switch (setting.InBoundMode)
             {
                 // In order mode, any package of the order with SequenceNo 0 blocks the booking.
-                case InBoundModeType.Order:
+                case InBoundModeType.OrderId:
                     //允许分批入库，选择需要工单的销售包装包装，生产工单包装必须入库之后，才能入库销售包装
                     if ((await _packageAppService.GetPackageListAsync(orderId)).Where(m => m.SequenceNo == 0).Count() > 0)
                     {
@@ -138,7 +138,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 }
                 packageList.Add(package);
                 #region 新增list集合
-                if (setting.InBoundMode== InBoundModeType.AnyPackage && setting.WarehousingCheck!= WarehousingCheckType.NoCheck)
+                if (setting.InBoundMode== InBoundModeType.Package && setting.WarehousingCheck!= WarehousingCheckType.NoSetting)
                 {
                     // The scan list is keyed by package code. Selecting a package that is already
                     // scanned adds nothing, so the same code is never booked twice from the list.
@@ -166,9 +166,9 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             var packageInOutDtos = new List<PackageInOutBoundDto>();
             #region 扫描二维码弹窗确定入库
             //当为仅扫描入库时候，走List.Add 方法
-            if (setting.InBoundMode== InBoundModeType.AnyPackage && setting.WarehousingCheck!= WarehousingCheckType.NoCheck && packageInBoundScanList.Count>0)
+            if (setting.InBoundMode== InBoundModeType.Package && setting.WarehousingCheck!= WarehousingCheckType.NoSetting && packageInBoundScanList.Count>0)
             {
-                if (setting.WarehousingCheck == WarehousingCheckType.SalesOrderCheck)
+                if (setting.WarehousingCheck == WarehousingCheckType.SalesOrderId)
                 {
                     //统一入库一个
                     var salesOrderIds = packageInBoundScanList.Select(w => w.SalesOrderId).Distinct().ToList();
@@ -402,7 +402,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             // The scan cache is cleared only after a successful booking. Any return above keeps
             // the scans for a retry. Writing the empty list to disk keeps a restart from reloading
             // packages that were already booked.
-            if (setting.InBoundMode == InBoundModeType.AnyPackage && setting.WarehousingCheck != WarehousingCheckType.NoCheck)
+            if (setting.InBoundMode == InBoundModeType.Package && setting.WarehousingCheck != WarehousingCheckType.NoSetting)
             {
                 //01下一次打托盘之前  扫描了多一次，岂不是重复入库，的操作，加载
                 packageInBoundScanList = new List<PackageInBoundScanViewModel>();

@@ -43,7 +43,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
 
         private void lookUpStorehouseName_Properties_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            if (e.Button.Kind == ElneLio.Delete)
+            if (e.Button.Kind == ButtonPredefines.Delete)
             {
                 // The delete button on the lookup clears the selected location.
                 lookUpStorehouseName.EditValue = null;
@@ -79,10 +79,10 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             // packageExtendViewModels. It applies only when the warehousing check is not manual
             // and at least one scan is recorded; otherwise the packages passed in by the caller
             // are booked.
-            if (packageSettingDto.InBoundMode == InBoundModeType.Substitution
-               && packageSettingDto.WarehousingCheck != WarehousingCheckType.Manul && packageInBoundScanList.Count > 0)//入库逻辑替代扫描包装
+            if (packageSettingDto.InBoundMode == InBoundModeType.Package
+               && packageSettingDto.WarehousingCheck != WarehousingCheckType.OrderId && packageInBoundScanList.Count > 0)//入库逻辑替代扫描包装
             {
-                if (packageSettingDto.WarehousingCheck == WarehousingCheckType.Automatic)//自动识别检查
+                if (packageSettingDto.WarehousingCheck == WarehousingCheckType.SalesOrderId)//自动识别检查
                 {
                     //检测包装销售单数量是否一致
                     var packageSalesOrderIds = packageInBoundScanList.Select(w => w.SalesOrderId).Distinct().ToList();
@@ -289,8 +289,8 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                       packageInOutBoundDto.PackageCode);
                 }
 
-                if (packageSettingDto.InBoundMode == InBoundModeType.Substitution
-                    && packageSettingDto.WarehousingCheck != WarehousingCheckType.Manul)//入库逻辑替代扫描包装
+                if (packageSettingDto.InBoundMode == InBoundModeType.Package
+                    && packageSettingDto.WarehousingCheck != WarehousingCheckType.OrderId)//入库逻辑替代扫描包装
                 {
                     // The scan list is emptied and the local scan file is overwritten with an
                     // empty JSON list. File.CreateText truncates the file, so a reload starts with
@@ -423,14 +423,14 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 var packageExtendViewModels = gridControl4.DataSource as List<PackageExtendViewModel>;
                 // A booking proceeds when the grid has rows, or when substitution mode has pending
                 // scans.
-                if ((packageExtendViewModels != null && packageExtendViewModels.Count > 0) || (packageSettingDto.InBoundMode == InBoundModeType.Substitution
-               && packageSettingDto.WarehousingCheck != WarehousingCheckType.Manul && packageInBoundScanList.Count > 0))
+                if ((packageExtendViewModels != null && packageExtendViewModels.Count > 0) || (packageSettingDto.InBoundMode == InBoundModeType.Package
+               && packageSettingDto.WarehousingCheck != WarehousingCheckType.OrderId && packageInBoundScanList.Count > 0))
                 {
                     var packageIn = new List<PackageExtendViewModel>(); //批量入库前的数据集
                     // In substitution mode packageIn stays empty on purpose, because InBound reads
                     // the scan list instead.
-                    if (packageSettingDto.InBoundMode == InBoundModeType.Substitution
-                && packageSettingDto.WarehousingCheck != WarehousingCheckType.Manul && packageInBoundScanList.Count > 0)//入库逻辑替代扫描包装
+                    if (packageSettingDto.InBoundMode == InBoundModeType.Package
+                && packageSettingDto.WarehousingCheck != WarehousingCheckType.OrderId && packageInBoundScanList.Count > 0)//入库逻辑替代扫描包装
                     {
 
                     }

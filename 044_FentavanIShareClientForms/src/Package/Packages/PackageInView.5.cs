@@ -41,13 +41,13 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 // Proceeds if the grid holds packages, or if scan in-bound mode without scan
                 // inspection has saved scans. Otherwise it reports that nothing is scanned and
                 // unstored.
-                if ((list != null && list.Count > 0) || (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.ScanInBound && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.ScanInspection && packageInBoundScanList.Count > 0))
+                if ((list != null && list.Count > 0) || (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.Package && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.OrderId && packageInBoundScanList.Count > 0))
                 {
                     System.Collections.Generic.List<Fentavan.iShare.Client.Forms.Package.Packages.ViewModels.PackageExtendViewModel> selectPackageList = new System.Collections.Generic.List<Fentavan.iShare.Client.Forms.Package.Packages.ViewModels.PackageExtendViewModel>();
                     // This is the exact negation of the scan-list case in the check above. When it
                     // holds, the grid list must be non-null, so the Where below cannot receive
                     // null. When it does not hold, selectPackageList is passed to InBound empty.
-                    if (packageSettingDto.InBoundMode != Fentavan.Package.PackageInOutBounds.InBoundModeType.ScanInBound || packageSettingDto.WarehousingCheck == Fentavan.Package.PackageInOutBounds.WarehousingCheckType.ScanInspection || packageInBoundScanList.Count <= 0)
+                    if (packageSettingDto.InBoundMode != Fentavan.Package.PackageInOutBounds.InBoundModeType.Package || packageSettingDto.WarehousingCheck == Fentavan.Package.PackageInOutBounds.WarehousingCheckType.OrderId || packageInBoundScanList.Count <= 0)
                     {
                         // Only packages that are scanned (IsScanInBound == 1) and not yet booked
                         // in (no InBoundCode) are eligible.

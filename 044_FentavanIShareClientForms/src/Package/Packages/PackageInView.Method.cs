@@ -24,6 +24,7 @@ using Fentavan.Package.Packages;
 using Fentavan.Package.PackageStatisticss;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.MultiTenancy;
+using DataDictionaryModel = Fentavan.iShare.Client.Forms.WorkShop.ViewModels.DataDictionaryModel;
 
 namespace Fentavan.iShare.Client.Forms.Package.Packages
 {
@@ -117,7 +118,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                             var packageUpdateDto = _objectMapper.Map<PackageDto, PackageUpdateDto>(packageDto);
                             packageUpdateDto.IsScanInBound = false;
                             packageUpdateDto.ScanInBoundDateTime = DateTime.Now;
-                            packageUpdateDto.ScanInBoundHandler = Fentavan.iShare.Client.Forms.Shared.Extensions.StringExension.GetSubStringLength(userDto.UserName + "[" + ELTATO.Utility.Net.IPScanner.GetIpAddress() + "]", 256);
+                            packageUpdateDto.ScanInBoundHandler = Fentavan.iShare.Client.Forms.Shared.Extensions.StringExension.GetSubStringLength(userDto.UserName + "[" + Fentavan.Utility.Net.IPScanner.GetIpAddress() + "]", 256);
                             await _packageAppService.UpdateAsync(package.Id, packageUpdateDto);
                         }
                     }
@@ -125,8 +126,8 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 this.txtOrderNum.Text = null;
                 this.Reset();
                 //入库方式为混合，并且入库校验为销售单和生产单，需重置已扫描的包装号
-                if (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.Mix
-                    && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.All)
+                if (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.Package
+                    && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.OrderId)
                 {
                     packageInBoundScanList = new List<PackageInBoundScanViewModel>();
                     using (StreamWriter file = File.CreateText(packageInBoundScanFilePath))
@@ -185,7 +186,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     {
                         switch (packageSettingDto.InBoundMode)
                         {
-                            case Fentavan.Package.PackageInOutBounds.InBoundModeType.SalesOrder:
+                            case Fentavan.Package.PackageInOutBounds.InBoundModeType.SalesOrderId:
                                 // salesOrderId is still empty at this point, since it is only
                                 // assigned further down; in SalesOrder mode this branch therefore
                                 // always stops the bin booking with the message.
@@ -217,7 +218,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                                     return;
                                 }
                                 break;
-                            case Fentavan.Package.PackageInOutBounds.InBoundModeType.Order:
+                            case Fentavan.Package.PackageInOutBounds.InBoundModeType.OrderId:
                                 // orderId is also still empty here, so the check runs against an
                                 // empty order id.
                                 if ((await _packageAppService.GetPackageListAsync(orderId)).Where(m => m.SequenceNo == 0).Count() > 0)
@@ -230,7 +231,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                                     return;
                                 }
                                 break;
-                            case Fentavan.Package.PackageInOutBounds.InBoundModeType.Mix:
+                            case Fentavan.Package.PackageInOutBounds.InBoundModeType.Package:
 
                                 break;
                             default:
@@ -330,7 +331,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         // The handler text is user name plus IP, cut to 256 characters to fit the
                         // stored field.
                         packageUpdateDto.ScanInBoundHandler =
-                            Fentavan.iShare.Client.Forms.Shared.Extensions.StringExension.GetSubStringLength(userDto.UserName + "[" + ELTATO.Utility.Net.IPScanner.GetIpAddress() + "]", 256);
+                            Fentavan.iShare.Client.Forms.Shared.Extensions.StringExension.GetSubStringLength(userDto.UserName + "[" + Fentavan.Utility.Net.IPScanner.GetIpAddress() + "]", 256);
                         await _packageAppService.UpdateAsync(package.Id, packageUpdateDto);
                         SoundPlayerHelper.SoundPlayer("成功");
                         if (!checkEdit1.Checked)
@@ -342,8 +343,8 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         //入库方式为混合，并且入库校验为销售单和生产单，需记录已扫描的包装号
 
 
-                        if (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.Mix
-                            && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.All
+                        if (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.Package
+                            && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.OrderId
                               && packageInBoundScanList
                                   .Where(w => w.PackageCode == package.PackageCode).Count() == 0)
                         {
@@ -393,8 +394,8 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         //出库后再入库
                         if (package.IsOutBound
                             && packageSettingDto.IsRepeatableWarehousing
-                            && packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.Mix
-                              && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.All
+                            && packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.Package
+                              && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.OrderId
                               && packageInBoundScanList
                                   .Where(w => w.PackageCode == package.PackageCode).Count() == 0)
                         {
@@ -457,9 +458,9 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             bool isSalesOrder = false;
             // && binds tighter than ||: this is SalesOrder mode, or Mix mode with a check other
             // than All.
-            if (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.SalesOrder
-                || packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.Mix
-                && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.All)
+            if (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.SalesOrderId
+                || packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.Package
+                && packageSettingDto.WarehousingCheck != Fentavan.Package.PackageInOutBounds.WarehousingCheckType.OrderId)
             {
                 isSalesOrder = true;
             }
@@ -490,7 +491,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     && packageExtendViewModels.Count() > 0)
                 {
                     //判断是否可以合并入库
-                    if (packageSettingDto.WarehousingCheck == Fentavan.Package.PackageInOutBounds.WarehousingCheckType.All)
+                    if (packageSettingDto.WarehousingCheck == Fentavan.Package.PackageInOutBounds.WarehousingCheckType.OrderId)
                     {
 
                         int[] orderIds = this.gridView1.GetSelectedRows();
@@ -520,7 +521,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         }
                     }
                     //合并入库方式为单订单入库方式
-                    if (packageSettingDto.WarehousingCheck == Fentavan.Package.PackageInOutBounds.WarehousingCheckType.Order)
+                    if (packageSettingDto.WarehousingCheck == Fentavan.Package.PackageInOutBounds.WarehousingCheckType.SalesOrderId)
                     {
                         string sales
                             = packages
@@ -552,7 +553,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 {
                     packages2 = packages2.Where(w => ruleValues.Contains(w.PACategory)).ToList();
                 }
-                if (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.SalesOrder)
+                if (packageSettingDto.InBoundMode == Fentavan.Package.PackageInOutBounds.InBoundModeType.SalesOrderId)
                 {
                     // Totals count only numbered packages that are not bundles, the same rule used
                     // for the per-order counts below.

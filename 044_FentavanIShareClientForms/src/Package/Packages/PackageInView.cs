@@ -38,6 +38,98 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
 {
     public partial class PackageInView : DevExpress.XtraEditors.XtraUserControl, ITransientDependency
     {
+        private readonly ILocalizationConfiguration L;
+        private readonly IPackageAppService _packageAppService;
+        private readonly IPackageSettingAppService _packageSettingAppService;
+        private readonly IPackageInOutBoundsAppService _packageInOutBoundsAppService;
+        private readonly Fentavan.Package.PackageStatisticss.IPackageStatisticssAppService _packageStatisticssAppService;
+        private readonly Fentavan.SplitOrder.Orders.IOrderAppService _orderAppService;
+        private readonly IStorehouseAppService _storehouseAppService;
+        private readonly ITrayAppService _trayAppService;
+        private readonly Fentavan.Dictionary.DataDictionaries.IDataDictionaryAppService _dataDictionaryAppService;
+        private readonly IPageConfigurationAppService _pageConfigurationAppService;
+        private readonly Fentavan.Report.StimulsoftReports.IStimulsoftReportAppService _stimulsoftReportAppService;
+        private readonly IObjectMapper _objectMapper;
+        private readonly Volo.Abp.Json.IJsonSerializer _jsonSerializer;
+        private readonly IAddDynamicButtonService _addDynamicButtonService;
+        private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
+        private readonly Fentavan.IShare.Client.Core.Logs.ILogFile _logFile;
+        private readonly PackageStoreHouseDialog _packageStoreHouseDialog;
+        private readonly PackageSalesPartDialog _packageSalesPartDialog;
+        private readonly TransferWarehouseDialog _transferWarehouseDialog;
+        private PageConfigurationDto _pageConfigurationDto;
+        private PageConfigurationDto _pageConfigurationDto1;
+        private PageConfigurationDto _pageConfigurationDto2;
+        private PageConfigurationDto _pageConfigurationDto3;
+        private PageConfigurationDto _pageConfigurationDto4;
+
+        /// <summary>
+        /// The code last typed into the scan box: an order, sales order or package code, a bin or
+        /// tray code, or one of the commands 666 (clear the scans) and 999 (print the bin list).
+        /// </summary>
+        string orderNum = string.Empty;
+
+        /// <summary>
+        /// Packages scanned in package mode and waiting to be booked; kept in step with the scan
+        /// file (packageInBoundScanFilePath).
+        /// </summary>
+        List<PackageInBoundScanViewModel> packageInBoundScanList = new List<PackageInBoundScanViewModel>();
+
+        /// <summary>
+        /// The PA categories of the inbound production solutions the package settings name; empty
+        /// means every category.
+        /// </summary>
+        List<string> ruleValues = new List<string>();
+
+        /// <summary>The tray info code the last booking returned, printed on the inbound list.</summary>
+        string trayInfoCode = string.Empty;
+
+        /// <summary>The bin or tray code the last booking went to.</summary>
+        string inBoundBinOrTrayCode = string.Empty;
+
+        public PackageInView(
+            IPackageAppService packageAppService,
+            IPackageSettingAppService packageSettingAppService,
+            IPackageInOutBoundsAppService packageInOutBoundsAppService,
+            Fentavan.Package.PackageStatisticss.IPackageStatisticssAppService packageStatisticssAppService,
+            Fentavan.SplitOrder.Orders.IOrderAppService orderAppService,
+            IStorehouseAppService storehouseAppService,
+            ITrayAppService trayAppService,
+            Fentavan.Dictionary.DataDictionaries.IDataDictionaryAppService dataDictionaryAppService,
+            IPageConfigurationAppService pageConfigurationAppService,
+            Fentavan.Report.StimulsoftReports.IStimulsoftReportAppService stimulsoftReportAppService,
+            IObjectMapper objectMapper,
+            Volo.Abp.Json.IJsonSerializer jsonSerializer,
+            IAddDynamicButtonService addDynamicButtonService,
+            IApplicationConfigurationProvider applicationConfigurationProvider,
+            Fentavan.IShare.Client.Core.Logs.ILogFile logFile,
+            ILocalizationConfiguration l,
+            PackageStoreHouseDialog packageStoreHouseDialog,
+            PackageSalesPartDialog packageSalesPartDialog,
+            TransferWarehouseDialog transferWarehouseDialog)
+        {
+            InitializeComponent();
+            _packageAppService = packageAppService;
+            _packageSettingAppService = packageSettingAppService;
+            _packageInOutBoundsAppService = packageInOutBoundsAppService;
+            _packageStatisticssAppService = packageStatisticssAppService;
+            _orderAppService = orderAppService;
+            _storehouseAppService = storehouseAppService;
+            _trayAppService = trayAppService;
+            _dataDictionaryAppService = dataDictionaryAppService;
+            _pageConfigurationAppService = pageConfigurationAppService;
+            _stimulsoftReportAppService = stimulsoftReportAppService;
+            _objectMapper = objectMapper;
+            _jsonSerializer = jsonSerializer;
+            _addDynamicButtonService = addDynamicButtonService;
+            _applicationConfigurationProvider = applicationConfigurationProvider;
+            _logFile = logFile;
+            L = l;
+            _packageStoreHouseDialog = packageStoreHouseDialog;
+            _packageSalesPartDialog = packageSalesPartDialog;
+            _transferWarehouseDialog = transferWarehouseDialog;
+            InitData();
+        }
 
 
         /// <summary>
@@ -122,7 +214,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 column.Caption = L["Package::PackageInOutBound:" + column.FieldName];
                 // In Storehouse bin mode, packages are booked to a storehouse rather than a tray,
                 // so the TrayCode column is hidden.
-                if (packageSetting.InBoundBinMode == InBoundBinModeType.Storehouse && column.FieldName == "TrayCode")
+                if (packageSetting.InBoundBinMode == InBoundBinModeType.Bin && column.FieldName == "TrayCode")
                 {
                     column.Visible = false;
                 }
@@ -150,12 +242,12 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
 
             // The same lookup serves both bin modes. Trays are wrapped in StorehouseViewModel with
             // only Code set, so DisplayMember and ValueMember stay "Code" either way.
-            if (packageSetting.InBoundBinMode == InBoundBinModeType.Storehouse)
+            if (packageSetting.InBoundBinMode == InBoundBinModeType.Bin)
             {
                 lookUpStorehouseName.Properties.NullValuePrompt = L["Warehouse::Stocks:Name"];
                 var storehouses = await _storehouseAppService.GetListAsync(new GetStorehouseInput
                 {
-                    ProductType = ProductType.Package,
+                    ProductType = ProductType.FinishedProduct,
                     StorageType = 4,
                     IsStorageOffCut = false,
                     IsEnable = true
@@ -252,7 +344,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
 
             // These groups show only in sales-order mode when a warehousing check is configured.
             // Under NoCheck they stay hidden even in sales-order mode.
-            if (packageSetting.InBoundMode == InBoundModeType.SalesOrder && packageSetting.WarehousingCheck != WarehousingCheckType.NoCheck)
+            if (packageSetting.InBoundMode == InBoundModeType.SalesOrderId && packageSetting.WarehousingCheck != WarehousingCheckType.NoSetting)
             {
                 layoutControlGroup5.Visibility = LayoutVisibility.Always;
                 layoutControlGroup7.Visibility = LayoutVisibility.Always;

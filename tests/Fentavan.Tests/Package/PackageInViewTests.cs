@@ -1,0 +1,57 @@
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Fentavan.iShare.Client.Forms.Package.Packages;
+using Fentavan.Package.Packages;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+
+namespace Fentavan.Tests.Package
+{
+    /// <summary>
+    /// The package inbound screen (Package.Basic.InStorages), opened from the ribbon by its menu key; a code is
+    /// scanned as a scanner gives it: typed into the scan box and ended with Enter, searched as a package code.
+    /// </summary>
+    public class PackageInViewTests
+    {
+        /// <summary>Types the code into the scan box, presses Enter and returns the message the screen shows.</summary>
+        private static string Scan(PackageInView screen, string code)
+        {
+            string message = null;
+            var shown = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { message = ProgramUnderTest.MessageOf(f); f.Close(); });
+            var box = Field<TextEdit>(screen, "txtOrderNum");
+            box.Text = code;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+            ProgramUnderTest.PumpUntil(() => message != null);
+            shown.Dispose();
+            return message;
+        }
+
+        // A package code that matches nothing gives the screen's not-found message. A stored package's code is
+        // asked of the server's inbound scan (GetPackageInBoundScanAsync), which answers each package with its
+        // order's package statistics; the stand-in server's generic store holds the package alone, so the
+        // screen says the summary was not found and books nothing.
+        [Fact]
+        public void The_package_inbound_screen_refuses_an_unknown_package_and_asks_the_server_for_a_stored_ones_summary() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<PackageClientTestModule>(program.Server))
+            {
+                InShell(program, shell =>
+                {
+                    var screen = Open<PackageInView>(shell, "Package.Basic.InStorages");
+                    ProgramUnderTest.PumpUntil(() => Field<SearchLookUpEdit>(screen, "lookUpStorehouseName").Properties.DataSource != null);
+                    Field<CheckedComboBoxEdit>(screen, "OrderCheckedComboBoxEdit").EditValue = "包装号";
+
+                    Assert.Equal("Package::PackageInOutBound:PackageInOutBoundNotFound", Scan(screen, "PK-404"));
+                    client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", ParentOrderId = "O1", PackageCode = "PK-1", SequenceNo = 1 }).GetAwaiter().GetResult();
+                    Assert.Equal("Package::PackageInOutBound:WrapperSummaryDataNotQueried", Scan(screen, "PK-1"));
+                    Assert.True(Field<TextEdit>(screen, "txtOrderNum").Enabled);
+                });
+            }
+        });
+    }
+}
