@@ -391,7 +391,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             {
                 if (!checkEdit1.Checked)
                 {
-                    new Warning() { result = true }.ShowDialog();
+                    new Warning() { result = false }.ShowDialog();
                     SoundPlayerHelper.SoundPlayer("失败");
                 }
                 XtraMessageBox.Show(ex.Message);
