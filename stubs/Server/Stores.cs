@@ -2,7 +2,9 @@
 // seed/<interface full name>.json. A call is answered from its method name and the kind of result
 // it asks for (StubWireFormat): Create* (and Insert*) stores what was sent with a new id (the next number where the client sends its id as a number; each item of a batch input,
 // whose one property is a list of items with ids; ResetCreate* in place of all the items stored), Get*(id) returns that item, a Get* for a list or page returns the stored
-// items with ids (a service's settings item is no list item) holding the input's FilterText or Filter in a text property (paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines, and BlukUpdate*, a list of items) changes an item (a batch input, whose one property is a list of items with ids, changes
+// items with ids (a service's settings item is no list item) holding the input's FilterText or Filter in a text property and each of its
+// other set values in the property of the same name, where the item has one (a text within the text, else the same value; a value that
+// an unset filter sends, null, empty text, 0, false or Guid.Empty, and dates and lists filter nothing) (paged by SkipCount/MaxResultCount), Update* (and Qualitytest*, the quality test of inbound order lines, and BlukUpdate*, a list of items) changes an item (a batch input, whose one property is a list of items with ids, changes
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
 // returns it), Delete* removes it (by values that are not ids: the items holding each value in a property),
 // Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
@@ -159,9 +161,23 @@ class Stores
             }
             if (name.StartsWith("Get"))
             {
-                // A list input's free text (FilterText, or Filter) keeps the items that hold it in a text property.
+                // A list input's free text (FilterText, or Filter) keeps the items that hold it in a text property; each of its
+                // other set values keeps the items whose property of the same name holds it (see Matches). The values that a
+                // filter left unset sends filter nothing: null, empty text, and 0, false and Guid.Empty, which a non-nullable
+                // property (no filter in ABP's list inputs) always sends; the JSON does not tell them from a nullable filter
+                // set to 0 or false (a status whose first member is asked for), which so filters nothing either. Dates and
+                // lists filter nothing.
                 var text = objects.FirstOrDefault()?.Properties().FirstOrDefault(p => p.Name is "FilterText" or "Filter" && p.Value.Type == JTokenType.String && (string)p.Value != "");
+                var set = arguments.OfType<JObject>().FirstOrDefault()?.Properties().Where(p => p.Name is not ("FilterText" or "Filter" or "SkipCount" or "MaxResultCount" or "Sorting")
+                    && p.Value.Type switch
+                    {
+                        JTokenType.String => !string.IsNullOrWhiteSpace((string)p.Value) && GuidOf(p.Value) != Guid.Empty,
+                        JTokenType.Integer or JTokenType.Float => (double)p.Value != 0,
+                        JTokenType.Boolean => (bool)p.Value,
+                        _ => false
+                    }).ToList() ?? [];
                 return Result(kind, store.Where(o => HasId(o)).Where(o => text == null || o.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains((string)text.Value, StringComparison.OrdinalIgnoreCase)))
+                    .Where(o => set.All(f => Property(o, f.Name) is not { } held || Matches(held.Value, f.Value)))
                     .Select(o => WithNavigation(o, itemType, service)).ToList(), null, objects.FirstOrDefault());
             }
             return Result(kind, new List<JObject>(), null, null);
@@ -261,6 +277,15 @@ class Stores
     /// <summary>Whether the item holds each of the values (case-insensitive) in one of its text properties.</summary>
     private static bool Holds(JObject item, List<string> values) =>
         values.Count > 0 && values.All(v => item.Properties().Any(p => string.Equals((p.Value as JValue)?.Value as string, v, StringComparison.OrdinalIgnoreCase)));
+
+    /// <summary>
+    /// Whether a stored value holds a list input's value: a text in a text property (case-insensitive, as ABP's list
+    /// filters take text), a number as the same number, else the same value.
+    /// </summary>
+    private static bool Matches(JToken held, JToken value) =>
+        held.Type == JTokenType.String && value.Type == JTokenType.String ? ((string)held).Contains((string)value, StringComparison.OrdinalIgnoreCase)
+        : held.Type is JTokenType.Integer or JTokenType.Float && value.Type is JTokenType.Integer or JTokenType.Float ? (double)held == (double)value
+        : string.Equals(held.ToString(), value.ToString(), StringComparison.OrdinalIgnoreCase);
 
     private static JProperty Property(JObject item, string name) =>
         item?.Properties().FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));

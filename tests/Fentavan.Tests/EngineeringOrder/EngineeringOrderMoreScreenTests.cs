@@ -62,8 +62,8 @@ namespace Fentavan.Tests.EngineeringOrder
             using (var client = ModuleClient.Start<EngineeringOrderClientTestModule>(program.Server))
             {
                 var jobs = client.ServiceProvider.GetRequiredService<IProjectOrderJobsAppService>();
-                jobs.CreateAsync(new ProjectOrderJobCreateDto { JobCode = "J-1", JobName = "Tower A" }).GetAwaiter().GetResult();
-                jobs.CreateAsync(new ProjectOrderJobCreateDto { JobCode = "J-2", JobName = "Tower B" }).GetAwaiter().GetResult();
+                jobs.CreateAsync(new ProjectOrderJobCreateDto { JobCode = "J-1", JobName = "Tower A", IsClosed = true }).GetAwaiter().GetResult();
+                jobs.CreateAsync(new ProjectOrderJobCreateDto { JobCode = "J-2", JobName = "Tower B", IsClosed = true }).GetAwaiter().GetResult();
 
                 InShell(program, shell =>
                 {
@@ -187,7 +187,11 @@ namespace Fentavan.Tests.EngineeringOrder
                 services.GetRequiredService<IProjectOrderPackageSettingAppService>().UpdateAsync(new ProjectOrderPackageSettingDto { PAMachine = machine.Id.ToString(), WorkGroupCode = Guid.NewGuid().ToString() }).GetAwaiter().GetResult();
                 services.GetRequiredService<IProofingOrderItemDetailsAppService>().CreateAsync(new ProofingOrderItemDetailCreateDto { OrderId = "PO-1", Barcode = "U-1" }).GetAwaiter().GetResult();
                 services.GetRequiredService<IProofingOrdersAppService>().CreateAsync(new ProofingOrderCreateDto { OrderId = "PO-1" }).GetAwaiter().GetResult();
-                services.GetRequiredService<IProjectOrderJobsAppService>().CreateAsync(new ProjectOrderJobCreateDto { JobName = "SO-1", ParentId = Guid.NewGuid(), IsLocked = true }).GetAwaiter().GetResult();
+                // The project's proofing order job and its locked standard order job.
+                var project = Guid.NewGuid();
+                var jobs = services.GetRequiredService<IProjectOrderJobsAppService>();
+                jobs.CreateAsync(new ProjectOrderJobCreateDto { JobName = "PO-1", ParentId = project, ProjectOrderJobType = ProjectOrderJobType.ProofingOrder }).GetAwaiter().GetResult();
+                jobs.CreateAsync(new ProjectOrderJobCreateDto { JobName = "SO-1", ParentId = project, IsLocked = true, ProjectOrderJobType = ProjectOrderJobType.StandardData }).GetAwaiter().GetResult();
                 services.GetRequiredService<IStandardOrdersAppService>().CreateAsync(new StandardOrderCreateDto { OrderId = "SO-1", Status = 9 }).GetAwaiter().GetResult();
                 var package = services.GetRequiredService<IStandardOrderPackagesAppService>().CreateAsync(new StandardOrderPackageCreateDto { OrderId = "SO-1", PackageCode = "PK-1" }).GetAwaiter().GetResult();
                 var details = services.GetRequiredService<IStandardOrderPackageDetailsAppService>();

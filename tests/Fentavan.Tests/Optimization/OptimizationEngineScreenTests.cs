@@ -94,7 +94,7 @@ namespace Fentavan.Tests.Optimization
                 var queue = Service<IEngineCsvInformationsAppService>(client);
                 foreach (var plan in new[] { "P61A", "P61B" })
                 {
-                    queue.CreateAsync(new EngineCsvInformationCreateDto { FileName = plan + ".csv", PlanNo = plan, IpAddress = "127.0.0.1", OptimizeStatus = (int)EngineOptimizeStatus.NotOptimize, UpdateTime = DateTime.Now }).GetAwaiter().GetResult();
+                    queue.CreateAsync(new EngineCsvInformationCreateDto { FileName = plan + ".csv", PlanNo = plan, IpAddress = CutRiteHelper.GetIpAddress(), OptimizeStatus = (int)EngineOptimizeStatus.NotOptimize, UpdateTime = DateTime.Now }).GetAwaiter().GetResult();
                 }
 
                 InShell(program, shell =>

@@ -104,7 +104,7 @@ namespace Fentavan.Tests.Optimization
                     Focus(screen, r => ((BoardViewModel)r).BoardsCode == "OC2");
                     var confirm = ProgramUnderTest.WhenShown(f => f is ConfirmBoardOffcutOutStorageView, f => Field<SimpleButton>(f, "Save").PerformClick());
                     Field<BarButtonItem>(screen, "btnOutStorage").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => Rows(screen).Cast<BoardViewModel>().Any(r => r.BoardsStatus == BoardsStatus.OutStorage));
+                    ProgramUnderTest.PumpUntil(() => Rows(screen).Cast<BoardViewModel>().Select(r => r.BoardsCode).SequenceEqual(new[] { "OC1" }));
                     confirm.Dispose();
                 });
 

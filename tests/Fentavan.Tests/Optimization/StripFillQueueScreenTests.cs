@@ -20,11 +20,12 @@ namespace Fentavan.Tests.Optimization
     public class StripFillQueueScreenTests
     {
         // The queue lists the stored task; its manual run takes the focused one. Its job first asks for the task
-        // being optimised: the stand-in server's list does not filter by status, so the answer holds the stored
-        // task itself, which this screen did not start, and the job stores it as timed out (优化工单超时) instead
-        // of running its steps (the strip fill's run up to the fill console is not reached on the stand-in server).
+        // being optimised: none is (the stored task waits), so it runs the focused task, which it stores as
+        // optimising and then, as the program folder holds no queue settings (Contents/TSVirtualStorageStripFill.yml:
+        // the saw read and output folders), as failed for its settings (配置不正确！); had it taken a task that is
+        // not being optimised for one, it would have stored it as timed out (优化工单超时).
         [Fact]
-        public void The_strip_fill_queue_lists_its_task_and_its_manual_run_takes_the_task_the_server_lists_as_optimising_for_timed_out() => ProgramUnderTest.OnGuiThread(() =>
+        public void The_strip_fill_queue_lists_its_task_and_its_manual_run_runs_the_focused_one_as_none_is_being_optimised() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
@@ -41,7 +42,7 @@ namespace Fentavan.Tests.Optimization
                     ProgramUnderTest.PumpUntil(() => Task.Run(() => tasks.GetListAsync(new GetTSVirtualStorageStripFillTasksInput())).Result.Items.Single().OptimizeStatus == OptimizeStatus.OptimizeFailure);
                 });
 
-                Assert.Equal("优化工单超时", tasks.GetListAsync(new GetTSVirtualStorageStripFillTasksInput()).GetAwaiter().GetResult().Items.Single().ErrorMsg);
+                Assert.Equal("配置不正确！", tasks.GetListAsync(new GetTSVirtualStorageStripFillTasksInput()).GetAwaiter().GetResult().Items.Single().ErrorMsg);
             }
         });
     }

@@ -105,7 +105,7 @@ namespace Fentavan.Tests.Package
             }
         });
 
-        // The tray data screen and its history list the trays of the tray data service.
+        // The tray data screen and its history list the trays of the tray data service (the history those whose data is sent).
         [Theory]
         [InlineData("Package.TrayDataSend", typeof(TrayDataSendView))]
         [InlineData("Package.TrayDataSendHistory", typeof(TrayDataSendHistoryView))]
@@ -115,8 +115,8 @@ namespace Fentavan.Tests.Package
             using (var client = ModuleClient.Start<PackageClientTestModule>(program.Server))
             {
                 var trays = client.ServiceProvider.GetRequiredService<ITrayDataSendsAppService>();
-                trays.CreateAsync(new TrayDataSendCreateDto { OrderId = "SO-1", TrayCode = "T-01", TrayInfoCode = "T-01-A", TrayPackageCnt = 4 }).GetAwaiter().GetResult();
-                trays.CreateAsync(new TrayDataSendCreateDto { OrderId = "SO-2", TrayCode = "T-02", TrayInfoCode = "T-02-A", TrayPackageCnt = 2 }).GetAwaiter().GetResult();
+                trays.CreateAsync(new TrayDataSendCreateDto { OrderId = "SO-1", TrayCode = "T-01", TrayInfoCode = "T-01-A", TrayPackageCnt = 4, IsSendDataComplete = screenType == typeof(TrayDataSendHistoryView) }).GetAwaiter().GetResult();
+                trays.CreateAsync(new TrayDataSendCreateDto { OrderId = "SO-2", TrayCode = "T-02", TrayInfoCode = "T-02-A", TrayPackageCnt = 2, IsSendDataComplete = screenType == typeof(TrayDataSendHistoryView) }).GetAwaiter().GetResult();
 
                 InShell(program, shell =>
                 {

@@ -186,7 +186,7 @@ namespace Fentavan.Tests.ProductionScheduling
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<ProductionSchedulingJobClientTestModule>(program.Server))
             {
-                client.ServiceProvider.GetRequiredService<IProductionBatchAppService>().CreateAsync(new ProductionBatchCreateDto { PlanNo = "P63", IsSendFlatSilo = false }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IProductionBatchAppService>().CreateAsync(new ProductionBatchCreateDto { PlanNo = "P63", IsSendFlatSilo = false, MatchSiloStatus = MatchSiloStatus.WritedBack }).GetAwaiter().GetResult();
                 var messages = new System.Collections.Generic.List<string>();
 
                 InShell(program, shell =>
