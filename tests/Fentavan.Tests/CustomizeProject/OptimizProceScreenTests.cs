@@ -87,7 +87,7 @@ namespace Fentavan.Tests.CustomizeProject
                 using (var customize = ModuleClient.Start<CustomizeProjectClientTestModule>(program.Server))
                 {
                     scheduling.ServiceProvider.GetRequiredService<IOptimizeSettingAppService>().CreateAsync(new OptimizeSettingCreateDto { IpAddress = "127.0.0.1", SawPath = folder }).GetAwaiter().GetResult();
-                    scheduling.ServiceProvider.GetRequiredService<IProductionBatchAppService>().CreateAsync(new ProductionBatchCreateDto { PlanNo = "P62C", FileName = "P62C-1", IsOptimize = true, BatchType = SolutionType.Enterprise, IsSendFlatSilo = false, BatchStatus = BatchStatus.Optimizing }).GetAwaiter().GetResult();
+                    scheduling.ServiceProvider.GetRequiredService<IProductionBatchAppService>().CreateAsync(new ProductionBatchCreateDto { PlanNo = "P62C", FileName = "P62C-1", IsOptimize = true, BatchType = SolutionType.Enterprise, IsSendFlatSilo = false, BatchStatus = BatchStatus.BatchComplet }).GetAwaiter().GetResult();
 
                     InShell(program, shell =>
                     {

@@ -45,7 +45,7 @@ namespace Fentavan.Tests.CustomizeProject
             {
                 // A batch the optimisation process job has closed (optimisation complete): its SQL stamped the modification time, which the list shows.
                 new ClientProxyBase<IProductionBatchAppService>(scheduling.ServiceProvider).RequestAsync(typeof(IStore).GetMethod(nameof(IStore.CreateAsync)),
-                    new object[] { new ProductionBatchDto { PlanNo = "P62C", FileName = "F62C", LastModificationTime = DateTime.Now, BatchStatus = Fentavan.ProductionScheduling.ProductionSolutions.BatchStatus.WaitOptimize } }, typeof(object)).GetAwaiter().GetResult();
+                    new object[] { new ProductionBatchDto { PlanNo = "P62C", FileName = "F62C", LastModificationTime = DateTime.Now, BatchStatus = Fentavan.ProductionScheduling.ProductionSolutions.BatchStatus.Reject } }, typeof(object)).GetAwaiter().GetResult();
                 optimization.ServiceProvider.GetRequiredService<ICSVOptimizeBoardsAppService>().CreateAsync(new CSVOptimizeBoardCreateDto { PlanNo = "F62C", BoardsMaterialCode = "W18" }).GetAwaiter().GetResult();
 
                 InShell(program, shell =>
