@@ -12,7 +12,8 @@
 // Dequeue*(value) returns the first item holding it (a queue's entry for this machine's address), which
 // stays stored until the caller deletes it; Exists*(id) tells whether that item is stored; Use*(input) returns the items holding one of each of the input's
 // values, joined with the items their <X>Id names (the boards of the given materials, with their material);
-// any other call gets an empty result of its kind.
+// a row asked for as XWithYPropertiesDto holds the stored X under X and, under Y, the item of Y's service that holds X's values (a package with
+// its order's package statistics); any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
@@ -174,9 +175,26 @@ class Stores
     /// (its optimisation browse stays empty); a stored item that holds X already is returned as it is.
     /// One asked for as ...DtoWithNavigationProperties holds it under the name of the entity its service is named
     /// for (FactoryiesDtoWithNavigationProperties of IStandardOrderFactoriesAppService: StandardOrderFactory).
+    /// One asked for as XWithYPropertiesDto holds it under X and, under Y, the item of Y's service (IYAppService or
+    /// IYsAppService) that holds X's values in the text properties both have (a package with its order's package
+    /// statistics).
     /// </summary>
-    private static JObject WithNavigation(JObject item, string itemType, string service)
+    private JObject WithNavigation(JObject item, string itemType, string service)
     {
+        if (itemType != null && !itemType.Contains("NavigationProperties") && Regex.Match(itemType, "^(.+)With(\\w+)PropertiesDto$") is { Success: true } pair
+            && Property(item, pair.Groups[1].Value) == null)
+        {
+            var related = _stores.Where(s => Regex.IsMatch(s.Key, $@"\.I{pair.Groups[2].Value}s?AppService$")).Select(s => s.Value).FirstOrDefault();
+            JObject joined = null;
+            if (related != null)
+            {
+                lock (related)
+                {
+                    joined = related.FirstOrDefault(o => SharedTexts(item, o) is { Count: > 0 } shared && shared.All(p => p.Same));
+                }
+            }
+            return new JObject { [pair.Groups[1].Value] = item, [pair.Groups[2].Value] = joined };
+        }
         var entity = itemType == null ? null
             : Regex.Match(itemType, "^(.+)With(\\w*NavigationProperties|OptimizeBatchBrowse)Dto$") is { Success: true } match ? match.Groups[1].Value
             : itemType.EndsWith("DtoWithNavigationProperties")
@@ -194,6 +212,13 @@ class Stores
         }
         return wrapped;
     }
+
+    /// <summary>The text properties, other than ids, that both items hold a value in, and whether the values are the same.</summary>
+    private static List<(string Name, bool Same)> SharedTexts(JObject item, JObject other) =>
+        item.Properties().Where(p => p.Value.Type == JTokenType.String && (string)p.Value != "" && GuidOf(p.Value) == null)
+            .Select(p => (p.Name, Value: (string)p.Value, Other: Property(other, p.Name)?.Value))
+            .Where(p => p.Other?.Type == JTokenType.String && (string)p.Other != "")
+            .Select(p => (p.Name, string.Equals(p.Value, (string)p.Other, StringComparison.OrdinalIgnoreCase))).ToList();
 
     /// <summary>A copy of the item with the properties it lacks of each stored item that one of its <X>Id properties names.</summary>
     private JObject Joined(JObject item)

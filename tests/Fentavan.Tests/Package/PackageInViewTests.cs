@@ -2,6 +2,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Forms.Package.Packages;
+using Fentavan.iShare.Client.Forms.Package.Packages.ViewModels;
+using System.Collections;
+using DevExpress.XtraGrid;
+using Fentavan.Package.PackageStatisticss;
 using Fentavan.Package.Packages;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
@@ -32,10 +36,9 @@ namespace Fentavan.Tests.Package
 
         // A package code that matches nothing gives the screen's not-found message. A stored package's code is
         // asked of the server's inbound scan (GetPackageInBoundScanAsync), which answers each package with its
-        // order's package statistics; the stand-in server's generic store holds the package alone, so the
-        // screen says the summary was not found and books nothing.
+        // order's package statistics: the order is listed with the sales order its statistics name.
         [Fact]
-        public void The_package_inbound_screen_refuses_an_unknown_package_and_asks_the_server_for_a_stored_ones_summary() => ProgramUnderTest.OnGuiThread(() =>
+        public void The_package_inbound_screen_refuses_an_unknown_package_and_lists_a_stored_ones_order() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<PackageClientTestModule>(program.Server))
@@ -48,8 +51,13 @@ namespace Fentavan.Tests.Package
 
                     Assert.Equal("Package::PackageInOutBound:PackageInOutBoundNotFound", Scan(screen, "PK-404"));
                     client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", ParentOrderId = "O1", PackageCode = "PK-1", SequenceNo = 1 }).GetAwaiter().GetResult();
-                    Assert.Equal("Package::PackageInOutBound:WrapperSummaryDataNotQueried", Scan(screen, "PK-1"));
-                    Assert.True(Field<TextEdit>(screen, "txtOrderNum").Enabled);
+                    client.ServiceProvider.GetRequiredService<IPackageStatisticssAppService>().CreateAsync(new PackageStatisticsCreateDto { OrderId = "O1", SalesOrderId = "SO1", TotalPackageQty = 1 }).GetAwaiter().GetResult();
+                    var box = Field<TextEdit>(screen, "txtOrderNum");
+                    box.Text = "PK-1";
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+                    ProgramUnderTest.PumpUntil(() => (Field<GridControl>(screen, "gridControl1").DataSource as IList)?.Count > 0);
+                    var order = (PackageStaticsExtenViewModel)((IList)Field<GridControl>(screen, "gridControl1").DataSource)[0];
+                    Assert.Equal(("O1", "SO1"), (order.OrderId, order.SalesOrderId));
                 });
             }
         });
