@@ -129,7 +129,8 @@ app.MapPost("/" + StubWireFormat.RoutePrefix + "{service}/{method}", async (stri
     var body = await reader.ReadToEndAsync();
     var arguments = string.IsNullOrWhiteSpace(body) ? new JArray() : JArray.Parse(body);
     var kind = request.Headers[StubWireFormat.ResultKindHeader].FirstOrDefault() ?? StubWireFormat.Dto;
-    var result = stores.Call(service, method, arguments, kind, request.Headers[StubWireFormat.ItemTypeHeader].FirstOrDefault());
+    var result = stores.Call(service, method, arguments, kind, request.Headers[StubWireFormat.ItemTypeHeader].FirstOrDefault(),
+        request.Headers[StubWireFormat.ItemPropertiesHeader].FirstOrDefault()?.Split(',') ?? []);
     return result is Stores.NotFound notFound
         ? Error(404, $"There is no entity with id {notFound.Id} in the store of {service}.")
         : result == null ? Results.NoContent() : Json((JToken)result);

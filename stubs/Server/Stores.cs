@@ -12,8 +12,8 @@
 // Dequeue*(value) returns the first item holding it (a queue's entry for this machine's address), which
 // stays stored until the caller deletes it; Exists*(id) tells whether that item is stored; Use*(input) returns the items holding one of each of the input's
 // values, joined with the items their <X>Id names (the boards of the given materials, with their material);
-// a row asked for as XWithYPropertiesDto holds the stored X under X and, under Y, the item of Y's service that holds X's values (a package with
-// its order's package statistics); any other call gets an empty result of its kind.
+// a row asked for as XWith...Dto, a type with a property X, holds the stored X under X and, under each other property Y, the item of Y's
+// service that holds X's values (a package with its order's package statistics); any other call gets an empty result of its kind.
 using System.Collections.Concurrent;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
@@ -36,7 +36,7 @@ class Stores
     private List<JObject> Of(string service) => _stores.GetOrAdd(service, _ => new List<JObject>());
 
     /// <summary>Returns the answer, null for no content, or NotFound.</summary>
-    public object Call(string service, string method, JArray arguments, string kind, string itemType = null)
+    public object Call(string service, string method, JArray arguments, string kind, string itemType = null, string[] itemProperties = null)
     {
         var name = method.EndsWith("Async") ? method[..^5] : method;
         var store = Of(service);
@@ -156,14 +156,14 @@ class Stores
             if (name.StartsWith("Get") && kind == StubWireFormat.Dto && ids.Count == 1 && arguments.Count == 1)
             {
                 var item = store.FirstOrDefault(o => IdOf(o) == ids[0]);
-                return item == null ? new NotFound(ids[0].Value) : WithNavigation(item, itemType, service);
+                return item == null ? new NotFound(ids[0].Value) : WithNavigation(item, itemType, itemProperties, service);
             }
             if (name.StartsWith("Get"))
             {
                 // A list input's free text (FilterText, or Filter) keeps the items that hold it in a text property.
                 var text = objects.FirstOrDefault()?.Properties().FirstOrDefault(p => p.Name is "FilterText" or "Filter" && p.Value.Type == JTokenType.String && (string)p.Value != "");
                 return Result(kind, store.Where(o => HasId(o)).Where(o => text == null || o.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains((string)text.Value, StringComparison.OrdinalIgnoreCase)))
-                    .Select(o => WithNavigation(o, itemType, service)).ToList(), null, objects.FirstOrDefault());
+                    .Select(o => WithNavigation(o, itemType, itemProperties, service)).ToList(), null, objects.FirstOrDefault());
             }
             return Result(kind, new List<JObject>(), null, null);
         }
@@ -175,31 +175,35 @@ class Stores
     /// (its optimisation browse stays empty); a stored item that holds X already is returned as it is.
     /// One asked for as ...DtoWithNavigationProperties holds it under the name of the entity its service is named
     /// for (FactoryiesDtoWithNavigationProperties of IStandardOrderFactoriesAppService: StandardOrderFactory).
-    /// One asked for as XWithYPropertiesDto holds it under X and, under Y, the item of Y's service (IYAppService or
-    /// IYsAppService) that holds X's values in the text properties both have (a package with its order's package
-    /// statistics).
+    /// One asked for as XWith...Dto, a type with a property X, holds it under X and, under each other property Y of the
+    /// type, the item of Y's service (IYAppService or IYsAppService) that holds X's values in the text properties both
+    /// have (a package with its order's package statistics).
     /// </summary>
-    private JObject WithNavigation(JObject item, string itemType, string service)
+    private JObject WithNavigation(JObject item, string itemType, string[] itemProperties, string service)
     {
-        if (itemType != null && !itemType.Contains("NavigationProperties") && Regex.Match(itemType, "^(.+)With(\\w+)PropertiesDto$") is { Success: true } pair
-            && Property(item, pair.Groups[1].Value) == null)
-        {
-            var related = _stores.Where(s => Regex.IsMatch(s.Key, $@"\.I{pair.Groups[2].Value}s?AppService$")).Select(s => s.Value).FirstOrDefault();
-            JObject joined = null;
-            if (related != null)
-            {
-                lock (related)
-                {
-                    joined = related.FirstOrDefault(o => SharedTexts(item, o) is { Count: > 0 } shared && shared.All(p => p.Same));
-                }
-            }
-            return new JObject { [pair.Groups[1].Value] = item, [pair.Groups[2].Value] = joined };
-        }
         var entity = itemType == null ? null
             : Regex.Match(itemType, "^(.+)With(\\w*NavigationProperties|OptimizeBatchBrowse)Dto$") is { Success: true } match ? match.Groups[1].Value
             : itemType.EndsWith("DtoWithNavigationProperties")
                 ? Regex.Replace(Regex.Match(service, @"\.I(\w+)AppService$").Groups[1].Value, "(ies|s)$", m => m.Value == "ies" ? "y" : "")
                 : null;
+        // A row asked for as XWith...Dto whose type has a property X (PackageWithInBoundDto: Package, PackageInOutBound).
+        var head = entity == null && itemType != null ? Regex.Match(itemType, "^(.+?)With").Groups[1].Value : "";
+        if (head != "" && itemProperties?.Contains(head) == true && Property(item, head) == null)
+        {
+            var row = new JObject { [head] = item };
+            foreach (var name in itemProperties.Where(p => p != head))
+            {
+                var related = _stores.Where(s => Regex.IsMatch(s.Key, $@"\.I{name}s?AppService$")).Select(s => s.Value).FirstOrDefault();
+                if (related != null)
+                {
+                    lock (related)
+                    {
+                        row[name] = related.FirstOrDefault(o => SharedTexts(item, o) is { Count: > 0 } shared && shared.All(p => p.Same));
+                    }
+                }
+            }
+            return row;
+        }
         if (entity == null || Property(item, entity) != null)
         {
             return item;

@@ -2,7 +2,7 @@
 // and the stand-in server (stubs/Server, which links this file):
 //   POST {BaseUrl}/api/stub/{interface full name}/{method name}
 //   body: JSON array of the arguments; header X-Stub-Result: the kind of result the method wants,
-//   X-Stub-Item: the name of its item type.
+//   X-Stub-Item: the name of its item type, X-Stub-Item-Properties: the names of that type's properties.
 //   answer: JSON of the result (none: empty body); paged: { "items": [...], "totalCount": n }.
 //   error: a status >= 400 with header _AbpErrorFormat: true and a RemoteServiceErrorResponse body.
 namespace Volo.Abp.Http
@@ -15,6 +15,9 @@ namespace Volo.Abp.Http
 
         /// <summary>The name of the result's item type (of the list's items for a list or page).</summary>
         public const string ItemTypeHeader = "X-Stub-Item";
+
+        /// <summary>The names of the item type's properties, comma-separated.</summary>
+        public const string ItemPropertiesHeader = "X-Stub-Item-Properties";
 
         public const string ErrorFormatHeader = "_AbpErrorFormat";
 

@@ -45,6 +45,7 @@ namespace Volo.Abp.Http.Client.ClientProxying
             };
             request.Headers.Add(StubWireFormat.ResultKindHeader, GetResultKind(resultType));
             request.Headers.Add(StubWireFormat.ItemTypeHeader, GetItemType(resultType).Name);
+            request.Headers.Add(StubWireFormat.ItemPropertiesHeader, string.Join(",", GetItemType(resultType).GetProperties().Select(p => p.Name).Where(n => n.All(c => c < 128))));
             request.Headers.AcceptLanguage.Add(new StringWithQualityHeaderValue(CultureInfo.CurrentUICulture.Name.IsNullOrEmpty() ? "en" : CultureInfo.CurrentUICulture.Name));
             await ServiceProvider.GetRequiredService<IRemoteServiceHttpClientAuthenticator>()
                 .Authenticate(new RemoteServiceHttpClientAuthenticateContext(client, request, remoteService, remoteServiceName)).ConfigureAwait(false);

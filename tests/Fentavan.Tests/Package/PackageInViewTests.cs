@@ -9,6 +9,8 @@ using Fentavan.Package.PackageStatisticss;
 using Fentavan.Package.Packages;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
+using Fentavan.Tests.Warehouse;
+using Fentavan.Warehouse.Storehouse;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
@@ -36,13 +38,16 @@ namespace Fentavan.Tests.Package
 
         // A package code that matches nothing gives the screen's not-found message. A stored package's code is
         // asked of the server's inbound scan (GetPackageInBoundScanAsync), which answers each package with its
-        // order's package statistics: the order is listed with the sales order its statistics name.
+        // order's package statistics: the order is listed with the sales order its statistics name, its packages
+        // below it; confirmed at a storage location, the order's booking (CreateInBoundAsync) is stored.
         [Fact]
-        public void The_package_inbound_screen_refuses_an_unknown_package_and_lists_a_stored_ones_order() => ProgramUnderTest.OnGuiThread(() =>
+        public void The_package_inbound_screen_refuses_an_unknown_package_and_books_a_stored_ones_order_at_a_location() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<PackageClientTestModule>(program.Server))
+            using (var warehouse = ModuleClient.Start<WarehouseClientTestModule>(program.Server))
             {
+                warehouse.ServiceProvider.GetRequiredService<IStorehouseAppService>().CreateAsync(new StorehouseCreateDto { Code = "B1", Name = "Finished goods", ProductType = ProductType.FinishedProduct, StorageType = StorageType.Cargogrid, IsEnable = true }).GetAwaiter().GetResult();
                 InShell(program, shell =>
                 {
                     var screen = Open<PackageInView>(shell, "Package.Basic.InStorages");
@@ -50,7 +55,7 @@ namespace Fentavan.Tests.Package
                     Field<CheckedComboBoxEdit>(screen, "OrderCheckedComboBoxEdit").EditValue = "包装号";
 
                     Assert.Equal("Package::PackageInOutBound:PackageInOutBoundNotFound", Scan(screen, "PK-404"));
-                    client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", ParentOrderId = "O1", PackageCode = "PK-1", SequenceNo = 1 }).GetAwaiter().GetResult();
+                    client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", ParentOrderId = "O1", PackageCode = "PK-1", SequenceNo = 1, LevelType = PackageType.Direct }).GetAwaiter().GetResult();
                     client.ServiceProvider.GetRequiredService<IPackageStatisticssAppService>().CreateAsync(new PackageStatisticsCreateDto { OrderId = "O1", SalesOrderId = "SO1", TotalPackageQty = 1 }).GetAwaiter().GetResult();
                     var box = Field<TextEdit>(screen, "txtOrderNum");
                     box.Text = "PK-1";
@@ -58,6 +63,16 @@ namespace Fentavan.Tests.Package
                     ProgramUnderTest.PumpUntil(() => (Field<GridControl>(screen, "gridControl1").DataSource as IList)?.Count > 0);
                     var order = (PackageStaticsExtenViewModel)((IList)Field<GridControl>(screen, "gridControl1").DataSource)[0];
                     Assert.Equal(("O1", "SO1"), (order.OrderId, order.SalesOrderId));
+                    ProgramUnderTest.PumpUntil(() => (Field<GridControl>(screen, "gridControl4").DataSource as IList)?.Count > 0);
+                    Field<SearchLookUpEdit>(screen, "lookUpStorehouseName").EditValue = "B1";
+                    string refused = null;
+                    var shown = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { refused = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    Field<SimpleButton>(screen, "btnConfirm").PerformClick();
+                    var packages = client.ServiceProvider.GetRequiredService<IPackageAppService>();
+                    ProgramUnderTest.PumpUntil(() => refused != null || packages.GetListAsync(new GetPackagesInput()).GetAwaiter().GetResult().TotalCount == 2);
+                    shown.Dispose();
+                    Assert.Null(refused);
+                    Assert.Contains(packages.GetListAsync(new GetPackagesInput()).GetAwaiter().GetResult().Items, p => p.PackageCode == null && p.OrderId == "O1");
                 });
             }
         });
