@@ -37,8 +37,10 @@ case "${1:-test}" in
         echo "== Fentavan.Tests.$folder" && grep -v "^ *\(Discover\|Start\|Finish\)\|^xUnit.net" "$0/$folder.txt"
       done'
     for ((i = 0; i < ${TEST_PROCESSES:-4}; i++)); do
-      mkdir -p "$shards/$i" && cp -r "$runner" "$shards/$i/runner" && cp -r tests/Fentavan.Tests/bin/Debug/net48 "$shards/$i/tests"
-      xvfb-run -n $((100 + 10 * i)) -a -s "-screen 0 1600x1000x24" bash -c "$slot" "$shards" $i &
+      mkdir -p "$shards/$i/home" && cp -r "$runner" "$shards/$i/runner" && cp -r tests/Fentavan.Tests/bin/Debug/net48 "$shards/$i/tests"
+      # Each slot has its own home: Mono's file dialog opens in the folder it last closed in (~/.mono/mwf_config),
+      # and one of an earlier, deleted run's folders leaves it open.
+      HOME="$PWD/$shards/$i/home" xvfb-run -n $((100 + 10 * i)) -a -s "-screen 0 1600x1000x24" bash -c "$slot" "$shards" $i &
     done
     wait
     failed=$(while read -r folder; do grep -q "Total: .*, Errors: 0, Failed: 0," "$shards/$folder.txt" 2>/dev/null || echo "$folder"; done < "$shards/folders")
