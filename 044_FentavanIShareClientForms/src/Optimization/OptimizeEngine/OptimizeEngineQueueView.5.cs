@@ -124,7 +124,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 if (gridView.GetRow(rowHandle) is EngineCsvInformationDto information)
                 {
                     // Running jobs are left out, so their priority is never changed.
-                    if (information.OptimizeStatus != (int)Enums.OptimizeStatus.Running)
+                    if (information.OptimizeStatus != (int)Fentavan.Optimization.EngineOptimizationResults.EngineOptimizeStatus.Optimizeing)
                     {
                         informations.Add(information);
                     }
@@ -275,7 +275,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             if (csvInfo.TaskNo == csvInformation.TaskNo && csvInfo.PlanNo != csvInformation.PlanNo)
                             {
                                 csvInfo.ExceptionMsg = "任务已取消优化";
-                                csvInfo.OptimizeStatus = (int)Enums.OptimizeStatus.Cancel;
+                                csvInfo.OptimizeStatus = (int)Fentavan.Optimization.EngineOptimizationResults.EngineOptimizeStatus.OptimizeFailure;
                                 await _engineCsvInformationsAppService.UpdateCsvInfoAsync(csvInfo);
                                 await _engineOptimizationService.QueueWriteOptimizeLogAsync(
                                     csvInformation, csvInfo.ImportPartSawParams, csvInfo.ImportPartOptParams, "",
@@ -286,7 +286,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             }
                         }
                         csvInformation.ExceptionMsg = "任务已取消优化";
-                        csvInformation.OptimizeStatus = (int)Enums.OptimizeStatus.Cancel;
+                        csvInformation.OptimizeStatus = (int)Fentavan.Optimization.EngineOptimizationResults.EngineOptimizeStatus.OptimizeFailure;
                         await _engineCsvInformationsAppService.UpdateCsvInfoAsync(csvInformation);
 
                         // Two separate notices are sent for the same task: a job-cancel notice and
@@ -304,7 +304,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     }
                     else
                     {
-                        csvInformation.OptimizeStatus = (int)Enums.OptimizeStatus.Optimized;
+                        csvInformation.OptimizeStatus = (int)Fentavan.Optimization.EngineOptimizationResults.EngineOptimizeStatus.OptimizeSuccess;
                         await _engineCsvInformationsAppService.UpdateCsvInfoAsync(csvInformation);
                     }
                 }
