@@ -7,8 +7,14 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export Abp__Telemetry__IsEnabled=false MONO_IOMAP=all DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
 
+# Xvfb runs with -noreset: by default an X server resets when its last client leaves, and a Mono program's
+# start opens the display twice in a row (libgdiplus's GdiplusStartup opens and closes one to read the screen,
+# then Windows Forms opens its own); on a display with no other client the second open lands in the reset
+# that the first one's close began, the server drops it, and Windows Forms fails with "Could not open display".
+xvfb_screen="-screen 0 1600x1000x24 -noreset"
+
 with_display() {
-  if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1600x1000x24" "$@"; fi
+  if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "$xvfb_screen" "$@"; fi
 }
 
 case "${1:-test}" in
@@ -28,23 +34,22 @@ case "${1:-test}" in
       echo "$(cat "$d"/*.cs | grep -c '\[Fact\|\[InlineData\|yield return new object') $d"; done) | sort -rn | cut -d' ' -f2 > "$shards/queue"
     cp "$shards/queue" "$shards/folders"
     slot='while folder=$(flock "$0/queue" sh -c '"'"'head -n 1 "$0"; sed -i 1d "$0"'"'"' "$0/queue") && [ -n "$folder" ]; do
-        # On a busy machine a process at times finds the display closed to it: the folder runs once more.
-        for run in 1 2; do
-          mono "$0/$1/runner/xunit.console.exe" "$0/$1/tests/Fentavan.Tests.dll" -parallel none -noappdomain \
-            -namespace "Fentavan.Tests.$folder" > "$0/$folder.txt" 2>&1
-          grep -q "Could not open display" "$0/$folder.txt" || break
-        done
+        mono "$0/$1/runner/xunit.console.exe" "$0/$1/tests/Fentavan.Tests.dll" -parallel none -noappdomain \
+          -namespace "Fentavan.Tests.$folder" > "$0/$folder.txt" 2>&1
         echo "== Fentavan.Tests.$folder" && grep -v "^ *\(Discover\|Start\|Finish\)\|^xUnit.net" "$0/$folder.txt"
       done'
     for ((i = 0; i < ${TEST_PROCESSES:-4}; i++)); do
       mkdir -p "$shards/$i/home" && cp -r "$runner" "$shards/$i/runner" && cp -r tests/Fentavan.Tests/bin/Debug/net48 "$shards/$i/tests"
       # Each slot has its own home: Mono's file dialog opens in the folder it last closed in (~/.mono/mwf_config),
       # and one of an earlier, deleted run's folders leaves it open.
-      HOME="$PWD/$shards/$i/home" xvfb-run -n $((100 + 10 * i)) -a -s "-screen 0 1600x1000x24" bash -c "$slot" "$shards" $i &
+      # The slot's Xvfb output and xvfb-run's errors are kept in its xvfb.log, printed when a folder fails.
+      HOME="$PWD/$shards/$i/home" xvfb-run -e "$PWD/$shards/$i/xvfb.log" -n $((100 + 10 * i)) -a -s "$xvfb_screen" \
+        bash -c "$slot" "$shards" $i 2>> "$shards/$i/xvfb.log" &
     done
     wait
     failed=$(while read -r folder; do grep -q "Total: .*, Errors: 0, Failed: 0," "$shards/$folder.txt" 2>/dev/null || echo "$folder"; done < "$shards/folders")
-    [ -z "$failed" ] || { echo "failed: $failed" | tr '\n' ' '; echo; exit 1; }
+    [ -z "$failed" ] || { for i in "$shards"/[0-9]*/; do [ -s "$i/xvfb.log" ] && echo "== ${i}xvfb.log" && cat "$i/xvfb.log"; done
+      echo "failed: $failed" | tr '\n' ' '; echo; exit 1; }
     ;;
   server)
     dotnet build stubs/Server/Server.csproj -nologo -v q -clp:ErrorsOnly
