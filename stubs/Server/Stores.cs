@@ -8,7 +8,8 @@
 // each; of a service of one item without an id, such as its settings, Update* stores it and Get*()
 // returns it), Delete* removes it (by values that are not ids: the items holding each value in a property),
 // Save* of an item without an id (a page's layout under its route key) stores it in place of the stored item
-// with the same first property, Get*(value) of one such value returns the item holding it (where none
+// with the same first property, Import* of one list of items (a sheet's rows) changes for each the stored item with the same
+// first property (as Update* does) and stores the others (as Create* does), Get*(value) of one such value returns the item holding it (where none
 // does, the service's one item without an id: its settings, such as the engine setting asked for by this
 // machine's address), and
 // Dequeue*(value) returns the first item holding it (a queue's entry for this machine's address), which
@@ -81,6 +82,29 @@ class Stores
             {
                 store.Clear();
                 name = name.Substring(5);
+            }
+            if (name.StartsWith("Import") && arguments.Count == 1 && arguments[0] is JArray)
+            {
+                var imported = new List<JObject>();
+                foreach (var input in objects)
+                {
+                    var first = input.Properties().FirstOrDefault();
+                    var item = first == null ? null : store.FirstOrDefault(o => HasId(o) && JToken.DeepEquals(Property(o, first.Name)?.Value, first.Value));
+                    if (item == null)
+                    {
+                        item = (JObject)input.DeepClone();
+                        NewId(item, store);
+                        store.Add(item);
+                    }
+                    else
+                    {
+                        var id = Property(item, "Id").Value;
+                        item.Merge(input, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
+                        Property(item, "Id").Value = id;
+                    }
+                    imported.Add(item);
+                }
+                return Result(kind, imported, imported.FirstOrDefault(), null);
             }
             if (name.StartsWith("Create") || name.StartsWith("Insert"))
             {

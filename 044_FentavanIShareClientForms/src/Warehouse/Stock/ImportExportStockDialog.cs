@@ -139,9 +139,13 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
                 if (ListStockDto != null)
                 {
                     var result = ListStockDto.Count;
+                    // The rows update the stock through the service the dialog is given; a failed call
+                    // keeps the dialog open with the message below.
+                    await _stockAppService.ImportUpadateStocksAsync(ListStockDto);
                     // The overlay is closed here on success and in the catch on failure, so every
                     // path that ends normally removes it.
                     SplashScreenManager.CloseOverlayForm(handle);
+                    DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception ex)

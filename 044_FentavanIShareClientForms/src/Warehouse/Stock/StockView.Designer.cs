@@ -21,6 +21,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.btnAddDetail = new DevExpress.XtraBars.BarButtonItem();
+            this.btnImport = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.panelQuery = new DevExpress.XtraEditors.PanelControl();
@@ -45,9 +46,10 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             this.btnEdit,
             this.btnDelete,
             this.btnReload,
-            this.btnAddDetail});
+            this.btnAddDetail,
+            this.btnImport});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 6;
+            this.ribbonControl.MaxItemId = 7;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -92,6 +94,13 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             this.btnAddDetail.Name = "btnAddDetail";
             this.btnAddDetail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnAddDetail_ItemClick);
             // 
+            // btnImport
+            // 
+            this.btnImport.Caption = "Import";
+            this.btnImport.Id = 6;
+            this.btnImport.Name = "btnImport";
+            this.btnImport.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnImport_ItemClick);
+            // 
             // ribbonPage
             // 
             this.ribbonPage.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
@@ -105,6 +114,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.ItemLinks.Add(this.btnAddDetail);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnImport);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
             // panelQuery
@@ -181,6 +191,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.BarButtonItem btnAddDetail;
+        private DevExpress.XtraBars.BarButtonItem btnImport;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;
         private DevExpress.XtraEditors.PanelControl panelQuery;

@@ -21,24 +21,27 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
 {
     /// <summary>
     /// The stock of each material (Warehouse.Stocks): listed a page at a time, queried by text, added and edited in
-    /// StockDialogs, deleted; a detail of the chosen stock's item is added in StockDetailDialog.
+    /// StockDialogs, deleted; a detail of the chosen stock's item is added in StockDetailDialog; stock quantities are
+    /// imported from a workbook in ImportExportStockDialog.
     /// </summary>
     public partial class StockView : XtraUserControl, ITransientDependency
     {
         private readonly IStockAppService _appService;
         private readonly StockDialogs _dialog;
         private readonly StockDetailDialog _detailDialog;
+        private readonly ImportExportStockDialog _importDialog;
         private readonly IStockDetailsAppService _stockDetailsAppService;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public StockView(IStockAppService appService, StockDialogs dialog, StockDetailDialog detailDialog, IStockDetailsAppService stockDetailsAppService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public StockView(IStockAppService appService, StockDialogs dialog, StockDetailDialog detailDialog, ImportExportStockDialog importDialog, IStockDetailsAppService stockDetailsAppService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
             _dialog = dialog;
             _detailDialog = detailDialog;
+            _importDialog = importDialog;
             _stockDetailsAppService = stockDetailsAppService;
             _objectMapper = objectMapper;
             L = l;
@@ -54,12 +57,14 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnAddDetail.InitImageAndLanguage("Warehouse::Permission:AddDetail", L);
+            btnImport.InitImageAndLanguage("iShare::Permission:Import", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             btnAdd.Visibility = await Granted("Warehouse.Stocks.Create");
             btnEdit.Visibility = await Granted("Warehouse.Stocks.Edit");
             btnDelete.Visibility = await Granted("Warehouse.Stocks.Delete");
             btnAddDetail.Visibility = await Granted("Warehouse.Stocks.AddDetail");
+            btnImport.Visibility = await Granted("Warehouse.Stocks.Import");
             await Reload();
         }
 
@@ -141,6 +146,15 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             if (_detailDialog.ShowDialog() == DialogResult.OK)
             {
                 await _stockDetailsAppService.CreateStockDetailAsync(_objectMapper.Map<StockDetailViewModel, StockDetailDto>(model));
+            }
+        }
+
+        private async void btnImport_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            // The dialog saves the imported rows itself.
+            if (_importDialog.ShowDialog() == DialogResult.OK)
+            {
+                await Reload();
             }
         }
 
