@@ -20,6 +20,8 @@ namespace Fentavan.iShare.Client.Forms.Package
             this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
+            this.btnAddDetail = new DevExpress.XtraBars.BarButtonItem();
+            this.btnEditDetail = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.panelQuery = new DevExpress.XtraEditors.PanelControl();
@@ -28,9 +30,13 @@ namespace Fentavan.iShare.Client.Forms.Package
             this.btnQuery = new DevExpress.XtraEditors.SimpleButton();
             this.gridControl = new DevExpress.XtraGrid.GridControl();
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridControlDetail = new DevExpress.XtraGrid.GridControl();
+            this.gridViewDetail = new DevExpress.XtraGrid.Views.Grid.GridView();
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlDetail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).BeginInit();
             this.SuspendLayout();
             // 
             // ribbonControl
@@ -43,9 +49,11 @@ namespace Fentavan.iShare.Client.Forms.Package
             this.btnAdd,
             this.btnEdit,
             this.btnDelete,
-            this.btnReload});
+            this.btnReload,
+            this.btnAddDetail,
+            this.btnEditDetail});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 5;
+            this.ribbonControl.MaxItemId = 7;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -83,6 +91,20 @@ namespace Fentavan.iShare.Client.Forms.Package
             this.btnReload.Name = "btnReload";
             this.btnReload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReload_ItemClick);
             // 
+            // btnAddDetail
+            // 
+            this.btnAddDetail.Caption = "CreateDetail";
+            this.btnAddDetail.Id = 5;
+            this.btnAddDetail.Name = "btnAddDetail";
+            this.btnAddDetail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnAddDetail_ItemClick);
+            // 
+            // btnEditDetail
+            // 
+            this.btnEditDetail.Caption = "EditDetail";
+            this.btnEditDetail.Id = 6;
+            this.btnEditDetail.Name = "btnEditDetail";
+            this.btnEditDetail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEditDetail_ItemClick);
+            // 
             // ribbonPage
             // 
             this.ribbonPage.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
@@ -95,6 +117,8 @@ namespace Fentavan.iShare.Client.Forms.Package
             this.ribbonPageGroup.ItemLinks.Add(this.btnEdit);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnAddDetail);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnEditDetail);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
             // panelQuery
@@ -147,12 +171,33 @@ namespace Fentavan.iShare.Client.Forms.Package
             this.gridView.OptionsBehavior.Editable = false;
             this.gridView.OptionsView.ColumnAutoWidth = false;
             this.gridView.OptionsView.ShowGroupPanel = false;
+            this.gridView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridView_FocusedRowChanged);
+            // 
+            // gridControlDetail
+            // 
+            this.gridControlDetail.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gridControlDetail.Location = new System.Drawing.Point(0, 480);
+            this.gridControlDetail.MainView = this.gridViewDetail;
+            this.gridControlDetail.Name = "gridControlDetail";
+            this.gridControlDetail.Size = new System.Drawing.Size(884, 260);
+            this.gridControlDetail.TabIndex = 3;
+            this.gridControlDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewDetail});
+            // 
+            // gridViewDetail
+            // 
+            this.gridViewDetail.GridControl = this.gridControlDetail;
+            this.gridViewDetail.Name = "gridViewDetail";
+            this.gridViewDetail.OptionsBehavior.Editable = false;
+            this.gridViewDetail.OptionsView.ColumnAutoWidth = false;
+            this.gridViewDetail.OptionsView.ShowGroupPanel = false;
             // 
             // PackageRuleView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.gridControl);
+            this.Controls.Add(this.gridControlDetail);
             this.Controls.Add(this.panelQuery);
             this.Controls.Add(this.ribbonControl);
             this.Name = "PackageRuleView";
@@ -161,6 +206,8 @@ namespace Fentavan.iShare.Client.Forms.Package
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlDetail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -170,6 +217,8 @@ namespace Fentavan.iShare.Client.Forms.Package
         private DevExpress.XtraBars.BarButtonItem btnEdit;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
+        private DevExpress.XtraBars.BarButtonItem btnAddDetail;
+        private DevExpress.XtraBars.BarButtonItem btnEditDetail;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;
         private DevExpress.XtraEditors.PanelControl panelQuery;
@@ -178,5 +227,7 @@ namespace Fentavan.iShare.Client.Forms.Package
         private DevExpress.XtraEditors.SimpleButton btnQuery;
         private DevExpress.XtraGrid.GridControl gridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView;
+        private DevExpress.XtraGrid.GridControl gridControlDetail;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetail;
     }
 }
