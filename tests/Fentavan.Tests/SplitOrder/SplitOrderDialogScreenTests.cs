@@ -232,7 +232,8 @@ namespace Fentavan.Tests.SplitOrder
                         Field<SimpleButton>(f, "Save").PerformClick();
                     });
                     Field<BarButtonItem>(screen, "btnEdit").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Cast<DatabaseSyncPublishViewModel>().Any(p => p.PublishContent == "Second, corrected") == true);
+                    // The dialog edits the grid's own row: the update is awaited on the server.
+                    ProgramUnderTest.PumpUntil(() => publishes.GetListAsync(new GetDatabaseSyncPublishesInput()).GetAwaiter().GetResult().Items.Any(p => p.PublishContent == "Second, corrected"));
                     dialog.Dispose();
                 });
 
