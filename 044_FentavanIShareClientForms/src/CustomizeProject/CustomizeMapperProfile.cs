@@ -14,6 +14,8 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject
             CreateMap<CamCenter.MachineCategories.ViewModel.MachineCategoryViewModel, Fentavan.CamCenter.MachineCategories.MachineCategoryCreateDto>();
             CreateMap<CamCenter.MachineCategories.ViewModel.MachineCategoryViewModel, Fentavan.CamCenter.MachineCategories.MachineCategoryUpdateDto>();
             CreateMap<Fentavan.CamCenter.MachiningTypes.MachiningTypeDto, CamCenter.MachiningTypes.ViewModel.MachiningTypeViewModel>();
+            // The machining test: a machining type's stored settings as the conversion's settings.
+            CreateMap<CamCenter.MachiningTypes.ViewModel.MachiningTypeViewModel, CamCenter.MachiningTypes.ViewModel.MachiningSettingDto>();
             // The standard part settings dialog of the optimisation process screen.
             CreateMap<Fentavan.CustomizeProject.DataOptimizeSets.DataOptimizeSetDto, Fentavan.CustomizeProject.DataOptimizeSets.DataOptimizeSetUpdateDto>();
 

@@ -5,6 +5,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Customization;
 using Fentavan.CamCenter.MachineCategories;
 using Fentavan.CamCenter.MachiningTypes;
+using Fentavan.DataCamCenter.Application;
+using Fentavan.DataCamCenter.Application.Contracts;
 using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.Drawing;
 using Fentavan.Drawing.Domain.Dtos;
