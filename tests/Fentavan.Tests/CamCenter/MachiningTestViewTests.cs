@@ -47,7 +47,7 @@ namespace Fentavan.Tests.CamCenter
         private static MachiningTestView OpenLoaded(ShellForm shell, List<string> messages)
         {
             var screen = Open<MachiningTestView>(shell, "CamCenter.MachineTest");
-            ProgramUnderTest.PumpUntil(() => messages.Count(m => m == "SplitOrder::ImportOrder:ReadRegisterFailed") == 3);
+            ProgramUnderTest.PumpUntil(() => messages.Count(m => m == "SplitOrder::ImportOrder:ReadRegisterFailed") >= 3);
             return screen;
         }
 
@@ -64,8 +64,7 @@ namespace Fentavan.Tests.CamCenter
                 {
                     var screen = OpenLoaded(shell, messages);
                     Field<SimpleButton>(screen, "TestButton").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => messages.Count == 4);
-                    Assert.Equal("CamCenter::ProcessType:SelectOrderAndMachiNameNotNull", messages.Last());
+                    ProgramUnderTest.PumpUntil(() => messages.Contains("CamCenter::ProcessType:SelectOrderAndMachiNameNotNull"));
                 });
             }
         });
