@@ -55,6 +55,11 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
             CreateMap<Fentavan.BasicSetup.UPIRules.UPIRuleDto, Fentavan.iShare.Client.Forms.BasicSetup.UPIRules.ViewModels.UPIRuleViewModel>();
             CreateMap<Fentavan.iShare.Client.Forms.BasicSetup.UPIRules.ViewModels.UPIRuleViewModel, Fentavan.BasicSetup.UPIRules.UPIRuleCreateDto>();
             CreateMap<Fentavan.iShare.Client.Forms.BasicSetup.UPIRules.ViewModels.UPIRuleViewModel, Fentavan.BasicSetup.UPIRules.UPIRuleUpdateDto>();
+            // A rule's error and expression types are enums in its DTOs and numbers in the view model that the rule
+            // detail dialog binds.
+            CreateMap<Fentavan.BasicSetup.RuleEngines.RuleEngineDetailDto, Fentavan.iShare.Client.Forms.RuleEngine.ViewModules.RuleEngineDetailViewModel>();
+            CreateMap<Fentavan.iShare.Client.Forms.RuleEngine.ViewModules.RuleEngineDetailViewModel, Fentavan.BasicSetup.RuleEngines.RuleEngineDetailCreateDto>();
+            CreateMap<Fentavan.iShare.Client.Forms.RuleEngine.ViewModules.RuleEngineDetailViewModel, Fentavan.BasicSetup.RuleEngines.RuleEngineDetailUpdateDto>();
             CreateMap<Fentavan.BasicSetup.IXExcelTemplateDetails.IXExcelTemplateDetailDto, Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.ViewModels.IXExcelTemplateDetailView>();
             // Excel template details map both ways on one DTO type, so the same DTO serves reading
             // and saving, unlike the separate create and update DTOs used elsewhere.

@@ -1,7 +1,6 @@
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraFilterEditor;
 using Fentavan.BasicSetup.RuleEngineDetails;
