@@ -18,6 +18,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
             this.btnGroupRule = new DevExpress.XtraBars.BarButtonItem();
+            this.btnCreateDetail = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -42,10 +43,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             this.ribbonControl.SearchEditItem,
             this.btnEdit,
             this.btnGroupRule,
+            this.btnCreateDetail,
             this.btnDelete,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 6;
+            this.ribbonControl.MaxItemId = 7;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -68,6 +70,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             this.btnGroupRule.Id = 5;
             this.btnGroupRule.Name = "btnGroupRule";
             this.btnGroupRule.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnGroupRule_ItemClick);
+            // 
+            // btnCreateDetail
+            // 
+            this.btnCreateDetail.Caption = "CreateDetail";
+            this.btnCreateDetail.Id = 6;
+            this.btnCreateDetail.Name = "btnCreateDetail";
+            this.btnCreateDetail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCreateDetail_ItemClick);
             // 
             // btnDelete
             // 
@@ -93,6 +102,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             // 
             this.ribbonPageGroup.ItemLinks.Add(this.btnEdit);
             this.ribbonPageGroup.ItemLinks.Add(this.btnGroupRule);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnCreateDetail);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
@@ -168,6 +178,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
         private DevExpress.XtraBars.BarButtonItem btnEdit;
         private DevExpress.XtraBars.BarButtonItem btnGroupRule;
+        private DevExpress.XtraBars.BarButtonItem btnCreateDetail;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;

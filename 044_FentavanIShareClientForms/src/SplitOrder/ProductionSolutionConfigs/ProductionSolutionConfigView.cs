@@ -14,6 +14,7 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.SplitOrder.ProductionSolutionConfigs;
+using Fentavan.SplitOrder.ProductionSolutionConfigDetails;
 using Fentavan.iShare.Client.Forms.SplitOrder.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs.ViewModels;
 
@@ -21,23 +22,28 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
 {
     /// <summary>
     /// The production solution configs (SplitOrder.Basic.ProductionSolutionConfigs): listed a page at a time, queried by text, edited in
-    /// ProductionSolutionConfigUpdateDialog, given thickness group rules in SolutionConfigGroupRuleDialog, deleted.
+    /// ProductionSolutionConfigUpdateDialog, given thickness group rules in SolutionConfigGroupRuleDialog and factory lines
+    /// (factory, workshops, production lines) in ProductionSolutionConfigDialog, deleted.
     /// </summary>
     public partial class ProductionSolutionConfigView : XtraUserControl, ITransientDependency
     {
         private readonly IProductionSolutionConfigAppService _appService;
         private readonly ProductionSolutionConfigUpdateDialog _dialog;
         private readonly SolutionConfigGroupRuleDialog _groupRuleDialog;
+        private readonly ProductionSolutionConfigDialog _detailDialog;
+        private readonly IProductionSolutionConfigDetailAppService _detailAppService;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public ProductionSolutionConfigView(IProductionSolutionConfigAppService appService, ProductionSolutionConfigUpdateDialog dialog, SolutionConfigGroupRuleDialog groupRuleDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public ProductionSolutionConfigView(IProductionSolutionConfigAppService appService, ProductionSolutionConfigUpdateDialog dialog, SolutionConfigGroupRuleDialog groupRuleDialog, ProductionSolutionConfigDialog detailDialog, IProductionSolutionConfigDetailAppService detailAppService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
             _dialog = dialog;
             _groupRuleDialog = groupRuleDialog;
+            _detailDialog = detailDialog;
+            _detailAppService = detailAppService;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -49,12 +55,14 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
         {
             btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
             btnGroupRule.InitImageAndLanguage("SplitOrder::Permission:ProductionSolutionConfigRules", L);
+            btnCreateDetail.InitImageAndLanguage("SplitOrder::Permission:CreateDetail", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             btnEdit.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.Edit");
             btnGroupRule.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.ProductionSolutionConfigRules");
+            btnCreateDetail.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.CreateDetail");
             btnDelete.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.Delete");
             await Reload();
         }
@@ -111,6 +119,22 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             _groupRuleDialog._configId = model.Id;
             _groupRuleDialog.bindingSource_ProductionSolutionConfigDetailViewModel.DataSource = new ProductionSolutionConfigGroupRuleViewModel { ProductionSolutionConfigId = model.Id };
             _groupRuleDialog.ShowDialog();
+        }
+
+        private async void btnCreateDetail_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is ProductionSolutionConfigViewModel model))
+            {
+                return;
+            }
+            // The dialog checks the line and leaves saving it to its caller.
+            var detail = new ProductionSolutionConfigDetailViewModel { ProductionSolutionConfigId = model.Id };
+            _detailDialog._productionSolutionConfigDetailViewModel = detail;
+            _detailDialog.bindingSource.DataSource = detail;
+            if (_detailDialog.ShowDialog() == DialogResult.OK)
+            {
+                await _detailAppService.CreateAsync(_objectMapper.Map<ProductionSolutionConfigDetailViewModel, ProductionSolutionConfigDetailCreateDto>(detail));
+            }
         }
 
         private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)

@@ -1,0 +1,69 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs;
+using Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs.ViewModels;
+using Fentavan.SplitOrder.Factorys;
+using Fentavan.SplitOrder.ProductionSolutionConfigDetails;
+using Fentavan.SplitOrder.ProductionSolutionConfigs;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
+
+namespace Fentavan.Tests.SplitOrder
+{
+    /// <summary>
+    /// The production solution config screen's factory lines, added to the chosen config in the first commit's
+    /// ProductionSolutionConfigDialog from the screen's ribbon.
+    /// </summary>
+    public class ProductionSolutionConfigDetailScreenTests
+    {
+        // A default production line needs a production line checked: the dialog refuses the line until the default is
+        // taken back, then the screen stores the chosen factory's line under the chosen config.
+        [Fact]
+        public void The_production_solution_config_screen_adds_a_factory_line_to_the_chosen_config() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                var config = client.ServiceProvider.GetRequiredService<IProductionSolutionConfigAppService>().CreateAsync(new ProductionSolutionConfigCreateDto { SolutionConfigCode = "S1", SolutionConfigName = "Panels", Cycle = 1 }).GetAwaiter().GetResult();
+                var factory = client.ServiceProvider.GetRequiredService<IFactoryAppService>().CreateAsync(new FactoryCreateDto { FCode = "F1", FName = "Plant 1" }).GetAwaiter().GetResult();
+                var details = client.ServiceProvider.GetRequiredService<IProductionSolutionConfigDetailAppService>();
+                string refusal = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ProductionSolutionConfigView>(shell, "SplitOrder.Basic.ProductionSolutionConfigs");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    var message = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { refusal = ProgramUnderTest.MessageOf(f); f.DialogResult = DialogResult.OK; });
+                    var dialog = ProgramUnderTest.WhenShown(f => f is ProductionSolutionConfigDialog, f =>
+                    {
+                        var model = (ProductionSolutionConfigDetailViewModel)((ProductionSolutionConfigDialog)f).bindingSource.Current;
+                        ProgramUnderTest.PumpUntil(() => Field<LookUpEdit>(f, "ddlFactory").Properties.DataSource != null);
+                        model.IsDefaultProductionLine = true;
+                        Field<CheckEdit>(f, "IsDefaultProductionLineCheckEdit").Checked = true;
+                        Field<SimpleButton>(f, "Save").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => refusal != null);
+                        Assert.True(f.Visible);
+                        model.IsDefaultProductionLine = false;
+                        Field<CheckEdit>(f, "IsDefaultProductionLineCheckEdit").Checked = false;
+                        model.FCode = "F1";
+                        Field<LookUpEdit>(f, "ddlFactory").EditValue = "F1";
+                        Field<SimpleButton>(f, "Save").PerformClick();
+                    });
+                    Field<BarButtonItem>(screen, "btnCreateDetail").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => details.GetListAsync(new GetProductionSolutionConfigDetailsInput()).GetAwaiter().GetResult().Items.Count == 1);
+                    dialog.Dispose();
+                    message.Dispose();
+                });
+
+                var stored = details.GetListAsync(new GetProductionSolutionConfigDetailsInput()).GetAwaiter().GetResult().Items.Single().ProductionSolutionConfigDetail;
+                Assert.Equal("选择默认生产线需要勾选一个生产线", refusal);
+                Assert.Equal(new object[] { "F1", "Plant 1", factory.Id, config.Id, false }, new object[] { stored.FCode, stored.FName, stored.FactoryId, stored.ProductionSolutionConfigId, stored.IsDefaultProductionLine });
+            }
+        });
+    }
+}
