@@ -16,6 +16,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals
         private void InitializeComponent()
         {
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.btnScan = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -38,10 +39,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals
             this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
+            this.btnScan,
             this.btnDelete,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 3;
+            this.ribbonControl.MaxItemId = 4;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -50,6 +52,13 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals
             this.ribbonControl.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Hide;
             this.ribbonControl.Size = new System.Drawing.Size(884, 31);
             this.ribbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
+            // 
+            // btnScan
+            // 
+            this.btnScan.Caption = "Scan";
+            this.btnScan.Id = 3;
+            this.btnScan.Name = "btnScan";
+            this.btnScan.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnScan_ItemClick);
             // 
             // btnDelete
             // 
@@ -73,6 +82,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals
             // 
             // ribbonPageGroup
             // 
+            this.ribbonPageGroup.ItemLinks.Add(this.btnScan);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
@@ -146,6 +156,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals
         }
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
+        private DevExpress.XtraBars.BarButtonItem btnScan;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;

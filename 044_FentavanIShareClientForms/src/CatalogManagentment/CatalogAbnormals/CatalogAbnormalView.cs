@@ -14,24 +14,30 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.SplitOrder.CatalogAbnormals;
+using Fentavan.iShare.SplitOrders;
+using Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals
 {
     /// <summary>
-    /// The catalogue abnormal records (Catalog.CatalogAbnormals): listed a page at a time, queried by text, deleted
-    /// (the permissions name the delete Catalog.CatalogAbnormals.Save).
+    /// The catalogue abnormal records (Catalog.CatalogAbnormals): listed a page at a time, queried by text, a scanned
+    /// part's UPI reported in CatalogAbnormalDialog, deleted (the permissions name the delete Catalog.CatalogAbnormals.Save).
     /// </summary>
     public partial class CatalogAbnormalView : XtraUserControl, ITransientDependency
     {
         private readonly ICatalogAbnormalsAppService _appService;
+        private readonly ICatalogAbnormaIntergrationAppService _scanAppService;
+        private readonly CatalogAbnormalDialog _dialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public CatalogAbnormalView(ICatalogAbnormalsAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public CatalogAbnormalView(ICatalogAbnormalsAppService appService, ICatalogAbnormaIntergrationAppService scanAppService, CatalogAbnormalDialog dialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _scanAppService = scanAppService;
+            _dialog = dialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -41,10 +47,12 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals
 
         private async void CatalogAbnormalView_Load(object sender, EventArgs e)
         {
+            btnScan.InitImageAndLanguage("SplitOrder::Permission:Scan", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
+            btnScan.Visibility = await Granted("Catalog.CatalogAbnormals.Scan");
             btnDelete.Visibility = await Granted("Catalog.CatalogAbnormals.Save");
             await Reload();
         }
@@ -75,6 +83,23 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals
         {
             _page.PageIndex = 1;
             await Reload();
+        }
+
+        private async void btnScan_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            var upi = XtraInputBox.Show(L["SplitOrder::UPI"], L["SplitOrder::Permission:Scan"], "");
+            if (string.IsNullOrWhiteSpace(upi))
+            {
+                return;
+            }
+            // The server gives the scanned part's plan, order and names; the dialog adds the fault and the count to replace.
+            var model = _objectMapper.Map<CatalogAbnormalDto, CatalogAbnormalViewModel>(await _scanAppService.GetScanCatalogAbnormalListAsync(new GetCatalogAbnormalsInput { UPI = upi.Trim() }));
+            _dialog.bindingSource1.DataSource = model;
+            if (_dialog.ShowDialog() == DialogResult.OK)
+            {
+                await _appService.CreateAsync(_objectMapper.Map<CatalogAbnormalViewModel, CatalogAbnormalCreateDto>(model));
+                await Reload();
+            }
         }
 
         private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
