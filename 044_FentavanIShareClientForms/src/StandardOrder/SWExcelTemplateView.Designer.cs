@@ -18,6 +18,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnAdd = new DevExpress.XtraBars.BarButtonItem();
             this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
+            this.btnAddDetail = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -42,10 +43,11 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             this.ribbonControl.SearchEditItem,
             this.btnAdd,
             this.btnEdit,
+            this.btnAddDetail,
             this.btnDelete,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 5;
+            this.ribbonControl.MaxItemId = 6;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -68,6 +70,13 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             this.btnEdit.Id = 2;
             this.btnEdit.Name = "btnEdit";
             this.btnEdit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEdit_ItemClick);
+            // 
+            // btnAddDetail
+            // 
+            this.btnAddDetail.Caption = "CreateDetail";
+            this.btnAddDetail.Id = 5;
+            this.btnAddDetail.Name = "btnAddDetail";
+            this.btnAddDetail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnAddDetail_ItemClick);
             // 
             // btnDelete
             // 
@@ -93,6 +102,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             // 
             this.ribbonPageGroup.ItemLinks.Add(this.btnAdd);
             this.ribbonPageGroup.ItemLinks.Add(this.btnEdit);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnAddDetail);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
@@ -168,6 +178,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
         private DevExpress.XtraBars.BarButtonItem btnAdd;
         private DevExpress.XtraBars.BarButtonItem btnEdit;
+        private DevExpress.XtraBars.BarButtonItem btnAddDetail;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;

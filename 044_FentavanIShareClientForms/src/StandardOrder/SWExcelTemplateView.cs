@@ -14,26 +14,33 @@ using Fentavan.IShare.Client.Core.ApplicationConfigurations;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.StandardOrder.SWExcelTemplates;
+using Fentavan.StandardOrder.SWExcelTemplateDetails;
+using Fentavan.StandardOrder.ProductQuantitativeDatas;
+using Fentavan.StandardOrder.StandardProductProcessDatas;
 using Fentavan.iShare.Client.Forms.StandardOrder.StandardProductProcessDatas.ViewModels;
 
 namespace Fentavan.iShare.Client.Forms.StandardOrder
 {
     /// <summary>
-    /// The Excel templates that the working-time coefficients are generated from (StandardOrder.SWExcelTemplates), each table type's sheet, start row, operation columns and whether it is active: listed a page at a time, queried by text, added and edited in SWExcelTemplateDialog, deleted.
+    /// The Excel templates that the working-time coefficients are generated from (StandardOrder.SWExcelTemplates), each table type's sheet, start row, operation columns and whether it is active: listed a page at a time, queried by text, added and edited in SWExcelTemplateDialog, deleted; a field (the sheet column or default value of a property of the entity the table type names) is added to the chosen template in SWExcelTemplateDetailDialog.
     /// </summary>
     public partial class SWExcelTemplateView : XtraUserControl, ITransientDependency
     {
         private readonly ISWExcelTemplatesAppService _appService;
         private readonly SWExcelTemplateDialog _dialog;
+        private readonly SWExcelTemplateDetailDialog _detailDialog;
+        private readonly ISWExcelTemplateDetailsAppService _detailAppService;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public SWExcelTemplateView(ISWExcelTemplatesAppService appService, SWExcelTemplateDialog dialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public SWExcelTemplateView(ISWExcelTemplatesAppService appService, SWExcelTemplateDialog dialog, SWExcelTemplateDetailDialog detailDialog, ISWExcelTemplateDetailsAppService detailAppService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
             _dialog = dialog;
+            _detailDialog = detailDialog;
+            _detailAppService = detailAppService;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -45,12 +52,14 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
         {
             btnAdd.InitImageAndLanguage("iShare::Permission:Create", L);
             btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
+            btnAddDetail.InitImageAndLanguage("StandardOrder::Permission:CreateDetail", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
             btnAdd.Visibility = await Granted("StandardOrder.SWExcelTemplates.Create");
             btnEdit.Visibility = await Granted("StandardOrder.SWExcelTemplates.Edit");
+            btnAddDetail.Visibility = await Granted("StandardOrder.SWExcelTemplates.CreateDetail");
             btnDelete.Visibility = await Granted("StandardOrder.SWExcelTemplates.Delete");
             await Reload();
         }
@@ -107,6 +116,27 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
                 await _appService.UpdateAsync(model.Id, _objectMapper.Map<SWExcelTemplateViewModel, SWExcelTemplateUpdateDto>(model));
             }
             await Reload();
+        }
+
+        private async void btnAddDetail_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is SWExcelTemplateViewModel model))
+            {
+                return;
+            }
+            // The properties offered are those of the entity the template's table type names (Key "Entity.Property");
+            // the dialog checks the field and leaves saving it to its caller.
+            var entity = model.TableType == TableType.ProductQuantitativeData ? typeof(ProductQuantitativeDataCreateDto) : typeof(StandardProductProcessDataCreateDto);
+            var items = entity.GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string))
+                .Select(p => (object)new { Key = model.TableType + "." + p.Name, Caption = (string)L["StandardOrder::" + p.Name], EntityName = model.TableType.ToString(), PropertyName = p.Name })
+                .ToList();
+            _detailDialog.Type = model.TableType.ToString();
+            _detailDialog._item = new SWExcelTemplateDetailViewModel { SWExcelTemplateId = model.Id };
+            _detailDialog.InitData(items, null);
+            if (_detailDialog.ShowDialog() == DialogResult.OK)
+            {
+                await _detailAppService.CreateAsync(_objectMapper.Map<SWExcelTemplateDetailViewModel, SWExcelTemplateDetailCreateDto>(_detailDialog._item));
+            }
         }
 
         private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
