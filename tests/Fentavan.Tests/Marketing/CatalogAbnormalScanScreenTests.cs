@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals;
-using Fentavan.iShare.Client.Forms.CatalogManagentment.CatalogAbnormals.ViewModels;
 using Fentavan.ProductionScheduling.AbnormalPartDetails;
 using Fentavan.SplitOrder.CatalogAbnormals;
 using Fentavan.Tests.CustomMenu;
@@ -33,14 +32,14 @@ namespace Fentavan.Tests.Marketing
                 {
                     var screen = Open<CatalogAbnormalView>(shell, "Catalog.CatalogAbnormals");
                     ProgramUnderTest.PumpUntil(() => Rows(screen) != null);
-                    var upi = ProgramUnderTest.WhenShown(f => f.GetType() == typeof(XtraForm), f =>
+                    var upi = ProgramUnderTest.WhenShown(f => f.GetType() == typeof(XtraForm) && f.Controls.OfType<TextBox>().Any(), f =>
                     {
                         f.Controls.OfType<TextBox>().Single().Text = "U100";
                         ((Button)f.AcceptButton).PerformClick();
                     });
                     var dialog = ProgramUnderTest.WhenShown(f => f is CatalogAbnormalDialog, f =>
                     {
-                        ((CatalogAbnormalViewModel)((CatalogAbnormalDialog)f).bindingSource1.Current).ReplacementCnt = 2;
+                        Field<SpinEdit>(f, "ReplacementCntTextEdit").Controls.OfType<NumericUpDown>().Single().Value = 2;
                         Field<LookUpEdit>(f, "DescriptionTextEdit").EditValue = AbnormalPartType.AbnormalPartType2;
                         fault = Field<LookUpEdit>(f, "DescriptionTextEdit").Text;
                         Field<SimpleButton>(f, "Save").PerformClick();

@@ -44,6 +44,7 @@ namespace DevExpress.XtraEditors
             properties.OwnerEdit = this;
             Inner = CreateInner();
             Size = new Size(100, 20);
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding binding) binding.Parse += ParseNullable; };
             if (Inner == null) return;
             Inner.Dock = DockStyle.Fill;
             Controls.Add(Inner);
@@ -92,6 +93,18 @@ namespace DevExpress.XtraEditors
         {
             foreach (Binding binding in DataBindings)
                 if (binding.PropertyName == nameof(EditValue) && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && binding.IsBinding) binding.WriteValue();
+        }
+
+        /// <summary>
+        /// For a nullable number (a spin edit bound to an int? member) no value as null and a number as the underlying
+        /// type: .NET's binding converts both, Mono's throws, which kept the focus in the editor.
+        /// </summary>
+        static void ParseNullable(object sender, ConvertEventArgs e)
+        {
+            var type = e.DesiredType == null ? null : Nullable.GetUnderlyingType(e.DesiredType);
+            if (type == null || !(type.IsPrimitive || type == typeof(decimal))) return;
+            if (e.Value is DBNull) e.Value = null;
+            else if (e.Value is IConvertible && !(e.Value is string)) e.Value = Convert.ChangeType(e.Value, type);
         }
 
         /// <summary>Called by the subclass when the hosted control's value changed through the user.</summary>

@@ -89,6 +89,9 @@ namespace DevExpress.XtraEditors
         public SpinEdit()
         {
             Box.ValueChanged += (s, e) => InnerValueChanged();
+            // A typed number is the value before the editor's binding takes it: Mono's NumericUpDown takes typed text
+            // only as it loses the focus, after the binding has read the old value back over it.
+            Validating += (s, e) => { if (decimal.TryParse(Box.Text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out var typed)) Box.Value = Math.Max(Box.Minimum, Math.Min(Box.Maximum, typed)); };
             ApplyRange();
             EditValue = 0m;
         }
