@@ -84,7 +84,8 @@ namespace Fentavan.Tests.SplitOrder
                             ProgramUnderTest.PumpUntil(() => f.DialogResult == DialogResult.OK);
                         });
                         Field<BarButtonItem>(screen, "btnReduction").PerformClick();
-                        ProgramUnderTest.PumpUntil(() => Rows(screen).Cast<OrderBackupLogViewModel>().Any(l => l.IsReduction));
+                        // The screen marks the grid's own row before its update: the update is awaited on the server.
+                        ProgramUnderTest.PumpUntil(() => logs.GetListAsync(new GetOrderBackupLogsInput()).GetAwaiter().GetResult().Items.Any(l => l.IsReduction));
                         dialog.Dispose();
                     });
 
@@ -155,7 +156,8 @@ namespace Fentavan.Tests.SplitOrder
                         Field<SimpleButton>(f, "Save").PerformClick();
                     });
                     Field<BarButtonItem>(screen, "btnEdit").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Cast<ProductionSolutionConfigViewModel>().Any(c => c.SolutionConfigName == "Fronts") == true);
+                    // The dialog edits the grid's own row: the update is awaited on the server.
+                    ProgramUnderTest.PumpUntil(() => configs.GetListAsync(new GetProductionSolutionConfigsInput()).GetAwaiter().GetResult().Items.Any(c => c.SolutionConfigName == "Fronts"));
                     dialog.Dispose();
                 });
 
