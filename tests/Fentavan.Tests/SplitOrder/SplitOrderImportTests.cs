@@ -151,7 +151,8 @@ namespace Fentavan.Tests.SplitOrder
                         var screen = Open<OrderWorkStationView>(shell, "SplitOrder.OrderQueueImportSettings");
                         Field<BarButtonItem>(screen, "btnStart").PerformClick();
                         File.WriteAllText(Path.Combine(folder, "in", "O62A-3.xml"), "<XML><Order><Head><ARTICLENO></ARTICLENO><CUSTOM_INFO1>7</CUSTOM_INFO1></Head></Order></XML>");
-                        ProgramUnderTest.PumpUntil(() => Task.Run(() => queues.GetListAsync(new GetOrderQueuesInput())).Result.Items.Count == 1);
+                        // The job deletes the file after the order is queued.
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => queues.GetListAsync(new GetOrderQueuesInput())).Result.Items.Count == 1 && !File.Exists(Path.Combine(folder, "in", "O62A-3.xml")));
                         Field<BarButtonItem>(screen, "btnStop").PerformClick();
                     });
 
@@ -188,6 +189,7 @@ namespace Fentavan.Tests.SplitOrder
                         ManualImportOrderSettingDto = new ManualImportOrderSettingDto()
                     }).GetAwaiter().GetResult();
                     var logs = client.ServiceProvider.GetRequiredService<IImportOrderLogAppService>();
+                    var queues = client.ServiceProvider.GetRequiredService<IAutomaticImportOrderQueuesAppService>();
 
                     InShell(program, shell =>
                     {
@@ -197,7 +199,9 @@ namespace Fentavan.Tests.SplitOrder
                             ProgramUnderTest.PumpUntil(() => Field<BarButtonItem>(screen, "btnStart").Enabled);
                             Field<BarButtonItem>(screen, "btnStart").PerformClick();
                             File.WriteAllText(Path.Combine(folder, "auto", "O62A-5.txt"), "");
-                            ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetImportOrderLogsInput())).Result.Items.Count == 1);
+                            // The job logs the import, then moves the file and takes the order off the queue.
+                            ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetImportOrderLogsInput())).Result.Items.Count == 1
+                                && Task.Run(() => queues.GetListAsync(new GetAutomaticImportOrderQueuesInput())).Result.Items.Count == 0);
                             Field<BarButtonItem>(screen, "btnStop").PerformClick();
                         }
                     });
