@@ -35,7 +35,8 @@ namespace Fentavan.Tests.Package
                     var screen = Open<StandardProductPackageView>(shell, "Package.StandardProductPackage");
                     Field<TextEdit>(screen, "ScanValue").Text = "upi-1";
                     Field<SimpleButton>(screen, "Scan").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => screen._showPackageViewDialog5 != null);
+                    // The last dialog is made before its drawing is asked of the server, and shown after.
+                    ProgramUnderTest.PumpUntil(() => screen._showPackageViewDialog5?.Visible == true);
                     var dialogs = new XtraForm[] { screen._showPackageViewDialog1, screen._showPackageViewDialog2, screen._showPackageViewDialog3, screen._showPackageViewDialog4, screen._showPackageViewDialog5 };
                     try
                     {
