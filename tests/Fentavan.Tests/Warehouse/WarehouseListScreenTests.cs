@@ -289,7 +289,8 @@ namespace Fentavan.Tests.Warehouse
                         Field<SimpleButton>(f, "Save").PerformClick();
                     });
                     Field<BarButtonItem>(screen, "btnEdit").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Cast<MaterialRequisitionTypeViewModel>().Any(t => t.Name == "Edge banding") == true);
+                    // The dialog edits the grid's own row: the update is awaited on the server.
+                    ProgramUnderTest.PumpUntil(() => types.GetListAsync(new GetMaterialRequisitionTypesInput()).GetAwaiter().GetResult().Items.Any(t => t.Name == "Edge banding"));
                     dialog.Dispose();
                 });
 
