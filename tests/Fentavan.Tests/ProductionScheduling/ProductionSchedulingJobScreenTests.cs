@@ -92,7 +92,9 @@ namespace Fentavan.Tests.ProductionScheduling
                         var screen = Open<WorkStationView>(shell, "ProductionScheduling.WorkStation");
                         ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
                         Field<BarButtonItem>(screen, "btnStart").PerformClick();
-                        ProgramUnderTest.PumpUntil(() => message != null || Task.Run(() => logs.GetListAsync(new GetOptimizeLogsInput())).Result.Items.Count == 1);
+                        // The job logs the run, then takes the entry off the queue.
+                        ProgramUnderTest.PumpUntil(() => message != null || Task.Run(() => logs.GetListAsync(new GetOptimizeLogsInput())).Result.Items.Count == 1
+                            && Task.Run(() => queues.GetListAsync(new GetOptimizeQueuesInput())).Result.Items.Count == 0);
                         Field<BarButtonItem>(screen, "btnStop").PerformClick();
                         failed.Dispose();
                     });
