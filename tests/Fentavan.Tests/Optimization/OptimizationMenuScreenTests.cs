@@ -77,7 +77,8 @@ namespace Fentavan.Tests.Optimization
                         Field<SimpleButton>(f, "Save").PerformClick();
                     });
                     Field<BarButtonItem>(screen, "btnEdit").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => Rows(screen).Cast<EngineParameterSettingViewModel>().Any(r => r.SawingWidthLongitudinal == 6));
+                    // The dialog writes into the grid's own row: the update is awaited on the server.
+                    ProgramUnderTest.PumpUntil(() => parameters.GetListAsync(new GetEngineParameterSettingsInput()).GetAwaiter().GetResult().Items.Any(p => p.SawingWidthLongitudinal == 6));
                     dialog.Dispose();
                     saveChanged.Dispose();
                 });
