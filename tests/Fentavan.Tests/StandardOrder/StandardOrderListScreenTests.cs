@@ -231,7 +231,8 @@ namespace Fentavan.Tests.StandardOrder
                         Field<SimpleButton>(f, "Save").PerformClick();
                     });
                     Field<BarButtonItem>(screen, "btnEdit").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Cast<SWExcelTemplateViewModel>().Any(t => t.Remark == "T1" && t.StartRow == 5) == true);
+                    // The dialog edits the grid's own row: the update is awaited on the server.
+                    ProgramUnderTest.PumpUntil(() => templates.GetListAsync(new GetSWExcelTemplatesInput()).GetAwaiter().GetResult().Items.Any(t => t.Remark == "T1" && t.StartRow == 5));
                     dialog.Dispose();
                 });
 
