@@ -84,7 +84,8 @@ namespace Fentavan.Tests.BasicSetup
                         Field<SimpleButton>(f, "Save").PerformClick();
                     });
                     Field<BarButtonItem>(screen, "btnEdit").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Cast<CalendarViewModel>().Any(d => d.DayName == "Friday" && d.IsHoliday) == true);
+                    // The dialog edits the grid's own row: the update is awaited on the server.
+                    ProgramUnderTest.PumpUntil(() => calendars.GetListAsync(new GetCalendarsInput()).GetAwaiter().GetResult().Items.Any(d => d.DayName == "Friday" && d.IsHoliday));
                     dialog.Dispose();
                 });
 
