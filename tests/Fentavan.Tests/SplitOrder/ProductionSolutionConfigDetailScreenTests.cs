@@ -17,14 +17,15 @@ namespace Fentavan.Tests.SplitOrder
 {
     /// <summary>
     /// The production solution config screen's factory lines, added to the chosen config in the first commit's
-    /// ProductionSolutionConfigDialog from the screen's ribbon.
+    /// ProductionSolutionConfigDialog from the screen's ribbon, listed below the configs and edited in the same dialog.
     /// </summary>
     public class ProductionSolutionConfigDetailScreenTests
     {
         // A default production line needs a production line checked: the dialog refuses the line until the default is
-        // taken back, then the screen stores the chosen factory's line under the chosen config.
+        // taken back, then the screen stores the chosen factory's line under the chosen config and lists it; EditDetail
+        // opens the dialog on the listed line and stores the change.
         [Fact]
-        public void The_production_solution_config_screen_adds_a_factory_line_to_the_chosen_config() => ProgramUnderTest.OnGuiThread(() =>
+        public void The_production_solution_config_screen_adds_a_factory_line_to_the_chosen_config_lists_and_edits_it() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
@@ -33,6 +34,7 @@ namespace Fentavan.Tests.SplitOrder
                 var factory = client.ServiceProvider.GetRequiredService<IFactoryAppService>().CreateAsync(new FactoryCreateDto { FCode = "F1", FName = "Plant 1" }).GetAwaiter().GetResult();
                 var details = client.ServiceProvider.GetRequiredService<IProductionSolutionConfigDetailAppService>();
                 string refusal = null;
+                ProductionSolutionConfigDetailViewModel listed = null;
 
                 InShell(program, shell =>
                 {
@@ -55,14 +57,25 @@ namespace Fentavan.Tests.SplitOrder
                         Field<SimpleButton>(f, "Save").PerformClick();
                     });
                     Field<BarButtonItem>(screen, "btnCreateDetail").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => details.GetListAsync(new GetProductionSolutionConfigDetailsInput()).GetAwaiter().GetResult().Items.Count == 1);
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControlDetail")?.Count == 1);
                     dialog.Dispose();
                     message.Dispose();
+                    listed = Rows(screen, "gridControlDetail").Cast<ProductionSolutionConfigDetailViewModel>().Single();
+                    var edit = ProgramUnderTest.WhenShown(f => f is ProductionSolutionConfigDialog, f =>
+                    {
+                        ((ProductionSolutionConfigDetailViewModel)((ProductionSolutionConfigDialog)f).bindingSource.Current).IsMatchSilo = true;
+                        Field<CheckEdit>(f, "IsMatchSiloCheckEdit").Checked = true;
+                        Field<SimpleButton>(f, "Save").PerformClick();
+                    });
+                    Field<BarButtonItem>(screen, "btnEditDetail").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => details.GetListAsync(new GetProductionSolutionConfigDetailsInput()).GetAwaiter().GetResult().Items.Single().ProductionSolutionConfigDetail.IsMatchSilo);
+                    edit.Dispose();
                 });
 
                 var stored = details.GetListAsync(new GetProductionSolutionConfigDetailsInput()).GetAwaiter().GetResult().Items.Single().ProductionSolutionConfigDetail;
                 Assert.Equal("选择默认生产线需要勾选一个生产线", refusal);
-                Assert.Equal(new object[] { "F1", "Plant 1", factory.Id, config.Id, false }, new object[] { stored.FCode, stored.FName, stored.FactoryId, stored.ProductionSolutionConfigId, stored.IsDefaultProductionLine });
+                Assert.Equal(new object[] { "F1", config.Id }, new object[] { listed.FCode, listed.ProductionSolutionConfigId });
+                Assert.Equal(new object[] { "F1", "Plant 1", factory.Id, config.Id, false, true }, new object[] { stored.FCode, stored.FName, stored.FactoryId, stored.ProductionSolutionConfigId, stored.IsDefaultProductionLine, stored.IsMatchSilo });
             }
         });
     }

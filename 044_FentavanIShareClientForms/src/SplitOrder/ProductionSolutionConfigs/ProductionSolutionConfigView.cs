@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
@@ -23,7 +24,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
     /// <summary>
     /// The production solution configs (SplitOrder.Basic.ProductionSolutionConfigs): listed a page at a time, queried by text, edited in
     /// ProductionSolutionConfigUpdateDialog, given thickness group rules in SolutionConfigGroupRuleDialog and factory lines
-    /// (factory, workshops, production lines) in ProductionSolutionConfigDialog, deleted.
+    /// (factory, workshops, production lines) in ProductionSolutionConfigDialog, deleted; below them the chosen config's factory lines,
+    /// edited in ProductionSolutionConfigDialog and deleted.
     /// </summary>
     public partial class ProductionSolutionConfigView : XtraUserControl, ITransientDependency
     {
@@ -56,6 +58,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             btnEdit.InitImageAndLanguage("iShare::Permission:Edit", L);
             btnGroupRule.InitImageAndLanguage("SplitOrder::Permission:ProductionSolutionConfigRules", L);
             btnCreateDetail.InitImageAndLanguage("SplitOrder::Permission:CreateDetail", L);
+            btnEditDetail.InitImageAndLanguage("SplitOrder::Permission:EditDetail", L);
+            btnDeleteDetail.InitImageAndLanguage("SplitOrder::Permission:DeleteDetail", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
@@ -63,6 +67,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             btnEdit.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.Edit");
             btnGroupRule.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.ProductionSolutionConfigRules");
             btnCreateDetail.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.CreateDetail");
+            btnEditDetail.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.EditDetail");
+            btnDeleteDetail.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.DeleteDetail");
             btnDelete.Visibility = await Granted("SplitOrder.Basic.ProductionSolutionConfigs.Delete");
             await Reload();
         }
@@ -79,6 +85,24 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
                 column.Caption = L["SplitOrder::ProductionSolutionConfig:" + column.FieldName];
             }
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
+            await ReloadDetail();
+        }
+
+        private async Task ReloadDetail()
+        {
+            var config = gridView.GetFocusedRow() as ProductionSolutionConfigViewModel;
+            gridControlDetail.DataSource = config == null ? new BindingList<ProductionSolutionConfigDetailViewModel>()
+                : _objectMapper.Map<List<ProductionSolutionConfigDetailDto>, BindingList<ProductionSolutionConfigDetailViewModel>>((await _detailAppService.GetListAsync(new GetProductionSolutionConfigDetailsInput { ProductionSolutionConfigId = config.Id, MaxResultCount = 1000 }))
+                    .Items.Select(x => x.ProductionSolutionConfigDetail).ToList());
+            foreach (GridColumn column in gridViewDetail.Columns.ToList())
+            {
+                column.Caption = L["SplitOrder::Factory:" + column.FieldName];
+            }
+        }
+
+        private async void gridView_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            await ReloadDetail();
         }
 
         private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
@@ -134,7 +158,36 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             if (_detailDialog.ShowDialog() == DialogResult.OK)
             {
                 await _detailAppService.CreateAsync(_objectMapper.Map<ProductionSolutionConfigDetailViewModel, ProductionSolutionConfigDetailCreateDto>(detail));
+                await ReloadDetail();
             }
+        }
+
+        private async void btnEditDetail_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridViewDetail.GetFocusedRow() is ProductionSolutionConfigDetailViewModel detail))
+            {
+                return;
+            }
+            // The dialog edits the grid's own row and checks its stored production lines; a cancelled edit is undone by
+            // reading the lines again.
+            _detailDialog._productionSolutionConfigDetailViewModel = detail;
+            _detailDialog.bindingSource.DataSource = detail;
+            if (_detailDialog.ShowDialog() == DialogResult.OK)
+            {
+                await _detailAppService.UpdateAsync(detail.Id, _objectMapper.Map<ProductionSolutionConfigDetailViewModel, ProductionSolutionConfigDetailUpdateDto>(detail));
+            }
+            await ReloadDetail();
+        }
+
+        private async void btnDeleteDetail_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridViewDetail.GetFocusedRow() is ProductionSolutionConfigDetailViewModel detail)
+                || XtraMessageBox.Show(L["iShare::DeleteConfirmationMessage"], L["iShare::Actions"], MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return;
+            }
+            await _detailAppService.DeleteAsync(detail.Id);
+            await ReloadDetail();
         }
 
         private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
