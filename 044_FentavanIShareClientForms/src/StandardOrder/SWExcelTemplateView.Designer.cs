@@ -19,6 +19,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             this.btnAdd = new DevExpress.XtraBars.BarButtonItem();
             this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
             this.btnAddDetail = new DevExpress.XtraBars.BarButtonItem();
+            this.btnEditDetail = new DevExpress.XtraBars.BarButtonItem();
+            this.btnDeleteDetail = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -29,9 +31,13 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             this.btnQuery = new DevExpress.XtraEditors.SimpleButton();
             this.gridControl = new DevExpress.XtraGrid.GridControl();
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridControlDetail = new DevExpress.XtraGrid.GridControl();
+            this.gridViewDetail = new DevExpress.XtraGrid.Views.Grid.GridView();
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlDetail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).BeginInit();
             this.SuspendLayout();
             // 
             // ribbonControl
@@ -44,10 +50,12 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             this.btnAdd,
             this.btnEdit,
             this.btnAddDetail,
+            this.btnEditDetail,
+            this.btnDeleteDetail,
             this.btnDelete,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 6;
+            this.ribbonControl.MaxItemId = 8;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -78,6 +86,20 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             this.btnAddDetail.Name = "btnAddDetail";
             this.btnAddDetail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnAddDetail_ItemClick);
             // 
+            // btnEditDetail
+            // 
+            this.btnEditDetail.Caption = "EditDetail";
+            this.btnEditDetail.Id = 6;
+            this.btnEditDetail.Name = "btnEditDetail";
+            this.btnEditDetail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEditDetail_ItemClick);
+            // 
+            // btnDeleteDetail
+            // 
+            this.btnDeleteDetail.Caption = "DeleteDetail";
+            this.btnDeleteDetail.Id = 7;
+            this.btnDeleteDetail.Name = "btnDeleteDetail";
+            this.btnDeleteDetail.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnDeleteDetail_ItemClick);
+            // 
             // btnDelete
             // 
             this.btnDelete.Caption = "Delete";
@@ -103,6 +125,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             this.ribbonPageGroup.ItemLinks.Add(this.btnAdd);
             this.ribbonPageGroup.ItemLinks.Add(this.btnEdit);
             this.ribbonPageGroup.ItemLinks.Add(this.btnAddDetail);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnEditDetail);
+            this.ribbonPageGroup.ItemLinks.Add(this.btnDeleteDetail);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
@@ -157,12 +181,33 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             this.gridView.OptionsBehavior.Editable = false;
             this.gridView.OptionsView.ColumnAutoWidth = false;
             this.gridView.OptionsView.ShowGroupPanel = false;
+            this.gridView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridView_FocusedRowChanged);
+            // 
+            // gridControlDetail
+            // 
+            this.gridControlDetail.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gridControlDetail.Location = new System.Drawing.Point(0, 480);
+            this.gridControlDetail.MainView = this.gridViewDetail;
+            this.gridControlDetail.Name = "gridControlDetail";
+            this.gridControlDetail.Size = new System.Drawing.Size(884, 260);
+            this.gridControlDetail.TabIndex = 3;
+            this.gridControlDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewDetail});
+            // 
+            // gridViewDetail
+            // 
+            this.gridViewDetail.GridControl = this.gridControlDetail;
+            this.gridViewDetail.Name = "gridViewDetail";
+            this.gridViewDetail.OptionsBehavior.Editable = false;
+            this.gridViewDetail.OptionsView.ColumnAutoWidth = false;
+            this.gridViewDetail.OptionsView.ShowGroupPanel = false;
             // 
             // SWExcelTemplateView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.gridControl);
+            this.Controls.Add(this.gridControlDetail);
             this.Controls.Add(this.panelQuery);
             this.Controls.Add(this.ribbonControl);
             this.Name = "SWExcelTemplateView";
@@ -171,6 +216,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControlDetail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -179,6 +226,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
         private DevExpress.XtraBars.BarButtonItem btnAdd;
         private DevExpress.XtraBars.BarButtonItem btnEdit;
         private DevExpress.XtraBars.BarButtonItem btnAddDetail;
+        private DevExpress.XtraBars.BarButtonItem btnEditDetail;
+        private DevExpress.XtraBars.BarButtonItem btnDeleteDetail;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
@@ -189,5 +238,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
         private DevExpress.XtraEditors.SimpleButton btnQuery;
         private DevExpress.XtraGrid.GridControl gridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView;
+        private DevExpress.XtraGrid.GridControl gridControlDetail;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetail;
     }
 }
