@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraBars.Ribbon: the ribbon, docked at the top of its parent, shows its page headers on
-// one tool strip and the groups of the selected page on another (a separator between groups); the status bar is a
-// tool strip at the bottom. Styles, skins and captions of groups only style.
+// one tool strip (as ShowPageHeadersMode tells) and the groups of the selected page on another (a separator between
+// groups); the status bar is a tool strip at the bottom. Styles, skins and captions of groups only style.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -30,6 +30,7 @@ namespace DevExpress.XtraBars.Ribbon
         ShowPageHeadersMode showPageHeadersMode;
         bool showHeaders;
         int updating;
+        Control shownIn;
 
         public RibbonControl()
         {
@@ -121,13 +122,35 @@ namespace DevExpress.XtraBars.Ribbon
                 if (itemStrip.Items.Count > 0) itemStrip.Items.Add(new ToolStripSeparator());
                 group.ItemLinks.AddTo(itemStrip.Items, false);
             }
-            showHeaders = showPageHeadersMode != ShowPageHeadersMode.Hide && pageStrip.Items.Count > 0;
+            // ShowOnMultiplePages shows the headers only while two or more pages show; Hide never.
+            showHeaders = pageStrip.Items.Count > 0 && (showPageHeadersMode == ShowPageHeadersMode.ShowOnMultiplePages
+                ? Pages.Count(p => p.Visible) > 1 : showPageHeadersMode != ShowPageHeadersMode.Hide);
             pageStrip.Visible = showHeaders;
             ResumeLayout();
             Height = PreferredHeight;
         }
 
         int PreferredHeight => (showHeaders ? pageStrip.PreferredSize.Height : 0) + itemStrip.PreferredSize.Height;
+
+        /// <summary>The strips size themselves to their items: the scaling of a screen designed at another font leaves them be.</summary>
+        protected override bool ScaleChildren => false;
+
+        /// <summary>
+        /// The part of the ribbon that its parent shows: the strips lie in it, so that the items that do not fit go on
+        /// the overflow button at its right end, in sight, where a ribbon reaches past its parent.
+        /// </summary>
+        public override Rectangle DisplayRectangle =>
+            new Rectangle(0, 0, Parent == null ? Width : Math.Max(0, Math.Min(Width, Parent.ClientSize.Width - Left)), Height);
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            if (shownIn != null) shownIn.Resize -= ParentResized;
+            shownIn = Parent;
+            if (shownIn != null) shownIn.Resize += ParentResized;
+            base.OnParentChanged(e);
+        }
+
+        void ParentResized(object sender, EventArgs e) => PerformLayout();
 
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) =>
             base.SetBoundsCore(x, y, width, PreferredHeight, specified);
