@@ -16,6 +16,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
         private void InitializeComponent()
         {
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.btnModifyFreight = new DevExpress.XtraBars.BarButtonItem();
             this.btnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -38,10 +39,11 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
+            this.btnModifyFreight,
             this.btnDelete,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 3;
+            this.ribbonControl.MaxItemId = 4;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -50,6 +52,13 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             this.ribbonControl.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Hide;
             this.ribbonControl.Size = new System.Drawing.Size(884, 31);
             this.ribbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
+            // 
+            // btnModifyFreight
+            // 
+            this.btnModifyFreight.Caption = "ModifyFreight";
+            this.btnModifyFreight.Id = 3;
+            this.btnModifyFreight.Name = "btnModifyFreight";
+            this.btnModifyFreight.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnModifyFreight_ItemClick);
             // 
             // btnDelete
             // 
@@ -73,6 +82,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             // 
             // ribbonPageGroup
             // 
+            this.ribbonPageGroup.ItemLinks.Add(this.btnModifyFreight);
             this.ribbonPageGroup.ItemLinks.Add(this.btnDelete);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
@@ -146,6 +156,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
         }
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
+        private DevExpress.XtraBars.BarButtonItem btnModifyFreight;
         private DevExpress.XtraBars.BarButtonItem btnDelete;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;

@@ -19,19 +19,21 @@ using Fentavan.iShare.Client.Forms.Shipment.ViewModels;
 namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
 {
     /// <summary>
-    /// The dispatched vehicles (Shipment.DispatchVehicles): listed a page at a time, queried by text, deleted.
+    /// The dispatched vehicles (Shipment.DispatchVehicles): listed a page at a time, queried by text, their freight and fees modified in ModifyFreightDialog, deleted.
     /// </summary>
     public partial class DispatchVehicleView : XtraUserControl, ITransientDependency
     {
         private readonly IDispatchVehiclesAppService _appService;
+        private readonly ModifyFreightDialog _modifyFreightDialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public DispatchVehicleView(IDispatchVehiclesAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public DispatchVehicleView(IDispatchVehiclesAppService appService, ModifyFreightDialog modifyFreightDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _modifyFreightDialog = modifyFreightDialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -41,10 +43,12 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
 
         private async void DispatchVehicleView_Load(object sender, EventArgs e)
         {
+            btnModifyFreight.InitImageAndLanguage("Shipment::ModifyFreight", L);
             btnDelete.InitImageAndLanguage("iShare::Permission:Delete", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
+            btnModifyFreight.Visibility = await Granted("Shipment.DispatchVehicles.ModifyFreight");
             btnDelete.Visibility = await Granted("Shipment.DispatchVehicles.Delete");
             await Reload();
         }
@@ -74,6 +78,22 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
         private async void btnQuery_Click(object sender, EventArgs e)
         {
             _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnModifyFreight_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is DispatchVehicleViewModel model))
+            {
+                return;
+            }
+            // The dialog edits the grid's own row; a cancelled edit is undone by reading the list again.
+            _modifyFreightDialog.bindingSource.DataSource = model;
+            if (_modifyFreightDialog.ShowDialog() == DialogResult.OK)
+            {
+                await _appService.UpdateAsync(model.Id, _objectMapper.Map<DispatchVehicleViewModel, DispatchVehicleUpdateDto>(model));
+                await _appService.ExecuteBusinessDispatchVehicleEditCostCompleteEventAsync(model.DispatchNo);
+            }
             await Reload();
         }
 
