@@ -16,6 +16,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
         private void InitializeComponent()
         {
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.btnToWorkOrder = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -37,9 +38,10 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
             this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
+            this.btnToWorkOrder,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 2;
+            this.ribbonControl.MaxItemId = 3;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -49,10 +51,17 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
             this.ribbonControl.Size = new System.Drawing.Size(884, 31);
             this.ribbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
             // 
+            // btnToWorkOrder
+            // 
+            this.btnToWorkOrder.Caption = "ToWorkOrder";
+            this.btnToWorkOrder.Id = 1;
+            this.btnToWorkOrder.Name = "btnToWorkOrder";
+            this.btnToWorkOrder.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnToWorkOrder_ItemClick);
+            // 
             // btnReload
             // 
             this.btnReload.Caption = "Reload";
-            this.btnReload.Id = 1;
+            this.btnReload.Id = 2;
             this.btnReload.Name = "btnReload";
             this.btnReload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReload_ItemClick);
             // 
@@ -64,6 +73,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
             // 
             // ribbonPageGroup
             // 
+            this.ribbonPageGroup.ItemLinks.Add(this.btnToWorkOrder);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
@@ -136,6 +146,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
         }
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
+        private DevExpress.XtraBars.BarButtonItem btnToWorkOrder;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;

@@ -20,19 +20,21 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
 {
     /// <summary>
     /// The engineering production batches (EngineeringOrder.EngineerProductionBatchs): listed a page at a time, queried by
-    /// text.
+    /// text; ToWorkOrder shows the batches' work orders in EngineerWorkOrderDialog.
     /// </summary>
     public partial class EngineerProduceBatchView : XtraUserControl, ITransientDependency
     {
         private readonly IEngineerProductionBatchesAppService _appService;
+        private readonly EngineerWorkOrderDialog _workOrderDialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public EngineerProduceBatchView(IEngineerProductionBatchesAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public EngineerProduceBatchView(IEngineerProductionBatchesAppService appService, EngineerWorkOrderDialog workOrderDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _workOrderDialog = workOrderDialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -42,9 +44,11 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
 
         private async void EngineerProduceBatchView_Load(object sender, EventArgs e)
         {
+            btnToWorkOrder.InitImageAndLanguage("ProductionScheduling::Permission:ToWorkOrder", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
+            btnToWorkOrder.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("EngineeringOrder.EngineerProductionBatchs.ToWorkOrder") ? BarItemVisibility.Always : BarItemVisibility.Never;
             await Reload();
         }
 
@@ -68,6 +72,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
         private async void btnQuery_Click(object sender, EventArgs e)
         {
             _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnToWorkOrder_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            _workOrderDialog.ShowDialog();
             await Reload();
         }
 
