@@ -16,6 +16,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         private void InitializeComponent()
         {
             this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.btnOrderSynchronization = new DevExpress.XtraBars.BarButtonItem();
             this.btnReload = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -39,9 +40,10 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.ribbonControl.ExpandCollapseItem,
             this.ribbonControl.SearchEditItem,
+            this.btnOrderSynchronization,
             this.btnReload});
             this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl.MaxItemId = 2;
+            this.ribbonControl.MaxItemId = 3;
             this.ribbonControl.Name = "ribbonControl";
             this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage});
@@ -51,10 +53,17 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             this.ribbonControl.Size = new System.Drawing.Size(884, 31);
             this.ribbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
             // 
+            // btnOrderSynchronization
+            // 
+            this.btnOrderSynchronization.Caption = "OrderSynchronization";
+            this.btnOrderSynchronization.Id = 1;
+            this.btnOrderSynchronization.Name = "btnOrderSynchronization";
+            this.btnOrderSynchronization.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnOrderSynchronization_ItemClick);
+            // 
             // btnReload
             // 
             this.btnReload.Caption = "Reload";
-            this.btnReload.Id = 1;
+            this.btnReload.Id = 2;
             this.btnReload.Name = "btnReload";
             this.btnReload.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnReload_ItemClick);
             // 
@@ -66,6 +75,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             // 
             // ribbonPageGroup
             // 
+            this.ribbonPageGroup.ItemLinks.Add(this.btnOrderSynchronization);
             this.ribbonPageGroup.ItemLinks.Add(this.btnReload);
             this.ribbonPageGroup.Name = "ribbonPageGroup";
             // 
@@ -153,6 +163,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         }
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
+        private DevExpress.XtraBars.BarButtonItem btnOrderSynchronization;
         private DevExpress.XtraBars.BarButtonItem btnReload;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup;

@@ -19,19 +19,21 @@ using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
 namespace Fentavan.iShare.Client.Forms.WorkShop
 {
     /// <summary>
-    /// The work order track (WorkShop.WorkOrderTrack), where each part (UPI) of an order stands: its work order, operation, machine and status, listed a page at a time, queried by order and UPI.
+    /// The work order track (WorkShop.WorkOrderTrack), where each part (UPI) of an order stands: its work order, operation, machine and status, listed a page at a time, queried by order and UPI; the chosen row's order state is synchronised in SynchronizationOrderDialog.
     /// </summary>
     public partial class WorkOrderTrackView : XtraUserControl, ITransientDependency
     {
         private readonly IWorkOrderDetailAppService _appService;
+        private readonly SynchronizationOrderDialog _synchronizationOrderDialog;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public WorkOrderTrackView(IWorkOrderDetailAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public WorkOrderTrackView(IWorkOrderDetailAppService appService, SynchronizationOrderDialog synchronizationOrderDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _synchronizationOrderDialog = synchronizationOrderDialog;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -41,10 +43,12 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
         private async void WorkOrderTrackView_Load(object sender, EventArgs e)
         {
+            btnOrderSynchronization.InitImageAndLanguage("ProductionScheduling::Permission:OrderSynchronization", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtOrderId.Text = L["ProductionScheduling::WorkOrderTrack:OrderId"];
             lbltxtUpi.Text = L["ProductionScheduling::WorkOrderTrack:Upi"];
+            btnOrderSynchronization.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("WorkShop.WorkOrderTrack.OrderSynchronization") ? BarItemVisibility.Always : BarItemVisibility.Never;
             await Reload();
         }
 
@@ -71,6 +75,19 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         {
             _page.PageIndex = 1;
             await Reload();
+        }
+
+        private async void btnOrderSynchronization_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (!(gridView.GetFocusedRow() is WorkOrderTrackViewModel row))
+            {
+                return;
+            }
+            _synchronizationOrderDialog.bindingSource_SynchronizationOrder.DataSource = new SynchronizationOrderViewModel { OrderId = row.OrderId };
+            if (_synchronizationOrderDialog.ShowDialog() == DialogResult.OK)
+            {
+                await Reload();
+            }
         }
 
         private async void btnReload_ItemClick(object sender, ItemClickEventArgs e)
