@@ -2,6 +2,7 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.EngineeringOrder.EngineerProductionBatches;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.EngineerProduceBatchs;
 using Fentavan.ProductionScheduling.Operations;
@@ -39,7 +40,10 @@ namespace Fentavan.Tests.ProductionScheduling
                     var listed = Rows(screen);
                     string[] plans = null;
                     string[] columns = null;
-                    var dialog = ProgramUnderTest.WhenShown(f => f is EngineerWorkOrderDialog && (Field<GridControl>(f, "gridControl3").DataSource as DataTable)?.Rows.Count == 2, f =>
+                    // The dialog loads as it is made; its last step binds the batch grid's filter handlers: it is closed
+                    // once that is done, so that none of its calls is left for the next test's server.
+                    var dialog = ProgramUnderTest.WhenShown(f => f is EngineerWorkOrderDialog && (Field<GridControl>(f, "gridControl3").DataSource as DataTable)?.Rows.Count == 2
+                        && Field<FilterPopupListBoxEventHandler>(Field<GridView>(f, "gridView11"), "ShowFilterPopupListBox") != null, f =>
                     {
                         var table = (DataTable)Field<GridControl>(f, "gridControl3").DataSource;
                         plans = table.Rows.Cast<DataRow>().Select(r => (string)r["PlanNo"]).OrderBy(p => p).ToArray();

@@ -11,6 +11,7 @@ using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.EngineeringOrder.EngineerProductionBatches;
@@ -25,16 +26,16 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
     public partial class EngineerProduceBatchView : XtraUserControl, ITransientDependency
     {
         private readonly IEngineerProductionBatchesAppService _appService;
-        private readonly EngineerWorkOrderDialog _workOrderDialog;
+        private readonly IServiceProvider _serviceProvider;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public EngineerProduceBatchView(IEngineerProductionBatchesAppService appService, EngineerWorkOrderDialog workOrderDialog, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public EngineerProduceBatchView(IEngineerProductionBatchesAppService appService, IServiceProvider serviceProvider, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
-            _workOrderDialog = workOrderDialog;
+            _serviceProvider = serviceProvider;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -77,7 +78,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
 
         private async void btnToWorkOrder_ItemClick(object sender, ItemClickEventArgs e)
         {
-            _workOrderDialog.ShowDialog();
+            // Resolved when asked for: the dialog starts loading its batches and layouts as it is made.
+            _serviceProvider.GetRequiredService<EngineerWorkOrderDialog>().ShowDialog();
             await Reload();
         }
 
