@@ -11,6 +11,7 @@ using Fentavan.iShare.Client.Core.Localizations;
 using Fentavan.iShare.Client.Forms.Shared.Consts;
 using Fentavan.iShare.Client.Forms.Shared.Extensions;
 using Fentavan.IShare.Client.Core.ApplicationConfigurations;
+using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.ObjectMapping;
 using Fentavan.EngineeringOrder.EngineerProductionBatches;
@@ -20,19 +21,21 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
 {
     /// <summary>
     /// The engineering production batches (EngineeringOrder.EngineerProductionBatchs): listed a page at a time, queried by
-    /// text.
+    /// text; ToWorkOrder shows the batches' work orders in EngineerWorkOrderDialog.
     /// </summary>
     public partial class EngineerProduceBatchView : XtraUserControl, ITransientDependency
     {
         private readonly IEngineerProductionBatchesAppService _appService;
+        private readonly IServiceProvider _serviceProvider;
         private readonly IObjectMapper _objectMapper;
         private readonly ILocalizationConfiguration L;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private readonly PagedModel _page = new PagedModel();
 
-        public EngineerProduceBatchView(IEngineerProductionBatchesAppService appService, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
+        public EngineerProduceBatchView(IEngineerProductionBatchesAppService appService, IServiceProvider serviceProvider, IObjectMapper objectMapper, ILocalizationConfiguration l, IApplicationConfigurationProvider applicationConfigurationProvider)
         {
             _appService = appService;
+            _serviceProvider = serviceProvider;
             _objectMapper = objectMapper;
             L = l;
             _applicationConfigurationProvider = applicationConfigurationProvider;
@@ -42,9 +45,11 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
 
         private async void EngineerProduceBatchView_Load(object sender, EventArgs e)
         {
+            btnToWorkOrder.InitImageAndLanguage("ProductionScheduling::Permission:ToWorkOrder", L);
             btnReload.InitImageAndLanguage("iShare::Permission:Reload", L);
             btnQuery.Text = L["iShare::Permission:Search"];
             lbltxtFilterText.Text = L["iShare::Search"];
+            btnToWorkOrder.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("EngineeringOrder.EngineerProductionBatchs.ToWorkOrder") ? BarItemVisibility.Always : BarItemVisibility.Never;
             await Reload();
         }
 
@@ -68,6 +73,13 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
         private async void btnQuery_Click(object sender, EventArgs e)
         {
             _page.PageIndex = 1;
+            await Reload();
+        }
+
+        private async void btnToWorkOrder_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            // Resolved when asked for: the dialog starts loading its batches and layouts as it is made.
+            _serviceProvider.GetRequiredService<EngineerWorkOrderDialog>().ShowDialog();
             await Reload();
         }
 
