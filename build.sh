@@ -34,7 +34,9 @@ case "${1:-test}" in
       echo "$(cat "$d"/*.cs | grep -c '\[Fact\|\[InlineData\|yield return new object') $d"; done) | sort -rn | cut -d' ' -f2 > "$shards/queue"
     cp "$shards/queue" "$shards/folders"
     slot='while folder=$(flock "$0/queue" sh -c '"'"'head -n 1 "$0"; sed -i 1d "$0"'"'"' "$0/queue") && [ -n "$folder" ]; do
-        mono "$0/$1/runner/xunit.console.exe" "$0/$1/tests/Fentavan.Tests.dll" -parallel none -noappdomain \
+        # A folder stopped in a modal loop (a message box no test answers) would hold the run for good: after 20
+        # minutes its threads are printed (SIGQUIT) and it is killed.
+        timeout -s QUIT -k 10 1200 mono "$0/$1/runner/xunit.console.exe" "$0/$1/tests/Fentavan.Tests.dll" -parallel none -noappdomain \
           -namespace "Fentavan.Tests.$folder" > "$0/$folder.txt" 2>&1
         echo "== Fentavan.Tests.$folder" && grep -v "^ *\(Discover\|Start\|Finish\)\|^xUnit.net" "$0/$folder.txt"
       done'

@@ -105,6 +105,8 @@ namespace Fentavan.Tests.CustomizeProject
 
                         Field<BarButtonItem>(screen, "btnStart").PerformClick();
                         ProgramUnderTest.PumpUntil(() => File.Exists(log) && File.ReadAllText(log).Contains("OptimizproceJob"));
+                        // A job that has already ended by then is gone from the schedule: Stop says so in a message box.
+                        ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.Close());
                         Field<BarButtonItem>(screen, "barStop").PerformClick();
                     });
 
