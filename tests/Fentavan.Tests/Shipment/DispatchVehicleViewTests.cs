@@ -56,6 +56,8 @@ namespace Fentavan.Tests.Shipment
                         }
                     });
                     Field<BarButtonItem>(screen, "btnModifyFreight").PerformClick();
+                    // The dialog edits the grid's own row: the update is awaited on the server.
+                    ProgramUnderTest.PumpUntil(() => vehicles.GetListAsync(new GetDispatchVehiclesInput()).GetAwaiter().GetResult().Items.Any(v => v.DispatchNo == "DV2" && v.Freight == 250));
                     ProgramUnderTest.PumpUntil(() => Rows(screen)?.OfType<DispatchVehicleViewModel>().Any(v => v.DispatchNo == "DV2" && v.Freight == 250 && v.ParkingFee == 30) == true);
                     dialog.Dispose();
                 });

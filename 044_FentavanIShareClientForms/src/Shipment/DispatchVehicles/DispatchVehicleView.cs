@@ -92,7 +92,6 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             if (_modifyFreightDialog.ShowDialog() == DialogResult.OK)
             {
                 await _appService.UpdateAsync(model.Id, _objectMapper.Map<DispatchVehicleViewModel, DispatchVehicleUpdateDto>(model));
-                await _appService.ExecuteBusinessDispatchVehicleEditCostCompleteEventAsync(model.DispatchNo);
             }
             await Reload();
         }
