@@ -232,6 +232,8 @@ namespace Fentavan.Tests.SplitOrder
                         ((DatabaseSyncPublishViewModel)((PublicationDatabaseDialog)f).bindingSource.Current).PublishContent = "Second, corrected";
                         Field<BaseEdit>(f, "textEdit8").EditValue = "Second, corrected";
                         Field<SimpleButton>(f, "Save").PerformClick();
+                        // Save closes the dialog once its check of the enabled publishes has come back from the server.
+                        ProgramUnderTest.PumpUntil(() => f.DialogResult == DialogResult.OK);
                     });
                     Field<BarButtonItem>(screen, "btnEdit").PerformClick();
                     // The dialog edits the grid's own row: the update is awaited on the server.
