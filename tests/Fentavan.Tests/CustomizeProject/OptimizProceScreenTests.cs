@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -103,10 +104,12 @@ namespace Fentavan.Tests.CustomizeProject
                         savedMessage.Dispose();
                         Assert.Equal("CustomizeProject::Permission:SaveSuccessed", saved);
 
+                        // The day's jobs log beside the runner keeps earlier runs' entries: Start (which reads the server before it
+                        // schedules the job) has run the job once the log holds one more.
+                        Func<int> entries = () => File.Exists(log) ? Regex.Matches(File.ReadAllText(log), "OptimizproceJob").Count : 0;
+                        var before = entries();
                         Field<BarButtonItem>(screen, "btnStart").PerformClick();
-                        ProgramUnderTest.PumpUntil(() => File.Exists(log) && File.ReadAllText(log).Contains("OptimizproceJob"));
-                        // A job that has already ended by then is gone from the schedule: Stop says so in a message box.
-                        ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.Close());
+                        ProgramUnderTest.PumpUntil(() => entries() > before);
                         Field<BarButtonItem>(screen, "barStop").PerformClick();
                     });
 
