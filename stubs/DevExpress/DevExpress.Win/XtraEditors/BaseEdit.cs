@@ -44,6 +44,10 @@ namespace DevExpress.XtraEditors
             properties.OwnerEdit = this;
             Inner = CreateInner();
             Size = new Size(100, 20);
+            // Mono's Binding writes an empty editor (EditValue null) to its member as DBNull, which a text or nullable
+            // member refuses: the editor's Validating is cancelled, the focus cannot leave it and its form cannot close.
+            // As in .NET, null is written to such members.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b && b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null; };
             if (Inner == null) return;
             Inner.Dock = DockStyle.Fill;
             Controls.Add(Inner);
