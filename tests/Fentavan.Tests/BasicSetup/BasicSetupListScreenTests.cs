@@ -125,7 +125,7 @@ namespace Fentavan.Tests.BasicSetup
                         finally
                         {
                             // A refused save would leave the modal dialog open and the test waiting.
-                            if (f.Visible)
+                            if (f.DialogResult == DialogResult.None)
                             {
                                 f.Close();
                             }

@@ -145,7 +145,7 @@ namespace Fentavan.Tests.Marketing
                         finally
                         {
                             // A refused save would leave the modal dialog open and the test waiting.
-                            if (f.Visible)
+                            if (f.DialogResult == DialogResult.None)
                             {
                                 f.Close();
                             }

@@ -154,7 +154,7 @@ namespace Fentavan.Tests.Shipment
                         finally
                         {
                             // A refused save would leave the modal dialog open and the test waiting.
-                            if (f.Visible)
+                            if (f.DialogResult == DialogResult.None)
                             {
                                 f.Close();
                             }

@@ -86,7 +86,7 @@ namespace Fentavan.Tests.SplitOrder
             }
             finally
             {
-                if (f.Visible)
+                if (f.DialogResult == DialogResult.None)
                 {
                     f.Close();
                 }

@@ -150,7 +150,7 @@ namespace Fentavan.Tests.StandardOrder
                         }
                         finally
                         {
-                            if (f.Visible)
+                            if (f.DialogResult == DialogResult.None)
                             {
                                 f.Close();
                             }
@@ -195,7 +195,7 @@ namespace Fentavan.Tests.StandardOrder
                         finally
                         {
                             // A refused save would leave the modal dialog open and the test waiting.
-                            if (f.Visible)
+                            if (f.DialogResult == DialogResult.None)
                             {
                                 f.Close();
                             }
