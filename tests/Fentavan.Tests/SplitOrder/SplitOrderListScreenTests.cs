@@ -86,7 +86,7 @@ namespace Fentavan.Tests.SplitOrder
             }
             finally
             {
-                if (f.DialogResult == DialogResult.None)
+                if (f.Visible)
                 {
                     f.Close();
                 }
@@ -151,9 +151,8 @@ namespace Fentavan.Tests.SplitOrder
                     ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
                     var dialog = WhenDialogShown<KnifeDialog>(d =>
                     {
-                        var model = (KnifeViewModel)d.bindingSource1.Current;
-                        model.KnifeNO = "T3";
-                        model.KnifeName = "Saw 4";
+                        Field<BaseEdit>(d, "KnifeNOTextEdit").EditValue = "T3";
+                        Field<BaseEdit>(d, "KnifeNameTextEdit").EditValue = "Saw 4";
                     });
                     Field<BarButtonItem>(screen, "btnAdd").PerformClick();
                     ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 3);
