@@ -44,14 +44,17 @@ namespace DevExpress.XtraEditors
             properties.OwnerEdit = this;
             Inner = CreateInner();
             Size = new Size(100, 20);
-<<<<<<< HEAD
-            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding binding) binding.Parse += ParseNullable; };
-=======
             // Mono's Binding writes an empty editor (EditValue null) to its member as DBNull, which a text or nullable
             // member refuses: the editor's Validating is cancelled, the focus cannot leave it and its form cannot close.
             // As in .NET, null is written to such members.
-            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b && b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null; };
->>>>>>> issue-72b
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add && e.Element is Binding binding)
+                {
+                    binding.Parse += ParseNullable;
+                    if (binding.DataSourceNullValue == DBNull.Value) binding.DataSourceNullValue = null;
+                }
+            };
             if (Inner == null) return;
             Inner.Dock = DockStyle.Fill;
             Controls.Add(Inner);
