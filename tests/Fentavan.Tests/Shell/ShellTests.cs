@@ -237,6 +237,30 @@ namespace Fentavan.Tests.Shell
         });
 
         [Fact]
+        public void Each_page_of_the_main_windows_ribbon_shows_each_of_its_items_where_a_click_reaches_it() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            {
+                Type(program, StandInServer.UserName, StandInServer.Password);
+                var missed = new List<string>();
+                SignIn(program, shell =>
+                {
+                    // The menu is laid out before the window is maximized; the Optimization page holds 54 screens.
+                    foreach (var page in shell.Ribbon.Pages.ToList())
+                    {
+                        shell.Ribbon.SelectedPage = page;
+                        Application.DoEvents();
+                        var strip = shell.Ribbon.Controls.OfType<ToolStrip>().First();
+                        missed.AddRange(strip.Items.Cast<ToolStripItem>().Where(i => !(i is ToolStripSeparator))
+                            .Where(i => i.Placement != ToolStripItemPlacement.Main || strip.GetItemAt(i.Bounds.X + i.Width / 2, i.Bounds.Y + i.Height / 2) != i)
+                            .Select(i => i.Text));
+                    }
+                });
+                Assert.Empty(missed);
+            }
+        });
+
+        [Fact]
         public void A_click_on_the_login_button_signs_in() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())

@@ -40,6 +40,7 @@ namespace DevExpress.XtraBars.Ribbon
             ExpandCollapseItem = new BarButtonItem { Visibility = BarItemVisibility.Never };
             SearchEditItem = new BarEditItem { Visibility = BarItemVisibility.Never };
             Dock = DockStyle.Top;
+            itemStrip.SizeChanged += (s, e) => Height = PreferredHeight;
             Controls.Add(itemStrip);
             Controls.Add(pageStrip);
             Rebuild();
@@ -130,7 +131,20 @@ namespace DevExpress.XtraBars.Ribbon
             Height = PreferredHeight;
         }
 
-        int PreferredHeight => (showHeaders ? pageStrip.PreferredSize.Height : 0) + itemStrip.PreferredSize.Height;
+        int PreferredHeight => (showHeaders ? pageStrip.PreferredSize.Height : 0) +
+            (itemStrip.LayoutStyle == ToolStripLayoutStyle.Flow ? itemStrip.Height : itemStrip.PreferredSize.Height);
+
+        /// <summary>
+        /// A form's own ribbon (the main window's) wraps its items into as many rows as they take, as the form's docked
+        /// content gives way: its page of 54 screens put most on the overflow button's menu, which Mono lays out in one
+        /// column taller than the screen. A screen's ribbon keeps one row, what does not fit on its overflow button.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            var style = FindForm() is RibbonForm form && form.Ribbon == this ? ToolStripLayoutStyle.Flow : ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            if (itemStrip.LayoutStyle != style) itemStrip.LayoutStyle = style;
+            base.OnLayout(levent);
+        }
 
         /// <summary>The strips size themselves to their items: the scaling of a screen designed at another font leaves them be.</summary>
         protected override bool ScaleChildren => false;
