@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using Fentavan.CamCenter.MachiningTypes;
@@ -23,26 +22,6 @@ namespace Fentavan.Tests.CamCenter
     /// </summary>
     public class MachiningTestViewTests
     {
-        /// <summary>Closes each message box the program shows, keeping its text once, until disposed.</summary>
-        private static Timer CloseMessageBoxes(List<string> messages)
-        {
-            var seen = new HashSet<Form>();
-            var closer = new Timer { Interval = 100 };
-            closer.Tick += (sender, e) =>
-            {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && ProgramUnderTest.IsMessageBox(f)).ToList())
-                {
-                    if (seen.Add(box))
-                    {
-                        messages.Add(ProgramUnderTest.MessageOf(box));
-                    }
-                    box.Close();
-                }
-            };
-            closer.Start();
-            return closer;
-        }
-
         /// <summary>Opens the screen and waits until its loading has stopped at the missing design software.</summary>
         private static MachiningTestView OpenLoaded(ShellForm shell, List<string> messages)
         {
@@ -58,7 +37,7 @@ namespace Fentavan.Tests.CamCenter
         {
             var messages = new List<string>();
             using (var program = new ProgramUnderTest())
-            using (CloseMessageBoxes(messages))
+            using (ProgramUnderTest.CloseMessageBoxes(messages))
             {
                 InShell(program, shell =>
                 {
@@ -76,7 +55,7 @@ namespace Fentavan.Tests.CamCenter
         {
             var messages = new List<string>();
             using (var program = new ProgramUnderTest())
-            using (CloseMessageBoxes(messages))
+            using (ProgramUnderTest.CloseMessageBoxes(messages))
             {
                 InShell(program, shell =>
                 {

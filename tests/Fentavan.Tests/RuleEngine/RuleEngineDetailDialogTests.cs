@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using Fentavan.BasicSetup.RuleEngines;
 using Fentavan.iShare.Client.Forms.RuleEngine;
 using Fentavan.RuleEngine.Shared;
@@ -30,11 +29,7 @@ namespace Fentavan.Tests.RuleEngine
             {
                 InShell(program, shell =>
                 {
-                    var screen = Open<RuleEngineView>(shell, "BasicSetup.RuleEngines");
-                    ProgramUnderTest.PumpUntil(() => Field<LookUpEdit>(screen, "lookUpModule").Properties.DataSource != null && Rows(screen) != null);
-                    var rules = Field<GridControl>(screen, "gridControlRule").DataSource;
-                    Field<LookUpEdit>(screen, "lookUpModule").EditValue = (int)RuleModuleType.PACategory;
-                    ProgramUnderTest.PumpUntil(() => Field<GridControl>(screen, "gridControlRule").DataSource != rules);
+                    var screen = RuleEngineScreenTests.OpenWithModule(shell, RuleModuleType.PACategory);
                     bool? closed = null;
                     var shown = ProgramUnderTest.WhenShown(f => f is RuleEngineDetailDialog, f =>
                     {

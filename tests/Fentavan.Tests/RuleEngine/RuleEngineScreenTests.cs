@@ -24,6 +24,15 @@ namespace Fentavan.Tests.RuleEngine
     /// </summary>
     public class RuleEngineScreenTests
     {
+        /// <summary>Opens the screen from the ribbon and chooses the module once its modules and engines are listed.</summary>
+        internal static RuleEngineView OpenWithModule(Fentavan.iShare.Client.Shell shell, RuleModuleType module)
+        {
+            var screen = Open<RuleEngineView>(shell, "BasicSetup.RuleEngines");
+            ProgramUnderTest.PumpUntil(() => Field<LookUpEdit>(screen, "lookUpModule").Properties.DataSource != null && Rows(screen) != null);
+            Choose(screen, module);
+            return screen;
+        }
+
         private static void Choose(RuleEngineView screen, RuleModuleType module)
         {
             var rules = Field<GridControl>(screen, "gridControlRule").DataSource;
@@ -71,9 +80,7 @@ namespace Fentavan.Tests.RuleEngine
             {
                 InShell(program, shell =>
                 {
-                    var screen = Open<RuleEngineView>(shell, "BasicSetup.RuleEngines");
-                    ProgramUnderTest.PumpUntil(() => Field<LookUpEdit>(screen, "lookUpModule").Properties.DataSource != null && Rows(screen) != null);
-                    Choose(screen, RuleModuleType.PACategory);
+                    var screen = OpenWithModule(shell, RuleModuleType.PACategory);
                     SaveInDialog(screen, "btnCreate", "Long parts", dialog =>
                     {
                         Assert.Equal((int)RuleModuleType.PACategory, dialog.RuleModuleId);
@@ -111,9 +118,7 @@ namespace Fentavan.Tests.RuleEngine
             {
                 InShell(program, shell =>
                 {
-                    var screen = Open<RuleEngineView>(shell, "BasicSetup.RuleEngines");
-                    ProgramUnderTest.PumpUntil(() => Field<LookUpEdit>(screen, "lookUpModule").Properties.DataSource != null && Rows(screen) != null);
-                    Choose(screen, RuleModuleType.PACategory);
+                    var screen = OpenWithModule(shell, RuleModuleType.PACategory);
                     string error = null;
                     var result = DialogResult.Abort;
                     var shown = ProgramUnderTest.WhenShown(f => f is RuleEngineDetailDialog, f =>

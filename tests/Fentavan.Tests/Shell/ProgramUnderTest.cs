@@ -184,6 +184,26 @@ namespace Fentavan.Tests.Shell
             return timer;
         }
 
+        /// <summary>Closes each message box the program shows, keeping its text once, until disposed.</summary>
+        public static System.Windows.Forms.Timer CloseMessageBoxes(List<string> messages)
+        {
+            var seen = new HashSet<Form>();
+            var closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && IsMessageBox(f)).ToList())
+                {
+                    if (seen.Add(box))
+                    {
+                        messages.Add(MessageOf(box));
+                    }
+                    box.Close();
+                }
+            };
+            closer.Start();
+            return closer;
+        }
+
         /// <summary>The text of a message box (Mono's message box form keeps it in a field).</summary>
         public static string MessageOf(Form messageBox) =>
             (string)messageBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(messageBox);

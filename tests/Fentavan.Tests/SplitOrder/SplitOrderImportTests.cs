@@ -57,25 +57,6 @@ namespace Fentavan.Tests.SplitOrder
             client.SendAsync(request).GetAwaiter().GetResult().EnsureSuccessStatusCode();
         }
 
-        /// <summary>
-        /// Closes each message box the screens show (the licence dongle's refusal among them: none is present),
-        /// keeping its text, until disposed.
-        /// </summary>
-        private static System.Windows.Forms.Timer CloseMessageBoxes(List<string> messages)
-        {
-            var closer = new System.Windows.Forms.Timer { Interval = 100 };
-            closer.Tick += (sender, e) =>
-            {
-                foreach (var box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Visible && ProgramUnderTest.IsMessageBox(f)).ToList())
-                {
-                    messages.Add(ProgramUnderTest.MessageOf(box));
-                    box.Close();
-                }
-            };
-            closer.Start();
-            return closer;
-        }
-
         /// <summary>A field of Mono's file dialog (declared on its base class FileDialog).</summary>
         private static T DialogField<T>(System.Windows.Forms.FileDialog dialog, string name) =>
             (T)typeof(System.Windows.Forms.FileDialog).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
@@ -91,7 +72,7 @@ namespace Fentavan.Tests.SplitOrder
 
                 InShell(program, shell =>
                 {
-                    using (CloseMessageBoxes(new List<string>()))
+                    using (ProgramUnderTest.CloseMessageBoxes(new List<string>()))
                     {
                         var screen = Open<SplitOrderView>(shell, "SplitOrder.Basic.Orders");
                         ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
@@ -111,7 +92,7 @@ namespace Fentavan.Tests.SplitOrder
 
                 InShell(program, shell =>
                 {
-                    using (CloseMessageBoxes(new List<string>()))
+                    using (ProgramUnderTest.CloseMessageBoxes(new List<string>()))
                     {
                         var screen = Open<OrderCheckHistoryView>(shell, "AuditOrder.OrderCheckHistory");
                         ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
@@ -193,7 +174,7 @@ namespace Fentavan.Tests.SplitOrder
 
                     InShell(program, shell =>
                     {
-                        using (CloseMessageBoxes(new List<string>()))
+                        using (ProgramUnderTest.CloseMessageBoxes(new List<string>()))
                         {
                             var screen = Open<AutomaticImportOrderView>(shell, "SplitOrder.AutomaticImportOrders");
                             ProgramUnderTest.PumpUntil(() => Field<BarButtonItem>(screen, "btnStart").Enabled);
@@ -290,7 +271,7 @@ namespace Fentavan.Tests.SplitOrder
                     InShell(program, shell =>
                     {
                         var messages = new List<string>();
-                        var closer = CloseMessageBoxes(messages);
+                        var closer = ProgramUnderTest.CloseMessageBoxes(messages);
                         var screen = Open<SplitOrderImportView>(shell, "SplitOrder.Basic.ImportOrders");
                         ProgramUnderTest.PumpUntil(() => messages.Any(m => m.Contains("ReadRegisterFailed")));
 

@@ -189,10 +189,9 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
         #region Designer
 
         /// <summary>
-        /// Id is bound and placed in HiddenItems, so it travels with the view model without being
-        /// shown; so are the handler, audit and reject editors, left unbound, as a dispatch vehicle
-        /// has no such fields. Fee editors use a numeric "G" mask and allow null, so a cleared field
-        /// binds as empty rather than zero.
+        /// Id, handler, audit and reject fields are bound but placed in HiddenItems, so they travel
+        /// with the view model without being shown. Fee editors use a numeric "G" mask and allow
+        /// null, so a cleared field binds as empty rather than zero.
         /// </summary>
         private void InitializeComponent()
         {
@@ -325,6 +324,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             // 
             // HandlerTextEdit
             // 
+            this.HandlerTextEdit.DataBindings.Add(new Binding("EditValue", this.bindingSource, "Handler", true));
             this.HandlerTextEdit.Location = new Point(197, 94);
             this.HandlerTextEdit.Margin = new Padding(4, 5, 4, 5);
             this.HandlerTextEdit.Name = "HandlerTextEdit";
@@ -334,6 +334,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             // 
             // AuditorTextEdit
             // 
+            this.AuditorTextEdit.DataBindings.Add(new Binding("EditValue", this.bindingSource, "Auditor", true));
             this.AuditorTextEdit.Location = new Point(197, 245);
             this.AuditorTextEdit.Margin = new Padding(4, 5, 4, 5);
             this.AuditorTextEdit.Name = "AuditorTextEdit";
@@ -343,6 +344,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             // 
             // IsAuditCheckEdit
             // 
+            this.IsAuditCheckEdit.DataBindings.Add(new Binding("EditValue", this.bindingSource, "IsAudit", true));
             this.IsAuditCheckEdit.Location = new Point(17, 321);
             this.IsAuditCheckEdit.Margin = new Padding(4, 5, 4, 5);
             this.IsAuditCheckEdit.Name = "IsAuditCheckEdit";
@@ -354,6 +356,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             // 
             // AuditDateDateEdit
             // 
+            this.AuditDateDateEdit.DataBindings.Add(new Binding("EditValue", this.bindingSource, "AuditDate", true));
             this.AuditDateDateEdit.EditValue = null;
             this.AuditDateDateEdit.Location = new Point(197, 283);
             this.AuditDateDateEdit.Margin = new Padding(4, 5, 4, 5);
@@ -369,6 +372,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             // 
             // IsRejectCheckEdit
             // 
+            this.IsRejectCheckEdit.DataBindings.Add(new Binding("EditValue", this.bindingSource, "IsReject", true));
             this.IsRejectCheckEdit.Location = new Point(17, 695);
             this.IsRejectCheckEdit.Margin = new Padding(4, 5, 4, 5);
             this.IsRejectCheckEdit.Name = "IsRejectCheckEdit";
@@ -380,6 +384,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             // 
             // RejectorTextEdit
             // 
+            this.RejectorTextEdit.DataBindings.Add(new Binding("EditValue", this.bindingSource, "Rejector", true));
             this.RejectorTextEdit.Location = new Point(197, 622);
             this.RejectorTextEdit.Margin = new Padding(4, 5, 4, 5);
             this.RejectorTextEdit.Name = "RejectorTextEdit";
@@ -389,6 +394,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
             // 
             // RejectDateDateEdit
             // 
+            this.RejectDateDateEdit.DataBindings.Add(new Binding("EditValue", this.bindingSource, "RejectDate", true));
             this.RejectDateDateEdit.EditValue = null;
             this.RejectDateDateEdit.Location = new Point(197, 660);
             this.RejectDateDateEdit.Margin = new Padding(4, 5, 4, 5);

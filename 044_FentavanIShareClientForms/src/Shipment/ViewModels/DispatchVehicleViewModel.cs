@@ -170,5 +170,21 @@ namespace Fentavan.iShare.Client.Forms.Shipment.ViewModels
         /// 预留其他备注
         /// </summary>
         public decimal? ReservedOtherRemarks { get; set; }
+        // The freight dialog binds the handler, audit and reject fields in its hidden items; a dispatch vehicle's
+        // DTOs have none, so they only travel with the row.
+        [Display(AutoGenerateField = false)]
+        public string Handler { get; set; }
+        [Display(AutoGenerateField = false)]
+        public string Auditor { get; set; }
+        [Display(AutoGenerateField = false)]
+        public bool IsAudit { get; set; }
+        [Display(AutoGenerateField = false)]
+        public DateTime? AuditDate { get; set; }
+        [Display(AutoGenerateField = false)]
+        public bool IsReject { get; set; }
+        [Display(AutoGenerateField = false)]
+        public string Rejector { get; set; }
+        [Display(AutoGenerateField = false)]
+        public DateTime? RejectDate { get; set; }
     }
 }
