@@ -1,10 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.CompilerServices;
 using System.Threading;
 
 namespace Fentavan.Tests.Http
@@ -62,17 +60,22 @@ namespace Fentavan.Tests.Http
             throw new InvalidOperationException("The stand-in server did not start at " + BaseUrl);
         }
 
-        /// <summary>The newest Server.dll of a build: beside the tests' artifacts folder, or under stubs/Server/bin.</summary>
-        private static string FindServerDll([CallerFilePath] string sourceFile = null)
+        /// <summary>
+        /// Server.dll under stubs/Server/bin, looked for above the test folder (tests/Fentavan.Tests/bin/..., or a
+        /// test slot's copy of it): not beside this file's compiled path, which a CI build (ContinuousIntegrationBuild)
+        /// maps to /_/.
+        /// </summary>
+        private static string FindServerDll()
         {
-            var testsBin = Path.GetDirectoryName(typeof(StandInServer).Assembly.Location);
-            var candidates = new[]
+            for (var dir = new DirectoryInfo(Path.GetDirectoryName(typeof(StandInServer).Assembly.Location)); dir != null; dir = dir.Parent)
             {
-                Path.Combine(testsBin, "..", "..", "Server", "debug", "Server.dll"),
-                Path.Combine(Path.GetDirectoryName(sourceFile), "..", "..", "..", "stubs", "Server", "bin", "Debug", "net10.0", "Server.dll")
-            };
-            return candidates.Where(File.Exists).OrderByDescending(File.GetLastWriteTimeUtc).FirstOrDefault()
-                ?? throw new FileNotFoundException("Build stubs/Server first: Server.dll not found.", candidates[1]);
+                var dll = Path.Combine(dir.FullName, "stubs", "Server", "bin", "Debug", "net10.0", "Server.dll");
+                if (File.Exists(dll))
+                {
+                    return dll;
+                }
+            }
+            throw new FileNotFoundException("Build stubs/Server first: Server.dll not found.");
         }
 
         public void Dispose()
