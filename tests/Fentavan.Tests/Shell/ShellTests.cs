@@ -237,7 +237,7 @@ namespace Fentavan.Tests.Shell
         });
 
         [Fact]
-        public void Each_page_of_the_main_windows_ribbon_shows_each_of_its_items_where_a_click_reaches_it() => ProgramUnderTest.OnGuiThread(() =>
+        public void Each_page_of_the_main_windows_ribbon_chosen_by_its_header_shows_each_of_its_items_where_a_click_reaches_it() => ProgramUnderTest.OnGuiThread(() =>
         {
             using (var program = new ProgramUnderTest())
             {
@@ -246,10 +246,21 @@ namespace Fentavan.Tests.Shell
                 SignIn(program, shell =>
                 {
                     // The menu is laid out before the window is maximized; the Optimization page holds 54 screens.
-                    foreach (var page in shell.Ribbon.Pages.ToList())
+                    // The headers that do not fit are chosen from their overflow menu, which must close.
+                    var headers = shell.Ribbon.Controls.OfType<ToolStrip>().Last();
+                    for (var index = 0; index < shell.Ribbon.Pages.Count; index++)
                     {
-                        shell.Ribbon.SelectedPage = page;
+                        var header = headers.Items[index];
+                        if (header.Placement == ToolStripItemPlacement.Overflow)
+                        {
+                            headers.OverflowButton.ShowDropDown();
+                        }
+                        header.PerformClick();
                         Application.DoEvents();
+                        if (headers.OverflowButton.DropDown.Visible)
+                        {
+                            missed.Add("the open overflow menu of " + header.Text);
+                        }
                         var strip = shell.Ribbon.Controls.OfType<ToolStrip>().First();
                         missed.AddRange(strip.Items.Cast<ToolStripItem>().Where(i => !(i is ToolStripSeparator))
                             .Where(i => i.Placement != ToolStripItemPlacement.Main || strip.GetItemAt(i.Bounds.X + i.Width / 2, i.Bounds.Y + i.Height / 2) != i)

@@ -171,6 +171,8 @@ namespace DevExpress.XtraBars.Ribbon
 
         static void Clear(ToolStrip strip)
         {
+            // Mono leaves an overflow menu open whose clicked item (a page header) is removed here.
+            strip.OverflowButton.HideDropDown();
             var old = strip.Items.Cast<ToolStripItem>().ToList();
             strip.Items.Clear();
             foreach (var item in old) item.Dispose();
