@@ -33,7 +33,9 @@ case "${1:-test}" in
     (cd tests/Fentavan.Tests && for d in */; do d=${d%/}; [[ $d == bin || $d == obj ]] && continue
       echo "$(cat "$d"/*.cs | grep -c '\[Fact\|\[InlineData\|yield return new object') $d"; done) | sort -rn | cut -d' ' -f2 > "$shards/queue"
     cp "$shards/queue" "$shards/folders"
-    slot='while folder=$(flock "$0/queue" sh -c '"'"'head -n 1 "$0"; sed -i 1d "$0"'"'"' "$0/queue") && [ -n "$folder" ]; do
+    # A slot takes its next folder under a lock on the shards folder, not on the queue, which sed -i replaces at
+    # every take (two slots holding the old and the new file's lock took the same line, and a folder was lost).
+    slot='while folder=$(flock "$0" sh -c '"'"'head -n 1 "$0"; sed -i 1d "$0"'"'"' "$0/queue") && [ -n "$folder" ]; do
         # A folder stopped in a modal loop (a message box no test answers) would hold the run for good: after 20
         # minutes its threads are printed (SIGQUIT) and it is killed.
         timeout -s QUIT -k 10 1200 mono "$0/$1/runner/xunit.console.exe" "$0/$1/tests/Fentavan.Tests.dll" -parallel none -noappdomain \
