@@ -94,9 +94,9 @@ namespace ELTATO.DataTransform
         /// <returns></returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public static string Create(string filename,string fileContent, bool isEncrypt, bool isGroup = false, bool isHeader = true, string databaseName = "", List<string> versions = null)
         {
-            // This overload never looks at the extension. The file at filename is still read to
-            // pick the service, while fileContent is what gets converted.
-            if (CheckJsonFile(filename) == JsonFileType.KJL)
+            // This overload never looks at the extension. The supplied fileContent picks the
+            // service and is also what gets converted.
+            if (CheckJsonFileContent(fileContent) == JsonFileType.KJL)
             {
                 IOrderFileAnalysis service = new JsonOrderFileAnalysisService();
                 return service.ConvertJsonToXml(filename, fileContent, isEncrypt, isGroup, isHeader, databaseName, versions);
