@@ -29,6 +29,8 @@ namespace ELTATO.DataTransform.Optimize
             processStartInfo.RedirectStandardError = true;
 
             Process proc = Process.Start(processStartInfo);
+            proc.BeginOutputReadLine();
+            proc.BeginErrorReadLine();
 
             OperationResult result = new OperationResult(OperationResultType.Success);
             string[] process = { "nest2d_2022_w", "nest2d_2022_d", "zuschnitteoptimierung-cli", "zuoptim", "generateNCPrograms", "zuoptimd", "ZuOptimD" };
