@@ -58,9 +58,13 @@ namespace ELTATO.DataTransform.Optimize.Services
                     }
                     if (!String.IsNullOrEmpty(parameter))
                     {
-                        // Each run replaces curr, so only the last machine type's result is
-                        // returned; an earlier failure is overwritten.
-                        curr = CommandLineProgramProcess.RunProgram(file, optimizeParameterViewModel.OptimizeWorkDir, parameter, optimizeParameterViewModel.MinuteTimeOut, optimizeParameterViewModel.Processes);
+                        // A run replaces curr only while every earlier run succeeded, so the first
+                        // failing machine type's result is returned.
+                        OperationResult run = CommandLineProgramProcess.RunProgram(file, optimizeParameterViewModel.OptimizeWorkDir, parameter, optimizeParameterViewModel.MinuteTimeOut, optimizeParameterViewModel.Processes);
+                        if (curr.ResultType == OperationResultType.Success)
+                        {
+                            curr = run;
+                        }
                         // With CheckKillProcess set, waits for sawEx to exit before the next type
                         // starts, so runs never overlap.
                         while (optimizeParameterViewModel.CheckKillProcess && ProcessHelper.CheckProcess("sawEx"))
