@@ -25,8 +25,9 @@ namespace ELTATO.DataTransform
         {
             IOptimizeFileContract optimizeFileContract = new OptimizeFileService();
             var result = optimizeFileContract.OptimizeExecute(optimizeParameterViewModel);
-            // With TryCount 0 the first result is returned as is, whatever its ResultType.
-            if (optimizeParameterViewModel.TryCount == 0)
+            // With TryCount 0 the first result is returned as is, whatever its ResultType; a passing
+            // first result is returned as is too.
+            if (optimizeParameterViewModel.TryCount == 0 || result.ResultType == OptimizeResultType.Success)
                 return result;
             // Otherwise up to TryCount more runs follow the first, each after a one-second pause.
             // For example, TryCount 3 means at most 4 runs and about 3 s of waiting.
