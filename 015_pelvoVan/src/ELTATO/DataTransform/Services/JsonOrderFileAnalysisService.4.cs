@@ -151,8 +151,8 @@ namespace ELTATO.DataTransform.Services
                 if (model.isEdited.Value == true)
                 {
                     alDigits.Add(string.Format("digit:originalWidth={0};", model.size.x));
-                    alDigits.Add(string.Format("digit:originalHeight={0};", model.size.y));
-                    alDigits.Add(string.Format("digit:originalDepth={0};", model.size.z));
+                    alDigits.Add(string.Format("digit:originalHeight={0};", model.size.z));
+                    alDigits.Add(string.Format("digit:originalDepth={0};", model.size.y));
                 }
             }
 
