@@ -235,6 +235,7 @@ namespace ELTATO.DataTransform.Services
                                     option.Add(DataTransform2XMLArr.pvlinerotoption + ":{0}".FormatWith(0));
                                     line.Add(new XElement(DataTransform2XMLArr.elembbprot, string.Join(DataTransform2XMLArr.space, "", "", "")));
                                 }
+                                line.Element(DataTransform2XMLArr.elempvlist).Value = string.Join(DataTransform2XMLArr.separator, option.ToArray());
                                 builderList.Add(line);
                             }
                         }
@@ -383,6 +384,7 @@ namespace ELTATO.DataTransform.Services
                                         option.Add(DataTransform2XMLArr.pvlinerotoption + ":{0}".FormatWith(0));
                                         line.Add(new XElement(DataTransform2XMLArr.elembbprot, string.Join(DataTransform2XMLArr.space, "", "", "")));
                                     }
+                                    line.Element(DataTransform2XMLArr.elempvlist).Value = string.Join(DataTransform2XMLArr.separator, option.ToArray());
                                     builderList.Add(line);
                                 }
                             }
@@ -668,6 +670,7 @@ namespace ELTATO.DataTransform.Services
                                     option.Add(DataTransform2XMLArr.pvlinerotoption + ":{0}".FormatWith(0));
                                     line.Add(new XElement(DataTransform2XMLArr.elembbprot, string.Join(DataTransform2XMLArr.space, "", "", "")));
                                 }
+                                line.Element(DataTransform2XMLArr.elempvlist).Value = string.Join(DataTransform2XMLArr.separator, option.ToArray());
                                 builderList.Add(line);
                             }
                             else
@@ -1098,6 +1101,7 @@ namespace ELTATO.DataTransform.Services
                             segment.rotateAngle != null ? segment.rotateAngle.z.ToString()
                             : GetDegree(model.absRotation.z))));
                     }
+                    line.Element(DataTransform2XMLArr.elempvlist).Value = string.Join(DataTransform2XMLArr.separator, option.ToArray());
                     builderList.Add(line);
                     // segmentCount is used only by the vinyl multi-tab SEQ. It counts every
                     // segment in order from 0.
