@@ -192,8 +192,8 @@ namespace ELTATO.DataTransform.Services
                 XDocument doc = new XDocument();  
                 XElement order = new XElement("Order"); 
                 
-                // The namespace declaration is added as a plain attribute named "xmlns:xsi".
-                order.Add(new XAttribute("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance"));
+                // The namespace declaration is added as an xmlns attribute with the prefix "xsi".
+                order.Add(new XAttribute(XNamespace.Xmlns + "xsi", "http://www.w3.org/2001/XMLSchema-instance"));
 
                 //头文件 OrderHeader
                 XElement orderHearder = new XElement("OrderHeader");
