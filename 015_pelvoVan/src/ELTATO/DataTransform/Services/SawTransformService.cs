@@ -70,13 +70,13 @@ namespace ELTATO.DataTransform.Services
                         // back, so both must stay in step.
                         viewModel.Id = (partindex - 1).ToString();
 
-                        // The guard allows info.Count == index, which still reaches past the last
-                        // field; an index only reads a value when it is below the field count.
-                        if (info.Count >= partNameIndex)
+                        // An index only reads a value when it is below the field count; otherwise
+                        // the value stays empty.
+                        if (info.Count > partNameIndex)
                         {
                             viewModel.PartName = info[partNameIndex];
                         }
-                        if (info.Count >= barcodeIndex)
+                        if (info.Count > barcodeIndex)
                         {
                             viewModel.Barcode = info[barcodeIndex];
                         }
@@ -175,31 +175,31 @@ namespace ELTATO.DataTransform.Services
                         // refer to boards by this number.
                         viewModel.Index = boardindex++; ;
 
-                        if (info.Count >= boardNameIndex)
+                        if (info.Count > boardNameIndex)
                         {
                             viewModel.BoardName = info[boardNameIndex];
                         }
-                        if (info.Count >= matIndex)
+                        if (info.Count > matIndex)
                         {
                             viewModel.MatId = info[matIndex];
                         }
-                        if (info.Count >= clengIndex)
+                        if (info.Count > clengIndex)
                         {
                             viewModel.Length = info[clengIndex];
                         }
-                        if (info.Count >= cwidthIndex)
+                        if (info.Count > cwidthIndex)
                         {
                             viewModel.Width = info[cwidthIndex];
                         }
-                        if (info.Count >= cthkIndex)
+                        if (info.Count > cthkIndex)
                         {
                             viewModel.Thk = info[cthkIndex];
                         }
-                        if (info.Count >= matgridIndex)
+                        if (info.Count > matgridIndex)
                         {
                             viewModel.Matgrid = info[matgridIndex];
                         }
-                        if (info.Count >= qtyIndex)
+                        if (info.Count > qtyIndex)
                         {
                             viewModel.Qty = info[qtyIndex];
                         }
@@ -213,12 +213,11 @@ namespace ELTATO.DataTransform.Services
                         // Field 1 names the board number and field 3 the count; quantities for the
                         // same board number across several lines are summed.
                         string[] lineParts = line.Split(",", false);
-                        if (lineParts.Length > 1)
+                        if (lineParts.Length > 3)
                         {
                             if (cPartInfo.ContainsKey(lineParts[1]))
                             {
-                                // lineParts[3] is read whenever there are at least two fields, so
-                                // a line with only two or three fields reaches past the end.
+                                // lineParts[3] is read only when there are at least four fields.
                                 cPartInfo[lineParts[1]] = cPartInfo[lineParts[1]] + lineParts[3].FormatInteger();
                             }
                             else
@@ -296,7 +295,7 @@ namespace ELTATO.DataTransform.Services
                 {
                     // This method takes its batch number from lines starting "INTD r " and drops
                     // six characters, unlike the other methods.
-                    if (line.ToUpper().StartsWith("INTD r "))
+                    if (line.ToUpper().StartsWith("INTD R "))
                     {
                         batchNo = line.Remove(0, 6);
                     }
@@ -311,31 +310,31 @@ namespace ELTATO.DataTransform.Services
                         // a substring of pattern lines below.
                         viewModel.Index = "BoardNumber" + boardindex++;
 
-                        if (info.Count >= offcutNameIndex)
+                        if (info.Count > offcutNameIndex)
                         {
                             viewModel.OffcutName = info[offcutNameIndex];
                         }
-                        if (info.Count >= matIndex)
+                        if (info.Count > matIndex)
                         {
                             viewModel.MatId = info[matIndex];
                         }
-                        if (info.Count >= clengIndex)
+                        if (info.Count > clengIndex)
                         {
                             viewModel.Length = info[clengIndex];
                         }
-                        if (info.Count >= cwidthIndex)
+                        if (info.Count > cwidthIndex)
                         {
                             viewModel.Width = info[cwidthIndex];
                         }
-                        if (info.Count >= cthkIndex)
+                        if (info.Count > cthkIndex)
                         {
                             viewModel.Thk = info[cthkIndex];
                         }
-                        if (info.Count >= matgridIndex)
+                        if (info.Count > matgridIndex)
                         {
                             viewModel.Matgrid = info[matgridIndex];
                         }
-                        if (info.Count >= qtyIndex)
+                        if (info.Count > qtyIndex)
                         {
                             viewModel.Qty = info[qtyIndex];
                         }
@@ -351,10 +350,10 @@ namespace ELTATO.DataTransform.Services
 
                 for (int i = 0; i < viewModels.Count; i++)
                 {
-                    // Offcuts whose Index text appears in no pattern line are dropped; because
-                    // matching is by substring, "BoardNumber1" also matches a line containing
-                    // "BoardNumber12".
-                    if (!pictureLines.Where(x => x.Contains(viewModels[i].Index)).Any())
+                    // Offcuts whose Index text appears in no pattern line are dropped; a match
+                    // followed by a further digit does not count, so "BoardNumber1" does not
+                    // match a line containing only "BoardNumber12".
+                    if (!pictureLines.Where(x => ContainsWholeIndex(x, viewModels[i].Index)).Any())
                     {
                         viewModels.Remove(viewModels[i]);
                         // Stepping back keeps the next element from being skipped after removal
@@ -424,41 +423,41 @@ namespace ELTATO.DataTransform.Services
                         // with Id + 1.
                         viewModel.Id = (boardindex - 1).ToString();
 
-                        if (info.Count >= orderIndex)
+                        if (info.Count > orderIndex)
                         {
                             viewModel.OrderId = info[orderIndex];
                         }
-                        if (info.Count >= partNameIndex)
+                        if (info.Count > partNameIndex)
                         {
                             viewModel.PartName = info[partNameIndex];
                         }
                         // barcodeIndex is not range-checked at entry in this method, so a negative
                         // value reaches this guard.
-                        if (info.Count >= barcodeIndex)
+                        if (info.Count > barcodeIndex)
                         {
                             viewModel.Barcode = info[barcodeIndex];
                         }
-                        if (info.Count >= matIndex)
+                        if (info.Count > matIndex)
                         {
                             viewModel.MatId = info[matIndex];
                         }
-                        if (info.Count >= clengIndex)
+                        if (info.Count > clengIndex)
                         {
                             viewModel.Cleng = info[clengIndex];
                         }
-                        if (info.Count >= cwidthIndex)
+                        if (info.Count > cwidthIndex)
                         {
                             viewModel.Cwidth = info[cwidthIndex];
                         }
-                        if (info.Count >= cthkIndex)
+                        if (info.Count > cthkIndex)
                         {
                             viewModel.Cthk = info[cthkIndex];
                         }
-                        if (info.Count >= matgridIndex)
+                        if (info.Count > matgridIndex)
                         {
                             viewModel.Matgrid = info[matgridIndex];
                         }
-                        if (info.Count >= qtyIndex)
+                        if (info.Count > qtyIndex)
                         {
                             viewModel.Qty = info[qtyIndex];
                         }
@@ -495,6 +494,21 @@ namespace ELTATO.DataTransform.Services
                 }
             }
             return viewModels;
+        }
+
+        private static bool ContainsWholeIndex(string line, string index)
+        {
+            int pos = line.IndexOf(index, StringComparison.Ordinal);
+            while (pos >= 0)
+            {
+                int end = pos + index.Length;
+                if (end >= line.Length || !char.IsDigit(line[end]))
+                {
+                    return true;
+                }
+                pos = line.IndexOf(index, pos + 1, StringComparison.Ordinal);
+            }
+            return false;
         }
     }
 }
