@@ -524,7 +524,7 @@ namespace Fentavan.Utility.IO
 
                 for (int j = 0; j < directories.Length; j++)
                 {
-                    CopyDirectory(directories[j].FullName, targetDir.FullName + Path.DirectorySeparatorChar + directories[j].ToString(), isDeleteTargetPath);
+                    CopyDirectory(directories[j].FullName, targetDir.FullName + Path.DirectorySeparatorChar + directories[j].ToString(), isDeleteTargetPath, fileFilter);
                 }
             }
             catch (IOException ex)
