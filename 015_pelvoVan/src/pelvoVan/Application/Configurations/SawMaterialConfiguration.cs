@@ -24,8 +24,8 @@ namespace pelvoVan.Application.Configurations
         
         public bool TrimsUseMm
         {
-            get => GetValueAsBool(nameof(TensionTrimsUseMm));
-            set => SetValueAsString(nameof(TensionTrimsUseMm), value);
+            get => GetValueAsBool(nameof(TrimsUseMm));
+            set => SetValueAsString(nameof(TrimsUseMm), value);
         }
         
         public bool OffcutsUseMm
