@@ -54,8 +54,9 @@ namespace pelvoVan.Application.Extensions
             catch (FormatException)
             {
                 // Text such as "2.6" fails the integer parse, so it is read again as a double with
-                // the invariant culture, where only the dot is the decimal mark.
-                var parseResult = ConvertToDouble(value, System.Globalization.CultureInfo.InvariantCulture);
+                // the caller's provider, or the invariant culture when none is given, so the
+                // decimal mark follows that culture.
+                var parseResult = ConvertToDouble(value, formatProvider ?? System.Globalization.CultureInfo.InvariantCulture);
                 // The double is rounded, not truncated: "2.6" gives 3, and "2.5" gives 2 because
                 // Math.Round rounds halves to even by default.
                 return parseResult == null ? (int?)null : (int)Math.Round(parseResult.Value);
