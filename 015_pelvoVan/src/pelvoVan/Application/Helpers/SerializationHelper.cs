@@ -744,15 +744,14 @@ namespace pelvoVan.Application.Helpers
 
             // move to our closing Resource
             reader.MoveToContent();
-            // The subtree reader is created only to be disposed; deserialisation runs on the outer
-            // reader directly.
-            using (reader.ReadSubtree())
+            // Deserialisation runs on a subtree reader bounded to the KPI element.
+            using (var kpiReader = reader.ReadSubtree())
             {
                 var serializer = new System.Xml.Serialization.XmlSerializer(typeof(KPI));
-                // XmlSerializer consumes the KPI element itself from the outer reader, so the
+                // XmlSerializer consumes the KPI element itself from the subtree reader, so the
                 // element name must match the root name the KPI type expects, or it throws
                 // InvalidOperationException.
-                kpiSection = (KPI)serializer.Deserialize(reader);
+                kpiSection = (KPI)serializer.Deserialize(kpiReader);
             }
 
             // move to our closing Resource
