@@ -391,14 +391,14 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Constraints
             
                 // Density
                 case pelvoVan.Application.Enums.Unit.DensityGramPerCubicCentimeter:
-                    // A gram per cm³ is 1000 kg/m³. That would normally call for multiplication,
-                    // but this branch divides by 1e3, and DensityMilligramPerCubicCentimeter
-                    // likewise divides by 1e6. ConvertDensity uses the matching inverse factors,
-                    // so round trips within this table return the original value.
-                    fromValue /= 1e3d;
+                    // A gram per cm³ is 1000 kg/m³, so this branch multiplies by 1e3, and
+                    // DensityMilligramPerCubicCentimeter equals one kg/m³. ConvertDensity uses the
+                    // matching inverse factors, so round trips within this table return the
+                    // original value.
+                    fromValue *= 1e3d;
                     goto case pelvoVan.Application.Enums.Unit.DensityKilogramPerCubicmeter;
                 case pelvoVan.Application.Enums.Unit.DensityMilligramPerCubicCentimeter:
-                    fromValue /= 1e6d;
+                    fromValue *= 1d;
                     goto case pelvoVan.Application.Enums.Unit.DensityKilogramPerCubicmeter;
                 case pelvoVan.Application.Enums.Unit.DensityTonPerCubicmeter:
                     fromValue *= 1e3d;
@@ -773,8 +773,8 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Constraints
             switch (toUnit)
             {
                 case pelvoVan.Application.Enums.Unit.DensityKilogramPerCubicmeter: return fromValue;
-                case pelvoVan.Application.Enums.Unit.DensityGramPerCubicCentimeter: return fromValue * 1e3d;
-                case pelvoVan.Application.Enums.Unit.DensityMilligramPerCubicCentimeter: return fromValue * 1e6d;
+                case pelvoVan.Application.Enums.Unit.DensityGramPerCubicCentimeter: return fromValue / 1e3d;
+                case pelvoVan.Application.Enums.Unit.DensityMilligramPerCubicCentimeter: return fromValue * 1d;
                 case pelvoVan.Application.Enums.Unit.DensityTonPerCubicmeter: return fromValue / 1e3d;
                 case pelvoVan.Application.Enums.Unit.DensityPoundPerCubicFeet: return fromValue / 16.01846337395;
                 default:
