@@ -159,10 +159,8 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Constraints
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string ToLongName(IFormatProvider provider)
         {
-            // Built from the Prefix enum member's name followed by Base, not from the long name
-            // passed to the constructor. With Prefix None the result is Base alone, and the
-            // provider is not used.
-            return (this.Prefix == UnitPrefix.None) ? this.Base : (this.Prefix.ToString() + this.Base);
+            // The provider is not used, so the long name is the same for every culture.
+            return this._LongName;
         }
 
         /// <summary>
