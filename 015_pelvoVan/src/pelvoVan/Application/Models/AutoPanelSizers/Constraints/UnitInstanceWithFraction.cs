@@ -158,9 +158,9 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Constraints
 
             GroupCollection groups = regex.Match(trimmedText).Groups;
             string negativeString = groups[1].Value;
-            double? integer = Converters.TryTo<double>(groups[3].Value);
-            double? numerator = Converters.TryTo<double>(groups[4].Value);
-            double? denominator = Converters.TryTo<double>(groups[6].Value);
+            double? integer = Converters.TryTo<double>(groups[2].Value);
+            double? numerator = Converters.TryTo<double>(groups[3].Value);
+            double? denominator = Converters.TryTo<double>(groups[4].Value);
 
             if (denominator == null && integer != null)
             {
@@ -229,7 +229,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Constraints
 
             var groups = match.Groups;
 
-            if (groups[5].Value.Length <= 0 && groups[2].Value.Length > 0)
+            if (groups[4].Value.Length <= 0 && groups[2].Value.Length > 0)
             {
                 return false;
             }
