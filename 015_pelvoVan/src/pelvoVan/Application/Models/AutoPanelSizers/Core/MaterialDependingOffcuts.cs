@@ -65,10 +65,10 @@ public static class MaterialDependingOffcuts
         material.MinimumWidth = UnitManager.GetConvertedValue(sawMaterialConfiguration.MinWidthUsableOffcuts ?? 600,
                                                               unitOfLength,
                                                               ConversionType.Length);
-        // Area is converted with the Length conversion type, the same as a single dimension.
+        // Area is converted with the Area conversion type, square metres to square feet.
         material.MinimumArea = UnitManager.GetConvertedValue(sawMaterialConfiguration.MinAreaUsableOffcuts ?? 0.6,
                                                              unitOfLength,
-                                                             ConversionType.Length);
+                                                             ConversionType.Area);
 
         return material;
     }
