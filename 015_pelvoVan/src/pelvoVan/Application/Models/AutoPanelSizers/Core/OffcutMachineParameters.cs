@@ -58,7 +58,7 @@ public class OffcutMachineParameters
 
             MinAreaUsableOffcuts = UnitManager.GetConvertedValue(materialDependingOffcut.Offcuts.MinimumArea.Value,
                                                                  jobUnitOfLength,
-                                                                 ConversionType.Length);
+                                                                 ConversionType.Area);
         }
         else
         {
@@ -92,7 +92,7 @@ public class OffcutMachineParameters
             MinAreaAutomaticOffcuts =
                 UnitManager.GetConvertedValue(materialDependingOffcut.LargeOffcuts.MinimumArea.Value,
                                               jobUnitOfLength,
-                                              ConversionType.Length);
+                                              ConversionType.Area);
         }
         else
         {
