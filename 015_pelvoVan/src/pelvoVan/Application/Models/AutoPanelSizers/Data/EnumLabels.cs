@@ -93,9 +93,10 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Data
             // This branch returns the list as it was added, so it never reaches the sort below.
             if (string.Equals(propertyId, PropertyConstants.GrainMatchTrimOption, StringComparison.OrdinalIgnoreCase))
             {
-                items.Add(new KeyValuePair<string, string>("Grain_Length", "Grain_Length"));
-                items.Add(new KeyValuePair<string, string>("Grain_Width", "Grain_Width"));
-                items.Add(new KeyValuePair<string, string>("Grain_None", "Grain_None"));
+                foreach (var label in GrainMatchTrimOption)
+                {
+                    items.Add(new KeyValuePair<string, string>(label, label));
+                }
                 return items;
             }
             else if (string.Equals(propertyId, PropertyConstants.DownloadOptions, StringComparison.OrdinalIgnoreCase))
