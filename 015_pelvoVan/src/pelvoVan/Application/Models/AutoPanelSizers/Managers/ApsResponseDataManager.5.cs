@@ -312,7 +312,7 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                 [5] = result.KPI.Quantities.Parts.Total.ToString(CultureInfo.InvariantCulture),
                 [6] = result.KPI.Quantities.Sheets.ToString(CultureInfo.InvariantCulture),
                 [7] = result.KPI.Quantities.Packages.ToString(CultureInfo.InvariantCulture),
-                [8] = result.KPI.Quantities.Packages.ToString(CultureInfo.InvariantCulture),
+                [8] = (result.KPI.Areas.SheetArea > 0 ? result.KPI.Areas.TotalPartArea / result.KPI.Areas.SheetArea : 0).ToTwoDigitNumber(CultureInfo.InvariantCulture),
                 [9] = result.KPI.Areas.WasteArea.ToTwoDigitNumber(CultureInfo.InvariantCulture),
                 [10] = result.KPI.Costs.Material.ToTwoDigitNumber(CultureInfo.InvariantCulture),
                 [11] = result.KPI.Costs.Machine.Total.ToTwoDigitNumber(CultureInfo.InvariantCulture),
