@@ -99,11 +99,13 @@ namespace pelvoVan.Application.Models.AutoPanelSizers.Managers
                 var items = new List<string>();
                 foreach (var warninig in runResult.Errors.Warnings.Where(s => s.Message.Contains("has no def-data")))
                 {
-                    // The 36-character slice begins one character after the start of "element",
-                    // not after the whole word; a message without "element" starts the slice at
-                    // index 0, and a message shorter than start plus 36 throws
-                    // ArgumentOutOfRangeException.
-                    items.Add(warninig.Message.Substring((warninig.Message.IndexOf("element", StringComparison.InvariantCulture) + 1), 36));
+                    // The identifier is read as up to 36 characters following the word "element",
+                    // with leading white space skipped; a message without "element" is read from
+                    // its start.
+                    var elementIndex = warninig.Message.IndexOf("element", StringComparison.InvariantCulture);
+                    var idStart = elementIndex < 0 ? 0 : elementIndex + "element".Length;
+                    var idText = warninig.Message.Substring(idStart).TrimStart();
+                    items.Add(idText.Substring(0, Math.Min(36, idText.Length)));
                 }
                 if (items.Any())
                 {
