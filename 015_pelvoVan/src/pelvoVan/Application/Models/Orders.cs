@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 
 namespace pelvoVan.Application.Models
 {
@@ -21,6 +22,7 @@ namespace pelvoVan.Application.Models
         /// <summary>
         ///     操作员
         /// </summary>
+        [JsonProperty("operator")]
         public string _operator { get; set; }
 
         /// <summary>
