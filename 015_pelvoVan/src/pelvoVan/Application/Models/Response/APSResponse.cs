@@ -300,6 +300,16 @@ namespace pelvoVan.Application.Models.Response
 
       using (XmlReader subReader = Reader.ReadSubtree())
       {
+        Plan plan = Helpers.SerializationHelper.ReadPlan(subReader);
+        if (plan != null)
+        {
+          Layouts = plan.Layouts ?? new List<Layout>();
+          NumSheets = plan.NumSheets;
+          NumPackages = plan.NumPackages;
+          Length = plan.Length;
+          Width = plan.Width;
+        }
+
         subReader.Read();
         while (subReader.Read())
         {
