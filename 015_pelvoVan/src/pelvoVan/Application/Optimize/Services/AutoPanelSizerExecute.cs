@@ -47,9 +47,9 @@ namespace pelvoVan.Application.Optimize.Services
                     File.WriteAllText(jsonFileNameApsAlgorithm, optimizerRequest.RequestData, Encoding.UTF8);
                     var jsonResponseFileNameApsAlgorithm = Path.Combine(apsOptimizeParameterViewModel.Job.OptimizeSetupPath, apsOptimizeParameterViewModel.Job.RunName + Constants.APSJsonResponseFileName);
                     var jsonResponesKeyFileNameApsAlgorithm = Path.Combine(apsOptimizeParameterViewModel.Job.OptimizeSetupPath, apsOptimizeParameterViewModel.Job.RunName + Constants.APSJsonResponesKeyFileName);
-                    // Arguments are the request path, then the quoted response path, then
-                    // optionally the quoted key file path; only the last two are quoted.
-                    var commandLineParameter = "{0} \"{1}\"".FormatWith(jsonFileNameApsAlgorithm, jsonResponseFileNameApsAlgorithm);
+                    // Arguments are the quoted request path, then the quoted response path, then
+                    // optionally the quoted key file path.
+                    var commandLineParameter = "\"{0}\" \"{1}\"".FormatWith(jsonFileNameApsAlgorithm, jsonResponseFileNameApsAlgorithm);
                     if (apsOptimizeParameterViewModel.Job.IsOutputPatternPicture)
                     {
                         commandLineParameter += " \"{0}\"".FormatWith(jsonResponesKeyFileNameApsAlgorithm);
@@ -62,9 +62,8 @@ namespace pelvoVan.Application.Optimize.Services
                     {
                         if (FileHelper.IsExistFile(jsonResponseFileNameApsAlgorithm))
                         {
-                            // An empty response and a disabled saw output both land in the same
-                            // failure branch below.
-                            if (!FileHelper.ReadFile(jsonResponseFileNameApsAlgorithm).IsNullOrEmpty() && apsOptimizeParameterViewModel.Job.IsOutputSaw)
+                            // An empty response lands in the failure branch below.
+                            if (!FileHelper.ReadFile(jsonResponseFileNameApsAlgorithm).IsNullOrEmpty())
                             {
                                 optimizerResponse.ResponseData = File.ReadAllText(jsonResponseFileNameApsAlgorithm);
                                 var apsOutputResult = ApsResponseDataManager.Deserialize(optimizerResponse);
@@ -73,9 +72,12 @@ namespace pelvoVan.Application.Optimize.Services
                                 // cleanup of input and output files for this request.
                                 if (operationResult.ResultType != OperationResultType.Success) return operationResult;
 
-                                var apsResponseDataManager = new ApsResponseDataManager(apsOptimizeParameterViewModel.Job.UnitOfLength, apsOptimizeParameterViewModel.SawMaterialConfiguration, apsOptimizeParameterViewModel.Job.RunName);
-                                var sawFileContent = apsResponseDataManager.CreateSawFileContent(optimizerResponse, apsOutputResult, apsOptimizeParameterViewModel, true);
-                                File.WriteAllText(apsOptimizeParameterViewModel.Job.OutputSawPath, sawFileContent.Write(apsOutputResult.Run.Name, apsOptimizeParameterViewModel.Job, false), Encoding.GetEncoding(Constants.EncodingUtf8));
+                                if (apsOptimizeParameterViewModel.Job.IsOutputSaw)
+                                {
+                                    var apsResponseDataManager = new ApsResponseDataManager(apsOptimizeParameterViewModel.Job.UnitOfLength, apsOptimizeParameterViewModel.SawMaterialConfiguration, apsOptimizeParameterViewModel.Job.RunName);
+                                    var sawFileContent = apsResponseDataManager.CreateSawFileContent(optimizerResponse, apsOutputResult, apsOptimizeParameterViewModel, true);
+                                    File.WriteAllText(apsOptimizeParameterViewModel.Job.OutputSawPath, sawFileContent.Write(apsOutputResult.Run.Name, apsOptimizeParameterViewModel.Job, false), Encoding.GetEncoding(Constants.EncodingUtf8));
+                                }
                             }
                             else
                             {
