@@ -47,6 +47,7 @@ namespace pelvoVan.Application.Optimize.Services
                             if (FileHelper.IsExistFile(importFile))
                             {
                                 string parameter = string.Format("-in:{0} -paraindex:{1}", item, optimizeParameterViewModel.OptimizeImportParameter);
+                                OperationResult previous = result;
                                 result = CommandLineProgramProcess.RunProgram(programFileName, optimizeParameterViewModel.OptimizeWorkDir, parameter, optimizeParameterViewModel.MinuteTimeOut, optimizeParameterViewModel.Processes);
 
                                 //检查生成的锯切文件
@@ -74,6 +75,10 @@ namespace pelvoVan.Application.Optimize.Services
                                         break;
                                     }
                                     time = time + 1;
+                                }
+                                if (previous.ResultType == OperationResultType.Failed && result.ResultType != OperationResultType.Failed)
+                                {
+                                    result = previous;
                                 }
                             }
                             else
