@@ -125,7 +125,7 @@ namespace pelvoVan.Application.Services
             }
             else
             {
-                var orders = new List<Order> { };
+                var orders = new List<Order> { new Order { Name = string.Empty } };
                 root.BOM.Orders = orders.ToArray();
             }
 
