@@ -117,23 +117,25 @@ namespace Fentavan.APSFactoryCenter.APSUtility
                     Date SloveDate;
 
                     // Starting from the best in-time candidate, resource counts are lowered one
-                    // step at a time, and each is solved again. A plan that starts at or before
-                    // the current time is remembered as the result. The loop runs while the start
-                    // is earlier than now and the counts could still be changed.
+                    // step at a time, and each is solved again. A plan that starts after the
+                    // current time is remembered as the result. The loop runs while the start
+                    // is later than now and the counts could still be changed.
                     do
                     {
                         dmdOpResouceInfos = IncrementDmdOpResourceInfosCount(dmdOpResouceInfos, increment);
+                        if (dmdOpResouceInfos == null)
+                            break;
                         List<OperationDemand> demands = opParam.operationDemands.Select(s => s.Clone()).ToList();
                         List<OperationResource> Resources = opParam.OperationResources.Select(s => s.Clone()).ToList();
-                        var solveDemandResult = SolveDemandAsync(demands, Resources, dmdOpRes);
+                        var solveDemandResult = SolveDemandAsync(demands, Resources, dmdOpResouceInfos);
                         solveDemandResult.Wait();
                         SloveDate = new Date(solveDemandResult.Result.StartTime());
-                        if (SloveDate <= opParam.CurrentTime)
+                        if (SloveDate > opParam.CurrentTime)
                         {
                             lastapsResult = solveDemandResult.Result;
                         }
                     }
-                    while (dmdOpResouceInfos != null && SloveDate < opParam.CurrentTime);
+                    while (dmdOpResouceInfos != null && SloveDate > opParam.CurrentTime);
 
                     lastapsResult.Message.Add(string.Format("排产开始时间:" + lastapsResult.StartTime().ToString()));
                     lastapsResult.Message.Add(string.Format("排产结束时间:" + lastapsResult.EndTime().ToString()));
@@ -295,10 +297,11 @@ namespace Fentavan.APSFactoryCenter.APSUtility
                                 if (resNum.Value > increment)
                                 {
                                     OperationResourceNumberItem.Add(resNum.Key, resNum.Value - increment);
+                                    OpNumRes.Value[resNum.Key] = resNum.Value - increment;
                                     success = true;
                                     break;
                                 }
-                                else if (HalfOperationFloorItem < OpNumRes.Value.Count)
+                                else if (HalfOperationFloorItem < dmdOpRes.OperationResourceNumber.Count)
                                 {
                                     HalfOperationFloorItem++;
                                 }
