@@ -157,6 +157,7 @@ namespace Fentavan.APSFactoryCenter.APSUtility.Solve
                     {
                         tryTimes++;
                         bSuccess = false;
+                        tmpOpAllResources = AlloperationResources;
                         newNextOperationStart = new Date(opearationEndTime) + durAfter;
                         newNextOperationEnd = new Date(currentTimeValue);
                         newFinalOperationStart = new Date(opearationEndTime) + durAfter;
@@ -173,6 +174,7 @@ namespace Fentavan.APSFactoryCenter.APSUtility.Solve
                                 // others stay shared references, so trial changes to the cloned
                                 // ones stay out of AlloperationResources until line 387 swaps the
                                 // list in.
+                                List<OperationResource> baseOpResources = tmpOpAllResources;
                                 tmpOpAllResources = new List<OperationResource>();
                                 HashSet<string> opResouceIds = new HashSet<string>();
                                 //获取工单工序所有设备资源项
@@ -182,7 +184,7 @@ namespace Fentavan.APSFactoryCenter.APSUtility.Solve
                                 {
                                     opResouceIds.Add(operRs.Value.OperationResourceId);
                                 }
-                                foreach (var operRs in AlloperationResources)
+                                foreach (var operRs in baseOpResources)
                                 {
                                     //资源项Id
                                     if (opResouceIds.Contains(operRs.OperationResourceId))
