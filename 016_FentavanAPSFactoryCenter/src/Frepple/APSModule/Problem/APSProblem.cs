@@ -95,7 +95,7 @@ namespace Fentavan.APSFactoryCenter.Frepple.APSModule.Problem
             if (aPSParameter.Aspconfig.AspPlanModuleType == APSPlanModuleType.计划和约束)
             {
                 DateTime currentDate = aPSParameter.CurrentTime;
-                DateTime maxDueDate = aPSParameter.Demands.Max(s => s.Due);
+                DateTime maxDueDate = aPSParameter.Demands.Select(s => s.Due).DefaultIfEmpty(currentDate).Max();
                 double totalDays = (maxDueDate - currentDate).TotalDays + 100;
 
                 content += string.Format(@"administrativeleadtime ={0}*86400", totalDays);
@@ -216,7 +216,7 @@ namespace Fentavan.APSFactoryCenter.Frepple.APSModule.Problem
 
                 if (opertionMakeItem.Fence > 0)
                 {
-                    string fence = string.Format(@"{0}.Fence = {1} ",
+                    string fence = string.Format(@"{0}.fence = {1} ",
             opertionMakeItem.Name, opertionMakeItem.Fence);
                     OperationMakesString.Add(fence);
                 }
