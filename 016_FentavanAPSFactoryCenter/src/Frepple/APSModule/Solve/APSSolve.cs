@@ -33,7 +33,7 @@ namespace Fentavan.APSFactoryCenter.Frepple.APSModule.Solve
 
             //在此处记录PythonScript文件
             string DateTime= System.DateTime.Now.ToString("yyyymmddHHMMss");
-            File.WriteAllText("C:\\Users\\admin\\Desktop\\newPython"+ DateTime + ".txt", pythonContent);
+            File.WriteAllText(Path.Combine(Path.GetTempPath(), "newPython" + DateTime + ".txt"), pythonContent);
 
 
             // Blocks until the native engine finishes; each returned string is one tab-separated
@@ -41,7 +41,7 @@ namespace Fentavan.APSFactoryCenter.Frepple.APSModule.Solve
             var resultContent = FreppleWrapper.ReadPythonContent(pythonContent);
 
             //将结果全部转为filepath文件，用于解析
-            File.WriteAllLines("C:\\Users\\admin\\Desktop\\resultoutput" + DateTime + ".txt", resultContent);
+            File.WriteAllLines(Path.Combine(Path.GetTempPath(), "resultoutput" + DateTime + ".txt"), resultContent);
 
             aPSResult.OutPutResult = resultContent;
             TransformApsResultData(aPSResult);
