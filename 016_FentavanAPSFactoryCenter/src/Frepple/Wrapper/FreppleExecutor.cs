@@ -28,10 +28,11 @@ namespace Fentavan.APSFactoryCenter.Frepple.Wrapper
                 {
                     process.Start();
 
-                    // Reading stdout fully before stderr can deadlock if the child fills the
-                    // stderr pipe first.
+                    // Stderr is drained in the background while stdout is read, so neither
+                    // pipe can fill and block the child.
+                    var errorTask = process.StandardError.ReadToEndAsync();
                     string output = process.StandardOutput.ReadToEnd();
-                    string error = process.StandardError.ReadToEnd();
+                    string error = errorTask.GetAwaiter().GetResult();
 
                     process.WaitForExit();
 
