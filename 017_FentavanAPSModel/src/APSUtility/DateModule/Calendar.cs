@@ -220,9 +220,9 @@ namespace Fentavan.APSModel.APSUtility.DateModule
             {
                 if (!IsWorkingDay(current))
                 {
-                    // AddDays keeps the time of day, so on the next day the bucket loop pulls
+                    // It moves to the start of the next day, so the bucket loop then pulls
                     // current forward to the first bucket start.
-                    current = current.AddDays(1);
+                    current = current.AddDays(1).ChangeTimeFromDuration(new Duration(0));
                     continue;
                 }
 
@@ -252,7 +252,7 @@ namespace Fentavan.APSModel.APSUtility.DateModule
 
                     if (workingHours == null || workingHours.Count == 0)
                     {
-                        current = current.AddDays(1);
+                        current = current.AddDays(1).ChangeTimeFromDuration(new Duration(0));
                         continue;
                     }
                 }
@@ -284,9 +284,8 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                     if (!IsTimeSlotOccupied(potentialWorkRange))
                     {
                         long secondsToAdd = Math.Min(remainingSeconds, secondsAvailableInBucket);
-                        // This range is built with the later time first and the earlier second, so
-                        // its Start is after its End.
-                        DateRange workTimeRange = new DateRange(new Date( current.AddSeconds(secondsToAdd).DateTimeValue), new Date(current.DateTimeValue));
+                        // This range runs from the current time to the time after the added seconds.
+                        DateRange workTimeRange = new DateRange(new Date(current.DateTimeValue), new Date(current.AddSeconds(secondsToAdd).DateTimeValue));
                         result.WorkTimeDateRanges.Add(workTimeRange);
                         current = current.AddSeconds(secondsToAdd);
                         remainingSeconds -= secondsToAdd;
@@ -301,20 +300,33 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                     {
                         // Find the next available time slot after the occupied slot
                         var nextAvailableTime = FindNextAvailableTime(workStartTime, workEndTime);
-                        if (nextAvailableTime < workEndTime)
+                        while (nextAvailableTime < workEndTime)
                         {
                             current = nextAvailableTime;
-                        }
-                        else
-                        {
-                            continue;
+                            var gapEnd = workEndTime;
+                            foreach (var slot in OccupiedTimeSlots)
+                            {
+                                if (slot.Start > current && slot.Start < gapEnd)
+                                {
+                                    gapEnd = slot.Start;
+                                }
+                            }
+                            long secondsToAdd = Math.Min(remainingSeconds, (long)(gapEnd - current).TotalSeconds);
+                            result.WorkTimeDateRanges.Add(new DateRange(new Date(current.DateTimeValue), new Date(current.AddSeconds(secondsToAdd).DateTimeValue)));
+                            current = current.AddSeconds(secondsToAdd);
+                            remainingSeconds -= secondsToAdd;
+                            if (remainingSeconds <= 0)
+                            {
+                                result.WorkingTimeResult = current;
+                                return result;
+                            }
+                            nextAvailableTime = FindNextAvailableTime(current, workEndTime);
                         }
                     }
                 }
 
-                // Even after partial use the walk moves a whole day ahead, and the time of day it
-                // carries is where it stopped.
-                current = current.AddDays(1);
+                // After the buckets are walked it moves to the start of the next day.
+                current = current.AddDays(1).ChangeTimeFromDuration(new Duration(0));
             }
             result.WorkingTimeResult = current;
             return result;
@@ -341,7 +353,7 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                     currentTime = slot.End;
                 }
             }
-            return endDate;
+            return currentTime < endDate ? currentTime : endDate;
         }
 
         /// <summary>
@@ -357,9 +369,9 @@ namespace Fentavan.APSModel.APSUtility.DateModule
 
             Date currentDate = startDate;
 
-            // currentDate keeps startDate's time of day, so the last calendar day is visited only
-            // if that time is still <= endDate.
-            while (currentDate <= endDate)
+            // currentDate keeps startDate's time of day, so days are compared by calendar date
+            // to make sure the last day is visited.
+            while (currentDate.DateTimeValue.Date <= endDate.DateTimeValue.Date)
             {
                 if (!IsWorkingDay(currentDate))
                 {
@@ -578,9 +590,6 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                                  // within the previous day.
                                  lastEnd = new Duration(3600L*24L-1);
                             }
-                            // Lands one hour before the chosen bucket end, which is then tested
-                            // again on the next pass.
-                            lastEnd -= new Duration(3600L);
                         }
                         current = current.ChangeTimeFromDuration(lastEnd);
                         
@@ -706,6 +715,7 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                                 // This branch does not break, so later exceptions are still
                                 // checked against the already moved date.
                                 current = current.AddDays(-1);
+                                workingHours = null;
                                 needAdjust = true;
                             }
                         }
@@ -714,8 +724,9 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                     {
                         continue;
                     }
-                    // workingHours carries over between iterations and is reset only through
-                    // specialbuckets when moving to the previous day.
+                    // workingHours carries over between iterations and is reset through
+                    // specialbuckets when moving to the previous day, or cleared when a
+                    // non-working exception day is skipped.
                     if (workingHours == null || workingHours.Count == 0)
                     {
                         workingHours = WorkWeek.GetWorkHours(current.DateTimeValue.DayOfWeek);
@@ -837,13 +848,21 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                             // Try to find time slots before the bucket's end if current bucket is occupied
                             var lastAvailableTime = FindPreviousAvailableTime(bucketSta, current);
 
-                            // Only the stretch from the latest occupied start down to the bucket
-                            // start is used here.
+                            // Only the free stretch just below that time is used here, and the
+                            // bucket is then visited again for any earlier free time.
                             if (lastAvailableTime > bucketSta)
                             {
                                 current = lastAvailableTime;
                                 pos++;
-                                timeAvailableInBucket = current.GetDuration() - bucketStart;
+                                var gapStart = bucketSta;
+                                foreach (var slot in OccupiedTimeSlots)
+                                {
+                                    if (slot.End < current && slot.End > gapStart)
+                                    {
+                                        gapStart = slot.End;
+                                    }
+                                }
+                                timeAvailableInBucket = current - gapStart;
                                 secondsAvailableInBucket = timeAvailableInBucket.TotalSeconds;
                                 long secondsToSubtract = Math.Min(remainingSeconds, secondsAvailableInBucket);
                                 if (pos == 1)
@@ -860,6 +879,7 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                                     result.WorkingTimeResult = current;
                                     return result;
                                 }
+                                i++;
                             }
                             else
                             {
@@ -938,8 +958,8 @@ namespace Fentavan.APSModel.APSUtility.DateModule
             }
         }
         /// <summary>
-        /// Returns the smallest Start among slots that overlap (startDate, endDate), because slots
-        /// are sorted by End descending and each match overwrites. If none overlaps, it returns
+        /// Returns the latest moment at or before endDate with free time just before it, walking
+        /// slots sorted by End descending. If that moment is not after startDate, it returns
         /// startDate.
         /// </summary>
         private Date FindPreviousAvailableTime(Date startDate, Date endDate)
@@ -952,10 +972,14 @@ namespace Fentavan.APSModel.APSUtility.DateModule
             Date potentialLastAvailableTime = endDate; 
             foreach (var slot in sortedSlots)
             {
-                if(slot.Start<potentialLastAvailableTime &&slot.End >startDate)
+                if(slot.Start<potentialLastAvailableTime &&slot.End >=potentialLastAvailableTime)
                 {
-                    lastAvailableTime = slot.Start;
+                    potentialLastAvailableTime = slot.Start;
                 }
+            }
+            if (potentialLastAvailableTime > startDate)
+            {
+                lastAvailableTime = potentialLastAvailableTime;
             }
             return lastAvailableTime;
         }
