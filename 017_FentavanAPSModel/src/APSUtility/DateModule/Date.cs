@@ -88,7 +88,7 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                     // With forceUTC the parsed clock time is stamped as UTC without any shift;
                     // without it, ToUniversalTime turns it back into the UTC instant.
                     if (forceUTC)
-                        value = DateTime.SpecifyKind(data, DateTimeKind.Utc);
+                        value = DateTime.SpecifyKind(data.ToUniversalTime(), DateTimeKind.Utc);
                     else
                         value = data.ToUniversalTime();
                 }
@@ -96,7 +96,7 @@ namespace Fentavan.APSModel.APSUtility.DateModule
                           DateTimeStyles.AssumeUniversal, out data))
                 {
                     if (forceUTC)
-                        value = DateTime.SpecifyKind(data, DateTimeKind.Utc);
+                        value = DateTime.SpecifyKind(data.ToUniversalTime(), DateTimeKind.Utc);
                     else
                         value = data.ToUniversalTime();
                 }
