@@ -14,6 +14,7 @@ namespace Fentavan.APSModel.APSUtility.DateModule
         /// <summary>
         /// A whole number of seconds; there is no sub-second precision.
         /// </summary>
+        [JsonProperty]
         private long value; // æç»­æ¶é´ï¼å­ç§ï¼
 
         // å¸¸ç¨æ¶é´åä½è½¬æ¢å¸¸é
