@@ -42,9 +42,9 @@ namespace Fentavan.APSModel.APSUtility
         /// <returns></returns>
         public Operation Clone()
         {
-            // The lists are shared, not copied. Because the constructor calls SetLastOperation
-            // again, every predecessor now points its NextOperation at the clone.
-            var op = new Operation(OperationId, OperationName, Product, TrayQty, operationResourceLoads, LastOperations, Products);
+            // The lists are shared, not copied. LastOperations is assigned directly, so every
+            // predecessor keeps its NextOperation pointing at the original.
+            var op = new Operation { OperationId = OperationId, OperationName = OperationName, Product = Product, TrayQty = TrayQty, operationResourceLoads = operationResourceLoads, LastOperations = LastOperations, Products = Products };
             return op;//通过这种方式来进行克隆
         }
 
