@@ -141,9 +141,8 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                     }
 
                     // checkResult is still null when checkList is empty and there is no condition
-                    // group, and this line then throws; the catch reports it as a failure of this
-                    // rule.
-                    if (checkResult.Count > 0)
+                    // group, and the rule then records no error.
+                    if (checkResult != null && checkResult.Count > 0)
                     {
                         List<JObject> errorModels = checkResult.Select(x => x.Value).ToList();
                         List<JObject> modelList = new List<JObject>();
