@@ -80,11 +80,11 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                     model.StartT = (Point3D)Vector3.Round(Vector3.GetTransform((Vector3)model.StartP, (double)set2.RotX, (double)set2.RotY, (double)set2.RotZ), 4);
                     set = model.BoxSizeP.Trans(set2.RotX, set2.RotY, set2.RotZ);
                     if (set.X < 0)
-                        model.StartT.X = model.Rotate.Position.X + set.X;
+                        model.StartT.X = model.StartT.X + set.X;
                     if (set.Y < 0)
-                        model.StartT.Y = model.Rotate.Position.Y + set.Y;
+                        model.StartT.Y = model.StartT.Y + set.Y;
                     if (set.Z < 0)
-                        model.StartT.Z = model.Rotate.Position.Z + set.Z;
+                        model.StartT.Z = model.StartT.Z + set.Z;
                     // A negative axis on the rotated parent size shifts the start by the parent's
                     // extent, so StartT stays measured from the parent's lower corner.
                     var size3D = parent.BoxSize.Trans(set2.RotX, set2.RotY, set2.RotZ);
