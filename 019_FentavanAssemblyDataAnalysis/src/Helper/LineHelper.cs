@@ -499,7 +499,7 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                             }
                             else
                             {
-                                newOldLine.End = newOldLine.End - newOldLine.Direction * (1000000 - width);
+                                newOldLine.End = newOldLine.End + newOldLine.Direction * width;
                                 Line3D lastLine = new Line3D();
                                 lastLine.Start = newOldLine.End + new Vector3();
                                 lastLine.Center = newOldLine.End + new Vector3();
