@@ -556,7 +556,7 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                             }
                             lastItem = child.BoxSizeT;
                         }
-                        item.Formula = (formula + ":" + "1");
+                        item.Formula = string.IsNullOrEmpty(formula) ? "1" : (formula + ":" + "1");
                         division.SetAttribute("type", divisionType);
                         division.SetAttribute("formula", item.Formula);
                         var unDtoItem = JsonConvert.DeserializeObject<Models.Models>(JsonConvert.SerializeObject(item));
@@ -639,21 +639,21 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                     {
                         lastItem.BoxSizeT.X = Math.Max(lastItem.BoxSizeT.X, item.BoxSizeT.X);
                         lastItem.BoxSizeT.Y = Math.Max(lastItem.BoxSizeT.Y, item.BoxSizeT.Y);
-                        lastItem.BoxSizeT.Z = (item.StartT.Z - lastItem.StartT.Z) + item.BoxSizeT.Z;
+                        lastItem.BoxSizeT.Z = Math.Max(lastItem.BoxSizeT.Z, (item.StartT.Z - lastItem.StartT.Z) + item.BoxSizeT.Z);
                         lastItem.Items.AddRange(dtoitem.Items);
                         reLoad = true;
                     }
                     else if (item.StartT.X == lastItem.StartT.X && item.StartT.Z == lastItem.StartT.Z && item.StartT.Y - lastItem.StartT.Y < lastItem.BoxSizeT.Y)
                     {
                         lastItem.BoxSizeT.X = Math.Max(lastItem.BoxSizeT.X, item.BoxSizeT.X);
-                        lastItem.BoxSizeT.Y = (item.StartT.Y - lastItem.StartT.Y) + item.BoxSizeT.Y;
+                        lastItem.BoxSizeT.Y = Math.Max(lastItem.BoxSizeT.Y, (item.StartT.Y - lastItem.StartT.Y) + item.BoxSizeT.Y);
                         lastItem.BoxSizeT.Z = Math.Max(lastItem.BoxSizeT.Z, item.BoxSizeT.Z);
                         lastItem.Items.AddRange(dtoitem.Items);
                         reLoad = true;
                     }
                     else if (item.StartT.Z == lastItem.StartT.Z && item.StartT.Y == lastItem.StartT.Y && item.StartT.X - lastItem.StartT.X < lastItem.BoxSizeT.X)
                     {
-                        lastItem.BoxSizeT.X = (item.StartT.X - lastItem.StartT.X) + item.BoxSizeT.X;
+                        lastItem.BoxSizeT.X = Math.Max(lastItem.BoxSizeT.X, (item.StartT.X - lastItem.StartT.X) + item.BoxSizeT.X);
                         lastItem.BoxSizeT.Y = Math.Max(lastItem.BoxSizeT.Y, item.BoxSizeT.Y);
                         lastItem.BoxSizeT.Z = Math.Max(lastItem.BoxSizeT.Z, item.BoxSizeT.Z);
                         lastItem.Items.AddRange(dtoitem.Items);
@@ -667,7 +667,10 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                 }
                 // The last open group is flushed here. An empty Items list leaves lastItem null at
                 // this point.
-                unitems.Add(JsonConvert.DeserializeObject<Models.Models>(JsonConvert.SerializeObject(lastItem)));
+                if (lastItem != null)
+                {
+                    unitems.Add(JsonConvert.DeserializeObject<Models.Models>(JsonConvert.SerializeObject(lastItem)));
+                }
                 foreach (var unItem in unitems)
                 {
                     // A group without a product code that holds one child is collapsed to the
