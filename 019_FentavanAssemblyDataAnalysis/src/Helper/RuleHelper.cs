@@ -209,6 +209,7 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                             var flag = false;//确保所有子条件都满足
                             foreach (JObject item in mapValue)
                             {
+                                flag = false;
                                 foreach (JObject value in modelValue1)
                                 {
                                     // Children reached through a subModels condition get a rowId
@@ -234,6 +235,7 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                                     if (flag && attrName != "subModels")//符合子数组元素满足子条件 结束子数组的遍历
                                         break;
                                 }
+                                continued &= flag;
                             }
                             continued &= flag;//所有映射子项都要满足，结果加和
                         }
@@ -563,21 +565,22 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                                         // or right model's own value. Example: operator "<=" with
                                         // valueType rightModelValue tests distance <= the right
                                         // model's value.
+                                        var compareValue = value;
                                         if ((isMinCollisionMove && isMinCollisionMoveNotCross) && condition["valueType"]!=null)
                                         {
                                             if (condition["valueType"].ToString() == "leftModelValue")
                                             {
-                                                value = leftModelValue;
+                                                compareValue = leftModelValue;
                                             }
                                             else if (condition["valueType"].ToString() == "rightModelValue")
                                             {
-                                                value = rightModelValue;
+                                                compareValue = rightModelValue;
                                             }
                                         }
                                         // The pair passes only if the cross test for the chosen
                                         // minCollision mode holds and the distance meets the
                                         // operator. For other operTypes both flags stay true.
-                                        if (isMinCollisionMove && isMinCollisionMoveNotCross && CalcConditionValue(conditionOperator, result1.ToString(), value))
+                                        if (isMinCollisionMove && isMinCollisionMoveNotCross && CalcConditionValue(conditionOperator, result1.ToString(), compareValue))
                                         {
                                             AddFormatResult(result, condition, (JObject)leftModel, (JObject)rightModel);
                                         }
@@ -887,6 +890,10 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                         {
                             // An array passes if any element matches all its sub-templates; the
                             // value taken from the last such element is kept.
+                            if (!pass)
+                            {
+                                break;
+                            }
                             pass = false;
                             if (attrValue.Type != JTokenType.Array)
                             {
@@ -1038,12 +1045,13 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                             {
                                 if (dict.Any(b => string.IsNullOrEmpty(item.Value["left"]?.ToString()) || string.IsNullOrEmpty(b.Value["left"]?.ToString()) ? false : (item.Value["left"]["rowId"].ToString() == b.Value["left"]["rowId"].ToString() || (bool)item.Value["left"]["isVirtual"] || (bool)b.Value["left"]["isVirtual"])))
                                 {
-                                    // The right side is blanked on the shared JObject itself, so
-                                    // this also changes the entry held in the caller's result set;
-                                    // the copy made in GetConditionGroupResult only copies the
+                                    // The right side is blanked on a copy of the entry, so the
+                                    // entry held in the caller's result set is not changed; the
+                                    // copy made in GetConditionGroupResult only copies the
                                     // dictionary, not its values.
-                                    item.Value["right"] = "";
-                                    tempB.TryAdd(item.Key, item.Value);
+                                    var entry = (JObject)item.Value.DeepClone();
+                                    entry["right"] = "";
+                                    tempB.TryAdd(item.Key, entry);
                                 }
                             }
                             tempDict = tempB;
@@ -1062,10 +1070,11 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                             {
                                 if (dict.Any(b => string.IsNullOrEmpty(item.Value["right"]?.ToString()) || string.IsNullOrEmpty(b.Value["right"]?.ToString()) ? false : (item.Value["right"]["rowId"].ToString() == b.Value["right"]["rowId"].ToString() || (bool)item.Value["right"]["isVirtual"] || (bool)b.Value["right"]["isVirtual"])))
                                 {
-                                    // As with onlyLeft, this blanks the left side on the shared
-                                    // entry object, not on a copy.
-                                    item.Value["left"] = "";
-                                    temp.TryAdd(item.Key, item.Value);
+                                    // As with onlyLeft, this blanks the left side on a copy of
+                                    // the entry, not on the shared entry object.
+                                    var entry = (JObject)item.Value.DeepClone();
+                                    entry["left"] = "";
+                                    temp.TryAdd(item.Key, entry);
                                 }
                             }
                             tempDict = temp;
@@ -1128,13 +1137,14 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                                     {
                                         if (!string.IsNullOrEmpty(B.Value["left"]?.ToString()))
                                         {
-                                            // The JObject built below is never added to temp, so
-                                            // rlMerge always yields an empty result.
+                                            // The JObject built below joins the previous right side
+                                            // with the new left side and is added to temp.
                                             if (A.Value["right"]["rowId"].ToString() == B.Value["left"]["rowId"].ToString() || (bool)A.Value["right"]["isVirtual"] || (bool)B.Value["left"]["isVirtual"])
                                             {
                                                 var json = new JObject();
                                                 json.Add("left", JObject.Parse(JsonConvert.SerializeObject(A.Value["right"])));
                                                 json.Add("right", JObject.Parse(JsonConvert.SerializeObject(B.Value["left"])));
+                                                temp.TryAdd(A.Value["right"]["rowId"].ToString() + "," + B.Value["left"]["rowId"].ToString(), json);
                                                 break;
                                             }
                                         }
