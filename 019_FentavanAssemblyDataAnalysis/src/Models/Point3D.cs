@@ -204,9 +204,9 @@ namespace Fentavan.AssemblyDataAnalysis.Models {
                 var normal = Vector3.Cross(v12, v13).normalize;
                 var d = Vector3.Dot(points[0], normal);
                 foreach (var point in points) {
-                    // This is exact floating-point equality with no tolerance, so rounding noise
-                    // can make coplanar points fail the test.
-                    if (Vector3.Dot(point, normal) != d) {
+                    // The comparison allows a tolerance of PRECISION, so rounding noise does not
+                    // make coplanar points fail the test.
+                    if (System.Math.Abs(Vector3.Dot(point, normal) - d) > PRECISION) {
                         return false;
                     }
                 }
