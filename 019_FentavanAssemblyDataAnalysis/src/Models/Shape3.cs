@@ -451,10 +451,9 @@ namespace Fentavan.AssemblyDataAnalysis.Models {
         /// 点是否与图形在同一平面
         /// </summary>
         public static bool IsCoplanar(Vector3 point, Shape3 shape) {
-            // This tests the angle and not the distance: the unit vector from the point to vertex
-            // 0 must be nearly at right angles to the normal. When the point equals vertex 0, the
-            // result rests on what normalize gives for a zero vector.
-            if (System.Math.Abs(Vector3.Dot((shape.Points[0] - point).normalize, shape.Normal)) > 0.0005)
+            // This tests the distance to the plane: p·normal − d must be within 0.0001, the same
+            // tolerance the whole-shape test uses.
+            if (System.Math.Abs(Vector3.Dot(point, shape.Normal) - shape.d) > 0.0001)
                 return false;
             return true;
         }
