@@ -452,18 +452,18 @@ namespace Fentavan.AssemblyDataAnalysis.Models
                             if (maxPt.Points.Count == 2)
                             {
                                 points.Add(new Line3D(Lines[i].Start, maxPt.Point));
-                                // inflection + 1 is used without wrapping, so a reflex edge at the
-                                // last index would read past the end of the list.
-                                points.Add(new Line3D(maxPt.Point, Lines[inflection + 1].Start));
+                                // The edge after the reflex edge wraps to index 0 when the reflex
+                                // edge is the last one.
+                                points.Add(new Line3D(maxPt.Point, Lines[inflectionNext].Start));
                                 points2.Add(new Line3D(Lines2[i].Start, maxPt2.Point));
-                                points2.Add(new Line3D(maxPt2.Point, Lines2[inflection + 1].Start));
+                                points2.Add(new Line3D(maxPt2.Point, Lines2[inflectionNext].Start));
                             }
                             else
                             {
                                 points.Add(Lines[i]);
-                                points.Add(new Line3D(Lines[i].End, Lines[inflection + 1].Start));
+                                points.Add(new Line3D(Lines[i].End, Lines[inflectionNext].Start));
                                 points2.Add(Lines2[i]);
-                                points2.Add(new Line3D(Lines2[i].End, Lines2[inflection + 1].Start));
+                                points2.Add(new Line3D(Lines2[i].End, Lines2[inflectionNext].Start));
                             }
                             break;
                         }
@@ -710,10 +710,9 @@ namespace Fentavan.AssemblyDataAnalysis.Models
                             }
                             else
                             {
-                                // This branch measures from geometry2's axis but subtracts
-                                // geometry1's radius; geometry1 is not a cylinder here and its
-                                // _cylinder is null.
-                                distance2.Distance = distance2.Distance - geometry1._cylinder.Radius;
+                                // This branch measures from geometry2's axis, so geometry2's
+                                // radius is subtracted.
+                                distance2.Distance = distance2.Distance - geometry2._cylinder.Radius;
                             }
                         }
 
@@ -972,10 +971,10 @@ namespace Fentavan.AssemblyDataAnalysis.Models
                                     angle %= 90;
                                     if (angle > 0.1 && angle < 89.9)
                                     {
-                                        // Math.Tan and Math.Sin take radians, but angle comes from
-                                        // AngleXYZ folded to 0..90 degrees.
-                                        double lenth = geometry1._cylinder.Radius / Math.Tan(angle);
-                                        double lenth2 = geometry1._cylinder.Radius / Math.Sin(angle);
+                                        // Math.Tan and Math.Sin take radians, so angle, which comes
+                                        // from AngleXYZ folded to 0..90 degrees, is converted.
+                                        double lenth = geometry1._cylinder.Radius / Math.Tan(angle * Math.PI / 180);
+                                        double lenth2 = geometry1._cylinder.Radius / Math.Sin(angle * Math.PI / 180);
                                         Point3D point1 = pointMax2 + (((pointMax2 - pointMin).normalize * lenth + dis1.Direction.normalize * lenth2).normalize * geometry1._cylinder.Radius);
                                         Point3D point2 = pointMin - (((pointMax2 - pointMin).normalize * lenth + dis1.Direction.normalize * lenth2).normalize * geometry1._cylinder.Radius);
                                         distanceMin = Vector3.Dot(point2, dis1.Direction);
@@ -1001,8 +1000,8 @@ namespace Fentavan.AssemblyDataAnalysis.Models
                                     angle %= 90;
                                     if (angle > 0.1 && angle < 89.9)
                                     {
-                                        double lenth = geometry2._cylinder.Radius / Math.Tan(angle);
-                                        double lenth2 = geometry2._cylinder.Radius / Math.Sin(angle);
+                                        double lenth = geometry2._cylinder.Radius / Math.Tan(angle * Math.PI / 180);
+                                        double lenth2 = geometry2._cylinder.Radius / Math.Sin(angle * Math.PI / 180);
                                         // pointMax - pointMax is zero, so only the direction term
                                         // sets the offset here.
                                         Point3D point1 = pointMax + (((pointMax - pointMax).normalize * lenth + dis1.Direction.normalize * lenth2).normalize * geometry2._cylinder.Radius);
