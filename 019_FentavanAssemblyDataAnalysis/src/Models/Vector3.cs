@@ -269,12 +269,12 @@ namespace Fentavan.AssemblyDataAnalysis.Models
 
         public static bool operator !=(Vector3 vector1, Vector3 vector2)
         {
-            return !(Math.Abs(vector1.X - vector2.X) < 0.0000001) || !(Math.Abs(vector1.Y - vector2.Y) < 0.0000001) || Math.Abs(vector1.Z - vector2.Z) > 0.0000001;
+            return !(vector1 == vector2);
         }
 
         public bool Equals(Vector3 other, double tolerance = PRECISION)
         {
-            return !(Math.Abs(X - other.X) <= tolerance) || !(Math.Abs(Y - other.Y) <= tolerance) || Math.Abs(Z - other.Z) > tolerance;
+            return Math.Abs(X - other.X) <= tolerance && Math.Abs(Y - other.Y) <= tolerance && Math.Abs(Z - other.Z) <= tolerance;
         }
 
         public bool Equals(Vector3 vector)
