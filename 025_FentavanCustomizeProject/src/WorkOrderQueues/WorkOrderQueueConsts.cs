@@ -4,7 +4,7 @@ public static class WorkOrderQueueConsts
 {
     private const string DefaultSorting = "{0}IpAddress asc";
 
-    public const int IpAddressMaxLength = 9;
+    public const int IpAddressMaxLength = 15;
     public const int OpCodeMaxLength = 3;
     public const int PlanNoMaxLength = 30;
     public const int UpdateStatusMaxLength = 6;
