@@ -52,10 +52,10 @@ namespace App.Nesting
                 groups.Add(current);
             }
             // The score is the sum of every group's total minus its largest piece. Example: [4, 6]
-            // and [7] give 4 + 0 = 4. An empty input gives 0, which is not above bestScore, so an
+            // and [7] give 4 + 0 = 4. An empty input gives no groups, so an
             // empty list comes back.
             double score = groups.Sum(group => group.Sum() - group.Max());
-            if (bestScore < score)
+            if (bestScore <= score)
             {
                 best = groups;
                 bestScore = score;
