@@ -272,6 +272,7 @@ namespace Fentavan.DataCutritePartner
                             var availableNumber = (int)((size[isVertical] - trimlb) / thickness);
                             if (availableNumber > item.StripNum && item.StripNum != -1)
                                 availableNumber = item.StripNum;
+                            newSize = (decimal[])size.Clone();
                             newSize[isVertical] = item.Width;
                             var newPart = new PartEntity
                             {
@@ -320,12 +321,13 @@ namespace Fentavan.DataCutritePartner
                     }
                     else
                     {
-                        if (size[isVertical] >= item.Length && size[isVertical] - trimlb >= item.Width + (decimal)lb)
+                        if (size[isVertical] >= item.Length && size[ishorizontal] - trimlb >= item.Width + (decimal)lb)
                         {
                             var thickness = item.Width + (decimal)lb;
                             var availableNumber = (int)((size[ishorizontal] - trimlb) / thickness);
                             if (availableNumber > item.StripNum && item.StripNum != -1)
                                 availableNumber = item.StripNum;
+                            newSize = (decimal[])size.Clone();
                             newSize[ishorizontal] = item.Width;
                             // The trim is taken from the cross dimension here, and this branch
                             // does not subtract it before computing the count.
