@@ -102,7 +102,8 @@ namespace Fentavan.DataCutritePartner.Utility.SawFile
                     //面积范围判断
                     if (config.RatioLower >= config.RatioUpper)
                     {
-                        return;
+                        filterRemants.Add(remans);
+                        continue;
                     }
                     if (calcRatio < config.RatioLower
                          || calcRatio > config.RatioUpper)
@@ -114,15 +115,18 @@ namespace Fentavan.DataCutritePartner.Utility.SawFile
                     }
                     if (config.RemainWidthLower >= config.RemainWidthUpper)
                     {
-                        return;
+                        filterRemants.Add(remans);
+                        continue;
                     }
                     if (config.RemainHeightLower >= config.RemainHeightUpper)
                     {
-                        return;
+                        filterRemants.Add(remans);
+                        continue;
                     }
                     if (config.RemainAreaLower >= config.RemainAreaUpper)
                     {
-                        return;
+                        filterRemants.Add(remans);
+                        continue;
                     }
                     filterRemants.Add(remans);
                 }
@@ -289,7 +293,7 @@ namespace Fentavan.DataCutritePartner.Utility.SawFile
                         // The leftover becomes a new child with the opposite cut direction, so
                         // later passes over the tree treat it as a real block. It is added after
                         // the child loop has finished, so the enumeration above is not disturbed.
-                        result.sawTreeBlockResults.Add(sawTree);
+                        (result.sawTreeBlockResults ?? (result.sawTreeBlockResults = new List<SawTreeBlockResult>())).Add(sawTree);
                         var dw = (decimal)remain.X;
                         var jh = (decimal)remain.Y;
                         var isRotate = false;
