@@ -107,10 +107,10 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
             if (_CutImageConfig.SawImageConfig.ShowHeader)
             {
                 // This reserves 100 units above the board for the header and shifts the board
-                // group down by the same amount. The size is replaced at the end from the bounds
-                // anyway.
+                // group down below the header texts (baseline 130, font size 35). The size is
+                // replaced at the end from the bounds anyway.
                 _g.Height += 100;
-                svgGroup.Transforms = GetTranslateTransform(new PointF(0, 100));
+                svgGroup.Transforms = GetTranslateTransform(new PointF(0, 130 + 35));
                 rootGroup.Children.Add(GetHeader());
             }
 
@@ -366,13 +366,13 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
             if (string.IsNullOrEmpty(partName))
             {
                 // When PartArr is used, it must hold at least two items, because index 1 is read.
-                partName = (block.bolckSize.PartArr == null ? block.bolckSize.partName : block.bolckSize.PartArr[1]);
+                partName = (block.bolckSize.PartArr == null ? block.bolckSize.partName : block.bolckSize.PartArr[1]) ?? string.Empty;
             }
 
             // If there are fewer than 20 width units per character, the label falls back to
             // OriStrCmd. For example, width 300 with a 20-character label gives 15, which triggers
-            // the fallback. An empty partName here would make the divisor zero.
-            if (block.bolckSize.Width / partName.Length < 20)
+            // the fallback. An empty partName skips this test.
+            if (partName.Length > 0 && block.bolckSize.Width / partName.Length < 20)
             {
                 partName = block.bolckSize.OriStrCmd;
             }
