@@ -407,6 +407,7 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
             #endregion
 
             int index = 0;
+            int keptCount = items.Count(e => !string.IsNullOrEmpty(e.Text) && e.Text != "/");
             foreach (var item in items)
             {
                 text = item.Text;
@@ -430,7 +431,7 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
                             returnItem.Width += (decimal)this.cutImageConfig.TrimCutForFrontRecut;
                         }
 
-                        if (index == items.Count - 1 && items.Count > 1)
+                        if (index == keptCount - 1 && items.Count > 1)
                         {
                             returnItem.Width += (decimal)this.cutImageConfig.TrimCutForRearRecut;
                         }
@@ -486,9 +487,9 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
                                    
                                     texts.Add(text);
                                 }
-                                // Kerfs are counted from ChildNode.Count, which includes children
-                                // skipped for empty text.
-                                returnItem.Width += (item.ChildNode.Count - 1) * WasteWidth;
+                                // Kerfs are counted from the kept child texts, so children
+                                // skipped for empty text add none.
+                                returnItem.Width += (texts.Count - 1) * WasteWidth;
                                 text = String.Join(" ", texts);
                             }
                             else
@@ -517,7 +518,7 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
                             returnItem.Height += (decimal)this.cutImageConfig.TrimCutForFrontRecut;
                         }
 
-                        if (index == items.Count - 1 && items.Count > 1 && !item.IsReman)
+                        if (index == keptCount - 1 && items.Count > 1 && !item.IsReman)
                         {
                             returnItem.Height += (decimal)this.cutImageConfig.TrimCutForRearRecut;
                         }
@@ -568,7 +569,7 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
                                     
                                     texts.Add(text);
                                 }
-                                returnItem.Height += (item.ChildNode.Count - 1) * WasteWidth;
+                                returnItem.Height += (texts.Count - 1) * WasteWidth;
                                 text = string.Join(" ", texts);
                             }
                             else
