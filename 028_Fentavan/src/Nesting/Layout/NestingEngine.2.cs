@@ -120,10 +120,10 @@ namespace Nesting.Layout
                 num.NumberDecimalDigits = 2;
                 NumberFormatInfo num_3 = new NumberFormatInfo();
                 num.NumberDecimalDigits = 3;
-                contourInfo.PointStart_X = float.Parse(float.Parse(ps[0].X.ToString(), num_3).ToString(), num);
-                contourInfo.PointStart_Y = float.Parse(float.Parse(ps[0].Y.ToString(), num_3).ToString(), num);
-                contourInfo.PointEnd_X = float.Parse(float.Parse(ps[1].X.ToString(), num_3).ToString(), num);
-                contourInfo.PointEnd_Y = float.Parse(float.Parse(ps[1].Y.ToString(), num_3).ToString(), num);
+                contourInfo.PointStart_X = float.Parse(float.Parse(ps[0].X.ToString(num_3), num_3).ToString(num), num);
+                contourInfo.PointStart_Y = float.Parse(float.Parse(ps[0].Y.ToString(num_3), num_3).ToString(num), num);
+                contourInfo.PointEnd_X = float.Parse(float.Parse(ps[1].X.ToString(num_3), num_3).ToString(num), num);
+                contourInfo.PointEnd_Y = float.Parse(float.Parse(ps[1].Y.ToString(num_3), num_3).ToString(num), num);
                 lines.Add(contourInfo);
             }
             return lines;
@@ -455,6 +455,7 @@ namespace Nesting.Layout
                             if (blockArea <= remainingArea)
                             {
                                 remainingArea = remainingArea - blockArea;
+                                usedArea = usedArea + blockArea;
                                 packed.Add(blocks[index]);
                                 blocks.RemoveAt(index);
                             }
