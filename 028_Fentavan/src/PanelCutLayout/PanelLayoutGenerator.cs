@@ -164,9 +164,9 @@ namespace PanelCutLayout
             {
                 // Top-to-bottom split: the right piece keeps the full source height, and the
                 // bottom piece is limited to the part's column. Take a 1000x600 source, a 300x200
-                // part and kerf 4. Right is then 696x600 at X+304, and bottom is 296x396 at Y+204.
+                // part and kerf 4. Right is then 696x600 at X+304, and bottom is 300x396 at Y+204.
                 right = new RectangleF(source.X + partSize.Width + kerf, source.Y, source.Width - partSize.Width - kerf, source.Height);
-                bottom = new RectangleF(source.X, source.Y + partSize.Height + kerf, partSize.Width - kerf, source.Height - partSize.Height - kerf);
+                bottom = new RectangleF(source.X, source.Y + partSize.Height + kerf, partSize.Width, source.Height - partSize.Height - kerf);
                 // A piece with zero or negative width or height is dropped, which covers a part
                 // that fills the source, or nearly does, along one axis.
                 if (bottom.Width > 0f && bottom.Height > 0f)
