@@ -1891,10 +1891,11 @@ namespace SheetNesting
                 var nestSize1 = NormalizeAndMeasure(nestPath);
                 var nestWidth = nestSize1[0];
                 var nestHeight = nestSize1[1];
-                // A path is rejected if its area exceeds the board's area, or if its shortest side
-                // is longer than the board's longest side. Rejected paths are kept in
-                // rejectedPaths and never reach the tree.
-                if (areaNextPath < areaNestPath || nestSize.Max() < nestSize1.Min())
+                // A path is rejected if its area exceeds the board's area, or if its longest side
+                // is longer than the board's longest side, or its shortest side is longer than the
+                // board's shortest side. Rejected paths are kept in rejectedPaths and never reach
+                // the tree.
+                if (areaNextPath < areaNestPath || nestSize.Max() < nestSize1.Max() || nestSize.Min() < nestSize1.Min())
                 {
                     this.rejectedPaths.Add(nestPaths[i]);
                     nestPaths.Remove(nestPaths[i]);
