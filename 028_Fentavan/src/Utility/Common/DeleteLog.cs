@@ -45,7 +45,15 @@ namespace Utility.Common
                 // An empty path skips scanning, but the loop still sleeps and checks again.
                 if (logPath != "")
                 {
-                    string[] fileNames = Directory.GetFiles(logPath);
+                    string[] fileNames;
+                    try
+                    {
+                        fileNames = Directory.GetFiles(logPath);
+                    }
+                    catch (Exception)
+                    {
+                        fileNames = new string[0];
+                    }
                     for (int i = 0; i < fileNames.Length; i++)
                     {
                         string strLog = fileNames[i];
@@ -67,14 +75,23 @@ namespace Utility.Common
                         // yyyy-MM-dd for parsing.
                         strTime = strTime.Substring(0, 4) + "-" + strTime.Substring(4, 2) + "-" + strTime.Substring(6, 2);
                         DateTime t;
-                        DateTime.TryParse(strTime, out t);
+                        if (!DateTime.TryParse(strTime, out t))
+                        {
+                            continue;
+                        }
                         DateTime now = DateTime.Now;
                         // The age is counted from today's midnight. With Interval 7, a file 8 days
                         // old is deleted and one 7 days old is kept.
                         TimeSpan ts = DateTime.Parse(now.ToString("yyyy-MM-dd")) - t;
                         if (ts.TotalDays > Interval)
                         {
-                            File.Delete(strLog);// Remove file
+                            try
+                            {
+                                File.Delete(strLog);// Remove file
+                            }
+                            catch (Exception)
+                            {
+                            }
                         }
                     }
                 }
