@@ -18,6 +18,8 @@ namespace Utility
 
 		public static string SysKey;
 
+		private static string appDomPathValue;
+
 		public static string AppDomPath
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -29,7 +31,7 @@ namespace Utility
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				AppDomPath = value;
+				appDomPathValue = value;
 			}
 		}
 
