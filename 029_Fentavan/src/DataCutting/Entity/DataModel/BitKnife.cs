@@ -24,7 +24,7 @@ namespace DataCutting.Entity.DataModel
             }
             set
             {
-                bitType = "A";
+                bitType = value;
             }
         }
 
