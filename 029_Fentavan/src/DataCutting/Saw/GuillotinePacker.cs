@@ -164,7 +164,7 @@ namespace DataCutting.Saw
 				// the part's edge, and their size is reduced by the kerf so the saw blade's width
 				// is not counted as usable area.
 				right = new RectangleF(bestFreeCell.X + best.Size.Width + this.sawKerf, bestFreeCell.Y, bestFreeCell.Width - best.Size.Width - this.sawKerf, bestFreeCell.Height);
-				bottom = new RectangleF(bestFreeCell.X, bestFreeCell.Y + best.Size.Height + this.sawKerf, best.Size.Width - this.sawKerf, bestFreeCell.Height - best.Size.Height - this.sawKerf);
+				bottom = new RectangleF(bestFreeCell.X, bestFreeCell.Y + best.Size.Height + this.sawKerf, best.Size.Width, bestFreeCell.Height - best.Size.Height - this.sawKerf);
 				if (bottom.Width > 0f && bottom.Height > 0f)
 				{
 					hugeFreeAreas.Add(bottom);
