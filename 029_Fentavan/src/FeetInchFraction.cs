@@ -173,7 +173,7 @@ public sealed class FeetInchFraction : IComparable
     public static bool operator ==(FeetInchFraction a, FeetInchFraction b)
     {
         // Equality compares raw numerator and denominator, so 1/2 and 2/4 are not equal unless
-        // both are reduced first; Equals, CompareTo and GetHashCode inherit this.
+        // both are reduced first; Equals and GetHashCode inherit this.
         if (a.numerator == b.numerator)
         {
             return a.denominator == b.denominator;
@@ -324,9 +324,8 @@ public sealed class FeetInchFraction : IComparable
             }
             return string.Format(ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(10270), feet, fractionNumerator, fractionDenominator);
         }
-        // A length with no feet and no whole inches prints as an empty string even when a fraction
-        // exists, so values under one inch are not shown.
-        if (inches == 0)
+        // A length with no feet, no whole inches and no fraction prints as an empty string.
+        if (inches == 0 && fractionNumerator == 0)
         {
             return string.Empty;
         }
@@ -359,7 +358,7 @@ public sealed class FeetInchFraction : IComparable
             throw new ArgumentException(ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(10352));
         }
         FeetInchFraction other = (FeetInchFraction)target;
-        if (this == other)
+        if (!(this < other) && !(this > other))
         {
             return 0;
         }
