@@ -560,7 +560,9 @@ namespace Fentavan.DataCutting.Application
                 "SurplusMaterial",
                 "TotalCost",
                 "Cost",
-                "CutStrategy"
+                "CutStrategy",
+                "SolutionName",
+                "Layouts"
             });
             Template.RegisterSafeType(typeof(Part), new string[]
             {
