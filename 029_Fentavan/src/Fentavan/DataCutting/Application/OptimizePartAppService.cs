@@ -33,10 +33,15 @@ namespace Fentavan.DataCutting.Application
     public class OptimizePartAppService : IOptimizePartAppService
     {
         /// <summary>
-        /// Shared static list, replaced on every nesting run and read when optimized parts are
-        /// built; concurrent optimizations overwrite each other's header data.
+        /// Shared static list, replaced on every nesting run; concurrent optimizations overwrite
+        /// each other's header data.
         /// </summary>
         public static List<CuttingHeaderInfo> cuttingHeaderInfos = new List<CuttingHeaderInfo>();
+        /// <summary>
+        /// Header list of the nesting run on the current thread, read when optimized parts are built.
+        /// </summary>
+        [ThreadStatic]
+        private static List<CuttingHeaderInfo> runCuttingHeaderInfos;
         /// <summary>
         /// 计算出最优排版方式
         /// </summary>
@@ -62,7 +67,8 @@ namespace Fentavan.DataCutting.Application
                     // The minimum usable offcut area is derived from its length and width, divided
                     // by 1,000,000 to turn square millimetres into square metres; 500 by 400 gives
                     // 0.2. It is written back into the settings object, so callers see the changed
-                    // value.
+                    // value. With both sides zero, the given area is kept.
+                    if (machineParameterSettingDto.MinLengthUsableOffcuts != 0 || machineParameterSettingDto.MinWidthUsableOffcuts != 0)
                     machineParameterSettingDto.MinAreaUsableOffcuts =
                         machineParameterSettingDto.MinLengthUsableOffcuts *
                         machineParameterSettingDto.MinWidthUsableOffcuts / 1000000;
@@ -287,7 +293,7 @@ namespace Fentavan.DataCutting.Application
                 // Blocks with no matching cutting header by UPI are skipped, so the optimized part
                 // list can be shorter than the block list; with duplicate UPIs the first header
                 // wins.
-                var cuttingHeaderInfo = cuttingHeaderInfos.Where(a => a.UPI == bolckSize.path.upi);
+                var cuttingHeaderInfo = (runCuttingHeaderInfos ?? cuttingHeaderInfos).Where(a => a.UPI == bolckSize.path.upi);
                 if (cuttingHeaderInfo != null && cuttingHeaderInfo.Count() > 0)
                 {
                     var cuttingHeader = cuttingHeaderInfo.First();
@@ -516,7 +522,7 @@ namespace Fentavan.DataCutting.Application
                 machineParameterSettingDto.MinAreaUsableOffcuts, SmallStripValue,true, machineParameterSettingDto.ReducibleTrims, machineParameterSettingDto.TrimRecutsBack, machineParameterSettingDto.TrimRecutsFront);
             // Header infos are stored in the shared static list only after nesting, because
             // building the optimized parts later matches each block to a header by its UPI.
-            cuttingHeaderInfos = NestSaw.GetCuttingHeaderInfos();
+            cuttingHeaderInfos = runCuttingHeaderInfos = NestSaw.GetCuttingHeaderInfos();
 
             return resultNestingEntity;
         }
