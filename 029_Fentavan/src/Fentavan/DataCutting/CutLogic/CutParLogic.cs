@@ -266,9 +266,9 @@ namespace Fentavan.DataCutting.CutLogic
             //多次运算，每次按权重调整后取张数最少的方案
             for (int i = 0; i < the; i++)
             {
-                // The search stops early only when the area estimate equals the number of parts,
-                // that is, when the estimate already calls for one board per part.
-                if (getTheTotal(rectSize, bolckSize) == totalSource)
+                // After the first pass, the search stops early only when the area estimate equals
+                // the number of parts, that is, when the estimate already calls for one board per part.
+                if (layOutSolution.layOutModeObjects != null && getTheTotal(rectSize, bolckSize) == totalSource)
                 {
                     break;
                 }
@@ -335,7 +335,7 @@ namespace Fentavan.DataCutting.CutLogic
             double allArea = 0.6;
             // Lower utilisation gives a larger exponent. With Area 0.7 the exponent is 1.5.
             double avgArea = 1.05 / Area;
-            foreach (var item in filteringCutting)
+            foreach (var item in filteringCutting.Where(x => !x.isRenamant))
             {
                 LayOutMode_From(item, allArea, avgArea, ref szrect);
                 LayOutMode_From(item, allArea, avgArea, ref remainRect);
@@ -360,7 +360,7 @@ namespace Fentavan.DataCutting.CutLogic
         {
             LayOutModeObject layOutSolution = new LayOutModeObject();
             LayOutMode returnBestAreaMode = maxPackingRate(szRect, boardSize, cutwidth);
-            var getCuttingLayoutModes = getCutLayOutModes(returnBestAreaMode);
+            var getCuttingLayoutModes = getCutLayOutModes(returnBestAreaMode).Where(x => !x.isRenamant).ToList();
             var totals = getCuttingLayoutModes.GroupBy(p => new RectangleSize() { Width = p.Width, Height = p.Height });
             // Each group key is given the number of pieces of its size that one board holds.
             totals.ToList().ForEach(p => p.Key.Count = p.Count());
@@ -403,8 +403,8 @@ namespace Fentavan.DataCutting.CutLogic
 
         private void addCutLayOutModes(LayOutMode layOutMode, List<RectangleSize> rectSizes)
         {
-            // A node counts as a placed piece when it has a rectSize, or when it has no children.
-            // A childless node without rectSize adds a null entry.
+            // A node counts as a placed piece when it has a rectSize; otherwise its children are walked.
+            // A childless node without rectSize adds nothing.
             if (layOutMode.layOutModes != null && layOutMode.layOutModes.Count() > 0 && layOutMode.rectSize == null)
             {
                 foreach (var item in layOutMode.layOutModes)
@@ -412,7 +412,7 @@ namespace Fentavan.DataCutting.CutLogic
                     addCutLayOutModes(item, rectSizes);
                 }
             }
-            else
+            else if (layOutMode.rectSize != null)
             {
                 rectSizes.Add(layOutMode.rectSize);
             }
@@ -486,8 +486,8 @@ namespace Fentavan.DataCutting.CutLogic
             {
                 decimal columnHeight = (decimal)boardSize.Height;
                 // The column width is the width of the highest-weighted entry in rects. Entries
-                // whose count has reached 0 are still in rects and can be picked.
-                decimal columnWidth = rects.OrderByDescending(x => x.Value).First().Width;
+                // whose count has reached 0 are skipped.
+                decimal columnWidth = rects.Where(x => x.Count > 0).OrderByDescending(x => x.Value).First().Width;
                 float offsetY = 0;
                 decimal restHeight = 0;
                 do
@@ -554,8 +554,8 @@ namespace Fentavan.DataCutting.CutLogic
             {
                 decimal rowWidth = (decimal)boardSize.Width;
                 // The row height is the height of the highest-weighted entry, and entries whose
-                // count is 0 are included.
-                decimal rowHeight = rects.OrderByDescending(x => x.Value).First().Height;
+                // count is 0 are skipped.
+                decimal rowHeight = rects.Where(x => x.Count > 0).OrderByDescending(x => x.Value).First().Height;
                 float offsetX = 0;
                 decimal restWidth = 0;
                 do
