@@ -582,7 +582,7 @@ namespace Fentavan.DataCutting
             // With a null or empty unused list, an empty list is returned.
             if (unUsedHeaders != null && unUsedHeaders.Count > 0)
             {
-                result = headerInfos.Where(h => !unUsedHeaders.Exists(u => u.UPI == h.UPI)).ToList();
+                result = headerInfos.Where(h => unUsedHeaders.Exists(u => u.UPI == h.UPI)).ToList();
             }
             return result;
         }
