@@ -1557,6 +1557,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	{
 		InitializePartState();
 		method_59();
+		InitializePartState();
 		FillIndex(gclass72_0, gclass121_11);
 		FillIndex(gclass72_1, gclass121_12);
 		SortKeysByGroupSize(gclass72_0, gclass121_7);
