@@ -795,10 +795,13 @@ namespace Fentavan.DataCutting
 					}
 					if (merged)
 					{
-						mergeCandidates[index] = null;
+						mergeCandidates[index] = candidate;
 					}
 				}
-				position++;
+				else
+				{
+					position++;
+				}
 			}
 		}
 
