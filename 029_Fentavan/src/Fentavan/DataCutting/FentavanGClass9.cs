@@ -141,7 +141,7 @@ public class FentavanGClass9 : FentavanGClass7
             gclass84_0.method_16(j, k);
             j = gclass84_0.method_62(j);
         }
-        // Only the first attempt, at the starting machine count, can be settled without search.
+        // At the starting machine count, a fitting first assignment is marked solved here.
         if (machineCount == int_12) {
             var l = gclass84_0.method_56();
             solved = gclass84_0.method_80().method_33(l) <= gclass84_0.method_79();
@@ -312,7 +312,7 @@ public class FentavanGClass9 : FentavanGClass7
         int_11 = new int[gclass84_0.method_92()];
         while (machineCount < int_13) {
             BuildInitialSolution();
-            if (solved) {
+            if (solved || method_27()) {
                 return;
             }
             ResetTabu();
