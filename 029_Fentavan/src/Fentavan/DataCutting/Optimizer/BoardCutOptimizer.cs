@@ -288,7 +288,7 @@ namespace Fentavan.DataCutting.Optimizer
 				}
 				if (retryBlocks.Count() > 0)
 				{
-					List<NestPath> retryPaths = retryBlocks.Select((BolckSize x) => x.path).ToList();
+					List<NestPath> retryPaths = Parts.Where((NestPath p) => retryBlocks.Exists((BolckSize x) => x.path.bid == p.bid)).ToList();
 					NestPath stockPath = CreateBoardPath(stock);
 					RenderSettings settings = CreateRenderSettings();
 					List<BoardCutOptimizer> candidates = new List<BoardCutOptimizer>();
