@@ -194,7 +194,7 @@ namespace Fentavan.DataCutting.SawCut.SawCutCore
                             bolckSize = bolckSizes.Where(r => r.Width == resultTree.HorizontalValue).OrderByDescending(r => r.Height).ThenByDescending(r =>r.Width).First();
                         }
                     }
-                    else { bolckSize = bolckSizes.Where(r => r.Width == resultTree.HorizontalValue).OrderByDescending(r => r.Width).First(); }
+                    else { bolckSize = bolckSizes.Where(r => r.Width == resultTree.HorizontalValue && r.Height <= vValue).OrderByDescending(r => r.Width).First(); }
                 }
 
                 var sawTreeBlockResult = new SawTreeBlockResult()
