@@ -200,6 +200,7 @@ namespace Fentavan.DataCutting
             this.SelectGroup(true, selection, allLengths, allQuantities, allPairs);
             this.SolveCurrent();
             int firstResult = this.int_3;
+            int firstQuantity = this.int_4;
             for (int l = 0; l < selection.method_27(); l++)
             {
                 // Selection holds original indices, so each group-local choice is written back to
@@ -215,9 +216,9 @@ namespace Fentavan.DataCutting
             {
                 result[selection.method_33(m)] = this.bitArray_0[m];
             }
-            // The used length covers both groups. Note that int_4 still holds only the second
-            // group's value here.
+            // The used length and the quantity cover both groups.
             this.int_3 += firstResult;
+            this.int_4 += firstQuantity;
             // The caller's total length is restored after the temporary reduction.
             this.method_18(totalLength);
             this.gclass121_2 = allLengths;
@@ -317,9 +318,10 @@ namespace Fentavan.DataCutting
                     this.taken[index] = true;
                 }
             }
+            int usedBefore = this.int_3;
             this.TakeSelected(this.selectedIndices);
             // int_3 is the running total used across all steps.
-            return remaining - this.int_3;
+            return remaining - (this.int_3 - usedBefore);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
