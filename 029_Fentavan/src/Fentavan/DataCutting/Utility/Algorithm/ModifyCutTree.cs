@@ -278,7 +278,9 @@ namespace Fentavan.DataCutting.Utility.Algorithm
                 removeParts.Add(parts[item.Key]);
             }
             // This converts the length times width to square metres. For example, 2440 * 1220 /
-            // 1000000 = 2.9768. It overwrites the caller's setting object.
+            // 1000000 = 2.9768. It overwrites the caller's setting object, unless both sides are
+            // zero and the area is given on its own.
+            if (machineParameterSettingDto.MinLengthUsableOffcuts != 0 || machineParameterSettingDto.MinWidthUsableOffcuts != 0)
             machineParameterSettingDto.MinAreaUsableOffcuts = machineParameterSettingDto.MinLengthUsableOffcuts * machineParameterSettingDto.MinWidthUsableOffcuts / 1000000m;
 
             var config = new SawNestConfig();
@@ -342,7 +344,7 @@ namespace Fentavan.DataCutting.Utility.Algorithm
                             tree = tree.ParentNode;
                             continue;
                         }
-                        var adjtree = CreatreTreeNode(tree, adjDyn, importFileDetailDtos, solutionTree, cutConfig);
+                        var adjtree = CreatreTreeNode(tree, adjDyn, parts, solutionTree, cutConfig);
                         tree.ChildNodes.Add(adjtree);
                         // A block without sub-blocks is a leaf. The current node does not descend
                         // into it.
