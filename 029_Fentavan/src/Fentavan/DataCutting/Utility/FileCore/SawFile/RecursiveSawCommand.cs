@@ -464,7 +464,7 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
                 Hight = remnantHeight,
                 Thiness = (decimal)boardInfo.BoardThick,
                 MatName = boardInfo.MaterialName,
-                UID = remnantIndex.ToString($"{remnantIndex.ToString().PadLeft(3, '0')}")
+                UID = remnantIndex.ToString().PadLeft(3, '0')
             };
 
             fixedResult = new RecurReturns();
