@@ -312,12 +312,12 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
                 return null;
             }
             // The token is cut at '<', '>', ',' and '*', and only the first non-empty piece is
-            // kept, so a count after '*' is dropped. '@' is a separator here but not in the later
-            // Contains check. A token such as "@5" therefore gives "5", and the width and height
-            // swap only when '@' comes after the number.
+            // kept, so a count after '*' is dropped. '@' is a separator here, so the rotation
+            // check looks at the whole token. A token such as "@5" therefore gives "5", and the
+            // width and height swap wherever '@' appears in the token.
             string matName = a.Replace('<', '@').Replace('>', '@').Replace(',', '@').Replace('*', '@').Split('@').FirstOrDefault(x => !string.IsNullOrEmpty(x));
 
-            bool exChangeWH = matName.Contains("@");
+            bool exChangeWH = a.Contains("@");
             bool isRenamant = matName.Contains("X");
 
             // Ids in the pattern start at 1, while the lists start at 0. "X3" selects the third
@@ -533,6 +533,16 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
             return keyValuePairs;
         }
 
+        private CutImageConfig FindCutImageConfig(TreeResult tree, string boardName)
+        {
+            SawFile.CutImageConfig.TryGetValue(boardName, out CutImageConfig config);
+            if (config == null)
+            {
+                config = SawFile.CutImageConfig.Values.FirstOrDefault(x => x.Index == SawFile.CutPattenInfos[tree.Id].BoardIndex - 1);
+            }
+            return config;
+        }
+
         /// <summary>
         /// 根据折板获取每块sawtree转化后的
         /// </summary>
@@ -546,9 +556,9 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
             {
                 foreach (var tree in item.Value)
                 {
-                    // This lookup uses the board name with no fallback by position, so it throws
+                    // This lookup uses the board name, and falls back to the board's position
                     // for a board whose name has no material record.
-                    var doc = new ConvertTreeToSvg(tree.SawTreeBlockResult, SawFile.CutImageConfig[item.Key]).GetSvg();
+                    var doc = new ConvertTreeToSvg(tree.SawTreeBlockResult, FindCutImageConfig(tree, item.Key)).GetSvg();
                     string sss = doc.GetXML();
                     list.Add(sss);
                 }
@@ -568,7 +578,7 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
             {
                 foreach (var tree in item.Value)
                 {
-                    var doc = new ConvertTreeToSvg(tree.SawTreeBlockResult, SawFile.CutImageConfig[item.Key]).GetSvg();
+                    var doc = new ConvertTreeToSvg(tree.SawTreeBlockResult, FindCutImageConfig(tree, item.Key)).GetSvg();
 
                     // The caller's dictionary is added to and not replaced, so repeated calls
                     // append documents to the existing lists.
