@@ -85,6 +85,11 @@ namespace Fentavan.DataCutting.iCuttingNestSaw.Model
                 value = a.CutRatio(param.oPsStartX, param.oPsStartY, param.oPsEndX, param.oPsEndY)
             }).Where(a => a.value > 0).OrderByDescending(a => a.value).Take(2).OrderBy(a => a.a.ChildNodes.Count).FirstOrDefault();
 
+            if (orderByData == null)
+            {
+                return;
+            }
+
             var node = orderByData.a;
 
             // A line whose X changes by less than 0.01 is vertical and gives a TopButton split;
