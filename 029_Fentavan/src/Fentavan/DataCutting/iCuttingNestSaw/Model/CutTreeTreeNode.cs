@@ -121,7 +121,7 @@ namespace Fentavan.DataCutting.iCuttingNestSaw.Model
                 if (CutDirectStyle == default(CutDirectStyle))
                 {
                     // Gaps between non-empty children, e.g. 3 filled children need 2 saw kerfs.
-                    var childCount = ChildNodes.Count(a => a.Parts != null || a.ChildNodes.Count > 0) - 1;
+                    var childCount = Math.Max(0, ChildNodes.Count(a => a.Parts != null || a.ChildNodes.Count > 0) - 1);
                     // Trim allowances are added only below the root and only when there is at
                     // least one kerf.
                     Ocuppied.Width = ChildNodes.Sum(a => a.Ocuppied.Width) + childCount * _cutConfig.SawWidth +
@@ -137,7 +137,7 @@ namespace Fentavan.DataCutting.iCuttingNestSaw.Model
                 }
                 else
                 {
-                    var childCount2 = ChildNodes.Count(a => a.Parts != null || a.ChildNodes.Count > 0) - 1;
+                    var childCount2 = Math.Max(0, ChildNodes.Count(a => a.Parts != null || a.ChildNodes.Count > 0) - 1);
                     Ocuppied.Height = ChildNodes.Sum(a => a.Ocuppied.Height) + childCount2 * _cutConfig.SawWidth +
                                       ((childCount2 > 0 && ParentNode != null) ? (_cutConfig.RecutFront + _cutConfig.RecutBack) : 0);
                     if (ChildNodes.OrderByDescending(a => a.Ocuppied.Width).FirstOrDefault().Parts != null)
