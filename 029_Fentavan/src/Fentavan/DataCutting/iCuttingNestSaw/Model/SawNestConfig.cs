@@ -4,7 +4,7 @@ using NestingLibPort.Model;
 namespace Fentavan.DataCutting.iCuttingNestSaw.Model
 {
     /// <summary>
-    /// Serialization stores only instance state. The three static-backed values are not saved or
+    /// Serialization stores only instance state. The saw radius, margin and loop count are saved and
     /// restored with an instance.
     /// </summary>
     [Serializable]
@@ -14,24 +14,23 @@ namespace Fentavan.DataCutting.iCuttingNestSaw.Model
     public class SawNestConfig
     {
         /// <summary>
-        /// Static, so one value is shared by every SawNestConfig. Setting sawRadius on one instance
-        /// changes it for all others and for later ones.
+        /// Held per instance. Setting sawRadius on one instance does not change any other.
         /// </summary>
-        static decimal sawRadiusValue = 8;
+        decimal sawRadiusValue = 8;
         /// <summary>
         /// 锯片直径
         /// </summary>
         public decimal sawRadius
         {
-            // Reads the shared static, not per-instance state.
+            // Reads per-instance state.
             get { return sawRadiusValue; }
             set { sawRadiusValue = value; }
         }
 
         /// <summary>
-        /// Also static and shared across instances. Zero means no X/Y margin is applied by default.
+        /// Also held per instance. Zero means no X/Y margin is applied by default.
         /// </summary>
-        static float marginValue = 0;
+        float marginValue = 0;
         /// <summary>
         /// X Y Margin
         /// </summary>
@@ -43,10 +42,10 @@ namespace Fentavan.DataCutting.iCuttingNestSaw.Model
 
 
         /// <summary>
-        /// Static and shared. Defaults to five optimisation rounds until any instance sets another
+        /// Held per instance. Defaults to five optimisation rounds until this instance sets another
         /// value.
         /// </summary>
-        static int loopCountValue = 5;
+        int loopCountValue = 5;
         /// <summary>
         /// 最终选择优化次数
         /// </summary>
