@@ -173,10 +173,10 @@ namespace Fentavan.DataSign
 			this.usedWeight = 0;
 			this.criticalStart = 0;
 			this.criticalEnd = 0;
-			// With at most one item nothing is split. usedWeight becomes that item's weight.
+			// With at most one item nothing is split. That item is the borderline range, so usedWeight stays zero.
 			if (this.order.method_27() <= 1)
 			{
-				this.usedWeight = this.weights.method_33(0);
+				this.usedWeight = 0;
 				return;
 			}
 			// The whole order is partitioned with no weight used yet.
