@@ -179,9 +179,9 @@ public sealed partial class FentavanGClass31 : FentavanGClass30 {
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Run() {
+            this.errorMessage = null;
             this.Execute();
-            // errorMessage is never cleared, so after one failure every later Run on this runner
-            // throws too.
+            // errorMessage is cleared before each run, so only a failure in this run throws.
             if (!string.IsNullOrEmpty(this.errorMessage)) {
                 throw new System.Exception(this.errorMessage);
             }
