@@ -54,7 +54,7 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 			public byte PitchAndFamily;
 		}
 
-		[DllImport("gdi32.dll", EntryPoint = "GetTextMetrics", CharSet = CharSet.Unicode)]
+		[DllImport("gdi32.dll", EntryPoint = "GetTextMetrics", CharSet = CharSet.Ansi)]
 		public static extern int GetTextMetrics(IntPtr hdc, ref TextMetric metrics);
 
 		[DllImport("gdi32.dll", EntryPoint = "CreateFontIndirectA")]
