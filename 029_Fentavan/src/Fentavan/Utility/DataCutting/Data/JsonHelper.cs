@@ -26,9 +26,9 @@ namespace Fentavan.Utility.DataCutting.Data
                       // depends on where this runs.
                       DateTime dt = DateTime.Parse(match.Value).ToLocalTime();
 
-                      // Quotes are added around the new text; the pattern does not include the
-                      // original quotes, so an already quoted value ends up with doubled quotes.
-                      return "\"" + dt.ToString("yyyy-MM-dd HH:mm:ss") + "\"";
+                      // The pattern does not include the original quotes, so they are kept and
+                      // no quotes are added around the new text.
+                      return dt.ToString("yyyy-MM-dd HH:mm:ss");
                   }
                   catch
                   {
