@@ -60,7 +60,12 @@ namespace Fentavan.Utility.DataCutting.Extensions
         public static StringBuilder TrimStart(this StringBuilder sb, char[] cs)
         {
             ParamterCheckExtensions.CheckNotNull(cs, ResourceStrings.Lookup.WofbSNSLgdu(24524));
-            return TrimStart(sb, new string(cs));
+            ParamterCheckExtensions.CheckNotNull(sb, ResourceStrings.Lookup.WofbSNSLgdu(24516));
+            while (sb.Length > 0 && Array.IndexOf(cs, sb[0]) >= 0)
+            {
+                sb.Remove(0, 1);
+            }
+            return sb;
         }
 
         /// <summary>  
@@ -129,7 +134,12 @@ namespace Fentavan.Utility.DataCutting.Extensions
         public static StringBuilder TrimEnd(this StringBuilder sb, char[] chars)
         {
             ParamterCheckExtensions.CheckNotNull(chars, ResourceStrings.Lookup.WofbSNSLgdu(24524));
-            return TrimEnd(sb, new string(chars));
+            ParamterCheckExtensions.CheckNotNull(sb, ResourceStrings.Lookup.WofbSNSLgdu(24516));
+            while (sb.Length > 0 && Array.IndexOf(chars, sb[sb.Length - 1]) >= 0)
+            {
+                sb.Remove(sb.Length - 1, 1);
+            }
+            return sb;
         }
 
         /// <summary>  
