@@ -201,10 +201,9 @@ namespace Fentavan.Utility.DataCutting.IO
         {
             path.CheckNotNullOrEmpty(nameof(path));
             var f = new FileInfo(path);
-            // Equality with FileAttributes.Directory is true only when Directory is the sole
-            // attribute set. A folder that also has flags such as Hidden or ReadOnly gives false,
-            // as does any file.
-            if (f.Attributes == FileAttributes.Directory)
+            // Any existing folder gives true, whatever other flags such as Hidden or ReadOnly it
+            // has. A file or a missing path gives false.
+            if (Directory.Exists(path))
             {
                 //文件夹
                 return true;
@@ -292,10 +291,9 @@ namespace Fentavan.Utility.DataCutting.IO
                     //迭代下级子目录
                     foreach (DirectoryInfo subDir in sourceDir.GetDirectories())
                     {
-                        // subDir.ToString() gives the name the DirectoryInfo was built from, here
-                        // a full path from GetDirectories, so the joined target path depends on
-                        // how that string reads.
-                        CopyDirectory(subDir.FullName, targetDirInfo.FullName + "\\" + subDir?.ToString(), isDeleteTargetPath);
+                        // subDir.Name gives the folder's own name, so the target path is the
+                        // target folder joined with that name.
+                        CopyDirectory(subDir.FullName, targetDirInfo.FullName + "\\" + subDir.Name, isDeleteTargetPath);
                     }
                 }
                 catch (IOException ex)
@@ -349,7 +347,7 @@ namespace Fentavan.Utility.DataCutting.IO
                     //迭代下级子目录
                     foreach (DirectoryInfo subDir in sourceDir.GetDirectories())
                     {
-                        CopyDirectory(subDir.FullName, targetDirInfo.FullName + "\\" + subDir?.ToString(), isDeleteTargetPath);
+                        CopyDirectory(subDir.FullName, targetDirInfo.FullName + "\\" + subDir.Name, isDeleteTargetPath, fileFilter);
                     }
                 }
                 catch (IOException ex)
@@ -654,9 +652,9 @@ namespace Fentavan.Utility.DataCutting.IO
                 // Reads with Encoding.Default; the count does not depend on the encoding for line
                 // breaks but can for invalid bytes.
                 StreamReader reader = new StreamReader(fileStream, Encoding.Default);
-                // Counting stops at the first empty line as well as at the end of the file, so
-                // only the lines before the first blank one are counted: "a\r\n\r\nb" gives 1.
-                while (!string.IsNullOrEmpty(reader.ReadLine()))
+                // Counting stops only at the end of the file, so blank lines are counted as well:
+                // "a\r\n\r\nb" gives 3.
+                while (reader.ReadLine() != null)
                 {
                     num = num + 1;
                 }
