@@ -55,11 +55,11 @@ namespace Fentavan.Utility.DataCutting.Net
             IpLocation location = new IpLocation() { Ip = ip };
             long c, d = 0, e, f;
             int k;
-            if (a >= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22282)) && a <= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22320))) { location.Country = ResourceStrings.Lookup.WofbSNSLgdu(22354); location.Local = ""; }
+            if (a >= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22282)) && a <= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22320))) { location.Country = ResourceStrings.Lookup.WofbSNSLgdu(22354); location.Local = ""; return location; }
             else if ((a >= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22374)) && a <= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22392)))
                 || (a >= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22422)) && a <= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22442)))
                 || (a >= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22476)) && a <= IpToLong(ResourceStrings.Lookup.WofbSNSLgdu(22496))))
-            { location.Country = ResourceStrings.Lookup.WofbSNSLgdu(22528); location.Local = ""; }
+            { location.Country = ResourceStrings.Lookup.WofbSNSLgdu(22528); location.Local = ""; return location; }
             // Binary search over index entries sorted by start address; it keeps d < c and ends
             // with d on the last entry whose start is not above the address.
             c = Count;
