@@ -34,7 +34,7 @@ namespace Fentavan.Utility.DataCutting.Secutiry
 		{
 			ParamterCheckExtensions.CheckNotNullOrEmpty(value, ResourceStrings.Lookup.WofbSNSLgdu(15104));
 			StringBuilder stringBuilder = new StringBuilder();
-			byte[] array = new SHA1Managed().ComputeHash(Encoding.ASCII.GetBytes(value));
+			byte[] array = new SHA1Managed().ComputeHash(Encoding.UTF8.GetBytes(value));
 			for (int index = 0; index < array.Length; index++)
 			{
 				stringBuilder.AppendFormat(ResourceStrings.Lookup.WofbSNSLgdu(20532), (object)array[index]);
@@ -46,7 +46,7 @@ namespace Fentavan.Utility.DataCutting.Secutiry
 		{
 			ParamterCheckExtensions.CheckNotNullOrEmpty(value, ResourceStrings.Lookup.WofbSNSLgdu(15104));
 			StringBuilder stringBuilder = new StringBuilder();
-			byte[] numArray = new SHA256Managed().ComputeHash(Encoding.ASCII.GetBytes(value));
+			byte[] numArray = new SHA256Managed().ComputeHash(Encoding.UTF8.GetBytes(value));
 			for (int index = 0; index < numArray.Length; ++index)
 			{
 				stringBuilder.AppendFormat(ResourceStrings.Lookup.WofbSNSLgdu(20532), (object)numArray[index]);
@@ -58,7 +58,7 @@ namespace Fentavan.Utility.DataCutting.Secutiry
 		{
 			ParamterCheckExtensions.CheckNotNullOrEmpty(value, ResourceStrings.Lookup.WofbSNSLgdu(15104));
 			StringBuilder stringBuilder = new StringBuilder();
-			byte[] array = new SHA512Managed().ComputeHash(Encoding.ASCII.GetBytes(value));
+			byte[] array = new SHA512Managed().ComputeHash(Encoding.UTF8.GetBytes(value));
 			for (int i = 0; i < array.Length; i++)
 			{
 				stringBuilder.AppendFormat(ResourceStrings.Lookup.WofbSNSLgdu(20532), (object)array[i]);
