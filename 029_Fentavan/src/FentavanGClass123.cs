@@ -112,9 +112,9 @@ public sealed class FentavanGClass123 : FentavanGClass119
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override int vmethod_3(int first, int second)
 	{
-		// Only the sign of the difference is returned, so the result is always -1, 0 or 1. A NaN
-		// on either side makes Math.Sign throw.
-		return Math.Sign(this.double_0[first] - this.double_0[second]);
+		// Only the sign of the comparison is returned, so the result is always -1, 0 or 1. A NaN
+		// orders before every other value and equal to another NaN.
+		return Math.Sign(this.double_0[first].CompareTo(this.double_0[second]));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
