@@ -107,6 +107,7 @@ public sealed class FentavanGClass129
   public int method_6(FentavanGClass130 item)
   {
     this.items.Add(item);
+    this.ResetGeometry();
     return this.items.Count - 1;
   }
 
@@ -185,6 +186,7 @@ public sealed class FentavanGClass129
   public void method_13(int index, FentavanGClass130 item)
   {
     this.items[index] = item;
+    this.ResetGeometry();
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
