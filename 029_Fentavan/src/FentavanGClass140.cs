@@ -150,8 +150,12 @@ public sealed class FentavanGClass140
         {
             // With clone false, both lists hold the same piece objects.
             this.method_1(clone ? other.method_15(index).method_11() : other.method_15(index));
-            // Expects other to hold a value for every item.
-            this.values.method_29(other.method_14().method_32(index));
+            // Items added through method_1 carry no value, so other can hold fewer values than
+            // items; only values that exist are taken.
+            if (other.method_14().method_27() > index)
+            {
+                this.values.method_29(other.method_14().method_32(index));
+            }
         }
     }
 
@@ -162,11 +166,21 @@ public sealed class FentavanGClass140
         // The identity order 0..n-1 is sorted together with the values. The resulting permutation
         // is then applied to the items.
         order.method_28(this.values.method_27());
+        double[] oldValues = new double[this.values.method_27()];
         for (int index = 0; index < this.values.method_27(); index++)
         {
             order.method_34(index, index);
+            oldValues[index] = this.values.method_32(index);
         }
         this.values.method_19(order, false);
+        if (this.values.method_27() == this.method_20())
+        {
+            // method_8 moves the values itself, so they are put back in their old layout first.
+            for (int index = 0; index < oldValues.Length; index++)
+            {
+                this.values.method_33(index, oldValues[index]);
+            }
+        }
         this.method_8(order);
     }
 
