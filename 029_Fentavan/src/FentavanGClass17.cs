@@ -774,6 +774,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 			gclass84_0.method_74();
 			upperBound = secondImprovement.int_13;
 		}
+		optimumReached = upperBound <= lowerBound;
 		if (IsExactSearchEnabled())
 		{
 			RunExactSearch();
