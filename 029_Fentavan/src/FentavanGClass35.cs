@@ -108,7 +108,7 @@ public sealed class FentavanGClass35 : FentavanGClass34
             dimension2 = gclass84_0.method_62(dimension2);
             // Keeps the largest shortfall over all prefixes, because any prefix alone already
             // forces this many extra boards.
-            double val2 = (num1 + num2) / gclass84_0.method_79() - num3 - mediumItemCount;
+            double val2 = (double)(num1 + num2) / gclass84_0.method_79() - num3 - mediumItemCount;
             if (val2 > additionalBins)
                 additionalBins = val2;
         }
