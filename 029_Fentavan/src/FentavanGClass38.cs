@@ -77,7 +77,7 @@ public sealed class FentavanGClass38 : FentavanGClass34
     private int FindLastFitting(int a, int b)
     {
         int index = a;
-        while (a != -1 && this.gclass84_0.method_77().method_33(a) >= b)
+        while (a != -1 && this.gclass84_0.method_77().method_33(a) <= b)
         {
             index = a;
             a = this.gclass84_0.method_66(a);
