@@ -579,8 +579,10 @@ public sealed class FentavanGClass43 : FentavanGClass42
 				return;
 			}
 			// A fill ratio of 0.65 is tried first; 0.9 is tried again only when layout
-			// minimization is on. ConfigureCalculator passes the fill ratio to the calculator.
+			// minimization is on. ConfigureCalculator has already run, so each ratio is passed to
+			// the calculator here.
 			fillRatio = 0.65;
+			nestCalculator.method_9().method_40(fillRatio);
 			TryCutLevel(3, false);
 			if (method_0())
 			{
@@ -594,6 +596,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 			if (GetLayoutMinimization())
 			{
 				fillRatio = 0.9;
+				nestCalculator.method_9().method_40(fillRatio);
 				TryCutLevel(3, false);
 				if (method_0())
 				{
