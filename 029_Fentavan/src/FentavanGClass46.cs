@@ -21,12 +21,12 @@ public class FentavanGClass46 : FentavanGClass45
 		}
 		if (keys.method_33(first) > keys.method_33(second))
 		{
-			if (values.method_33(first) <= values.method_33(second))
+			if (values.method_33(first) >= values.method_33(second))
 			{
 				return;
 			}
 		}
-		else if (values.method_33(first) >= values.method_33(second))
+		else if (values.method_33(first) <= values.method_33(second))
 		{
 			return;
 		}
