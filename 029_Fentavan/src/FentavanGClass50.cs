@@ -252,7 +252,7 @@ public sealed class FentavanGClass50 : FentavanGClass49
 		for (int patternIndex = source.method_20() - 1; patternIndex >= 0; patternIndex--)
 		{
 			// Stops once the target group needs no more boards.
-			if (remainingCounts.method_33(targetIndex) == 0)
+			if (remainingCounts.method_33(targetIndex) <= 0)
 			{
 				return;
 			}
