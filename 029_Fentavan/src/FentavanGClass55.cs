@@ -124,13 +124,13 @@ public sealed partial class FentavanGClass55
 	{
 		double sum = 0.0;
 		// Example: 10 entries at 0.618 give 6. The value is clamped to at least 1, which keeps the
-		// divisor above zero.
+		// divisor above zero; an empty list sums nothing and gives 0.
 		int count = (int)System.Math.Floor((double)gclass140_0.method_14().method_27()*double_1);
 		if (count < 1)
 		{
 			count = 1;
 		}
-		for (int i = 0; i < count - 1; i++)
+		for (int i = 0; i < count && i < gclass140_0.method_14().method_27(); i++)
 		{
 			sum += (double)gclass140_0.method_14().method_32(i);
 		}
