@@ -164,6 +164,7 @@ public sealed class FentavanGClass92
 		// groups start empty.
 		for (int i = count - 1; i >= groupCount; i--)
 		{
+			_totalCount -= _groupSizes.method_33(i);
 			_groups.RemoveAt(i);
 		}
 		for (int j = count; j < groupCount; j++)
