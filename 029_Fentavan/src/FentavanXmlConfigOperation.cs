@@ -297,9 +297,8 @@ using Fentavan.DataCutting.Items;
       // The new active part is the last one created, so its zero-based index is the sheet number
       // used to match saved layout entries.
       int sheetNo = partItem.GetPartCount() - 1;
-      // The loop stops one short of the layout count, so the last saved layout entry is never
-      // applied here.
-      for (int index = 0; index < this.method_41().GetDicBoardsCount() - 1; ++index)
+      // Every saved layout entry is checked against this sheet number.
+      for (int index = 0; index < this.method_41().GetDicBoardsCount(); ++index)
       {
         FentavanPartXYXml fentavanPartXyXml = this.method_41().method_39(index);
         // Saved positions are in full-sheet coordinates, so the left and top trims are subtracted
