@@ -63,7 +63,7 @@ namespace NestingLibPort.Util
                 return cogPointObj.y * translateY;
             });
 
-            Segment segment = new Segment(totalHeight, totalWeight);
+            Segment segment = new Segment(totalWeight, totalHeight);
             return segment;
         }
     }
