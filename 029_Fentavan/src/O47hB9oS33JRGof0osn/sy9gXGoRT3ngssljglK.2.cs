@@ -208,7 +208,7 @@ namespace O47hB9oS33JRGof0osn
                             decimal H = 0;
                             // Prefers a trailing leftover that is already wider than the minimum
                             // strip as the block to move to the front; failing that, the first
-                            // direct leaf that is a real part is moved.
+                            // direct leaf that is a real part wider than the minimum strip is moved.
                             if (last_r.bolckSize != null && last_r.bolckSize.isRenamant && last_r.VerticalValue > QpZX0PWYqj.SmallStripValue)
                             {
                                 index = resultTmp.sawTreeBlockResults.Count() - 1;
@@ -217,7 +217,7 @@ namespace O47hB9oS33JRGof0osn
                             }
                             else
                             {
-                                index = resultTmp.sawTreeBlockResults.FindIndex(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant);
+                                index = resultTmp.sawTreeBlockResults.FindIndex(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.VerticalValue > QpZX0PWYqj.SmallStripValue);
                                 changeLocalRes = resultTmp.sawTreeBlockResults[index];
                                 H = changeLocalRes.VerticalValue;
                             }
@@ -311,7 +311,7 @@ namespace O47hB9oS33JRGof0osn
                             }
                             else
                             {
-                                index = resultTmp.sawTreeBlockResults.FindIndex(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant);
+                                index = resultTmp.sawTreeBlockResults.FindIndex(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.HorizontalValue > QpZX0PWYqj.SmallStripValue);
                                 changeLocalRes = resultTmp.sawTreeBlockResults[index];
                                 W = changeLocalRes.HorizontalValue;
                             }
