@@ -35,7 +35,7 @@ namespace O47hB9oS33JRGof0osn
                 if (cScrawlTreeSize > cMinCutSize && randomNumber < QpZX0PWYqj.MUTATION_RATE * 0.01)
                 {
                     // process mutation;
-                    var mutationSourceList = sourceList.Where(j => j.Width <= cScrawlTreeSize && j.Width <= remainLength).OrderByDescending(j => j.Width);
+                    var mutationSourceList = sourceList.Where(j => j.Width <= cScrawlTreeSize && j.Height <= cScrawlTreeSize && j.Width <= remainLength).OrderByDescending(j => j.Width);
                     var mutationCanDoList = sourceList.Where(j => j.Width > remainLength);
 
                     // The random part is placed only when every remaining part fits the strip
@@ -283,8 +283,6 @@ namespace O47hB9oS33JRGof0osn
                         // matched column.
                         cNowHSize = cNowHSize - childItem.HorizontalValue;
 
-                        childDrawPosition = new PointF(childResult.Postition.X + (float)childResult.HorizontalValue + (float)NqiXA61W4g, childResult.Postition.Y);
-
                         // A part whose height equals the frame length fills the column by itself;
                         // otherwise the column is split into a vertical stack.
                         if (framCutLineLength - matchBlock.Height == 0)
@@ -314,6 +312,7 @@ namespace O47hB9oS33JRGof0osn
                             childResult.HorizontalValue = usedBlocks.Max(j => j.Width);
                             childResult.sawTreeBlockResults.AddRange(verticalCutResult);
                         }
+                        childDrawPosition = new PointF(childResult.Postition.X + (float)childResult.HorizontalValue + (float)NqiXA61W4g, childResult.Postition.Y);
                         children.Add(childResult);
                     }
                     else
