@@ -279,6 +279,7 @@ namespace Utility.FileCore.FileHelper
                         g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                         g.DrawImage(image, 0, 0);
                     }
+                    image.Dispose();
                     return bmp;
                 }
             }
