@@ -495,9 +495,12 @@ namespace Utility.FileCore.SawFile
                     }
                 }
                 result.ChildNode = childs;
-                // Max throws InvalidOperationException on an empty list. This happens if every
-                // child came back null, for example a node whose leaves are all remnants while
-                // ForceHorizonCut is set.
+                // If every child came back null, for example a node whose leaves are all remnants
+                // while ForceHorizonCut is set, the node returns null and its parent skips it.
+                if (childs.Count == 0)
+                {
+                    return null;
+                }
                 var maxWidth = childs.Max(x => x.Width);
                 var maxHeight = childs.Max(x => x.Height);
                 var firstChild = childs.FirstOrDefault();
@@ -659,6 +662,10 @@ namespace Utility.FileCore.SawFile
                     // with the layout's own tree as the root. Counts for direct children of the
                     // root then take the single-cut branch.
                     RecurReturns recurReturnsTemp = GetSawResult(pay.treeMergeResult, true, cutPlacementBlockInfo.HeaderDatas, null, _SawRadius, false, pay.treeMergeResult);
+                    if (recurReturnsTemp == null)
+                    {
+                        continue;
+                    }
                     // A layout with no comma holds only one piece. It is still counted as one
                     // recut with one horizontal and one vertical cut, and it is wrapped in
                     // parentheses like any other recut.
