@@ -179,6 +179,7 @@ namespace Utility.FileCore.SawFile
             //把切割块装到切割块中
             if (resultNormalList != null && resultNormalList.Count() >0)//一级切割块集合不为空
             {
+                bool isFirstDir = isX;
                 foreach (var item in resultNormalList)//将resultNormalList装载到CuttingSawPart中
                 {
                     CuttingSawPart cuttingSawPart= new CuttingSawPart();
@@ -189,14 +190,14 @@ namespace Utility.FileCore.SawFile
                     normalList.RemoveAll(it => it.CutIndex == item.CutIndex);//移除切割块列表当中CutIndex和resultNormalList当前item相同的零件
 
                     List<Placement> tempNormalList = new List<Placement>();//当前序号的父零件的二分零件手缝配置文件目录
-                    ToCreateCuttingSawPartList(item, normalList, sonList, residueNormalList, isX, ref tempNormalList);//去匹配父零件的二分零件手缝配置文件目录
+                    ToCreateCuttingSawPartList(item, normalList, sonList, residueNormalList, isFirstDir, ref tempNormalList);//去匹配父零件的二分零件手缝配置文件目录
 
                     cuttingSawPart.Place = item;//父零件手缝线配置文件目录
                     cuttingSawPart.CuttingPlaceList = tempNormalList;//父零件锯切线配置文件目录
 
                     List< CuttingSawPart> childCuttingSawPartList = new List<CuttingSawPart>();
-                    // From here on isX is false for every later item of this loop as well, so only
-                    // the first item is matched with BotherParts excluded.
+                    // From here on isX is false, but every item of this loop is matched with the
+                    // direction flag saved before the loop.
                     isX = false;//递归查询二级子切割块时，进行二级切切割（因为以上使用的是true一级切割，递归的时候进去别的方法子切割块是一级切割函数，在该方法下先进行false切割，在递归）
                     float W = 0;
                     float H = 0;
