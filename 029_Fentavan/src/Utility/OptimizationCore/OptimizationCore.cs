@@ -126,7 +126,7 @@ namespace Utility.OptimizationCore
                 // by dropping the trailing '%' and dividing by 100. For example, "85.50%" and
                 // "74.50%" average to 0.80. Changing the Number2sPre format so it no longer ends
                 // in '%' breaks this parse.
-                cutPlacementBlockInfoData.AreaRation = cutPlacementBlockInfoData.PlaceInfoList.Average(o => Convert.ToDouble(o.AreaRation.TrimEnd(new char[] { '%' })) / 100).ToString(StringResource.Number2s);  //平均利用率
+                cutPlacementBlockInfoData.AreaRation = string.Format(StringResource.Number2s, cutPlacementBlockInfoData.PlaceInfoList.Average(o => Convert.ToDouble(o.AreaRation.TrimEnd(new char[] { '%' })) / 100));  //平均利用率
                 cutPlacementBlockInfoData.BoardNumber = cutPlacementBlockInfoData.PlaceInfoList.Count();                                                                                //使用原片数量
                 cutPlacementBlockInfoData.partNumber = cutPlacementBlockInfoData.PlaceInfoList.Sum(o => o.HeaderCount);                                                                        //用到的原片上面零件总数
                 cutPlacementBlockInfoData.HeaderDatas = GetHIResult(res.Value.Select(o => o.partMerge.bolckSizes).ToList(), cutHeaderDatas, RenanmantHeaderInfos);   //零件数据 包括 库存件数据
@@ -312,7 +312,7 @@ namespace Utility.OptimizationCore
                 sawOuntPlacement.Renanment = string.Format(StringResource.Number2s, partMerge.RenanmantArea);
                 // Kept offcut blocks are left out here, so partNumber totals only real parts.
                 sawOuntPlacement.HeaderCount = partMerge.bolckSizes.Where(o => o.isRenamant == false).Count();        //不面含库存件
-                sawOuntPlacement.BlackInfoText = string.Format(StringResource.BlackInfoText, index.ToString(StringResource.Number2s), partMerge.boardInfo.MatName, partMerge.Thick, matIndex.ToString(StringResource.Number2s));
+                sawOuntPlacement.BlackInfoText = string.Format(StringResource.BlackInfoText, string.Format(StringResource.Number2s, index), partMerge.boardInfo.MatName, partMerge.Thick, string.Format(StringResource.Number2s, matIndex));
                 cutPlacementBlockInfos.Add(sawOuntPlacement);
                 matIndex++;
             }
