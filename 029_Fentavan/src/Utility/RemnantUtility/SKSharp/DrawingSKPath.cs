@@ -40,8 +40,8 @@ namespace Utility.RemnantUtility.SKSharp
             foreach (var contour in ContourList)
             {
                 if (
-                    ContourList.Where(a => (a.PointStart_X == contour.PointEnd_X) && (a.PointStart_Y == contour.PointEnd_Y)) == null &&
-                    ContourList.Where(a => (a.PointStart_X == contour.PointEnd_X) && (a.PointStart_Y == contour.PointEnd_Y)).Count() > 0)
+                    ContourList.Where(a => (a.PointStart_X == contour.PointEnd_X) && (a.PointStart_Y == contour.PointEnd_Y)) == null ||
+                    ContourList.Where(a => (a.PointStart_X == contour.PointEnd_X) && (a.PointStart_Y == contour.PointEnd_Y)).Count() == 0)
                 {
                     IsSuccess = false;
                     throw new Utility.NestingError.NestingException("归属板不规则异常");
@@ -116,8 +116,8 @@ namespace Utility.RemnantUtility.SKSharp
             foreach (var contour in outline_HeaderCrotour)
             {
                 if (
-                    outline_HeaderCrotour.Where(a => (a.PointStart_X == contour.PointEnd_X) && (a.PointStart_Y == contour.PointEnd_Y)) == null &&
-                    outline_HeaderCrotour.Where(a => (a.PointStart_X == contour.PointEnd_X) && (a.PointStart_Y == contour.PointEnd_Y)).Count() > 0)
+                    outline_HeaderCrotour.Where(a => (a.PointStart_X == contour.PointEnd_X) && (a.PointStart_Y == contour.PointEnd_Y)) == null ||
+                    outline_HeaderCrotour.Where(a => (a.PointStart_X == contour.PointEnd_X) && (a.PointStart_Y == contour.PointEnd_Y)).Count() == 0)
                 {
                     IsSuccess = false;
                     throw new Utility.NestingError.NestingException("Header " + header.OrderName + " UPI " + header.BarCode + "归属板不规则异常");
