@@ -131,8 +131,8 @@ namespace DataCutting.OptimiseMain
             copyTotalSizes.ForEach((BolckSize h) => h.Quantity = copyTotalSizes.Where(i => i.BolckID == h.BolckID).ToList().Count());
             System.Collections.Generic.List<BolckSize> SelItem = new System.Collections.Generic.List<BolckSize>();
             decimal boardArea = (decimal)(boardToCut.Length * boardToCut.Width);
-            // loadedArea is never increased, so each of the five passes starts again from the full
-            // board area, and parts placed in earlier passes are not subtracted.
+            // loadedArea grows with each placed part, so later passes only use the board area
+            // still free after earlier passes.
             decimal loadedArea = (decimal)0.0;
             Random rnd = new Random();
 
@@ -156,6 +156,7 @@ namespace DataCutting.OptimiseMain
                             if (FirstItemArea <= currentArea)
                             {
                                 currentArea -= FirstItemArea;
+                                loadedArea += FirstItemArea;
                                 SelItem.Add(copyTotalSizes[index]);
                                 copyTotalSizes.RemoveAt(index);
                             }
