@@ -79,11 +79,11 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Tool
       Decimal centerY = startY;
       // A vertical chord keeps both centres on the chord's perpendicular bisector, which is
       // horizontal. It gives centre x = startX ± sqrt(r² − (half chord)²). A radius shorter than
-      // half the chord yields NaN from Math.Sqrt, and the decimal cast then throws.
+      // half the chord, as rounding can leave it for a half circle, counts as half the chord.
       if (startX == endX)
       {
         offset = Math.Abs((startY - endY) / new Decimal(2));
-        factor = (Decimal) Math.Sqrt(Math.Pow((double) radius, 2.0) - Math.Pow((double) offset, 2.0));
+        factor = (Decimal) Math.Sqrt(Math.Max(0.0, Math.Pow((double) radius, 2.0) - Math.Pow((double) offset, 2.0)));
         firstCenterX = startX - factor;
         secondCenterX = startX + factor;
         firstCenterY = secondCenterY = (startY + endY) / new Decimal(2);
@@ -98,9 +98,9 @@ namespace Fentavan.Drawing.Application.MPRCoordinateConvert.Tool
         quadraticA = Decimal.One + (Decimal) Math.Pow((double) factor, 2.0);
         quadraticB = new Decimal(2) * (startX - offset) * factor - new Decimal(2) * startY;
         quadraticC = (Decimal) Math.Pow((double) (startX - offset), 2.0) + (Decimal) Math.Pow((double) startY, 2.0) - (Decimal) Math.Pow((double) radius, 2.0);
-        firstCenterY = (-quadraticB + (Decimal) Math.Sqrt((double) (quadraticB * quadraticB - new Decimal(4) * quadraticA * quadraticC))) / new Decimal(2) / quadraticA;
+        firstCenterY = (-quadraticB + (Decimal) Math.Sqrt(Math.Max(0.0, (double) (quadraticB * quadraticB - new Decimal(4) * quadraticA * quadraticC)))) / new Decimal(2) / quadraticA;
         firstCenterX = offset - factor * firstCenterY;
-        secondCenterY = (-quadraticB - (Decimal) Math.Sqrt((double) (quadraticB * quadraticB - new Decimal(4) * quadraticA * quadraticC))) / new Decimal(2) / quadraticA;
+        secondCenterY = (-quadraticB - (Decimal) Math.Sqrt(Math.Max(0.0, (double) (quadraticB * quadraticB - new Decimal(4) * quadraticA * quadraticC)))) / new Decimal(2) / quadraticA;
         secondCenterX = offset - factor * secondCenterY;
       }
       // A horizontal chord has both roots sharing x, so only the y choice matters. For example, a
