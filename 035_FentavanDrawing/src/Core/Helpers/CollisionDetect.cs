@@ -45,14 +45,14 @@ namespace Fentavan.Drawing.Core.Helpers
         {
             // Shifts every point so the smallest coordinate lands on cell 0. A bounding box that
             // starts at -20 gives an offset of 20.
-            if (_minXPoint < 0)
+            if (_minXPoint != 0)
                 return -_minXPoint; //重置点的偏移坐标位置 使得最小值为0
             return 0;
         }
 
         private float Yoff()
         {
-            if (_minYPoint < 0)
+            if (_minYPoint != 0)
                 return -_minYPoint; //重置点的偏移坐标位置 使得最小值为0
             return 0;
         }
@@ -356,9 +356,9 @@ namespace Fentavan.Drawing.Core.Helpers
                 180;
             double theta2 = (vec1 * vec2) / Math.Sqrt(vec1 * vec1 * vec2 * vec2);
             // An angle past 90 degrees between the two vectors puts the point behind the start
-            // direction, so 180 is added.
+            // direction, so the angle becomes 180 minus the asin value.
             if (Math.Acos(theta2) > Math.PI / 2)
-                theta = theta + 180;
+                theta = 180 - theta;
             if (isCCW == false)
             {
                 if (theta < 0)
