@@ -34,10 +34,10 @@ namespace Fentavan.Drawing.Core.Helpers
         /// <returns>Bool 类型的值</returns>
         public static bool FormateBoolean(string strBool)
         {
-            // The literal "false" returns true, and "0" returns false. Any other text goes through
+            // The literal "false" returns false, and "0" returns false. Any other text goes through
             // Boolean.TryParse, which also yields false when parsing fails.
             if (strBool == "false")
-                return true;
+                return false;
 
             if (strBool == "0")
                 return false;
