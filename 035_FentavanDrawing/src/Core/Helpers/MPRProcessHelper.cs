@@ -240,8 +240,8 @@ namespace Fentavan.Drawing.Core.Helpers
             if (Splited[0] == "VERS"
                 || Splited[0].Substring(0, 1) == "Y")
             {
-                if (!string.IsNullOrEmpty(Splited[1]) && Splited[1].ToLower().IndexOf("yes") >= 0)
-                    currentProcess.Parameters.Add("Fräserkorrektur", "2.5");
+                if (currentProcess != null && !string.IsNullOrEmpty(Splited[1]) && Splited[1].ToLower().IndexOf("yes") >= 0)
+                    currentProcess.Parameters["Fräserkorrektur"] = "2.5";
                 return;
             }
 
