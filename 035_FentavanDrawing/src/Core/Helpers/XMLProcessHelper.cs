@@ -45,11 +45,11 @@ namespace Fentavan.Drawing.Core.Helpers
         {
             Processing = new List<Process>();
             xmlPartString = xmlPartString.Replace("<Machining>", "<pxmMachining>");
-            xmlPartString = xmlPartString.Replace("</Machining>", "<pxmMachining>");
+            xmlPartString = xmlPartString.Replace("</Machining>", "</pxmMachining>");
 
 
             xmlPartString = xmlPartString.Replace("<Measures>", "<pxmMeasures>");
-            xmlPartString = xmlPartString.Replace("</Measures>", "<pxmMeasures>");
+            xmlPartString = xmlPartString.Replace("</Measures>", "</pxmMeasures>");
 
             // Deserialize returns null on bad input, so pxmPartObject can be null after this
             // constructor.
