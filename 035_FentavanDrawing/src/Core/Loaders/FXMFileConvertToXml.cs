@@ -164,7 +164,7 @@ namespace Fentavan.Drawing.Core.Loaders
                 {
                     Get_GroveVertX(i, lines, s_GrCutVXT);
                 }
-                if (lines[i].IndexOf(@"<Grove_VXY") >= 0)
+                if (lines[i].IndexOf(@"<Grove_VXY") >= 0 && lines[i].IndexOf(@"<Grove_VXYB") < 0)
                 {
                     Get_GroveVXY(i, lines, s_GrCutVXYT);
                 }
@@ -195,7 +195,7 @@ namespace Fentavan.Drawing.Core.Loaders
                 {
                     Get_MReccessVertY(i, lines, s_MDRVYT);
                 }
-                if (lines[i].IndexOf(@"<MDr_VXY") >= 0)
+                if (lines[i].IndexOf(@"<MDr_VXY") >= 0 && lines[i].IndexOf(@"<MDr_VXYB") < 0)
                 {
                     Get_MReccessVXY(i, lines, s_MDRVXYT);
                 }
