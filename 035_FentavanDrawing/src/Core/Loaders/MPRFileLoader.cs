@@ -101,8 +101,8 @@ namespace Fentavan.Drawing.Core.Loaders
                  var kantenb1 = processHelper.Processing.Where(x => x.Type == ProcessingType.WerkStck).FirstOrDefault();
                 if (kantenb1 == null) throw new Exception("碰到没有Header 这个标识的加工,读取固定 Werkstueck,碰到没有Header 这个标识的加工,读取固定 Werkstueck并且没有WerkStck");
                 headerProcess.Parameters.Add(af, kantenb1.Parameters["AX"].ToUpper());
-                headerProcess.Parameters.Add(bf, kantenb1.Parameters["AY"].ToUpper());
-                headerProcess.Parameters.Add(cf, kantenb1.Parameters["AZ"].ToUpper());               
+                headerProcess.Parameters[bf] = kantenb1.Parameters["AY"].ToUpper();
+                headerProcess.Parameters[cf] = kantenb1.Parameters["AZ"].ToUpper();
             }
             else if (!headerProcess.Parameters.ContainsKey("l"))
             {
@@ -172,6 +172,9 @@ namespace Fentavan.Drawing.Core.Loaders
 
             // 边条方向
             _TryParseEdgeType(processHelper, display);
+
+            if (!processHelper.Processing.Any(x => x.Type == ProcessingType.Header))
+                _TryParseHeader(display, headerProcess);
 
             foreach (var item in processHelper.Processing)
             {
