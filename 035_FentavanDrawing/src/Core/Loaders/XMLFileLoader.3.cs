@@ -151,10 +151,10 @@ namespace Fentavan.Drawing.Core.Loaders
                     hyp.ORX = nvx;
                     hyp.ORY = nvy;
                     hyp.ORZ = nvz;
-                    // In both Y branches, DE is read from the DIAM attribute and DIA from the DEP
+                    // In both Y branches, DE is read from the DEP attribute and DIA from the DIAM
                     // attribute.
-                    hyp.DE = item.attributes.FirstOrDefault(para => para.Name.Equals("DIAM")).value.CastTo<float>();
-                    hyp.DIA = item.attributes.FirstOrDefault(para => para.Name.Equals("DEP")).value.CastTo<float>();
+                    hyp.DE = item.attributes.FirstOrDefault(para => para.Name.Equals("DEP")).value.CastTo<float>();
+                    hyp.DIA = item.attributes.FirstOrDefault(para => para.Name.Equals("DIAM")).value.CastTo<float>();
                     hyp.TOOL = new PARTMACHININGITEMSDRILL_HYPTOOL();
                     hyp.Uid = uid == null ? null : uid.value;
                     hyp.SequenceNum = seq;
@@ -172,8 +172,8 @@ namespace Fentavan.Drawing.Core.Loaders
                     hyn.ORX = nvx;
                     hyn.ORY = nvy;
                     hyn.ORZ = nvz;
-                    hyn.DE = item.attributes.FirstOrDefault(para => para.Name.Equals("DIAM")).value.CastTo<float>();
-                    hyn.DIA = item.attributes.FirstOrDefault(para => para.Name.Equals("DEP")).value.CastTo<float>();
+                    hyn.DE = item.attributes.FirstOrDefault(para => para.Name.Equals("DEP")).value.CastTo<float>();
+                    hyn.DIA = item.attributes.FirstOrDefault(para => para.Name.Equals("DIAM")).value.CastTo<float>();
                     hyn.TOOL = new PARTMACHININGITEMSDRILL_HYNTOOL();
                     hyn.Uid = uid == null ? null : uid.value;
                     hyn.SequenceNum = seq;
