@@ -110,9 +110,9 @@ namespace Fentavan.Drawing.Core.Loaders {
                             arc.CENTRE.Y = centre[1].CastTo<float>();
                             arc.CENTRE.Z = startZ;
                             arc.DIR = arc.DIR;
-                            // ArcSize is 1 only when |bulge| > 1 and the bulge is positive. A
-                            // negative bulge always gives 0 here.
-                            arc.ArcSize = bulge > 1 ? 1 : 0;
+                            // ArcSize is 1 only when |bulge| > 1, whatever the bulge sign. A
+                            // negative bulge below -1 also gives 1 here.
+                            arc.ArcSize = Math.Abs(bulge) > 1 ? 1 : 0;
                             items.Add(arc);
                         }
                         // Each end point becomes the next start point. This chaining keeps the
@@ -225,7 +225,7 @@ namespace Fentavan.Drawing.Core.Loaders {
                             arc.CENTRE.Y = centre[1].CastTo<float>();
                             arc.CENTRE.Z = startZ;
                             arc.DIR = arc.DIR;
-                            arc.ArcSize = bulge > 1 ? 1 : 0;
+                            arc.ArcSize = Math.Abs(bulge) > 1 ? 1 : 0;
                             items.Add(arc);
                         }
                         startX = segX;
@@ -296,7 +296,7 @@ namespace Fentavan.Drawing.Core.Loaders {
                             arc.CENTRE.Y = centre[1].CastTo<float>();
                             arc.CENTRE.Z = startZ;
                             arc.DIR = arc.DIR;
-                            arc.ArcSize = bulge > 1 ? 1 : 0;
+                            arc.ArcSize = Math.Abs(bulge) > 1 ? 1 : 0;
                             items.Add(arc);
                         }
                         startX = segX;
