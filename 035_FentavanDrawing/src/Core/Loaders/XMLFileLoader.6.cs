@@ -224,8 +224,8 @@ namespace Fentavan.Drawing.Core.Loaders
                     //Set Arc Direction 
                     arc.DIR = countour_arc_direction;
                     // A bulge above 1 means a sweep of more than 180 degrees, which is marked as
-                    // the large arc. A negative bulge always gives 0 here.
-                    arc.ArcSize = sb > 1 ? 1 : 0;
+                    // the large arc. The sign only gives the direction, so its magnitude is tested.
+                    arc.ArcSize = Math.Abs(sb) > 1 ? 1 : 0;
 
                     //Reset the  X and Y co-ordinates to Origin points x and y
                     x = x1;
