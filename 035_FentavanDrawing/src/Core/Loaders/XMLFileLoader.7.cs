@@ -175,7 +175,7 @@ namespace Fentavan.Drawing.Core.Loaders
              a.name == "pxmPartOperationGeometry")?.rect;
 
 
-            if (box != null)
+            if (box != null && this.PartContour != null)
 
             {
 
