@@ -345,21 +345,21 @@ namespace Fentavan.Drawing.Core.Loaders
             var pointX = rotatedPoint[0];
             var pointY = rotatedPoint[1];
             var pointZ = rotatedPoint[2];
-            // The checks run in a fixed order, and every test is an exact float equality. A point
+            // The checks run in a fixed order, and every test allows a small rounding tolerance. A point
             // at X 0 and Y 0 gives 1, not 3. A point that matches no side returns 0.
-            if (pointX == 0)
+            if (Math.Abs(pointX) < 1e-3)
             {
                 Wgtype = 1;
             }
-            else if (pointY == 0)
+            else if (Math.Abs(pointY) < 1e-3)
             {
                 Wgtype = 3;
             }
-            else if (pointX == Mflength)
+            else if (Math.Abs(pointX - Mflength) < 1e-3)
             {
                 Wgtype = 2;
             }
-            else if (pointY == Mfwidth)
+            else if (Math.Abs(pointY - Mfwidth) < 1e-3)
             {
                 Wgtype = 4;
             }
