@@ -18,18 +18,20 @@ namespace Fentavan.Drawing.Core.Maths
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GenerateCheckCodeNum(int codeCount, List<string> codeNums)
         {
-            string str = GenerateCheckCodeNum(codeCount);
+            int len = Math.Max(codeCount, 0);
+            if (codeNums.Where(c => c != null && c.Length == len && c.All(ch => ch >= '0' && ch <= '9')).Distinct().Count() >= Math.Pow(10, len))
+            {
+                throw new InvalidOperationException("Every code of this length is already in codeNums.");
+            }
+            string str;
             // Draws again until the code is not already in codeNums. The returned code is always
             // appended to codeNums, so later calls also avoid it.
-            if (codeNums.Contains(str))
+            do
             {
-                return GenerateCheckCodeNum(codeCount, codeNums);
-            }
-            else
-            {
-                codeNums.Add(str);
-                return str;
-            }
+                str = GenerateCheckCodeNum(codeCount);
+            } while (codeNums.Contains(str));
+            codeNums.Add(str);
+            return str;
         }
 
         /// <summary>
