@@ -44,7 +44,7 @@ namespace Fentavan.Drawing.Core.Maths
             var n1 = Normalize(v1);
             var n2 = Normalize(v2);
             // The result is in the range 0 to π and is the same whichever vector comes first.
-            return System.Math.Acos(Dot(n1, n2));
+            return System.Math.Acos(System.Math.Max(-1.0, System.Math.Min(1.0, Dot(n1, n2))));
         }
 
 
