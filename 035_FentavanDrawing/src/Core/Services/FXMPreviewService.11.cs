@@ -298,11 +298,11 @@ namespace Fentavan.Drawing.Core.Services
                 }
                 else if (item.Item3 == DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HYP)
                 {
-                    itemRect = SKRect.Create(item.Item1.X - item.Item2 / 2, item.Item1.Y, item.Item4, item.Item2);
+                    itemRect = SKRect.Create(item.Item1.X - item.Item2 / 2, item.Item1.Y, item.Item2, item.Item4);
                 }
                 else if (item.Item3 == DrillTYPEDescibe.PARTMACHININGITEMSDRILL_HYN)
                 {
-                    itemRect = SKRect.Create(item.Item1.X - item.Item2 / 2, item.Item1.Y - item.Item4, item.Item4, item.Item2);
+                    itemRect = SKRect.Create(item.Item1.X - item.Item2 / 2, item.Item1.Y - item.Item4, item.Item2, item.Item4);
                 }
                 else
                 {
@@ -540,7 +540,7 @@ namespace Fentavan.Drawing.Core.Services
             svpPatternContent.Children.Add(line1);
             svpPatternContent.Children.Add(line2);
             svpPatternContent.ID = Encoding.UTF8.GetString(Convert.FromBase64String("MzkzNTg1YzgtOThiYS00ODg0LWJhZDQtODRlNzU1MDRkYWQx"));
-            svpPatternContent.PatternUnits = SvgCoordinateUnits.ObjectBoundingBox;
+            svpPatternContent.PatternUnits = SvgCoordinateUnits.UserSpaceOnUse;
             return svpPatternContent;
         }
         /// <summary>
