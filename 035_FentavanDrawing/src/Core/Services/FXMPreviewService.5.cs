@@ -159,7 +159,7 @@ namespace Fentavan.Drawing.Core.Services
         public static bool IsNumeric(string value)
         {
             // The result is false for null or empty input before the pattern is tried.
-            return !string.IsNullOrEmpty(value) && Regex.IsMatch(value, @"^[+-]?//d*//.?[0-9]{0,2}$");
+            return !string.IsNullOrEmpty(value) && Regex.IsMatch(value, @"^[+-]?\d*\.?[0-9]{0,2}$");
         }
         /// <summary>
         /// PARTMACHININGITEMSMILL
