@@ -73,7 +73,7 @@ namespace Fentavan.Drawing.Core.Services
             {
                 // i counts down, so OFFSET * i is negative and each centre is stepped from SP in
                 // the opposite direction along the 45° line.
-                for (int i = -1; i >= offSet; i--)
+                for (int i = -1; i >= -offSet; i--)
                 {
                     // Calculate center of drills
                     var kk = AngleHelper.GetEndPointByTrigonometric(baseAngle, pp, newDrill.OFFSET * i);
