@@ -48,10 +48,10 @@ namespace Fentavan.Drawing.Core.Services
                     temp = up_groove.Max(item => item.Item2.Y);
                     newY = temp + _index * this._scaledSize;
                     start = 0;
-                    // The chain runs left to right in order of end-point Y. Each segment starts
+                    // The chain runs left to right in order of shifted end-point X. Each segment starts
                     // where the previous groove's shifted X ended, which is why start is updated
                     // after drawing.
-                    foreach (var gr in up_groove.OrderBy(item => item.Item2.Y))
+                    foreach (var gr in up_groove.OrderBy(item => item.Item2.X - item.Item3 / 2))
                     {
                         // Shifting X back by half of Item3 measures to the groove's edge rather
                         // than its centre line. For example, X 100 and Item3 8 give 96.
