@@ -346,7 +346,7 @@ public partial class FXMPreviewService
         var marker = new SvgMarker()
         {
             ID = id,
-            ViewBox = new SvgViewBox(0, 0, 20, 20),
+            ViewBox = new SvgViewBox(-20, 0, 20, 20),
             RefX = 0f,
             RefY = 10f,
             Orient = new SvgOrient(true),
