@@ -405,13 +405,21 @@ namespace Fentavan.Drawing
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string MPRCoordinateConvert(string mprFile, FileParameter fileParameter, bool isfilter = true)
         {
-            // IsFilter is forced to true here and stays set on the caller's FileParameter, so
-            // later calls that reuse the object also filter.
-            fileParameter.IsFilter = true;
-            IProcessFile process = new ProcessFile(fileParameter);
-            // The result is the MPR content with coordinates split by long and short edge, taken
-            // from the matching FXM file.
-            return process.MPRCoordinateConvert(mprFile);
+            // IsFilter is taken from isfilter for this call only, and the caller's FileParameter
+            // gets its previous value back afterwards.
+            bool previousFilter = fileParameter.IsFilter;
+            fileParameter.IsFilter = isfilter;
+            try
+            {
+                IProcessFile process = new ProcessFile(fileParameter);
+                // The result is the MPR content with coordinates split by long and short edge, taken
+                // from the matching FXM file.
+                return process.MPRCoordinateConvert(mprFile);
+            }
+            finally
+            {
+                fileParameter.IsFilter = previousFilter;
+            }
         }
 
         /// <summary>
