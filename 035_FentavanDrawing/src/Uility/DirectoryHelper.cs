@@ -34,7 +34,7 @@ namespace Fentavan.Drawing.Uility
                 {
                     // The child folder name is taken from the last backslash onward, leading
                     // backslash included, e.g. "C:\a\sub" appended to "D:\t" gives "D:\t\sub".
-                    Copy(directory, targetPath + directory.Substring(directory.LastIndexOf("\\", StringComparison.Ordinal)));
+                    Copy(directory, targetPath + directory.Substring(directory.LastIndexOf("\\", StringComparison.Ordinal)), searchPatterns);
                 }
             }
 
@@ -55,8 +55,8 @@ namespace Fentavan.Drawing.Uility
                     }
                 }
                 // When patterns are given, only matching files are copied and the copy-all step
-                // below is skipped; subfolders are still copied in full beforehand, since the
-                // recursive call passes no patterns.
+                // below is skipped; subfolders are filtered the same way, since the recursive call
+                // passes the patterns on.
                 return;
             }
 
