@@ -139,6 +139,10 @@ namespace Fentavan.Drawing.Uility
                     md5Provider.TransformFinalBlock(fileData, 0, (int)blockSize);
                 }
             }
+            if (fileReader.Length == 0)
+            {
+                md5Provider.TransformFinalBlock(fileData, 0, 0);
+            }
             fileReader.Close();
             var result = md5Provider.Hash;
             md5Provider.Clear();
@@ -279,9 +283,12 @@ namespace Fentavan.Drawing.Uility
                 }
                 if (t1.GetDirectories().Length != 0)
                 {
-                    // The recursive call's result is not merged into dir, so files deeper than the
-                    // first level of subfolders do not appear in the returned dictionary.
-                    GetAllSubDirectoryAndFile(t1.FullName, extensionStrs);
+                    // The recursive call's result is merged into dir; the indexer is used because
+                    // the result repeats the files of t1 that are already in dir.
+                    foreach (var kv in GetAllSubDirectoryAndFile(t1.FullName, extensionStrs))
+                    {
+                        dir[kv.Key] = kv.Value;
+                    }
                 }
             }
             return dir;
@@ -337,7 +344,7 @@ namespace Fentavan.Drawing.Uility
             path.CheckNotNullOrEmpty(nameof(path));
 
             //判断是否为文件夹
-            if (new FileInfo(path).Attributes == FileAttributes.Directory)
+            if (Directory.Exists(path))
             {
                 return true;
             }
@@ -770,11 +777,11 @@ namespace Fentavan.Drawing.Uility
                 msg = string.Empty;
                 if (File.Exists(filePath))
                 {
-                    using ( var sr = new FileStream(filePath,FileMode.Open ))
+                    using ( var sr = new FileStream(filePath,FileMode.Open, FileAccess.Read, FileShare.Read ))
                     {
                         // Reads the whole file into one array; the cast to int limits this to
-                        // files under 2 GiB. FileMode.Open with the default access opens for read
-                        // and write, so a read-only file lands in the catch.
+                        // files under 2 GiB. The file is opened for reading only, so a read-only
+                        // file can be read.
                         var result = new Byte[(int)sr.Length];
                         // The count returned by Read is not checked.
                         sr.Read(result,0, result.Length);
