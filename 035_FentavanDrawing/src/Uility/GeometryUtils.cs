@@ -311,7 +311,7 @@ namespace Fentavan.Drawing.Uility
 
             double angleDifference = endAngle - startAngle;
             if (DS == "1" || DS == "G03")
-                angleDifference -= 2 * Math.PI;
+                angleDifference = -angleDifference;
             // Adding 2pi and taking the remainder folds the difference into [0, 2pi), so the bulge
             // tan(sweep/4) lies in [0, 1).
             angleDifference = (angleDifference + 2 * Math.PI) % (2 * Math.PI);
@@ -342,7 +342,7 @@ namespace Fentavan.Drawing.Uility
             // direction code; a zero original bulge returns 0.
             double angleDifference = endAngle - startAngle;
             if (Math.Sign(originalBulge) < 0)
-                angleDifference -= 2 * Math.PI;
+                angleDifference = -angleDifference;
             angleDifference = (angleDifference + 2 * Math.PI) % (2 * Math.PI);
 
             return Math.Tan(angleDifference / 4.0) * Math.Sign(originalBulge);
@@ -467,9 +467,9 @@ namespace Fentavan.Drawing.Uility
             double result = 0.0;
             if (points.Length > 2)
             {
-                // The previous point starts at the origin, so the first term pairs the first point
-                // with (0,0) and no closing term back to the first point is added.
-                double nextY = 0; double nextX = 0;
+                // The previous point starts at the last point, so the first term is the closing
+                // edge from the last point back to the first.
+                double nextY = points[points.Length - 1].Y; double nextX = points[points.Length - 1].X;
                 for (int i = 0; i < points.Length; i++)
                 {
                     result += -0.5 * (points[i].Y + nextY) * (points[i].X - nextX);
