@@ -102,19 +102,16 @@ namespace Fentavan.Drawing.Uility
                         GeometryUtils.ContourPoint p0 = new GeometryUtils.ContourPoint(p1[0], p1[1]);
                         GeometryUtils.ContourPoint p3 = new GeometryUtils.ContourPoint(p2[0], p2[1]);
 
-                        // The step count is overwritten with the whole-number arc length, giving
-                        // about one point per unit of length. An arc shorter than 1 adds no
-                        // points.
-                        stepNumber = (int)bulgeLength;
-
-                        // Sampling starts at i = 0, so the arc's start point is emitted and its
-                        // end point p2 is not.
-                        for (int i = 0; i < stepNumber; i++)
+                        // The arc is split into stepNumber steps. Sampling starts at i = 1, since
+                        // the arc's start point was already emitted, and the end point p2 is
+                        // always added after the intermediate points.
+                        for (int i = 1; i < stepNumber; i++)
                         {
                             GeometryUtils.ContourPoint ve = GeometryUtils.ExtendArcCutCirc(p0, p3, radius, bulge, i * (bulgeLength / stepNumber));
 
                             lineList.Add(new double[] { ve.X, ve.Y, p2[2] });
                         }
+                        lineList.Add(p2);
                     }
 
                     // Only non-null segments advance the previous point.
