@@ -85,8 +85,8 @@ namespace Fentavan.FileCuttingProcess.Converter
             if (cutImageConfig.SawImageConfig.ShowHeader)
             {
                 svgDocument.Height += 100;
-                // The board is moved down 100 to leave room for the header.
-                footerSvg.Transforms = CalcTransforms(new PointF(0, 100));
+                // The board is moved down below the header texts (baseline 130, font size 35).
+                footerSvg.Transforms = CalcTransforms(new PointF(0, 130 + 35));
                 svgAll.Children.Add(GetSvgHeader());
             }
 
@@ -695,9 +695,9 @@ namespace Fentavan.FileCuttingProcess.Converter
             }
 
             // With less than 20 width units per character, OriStrCmd is shown instead. Example:
-            // width 300 with a 20-character label gives 15. A label that is still empty here makes
-            // this division throw.
-            if (brother.bolckSize.Width / str.Length < 20)
+            // width 300 with a 20-character label gives 15. A label that is still empty here is
+            // kept as it is.
+            if (!string.IsNullOrEmpty(str) && brother.bolckSize.Width / str.Length < 20)
             {
                 str = brother.bolckSize.OriStrCmd;
             }
