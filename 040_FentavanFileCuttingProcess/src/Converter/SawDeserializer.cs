@@ -446,12 +446,12 @@ namespace Fentavan.FileCuttingProcess.Converter
         {
             // The part reference is the first non-empty piece once '<', '>', ',' and '*' are
             // treated as separators.
-            string partBoardId = str.Replace('<', '@').Replace('>', '@').Replace(',', '@').Replace('*', '@')
+            string partBoardId = str.Replace("X*", "").Replace('<', '@').Replace('>', '@').Replace(',', '@').Replace('*', '@')
                 .Split('@').FirstOrDefault(x => !string.IsNullOrEmpty(x));
             string PartId = partBoardId;
             // "X*" in a token means the part is placed with width and height swapped. "+X" means
             // it refers to an offcut (XBRD) rather than a part (PNL).
-            bool IsExChangeWH = partBoardId.Contains("X*");
+            bool IsExChangeWH = str.Contains("X*");
             bool IsRemnantBoard = partBoardId.Contains("+X");
             // Token numbers are 1-based into PartList or RemanBoardList. "X*12" refers to part 12,
             // and "+X3" refers to offcut 3.
@@ -677,6 +677,12 @@ namespace Fentavan.FileCuttingProcess.Converter
                         break;
                     case '*':
                         {
+                            if (currentStr == "X")
+                            {
+                                strBuilder.Append(str[i]);
+                                break;
+                            }
+
                             currentStr = currentStr.Replace("X*", "");
                             if (currentStr.Contains("X"))
                             {
