@@ -442,10 +442,10 @@ namespace Fentavan.GraphicDisplay.Core
                 // children, ahead of the items.
                 for (int n = 1; n < this._models.Children.Count; n++)
                 {
-                    // Every child after the light is treated as a Visual3DBase and used without a
-                    // null check, so it fails on any other kind of item, such as the coordinate
-                    // system that LoadData(int) adds.
+                    // Every child after the light that is a Visual3DBase is reset. Other kinds of
+                    // item, such as the coordinate system that LoadData(int) adds, are skipped.
                     Visual3DBase item = this._models.Children[n] as Visual3DBase;
+                    if (item == null) continue;
                     // Subtracts only the stored offset and then clears it. Items that were never
                     // moved have a zero Translate2, so they stay where they are.
                     item.Rotate.Translate = item.Rotate.Translate - item.Rotate.Translate2;
@@ -471,8 +471,8 @@ namespace Fentavan.GraphicDisplay.Core
             this._viewport3D.IsViewCubeEdgeClicksEnabled = this._isViewCubeEdgeClicksEnabled;
             this._viewport3D.ShowViewCube = this._showViewCube;
 
-            // The up direction is applied to the viewport only here. SetUpDirection stores the new
-            // value and calls LoadCamera, which does not read it.
+            // The up direction is applied to the viewport here and again by SetUpDirection.
+            // LoadCamera applies it to the camera.
             this._viewport3D.ModelUpDirection = _upDirection;
             this._viewport3D.Background = Brushes.White;
 
@@ -518,6 +518,7 @@ namespace Fentavan.GraphicDisplay.Core
         public void LoadCamera()
         {
             this._viewport3D.Camera.LookDirection = _lookDirection;
+            this._viewport3D.Camera.UpDirection = _upDirection;
             // Places the camera at _cameraDistance from _lookAt along LookDirection, with no
             // animation (0). LookDirection is set just before this, so the new direction is the
             // one used.
@@ -531,8 +532,8 @@ namespace Fentavan.GraphicDisplay.Core
         public void LoadData()
         {
             SetCubeText();
-            // An empty list leaves the current children in place. ClearItem therefore empties the
-            // list but does not clear what is already on screen.
+            // An empty list leaves the current children in place. ClearItem therefore clears the
+            // children itself before calling this.
             if (_items.Count > 0)
             {
                 // The light is added again here, so SetLight must call LoadData for a new light to
@@ -592,6 +593,7 @@ namespace Fentavan.GraphicDisplay.Core
         public void ClearItem()
         {
             _items.Clear();
+            this._models.Children.Clear();
             LoadData();
         }
         /// <summary>
@@ -724,6 +726,7 @@ namespace Fentavan.GraphicDisplay.Core
         public void SetUpDirection(Vector3D upDirection)
         {
             _upDirection = upDirection;
+            this._viewport3D.ModelUpDirection = _upDirection;
             LoadCamera();
         }
 
@@ -804,9 +807,9 @@ namespace Fentavan.GraphicDisplay.Core
                 }
                 else
                 {
-                    // Any other visual hit is assumed to be a Visual3DBase. A different type, such
-                    // as the coordinate system, gives null here and throws.
-                    barcode = (result.Visual as Visual3DBase).Barcode;
+                    // Any other visual hit that is a Visual3DBase gives its barcode. A different
+                    // type, such as the coordinate system, leaves the barcode empty.
+                    barcode = result.Visual is Visual3DBase ? ((Visual3DBase)result.Visual).Barcode : "";
                     break;
                 }
                
@@ -826,10 +829,12 @@ namespace Fentavan.GraphicDisplay.Core
             if (String.IsNullOrEmpty(barcode))
                 return;
 
-            // Index 0 is the light and is skipped. Each remaining child must be a Visual3DBase.
+            // Index 0 is the light and is skipped. Remaining children that are not a Visual3DBase
+            // are skipped too.
             for (int n = 1; n < this._models.Children.Count; n++)
             {
                 Visual3DBase item = this._models.Children[n] as Visual3DBase;
+                if (item == null) continue;
                 if (item.Barcode == barcode)
                 {
                     // The matching item gets its own material and every other item gets its
