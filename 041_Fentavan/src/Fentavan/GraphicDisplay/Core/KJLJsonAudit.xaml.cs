@@ -124,7 +124,7 @@ namespace Fentavan.GraphicDisplay.Core
         /// <summary>
         /// Rebuilds the scene from _items: the light first, then each item named obj1, obj2 and so
         /// on in list order. With an empty list the old scene is left as it is, so ClearItem clears
-        /// the list but does not empty the viewport.
+        /// the scene itself before calling this.
         /// </summary>
         public void LoadData()
         {
@@ -170,6 +170,7 @@ namespace Fentavan.GraphicDisplay.Core
         public void ClearItem()
         {
             _items.Clear();
+            _models.Children.Clear();
             LoadData();
         }
 
@@ -190,12 +191,13 @@ namespace Fentavan.GraphicDisplay.Core
 
         /// <summary>
         /// LookDirection is set before CameraHelper.LookAt so that the camera position is worked
-        /// out along the new direction at _cameraDistance from _lookAt. The up direction is not
-        /// applied here; SetUpDirection stores it only for the next LoadView.
+        /// out along the new direction at _cameraDistance from _lookAt. The up direction is
+        /// applied to the camera here.
         /// </summary>
         public void LoadCamera()
         {
             _viewport3D.Camera.LookDirection = _lookDirection;
+            _viewport3D.Camera.UpDirection = _upDirection;
             CameraHelper.LookAt(_viewport3D.Camera, _lookAt, _cameraDistance, 0);
             _viewport3D.Camera.FarPlaneDistance = _farPlaneDistance;
             _viewport3D.Camera.NearPlaneDistance = _nearPlaneDistance;
@@ -252,6 +254,7 @@ namespace Fentavan.GraphicDisplay.Core
         public void SetUpDirection(Vector3D upDirection)
         {
             _upDirection = upDirection;
+            _viewport3D.ModelUpDirection = _upDirection;
             LoadCamera();
         }
 
@@ -315,11 +318,12 @@ namespace Fentavan.GraphicDisplay.Core
             }
             if (x == 0)
             {
-                // Index 0 is the light. Every other child is assumed to be a Visual3DBase, and
-                // anything else would fail on the null cast.
+                // Index 0 is the light. Children that are not a Visual3DBase are skipped.
                 for (int i = 1; i < _models.Children.Count; i++)
                 {
                     Visual3DBase visual3DBase = _models.Children[i] as Visual3DBase;
+                    if (visual3DBase == null)
+                        continue;
                     visual3DBase.Rotate.Translate -= visual3DBase.Rotate.Translate2;
                     visual3DBase.LoadData();
                     visual3DBase.Rotate.Translate2 = new Vector3D();
@@ -382,6 +386,8 @@ namespace Fentavan.GraphicDisplay.Core
             for (int i = 1; i < _models.Children.Count; i++)
             {
                 Visual3DBase visual3DBase = _models.Children[i] as Visual3DBase;
+                if (visual3DBase == null)
+                    continue;
                 if (visual3DBase.Barcode == barcode)
                 {
                     visual3DBase.GeometryModel.BackMaterial = visual3DBase.Material;
