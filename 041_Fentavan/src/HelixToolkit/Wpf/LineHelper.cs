@@ -554,7 +554,7 @@ namespace HelixToolkit.Wpf
             }
             else if (direction == 6)
             {
-                if ((isNoClockWise && (direction2 > 6 || direction2 < 2)) || !isNoClockWise && (direction2 < 6 || direction2 > 2))
+                if ((isNoClockWise && (direction2 > 6 || direction2 < 2)) || !isNoClockWise && (direction2 < 6 && direction2 > 2))
                 {
                     isRepaeat = true;
                 }
