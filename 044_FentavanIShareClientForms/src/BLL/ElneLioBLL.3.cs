@@ -15,19 +15,19 @@ namespace BLL
         /// <summary>
         /// 创建库存数据
         /// </summary>
-        public async void CreateStackData()
+        public void CreateStackData()
         {
-            // The method returns no task, so the caller cannot wait for the server build to finish
-            // or observe its failure.
-            await _elneLioAppService.CreateStackData();
+            // The method returns no task, so it blocks until the server build finishes
+            // and lets any failure surface to the caller.
+            _elneLioAppService.CreateStackData().GetAwaiter().GetResult();
         }
         /// <summary>
         /// 创建待上料数据
         /// </summary>
-        public async void CreateLoadMaterialData()
+        public void CreateLoadMaterialData()
         {
-            // As with the stock build, the caller gets no task to await.
-            await _elneLioAppService.CreateLoadMaterialData();
+            // As with the stock build, this blocks until the server call completes.
+            _elneLioAppService.CreateLoadMaterialData().GetAwaiter().GetResult();
         }
         /// <summary>
         /// 获取待上料板件
