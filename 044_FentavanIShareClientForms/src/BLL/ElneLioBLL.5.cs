@@ -86,9 +86,9 @@ namespace BLL
                         dynamic b = sss;
                         b.TotalNum += Convert.ToInt32(PTN[3]);
 
-                        // This adds the running TotalNum, not this line's count. With thickness
-                        // 18, patterns of 3 then 2 pieces give 54, then 54 + 5*18 = 144.
-                        b.Height += b.TotalNum * b.Thickness;
+                        // This adds this line's count. With thickness 18, patterns of 3 then 2
+                        // pieces give 54, then 54 + 2*18 = 90.
+                        b.Height += Convert.ToInt32(PTN[3]) * b.Thickness;
                         try
                         {
 
@@ -122,9 +122,8 @@ namespace BLL
                     {
                         if (item22.Contains(value))
                         {
-                            // This selects the pattern whose picNum key equals the board's key,
-                            // not its MaterialIndex.
-                            foreach (var item3 in ptn2Dict.Where(f => f.Key == value.Key).ToDictionary(x => x.Key, x => x.Value))
+                            // This selects the patterns whose MaterialIndex equals the board's key.
+                            foreach (var item3 in ptn2Dict.Where(f => Convert.ToInt32((string)((dynamic)f.Value).MaterialIndex) == value.Key).ToDictionary(x => x.Key, x => x.Value))
                             {
                                 ((dynamic)item3.Value).Colortype = 1;
                             }
@@ -132,7 +131,7 @@ namespace BLL
                         }
                         else
                         {
-                            foreach (var item3 in ptn2Dict.Where(f => f.Key == value.Key).ToDictionary(x => x.Key, x => x.Value))
+                            foreach (var item3 in ptn2Dict.Where(f => Convert.ToInt32((string)((dynamic)f.Value).MaterialIndex) == value.Key).ToDictionary(x => x.Key, x => x.Value))
                             {
                                 ((dynamic)item3.Value).Colortype = 0;
                             }
