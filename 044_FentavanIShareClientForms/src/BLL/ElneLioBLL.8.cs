@@ -97,7 +97,7 @@ namespace BLL
             {
                 if (orderedItems == null)
                 {
-                    orderedItems = stackDatas.OrderBy(x =>
+                    Func<dynamic, object> firstKey = x =>
                     {
                         foreach (KeyValuePair<string, object> key in (IDictionary<string, object>)x)
                         {
@@ -107,7 +107,8 @@ namespace BLL
                             }
                         }
                         return (object)(-1);
-                    });
+                    };
+                    orderedItems = item.SortModel == "倒序" ? stackDatas.OrderByDescending(firstKey) : stackDatas.OrderBy(firstKey);
                 }
                 if (item.SortModel == "正序")
                 {
