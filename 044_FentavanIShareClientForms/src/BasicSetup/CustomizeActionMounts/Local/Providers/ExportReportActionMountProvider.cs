@@ -50,7 +50,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Pr
                 var fileName = Path.Combine(model.ExportFilePath, $"{value}.{model.ExportFileType}");
                 var stiReportExportReport = (StiReport)operationResult.Data;
                 if (model.ReportName.Contains("{{") && model.ReportName.Contains("}}") ||
-                    model.ExportFilePath.Contains("{{") && model.ReportName.Contains("}}"))
+                    model.ExportFilePath.Contains("{{") && model.ExportFilePath.Contains("}}"))
                 {
                     DirectoryHelper.CreateDirectory(model.ExportFilePath.GetReportNameAndPath(stiReportExportReport.DataStore));
                     fileName = Path.Combine(model.ExportFilePath.GetReportNameAndPath(stiReportExportReport.DataStore),
