@@ -61,9 +61,9 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeActionMounts.Local.Pr
                 for (var i = 0; i < dt.Rows.Count; i++)
                 {
                     var splitName = dt.Rows[i][model.ReportSplitName];
-                    if (splitName == null)
+                    if (string.IsNullOrEmpty(Convert.ToString(splitName)))
                     {
-                        return;
+                        continue;
                     }
                     var dataStore = new StiDataCollection();
                     dataStore.RegData(dt.TableName, dt.TableName, ConvertDataRowToDataTable(dt.Rows[i]));
