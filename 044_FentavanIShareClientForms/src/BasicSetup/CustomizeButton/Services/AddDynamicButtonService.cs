@@ -183,7 +183,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.CustomizeButton.Services
 
                                 StiReport report = reportOutputData.Data as StiReport;
 
-                                if ((dto.ReportName.Contains("{{") && dto.ReportName.Contains("}}")) || (dto.ExportFilePath.Contains("{{") && dto.ReportName.Contains("}}")))
+                                if ((dto.ReportName.Contains("{{") && dto.ReportName.Contains("}}")) || (dto.ExportFilePath.Contains("{{") && dto.ExportFilePath.Contains("}}")))
                                 {
                                     DirectoryHelper.CreateDirectory(dto.ExportFilePath.GetReportNameAndPath(report.DataStore));
                                     filePathAndName = Path.Combine(dto.ExportFilePath.GetReportNameAndPath(report.DataStore),dto.ReportName.GetReportNameAndPath(report.DataStore) + "." + dto.ExportFileType.ToString());
