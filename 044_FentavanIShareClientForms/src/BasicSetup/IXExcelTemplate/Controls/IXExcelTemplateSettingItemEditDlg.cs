@@ -90,7 +90,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Controls
         /// <param name="e"></param>
         private void lue_SelItem_EditValueChanged(object sender, EventArgs e)
         {
-            var key = lue_SelItem.EditValue.ToString();
+            var key = lue_SelItem.EditValue?.ToString() ?? string.Empty;
             RefreshValue(key);
         }
 
