@@ -72,7 +72,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Services
             using (FileStream file = System.IO.File.Open(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
             {
                 string fileType = Path.GetExtension(filePath);
-                if (fileType.Equals(".xlsx", StringComparison.OrdinalIgnoreCase))
+                if (!fileType.Equals(".xls", StringComparison.OrdinalIgnoreCase))
                 {
                     //2007版本
                     xssfworkbook = new XSSFWorkbook(file);
@@ -168,7 +168,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Services
                     int showIndex = iXExcelTemplateDetailDto.ShowIndex - 1;
                     // ShowIndex is 1-based; columns past the row's last cell are left unset,
                     // giving DBNull in the grid.
-                    if (showIndex < row.LastCellNum)
+                    if (showIndex < row.LastCellNum && showIndex >= 0)
                     {
                         var cell = row.GetCell(showIndex);
                         if (cell == null)
