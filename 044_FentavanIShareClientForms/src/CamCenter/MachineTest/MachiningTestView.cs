@@ -582,7 +582,7 @@ namespace Fentavan.iShare.Client.Forms.CamCenter.MachineTest
         }
 
         /// <summary>
-        /// Builds a JSON template from a fixed PXM file and writes it as the order name plus
+        /// Builds a JSON template from the order's PXM file and writes it as the order name plus
         /// ".json" in the machine's output folder. It checks the same selection rules as the test
         /// button.
         /// </summary>
@@ -594,9 +594,9 @@ namespace Fentavan.iShare.Client.Forms.CamCenter.MachineTest
                 XtraMessageBox.Show(L["CamCenter::ProcessType:SelectOrderAndMachiNameNotNull"]);
                 return;
             }
-            var pxmPath = "C:\\Users\\jdoe\\Desktop\\PXM_20220803559_01_CADOUTPUT (3).xml";
-             // The settings are fetched, but the result is not used.
-             await _splitOrderSettingsAppService.GetAsync();
+             // The settings give the folder of the order's PXM file.
+             var configInfo = await _splitOrderSettingsAppService.GetAsync();
+            var pxmPath = System.IO.Path.Combine(configInfo.ImportOrderSettingDto.MPRPath, viewModel.NAME, "PXM", $"PXM_{viewModel.NAME}_01_CADOUTPUT.xml");
             var machineCategory = await _machineCategoriesAppService.GetAsync((Guid)this.MachiNamelookUpEdit.EditValue);
             var machiningTypeViewModel = await _machiningTypesAppService.GetAsync(machineCategory.MachiningTypeId.Value);
             if (string.IsNullOrWhiteSpace(machineCategory.OutputFilePath) || string.IsNullOrWhiteSpace(machineCategory.OutputFileSuffix))
@@ -617,7 +617,7 @@ namespace Fentavan.iShare.Client.Forms.CamCenter.MachineTest
                 if (pxmModel != null && pxmModel.Count > 0)
                 {
                     var partJson = JsonConvert.SerializeObject(pxmModel);
-                    var VMJson = JsonConvert.SerializeObject(await _jsonTemplate.GetJsonTemplate("20220803559", pxmPath, _languagesType));
+                    var VMJson = JsonConvert.SerializeObject(await _jsonTemplate.GetJsonTemplate(viewModel.NAME, pxmPath, _languagesType));
                     fileStr = processAService.ProcessPXMToJsonFile(partJson, VMJson, settingStr);
                 }
             }
