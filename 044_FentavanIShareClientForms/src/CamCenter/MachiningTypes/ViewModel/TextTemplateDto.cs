@@ -11,13 +11,13 @@ namespace Fentavan.iShare.Client.Forms.CamCenter.MachiningTypes.ViewModel
     public class TextTemplateDto
     {
         /// <summary>
-        /// The assembly directive loads the domain library from this absolute path when the
+        /// The assembly directive loads the domain library from the application's base directory when the
         /// template is transformed, so that file must exist at that location on the machine running
         /// the transform.
         /// </summary>
         public string textTemplat = "<#@ template debug=\"false\" hostSpecific=\"true\"  language=\"C#\" #>"
         + Environment.NewLine
-        + "<#@ assembly name=\"F:\\fentavan.DataCamcenter\\Fentavan.DataCamCenter\\bin\\Debug\\netstandard2.0\\Fentavan.DataCamCenter.dll\" #>"
+        + "<#@ assembly name=\"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Fentavan.DataCamCenter.dll") + "\" #>"
         + Environment.NewLine
         + "<#@ import namespace=\"Fentavan.DataCamCenter.Application.Domain\" #>"
         + Environment.NewLine
