@@ -262,11 +262,10 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                         var token = await _fileDescriptorAppService.GetDownloadTokenAsync(fileData.Id);
                         using (var file = await _iShareFileDescriptorAppService.DownloadAsync(fileData.Id, token.Token))
                         {
-                            // A file counts as SVG when its name contains "svg" anywhere, not only
-                            // as the extension. SVG files are written to the temp folder so that
-                            // SvgDocument can open them by path. Raster files are decoded straight
-                            // from the stream.
-                            if (file.FileName.Contains("svg"))
+                            // A file counts as SVG by its .svg extension. SVG files are written to
+                            // the temp folder so that SvgDocument can open them by path. Raster
+                            // files are decoded from the stream.
+                            if (string.Equals(Path.GetExtension(file.FileName), ".svg", StringComparison.OrdinalIgnoreCase))
                             {
                                 FentavanFileDownloadDto input = new FentavanFileDownloadDto()
                                 {
@@ -298,7 +297,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                             }
                             else
                             {
-                                Image each_image = Image.FromStream(file.GetStream());
+                                Image each_image;
+                                using (var srcImage = Image.FromStream(file.GetStream()))
+                                {
+                                    each_image = new Bitmap(srcImage);
+                                }
                                 group1.Items.Add(new DevExpress.XtraBars.Ribbon.GalleryItem(each_image, fileData.Name, ""));
                             }
 
