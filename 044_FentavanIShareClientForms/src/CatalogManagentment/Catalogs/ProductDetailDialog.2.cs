@@ -77,7 +77,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                             var token = await _fileDescriptorAppService.GetDownloadTokenAsync(fileData.Id);
                             using (var file = await _iShareFileDescriptorAppService.DownloadAsync(fileData.Id, token.Token))
                             {
-                                Image img = Image.FromStream(file.GetStream());
+                                Image img;
+                                using (var srcImage = Image.FromStream(file.GetStream()))
+                                {
+                                    img = new Bitmap(srcImage);
+                                }
                                 newGroup.Items.Add(new GalleryItem(img, fileData.Name, ""));
                             }
                         }
@@ -287,7 +291,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                         dto2.PackageCode = model.PackageCode;
                         dto2.SourcePackageCode = model.SourcePackageCode;
                         dto2.ImageType = CatalogProductAttachments.ImageType.Package;
-                        await _catalogProductAttachmentsAppService.CreateAsync(dto2);
+                        partDto = await _catalogProductAttachmentsAppService.CreateAsync(dto2);
                     }
                     if (allowedExtensions.Contains(System.IO.Path.GetExtension(filename)))
                     {
@@ -296,10 +300,8 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                         galleryControl1.Gallery.ShowGroupCaption = false;
                         GalleryItemGroup group = new GalleryItemGroup();
                         galleryControl1.Gallery.Groups.Add(group);
-                        // The test looks for "svg" anywhere in the path, not only in the
-                        // extension, so a folder or name containing it is sent to the SVG
-                        // renderer.
-                        if (filename.Contains("svg"))
+                        // A file with the .svg extension is sent to the SVG renderer.
+                        if (string.Equals(System.IO.Path.GetExtension(filename), ".svg", StringComparison.OrdinalIgnoreCase))
                         {
                             var svg = SvgDocument.Open(filename);
                             var bitmap = svg.Draw();
@@ -462,7 +464,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                                 // SVG files are written to the temp folder and rendered from
                                 // there; other formats are decoded straight from the download
                                 // stream.
-                                if (file.FileName.Contains("svg"))
+                                if (string.Equals(System.IO.Path.GetExtension(file.FileName), ".svg", StringComparison.OrdinalIgnoreCase))
                                 {
                                     var model = new FentavanFileDownloadDto();
                                     model.Id = fileData.Id;
@@ -503,7 +505,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                                 }
                                 else
                                 {
-                                    Image img = Image.FromStream(file.GetStream());
+                                    Image img;
+                                    using (var srcImage = Image.FromStream(file.GetStream()))
+                                    {
+                                        img = new Bitmap(srcImage);
+                                    }
                                     group.Items.Add(new GalleryItem(img, fileData.Name, ""));
                                 }
                             }
