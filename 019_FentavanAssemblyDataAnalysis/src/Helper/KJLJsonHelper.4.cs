@@ -110,17 +110,17 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                     //判断长度X数值变换
                     if (boxt.X < 0)
                     {
-                        model.StartT.X = model.Rotate.Position.X + boxt.X;
+                        model.StartT.X = model.StartT.X + boxt.X;
                     }
                     //判断长度Y数值
                     if (boxt.Y < 0)
                     {
-                        model.StartT.Y = model.Rotate.Position.Y + boxt.Y;
+                        model.StartT.Y = model.StartT.Y + boxt.Y;
                     }
                     //判断长度Z数值
                     if (boxt.Z < 0)
                     {
-                        model.StartT.Z = model.Rotate.Position.Z + boxt.Z;
+                        model.StartT.Z = model.StartT.Z + boxt.Z;
                     }
 
                     var boxsize = Parent.BoxSize.Trans(transform.RotX, transform.RotY, transform.RotZ);
