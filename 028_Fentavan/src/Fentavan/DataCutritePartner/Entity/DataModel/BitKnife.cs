@@ -24,7 +24,7 @@ namespace Fentavan.DataCutritePartner.Entity.DataModel
             }
             set
             {
-                bitType = "A";
+                bitType = value;
             }
         }
 
