@@ -362,12 +362,12 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
             // The separators '<', '>', ',' and '*' all become '@', and the first non-empty token
             // is the part id. For example, "<3*2,4>" gives "3". Quantities and later ids in a
             // joined group are ignored for sizing.
-            var firstCmd = val.Replace("<", "@").Replace(">", "@").Replace(",", "@").Replace("*", "@").Split(new char[] { '@' }).FirstOrDefault(x => !string.IsNullOrEmpty(x));
+            var firstCmd = val.Replace(Symbol.CrossLine, "").Replace("<", "@").Replace(">", "@").Replace(",", "@").Replace("*", "@").Split(new char[] { '@' }).FirstOrDefault(x => !string.IsNullOrEmpty(x));
             var firstPartId = firstCmd;
 
             // The CrossLine marker swaps width and height, and the x marker selects the remnant
             // list instead of the part list.
-            bool isExChangeWH = firstCmd.Contains(Symbol.CrossLine);
+            bool isExChangeWH = val.Contains(Symbol.CrossLine);
             bool isRenamant = firstCmd.Contains(Symbol.x);
             // Ids in the file are 1-based, so 1 is subtracted before indexing. Text that is not an
             // integer after the markers are removed throws FormatException.
@@ -585,6 +585,12 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
                         continue;
 
                     case '*':
+                        // The '*' of a leading CrossLine marker belongs to the id, not to a quantity.
+                        if (Cmd == "X")
+                        {
+                            break;
+                        }
+
                         Cmd = Cmd.Replace(Symbol.CrossLine, "");
                         if (Cmd.Contains('X'))
                         {
