@@ -1364,9 +1364,9 @@ namespace Nesting.Boards
 				decimal[] array2 = BoardNester.NormalizeAndMeasure(nestPath2);
 				decimal length = array2[0];
 				decimal width = array2[1];
-				// Removed when its area exceeds the board's, or when its shortest side exceeds the
-				// board's longest, so no orientation fits.
-				bool flag = value < value2 || array.Max() < array2.Min();
+				// Removed when its area exceeds the board's, or when its longest side exceeds the
+				// board's longest or its shortest side the board's shortest, so no orientation fits.
+				bool flag = value < value2 || array.Max() < array2.Max() || array.Min() < array2.Min();
 				if (flag)
 				{
 					this.oversizedPaths.Add(nestPaths[i]);
