@@ -77,10 +77,9 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Services
             // FileShare.ReadWrite allows reading a workbook that Excel still has open.
             using (FileStream file = File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
-                // Only .xlsx and .xls are recognised; any other extension leaves both workbooks
-                // null, and the sheet lookup below then fails with a NullReferenceException.
+                // .xls is read as a 2003 workbook; any other extension is read as .xlsx.
                 string tempExtension = Path.GetExtension(filePath);
-                if (tempExtension.Equals(".xlsx", StringComparison.OrdinalIgnoreCase))
+                if (!tempExtension.Equals(".xls", StringComparison.OrdinalIgnoreCase))
                 {
                     xssfWorkbook = new XSSFWorkbook(file);
                 }
@@ -147,7 +146,7 @@ namespace Fentavan.iShare.Client.Forms.BasicSetup.IXExcelTemplate.Services
                     // Comparing with LastCellNum (one past the last cell) leaves the value as
                     // DBNull when the column lies beyond the row's last cell, so short rows still
                     // preview.
-                    if (colIndex < iRow.LastCellNum)
+                    if (colIndex >= 0 && colIndex < iRow.LastCellNum)
                     {
                         var colCell = iRow.GetCell(colIndex);
                         if (colCell == null)
