@@ -154,7 +154,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                         var token = await _fileDescriptorAppService.GetDownloadTokenAsync(fileData.Id);
                         using (var st = await _iShareFileDescriptorAppService.DownloadAsync(fileData.Id, token.Token))
                         {
-                            Image img = System.Drawing.Image.FromStream(st.GetStream());
+                            Image img;
+                            using (var srcImage = System.Drawing.Image.FromStream(st.GetStream()))
+                            {
+                                img = new Bitmap(srcImage);
+                            }
                             group.Items.Add(new GalleryItem(img, fileData.Name, ""));
                         }
                     }
@@ -184,7 +188,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                         // comparison is case-sensitive, so ".JPG" is skipped.
                         if (imageExts.Contains(Path.GetExtension(st.FileName)))
                         {
-                            Image img = System.Drawing.Image.FromStream(st.GetStream());
+                            Image img;
+                            using (var srcImage = System.Drawing.Image.FromStream(st.GetStream()))
+                            {
+                                img = new Bitmap(srcImage);
+                            }
                             group.Items.Add(new GalleryItem(img, "", ""));
                             // Hover previews are sized to the whole gallery control.
                             this.galleryControl3.Gallery.HoverImageSize = this.galleryControl3.Size;
@@ -278,7 +286,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                             var token = await _fileDescriptorAppService.GetDownloadTokenAsync(fileData.Id);
                             using (var st = await _iShareFileDescriptorAppService.DownloadAsync(fileData.Id, token.Token))
                             {
-                                Image img = System.Drawing.Image.FromStream(st.GetStream());
+                                Image img;
+                                using (var srcImage = System.Drawing.Image.FromStream(st.GetStream()))
+                                {
+                                    img = new Bitmap(srcImage);
+                                }
                                 group.Items.Add(new GalleryItem(img, fileData.Name, ""));
                             }
                         }

@@ -302,7 +302,11 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                         // This uses the same case-sensitive extension list as the upload path.
                         if (arr.Contains(Path.GetExtension(stream.FileName)))
                         {
-                            Image image = Image.FromStream(stream.GetStream());
+                            Image image;
+                            using (var srcImage = Image.FromStream(stream.GetStream()))
+                            {
+                                image = new Bitmap(srcImage);
+                            }
                             group.Items.Add(new GalleryItem(image, "", ""));
                             // Hover previews are sized to the whole gallery control, so a hovered
                             // image is shown at full panel size.

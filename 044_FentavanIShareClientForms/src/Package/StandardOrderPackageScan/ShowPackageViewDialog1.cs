@@ -170,10 +170,9 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                         var token = await _fileDescriptorAppService.GetDownloadTokenAsync(fileData.Id);
                         using (var file = await _iShareFileDescriptorAppService.DownloadAsync(fileData.Id, token.Token))
                         {
-                            // The match is case-sensitive and finds "svg" anywhere in the file
-                            // name. Only matching files go through the temp-file and SVG rendering
-                            // path.
-                            if (file.FileName.Contains("svg"))
+                            // Only files with the .svg extension go through the temp-file and SVG
+                            // rendering path.
+                            if (string.Equals(Path.GetExtension(file.FileName), ".svg", StringComparison.OrdinalIgnoreCase))
                             {
                                 var fileDolownRequest = new FentavanFileDownloadDto();
                                 fileDolownRequest.Id = fileData.Id;
@@ -203,7 +202,11 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                             else
                             {
                                 //Image to 字节流
-                                System.Drawing.Image image = System.Drawing.Image.FromStream(file.GetStream());
+                                System.Drawing.Image image;
+                                using (var srcImage = System.Drawing.Image.FromStream(file.GetStream()))
+                                {
+                                    image = new Bitmap(srcImage);
+                                }
                                 group.Items.Add(new GalleryItem(image, fileData.Name, ""));
                             }
 

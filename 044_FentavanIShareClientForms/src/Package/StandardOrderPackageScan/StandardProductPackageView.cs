@@ -634,10 +634,8 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                             var token = await _fileDescriptorAppService.GetDownloadTokenAsync(fileData.Id);
                             using (IRemoteStreamContent file = await _iShareFileDescriptorAppService.DownloadAsync(fileData.Id, token.Token))
                             {
-                                // The check looks for the substring "svg" anywhere in the file
-                                // name, case-sensitive. A name such as "x.SVG" falls to the bitmap
-                                // branch.
-                                if (file.FileName.Contains("svg"))
+                                // The check looks at the file's extension, in any case.
+                                if (string.Equals(System.IO.Path.GetExtension(file.FileName), ".svg", StringComparison.OrdinalIgnoreCase))
                                 {
                                     FentavanFileDownloadDto model = new FentavanFileDownloadDto();
                                     model.Id = fileData.Id;
@@ -688,7 +686,11 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
                                 {
                                     // Any non-SVG file must be a format that Image.FromStream can
                                     // decode, or the exception ends the whole scan.
-                                    var image = System.Drawing.Image.FromStream(file.GetStream());
+                                    System.Drawing.Image image;
+                                    using (var srcImage = System.Drawing.Image.FromStream(file.GetStream()))
+                                    {
+                                        image = new Bitmap(srcImage);
+                                    }
                                     galleryItemGroup1.Items.Add(new GalleryItem(image, fileData.Name, ""));
                                 }
                             }
