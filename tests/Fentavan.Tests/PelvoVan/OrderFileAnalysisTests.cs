@@ -73,6 +73,19 @@ namespace Fentavan.Tests.PelvoVan
             Assert.Contains("订单编号错误", error.Message);
         }
 
+        [Fact]
+        public void A_design_data_json_order_becomes_an_order_xml_with_its_order_code()
+        {
+            var kjl = Write("kjl.json", @"{ ""version"": ""1"", ""nestTable"": [], ""cuttings"": [], ""cutGroups"": [],
+  ""partnerOrder"": { ""orderCode"": ""K-17"", ""customerName"": ""Li"" }, ""designData"": { }, ""paramModel"": [ { ""prodCatId"": 1 } ] }");
+
+            var converted = DataTransformFactory.Create(kjl, false);
+
+            var order = XDocument.Load(converted).Root;
+            Assert.Equal("Order", order.Name.LocalName);
+            Assert.Equal("K-17", order.Element("OrderHeader").Attribute("orderCode").Value);
+        }
+
         [XmlRoot("Order")]
         public class OrderModel
         {

@@ -107,6 +107,45 @@ namespace Fentavan.Tests.PelvoVan
         }
 
         [Fact]
+        public void The_saw_file_states_the_utilization_as_part_area_over_sheet_area()
+        {
+            var run = CreateRun(Layout);
+
+            OptimizeFactory.Create(run);
+
+            var info2 = File.ReadAllLines(run.Job.OutputSawPath).Single(l => l.StartsWith("INFO2,")).Split(',');
+            Assert.Equal("00.21", info2[8]);
+        }
+
+        [Fact]
+        public void A_run_without_saw_output_succeeds_and_writes_no_saw_file()
+        {
+            var run = CreateRun(Layout);
+            run.Job.IsOutputSaw = false;
+
+            var result = OptimizeFactory.Create(run);
+
+            Assert.True(result.ResultType == OperationResultType.Success, result.Message);
+            Assert.False(File.Exists(run.Job.OutputSawPath));
+        }
+
+        [Fact]
+        public void A_setup_folder_with_a_space_in_its_path_still_gets_the_request()
+        {
+            var run = CreateRun(Layout);
+            var setup = Path.Combine(_dir, "aps setup");
+            Directory.CreateDirectory(setup);
+            File.Copy(Path.Combine(_dir, Constants.APSAlgorithmApplicationName), Path.Combine(setup, Constants.APSAlgorithmApplicationName));
+            Process.Start("chmod", "+x \"" + Path.Combine(setup, Constants.APSAlgorithmApplicationName) + "\"").WaitForExit();
+            run.Job.OptimizeSetupPath = setup;
+
+            var result = OptimizeFactory.Create(run);
+
+            Assert.True(result.ResultType == OperationResultType.Success, result.Message);
+            Assert.True(File.Exists(Path.Combine(_dir, "request.json")));
+        }
+
+        [Fact]
         public void An_optimizer_error_or_a_missing_optimizer_fails_the_run()
         {
             var run = CreateRun(Layout.Replace("<Run><Name>R1</Name><ExitCode>0</ExitCode></Run>",
