@@ -30,6 +30,13 @@ namespace Fentavan.Tests.APSModel
         }
 
         [Fact]
+        public void Working_time_from_an_afternoon_to_the_next_morning_counts_both_days()
+        {
+            // Monday 13-17 and Tuesday 9-11.
+            Assert.Equal(6 * 3600, new Calendar("Line 3").CalculateWorkingTime(Day(14, 13), Day(15, 11)).TotalSeconds);
+        }
+
+        [Fact]
         public void A_reversed_or_empty_range_is_refused()
         {
             var calendar = new Calendar("Line 2");

@@ -93,6 +93,33 @@ namespace Fentavan.Tests.APSModel
         }
 
         [Fact]
+        public void Free_time_after_a_booking_in_the_morning_is_used_first_when_planning_back()
+        {
+            var calendar = new Calendar("Saw 1");
+            calendar.AddOccupiedTimeSlot(new DateRange(At(18, 10), At(18, 11)));  // booked by an earlier plan
+
+            var result = Solve(calendar, At(14, 8), ("A", 2, At(18, 17)));
+            Dump(result);
+
+            Assert.Equal(new[] { new DateTime(2026, 12, 18, 15, 0, 0), new DateTime(2026, 12, 18, 16, 0, 0) },
+                result.resourceRecords.OrderBy(r => r.StartTime).Select(s => s.StartTime));
+        }
+
+        [Fact]
+        public void A_day_off_after_the_weekend_is_passed_over_together_with_the_weekend()
+        {
+            var calendar = new Calendar("Saw 1");
+            calendar.CreateCalendarException(At(21, 0), false);                    // Monday off
+
+            var result = Solve(calendar, At(14, 8), ("A", 3, At(22, 10)));
+            Dump(result);
+
+            // One hour on Tuesday morning, the rest on the Friday before.
+            Assert.Equal(new[] { new DateTime(2026, 12, 18, 15, 0, 0), new DateTime(2026, 12, 18, 16, 0, 0), new DateTime(2026, 12, 22, 9, 0, 0) },
+                result.resourceRecords.OrderBy(r => r.StartTime).Select(s => s.StartTime));
+        }
+
+        [Fact]
         public void An_order_that_cannot_be_done_before_its_due_time_is_reported_late()
         {
             var result = Solve(new Calendar("Saw 1"), At(18, 14), ("A", 5, At(18, 17)));

@@ -30,5 +30,13 @@ namespace Fentavan.Tests.AssemblyData
             Assert.True(ShapeGeometry.IsIntersect(panel, Panel(50, 50, 9)));
             Assert.False(ShapeGeometry.IsIntersect(panel, Panel(110, 0, 0)));
         }
+
+        [Fact]
+        public void A_round_rod_beside_a_panel_is_measured_from_its_surface()
+        {
+            // A rod of radius 10 stands with its axis 50 from the panel's edge.
+            var rod = new ShapeGeometry(new Point3D(150, 50, 0), 10, 18);
+            Assert.Equal(40, ShapeGeometry.GetDistance(Panel(0, 0, 0), rod, false).Distance, 3);
+        }
     }
 }
