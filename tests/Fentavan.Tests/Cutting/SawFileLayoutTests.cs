@@ -52,6 +52,18 @@ namespace Fentavan.Tests.Cutting
         }
 
         [Fact]
+        public void A_part_laid_turned_is_read_with_its_sides_swapped_and_listed_once()
+        {
+            var lines = SawLines.Take(6).Concat(new[] { "PTNR,(X*1,2)," }).ToArray();
+
+            var layout = Assert.Single(new SawDeserializer(lines).GetSvgWithInfos());
+
+            Assert.Equal(new[] { ("B001", 1), ("B002", 1) }, layout.Parts.Select(p => (p.Part.Barcode, p.Qty)));
+            var rects = layout.SvgDocument.Descendants().OfType<SvgRectangle>().Select(r => (r.Width.Value, r.Height.Value)).ToList();
+            Assert.Contains((300f, 400f), rects);
+        }
+
+        [Fact]
         public void A_rotated_pattern_with_an_offcut_is_turned_and_names_the_offcut()
         {
             var lines = SawLines.Take(5).Concat(new[]

@@ -107,5 +107,26 @@ namespace Fentavan.Tests.Nesting
             Assert.NotEmpty(Offcuts(Limits(0.45f)));
             Assert.Empty(Offcuts(Limits(0.43f)));
         }
+
+        [Fact]
+        public void With_no_ratio_limits_the_offcuts_are_still_kept_to_the_size_limits()
+        {
+            var limits = Limits(0f);
+            limits.RemainWidthUpper = 600;
+
+            // Only the 500 x 96 offcut is within 600 long; the 1000 x 200 one is not.
+            Assert.Equal(new[] { 500m }, Offcuts(limits).Select(o => o.OffcutH));
+        }
+
+        [Fact]
+        public void A_part_laid_turned_is_read_with_its_sides_swapped()
+        {
+            var reader = new SawReader(SawLines.Take(5).Concat(new[] { "PTN2,1,,1,1", "PTNR,(X*1,2)," }).ToArray());
+
+            var piece = Assert.Single(reader._sawTreeDic).Value.Single().SawTreeBlockResult;
+            while (piece.bolckSize == null) piece = piece.sawTreeBlockResults.First();
+            Assert.Equal((300m, 400m, true), (piece.HorizontalValue, piece.VerticalValue, piece.bolckSize.isExChangeWH));
+            Assert.Equal(new[] { "B001", "B002" }, Assert.Single(reader.GetSvgWithInfos()).Parts.Select(p => p.Part.Barcode));
+        }
     }
 }
