@@ -61,15 +61,14 @@ namespace Fentavan.Drawing.Core.Helpers
                     double bulge = GeometryUtils.CalculateNewBulge(start, end, center, DS);
                     double L = MprContourUtils.CalculateArcLength(r, bulge);
 
-                    // Takes one sample per unit of arc length and overrides stepNumber for every
-                    // arc. An arc shorter than one unit adds no points.
-                    stepNumber = (int)L;
-                    // Samples run from the arc start up to, but not including, its end.
-                    for (int i = 0; i < stepNumber; i++)
+                    // The arc is split into stepNumber steps. Its start is the previous item's end,
+                    // so sampling starts at i = 1, and its end point is added after the samples.
+                    for (int i = 1; i < stepNumber; i++)
                     {
                         var pointTransform = GeometryUtils.ExtendArcCutCirc(start, end, r, bulge, i * (L / stepNumber));
                         points.Add(new double[] { pointTransform.X, pointTransform.Y });
                     }
+                    points.Add(new double[] { END_X, END_Y });
                 }
                 #endregion
 
