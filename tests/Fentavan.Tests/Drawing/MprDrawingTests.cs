@@ -60,6 +60,26 @@ namespace Fentavan.Tests.Drawing
         }
 
         [Fact]
+        public void A_program_without_header_takes_the_sizes_of_its_workpiece_even_when_two_are_equal()
+        {
+            // A 600x600 panel whose workpiece block gives the sizes as numbers, with no header.
+            var file = Write("square.mpr", new[]
+            {
+                "+100", "AX=600", "AY=600", "AZ=18",
+                "<1",
+                "-", "KP", "AA=0", "BA=0", "TI=0",
+                "-", "KL", "AA=600", "BA=0", "TI=0",
+                "-", "KL", "AA=600", "BA=600", "TI=0",
+                "-", "KL", "AA=0", "BA=600", "TI=0",
+                "-", "KL", "AA=0", "BA=0", "TI=0",
+            });
+
+            var entity = ProcessFileFactory.ConvertFxmAndMprFileFxmEntity(file, new FileParameter { IsCutSize = false });
+
+            Assert.Equal((600f, 600f, 18f), (entity.Part.HEADER.SIZE.X, entity.Part.HEADER.SIZE.Y, entity.Part.HEADER.SIZE.Z));
+        }
+
+        [Fact]
         public void The_mpr_coordinate_conversion_stops_at_its_hidden_keys_and_leaves_the_program_as_it_was()
         {
             var file = Write("panel.mpr", Panel);

@@ -72,6 +72,16 @@ namespace Fentavan.Tests.Drawing
         }
 
         [Fact]
+        public void A_bulge_below_minus_one_makes_the_large_arc_too()
+        {
+            var file = WritePxm(Part("B001", bulge: "-2.5"));
+
+            var parts = ProcessFileFactory.ConvertXMLTOMprFileEntitis(file, Parameter());
+
+            Assert.Equal(1, parts[0].Part.CONTOUR.Items.OfType<PARTCONTOURARC>().Single().ArcSize);
+        }
+
+        [Fact]
         public void The_grain_follows_the_part_when_grain_angle_and_rotation_add_up_to_right_angles()
         {
             var file = WritePxm(Part("B001", grainor: "0", orz: "90"), Part("B002", grainor: "45", orz: "0"));
