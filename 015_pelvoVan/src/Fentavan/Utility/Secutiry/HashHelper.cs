@@ -63,7 +63,7 @@ namespace Fentavan.Utility.Secutiry
             value.CheckNotNullOrEmpty("value");
             var stringBuilder = new StringBuilder();
             var managed = new SHA1Managed();
-            byte[] binary = managed.ComputeHash(Encoding.ASCII.GetBytes(value));
+            byte[] binary = managed.ComputeHash(Encoding.UTF8.GetBytes(value));
             foreach (byte b in binary)
             {
                 stringBuilder.AppendFormat("{0:x2}", b);
@@ -82,7 +82,7 @@ namespace Fentavan.Utility.Secutiry
             value.CheckNotNullOrEmpty("value");
             var stringBuilder = new StringBuilder();
             var managed = new SHA256Managed();
-            byte[] binary = managed.ComputeHash(Encoding.ASCII.GetBytes(value));
+            byte[] binary = managed.ComputeHash(Encoding.UTF8.GetBytes(value));
             foreach (byte b in binary)
             {
                 stringBuilder.AppendFormat("{0:x2}", b);
@@ -101,7 +101,7 @@ namespace Fentavan.Utility.Secutiry
             value.CheckNotNullOrEmpty("value");
             var stringBuilder = new StringBuilder();
             var managed = new SHA512Managed();
-            byte[] binary = managed.ComputeHash(Encoding.ASCII.GetBytes(value));
+            byte[] binary = managed.ComputeHash(Encoding.UTF8.GetBytes(value));
             foreach (byte b in binary)
             {
                 stringBuilder.AppendFormat("{0:x2}", b);
