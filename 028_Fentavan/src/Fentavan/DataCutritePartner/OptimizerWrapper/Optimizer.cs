@@ -219,21 +219,25 @@ namespace Fentavan.DataCutritePartner.OptimizerWrapper
             }
 
             CuttingScheme tempResult = null;
-            // Each Layout2d call lowers _Parts quantities, so later sheets see only what earlier
-            // sheets left.
+            List<int> startQuantities = _Parts.Select(p => p.Quantity).ToList();
+            List<int> bestQuantities = null;
+            // Each sheet is laid out from the same starting quantities, and only the kept
+            // scheme's consumption is applied to _Parts.
             foreach (var sheetA in Sheets)
             {
+                SetQuantities(startQuantities);
                 // Once every quantity is zero, the remaining sheets are skipped.
                 if (_Parts.Count(p => p.Quantity > 0) > 0)
                 {
                     try
                     {
 
-                        // UsdUPI is overwritten on each call, so after the loop it reflects only
-                        // the last sheet laid out.
-                        var gg = Layout2d(_Parts, sheetA, Parameters.CutterThickness, Parameters.IsChangeOp, Parameters.IsChangeOp1, ref UsdUPI);
+                        // UsdUPI is set only from the kept scheme.
+                        List<string> sheetUPI = null;
+                        var gg = Layout2d(_Parts, sheetA, Parameters.CutterThickness, Parameters.IsChangeOp, Parameters.IsChangeOp1, ref sheetUPI);
                         if (gg == null)
                         {
+                            SetQuantities(startQuantities);
                             // Returns without touching result, so CurrentResult keeps its previous
                             // value.
                             return false;
@@ -243,10 +247,14 @@ namespace Fentavan.DataCutritePartner.OptimizerWrapper
                         if (tempResult == null)
                         {
                             tempResult = gg;
+                            bestQuantities = _Parts.Select(p => p.Quantity).ToList();
+                            UsdUPI = sheetUPI;
                         }
                         else if (gg.BetterThan(tempResult))
                         {
                             tempResult = gg;
+                            bestQuantities = _Parts.Select(p => p.Quantity).ToList();
+                            UsdUPI = sheetUPI;
                         }
                         layoutCount++;
                     }
@@ -260,9 +268,21 @@ namespace Fentavan.DataCutritePartner.OptimizerWrapper
 
             // Null when no sheet was laid out, for example because all quantities were already
             // zero. False is then returned.
+            if (bestQuantities != null)
+            {
+                SetQuantities(bestQuantities);
+            }
             result = tempResult;
 
             return result != null;
+        }
+
+        private void SetQuantities(List<int> quantities)
+        {
+            for (int i = 0; i < _Parts.Count; i++)
+            {
+                _Parts[i].Quantity = quantities[i];
+            }
         }
 
         public float PercentCompleted
