@@ -6,9 +6,8 @@ using System.Drawing;
 namespace Fentavan.DataCutritePartner.Model
 {
     /// <summary>
-    /// The backing fields are static, so every SawNestConfig instance shares one saw radius, margin
-    /// and loop count; setting a value on one instance changes it for all, while BatchName stays
-    /// per instance.
+    /// The saw radius, margin and loop count are held per instance, like BatchName; setting a value
+    /// on one instance does not change any other.
     /// </summary>
     [Serializable]
     /// <summary>
@@ -17,12 +16,12 @@ namespace Fentavan.DataCutritePartner.Model
     public class SawNestConfig
     {
         /// <summary>
-        /// Defaults apply until any instance assigns a new value: radius 8, margin 0, five
+        /// Defaults apply until this instance assigns a new value: radius 8, margin 0, five
         /// iterations.
         /// </summary>
-        private static decimal _sawRadius = 8M; //默认8mm
-        private static float _margin = 0F;
-        private static int _loopCount = 5;
+        private decimal _sawRadius = 8M; //默认8mm
+        private float _margin = 0F;
+        private int _loopCount = 5;
 
         /// <summary>
         /// 按孔径
