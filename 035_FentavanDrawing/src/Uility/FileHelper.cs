@@ -469,9 +469,8 @@ namespace Fentavan.Drawing.Uility
                     var subDirInfo = sourceDir.GetDirectories();
                     foreach (var t in subDirInfo)
                     {
-                        // The recursive call uses the three-argument overload, so fileFilter
-                        // applies only to the top folder, not to subfolders.
-                        CopyDirectory(t.FullName, targetDir.FullName + @"/" + t, isDeleteTargetPath);
+                        // The recursive call passes fileFilter on, so it applies to subfolders too.
+                        CopyDirectory(t.FullName, targetDir.FullName + @"/" + t, isDeleteTargetPath, fileFilter);
                     }
                 }
             }

@@ -369,10 +369,8 @@ namespace Fentavan.Utility.IO
         {
             path.CheckNotNullOrEmpty("path");
 
-            FileInfo fi = new FileInfo(path);
-            // The comparison is exact. It returns true only when Directory is the only attribute
-            // flag set, so a directory that also carries Hidden or ReadOnly gives false.
-            if (fi.Attributes == FileAttributes.Directory)
+            // A folder is a folder whatever other attribute flags (Hidden, ReadOnly) it carries.
+            if (Directory.Exists(path))
             {
                 return true;
             }

@@ -202,7 +202,7 @@ namespace Utility.FileCore.FileHelper
             ///读字节文件把图片读成二进制数值格式
             if (!string.IsNullOrEmpty(imgPath))
             {
-                FileStream fs = new FileStream(imgPath, FileMode.Open);
+                FileStream fs = new FileStream(imgPath, FileMode.Open, FileAccess.Read, FileShare.Read);
                 byte[] byData = new byte[fs.Length];
                 // The whole file is read in one call, with the returned byte count unchecked.
                 fs.Read(byData, 0, byData.Length);
