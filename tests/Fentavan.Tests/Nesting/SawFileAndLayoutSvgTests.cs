@@ -165,6 +165,25 @@ namespace Fentavan.Tests.Nesting
         }
 
         [Fact]
+        public void A_part_marked_turned_in_the_pattern_has_its_width_and_height_swapped()
+        {
+            var lines = Write(TwoParts()).Select(l => l == "@TPTN,(1,2)" ? "@TPTN,(@1,2)" : l).ToArray();
+
+            var tree = Assert.Single(Assert.Single(new SawDeserializer(lines).Deserialize()).Value).SawTreeBlockResult;
+            var side = tree.sawTreeBlockResults.First().bolckSize;
+            Assert.Equal(("B001", true, 300m, 400m), (side.barCode, side.isExChangeWH, side.Width, side.Height));
+        }
+
+        [Fact]
+        public void A_board_named_unlike_its_material_is_drawn_with_the_material_of_its_place()
+        {
+            // The board's name (the eighth field of @RPB) has no @MAT2 record of its own.
+            var lines = Write(TwoParts()).Select(l => l.StartsWith("@RPB") ? l.Replace(",MDF,", ",MDF 18,") : l).ToArray();
+
+            Assert.Single(new SawDeserializer(lines).GetXmls());
+        }
+
+        [Fact]
         public void The_leftover_of_a_strip_is_labelled_only_when_it_reaches_the_configured_minimum()
         {
             var lines = Write(TwoParts());
