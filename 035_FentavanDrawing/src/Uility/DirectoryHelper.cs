@@ -332,7 +332,7 @@ namespace Fentavan.Drawing.Uility
                     {
                         // Each recursive call deletes its own target subfolder first; with a fresh
                         // target these are always absent.
-                        CopyDirectory(dirs[j].FullName, targetdir.FullName + @"\" + dirs[j]?.ToString());
+                        CopyDirectory(dirs[j].FullName, targetdir.FullName + @"\" + dirs[j].Name);
                     }
                 }
             }

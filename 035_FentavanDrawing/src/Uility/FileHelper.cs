@@ -422,10 +422,10 @@ namespace Fentavan.Drawing.Uility
                     var subDirInfo = sourceDir.GetDirectories();
                     foreach (var t in subDirInfo)
                     {
-                        // Concatenating t uses DirectoryInfo.ToString(). The same
+                        // The target subfolder takes t's own name. The same
                         // isDeleteTargetPath flag is passed on, so each sub-target is also deleted
                         // first when it is set.
-                        CopyDirectory(t.FullName, targetDir.FullName + @"/" + t, isDeleteTargetPath);
+                        CopyDirectory(t.FullName, targetDir.FullName + @"/" + t.Name, isDeleteTargetPath);
                     }
                 }
             }
@@ -470,7 +470,7 @@ namespace Fentavan.Drawing.Uility
                     foreach (var t in subDirInfo)
                     {
                         // The recursive call passes fileFilter on, so it applies to subfolders too.
-                        CopyDirectory(t.FullName, targetDir.FullName + @"/" + t, isDeleteTargetPath, fileFilter);
+                        CopyDirectory(t.FullName, targetDir.FullName + @"/" + t.Name, isDeleteTargetPath, fileFilter);
                     }
                 }
             }

@@ -465,7 +465,7 @@ namespace Fentavan.Utility.IO
                 {
                     // The delete flag is passed down. When the top target was already deleted, the
                     // sub-targets do not exist yet, so nothing more is removed.
-                    CopyDirectory(directories[j].FullName, targetDir.FullName + Path.DirectorySeparatorChar + directories[j].ToString(), isDeleteTargetPath);
+                    CopyDirectory(directories[j].FullName, targetDir.FullName + Path.DirectorySeparatorChar + directories[j].Name, isDeleteTargetPath);
                 }
             }
             catch (IOException ex)
@@ -522,7 +522,7 @@ namespace Fentavan.Utility.IO
 
                 for (int j = 0; j < directories.Length; j++)
                 {
-                    CopyDirectory(directories[j].FullName, targetDir.FullName + Path.DirectorySeparatorChar + directories[j].ToString(), isDeleteTargetPath, fileFilter);
+                    CopyDirectory(directories[j].FullName, targetDir.FullName + Path.DirectorySeparatorChar + directories[j].Name, isDeleteTargetPath, fileFilter);
                 }
             }
             catch (IOException ex)
@@ -907,9 +907,9 @@ namespace Fentavan.Utility.IO
             using (FileStream fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 StreamReader sr = new StreamReader(fileStream, Encoding.Default);
-                // Counting stops at the first empty line. For "a\nb\n\nc" the result is 2. A line
-                // holding only spaces still counts.
-                while (!string.IsNullOrEmpty(sr.ReadLine()))
+                // Counting stops only at the end of the file, so blank lines count too: "a\nb\n\nc"
+                // gives 4.
+                while (sr.ReadLine() != null)
                 {
                     i++;
                 }

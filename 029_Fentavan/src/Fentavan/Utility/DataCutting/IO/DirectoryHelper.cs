@@ -324,10 +324,9 @@ namespace Fentavan.Utility.DataCutting.IO
                     //通过递归的方式将复制在源目录中的文件夹和子文件夹全部复制到目的目录中
                     foreach (DirectoryInfo subDi in di.GetDirectories())
                     {
-                        // Files are copied before subfolders; DirectoryInfo.ToString on an entry
-                        // from GetDirectories gives its folder name here, so each subfolder keeps
-                        // its name under the target.
-                        CopyDirectory(subDi.FullName, diTo.FullName + "\\" + subDi.ToString());
+                        // Files are copied before subfolders; each subfolder keeps its name
+                        // under the target.
+                        CopyDirectory(subDi.FullName, diTo.FullName + "\\" + subDi.Name);
                     }
                 }
                 catch (IOException ex)
