@@ -82,10 +82,10 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFile
             // yield with nothing subtracted.
             if (this.config.SawImageConfig.ShowHeader)
             {
-                // Adds 400 units of height and shifts the board down by 150 to leave room for the
-                // header text rows at y 120, 160 and 200.
+                // Adds 400 units of height and shifts the board down below the header text rows
+                // (baselines 120, 160 and 200, font size 35).
                 svgDocument.Height = (float)svgDocument.Height + 400f;
-                mainGroup.Transforms = transformList(new System.Drawing.PointF(0, 150));
+                mainGroup.Transforms = transformList(new System.Drawing.PointF(0, 200 + 35));
                 rootGroup.Children.Add(CreatePannel());
             }
 
