@@ -125,6 +125,8 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
         private async void btnGenerateMPR_Click(object sender, EventArgs e)
         {
             var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
+            try
+            {
             var setting = await _catalogProductOrderSettingsAppService.GetAsync();
 
             if (!string.IsNullOrEmpty(setting.MPRSourcePath) && !string.IsNullOrEmpty(setting.MPRTargetPath))
@@ -199,6 +201,12 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             // On the missing-path branch the overlay is closed a second time here, right after the
             // close in the else block.
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// 处理文件传输
@@ -239,9 +247,10 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                         errpath.Add(resultFile.ErrMsg);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    return;
+                    iss = false;
+                    errpath.Add(ex.Message);
                 }
             }
 
@@ -294,9 +303,9 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                 // lowercase members of the anonymous object whatever case the configured path
                 // uses. The rendered paths are lowercase apart from the inserted values, which
                 // keep their own case.
-                var sourcepath = Scriban.Template.Parse(fileittem.SourcePath.ToLower()).Render(new { OrderId = item11.OrderId, Barcode = item11.Barcode, CncBarcode1 = item11.CncBarcode1, CncBarcode2 = item11.CncBarcode2, YearMoth = DateTime.Now.ToString("yyyy-MM"), YearMothDate = DateTime.Now.ToString("yyyy-MM-dd") });
+                var sourcepath = Scriban.Template.Parse(fileittem.SourcePath.ToLower()).Render(new { OrderId = item11.OrderId, Barcode = item11.Barcode, CncBarcode1 = item11.CncBarcode1, CncBarcode2 = item11.CncBarcode2, YearMoth = DateTime.Now.ToString("yyyy-MM"), YearMothDate = DateTime.Now.ToString("yyyy-MM-dd") }, member => member.Name.ToLower());
 
-                var targetpath = Scriban.Template.Parse(fileittem.TargetPath.ToLower()).Render(new { OrderId = item11.OrderId, Barcode = item11.Barcode, CncBarcode1 = item11.CncBarcode1, CncBarcode2 = item11.CncBarcode2, YearMoth = DateTime.Now.ToString("yyyy-MM"), YearMothDate = DateTime.Now.ToString("yyyy-MM-dd") });
+                var targetpath = Scriban.Template.Parse(fileittem.TargetPath.ToLower()).Render(new { OrderId = item11.OrderId, Barcode = item11.Barcode, CncBarcode1 = item11.CncBarcode1, CncBarcode2 = item11.CncBarcode2, YearMoth = DateTime.Now.ToString("yyyy-MM"), YearMothDate = DateTime.Now.ToString("yyyy-MM-dd") }, member => member.Name.ToLower());
 
                 // A part is skipped when the source template uses a placeholder whose value is
                 // empty, since the rendered path would lack that segment. Placeholders are matched
@@ -317,7 +326,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                     // kept for a barcode the part no longer has.
                     if (fileittem.TargetPath.ToLower().Contains("{{cncbarcode1}}") && string.IsNullOrWhiteSpace(item11.CncBarcode1))
                     {
-                        var cb1spath = Scriban.Template.Parse(fileittem.TargetPath.ToLower()).Render(new { OrderId = item11.OrderId, Barcode = item11.Barcode, CncBarcode1 = item11.CncBarcode1, CncBarcode2 = item11.CncBarcode2, YearMoth = DateTime.Now.ToString("yyyy-MM"), YearMothDate = DateTime.Now.ToString("yyyy-MM-dd") });
+                        var cb1spath = Scriban.Template.Parse(fileittem.TargetPath.ToLower()).Render(new { OrderId = item11.OrderId, Barcode = item11.Barcode, CncBarcode1 = item11.CncBarcode1, CncBarcode2 = item11.CncBarcode2, YearMoth = DateTime.Now.ToString("yyyy-MM"), YearMothDate = DateTime.Now.ToString("yyyy-MM-dd") }, member => member.Name.ToLower());
                         listclear.Add(cb1spath);
                     }
 
@@ -330,17 +339,17 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                     if (fileittem.TargetPath.ToLower().Contains("{{cncbarcode2}}") && string.IsNullOrWhiteSpace(item11.CncBarcode2))
                     {
                         var temp = Scriban.Template.Parse(fileittem.TargetPath.ToLower());
-                        if (!string.IsNullOrWhiteSpace(item11.CncBarcode1))
+                        if (!string.IsNullOrWhiteSpace(item11.CncBarcode1) && item11.CncBarcode1.Length > item11.OrderId.Length)
                         {
                             string CncBarcode2 = item11.OrderId;
                             // The replacement CncBarcode2 is built from CncBarcode1: OrderId, then
                             // "2", then CncBarcode1 with the OrderId prefix and one more character
                             // removed. For OrderId "A100" and CncBarcode1 "A1001X7" it gives
-                            // "A1002X7". This assumes CncBarcode1 starts with OrderId and is at
-                            // least one character longer, otherwise Substring throws.
+                            // "A1002X7". This assumes CncBarcode1 starts with OrderId; nothing is
+                            // queued when CncBarcode1 is not longer than OrderId.
                             var Cnct1s = item11.CncBarcode1.Substring(item11.OrderId.Length);
                             CncBarcode2 = CncBarcode2 + "2" + Cnct1s.Substring(1);
-                            var targepath = temp.Render(new { OrderId = item11.OrderId, Barcode = item11.Barcode, CncBarcode1 = item11.CncBarcode1, CncBarcode2 = CncBarcode2, YearMoth = DateTime.Now.ToString("yyyy-MM"), YearMothDate = DateTime.Now.ToString("yyyy-MM-dd") });
+                            var targepath = temp.Render(new { OrderId = item11.OrderId, Barcode = item11.Barcode, CncBarcode1 = item11.CncBarcode1, CncBarcode2 = CncBarcode2, YearMoth = DateTime.Now.ToString("yyyy-MM"), YearMothDate = DateTime.Now.ToString("yyyy-MM-dd") }, member => member.Name.ToLower());
                             listclear.Add(targepath);
                         };
                     }
@@ -406,15 +415,15 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
 
                 #region 判断源文件和目标文件
                 // When the target folder is missing it is created and the file is copied under the
-                // target name as given. The extension is added only when the folder already
-                // exists.
+                // target name, with the source's extension added when the target has none, as
+                // when the folder already exists.
                 string destitdir = Path.GetDirectoryName(targetPath);
                 //如果目标文件夹不存在，则创建目标文件夹
                 if (!Directory.Exists(destitdir))
                 {
 
                     var destDir = Directory.CreateDirectory(destitdir).FullName;
-                    string destSfilename = Path.GetFileName(targetPath);
+                    string destSfilename = Path.GetFileName(string.IsNullOrWhiteSpace(Path.GetExtension(targetPath)) ? targetPath + extension : targetPath);
                     string destFile = Path.Combine(destDir, destSfilename);
                     File.Copy(sourcePath, destFile, true);//将目标地址的文件复制到文件夹中，第三个参数为是否为覆盖重新写入为true
                     // Success means only that the destination file exists after the copy. Its
