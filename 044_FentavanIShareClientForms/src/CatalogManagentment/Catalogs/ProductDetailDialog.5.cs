@@ -71,7 +71,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                 }
                 else if (backUPIListDetail.BackUPIShowPreviewData != null)
                 {
-                    Common.FileName = CatalogProductOrderItemDetails.Where(w => w.BackUPI == fileName).First().BackUPIPreview;
+                    Common.FileName = "./temp/" + CatalogProductOrderItemDetails.Where(w => w.BackUPI == fileName).First().BackUPIPreview;
                 }
                 if (backUPIListDetail.BackUPIBackgroundImage != null && backUPIListDetail.BackUPIBackgroundImage.Length > 0)
                 {
