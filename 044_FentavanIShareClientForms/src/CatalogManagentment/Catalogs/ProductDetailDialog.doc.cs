@@ -219,7 +219,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                 // other than OK.
                 if (_editRoutingDialog.ShowDialog() != DialogResult.OK)
                 {
-                    await Reload(productList.FirstOrDefault().ProductCode);
+                    await Reload(productList.FirstOrDefault()?.ProductCode ?? _editRoutingDialog.orderId);
                 }
             }
         }
