@@ -65,11 +65,20 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             }
             // The values are copied onto the dto the caller passed in, so the caller's object
             // shows the edits even before the update call finishes.
-            dto.TrayCnt = int.Parse(txtTrayCnt.EditValue.ToString());
-            dto.StackCnt = int.Parse(txtStackCnt.EditValue.ToString());
-            dto.LayersCnt = int.Parse(txtLayersCnt.EditValue.ToString());
-            await _catalogProductPackageDetailsAppService.UpdateAsync(PackageDetailId, dto);
-            // If UpdateAsync throws, these lines are skipped, so the overlay stays open and the
+            try
+            {
+                dto.TrayCnt = int.Parse(txtTrayCnt.EditValue.ToString());
+                dto.StackCnt = int.Parse(txtStackCnt.EditValue.ToString());
+                dto.LayersCnt = int.Parse(txtLayersCnt.EditValue.ToString());
+                await _catalogProductPackageDetailsAppService.UpdateAsync(PackageDetailId, dto);
+            }
+            catch (Exception ex)
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+                XtraMessageBox.Show(ex.Message);
+                return;
+            }
+            // If UpdateAsync throws, the overlay is closed in the catch and the
             // dialog does not return OK.
             SplashScreenManager.CloseOverlayForm(handle);
             DialogResult = DialogResult.OK;
