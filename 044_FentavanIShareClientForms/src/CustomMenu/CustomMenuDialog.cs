@@ -74,10 +74,15 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
             // A blank entry goes first so the user can clear the report choice. Choosing it
             // empties Path but still sets Component and Required Policy below.
             reports.AddFirst(new StimulsoftReportDto() { Name = string.Empty });
+            var preselectedReport = ddlReportName.EditValue;
             ddlReportName.Properties.DataSource = reports;
             ddlReportName.Properties.DisplayMember = "Name";
             ddlReportName.Properties.ValueMember = "Name";
             ddlReportName.EditValue = "Name";
+            if (preselectedReport != null)
+            {
+                ddlReportName.EditValue = preselectedReport;
+            }
             ddlReportName.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", L["Report::Report:Name"]));
 
             ComponentLookUpEdit.Properties.DataSource = new List<string> { "Web" };
@@ -89,7 +94,7 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
         }
         /// <summary>
         /// Setting the value raises EditValueChanged, which fills Path, Component and Required
-        /// Policy. If the report list has not loaded yet, no row is selected and nothing is filled.
+        /// Policy. If the report list has not loaded yet, the name is selected once it has.
         /// </summary>
         public void InitReportBind(string reportName)
         {
