@@ -212,8 +212,8 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
                 if (viewModel.RequiredPolicy == "Reports.Stimulsoft.Viewer")
                 {
                     // For report viewer menus the report name is the text after "&name=" in Path;
-                    // a Path without that marker makes index 1 throw.
-                    name = viewModel.Path.IsNullOrEmpty() ? string.Empty : model.Path.Split("&name=")[1];
+                    // a Path without that marker gives an empty name.
+                    name = viewModel.Path.IsNullOrEmpty() ? string.Empty : model.Path.Split("&name=").ElementAtOrDefault(1) ?? string.Empty;
                 }
                 _dialog.InitReportBind(name);
                 if (_dialog.ShowDialog() == DialogResult.OK)
@@ -240,7 +240,7 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
                 string name = string.Empty;
                 if (viewModel.RequiredPolicy == "Reports.Stimulsoft.Viewer")
                 {
-                    name = viewModel.Path.IsNullOrEmpty() ? string.Empty : model.Path.Split("&name=")[1];
+                    name = viewModel.Path.IsNullOrEmpty() ? string.Empty : model.Path.Split("&name=").ElementAtOrDefault(1) ?? string.Empty;
                 }
                 _childDialog.InitReportBind(name);
                 if (_childDialog.ShowDialog() == DialogResult.OK)
