@@ -218,8 +218,9 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.ExcelGenerateEdgeProgram
                                 if (string.IsNullOrEmpty(batchNo))
                                 {
                                     DevExpress.XtraEditors.XtraMessageBox.Show(file.Name + L[$"CustomizeProject::Permission:ExcelGenerateEdgePlannoError"]);
-                                    // Returning here leaves the marker in _concurrentBag, so later
-                                    // ticks do nothing until an exception clears it.
+                                    // The marker is cleared before returning so later ticks can
+                                    // scan again.
+                                    _concurrentBag.Clear();
                                     return;
                                 }
                                 // Rows of an earlier import of the same batch are removed before
