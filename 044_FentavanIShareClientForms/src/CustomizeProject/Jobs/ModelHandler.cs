@@ -126,7 +126,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                     }
                     else if (proType == typeof(DateTime) || proType == typeof(DateTime?))
                     {
-                        value = DateTime.Parse(value.ToString());
+                        value = value is DateTime ? value : DateTime.Parse(value.ToString());
                     }
                     else if (proType == typeof(bool) || proType == typeof(bool?))
                     {
@@ -234,8 +234,8 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                             DataColumn column1 = new DataColumn(proper, typeof(String));
                             dt.Columns.Add(column1);
                         }
-                        // Every value is stored as text; a null value throws on ToString.
-                        dataRow[proper] = ((IDictionary<string, object>)model)[proper].ToString();
+                        // Every value is stored as text; a null value is stored as DBNull.
+                        dataRow[proper] = ((IDictionary<string, object>)model)[proper]?.ToString() ?? (object)DBNull.Value;
 
                     }
 
@@ -375,7 +375,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                     {
                         //排除自定义字段
                         if(propertyInfo.PropertyType.Name != "ICollection`1"
-                            && propertyInfo.PropertyType.BaseType.Name != "EntityBase`1")
+                            && propertyInfo.PropertyType.BaseType?.Name != "EntityBase`1")
                             dic.Add(propertyInfo.Name, propertyInfo.GetValue(model, null));
                     }
                 }
