@@ -140,9 +140,12 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                         }
                         // Flushes the last material group, which the loop never closes itself. The
                         // trailing comma is removed here too.
-                        matPictures = matPictures.Substring(0, matPictures.Length - 1);
-                        await _reportOutputLocalService.ExecuteNonQueryAsync($@"Update I_CRMaterial set [Cutcnt]={matCutCnt},[Pictures]=N'{SqlValue(matPictures)}' where PlanNo=N'{SqlValue(planNo)}' and Wono=N'{SqlValue(Wono)}' and BoardsMaterialCode=N'{SqlValue(MaterialCode)}'  and(TenantId is null or TenantId='{_current.TenantId ?? Guid.Empty}') ");
-                        Materials.Add(MaterialCode, matCutCnt);
+                        if (dtCRMaterial.Rows.Count > 0)
+                        {
+                            matPictures = matPictures.Substring(0, matPictures.Length - 1);
+                            await _reportOutputLocalService.ExecuteNonQueryAsync($@"Update I_CRMaterial set [Cutcnt]={matCutCnt},[Pictures]=N'{SqlValue(matPictures)}' where PlanNo=N'{SqlValue(planNo)}' and Wono=N'{SqlValue(Wono)}' and BoardsMaterialCode=N'{SqlValue(MaterialCode)}'  and(TenantId is null or TenantId='{_current.TenantId ?? Guid.Empty}') ");
+                            Materials.Add(MaterialCode, matCutCnt);
+                        }
 
                         await getSawMat(planNo, sawMaterial, Materials, SawCnt, batchType, SumCutCnt);
 
@@ -824,9 +827,8 @@ delete T_C_WorkOrderQueues  where Id = '{batch.Id}'";
                     var imagedate = webclient.DownloadData(new Uri(filePathsaw));
                     var webclient1 = new WebClient();
                     webclient1.Credentials = new NetworkCredential(ftpUserName, ftpPassWord);
-                    // The upload starts asynchronously, and the client is disposed right after the
-                    // call.
-                    webclient1.UploadDataAsync(new Uri(filePathnewsaw), imagedate);
+                    // The upload completes before the client is disposed.
+                    webclient1.UploadData(new Uri(filePathnewsaw), imagedate);
                     webclient1.Dispose();
                 }
                 catch (Exception ex)
