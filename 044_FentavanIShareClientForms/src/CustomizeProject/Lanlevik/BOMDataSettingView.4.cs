@@ -95,13 +95,14 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
                     }
 
                     // ZThk and ZWidth are parallel semicolon lists, so "18;25" for thickness pairs
-                    // with "22;28" for width. A count mismatch shows a message but does not
-                    // return, so saving continues.
+                    // with "22;28" for width. A count mismatch shows a message and returns
+                    // without saving.
                     string[] thk = ZThk.Text.Split(';');
                     string[] width = ZWidth.Text.Split(';');
                     if (thk.Length != width.Length)
                     {
                         XtraMessageBox.Show(L["CustomizeProject::Permission:NoZThkError"]);
+                        return;
                     }
 
                     if (string.IsNullOrEmpty(ZPrfThk.Text))
@@ -110,13 +111,14 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
                         return;
                     }
 
-                    // ZPrfThk must give one entry per ZThk entry; as above, a mismatch only warns
-                    // and saving continues.
+                    // ZPrfThk must give one entry per ZThk entry; as above, a mismatch shows a
+                    // message and returns without saving.
                     string[] thk1 = ZThk.Text.Split(';');
                     string[] prfthk = ZPrfThk.Text.Split(';');
                     if (thk1.Length != prfthk.Length)
                     {
                         XtraMessageBox.Show(L["CustomizeProject::Permission:NoZPrfThkError"]);
+                        return;
                     }
 
                     if (string.IsNullOrEmpty(CurvePRFB.Text))
