@@ -348,8 +348,14 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
         private async void btnReload_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var loadScreen = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-            await Reload();
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(loadScreen);
+            try
+            {
+                await Reload();
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(loadScreen);
+            }
         }
 
         /// <summary>
