@@ -107,6 +107,14 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
 
         private async void AutoOptimizationQueueView_HandleDestroyed(object sender, EventArgs e)
         {
+            // A handle that is only being recreated keeps the subscription and the queue thread.
+            if (!RecreatingHandle)
+            {
+                CustomizeOptimizeJob.ExecuteEventAction -= CSVOptimizeJob_ExecuteEvent1;
+                _runningOptimizeQueueStatus = false;
+                _queueThread = null;
+                _resetOptimizeQueueEvent.Set();
+            }
             if (AutoOptimizationQueueDelegate.CSVOptimizeJobAction != null)
             {
                 AutoOptimizationQueueDelegate.CSVOptimizeJobAction = null;
