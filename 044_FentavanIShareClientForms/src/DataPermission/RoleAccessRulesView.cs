@@ -151,6 +151,11 @@ namespace Fentavan.iShare.Client.Forms.DataPermission
                         // Reloading replaces all rows with the server's state.
                         await Reload();
             }
+            else
+            {
+                // Cancelled edits stay on the bound row, so reload the server's state.
+                await Reload();
+            }
         }//btnEdit_ItemClick
 
         private  async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
