@@ -331,7 +331,7 @@ namespace ElneLio
                         }
                         dict1.Add(info.Name, _value);
                     }
-                    else if (info.PropertyType.Name == ("ICollection`1") || info.PropertyType.BaseType.Name == "EntityBase`1")
+                    else if (info.PropertyType.Name == ("ICollection`1") || (info.PropertyType.BaseType != null && info.PropertyType.BaseType.Name == "EntityBase`1"))
                         continue;
                     else
                         dict1.Add(info.Name, info.GetValue(model, null));
