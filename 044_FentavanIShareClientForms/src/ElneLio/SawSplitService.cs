@@ -293,9 +293,9 @@ namespace ElneLio
                                                         // pattern text and board list stay aligned.
                                                         staStr += string.Format("X{0}{1}<", newXBrds.Count, lockStr);
                                                     }
-                                                    else if (k == 1)
+                                                    else if (k == 1 && k != widthIndex - 1)
                                                     {
-                                                        staStr += string.Format("X{0}{1}", newXBrds.Count, lockStr);
+                                                        staStr += string.Format(",X{0}{1}", newXBrds.Count, lockStr);
                                                     }
                                                     else if (k == widthIndex - 1)
                                                     {
