@@ -81,8 +81,8 @@ namespace ElneLio
                     {
                         var result4 = elneLioBll.ImportSawFile(InitialDirectory, fi.Name,
                             Convert.ToInt32(_maxHeight), _dllOptimizetype).Result;
-                        // A null or unsuccessful import only moves the file to Error. The log and
-                        // task status below do not depend on this result.
+                        // A null or unsuccessful import moves the file to Error and the task is
+                        // logged as failed.
                         if (result4 != null && result4.Success)
                         {
                             string targetPath = Path.Combine(InitialDirectory, "Finish");
@@ -113,6 +113,7 @@ namespace ElneLio
 
                             File.Move(Path.Combine(InitialDirectory, fi.Name),
                                 Path.Combine(targetPath, fi.Name));
+                            throw new Exception(result4?.Msg);
                         }
                     }
 
@@ -170,7 +171,7 @@ namespace ElneLio
                     Convert.ToInt32(_maxHeight), _dllOptimizetype).Result;
 
                 ResultReload(file).Wait();
-                if (_splitSawByStack && !string.IsNullOrEmpty(_splitSawOutputPath))
+                if (result4.Success && _splitSawByStack && !string.IsNullOrEmpty(_splitSawOutputPath))
                 {
                     dynamic getSawSequence(dynamic data)
                     {
