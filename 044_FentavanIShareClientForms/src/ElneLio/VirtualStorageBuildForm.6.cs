@@ -105,6 +105,10 @@ namespace ElneLio
         private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
         {
 
+            if (gridView4.GetSelectedRows().Length == 0)
+            {
+                return;
+            }
             var row = gridView4.GetSelectedRows().FirstOrDefault();
 
             //通过视图行句柄获取数据源中的对象
@@ -171,6 +175,11 @@ namespace ElneLio
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && myTimer != null)
+            {
+                myTimer.Stop();
+                myTimer.Dispose();
             }
             base.Dispose(disposing);
         }
