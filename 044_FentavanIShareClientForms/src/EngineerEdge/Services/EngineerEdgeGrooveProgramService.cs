@@ -148,7 +148,12 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge.Services
                             {
                                 if (property.Name.Equals(column.Value))
                                 {
-                                    value = Convert.ChangeType(value, property.PropertyType);
+                                    var targetType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                                    if (targetType.IsValueType && string.IsNullOrWhiteSpace(value as string))
+                                    {
+                                        break;
+                                    }
+                                    value = Convert.ChangeType(value, targetType);
                                     property.SetValue(item, value);
                                     break;
                                 }
