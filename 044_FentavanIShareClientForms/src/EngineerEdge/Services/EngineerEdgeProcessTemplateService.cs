@@ -155,7 +155,15 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge.Services
                             {
                                 if (property.Name.Equals(column.Value))
                                 {
-                                    value = Convert.ChangeType(value, property.PropertyType);
+                                    Type targetType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                                    if (value is string text && string.IsNullOrWhiteSpace(text) && targetType != typeof(string))
+                                    {
+                                        value = targetType == property.PropertyType && targetType.IsValueType ? Activator.CreateInstance(targetType) : null;
+                                    }
+                                    else
+                                    {
+                                        value = Convert.ChangeType(value, targetType);
+                                    }
                                     property.SetValue(item, value);
                                     break;
                                 }
