@@ -154,6 +154,10 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge.Services
                             {
                                 if (property.Name.Equals(column.Value))
                                 {
+                                    if (property.PropertyType != typeof(string) && value is string text && text.Trim().Length == 0)
+                                    {
+                                        break;
+                                    }
                                     value = Convert.ChangeType(value, property.PropertyType);
                                     property.SetValue(item, value);
                                     break;
