@@ -135,8 +135,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerAbnormalParts
             }
 
             // Existing values are written after the lists are filled, so the combo box text
-            // matches the loaded items. The saved Processed and IsCutting values are never loaded
-            // back into the form.
+            // matches the loaded items.
             if (abnormalPartsRemarkViewModel != null)
             {
                 TxtSolution.Text = abnormalPartsRemarkViewModel.Solution;
@@ -147,6 +146,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerAbnormalParts
                 TxtAbnormalRemark.Text = abnormalPartsRemarkViewModel.AbnormalRemark;
                 ComProcess.Text = abnormalPartsRemarkViewModel.Process;
                 ComFactoryCode.Text = abnormalPartsRemarkViewModel.FactoryCode;
+                ComRepairProcess.Text = abnormalPartsRemarkViewModel.Processed;
+                IsCutting.Checked = abnormalPartsRemarkViewModel.IsCutting == true;
             }
         }
 
