@@ -139,6 +139,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             if (valid)
             {
                 var progress = SplashScreenManager.ShowOverlayForm(this);
+                try
+                {
                 // Both save buttons fetch the whole settings object before updating, because
                 // UpdateAsync takes both parts at once; writing back a cached copy would overwrite
                 // the other tab's saved values.
@@ -151,9 +153,13 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 // server, so unsaved edits on the import tab are not sent with this save.
                 vm.ImportOrderEdgeProcessSettingDto= _objectMapper.Map<ImportOrderEdgeProcessSettingViewModel,ImportOrderEdgeProcessSettingDto>(uiModel);
                 await _engineeringOrderSettingsAppService.UpdateAsync(vm);
-                // The overlay closes only on the success path; if GetAsync or UpdateAsync throws,
-                // it stays open and no toast appears.
+                }
+                finally
+                {
+                // The overlay closes whether or not GetAsync or UpdateAsync throws; the toast
+                // appears only after a successful save.
                 SplashScreenManager.CloseOverlayForm(progress);
+                }
                 ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
             }
         }
@@ -165,6 +171,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             if (valid)
             {
                 var progress = SplashScreenManager.ShowOverlayForm(this);
+                try
+                {
                 var vm = await _engineeringOrderSettingsAppService.GetAsync();
                 var uiModel = bindingSourceImportOrder.DataSource as ImportOrderSettingViewModel;
 
@@ -172,7 +180,11 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 // fresh server copy, so unsaved edits on that tab are left out of this save.
                 vm.ImportOrderSettingDto = _objectMapper.Map<ImportOrderSettingViewModel, ImportOrderSettingDto>(uiModel);
                 await _engineeringOrderSettingsAppService.UpdateAsync(vm);
+                }
+                finally
+                {
                 SplashScreenManager.CloseOverlayForm(progress);
+                }
                 ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
             }
         }
