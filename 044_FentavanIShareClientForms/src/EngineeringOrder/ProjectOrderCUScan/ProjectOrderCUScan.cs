@@ -1016,7 +1016,10 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
 
                     // Before switching to another work order, unfinished local progress is pushed
                     // so it is not lost when the grid is replaced.
-                    await SaveData();
+                    if (!await SaveData())
+                    {
+                        return false;
+                    }
                 }
 
                 // The type from the local check is kept even when the code is not in the current
@@ -1170,7 +1173,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScan
                                 }
                                 else
                                 {
-                                    dataByUpi.ScanCnt = int.Parse(_inputScanNumberDialog.number);
+                                    dataByUpi.ScanCnt = int.Parse(_inputScanNumberDialog.number) + (dataByUpi.ScanCnt ?? 0);
                                 }
                             }
                             else
