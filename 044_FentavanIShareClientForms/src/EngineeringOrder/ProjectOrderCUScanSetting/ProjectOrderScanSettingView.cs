@@ -63,9 +63,21 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderCUScanSettin
             InitializeComponent();
 
             // Runs after InitializeComponent because it sets captions and data sources on the
-            // designer-created controls. The returned task is not awaited, so the constructor
+            // designer-created controls. Loading is not awaited here, so the constructor
             // returns before loading finishes.
-            InitDataBindLoadAsync();
+            RunInitDataBindLoad();
+        }
+
+        private async void RunInitDataBindLoad()
+        {
+            try
+            {
+                await InitDataBindLoadAsync();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
