@@ -81,8 +81,11 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob
             gridControl.DataSource = viewModelDatas;
 
             // Reapplies the saved layout after binding, since a new data source can reset column
-            // settings; this needs Init to have finished loading _pageConfigurationDto, or the
-            // call fails on null.
+            // settings; the page configuration is loaded here if Init has not finished yet.
+            if (_pageConfigurationDto == null)
+            {
+                _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("EngineeringOrder.ProjectOrderJobHistory1");
+            }
             gridView.LoadLayoutString(_pageConfigurationDto.Config);
         }
 
