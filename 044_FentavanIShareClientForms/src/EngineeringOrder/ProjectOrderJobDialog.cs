@@ -286,8 +286,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                     return;
                 }
                 // A standard order's job name doubles as its order id. An existing standard order
-                // with the same id blocks creation, and in edit mode it blocks saving as well.
-                if ((await _standardOrdersAppService.GetListAsync(new GetStandardOrdersInput { OrderId = JobName.Text })).Items.Count > 0)//判断工单名称是否已存在
+                // with the same id blocks creation, and in edit mode it blocks saving when the name was changed.
+                if ((type != "edit" || JobName.Text != viewModel.JobName) && (await _standardOrdersAppService.GetListAsync(new GetStandardOrdersInput { OrderId = JobName.Text })).Items.Count > 0)//判断工单名称是否已存在
                 {
                     XtraMessageBox.Show(L["EngineeringOrder::ProjectOrderJobs:SameNameCannotBeCreated"]);
                     SplashScreenManager.CloseOverlayForm(overlayFormKey);
@@ -708,6 +708,10 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 {
                     // Any failure while writing or in the follow-up steps leaves the dialog open
                     // with the message shown.
+                    if (splashScreenManager1.IsSplashFormVisible)
+                    {
+                        splashScreenManager1.CloseWaitForm();
+                    }
                     XtraMessageBox.Show(ex1.Message);
                     SplashScreenManager.CloseOverlayForm(overlayFormKey);
                     return;
