@@ -146,10 +146,10 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             if (viewModel == null) return;
             var t = await _projectOrderJobsAppService.GetListAsync(new GetProjectOrderJobsInput
             {
-                ParentId = viewModel.ParentId
+                ParentId = viewModel.Id
             });
-            // Siblings of the focused row are queried (same ParentId), not its children. If any
-            // sibling is a Standard record, no child is added and the menu item is hidden. It
+            // Children of the focused row are queried. If any
+            // child is a Standard record, no child is added and the menu item is hidden. It
             // stays hidden until the next row click makes it visible again.
             if (t.Items.Where(w => w.ProjectOrderJobType == JobType.StandardData).ToList().Count > 0)
             {
