@@ -44,6 +44,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 
                 var splash = SplashScreenManager.ShowOverlayForm(this);
                 OperationResult result = new OperationResult(OperationResultType.Success);
+                try
+                {
 
                 // The job name is embedded in a SQL filter literal, so each single quote is
                 // doubled to keep the N'...' string closed where intended. For example, O'Neil
@@ -57,10 +59,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 // through FreeSql against the connection taken from _version.
                 var roadminViewModel = await FreeSqlHelper.GetFreeSql(_version.GetDatabaseConnection).Ado.QueryAsync<ProadminViewModel>(_sql);
                
-                // The lookup above runs before this try block, so an exception from it is not
-                // caught here and the overlay form stays open.
-                try
-                {
+                // The lookup above runs inside this try block, so an exception from it is
+                // caught here and the overlay form is closed.
                     
                     if (roadminViewModel.Count > 0) 
                     {
@@ -130,10 +130,12 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 
                 // A successful result leads to template matching and package optimisation before
                 // the job is flagged as imported. If either call throws, the flag is not saved and
-                // the overlay stays open.
+                // the overlay is closed before the error is shown.
                 if (result.ResultType == OperationResultType.Success)
                 {
 
+                    try
+                    {
                     await _standardOrdersAppService.MatchTemplateAsync(viewModel.JobName);
                     await _standardOrdersAppService.OptimizePackageAsync(viewModel.JobName);
 
@@ -151,6 +153,13 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                     if (setting.ImportOrderSettingDto.IsEngineeringOrderProcess)
                     {
                         await _salesOrderAppService.SalesOrderDriveActivitiesAsync(salesOrderProjectOrderJob.SalesOrderId, "EngineeringOrderStandardOrderImportSuccess");
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        SplashScreenManager.CloseOverlayForm(splash);
+                        XtraMessageBox.Show(ex.FormatMessage());
+                        return;
                     }
                     SplashScreenManager.CloseOverlayForm(splash);
                     XtraMessageBox.Show(viewModel.JobName + (String)L["EngineeringOrder::ProjectOrderJobs:WCCOrderImportCuccessful"]);
@@ -381,9 +390,12 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
         private async void generateStandardOrderPackageToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var viewModel = this.treeList.GetFocusedRow() as ProjectOrderJobViewModel;
+            if (viewModel == null)
+            {
+                return;
+            }
             var setting = await _engineeringOrderSettingsAppService.GetAsync();
-            // viewModel is not null-checked here. With no focused row, the property access throws
-            // when the process is on.
+            // viewModel is null-checked above. With no focused row, nothing is opened.
             if (setting.ImportOrderSettingDto.IsEngineeringOrderProcess && !viewModel.IsStandardOrderPackage)
             {
                 XtraMessageBox.Show(L["EngineeringOrder::ProjectOrderJobs:CannotCreateStandardOrderPackage"]);
@@ -465,6 +477,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                     if (_unLockedReasonDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         var splash = SplashScreenManager.ShowOverlayForm(this);
+                        try
+                        {
                         var projectOrderJobUpdateDto = _objectMapper.Map<ProjectOrderJobViewModel, ProjectOrderJobUpdateDto>(viewModel);
                         // The void reason goes into InvalidReason. The same
                         // ProjectOrderJobUnLockAsync call used for unlocking carries it to the
@@ -475,6 +489,13 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
 
                         await this.Reload();
 
+                        }
+                        catch (Exception ex)
+                        {
+                            SplashScreenManager.CloseOverlayForm(splash);
+                            XtraMessageBox.Show(ex.FormatMessage());
+                            return;
+                        }
                         SplashScreenManager.CloseOverlayForm(splash);
                     }
                 }
