@@ -125,12 +125,12 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                         .Select(w =>
                         {
                             // The same merge as for standard jobs, done on view models. This query
-                            // is deferred, so the grouping and summing run each time the grid
-                            // enumerates it.
+                            // is run once into a list, so the grouping and summing happen only
+                            // once, however often the grid enumerates it.
                             StandardProofingOrderItemDetailViewModel project = w.First();
                             project.Cnt = w.Sum(ss => ss.Cnt);
                             return project;
-                        });
+                        }).ToList();
                         this.gridControlMetal.DataSource = proofingOrderItemMetals;
                     }
                     else
