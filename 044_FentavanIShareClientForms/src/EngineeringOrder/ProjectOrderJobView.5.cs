@@ -56,7 +56,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 var result = await _projectOrderJobsAppService.GetProjectOrderJobListAsync(new GetProjectOrderJobsInput() { JobCode = viewModel.JobCode });
 
 
-                if (standardOrder != null && result != null)
+                if (standardOrder != null && standardOrder.Any() && result != null)
                 {
                     // Standard details are requested by the standard job's JobName used as
                     // OrderId, and only AssemblyEntity details take part in the copy.
@@ -114,15 +114,16 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                             // The source count is taken only from the StandardMachineName
                             // subfolder and only for *.mpr files; other files do not affect the
                             // Success/Fail result.
-                            var cnt = Directory.GetFiles(Path.Combine(standardpath, result1.ImportOrderSettingDto.StandardMachineName), "*.mpr").Length;
+                            int cnt;
 
 
 
-                            // Any failure in logging, deleting or copying marks the order as Fail,
-                            // reloads the tree and shows the message, then returns before the file
+                            // Any failure in counting, logging, deleting or copying marks the order as Fail,
+                            // reloads the tree and shows the message, then returns before the target file
                             // count is taken.
                             try
                             {
+                                cnt = Directory.GetFiles(Path.Combine(standardpath, result1.ImportOrderSettingDto.StandardMachineName), "*.mpr").Length;
                                 _logFile.WriteImportLogsFile("标准单路径" + standardpath + ",生产单路径" + path + ",标准单板件数量" + standardDetails.Count().ToString() + ",生产单板件数量" + itemDetailExtends.Count().ToString(), true);
 
                                 // The target folder is deleted before the copy, so files left from
