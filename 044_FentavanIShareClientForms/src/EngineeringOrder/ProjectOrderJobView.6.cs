@@ -124,11 +124,14 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                         }
 
                         // Clears the created flag so a later reject is refused until the
-                        // production-order activity is passed again. This needs a standard-order
-                        // child, because standOrder is null when none exists.
-                        standOrder.IsCreateOrder = false;
+                        // production-order activity is passed again. This is skipped when no
+                        // standard-order child exists.
+                        if (standOrder != null)
+                        {
+                            standOrder.IsCreateOrder = false;
 
-                        await _projectOrderJobsAppService.UpdateProjectOrderJobAsync(standOrder);
+                            await _projectOrderJobsAppService.UpdateProjectOrderJobAsync(standOrder);
+                        }
 
                         await Reload();
                     }
