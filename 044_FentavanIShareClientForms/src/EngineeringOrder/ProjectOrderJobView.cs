@@ -311,6 +311,9 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             // The focused node is captured before the data source is replaced, because rebinding
             // rebuilds the nodes; it is used below to reopen the path to that node.
             TreeListNode node = treeList.FocusedNode;
+            var nodeKeys = new List<object>();
+            for (var n = node; n != null; n = n.ParentNode)
+                nodeKeys.Add(n.GetValue(treeList.KeyFieldName));
             var list = await _projectOrderJobsAppService.GetProjectOrderJobListAsync(input: new Fentavan.EngineeringOrder.ProjectOrderJobs.GetProjectOrderJobsInput { IsClosed = false, UserName = username, JobName = projectName });
 
             // With a name filter, each returned job is followed by every returned job whose code
@@ -350,19 +353,15 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
                 treeList.DataSource = _objectMapper.Map<IReadOnlyList<ProjectOrderJobDto>, IReadOnlyList<ProjectOrderJobViewModel>>(list.ToList().OrderBy(w => w.JobCode).ToList());
                 if (node != null)
                 {
-                    // The old node's Id is looked up in the rebuilt tree, which assumes the same
-                    // node ids come back after rebinding. FindNodeByID returns null if the job is
-                    // no longer in the list, and Expanded is then set on null.
-                    TreeListNode _tln = treeList.Nodes.TreeList.FindNodeByID(node.Id);
-                    _tln.Expanded = true;
-
-                    // Walks up the old node's ancestors and expands each match in the new tree, so
-                    // the previously focused job stays visible after a reload.
-                    while (node.ParentNode != null)
+                    // The old node's key and its ancestors' keys are looked up in the rebuilt
+                    // tree; a job that is no longer in the list is skipped.
+                    // Each match in the new tree is expanded, so the previously focused job stays
+                    // visible after a reload.
+                    foreach (var key in nodeKeys)
                     {
-                        TreeListNode parent = treeList.Nodes.TreeList.FindNodeByID(node.ParentNode.Id);
-                        parent.Expanded = true;
-                        node = node.ParentNode;
+                        TreeListNode _tln = treeList.FindNodeByKeyID(key);
+                        if (_tln != null)
+                            _tln.Expanded = true;
                     }
                 }
             }
