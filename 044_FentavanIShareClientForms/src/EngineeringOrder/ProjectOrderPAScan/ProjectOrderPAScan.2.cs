@@ -136,7 +136,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
 
             // Everything after this point sits in a catch-all block, so any failure in loading
             // settings, signing out, or restoring the backup leaves the form open with whatever
-            // state was reached, with no message.
+            // state was reached, and the error message is shown.
             try
             {
                 packageSetting = await _projectOrderPackageSettingAppService.GetAsync();
@@ -237,8 +237,9 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                     this.Loading(false, (string)L["EngineeringOrder::ProjectOrderPAScan:ProofingOrderBackUpScan"]);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message.ToString());
             }
             // Focus always returns to the scan box, even when the check fails or restoring throws,
             // so a scanner can be used right away.
