@@ -282,13 +282,13 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                                 }
                                                 else
                                                 {
-                                                    // A partial quantity replaces ScanPackageQty rather
-                                                    // than adding to it, and ScanDate is cleared. The
+                                                    // A partial quantity is added to ScanPackageQty, and
+                                                    // ScanDate is cleared. The
                                                     // row therefore stays out of the "all scanned" count
                                                     // below until the full quantity is reached. Example:
-                                                    // PackageQty 5, already 0, entry 3 gives
-                                                    // ScanPackageQty 3 and no ScanDate.
-                                                    item.ScanPackageQty = int.Parse(_inputScanNumberDialog.number); item.ScanDate = null;
+                                                    // PackageQty 5, already 1, entry 3 gives
+                                                    // ScanPackageQty 4 and no ScanDate.
+                                                    item.ScanPackageQty = item.ScanPackageQty + int.Parse(_inputScanNumberDialog.number); item.ScanDate = null;
                                                 }
 
                                             }
@@ -717,7 +717,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                                 }
                                                 else
                                                 {
-                                                    item.ScanPackageQty = int.Parse(_inputScanNumberDialog.number); item.ScanDate = null;
+                                                    item.ScanPackageQty = item.ScanPackageQty + int.Parse(_inputScanNumberDialog.number); item.ScanDate = null;
                                                 }
 
                                             }
@@ -758,10 +758,13 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                                 if (packageSetting.IsMultiStationScan == true)
                                 {
                                     var model = _objectMapper.Map<StandardOrderPackageDetailViewModel, ProofingOrderPackageDetailDto>(StandardOrderPackageDetailData.Where(x => x.Upi == upi).FirstOrDefault());
-                                    // Unlike the first-scan path, there is no null check here. The
-                                    // mapped model is used directly.
-                                    model.MachineId = machineId;
-                                    await _proofingOrderPackagesAppService.InsertSaveProductionOrderAsync(model);
+                                    // As in the first-scan path, a row not yet fully counted has
+                                    // no Upi, so nothing is saved for it.
+                                    if (model != null)
+                                    {
+                                        model.MachineId = machineId;
+                                        await _proofingOrderPackagesAppService.InsertSaveProductionOrderAsync(model);
+                                    }
                                 }
                                
 
