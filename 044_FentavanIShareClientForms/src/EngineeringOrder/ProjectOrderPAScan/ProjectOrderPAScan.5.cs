@@ -38,15 +38,16 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
     {
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            // SerialPort raises DataReceived on a worker thread, so reading and all control
-            // updates are marshalled onto the UI thread. The async lambda runs as a
+            // SerialPort raises DataReceived on a worker thread, so the line is read there and all
+            // control updates are marshalled onto the UI thread. The async lambda runs as a
             // fire-and-forget delegate, so its awaits do not hold up BeginInvoke.
+            // ReadLine blocks until the reader's newline arrives, so one call takes one whole
+            // barcode.
+            var line = serialPort1.ReadLine();
             BeginInvoke(new Action(async () =>
             {
                 ScanValue.Text = string.Empty;
-                // ReadLine blocks until the reader's newline arrives, so one call takes one whole
-                // barcode.
-                ScanValue.Text = serialPort1.ReadLine();
+                ScanValue.Text = line;
                 try
                 {
                     // The code is trimmed, stripped of any CR/LF the reader sends and upper-cased
@@ -211,7 +212,6 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                 {
                     return;
                 }
-                selectPackage = viewmodel;
                 // The save prompt appears only for a partly scanned package. When nothing or
                 // everything is scanned, the switch happens with no prompt and no save.
                 if (ProofingOrderPackageDetailData != null && ProofingOrderPackageDetailData.Where(t => t.IsScanComplete).Count() > 0)
@@ -222,18 +222,20 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                         {
                             try
                             {
-                                // A failed save is ignored and the new package loads anyway, so
-                                // unsaved scans of the old package can be lost.
+                                // A failed save is reported and the old package stays loaded, so
+                                // its unsaved scans are kept.
                                 await UpdatePackageDetailDataAsync(ProofingOrderPackageDetailData);
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
-
+                                Loading(false, ex.Message, -1);
+                                return;
                             }
                         }
                     }
 
                 }
+                selectPackage = viewmodel;
                 await GetPackageDetailData(viewmodel.Id);   // 获取料包数据源
                 await GetProofingOrderStatisticsData(ProofingOrderId);
                 PackageDetailGrid.DataSource = ProofingOrderPackageDetailData;
@@ -293,7 +295,14 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
                     // which also takes that id.
                     StandardOrderPackageDetailData.ForEach(x => { x.MachineId = id; });
                     var list = _objectMapper.Map<List<StandardOrderPackageDetailViewModel>, List<ProofingOrderPackageDetailDto>>(StandardOrderPackageDetailData);
-                    await _proofingOrderPackagesAppService.BacthUpdateProductionOrderAsync(list, id);
+                    try
+                    {
+                        await _proofingOrderPackagesAppService.BacthUpdateProductionOrderAsync(list, id);
+                    }
+                    catch (Exception ex)
+                    {
+                        Loading(false, ex.Message, -1);
+                    }
                 }
             }
         }
