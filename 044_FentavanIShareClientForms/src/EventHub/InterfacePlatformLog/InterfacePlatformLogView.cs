@@ -155,7 +155,11 @@ namespace Fentavan.iShare.Client.Forms.EventHub.InterfacePlatformLog
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
 
             //加载布局文件
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            if (_pageConfigurationDto != null)
+            {
+                gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                _pageConfigurationDto = null;
+            }
         }
 
         /// <summary>
@@ -216,6 +220,7 @@ namespace Fentavan.iShare.Client.Forms.EventHub.InterfacePlatformLog
 
         private async void btnSearch_Click(object sender, EventArgs e)
         {
+            _page.Actions("FirstPage");
             await Reload();
         }
 
