@@ -99,6 +99,9 @@ namespace Fentavan.DataCutting.Utility.FileCore.SawFileCopy
                     case "XBRD2":
                         sawFile.RemanBoardList.Add(XBRD2(str)); //剩余板
                         break;
+                    case "MAT2":
+                        sawFile.CutImageConfig[str[1]] = MAT2(str); //材料配置
+                        break;
                 }
             }
 
