@@ -74,6 +74,7 @@ namespace Fentavan.iShare.Client
         private readonly IUserLoginAppService _userLoginAppService;
         private readonly IApplicationConfigurationProvider _applicationConfigurationProvider;
         private LoginForm loginFrom;
+        private DevExpress.XtraBars.Docking2010.Views.BaseDocument _signedOutDocument;
         /// <summary>
         /// MainForm
         /// </summary>
@@ -152,6 +153,12 @@ namespace Fentavan.iShare.Client
                 try
                 {
                     var tag = e.Document.Tag.ToString();
+                    // The second close, made after a successful sign-out, goes through.
+                    if (_signedOutDocument == e.Document)
+                    {
+                        _signedOutDocument = null;
+                        return;
+                    }
                     switch (tag)
                     {
                         case "WorkShop.CUScan":
@@ -164,9 +171,11 @@ namespace Fentavan.iShare.Client
                                 // PersonValue.Trim(), so it expects PersonValue to be non-null.
                                 if (!string.IsNullOrEmpty(PersonValue.Trim()))
                                 {
-                                    if (!await SignOut(PersonValue, CUScan.machineId, CUScan.workGroupId))
+                                    e.Cancel = true;
+                                    if (await SignOut(PersonValue, CUScan.machineId, CUScan.workGroupId))
                                     {
-                                        e.Cancel = true;
+                                        _signedOutDocument = e.Document;
+                                        this.tabbedView.Controller.Close(e.Document);
                                     }
                                 }
                             }
@@ -184,9 +193,11 @@ namespace Fentavan.iShare.Client
                                 string Value = CIScan.personValue;
                                 if (!string.IsNullOrEmpty(Value.Trim()))
                                 {
-                                    if (!await SignOut(Value, CIScan.machineId, CIScan.workGroupId))
+                                    e.Cancel = true;
+                                    if (await SignOut(Value, CIScan.machineId, CIScan.workGroupId))
                                     {
-                                        e.Cancel = true;
+                                        _signedOutDocument = e.Document;
+                                        this.tabbedView.Controller.Close(e.Document);
                                     }
                                 }
                             }
@@ -204,9 +215,11 @@ namespace Fentavan.iShare.Client
                                 string PersonValue = PackageScan.PersonValue;
                                 if (!string.IsNullOrEmpty(PersonValue.Trim()))
                                 {
-                                    if (!await SignOut(PersonValue, PackageScan.machineId, PackageScan.workGroupId))
+                                    e.Cancel = true;
+                                    if (await SignOut(PersonValue, PackageScan.machineId, PackageScan.workGroupId))
                                     {
-                                        e.Cancel = true;
+                                        _signedOutDocument = e.Document;
+                                        this.tabbedView.Controller.Close(e.Document);
                                     }
                                 }
                             }
@@ -224,9 +237,11 @@ namespace Fentavan.iShare.Client
                                 string PersonValue = AssemblyScanView.PersonValue;
                                 if (!string.IsNullOrEmpty(PersonValue.Trim()))
                                 {
-                                    if (!await SignOut(PersonValue, AssemblyScanView.machineId, AssemblyScanView.workGroupId))
+                                    e.Cancel = true;
+                                    if (await SignOut(PersonValue, AssemblyScanView.machineId, AssemblyScanView.workGroupId))
                                     {
-                                        e.Cancel = true;
+                                        _signedOutDocument = e.Document;
+                                        this.tabbedView.Controller.Close(e.Document);
                                     }
                                 }
                             }
@@ -244,9 +259,11 @@ namespace Fentavan.iShare.Client
                                 string PersonValue = ProjectOrderPAScan.PersonValue;
                                 if (!string.IsNullOrEmpty(PersonValue.Trim()))
                                 {
-                                    if (!await SignOut(PersonValue, ProjectOrderPAScan.machineId, ProjectOrderPAScan.workGroupId))
+                                    e.Cancel = true;
+                                    if (await SignOut(PersonValue, ProjectOrderPAScan.machineId, ProjectOrderPAScan.workGroupId))
                                     {
-                                        e.Cancel = true;
+                                        _signedOutDocument = e.Document;
+                                        this.tabbedView.Controller.Close(e.Document);
                                     }
                                 }
                             }
@@ -264,9 +281,11 @@ namespace Fentavan.iShare.Client
                                 string PersonValue = ProjectOrderCUScan.PersonValue;
                                 if (!string.IsNullOrEmpty(PersonValue.Trim()))
                                 {
-                                    if (!await SignOut(PersonValue, ProjectOrderCUScan.machineId, ProjectOrderCUScan.workGroupId))
+                                    e.Cancel = true;
+                                    if (await SignOut(PersonValue, ProjectOrderCUScan.machineId, ProjectOrderCUScan.workGroupId))
                                     {
-                                        e.Cancel = true;
+                                        _signedOutDocument = e.Document;
+                                        this.tabbedView.Controller.Close(e.Document);
                                     }
                                 }
                             }
