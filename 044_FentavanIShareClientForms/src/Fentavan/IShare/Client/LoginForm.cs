@@ -89,7 +89,7 @@ namespace Fentavan.iShare.Client
             ddlLanguage.Properties.DataSource = languageViewModels;
             ddlLanguage.Properties.DisplayMember = "LanguageName";
             ddlLanguage.Properties.ValueMember = "LanguageValue";
-            ddlLanguage.Properties.Columns.Add(new LookUpColumnInfo("LanguageName", L["iShare::Language"]));
+            ddlLanguage.Properties.Columns.Add(new LookUpColumnInfo("LanguageName"));
 
             //加载dx皮肤
             Fentavan.iShare.Client.Forms.Shared.DXImageGalleryLoader.Load();
