@@ -63,6 +63,10 @@ namespace Fentavan.iShare.Client.Services
                 {
                     configurationViewModel = lstUserLoginViewModel.FirstOrDefault();
                 }
+                if (configurationViewModel == null)
+                {
+                    return new UserLoginViewModel { Language = "zh-Hans" };
+                }
                 configurationViewModel.UserName = HashHelper.Decrytp(configurationViewModel.UserName);
                 configurationViewModel.Password = HashHelper.Decrytp(configurationViewModel.Password);
                 configurationViewModel.TenantName = HashHelper.Decrytp(configurationViewModel.TenantName);
