@@ -252,7 +252,7 @@ namespace Fentavan.iShare.Client
                                 // If no operator is signed in, the tab closes without a server
                                 // call. Otherwise it closes only when SignOut reports success, and
                                 // stays open if the user cancels.
-                                if (string.IsNullOrEmpty(personValue.Trim()) || await SignOut(personValue, Forms.WorkShop.CUScan.machineId, Forms.WorkShop.CUScan.workGroupId))
+                                if (string.IsNullOrEmpty(personValue.Trim()) || Task.Run(() => SignOut(personValue, Forms.WorkShop.CUScan.machineId, Forms.WorkShop.CUScan.workGroupId)).GetAwaiter().GetResult())
                                     break;
 
                                 else
@@ -274,7 +274,7 @@ namespace Fentavan.iShare.Client
                             {
                                 var personValue = Forms.WorkShop.CIScan.personValue;
 
-                                if (string.IsNullOrEmpty(personValue.Trim()) || await SignOut(personValue, Forms.WorkShop.CIScan.machineId, Forms.WorkShop.CIScan.workGroupId))
+                                if (string.IsNullOrEmpty(personValue.Trim()) || Task.Run(() => SignOut(personValue, Forms.WorkShop.CIScan.machineId, Forms.WorkShop.CIScan.workGroupId)).GetAwaiter().GetResult())
                                     break;
 
                                 else
@@ -297,7 +297,7 @@ namespace Fentavan.iShare.Client
                             {
                                 var personValue = PackageScan.PersonValue;
 
-                                if (string.IsNullOrEmpty(personValue.Trim()) || await SignOut(personValue, PackageScan.machineId, PackageScan.workGroupId))
+                                if (string.IsNullOrEmpty(personValue.Trim()) || Task.Run(() => SignOut(personValue, PackageScan.machineId, PackageScan.workGroupId)).GetAwaiter().GetResult())
                                     break;
 
                                 else
@@ -319,7 +319,7 @@ namespace Fentavan.iShare.Client
                             {
                                 var personValue = AssemblyScanView.PersonValue;
 
-                                if (string.IsNullOrEmpty(personValue.Trim()) || await SignOut(personValue, AssemblyScanView.machineId, AssemblyScanView.workGroupId))
+                                if (string.IsNullOrEmpty(personValue.Trim()) || Task.Run(() => SignOut(personValue, AssemblyScanView.machineId, AssemblyScanView.workGroupId)).GetAwaiter().GetResult())
                                     break;
 
                                 else
@@ -341,7 +341,7 @@ namespace Fentavan.iShare.Client
                             {
                                 var personValue = ProjectOrderPAScan.PersonValue;
 
-                                if (string.IsNullOrEmpty(personValue.Trim()) || await SignOut(personValue, ProjectOrderPAScan.machineId, ProjectOrderPAScan.workGroupId))
+                                if (string.IsNullOrEmpty(personValue.Trim()) || Task.Run(() => SignOut(personValue, ProjectOrderPAScan.machineId, ProjectOrderPAScan.workGroupId)).GetAwaiter().GetResult())
                                     break;
 
                                 else
@@ -364,7 +364,7 @@ namespace Fentavan.iShare.Client
                             {
                                 var personValue = ProjectOrderCUScan.PersonValue;
 
-                                if (string.IsNullOrEmpty(personValue.Trim()) || await SignOut(personValue, ProjectOrderCUScan.machineId, ProjectOrderCUScan.workGroupId))
+                                if (string.IsNullOrEmpty(personValue.Trim()) || Task.Run(() => SignOut(personValue, ProjectOrderCUScan.machineId, ProjectOrderCUScan.workGroupId)).GetAwaiter().GetResult())
                                     break;
 
                                 else
@@ -1051,7 +1051,7 @@ namespace Fentavan.iShare.Client
                         // The async lambda is awaited through Wait() so that logout and machine
                         // sign-off for the package and workshop scan screens finish before the
                         // form closes.
-                        Task.Factory.StartNew(async () =>
+                        Task.Run(async () =>
                         {
                             await _userLoginAppService.LogoutAsync("iShare_Blazor").ConfigureAwait(false);
                             await _machineAppService.UpdateMachineBatchSignOutAsync(PackageScan.machineId, PackageScan.workGroupId, PackageScan.PersonValue, Forms.WorkShop.CUScan.machineId, Forms.WorkShop.CUScan.workGroupId, Forms.WorkShop.CUScan.PersonValue, Forms.WorkShop.CIScan.machineId, Forms.WorkShop.CIScan.workGroupId, Forms.WorkShop.CIScan.personValue).ConfigureAwait(false);
