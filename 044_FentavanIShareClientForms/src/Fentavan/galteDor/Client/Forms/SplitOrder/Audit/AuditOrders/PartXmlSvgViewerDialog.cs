@@ -52,10 +52,8 @@ namespace Fentavan.galteDor.Client.Forms.SplitOrder.Audit.AuditOrders
         public async void InitBand()
         {
             this.SetFormControlsStyle(string.Empty, L, "SplitOrder", "", true, true, true, true);
-            _languagesType = (await _applicationConfigurationProvider.GetApplicationLocalizationConfigurationDtoAsync())
-                .CurrentCulture.CultureName.GetDrawingLanguage();
-            // The render parameters are created only after the await, so Init and DrawSvg must not
-            // run before InitBand has finished.
+            // The render parameters are created before the await so Init and DrawSvg can run at
+            // once; the drawing is redrawn when the language is known.
             _fileParameter = new FileParameter()
             {
                 Width = 2400,
@@ -64,6 +62,13 @@ namespace Fentavan.galteDor.Client.Forms.SplitOrder.Audit.AuditOrders
                 IsCutSize = false,
                 AlertUids = new List<string>(),
             };
+            _languagesType = (await _applicationConfigurationProvider.GetApplicationLocalizationConfigurationDtoAsync())
+                .CurrentCulture.CultureName.GetDrawingLanguage();
+            _fileParameter.languagesType = _languagesType;
+            if (!string.IsNullOrEmpty(_partXml))
+            {
+                DrawSvg(_fileParameter.DisplayMachingFace);
+            }
             btnShowDefault.InitImageAndLanguage("SplitOrder::PartXmlSvgViewerDialog:btnShowDefault", L);
             btnShowTop.InitImageAndLanguage("SplitOrder::PartXmlSvgViewerDialog:btnShowTop", L);
             btnShowBottom.InitImageAndLanguage("SplitOrder::PartXmlSvgViewerDialog:btnShowBottom", L);
@@ -324,11 +329,26 @@ namespace Fentavan.galteDor.Client.Forms.SplitOrder.Audit.AuditOrders
                             Color = new AciColor(dxfColor.Colour),
                         };
                         entityObject = polyline2d;
+                        Vector2 _pathStart = new Vector2(0, 0);
                         foreach (var path in svgPath.PathData)
                         {
                             if (path is SvgMoveToSegment moveToSegment)
                             {
+                                _pathStart = new Vector2(moveToSegment.End.X, moveToSegment.End.Y);
                                 polyline2d.Vertexes.Add(new Polyline2DVertex(moveToSegment.End.X, moveToSegment.End.Y));
+                            }
+                            else if (path is SvgClosePathSegment)
+                            {
+                                // A run that starts at the path start closes itself; a run that
+                                // begins after an arc is ended at the path start instead.
+                                if (polyline2d.Vertexes.Count > 0 && polyline2d.Vertexes[0].Position.Equals(_pathStart))
+                                {
+                                    polyline2d.IsClosed = true;
+                                }
+                                else
+                                {
+                                    polyline2d.Vertexes.Add(new Polyline2DVertex(_pathStart.X, _pathStart.Y));
+                                }
                             }
                             else if (path is SvgLineSegment svgLineSegment)
                             {
@@ -367,6 +387,23 @@ namespace Fentavan.galteDor.Client.Forms.SplitOrder.Audit.AuditOrders
                                 // polyline, so the path is split into a polyline of its straight
                                 // vertices plus separate arc entities.
                                 entityObjects.Add(arcEntityObject);
+                                // The straight run so far ends at the arc start; a new run begins
+                                // at the arc end.
+                                if (polyline2d.Vertexes.Count > 1)
+                                {
+                                    if (_elementMatrix != null)
+                                    {
+                                        Matrix3 _matrix3 = new Matrix3(elements[0], elements[1], 0, elements[2], elements[3], 0, 0, 0, 0);
+                                        polyline2d.TransformBy(_matrix3, new Vector3(_elementMatrix.OffsetX, _elementMatrix.OffsetY, 0));
+                                    }
+                                    entityObjects.Add(polyline2d);
+                                }
+                                polyline2d = new netDxf.Entities.Polyline2D()
+                                {
+                                    Color = new AciColor(dxfColor.Colour),
+                                };
+                                entityObject = polyline2d;
+                                polyline2d.Vertexes.Add(new Polyline2DVertex(svgArcSegment.End.X, svgArcSegment.End.Y));
                             }
                         }
                         if (_elementMatrix != null)
