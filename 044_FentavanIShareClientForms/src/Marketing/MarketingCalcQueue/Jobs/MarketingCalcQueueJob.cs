@@ -160,7 +160,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                 // The grid is rebound to the rows of this order alone, so that the
                                 // rule's filter expression is applied to this order only.
                                 _gridCtrl.DataSource = expDtos.FindAll(x => x.OrderId == orderId);                                
-                                List<Guid> gridRebateIds = null;
+                                List<Guid?> gridRebateIds = null;
                                 UpperLimitType? gridUpper = null;
                                 RebateType? gridType = null;
                                 foreach (var rebateDto in gridRebateDtos)
@@ -176,10 +176,10 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                         {
                                             // The filter expression is applied through the
                                             // DevExpress view, so its syntax is that of a
-                                            // DevExpress filter string. The cast below assumes the
-                                            // view returns the bound list type.
+                                            // DevExpress filter string. The rows it returns are
+                                            // copied into a typed list.
                                             _gridView.ActiveFilterString = rebateDto.MapExp;
-                                            filteredDtos = (IList<MarketingMapExpDto>)_gridView.DataController.GetAllFilteredAndSortedRows();
+                                            filteredDtos = _gridView.DataController.GetAllFilteredAndSortedRows().Cast<MarketingMapExpDto>().ToList();
                                         }
                                         else
                                         {
@@ -324,9 +324,9 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                             }
                                             // The next rules allowed are the map entries of this
                                             // rule whose reverse pairing does not exist. The list
-                                            // holds the map entries' own Id values, and later
+                                            // holds the mapped rule ids, and later
                                             // rules are compared against it by their rule Id.
-                                            gridRebateIds = mapDtos.FindAll(a => a.MarketingRebateId == rebateDto.Id && mapDtos.FindIndex(b => a.MarketingRebateId == b.MapMarketingRebateId && a.MapMarketingRebateId == b.MarketingRebateId) == -1).Select(x => x.Id).ToList();
+                                            gridRebateIds = mapDtos.FindAll(a => a.MarketingRebateId == rebateDto.Id && mapDtos.FindIndex(b => a.MarketingRebateId == b.MapMarketingRebateId && a.MapMarketingRebateId == b.MarketingRebateId) == -1).Select(x => x.MapMarketingRebateId).ToList();
                                             // An empty allow list means no later rule may stack on
                                             // this one, so evaluation for this order stops.
                                             if (gridRebateIds.Count == 0) break;
@@ -345,7 +345,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                             // order at once. Their caps count results from both levels.
                             var gridSalesRebateDtos = rebateDtos.FindAll(x => x.OrderLevel == RebateLevel.Total).OrderByDescending(x => x.PriorityIndex ?? 0).ToList();
                             _gridCtrl.DataSource = expDtos;
-                            List<Guid> gridSalesRebateIds = null;
+                            List<Guid?> gridSalesRebateIds = null;
                             UpperLimitType? gridSalesUpper = null;
                             RebateType? gridSalesType = null;
                             foreach (var rebateDto in gridSalesRebateDtos)
@@ -357,7 +357,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                     if (!string.IsNullOrWhiteSpace(rebateDto.MapExp))
                                     {
                                         _gridView.ActiveFilterString = rebateDto.MapExp;
-                                        filteredDtos = (IList<MarketingMapExpDto>)_gridView.DataController.GetAllFilteredAndSortedRows();
+                                        filteredDtos = _gridView.DataController.GetAllFilteredAndSortedRows().Cast<MarketingMapExpDto>().ToList();
                                     }
                                     else
                                     {
@@ -440,7 +440,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                                                 break;
                                             }
                                         }
-                                        gridSalesRebateIds = mapDtos.FindAll(a => a.MarketingRebateId == rebateDto.Id && mapDtos.FindIndex(b => a.MarketingRebateId == b.MapMarketingRebateId && a.MapMarketingRebateId == b.MarketingRebateId) == -1).Select(x => x.Id).ToList();
+                                        gridSalesRebateIds = mapDtos.FindAll(a => a.MarketingRebateId == rebateDto.Id && mapDtos.FindIndex(b => a.MarketingRebateId == b.MapMarketingRebateId && a.MapMarketingRebateId == b.MarketingRebateId) == -1).Select(x => x.MapMarketingRebateId).ToList();
                                         if (gridSalesRebateIds.Count == 0) break;
                                     }
                                 }
@@ -462,6 +462,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                         catch (Exception ex)
                         {
                             _logFile.WriteJobsFile(string.Format("计算{0}返利时发生错误,错误详情:{1}", queueDto.SalesOrderId, ex.Message), true);
+                            isSuccess = false;
                             await MoveToExceptQueue(queueDto, ex.Message);
                             // After a failure the job is pushed as false here and again at the end
                             // with isSuccess, which is still false, so a failed order is reported
@@ -474,9 +475,9 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
                     // nothing is calculated, the push reports false, and the queue entry is
                     // removed without going to the exception queue.
                     await _salesOrderAppService.PushRebateCalculationJobAsync(queueDto.SalesOrderId, isSuccess);
-                    // The queue entry is deleted even after a failure. A missing sales order skips
+                    // A failed entry is kept, marked as an exception. A missing sales order skips
                     // this line, so its entry stays in place, marked as an exception.
-                    await _marketingCalcQueuesAppService.DeleteAsync(queueDto.Id);
+                    if (isSuccess || qtrOrderDtos.Count == 0) await _marketingCalcQueuesAppService.DeleteAsync(queueDto.Id);
                 }
                 queueDto = await _marketingCalcQueuesAppService.DequeueAsync(_ipAddress);
             }
@@ -512,14 +513,16 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingCalcQueue.Jobs
         }
 
         /// <summary>
-        /// Unboxes the value with a direct cast, so a DBNull or a stored type different from T
-        /// throws InvalidCastException.
+        /// Converts the stored value to T, so a DBNull value throws.
         /// </summary>
         public T GetDrValue<T>(DataTable dt, DataRow dr, string fieldName, T defaultValue)
         {
             if (dt.Columns.Contains(fieldName))
             {
-                return (T)dr[fieldName];
+                var value = dr[fieldName];
+                if (value is T typed) return typed;
+                var type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+                return (T)(type == typeof(Guid) ? (object)Guid.Parse(value.ToString()) : Convert.ChangeType(value, type));
             }
             else
             {
