@@ -100,8 +100,8 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingDiscount
                     _filterList = JsonConvert.DeserializeObject<List<MarketingDiscountRuleFilterDto>>(dto.FilterStr);
                 }
             }
-            // quoteTypeList defaults to null, but this loop needs a list.
-            foreach (var qtDto in quoteTypeList)
+            // quoteTypeList defaults to null, which this loop reads as an empty list.
+            foreach (var qtDto in quoteTypeList ?? new List<QuoteTypeDto>())
             {
                 var item = new DevExpress.XtraEditors.Controls.CheckedListBoxItem();
                 item.Description = qtDto.QuoteTypeCode + (string.IsNullOrWhiteSpace(qtDto.QuoteTypeName) ? "" : $" ({qtDto.QuoteTypeName})");
@@ -366,7 +366,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingDiscount
             // When the discount type is index 0, the ids are all listed quote types whatever is
             // checked; otherwise they come from the checked ids joined by commas. For example,
             // checking A and B gives "A, B", so Trim is needed before the ids are compared.
-            var ids = cbDiscountType.SelectedIndex == 0 ? cbQuoteType.Properties.Items.Select(x => x.Value.ToString()).ToArray() : s.Split(",");
+            var ids = cbDiscountType.SelectedIndex == 0 ? cbQuoteType.Properties.Items.Select(x => x.Value.ToString()).ToArray() : (s?.Split(",") ?? Array.Empty<string>());
             foreach (var id in ids)
             {
                 if (!string.IsNullOrWhiteSpace(id))
