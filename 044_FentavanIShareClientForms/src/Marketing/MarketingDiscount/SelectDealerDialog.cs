@@ -114,13 +114,13 @@ public partial class SelectDealerDialog : XtraForm, ITransientDependency
 
             gc_Main.EmbeddedNavigator.TextStringFormat = (string)L[_page.ToString((string)L["iShare::Record {0} of {1}"], queryResult.TotalCount)];
 
-            // Rows whose IsSelect flag is set are ticked here so the grid starts from the stored
-            // assignment. SelectionChanged is detached above, so these SelectRow calls are not
-            // recorded as additions.
+            // Rows are ticked from the IsSelect flag, adjusted by the pending AddIds and DelIds,
+            // so the grid shows the dealers currently chosen. SelectionChanged is detached above,
+            // so these SelectRow calls are not recorded as additions.
             for (int i = 0; i < gv_Main.RowCount; i++)
             {
                 var rowObj = gv_Main.GetRow(i) as MarketingDiscountDealerWithDetailsDto;
-                if (rowObj.IsSelect == true)
+                if (_operDto.AddIds.Contains(rowObj.Id) || (rowObj.IsSelect == true && !_operDto.DelIds.Contains(rowObj.Id)))
                 {
                     gv_Main.SelectRow(i);
                 }
@@ -216,23 +216,21 @@ public partial class SelectDealerDialog : XtraForm, ITransientDependency
 
     private void gv_Main_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
     {
-        // The row is taken from the focus, not from the event, because clicking a row's check box
-        // also focuses that row.
-        var dto = gv_Main.GetFocusedRow() as MarketingDiscountDealerWithDetailsDto;
+        // The row is the one whose selection changed, as the event reports it.
+        var dto = gv_Main.GetRow(e.ControllerRow) as MarketingDiscountDealerWithDetailsDto;
 
         var action = e.Action.ToString();
         switch (action)
         {
             // A dealer id lives in at most one of AddIds and DelIds, and the latest tick or untick
-            // wins. Add is not guarded, so the same id can appear twice in a list after it is
-            // ticked twice.
+            // wins. Each id is added only when it is not already in the list.
             case "Add":
-                _operDto.AddIds.Add(dto.Id);
+                if (!_operDto.AddIds.Contains(dto.Id)) _operDto.AddIds.Add(dto.Id);
                 _operDto.DelIds.Remove(dto.Id);
                 break;
             case "Remove":
                 _operDto.AddIds.Remove(dto.Id);
-                _operDto.DelIds.Add(dto.Id);
+                if (!_operDto.DelIds.Contains(dto.Id)) _operDto.DelIds.Add(dto.Id);
                 break;
             // Select-all and clear-all raise Refresh and no per-row events. The whole page then
             // counts as added when every data row is selected, and as removed otherwise.
@@ -240,21 +238,22 @@ public partial class SelectDealerDialog : XtraForm, ITransientDependency
                 //处理全选或全部为选中时，行SelectionChanged事件未触发问题
                 if (gv_Main.GetSelectedRows().Count() == gv_Main.DataRowCount)
                 {
-                    // Only the opposite list is emptied, so entries from other pages are dropped
-                    // along with this page's. Rows from this page are appended to the kept list
-                    // even if they are already there.
-                    _operDto.DelIds.Clear();
+                    // Only this page's rows are moved out of the opposite list, so entries from
+                    // other pages are kept. Rows already in the kept list are not appended again.
                     for (int i = 0; i < gv_Main.DataRowCount; i++)
                     {
-                        _operDto.AddIds.Add((gv_Main.GetRow(i) as MarketingDiscountDealerWithDetailsDto).Id);
+                        var id = (gv_Main.GetRow(i) as MarketingDiscountDealerWithDetailsDto).Id;
+                        _operDto.DelIds.Remove(id);
+                        if (!_operDto.AddIds.Contains(id)) _operDto.AddIds.Add(id);
                     }
                 }
                 else
                 {
-                    _operDto.AddIds.Clear();
                     for (int i = 0; i < gv_Main.DataRowCount; i++)
                     {
-                        _operDto.DelIds.Add((gv_Main.GetRow(i) as MarketingDiscountDealerWithDetailsDto).Id);
+                        var id = (gv_Main.GetRow(i) as MarketingDiscountDealerWithDetailsDto).Id;
+                        _operDto.AddIds.Remove(id);
+                        if (!_operDto.DelIds.Contains(id)) _operDto.DelIds.Add(id);
                     }
                 }
                 break;
