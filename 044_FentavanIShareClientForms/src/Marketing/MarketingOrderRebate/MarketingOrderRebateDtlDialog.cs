@@ -102,6 +102,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebate
 				item.CheckState = _filterList.FindIndex(x => x.Id == qtDto.Id.ToString())==-1? System.Windows.Forms.CheckState.Unchecked: System.Windows.Forms.CheckState.Checked;
 				this.cbQuoteType.Properties.Items.Add(item);
 			}
+			this.cbQuoteType.RefreshEditValue();
 
 			#region 初始化UI样式及值
 			edtRuleTitle.EditValue= dto?.RuleTitle??"";
