@@ -746,6 +746,10 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebate
                 btnRefreshDealer.Enabled = false;
                 gv_Dealer.ShowLoadingPanel();
                 var dto = gv_Main.GetFocusedRow() as MarketingOrderRebateDto;
+                if (dto == null)
+                {
+                    return;
+                }
 
 
                 // For a campaign that applies to all dealers, the full dealer list is shown
