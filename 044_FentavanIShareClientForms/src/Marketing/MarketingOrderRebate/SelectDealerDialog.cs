@@ -109,10 +109,11 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebate
 
                 for (int i = 0; i < gv_Main.RowCount; i++)
                 {
-                    // Rows whose IsSelect flag is set are ticked so the grid shows the dealers
-                    // that are already chosen. This runs while SelectionChanged is detached, so
-                    // these ticks are not recorded as changes.
-                    if ((gv_Main.GetRow(i) as MarketingOrderRebateDealerWithDetailsDto).IsSelect)
+                    // Rows are ticked from the IsSelect flag, adjusted by the pending AddIds and
+                    // DelIds, so the grid shows the dealers currently chosen. This runs while
+                    // SelectionChanged is detached, so these ticks are not recorded as changes.
+                    var row = gv_Main.GetRow(i) as MarketingOrderRebateDealerWithDetailsDto;
+                    if (_operDto.AddIds.Contains(row.Id) || (row.IsSelect && !_operDto.DelIds.Contains(row.Id)))
                     {
                         gv_Main.SelectRow(i);
                     }
@@ -197,40 +198,41 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebate
 
         private void gv_Main_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
-            // The id comes from the focused row, not from the row whose selection changed, so a
-            // tick only lands on the right dealer when that row is also the focused one.
-            var data = gv_Main.GetFocusedRow() as MarketingOrderRebateDealerWithDetailsDto;
+            // The id comes from the row whose selection changed.
+            var data = gv_Main.GetRow(e.ControllerRow) as MarketingOrderRebateDealerWithDetailsDto;
             switch (e.Action.ToString())
             {
                 case "Add":
-                    _operDto.AddIds.Add(data.Id);
+                    if (!_operDto.AddIds.Contains(data.Id)) _operDto.AddIds.Add(data.Id);
                     _operDto.DelIds.Remove(data.Id);
                     break;
                 case "Remove":
                     _operDto.AddIds.Remove(data.Id);
-                    _operDto.DelIds.Add(data.Id);
+                    if (!_operDto.DelIds.Contains(data.Id)) _operDto.DelIds.Add(data.Id);
                     break;
                 case "Refresh":
                     // A "Refresh" action comes from select-all or clear-all. All rows selected
                     // means every dealer on the current page goes into AddIds; otherwise every
-                    // dealer on the page goes into DelIds. Ids are appended without a duplicate
-                    // check.
+                    // dealer on the page goes into DelIds. Ids already queued are not added
+                    // twice.
                     if (gv_Main.GetSelectedRows().Count() == gv_Main.DataRowCount)
                     {
-                        // Clearing the opposite list drops changes made on other pages too, not
-                        // only on the page being shown.
-                        _operDto.DelIds.Clear();
+                        // Only the ids of the page being shown are taken out of the opposite
+                        // list, so changes made on other pages are kept.
                         for (int i = 0; i < gv_Main.DataRowCount; i++)
                         {
-                            _operDto.AddIds.Add((gv_Main.GetRow(i) as MarketingOrderRebateDealerWithDetailsDto).Id);
+                            var id = (gv_Main.GetRow(i) as MarketingOrderRebateDealerWithDetailsDto).Id;
+                            _operDto.DelIds.Remove(id);
+                            if (!_operDto.AddIds.Contains(id)) _operDto.AddIds.Add(id);
                         }
                     }
                     else
                     {
-                        _operDto.AddIds.Clear();
                         for (int i = 0; i < gv_Main.DataRowCount; i++)
                         {
-                            _operDto.DelIds.Add((gv_Main.GetRow(i) as MarketingOrderRebateDealerWithDetailsDto).Id);
+                            var id = (gv_Main.GetRow(i) as MarketingOrderRebateDealerWithDetailsDto).Id;
+                            _operDto.AddIds.Remove(id);
+                            if (!_operDto.DelIds.Contains(id)) _operDto.DelIds.Add(id);
                         }
                     }
                     break;
