@@ -58,6 +58,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateQuery
         private PagedModel _page = new PagedModel();
         private bool mainLoaded = false;
         private bool rebateLoaded = false;
+        private int rebateLoadVersion = 0;
         public MarketingOrderRebateQueryView(ILocalizationConfiguration l, IObjectMapper objectMapper, DogLicenseManager dogLicenseManager, IMarketingOrderRebatesAppService marketingOrderRebatesAppService, IMarketingOrderRebateRulesAppService marketingOrderRebateRulesAppService, IMarketingOrderRebateDealersAppService marketingOrderRebateDealersAppService, IPageConfigurationAppService pageConfigurationAppService, IMarketingOrderRebateResultsAppService marketingOrderRebateResultsAppService)
         {
             L = l;
@@ -143,6 +144,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateQuery
         }
         private async Task LoadRebateDataAsync()
         {
+            var loadVersion = ++rebateLoadVersion;
             try
             {
                 btnRefreshRebate.Enabled = false;
@@ -277,6 +279,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateQuery
                     //量化型
                     marketingOrderRebateRuleDtoList.Sort((a, b) => (b.PriorityLevel ?? 0) - (a.PriorityLevel ?? 0));
                     var queriedOrderIdList = new List<string>();
+                    var ratedRebateList = new HashSet<OrderRealTimeRebateDto>();
                     // This is a grid that is never shown. Giving it its own BindingContext lets it
                     // bind data and apply ActiveFilterString without being placed on a form. One
                     // instance is reused for every rule and row.
@@ -293,6 +296,8 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateQuery
                             var ruleFilterList = JsonConvert.DeserializeObject<List<MarketingOrderRebateRuleFilterDto>>(ruleDto.FilterStr);
                             foreach (var realTimeRebateDto in queryData)
                             {
+                                if (ratedRebateList.Contains(realTimeRebateDto))
+                                    continue;
                                 // Each rule stores one filter per quote type, keyed by the
                                 // QuoteTypeId text. A row whose quote type has no filter is set to
                                 // 0 and gets a message instead of being rated.
@@ -321,6 +326,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateQuery
                                         if (!queriedOrderIdList.Contains(dataId))
                                         {
                                             queriedOrderIdList.Add(dataId);
+                                            ratedRebateList.Add(realTimeRebateDto);
                                             var avg = decimal.Zero;
                                             if (dt.Columns.Contains("DiscountPrice1"))
                                             {
@@ -335,7 +341,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateQuery
                                             // then added up. For example, lines of 200 and 50 at
                                             // rate 0.1 with amount 10 give 10 + 0 = 10. A line
                                             // whose price cannot be parsed counts as 0.
-                                            var cnt = avg * (ruleDto.RebateRate ?? 1) - (ruleDto.Amount ?? 0);
+                                            var cnt = avg * (ruleDto.RebateRate ?? 0) - (ruleDto.Amount ?? 0);
                                             realTimeRebateDto.RebatePrice += cnt > 0 ? cnt : 0;
                                         }
                                     }
@@ -351,6 +357,8 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateQuery
                         }
                     }
                 }
+                if (loadVersion != rebateLoadVersion)
+                    return;
                 gc_Rebate.DataSource = queryData;
                 if (!rebateLoaded)
                 {
