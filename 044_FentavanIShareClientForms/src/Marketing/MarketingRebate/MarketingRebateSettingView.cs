@@ -175,7 +175,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                 var rowHandle = gv_Main.FocusedRowHandle;
                 // Returning here still runs the finally block, so the loading panel is hidden and
                 // the refresh button is enabled again even when no campaign row has focus.
-                if (rowHandle == -1) return;
+                if (rowHandle < 0) return;
                 var dto = gv_Main.GetFocusedRow() as MarketingRebateDto;
                 var result = await _marketingRebateDetailsAppService.GetItemListAsync(new GetMarketingRebateDetailsInput { MarketingRebateId = dto.Id });
                 // Rules are shown grouped by RebateDtlType, then by RuleName within each type.
