@@ -112,10 +112,13 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                 btnRefresh.Enabled = false;
                 this.gv_Main.ShowLoadingPanel();
 
-                // Whatever position _page holds, GetDealerInput is sent with default values, so
-                // the grid receives the list the service returns for a default request and the
-                // pager only changes the footer text.
-                var result = await _dealerAppService.GetListAsync(new GetDealerInput());
+                // GetDealerInput carries the position _page holds, so the grid receives the page
+                // the pager points at.
+                var result = await _dealerAppService.GetListAsync(new GetDealerInput
+                {
+                    MaxResultCount = _page.PageSize,
+                    SkipCount = (_page.PageIndex - 1) * _page.PageSize
+                });
                 gc_Main.DataSource = result.Items;
                 gc_Main.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
 
