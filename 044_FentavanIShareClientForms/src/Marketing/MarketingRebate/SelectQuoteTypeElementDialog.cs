@@ -505,13 +505,41 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
 
             quoteTypeDto = quoteType;
 
+            _page = new PagedModel();
+
             await LoadGridView(quoteType);
         }
 
         private void gridView1_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
-            // The Id and name are taken from the focused row, not from an argument of the event.
-            var row = (gridView1.GetFocusedRow() as DataRowView).Row;
+            // A refresh covers many rows at once, so every visible row is synced with its tick
+            // state. It is skipped while LoadGridView rebuilds the grid.
+            if (e.Action == CollectionChangeAction.Refresh)
+            {
+                if (!gridControl1.Enabled)
+                    return;
+                for (var i = 0; i < gridView1.RowCount; i++)
+                {
+                    var r = (gridView1.GetRow(i) as DataRowView)?.Row;
+                    if (r == null)
+                        continue;
+                    var rid = (Guid)r[0];
+                    if (gridView1.IsRowSelected(i))
+                    {
+                        if (!_selDict.ContainsKey(rid))
+                            _selDict.Add(rid, r[1]?.ToString() ?? "");
+                    }
+                    else
+                    {
+                        _selDict.Remove(rid);
+                    }
+                }
+                return;
+            }
+            // The Id and name are taken from the row the event reports as changed.
+            var row = (gridView1.GetRow(e.ControllerRow) as DataRowView)?.Row;
+            if (row == null)
+                return;
             var id = (Guid)row[0];
             switch (e.Action)
             {
