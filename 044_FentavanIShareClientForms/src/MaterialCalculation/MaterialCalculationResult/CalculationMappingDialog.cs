@@ -74,7 +74,7 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationRe
                 // The stored MaterialType is a localized label. It only matches if it was saved
                 // under the same UI language; otherwise initMaterialType is null.
                 var initMaterialType = _mappingMaterials.FirstOrDefault(d => d.OperateMappingMaterialType == _mappingMaterialViewModel.MaterialType);
-                lookUpEdit_MaterialType.EditValue = initMaterialType.OperateMappingMaterialType;
+                lookUpEdit_MaterialType.EditValue = initMaterialType?.OperateMappingMaterialType;
             }
         }
 
@@ -291,6 +291,10 @@ namespace Fentavan.iShare.Client.Forms.MaterialCalculation.MaterialCalculationRe
                     // kind also has it; otherwise the field is cleared.
                     if (!_isEdit)
                     {
+                        if (lookUpEdit_MapFieldDisplayName.EditValue != null && !mapFielDisplayNames.Any(d => d.Code == lookUpEdit_MapFieldDisplayName.EditValue.ToString()))
+                        {
+                            lookUpEdit_MapFieldDisplayName.EditValue = "";
+                        }
                         string selectMapfielId = string.Empty;
                         if (lookUpEdit_MapField.EditValue != null)
                         {
