@@ -208,7 +208,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.BoardOffcutStorage
         {
             // Each factory change replaces the bin list with that factory's enabled offcut bins. A
             // bin chosen earlier may no longer be in the list.
-            var data = await _storehouseAppService.GetFCodeListAsync(new GetStorehouseInput { FCode = (FCodeLookUpEdit.EditValue).ToString(), StorageType = 4, IsEnable = true, IsStorageOffCut = true });
+            var data = await _storehouseAppService.GetFCodeListAsync(new GetStorehouseInput { FCode = Convert.ToString(FCodeLookUpEdit.EditValue), StorageType = 4, IsEnable = true, IsStorageOffCut = true });
 
             var viewModuleData = _objectMapper.Map<List<StorehouseDto>, List<StorehouseViewModel>>(data);
 
