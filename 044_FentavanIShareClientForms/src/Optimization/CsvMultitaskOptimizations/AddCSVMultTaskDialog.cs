@@ -116,6 +116,15 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
             this.Close();
         }
 
+        private static DataColumn GetColumnOrNull(DataTable table, ImportFileSettingDetailDto detail)
+        {
+            if (detail == null || detail.ColumnIndex < 0 || detail.ColumnIndex >= table.Columns.Count)
+            {
+                return null;
+            }
+            return table.Columns[detail.ColumnIndex];
+        }
+
         private async void SimpleButtonImport_Click(object sender, EventArgs e)
         {
             try
@@ -186,26 +195,15 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                             Directory.CreateDirectory(_csvMultTaskSourcePath);
                         }
 
-                        foreach (var safeFileName in openFileDialog.SafeFileNames)
+                        foreach (var selectedFile in openFileDialog.FileNames)
                         {
+                            var safeFileName = Path.GetFileName(selectedFile);
                             // The plan number is the file name without its extension, so "A1.csv"
                             // and "A1.txt" would share a plan number and replace each other's
                             // tasks.
                             string fileName = Path.GetFileNameWithoutExtension(safeFileName);
-                            // Every existing task with this plan number is deleted before anything
-                            // else for this file, so picking the same file again replaces its
-                            // task. If a later step returns or throws, the old task stays deleted
-                            // and no new one is created.
-                            var optMultitasks = await this._csvMultitaskOptimizationsAppService.GetListAsync(
-                                new GetCsvMultitaskOptimizationsInput { PlanNo = fileName }
-                                );
-                            foreach (var item in optMultitasks.Items)
-                            {
-                                await this._csvMultitaskOptimizationsAppService.DeleteAsync(item.Id);
-                            }
                             var productionBatchdetails = CSVFileHelper.OpenBackCsvQueue(
-                                Path.Combine(resultOffCutOptimizationSettingDto.OffCutOptimizationPathSettingDto.CSVTaskOptimizeFilePath,
-                                safeFileName), resultOffCutOptimizationSettingDto, importFileSettingDetails);
+                                selectedFile, resultOffCutOptimizationSettingDto, importFileSettingDetails);
                             // FileData stores the serialized rows from OpenBackCsvQueue, while the
                             // totals below come from a second read through OpenManualOptimizeCsv,
                             // so the two parses of the same file must agree.
@@ -214,8 +212,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                             // The copy into the source folder overwrites any file with the same
                             // name. The read-only attribute is cleared next so a later overwrite
                             // of this copy can succeed.
-                            System.IO.File.Copy(System.IO.Path.Combine(resultOffCutOptimizationSettingDto.OffCutOptimizationPathSettingDto.CSVTaskOptimizeFilePath,
-                                safeFileName), pathString, true);
+                            System.IO.File.Copy(selectedFile, pathString, true);
                             System.IO.File.SetAttributes(pathString, System.IO.FileAttributes.Normal);
                             // File names are added with a trailing comma and never cleared, so
                             // repeated imports in one dialog keep adding to the text.
@@ -224,13 +221,12 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                             List<decimal> lengths = new List<decimal>();
                             List<decimal> widths = new List<decimal>();
                             List<string> partMaterials = new List<string>();
-                            DataTable csvDataTable = CSVFileHelper.OpenManualOptimizeCsv(Path.Combine(resultOffCutOptimizationSettingDto.OffCutOptimizationPathSettingDto.CSVTaskOptimizeFilePath,
-                                safeFileName), resultOffCutOptimizationSettingDto);
+                            DataTable csvDataTable = CSVFileHelper.OpenManualOptimizeCsv(selectedFile, resultOffCutOptimizationSettingDto);
                             // The column indexes come from the import settings found by ColumnName
                             // "material", "length", "width" and "quantity". If one of those names
-                            // is missing, FirstOrDefault gives null and reading ColumnIndex throws
-                            // before the null-column check runs.
-                            var materialColumn = csvDataTable.Columns[materialData.ColumnIndex];
+                            // is missing or its index is outside the file's columns, the column is
+                            // null and the check below shows its message.
+                            var materialColumn = GetColumnOrNull(csvDataTable, materialData);
                             // A bad column stops the whole import with return, so files handled
                             // earlier in this loop stay saved and the dialog stays open. All four
                             // checks show the same material-column message.
@@ -240,21 +236,21 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                                 L["iShare::Actions"]);
                                 return;
                             }
-                            var numberColumn = csvDataTable.Columns[quantityData.ColumnIndex];
+                            var numberColumn = GetColumnOrNull(csvDataTable, quantityData);
                             if (numberColumn == null)
                             {
                                 XtraMessageBox.Show(L["Optimization::OMS:SettingMaterialColumnNotExist"],
                                 L["iShare::Actions"]);
                                 return;
                             }
-                            var lengthColumn = csvDataTable.Columns[lengthData.ColumnIndex];
+                            var lengthColumn = GetColumnOrNull(csvDataTable, lengthData);
                             if (lengthColumn == null)
                             {
                                 XtraMessageBox.Show(L["Optimization::OMS:SettingMaterialColumnNotExist"],
                                 L["iShare::Actions"]);
                                 return;
                             }
-                            var widthColumn = csvDataTable.Columns[widthData.ColumnIndex];
+                            var widthColumn = GetColumnOrNull(csvDataTable, widthData);
                             if (widthColumn == null)
                             {
                                 XtraMessageBox.Show(L["Optimization::OMS:SettingMaterialColumnNotExist"],
@@ -264,17 +260,27 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                             foreach (DataRow row in csvDataTable.Rows)
                             {
                                 // Every row must convert: an empty or non-numeric quantity, length
-                                // or width cell throws here. That happens after the old task was
-                                // deleted and the source file was copied.
+                                // or width cell throws here. That happens after the source file
+                                // was copied.
                                 numbers.Add(Convert.ToInt32(row[numberColumn.ColumnName]));
                                 lengths.Add(Convert.ToDecimal(row[lengthColumn.ColumnName]));
                                 widths.Add(Convert.ToDecimal(row[widthColumn.ColumnName]));
                                 partMaterials.Add(row[materialColumn.ColumnName].ToString());
                             }
-                            // PartAreaCount multiplies the sum of all lengths by the sum of all
-                            // widths, each divided by 1000, not the sum of per-row products, and
-                            // ignores quantity. Two rows 1000x500 and 2000x300 give
-                            // (1+2)*(0.5+0.3) = 2.4, while the per-row total is 0.5+0.6 = 1.1.
+                            // Every existing task with this plan number is deleted once the file
+                            // has been read and checked, so picking the same file again replaces
+                            // its task. If creating the new task then fails, the old task stays
+                            // deleted.
+                            var optMultitasks = await this._csvMultitaskOptimizationsAppService.GetListAsync(
+                                new GetCsvMultitaskOptimizationsInput { PlanNo = fileName }
+                                );
+                            foreach (var item in optMultitasks.Items)
+                            {
+                                await this._csvMultitaskOptimizationsAppService.DeleteAsync(item.Id);
+                            }
+                            // PartAreaCount is the sum over rows of length times width, each
+                            // divided by 1000, times quantity. Two rows 1000x500 and 2000x300,
+                            // quantity 1 each, give 0.5+0.6 = 1.1.
                             var csvMultitask = await this._csvMultitaskOptimizationsAppService.CreateAsync(new CsvMultitaskOptimizationCreateDto
                             {
                                 PlanNo = fileName,
@@ -282,8 +288,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                                 FileName = safeFileName,
                                 OptimizeState = OptimizeState.UnOptimized,
                                 PartCount = numbers.Sum(),
-                                PartAreaCount = (lengths.Select(t => t / 1000).Sum() *
-                                    widths.Select(t => t / 1000).Sum()),
+                                PartAreaCount = lengths.Select((t, i) => (t / 1000) *
+                                    (widths[i] / 1000) * numbers[i]).Sum(),
                                 PartMaterialCount = (partMaterials.Distinct().ToList().Count)
                             }
                             );
