@@ -162,9 +162,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
             barStopTask.Enabled = false;
             gridView.OptionsReadOnly();
             gridView2.OptionsReadOnly();
-            // An empty layout string is passed in, not the saved configuration in
-            // _pageConfigurationDto.
-            gridView.LoadLayoutString("");
+            // The main grid takes the saved configuration in _pageConfigurationDto; the detail
+            // grid takes an empty layout string.
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config ?? "");
             gridView2.LoadLayoutString("");
             await ReloadAsync();
         }
@@ -347,6 +347,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
         private async void barButtonItemSendTask_ItemClick(object sender, ItemClickEventArgs e)
         {
 
+            if (_offCutOptimizationSettingDto == null)
+                return;
+
             barButtonItemSendTask.Enabled = false;
             barStopTask.Enabled = true;
             isFirstStrat = true;
@@ -359,6 +362,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                 // The async lambda makes this a thread that ends at the first await. The loop
                 // itself then continues on thread-pool continuations, not on _queueThread.
                 _queueThread = new Thread(async () => await ReloadCsvTasksAsync());
+                _queueThread.IsBackground = true;
                 _queueThread.Start();
             }
             else
@@ -459,17 +463,16 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
             // _runningOptimizeQueueStatus is set to true only in SendTask and is never cleared in
             // this class. The loop therefore keeps running for the life of the thread, paused or
             // not.
-            while (_runningOptimizeQueueStatus)
+            while (_runningOptimizeQueueStatus && !IsDisposed)
             {
                 // InvokeRequired is true here because this method runs on _queueThread, not on the
                 // thread that created the grid. If the handle is not created yet, the pass is
                 // skipped and only the sleep happens.
                 if (gridControl.InvokeRequired)
                 {
-                    // The lambda is async but is passed as a plain Action. Invoke returns at its
-                    // first await, so the grid refresh can still be in progress when the loop
-                    // moves on to WaitOne and Sleep.
-                    System.Action action = async () =>
+                    // The lambda is async and returns its Task. Invoke returns at its first await,
+                    // and the loop waits on that Task before moving on to WaitOne and Sleep.
+                    Func<Task> action = async () =>
                     {
                         var result = await _csvMultitaskOptimizationsAppService.GetListAsync(new GetCsvMultitaskOptimizationsInput() { Sorting = "UpdateTime desc" });
                         var list= _objectMapper.Map<IReadOnlyList<CsvMultitaskOptimizationDto>, BindingList<CsvMultiTaskOptimizationViewModel>>(result.Items);
@@ -538,7 +541,14 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                       
                     };
 
-                    this.Invoke(action);
+                    try
+                    {
+                        ((Task)this.Invoke(action)).Wait();
+                    }
+                    catch (Exception)
+                    {
+                        // A failed pass is skipped; the next pass loads again.
+                    }
                     // This blocks the worker until SendTask calls Set. Once StopTask has called
                     // Reset, the loop stalls here after at most one more refresh.
                     _resetOptimizeQueueEvent.WaitOne();
@@ -766,7 +776,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
             try
             {
                 // The confirmation acts on the focused job in the detail grid, not on a task. Its
-                // FileName is passed on as the report's PlanNo parameter.
+                // PlanNo is passed on as the report's PlanNo parameter.
                 var model = gridView2.GetFocusedRow() as CsvMultiTaskOptimizationJobsViewModel;
                 if (model == null)
                 {
@@ -784,8 +794,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvMultitaskOptimizations
                 await ReloadAsync();
                 // The reports are produced only after the confirm call succeeds and the grid is
                 // reloaded. An exception in the confirm skips both reports.
-                await ExportOffCutMaterialRequisitionAsync(model.FileName);
-                await ExportBoardReportAsync(model.FileName);
+                await ExportOffCutMaterialRequisitionAsync(model.PlanNo);
+                await ExportBoardReportAsync(model.PlanNo);
             }
             catch (Exception ex)
             {
