@@ -101,6 +101,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
         List<CsvOptimizeViewModel> manualOptimizeModels = new List<CsvOptimizeViewModel>();
         private readonly ICSVOptimizeQueuesAppService _optimizeQueueAppService;
         private string _csvFilePath;
+        private bool _isFileRecovered;
 
         /// <summary>
         /// Resolved once per process. Optimizer settings, queues and logs are all matched to this
@@ -353,7 +354,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                 var lines = File.ReadAllLines(filePath, Encoding.Default);
                 if (lines.Length >= 1)
                 {
-                    if (lines[0].Split(',').Length == 1 && lines[1].Split(',').Length != 1)
+                    if (lines[0].Split(',').Length == 1 && lines.Length > 1 && lines[1].Split(',').Length != 1)
                     {
                         //第一行是切割方向，增加两行优化方式和切割方式
                         var partOptParamCode = lines[0].Split(',')[0];
@@ -739,6 +740,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                     CSVFileHelper.SaveCsvQueue(csvDataTable, filePath, strLines);
                     #endregion
 
+                    _isFileRecovered = false;
                     var fillPath = filePath;
                     var result = new OperationResult(OperationResultType.Success);
                     var optimizeConfiguration = new OptimizeConfiguration(optimizeSettingDto.UserNamePath);
@@ -976,6 +978,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                                         }
                                         DeavRecoveryFile(optimizePlanNo);
                                         XtraMessageBox.Show(customResult.Message, L["iShare::Actions"]);
+                                        return;
                                     }
                                     else
                                     {
@@ -1234,9 +1237,12 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                                 if (resultOffCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.OptimizationType == "OptimizationTypeTransom" ||
                                         resultOffCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.OptimizationType == "OptimizationTypeTransom2")
                                 {
-                                    // Tail modes split the "_C" saw file, stored in the main
-                                    // plan's folder, before the main saw file is split.
-                                    await DealSplitSawFileAsync(optimizePlanNo, optimizePlanNo + "_C", resultOffCutOptimizationSettingDto, optimizeSettingDto, sysexppath, exportPath, csvOptimizeLogDto);
+                                    // After a tail run, tail modes split the "_C" saw file, stored
+                                    // in the main plan's folder, before the main saw file is split.
+                                    if (isCROptimize)
+                                    {
+                                        await DealSplitSawFileAsync(optimizePlanNo, optimizePlanNo + "_C", resultOffCutOptimizationSettingDto, optimizeSettingDto, sysexppath, exportPath, csvOptimizeLogDto);
+                                    }
                                 }
 
                                 #endregion
@@ -1263,7 +1269,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                                 XtraMessageBox.Show(result.Message, L["iShare::Actions"]);
                             }
                             #endregion
-                            if (File.Exists(filePath))
+                            if (!_isFileRecovered && File.Exists(filePath))
                             {
                                 File.Delete(filePath);
                             }
@@ -1329,6 +1335,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
             var _b_filePath = Path.Combine(backupsOptimizeQueueCsvFileDir, optimizePlanNo + "_T.csv");
             var _filePath = Path.Combine(_csvFilePath, optimizePlanNo + ".csv");
             FileHelper.CopyFile(_b_filePath, _filePath);
+            _isFileRecovered = true;
             ToastNotificationsHelper.ShowNotification(String.Format(L["Optimization::CSVRecoveryFileHint"], optimizePlanNo), L["iShare::Notification"]);
         }
 
@@ -1358,7 +1365,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                     csvOptimizeLogDto.EndTime = DateTime.Now;
                     csvOptimizeLogDto.ExceptionMsg = L["Optimization::DealNotSplitSawFileHint"];
                     var updateLogDto = _objectMapper.Map<CSVOptimizeLogDto, CSVOptimizeLogUpdateDto>(csvOptimizeLogDto);
-                    DeavRecoveryFile(optimizePlanNo);
+                    DeavRecoveryFile(optimizePlanNoPath);
                     await _optimizeLogAppService.UpdateAsync(csvOptimizeLogDto.Id, updateLogDto);
                 }
 
@@ -1631,7 +1638,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize
                 var result = PropertyValueChecker.CheckInfoProperties(t);
                 t.LabelDemand = result.Item2;
                 // Material is upper-cased to match the upper-cased comparison against board codes.
-                t.Material = s.material.ToUpper();
+                t.Material = s.material?.ToUpper();
                 t.FileName = supplementNo;
                 importDetailDto.Add(t);
             }
