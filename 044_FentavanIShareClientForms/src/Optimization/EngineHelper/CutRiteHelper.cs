@@ -553,10 +553,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
 
                         }
                         //如果算法是传统算法
-                        if (optimizeSettingDto.engineSetting.AlgorithmSelection == AlgorithmType.TraditionalAlgorithm)
+                        if (optimizeSettingDto.engineSetting.AlgorithmSelection == AlgorithmType.TraditionalAlgorithm && optimizeSettingDto.engineFillSettingDto.UpiCsvPosition > 0 && optimizeSettingDto.engineFillSettingDto.UpiCsvPosition <= aryLine.Length)
                         {
                             // The traditional algorithm reads the barcode from the configured
-                            // 1-based position without checking the line length.
+                            // 1-based position when it lies within the line.
                             csvDetailPartDto.Barcode = aryLine[optimizeSettingDto.engineFillSettingDto.UpiCsvPosition - 1];
                         }
                         #endregion
@@ -814,9 +814,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                     engineOptimizationBatchMaterialCreateDto.BoardsCost = Convert.ToDecimal(BRD2Values[5]);
                     engineOptimizationBatchMaterialCreateDto.BoardsThikness = Convert.ToDecimal(BRD2Values[6]);
                     engineOptimizationBatchMaterialCreateDto.BoardsGrain = (BoardsGrainType)Convert.ToInt32(BRD2Values[10]);
-                    // Field 12 is cast without the length check used below, so a BRD2 line with 12
-                    // fields or fewer throws here first.
-                    engineOptimizationBatchMaterialCreateDto.BoardsType = (BoardsType)Convert.ToInt32(BRD2Values[12]);
+                    // Field 12 gives the board type. A BRD2 line with 12 fields or fewer gives type 0.
+                    engineOptimizationBatchMaterialCreateDto.BoardsType = (BoardsType)(BRD2Values.Length > 12 ? Convert.ToInt32(BRD2Values[12]) : 0);
                     engineOptimizationBatchMaterialCreateDto.MaterialsBookHeight = 0;
                     engineOptimizationBatchMaterialCreateDto.MaterialsParametersName = BRD2Values[8];
                     engineOptimizationBatchMaterialCreateDto.MatName = BRD2Values[9];
@@ -1871,6 +1870,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
             foreach (var str in processName)
             {
                 await WaitingProcess(str, processmsg);
+                if (Process.GetProcesses().Any(p => p.ProcessName.ToLower() == str.ToLower()))
+                {
+                    processmsg = processmsg + "[" + str + "]";
+                }
             }
             if (processmsg != "")
             {
