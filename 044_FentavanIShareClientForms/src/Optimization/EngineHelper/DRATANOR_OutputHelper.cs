@@ -321,8 +321,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                         }
                         // These are the optional columns 7 and 8 of the pattern row. They become 0
                         // when the row is short.
-                        int plateUpi = items.Count() >= 7 ? Convert.ToInt32(items[7]) : 0;
-                        int wasteUpi = items.Count() >= 8 ? Convert.ToInt32(items[8]) : 0;
+                        int plateUpi = items.Count() > 7 ? Convert.ToInt32(items[7]) : 0;
+                        int wasteUpi = items.Count() > 8 ? Convert.ToInt32(items[8]) : 0;
 
                         int plate_types = 0;
 
