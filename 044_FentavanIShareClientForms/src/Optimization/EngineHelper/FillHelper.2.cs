@@ -47,8 +47,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
             // The saw results from the cutting optimization are read into shared fields that the
             // analysis steps below depend on, so this read must come first.
             ReadAllLines(aftreOptimizesawPath, out sawlines, encoding);
-            // isFill is true from here on and is only changed when the fill task finishes before
-            // the timeout; on timeout it stays true.
+            // isFill is true from here on and is set from the fill result when the fill task
+            // finishes before the timeout; on timeout it is set to false.
             isFill = true;
             ////分析锯切结果参数
             AnalysisSaw(sawlines, _optimizeSettingDto);
@@ -121,6 +121,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
             }
             else
             {
+                isFill = false;
                 // On timeout the external fill console is killed by process name, so every running
                 // instance with that name is stopped, not only the one this fill started.
                 if (Process.GetProcessesByName("DataCutritePartnerX64Console").ToList().Count > 0)
@@ -145,10 +146,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                 await _engineOptimizationService.QueueWriteOptimizeLogAsync(csvInformation, csvInformation.ImportPartSawParams, csvInformation.ImportPartOptParams, string.Empty, csvInformation.ExceptionMsg, OptimizeResults.Failure.ToString(), null, null, null, null, null, null, null, null, null, null,
                 _optimizeSettingDto.engineSetting.UserNamePath, _optimizeSettingDto.engineSetting.IpAddress, hasDRATANOR_Output);
             }
-            // This runs after both success and timeout, so a timed-out job's OptimizeFailure
-            // status is overwritten with EngineCreateCompleted; the failure survives only in
-            // ExceptionMsg and the queued log.
-            if (csvInformation != null)
+            // This runs only when the fill task finished before the timeout, so a timed-out job
+            // keeps its OptimizeFailure status.
+            if (csvInformation != null && task == fillTask)
             {
                 csvInformation.OptimizeStatus = (int)EngineOptimizeStatus.FillSussess;
                 await _engineCsvInformationsAppService.UpdateCsvInfoAsync(csvInformation);
