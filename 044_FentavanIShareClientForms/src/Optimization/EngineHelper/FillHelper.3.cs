@@ -180,6 +180,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                 process.Start();
                 process.PriorityClass = ProcessPriorityClass.RealTime;
                 process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
                 // This blocks until the engine exits, so the whole fill happens before the file is
                 // read again.
                 process.WaitForExit();
@@ -446,6 +447,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                     process2.Start();
                     process2.PriorityClass = ProcessPriorityClass.RealTime;
                     process2.BeginOutputReadLine();
+                    process2.BeginErrorReadLine();
                     process2.WaitForExit();
                     process2.Close();
                     process2.Dispose();
