@@ -84,6 +84,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                         System.Threading.Thread.Sleep(500);
                         continue;
                     }
+                    throw;
                 }
                 break;
             }
@@ -155,9 +156,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.EngineHelper
                 }
                 foreach (var file in directoryInfoPic.GetFiles("*.jpg"))
                 {
-                    // Only .jpg files directly in "pic" whose name contains the run text are
-                    // moved; subfolders, including earlier run folders, are not searched.
-                    if (file.Name.Contains(runs))
+                    // Only .jpg files directly in "pic" whose name contains the run text, not
+                    // touching another digit, are moved; subfolders, including earlier run
+                    // folders, are not searched.
+                    if (System.Text.RegularExpressions.Regex.IsMatch(file.Name, $@"(?<!\d){System.Text.RegularExpressions.Regex.Escape(runs)}(?!\d)"))
                     {
                         fileInfosPic.Add(file);
                         // Copy and then delete moves the file; if the copy throws, the source
