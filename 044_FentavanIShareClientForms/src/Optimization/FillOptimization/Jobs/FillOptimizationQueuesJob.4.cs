@@ -87,9 +87,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                 // column 7 (index 6) as Info3.
                 foreach (var item in ((IDictionary<int, int>)upxData.impbox))
                 {
-                    // A value of 0 means the column is not mapped. Values at or past the column
+                    // A value of 0 means the column is not mapped. Values past the column
                     // count also produce an empty string rather than an index error.
-                    if (item.Value == 0||item.Value>=line.Split(',').Length)
+                    if (item.Value == 0||item.Value>line.Split(',').Length)
                     {
                         // The keys come from a dictionary and so are unique. This keeps
                         // ExpandoObject's Add from throwing on a duplicate name.
