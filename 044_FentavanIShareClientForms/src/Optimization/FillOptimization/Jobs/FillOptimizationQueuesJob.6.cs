@@ -138,9 +138,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
 
                 foreach (FileInfo file in directInfo.GetFiles("*.jpg"))
                 {
-                    // The name test is a substring match, so run "1" also takes pictures whose
-                    // names contain "11".
-                    if (file.Name.Contains(runs))
+                    // The run id must not touch another digit in the name, so run "1" does not
+                    // take pictures whose names contain "11".
+                    if (Regex.IsMatch(file.Name, $@"(?<!\d){Regex.Escape(runs)}(?!\d)"))
                     {
                         fileInfos.Add(file);
                         File.Copy(file.FullName, System.IO.Path.Combine(airEssPath, file.Name));
