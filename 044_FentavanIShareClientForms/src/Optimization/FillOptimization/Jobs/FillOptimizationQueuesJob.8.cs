@@ -72,7 +72,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                 {
                     if (i == 30)
                     {
-                        break;
+                        throw;
                     }
                     Thread.Sleep(500);
                     continue;
