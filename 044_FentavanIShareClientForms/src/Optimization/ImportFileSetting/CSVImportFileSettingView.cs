@@ -191,8 +191,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
                     return;
                 }
 
-                // The dialog edits the grid's own view model, so changes show in the grid even if
-                // the update is not sent.
+                // The dialog edits the grid's own view model, so the list is reloaded afterwards
+                // to replace any changes that were not sent.
                 _csvImportFileSettingDialog.bindingSource.DataSource = importFileSettingViewModel;
 
                 if (_csvImportFileSettingDialog.ShowDialog() == DialogResult.OK)
@@ -200,8 +200,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
                     var input = _objectMapper.Map<Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting.ViewModels.ImportFileSettingViewModel, Fentavan.Optimization.CSVImportFileSettings.CSVImportFileSettingUpdateDto>(importFileSettingViewModel);
 
                     await _csvImportFileSettingAppService.UpdateAsync(importFileSettingViewModel.Id, input);
-                    await ReloadAsync();
                 }
+                await ReloadAsync();
 
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
             }
@@ -223,14 +223,15 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
                     return;
                 }
 
-                // gridControl2 holds the details of the focused profile, loaded when focus
-                // changes. They are deleted one by one before the profile itself. A failure
-                // partway through leaves the remaining details and the profile in place.
-                if (gridControl2.DataSource is IReadOnlyList<Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting.ViewModels.ImportFileSettingDetailViewModel> details)
+                // The details of the profile are fetched by its id. They are deleted one by one
+                // before the profile itself. A failure partway through leaves the remaining
+                // details and the profile in place.
+                var details = await _csvImportFileSettingDetailAppService.GetListAsync(new GetCSVImportFileSettingDetailsInput() { CSVImportFileSettingId = importFileSettingViewModel.Id, MaxResultCount = 999 });
+                if (details.Items != null)
                 {
-                    foreach (var item in details)
+                    foreach (var item in details.Items)
                     {
-                        await _csvImportFileSettingDetailAppService.DeleteAsync((item as Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting.ViewModels.ImportFileSettingDetailViewModel).Id);
+                        await _csvImportFileSettingDetailAppService.DeleteAsync(item.CSVImportFileSettingDetail.Id);
                     }
                     await ReloadDetailAsync(importFileSettingViewModel.Id);
                 }
