@@ -381,11 +381,12 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
                     while (_selectFileView.ShowDialog() == DialogResult.OK)
                     {
                         var childs = new List<ImportFileSettingChildDto>();
+                        importFileColumnNames.Clear();
                         // The first data row of the sample grid holds the field choices. Each
                         // chosen field is stored with its zero-based column position as
                         // ColumnIndex.
                         var firstRow = _selectFileView.gridView1.GetDataRow(0);
-                        for (int i = 0; i < firstRow.ItemArray.Length; i++)
+                        for (int i = 0; firstRow != null && i < firstRow.ItemArray.Length; i++)
                         {
                             // The combo items have the form "Name-Description", so the part before
                             // the first '-' is the field name. For example, "length-Length" gives
