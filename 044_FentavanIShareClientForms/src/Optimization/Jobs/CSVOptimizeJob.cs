@@ -227,6 +227,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                         //写入优化过程中的异常
                         optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                         optimizeQueue.ExceptionMsg = ex.Message;
+                        //更新最新队列状态
+                        var updateDto = _objectMapper.Map<CSVOptimizeQueueDto, CSVOptimizeQueueUpdateDto>(optimizeQueue);
+                        await _optimizeQueueAppService.UpdateAsync(optimizeQueue.Id, updateDto);
                         await _csvOptimizationService.QueueWriteOptimizeLogAsync(optimizeQueue,
                             _partSawParamDto.PartSawParamCode,
                             _partOptParamDto.PartOptParamCode, "",
