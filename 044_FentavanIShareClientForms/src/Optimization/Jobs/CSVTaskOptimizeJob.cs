@@ -66,10 +66,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Jobs
                         // FileData holds the whole part list as JSON. The same parts are written
                         // into the CSV of every job for this request.
                         var partsString = _jsonSerializer.Deserialize<List<ImportFileColumnViewModel>>(unOptimizedData.FileData, true);
-                        // The area is the sum of lengths times the sum of widths, each in metres,
-                        // not the sum of each part's own area. For example, parts of 2000x500 and
-                        // 1000x1000 give (2+1)*(0.5+1)=4.5, while their real combined area is 2.0.
-                        unOptimizedData.PartAreaCount = Convert.ToDecimal(partsString.Select(t => t.length / 1000f).Sum() * partsString.Select(t => t.width / 1000f).Sum());
+                        // The area is the sum of each part's own area, with lengths and widths in
+                        // metres. For example, parts of 2000x500 and 1000x1000 give 1.0+1.0=2.0.
+                        unOptimizedData.PartAreaCount = Convert.ToDecimal(partsString.Select(t => (t.length / 1000f) * (t.width / 1000f)).Sum());
                         unOptimizedData.PartCount = partsString.Count;
                         unOptimizedData.PartMaterialCount = partsString.Select(t => t.material).Distinct().Count();
                         var materialList = partsString.Select(t => t.material).Distinct().ToList();
