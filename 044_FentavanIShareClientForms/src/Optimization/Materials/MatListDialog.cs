@@ -134,9 +134,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Materials
             }
 
             // The wait form is shown only after a version is found, so the early return never
-            // leaves it open; if a query or the upload throws, CloseWaitForm is never reached and
+            // leaves it open; if a query or the upload throws, the wait form is still closed and
             // the dialog result stays unset.
             splashScreenManager1.ShowWaitForm();
+            try
+            {
             splashScreenManager1.SetWaitFormCaption(L["Optimization::Material:Sync"]);
             splashScreenManager1.SetWaitFormDescription(L["Optimization::Material:SyncWait"]);
 
@@ -181,7 +183,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Materials
             string data = _jsonSerializer.Serialize(matData);
 
             await _materialAppService.ImportMatDataAsync(new ImportMatDto { MaterialsData = data });
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
             // Setting DialogResult closes a modal dialog, and only after the upload has completed.
             this.DialogResult = DialogResult.OK;
         }
