@@ -100,14 +100,26 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting
             if (DataLayoutControlHelper.ValidationConrol(dataLayoutControl1))
             {
                 var overlay = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-                var input = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
-                // If the binding source does not hold a path view model, this is null and the
-                // mapper receives null.
-                var dataModelCreate = bindingSource1.DataSource as OffcutOptimizePathViewModel;
-                input.OffCutOptimizationPathSettingDto = _objectMapper.Map<OffcutOptimizePathViewModel,OffCutOptimizationPathSettingDto>(dataModelCreate);
-                await _optimizationSettingsAppService.UpdateOffCutOptimizationSettingAsync(input);
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
-                ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+                try
+                {
+                    var input = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
+                    // If the binding source does not hold a path view model, this is null and the
+                    // mapper receives null.
+                    var dataModelCreate = bindingSource1.DataSource as OffcutOptimizePathViewModel;
+                    input.OffCutOptimizationPathSettingDto = _objectMapper.Map<OffcutOptimizePathViewModel,OffCutOptimizationPathSettingDto>(dataModelCreate);
+                    await _optimizationSettingsAppService.UpdateOffCutOptimizationSettingAsync(input);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
+                    overlay = null;
+                    ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+                }
+                catch (Exception ex)
+                {
+                    if (overlay != null)
+                    {
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
+                    }
+                    XtraMessageBox.Show(ex.Message);
+                }
             }
         }
 
@@ -181,12 +193,24 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting
             if (DataLayoutControlHelper.ValidationConrol(dataLayoutControl6))
             {
                 var overlay = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-                var input = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
-                var dataModelCreate = bindingSource6.DataSource as OffCutOptimizationAutoSettingViewModel;
-                input.OffCutOptimizationAutoSettingDto = _objectMapper.Map<OffCutOptimizationAutoSettingViewModel, OffCutOptimizationAutoSettingDto>(dataModelCreate);
-                await _optimizationSettingsAppService.UpdateOffCutOptimizationSettingAsync(input);
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
-                ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+                try
+                {
+                    var input = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
+                    var dataModelCreate = bindingSource6.DataSource as OffCutOptimizationAutoSettingViewModel;
+                    input.OffCutOptimizationAutoSettingDto = _objectMapper.Map<OffCutOptimizationAutoSettingViewModel, OffCutOptimizationAutoSettingDto>(dataModelCreate);
+                    await _optimizationSettingsAppService.UpdateOffCutOptimizationSettingAsync(input);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
+                    overlay = null;
+                    ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+                }
+                catch (Exception ex)
+                {
+                    if (overlay != null)
+                    {
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
+                    }
+                    XtraMessageBox.Show(ex.Message);
+                }
             }
         }
 
@@ -199,12 +223,24 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting
             if (DataLayoutControlHelper.ValidationConrol(dataLayoutControl7))
             {
                 var overlay = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-                var input = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
-                var dataModelCreate = bindingSource7.DataSource as OffCutOptimizationCsvTaskSettingViewModel;
-                input.OffCutOptimizationCsvTaskSettingDto = _objectMapper.Map<OffCutOptimizationCsvTaskSettingViewModel, OffCutOptimizationCsvTaskSettingDto>(dataModelCreate);
-                await _optimizationSettingsAppService.UpdateOffCutOptimizationSettingAsync(input);
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
-                ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+                try
+                {
+                    var input = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
+                    var dataModelCreate = bindingSource7.DataSource as OffCutOptimizationCsvTaskSettingViewModel;
+                    input.OffCutOptimizationCsvTaskSettingDto = _objectMapper.Map<OffCutOptimizationCsvTaskSettingViewModel, OffCutOptimizationCsvTaskSettingDto>(dataModelCreate);
+                    await _optimizationSettingsAppService.UpdateOffCutOptimizationSettingAsync(input);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
+                    overlay = null;
+                    ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+                }
+                catch (Exception ex)
+                {
+                    if (overlay != null)
+                    {
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
+                    }
+                    XtraMessageBox.Show(ex.Message);
+                }
             }
         }
 
@@ -216,6 +252,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting
         private async void barButtonItem15_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var overlay = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
+            try
+            {
             // Reads the stored list fresh rather than trusting the grid, because the grid rows may
             // already be edited or newly added and so cannot tell which records exist on the
             // server.
@@ -261,7 +299,17 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting
                 await _optimizeParamSettingsAppService.CreateAsync(ss);
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
+            overlay = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+            }
+            catch (Exception ex)
+            {
+                if (overlay != null)
+                {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(overlay);
+                }
+                XtraMessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
