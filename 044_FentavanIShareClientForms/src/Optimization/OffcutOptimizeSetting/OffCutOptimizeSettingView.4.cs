@@ -31,7 +31,17 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting
             string dealCustomOptimizationValue = "";
             // The whole settings object is fetched fresh on every save, so fields this screen
             // never edits keep their stored values when the object is written back.
-            OffCutOptimizationSettingDto offCutOptimizationSettingDto = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
+            OffCutOptimizationSettingDto offCutOptimizationSettingDto;
+            try
+            {
+                offCutOptimizationSettingDto = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
+            }
+            catch (Exception ex)
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+                XtraMessageBox.Show(ex.Message);
+                return;
+            }
             OffCutOptimizationBaseSettingDto offCutOptimizationBaseSettingDto = offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto;
             // The raw text is written into the DTO at once, only so the checks below can read it.
             // It is replaced by the trimmed form later, and only when the optimization group is
@@ -230,9 +240,18 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting
             }
             #endregion
             // The overlay closes and the success toast shows only after the update call returns.
-            // If the call throws, the exception leaves this async void handler, and neither step
-            // runs.
-            await _optimizationSettingsAppService.UpdateOffCutOptimizationSettingAsync(offCutOptimizationSettingDto);
+            // If the call throws, the overlay is closed and the error is shown instead of the
+            // toast.
+            try
+            {
+                await _optimizationSettingsAppService.UpdateOffCutOptimizationSettingAsync(offCutOptimizationSettingDto);
+            }
+            catch (Exception ex)
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+                XtraMessageBox.Show(ex.Message);
+                return;
+            }
             SplashScreenManager.CloseOverlayForm(handle);
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
