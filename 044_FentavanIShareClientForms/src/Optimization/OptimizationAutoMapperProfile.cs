@@ -598,7 +598,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization
             CreateMap<OutputBatchBrowseDto, OutputBatchBrowseCreateDto>();
             // This lets a list from the server be mapped straight into a BindingList, which
             // Windows Forms grids can bind to.
-            CreateMap<List<BoardPrioritySet>, BindingList<BoardPrioritySet>>();
+            CreateMap<List<BoardPrioritySet>, BindingList<BoardPrioritySet>>()
+                .ConvertUsing(s => new BindingList<BoardPrioritySet>(new List<BoardPrioritySet>(s)));
             CreateMap<EngineOptimizationBatchMaterialDto, EngineOptimizationBatchMaterialUpdateDto>();
             CreateMap<EngineApsMaterialParametersSettingDto, EngineApsMaterialParametersSettingViewModel>();
             CreateMap<EngineApsMaterialParametersSettingViewModel, EngineApsMaterialParametersSettingCreateDto>();
