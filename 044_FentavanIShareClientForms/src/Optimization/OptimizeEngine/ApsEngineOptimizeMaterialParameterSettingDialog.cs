@@ -344,7 +344,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         {
             if (checkEdit1.Checked)
             {
-                TrimminStage1.Text = ((Convert.ToDouble(TrimStage1Back.Text) + Convert.ToDouble(TrimStage1Front.Text)) / 2).ToString();
+                TrimminStage1.Text = ((Convert.ToDouble((TrimStage1Back.Text == "" ? "0" : TrimStage1Back.Text)) + Convert.ToDouble((TrimStage1Front.Text == "" ? "0" : TrimStage1Front.Text))) / 2).ToString();
             }
            
         }
@@ -356,7 +356,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         {
             if (checkEdit2.Checked)
             {
-                TrimminStage2.Text = ((Convert.ToDouble(TrimStage2Back.Text) + Convert.ToDouble(TrimStage2Front.Text)) / 2).ToString();
+                TrimminStage2.Text = ((Convert.ToDouble((TrimStage2Back.Text == "" ? "0" : TrimStage2Back.Text)) + Convert.ToDouble((TrimStage2Front.Text == "" ? "0" : TrimStage2Front.Text))) / 2).ToString();
             }
            
         }
