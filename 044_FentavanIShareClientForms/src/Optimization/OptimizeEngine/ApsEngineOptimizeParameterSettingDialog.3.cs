@@ -48,9 +48,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             // exists.
                             var ImportParts = _importFileSettingDetailDtos.Where(x => x.ColumnName == "IMPMATERIAL").Count() > 0 ? _importFileSettingDetailDtos.Where(x => x.ColumnName == "IMPMATERIAL").FirstOrDefault() : _importFileSettingDetailDtos.Where(x => x.ColumnDescription == "IMPMATERIAL").FirstOrDefault();
 
-                            // Substring match on the whole saved string, so a description
-                            // contained inside a longer saved entry also counts as checked.
-                            CheckState type = (SeparateRulesStr ?? string.Empty).Contains(ImportParts.ColumnDescription) ? CheckState.Checked : CheckState.Unchecked;
+                            // Checked when one of the comma-separated saved entries equals the
+                            // description.
+                            CheckState type = (SeparateRulesStr ?? string.Empty).Split(',').Contains(ImportParts.ColumnDescription) ? CheckState.Checked : CheckState.Unchecked;
                             // The material item is added first with description as value, so the
                             // later loop can add the same row again if its description starts with
                             // IMPBOX or AddInfo.
@@ -60,9 +60,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                         {
                             if (!string.IsNullOrEmpty(_importFileSettingDetailDtos[i].ColumnDescription) && !string.IsNullOrEmpty(_importFileSettingDetailDtos[i].ColumnName))
                             {
-                                // Checked when the saved string contains either the column name or
-                                // its description, again by substring.
-                                var type = (!(SeparateRulesStr ?? string.Empty).Contains(_importFileSettingDetailDtos[i].ColumnName) && !(SeparateRulesStr ?? string.Empty).Contains(_importFileSettingDetailDtos[i].ColumnDescription)) ? CheckState.Unchecked : CheckState.Checked;
+                                // Checked when one of the comma-separated saved entries equals
+                                // either the column name or its description.
+                                var savedRules = (SeparateRulesStr ?? string.Empty).Split(',');
+                                var type = (!savedRules.Contains(_importFileSettingDetailDtos[i].ColumnName) && !savedRules.Contains(_importFileSettingDetailDtos[i].ColumnDescription)) ? CheckState.Unchecked : CheckState.Checked;
                                 // Info columns keep ColumnName as the item value; IMPBOX and
                                 // AddInfo columns use ColumnDescription as the value instead.
                                 // Columns matching neither prefix are not offered as rules.
@@ -101,8 +102,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                         }
                         else if (!string.IsNullOrEmpty(SeparateRulesStr))
                         {
-                            // A single saved rule is compared by substring only, so every checked
-                            // item is collected in list order.
+                            // A single saved rule: every checked item is collected in list order.
                             foreach (var item in ckSeparateRules.Items)
                             {
                                 if (item.CheckState == CheckState.Checked && item.Value != null && !cheekList.Contains(item.Value.ToString()))
