@@ -41,7 +41,19 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             // Reload is not awaited, so the constructor returns before the fields are filled. The
             // fields are assigned after the service call completes.
             InitBindAsync();
-            Reload();
+            ReloadOnCreate();
+        }
+
+        private async void ReloadOnCreate()
+        {
+            try
+            {
+                await Reload();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         bool _hasDRATANOR_Output = false;
