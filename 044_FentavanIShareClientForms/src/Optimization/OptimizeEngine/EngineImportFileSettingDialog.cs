@@ -391,6 +391,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     dtos = dtos.OrderBy(n => n.Type).ThenBy(n => n.InfoSequenceNo).ToList();
                     engineImportFileSettingDetailViewModels = _objectMapper
                         .Map<List<EngineImportFileSettingDetailDto>, List<EngineImportFileSettingDetailViewModel>>(dtos);
+                    foreach (var detail in engineImportFileSettingDetailViewModels)
+                    {
+                        detail.Id = Guid.NewGuid();
+                    }
 
                     // A fresh Id and a suffixed code make the copy save as a new setting. The
                     // detail rows still carry the source's ImportFileSettingId until save rewrites
@@ -525,6 +529,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     // The server-returned Id is adopted so that the detail rows and the delete
                     // below use the stored parent.
                     engineImportFileSettingViewModel.Id = engineImportFileSettingDto.Id;
+                    this.engineImportFileSettingView = engineImportFileSettingViewModel;
 
                     foreach (var importFileSettingDetail in engineImportFileSettingDetailDtos)
                     {
