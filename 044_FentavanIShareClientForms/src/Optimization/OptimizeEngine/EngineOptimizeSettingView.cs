@@ -190,9 +190,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 OptimizeImportParameter.Visible = false;
             }
             await Reload();
-            // The layout is applied again after Reload has already applied it. This assumes
-            // _pageConfigurationDto is not null here, while Reload itself guards against null.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            // The layout is applied again after Reload has already applied it, with the same
+            // fallback to an empty PageConfigurationDto that Reload uses.
+            gridView1.LoadLayoutString((_pageConfigurationDto ?? new PageConfigurationDto()).Config);
         }
         /// <summary>
         /// Loads the setup rows into the grid behind a busy overlay. The overlay is closed in
@@ -519,8 +519,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     break;
                 case AlgorithmType.Aps:
                     #region---------------Aps算法
-                    // Unlike the Genetic branch, this branch does not replace a null
-                    // engineFillSettingDto before reading it.
+                    // As in the Genetic branch, a null engineFillSettingDto is replaced before
+                    // reading it.
+                    if (viewModel.engineFillSettingDto == null) {
+                        viewModel.engineFillSettingDto = new EngineFillSettingViewModel();
+                    }
                     _optimizeApsSettingEditDialog.bindingSource_optimizisetting.DataSource = viewModel.engineSetting;
                     viewModel.engineSetting.SawUpiPosition = viewModel.engineFillSettingDto.SawUpiPosition;
                     viewModel.engineSetting.UpiCsvPosition = viewModel.engineFillSettingDto.UpiCsvPosition;
