@@ -542,7 +542,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                 parameterViewModel.Job.Run = run;
                 foreach (var bo in parameterViewModel.JobDetail.Boards)
                 {
-                    bo.Cost = autoPanelSizerSet.UnitePrice;
+                    if (bo.Cost == 0)
+                    {
+                        bo.Cost = autoPanelSizerSet.UnitePrice;
+                    }
                 }
                 try
                 {
