@@ -536,7 +536,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                             // over analysis failure, when recording the status.
                             if (IsSplit)
                             {
-                                csvInformation.OptimizeStatus = 9;
+                                csvInformation.OptimizeStatus = IsFill ? 10 : 8;
                                 csvInformation.ExceptionMsg = $"{L["Optimization::Enum:OptimizationType:SplitFailure"]}-{e.Message}";
                             }
                             else if (IsFill)
