@@ -180,7 +180,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
         /// <summary>
         /// Runs one queue entry through Cut Rite. It copies the part CSVs into the import folder,
         /// optionally rebuilds the board stock mdb first, optimizes, then checks and signs the saw
-        /// file. If the configuration file yields no entries, the method returns Success without
+        /// file. If the configuration file yields no entries, the method returns an error without
         /// doing anything.
         /// </summary>
         private async Task<OperationResult> CutRiteOptimizeAsync(EngineCsvInformationDto optimizeQueue, OptimizationEngineSettingDto optimizeSettingDto, IEngineOptimizationService engineOptimizationService, int minuteTimeOut, OptimizationEngineSettingsDto optimizationEngineSettingsDto)
@@ -200,6 +200,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
             // SYSPARTLISTPATH throws KeyNotFoundException.
             var optmize = new OptimizeConfiguration(optimizeSettingDto.engineSetting.UserNamePath);
             Dictionary<string, string> dic = optmize.ReadConfigurationFile();
+
+            if (dic.Count == 0)
+            {
+                result.ResultType = OperationResultType.Error;
+                result.Message = "Cut Rite configuration file is missing or has no entries！";
+                return result;
+            }
 
             if (dic.Count > 0)
             {
@@ -530,10 +537,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                             List<MaterialDto> materialDtos = await _materialAppService.GetMaterialsAsync(new GetListMaterialInput() { materialsCodes = partIds });
                             foreach (var materialDto in materialDtos)
                             {
-                                // Each material overwrites result. Only the last material's
-                                // outcome is checked below, so an error on an earlier material
-                                // goes unreported.
+                                // The loop stops at the first material that fails, and that
+                                // error is returned below.
                                 result = await ImportCRMaterialStockAsync(materialDto, db, planNo, optimizeQueue);
+                                if (result.ResultType == OperationResultType.Error)
+                                {
+                                    break;
+                                }
                             }
 
                             db.Connection.Close();
