@@ -402,9 +402,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                                         partsArea += widths * heights * 1 / 1000000;
                                     }
                                 }
-                                else if (item.StartsWith("X"))//"<X1,1,1,0>"格式1的个数为4
+                                else if (right.Split(',')[j].StartsWith("X"))//"<X1,1,1,0>"格式1的个数为4
                                 {
-                                    if (int.TryParse(item.Trim('X'), out int cutoffs))
+                                    if (int.TryParse(right.Split(',')[j].Trim('X'), out int cutoffs))
                                     {
                                         decimal width = Convert.ToDecimal(XBRD2List[cutoffs - 1].Split(',')[2]); //板件长度
                                         decimal height = Convert.ToDecimal(XBRD2List[cutoffs - 1].Split(',')[3]); //板件宽度
@@ -603,9 +603,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
 
                 BoardsTotal += ptnQty;//使用板材数量
                 BoardsArea += ptnlenth * ptnwidth * ptnQty / 1000000;//使用板材面积
-                // BoardsArea is the running total for all materials so far, so each material's
-                // index-5 value is multiplied by the cumulative area rather than by its own area.
-                BoardCost += Convert.ToDecimal(split[5]) * BoardsArea;  //原材料总成本                                                                         
+                // Each material's index-5 value is multiplied by that material's own board area.
+                BoardCost += Convert.ToDecimal(split[5]) * (ptnlenth * ptnwidth * ptnQty / 1000000);  //原材料总成本
                 if (shape == "0")
                 {
                     BigBoardQty += ptnQty;//使用整板数量=补排分析后的计算结果
