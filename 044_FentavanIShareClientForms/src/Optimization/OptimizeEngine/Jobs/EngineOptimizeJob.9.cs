@@ -216,6 +216,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
 
                         total_cut_cost_qty = total_cut_cost_qty + (firstCutQty + secondCutQty) * Convert.ToInt32(itemMaterialData[4]);
 
+                        itemMaterialDataInt1 = (firstCutQty + secondCutQty) * Convert.ToInt32(itemMaterialData[4]);
+
                         // The "!" flag in column 2 turns the pattern, so first cuts are measured
                         // along board column 3 instead of column 2; the result is metres per
                         // cycle, e.g. 4 cuts x 2800 mm / 1000 = 11.2 m.
@@ -224,12 +226,12 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                                                        ? Convert.ToDecimal(BRD2List[Convert.ToInt32(materialsCode) - 1].Split(',')[3]) / 1000
                                                        : Convert.ToDecimal(BRD2List[Convert.ToInt32(materialsCode) - 1].Split(',')[2]) / 1000);
 
-                        // Second cuts use the same board dimension as the first cuts, not the
-                        // other one; the value is still in metres per cycle.
+                        // Second cuts use the other board dimension from the first cuts; the
+                        // value is still in metres per cycle.
                         itemMaterialDataDecimal3 = Convert.ToDecimal(secondCutQty) *
                                                    ((itemMaterialData[2] == "!"
-                                                       ? Convert.ToDecimal(BRD2List[Convert.ToInt32(materialsCode) - 1].Split(',')[3])
-                                                       : Convert.ToDecimal(BRD2List[Convert.ToInt32(materialsCode) - 1].Split(',')[2])) / 1000);
+                                                       ? Convert.ToDecimal(BRD2List[Convert.ToInt32(materialsCode) - 1].Split(',')[2])
+                                                       : Convert.ToDecimal(BRD2List[Convert.ToInt32(materialsCode) - 1].Split(',')[3])) / 1000);
 
                         var materialData = new EngineOptimizationPictureResultCreateDto()
                         {
@@ -315,8 +317,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                         // rounding the unrounded sum.
                         materialData.SawingTime = Convert.ToDecimal((itemMaterialDataDecimal1 / 3600.0).ToString("0.00"));
 
-                        // itemMaterialDataInt1 is never increased in the loop, so SawingCutQty
-                        // stays 0 here and in the material totals.
+                        // itemMaterialDataInt1 holds the pattern's cuts times cycles, used here
+                        // and in the material totals.
                         materialData.SawingCutQty = Convert.ToInt32(itemMaterialDataInt1);
 
                         materialData.SawingLength = (itemMaterialDataDecimal2 + itemMaterialDataDecimal3) * Convert.ToDecimal(itemMaterialData[4]);
@@ -405,7 +407,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                                                 part_areas = part_areas + partLength * partWidth * 1 / 1000000;
                                             }
                                         }
-                                        else if (item.StartsWith("X") && int.TryParse(item.Trim('X'), out var intIndex))
+                                        else if (num.Split(',')[j].StartsWith("X") && int.TryParse(num.Split(',')[j].Trim('X'), out var intIndex))
                                         {
                                             var partLength = Convert.ToDecimal(XBRD2List[intIndex - 1].Split(',')[2]);
                                             var partWidth = Convert.ToDecimal(XBRD2List[intIndex - 1].Split(',')[3]);
@@ -625,10 +627,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
 
                         total_board_m2 = total_board_m2 + length * width * bigBoardQty / 1000000;
 
-                        // This multiplies by the running total_board_m2, not by this material's
-                        // own area, so earlier materials are counted again on each pass; the
-                        // result also depends on dictionary order.
-                        total_cut_time_all = total_cut_time_all + Convert.ToDecimal(itemMaterialData[5]) * total_board_m2;
+                        // This multiplies by this material's own board area.
+                        total_cut_time_all = total_cut_time_all + Convert.ToDecimal(itemMaterialData[5]) * (length * width * bigBoardQty / 1000000);
 
                         // Only new boards are grouped by size; the key is length*width*material
                         // name, so the same size in two materials stays separate.
@@ -757,8 +757,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                     engineOptimizationResultCreateDto.TotalUtilizationRate = total_parts_area / total_board_m2;
 
                     // CutCost holds the number of cuts times cycles, and CutTime holds the cut
-                    // time in hours; BoardCost takes the running-area product from the material
-                    // loop.
+                    // time in hours; BoardCost sums each material's factor times its own board
+                    // area.
                     engineOptimizationResultCreateDto.CutCost = total_cut_cost_qty;
 
                     engineOptimizationResultCreateDto.CutTime = Convert.ToDouble(((total_cut_cost) / 3600).ToString("0.00"));
