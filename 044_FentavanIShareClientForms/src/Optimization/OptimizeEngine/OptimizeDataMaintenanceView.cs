@@ -216,15 +216,15 @@ public partial class OptimizeDataMaintenanceView : XtraUserControl, ITransientDe
 
     private async void barClear_ItemClick(object sender, ItemClickEventArgs e)
     {
-        // The engine configuration file is read before the overlay appears. A missing settings
-        // object throws here, outside the try block.
-        var config = new OptimizeConfiguration(_optimizationEngineSettingDto.engineSetting.UserNamePath);
-        var dicProp = config.ReadConfigurationFile();
         List<Guid> idList = new List<Guid>();
         List<string> PlanNoList = new List<string>();
         IOverlaySplashScreenHandle oh = SplashScreenManager.ShowOverlayForm(this);
         try
         {
+            // The engine configuration file is read inside the try block, so a missing settings
+            // object or an unreadable file is reported in a message box.
+            var config = new OptimizeConfiguration(_optimizationEngineSettingDto.engineSetting.UserNamePath);
+            var dicProp = config.ReadConfigurationFile();
             // Only rows ticked in the checkbox column are processed. Rows that are not
             // EngineCsvInformationDto, such as group rows, are skipped.
             foreach (int index in gridView.GetSelectedRows())
@@ -234,9 +234,9 @@ public partial class OptimizeDataMaintenanceView : XtraUserControl, ITransientDe
                 {
                     idList.Add(entity.Id);
                     PlanNoList.Add(entity.PlanNo);
-                    // File cleanup for each plan starts here and is not awaited, so the queue
-                    // delete below can finish first.
-                    ClearbyPlanNoAsync(dicProp, entity.PlanNo);
+                    // File cleanup for each plan is awaited here, so it finishes before the
+                    // queue delete below.
+                    await ClearbyPlanNoAsync(dicProp, entity.PlanNo);
                 }
             }
             // The server delete is skipped when nothing is selected, but the grid is still
@@ -274,9 +274,11 @@ public partial class OptimizeDataMaintenanceView : XtraUserControl, ITransientDe
             barEditItem4.Visibility = BarItemVisibility.Always;
             repositoryItemProgressBar1.ShowTitle = false;
         }
+        try
+        {
         // The pass needs the engine settings loaded by InitBindAsync, plus a non-empty user-name
         // path and saw path. Otherwise it only resets the busy flag, so the next tick tries again.
-        if (string.IsNullOrEmpty(_ip) || string.IsNullOrEmpty(_optimizationEngineSettingDto.engineSetting.UserNamePath)
+        if (_optimizationEngineSettingDto == null || string.IsNullOrEmpty(_ip) || string.IsNullOrEmpty(_optimizationEngineSettingDto.engineSetting.UserNamePath)
         || string.IsNullOrEmpty(_optimizationEngineSettingDto.engineSetting.SawPath))
         {
             _concurrentBag.Clear();
@@ -310,7 +312,7 @@ public partial class OptimizeDataMaintenanceView : XtraUserControl, ITransientDe
             PlanNoList.Add(item.PlanNo);
             var planNo = item.PlanNo;
 
-            ClearbyPlanNoAsync(dicProp, planNo);
+            await ClearbyPlanNoAsync(dicProp, planNo);
         }
 
         if (idList.Count > 0 && PlanNoList.Count > 0)
@@ -321,14 +323,22 @@ public partial class OptimizeDataMaintenanceView : XtraUserControl, ITransientDe
             });
         }
         _concurrentBag.Clear();
+        }
+        catch (System.Exception ex)
+        {
+            MessageBox.Show(ex.Message);
+        }
+        finally
+        {
+            _concurrentBag.Clear();
+        }
     }
 
     /// <summary>
-    /// This method is async void, so callers carry on without waiting for it. Its file deletions
-    /// and the batch material delete run alongside the caller's queue delete and reload, and its
-    /// exceptions never reach the caller's try/catch.
+    /// Callers await this method, so its file deletions and the batch material delete finish
+    /// before the caller's queue delete and reload, and its exceptions reach the caller's try/catch.
     /// </summary>
-    private async void ClearbyPlanNoAsync(Dictionary<string, string> dic, string planNo)
+    private async Task ClearbyPlanNoAsync(Dictionary<string, string> dic, string planNo)
     {
         // An empty configuration dictionary skips everything, including the batch material delete
         // at the end.
