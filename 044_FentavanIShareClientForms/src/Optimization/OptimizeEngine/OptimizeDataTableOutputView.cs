@@ -172,8 +172,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     Sorting = "CreationTime desc",
                 };
                 var list = await this._engineOptimizationResultsAppService.GetListAsync(engineOptimizationResultsInput.Paged(this._page));
-                // When the page comes back empty, the grid, the count and the navigator text are
-                // left untouched, so the previous results stay on screen.
+                // When the page comes back empty, the grid and the count are cleared.
                 if (list.Items.Count() > 0)
                 {
                     var list2 = _objectMapper.Map<IReadOnlyList<EngineOptimizationResultDto>, IReadOnlyList<EngineOptimizationResultOutPutViewModel>>(list.Items);
@@ -186,6 +185,12 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     this.Num.Caption = list2.Where(x => x.UpdateStatus == "Success" && (x.ParentId != null || !string.IsNullOrWhiteSpace(x.TaskNo))).Count().ToString();
                     // The navigator text uses list.TotalCount, which is the server total before
                     // this client-side filter, so it can be larger than Num.
+                    this.gridControl_optimizeHistory.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], list.TotalCount)];
+                }
+                else
+                {
+                    this.gridControl_optimizeHistory.DataSource = new List<EngineOptimizationResultOutPutViewModel>();
+                    this.Num.Caption = "0";
                     this.gridControl_optimizeHistory.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], list.TotalCount)];
                 }
             }
@@ -290,6 +295,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             }
             catch (Exception exc)
             {
+                XtraMessageBox.Show(exc.Message);
             }
         }
         /// <summary>
@@ -363,6 +369,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             }
             catch (Exception exc)
             {
+                XtraMessageBox.Show(exc.Message);
             }
         }
         private async void BReload_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
