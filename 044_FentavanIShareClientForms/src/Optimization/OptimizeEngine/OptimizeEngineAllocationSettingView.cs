@@ -157,6 +157,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             // The request is built fresh, so any setting not copied into it below goes to the
             // server with its default value.
             OptimizationEngineSettingsDto request = new OptimizationEngineSettingsDto();
+            if (dto == null)
+            {
+                return;
+            }
 
             // If the editor is null, PollingSecond stays 0.
             if (PollingSecond.EditValue != null)
