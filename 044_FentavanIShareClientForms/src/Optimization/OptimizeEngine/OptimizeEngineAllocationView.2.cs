@@ -233,7 +233,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             switch (e.Column.FieldName)
             {
                 case "OptimizeStatus":
-                    e.DisplayText = L["Optimization::Enum:OptimizeStatus:" + e.Value.ToString()];
+                    e.DisplayText = e.Value == null ? "" : L["Optimization::Enum:OptimizeStatus:" + e.Value.ToString()];
                     break;
 
                 case "OptimizationType":
