@@ -43,8 +43,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             }
 
             //添加备份功能
-            if (optimizationEngineSettingsDto != null
-                && string.IsNullOrEmpty(optimizationEngineSettingsDto.CsvUploadPath))
+            if (optimizationEngineSettingsDto == null
+                || string.IsNullOrEmpty(optimizationEngineSettingsDto.CsvUploadPath))
             {
                 //请在系统设置中优化引擎中设置CSV上传路径
                 XtraMessageBox.Show(L["Optimization::OptimizeQueues:CsvUploadPathError"],
@@ -140,8 +140,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                 }
 
                                 // An invalid package is recorded as an ExceptionEnd queue entry
-                                // named after the zip. Processing still continues below with
-                                // whatever files were found.
+                                // named after the zip, and the package is then skipped.
                                 if (!(hasCsvFile && hasBdxFile))
                                 {
                                     _logFile.WriteOpEngineLogsFile(
@@ -157,11 +156,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                         PlanNo = zipfileName,
                                     };
                                     await _engineCsvInformationsAppService.CreateAsync(tempResultModel);
+                                    continue;
                                 }
 
-                                // The plan number comes from the first CSV name. With no CSV,
-                                // FirstOrDefault gives null and planNo is null too, so the batch
-                                // delete and bdx analysis then run under a null key.
+                                // The plan number comes from the single CSV name of a valid
+                                // package.
                                 var planNo = Path.GetFileNameWithoutExtension(csvFiles.FirstOrDefault());
                                 var pienoList = new List<string>();
                                 pienoList.Add(planNo);
@@ -290,7 +289,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             }
 
             //添加备份功能
-            if (optimizationEngineSettingsDto != null && string.IsNullOrEmpty(optimizationEngineSettingsDto.SawUploadPath))
+            if (optimizationEngineSettingsDto == null || string.IsNullOrEmpty(optimizationEngineSettingsDto.SawUploadPath))
             {
                 //请在系统设置中优化引擎中设置CSV上传路径
                 XtraMessageBox.Show(L["Optimization::OptimizeQueues:CsvUploadPathError"],
