@@ -349,11 +349,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                     }
                                     else
                                     {
-                                        // This tests the whole item rather than the bracketed
-                                        // value, so a bracketed value that is not a part index is
-                                        // counted as a leftover only when the item itself starts
-                                        // with "X".
-                                        if (item.StartsWith("X") && int.TryParse(item.Trim('X'), out var n))
+                                        // A bracketed value that is not a part index is counted
+                                        // as a leftover when the value itself starts with "X".
+                                        if (commaSeparatedNumbers[m].StartsWith("X") && int.TryParse(commaSeparatedNumbers[m].Trim('X'), out var n))
                                         {
                                             // 余料 
                                             var widthrEM = Convert.ToDecimal(XBRD2List[n - 1].Split(',')[2]);
@@ -533,7 +531,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     // summary rates below are divided by it.
                     allAreaBigBoard += boardQty * length * width / 1000000;//大板总面积  
                     boardsUtilizationRate_averages_all_M += boardQty;
-                    boardAll_cost += Convert.ToDecimal(s[5]) * allAreaBigBoard;
+                    boardAll_cost += Convert.ToDecimal(s[5]) * (boardQty * length * width / 1000000);
 
                     if (boardsType == "0")//大板
                     {
