@@ -43,6 +43,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 {
     public partial class OptimizeEngineAllocationView : XtraUserControl, ITransientDependency
     {
+        private bool csvProcessing;
+
         private void barStart_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Manual allocation stays disabled while polling runs. Stop is the only path that
@@ -205,7 +207,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 
         /// <summary>
         /// Both timers keep running while this handler awaits, so a new tick can start before the
-        /// previous one has finished with the same folders.
+        /// previous one has finished; a CSV or zip that the earlier tick is handling is left to it.
         /// </summary>
         private async void timer1_Tick(object sender, EventArgs e)
         {
@@ -275,16 +277,25 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                         }
                         foreach (var fileName in csvFiles)
                         {
-                            //余料优化
-                            if (SettingDto.IsCoordinateRemaining)
+                            if (csvProcessing) break;
+                            csvProcessing = true;
+                            try
                             {
-                                // Offcut reservation reads the CSV at its original path, so it has
-                                // to run before the file is moved into backup.
-                                await ProcessRemainMaterialAsync(fileName, _offCutOptimizationSettingDto, _importFileSettingDetailAppService, _boardAppService, _engineOptimizationBatchMaterialsAppService, L, _logFile);
-                            }
+                                //余料优化
+                                if (SettingDto.IsCoordinateRemaining)
+                                {
+                                    // Offcut reservation reads the CSV at its original path, so it has
+                                    // to run before the file is moved into backup.
+                                    await ProcessRemainMaterialAsync(fileName, _offCutOptimizationSettingDto, _importFileSettingDetailAppService, _boardAppService, _engineOptimizationBatchMaterialsAppService, L, _logFile);
+                                }
 
-                            File.Copy(fileName, Path.Combine(csvBackupPath, Path.GetFileName(fileName)), true);
-                            File.Delete(fileName);
+                                File.Copy(fileName, Path.Combine(csvBackupPath, Path.GetFileName(fileName)), true);
+                                File.Delete(fileName);
+                            }
+                            finally
+                            {
+                                csvProcessing = false;
+                            }
                             var result = await _engineOptimizationService.CsvFileAnalysis(Path.Combine(csvBackupPath, Path.GetFileName(fileName)), _optimizationEngineSettingDto, (int)DataType.Center, -1, "OFFCUT");
                             // On an engine error the loop stops and the message is shown and
                             // logged. The CSV has already been moved to backup at that point.
@@ -324,6 +335,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             var zipfileName = Path.GetFileNameWithoutExtension(fileName);
                             //防止重复计划
                             await _engineOptimizationResultsAppService.BulkDeleteAsync(zipfileName);
+                            // An overlapping tick may have taken this zip during the await.
+                            if (!File.Exists(fileName)) continue;
 
                             var extractPath = Path.Combine(zipBackupPath, zipfileName);
                             if (!Directory.Exists(extractPath))
@@ -383,6 +396,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             if (!csvExit || !bdxExit)
                             {
                                 MessageBox.Show(string.Format((string)L["Optimization::IsExistOneCsv"], zipfileName));
+                                continue;
                             }
 
                             //计划编号，相同计划编号替换
@@ -459,6 +473,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                                 var planNo = Path.GetFileNameWithoutExtension(fileName);
                                 //防止重复计划
                                 await _engineOptimizationResultsAppService.BulkDeleteAsync(planNo);
+                                if (!File.Exists(fileName)) continue;
 
                                 var sawFiles = new List<string>();
                                 using (ZipArchive archive = ZipFile.OpenRead(fileName))
