@@ -117,7 +117,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                    "Optimization.OptimizeEngineApsMaterialParametersSettings");
             // The saved layout is applied after Reload. Columns only exist once the grid has a
             // data source, and Reload's own layout call ran before this config was fetched.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private async Task Reload()
@@ -223,8 +223,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     materialParameterSet.TrimStage3Back = Math.Floor(materialParameterSet.TrimStage3Back * 10) / 10;
                     // Minimum trims are rounded up instead, so the stored minimum is never below
                     // what was entered. For example, 1.21 becomes 1.3.
-                    materialParameterSet.TrimminStage1 = Math.Ceiling(materialParameterSet.TrimminStage1 * 10) / 10;
-                    materialParameterSet.TrimminStage2 = Math.Ceiling(materialParameterSet.TrimminStage2 * 10) / 10;
+                    materialParameterSet.TrimminStage1 = (double)(Math.Ceiling((decimal)materialParameterSet.TrimminStage1 * 10) / 10);
+                    materialParameterSet.TrimminStage2 = (double)(Math.Ceiling((decimal)materialParameterSet.TrimminStage2 * 10) / 10);
 
                     // All material parameters are stored as a single JSON string on the view
                     // model. Edit deserializes that string back into the same type.
@@ -282,8 +282,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 materialParameterSet.TrimStage2Back = Math.Floor(materialParameterSet.TrimStage2Back * 10) / 10;
                 materialParameterSet.TrimStage3Front = Math.Floor(materialParameterSet.TrimStage3Front * 10) / 10;
                 materialParameterSet.TrimStage3Back = Math.Floor(materialParameterSet.TrimStage3Back * 10) / 10;
-                materialParameterSet.TrimminStage1 = Math.Ceiling(materialParameterSet.TrimminStage1 * 10) / 10;
-                materialParameterSet.TrimminStage2 = Math.Ceiling(materialParameterSet.TrimminStage2 * 10) / 10;
+                materialParameterSet.TrimminStage1 = (double)(Math.Ceiling((decimal)materialParameterSet.TrimminStage1 * 10) / 10);
+                materialParameterSet.TrimminStage2 = (double)(Math.Ceiling((decimal)materialParameterSet.TrimminStage2 * 10) / 10);
 
                 OptimizeSettingVM.OptimizationJson = JsonConvert.SerializeObject(materialParameterSet);
                 OptimizeSettingVM.IsEnable = ApsEngineOptimizeMaterialParameterSettingDialog.IsEnable;
