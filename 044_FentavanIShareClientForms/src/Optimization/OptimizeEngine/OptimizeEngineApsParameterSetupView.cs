@@ -101,7 +101,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("Optimization.OptimizeEngineApsParameterSetup");
             // The layout is applied after the data is bound so that the saved settings find
             // columns that already exist.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         /// <summary>
@@ -263,6 +263,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     OptimizeSettingVM.OptJson = Newtonsoft.Json.JsonConvert.SerializeObject(AutoPanelSizerSet);
                     OptimizeSettingVM.IsEnable = ApsEngineOptimizeParameterSettingDialog.IsEnable;
                     EngineApsParameterSettingCreateDto OptimizeSettingCrdto = _objectMapper.Map<EngineApsParameterSettingViewModel, EngineApsParameterSettingCreateDto>(OptimizeSettingVM);
+                    OptimizeSettingCrdto.GroupName = _parameterNameSettingDialog.groupName;
                     await _engineApsOptimizeParameterSettingsAppService.CreateAsync(OptimizeSettingCrdto);
                     ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
                     await Reload();
@@ -583,6 +584,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     // The row keeps the source set's values when it is mapped to a create DTO, so
                     // whatever the mapper carries over from the source goes into the new record.
                     EngineApsParameterSettingCreateDto OptimizeSettingCrdto = _objectMapper.Map<EngineApsParameterSettingViewModel, EngineApsParameterSettingCreateDto>(row);
+                    OptimizeSettingCrdto.GroupName = _parameterNameSettingDialog.groupName;
                     await _engineApsOptimizeParameterSettingsAppService.CreateAsync(OptimizeSettingCrdto);
 
                     ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
@@ -592,8 +594,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         }
 
         /// <summary>
-        /// Import replaces every set. All existing sets are bulk-deleted before the file is read or
-        /// parsed, so a file that is unreadable or not a JSON array leaves no sets at all.
+        /// Import replaces every set. All existing sets are bulk-deleted only after the file has
+        /// been read and parsed into a non-null list.
         /// </summary>
         private async void ImportOptimizeRule_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -604,13 +606,14 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             OpenFileDialog dialog = new OpenFileDialog();
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                await _engineApsOptimizeParameterSettingsAppService.BulkDeleteAsync();
                 // The file must hold a JSON array of EngineApsParameterSettingDto, the same shape
                 // ExportOptimizeRule_ItemClick writes.
                 var fileText = File.ReadAllText(dialog.FileName);
                 var OptimizeSettingSCDto = JsonConvert.DeserializeObject<List<EngineApsParameterSettingDto>>(fileText);
-                // If the file contains the literal null, OptimizeSettingSCDto is null and this
-                // loop throws.
+                // If the file contains the literal null, OptimizeSettingSCDto is null and nothing
+                // is deleted or imported.
+                if (OptimizeSettingSCDto == null) { return; }
+                await _engineApsOptimizeParameterSettingsAppService.BulkDeleteAsync();
                 foreach (var dto in OptimizeSettingSCDto)
                 {
                     // Each imported set is stamped with the local time of the import before it is
