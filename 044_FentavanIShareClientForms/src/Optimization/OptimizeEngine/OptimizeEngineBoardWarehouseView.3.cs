@@ -133,6 +133,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             }
             catch (Exception ex)
             {
+                if (splashScreenManager1.IsSplashFormVisible)
+                {
+                    splashScreenManager1.CloseWaitForm();
+                }
                 XtraMessageBox.Show(ex.Message + ex.StackTrace, L["iShare::Notification"].ToString());
                 return;
             }
@@ -332,7 +336,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             using (OpenFileDialog odFile = new OpenFileDialog())
             {
                 odFile.InitialDirectory = initialPath;
-                odFile.Filter = "Excel文件(*.xls)|*.xls";
+                odFile.Filter = "Excel文件(*.xls;*.xlsx)|*.xls;*.xlsx";
                 odFile.FilterIndex = 2;
                 odFile.RestoreDirectory = true;
                 if (odFile.ShowDialog() == DialogResult.OK)
@@ -345,7 +349,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                         var fileXLSX = new FileStream(odFile.FileName, FileMode.Open);
                         var fileXLS = Path.GetExtension(odFile.FileName).ToLower();
 
-                        IWorkbook workbook = new XSSFWorkbook(fileXLSX);
+                        IWorkbook workbook = WorkbookFactory.Create(fileXLSX);
                         ISheet sheet = workbook.GetSheetAt(0);
 
                         List<MaterialBoardsDto> materialBoardsDtos = new List<MaterialBoardsDto>();
