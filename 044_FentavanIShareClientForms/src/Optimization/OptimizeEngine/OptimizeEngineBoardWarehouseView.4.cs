@@ -112,9 +112,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     //2.对数据进行处理
 
                     var sfd = new SaveFileDialog();
-                    // The filter says .Xls, but XSSFWorkbook writes the xlsx format, so the saved
-                    // file's extension does not match its content.
-                    sfd.Filter = "Excel文件(*.Xls)|*.Xls";
+                    // The filter offers .xlsx, matching the format XSSFWorkbook writes, so the
+                    // saved file's extension matches its content.
+                    sfd.Filter = "Excel文件(*.xlsx)|*.xlsx";
                     sfd.FileName = "NestingBoards";
                     sfd.RestoreDirectory = true;
                     if (sfd.ShowDialog() == DialogResult.OK)
