@@ -270,7 +270,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], materials.TotalCount)];
                 // The layout is loaded after the data source is set, so the saved column settings
                 // apply to the freshly bound columns.
-                gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                gridView.LoadLayoutString(_pageConfigurationDto?.Config);
             }
             catch (Exception ex)
             {
