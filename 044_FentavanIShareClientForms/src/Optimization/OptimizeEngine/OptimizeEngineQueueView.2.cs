@@ -96,7 +96,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 }
 
                 var engineSettingDtos = await _optimizeSettingAppService.GetListAsync(new GetEngineSettingsInput() { MaxResultCount = 999});
-                if (_optimizationEngineSettingDto == null && engineSettingDtos.Items.Count > 0)
+                if (_optimizationEngineSettingDto.engineSetting == null && engineSettingDtos.Items.Count > 0)
                 {
                     _ip = engineSettingDtos.Items.FirstOrDefault().IpAddress;
                 }
