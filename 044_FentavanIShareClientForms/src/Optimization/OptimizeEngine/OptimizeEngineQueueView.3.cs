@@ -127,6 +127,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 
         public async Task BindOptimizeQueue()
         {
+            var refreshInterval = _optimizationEngineSettingDto.engineSetting?.RefreshInterval ?? 0;
             while (_runningOptimizeQueueStatus)
             {
                 // The Loading flag keeps two loads of the queue from overlapping. A pass that
@@ -212,8 +213,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 _resetOptimizeQueueEvent.WaitOne();
                 // The interval is read from _optimizationEngineSettingDto, which
                 // LoadOptimizeQueueAsync refreshes on every pass. An edited interval therefore
-                // applies from the next pass.
-                Thread.Sleep(_optimizationEngineSettingDto.engineSetting.RefreshInterval * 1000);
+                // applies from the next pass; a missing setting keeps the last known interval.
+                var engineSetting = _optimizationEngineSettingDto.engineSetting;
+                if (engineSetting != null)
+                    refreshInterval = engineSetting.RefreshInterval;
+                Thread.Sleep(refreshInterval * 1000);
             }
         }
         public async Task LoadOptimizeQueueAsync()
