@@ -79,6 +79,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     Directory.CreateDirectory(FillPath);
                 }
 
+                string callerZipName = zipName;
                 foreach (var item_file in files)
                 {
                     if (FileHelper.IsExistFile(item_file))
@@ -87,6 +88,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                         // D:\in\A01.csv gives A01, which links the file to its material files and
                         // its queue record.
                         string planNo = Path.GetFileNameWithoutExtension(item_file);
+                        zipName = callerZipName;
                         // When dock request rows exist, only files whose name without extension
                         // matches an opt_ask_num are handled. With no rows, every file is handled
                         // unless in dock mode.
@@ -224,6 +226,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             }
                             else
                             {
+                                csvInformation = new EngineCsvInformationDto() { ParentId = Guid.Empty, AllocationNo = "", PlanNo = planNo, TaskNo = planNo, FileName = fileName, ZipName = zipName, Params = "", StartTime = DateTime.Now, UpdateTime = DateTime.Now, ImportPartOptParams = "", ImportPartSawParams = "", OptimizeStatus = 3 };
                                 await this._engineOptimizationService.QueueWriteOptimizeLogAsync(csvInformation, csvInformation.ImportPartSawParams, csvInformation.ImportPartOptParams, "", L["Optimization::NostandardCsvdata"], "Failure", null, null, null, null, null, null, null, null, null, null, _optimizationEngineSettingDto.engineSetting.UserNamePath, _optimizationEngineSettingDto.engineSetting.IpAddress, _hasDRATANOR_Output);
                                 await _engineCsvInformationsAppService.DeleteOptimizeQueueAsync(new Fentavan.Optimization.EngineCsvInformations.DeleteEngineCsvInformationDto()
                                 {
