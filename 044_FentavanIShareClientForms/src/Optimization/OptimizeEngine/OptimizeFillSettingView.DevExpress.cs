@@ -228,22 +228,22 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             {
                 // Timeout and the three position fields are sent as integers; Convert.ToInt32 on
                 // the decimal text rounds to the nearest even integer, e.g. "2.5" becomes 2.
-                dto.FillTimeoutPeriod = Convert.ToInt32(TxtFillTimeoutPeriod.EditValue.ToString());
+                dto.FillTimeoutPeriod = Convert.ToInt32(Convert.ToDecimal(TxtFillTimeoutPeriod.EditValue.ToString()));
             }
 
             if (TxtSawUpiPosition.EditValue != null)
             {
-                dto.SawUpiPosition = Convert.ToInt32(TxtSawUpiPosition.EditValue.ToString());
+                dto.SawUpiPosition = Convert.ToInt32(Convert.ToDecimal(TxtSawUpiPosition.EditValue.ToString()));
             }
 
             if (TxtCsvUpiPosition.EditValue != null)
             {
-                dto.UpiCsvPosition = Convert.ToInt32(TxtCsvUpiPosition.EditValue.ToString());
+                dto.UpiCsvPosition = Convert.ToInt32(Convert.ToDecimal(TxtCsvUpiPosition.EditValue.ToString()));
             }
 
             if (TxtPRIORITYPositionText.EditValue != null)
             {
-                dto.PRIORITYPositionText = Convert.ToInt32(TxtPRIORITYPositionText.EditValue.ToString());
+                dto.PRIORITYPositionText = Convert.ToInt32(Convert.ToDecimal(TxtPRIORITYPositionText.EditValue.ToString()));
             }
 
             // The selected index is mapped straight to the stored condition, so the order of the
