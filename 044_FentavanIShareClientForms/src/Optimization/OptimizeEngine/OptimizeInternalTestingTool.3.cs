@@ -67,6 +67,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     int num = match.Index;
                     // A number written directly after '*' is not a part reference and is skipped.
                     if (num > 0 && content[num - 1] == '*') continue;
+                    // A decimal token is not a part reference and is skipped.
+                    if (match.Value.Contains(".")) continue;
 
                     if (!IsSurroundedByAsterisks(PTNRList[i], match.Index, match.Length))
                     {
