@@ -332,16 +332,16 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         OffCutOptimizationSettingDto resultOffCutOptimizationSettingDto = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
                         if (resultOffCutOptimizationSettingDto != null)
                         {
-                            // The plan number passed in is file.Name, which still includes the
-                            // .saw extension.
-                            OperationResult operationResultExport = await ExportOffCutMaterialRequisitionAsync(file.Name, resultOffCutOptimizationSettingDto);
+                            // The plan number passed in is file.Name without the .saw
+                            // extension.
+                            OperationResult operationResultExport = await ExportOffCutMaterialRequisitionAsync(Path.GetFileNameWithoutExtension(file.Name), resultOffCutOptimizationSettingDto);
                             if (operationResultExport.ResultType != OperationResultType.Success)
                             {
                                 // A failed export is retried once. If it fails a second time and
                                 // has a message, the exception stops processing of the remaining
                                 // files. Those files stay in the folder, while the files already
                                 // handled have already been moved to backup.
-                                operationResultExport = await ExportOffCutMaterialRequisitionAsync(file.Name, resultOffCutOptimizationSettingDto);
+                                operationResultExport = await ExportOffCutMaterialRequisitionAsync(Path.GetFileNameWithoutExtension(file.Name), resultOffCutOptimizationSettingDto);
                                 if (operationResultExport.ResultType != OperationResultType.Success)
                                 {
                                     if (operationResultExport.Message != null)
