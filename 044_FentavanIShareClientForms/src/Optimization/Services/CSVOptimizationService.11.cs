@@ -51,7 +51,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             var operationResult = new OperationResult(OperationResultType.Success);
 
             // Without merging, two reports are printed: the plan's own boards and the recommended
-            // boards under planNo + "_C". Merging changes stored data and prints one report.
+            // boards under planNo + "_C". Merging changes stored data and prints one report, plus a
+            // second one for recommended boards that match no board of the plan.
             if (offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.IsMergeBoardReport == false)
             {  //打印两个报表： 推荐板件+非推荐版部件
                //获取推荐板件   PlanNo + "_C";   
@@ -89,6 +90,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 var optimizeBoardCList = list.Items.Where(t => t.BoardsType == (int)BoardsType.Board && t.PlanNo == planNo + "_C").ToList();
 
                 // 合并报表：全部板件
+                var mergedCList = new List<CSVOptimizeBoardDto>();
                 foreach (var optimizeBoardData in optimizeBoardBList)
                 {
                     //处理方案编号相同，物料编号相同(原先的方式)
@@ -104,11 +106,16 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         var updateDto = _objectMapper.Map<CSVOptimizeBoardDto, CSVOptimizeBoardUpdateDto>(optimizeBoardData);
                         await _cSVOptimizeBoardsAppService.UpdateAsync(optimizeBoardData.Id, updateDto); //更新
                         await _cSVOptimizeBoardsAppService.DeleteAsync(optimizeBoardCData.Id); //删除
+                        mergedCList.Add(optimizeBoardCData);
                     }
                 }
 
                 // 打印板材报表   方案编号 =  报表名称 = BoardReport
                 operationResult = await _reportOutputLocalService.ReportOutputDataAsync("BoardReport", "PlanNo", planNo, "", "", "");
+                if (optimizeBoardCList.Except(mergedCList).Any())
+                {
+                    operationResult = await _reportOutputLocalService.ReportOutputDataAsync("BoardReport", "PlanNo", planNo + "_C", "", "", "");
+                }
             }
             return operationResult;
         }
