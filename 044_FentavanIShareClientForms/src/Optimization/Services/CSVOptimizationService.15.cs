@@ -189,7 +189,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     TimeSpan timeSpan = new TimeSpan(days, hours, minutes, 0);
 
                     // 将 TimeSpan 赋值给你的对象属性 TotalHoursMinuteStr
-                    cSVOptimizeLogDto.TotalHoursMinuteStr = DateTime.Parse(timeSpan.ToString(@"dd\:hh\:mm"));
+                    cSVOptimizeLogDto.TotalHoursMinuteStr = DateTime.Today.Add(timeSpan);
 
                     // 显示结果
                     Console.WriteLine("The time span is: " + timeSpan.ToString(@"dd\.hh\:mm\:ss"));
