@@ -129,7 +129,7 @@ public partial class CSVOptimizationService : ICSVOptimizationService, ITransien
         {
             transomProductionBatchDetailPartNewList = transomProductionBatchDetailPartsNotMatid.Where(t =>
                     t.Matid.ToUpper() !=
-                    t.Matid.ToUpper() && t.IsMetal == false)
+                    pbStandardPartDto?.BoardsMaterialCode?.ToUpper() && t.IsMetal == false)
                 .ToList();
         }
 
@@ -483,7 +483,7 @@ public partial class CSVOptimizationService : ICSVOptimizationService, ITransien
                                 sizeNum = -1 + item.RightOffsets.Count;
                             }
 
-                            sizeNum = 0;
+                            sizeNum = Math.Max(sizeNum, 0);
                         }
 
                         var boardArea =
@@ -611,8 +611,8 @@ public partial class CSVOptimizationService : ICSVOptimizationService, ITransien
 
             #region 当前生产批次状态 = 订单确认完成, 此时切换为优化完成
 
-            // The batch moves to the "optimize finished" status only when the description lookup
-            // resolves to OrderConfirm. It does not check the batch's current status.
+            // The batch moves to the "optimize finished" status only when its current status is
+            // the one described as order confirmed.
             if (Env.CurrentProductionBatchDto?.Id is not null)
             {
                 var currentProductionBatchDtoResult =
@@ -622,7 +622,7 @@ public partial class CSVOptimizationService : ICSVOptimizationService, ITransien
                     //解析订单目标状态匹配状态
                     var value = LinqExpressionExtension.GetEnumByDescription<ProductionBatchStatus>("订单确认完成");
 
-                    if (value == ProductionBatchStatus.OrderConfirm)
+                    if (currentProductionBatchDtoResult.Status == value)
                     {
                         var currentProductionBatchDto =
                             await _productionBatchAppService.GetAsync(Env.CurrentProductionBatchDto.Id);
@@ -723,6 +723,7 @@ public partial class CSVOptimizationService : ICSVOptimizationService, ITransien
             }
 
             var materialList = materialDtos.Select(t => t.MaterialsCode).Distinct().ToList();
+            var transBoards = new List<string>();
 
             foreach (var material in materialList)
             {
@@ -735,6 +736,7 @@ public partial class CSVOptimizationService : ICSVOptimizationService, ITransien
                 }
 
                 transBoard = anyMaterial.Trim();
+                transBoards.Add(transBoard);
                 //解析套料结果
                 await GetNestSolutionsFromJson(resultosCut.Data);
 
@@ -772,12 +774,14 @@ public partial class CSVOptimizationService : ICSVOptimizationService, ITransien
             if (resultosCut.Data.Any(o => o.BoardEntity.BoardType == 2))
             {
                 var firstTopOffcut =
-                    resultosCut.Data.Where(o => o.BoardEntity.BoardType == 2 && o.BoardEntity.MatName == transBoard);
+                    resultosCut.Data.Where(o => o.BoardEntity.BoardType == 2 && transBoards.Contains(o.BoardEntity.MatName));
                 foreach (var each in firstTopOffcut)
                 {
                     var boardFromEach = each.BoardEntity;
                     var boardId = boardFromEach.BoardID;
                     var board = await _boardAppService.GetByBoardsCodeAsync(boardId);
+                    if (board == null)
+                        continue;
                     var boardFormMaterial = boardFromEach.MatName;
                     var materialId = await _materialAppService.GetListByMaterialCodesAsync(
                         (materialDto) => materialDto.MaterialsCode == boardFormMaterial);
