@@ -130,6 +130,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             {
                 // Parts without a grain value get "0" before mapping, so the nesting input always
                 // has a grain.
+                if (item.Matid == null)
+                {
+                    continue;
+                }
                 item.Matgrid = string.IsNullOrEmpty(item.Matgrid) ? "0" : item.Matgrid;
                 var ss = _objectMapper.Map<ProductionBatchDetailPartDto, Fentavan.DataCutting.iCuttingNestSaw.Model.PartEntity>(item);
                 // Material names are upper-cased, so matching against board materials ignores
