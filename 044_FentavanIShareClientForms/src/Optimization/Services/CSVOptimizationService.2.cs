@@ -189,7 +189,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
 
                         //判断以这个板件原材料厚度，生产单中此板件的使用率，与规则比较
 
-                        int index = customOptimizationValue1s.IndexOf(item.material.MaterialsThickness.ToString());
+                        int index = customOptimizationValue1s.FindIndex(t => item.material.MaterialsThickness == Convert.ToDecimal(t));
                         // The position of the board's thickness in the first list picks its
                         // threshold from the second list, so both lists must have the same order
                         // and length.
