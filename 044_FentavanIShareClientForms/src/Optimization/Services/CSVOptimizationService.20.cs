@@ -65,7 +65,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 // The engine part takes an upper-cased material id. Material keys coming back from
                 // the engine (unUsedParts MatName, ResultEitiesDic keys) are compared against
                 // MaterialCode later. That match depends on this casing.
-                iCuttingEntityPart.MatName = transomProductionBatchDetailPart.Matid.ToUpper();
+                iCuttingEntityPart.MatName = transomProductionBatchDetailPart.Matid?.ToUpper();
                 iCuttingEntityPartList.Add(iCuttingEntityPart);
             }
 
@@ -609,10 +609,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         {
                             optimizeCsvDt.Rows.Remove(item);
                         }
-                        // The row count is set only when some row was removed. If nothing was
-                        // removed, it stays 0, and the queue files below are not written.
-                        transomProductionBatchDetailsRowCount = optimizeCsvDt.Rows.Count;
                     }
+                    // The row count is taken from the rows left after any removal. If none are
+                    // left, it is 0, and the queue files below are not written.
+                    transomProductionBatchDetailsRowCount = optimizeCsvDt.Rows.Count;
 
                     if (transomProductionBatchDetailsRowCount > 0)
                     {
