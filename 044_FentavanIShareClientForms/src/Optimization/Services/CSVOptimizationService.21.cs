@@ -66,7 +66,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     // Only materials with no D value get the saw thickness as their default cut
                     // width. Existing values are kept, and all materials are written back whether
                     // or not they changed.
-                    if (material.D == null)
+                    if (material.D == 0)
                     {
                         material.D = offCutOptimizationSettingDto.SawThickness.Value;
                     }    
@@ -179,6 +179,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
             frm.SetLabelMessage(@"排版计算结果正在解析，请耐心等待……", System.Drawing.ContentAlignment.MiddleCenter);
             frm.ShowForm();
             frm.z_MassageId = frm.SetMessage(new string[] { $"流程二中…… " }, new int[] { 30 }, Warning_type.eventLog_System, enumMassageType.eMT_NoProgressOpType);
+            try
+            {
 
 
             #region 计算耗时
@@ -297,6 +299,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     if (boardsDto == null)
                     {
                         var boardsDtoNotReserved = db.CreateGetAbpService<IBoardAppService>().GetBoardDtoWithCodeAsync(boardCode, boardId, BoardsState.NotUse).Result;
+                        boardsDto = boardsDtoNotReserved;
+                        if (boardsDto == null)
+                        {
 
 
                             // A board cannot be created without a material, so the whole
@@ -329,6 +334,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                               
 
                             }).Result;
+                        }
 
                         }
 
@@ -429,6 +435,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
          
 
             
+            }
+            finally
+            {
+                frm.Close();
+                frm.Dispose();
+            }
+
             var lr = HelpResult.Success<string>(
                     msgInfo: new Msg_Info()
                     {
