@@ -184,7 +184,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     {
                         optimizePartsSawPictureDto.UPI = FormatHelper.Formate<string>(myData[offCutOptimizationSettingDto.OffCutOptimizationBaseSettingDto.GroupOptimizeSettingDto.CSVPartsSawPictureUpiColumn]);
                     }
-                    else
+                    else if (myData.FieldCount > defaultupiFiledCount)
                     {
                         optimizePartsSawPictureDto.UPI = FormatHelper.Formate<string>(myData[defaultupiFiledCount]);
                     }
@@ -246,7 +246,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                     optimizeMaterialDto.BoardsM3 = FormatHelper.Formate<double>(myData[18]);
                     optimizeMaterialDto.BoardsWorkpiece = FormatHelper.Formate<double>(myData[19]);
                     optimizeMaterialDto.RemainingQty = FormatHelper.Formate<int>(myData[20]);
-                    optimizeMaterialDto.RemainingArea = FormatHelper.Formate<double>(myData[21]);
+                    optimizeMaterialDto.RemainingM2 = FormatHelper.Formate<double>(myData[21]);
                     optimizeMaterialDto.RemainingArea = FormatHelper.Formate<double>(myData[22]);
                     optimizeMaterialDto.RemainingM3 = FormatHelper.Formate<double>(myData[23]);
                     optimizeMaterialDto.RemainingWorkpiece = FormatHelper.Formate<double>(myData[24]);
