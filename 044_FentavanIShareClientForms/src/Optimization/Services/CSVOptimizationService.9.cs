@@ -172,6 +172,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                             (await _partSawParamsAppService.GetListAsync(new GetPartSawParamsInput())).Items.FirstOrDefault(t => t.Id == Guid.Parse(offCutOptimizationSettingDto.OffCutOptimizationAutoSettingDto.AutoOptimizationSawParam));
                             var list1 = strLines.ToList();
                             list1.RemoveAt(0);
+                            list1.RemoveAt(0);
                             list1.AddFirst(partSawParamCode);
                             list1.AddFirst(partOptParamCode);
                             list1.AddFirst(optimizeQueue.PlanNo);
@@ -745,7 +746,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                 }
                                 else
                                 {
-                                    csvOptimizeBatchBrowseDtos = csvOptimizeBatchBrowseDtos.Where(t => t.PlanNo == optimizeQueue.PlanNo).ToList();
+                                    csvOptimizeBatchBrowseDtos = csvOptimizeBatchBrowseDtos.OrderByDescending(t => t.BoardsUtilization).ToList();
                                     optimizePlanNo = csvOptimizeBatchBrowseDtos.FirstOrDefault().PlanNo;
                                     mdb_Path = System.IO.Path.Combine(exportPath, optimizePlanNo);
                                     mdb_Path = Path.Combine(mdb_Path, optimizePlanNo + ".mdb");
