@@ -207,6 +207,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 {
                     try
                     {
+                        mypro[i].Kill();
                         processmsg += processName + "进程;";
                     }
                     catch (Exception er)
