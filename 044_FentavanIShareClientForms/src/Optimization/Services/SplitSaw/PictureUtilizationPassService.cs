@@ -277,9 +277,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
                 {
                     // Each matched number lowers field 5 of its PNL2 line by 1. The change is
                     // written back into PNL2List, so later patterns and ExportCsv see the lowered
-                    // quantity. This loop does not skip the numbers next to '*'.
+                    // quantity. Numbers next to '*' are repeat counts and are skipped.
                     foreach (Match match in matches)
                     {
+                        if (IsSurroundedByAsterisks(PTNRList[ptnr], match.Index, match.Length)) continue;
                         string[] PNL2StrSplits = PNL2List.ElementAt(Convert.ToInt32(match.Value) - 1).Split(',');
                         int wil = Convert.ToInt32(PNL2StrSplits[5]);
                         wil -= 1;
