@@ -151,14 +151,28 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
         {
             Action<DateTime, DateTime> DealTime = async (startTime, endTime) =>
              {
-                 var output = await _splitSawHistoriesAppService.GetListAsync(new GetSplitSawHistoriesInput()
+                 var items = new System.Collections.Generic.List<SplitSawHistoryDto>();
+                 while (true)
                  {
-                     Sorting = "StartTime DESC",
-                     StartTimeMin = startTime,
-                     StartTimeMax = endTime,
-                 }.Paged(_page));
+                     var output = await _splitSawHistoriesAppService.GetListAsync(new GetSplitSawHistoriesInput()
+                     {
+                         Sorting = "StartTime DESC",
+                         StartTimeMin = startTime,
+                         StartTimeMax = endTime,
+                         SkipCount = items.Count,
+                     });
+                     if (output.Items.Count == 0)
+                     {
+                         break;
+                     }
+                     items.AddRange(output.Items);
+                     if (items.Count >= output.TotalCount)
+                     {
+                         break;
+                     }
+                 }
 
-                 foreach (var item in output.Items)
+                 foreach (var item in items)
                  {
                      // Entries are deleted one at a time by id, and the grid is reloaded only
                      // after every delete has finished.
