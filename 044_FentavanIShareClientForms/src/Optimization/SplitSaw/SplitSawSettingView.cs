@@ -417,12 +417,16 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
             //保存优先级
             this.gridView1.CloseEditor();// 关闭单元格的编辑模式，并将更改的值提交到数据源中
             this.gridView1.UpdateCurrentRow();// 更新数据源中的当前行
-            //先删除原表中数据
-            await _elneLioAppService.DeleteMaterialSeq();
-            //重新保存表中数据
-            foreach (var viewItem in MaterialSeqs)
+            var materialSeqs = MaterialSeqs;
+            if (materialSeqs != null)
             {
-                await _elneLioAppService.SaveMaterialSeq(viewItem);
+                //先删除原表中数据
+                await _elneLioAppService.DeleteMaterialSeq();
+                //重新保存表中数据
+                foreach (var viewItem in materialSeqs.ToList())
+                {
+                    await _elneLioAppService.SaveMaterialSeq(viewItem);
+                }
             }
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
