@@ -202,5 +202,40 @@ namespace Fentavan.Tests.Optimization
                 File.Delete(request);
             }
         });
+
+        // A new parameter set is stored under the group entered in its name dialog, beside its name.
+        [Fact]
+        public void The_APS_parameter_screen_stores_a_new_set_under_the_group_entered_in_its_name_dialog() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                Service<IEngineSettingsAppService>(client).UpdateOptimizationEngineSettingAsync("127.0.0.1", new OptimizationEngineSettingDto { engineSetting = new EngineSettingDto() }).GetAwaiter().GetResult();
+                var parameters = Service<IEngineApsParameterSettingsAppService>(client);
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<OptimizeEngineApsParameterSetupView>(shell, "Optimization.OptimizeEngineApsParameterSetup");
+                    var settingDialog = ProgramUnderTest.WhenShown(f => f is ApsEngineOptimizeParameterSettingDialog, f =>
+                    {
+                        Field<TextEdit>(f, "ImportPartOptParamListText").Text = "CSV61";
+                        Field<SimpleButton>(f, "Save").PerformClick();
+                    });
+                    var nameDialog = ProgramUnderTest.WhenShown(f => f is ParameterNameSettingDialog, f =>
+                    {
+                        Field<TextEdit>(f, "ParameterName").Text = "APS61";
+                        Field<TextEdit>(f, "GroupName").Text = "G61";
+                        Field<SimpleButton>(f, "Save").PerformClick();
+                    });
+                    Field<BarButtonItem>(screen, "btnAddSawRule").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Server(() => parameters.GetListAsync(new GetEngineApsParameterSettingsInput())).Items.Any());
+                    nameDialog.Dispose();
+                    settingDialog.Dispose();
+                });
+
+                var stored = parameters.GetListAsync(new GetEngineApsParameterSettingsInput()).GetAwaiter().GetResult().Items.Single();
+                Assert.Equal(("APS61", "G61"), (stored.ParameterName, stored.GroupName));
+            }
+        });
     }
 }
