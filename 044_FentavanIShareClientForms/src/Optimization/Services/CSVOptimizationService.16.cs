@@ -555,9 +555,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 optimizeMaterialDto.BoardsWorkpiece = FormatHelper.Formate<double>(oleRsd[19]);
                 //剩余数量
                 optimizeMaterialDto.RemainingQty = FormatHelper.Formate<int>(oleRsd[20]);
-                //剩余区
-                optimizeMaterialDto.RemainingArea = FormatHelper.Formate<double>(oleRsd[21]);
-                //剩余工件
+                //剩余M2
+                optimizeMaterialDto.RemainingM2 = FormatHelper.Formate<double>(oleRsd[21]);
+                //剩余面积
                 optimizeMaterialDto.RemainingArea = FormatHelper.Formate<double>(oleRsd[22]);
                 //剩余m3
                 optimizeMaterialDto.RemainingM3 = FormatHelper.Formate<double>(oleRsd[23]);
