@@ -1,12 +1,15 @@
 using System;
 using System.Collections;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.iShare.Client.Forms.Optimization.Contracts;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimizeLogs;
 using Fentavan.iShare.Client.Forms.Optimization.CsvOptimizeLogs.ViewModel;
 using Fentavan.iShare.Client.Forms.Optimization.FillOptimization;
@@ -23,6 +26,7 @@ using Fentavan.Optimization.Settings;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
@@ -115,6 +119,37 @@ namespace Fentavan.Tests.Optimization
                     Field<BarButtonItem>(screen, "btnSave").PerformClick();
                     ProgramUnderTest.PumpUntil(() => stored() == 450);
                 });
+            }
+        });
+
+        // A saw file's summary line gives the run time as hours:minutes; "2:30" is two and a half hours on the log.
+        [Fact]
+        public void A_saw_run_time_of_hours_and_minutes_is_stored_on_the_optimisation_log_as_that_time() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                var csvLogs = Service<ICSVOptimizeLogsAppService>(client);
+                var created = csvLogs.CreateAsync(new CSVOptimizeLogCreateDto { PlanNo = "P1", UpdateStatus = "Success", Handler = "admin" }).GetAwaiter().GetResult();
+                var sawFile = Path.Combine(Path.GetTempPath(), "P1-" + Guid.NewGuid().ToString("N") + ".saw");
+                File.WriteAllLines(sawFile, new[]
+                {
+                    "BRD2,1,2440,1220,0,0,18,MDF18",
+                    "PTN2,1,0,3",
+                    "INFO2,2.5,5,2:30,0,300,2,3,1,0,0,0,0,1000",
+                });
+
+                InShell(program, shell =>
+                {
+                    var optimization = ((IAbpApplicationWithInternalServiceProvider)typeof(Fentavan.iShare.Client.LoginForm)
+                        .GetField("application", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(program.Login))
+                        .ServiceProvider.GetRequiredService<ICSVOptimizationService>();
+                    var log = csvLogs.GetAsync(created.Id).GetAwaiter().GetResult();
+                    Task.Run(() => optimization.ReadSawAddBatchBrowseAsync(log, sawFile, 300, 300)).GetAwaiter().GetResult();
+                });
+                File.Delete(sawFile);
+
+                Assert.Equal(new TimeSpan(2, 30, 0), csvLogs.GetAsync(created.Id).GetAwaiter().GetResult().TotalHoursMinuteStr.Value.TimeOfDay);
             }
         });
 

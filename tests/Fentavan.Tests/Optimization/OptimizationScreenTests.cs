@@ -57,6 +57,39 @@ namespace Fentavan.Tests.Optimization
             }
         });
 
+        // The grid shows 20 runs a page; the clear takes every run of the chosen range, not the page shown.
+        [Fact]
+        public void The_split_saw_history_clear_deletes_the_runs_beyond_the_shown_page() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                var histories = Service<ISplitSawHistoriesAppService>(client);
+                for (var i = 1; i <= 21; i++)
+                {
+                    histories.CreateAsync(new SplitSawHistoryCreateDto { SawFileName = $"P{i}.saw", StartTime = DateTime.Now.AddMinutes(-i), ImportTime = DateTime.Now.AddMinutes(-i) }).GetAwaiter().GetResult();
+                }
+
+                WarehouseScreenTests.InShell(program, shell =>
+                {
+                    var screen = WarehouseScreenTests.Open<SplitSawHistoryView>(shell, "Optimization.SplitSawHistories");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl_optimizeHistory")?.Count == 20);
+                    var dialog = ProgramUnderTest.WhenShown(f => f is ClearDataDialog, f =>
+                    {
+                        var clear = (ClearDataDialog)f;
+                        clear.StartTimeEdit.EditValue = DateTime.Now.AddDays(-1);
+                        clear.EndTimeEdit.EditValue = DateTime.Now;
+                        f.Controls.OfType<SimpleButton>().Single().PerformClick();
+                    });
+                    WarehouseScreenTests.Field<BarButtonItem>(screen, "btnClear").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl_optimizeHistory")?.Count < 20);
+                    dialog.Dispose();
+                });
+
+                Assert.Empty(histories.GetListAsync(new GetSplitSawHistoriesInput { MaxResultCount = 99 }).GetAwaiter().GetResult().Items);
+            }
+        });
+
         // Saws are listed by priority, then by code.
         [Fact]
         public void The_split_saw_settings_list_the_stored_saws_by_priority() => ProgramUnderTest.OnGuiThread(() =>
