@@ -456,8 +456,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             if (checkEdit1.Checked)
             {
                 // Pre-fills the offset with the average of back and front trims, for example back
-                // 4 and front 6 gives 5. Empty or non-numeric trim text throws here.
-                TrimminStage1.Text = ((Convert.ToDouble(TrimStage1Back.Text) + Convert.ToDouble(TrimStage1Front.Text)) / 2).ToString();
+                // 4 and front 6 gives 5. Empty trim text counts as 0.
+                TrimminStage1.Text = ((Convert.ToDouble(TrimStage1Back.Text == "" ? "0" : TrimStage1Back.Text) + Convert.ToDouble(TrimStage1Front.Text == "" ? "0" : TrimStage1Front.Text)) / 2).ToString();
             }
         }
 
@@ -465,7 +465,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         {
             if (checkEdit2.Checked)
             {
-                TrimminStage2.Text = ((Convert.ToDouble(TrimStage2Back.Text) + Convert.ToDouble(TrimStage2Front.Text)) / 2).ToString();
+                TrimminStage2.Text = ((Convert.ToDouble(TrimStage2Back.Text == "" ? "0" : TrimStage2Back.Text) + Convert.ToDouble(TrimStage2Front.Text == "" ? "0" : TrimStage2Front.Text)) / 2).ToString();
             }
         }
 
