@@ -180,5 +180,28 @@ namespace Fentavan.Tests.Optimization
                 });
             }
         });
+
+        // A search that finds nothing empties the list: the rows of the search before do not stay on screen as if they matched.
+        [Fact]
+        public void The_data_table_output_screen_empties_the_list_when_a_search_finds_no_result() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                var results = Service<IEngineOptimizationResultsAppService>(client);
+                results.CreateAsync(new EngineOptimizationResultCreateDto { PlanNo = "P1", UpdateStatus = "Success", TaskNo = "T1" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<OptimizeDataTableOutputView>(shell, "Optimization.OptimizeDataTableOutput");
+                    var grid = Field<GridControl>(screen, "gridControl_optimizeHistory");
+                    ProgramUnderTest.PumpUntil(() => grid.DataSource is IList rows && rows.Count == 1);
+                    Field<BarEditItem>(screen, "PlanNo").EditValue = "P2";
+                    Field<BarButtonItem>(screen, "BReload").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => grid.DataSource is IList rows && rows.Count == 0);
+                    Assert.Equal("0", Field<BarStaticItem>(screen, "Num").Caption);
+                });
+            }
+        });
     }
 }
