@@ -90,10 +90,15 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
             // A blank first row lets the user clear the report choice; choosing it empties the
             // path below instead of building one.
             list.AddFirst(new StimulsoftReportDto() { Name = string.Empty });
+            var preselectedReport = this.ddlReportName.EditValue;
             this.ddlReportName.Properties.DataSource = list;
             this.ddlReportName.Properties.DisplayMember = "Name";
             this.ddlReportName.Properties.ValueMember = "Name";
             this.ddlReportName.EditValue = "Name";
+            if (preselectedReport != null)
+            {
+                this.ddlReportName.EditValue = preselectedReport;
+            }
             this.ddlReportName.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", L["Report::Report:Name"]));
 
             //菜单展示类型
@@ -112,8 +117,8 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
         }
 
         /// <summary>
-        /// Call after the reports have loaded, otherwise the value may not match a row and no path
-        /// is filled in.
+        /// If the reports have not loaded yet, the name is selected once they have, and the path is
+        /// filled in then.
         /// </summary>
         public void InitReportBind(string reportName)
         {
