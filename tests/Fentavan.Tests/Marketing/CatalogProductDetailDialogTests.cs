@@ -7,6 +7,8 @@ using DevExpress.XtraGrid;
 using Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs;
 using Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs.ViewModels;
 using Fentavan.SplitOrder.CatalogProductMaterialStatistics;
+using Fentavan.SplitOrder.CatalogProductOrderFileTransfers;
+using Fentavan.SplitOrder.CatalogProductOrderItemDetails;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
 using Fentavan.Tests.SplitOrder;
@@ -55,6 +57,31 @@ namespace Fentavan.Tests.Marketing
                         var rows = ((List<CatalogProductMaterialStatisticViewModel>)Field<GridControl>(dialog, "gridControl").DataSource).ToDictionary(r => r.DetailCode, r => r.Cnt);
                         Assert.Equal(new Dictionary<string, double> { ["SIDE-L"] = 1, ["HINGE"] = 10 }, rows);
                         dialog.Close();
+                    }
+                });
+            }
+        });
+
+        // A file transfer's paths name each part's machine file by the order and barcode the templates' placeholders ask for.
+        [Fact]
+        public void The_machine_file_transfer_puts_the_part_order_and_barcode_into_its_source_and_target_paths() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            {
+                InShell(program, shell =>
+                {
+                    var application = (IAbpApplicationWithInternalServiceProvider)typeof(Fentavan.iShare.Client.LoginForm)
+                        .GetField("application", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(program.Login);
+                    using (var dialog = application.ServiceProvider.GetRequiredService<ProductDetailDialog>())
+                    {
+                        var transfer = new CatalogProductOrderFileTransferDto { SourcePath = "/mpr/{{OrderId}}/{{Barcode}}.mpr", TargetPath = "/cnc/{{OrderId}}/{{Barcode}}" };
+                        var part = new CatalogProductOrderItemDetailDto { OrderId = "A100", Barcode = "A1001007" };
+                        var paths = dialog.DealPath(transfer, "A100", new List<CatalogProductOrderItemDetailDto> { part });
+                        ProgramUnderTest.PumpUntil(() => paths.IsCompleted);
+
+                        var path = Assert.Single(paths.GetAwaiter().GetResult());
+                        Assert.Equal("/mpr/A100/A1001007.mpr", path.SourcePath);
+                        Assert.Equal("/cnc/A100/A1001007", path.Targetpath);
                     }
                 });
             }

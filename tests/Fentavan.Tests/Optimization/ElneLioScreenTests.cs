@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
+using System.IO;
 using System.Threading.Tasks;
 using DevExpress.XtraBars;
 using System.Linq;
@@ -130,5 +131,46 @@ namespace Fentavan.Tests.Optimization
                 Assert.NotEqual(0, report.Id);
             }
         });
+
+        // Splitting a picture's stack of two boards by stack writes the two new boards into its pattern as one stack,
+        // separated and closed: X2<,X3>.
+        [Fact]
+        public void Splitting_a_stack_of_two_boards_writes_both_new_boards_as_one_closed_stack()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "elnelio-split-" + Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                var output = Path.Combine(folder, "out");
+                File.WriteAllLines(Path.Combine(folder, "B1.saw"), new[]
+                {
+                    "HEAD1,B1",
+                    "BRD2,M1,2800,2070,10",
+                    "XBRD2,OC7,1000,500,4,0,18,0,0,0,M1",
+                    "PTN2,1,0,2",
+                    "PTNR,1,<X1>",
+                    "INFO4,END",
+                });
+                var split = new I_SawFileSplit
+                {
+                    ID = Guid.NewGuid().ToString(),
+                    SawPLAN = "B1",
+                    SawType = "1",
+                    SawPathStr = folder,
+                    SplitSawPathStr = output,
+                    Details = new[] { new Detail { SawPathStr = folder, SplitSawPathStr = output, PlanNo = "B1", Pictures = "1", FileName = "B1_1" } },
+                };
+
+                var result = new SawSplitService().SawFileSplitRequest(new List<I_SawFileSplit> { split }, true);
+
+                Assert.Equal(1, result.Status);
+                var lines = File.ReadAllLines(Path.Combine(output, "B1_1.saw"));
+                Assert.Equal(new[] { "XBRD2,OC7,1000,500,3,0,18,0,0,0,M1", "XBRD2,OC7_001,1000,500,1,0,18,0,0,0,M1", "XBRD2,OC7_002,1000,500,1,0,18,0,0,0,M1" }, lines.Where(l => l.StartsWith("XBRD2")));
+                Assert.Equal("PTNR,1,<X2<,X3>>", lines.Single(l => l.StartsWith("PTNR")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }
