@@ -184,7 +184,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                                         ParentOrderId = batchPartItem.ParentOrderId,
                                         TopUPI = batchPartItem.TopUPI,
                                         BackUPI = batchPartItem.BackUPI
-                                    });
+                                    }, member => member.Name.ToLower());
                                     var target_path = Template.Parse(item.TargetPath.ToLower()).Render(new
                                     {
                                         planno = batchPartItem.PlanNo,
@@ -202,7 +202,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                                         ParentOrderId = batchPartItem.ParentOrderId,
                                         TopUPI = batchPartItem.TopUPI,
                                         BackUPI = batchPartItem.BackUPI
-                                    });
+                                    }, member => member.Name.ToLower());
                                     // Each check below skips the part when the source template
                                     // uses a placeholder whose value is empty, since the path
                                     // would then not name the part's file. Both paths are already
@@ -256,7 +256,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                                                     ParentOrderId = batchPartItem.ParentOrderId,
                                                     TopUPI = batchPartItem.TopUPI,
                                                     BackUPI = batchPartItem.BackUPI
-                                                });
+                                                }, member => member.Name.ToLower());
                                                 deletePath.Add(targetPath);
                                                 continue;
                                             }
@@ -276,7 +276,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                                                 // file name this part would have at the target. The
                                                 // part itself is not copied.
                                                 var template = Template.Parse(item.TargetPath.ToLower());
-                                                if (string.IsNullOrWhiteSpace(batchPartItem.CncBarcode1))
+                                                if (string.IsNullOrWhiteSpace(batchPartItem.CncBarcode1) || batchPartItem.CncBarcode1.Length <= batchPartItem.OrderId.Length)
                                                 {
                                                     continue;
                                                 }
@@ -286,9 +286,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                                                 // with the first character dropped. With OrderId
                                                 // "A100" and CncBarcode1 "A1001005", upiTemp is
                                                 // "1005" and the result is "A1002005". OrderId must
-                                                // be set and CncBarcode1 must be longer than it, or
-                                                // Substring throws and the whole call ends in the
-                                                // catch below.
+                                                // be set; a part whose CncBarcode1 is not longer than
+                                                // it is skipped.
                                                 var upiTemp = batchPartItem.CncBarcode1.Substring(batchPartItem.OrderId.Length);
                                                 CncBarcode2 += "2" + upiTemp.Substring(1, upiTemp.Length - 1);
                                                 var targetPath = template.Render(new
@@ -308,7 +307,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                                                     ParentOrderId = batchPartItem.ParentOrderId,
                                                     TopUPI = batchPartItem.TopUPI,
                                                     BackUPI = batchPartItem.BackUPI
-                                                });
+                                                }, member => member.Name.ToLower());
                                                 deletePath.Add(targetPath);
                                                 continue;
                                             }
@@ -433,7 +432,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                                         cncbarcode2 = batchPartItem.CncBarcode2,
                                         WONo = workOrderDetailDto.Wono,
                                         upi = batchPartItem.UPI,
-                                    });
+                                    }, member => member.Name.ToLower());
                                     var target_path = Template.Parse(item.TargetPath.ToLower()).Render(new
                                     {
                                         planno = batchPartItem.PlanNo,
@@ -443,7 +442,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                                         cncbarcode2 = batchPartItem.CncBarcode2,
                                         WONo = workOrderDetailDto.Wono,
                                         upi = batchPartItem.UPI,
-                                    });
+                                    }, member => member.Name.ToLower());
                                     if (item.SourcePath.ToLower().Contains("{{orderid}}"))
                                     {
                                         if (string.IsNullOrEmpty(batchPartItem.OrderId))
