@@ -335,7 +335,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 {
                     //最大重试30次
                     if (retry == 30)
-                        break;
+                        throw;
 
                     System.Threading.Thread.Sleep(500);
                 }

@@ -363,8 +363,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
 
 
         /// <summary>
-        /// Unlike ReadAllLines, this gives up without throwing after 30 failed IOException tries,
-        /// so the caller has to check the result itself.
+        /// Like ReadAllLines, this throws the last IOException after 30 failed tries.
         /// </summary>
         public static void WriteAllText(string filePath, string[] values, Encoding encoding = null)
         {
@@ -389,7 +388,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
                     }
                     else
                     {
-                        break;
+                        throw;
                     }
                 }
             }
