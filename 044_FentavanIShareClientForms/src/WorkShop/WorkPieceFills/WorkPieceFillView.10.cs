@@ -73,10 +73,10 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                     // Priority can only be set after Start; RealTime may be lowered by Windows
                     // without administrator rights.
                     p.PriorityClass = ProcessPriorityClass.RealTime;
-                    // Standard output must be drained asynchronously or the console can block on a
-                    // full pipe and WaitForExit would never return. Standard error is redirected
-                    // but never read.
+                    // Standard output and error must be drained asynchronously or the console can
+                    // block on a full pipe and WaitForExit would never return.
                     p.BeginOutputReadLine();
+                    p.BeginErrorReadLine();
                     // WaitForExit with no timeout blocks until the console ends; only after exit
                     // is outputData complete, since the handler appends on another thread.
                     p.WaitForExit();
