@@ -67,6 +67,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                     {
                         continue;
                     }
+                    // A decimal token is not a part reference and is skipped.
+                    if (match.Value.Contains(".")) continue;
                     if (!IsSurroundedByAsterisks(PTNRList[i], match.Index, match.Length))
                     {
                         var partData = PNL2List.ElementAt(Convert.ToInt32(match.Value) - 1).Split(',');

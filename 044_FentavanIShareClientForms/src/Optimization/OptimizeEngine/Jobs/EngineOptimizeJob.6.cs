@@ -70,6 +70,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                     //排版之前相同ID条件码的子板数量
                     string Sub_Picture_str = this.PTNRList[i];
                     int Sub_Data_Index = item.Index;
+                    // A decimal token is not a part reference and is skipped.
+                    if (item.Value.Contains(".")) continue;
                     // A number right after '*' is a size or quantity of the preceding part, not a
                     // part ID, so it is skipped.
                     if (Sub_Data_Index > 0 && Sub_Picture_str[Sub_Data_Index - 1] == '*')

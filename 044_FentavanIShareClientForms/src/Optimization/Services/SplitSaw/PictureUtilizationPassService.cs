@@ -234,6 +234,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
                     // area. IsSurroundedByAsterisks also rejects a number written right before
                     // '*'.
                     if (index > 0 && (pattern[index - 1] == '*')) isIndex = true;
+                    // A decimal token is not a part reference and is skipped.
+                    if (match.Value.Contains(".")) isIndex = true;
                     if (!isIndex)
                     {
                         if (!IsSurroundedByAsterisks(PTNRList[ptnr], match.Index, match.Length))
@@ -280,7 +282,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
                     // quantity. Numbers next to '*' are repeat counts and are skipped.
                     foreach (Match match in matches)
                     {
-                        if (IsSurroundedByAsterisks(PTNRList[ptnr], match.Index, match.Length)) continue;
+                        if (IsSurroundedByAsterisks(PTNRList[ptnr], match.Index, match.Length) || match.Value.Contains(".")) continue;
                         string[] PNL2StrSplits = PNL2List.ElementAt(Convert.ToInt32(match.Value) - 1).Split(',');
                         int wil = Convert.ToInt32(PNL2StrSplits[5]);
                         wil -= 1;
