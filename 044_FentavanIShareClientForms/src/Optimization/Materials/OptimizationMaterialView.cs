@@ -1112,9 +1112,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Materials
                 {
                     System.IO.FileStream fileStream = new System.IO.FileStream(folderBrowserDialog.FileName, FileMode.Open);
 
-                    // The sheet is opened as XSSF, the .xlsx format, even though the filter offers
-                    // only .xls.
-                    XSSFWorkbook xssfworkbook = new XSSFWorkbook(fileStream);
+                    // The sheet is opened in the format its content has, .xls or .xlsx.
+                    IWorkbook xssfworkbook = WorkbookFactory.Create(fileStream);
                     ISheet sheet = xssfworkbook.GetSheetAt(0);
                     List<MaterialBoardsDto> materialBoardsInputDto = new List<MaterialBoardsDto>();
                     for (int i = 1; i <= sheet.LastRowNum; ++i)
