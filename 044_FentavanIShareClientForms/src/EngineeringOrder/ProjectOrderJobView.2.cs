@@ -99,7 +99,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder
             gridControlMetal.ForceInitialize();
             // Saved layouts are applied after the dynamic buttons are added and the captions are
             // localized, so layout data can override the column settings made above.
-            treeList.LoadLayoutString(_pageConfigurationDto.Config);
+            treeList.LoadLayoutString(_pageConfigurationDto?.Config);
             gridViewItem.LoadLayoutString(_pageConfigurationDto1.Config);
             gridViewItemDetail.LoadLayoutString(_pageConfigurationDto2.Config);
             gridViewMetal.LoadLayoutString(_pageConfigurationDto3.Config);

@@ -108,7 +108,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
             // The saved grid layout is reapplied after every data source change, so the user's
             // columns survive paging and reloads. It reads _pageConfigurationDto, which InitBind
             // assigns only after its first await returns.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], data.TotalCount)];
         }
 

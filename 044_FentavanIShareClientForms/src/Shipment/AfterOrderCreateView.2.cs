@@ -129,7 +129,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
             }
             // The saved layout is applied after the column tweaks, so the stored configuration
             // wins over the hidden columns and captions set above.
-            treeList1.LoadLayoutString(_pageConfigurationDto.Config);
+            treeList1.LoadLayoutString(_pageConfigurationDto?.Config);
 
             // listNode is only set by btnCreateRule before a reload. Focus is restored by key
             // because the old node objects are gone after the data source is replaced.

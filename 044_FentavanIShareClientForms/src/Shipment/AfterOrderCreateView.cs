@@ -386,7 +386,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
             gridView3.LoadLayoutString(_pageConfigurationDto3.Config);
             // The order tree restores the layout stored under the screen's main key, the same key
             // the dynamic buttons for the ribbon and tree are registered under.
-            treeList1.LoadLayoutString(_pageConfigurationDto.Config);
+            treeList1.LoadLayoutString(_pageConfigurationDto?.Config);
             // The current user is read before binding, so anything in the binding that depends on
             // the user already has a value.
             _currentUserDto = await _applicationConfigurationProvider.GetCurrentUserDtoAsync();

@@ -121,7 +121,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
             // The layout is re-applied after every reload, whether from paging, sorting or search.
             // It uses the config fetched once during init, so a layout saved or restored later
             // does not reach this view until the next init.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)

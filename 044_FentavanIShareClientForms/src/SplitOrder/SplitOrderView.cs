@@ -369,7 +369,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], items.TotalCount)];
             // The saved layout is applied again after every reload, because replacing the data
             // source can reset the columns.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)

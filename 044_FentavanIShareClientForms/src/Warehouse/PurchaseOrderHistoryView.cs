@@ -179,7 +179,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
             // The saved layout is reapplied on every reload, after the data source is replaced, so
             // that column order, width and filters survive a refresh. InitDataBindLoadAsync must
             // set _pageConfigurationDto before the first call, or this line has nothing to read.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
             // Draws row numbers in an indicator column 40 pixels wide.
             gridView1.DrawRowIndicator(40);
         }

@@ -126,7 +126,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             gridControl_FileTransferLog.DataSource = fileTransferLogViewModels;
             // The layout is loaded after DataSource is set, so saved column settings are applied
             // again on every reload.
-            gridView_FileTransferLog.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView_FileTransferLog.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private void gridView_FileTransferLog_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)

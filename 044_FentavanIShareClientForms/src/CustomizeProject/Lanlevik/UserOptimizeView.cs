@@ -150,7 +150,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Lanlevik
             {
                 CustomizeOptimizeJob.ExecuteEventAction += CSVOptimizeJob_ExecuteEvent1;
             }
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
             var optimizeSettingList = await _optimizeSettingAppService.GetListAsync(new GetOptimizeSettingsInput {IpAddress =_ip });
             if (optimizeSettingList.Items.Count() <= 0)
             {

@@ -131,7 +131,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
             //加载每个窗口里表格的配置
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("EngineeringOrder.ProjectOrderPAScan");
             _pageConfigurationDto1 = await _pageConfigurationAppService.GetPageConfigAsync("EngineeringOrder.ProjectOrderPAScan1");
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
             gridView2.LoadLayoutString(_pageConfigurationDto1.Config);
 
             // Everything after this point sits in a catch-all block, so any failure in loading

@@ -200,7 +200,7 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderPAScan
             }
             // The saved layout is applied after the defaults above, so any width or visibility it
             // stores overrides them.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
             ScanValue.Focus();
         }
         private async void PackageGrid_Click(object sender, EventArgs e)

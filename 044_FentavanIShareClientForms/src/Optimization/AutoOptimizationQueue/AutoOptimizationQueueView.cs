@@ -214,7 +214,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.AutoOptimizationQueue
             {
                 CSVOptimizeJob.ExecuteEventAction += CSVOptimizeJob_ExecuteEvent1;
             }
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
             this._offCutOptimizationSettingDto = await _optimizationSettingsAppService.GetOffCutOptimizationSettingAsync();
             var optimizeSetting = await _optimizeSettingAppService.GetListAsync(new GetOptimizeSettingsInput() { IpAddress = _ip });
             if (optimizeSetting.Items.Count() <= 0)

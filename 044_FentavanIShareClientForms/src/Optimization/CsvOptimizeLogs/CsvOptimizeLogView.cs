@@ -89,7 +89,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimizeLogs
             gridControl_optimizeHistory.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], output.TotalCount)];
             // The layout is loaded after DataSource is set, so the columns it refers to already
             // exist.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private async void gridControl_optimizeHistory_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)

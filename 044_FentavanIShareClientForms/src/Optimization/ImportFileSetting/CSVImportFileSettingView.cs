@@ -136,7 +136,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
 
             gridControl1.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], res.TotalCount)];
 
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
 

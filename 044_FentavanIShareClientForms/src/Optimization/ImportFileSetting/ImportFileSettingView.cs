@@ -144,7 +144,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
             gridControl1.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
             // The saved layout is applied after DataSource is set. Setting DataSource raises
             // DataSourceChanged, which rewrites the captions first.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
 
         }
 

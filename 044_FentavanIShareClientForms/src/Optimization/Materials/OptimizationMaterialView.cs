@@ -244,7 +244,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Materials
 
                 // Reapplied after every data source change because rebinding regenerates the
                 // columns and drops the user's saved layout.
-                gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                gridView.LoadLayoutString(_pageConfigurationDto?.Config);
 
             }
             catch (Exception ex)

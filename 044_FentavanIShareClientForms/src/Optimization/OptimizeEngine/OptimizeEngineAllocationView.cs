@@ -486,7 +486,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             {
                 // The layout string is applied to the main grid only. A null or unparsable config
                 // is ignored, and the designer layout stays in place.
-                gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                gridView.LoadLayoutString(_pageConfigurationDto?.Config);
             }
             catch
             {

@@ -203,7 +203,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             // in place instead of breaking the form.
             try
             {
-                gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                gridView.LoadLayoutString(_pageConfigurationDto?.Config);
                 gridView1.LoadLayoutString(_pageConfigurationDto1.Config);
             }
             catch

@@ -127,7 +127,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
             // The grid is loaded before the saved layout is applied, so the layout string is
             // matched against columns that already exist.
             await Reload();
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         public async Task Reload()

@@ -368,7 +368,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             // the hidden TrayCode column.
             gridControl2.ForceInitialize();
             gridControl3.ForceInitialize();
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
             gridView2.LoadLayoutString(_pageConfigurationDto1.Config);
             gridView3.LoadLayoutString(_pageConfigurationDto2.Config);
             gridView4.LoadLayoutString(_pageConfigurationDto3.Config);

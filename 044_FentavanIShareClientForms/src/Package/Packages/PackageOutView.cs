@@ -185,7 +185,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             _pageConfigurationDto2 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PackageInOutBounds2");
             // Each grid loads its own saved layout: gridView1 from "Package.Basic.OutStorages",
             // and gridView2 and gridView3 from the two PackageInOutBounds keys.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
             gridView2.LoadLayoutString(_pageConfigurationDto1.Config);
             gridView3.LoadLayoutString(_pageConfigurationDto2.Config);
             // The larger row font is set after the layout strings are loaded.
@@ -557,7 +557,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 // above compares against this value on the next search.
                 this.txtSalesOrder.Text = result.FirstOrDefault().PackageStatistics.SalesOrderId;
                 this.gridControl1.DataSource = packageOutBound.OrderBy(m => m.OrderId);
-                gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+                gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
                 // The overall totals are only filled when the result covers more than one order.
                 // For a single order they show "0", and the per-order counts come from
                 // PackageReload instead.

@@ -259,7 +259,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.EquipmentFeedback
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("Machine.MachineCollections");
             // Applied after the data source is set, so the saved column layout overrides the
             // designer layout. The layout is fetched again on every reload.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
 
             //传送相应语言到分页控件的工具提示框上
             this.gridControl.EmbeddedNavigator.TextStringFormat = L[this._page.ToString(

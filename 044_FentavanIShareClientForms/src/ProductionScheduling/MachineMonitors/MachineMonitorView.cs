@@ -195,7 +195,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
             var result = await _machineMonitorAppService.GetListAsync(new GetMachineMonitorsInput { MachineFeedbackType = Fentavan.ProductionScheduling.MachineMonitors.MachineFeedbackType.Monitor }.Paged(_page));
             gridControl.DataSource = _objectMapper.Map<IReadOnlyList<MachineMonitorDto>, BindingList<MachineMonitorViewModel>>(result.Items);
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("ProductionScheduling.MachineMonitors");
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
         }
         private async Task InitMachineList()

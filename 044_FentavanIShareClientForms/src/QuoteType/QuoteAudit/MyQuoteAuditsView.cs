@@ -209,7 +209,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                     gridView2.OptionsBehavior.Editable = false;
                     // The saved layout is reapplied after binding because a new data source
                     // regenerates the columns.
-                    gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                    gridView.LoadLayoutString(_pageConfigurationDto?.Config);
                     await ReloadDetailAsync();
                 }
             }

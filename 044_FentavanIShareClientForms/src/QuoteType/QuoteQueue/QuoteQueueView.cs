@@ -507,7 +507,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue
             // The saved layout is applied again after every reload, because setting a new data
             // source rebuilds the columns. This relies on InitBindAsync having loaded the config
             // before its first reload.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         /// <summary>

@@ -399,7 +399,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteTypeElement
                 _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("QuoteType.QuoteTypeElements");
                 // The saved layout is applied after the DataSource is set, so it can restyle the
                 // columns created from the DataTable.
-                gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+                gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
 
                 // Only elements with a GroupName get a combo editor listing the enabled child
                 // group names of the matching quote group.

@@ -131,7 +131,7 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
             // localization a second time.
             gridControl.EmbeddedNavigator.TextStringFormat = L[page.ToString(L["iShare::Record {0} of {1}"], resUpdated.TotalCount)];
             //加载当前的表格布局
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private async void btnAdd_ItemClick(object sender, ItemClickEventArgs e)

@@ -108,7 +108,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.Customers
             CustomerGridView.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L[@"iShare::Record {0} of {1}"], datas.TotalCount)];
             // The saved layout is reapplied after every rebind, so paging, saving and deleting
             // keep the user's column setup.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
         private async Task InitColumns()
         {

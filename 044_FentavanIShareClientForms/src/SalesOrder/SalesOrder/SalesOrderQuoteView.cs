@@ -129,7 +129,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
                 // The saved layout is applied after every data bind so that columns created by the
                 // new data source take the user's stored order and visibility. This relies on
                 // InitBind having loaded _pageConfigurationDto first.
-                gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                gridView.LoadLayoutString(_pageConfigurationDto?.Config);
                 gridView.OptionsView.ColumnAutoWidth = false;
                 // Auto width is switched off before best-fit so each column sizes to its content
                 // and the grid can scroll horizontally.

@@ -319,7 +319,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
                 // whatever the user has changed since.
                 if (!loaded)
                 {
-                    gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                    gridView.LoadLayoutString(_pageConfigurationDto?.Config);
                     loaded = true;
                 }
 

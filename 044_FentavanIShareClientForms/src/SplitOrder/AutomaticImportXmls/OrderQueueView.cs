@@ -345,7 +345,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
 
             // The layout is reapplied on every reload, so the page configuration must have been
             // loaded first.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         /// <summary>

@@ -361,7 +361,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls
             // Depends on InitBind having loaded _pageConfigurationDto. Reload runs only after that
             // assignment, including from the click handlers, because they can only be used after
             // Load.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private async void btnLayout_ItemClick_1(object sender, ItemClickEventArgs e)

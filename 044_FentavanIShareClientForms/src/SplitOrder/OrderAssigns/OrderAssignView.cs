@@ -335,7 +335,7 @@ public partial class OrderAssignView : XtraUserControl, ITransientDependency
         gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], row)];
         // _pageConfigurationDto is only set during InitDataBindLoadAsync. A reload that runs
         // before that step finishes would dereference null here.
-        gridView.LoadLayoutString(_pageConfigurationDto.Config);
+        gridView.LoadLayoutString(_pageConfigurationDto?.Config);
     }
 
     /// <summary>

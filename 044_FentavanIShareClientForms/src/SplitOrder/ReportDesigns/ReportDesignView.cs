@@ -234,7 +234,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
             // The navigator text is built from the paging state and the total count, filling the
             // "{0} of {1}" pattern.
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], output.TotalCount)];
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         /// <summary>

@@ -137,7 +137,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], output.TotalCount)];
             // The saved layout is applied after the data source is set, so the stored column
             // settings act on the bound columns.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
 
             gridView.OptionsReadOnly();
             gridView.DrawRowIndicator(45);

@@ -666,7 +666,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
             gridControl1.DataSource = bingDatas;
             // This needs _pageConfigurationDto, which InitBindAsync loads before its first reload.
             // The saved grid layout is applied after every rebind.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
             gridView1.OptionsReadOnly();
             gridView1.DrawRowIndicator(45);
         }

@@ -124,7 +124,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
             // The layout is reapplied after the data source is replaced. Loading it earlier would
             // be undone by the column reset that a new data source can trigger.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
             gridView.OptionsReadOnly();
             gridView.DrawRowIndicator(45);
         }

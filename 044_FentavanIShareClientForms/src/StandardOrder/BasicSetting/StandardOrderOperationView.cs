@@ -140,7 +140,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
             // The saved layout is reapplied after each data bind, so column order and widths
             // survive reloads.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
             gridView.OptionsReadOnly();
             gridView.DrawRowIndicator(45);
         }

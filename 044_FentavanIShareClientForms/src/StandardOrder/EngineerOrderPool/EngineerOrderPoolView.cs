@@ -147,7 +147,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
             // The navigator text shows the page position built from _page and the server's total
             // count instead of the grid's own row count.
             gridControl_EngineerOrder.EmbeddedNavigator.TextStringFormat = (string)L[_page.ToString((string)L[$"iShare::Record {{0}} of {{1}}"], resultFactoryCalendars.TotalCount)];
-            gridView_EngineerOrder.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView_EngineerOrder.LoadLayoutString(_pageConfigurationDto?.Config);
 
 
         }

@@ -137,7 +137,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
             this.gridControl1.DataSource = stocks;
             // The layout is applied after the data source is set, so every reload reapplies the
             // page config fetched in InitDataBindLoadAsync.
-            this.gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            this.gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
         }
         protected override void Dispose(bool disposing)
         {

@@ -173,7 +173,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Storehouse
             }
             // The saved layout is applied after the data source is set, so column settings are
             // restored onto the fresh columns.
-            treeList_Storehouse.LoadLayoutString(_pageConfigurationDto.Config);
+            treeList_Storehouse.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private async void btnAddNew_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -105,7 +105,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
             // The saved layout string is applied on every reload, not just the first one. After
             // the layout is reset, the page configuration held here stays the one loaded at start
             // until InitDataBindLoadAsync runs again.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private async void btnAddNew_ItemClick(object sender, ItemClickEventArgs e)

@@ -85,7 +85,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Tray
 
             // The saved layout is reapplied after every data load, so column changes the user has
             // not saved are replaced each time the list reloads.
-            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         private async void btnDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

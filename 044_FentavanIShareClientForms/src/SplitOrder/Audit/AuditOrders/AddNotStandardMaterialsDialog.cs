@@ -162,7 +162,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             // The same route key is used by save, restore and Reload, so all three refer to one
             // stored layout.
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("AuditOrder.AuditOrderDialog.UploadDrawings");
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
 
             var mapTablesResult = await _mappingMaterialsAppService.GetListAsync(
                 new GetMappingMaterialsInput()
@@ -224,7 +224,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             baseMateriel = baseMateriel.Where(d => d.status == global::Fentavan.Warehouse.BaseMateriel.Status.专用).ToList();
             gridControl.DataSource = _objectMapper.Map<List<BaseMaterielDto>, List<BaseMaterielViewModel>>(baseMateriel);
 
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
 
             // Draws row numbers in an indicator column 45 pixels wide.
             gridView.DrawRowIndicator(45);

@@ -404,7 +404,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 // would undo column changes made during the session.
                 if (!loaded)
                 {
-                    gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                    gridView.LoadLayoutString(_pageConfigurationDto?.Config);
                     loaded = true;
                 }
                 if (_isAuditBySalesOrder)

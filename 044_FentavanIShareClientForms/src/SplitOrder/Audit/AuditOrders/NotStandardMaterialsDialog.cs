@@ -162,7 +162,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             // The same route key is used by the Layout and Layout Restore buttons, so all three
             // read and write the same stored layout.
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("AuditOrder.AuditOrderDialog.ViewNewInformation");
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], orderItemDetailUploadPicDtos.Count)];
             // Reapplies the stored layout after every rebind so column order and widths survive
             // the DataSource change.
-            gridView.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView.LoadLayoutString(_pageConfigurationDto?.Config);
             gridView.DrawRowIndicator(45);
         }
 
@@ -884,7 +884,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 orderItemDetailDtos = orderItems.Items.ToList();
                 gridControl.DataSource = mappedItems;
                 gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], orderItemDetailUploadPicDtos.Count)];
-                gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                gridView.LoadLayoutString(_pageConfigurationDto?.Config);
                 gridView.DrawRowIndicator(45);
             }
         }

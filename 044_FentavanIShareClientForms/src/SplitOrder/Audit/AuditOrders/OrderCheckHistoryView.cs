@@ -349,7 +349,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 // layout.
                 if (!loaded)
                 {
-                    gridView.LoadLayoutString(_pageConfigurationDto.Config);
+                    gridView.LoadLayoutString(_pageConfigurationDto?.Config);
                     loaded = true;
                 }
             }

@@ -333,7 +333,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
             gridView7.LoadLayoutString(_pageConfigurationDto7.Config);
             gridView8.LoadLayoutString(_pageConfigurationDto8.Config);
             gridView9.LoadLayoutString(_pageConfigurationDto9.Config);
-            gridView11.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView11.LoadLayoutString(_pageConfigurationDto?.Config);
 
             // Data is loaded only after all layouts are applied.
             await Reload();

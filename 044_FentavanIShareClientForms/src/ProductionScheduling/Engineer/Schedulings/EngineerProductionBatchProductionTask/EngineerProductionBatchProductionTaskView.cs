@@ -143,7 +143,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
             gridControl_oddments.ForceInitialize();
             gridView1.LoadLayoutString(_pageConfigurationDto1.Config);
             gridView2.LoadLayoutString(_pageConfigurationDto2.Config);
-            gridView3.LoadLayoutString(_pageConfigurationDto.Config);
+            gridView3.LoadLayoutString(_pageConfigurationDto?.Config);
             await Reload();
 
             
