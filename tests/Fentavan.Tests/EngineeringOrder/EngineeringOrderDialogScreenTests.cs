@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
@@ -8,9 +9,11 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
 using Fentavan.EngineeringOrder.EngineerEdgeMachiningSequences;
 using Fentavan.EngineeringOrder.EngineerEdgeProcessTemplates;
 using Fentavan.EngineeringOrder.ProjectOrderJobs;
+using Fentavan.EngineeringOrder.StandardOrders;
 using Fentavan.iShare.Client.Forms.EngineerEdge;
 using Fentavan.iShare.Client.Forms.EngineerEdge.ViewModels;
 using Fentavan.iShare.Client.Forms.EngineeringOrder;
@@ -117,6 +120,48 @@ namespace Fentavan.Tests.EngineeringOrder
 
                 var added = sequences.GetListAsync(new GetEngineerEdgeMachiningSequencesInput()).GetAwaiter().GetResult().Items.Single().EngineerEdgeMachiningSequence;
                 Assert.Equal(("PVC-W", (Guid?)back.Id), (added.Edge1, added.EngineerEdgeProcessTemplateId));
+            }
+        });
+
+        // Editing a standard job keeps its name, which is its standard order's id: the dialog saves the new
+        // remark instead of refusing the job's own standard order as a same-name order.
+        [Fact]
+        public void The_project_job_screen_saves_an_edited_remark_of_a_standard_job() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<EngineeringOrderClientTestModule>(program.Server))
+            {
+                var jobs = client.ServiceProvider.GetRequiredService<IProjectOrderJobsAppService>();
+                var project = jobs.CreateAsync(new ProjectOrderJobCreateDto { JobCode = "J-1", JobName = "Tower A", ParentId = Guid.Empty, ProjectOrderJobType = ProjectOrderJobType.ProjectData }).GetAwaiter().GetResult();
+                var standard = jobs.CreateAsync(new ProjectOrderJobCreateDto { JobCode = "J-1-1", JobName = "STD-1", ParentId = project.Id, ProjectOrderJobType = ProjectOrderJobType.StandardData, ProductCnt = 1, JobStartDate = new DateTime(2026, 3, 1), JobEndDate = new DateTime(2026, 3, 2) }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IStandardOrdersAppService>().CreateAsync(new StandardOrderCreateDto { OrderId = "STD-1" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var messages = new List<string>();
+                    var closer = ProgramUnderTest.CloseMessageBoxes(messages);
+                    Func<bool> refused = () => messages.Any(m => m.Contains("SameNameCannotBeCreated"));
+                    var screen = Open<ProjectOrderJobView>(shell, "EngineeringOrder.ProjectOrderJobs");
+                    var tree = Field<TreeList>(screen, "treeList");
+                    ProgramUnderTest.PumpUntil(() => tree.FindNodeByKeyID(standard.Id) != null);
+                    tree.SetFocusedNode(tree.FindNodeByKeyID(standard.Id));
+                    var dialog = ProgramUnderTest.WhenShown(f => f is ProjectOrderJobDialog, f =>
+                    {
+                        Field<BaseEdit>(f, "Remark").EditValue = "Glass doors";
+                        Field<SimpleButton>(f, "Save").PerformClick();
+                        // A refused save leaves the dialog open: it is closed once the refusal is shown. A saved
+                        // one sets its result, and its modal loop closes it once this handler returns.
+                        ProgramUnderTest.PumpUntil(() => refused() || f.DialogResult == DialogResult.OK);
+                        f.Close();
+                    });
+                    Field<ToolStripMenuItem>(screen, "Edit").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => refused() || jobs.GetAsync(standard.Id).GetAwaiter().GetResult().Remark == "Glass doors");
+                    dialog.Dispose();
+                    closer.Dispose();
+                    Assert.False(refused());
+                });
+
+                Assert.Equal("Glass doors", jobs.GetAsync(standard.Id).GetAwaiter().GetResult().Remark);
             }
         });
     }
