@@ -178,9 +178,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeGrooveProgram.Services
                             var itemValue = dtRow[keyValue.Key];
                             if (itemValue == null || itemValue.GetType() == typeof(DBNull))
                             {
-                                // Missing cells become an empty string, which Convert.ChangeType
-                                // cannot turn into a float, so a blank numeric cell fails the
-                                // whole import.
+                                // Missing cells become an empty string; a blank numeric cell
+                                // leaves its property at its default.
                                 itemValue = string.Empty;
                             }
 
@@ -191,6 +190,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeGrooveProgram.Services
                                 {
                                     // Cell text is converted with the current culture, so "1,5"
                                     // and "1.5" parse differently per machine.
+                                    if (propertyInfo.PropertyType != typeof(string) && itemValue is string text && text.Trim().Length == 0)
+                                    {
+                                        break;
+                                    }
                                     itemValue = Convert.ChangeType(itemValue, propertyInfo.PropertyType);
                                     propertyInfo.SetValue(item, itemValue, null);
                                     break;

@@ -152,6 +152,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Services
                             {
                                 if (properties.Name.Equals(item.Value))
                                 {
+                                    if (properties.PropertyType != typeof(string) && value is string text && text.Trim().Length == 0)
+                                    {
+                                        break;
+                                    }
                                     value = Convert.ChangeType(value, properties.PropertyType);
                                     properties.SetValue(model, value);
                                     break;

@@ -189,9 +189,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProgram.Services
                             if (sp.Columns.Contains(kvp.Key))
                             {
                                 var val = row[kvp.Key];
-                                // Missing cells become empty strings before conversion, so
-                                // non-string properties such as a float get an empty string, which
-                                // Convert.ChangeType rejects.
+                                // Missing cells become empty strings; a non-string property such
+                                // as a float keeps its default for a blank cell.
                                 if (val == null || val.GetType() == typeof(DBNull))
                                 {
                                     val = string.Empty;
@@ -203,6 +202,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProgram.Services
                                     {
                                         // Conversion uses the current culture, so a decimal text
                                         // such as "1,5" or "1.5" parses differently by locale.
+                                        if (property.PropertyType != typeof(string) && val is string text && text.Trim().Length == 0)
+                                        {
+                                            break;
+                                        }
                                         val = Convert.ChangeType(val, property.PropertyType);
                                         property.SetValue(create1, val);
                                         break;
