@@ -145,6 +145,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.AbnormalParts
                 TxtAbnormalRemark.Text = abnormalPartsRemarkViewModel.AbnormalRemark;
                 ComProcess.Text = abnormalPartsRemarkViewModel.Process;
                 ComFactoryCode.Text = abnormalPartsRemarkViewModel.FactoryCode;
+                ComRepairProcess.Text = abnormalPartsRemarkViewModel.Processed;
+                IsCutting.Checked = abnormalPartsRemarkViewModel.IsCutting == true;
             }
         }
 
