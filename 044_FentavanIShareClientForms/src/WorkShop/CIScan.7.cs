@@ -96,7 +96,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                                         }
                                         else
                                         {
-                                            scanData.ScanCnt = int.Parse(_inputScanNumberDialog.number);
+                                            scanData.ScanCnt = int.Parse(_inputScanNumberDialog.number) + (scanData.ScanCnt ?? 0);
                                         }
                                     }
                                     else

@@ -232,8 +232,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                             if (_inputScanNumberDialog.ShowDialog() == DialogResult.OK)
                             {
                                 // If the entered count reaches the total, ScanCnt is capped at
-                                // TotalCnt. Otherwise ScanCnt is set to the entered number instead
-                                // of adding it. int.Parse throws on non-numeric input.
+                                // TotalCnt. Otherwise the entered number is added to ScanCnt.
+                                // int.Parse throws on non-numeric input.
                                 if (scanData.TotalCnt <= scanData.ScanCnt + int.Parse(_inputScanNumberDialog.number))
                                 {
                                     Loading(false, L["Package::OMSClient:QuantityVerificationIsCorrect"], 0);
@@ -241,7 +241,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                                 }
                                 else
                                 {
-                                    scanData.ScanCnt = int.Parse(_inputScanNumberDialog.number);
+                                    scanData.ScanCnt = int.Parse(_inputScanNumberDialog.number) + (scanData.ScanCnt ?? 0);
                                 }
                             }
                             else

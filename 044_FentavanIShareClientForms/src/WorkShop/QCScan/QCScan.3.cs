@@ -225,9 +225,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                                 }
                                 else
                                 {
-                                    // The entered number replaces ScanCnt rather than being added
-                                    // to it.
-                                    scanData.ScanCnt = int.Parse(_inputScanNumberDialog.number);
+                                    // The entered number is added to ScanCnt.
+                                    scanData.ScanCnt = int.Parse(_inputScanNumberDialog.number) + (scanData.ScanCnt ?? 0);
                                 }
                             }
                             else
