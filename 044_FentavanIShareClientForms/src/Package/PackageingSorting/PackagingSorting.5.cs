@@ -242,16 +242,17 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
         /// <param name="e"></param>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            // Serial DataReceived fires on a thread-pool thread, so all control access is
-            // marshalled to the UI thread with BeginInvoke; the async lambda means the handler
-            // returns before the scan finishes.
+            // Serial DataReceived fires on a thread-pool thread, so the line is read there and all
+            // control access is marshalled to the UI thread with BeginInvoke; the async lambda
+            // means the handler returns before the scan finishes.
+            // ReadLine blocks until the port's NewLine sequence arrives, so one scanner frame
+            // becomes one scan; the CR/LF are stripped again below in case the terminator
+            // differs.
+            var line = serialPort1.ReadLine();
             this.BeginInvoke(new Action(async () =>
             {
                 ScanValue.Text = string.Empty;
-                // ReadLine blocks until the port's NewLine sequence arrives, so one scanner frame
-                // becomes one scan; the CR/LF are stripped again below in case the terminator
-                // differs.
-                ScanValue.Text = serialPort1.ReadLine();
+                ScanValue.Text = line;
 
                 // No ScanType is passed here, so the scan uses ScanAsync's default type rather
                 // than ManualEntry or InputBox.
