@@ -178,7 +178,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 optimizeMaterialDto.BoardsM3 = FormatHelper.Formate<double>(readerMaterialSum[18]);
                 optimizeMaterialDto.BoardsWorkpiece = FormatHelper.Formate<double>(readerMaterialSum[19]);
                 optimizeMaterialDto.RemainingQty = FormatHelper.Formate<int>(readerMaterialSum[20]);
-                optimizeMaterialDto.RemainingArea = FormatHelper.Formate<double>(readerMaterialSum[21]);
+                optimizeMaterialDto.RemainingM2 = FormatHelper.Formate<double>(readerMaterialSum[21]);
                 optimizeMaterialDto.RemainingArea = FormatHelper.Formate<double>(readerMaterialSum[22]);
                 optimizeMaterialDto.RemainingM3 = FormatHelper.Formate<double>(readerMaterialSum[23]);
                 optimizeMaterialDto.RemainingWorkpiece = FormatHelper.Formate<double>(readerMaterialSum[24]);
