@@ -1407,14 +1407,29 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     po.Color = ToAciColor(sc.Colour);
                     obj = po;
                     // Move and line segments become polyline vertices, and arcs become separate
-                    // Arc entities. Curve segments of other kinds are dropped, so a path made of
-                    // curves may yield an empty polyline.
+                    // Arc entities that split the polyline into runs. Curve segments of other kinds
+                    // are dropped, so a path made of curves may yield an empty polyline.
+                    var pathStart = new netDxf.Vector2(0, 0);
                     foreach (var pathitem in si.PathData)
                     {
                         if (pathitem is SvgMoveToSegment)
                         {
                             var move = (SvgMoveToSegment)pathitem;
+                            pathStart = new netDxf.Vector2(move.End.X, move.End.Y);
                             po.Vertexes.Add(new Polyline2DVertex(move.End.X, move.End.Y));
+                        }
+                        if (pathitem is SvgClosePathSegment)
+                        {
+                            // A run that starts at the path start closes itself; a run that
+                            // begins after an arc is ended at the path start instead.
+                            if (po.Vertexes.Count > 0 && po.Vertexes[0].Position.Equals(pathStart))
+                            {
+                                po.IsClosed = true;
+                            }
+                            else
+                            {
+                                po.Vertexes.Add(new Polyline2DVertex(pathStart.X, pathStart.Y));
+                            }
                         }
                         if (pathitem is SvgLineSegment)
                         {
@@ -1452,6 +1467,21 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                             // The arc is added straight to the result list. It gets the same final
                             // translation as the rest, but it is not part of the polyline.
                             lst.Add(arc1);
+                            // The straight run so far ends at the arc start; a new run begins at
+                            // the arc end.
+                            if (po.Vertexes.Count > 1)
+                            {
+                                if (m != null)
+                                {
+                                    Matrix3 rotation = new Matrix3(ele[0], ele[1], 0, ele[2], ele[3], 0, 0, 0, 0);
+                                    po.TransformBy(rotation, new netDxf.Vector3(m.OffsetX, m.OffsetY, 0));
+                                }
+                                lst.Add(po);
+                            }
+                            po = new Polyline2D();
+                            po.Color = ToAciColor(sc.Colour);
+                            obj = po;
+                            po.Vertexes.Add(new Polyline2DVertex(move.End.X, move.End.Y));
                         }
                     }
                     if (m != null)
