@@ -249,6 +249,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask
                     }
 
                     IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this);
+                    try
+                    {
                     // Walks the list from last to first, but approval is by group. Each row whose
                     // MaterialMax matches the focused row is marked approved. Every other row
                     // keeps its current IsAudit, and its stored groups and queue entry are still
@@ -272,8 +274,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask
                         {
                             dataGroup.IsAudit = item.IsAudit;
                             // The cast needs Priority to hold a numeric value. A null Priority
-                            // throws here, and there is no catch, so the overlay shown above stays
-                            // open.
+                            // throws here, and the catch below closes the overlay and shows the
+                            // error.
                             dataGroup.Priority = (int)item.Priority;
                             var updateDto = _objectMapper
                                 .Map<WorkpieceFillReadCsvDataGroupDto, WorkpieceFillReadCsvDataGroupUpdateDto>(dataGroup);
@@ -311,6 +313,12 @@ namespace Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask
                     await Reload();
                     SplashScreenManager.CloseOverlayForm(handle);
                     XtraMessageBox.Show("审核成功！");
+                    }
+                    catch (Exception exception)
+                    {
+                        SplashScreenManager.CloseOverlayForm(handle);
+                        XtraMessageBox.Show(exception.Message);
+                    }
                   
                 }
             }
@@ -336,15 +344,16 @@ namespace Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask
                         MessageBoxIcon.Asterisk))
                 {
                     IOverlaySplashScreenHandle handle = SplashScreenManager.ShowOverlayForm(this);
-                    // Queue entries are matched by substring, since their PlanNo carries a
-                    // material suffix. A plan number that is contained in another plan number also
-                    // matches, so deleting "P1" removes queue entries of "P10" as well.
+                    try
+                    {
+                    // Queue entries are matched by the plan number followed by an underscore,
+                    // since their PlanNo carries a material suffix.
                     var tempList = (await _optimizeFillQueuesAppService.GetListAsync(
                         new Fentavan.Optimization.OptimizeFillQueues.GetOptimizeFillQueuesInput())).Items
-                        .Where(x => x.PlanNo.Contains(model.PlanNo)).ToList();
+                        .Where(x => x.PlanNo != null && x.PlanNo.StartsWith(model.PlanNo + "_", StringComparison.Ordinal)).ToList();
                     // Deletion order is queue entries, then tasks, then the workpiece groups. A
-                    // failure part way leaves the earlier deletions in place, with no catch and
-                    // the overlay still open.
+                    // failure part way leaves the earlier deletions in place; the catch below
+                    // closes the overlay and shows the error.
                     foreach (var v in tempList)
                     {
                         await _optimizeFillQueuesAppService.DeleteAsync(v.Id);
@@ -365,6 +374,12 @@ namespace Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask
                     await _workpieceFillReadCsvDataGroupsAppService.BulkDeleteAsync(workpieces.Items.ToList());
                     await Reload();
                     SplashScreenManager.CloseOverlayForm(handle);
+                    }
+                    catch (Exception exception)
+                    {
+                        SplashScreenManager.CloseOverlayForm(handle);
+                        XtraMessageBox.Show(exception.Message);
+                    }
                 }
             }
 
