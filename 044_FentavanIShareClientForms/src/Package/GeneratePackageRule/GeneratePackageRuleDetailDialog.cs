@@ -105,7 +105,7 @@ namespace Fentavan.iShare.Client.Forms.Package.GeneratePackageRule
             {
                 // Every preview also requires PACategory to be neither empty nor 'N', whatever the
                 // user picked in the filter.
-                var viewCondition = DevExpress.Data.Filtering.CriteriaOperator.Parse(filterControl1.FilterString + " And [PACategory]<>''  And [PACategory]<>'N'");
+                var viewCondition = DevExpress.Data.Filtering.CriteriaOperator.Parse("(" + filterControl1.FilterString + ") And [PACategory]<>''  And [PACategory]<>'N'");
                 // Renders the combined criteria as an MS SQL WHERE clause; the memo is read-only,
                 // so this is the only writer.
                 memoEdit1.Text= sql + DevExpress.Data.Filtering.CriteriaToWhereClauseHelper.GetMsSqlWhere(viewCondition);
