@@ -143,7 +143,7 @@ namespace Fentavan.iShare.Client.Forms.Package
                 // The user's filter is always ANDed with two extra conditions that drop details
                 // whose PACategory is empty or 'N', so the SQL shown covers fewer rows than the
                 // filter editor alone implies.
-                var oper = DevExpress.Data.Filtering.CriteriaOperator.Parse(filterControl1.FilterString + " And [PACategory]<>''  And [PACategory]<>'N'");
+                var oper = DevExpress.Data.Filtering.CriteriaOperator.Parse("(" + filterControl1.FilterString + ") And [PACategory]<>''  And [PACategory]<>'N'");
                 // Turns the parsed criteria into a SQL Server WHERE body, which is appended after
                 // the kept head and " WHERE ".
                 var wherestr = DevExpress.Data.Filtering.CriteriaToWhereClauseHelper.GetMsSqlWhere(oper);
