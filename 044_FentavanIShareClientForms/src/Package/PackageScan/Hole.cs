@@ -139,11 +139,14 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             if (!string.IsNullOrEmpty(hole))
             {
                 var viewModel = _jsonSerializer.Deserialize<List<HolePreviewModel>>(hole);
+                if (viewModel != null && viewModel.Count > 0)
+                {
                 // Only the first entry of the preview list is used. The values go into static
                 // fields, so they are shared by every instance of this transient form.
                 HolebitmapURL = viewModel.FirstOrDefault().FilePath;
                 IsPXM = viewModel.FirstOrDefault().IsPXM;
                 StandardMachineName = viewModel.FirstOrDefault().StandardMachineName;
+                }
             }
             // Awaiting here hands control back to the constructor. Until it finishes,
             // packageSetting and _languagesType can still be unset.
