@@ -146,7 +146,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                             Guid reportId;
                             // Besides a parseable report id, a carton routing setting must be
                             // present. The file itself is written under
-                            // DistributionCSVReportRouting.
+                            // CartonMachineReportRouting.
                             if (!Guid.TryParse(packageSetting.CartonMachineReport, out reportId) || string.IsNullOrEmpty(packageSetting.CartonMachineReportRouting))
                             {
                                 Loading(false, L["Package::OMSClient:NotLabel"], 0);
@@ -159,7 +159,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                             {
                                 // The export file is named after the first package code. It is
                                 // written as .txt first and turned into .csv below.
-                                var csvPath = Path.Combine(packageSetting.DistributionCSVReportRouting, packageCodes.FirstOrDefault() + ".txt");//获取CSV文件路径
+                                var csvPath = Path.Combine(packageSetting.CartonMachineReportRouting, packageCodes.FirstOrDefault() + ".txt");//获取CSV文件路径
                                 StiReport report = (StiReport)request.Data;
                                 DataTable dcDDimagesInfo = (DataTable)report.DataStore.Items[0].Data;
 
