@@ -137,15 +137,17 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             {
                 return false;
             }
-            // The result is true whenever a record exists, also when it is neither in bound nor
-            // out bound; the message is shown only for the in bound or out bound case.
-            var isChecked = true;
+            // The result is true only when the record is in bound or out bound, and then the
+            // matching message is shown.
+            var isChecked = false;
             if (packAgeInOutBoundModel.IsInBound)
             {
+                isChecked = true;
                 Loading(false, L["Package::PackageInOutBounds:InBoundsCanNotOprate"]);
             }
             else if (packAgeInOutBoundModel.IsOutBound)
             {
+                isChecked = true;
                 Loading(false, L["Package::PackageInOutBounds:OutBoundsCanNotOprate"]);
             }
 
