@@ -434,10 +434,10 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                             var PackageCodePrefix = packageData.Where(s => s.IsSelect).ToList().FirstOrDefault().PackageCodePrefix;
                             var PackageCodeSuffix = packageData.Where(s => s.IsSelect).ToList().FirstOrDefault().PackageCodeSuffix;
 
-                            // This query runs on packageData before it is replaced below, so it
-                            // searches the list as it stood before the merge.
-                            await PrinterReport(PrinterReportType.NormalPackagePrinter, new List<string>() { packageData.Where(x => x.PackageCodePrefix == PackageCodePrefix && x.PackageCodeSuffix == PackageCodeSuffix).OrderByDescending(t => t.SequenceNo).FirstOrDefault().PackageCode }, null, null, false);
-                            await PrinterReport(PrinterReportType.PalletLabelPrinter, new List<string>() { packageData.Where(x => x.PackageCodePrefix == PackageCodePrefix && x.PackageCodeSuffix == PackageCodeSuffix).OrderByDescending(t => t.SequenceNo).FirstOrDefault().PackageCode }, null, null, false);
+                            // This query runs on the list returned by the merge, so it
+                            // searches the packages as they stand after the merge.
+                            await PrinterReport(PrinterReportType.NormalPackagePrinter, new List<string>() { packagelist.Where(x => x.PackageCodePrefix == PackageCodePrefix && x.PackageCodeSuffix == PackageCodeSuffix).OrderByDescending(t => t.SequenceNo).FirstOrDefault().PackageCode }, null, null, false);
+                            await PrinterReport(PrinterReportType.PalletLabelPrinter, new List<string>() { packagelist.Where(x => x.PackageCodePrefix == PackageCodePrefix && x.PackageCodeSuffix == PackageCodeSuffix).OrderByDescending(t => t.SequenceNo).FirstOrDefault().PackageCode }, null, null, false);
                         }
                     }
 
