@@ -387,17 +387,24 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message.ToString());
             }
 
             // Three separate page-configuration keys keep one saved layout per grid:
             // "Package.PAScan" for gridView2, "Package.PAScan2" for gridView1 and
-            // "Package.PAScan3" for gridView3. These calls are outside the try, so a failure here
-            // escapes the async void method.
-            pageConfigurationDto1 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PAScan");
-            pageConfigurationDto2 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PAScan2");
-            pageConfigurationDto3 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PAScan3");
+            // "Package.PAScan3" for gridView3. A failure here is reported to the user.
+            try
+            {
+                pageConfigurationDto1 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PAScan");
+                pageConfigurationDto2 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PAScan2");
+                pageConfigurationDto3 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PAScan3");
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message.ToString());
+            }
 
             // A missing configuration passes null through the ?. operator.
             gridView2.LoadLayoutString(pageConfigurationDto1?.Config);
