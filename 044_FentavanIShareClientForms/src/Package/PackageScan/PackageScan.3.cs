@@ -91,14 +91,15 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 
                             // Packages are ordered by SequenceNo descending, so the highest
                             // sequence in the group is printed, which is taken as the package the
-                            // merge just produced. packageData still holds the pre-merge list at
-                            // this point. This assumes the group is non-empty, because
-                            // FirstOrDefault would give null.
-                            await PrinterReport(PrinterReportType.TagTemplateReport, new List<string> { packageData.Where(x => x.PackageCodePrefix == PackageCodePrefix && x.PackageCodeSuffix == PackageCodeSuffix)
+                            // merge just produced. The group is taken from the returned list,
+                            // because packageData still holds the pre-merge list at this point.
+                            // This assumes the group is non-empty, because FirstOrDefault would
+                            // give null.
+                            await PrinterReport(PrinterReportType.TagTemplateReport, new List<string> { packagelist.Where(x => x.PackageCodePrefix == PackageCodePrefix && x.PackageCodeSuffix == PackageCodeSuffix)
                                 .OrderByDescending(t => t.SequenceNo)
                                 .FirstOrDefault().PackageCode }, null, null,false);
 
-                            await PrinterReport(PrinterReportType.CartonMachineReport, new List<string> { packageData.Where(x => x.PackageCodePrefix == PackageCodePrefix && x.PackageCodeSuffix == PackageCodeSuffix)
+                            await PrinterReport(PrinterReportType.CartonMachineReport, new List<string> { packagelist.Where(x => x.PackageCodePrefix == PackageCodePrefix && x.PackageCodeSuffix == PackageCodeSuffix)
                                 .OrderByDescending(t => t.SequenceNo)
                                 .FirstOrDefault().PackageCode }, null, null,false);
                             #endregion
@@ -181,6 +182,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                     catch (System.Exception ex)
                     {
                         Loading(false, ex.Message);
+                        return;
                     }
                     finally
                     {
@@ -199,7 +201,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                     var LastPackageCode = packageData.Where(x => x.PackageCodePrefix == PackageCodePrefix && x.PackageCodeSuffix == PackageCodeSuffix).OrderByDescending(t => t.SequenceNo).Select(x => x.PackageCode).ToList();
                     if (LastPackageCode.Count() > 0)
                     {
-                        for (int i = 0; i < int.Parse(num); i++)
+                        for (int i = 0; i < int.Parse(num) && i < LastPackageCode.Count; i++)
                         {
                             int s = 0;
                             var flag = true;
@@ -210,7 +212,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                             {
                                 // LastPackageCode is ordered newest first by SequenceNo, so the
                                 // first num entries are taken as the packages just produced. The
-                                // loop does not check that the list holds at least num entries.
+                                // loop stops early if the list holds fewer than num entries.
                                 flag = await GetRealFeekBack(LastPackageCode[i]);
                                 if (flag)
                                 {
