@@ -56,7 +56,12 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                 {
                     // Every package here came from the same order query, so the first package's
                     // OrderId stands for the whole order.
-                    var orderId = packageData.FirstOrDefault().OrderId;
+                    var orderId = packageData.FirstOrDefault()?.OrderId;
+                    if (orderId == null)
+                    {
+                        Loading(false, (string)L["Package::OMSClient:NotLabel"]);
+                        return;
+                    }
                     await PrinterReport(PrinterReportType.ALLTagTemplateReport, null, null, orderId);
                 }
 
@@ -95,7 +100,13 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             }
             var packageModels = await _packageAppService.GetPackageListAsync(CurrScanOrderId);
             packageData = _objectMapper.Map<IReadOnlyList<PackageDto>, List<PackageModel>>(packageModels);
-            await PrinterReport(PrinterReportType.ALLDetailedTemplateReport, null, null, packageData?.FirstOrDefault().OrderId);
+            var orderId = packageData?.FirstOrDefault()?.OrderId;
+            if (orderId == null)
+            {
+                Loading(false, (string)L["Package::OMSClient:NotPrinterDetailed"]);
+                return;
+            }
+            await PrinterReport(PrinterReportType.ALLDetailedTemplateReport, null, null, orderId);
         }
 
         /// <summary>
@@ -214,11 +225,12 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             var selectRows = gridView2.GetSelectedRows();
             if (selectRows.Count() > 0)
             {
-                // The selected row handles are used as indexes into the list bound to gridView2.
+                // The selected row handles are resolved to their data rows through gridView2.
                 var packodeData = (List<PackageDetailModel>)gridView2.DataSource;
                 foreach (var item in selectRows)
                 {
-                    upi.Add(packodeData[item].Upi);
+                    var row = gridView2.GetRow(item) as PackageDetailModel;
+                    if (row != null) upi.Add(row.Upi);
                 }
                 // If no rows are selected, nothing is printed and no message is shown.
                 await PrinterReport(PrinterReportType.MissingPartLabelReport, null, upi);
@@ -239,7 +251,8 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                 var packodeData = (List<PackageDetailModel>)gridView2.DataSource;
                 foreach (var item in selectRows)
                 {
-                    upi.Add(packodeData[item].Upi);
+                    var row = gridView2.GetRow(item) as PackageDetailModel;
+                    if (row != null) upi.Add(row.Upi);
                 }
                 await PrinterReport(PrinterReportType.MissingPartsListReport, null, upi);
             }
