@@ -66,7 +66,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             if (indexs.Count() > 0)
             {
                 var dataSource = (List<PackageDetailModel>)gridView2.DataSource;
-                foreach (var i in indexs)
+                foreach (var i in indexs.Select(h => gridView2.GetDataSourceRowIndex(h)))
                 { 
                     if (dataSource[i].IsScanComplete) 
                     {
@@ -282,12 +282,20 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             else
             {
                 //线刀采集
-                BeginInvoke((Action)(() =>
+                try
                 {
-                    // The blocking read runs inside the UI-thread callback, so the form waits
-                    // until a line ending arrives.
-                    UpdateUI(ReadWithAnyLineEnding(serialPort1, _logFile));
-                }));
+                    // The blocking read runs on the port thread; only the result is passed to
+                    // the UI thread.
+                    var line = ReadWithAnyLineEnding(serialPort1, _logFile);
+                    BeginInvoke((Action)(() =>
+                    {
+                        UpdateUI(line);
+                    }));
+                }
+                catch (Exception ex)
+                {
+                    _logFile.WritePackageLogsFile($"数据接收错误: {ex.Message}", true);
+                }
             }
         }
         #endregion
@@ -328,7 +336,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                     if (data?.IsScanComplete == false) isPlaySuccess = await ScanAsync(data.Upi.Trim(), ScanType.GoOffStage);
                 }
 
-                ShowPlayResultAsync(firstData.Upi, isPlay, isPlaySuccess, packageData);
+                if (firstData != null) ShowPlayResultAsync(firstData.Upi, isPlay, isPlaySuccess, packageData);
             }
 
             ScanValue.Text = string.Empty;
