@@ -43,16 +43,18 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 				if (isAllNotScan)
 				{
 					// After a fully scanned package gets at least one undone board, it is saved to
-					// the server. If the save fails, the error is swallowed and the grid and local
-					// file are still updated below.
+					// the server. If the save fails, the error is shown and the grid and local
+					// file are not updated below.
 					if (packageDetailData.Where((PackageDetailModel x) => !x.IsScanComplete).Count() > 0)
 					{
 						try
 						{
 							await UpdatePackageDetailDataAsync(packageDetailData);
 						}
-						catch
+						catch (Exception exp)
 						{
+							Loading(isShow: false, exp.Message);
+							return;
 						}
 					}
 				}
@@ -64,8 +66,10 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
 					{
 						await UpdatePackageDetailDataAsync(packageDetailData);
 					}
-					catch
+					catch (Exception exp)
 					{
+						Loading(isShow: false, exp.Message);
+						return;
 					}
 				}
 				if (packageDetailData != null && packageDetailAllOrder != null && packageDetailData.Count > 0)
