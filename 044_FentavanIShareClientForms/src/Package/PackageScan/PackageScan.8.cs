@@ -73,6 +73,11 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                     toolStripMenuItem2.Enabled = false;
                 }
             }
+            else
+            {
+                ScanButton.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                toolStripMenuItem2.Enabled = false;
+            }
             ScanValue.Focus();
         }
 
