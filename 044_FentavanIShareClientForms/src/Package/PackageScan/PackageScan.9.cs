@@ -837,9 +837,10 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
             }
             else if (!string.IsNullOrEmpty(scanData.GroupName))
             {
-                // A group-named part is refused while any part in the list has an unscanned
-                // partner with the same group name, as a mixed package.
-                if (packageDetailData.Where(x => packageDetailData.Where(s => s.IsScanComplete == false
+                // A group-named part is refused while a scanned part of another group has an
+                // unscanned partner with the same group name, as a mixed package.
+                if (packageDetailData.Where(x => x.IsScanComplete && !string.IsNullOrEmpty(x.GroupName)
+                  && x.GroupName != scanData.GroupName && packageDetailData.Where(s => s.IsScanComplete == false
                   && s.GroupName == x.GroupName && s.Id != x.Id).Count() > 0).Count() > 0)
                 {
                     Loading(false, L["Package::CurrentMixedPackage"], 0);
@@ -869,7 +870,7 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
 
         // Sorting by scan date descending puts the latest scanned parts first in the grid.
         packageDetailData = packageDetailData.OrderByDescending(x => x.ScanDate).ToList();
-        // When every part is scanned, the details are saved, ignoring errors. If they belong to
+        // When every part is scanned, the details are saved; a failed save stops the scan. If they belong to
         // the current optimization package, that package is completed as if its code had been
         // scanned.
         if (packageDetailData.Where(x => x.IsScanComplete).Count() == packageDetailData.Count())
@@ -878,8 +879,11 @@ public partial class PackageScan : DevExpress.XtraEditors.XtraUserControl, ITran
             {
                 await UpdatePackageDetailDataAsync(packageDetailData, false);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                Loading(false, ex.Message, 0);
+                return false;
+            }
             //如果是优化包则可以直接完成
             if (currPackage != null)
             {
