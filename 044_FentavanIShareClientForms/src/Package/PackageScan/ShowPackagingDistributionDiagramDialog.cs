@@ -172,7 +172,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                 {
                     // Runs before the detail query, so the picture updates even when the UPI is
                     // not found in the order. A null or unreadable PackagePicture throws into the
-                    // empty catch, skipping the 3D refresh as well.
+                    // catch below, skipping the 3D refresh as well.
                     System.Drawing.Image img = System.Drawing.Image.FromStream(new MemoryStream(PackagePicture));
                     pictureEdit1.Image = img;
                     pictureEdit1.Properties.SizeMode = PictureSizeMode.Squeeze;
@@ -203,7 +203,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                         }
 
                         // Throws InvalidOperationException if the matching row has no
-                        // OptimizationPackageId; the empty catch below swallows it and the
+                        // OptimizationPackageId; the catch below reports it and the
                         // previous diagram stays on screen.
                         OptimizationPackageId = details.Items.Select(c => c.OptimizationPackageDetail).
                                 Where(w => w.Upi == upi).
@@ -218,8 +218,10 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                         WpfRuntime.Run(() => InitDisplay(frameOrSeqMaster));
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    System.Windows.Forms.MessageBox.Show(this, ex.Message, this.Text,
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
