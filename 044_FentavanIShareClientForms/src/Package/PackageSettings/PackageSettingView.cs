@@ -455,10 +455,10 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
                 InBoundDetailedTemplateText.EditValue = Guid.Parse(packageSettingDto.InBoundListReport);
             }
             // This runs after the InBoundListReport assignment. When OutsourcingPackingReport is
-            // set, it overwrites the in/outbound list template shown here.
+            // set, it sets the outsourcing packing template and leaves the in/outbound list template.
             if (!string.IsNullOrEmpty(packageSettingDto.OutsourcingPackingReport))
             {
-                InBoundDetailedTemplateText.EditValue = Guid.Parse(packageSettingDto.OutsourcingPackingReport);
+                OutsourcingPackingText.EditValue = Guid.Parse(packageSettingDto.OutsourcingPackingReport);
             }
 
             //小料托盘入库设置
