@@ -58,7 +58,19 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
             // The call is not awaited, so the constructor returns once the first await inside is
             // reached. The rest of the loading then continues on the UI thread after each server
             // call completes.
-            InitDataBindLoadAsync();
+            RunInitDataBindLoad();
+        }
+
+        private async void RunInitDataBindLoad()
+        {
+            try
+            {
+                await InitDataBindLoadAsync();
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -505,8 +517,6 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
                     var item = InBoundBinModeTypeText.EditValue as EnumModel;
                     packageSettingDto.InBoundModeType = (Fentavan.EngineeringOrder.EngineerPackageInOutBounds.InBoundModeType)item.Enumitem;
                 }
-                // Only the values assigned above this call are part of the update.
-                await _projectOrderPackageSettingAppService.UpdateAsync(packageSettingDto);
 
                 #region btwRfid
                 // The local RFID file is written only while the RFID option is checked. Otherwise
@@ -574,6 +584,8 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
                 {
                     packageSettingDto.CabinetAssemblyWorkGroup = CabinetAssemblyWorkGroup.EditValue.ToString();
                 }
+                // Only the values assigned above this call are part of the update.
+                await _projectOrderPackageSettingAppService.UpdateAsync(packageSettingDto);
             }
             finally
             {
