@@ -31,13 +31,13 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
             if (string.IsNullOrEmpty(UpiCode)) { Loading(false, L["Package::OMSClient:InputUpiCode"], 1); return false; }
             //单挑扫描時檢查是否有扫描新的包
             if (!await CheckAsync(true)) { return false; }
-            if (UpiCode == newPageAgeCode) { return true; }
             //将新包中的板件扫描到当前包
             if (UpiCode == newPageAgeCode && packageDetailData == null || (UpiCode == newPageAgeCode && packageDetailData.Where(x => !x.IsScanComplete).Count() == 0))
             {
                 Loading(false, L["Package::OMSClient:ScanOneBrad"], 1);
                 return false;
             }
+            if (UpiCode == newPageAgeCode) { return true; }
 
             Guid? packageDetailId = Guid.Empty;
             string orderId = string.Empty;
@@ -107,8 +107,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                                 await PrinterReport(PrinterReportType.TagTemplateReport, new List<string> { package.PackageCode });
                                 await PrinterReport(PrinterReportType.DetailedTemplateReport, new List<string> { package.PackageCode });
                             }
-                            // An update or summary failure is swallowed, so the scan still returns
-                            // true.
+                            // An update or summary failure is shown, and the scan returns false.
                             try
                             {
                                 await UpdatePackageDetailDataAsync(packageDetailData, true, false);
@@ -121,8 +120,10 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                                     await PrinterReport(PrinterReportType.ALLDetailedTemplateReport, null, null, CurrScanOrderId);
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                Loading(false, ex.Message, 0);
+                                return false;
 
                             }
                             
@@ -232,8 +233,10 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                                     await PrinterReport(PrinterReportType.ALLDetailedTemplateReport, null, null, CurrScanOrderId);
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                Loading(false, ex.Message, 0);
+                                return false;
 
                             }
                             
@@ -368,8 +371,10 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                         await PrinterReport(PrinterReportType.ALLDetailedTemplateReport, null, null, CurrScanOrderId);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Loading(false, ex.Message, 0);
+                    return false;
 
                 }
                
