@@ -106,12 +106,11 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                         pictureEdit1.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Zoom;
                         pictureEdit1.Properties.ZoomPercent = 100;
 
-                        // Only the first UPI check is normalised. This lookup compares the raw
-                        // scanned text, so a scan with a trailing newline or different case will
-                        // not match here.
+                        // These lookups normalise the scanned text the same way as the first UPI
+                        // check, ignoring line breaks, surrounding spaces and letter case.
                         var getPackageDetail = await _optimizationPackageDetailsAppService.GetListAsync(
                         new GetOptimizationPackageDetailsInput { OrderId = CurrScanOrderId });
-                        if (getPackageDetail.Items.Select(x => x.OptimizationPackageDetail).Where(x => x.Upi == upi).Count() > 0)
+                        if (getPackageDetail.Items.Select(x => x.OptimizationPackageDetail).Where(x => x.Upi.ToUpper() == upi.Trim().Replace("\r", "").Replace("\n", "").ToUpper()).Count() > 0)
                         {
                             // The 3D view is rebuilt only when the scanned part belongs to a
                             // different optimization package than the one shown. A scan within the
@@ -119,7 +118,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                             // skips the scan box clearing at the end.
                             if (OptimizationPackageId != Guid.Empty)
                             {
-                                var optimizationPackage = getPackageDetail.Items.Select(x => x.OptimizationPackageDetail).Where(x => x.Upi == upi).FirstOrDefault();
+                                var optimizationPackage = getPackageDetail.Items.Select(x => x.OptimizationPackageDetail).Where(x => x.Upi.ToUpper() == upi.Trim().Replace("\r", "").Replace("\n", "").ToUpper()).FirstOrDefault();
 
 
                                 if (OptimizationPackageId == optimizationPackage.OptimizationPackageId.Value)
@@ -134,7 +133,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                             }
                             else
                             {
-                                OptimizationPackageId = getPackageDetail.Items.Select(x => x.OptimizationPackageDetail).Where(x => x.Upi == upi).FirstOrDefault().OptimizationPackageId.Value;
+                                OptimizationPackageId = getPackageDetail.Items.Select(x => x.OptimizationPackageDetail).Where(x => x.Upi.ToUpper() == upi.Trim().Replace("\r", "").Replace("\n", "").ToUpper()).FirstOrDefault().OptimizationPackageId.Value;
                             }
 
                             var optimizationpackageDetail = getPackageDetail.Items.Select(x => x.OptimizationPackageDetail).Where(x => x.OptimizationPackageId == OptimizationPackageId).ToList();
