@@ -607,14 +607,13 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
             int[] selectIndex = gridView2.GetSelectedRows();
             if (selectIndex.Count() > 0)
             {
-                // If the data source is not a List of PackageDetailModel, data is null and the
-                // loop throws.
+                // If the data source is not a List of PackageDetailModel, data is null.
                 var data = gridView2.DataSource as List<PackageDetailModel>;
                 foreach (var index in selectIndex)
                 {
-                    // Rows are read by selection index straight from the data source list, which
-                    // matches only while the view is neither sorted nor filtered.
-                    selectedData.Add(data[index].Upi);
+                    // Rows are resolved from their row handles through the view, so sorting and
+                    // filtering are respected.
+                    selectedData.Add((gridView2.GetRow(index) as PackageDetailModel).Upi);
                 }
 
                 await PrinterReport(PrinterReportType.PlateTagTemplateReport, null, selectedData);
