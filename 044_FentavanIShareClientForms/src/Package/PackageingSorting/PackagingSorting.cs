@@ -311,8 +311,8 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
         /// <summary>
         /// async void, started from the constructor right after InitializeComponent. The
         /// constructor returns at the first await, and nothing can observe exceptions from here.
-        /// Anything thrown inside the main try block is swallowed silently. The two
-        /// page-configuration loads below sit outside that block.
+        /// Anything thrown inside the main try block is shown to the operator. The two
+        /// page-configuration loads below have their own try block.
         /// </summary>
         private async void Init()
         {
@@ -446,16 +446,23 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
                 await UserSignInOrOut("SIGN");
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
             // The layout stored under "Package.PackagingSorting" goes to gridView2, the detail
             // grid. "Package.PackagingSorting2" goes to gridView1, the package grid. Keep this
             // pairing if either key or grid changes. The ?. passes null to LoadLayoutString when
             // no configuration exists.
-            pageConfigurationDto1 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PackagingSorting");
-            pageConfigurationDto2 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PackagingSorting2");
+            try
+            {
+                pageConfigurationDto1 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PackagingSorting");
+                pageConfigurationDto2 = await _pageConfigurationAppService.GetPageConfigAsync("Package.PackagingSorting2");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             this.gridView2.LoadLayoutString(pageConfigurationDto1?.Config);
             this.gridView1.LoadLayoutString(pageConfigurationDto2?.Config);
             ScanValue.Focus();
