@@ -47,6 +47,8 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
 
         public string salesOrder = string.Empty;
 
+        private Task _pendingScanSave = Task.CompletedTask;
+
         /// <summary>
         /// The constructor calls Reset after InitializeComponent so the caption labels hold their
         /// localized titles before Load runs Init and the grids are filled.
@@ -657,7 +659,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                             {
                                 // The user is asked to confirm only when the current plan already
                                 // has scanned packages. Cancelling keeps the current plan.
-                                if (packages.Where(w => w.IsScanned.HasValue && w.IsScanned.Value).ToList().Count() > 0)
+                                if (packages != null && packages.Where(w => w.IsScanned.HasValue && w.IsScanned.Value).ToList().Count() > 0)
                                 {
                                     SoundPlayerHelper.SoundPlayer("切换发货计划");
 
@@ -698,13 +700,13 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
         }
 
         /// <summary>
-        /// Every close saves the scanned packages and runs their out-bound events again, including
-        /// after a successful Confirm. FormClosing does not wait for these awaits to finish.
+        /// A close without an OK result saves the scanned packages and runs their out-bound
+        /// events. FormClosing does not wait for these awaits to finish.
         /// </summary>
         private async void PackageDeliveryPlansDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
             List<PackageDeliveryPlansViewModel> packageDPs = gridView3.DataSource as List<PackageDeliveryPlansViewModel>;
-            if (packageDPs == null)
+            if (packageDPs == null || this.DialogResult == DialogResult.OK)
             {
                 return;
             }
@@ -763,7 +765,15 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         input.ScanTime = item.ScanTime;
                         dps.Add(input);
                     }
-                    await _deliveryPlanPackageDetailsAppService.UpdatePackageScanStateAsync(dps);
+                    _pendingScanSave = _deliveryPlanPackageDetailsAppService.UpdatePackageScanStateAsync(dps);
+                    try
+                    {
+                        await _pendingScanSave;
+                    }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message);
+                    }
                 }
             }
         }
@@ -774,6 +784,14 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
         /// </summary>
         private async void gridView1_FocusedRowObjectChanged(object sender, FocusedRowObjectChangedEventArgs e)
         {
+            try
+            {
+                await _pendingScanSave;
+            }
+            catch (Exception)
+            {
+                // The error is reported by gridView1_BeforeLeaveRow.
+            }
             await this.PackageReload();
         }
 
