@@ -52,10 +52,13 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             var model = gridView1.GetFocusedRow() as PackageStaticsExtenViewModel;
             if (model == null)
             {
+                txtOrderNum.Enabled = true;
                 return;
             }
 
             IOverlaySplashScreenHandle waitFormHandle = SplashScreenManager.ShowOverlayForm(this);
+            try
+            {
 
             _logFile.WritePackageLogsFile("9.条码框输入的数据【" + orderNum + "】,PackageReload方法，当前订单号是【" + model.OrderId + "】", true);
 
@@ -303,11 +306,15 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             // packages.
             WarehousedPackCnt.Text = model.PackageInBoundQtys.ToString();
 
-            SplashScreenManager.CloseOverlayForm(waitFormHandle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(waitFormHandle);
 
-            this.txtOrderNum.Text = "";
-            this.txtOrderNum.Enabled = true;
-            this.txtOrderNum.Focus();
+                this.txtOrderNum.Text = "";
+                this.txtOrderNum.Enabled = true;
+                this.txtOrderNum.Focus();
+            }
         }
     }
 }
