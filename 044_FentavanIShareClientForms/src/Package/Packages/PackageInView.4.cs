@@ -161,9 +161,9 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     packageInOutDto.InBoundHandler = userDto.UserName;
                     packageInOutDtos.Add(packageInOutDto);
 
-                    // Unlike the substitution branch, this stores the package's own Code, so after
-                    // the loop it holds the last package's code.
-                    inBoundBinOrTrayCode = c.Code;//转存当前客户端输入储位或者托盘号
+                    // As in the substitution branch, this stores the entered code for every
+                    // package.
+                    inBoundBinOrTrayCode = storeHouseCode;//转存当前客户端输入储位或者托盘号
                 });
             }
             // The header's InBoundType string follows the same bin or tray setting used for each
@@ -200,14 +200,14 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         //检测托盘下是否已经有其它销售单数据                        
                         if (traySalesCount <= 1)
                         {
-                            // The tray's existing records are looked up by the text in
-                            // lookUpStorehouseName, not by the storeHouseCode argument. Only
+                            // The tray's existing records are looked up by the storeHouseCode
+                            // argument. Only
                             // records that are booked in and not yet booked out are fetched.
                             var packageInOutBoundDtoList =
                                 await _packageInOutBoundsAppService.GetPackageInOutBoundListAsync(
                                     new GetPackageInOutBoundsInput()
                                     {
-                                        TrayCode = lookUpStorehouseName.Text,
+                                        TrayCode = storeHouseCode,
                                         IsInBound = true,
                                         IsOutBound = false
                                     });
@@ -249,7 +249,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                                 await _packageInOutBoundsAppService.GetPackageInOutBoundListAsync(
                                     new GetPackageInOutBoundsInput()
                                     {
-                                        TrayCode = lookUpStorehouseName.Text,
+                                        TrayCode = storeHouseCode,
                                         IsInBound = true,
                                         IsOutBound = false
                                     });
