@@ -64,7 +64,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     // Read before the text box is cleared further down, so the chosen location
                     // reaches InBound.
                     string storeHouseCode = _packageStoreHouseDialog.txtStoreHouseCode.Text;
-                    await InBound(selectPackageList, model.SalesOrderId, storeHouseCode);
+                    await InBound(selectPackageList, model?.SalesOrderId, storeHouseCode);
                     _logFile.WritePackageLogsFile("分配储位按钮入库", true);
                     IsAccessible = true;
                     // Cleared so the next time the dialog opens it does not show the previous
@@ -73,7 +73,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     // Each branch restores the same order number before the search. Only the
                     // fallback branch writes a log entry.
                     string searchType = OrderCheckedComboBoxEdit.EditValue.ToString();
-                    if (searchType.Trim().Contains("销售单号") && !string.IsNullOrEmpty(model.SalesOrderId))
+                    if (searchType.Trim().Contains("销售单号") && !string.IsNullOrEmpty(model?.SalesOrderId))
                     {
                         txtOrderNum.Text = orderNum;
                     }
