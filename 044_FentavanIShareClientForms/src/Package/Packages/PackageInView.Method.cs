@@ -150,9 +150,9 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             {
                 if (!string.IsNullOrEmpty(inBoundBinOrTrayCode))
                 {
-                    // The text box was cleared at the top of the method, so the empty text is
-                    // passed here rather than the bin code.
-                    this.PrintInBound(packageSettingDto, this.txtOrderNum.Text);
+                    // The text box was cleared at the top of the method, so the stored bin code
+                    // is passed here.
+                    this.PrintInBound(packageSettingDto, inBoundBinOrTrayCode);
                     this.txtOrderNum.Text = "";
                 }
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
@@ -187,10 +187,10 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         switch (packageSettingDto.InBoundMode)
                         {
                             case Fentavan.Package.PackageInOutBounds.InBoundModeType.SalesOrderId:
-                                // salesOrderId is still empty at this point, since it is only
-                                // assigned further down; in SalesOrder mode this branch therefore
-                                // always stops the bin booking with the message.
-                                if (string.IsNullOrEmpty(salesOrderId))
+                                // The sales order is taken from the first summary row, as for the
+                                // booking below; without one the bin booking stops with the message.
+                                var binSalesOrderId = packageStaticsExtenViewModels?.FirstOrDefault()?.SalesOrderId;
+                                if (string.IsNullOrEmpty(binSalesOrderId))
                                 {
                                     this.txtOrderNum.Text = "";
                                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
@@ -206,7 +206,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                                 if ((await _packageAppService.GetPackageWithNavigationPropertiesAsync(
                                     new GetPackageWithNavigationPropertiesInput()
                                     {
-                                        SalesOrderId = salesOrderId,
+                                        SalesOrderId = binSalesOrderId,
                                         MaxResultCount = 999,
                                     })).Where(m => m.Package.SequenceNo == 0).Count() > 0)
                                 {
@@ -219,9 +219,8 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                                 }
                                 break;
                             case Fentavan.Package.PackageInOutBounds.InBoundModeType.OrderId:
-                                // orderId is also still empty here, so the check runs against an
-                                // empty order id.
-                                if ((await _packageAppService.GetPackageListAsync(orderId)).Where(m => m.SequenceNo == 0).Count() > 0)
+                                // The check runs against the order of the packages being booked.
+                                if ((await _packageAppService.GetPackageListAsync(packageList.FirstOrDefault().OrderId)).Where(m => m.SequenceNo == 0).Count() > 0)
                                 {
                                     this.txtOrderNum.Text = "";
                                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
@@ -349,8 +348,8 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                                   .Where(w => w.PackageCode == package.PackageCode).Count() == 0)
                         {
                             // The sales order comes from the first selected summary row; with no
-                            // selection GetSelectedRows()[0] throws.
-                            var salesOrderIdObj = gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "SalesOrderId");
+                            // selection it stays empty.
+                            var salesOrderIdObj = gridView1.GetSelectedRows().Length > 0 ? gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "SalesOrderId") : null;
                             string mysalesOrderId = string.Empty;
                             if (salesOrderIdObj != null)
                             {
@@ -399,7 +398,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                               && packageInBoundScanList
                                   .Where(w => w.PackageCode == package.PackageCode).Count() == 0)
                         {
-                            var salesOrderIdObj = gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "SalesOrderId");
+                            var salesOrderIdObj = gridView1.GetSelectedRows().Length > 0 ? gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "SalesOrderId") : null;
                             string mysalesOrderId = string.Empty;
                             if (salesOrderIdObj != null)
                             {
