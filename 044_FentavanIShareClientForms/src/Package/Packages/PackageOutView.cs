@@ -231,8 +231,8 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             var handle = SplashScreenManager.ShowOverlayForm(this);
             #region 9  打包出库完成
             // Typing "999" is a command, not a search. It ships the package rows checked in
-            // gridView3 and then runs the normal search with the first checked row's OrderId put
-            // into the search box.
+            // gridView3 and then runs the normal search with the first checked row's OrderId (or
+            // the shown sales order when only that option applies) put into the search box.
             if (this.txtOrderNum.Text == "999")
             {
                 var selectedPackageIndex = this.gridView3.GetSelectedRows();
@@ -242,6 +242,10 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                     var row = this.gridView3.GetSelectedRows();
 
                     this.txtOrderNum.Text = (string)this.gridView3.GetRowCellValue(row[0], "OrderId");
+                    if (!orderCheck.Trim().Contains("生产单号") && orderCheck.Trim().Contains("销售单号"))
+                    {
+                        this.txtOrderNum.Text = this.txtSalesOrder.Text;
+                    }
 
                     for (int i = 0; i < selectedPackageIndex.Length; i++)
                     {
@@ -494,7 +498,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                             orderNo = row.OrderId;
                         }
                     });
-                    if (!string.IsNullOrEmpty(orderNo) && !result.Select(m => m.PackageStatistics.OrderId).Distinct().ToList().Contains(orderNo))
+                    if (!string.IsNullOrEmpty(orderNo) && !packageStatisticsOrderIds.Select(m => m.OrderId).Distinct().ToList().Contains(orderNo))
                     {
                         SplashScreenManager.CloseOverlayForm(handle);
                         XtraMessageBox.Show(L["Package::PackageInOutBound:OrderActionsCannotBeSpanned"]);
@@ -507,7 +511,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                 // order, or the search is refused with the error sound.
                 if (settingDto.OutboundCheck == WarehousingCheckType.SalesOrderId)
                 {
-                    var check = result.Select(m => m.PackageStatistics.SalesOrderId).FirstOrDefault();
+                    var check = packageStatisticsOrderIds.Select(m => m.SalesOrderId).FirstOrDefault();
                     if (check == null || this.txtSalesOrder.Text.ToString() != check)
                     {
                         SplashScreenManager.CloseOverlayForm(handle);
@@ -553,9 +557,9 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
                         }
                     }
                 });
-                // The shown sales order is taken from the first result only. The 工序板匹配销售订单 check
+                // The shown sales order is taken from the first result with statistics only. The 工序板匹配销售订单 check
                 // above compares against this value on the next search.
-                this.txtSalesOrder.Text = result.FirstOrDefault().PackageStatistics.SalesOrderId;
+                this.txtSalesOrder.Text = packageStatisticsOrderIds.FirstOrDefault()?.SalesOrderId;
                 this.gridControl1.DataSource = packageOutBound.OrderBy(m => m.OrderId);
                 gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
                 // The overall totals are only filled when the result covers more than one order.
