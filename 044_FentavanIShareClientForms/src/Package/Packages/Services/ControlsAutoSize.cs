@@ -83,9 +83,6 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages.Services
             // Integer division: a parent 301 wide and a control 100 wide give left 100.
             int CtrLeft = isLR == true ? (containerWindow.Width - ctr.Width) / 2 : ctr.Location.X;
             int CtrTop = isUD == true ? (containerWindow.Height - ctr.Height) / 2 : ctr.Location.Y;
-            // Any top above 3 becomes exactly 3, so with isUD the control ends up near the top,
-            // not centred vertically.
-            CtrTop = CtrTop > 3 ? (CtrTop - CtrTop) + 3 : CtrTop;
             ctr.Location = new System.Drawing.Point(CtrLeft, CtrTop);
             // Always returns true.
             return true;
