@@ -239,14 +239,22 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
             }
         }
 
+        private string serialBuffer = string.Empty;
+
         private async void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             // DataReceived is raised on a worker thread, so the read and the scan are marshalled
             // onto the UI thread before txtUpi is touched.
             BeginInvoke(new Action(async () =>
             {
+                serialBuffer += serialPort1.ReadExisting();
+                var end = serialBuffer.LastIndexOfAny(new[] { '\r', '\n' });
+                if (end < 0) return;
+                var code = serialBuffer.Substring(0, end + 1);
+                serialBuffer = serialBuffer.Substring(end + 1);
+                if (string.IsNullOrWhiteSpace(code)) return;
                 txtUpi.Text = string.Empty;
-                txtUpi.Text = serialPort1.ReadExisting();
+                txtUpi.Text = code;
 
                 //扫描项(扫描仪扫描)
                 var success = await ScanAsync(txtUpi.Text.Trim().Replace("\r", "").Replace("\n", "").ToUpper(), ScanType.SerialPort, true);
