@@ -190,7 +190,11 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
                 {
                     // Unprocessed shows the first package whose code contains prePageAgeCode;
                     // completed shows the first one whose code does not.
-                    await GetPackageDetailData(package_VMList.Where(x => x.PackageCode.Contains(prePageAgeCode)).FirstOrDefault().Id, package_VMList.Where(x => x.PackageCode.Contains(prePageAgeCode)).FirstOrDefault().LevelType);
+                    var unprocessedPackage = package_VMList.Where(x => x.PackageCode.Contains(prePageAgeCode)).FirstOrDefault();
+                    if (unprocessedPackage != null)
+                    {
+                        await GetPackageDetailData(unprocessedPackage.Id, unprocessedPackage.LevelType);
+                    }
                     await GetOrderStatisticsData(CurrScanOrderId);
                 }
             }
@@ -199,7 +203,11 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
                 xtraTabControl1.SelectedTabPage = xtraTabCompleted;
                 if (package_VMList != null)
                 {
-                    await GetPackageDetailData(package_VMList.Where(x => !x.PackageCode.Contains(prePageAgeCode)).FirstOrDefault().Id, package_VMList.Where(x => !x.PackageCode.Contains(prePageAgeCode)).FirstOrDefault().LevelType);
+                    var completedPackage = package_VMList.Where(x => !x.PackageCode.Contains(prePageAgeCode)).FirstOrDefault();
+                    if (completedPackage != null)
+                    {
+                        await GetPackageDetailData(completedPackage.Id, completedPackage.LevelType);
+                    }
                     await GetOrderStatisticsData(CurrScanOrderId);
                 }
             }
