@@ -115,9 +115,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.CreateBatch
             }
 
             #endregion
-            // settingDto is dereferenced here, and SolutionSettingDto below, even though the block
-            // above tolerates nulls. Both must be non-null to get past this point.
-            var batchSettingDto = settingDto.BatchSettingDto;
+            // A missing settingDto or SolutionSettingDto is tolerated here and below, as in the
+            // block above.
+            var batchSettingDto = settingDto?.BatchSettingDto;
             #endregion
 
             var startTime = DateTime.Now;
@@ -126,7 +126,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.CreateBatch
             #region 
             // Three ways to get the batch window, in priority order: the earliest solution product
             // date, then urgency, then the earliest delivery date.
-            if(settingDto.SolutionSettingDto.IsUseProductionSolutionProductDate)
+            if(settingDto?.SolutionSettingDto != null && settingDto.SolutionSettingDto.IsUseProductionSolutionProductDate)
             {
                 var productionSolutionOrder = await _productionSolutionOrderAppService.GetProductionSolutionOrderForMinProductDateAsync(new GetGetProductionSolutionOrderForMinProductDateInput
                 {
@@ -164,8 +164,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.CreateBatch
                 if (!minDate.HasValue) minDate = DateTime.Now.Date;
                 // The margin is the latest start that still meets the earliest delivery. For
                 // example, a delivery on the 20th with Cycle 5 gives a margin of the 15th.
-                var minDateMargin = minDate.Value.AddDays(-solutionConfigSingle.Cycle).Date;
-                if (batchSettingDto != null && batchSettingDto.IsBatchTimeUseWorkingCalendar)
+                var minDateMargin = minDate == DateTime.MinValue ? DateTime.Now : minDate.Value.AddDays(-solutionConfigSingle.Cycle).Date;
+                if (batchSettingDto != null && batchSettingDto.IsBatchTimeUseWorkingCalendar && minDate != DateTime.MinValue)
                 {
                     // With the working calendar the margin steps back MinCycle working days, not
                     // Cycle, which is different from the default path.
@@ -224,7 +224,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Batchs.CreateBatch
             }
             // Line matching needs both the setting and a chosen line. Otherwise a plain batch is
             // created.
-            if (settingDto.BatchSettingDto.IsMatchProductionLine && productionLineViewModel != null)
+            if (batchSettingDto != null && batchSettingDto.IsMatchProductionLine && productionLineViewModel != null)
             {
                 var solutionParts = await _productionSolutionDetailPartAppService.GetProductionSolutionDetailPartsBySolutionNoAsync(productionSolutionViewModel.SolutionNo);
                 var solutionMetals =  await _productionSolutionDetailMetalAppService.GetSolutionDetailMetalsAsync(new GetProductionSolutionDetailMetalsInput
