@@ -31,6 +31,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
 
             var maps = await _engineerWorkOrdersAppService.GetEngineerWorkOrderListByPlanNoAsync(planNo);
 
+            var currentRow = this.gridView11.GetFocusedDataRow();
+            if (currentRow == null || currentRow["PlanNo"].ToString() != planNo)
+            {
+                return;
+            }
+
             if (maps == null || maps.Count == 0)
             {
                 // The empty or null result is still bound, so the previous batch's orders do not
