@@ -505,9 +505,17 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
         /// The custom navigator buttons carry their action name in Tag ("FirstPage", "PrevPage",
         /// "NextPage", "LastPage"), and that name is handed to the paging model.
         /// </summary>
-        private void gridControlBatch_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        private async void gridControlBatch_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
         {
             _page.Actions((string)e.Button.Tag);
+            try
+            {
+                await Reload();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
         }
         #endregion
 
