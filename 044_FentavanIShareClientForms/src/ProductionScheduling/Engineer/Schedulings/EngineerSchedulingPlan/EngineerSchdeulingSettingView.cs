@@ -42,12 +42,24 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
             L = l;
             _engineeringOrderSettingsAppService = engineeringOrderSettingsAppService;
             InitializeComponent();
-            // The constructor returns before the settings are loaded, because this task is not
+            // The constructor returns before the settings are loaded, because this load is not
             // awaited. Only the part before the first await runs here; the binding source is
             // filled later, when ReLoad completes.
-            InItData();
+            RunInItData();
 
 
+        }
+
+        private async void RunInItData()
+        {
+            try
+            {
+                await InItData();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, L["iShare::Notification"], MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
