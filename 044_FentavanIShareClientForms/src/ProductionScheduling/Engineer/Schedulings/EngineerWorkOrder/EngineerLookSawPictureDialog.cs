@@ -224,7 +224,13 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
                 {
                     // The reload also runs on failure so the gallery matches the server before the
                     // error message is shown.
-                    await Reload();
+                    try
+                    {
+                        await Reload();
+                    }
+                    catch
+                    {
+                    }
                     XtraMessageBox.Show(ex.Message);
                     SplashScreenManager.CloseOverlayForm(splashHandle);
                 }
