@@ -35,6 +35,15 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
             _proofingOrderItemDetailsAppService = proofingOrderItemDetailsAppService;
         }
 
+        public EngineerOrdersPoolService(IObjectMapper objectMapper,
+            IProofingOrderItemDetailsAppService proofingOrderItemDetailsAppService,
+            IProofingOrdersAppService proofingOrdersAppService,
+            IProofingOrderProductionSolutionOrdersAppService proofingOrderProductionSolutionOrdersAppService)
+            : this(objectMapper, proofingOrderItemDetailsAppService, proofingOrdersAppService)
+        {
+            _proofingOrderProductionSolutionOrdersAppService = proofingOrderProductionSolutionOrdersAppService;
+        }
+
         /// <summary>
         /// 获取订单池的视图数据
         /// </summary>
