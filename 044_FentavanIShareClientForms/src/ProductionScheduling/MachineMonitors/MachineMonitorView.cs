@@ -211,6 +211,20 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
             repositoryItemLookUpEditOperationList.DataSource = _objectMapper.Map<IReadOnlyList<MachineDto>, BindingList<MachineLookupDto>>(items);
             _dialog.machineDtos = items;
         }
+        private async Task<List<MachineDto>> GetAllMachinesAsync()
+        {
+            var machines = new List<MachineDto>();
+            while (true)
+            {
+                var page = await _machineAppService.GetListAsync(new GetMachinesInput { SkipCount = machines.Count });
+                machines.AddRange(page.Items);
+                if (page.Items.Count == 0 || machines.Count >= page.TotalCount)
+                {
+                    break;
+                }
+            }
+            return machines;
+        }
         #region Event
         private void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
         {
@@ -326,7 +340,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                     repositoryItemProgressBar1.ShowTitle = true;
                     repositoryItemProgressBar1.PercentView = true;
                     connectString = new Dictionary<MachineMonitorViewModel, string>();
-                    var result = await _machineAppService.GetListAsync(new GetMachinesInput());
+                    var result = await GetAllMachinesAsync();
                     foreach (var monitor in resultMonitor.Items)
                     {
                         // A monitor is used only when every connection field is filled and a
@@ -347,9 +361,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                                                 // The view-model Id is the machine's Id, not the
                                                 // monitor's. The work-order service calls receive it
                                                 // as the machine key.
-                                                var Mname = result.Items.Where(x => x.MDCode == monitor.MDCode).FirstOrDefault();
+                                                var Mname = result.Where(x => x.MDCode == monitor.MDCode).FirstOrDefault();
 
-                                                if (result.Items.Count > 0 && Mname != null)
+                                                if (result.Count > 0 && Mname != null)
                                                 {
                                                     // SQL Server connection string built from the
                                                     // monitor fields, for example
@@ -473,6 +487,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                 repositoryItemMarqueeProgressBar1.ShowTitle = false;
             }
 
+            try
+            {
             foreach (KeyValuePair<MachineMonitorViewModel, string> item in connectString)
             {
                 progressbar.EditValue = 0;
@@ -644,9 +660,17 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                     }
                 }
             }
+            }
+            catch (Exception ex)
+            {
+                _logger.WriteFeedBackLogsFile(ex.Message.ToString(), true);
+            }
+            finally
+            {
             // Clears the busy flag so the next tick can start a new pass. This also happens after
             // the break on a read failure.
             _concurrentBag.Clear();
+            }
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -923,9 +947,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                     {
                         // The machine list is fetched once per monitor inside the loop. The result
                         // is the same each time.
-                        var machineResult = await _machineAppService.GetListAsync(new GetMachinesInput());
-                        var Mname = machineResult.Items.Where(x => x.MDCode == monitor.MDCode).FirstOrDefault();
-                        if (machineResult.Items.Count > 0 && Mname != null)
+                        var machineResult = await GetAllMachinesAsync();
+                        var Mname = machineResult.Where(x => x.MDCode == monitor.MDCode).FirstOrDefault();
+                        if (machineResult.Count > 0 && Mname != null)
                         {
                             var connectionString = string.Format("Server={0};Database={1};User Id = {2};Password = {3};", monitor.ServerName, monitor.DatabaseName, monitor.UserName, monitor.Password);
                             MachineMonitorViewModel monitorViewModel = new MachineMonitorViewModel { Id = Mname.Id, TableName = monitor.TableName, MDCode = monitor.MDCode, MachineShutDownTime = monitor.MachineShutDownTime, WorkOrderType = monitor.WorkOrderType ?? Fentavan.ProductionScheduling.MachineMonitors.WorkOrderType.WorkOrder };
@@ -949,10 +973,10 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors
                     {
                         var users = userString.Items;
                         var usersName = users.Select(x => x.UserName).ToList();//管理员用户
-                        var machines = await _machineAppService.GetListAsync(new Fentavan.ProductionScheduling.Machines.GetMachinesInput());
-                        if (machines.Items.Count > 0)
+                        var machines = await GetAllMachinesAsync();
+                        if (machines.Count > 0)
                         {
-                            var allmachines = machines.Items.ToList();//车间机器设置
+                            var allmachines = machines.ToList();//车间机器设置
                             foreach (var MDs in list)
                             {
                                 try
