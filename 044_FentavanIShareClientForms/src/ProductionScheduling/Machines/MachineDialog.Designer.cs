@@ -317,7 +317,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Machines
             // 
             // Close
             // 
-            this.Close.Location = new System.Drawing.Point(1041, 798);
+            this.Close.Location = new System.Drawing.Point(614, 517);
             this.Close.Margin = new System.Windows.Forms.Padding(9);
             this.Close.Name = "Close";
             this.Close.Size = new System.Drawing.Size(240, 80);
@@ -327,7 +327,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Machines
             // 
             // Save
             // 
-            this.Save.Location = new System.Drawing.Point(766, 798);
+            this.Save.Location = new System.Drawing.Point(339, 517);
             this.Save.Margin = new System.Windows.Forms.Padding(9);
             this.Save.Name = "Save";
             this.Save.Size = new System.Drawing.Size(240, 80);
