@@ -145,9 +145,10 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting
                         chooses.Add(lb.Value.ToString());
                     }
                 }
-                // If nothing is checked, FCodes on the model is left as it was rather than
-                // cleared, so unticking every factory does not empty the saved value.
-                if (chooses != null && chooses.Count > 0)
+                // If nothing is checked, FCodes on the model is set to an empty string, so
+                // unticking every factory empties the saved value. With no factory list loaded
+                // there is nothing to untick, and FCodes stays as it was.
+                if (FCodesCheckedComboBoxEdit.Properties.GetItems().Count > 0)
                 {
                     // The model is read from DataSource, so the caller must have assigned an
                     // OptimizeSettingViewModel instance rather than leaving the designer type.
@@ -191,15 +192,25 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting
 
         private async void OptimizeSettingDialog_Load(object sender, EventArgs e)
         {
-            // If BindFactoryCheckcomboxAsync throws, this line is never followed by the close
-            // call, so the overlay stays on the form.
+            // If BindFactoryCheckcomboxAsync throws, the error is shown and the overlay is still
+            // closed.
             var awaiaba = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
             // _fcodes must be assigned before the form loads, because it is read only here. The
             // overlay is closed only after the factory list is bound.
-            await BindFactoryCheckcomboxAsync(_fcodes);
-            if (awaiaba != null)
+            try
             {
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(awaiaba);
+                await BindFactoryCheckcomboxAsync(_fcodes);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (awaiaba != null)
+                {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(awaiaba);
+                }
             }
 
         }
