@@ -76,9 +76,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.PartOptParam
             // are filled in InitDataBind.
             ItemForOPEXTENDTIME1.Text = L[$"ProductionScheduling::PartOptParams:OPEXTENDTIME1"];
             KerfWidthGroup.Text = L[$"ProductionScheduling::PartOptParams:OPKERF"];
-            ItemForOPKERF1.Text = L[$"ProductionScheduling::PartOptParams:OPOFFMAXDIMS2"];
-            ItemForOPKERF1.Text = L[$"ProductionScheduling::PartOptParams:OPOFFMAXDIMS2"];
-            ItemForOPKERF2.Text = L[$"ProductionScheduling::PartOptParams:OPOFFMAXDIMS3"];
+            ItemForOPKERF1.Text = L[$"ProductionScheduling::PartOptParams:OPKERF1"];
+            ItemForOPKERF1.Text = L[$"ProductionScheduling::PartOptParams:OPKERF1"];
+            ItemForOPKERF2.Text = L[$"ProductionScheduling::PartOptParams:OPKERF2"];
             OPRIPTRIMGroup.Text = L[$"ProductionScheduling::PartOptParams:OPRIPTRIM"];
             ItemForOPRIPTRIM1.Text = L[$"ProductionScheduling::PartOptParams:OPRIPTRIM1"];
             ItemForOPRIPTRIM2.Text = L[$"ProductionScheduling::PartOptParams:OPRIPTRIM2"];
