@@ -571,7 +571,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                     {
                         if (string.IsNullOrWhiteSpace(Path.GetExtension(targetPath)))
                         {
-                            targetPath = Path.Combine(targetPath, fileFormat);
+                            targetPath = Path.Combine(targetPath, fileName);
                             if (File.Exists(targetPath))
                             {
                                 File.Delete(targetPath);
@@ -1160,7 +1160,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
                             }
                             else if (machineIndex == 3)
                             {
-                                thk = data.ItemDetailEdge.PrfThk1.ToString();
+                                thk = data.ItemDetailEdge.PrfThk2.ToString();
                                 Pre_Milling = data.Operation.MillingAmount3.ToString();
                             }
                             else if (machineIndex == 4)
