@@ -11,21 +11,24 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs.IServi
 {
     public class FormMessageFilter:IFormMessageFilter,ITransientDependency,IMessageFilter
     {
+        private Control _control;
+
         public void AddMessageFilter(Control control = null)
         {
 
-            // The control is only checked for null; the filter applies application-wide, not to
-            // this control.
+            // The filter applies only to this control and its child controls.
             if (control != null)
             {
+                _control = control;
                 // Each call registers this instance again, and it is never removed here.
                 Application.AddMessageFilter(this);
             }
         }
         public bool PreFilterMessage(ref Message m)
         {
-            // 522 is WM_MOUSEWHEEL; returning true drops it for every window in the application.
-            if(m.Msg==522)
+            // 522 is WM_MOUSEWHEEL; returning true drops it for the registered control only.
+            Control target = Control.FromHandle(m.HWnd);
+            if(m.Msg==522 && _control != null && target != null && (target == _control || _control.Contains(target)))
             {
                 return true;
             }    
