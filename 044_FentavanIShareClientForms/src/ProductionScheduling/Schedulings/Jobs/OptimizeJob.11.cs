@@ -24,7 +24,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             {
                 keyValuePairs.Add("OPTYPE", new List<string>() { model.OPTYPEName.ToString() });
                 keyValuePairs.Add("OPKERF", new List<string>() { model.OPKERF1.ToString(), model.OPKERF2.ToString() });
-                keyValuePairs.Add("OPRIPTRIM", new List<string>() { model.OPINCTIME1.ToString(), model.OPINCTIME2.ToString() });
+                keyValuePairs.Add("OPRIPTRIM", new List<string>() { model.OPRIPTRIM1.ToString(), model.OPRIPTRIM2.ToString() });
                 keyValuePairs.Add("OPRETRIM", new List<string>() { model.OPRETRIM.ToString() });
                 // The third field is always the literal "0" and does not come from the model.
                 keyValuePairs.Add("OPPTNTYPES", new List<string>() { model.OPPTNTYPES1, model.OPPTNTYPES2.ToString(), "0", model.OPPTNTYPES3 });
@@ -32,7 +32,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 keyValuePairs.Add("OPDUPES", new List<string>() { model.OPDUPES ? "1" : "0" });
                 keyValuePairs.Add("OPMAXSTACKS", new List<string>() { model.OPMAXSTACKS1.ToString(), model.OPMAXSTACKS2.ToString(), model.OPMAXSTACKS3.ToString() });
                 keyValuePairs.Add("OPMAXINSTRIP", new List<string>() { model.OPMAXINSTRIP1.ToString(), model.OPMAXINSTRIP2.ToString() });
-                keyValuePairs.Add("OPMAXSTRIPS", new List<string>() { model.OPMAXSTRIPS1.ToString(), model.OPMAXINSTRIP2.ToString() });
+                keyValuePairs.Add("OPMAXSTRIPS", new List<string>() { model.OPMAXSTRIPS1.ToString(), model.OPMAXSTRIPS2.ToString() });
                 keyValuePairs.Add("OPMAXPNPERPT", new List<string>() { model.OPMAXPNPERPT1.ToString(), model.OPMAXPNPERPT2 ? "1" : "0" });
                 keyValuePairs.Add("OPOFFDIMS", new List<string>() { model.OPOFFDIMS1.ToString(), model.OPOFFDIMS2.ToString(), model.OPOFFDIMS3.ToString() });
                 keyValuePairs.Add("OPROTATE", new List<string>() { model.OPROTATE });
