@@ -91,9 +91,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             Fentavan.ProductionScheduling.OptimizeSettings.OptimizeSettingDto optimizesetting = null;
 
             EngineerProductionBatchViewModel engineerBatchViewModel = null;
-            // The catch below dereferences optimizeQueueDto, optimizesetting and the view models
-            // without null checks. So an exception thrown before a queue entry and setting are
-            // picked up makes the catch throw again from inside the handler.
+            // The catch below checks optimizeQueueDto, optimizesetting and the solution and batch
+            // view models for null, because an exception can be thrown before a queue entry and
+            // setting are picked up.
             try
             {
                 // All services come from the JobDataMap by fixed string keys. A key that is
@@ -228,8 +228,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 {
                     var customer = await _productionSolutionAppService.GetListAsync(new GetProductionSolutionsInput { SolutionNo = optimizeQueueDto.PlanNo });
                     // Only the first matching solution is used. If none matches,
-                    // productionSolutionViewModel stays null, and the catch block would then
-                    // dereference it for a "Solution" entry.
+                    // productionSolutionViewModel stays null, and the catch block then skips the
+                    // solution update for a "Solution" entry.
                     productionSolutionViewModel = _objectMapper.Map<IReadOnlyList<ProductionSolutionDto>, IReadOnlyList<ProductionSolutionViewModel>>(customer.Items).ToList().FirstOrDefault();
                     fileDto = await _reportOutputAppService.OutputFileAsync("PSOptimization", optimizeQueueDto.PlanNo);
                 }
@@ -1030,6 +1030,18 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                         }
                         return;
                     }
+                    result.ResultType = OperationResultType.ImporterError;
+                    result.Message = L["ProductionScheduling::CsvFileError"];
+                    if (Directory.Exists(pathDirectory))
+                    {
+                        Directory.Delete(pathDirectory, true);
+                    }
+                    await ReportOptimizeResult(_optimizeSettingApp, _optimizeLogAppService, _optimizeQueueAppService,
+                        _objectMapper, _productionSolutionAppService, optimizesetting, optimizesettingUpdateDto, logDto, result.Message,
+                        "Failure", _userName, productionBatchViewModel, productionSolutionViewModel
+                        , optimizeQueueDto, _productionBatchAppService,
+                        false, engineerProductionBatchViewModel: engineerBatchViewModel, engineerProductionBatchesAppService: _engineerProductionBatchesAppService);
+                    return;
                     #endregion
                 }
                 else
@@ -1060,16 +1072,16 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 // work-order number.
                 OptimizeLogDto errorLogDto = new OptimizeLogDto
                 {
-                    PlanNo = optimizeQueueDto.PlanNo,
-                    Wono = optimizeQueueDto.OptimizeQueueType == OptimizeQueueType.ProductOrder
+                    PlanNo = optimizeQueueDto?.PlanNo,
+                    Wono = optimizeQueueDto?.OptimizeQueueType == OptimizeQueueType.ProductOrder
                         ? (productionBatchViewModel == null ? "N" : optimizeQueueDto.Wono)
-                        : optimizeQueueDto.Wono,
-                    ImportPartOptParams = optimizeQueueDto.ImportPartOptParams,
-                    ImportPartSawParams = optimizeQueueDto.ImportPartSawParams,
+                        : optimizeQueueDto?.Wono,
+                    ImportPartOptParams = optimizeQueueDto?.ImportPartOptParams,
+                    ImportPartSawParams = optimizeQueueDto?.ImportPartSawParams,
                     UpdateStatus = "Failure",
                     ExceptionMsg = StringExension.GetSubStringLength(ExceptionExtensions.FormatMessage(ex, false), 4000),
                     CreationTime = DateTime.Now,
-                    IPAddress = optimizeQueueDto.IpAddress,
+                    IPAddress = optimizeQueueDto?.IpAddress ?? _ipAddress,
                     OptimizationType = OptimizationType.Failure,
                     Handle = _userName
                 };
@@ -1077,11 +1089,14 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
 
                 // The setting is freed first, so that a failure in the status updates below does
                 // not leave the workstation stuck in Optimizing.
-                optimizesetting.SettingStatus = SettingStatus.Free;
-                var settingUpdateDto = _objectMapper.Map<OptimizeSettingDto, OptimizeSettingUpdateDto>(optimizesetting);
-                await _optimizeSettingApp.UpdateAsync(optimizesetting.Id, settingUpdateDto);
+                if (optimizesetting != null)
+                {
+                    optimizesetting.SettingStatus = SettingStatus.Free;
+                    var settingUpdateDto = _objectMapper.Map<OptimizeSettingDto, OptimizeSettingUpdateDto>(optimizesetting);
+                    await _optimizeSettingApp.UpdateAsync(optimizesetting.Id, settingUpdateDto);
+                }
 
-                if (optimizeQueueDto.OptimizationKind == "Solution")
+                if (optimizeQueueDto?.OptimizationKind == "Solution" && productionSolutionViewModel != null)
                 {
                     // A failed solution returns to Created with OptimizeStatus 1, so that it can
                     // be queued again.
@@ -1090,7 +1105,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                     var solutionUpdateDto = _objectMapper.Map<ProductionSolutionViewModel, ProductionSolutionUpdateDto>(productionSolutionViewModel);
                     await _productionSolutionAppService.UpdateAsync(productionSolutionViewModel.Id, solutionUpdateDto);
                 }
-                else if (optimizeQueueDto.OptimizationKind == "Workorder" && optimizeQueueDto.OptimizeQueueType == OptimizeQueueType.ProductOrder)
+                else if (optimizeQueueDto?.OptimizationKind == "Workorder" && optimizeQueueDto.OptimizeQueueType == OptimizeQueueType.ProductOrder && productionBatchViewModel != null)
                 {
                     productionBatchViewModel.OptimizationType = OptimizationType.Failure;
                     productionBatchViewModel.OptimizeStatus = OptimizeStatus.Failure;
@@ -1100,7 +1115,10 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                 await _optimizeLogAppService.CreateAsync(optimizeLogCreateDto);
                 // The failed entry is removed from the queue rather than retried. It must be
                 // queued again to run.
-                await _optimizeQueueAppService.DeleteAsync(optimizeQueueDto.Id);
+                if (optimizeQueueDto != null)
+                {
+                    await _optimizeQueueAppService.DeleteAsync(optimizeQueueDto.Id);
+                }
                 return;
             }
         }
