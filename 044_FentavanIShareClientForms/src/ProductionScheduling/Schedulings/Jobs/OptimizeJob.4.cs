@@ -167,17 +167,11 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                         {
                                             var path = batchSettingDto.SaveSawPath;
                                             // The saw file is written only when SaveSawPath is
-                                            // set.
-                                            if (!string.IsNullOrWhiteSpace(path))
+                                            // set and the directory exists. If the directory is
+                                            // missing, the saw file and export are skipped and the
+                                            // method continues to the remaining updates.
+                                            if (!string.IsNullOrWhiteSpace(path) && Directory.Exists(path))
                                             {
-                                                // If the directory is missing, the method returns at
-                                                // once. That skips the engineering-batch update, the
-                                                // log and the queue deletion, so the queue entry
-                                                // stays.
-                                                if (!Directory.Exists(path))
-                                                {
-                                                    return;
-                                                }
                                                 var fileName = workOrder.Wono;
                                                 // The file is named after the work order's Wono, for
                                                 // example Wono "W01" becomes "W01.saw".
