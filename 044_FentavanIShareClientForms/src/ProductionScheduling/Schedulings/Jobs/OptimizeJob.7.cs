@@ -305,8 +305,14 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             }
 
             // Takes the material from the first remaining board; if every board was filtered out
-            // above, FirstOrDefault returns null and this line throws a NullReferenceException.
-            var m = boardWithNavigationPropertiesDtos.FirstOrDefault().Material;
+            // above, the import fails with the no-board error.
+            var firstBoardDto = boardWithNavigationPropertiesDtos.FirstOrDefault();
+            if (firstBoardDto == null)
+            {
+                result.ResultType = OperationResultType.ExceptionError;
+                throw new Exception(string.Format(_local["ProductionScheduling::OptimizeNoBoard"], matDto.MaterialsCode));
+            }
+            var m = firstBoardDto.Material;
 
             var material = db.Connection.Query<MaterialsEntity>("SELECT * FROM Materials WHERE MaterialsCode = @MaterialsCode", new { MaterialsCode = m.MaterialsCode }).FirstOrDefault();
 
