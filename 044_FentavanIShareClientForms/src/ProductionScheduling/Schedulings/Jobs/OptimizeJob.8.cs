@@ -220,12 +220,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             //3.2 获取批量浏览sql
             var BatchBrowse = CheckMultipTable(conn, "批量浏览", "Batch summary");
 
-            // With no batch table found, the empty list is chosen by productionBatchViewModel, not
-            // by productionSolutionViewModel as in the reading branches below.
+            // With no batch table found, the empty list is chosen by productionSolutionViewModel,
+            // as in the reading branches below.
             if (BatchBrowse.IsNullOrEmpty())
             {
                 //无批量浏览
-                if (productionBatchViewModel == null)
+                if (productionSolutionViewModel != null)
                 {
                     return ProductionSolutionBatchBrowseDto_List as List<T>;
                 }
