@@ -114,12 +114,16 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             }
             else
             {
-                // Every ready workstation is given the first waiting entry. The list is not
-                // advanced and the entry is not removed, so with several workstations the same
-                // entry is updated repeatedly and ends with the last workstation's address.
+                // Each ready workstation is given the next waiting entry, which is then removed
+                // from the list; once the list runs out the remaining workstations get nothing.
                 foreach (var workstationItem in optimizesetting_list)
                 {
                     var optimizeQueue = OptimizeQueueDto_List.FirstOrDefault();
+                    if (optimizeQueue == null)
+                    {
+                        break;
+                    }
+                    OptimizeQueueDto_List.Remove(optimizeQueue);
                     optimizeQueue.IpAddress = workstationItem.IpAddress;
                     optimizeQueue.UpdateStatus = L["ProductionScheduling::Optimizing"];
                     optimizeQueue.OptimizeStatus = OptimizeStatus.Optimizing;       // 正在优化
