@@ -255,24 +255,31 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
         /// </summary>
         private async void OptimizeProductionSolutionJob_ExecuteEvent(IOptimizeQueueAppService optimizeQueueAppService)
         {
-            // At most 999 queue rows are fetched, and any beyond that are not shown.
-            var queueResult = await _optimizeQueueAppService.GetListAsync(new GetOptimizeQueuesInput { MaxResultCount = 999 });
-            var optQueueList = _objectMapper.Map<IReadOnlyList<OptimizeQueueDto>, IReadOnlyList<OptimizeQueueViewModel>>(queueResult.Items).ToList();
-            // BeginInvoke needs a window handle. Without one, the fetched list is dropped and the
-            // grid is not touched.
-            if (IsHandleCreated)
+            try
             {
-                BeginInvoke(() =>
+                // At most 999 queue rows are fetched, and any beyond that are not shown.
+                var queueResult = await _optimizeQueueAppService.GetListAsync(new GetOptimizeQueuesInput { MaxResultCount = 999 });
+                var optQueueList = _objectMapper.Map<IReadOnlyList<OptimizeQueueDto>, IReadOnlyList<OptimizeQueueViewModel>>(queueResult.Items).ToList();
+                // BeginInvoke needs a window handle. Without one, the fetched list is dropped and the
+                // grid is not touched.
+                if (IsHandleCreated)
                 {
-                    gridControl1.DataSource = optQueueList;
-                    if (_pageConfigurationDto != null)
+                    BeginInvoke(() =>
                     {
-                        // The saved layout is applied again after each data bind, so column order
-                        // and widths survive the refresh.
-                        gridView1.LoadLayoutString(_pageConfigurationDto.Config);
-                    }
+                        gridControl1.DataSource = optQueueList;
+                        if (_pageConfigurationDto != null)
+                        {
+                            // The saved layout is applied again after each data bind, so column order
+                            // and widths survive the refresh.
+                            gridView1.LoadLayoutString(_pageConfigurationDto.Config);
+                        }
 
-                });
+                    });
+                }
+            }
+            catch (Exception)
+            {
+                // A failed refresh is skipped; the next job run or reload tries again.
             }
         }
 
@@ -317,11 +324,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
 
         /// <summary>
         /// The current grid layout is stored under the route key that InitData reads and
-        /// LayoutRestore deletes. All three must use the same key.
+        /// LayoutRestore deletes. All three must use the same key. The saved layout is the one that
+        /// the refresh applies from then on.
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "ProductionScheduling.Basic.OptimizeQueues", Config = gridView1.GetLayoutString() });
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "ProductionScheduling.Basic.OptimizeQueues", Config = gridView1.GetLayoutString() });
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
@@ -558,6 +566,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("ProductionScheduling.Basic.OptimizeQueues");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 
