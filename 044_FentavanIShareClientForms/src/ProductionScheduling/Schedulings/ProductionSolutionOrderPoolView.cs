@@ -254,9 +254,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 // gridView1_DataSourceChanged reads it.
                 foreach (DataColumn col in dataTable.Columns)
                 {
-                    // NameInSource is used here as the column's .NET type name. The match is on
-                    // the column name as it appears in the table.
-                    string fileType = dataSource.ReportDataSourceColumns.Where(c => c.Name == col.ColumnName).FirstOrDefault()?.NameInSource;
+                    // NameInSource is used here as the column's .NET type name. The match is by
+                    // position, as DataSourceToDataTable adds one column per source column in order.
+                    string fileType = dataSource.ReportDataSourceColumns.ElementAtOrDefault(col.Ordinal)?.NameInSource;
                     if (fileType == "System.Int32" || fileType == "System.Decimal" || fileType == "System.Double" || fileType == "System.Single")
                     {
                         gView.Add(col.ColumnName);
@@ -492,11 +492,18 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message);
-                await Reload();
                 if (overlaySplashScreenHandle != null)
                 {
                     SplashScreenManager.CloseOverlayForm(overlaySplashScreenHandle);
+                }
+                XtraMessageBox.Show(ex.Message);
+                try
+                {
+                    await Reload();
+                }
+                catch (Exception reloadEx)
+                {
+                    XtraMessageBox.Show(reloadEx.Message);
                 }
 
             }
@@ -522,12 +529,14 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                     var drr = this.gridView1.GetRow(rowHandle) as DataRowView;
                     if (!drr.Row.Table.Columns.Contains("OrderId"))
                     {
-                        throw new Exception("必须要有一个生产单号字段为OrderId");
+                        XtraMessageBox.Show("必须要有一个生产单号字段为OrderId");
+                        return;
                     }
                     var orderId = drr.Row["OrderId"].ToString();
                     if (string.IsNullOrWhiteSpace(orderId))
                     {
-                        throw new Exception("必须要有一个生产单号字段为OrderId,且值不能是空的!");
+                        XtraMessageBox.Show("必须要有一个生产单号字段为OrderId,且值不能是空的!");
+                        return;
                     }
                     orderIds.Add(orderId);
 
@@ -717,9 +726,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             catch (Exception ex)
             {
 
-                // Only the message is kept when rethrowing, so the original exception type and
-                // stack are not passed on.
-                throw new Exception(ex.Message);
+                // Only the message is shown to the user.
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -788,7 +796,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             catch (Exception ex)
             {
 
-                throw new Exception(ex.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -854,7 +862,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
     }
