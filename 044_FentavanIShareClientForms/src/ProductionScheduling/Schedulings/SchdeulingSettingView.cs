@@ -323,10 +323,13 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             {
                 viewModel.rejectProductionSolutionStatus = (RejectProductionSolutionStatus)Enum.Parse(typeof(RejectProductionSolutionStatus), dto.SolutionSettingDto.RejectProductionSolutions);
             }
-            // This one is parsed with no guard. OrderSolutionPoolCreateSolution must hold an
+            // This one is parsed only when not blank. A non-blank OrderSolutionPoolCreateSolution must hold an
             // OrderSolutionPoolCreateSolutionType member name, otherwise Enum.Parse throws and the
             // form is never bound.
-            viewModel.orderSolutionPoolCreateSolutionType = (OrderSolutionPoolCreateSolutionType)Enum.Parse(typeof(OrderSolutionPoolCreateSolutionType), dto.SolutionSettingDto.OrderSolutionPoolCreateSolution);
+            if (!string.IsNullOrWhiteSpace(dto.SolutionSettingDto.OrderSolutionPoolCreateSolution))
+            {
+                viewModel.orderSolutionPoolCreateSolutionType = (OrderSolutionPoolCreateSolutionType)Enum.Parse(typeof(OrderSolutionPoolCreateSolutionType), dto.SolutionSettingDto.OrderSolutionPoolCreateSolution);
+            }
             // Assigned only after the enum fields are set, so the bound ImageComboBoxEdits pick up
             // the parsed values on the first binding.
             bindingSource1.DataSource = viewModel;
@@ -347,6 +350,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 return;
             }
             IOverlaySplashScreenHandle splashScreenHandle = SplashScreenManager.ShowOverlayForm(this, null, true);
+            try
+            {
 
             // The current settings are fetched again and only SolutionSettingDto is replaced.
             // Every other part of the dto is sent back as the server returned it.
@@ -382,7 +387,11 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             
             //重新获取界面
             InitBind();
-            SplashScreenManager.CloseOverlayForm(splashScreenHandle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(splashScreenHandle);
+            }
             //修改后，完成提示
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
