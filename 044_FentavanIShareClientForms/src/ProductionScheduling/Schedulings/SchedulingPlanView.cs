@@ -106,6 +106,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
         private List<CalendarViewModel> cal_List;
         private bool _isclossed=true;
         string _ipAddress=string.Empty;
+        private int _chartsVersion;
+        private DateTime _firstWorkDate;
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.SplitContainer splitContainer1;
@@ -211,8 +213,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             // The client IP is read once, at construction.
             _ipAddress = Fentavan.Utility.Net.IPScanner.GetIpAddress();
 
-            // ItemCustomize is also attached inside InitializeComponent, so
-            // TileView1_ItemCustomize runs twice for each card.
+            // ItemCustomize is also attached inside InitializeComponent, so it is detached
+            // first and TileView1_ItemCustomize runs once for each card.
+            this.tileView1.ItemCustomize -= TileView1_ItemCustomize;
             this.tileView1.ItemCustomize += TileView1_ItemCustomize;
             //禁己 表格中鼠标双击  事件
             gridControl.MouseDoubleClick += GridControl_MouseDoubleClick;
@@ -543,7 +546,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                         item.GroupDate = lesDate;
                         taskList.List.Add(item);
                     });
-                    productionsoulutions.productionSolutionCapacityStatistics.ForEach((x) =>
+                    productionsoulutions.productionSolutionCapacityStatistics?.ForEach((x) =>
                     {
                         // The backlog capacity figures are re-dated to the same backlog day so
                         // they land in the same chart.
@@ -616,6 +619,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 await BindGridLookUpEditData();
                 await BindLookUpFactoryData();
                 //绑定表格
+                _firstWorkDate = searchstartdate.Date;
                 gridControl.DataSource = taskList.List;
             }
             catch (Exception ex)
@@ -632,42 +636,53 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
 
         /// <summary>
         /// Builds one chart per calendar day, in calendar order. It is async void, so BindData does
-        /// not wait for the charts, and a failure here is not caught by BindData's handler.
+        /// not wait for the charts: a failure here is shown by its own handler, and a later call
+        /// stops an earlier one that is still building.
         /// </summary>
         protected async void InitCharts(Control ctr, List<CalendarViewModel> cal_List, List<ProductionSolutionCapacityStatisticViewModel> list)
         {
-            ctr.Controls.Clear();
-            // Statistics are grouped by SolutionDate as text and matched against "yyyy-MM-dd".
-            // SolutionDate must use that exact form, or the day's chart comes out empty.
-            var groupbydatelist = list.GroupBy(x => x.SolutionDate);
-            Dictionary<string, List<ProductionSolutionCapacityStatisticViewModel>> dic_GroupListDate =
-                new Dictionary<string, List<ProductionSolutionCapacityStatisticViewModel>>();
-            //获取分组后的数据
-            groupbydatelist.ToList().ForEach((x) =>
+            var version = ++_chartsVersion;
+            try
             {
-                // Dictionary.Add throws if two groups share a key. GroupBy already yields distinct
-                // keys.
-                dic_GroupListDate.Add(x.Key, x.ToList());
-            });
-            //循环时间日历
-            foreach (var item in cal_List)
-            {
-                DateTime date = Convert.ToDateTime(item.Date);
-                string chartname = date.Date.ToString("yyyy-MM-dd");
-                if (dic_GroupListDate.ContainsKey(chartname))
+                ctr.Controls.Clear();
+                // Statistics are grouped by SolutionDate as text and matched against "yyyy-MM-dd".
+                // SolutionDate must use that exact form, or the day's chart comes out empty.
+                var groupbydatelist = list.GroupBy(x => x.SolutionDate);
+                Dictionary<string, List<ProductionSolutionCapacityStatisticViewModel>> dic_GroupListDate =
+                    new Dictionary<string, List<ProductionSolutionCapacityStatisticViewModel>>();
+                //获取分组后的数据
+                groupbydatelist.ToList().ForEach((x) =>
                 {
-                    List<ProductionSolutionCapacityStatisticViewModel> items = dic_GroupListDate[chartname];
-                    var chartcontrol = await GetChartControl(chartname, items);
-                    ctr.Controls.Add(chartcontrol);
-                }
-                else
+                    // Dictionary.Add throws if two groups share a key. GroupBy already yields distinct
+                    // keys.
+                    dic_GroupListDate.Add(x.Key, x.ToList());
+                });
+                //循环时间日历
+                foreach (var item in cal_List)
                 {
-                    // A day without statistics still gets an empty chart, so the panel keeps one
-                    // chart per day.
-                    var chartcontrol = await GetChartControl(chartname, null);
-                    ctr.Controls.Add(chartcontrol);
+                    DateTime date = Convert.ToDateTime(item.Date);
+                    string chartname = date.Date.ToString("yyyy-MM-dd");
+                    if (dic_GroupListDate.ContainsKey(chartname))
+                    {
+                        List<ProductionSolutionCapacityStatisticViewModel> items = dic_GroupListDate[chartname];
+                        var chartcontrol = await GetChartControl(chartname, items);
+                        if (version != _chartsVersion) return;
+                        ctr.Controls.Add(chartcontrol);
+                    }
+                    else
+                    {
+                        // A day without statistics still gets an empty chart, so the panel keeps one
+                        // chart per day.
+                        var chartcontrol = await GetChartControl(chartname, null);
+                        if (version != _chartsVersion) return;
+                        ctr.Controls.Add(chartcontrol);
 
+                    }
                 }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -1224,13 +1239,22 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 optimizeQueueDto.OptimizationKind = "Solution";
                 var optimizeQueueCreateDto = _objectMapper.Map<OptimizeQueueDto, OptimizeQueueCreateDto>(optimizeQueueDto);
                 this.splashScreenManager1.ShowWaitForm();
-                // The queue entry is created before the status update. If the update fails, the
-                // queue entry already exists.
-                await _optimizeQueueAppService.CreateAsync(optimizeQueueCreateDto);
-                //更新方案状态为待优化中
-                taskList.SolutionStatus = SolutionStatusType.Optimizing;
-                var productionSolutionUpdateDto = _objectMapper.Map<ProductionSolutionViewModel, ProductionSolutionUpdateDto>(taskList);
-                await _productionSolutionAppService.UpdateAsync(taskList.Id, productionSolutionUpdateDto);
+                try
+                {
+                    // The queue entry is created before the status update. If the update fails, the
+                    // queue entry already exists.
+                    await _optimizeQueueAppService.CreateAsync(optimizeQueueCreateDto);
+                    //更新方案状态为待优化中
+                    taskList.SolutionStatus = SolutionStatusType.Optimizing;
+                    var productionSolutionUpdateDto = _objectMapper.Map<ProductionSolutionViewModel, ProductionSolutionUpdateDto>(taskList);
+                    await _productionSolutionAppService.UpdateAsync(taskList.Id, productionSolutionUpdateDto);
+                }
+                catch (Exception ex)
+                {
+                    this.splashScreenManager1.CloseWaitForm();
+                    XtraMessageBox.Show(ex.Message);
+                    return;
+                }
                 this.splashScreenManager1.CloseWaitForm();
                 XtraMessageBox.Show(L["ProductionScheduling::CreateOptimizeQueued"]);
                 // The reload is not awaited, so the method returns while the board is still
@@ -1464,14 +1488,15 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
         #region 表格显示
 
         /// <summary>
-        /// Group headers before the start date are the backlog group, which holds the day before
-        /// the first working day, so they show the "not finished" label instead of a date.
+        /// Group headers before the first working day of the loaded range are the backlog group,
+        /// which holds the day before that working day, so they show the "not finished" label
+        /// instead of a date.
         /// </summary>
         private async void tileView1_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
             if (e.Column.FieldName == "GroupDate")
             {
-                DateTime starttime = Convert.ToDateTime((barEditItemStartDate.EditValue)).Date;
+                DateTime starttime = _firstWorkDate;
                 if (Convert.ToDateTime(e.Value).Date < starttime)
                 {
                     e.DisplayText = L["ProductionScheduling::NoFinishProductionSolution"];
