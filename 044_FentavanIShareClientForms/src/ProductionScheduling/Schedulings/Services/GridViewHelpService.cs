@@ -44,7 +44,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
             // changes which row has focus.
             var rowIndex = gridView.GetFocusedDataSourceRowIndex();
             gridView.ActiveFilterCriteria = null; //清空过滤
-            gridView.SelectRow(rowIndex); //选中筛选前的选中行
+            gridView.SelectRow(gridView.GetRowHandle(rowIndex)); //选中筛选前的选中行
             gridView.ResetAutoFilterConditions();    //将所有列恢复到自动匹配模式
         }
 

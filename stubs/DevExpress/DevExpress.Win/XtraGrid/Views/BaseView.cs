@@ -201,6 +201,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsGroupRow(int rowHandle) => false;
         public int GetDataSourceRowIndex(int rowHandle) => rowHandle;
+        public int GetRowHandle(int dataSourceIndex) => dataSourceIndex;
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? List[rowHandle] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
