@@ -88,8 +88,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                     for (int j = 0; j < ps.Length; j++)
                     {
                         // With Isdep set, only properties of class-typed members become columns;
-                        // the type's own marked properties are skipped, and FieldName is the bare
-                        // inner name, so the grid binds it against the row object itself.
+                        // the type's own marked properties are skipped, and FieldName is the
+                        // member path (Member.Inner), so the grid binds into the nested object.
                         if (ps[j].PropertyType.IsClass)
                         {
                             var p1 = ps[j].PropertyType.GetProperties();
@@ -98,7 +98,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                 if (item.IsDefined(typeof(InitColumnAttribute)))
                                 {
                                     GridColumn g = new GridColumn();
-                                    g.FieldName = item.Name;
+                                    g.FieldName = ps[j].Name + "." + item.Name;
                                     InitColumnAttribute s = item.GetCustomAttribute(typeof(InitColumnAttribute)) as InitColumnAttribute;
                                     // The attribute's ColumnZhanx is a localization key, and the
                                     // caption is whatever text the localizer returns for it.
