@@ -75,9 +75,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.SplitSawSettings
             }
             else
             {
-                // An empty operation list throws from an async void Load handler, so the exception
-                // is not caught by the dialog's caller.
-                throw new Exception("Not Find Operations");
+                // An empty operation list is reported to the user; the dialog stays open.
+                MessageBox.Show("Not Find Operations");
             }
          
         }
