@@ -219,9 +219,8 @@ public class LookSawPictureDialog : XtraForm, ITransientDependency
         var optimizeSawPictureBrowse = e.Item.Tag as OptimizeSawPictureBrowseViewModel;
         var list = await _productionBatchAppService.GetListAsync(new GetProductionBatchsInput() { PlanNo = optimizeSawPictureBrowse.PlanNo });
         var first = list.Items.ToList().FirstOrDefault();
-        // This throws if no production batch exists for the plan number, because first is then
-        // null.
-        if (first.IsLock)
+        // A plan number with no production batch is treated as not locked.
+        if (first != null && first.IsLock)
         {
             XtraMessageBox.Show(L["ProductionScheduling::BatchIsLocked"]);
             return;
@@ -363,7 +362,7 @@ public class LookSawPictureDialog : XtraForm, ITransientDependency
         var optimizeSawPictureBrowse = e.Item.Tag as OptimizeSawPictureBrowseViewModel;
         var list = await _productionBatchAppService.GetListAsync(new GetProductionBatchsInput() { PlanNo = optimizeSawPictureBrowse.PlanNo });
         var first = list.Items.ToList().FirstOrDefault();
-        if (first.IsLock)
+        if (first != null && first.IsLock)
         {
             XtraMessageBox.Show(L["ProductionScheduling::BatchIsLocked"]);
             return;
@@ -372,9 +371,9 @@ public class LookSawPictureDialog : XtraForm, ITransientDependency
         try
         {
             var productionSchedulingSetting = await _productionSchedulingSettingAppService.GetAsync();
-            if (productionSchedulingSetting.BatchSettingDto != null)
+            if (productionSchedulingSetting != null)
             {
-                var path = productionSchedulingSetting.BatchSettingDto.RewritePathOfSawFile;
+                var path = productionSchedulingSetting.BatchSettingDto?.RewritePathOfSawFile;
                 if (!string.IsNullOrWhiteSpace(path))
                 {
                     string backupPath = Path.Combine(path, "BackUp");
@@ -532,13 +531,15 @@ public class LookSawPictureDialog : XtraForm, ITransientDependency
         if (exportPhotoes.Count > 0 && xtraFolderBrowserDialog1.ShowDialog() == DialogResult.OK)
         {
             // Images are written into a subfolder named after the first item's plan number. That
-            // folder is zipped with the folder name as its base entry and then deleted, so only
-            // the zip remains.
+            // folder is zipped with the folder name as its base entry and then deleted if it was
+            // created here, so only the zip remains.
             string folder = System.IO.Path.Combine(xtraFolderBrowserDialog1.SelectedPath, exportPhotoes[0].PlanNo);
+            bool folderCreated = false;
             if (!System.IO.Directory.Exists(folder))
             {
                 //如果文件夹不存在，则创建
                 System.IO.Directory.CreateDirectory(folder);
+                folderCreated = true;
             }
             foreach (OptimizeSawPictureBrowseDto optimizeSawPictureBrowse in exportPhotoes)
             {
@@ -564,7 +565,10 @@ public class LookSawPictureDialog : XtraForm, ITransientDependency
                 File.Delete(zipOutputFile);
             }
             ZipFile.CreateFromDirectory(folder, zipOutputFile, CompressionLevel.Optimal, true);
-            Directory.Delete(folder, true);
+            if (folderCreated)
+            {
+                Directory.Delete(folder, true);
+            }
         }
     }
 
