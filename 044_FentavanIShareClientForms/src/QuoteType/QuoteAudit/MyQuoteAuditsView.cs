@@ -276,7 +276,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                            }
                        }
                        gridControl2.DataSource = orders;
-                        gridView2.LoadLayoutString(_pageConfigurationDto2.Config);
+                        gridView2.LoadLayoutString(_pageConfigurationDto2?.Config);
                     }
                 }
                 else
@@ -592,6 +592,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                 };
                
                 var result = await _fileDescriptorAppService.CreateAsync(null,input);
+                stream.Dispose();
                 if (result != null)
                 {
 
@@ -599,15 +600,14 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                     if (reportOutputDto.ExportFileGenerateFolder)
                     {
 
-                        backPath = Path.Combine(backPath, salesOrderId);
-                        if (!Directory.Exists(backPath))
+                        var orderBackPath = Path.Combine(backPath, salesOrderId);
+                        if (!Directory.Exists(orderBackPath))
                         {
-                            Directory.CreateDirectory(backPath);
+                            Directory.CreateDirectory(orderBackPath);
                         }
 
-                        string destFile = Path.Combine(backPath, fileName);
+                        string destFile = Path.Combine(orderBackPath, fileName);
                         FileHelper.CopyFile(fileToDownload.FullName, destFile, true);
-                        Directory.Delete(Path.Combine( reportOutputChildDto.OutputPath, salesOrderId));
                     }
                     else
                     {
@@ -616,6 +616,10 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                     }
 
                 }
+            }
+            if (reportOutputDto.ExportFileGenerateFolder)
+            {
+                Directory.Delete(Path.Combine( reportOutputChildDto.OutputPath, salesOrderId), true);
             }
 
 
@@ -742,12 +746,12 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "QuoteType.MyQuoteAudits",
-                Config = gridView.GetLayoutString()
+                Config = (_pageConfigurationDto ??= new PageConfigurationDto()).Config = gridView.GetLayoutString()
             });
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "QuoteType.QuoteAudits.Create",
-                Config = gridView2.GetLayoutString()
+                Config = (_pageConfigurationDto2 ??= new PageConfigurationDto()).Config = gridView2.GetLayoutString()
             });
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
             await ReloadAsync();
@@ -955,6 +959,8 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("QuoteType.MyQuoteAudits");
             await _pageConfigurationAppService.DeletePageConfigAsync("QuoteType.QuoteAudits.Create");
+            _pageConfigurationDto = null;
+            _pageConfigurationDto2 = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 
