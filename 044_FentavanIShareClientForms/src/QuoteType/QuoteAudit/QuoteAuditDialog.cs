@@ -330,9 +330,9 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                 QuoteTypeGridUserModel quoteTypeGridUserModel = new();
                 quoteTypeGridUserModel.QuoteGridUserControl = ctrl;
                 quoteTypeGridUserModel.QuoteTypeResultDto = qt;
-                // QuoteResultExtraFields2 is optional. When it is empty, the model keeps its
-                // default list.
-                if (!string.IsNullOrEmpty(qt.QuoteResultExtraFields2))
+                // QuoteResultExtraFields2 is optional. When it is empty or the quoted empty list,
+                // the model keeps its default list.
+                if (!string.IsNullOrEmpty(qt.QuoteResultExtraFields2) && qt.QuoteResultExtraFields2 != "\"[]\"")
                 {
                     quoteTypeGridUserModel.quoteResultExtraFields2ViewModels1 = _jsonSerializer.Deserialize<List<QuoteResultExtraFields2ViewModel>>(qt.QuoteResultExtraFields2);
                 }
@@ -474,6 +474,14 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
             }
+        }
+
+        private async Task SaveQuoteDataAsync()
+        {
+            _quoteGridUserControl.allDataIds = new List<Guid>();
+            await _quoteGridUserControl.SaveAsync(orderId, quoteTypeGridUserViewModel);
+            await ReloadAsync(orderId, true);
+            ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         //添加
@@ -618,7 +626,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
 
                     barEditItem1.EditValue = "90";
                     //保存数据
-                    barSave_ItemClick(null, e);
+                    await SaveQuoteDataAsync();
                 }
 
                 // The solution codes are read before the detail rows are updated, so they describe
@@ -697,7 +705,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
 
                     barEditItem1.EditValue = "80";
                     //保存数据
-                    barSave_ItemClick(null, e);
+                    await SaveQuoteDataAsync();
 
                     barEditItem1.EditValue = "90";
                     //更新订单拆单信息(重新报价把明细表数据删除)
