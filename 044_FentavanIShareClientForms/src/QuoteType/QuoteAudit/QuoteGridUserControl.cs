@@ -118,7 +118,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
         {
             var gridView = quoteGridUserControl.gridView;
             var selectedRows = gridView.GetSelectedRows();
-            foreach (var item in selectedRows)
+            foreach (var item in selectedRows.OrderByDescending(r => r))
             {
                 var currentRow = gridView.GetDataRow(item);
                 currentRow.SetField<int>("DataRowStatus", 1);
@@ -233,7 +233,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                             DealGridData(grid2DataTable, i, gridView);
                             var obj = gridView.GetRowCellValue(i, "SumPrice");
                             grid2DataTable.Rows[i]["*u*SumPrice"] = (null == obj) ? 0 : obj;
-                            decQuotationTypePrice += (null == obj) ? 0m : System.Convert.ToDecimal(obj);
+                            decQuotationTypePrice += (null == obj || obj is DBNull) ? 0m : System.Convert.ToDecimal(obj);
                         }
                         else
                         {
@@ -348,6 +348,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
 
                 gridView.LoadLayoutString(quoateType.QuoteResultHeaderName);
                 JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
+                jsSerializer.MaxJsonLength = Int32.MaxValue;
 
                 //报价汇总表
                 DataTable outPutDataTable = await _orderQuoteService.GetOrderQuoteResultAsync(orderId, quoateType, false);
@@ -594,7 +595,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
 
             var sv = ((BaseView)sender).GridControl.Views[0];
 
-            if (sv.Tag != null && !string.IsNullOrWhiteSpace(sv.Tag.ToString()))
+            if (sv.Tag != null && !string.IsNullOrWhiteSpace(sv.Tag.ToString()) && sv.Tag.ToString() != "\"[]\"")
             {
                 var quoteResultExtraFields2ViewModels1 = _jsonSerializer.Deserialize<List<QuoteResultExtraFields2ViewModel>>(sv.Tag.ToString());
 
@@ -647,7 +648,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
         {
             var sv = ((BaseView)sender).GridControl.Views[0];
 
-            if (sv.Tag != null && !string.IsNullOrWhiteSpace(sv.Tag.ToString()))
+            if (sv.Tag != null && !string.IsNullOrWhiteSpace(sv.Tag.ToString()) && sv.Tag.ToString() != "\"[]\"")
             {
                 var quoteResultExtraFields2ViewModelLists = _jsonSerializer.Deserialize<List<QuoteResultExtraFields2ViewModel>>(sv.Tag.ToString());
 
@@ -656,8 +657,8 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
                     if (e.Column.FieldName == "SumPrice")
                     {
                         // Convert.ToDecimal treats null as 0, so an empty SumPrice also shows red;
-                        // DBNull throws.
-                        if (Convert.ToDecimal(e.CellValue) == 0)
+                        // DBNull is treated the same way.
+                        if (e.CellValue is DBNull || Convert.ToDecimal(e.CellValue) == 0)
                         {
                             e.Appearance.BackColor = Color.Red;
                         }
