@@ -104,8 +104,10 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue
             {
                 AutoQuoteQueueDelegate.QuoteJobAction = null;
             }
-            // The job is stopped when the view goes away, so no more completion events are raised
-            // for it.
+            // The job is stopped and the polling thread ends when the view goes away, so no more
+            // completion events are raised for it.
+            _runningQuoteQueueStatus = false;
+            _resetQuoteQueueEvent.Set();
             await _scheduleCenter.StopJobAsync(_jobName, _jobGroup);
         }
 
@@ -425,12 +427,14 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue
         {
             btnStart.Enabled = false;
             barStop.Enabled = true;
-            // The first Start creates the polling thread. Later Starts only release the wait
-            // handle, so there is only ever one thread from this path.
-            if (_queueThread == null)
+            // The first Start, or one after the view's handle went away (which ends the polling
+            // thread), creates the polling thread. Later Starts only release the wait handle, so
+            // there is only ever one thread from this path.
+            _runningQuoteQueueStatus = true;
+            if (_queueThread == null || !_queueThread.IsAlive)
             {
-                _runningQuoteQueueStatus = true;
                 _queueThread = new Thread(async () => await BindQuoteQueueAsync());
+                _queueThread.IsBackground = true;
                 _queueThread.Start();
             }
             else
