@@ -502,8 +502,8 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
             }
             dtCopy.Columns.Add("DiscountRate", typeof(decimal));
 
-            DateTime dateMax = DateTime.Parse(DateTime.Now.Date.ToString("yyyy-MM-dd 00:00:00"));
-            DateTime dateMin = DateTime.Parse(DateTime.Now.Date.ToString("yyyy-MM-dd 23:59:59"));
+            DateTime dateMax = DateTime.Parse(DateTime.Now.Date.ToString("yyyy-MM-dd 23:59:59"));
+            DateTime dateMin = DateTime.Parse(DateTime.Now.Date.ToString("yyyy-MM-dd 00:00:00"));
 
             var pageMain = await _marketingDiscountsAppService.GetListAsync(new GetMarketingDiscountsInput()
             {
@@ -795,7 +795,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
                         {
                             var sum = gridView1.GetRowCellValue(i, "SumPrice");
 
-                            if (sum == null)
+                            if (sum is DBNull || sum == null)
                             {
                                 sumPriceData += 0;
                                 allSumPriceData += 0;
