@@ -83,7 +83,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
                                                 // Parsing HeaderExtraFields again gives the copy its
                                                 // own dictionary, so the material name written next
                                                 // does not overwrite the first entry's value.
-                                                var cloneItem = dtoElements.Where(e => e.Fields[te.ElementSource].ToString() == match.Fields[te.ElementSource].ToString() && e.Element.Id == match.Element.Id).Select(x => new { Fields = JsonConvert.DeserializeObject<Dictionary<string, object>>(x.Element.HeaderExtraFields), Element = x.Element, Element2 = x.Element }).ToList().FirstOrDefault();
+                                                var cloneItem = dtoElements.Where(e => e.Fields[te.ElementSource].ToString() == match.Fields[te.ElementSource].ToString() && e.Element.Id == match.Element.Id).Select(x => new { Fields = JsonConvert.DeserializeObject<Dictionary<string, object>>(x.Element.HeaderExtraFields), Element = CopyElement(x.Element), Element2 = x.Element }).ToList().FirstOrDefault();
                                                 cloneItem.Element.Id = Guid.NewGuid();
                                                 cloneItem.Fields[te.ElementSource] = s.Name;
                                                 finalMatches.Add(cloneItem);
@@ -121,6 +121,11 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteType.Services
                 }
             }
             return finalMatches;
+        }
+
+        private static T CopyElement<T>(T source)
+        {
+            return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(source));
         }
     }
 }
