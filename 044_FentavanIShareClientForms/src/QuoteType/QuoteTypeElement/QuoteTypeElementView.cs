@@ -514,7 +514,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteTypeElement
                     });
                     // SumPriceColCaption is parsed as a JSON object; a non-blank entry for a
                     // detail's FieldName replaces that detail's FieldCaption in the grid only.
-                    var jsonSum = JObject.Parse(_quoteSettingDto.SumPriceColCaption);
+                    var jsonSum = string.IsNullOrWhiteSpace(_quoteSettingDto.SumPriceColCaption) ? new JObject() : JObject.Parse(_quoteSettingDto.SumPriceColCaption);
                     foreach (var expDetailDto in setting.Items)
                     {
                         if (jsonSum.ContainsKey(expDetailDto.FieldName) && !string.IsNullOrWhiteSpace(jsonSum[expDetailDto.FieldName].ToString())) expDetailDto.FieldCaption = jsonSum[expDetailDto.FieldName].ToString();
