@@ -164,14 +164,14 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
                 return;
 
             // The dialog binds straight to the grid's row object, so edits land on that instance.
-            // The reload after saving replaces it with server data.
+            // The reload after saving or cancelling replaces it with server data.
             _reportSqlDialog.bindingSource1.DataSource = reportSql;
             if (_reportSqlDialog.ShowDialog() == DialogResult.OK)
             {
                 var input = _objectMapper.Map<ReportSqlModel, CreateOrEditStimulsoftReportSqlInput>(reportSql);
                 await _reportAppService.UpdateStimulsoftReportSqlAsync(input);
-                await InitSqlManager();
             }
+            await InitSqlManager();
         }
         private void InitPrinter()
         {
@@ -277,8 +277,8 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
         }
 
         /// <summary>
-        /// A double-click behaves like the Edit button: it edits the focused row in place and saves
-        /// through update.
+        /// A double-click behaves like the Edit button: it edits the focused row in place, saves
+        /// through update, and reloads after saving or cancelling.
         /// </summary>
         private async void gridView_DoubleClick(object sender, EventArgs e)
         {
@@ -291,8 +291,8 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
             {
                 var input = _objectMapper.Map<ReportSqlModel, CreateOrEditStimulsoftReportSqlInput>(reportSql);
                 await _reportAppService.UpdateStimulsoftReportSqlAsync(input);
-                await InitSqlManager();
             }
+            await InitSqlManager();
         }
     }
 }
