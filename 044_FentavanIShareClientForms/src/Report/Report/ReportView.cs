@@ -68,6 +68,7 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
             _pageConfigurationAppService = pageConfigurationAppService;
             _dialog = cUObjectDialog;
             this.InitializeComponent();
+            this.Disposed += ReportView_Disposed;
         }
 
         private void Language()
@@ -156,15 +157,15 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
                 return;
             }
 
-            // The focused row object itself is bound, so edits show up in the grid even when the
-            // dialog is cancelled, until the next Reload.
+            // The focused row object itself is bound, so edits land on it. The reload after saving
+            // or cancelling replaces it with server data.
             _dialog.bindingSource1.DataSource = model;
             if (_dialog.ShowDialog() == DialogResult.OK)
             {
                 var input = _objectMapper.Map<ReportModel, CreateOrEditStimulsoftReportInput>(model);
                 await _reportAppService.UpdateStimulsoftReportAsync(input);
-                await Reload();
             }
+            await Reload();
         }
 
         private async void gridControl_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
@@ -253,6 +254,12 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
             // designer save or close.
             StiDesigner.ClosedDesigner += StiDesigner_ClosedDesigner;
             StiDesigner.SavingReport += StiDesigner_SavingReport;
+        }
+
+        private void ReportView_Disposed(object sender, EventArgs e)
+        {
+            StiDesigner.ClosedDesigner -= StiDesigner_ClosedDesigner;
+            StiDesigner.SavingReport -= StiDesigner_SavingReport;
         }
 
         private async void StiDesigner_ClosedDesigner(object sender, EventArgs e)
