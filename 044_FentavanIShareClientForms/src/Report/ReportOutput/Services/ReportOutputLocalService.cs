@@ -123,7 +123,7 @@ namespace Fentavan.iShare.Client.Forms.Report.ReportOutput.Services
 
                                 //檔案匯出
                                 report.Render();
-                                report.ExportDocument(GetExportFormate(child.OutputType), xlsFileName, GetExportSettingAsync(child.OutputType));
+                                report.ExportDocument(GetExportFormate(child.OutputType.Split("|")[0]), xlsFileName, GetExportSettingAsync(child.OutputType.Split("|")[0]));
 
                                 //開啟檔案匯出存放位置
                                 if (!reportOutput.DisableOpenFileFolder)
