@@ -167,7 +167,9 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.Customers
         {
             // The layout is saved under the same route key that Init loads, so it applies the next
             // time the view opens.
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto() { RouteKey = "SalesOrder.Customers", Config = gridView.GetLayoutString() });
+            var layout = gridView.GetLayoutString();
+            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto() { RouteKey = "SalesOrder.Customers", Config = layout });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
@@ -184,6 +186,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.Customers
             // Deleting the stored configuration does not change the layout the grid is showing
             // now.
             await _pageConfigurationAppService.DeletePageConfigAsync("SalesOrder.Customers");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
     }
