@@ -6,6 +6,7 @@ using Fentavan.SalesOrder.Dealers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Volo.Abp.DependencyInjection;
@@ -21,6 +22,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.Dealers
         private IObjectMapper _objectMapper;
         private IIdentityRoleAppService _identityRoleAppService;
         private Guid _dealerId;
+        private List<Guid> _loadedRoleIds = new List<Guid>();
         public DealersRoleView()
         {
             InitializeComponent();
@@ -72,11 +74,13 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.Dealers
             // its default page size.
             var roles = await this._dealerAppService.GetRolesAsync(dealerId, new Volo.Abp.Application.Dtos.PagedAndSortedResultRequestDto());
             this.gridControl.DataSource = _objectMapper.Map<IReadOnlyList<DealerRoleDto>, BindingList<Fentavan.iShare.Client.Forms.SalesOrder.Dealers.ViewModel.DealerRoleModel>>(roles.Items); ;
+            this._loadedRoleIds = ((BindingList<DealerRoleModel>)this.gridControl.DataSource).Select(x => x.RoleId).ToList();
         }
 
         /// <summary>
         /// Fires when a row edit is committed, including the new-item row at the top. Each
-        /// committed row with a role is sent to the service as an add, and the list is then
+        /// committed row with a role is sent to the service as an add, a loaded role no longer
+        /// present in any row is removed, and the list is then
         /// reloaded so the grid reflects the stored roles.
         /// </summary>
         private async void gridView_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
@@ -88,6 +92,17 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.Dealers
             if (role == null || role.RoleId == Guid.Empty)
             {
                 return;
+            }
+            var rows = this.gridControl.DataSource as BindingList<DealerRoleModel>;
+            if (rows != null)
+            {
+                foreach (var oldRoleId in this._loadedRoleIds)
+                {
+                    if (!rows.Any(x => x.RoleId == oldRoleId))
+                    {
+                        await this._dealerAppService.RemoveRoleAsync(this._dealerId, oldRoleId);
+                    }
+                }
             }
             await this._dealerAppService.AddRolesAsync(this._dealerId, new DealerRoleInput()
             {
