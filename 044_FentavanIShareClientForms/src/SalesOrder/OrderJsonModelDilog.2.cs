@@ -65,7 +65,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder
                 tX = Math.Cos((Math.PI / 180) * orx) * tmpY;
                 tZ = Math.Sin((Math.PI / 180) * orx) * tmpY;
                 tX -= Math.Sin((Math.PI / 180) * orx) * tmpZ;
-                tZ -= Math.Cos((Math.PI / 180) * orx) * tmpZ;
+                tZ += Math.Cos((Math.PI / 180) * orx) * tmpZ;
 
                 tmpY = tX;
                 tmpZ = tZ;
