@@ -90,9 +90,8 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
                             var ImageComboBoxEdit=itemLayoutControlItemLayoutControlItem.Control as ImageComboBoxEdit;
                             // Enum item text is translated only for data-bound editors. The key
                             // uses the first binding's field and the item value:
-                            // moduleName::Enum:Field:Value. L must not be null when moduleName is
-                            // set.
-                            if (ImageComboBoxEdit != null && !string.IsNullOrWhiteSpace(moduleName) && ImageComboBoxEdit.DataBindings.Count>0)
+                            // moduleName::Enum:Field:Value.
+                            if (ImageComboBoxEdit != null && L != null && !string.IsNullOrWhiteSpace(moduleName) && ImageComboBoxEdit.DataBindings.Count>0)
                             {                                
                                 foreach (DevExpress.XtraEditors.Controls.ImageComboBoxItem item2 in (System.Collections.CollectionBase)ImageComboBoxEdit.Properties.Items)
                                 {
@@ -119,8 +118,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
 
                         var itemTabbedControlGroup2 = itemLayoutControlItem as TabbedControlGroup;
                         // Tab keys are moduleName + "Tab:" + CustomizationFormText, with no "::".
-                        // L must not be null when moduleName is set.
-                        if (itemTabbedControlGroup2 != null && itemTabbedControlGroup2.TabPages.Count > 0 && !string.IsNullOrWhiteSpace(moduleName))
+                        if (itemTabbedControlGroup2 != null && itemTabbedControlGroup2.TabPages.Count > 0 && L != null && !string.IsNullOrWhiteSpace(moduleName))
                         {
                             foreach (LayoutControlGroup item3 in (System.Collections.CollectionBase)itemTabbedControlGroup2.TabPages)
                             {
@@ -135,7 +133,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
                         var itemLayoutControlGroup2 = itemLayoutControlItem as LayoutControlGroup;
                         // Applies to every group, including Root, with the same key and restore
                         // rule as tab pages.
-                        if (itemLayoutControlGroup2 != null && !string.IsNullOrWhiteSpace(moduleName))
+                        if (itemLayoutControlGroup2 != null && L != null && !string.IsNullOrWhiteSpace(moduleName))
                         {
                             var formText = itemLayoutControlGroup2.CustomizationFormText;
                             itemLayoutControlGroup2.Text = L[moduleName + "Tab:" + itemLayoutControlGroup2.CustomizationFormText];
