@@ -91,7 +91,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
         /// <summary>
         /// Keys are "module::name" or "module::module2:name" for items and labels, and
         /// "module::Tab:&lt;CustomizationFormText&gt;" for groups. Captions change only when a
-        /// module name is given. Item and label captions also need L.
+        /// module name and L are given.
         /// </summary>
         private static void ExLayoutControl(ILocalizationConfiguration L, string moduleName, string moduleName2, bool isEnableLayoutControlItemSpacing, LayoutControl dataLayoutControl)
         {
@@ -150,7 +150,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
                 }
 
                 if (item is TabbedControlGroup tabbed && tabbed.TabPages.Count > 0
-                    && string.IsNullOrWhiteSpace(moduleName) == false)
+                    && L != null && string.IsNullOrWhiteSpace(moduleName) == false)
                 {
                     foreach (LayoutControlGroup group in tabbed.TabPages)
                     {
@@ -160,7 +160,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
                     }
                 }
 
-                if (item is LayoutControlGroup group1 && string.IsNullOrWhiteSpace(moduleName) == false)
+                if (item is LayoutControlGroup group1 && L != null && string.IsNullOrWhiteSpace(moduleName) == false)
                 {
                     var cafText = group1.CustomizationFormText;
                     group1.Text = (string)L[moduleName + "::Tab:" + group1.CustomizationFormText];
@@ -220,7 +220,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
             // Each option's description uses the key "module::Enum:<bound field>:<value>". The
             // editor must have at least one data binding, and the first binding names the field.
             if (layoutControlItem?.Control is ImageComboBoxEdit imageComboBoxEdit &&
-                 string.IsNullOrWhiteSpace(moduleName) == false)
+                 L != null && string.IsNullOrWhiteSpace(moduleName) == false)
             {
                 foreach (ImageComboBoxItem item in imageComboBoxEdit.Properties.Items)
                 {
