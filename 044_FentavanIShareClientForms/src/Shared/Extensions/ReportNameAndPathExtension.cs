@@ -39,7 +39,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Extensions
                     {
                         if (table.Data is DataTable dataTable)
                         {
-                            if (dataTable.Columns.Contains(item))
+                            if (dataTable.Columns.Contains(item) && dataTable.Rows.Count > 0)
                             {
                                 // Once a placeholder is replaced, later tables with the same
                                 // column find nothing left to replace.
