@@ -23,6 +23,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Helpers
             try
             {
                 string[] filenames = Directory.GetFiles(filesPath);
+                List<string> addedFiles = new List<string>();
                 // The zip is created, and any existing file replaced, before any matching file is
                 // known, so the archive can be empty.
                 using (ZipOutputStream s = new ZipOutputStream(File.Create(zipFilePath)))
@@ -49,13 +50,16 @@ namespace Fentavan.iShare.Client.Forms.Shared.Helpers
                                     s.Write(buffer, 0, sourceBytes);
                                 } while (sourceBytes > 0);
                             }
-                            // Each source file is deleted right after it is added, so if a later
-                            // step fails, the deleted files exist only inside the partial archive.
-                            File.Delete(file);
+                            // Each source file is deleted only after the whole archive is finished.
+                            addedFiles.Add(file);
                         }
                     }
                     s.Finish();
                     s.Close();
+                    foreach (string added in addedFiles)
+                    {
+                        File.Delete(added);
+                    }
                 }
             }
             catch (Exception ex)
@@ -86,11 +90,10 @@ namespace Fentavan.iShare.Client.Forms.Shared.Helpers
                     Directory.CreateDirectory(directoryName);
                     if (fileName != string.Empty)
                     {
-                        // The first zero-size entry stops the whole extraction, and later entries
-                        // are not extracted. An empty file counts as well.
-                        if (theEntry.CompressedSize == 0) //如果是空文件夹则跳出  
+                        // Folder entries are skipped, and extraction goes on with later entries.
+                        if (theEntry.IsDirectory) //如果是空文件夹则跳出  
                         {
-                            break;
+                            continue;
                         }
                         string entryPath = unzippath + "\\" + theEntry.Name;
                         // Entries whose paths resolve outside the target, such as "../x", are
