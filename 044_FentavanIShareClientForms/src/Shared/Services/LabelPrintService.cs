@@ -96,9 +96,8 @@ namespace Fentavan.iShare.Client.Forms.Shared.Services
                         using (MemoryStream stream = new MemoryStream())
                         {
                             exportSettings.PageRange.CurrentPage = i;
-                            // The export is always rendered as PNG. The format argument affects
-                            // only the file extension, so a JPEG extension can be put on PNG
-                            // bytes.
+                            // The export is rendered as PNG and then saved in the image format
+                            // that matches the requested export format.
                             mReport.ExportDocument(StiExportFormat.ImagePng, stream, exportSettings);
                             using (Bitmap bitmap = new Bitmap(stream))
                             {
@@ -120,7 +119,7 @@ namespace Fentavan.iShare.Client.Forms.Shared.Services
                                         string outputFullPath = Path.Combine(locationPath, $"{fileFullName}{StiExportFormatExtension.GetFileExtension(stiExportFormat)}");//输出文件名称	
                                         // An existing file is overwritten. Rows with the same
                                         // field value leave only the last image.
-                                        finalBitmap.Save(outputFullPath);
+                                        finalBitmap.Save(outputFullPath, GetImageFormat(stiExportFormat));
                                     }
                                 }
                             }
@@ -131,6 +130,17 @@ namespace Fentavan.iShare.Client.Forms.Shared.Services
             else
             {
                 XtraMessageBox.Show(outputOperationResult.Message);
+            }
+        }
+        private static ImageFormat GetImageFormat(StiExportFormat format)
+        {
+            switch (format)
+            {
+                case StiExportFormat.ImageJpeg: return ImageFormat.Jpeg;
+                case StiExportFormat.ImageGif: return ImageFormat.Gif;
+                case StiExportFormat.ImageBmp: return ImageFormat.Bmp;
+                case StiExportFormat.ImageTiff: return ImageFormat.Tiff;
+                default: return ImageFormat.Png;
             }
         }
         /// <summary>
