@@ -179,11 +179,14 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                     }
                     // PreviousParent still points at the old order here, because DetailDataBind
                     // has not run yet. That makes it the order whose items were just saved.
-                    var input = new GetAfterSalesOrdersInput
+                    if (PreviousParent != null)
                     {
-                        AfterSalesOrderNo = PreviousParent.AfterSalesOrderNo
-                    };
-                    await _afterSalesOrdersAppService.UpdateAfterOrderAsync(input);
+                        var input = new GetAfterSalesOrdersInput
+                        {
+                            AfterSalesOrderNo = PreviousParent.AfterSalesOrderNo
+                        };
+                        await _afterSalesOrdersAppService.UpdateAfterOrderAsync(input);
+                    }
                 }
 
                 // The change lists are cleared after both Yes and No. Choosing No discards the
@@ -250,8 +253,8 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                 if (PreviousParent != row)
                 {
                     gridControl3.DataSource = null;
-                    RefreshViewModel(row);
                     PreviousParent = row;
+                    RefreshViewModel(row);
                 }
 
                 var detailQuery = new GetAfterSalesOrderDetailsInput()
@@ -288,8 +291,8 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                 if (PreviousParent != tempPreviousParent)
                 {
                     gridControl3.DataSource = null;
-                    RefreshViewModel(tempPreviousParent);
                     PreviousParent = tempPreviousParent;
+                    RefreshViewModel(tempPreviousParent);
                 }
 
             
@@ -332,6 +335,11 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                 AfterSalesOrderId = p.Id
             };
             var judgments = await _afterSalesOrderJudgmentsAppService.GetListAsync(judgmentQuery);
+
+            if (PreviousParent != p)
+            {
+                return;
+            }
 
             var items = judgments.Items.Select(s => s.AfterSalesOrderJudgment).ToList();
             gridControl3.DataSource = _objectMapper
@@ -378,7 +386,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
             }
             catch (Exception ex)
             {
-                throw ex;
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
