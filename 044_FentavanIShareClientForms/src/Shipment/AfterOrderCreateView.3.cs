@@ -368,7 +368,7 @@ MessageBoxButtons.YesNo) != DialogResult.Yes)
 
         private void gridView1_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            if (e.Column.FieldName == "AuditName")
+            if (e.Column.FieldName == "AuditName" && e.ListSourceRowIndex >= 0)
             {
                 //treeList1
                 var list = treeList1.DataSource as List<AfterSalesOrderDetailViewModel>;
@@ -382,7 +382,7 @@ MessageBoxButtons.YesNo) != DialogResult.Yes)
 
         private void gridView2_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            if (e.Column.FieldName == "AuditName")
+            if (e.Column.FieldName == "AuditName" && e.ListSourceRowIndex >= 0)
             {
                 //treeList1
                 var list = treeList1.DataSource as List<AfterSalesOrderDetailViewModel>;
@@ -443,10 +443,10 @@ MessageBoxButtons.YesNo) != DialogResult.Yes)
                 }
                 catch (Exception ex)
                 {
-                    // Rethrowing from an async void handler sends the exception to the UI
-                    // synchronisation context, and the finally block still closes the overlay
-                    // first.
-                    throw ex;
+                    // The failure is shown and nothing more is done; the finally block still
+                    // closes the overlay.
+                    XtraMessageBox.Show(ex.Message);
+                    return;
                 }
                 finally
                 {
