@@ -61,6 +61,8 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                 isHandlerAuditCheck = true;
             }
             var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
+            try
+            {
             //创建售后单
             CreateAfterOrdersInput input = new CreateAfterOrdersInput();
             var settingDto = await _splitOrderSettingsAppService.GetAsync();
@@ -166,12 +168,14 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                     _logFile.WritePackageLogsFile("1.售后单创建", true);
                     foreach (var order in orders)
                     {
-                        foreach (var detail in details.Where(c => c.OrderId == order.OrderId).ToList())
+                        var orderBarcodes = result.ReturnOrderBarcodes.Where(c => c.OrderId == order.NewOrderId).ToList();
+                        var orderDetails = details.Where(c => c.OrderId == order.OrderId).ToList();
+                        foreach (var detail in orderDetails)
                         {
                             detail.NewOrderId = order.NewOrderId;
-                            // Only the first returned barcode for the new order is used. Every
-                            // detail of that order gets the same new barcode values.
-                            var barcodes = result.ReturnOrderBarcodes.Where(c => c.OrderId == order.NewOrderId).FirstOrDefault();
+                            // Each detail of the order is paired with the returned barcode at the
+                            // same position for the new order.
+                            var barcodes = orderBarcodes.ElementAtOrDefault(orderDetails.IndexOf(detail));
                             if (barcodes != null)
                             {
                                 // If the server generated the barcodes, they are used as returned.
@@ -271,6 +275,12 @@ namespace Fentavan.iShare.Client.Forms.Shipment
             }
             else
             {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(L["iShare::ExceptionInformation"] + L[ex.Message]);
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
             }
         }
