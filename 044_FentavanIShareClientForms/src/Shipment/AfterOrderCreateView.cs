@@ -277,8 +277,8 @@ namespace Fentavan.iShare.Client.Forms.Shipment
 
             btnEditDetail.InitImageAndLanguage("Shipment::Permission:EditDetail", L);
             // Edit Detail visibility is decided by the policy named
-            // "AfterSales.AfterOrderCreate.Append".
-            btnEditDetail.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("AfterSales.AfterOrderCreate.Append")
+            // "AfterSales.AfterOrderCreate.EditDetail".
+            btnEditDetail.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("AfterSales.AfterOrderCreate.EditDetail")
                 ? BarItemVisibility.Always
                 : BarItemVisibility.Never;
 
