@@ -85,8 +85,15 @@ namespace Fentavan.iShare.Client.Forms.Shipment
             // drop-down as well.
             PlanDeliveryDateDateEdit.Properties.VistaEditTime = DevExpress.Utils.DefaultBoolean.True;
             InitComBox();
-            await InitUserList();
-            // This runs only after the user list has loaded. Opened at any time on a given day, it
+            try
+            {
+                await InitUserList();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
+            // This runs only after the user list load has finished. Opened at any time on a given day, it
             // yields the next day at 00:00:00. It is set through Text, so the date mask parses it
             // and the binding carries it to PlanDeliveryDate.
             PlanDeliveryDateDateEdit.Text = DateTime.Now.Date.AddDays(1).ToString("yyyy-MM-dd");
