@@ -489,7 +489,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment.DispatchVehicles
                     else if (!this.First)
                     {
                         var model = this.bindingSource.DataSource as DispatchVehicleViewModel;
-                        model.Freight = items.FirstOrDefault().Freight.Value;
+                        model.Freight = items.FirstOrDefault().Freight.GetValueOrDefault();
                         this.txtFreight.Text = model.Freight.ToString();
                     }
 
