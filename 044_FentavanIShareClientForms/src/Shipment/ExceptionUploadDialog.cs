@@ -150,9 +150,9 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                         else
                         {
                             // For non-image tiles, the descriptor goes in the Tag and the
-                            // description is empty. The click handler later uses that descriptor
+                            // description holds the URL. The click handler later uses that descriptor
                             // to download by id.
-                            GalleryItem galleryItem = new GalleryItem(null, Path.GetFileName(fileName), "") 
+                            GalleryItem galleryItem = new GalleryItem(null, Path.GetFileName(fileName), url) 
                             {
                                 Tag=uploadResult
                             };
