@@ -208,7 +208,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
             }catch(Exception ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
-                throw;
+                return;
             }
             await Reload();
         }
