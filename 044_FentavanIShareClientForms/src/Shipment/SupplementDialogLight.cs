@@ -145,7 +145,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                     Remark = _afterSalesOrder.Remark,
                     JudgmentFile = _afterSalesOrder.JudgmentFile,
                     OrderTypeName = cbOrderType.EditValue.ToString(),
-                    DeliveryDate = SecondDeliveryDateDateEdit.EditValue as DateTime? ?? DateTime.Now,
+                    DeliveryDate = DeliveryDateDateEdit.EditValue as DateTime? ?? SecondDeliveryDateDateEdit.EditValue as DateTime? ?? DateTime.Now,
                     SecondDeliveryDate = SecondDeliveryDateDateEdit.EditValue as DateTime? ?? DateTime.Now,
                     SalesOrderReturnOrderCnts = _objectMapper.Map<List<AfterSalesOrderDetailDto>, List<SalesOrderReturnOrderCnt>>(_afterSalesOrderOrders),
                     SalesOrderReturnOrders = _objectMapper.Map<List<AfterSalesOrderItemDetailDto>, List<SalesOrderReturnOrder>>(_afterSalesOrderDetails)
@@ -233,7 +233,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
                 // fields changed by the earlier steps are not overwritten.
                 var dto = await _afterSalesOrdersAppService.GetAsync(_afterSalesOrder.Id);
                 var updateDto = _objectMapper.Map<AfterSalesOrderDto, AfterSalesOrderUpdateDto>(dto);
-                updateDto.DeliveryDate = SecondDeliveryDateDateEdit.EditValue as DateTime?;
+                updateDto.DeliveryDate = DeliveryDateDateEdit.EditValue as DateTime? ?? SecondDeliveryDateDateEdit.EditValue as DateTime?;
                 updateDto.SecondDeliveryDate = SecondDeliveryDateDateEdit.EditValue as DateTime?;
                 await _afterSalesOrdersAppService.UpdateAsync(dto.Id, updateDto);
                 _logFile.WritePackageLogsFile("7.更新售后单交货期");
