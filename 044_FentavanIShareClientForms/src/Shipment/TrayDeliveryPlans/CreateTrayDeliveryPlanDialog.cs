@@ -151,9 +151,9 @@ namespace Fentavan.iShare.Client.Forms.Shipment.TrayDeliveryPlans
 
             TrayDeliveryPlanViewModel model1 = bindingSource.DataSource as TrayDeliveryPlanViewModel;
 
-            // The car type lookup has no data binding, so its display text is copied into the view
-            // model by hand.
-            model1.CarType = CarTypeTextEdit.Text;
+            // The car type lookup has no data binding, so the enum name of the selected item is
+            // copied into the view model by hand.
+            model1.CarType = CarTypeTextEdit.ItemIndex >= 0 ? Enum.GetNames(typeof(TrayDeliveryPlanCarType))[CarTypeTextEdit.ItemIndex] : CarTypeTextEdit.Text;
             try
             {
                 var input = new CreateTrayDeliverPlayInput();
