@@ -172,7 +172,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     isSuccess = (data1?.TotalCount ?? 0) == 0;
 
                     //关闭窗口
-                    this.DialogResult = DialogResult.OK;
+                    if (!isSuccess)
+                    {
+                        this.DialogResult = DialogResult.OK;
+                    }
                 }
                 finally
                 {
@@ -184,6 +187,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 {
                     XtraMessageBox.Show(L["SplitOrder::ChangeToRemedyOrder:Error"]);
                 }
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
             }
             finally
             {
