@@ -68,7 +68,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                 var result = _objectMapper.Map<List<OrderItemDetailDto>, List<DisplayMprViewModel>>(data);
                 // Rows are listed in CncBarcode1 order; setting the source raises
                 // gridView_DataSourceChanged, which relabels the columns.
-                gridControl.DataSource = result.OrderBy(x => x.CncBarcode1);
+                gridControl.DataSource = result.OrderBy(x => x.CncBarcode1).ToList();
                 gridView.LoadLayoutString("");
             }
         }
@@ -108,7 +108,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             var position = gridView.GetFocusedRow() as DisplayMprViewModel;
             // Nothing is drawn until a row is focused and the import settings exist; until then
             // the pictures keep their last image.
-            if (position == null || _splitOrderSettingDto.ImportOrderSettingDto == null)
+            if (position == null || _splitOrderSettingDto?.ImportOrderSettingDto == null)
             {
                 return;
             }
