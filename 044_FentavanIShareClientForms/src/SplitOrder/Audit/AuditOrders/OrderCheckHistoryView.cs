@@ -303,10 +303,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     var resultFuzzList = resultList.Items.ToList();
                     int totals = (int)resultList.TotalCount;
                     // The fuzzy query is not paged by the server, so the page is cut out of the
-                    // full result here. Integer division gives the last page index that is fully
-                    // reachable: with PageSize 20 and 45 matches, 45 / 20 = 2, so PageIndex 3
-                    // falls back to page 1.
-                    if (totals / _page.PageSize < _page.PageIndex)
+                    // full result here. Rounding up gives the last page index that holds any
+                    // match: with PageSize 20 and 45 matches, page 3 holds rows 41 to 45, so
+                    // PageIndex 4 or more falls back to page 1.
+                    if ((totals + _page.PageSize - 1) / _page.PageSize < _page.PageIndex)
                     {
                         // Going back to the first page and keeping the first PageSize rows. With
                         // 45 matches and PageSize 20, RemoveRange(20, 25) leaves rows 1 to 20.
@@ -329,11 +329,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                         {
                             resultFuzzList.RemoveRange(startPageSize, (totals - startPageSize));
                         }
-                        // After the first cut the list holds pages 1 to PageIndex, so removing all
-                        // but the last PageSize rows leaves only the requested page.
+                        // After the first cut the list holds pages 1 to PageIndex, so removing the
+                        // rows of the earlier pages leaves only the requested page.
                         if (resultFuzzList.Count > _page.PageSize)
                         {
-                            resultFuzzList.RemoveRange(0, (resultFuzzList.Count - _page.PageSize));
+                            resultFuzzList.RemoveRange(0, (_page.PageSize * (_page.PageIndex - 1)));
                         }
                     }
                     gridControl.DataSource = _objectMapper.Map<IReadOnlyList<OrderDto>, IReadOnlyList<OrderViewModel>>(resultFuzzList);
