@@ -114,16 +114,17 @@ public partial class AuditingSettingControl : DevExpress.XtraEditors.XtraUserCon
         checkEdit_IsPreOccupancyOfMaterials.EditValue = model.IsPreOccupancyOfMaterials;
         edtProhibitPassLevel.EditValue = model.ProhibitPassLevel;
         chkIsAllowOnlyReworkWorkpiece.EditValue = model.IsAllowOnlyReworkWorkpiece;
-        // DeserializeObject returns null when the stored JSON is null, empty or the literal null.
-        // The fallback below keeps the grid bound to a real list that rows can be added to.
-        _imorderPaths = JsonConvert.DeserializeObject< BindingList<AuditingSettingControl.ImorderPath>>(model.ImorderPaths);
+        // DeserializeObject returns null when the stored JSON is empty or the literal null; a null
+        // value is read as empty, since DeserializeObject throws on null. The fallback below keeps
+        // the grid bound to a real list that rows can be added to.
+        _imorderPaths = JsonConvert.DeserializeObject< BindingList<AuditingSettingControl.ImorderPath>>(model.ImorderPaths ?? "");
         if (_imorderPaths == null)
         {
             _imorderPaths = new BindingList<AuditingSettingControl.ImorderPath>();
         }
         // Same rule as the import paths. A missing filter list becomes an empty list, which is
         // saved back as "[]".
-        _partNameFilter = JsonConvert.DeserializeObject< BindingList<AuditingSettingControl.FilterSet>>(model.PartNameFilter);
+        _partNameFilter = JsonConvert.DeserializeObject< BindingList<AuditingSettingControl.FilterSet>>(model.PartNameFilter ?? "");
         if (_partNameFilter == null)
         {
             _partNameFilter = new BindingList<AuditingSettingControl.FilterSet>();
@@ -160,6 +161,8 @@ public partial class AuditingSettingControl : DevExpress.XtraEditors.XtraUserCon
         // The overlay covers the control while the read and update run, so the form cannot be
         // edited mid-save.
         var waitForm = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
+        try
+        {
         
         // The stored settings are read again so that fields this panel does not edit
         // (IgnoreDrillDiameter, DefaultRejectType, InitiativeFilter, PassiveFilter,
@@ -202,8 +205,20 @@ public partial class AuditingSettingControl : DevExpress.XtraEditors.XtraUserCon
         });
         
         ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"],L["iShare::Notification"]);
-        
-        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(waitForm);
+        }
+        catch (Exception ex)
+        {
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(waitForm);
+            waitForm = null;
+            DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+        }
+        finally
+        {
+            if (waitForm != null)
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(waitForm);
+            }
+        }
     }
     
     /// <summary>
