@@ -280,7 +280,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Controls
                 // _dataSource is indexed by ListSourceRowIndex, so it must be the same list that
                 // was bound to gridControl.
                 var o = _dataSource[e.ListSourceRowIndex].OrderItemDetail;
-                if (o.Discriminator == "AssemblyEntity")
+                if (o != null && o.Discriminator == "AssemblyEntity")
                 {
                     // The cell shows only the count of rework-flagged hardware for the assembly.
                     // An Assembly_Id with no entries sums to 0 rather than failing, because
@@ -310,8 +310,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Controls
                 }
                 // Error level overrides the plain message colour. Level 1 paints _colorMessage1
                 // and level 2 paints _colorMessage2, whether or not the message text is empty.
-                if(row.OrderItemDetail.ErrorLevel == 1) e.Appearance.BackColor= _colorMessage1;
-                if(row.OrderItemDetail.ErrorLevel == 2) e.Appearance.BackColor= _colorMessage2;
+                if(row.OrderItemDetail?.ErrorLevel == 1) e.Appearance.BackColor= _colorMessage1;
+                if(row.OrderItemDetail?.ErrorLevel == 2) e.Appearance.BackColor= _colorMessage2;
             }
 
             if (e.Column.FieldName == "OrderItemDetail.ConnectionStatus")
@@ -377,7 +377,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Controls
 
             // A field that has any import history for this row's barcode is coloured as modified,
             // on top of the session edits recorded in _modifiedDict.
-            if (_histories != null)
+            if (_histories != null && row.OrderItemDetail != null)
             {
                 if (_histories[row.OrderItemDetail.Barcode].Where(w => e.Column.FieldName == w.FieldName).Count() > 0)
                 {
@@ -564,6 +564,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Controls
             if (info.InRowCell)
             {
                 var row = gridView.GetRow(info.RowHandle) as OrderItemWithNavigationPropertiesDto;
+                if (row?.OrderItemDetail == null) return;
                 List<AuditOrderHistoryDto> detaiList = _histories[row.OrderItemDetail.Barcode].Where(w => w.FieldName == info.Column.FieldName)?.ToList();
                 DateTime temp = DateTime.Now;
                 // Newest first: b is compared to a, so the list is sorted descending. An entry
