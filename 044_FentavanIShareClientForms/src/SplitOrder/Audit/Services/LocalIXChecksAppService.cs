@@ -1184,8 +1184,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
                     var pVector3 = pMatrix.Origin - matrixA.Origin;
                     var nVector3 = (Matrix.Translation(tranDirectionDict[tranDirection][1]) * matrixA).Origin - matrixA.Origin;
                     var result = this.DisConvexSweep(world, pVector3, nVector3, partA, partB);
-                    // DisConvexSweep returns null when no sweep hits partB, so this line needs at
-                    // least one hit.
+                    // DisConvexSweep returns null when no sweep hits partB; such a pair is not
+                    // compared.
+                    if (result == null)
+                        return false;
                     distance = result.Distance;
                     if (operType == "minCollisionMove")
                         operFlag = result.Cross;
@@ -1272,9 +1274,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
             // taken away from it.
             if (parentLogicType == "NOT")
             {
-                // Selects the OrderItemDetail arrays of all items; each token is cast to JObject
-                // to read its Id.
-                var itemDetailIds = ((Newtonsoft.Json.Linq.JToken)checkObj).SelectTokens("OrderItem.OrderItemDetail").ToList();
+                // Selects every detail of all items; each token is cast to JObject to read its
+                // Id.
+                var itemDetailIds = ((Newtonsoft.Json.Linq.JToken)checkObj).SelectTokens("OrderItem[*].OrderItemDetail[*]").ToList();
                 foreach (var itemDetail in itemDetailIds)
                 {
                     itemIds.Add(GetEntityId((Newtonsoft.Json.Linq.JObject)itemDetail));
