@@ -58,9 +58,16 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
             groove.y2 = end.Y;
             groove.z2 = end.Z;
 
-            // The rectangle runs along X from the smaller end X, centred on the start Y; only its
-            // length lies along X, whatever the direction.
-            path.AddRect(SKRect.Create(origin.X > end.X ? end.X : origin.X, origin.Y - width / 2, length, width));
+            // The rectangle runs from the start to the end point, with its width along the groove's
+            // rotated local Y axis, so it matches the collision box footprint.
+            var side = Vector3.TransformNormal(new Vector3(0, 1, 0), imsource) * (width / 2);
+            path.AddPoly(new[]
+            {
+                new SKPoint(origin.X - side.X, origin.Y - side.Y),
+                new SKPoint(end.X - side.X, end.Y - side.Y),
+                new SKPoint(end.X + side.X, end.Y + side.Y),
+                new SKPoint(origin.X + side.X, origin.Y + side.Y)
+            }, true);
 
             CollisionWorld world = this.world;
             // The collision world is shared, so adding objects is serialised by locking on it.
