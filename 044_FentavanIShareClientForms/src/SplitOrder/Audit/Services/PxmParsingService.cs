@@ -64,7 +64,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
                 {
                     var bulge = float.Parse(itemNode.Attributes["bulge"].Value);
                     var radius = GetRadius(startSKPoint.X, startSKPoint.Y, endSKPoint.X, endSKPoint.Y, bulge, out var compensationDiameterX, out var compensationDiameterY);
-                    path.ArcTo((float)radius, (float)radius, 0, SKPathArcSize.Small, bulge > 0 ? SKPathDirection.Clockwise : SKPathDirection.CounterClockwise, endSKPoint.X, endSKPoint.Y);
+                    path.ArcTo((float)radius, (float)radius, 0, Math.Abs(bulge) > 1 ? SKPathArcSize.Large : SKPathArcSize.Small, bulge > 0 ? SKPathDirection.Clockwise : SKPathDirection.CounterClockwise, endSKPoint.X, endSKPoint.Y);
                 }
 
                 // The next segment's chord starts at this end point, so the arc radius uses the
