@@ -580,7 +580,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
         }
         private async void gridView_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
-            var rowHandle = gridView.GetSelectedRows();
+            var rowHandle = gridView.GetSelectedRows().Where(w => !gridView.IsGroupRow(w)).ToArray();
             btnAudit.Enabled = barAssign.Enabled = btnReject.Enabled = barTransfer.Enabled = true;
             if (rowHandle.Length == 0)
             {
@@ -669,7 +669,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
         /// <param name="e"></param>
         private async void btnReject_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var gridViewSelectRow = gridView.GetSelectedRows();
+            var gridViewSelectRow = gridView.GetSelectedRows().Where(s => !gridView.IsGroupRow(s)).ToArray();
             if (gridViewSelectRow.Length == 0)
             {
                 return;
@@ -782,7 +782,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
 
         private async void btnDelete_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var ids = gridView.GetSelectedRows().Select(s => (gridView.GetRow(s) as OrderViewModel).OrderId).ToArray();
+            var ids = gridView.GetSelectedRows().Where(s => !gridView.IsGroupRow(s)).Select(s => (gridView.GetRow(s) as OrderViewModel).OrderId).ToArray();
             if (ids.Length == 0)
             {
                 return;
@@ -790,7 +790,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
             // Any selected row with status -3 blocks the whole delete, and the blocked order ids
             // are listed to the user. Otherwise all selected ids are deleted after one
             // confirmation.
-            var auditedOrderIds = gridView.GetSelectedRows().Select(s => gridView.GetRow(s) as OrderViewModel).Where(w => (int)w.AuditStatus == -3).Select(s => s.OrderId).ToArray();
+            var auditedOrderIds = gridView.GetSelectedRows().Where(s => !gridView.IsGroupRow(s)).Select(s => gridView.GetRow(s) as OrderViewModel).Where(w => (int)w.AuditStatus == -3).Select(s => s.OrderId).ToArray();
             if (auditedOrderIds.Length > 0)
             {
                 XtraMessageBox.Show(L["SplitOrder::AuditedCannotBeDeleted"] + "\n" + string.Join("\n", auditedOrderIds));
@@ -811,7 +811,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
             var handle = SplashScreenManager.ShowOverlayForm(this);
             // Assign and transfer both call AssignAsync with the selected rows' Id, not OrderId.
             // Their difference lies only in which statuses enable each button.
-            await _auditOrderAppService.AssignAsync(gridView.GetSelectedRows().Select(s => (gridView.GetRow(s) as OrderViewModel).Id).ToArray(), barAssign.EditValue.ToString());
+            await _auditOrderAppService.AssignAsync(gridView.GetSelectedRows().Where(s => !gridView.IsGroupRow(s)).Select(s => (gridView.GetRow(s) as OrderViewModel).Id).ToArray(), barAssign.EditValue.ToString());
             SplashScreenManager.CloseOverlayForm(handle);
             XtraMessageBox.Show(L["SplitOrder::Audit:AssignSuccessfully"]);
             await Reload();
@@ -824,7 +824,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
         {
             if (barTransfer.EditValue == null) return;
             var handle = SplashScreenManager.ShowOverlayForm(this);
-            await _auditOrderAppService.AssignAsync(gridView.GetSelectedRows().Select(s => (gridView.GetRow(s) as OrderViewModel).Id).ToArray(), barTransfer.EditValue.ToString());
+            await _auditOrderAppService.AssignAsync(gridView.GetSelectedRows().Where(s => !gridView.IsGroupRow(s)).Select(s => (gridView.GetRow(s) as OrderViewModel).Id).ToArray(), barTransfer.EditValue.ToString());
             SplashScreenManager.CloseOverlayForm(handle);
             XtraMessageBox.Show(L["SplitOrder::Audit:TransferSuccessfully"]);
             await Reload();
@@ -889,7 +889,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
         /// <param name="e"></param>
         private async void btnReportExport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var rowHandles = gridView.GetSelectedRows();
+            var rowHandles = gridView.GetSelectedRows().Where(s => !gridView.IsGroupRow(s)).ToArray();
             if (rowHandles.Length == 0) return;
             var orderids = new List<string>();
             if (DevExpress.XtraEditors.XtraMessageBox.Show(L["iShare::IsExportReport"], L["iShare::Confirm"], MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -961,7 +961,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders
             try
             {
                 btnAddMaterialQueue.Enabled = false;
-                var curRows = gridView.GetSelectedRows();
+                var curRows = gridView.GetSelectedRows().Where(s => !gridView.IsGroupRow(s)).ToArray();
                 // An empty selection returns inside try, so finally still re-enables the button,
                 // closes the overlay and reloads.
                 if (curRows == null || curRows.Count() == 0) return;
