@@ -122,6 +122,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders.Jobs
                         {
                             var targeText = Path.Combine(_currentPath, txtFielName);
                             FileHelper.CopyFile(item.Key, targeText, true);
+                            FileHelper.DeleteFile(item.Key, false);
                         }
 
                         string serverName = "", dataBaseName = "", userName = "", password = "";
