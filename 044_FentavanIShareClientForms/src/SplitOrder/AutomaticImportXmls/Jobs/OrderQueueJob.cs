@@ -287,7 +287,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                             try
                             {
                                 var contentType = System.Web.MimeMapping.GetMimeMapping(xlsxFile);
-                                var stream = File.OpenRead(xlsxFile);
+                                using (var stream = File.OpenRead(xlsxFile))
+                                {
 
                                 var xml = await _importSplitOrderMappingsAppService.SplitOrderParsesAsync(_importSplitOrderMappingDtos[0].Id, new Volo.FileManagement.Files.CreateFileInputWithStream
                                 {
@@ -304,6 +305,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
 
                                 //处理xml文件到队列中
                                 await ProcessXmlOrJsonFileAsync(newXmlFile, ImportFileType.Excel);
+                                }
                             }
                             catch (Exception ex)
                             {
@@ -330,6 +332,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                                 //备份
                                 var backupXls = Path.Combine(_fileBackupPath, fileName);
                                 FileHelper.CopyFile(xlsxFile, backupXls, true);
+                                FileHelper.DeleteFile(xlsxFile);
                             }
                         }
                         else
@@ -715,16 +718,16 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls.Jobs
                 // folder.
                 var finishDir = Path.Combine(_finishPath, DateTime.Now.ToString("yyyy-MM-dd"));
                 DirectoryHelper.CreateDirectory(finishDir);
-                // The source name is built from OrderId and the ImportFileType enum name, and the
-                // copy is always named .xml. A file backed up under another name or extension is
-                // not found.
-                FileHelper.CopyFile(Path.Combine(_fileBackupPath, $"{viewModel.OrderId}.{viewModel.ImportFileType}"), Path.Combine(finishDir, $"{viewModel.OrderId}.xml"));
+                // The source name is built from OrderId and the ImportFileType name, with xlsx for
+                // spreadsheets, and the copy is always named .xml. A file backed up under another
+                // name or extension is not found.
+                FileHelper.CopyFile(Path.Combine(_fileBackupPath, $"{viewModel.OrderId}.{(viewModel.ImportFileType == ImportFileType.Excel ? "xlsx" : viewModel.ImportFileType.ToString())}"), Path.Combine(finishDir, $"{viewModel.OrderId}.xml"));
             }
             else
             {
                 var errorDir = Path.Combine(_errorPath, DateTime.Now.ToString("yyyy-MM-dd"));
                 DirectoryHelper.CreateDirectory(errorDir);
-                FileHelper.CopyFile(Path.Combine(_fileBackupPath, $"{viewModel.OrderId}.{viewModel.ImportFileType}"), Path.Combine(errorDir, $"{viewModel.OrderId}.xml"));
+                FileHelper.CopyFile(Path.Combine(_fileBackupPath, $"{viewModel.OrderId}.{(viewModel.ImportFileType == ImportFileType.Excel ? "xlsx" : viewModel.ImportFileType.ToString())}"), Path.Combine(errorDir, $"{viewModel.OrderId}.xml"));
             }
         }
 
