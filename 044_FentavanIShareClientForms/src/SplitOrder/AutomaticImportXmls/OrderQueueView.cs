@@ -318,6 +318,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
             this._version = await this._initWCCBindManager.GetIXVersionAsync();
             if (this._version is null)
             {
+                btnStart.Enabled = false;
                 return;
             }
             await InitDataBind();
@@ -534,7 +535,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
                     // The order id is inlined into a SQL filter string. Single quotes are doubled
                     // so an id such as O'1 becomes N'O''1'. A null id yields an empty name
                     // literal.
-                    var sql = await _importOrderAppService.GetProadminListAsync(new GetImportOrderInput() { FilterText = "Name= N'" + viewModel.OrderId?.Replace("'", "''") + "'" }.Paged(_page));
+                    var sql = await _importOrderAppService.GetProadminListAsync(new GetImportOrderInput() { FilterText = "Name= N'" + viewModel.OrderId?.Replace("'", "''") + "'" }.Paged(new Shared.Consts.PagedModel()));
                     var proadminList = await Shared.FreeSqlHelper.GetFreeSql(_version.GetDatabaseConnection).Ado.QueryAsync<SplitOrder.ViewModels.ProadminViewModel>(sql);
                     var operationResult = await _importOrderService.ImportOrderDataAsync(proadminList, _version, viewModel.FileXmlContent, orderLogDto);
                     // For each imported name, the checks run in a fixed order: JSON check and
@@ -824,14 +825,14 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
             {
                 filePath = Path.Combine(_finishPath, DateTime.Now.ToString("yyyy-MM-dd"));
                 DirectoryHelper.CreateDirectory(filePath);
-                FileHelper.CopyFile(Path.Combine(_fileBackupPath, viewModel.OrderId + "." + viewModel.ImportFileType.ToString()),
+                FileHelper.CopyFile(Path.Combine(_fileBackupPath, viewModel.OrderId + "." + (viewModel.ImportFileType == Fentavan.SplitOrder.OrderQueues.ImportFileType.Excel ? "xlsx" : viewModel.ImportFileType.ToString())),
                         Path.Combine(filePath, viewModel.OrderId + ".xml"), false);
             }
             else
             {
                 var errorPath = Path.Combine(_errorPath, DateTime.Now.ToString("yyyy-MM-dd"));
                 DirectoryHelper.CreateDirectory(errorPath);
-                FileHelper.CopyFile(Path.Combine(_fileBackupPath, viewModel.OrderId + "." + viewModel.ImportFileType.ToString()),
+                FileHelper.CopyFile(Path.Combine(_fileBackupPath, viewModel.OrderId + "." + (viewModel.ImportFileType == Fentavan.SplitOrder.OrderQueues.ImportFileType.Excel ? "xlsx" : viewModel.ImportFileType.ToString())),
                         Path.Combine(errorPath, viewModel.OrderId + ".xml"), false);
             }
         }
