@@ -206,9 +206,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Managers
                     {
                         processDatas.AddRange(PartFileAnalysis(dt,settingDto));
                     }
-                    // The collision audit calls parts.First(). If it is enabled and an order has
-                    // item details but none of them is an AssemblyEntity, that call throws. The
-                    // error then turns into a failed import through the catch below.
+                    // The collision audit calls parts.First(). If an order has item details but
+                    // none of them is an AssemblyEntity, the audit is skipped and returns an
+                    // empty list.
                     List<AuditOrderCheckLogCreateDto> auditLogs = await AnalysisPXMFileCollisionAsync(assemblyParts, settingDto);
                     // The CAM records, the audit logs and the assembly parts are all sent in one
                     // call. This passes on the ErrorLevel, ExceptionMsg and ArticleID values that
@@ -323,7 +323,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues.Managers
             var auditingLogs = new List<AuditOrderCheckLogCreateDto>();
 
             //信息解析
-            if (setting.ImportOrderSettingDto.EnableManualAudit)
+            if (setting.ImportOrderSettingDto.EnableManualAudit && parts.Any())
             {
                 // parts.First() assumes the list is not empty. Every part is taken to belong to
                 // the order of the first part.
