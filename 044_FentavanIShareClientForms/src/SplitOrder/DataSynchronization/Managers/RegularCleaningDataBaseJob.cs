@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
+using System.Globalization;
 using ELTATO.Data;
 using Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.ViewModels;
 using Quartz;
@@ -84,10 +85,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.Managers
                             // for each table and again before the delete, so later tables get a
                             // slightly later cutoff.
                             startTimeStr = startTimeStr.AddDays(-int.Parse(_model.RegularCleaningRetentionDays));
-                            // The cutoff is formatted with the current culture and then compared
-                            // as a string literal in SQL, so the database has to parse it in the
-                            // same date format.
-                            var querySql = QueryWccDataRegularCleaning(tableQuerySyncDateBase, startTimeStr.ToString());
+                            // The cutoff is formatted in ISO 8601 with the invariant culture and
+                            // then compared as a string literal in SQL, so the database parses it
+                            // the same way whatever its date format.
+                            var querySql = QueryWccDataRegularCleaning(tableQuerySyncDateBase, startTimeStr.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture));
                             DataTable DataTableExistsData = DataProvider.Instance(connectString).GetDataTable(querySql);
                             if (DataTableExistsData.Rows.Count > 0)
                             {
@@ -112,7 +113,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.Managers
                 // past this delete.
                 var startTime = DateTime.Now;
                 startTime = startTime.AddDays(-int.Parse(_model.RegularCleaningRetentionDays));
-                string deleteDataSql = DeleteWccDataRegularCleaning(startTime.ToString());
+                string deleteDataSql = DeleteWccDataRegularCleaning(startTime.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture));
                 // All child tables and proadmin rows older than the cutoff are removed in one
                 // batch.
                 DataProvider.Instance(connectString).ExecuteNonQuery(deleteDataSql);
