@@ -23,7 +23,7 @@ using Volo.FileManagement.Files;
 namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.Managers
 {
     /// <summary>
-    /// Quartz's no-overlap lock is not held for the full download, because Execute does not wait
+    /// Quartz's no-overlap lock is held for the full download, because Execute waits
     /// for it to finish.
     /// </summary>
     [DisallowConcurrentExecution]
@@ -53,9 +53,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.Managers
         {
             _model = (context.MergedJobDataMap["DatabaseSyncPublishViewModel"] as DatabaseSyncPublishViewModel);
 
-            // Not awaited, since SlaveDataBaseCleaning is async void; its exceptions after the
-            // first await do not reach Quartz.
-            SlaveDataBaseCleaning();
+            // Awaited, so its exceptions reach Quartz and runs do not overlap.
+            await SlaveDataBaseCleaning();
         }
 
         #endregion
@@ -65,7 +64,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization.Managers
         /// Downloads the published file into DownloadPath, then writes a download log and marks the
         /// publish as downloaded. Any download error returns silently with nothing recorded.
         /// </summary>
-        private async void SlaveDataBaseCleaning()
+        private async Task SlaveDataBaseCleaning()
         {
             if (string.IsNullOrEmpty(_model.PublishFileToken) || string.IsNullOrEmpty(_model.FileToken))
             {
