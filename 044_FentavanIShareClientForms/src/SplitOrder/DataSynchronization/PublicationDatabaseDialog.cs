@@ -210,6 +210,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization
                     return;
                 }
                 string TabName = string.Empty;
+                bool singleUserSet = false;
                 try
                 {
                     #region 判断 update subOrder_wsWaterNumber
@@ -259,11 +260,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization
                     #endregion
                     #region 开启单用户模式
                     // Single-user mode is turned on before any table is read, and multi-user mode
-                    // is only restored at the end of a successful run. An exception inside the
-                    // loop jumps to the catch and skips that restore, so the database stays in
-                    // single-user mode.
+                    // is restored at the end of a successful run. An exception inside the
+                    // loop jumps to the catch, which restores multi-user mode there.
                     string singleUserSql = _databaseSyncPublishMananger.DatabaseSingleUser(dataSynchronization_VM.DataBase);
                     ELTATO.Data.DataProvider.Instance(strConnect).ExecuteNonQuery(singleUserSql);
+                    singleUserSet = true;
                     #endregion
                     #region 导出
                     var selectTableNameSql = _dataSynchronizationsAppService.GetImportWccModelDataSQLAsync().Result;
@@ -419,8 +420,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization
                     #endregion
                     #region 卸载单用户模式
                     // This must run after the last table is read and before the zip is built. It
-                    // is the only place in this dialog that returns the master database to
-                    // multi-user mode.
+                    // returns the master database to multi-user mode on success; the catch below
+                    // does so on failure.
                     string multiUserSql = _databaseSyncPublishMananger.DatabaseMultiUser(dataSynchronization_VM.DataBase);
                     ELTATO.Data.DataProvider.Instance(strConnect).ExecuteNonQuery(multiUserSql);
                     #endregion
@@ -452,6 +453,17 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DataSynchronization
                 {
                     // The error is shown before the overlay is closed. The progress item stays
                     // visible and the dialog stays open.
+                    if (singleUserSet)
+                    {
+                        try
+                        {
+                            string multiUserSql = _databaseSyncPublishMananger.DatabaseMultiUser(dataSynchronization_VM.DataBase);
+                            ELTATO.Data.DataProvider.Instance(strConnect).ExecuteNonQuery(multiUserSql);
+                        }
+                        catch
+                        {
+                        }
+                    }
                     XtraMessageBox.Show(ex.Message);
                     SplashScreenManager.CloseOverlayForm(handle);
                     return;
