@@ -82,6 +82,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
         private string servername = string.Empty;
         private string localdatabase = string.Empty;
         private BackgroundWorker bkWorker = new BackgroundWorker();
+        private bool _startingSync;
         private int totalTable;
         private Fentavan.SplitOrder.DataSynchronizationLogs.DataSynchronizationLogDto dto = new Fentavan.SplitOrder.DataSynchronizationLogs.DataSynchronizationLogDto();
         private List<DataSynchronizationViewModel> dsViewModel;
@@ -409,16 +410,19 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
         }
 
         /// <summary>
-        /// The success text is written after SaveConfig returns, even when SaveConfig stopped early
-        /// with a validation message.
+        /// The success text is written after SaveConfig returns, only when both selections passed
+        /// its validation.
         /// </summary>
         private void btnSaveConfig_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             labelControl1.Text = " ";
             memoEdit1.Text = " ";
             SaveConfig();
-            labelControl1.Text = "保存成功";
-            labelControl1.ForeColor = System.Drawing.Color.Green;
+            if (!string.IsNullOrEmpty(lookUpEdit1.Text) && !string.IsNullOrEmpty(lookUpEdit2.Text))
+            {
+                labelControl1.Text = "保存成功";
+                labelControl1.ForeColor = System.Drawing.Color.Green;
+            }
         }
         /// <summary>
         /// Overwrites the file with a one-element list, so only one pairing is ever stored. The
@@ -485,7 +489,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                 return;
             }
             servername = lookUpEdit2.Text;
-            localdatabase = lookUpEdit1.Text;
+            if (!bkWorker.IsBusy && !_startingSync)
+            {
+                localdatabase = lookUpEdit1.Text;
+            }
             // ConnectTest has already set the error label on failure, so this path only returns.
             if (!ConnectTest(ConnectionStrings()))
             {
@@ -496,16 +503,24 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                 // A click while a copy is running is ignored and creates no log record. The log
                 // record is created before the worker starts so CompleteWork can stamp its
                 // CompleteDate using dto.Id.
-                if (!bkWorker.IsBusy)
+                if (!bkWorker.IsBusy && !_startingSync)
                 {
-                    dto = await _dataSynchronizationLogsAppService.CreateAsync(new DataSynchronizationLogCreateDto()
+                    _startingSync = true;
+                    try
                     {
-                        ServerName = servername,
-                        DataBase = localdatabase,
-                        Handler = _currentUser.UserName,
-                        PublishContent = "手动更新"
-                    });
-                    bkWorker.RunWorkerAsync();
+                        dto = await _dataSynchronizationLogsAppService.CreateAsync(new DataSynchronizationLogCreateDto()
+                        {
+                            ServerName = servername,
+                            DataBase = localdatabase,
+                            Handler = _currentUser.UserName,
+                            PublishContent = "手动更新"
+                        });
+                        bkWorker.RunWorkerAsync();
+                    }
+                    finally
+                    {
+                        _startingSync = false;
+                    }
                 }
             }
         }
@@ -581,7 +596,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                 var connectLocal = string.Empty;
                 if (connection.Count > 0)
                 {
-                    connectLocal = string.Format("Data Source={0};Initial Catalog = {1};User ID={2};Password={3};", connection["Data Source"], lookUpEdit1.Text, connection["User ID"], connection["Password"]);
+                    connectLocal = string.Format("Data Source={0};Initial Catalog = {1};User ID={2};Password={3};", connection["Data Source"], localdatabase, connection["User ID"], connection["Password"]);
                 }
                 if (string.IsNullOrEmpty(connectLocal))
                 {
@@ -682,12 +697,18 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
         }
         /// <summary>
         /// Runs on the UI thread after the worker ends, including after cancellation or an
-        /// exception. It always shows the completed text, then stamps the log record created in
-        /// btnSave.
+        /// exception. On error or cancellation it shows that in red and leaves the log record open;
+        /// otherwise it shows the completed text, then stamps the log record created in btnSave.
         /// </summary>
         private async void CompleteWork(object sender, RunWorkerCompletedEventArgs e)
         {
             progressBarControl1.Visible = false;
+            if (e.Error != null || e.Cancelled)
+            {
+                labelControl1.Text = e.Error != null ? e.Error.GetBaseException().Message : " ";
+                labelControl1.ForeColor = System.Drawing.Color.Red;
+                return;
+            }
             labelControl1.Text = L["SplitOrder::DataSynchronization:WCCDatabaseSynchronizationCompleted"];
             labelControl1.ForeColor = System.Drawing.Color.Green;
             if (dto != null)
@@ -810,6 +831,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                 // The pairing is saved before the job starts, so the file matches what the job was
                 // given.
                 SaveConfig();
+                if (string.IsNullOrEmpty(lookUpEdit1.Text) || string.IsNullOrEmpty(lookUpEdit2.Text))
+                {
+                    barEnableDataTimingSynchronization.Checked = false;
+                    return;
+                }
+                servername = lookUpEdit2.Text;
 
                 //开启自动化
                 var connect = ConnectionStrings();
