@@ -157,6 +157,7 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
             galleryControl1.Gallery.Groups.Add(group);
             if (tempPackageAttachments.Any())
             {
+                isHasPic = false;
                 partDto = tempPackageAttachments.FirstOrDefault();
                 // A null ProductImage is treated as an empty JSON array, which gives an empty list
                 // and adds no gallery items.
