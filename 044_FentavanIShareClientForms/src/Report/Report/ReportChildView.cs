@@ -58,11 +58,15 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
 
         private async Task Edit(ReportChildModel model)
         {
-            if (model != null && ShowDialog(model))
+            if (model == null)
+            {
+                return;
+            }
+            if (ShowDialog(model))
             {
                 await _reportAppService.EditReportChildAsync(_objectMapper.Map<ReportChildModel, StimulsoftReportChildDto>(model));
-                await InitGrid();
             }
+            await InitGrid();
         }
 
         private async Task Delete(ReportChildModel model)

@@ -67,11 +67,15 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
 
         private async Task Edit(ReportFilterFieldModel model)
         {
-            if (model != null && await ShowDialog(model))
+            if (model == null)
+            {
+                return;
+            }
+            if (await ShowDialog(model))
             {
                 await _reportAppService.EditStimulsoftReportFilterFieldAsync(_objectMapper.Map<ReportFilterFieldModel, StimulsoftReportFilterFieldInput>(model));
-                await InitGrid();
             }
+            await InitGrid();
         }
 
         private async Task Delete(ReportFilterFieldModel model)

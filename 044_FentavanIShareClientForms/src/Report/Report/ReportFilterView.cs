@@ -59,11 +59,15 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
 
         private async Task Edit(ReportFilterModel model)
         {
-            if (model != null && await ShowDialog(model))
+            if (model == null)
+            {
+                return;
+            }
+            if (await ShowDialog(model))
             {
                 await _reportAppService.EditStimulsoftReportFilterAsync(_objectMapper.Map<ReportFilterModel, StimulsoftReportFilterInput>(model));
-                await InitGrid();
             }
+            await InitGrid();
         }
 
         private async Task Delete(ReportFilterModel model)

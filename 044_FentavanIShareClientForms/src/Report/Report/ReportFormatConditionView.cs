@@ -58,11 +58,15 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
 
         private async Task Edit(ReportFormatConditionModel model)
         {
-            if (model != null && ShowDialog(model))
+            if (model == null)
+            {
+                return;
+            }
+            if (ShowDialog(model))
             {
                 await _reportAppService.EditStimulsoftReportFormatConditionAsync(_objectMapper.Map<ReportFormatConditionModel, StimulsoftReportFormatConditionInput>(model));
-                await InitGrid();
             }
+            await InitGrid();
         }
 
         private async Task Delete(ReportFormatConditionModel model)
