@@ -330,11 +330,13 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
 
             // The current grid layout is stored under the same route key that InitBind reads, so
             // the next load of this view applies it.
+            var layout = gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SalesOrder.SalesOrderQuotes",
-                Config = gridView.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
 
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"],
