@@ -1281,7 +1281,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                         //获取生产批优化报告输出模块
                         ReportOutputDto reportOutPut = reportOutPutResult.Items.FirstOrDefault();
                         var childs = await _reportOutputAppService.GetChildsAsync(reportOutPut.Id);
-                        if (childs.Where(t => t.OutputType == "csv").Count() == 0)
+                        if (childs.Where(t => t.OutputType?.Split("|")[0] == "csv").Count() == 0)
                         {
                             XtraMessageBox.Show(L["Report::ReportOutput:NoOutPutChildsProductionBatchOptimization"]);
                             return;
