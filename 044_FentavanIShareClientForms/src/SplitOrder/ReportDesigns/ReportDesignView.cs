@@ -79,6 +79,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
             _splitOrderSettingsAppService = splitOrderSettingsAppService;
             _addDynamicButtonService = addDynamicButtonService;
             InitializeComponent();
+            this.Disposed += ReportDesignView_Disposed;
         }
 
         private async Task InitDataBindLoadAsync()
@@ -159,6 +160,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
             // before writing.
             StiDesigner.SavingReport += StiDesigner_SavingReport;
             StiDesigner.ClosedDesigner += StiDesigner_ClosedDesigner;
+        }
+
+        private void ReportDesignView_Disposed(object sender, EventArgs e)
+        {
+            StiDesigner.SavingReport -= StiDesigner_SavingReport;
+            StiDesigner.ClosedDesigner -= StiDesigner_ClosedDesigner;
         }
 
         /// <summary>
