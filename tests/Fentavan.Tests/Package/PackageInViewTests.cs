@@ -36,6 +36,14 @@ namespace Fentavan.Tests.Package
             return message;
         }
 
+        /// <summary>Types the code into the scan box and presses Enter.</summary>
+        private static void Enter(PackageInView screen, string code)
+        {
+            var box = Field<TextEdit>(screen, "txtOrderNum");
+            box.Text = code;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+        }
+
         // A package code that matches nothing gives the screen's not-found message. A stored package's code is
         // asked of the server's inbound scan (GetPackageInBoundScanAsync), which answers each package with its
         // order's package statistics: the order is listed with the sales order its statistics name, its packages
@@ -69,6 +77,42 @@ namespace Fentavan.Tests.Package
                     var shown = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { refused = ProgramUnderTest.MessageOf(f); f.Close(); });
                     Field<SimpleButton>(screen, "btnConfirm").PerformClick();
                     var packages = client.ServiceProvider.GetRequiredService<IPackageAppService>();
+                    ProgramUnderTest.PumpUntil(() => refused != null || packages.GetListAsync(new GetPackagesInput()).GetAwaiter().GetResult().TotalCount == 2);
+                    shown.Dispose();
+                    Assert.Null(refused);
+                    Assert.Contains(packages.GetListAsync(new GetPackagesInput()).GetAwaiter().GetResult().Items, p => p.PackageCode == null && p.OrderId == "O1");
+                });
+            }
+        });
+
+        // In sales order inbound mode (the setting's default), a listed package scanned again is marked scanned, and a
+        // bin code scanned next books it there: the order's booking (CreateInBoundAsync) is stored.
+        [Fact]
+        public void A_package_scanned_again_is_booked_at_the_bin_code_scanned_next() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<PackageClientTestModule>(program.Server))
+            using (var warehouse = ModuleClient.Start<WarehouseClientTestModule>(program.Server))
+            {
+                warehouse.ServiceProvider.GetRequiredService<IStorehouseAppService>().CreateAsync(new StorehouseCreateDto { Code = "B1", Name = "Finished goods", ProductType = ProductType.FinishedProduct, StorageType = StorageType.Cargogrid, IsEnable = true }).GetAwaiter().GetResult();
+                var packages = client.ServiceProvider.GetRequiredService<IPackageAppService>();
+                packages.CreateAsync(new PackageCreateDto { OrderId = "O1", ParentOrderId = "O1", PackageCode = "PK-1", SequenceNo = 1, LevelType = PackageType.Direct }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IPackageStatisticssAppService>().CreateAsync(new PackageStatisticsCreateDto { OrderId = "O1", SalesOrderId = "SO1", TotalPackageQty = 1 }).GetAwaiter().GetResult();
+                InShell(program, shell =>
+                {
+                    var screen = Open<PackageInView>(shell, "Package.Basic.InStorages");
+                    ProgramUnderTest.PumpUntil(() => Field<SearchLookUpEdit>(screen, "lookUpStorehouseName").Properties.DataSource != null);
+                    Field<CheckedComboBoxEdit>(screen, "OrderCheckedComboBoxEdit").EditValue = "包装号";
+                    var box = Field<TextEdit>(screen, "txtOrderNum");
+                    IList Listed() => Field<GridControl>(screen, "gridControl4").DataSource as IList;
+
+                    Enter(screen, "PK-1");
+                    ProgramUnderTest.PumpUntil(() => Listed()?.Count > 0 && box.Enabled);
+                    Enter(screen, "PK-1");
+                    ProgramUnderTest.PumpUntil(() => box.Enabled && ((PackageExtendViewModel)Listed()[0]).IsScanInBound == 1);
+                    string refused = null;
+                    var shown = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { refused = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    Enter(screen, "B1");
                     ProgramUnderTest.PumpUntil(() => refused != null || packages.GetListAsync(new GetPackagesInput()).GetAwaiter().GetResult().TotalCount == 2);
                     shown.Dispose();
                     Assert.Null(refused);

@@ -1,3 +1,4 @@
+using System;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Fentavan.EngineeringOrder.PackageSettings;
@@ -77,6 +78,28 @@ namespace Fentavan.Tests.Package
                 var stored = settings.GetAsync().GetAwaiter().GetResult();
                 Assert.True(stored.AutoPrintLabel);
                 Assert.True(stored.AutoPrintList);
+            }
+        });
+
+        // The assembly machine shown on the screen is saved with the other settings.
+        [Fact]
+        public void The_project_order_packing_settings_screen_saves_the_assembly_machine() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<EngineeringOrderClientTestModule>(program.Server))
+            {
+                var settings = client.ServiceProvider.GetRequiredService<IProjectOrderPackageSettingAppService>();
+                var machine = Guid.NewGuid().ToString();
+                settings.UpdateAsync(new ProjectOrderPackageSettingDto { ProductAssemblyMachine = machine }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ProjectOrderPASettingView>(shell, "EngineeringOrder.ProjectOrderPASettings");
+                    ProgramUnderTest.PumpUntil(() => Field<LookUpEdit>(screen, "lueProductAssemblyMachine").EditValue != null);
+                    Save(screen, "btnPackageSeting");
+                });
+
+                Assert.Equal(machine, settings.GetAsync().GetAwaiter().GetResult().ProductAssemblyMachine);
             }
         });
     }
