@@ -2,10 +2,15 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Forms.Marketing.MarketingDiscount;
+using Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit;
 using Fentavan.SplitOrder.MarketingDiscounts;
 using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Dictionary;
 using Fentavan.Tests.Shell;
 using Fentavan.Tests.SplitOrder;
 using Microsoft.Extensions.DependencyInjection;
@@ -44,6 +49,33 @@ namespace Fentavan.Tests.Marketing
                     shell.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item)
                         .First(i => (i.Tag as Fentavan.CustomMenu.CustomizeMenus.CustomizeMenuDto)?.RequiredPolicy == menuKey).PerformClick();
                     ProgramUnderTest.PumpUntil(() => Find(shell, type) != null);
+                });
+            }
+        });
+
+        // Saving the layout reloads the grid with the layout just saved, not the one stored when the screen opened.
+        [Fact]
+        public void My_quote_audits_keep_the_grid_layout_just_saved_over_the_one_stored_before() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<DictionaryClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IPageConfigurationAppService>().SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+                {
+                    RouteKey = "QuoteType.MyQuoteAudits",
+                    Config = "<Layout><Column FieldName=\"SalesOrderId\" Name=\"\" VisibleIndex=\"-1\" Width=\"100\" /></Layout>"
+                }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<MyQuoteAuditsView>(shell, "QuoteType.MyQuoteAudits");
+                    var view = Field<GridView>(screen, "gridView");
+                    ProgramUnderTest.PumpUntil(() => view.Columns.ColumnByFieldName("SalesOrderId")?.Visible == false);
+                    view.Columns.ColumnByFieldName("SalesOrderId").VisibleIndex = 0;
+                    var shown = Field<GridControl>(screen, "gridControl").DataSource;
+                    Field<BarButtonItem>(screen, "barLayOut").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => Field<GridControl>(screen, "gridControl").DataSource != shown);
+                    Assert.True(view.Columns.ColumnByFieldName("SalesOrderId").Visible);
                 });
             }
         });

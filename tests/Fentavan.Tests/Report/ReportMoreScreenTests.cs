@@ -82,6 +82,34 @@ namespace Fentavan.Tests.Report
             }
         });
 
+        // The dialog edits the grid's row object; cancelling it shows the stored name again.
+        [Fact]
+        public void The_report_list_shows_the_stored_name_again_when_its_edit_dialog_is_cancelled() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ReportClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IStimulsoftReportAppService>().CreateStimulsoftReportAsync(new CreateOrEditStimulsoftReportInput { Name = "Daily output", IsEnabled = true }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<ReportView>(shell, "Reports.Report");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    var edited = false;
+                    var dialog = ProgramUnderTest.WhenShown(f => f is ReportDialog, f =>
+                    {
+                        f.Controls.Find("NameEdit", true).OfType<TextEdit>().Single().EditValue = "Weekly output";
+                        Assert.Equal("Weekly output", ((ReportModel)Rows(screen)[0]).Name);
+                        edited = true;
+                        f.Controls.OfType<SimpleButton>().Last().PerformClick();
+                    });
+                    Field<BarButtonItem>(screen, "btnEdit").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => edited && ((ReportModel)Rows(screen)[0]).Name == "Daily output");
+                    dialog.Dispose();
+                });
+            }
+        });
+
         [Fact]
         public void The_report_output_file_list_deletes_the_chosen_one_of_the_two_stored() => ProgramUnderTest.OnGuiThread(() =>
         {
