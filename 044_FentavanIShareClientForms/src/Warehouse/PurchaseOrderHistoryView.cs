@@ -213,17 +213,19 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "Warehouse.PurchaseOrders", Config = gridView1.GetLayoutString() });
+            var layout = gridView1.GetLayoutString();
+            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "Warehouse.PurchaseOrders", Config = layout });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         /// <summary>
-        /// Deletes the stored layout. The grid on screen keeps its current arrangement until it is
-        /// loaded again.
+        /// Deletes the stored layout. The grid on screen keeps its current arrangement.
         /// </summary>
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("Warehouse.PurchaseOrders");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 

@@ -286,17 +286,20 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         {
             // This RouteKey must match the key deleted in btnLayoutRestore_ItemClick, or a restore
             // will not remove the saved layout.
+            var layout = GridViewExtension.GetLayoutString(gridView1);
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "WorkShop.CUScan",
-                Config = GridViewExtension.GetLayoutString(gridView1)
+                Config = layout
             });
+            pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             Loading(false, L["iShare::SuccessfullySaved"], 0);
         }
 
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("WorkShop.CUScan");
+            pageConfigurationDto = null;
             Loading(false, L["iShare::SuccessfullyRestored"], 0);
         }
 

@@ -180,11 +180,13 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Saves the grid's current layout under the same route key that InitData reads.
+            var layout = gridView_FileTransferLog.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "WorkShop.FileTransferLogs",
-                Config = gridView_FileTransferLog.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullySaved"], (string)L["iShare::Notification"]);
         }
 
@@ -192,6 +194,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         {
             // Removes only the stored layout. The grid on screen keeps its current layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("WorkShop.FileTransferLogs");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullyRestored"], (string)L["iShare::Notification"]);
         }
 

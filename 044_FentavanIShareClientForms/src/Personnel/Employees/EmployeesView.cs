@@ -186,9 +186,8 @@ namespace Fentavan.iShare.Client.Forms.Personnel.Employees
             List<EmployeeDto> employees = result.Items.Select(x => x.Employee).ToList();
             gridControl.DataSource = _objectMapper.Map<List<EmployeeDto>, BindingList<EmployeeViewModel>>(employees);
             // Reload resets DataSource, so the saved layout is applied again after every reload;
-            // while _pageConfigurationDto is unset (before GetPageConfigAsync returns) this line
-            // throws.
-            GridViewExtension.LoadLayoutString(gridView, _pageConfigurationDto.Config);
+            // while _pageConfigurationDto is null the grid keeps its current layout.
+            GridViewExtension.LoadLayoutString(gridView, _pageConfigurationDto?.Config);
             // The navigator text is built from the current page and the server's TotalCount, so it
             // reflects the whole list, not only the rows shown.
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
@@ -251,20 +250,21 @@ namespace Fentavan.iShare.Client.Forms.Personnel.Employees
         {
             // The layout is saved under the same route key that InitDataBindLoadAsync reads, so it
             // is applied on the next load and on every Reload.
+            var layout = GridViewExtension.GetLayoutString(gridView);
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "Personnel.Employees",
-                Config = GridViewExtension.GetLayoutString(gridView)
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Deleting the saved configuration does not change the grid that is showing; the
-            // default layout is used only after _pageConfigurationDto is fetched again, which
-            // happens only in InitDataBindLoadAsync.
+            // Deleting the saved configuration does not change the grid that is showing.
             await _pageConfigurationAppService.DeletePageConfigAsync("Personnel.Employees");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 

@@ -1777,15 +1777,17 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The layout is saved under the same route key that InitBindAsync reads.
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto() { RouteKey = "StandardOrder.StandardOrderEmployeeCalendars", Config = gridView1.GetLayoutString() });
+            var layout = gridView1.GetLayoutString();
+            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto() { RouteKey = "StandardOrder.StandardOrderEmployeeCalendars", Config = layout });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The saved layout is deleted here. The grid still uses its current layout until the
-            // page configuration is loaded again.
+            // The saved layout is deleted here. The grid still uses its current layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("StandardOrder.StandardOrderEmployeeCalendars");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
     }

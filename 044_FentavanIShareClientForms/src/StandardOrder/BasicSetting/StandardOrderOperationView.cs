@@ -297,11 +297,13 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
         {
             // Saves the grid's current layout under the page's route key. The same key is read in
             // InitBindAsync and removed by LayoutRestore.
+            var layout = gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "StandardOrder.StandardOrderOperations",
-                Config = gridView.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
@@ -310,6 +312,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
         {
             // Removes the stored layout for this route key on the server.
             await _pageConfigurationAppService.DeletePageConfigAsync("StandardOrder.StandardOrderOperations");
+            _pageConfigurationDto = null;
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
 

@@ -140,9 +140,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
             var dtos = resultFactoryCalendars.Items.ToList();
             var viewModels = _objectMapper.Map<List<EngineerOrderDto>, List<EngineerOrderViewModel>>(dtos);
             gridControl_EngineerOrder.DataSource = viewModels;
-            // The layout is cleared and then the saved one is applied. The saved config was read
-            // once in InitData, so a layout saved or restored later reaches this grid only when
-            // the view is created again.
+            // The layout is cleared and then the saved one is applied. The saved config is read
+            // in InitData and updated when the layout is saved or restored.
             gridView_EngineerOrder.LoadLayoutString(string.Empty);
             // The navigator text shows the page position built from _page and the server's total
             // count instead of the grid's own row count.
@@ -222,11 +221,13 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
         {
             // Saves the current order grid layout under the page's route key. The same key is read
             // in InitData and deleted by the restore button.
+            var layout = gridView_EngineerOrder.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "StandardOrder.OrderPools",
-                Config = gridView_EngineerOrder.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullySaved"], (string)L["iShare::Notification"]);
         }
 
@@ -234,6 +235,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
         {
             // Deletes the saved layout. The grid on screen keeps its current layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("StandardOrder.OrderPools");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullyRestored"], (string)L["iShare::Notification"]);
         }
 

@@ -136,7 +136,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
 
             this.gridControl1.DataSource = stocks;
             // The layout is applied after the data source is set, so every reload reapplies the
-            // page config fetched in InitDataBindLoadAsync.
+            // page config fetched in InitDataBindLoadAsync or last saved or restored.
             this.gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
         }
         protected override void Dispose(bool disposing)
@@ -170,19 +170,21 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // This saves the grid's current layout under the page's route key.
+            var layout = this.gridView1.GetLayoutString();
             var output = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "Warehouse.StocksForewarn",
-                Config = this.gridView1.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"]!, L["iShare::Notification"]!);
         }
 
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // This removes the saved layout on the server. The grid keeps its current layout, and
-            // the cached config is only refetched in InitDataBindLoadAsync.
+            // This removes the saved layout on the server. The grid keeps its current layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("Warehouse.StocksForewarn");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"]!, L["iShare::Notification"]!);
 
         }

@@ -680,8 +680,9 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Storehouse
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Deleting the stored page config restores the default layout; the tree shown now
-            // keeps its current layout until the view is loaded again.
+            // keeps its current layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("Warehouse.Storehouses");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 

@@ -102,9 +102,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
             var supplierquotationVModels = _objectMapper.Map<System.Collections.Generic.List<SupplierQuotationDto>, System.Collections.Generic.List<SupplierQuotationViewModel>>(supplierquotations);
 
             gridControl1.DataSource = supplierquotationVModels;
-            // The saved layout string is applied on every reload, not just the first one. After
-            // the layout is reset, the page configuration held here stays the one loaded at start
-            // until InitDataBindLoadAsync runs again.
+            // The saved layout string is applied on every reload, not just the first one. Saving
+            // or resetting the layout updates the page configuration held here.
             gridView1.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
@@ -321,19 +320,22 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
         {
             // This stores the current grid layout under the page's route key. The same key is read
             // in InitDataBindLoadAsync and deleted by the restore button.
+            var layout = gridView1.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Warehouse.SupplierQuotations",
-                Config = gridView1.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         private async void LayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             // This deletes the stored layout only. The grid on screen keeps its current
-            // arrangement until the page configuration is loaded again.
+            // arrangement.
             await _pageConfigurationAppService.DeletePageConfigAsync("Warehouse.SupplierQuotations");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 

@@ -70,9 +70,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Tray
             btnEdit.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("Warehouse.Trays.Edit") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             btnDelete.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("Warehouse.Trays.Delete") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 
-            // This must run before Reload, which reads its Config. It is fetched only here, so a
-            // later save or restore does not change what Reload applies until this method runs
-            // again.
+            // This must run before Reload, which reads its Config. Save and restore update it, so
+            // Reload applies the layout last saved or restored.
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("Warehouse.Trays");
 
             await Reload();
@@ -177,15 +176,17 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Tray
 
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "Warehouse.Trays", Config = gridView1.GetLayoutString() });
+            var layout = gridView1.GetLayoutString();
+            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "Warehouse.Trays", Config = layout });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullySaved"], (string)L["iShare::Notification"]);
         }
 
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // This removes only the stored layout. The grid and the cached page configuration keep
-            // the current layout until the configuration is fetched again.
+            // This removes only the stored layout. The grid keeps the current layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("Warehouse.Trays");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullyRestored"], (string)L["iShare::Notification"]);
         }
 
