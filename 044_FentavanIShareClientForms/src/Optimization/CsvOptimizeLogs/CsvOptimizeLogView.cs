@@ -69,8 +69,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimizeLogs
             // policy. The first load below runs either way.
             btnReload.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("Optimization.CsvOptimizeLogs") ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             await _addDynamicButtonService.AddDynamicCustomizeButtonAsync("ProductionScheduling.Basic.OptimizeLogs", ribbonPage2, gridView1);
-            // The saved layout is fetched only once, here. Every Reload reapplies this same
-            // Config.
+            // The saved layout is fetched only once, here. Every Reload reapplies its Config,
+            // which the layout save and restore below keep current.
             _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("Optimization.CsvOptimizeLogs");
             await Reload();
         }
@@ -176,20 +176,23 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimizeLogs
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The layout is stored under the same route key that InitData reads.
+            var layout = gridView1.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Optimization.CsvOptimizeLogs",
-                Config = gridView1.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Removing the stored config only takes effect after the view is created again, since
-            // the copy already read in InitData stays in use.
+            // Removing the stored config does not change the layout the grid is showing now. The
+            // copy read in InitData is cleared too, so Reload no longer applies the deleted one.
             await _pageConfigurationAppService.DeletePageConfigAsync("Optimization.CsvOptimizeLogs");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }        
     }

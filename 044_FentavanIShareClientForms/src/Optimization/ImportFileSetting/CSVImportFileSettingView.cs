@@ -555,19 +555,22 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
 
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // This deletes the stored layout for this route. The _pageConfigurationDto already
-            // cached here is not refreshed by this call.
+            // This deletes the stored layout for this route and clears the _pageConfigurationDto
+            // cached here, so ReloadAsync no longer applies the deleted layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("Optimization.CSVImportFileSettings");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            var layout = gridView1.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new Fentavan.Dictionary.PageConfigurations.PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Optimization.CSVImportFileSettings",
-                Config = gridView1.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new Fentavan.Dictionary.PageConfigurations.PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

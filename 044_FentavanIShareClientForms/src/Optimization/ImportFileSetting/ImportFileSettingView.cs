@@ -437,20 +437,23 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
 
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // This removes the stored layout for this route. The grid keeps its current layout
-            // until the next load applies the defaults.
+            // This removes the stored layout for this route. The grid keeps its current layout,
+            // and the cached copy is cleared so ReloadAsync does not apply the deleted one.
             await _pageConfigurationAppService.DeletePageConfigAsync("Optimization.ImportFileSettings");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The layout is saved under the same route key that InitBind and btnLayoutRestore use.
+            var layout = gridView1.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Optimization.ImportFileSettings",
-                Config = gridView1.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
     }

@@ -656,11 +656,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Materials
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var layout = gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "Optimization.Materials",
-                Config = gridView.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
 
         }
@@ -754,11 +756,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Materials
 
         /// <summary>
         /// Deleting the stored configuration means the next load finds no saved layout. The grid
-        /// currently shown keeps its layout until then.
+        /// currently shown keeps its layout, and the cached copy is cleared so Reload does not
+        /// apply the deleted one.
         /// </summary>
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("Optimization.Materials");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 

@@ -576,21 +576,24 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var layout = gridView1.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Optimization.OptimizeEngineQueueLog.ControlCenter",
-                Config = gridView1.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         /// <summary>
-        /// Deletes the saved layout for the route key. The grid on screen keeps its current layout
-        /// until the screen is loaded again.
+        /// Deletes the saved layout for the route key. The grid on screen keeps its current layout,
+        /// and the cached copy is cleared so Reload does not apply the deleted one.
         /// </summary>
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("Optimization.OptimizeEngineQueueLog.ControlCenter");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
         /// <summary>

@@ -150,23 +150,26 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         /// </summary>
         private async void barSubItemLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var layout = gridView1.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(
                      new PageConfigurationCreateOrUpdateDto()
                      {
                          RouteKey = "Optimization.OptimizeEngineApsMaterialParametersSettings",
-                         Config = gridView1.GetLayoutString()
+                         Config = layout
                      }
             );
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         /// <summary>
-        /// Deletes only the stored config. The grid on screen keeps its current layout until the
-        /// view is built again.
+        /// Deletes the stored config and clears the cached copy, so Reload does not apply the
+        /// deleted one. The grid on screen keeps its current layout.
         /// </summary>
         private async void SawRuleLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("Optimization.OptimizeEngineApsMaterialParametersSettings");
+            _pageConfigurationDto = null;
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"],
                 L["iShare::Notification"]);

@@ -451,20 +451,23 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         /// </summary>
         private async void OptimizeRuleLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var layout = gridView1.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Optimization.OptimizeEngineApsParameterSetup",
-                Config = gridView1.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
         /// <summary>
-        /// Deletes the stored layout. The grid on screen keeps its current layout until the data is
-        /// loaded again.
+        /// Deletes the stored layout and clears the cached copy, so Reload does not apply the
+        /// deleted one. The grid on screen keeps its current layout.
         /// </summary>
         private async void OptimizeRuleLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("Optimization.OptimizeEngineApsParameterSetup");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
         private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)

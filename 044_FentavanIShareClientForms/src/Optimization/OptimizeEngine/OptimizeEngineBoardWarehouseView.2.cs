@@ -245,11 +245,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         {
             // Saves the master grid layout under the route key "Optimization.Materials";
             // btnLayoutRestore deletes the entry stored under that same key.
+            var layout = gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "Optimization.Materials",
-                Config = gridView.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
@@ -354,6 +356,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("Optimization.Materials");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 

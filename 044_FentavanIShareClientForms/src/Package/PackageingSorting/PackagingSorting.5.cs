@@ -133,17 +133,21 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
             // The detail grid is stored under the base route key and the package grid under the
             // key ending in 2; the restore handler and the layout loading must use the same
             // pairing.
+            var layout = gridView2.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Package.PackagingSorting",
-                Config = gridView2.GetLayoutString()
+                Config = layout
             });
+            pageConfigurationDto1 = new PageConfigurationDto() { Config = layout };
 
+            var layout2 = gridView1.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Package.PackagingSorting2",
-                Config = gridView1.GetLayoutString()
+                Config = layout2
             });
+            pageConfigurationDto2 = new PageConfigurationDto() { Config = layout2 };
 
             Loading(false, L["iShare::SuccessfullySaved"], -1);
         }
@@ -155,10 +159,12 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
         /// <param name="e"></param>
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Restoring only deletes the stored layouts; the grids keep their current layout until
-            // they are rebound.
+            // Restoring deletes the stored layouts and clears the cached copies, so a rebind does
+            // not apply them again; the grids keep their current layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("Package.PackagingSorting");
             await _pageConfigurationAppService.DeletePageConfigAsync("Package.PackagingSorting2");
+            pageConfigurationDto1 = null;
+            pageConfigurationDto2 = null;
 
             Loading(false, L["iShare::SuccessfullyRestored"], -1);
         }

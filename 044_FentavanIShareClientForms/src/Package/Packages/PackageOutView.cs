@@ -1306,21 +1306,24 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var layout = gridView1.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Package.Basic.OutStorages",
-                Config = gridView1.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         /// <summary>
-        /// Deletes the saved gridView1 layout. The current grid keeps its layout until the view is
-        /// loaded again.
+        /// Deletes the saved gridView1 layout and clears the cached copy, so SearchReload does not
+        /// apply the deleted one. The current grid keeps its layout.
         /// </summary>
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("Package.Basic.OutStorages");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
     }

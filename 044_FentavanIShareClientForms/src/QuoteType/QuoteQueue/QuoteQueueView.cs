@@ -700,6 +700,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue
                 Config = gridView.GetLayoutString()
             };
             await _pageConfigurationAppService.SavePageConfigAsync(dto);
+            _pageConfigurationDto = new PageConfigurationDto() { Config = dto.Config };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
@@ -708,8 +709,10 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue
         /// </summary>
         private async void barLayRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // This only deletes the stored config. The grid keeps its current layout on screen.
+            // This deletes the stored config and clears the cached copy, so ReloadAsync does not
+            // apply it again. The grid keeps its current layout on screen.
             await _pageConfigurationAppService.DeletePageConfigAsync("QuoteType.QuoteQueueView");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
     }

@@ -364,11 +364,13 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
         {
             // The layout is saved under the same RouteKey that InitDataBindLoadAsync reads,
             // "Reports.Report".
+            var layout = this.gridView.GetLayoutString();
             await this._pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Reports.Report",
-                Config = this.gridView.GetLayoutString()
+                Config = layout
             });
+            this._pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(this.L["iShare::SuccessfullySaved"], this.L["iShare::Notification"]);
         }
 
@@ -523,8 +525,10 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Deleting the stored configuration does not change the grid that is shown now. The
-            // default layout appears only once the view is loaded again.
+            // default layout appears only once the view is loaded again; the cached copy is
+            // cleared so Reload does not apply the deleted one.
             await this._pageConfigurationAppService.DeletePageConfigAsync("Reports.Report");
+            this._pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(this.L["iShare::SuccessfullyRestored"], this.L["iShare::Notification"]);
         }
 

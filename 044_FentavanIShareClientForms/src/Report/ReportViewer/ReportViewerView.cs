@@ -655,6 +655,7 @@ namespace Fentavan.iShare.Client.Forms.Report.ReportViewer
                 await _pageConfigurationAppService.DeletePageConfigByTenantAsync(((ReportDataSourcesDto)button.Tag).Key);
                 await _pageConfigurationAppService.DeletePageConfigByTenantAsync("Reports.Stimulsoft.Viewer.Layout" + ((ReportDataSourcesDto)button.Tag).Key);
             }
+            keyValuePairs = keyValuePairs.Select(x => x.Item3.Key == ((ReportDataSourcesDto)button.Tag).Key ? Tuple.Create(x.Item1, (string)null, x.Item3) : x).ToList();
 
             XtraMessageBox.Show(L["iShare::ClearRestoreSearch"]);
         }
@@ -685,13 +686,14 @@ namespace Fentavan.iShare.Client.Forms.Report.ReportViewer
                                         if (layoutControlItem is GridControl gridControl)
                                         {
                                             var gridView = gridControl.MainView as GridView;
+                                            var gridLayout = gridView.GetLayoutString();
                                             if (_userSaveLayout)
                                             {
                                                 await _pageConfigurationAppService.SavePageConfigAsync(
                                                     new PageConfigurationCreateOrUpdateDto
                                                     {
                                                         RouteKey = "Reports.Stimulsoft.Viewer.Layout" + ((ReportDataSourcesDto)button.Tag).Key,
-                                                        Config = gridView.GetLayoutString()
+                                                        Config = gridLayout
                                                     });
                                             }
                                             else
@@ -700,9 +702,10 @@ namespace Fentavan.iShare.Client.Forms.Report.ReportViewer
                                                     new PageConfigurationCreateOrUpdateDto
                                                     {
                                                         RouteKey = "Reports.Stimulsoft.Viewer.Layout" + ((ReportDataSourcesDto)button.Tag).Key,
-                                                        Config = gridView.GetLayoutString()
+                                                        Config = gridLayout
                                                     });
                                             }
+                                            keyValuePairs = keyValuePairs.Select(x => x.Item1 == gridView ? Tuple.Create(gridView, gridLayout, x.Item3) : x).ToList();
                                         }
                                     }
 
@@ -744,13 +747,14 @@ namespace Fentavan.iShare.Client.Forms.Report.ReportViewer
                                     if (layoutControlItem is GridControl gridControl)
                                     {
                                         var gridView = gridControl.MainView as GridView;
+                                        var gridLayout = gridView.GetLayoutString();
                                         if (_userSaveLayout)
                                         {
                                             await _pageConfigurationAppService.SavePageConfigAsync(
                                                 new PageConfigurationCreateOrUpdateDto
                                                 {
                                                     RouteKey = "Reports.Stimulsoft.Viewer.Layout" + ((ReportDataSourcesDto)button.Tag).Key,
-                                                    Config = gridView.GetLayoutString()
+                                                    Config = gridLayout
                                                 });
                                         }
                                         else
@@ -759,9 +763,10 @@ namespace Fentavan.iShare.Client.Forms.Report.ReportViewer
                                                 new PageConfigurationCreateOrUpdateDto
                                                 {
                                                     RouteKey = "Reports.Stimulsoft.Viewer.Layout" + ((ReportDataSourcesDto)button.Tag).Key,
-                                                    Config = gridView.GetLayoutString()
+                                                    Config = gridLayout
                                                 });
                                         }
+                                        keyValuePairs = keyValuePairs.Select(x => x.Item1 == gridView ? Tuple.Create(gridView, gridLayout, x.Item3) : x).ToList();
                                     }
                                 }
                                 if (_userSaveLayout)
