@@ -43,7 +43,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 foreach (var zipFile in zipFiles)
                 {
                     //未完成的禁止覆盖
-                    var optimizeFillQueues = (await _optimizeFillQueuesAppService.GetListAsync(new GetOptimizeFillQueuesInput())).Items.Where(x => x.PlanNo.Contains(Path.GetFileName(zipFile))).ToList();
+                    var optimizeFillQueues = (await _optimizeFillQueuesAppService.GetListAsync(new GetOptimizeFillQueuesInput())).Items.Where(x => x.PlanNo != null && x.PlanNo.StartsWith(Path.GetFileName(zipFile) + "_", StringComparison.Ordinal)).ToList();
                     // Any queue entry still in a non-final status stops the whole batch, including
                     // archives later in the array, not only this one. Earlier archives stay
                     // imported.
@@ -64,8 +64,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                         //删除优化队列
                         foreach (var optimizeFillQueue1 in optimizeFillQueues)
                         {
-                            // These entries matched by substring on the file name, so entries of
-                            // another plan whose number contains this name are deleted too.
+                            // These entries matched the file name followed by an underscore.
                             await _optimizeFillQueuesAppService.DeleteAsync(optimizeFillQueue1.Id);
                         }
 
@@ -203,8 +202,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                     oOptimizeFillQueueCreateDto.FileName =
                                         workpieceFillReadCsvDataGroupPivotData2.FileName;
                                     // The queue plan number is the zip name plus the max material.
-                                    // Line 43 matches it by substring on the zip name, which is
-                                    // how later imports find it.
+                                    // Line 43 matches it by the zip name and the underscore, which
+                                    // is how later imports find it.
                                     oOptimizeFillQueueCreateDto.PlanNo =
                                         string.Format("{0}_{1}", workpieceFillReadCsvDataGroupPivotData2.PlanNo,
                                             workpieceFillReadCsvDataGroupPivotData2.MaterialMax);
