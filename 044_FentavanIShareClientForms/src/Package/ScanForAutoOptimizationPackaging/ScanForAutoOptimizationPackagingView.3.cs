@@ -203,9 +203,8 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
                     Loading(false, L["Package::PackageInOutBounds:OutBoundsCanNotOprate"]);
                 }
             }
-            // True means a record exists, not that a warning was shown. A record with neither flag
-            // returns true without any message.
-            return true;
+            // True only when the record is in bound or out bound, and then a warning was shown.
+            return PackageInOutBoundDto.IsInBound || PackageInOutBoundDto.IsOutBound;
 
         }
 
