@@ -18,10 +18,14 @@ using Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting;
 using Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting.ViewModels;
 using Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting;
 using Fentavan.iShare.Client.Forms.Optimization.OffcutOptimizeSetting.ViewModel;
+using Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask;
+using Fentavan.iShare.Client.Forms.Optimization.WorkPieceFillTask.ViewModel;
 using Fentavan.Optimization.CSVOptimizeLogs;
 using Fentavan.Optimization.CsvMultitaskOptimizations;
 using Fentavan.Optimization.FillOptimizationLogs;
 using Fentavan.Optimization.ImportFileSettings;
+using Fentavan.Optimization.OptimizeFillQueues;
+using Fentavan.Optimization.OptimizeFillTasks;
 using Fentavan.Optimization.Settings;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
@@ -175,6 +179,37 @@ namespace Fentavan.Tests.Optimization
                     ProgramUnderTest.PumpUntil(() => Rows(fill, "gridControlLogs")?.Count == 1);
                     Assert.Equal("True / 12", ((FillOptimizationLogViewModel)Rows(fill, "gridControlLogs")[0]).IsFillCPartInfo);
                 });
+            }
+        });
+
+        // A fill task's queue entries are named by its plan number, an underscore and the material; deleting
+        // the task of plan "A.zip" removes its entries and leaves those of plan "BA.zip", whose number holds "A.zip".
+        [Fact]
+        public void The_workpiece_fill_task_screen_deletes_the_queue_entries_of_the_chosen_plan_only() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                var tasks = Service<IOptimizeFillTasksAppService>(client);
+                var queues = Service<IOptimizeFillQueuesAppService>(client);
+                tasks.CreateAsync(new OptimizeFillTaskCreateDto { PlanNo = "A.zip" }).GetAwaiter().GetResult();
+                tasks.CreateAsync(new OptimizeFillTaskCreateDto { PlanNo = "BA.zip" }).GetAwaiter().GetResult();
+                queues.CreateAsync(new OptimizeFillQueueCreateDto { PlanNo = "A.zip_MDF18", FileName = "a.csv", CsvFilePath = "/csv/a.csv", Priority = 1 }).GetAwaiter().GetResult();
+                queues.CreateAsync(new OptimizeFillQueueCreateDto { PlanNo = "BA.zip_MDF18", FileName = "ba.csv", CsvFilePath = "/csv/ba.csv", Priority = 1 }).GetAwaiter().GetResult();
+                Func<string[]> storedTasks = () => Task.Run(() => tasks.GetListAsync(new GetOptimizeFillTasksInput())).Result.Items.Select(x => x.PlanNo).ToArray();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<WorkPieceFillTaskView>(shell, "Optimization.WorkPieceFillTask");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl1")?.Count == 2);
+                    Field<GridView>(screen, "gridView1").FocusedRowHandle = Rows(screen, "gridControl1").Cast<OptimizeFillTaskViewModel>().ToList().FindIndex(x => x.PlanNo == "A.zip");
+                    var ok = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.OK);
+                    Field<BarButtonItem>(screen, "btnDelete").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => !storedTasks().Contains("A.zip"));
+                    ok.Dispose();
+                });
+
+                Assert.Equal(new[] { "BA.zip_MDF18" }, queues.GetListAsync(new GetOptimizeFillQueuesInput()).GetAwaiter().GetResult().Items.Select(x => x.PlanNo));
             }
         });
     }

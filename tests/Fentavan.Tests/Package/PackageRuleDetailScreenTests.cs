@@ -59,5 +59,36 @@ namespace Fentavan.Tests.Package
                 Assert.Equal(new object[] { "D-THICK", "Thick doors", "[Thk] > 18", rule.Id }, new object[] { listed.RuleCode, listed.RuleName, listed.RuleExpression, listed.PackageRuleId });
             }
         });
+
+        // The dialog shows the rule's SQL: the filter the user builds, as a whole, and the part's packing category
+        // set and not N; a filter of two conditions joined by Or keeps the category conditions on both.
+        [Fact]
+        public void The_rule_detail_dialog_shows_the_category_conditions_on_the_whole_of_an_or_filter() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<PackageClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IPackageRuleAppService>()
+                    .CreateAsync(new PackageRuleCreateDto { PackageTypeCode = "DOOR", PackageTypeName = "Doors", BoxSequenceType = BoxSequenceType.Size }).GetAwaiter().GetResult();
+                string sql = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<PackageRuleView>(shell, "Package.Basic.PackageRules");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    var dialog = ProgramUnderTest.WhenShown(f => f is PackageRuleDetailDialog, f =>
+                    {
+                        ((PackageRuleDetailDialog)f).filterControl1.FilterString = "[Thk] > 18 Or [Thk] < 5";
+                        sql = Field<MemoEdit>(f, "memoEdit1").Text;
+                        Field<SimpleButton>(f, "btnCancel").PerformClick();
+                    });
+                    Field<BarButtonItem>(screen, "btnAddDetail").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => sql != null);
+                    dialog.Dispose();
+                });
+
+                Assert.EndsWith(" WHERE ((([Thk] > 18) or ([Thk] < 5)) and ([PACategory] <> N'') and ([PACategory] <> N'N'))", sql);
+            }
+        });
     }
 }
