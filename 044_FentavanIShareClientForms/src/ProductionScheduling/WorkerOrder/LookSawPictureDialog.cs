@@ -346,7 +346,13 @@ public class LookSawPictureDialog : XtraForm, ITransientDependency
             {
                 // The gallery is reloaded after a failure as well, because files may already have
                 // been copied before the exception.
-                await Reload();
+                try
+                {
+                    await Reload();
+                }
+                catch
+                {
+                }
                 XtraMessageBox.Show(ex.Message);
                 SplashScreenManager.CloseOverlayForm(overlayHandle);
                 return;
