@@ -935,7 +935,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
                 var result = await _productionSchedulingSettingAppService.GetAsync();
                 //判断方案配置自动获取生产线为true转到匹配生产线界面
 
-                if (result.BatchSettingDto.IsMatchProductionLine)
+                if (result?.BatchSettingDto != null && result.BatchSettingDto.IsMatchProductionLine)
                 {
                     string configCode = task.SolutionConfigCode;
                     var productionSolutionConfig = await _productionSolutionConfigAppService.GetListAsync(new GetProductionSolutionConfigsInput
