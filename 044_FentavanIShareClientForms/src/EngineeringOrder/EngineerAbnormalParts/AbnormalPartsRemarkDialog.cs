@@ -56,14 +56,24 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.EngineerAbnormalParts
         /// </summary>
         private void Update_Click(object sender, EventArgs e)
         {
-            // decimal.Parse uses the current culture and throws on empty or badly formed text,
-            // which leaves the DialogResult unchanged and the dialog open. The values from hidden
-            // fields are still copied into the view model.
+            // An empty cost is no recorded cost (null); a cost that is not a number (current
+            // culture) keeps the dialog open. The values from hidden fields are still copied into
+            // the view model.
+            decimal? cost = null;
+            if (!string.IsNullOrWhiteSpace(TxtCost.Text))
+            {
+                if (!decimal.TryParse(TxtCost.Text, out var value))
+                {
+                    TxtCost.Focus();
+                    return;
+                }
+                cost = value;
+            }
             abnormalPartsRemarkViewModel = new EAbnormalPartsRemarkViewModel()
             {
                 IsCutting = IsCutting.Checked,
                 Solution = TxtSolution.Text,
-                Cost = decimal.Parse(TxtCost.Text),
+                Cost = cost,
                 WorkGroup = TxtWorkGroup.Text,
                 Process = ComProcess.Text,
                 Processed = ComRepairProcess.Text,

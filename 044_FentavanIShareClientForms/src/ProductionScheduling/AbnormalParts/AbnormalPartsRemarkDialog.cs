@@ -57,11 +57,23 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.AbnormalParts
         {
             // A new view model replaces any one the caller supplied for prefilling, so the caller
             // should read this property only after the dialog returns OK.
+            // An empty cost is no recorded cost (null); a cost that is not a number keeps the
+            // dialog open.
+            decimal? cost = null;
+            if (!string.IsNullOrWhiteSpace(TxtCost.Text))
+            {
+                if (!decimal.TryParse(TxtCost.Text, out var value))
+                {
+                    TxtCost.Focus();
+                    return;
+                }
+                cost = value;
+            }
             abnormalPartsRemarkViewModel = new AbnormalPartsRemarkViewModel
             {
                 IsCutting = IsCutting.Checked,
                 Solution = TxtSolution.Text,
-                Cost = decimal.Parse(TxtCost.Text),
+                Cost = cost,
                 WorkGroup = TxtWorkGroup.Text,
                 Process = ComProcess.Text,
                 Processed = ComRepairProcess.Text,
