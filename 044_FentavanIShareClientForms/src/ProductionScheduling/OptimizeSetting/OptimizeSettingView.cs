@@ -85,6 +85,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting
         private async void btnAdd_ItemClick(object sender, ItemClickEventArgs e)
         {
             var model = new OptimizeSettingViewModel();
+            _dialog._fcodes = model.FCodes;
             _dialog.bindingSource_optimizisetting.DataSource = model;
             if (_dialog.ShowDialog() == DialogResult.OK)
             {
@@ -101,6 +102,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.OptimizeSetting
             }
             // The dialog edits the grid's own row; a cancelled edit is undone by reading the list again.
             var model = row;
+            _dialog._fcodes = model.FCodes;
             _dialog.bindingSource_optimizisetting.DataSource = model;
             if (_dialog.ShowDialog() == DialogResult.OK)
             {
