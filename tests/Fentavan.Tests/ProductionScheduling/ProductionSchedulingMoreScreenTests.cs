@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -17,13 +18,18 @@ using Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings.Eng
 using Fentavan.iShare.Client.Forms.ProductionScheduling.MachineMonitors;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings;
 using Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.ViewModels;
+using Fentavan.iShare.Client.Forms.WorkShop;
+using Fentavan.ProductionScheduling.FileTransferQueues;
 using Fentavan.ProductionScheduling.MachineMonitors;
+using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
 using Fentavan.ProductionScheduling.ProductionSolutionBatchBrowses;
 using Fentavan.ProductionScheduling.ProductionSolutions;
 using Fentavan.ProductionScheduling.Settings;
+using Fentavan.ProductionScheduling.WorkOrderDetails;
 using Fentavan.Tests.BasicSetup;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
+using Fentavan.Tests.WorkShop;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.Modularity;
 using Xunit;
@@ -205,6 +211,36 @@ namespace Fentavan.Tests.ProductionScheduling
                 var stored = settings.GetAsync().GetAwaiter().GetResult().EngineerSolutionSettingDto;
                 Assert.Equal((true, true, "RejectProductionSolutionMultiple"), (stored.CreateProductionSolutionAllOrder, stored.VerificationSolution, stored.RejectProductionSolutions));
             }
+        });
+
+        // A target path that names a folder that is there takes each part's file under the file's own name.
+        [Fact]
+        public void The_file_transfer_job_copies_into_a_target_folder_under_the_source_file_name() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "out"));
+            File.WriteAllText(Path.Combine(folder, "b1.txt"), "part");
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<WorkShopListClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IProductionSchedulingSettingAppService>().UpdateAsync(new ProductionSchedulingSettingDto { BatchSettingDto = new BatchSettingDto() }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IProductionBatchDetailPartAppService>().CreateAsync(new ProductionBatchDetailPartCreateDto { PlanNo = "P1", UPI = "U1", Barcode = "b1" }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IWorkOrderDetailAppService>().CreateAsync(new WorkOrderDetailCreateDto { Wono = "W1", Upi = "U1" }).GetAwaiter().GetResult();
+                var queues = client.ServiceProvider.GetRequiredService<IFileTransferQueuesAppService>();
+                queues.CreateAsync(new FileTransferQueueCreateDto { PlanNo = "P1", UPIs = "U1",
+                    SourcePath = folder + "/{{barcode}}.txt", TargetPath = folder + "/out" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<FileTransferQueueView>(shell, "WorkShop.FileTransferQueues");
+                    Field<BarEditItem>(screen, "barEditItem1").EditValue = "1";
+                    Field<BarButtonItem>(screen, "btnStartFileTransfer").PerformClick();
+                    // The job clears the plan's queue entry once it has sent its files.
+                    ProgramUnderTest.PumpUntil(() => System.Threading.Tasks.Task.Run(() => queues.GetListAsync(new GetFileTransferQueuesInput())).Result.Items.Count == 0);
+                });
+            }
+            Assert.Equal(new[] { "b1.txt" }, Directory.GetFiles(Path.Combine(folder, "out")).Select(Path.GetFileName));
+            Directory.Delete(folder, true);
         });
 
         // The plan board shows the solutions planned on each working day of the calendar as that day's cards.
