@@ -48,6 +48,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -277,7 +278,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
             _isAfterSalesOrderModified = auditingSettingDto.IsAfterSalesOrderModified;
             // ImorderPaths is stored as JSON. When it is empty or null, no extra drawing folders
             // are used and the DWG lookup falls back to the configured imorder path.
-            var imorderPaths= JsonConvert.DeserializeObject<List<ImorderPath>>(auditingSettingDto.ImorderPaths);
+            var imorderPaths= string.IsNullOrEmpty(auditingSettingDto.ImorderPaths) ? null : JsonConvert.DeserializeObject<List<ImorderPath>>(auditingSettingDto.ImorderPaths);
             if (imorderPaths == null)
                 _imorderPaths = new List<string>();
             else
@@ -361,6 +362,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 
             var dic = await _auditOrderHistoriesAppService.GetListAsync(new GetAuditOrderHistoriesInput() { OrderId = OrderId });
             var histories = dic.Items.ToLookup(l => l.Barcode);
+            _isAfterSalesOrderModified = (await _orderAuditingSettingsAppService.GetAsync()).IsAfterSalesOrderModified;
 
             foreach (var oas in lstOAS)
             {
@@ -1017,9 +1019,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     orderItemDetailDto.IsUploadPictures = true;
                     // The server record and the local row are both updated, so the grid reflects
                     // the change without rebinding.
-                    row.OrderItemDetail.IsUploadPictures = true;
                     var dto = _objectMapper.Map<OrderItemDetailDto, OrderItemDetailUpdateDto>(orderItemDetailDto);
                     await _orderItemDetailAppService.UpdateAsync(orderItemDetailDto.Id, dto);
+                    row.OrderItemDetail.IsUploadPictures = true;
 
                     var itemDetailInformationDto = detailInfo.Items[0].ItemDetailInformation;
                     itemDetailInformationDto.DrawPic = uploadResult.Id.ToString();
@@ -1032,9 +1034,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     SplashScreenManager.CloseOverlayForm(handle);
                     XtraMessageBox.Show(L["iShare::UploadLicenseFileSuccessfulMsg"]);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     SplashScreenManager.CloseOverlayForm(handle);
+                    XtraMessageBox.Show(ex.Message);
                 }
             }
         }
@@ -1200,13 +1203,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     // The part size comes from the pxmPart dimension node: depth is the vertical
                     // extent and width the horizontal one. When the node or an attribute is
                     // missing, the size of the rendered bottom-face SVG bounds is used instead.
-                    var height = n?.Attributes["depth"]?.Value ?? svgDocBottom.Bounds.Size.Height.ToString();
-                    // float.Parse uses the current culture, so an attribute written with a decimal
-                    // point can fail on a culture that uses a comma. Any exception here lands in
-                    // the catch below and aborts the whole export.
-                    float len = float.Parse(height);
-                    var width = n?.Attributes["width"]?.Value ?? svgDocBottom.Bounds.Size.Width.ToString();
-                    float width2 = float.Parse(width);
+                    var height = n?.Attributes["depth"]?.Value ?? svgDocBottom.Bounds.Size.Height.ToString(CultureInfo.InvariantCulture);
+                    // The values are parsed with the invariant culture, matching the decimal point
+                    // used in the part XML. Any exception here lands in the catch below and aborts
+                    // the whole export.
+                    float len = float.Parse(height, CultureInfo.InvariantCulture);
+                    var width = n?.Attributes["width"]?.Value ?? svgDocBottom.Bounds.Size.Width.ToString(CultureInfo.InvariantCulture);
+                    float width2 = float.Parse(width, CultureInfo.InvariantCulture);
 
                     // Layout for one part in the DXF, in drawing units. Each part gets a column: a
                     // 180 gap, three red captions, the bottom face, then the top face above it,
@@ -1497,7 +1500,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     // closed flag tells them apart.
                     var si = (SvgPolygon)item;
                     var po = new Polyline2D();
-                    po.IsClosed = item is SvgPolygon;
+                    po.IsClosed = !(item is SvgPolyline);
                     po.Color = ToAciColor(sc.Colour);
                     obj = po;
                     // Points is a flat list of x, y pairs. A trailing unpaired value is ignored,
@@ -1643,9 +1646,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     SplashScreenManager.CloseOverlayForm(handle);
                     XtraMessageBox.Show(L["iShare::UploadLicenseFileSuccessfulMsg"]);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     SplashScreenManager.CloseOverlayForm(handle);
+                    XtraMessageBox.Show(ex.Message);
                 }
             }
         }
