@@ -55,6 +55,21 @@ namespace Fentavan.Tests.SplitOrder
             Assert.Empty((List<string>)Parse(Paras(), "35").msg);
         }
 
+        // A groove turned along Y (orz 90) near the right edge of a 600 x 400 part runs from y 100 to 300 inside it, so
+        // it is not reported as leaving the part.
+        [Fact]
+        public void A_groove_turned_along_Y_inside_the_part_is_not_reported_as_leaving_it()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(@"<pxm><parts><part barcode='B-2'>
+  <description><dimension width='600' depth='400' height='18'/></description>
+  <programs><program>
+    <operation type='groove' sequencenum='1'><transform x='590' y='100' z='0' orx='0' ory='0' orz='90'/><attributes><attribute name='length' value='200'/><attribute name='width' value='8'/><attribute name='depth' value='8'/></attributes></operation>
+  </program></programs></part></parts></pxm>");
+            dynamic part = new PxmParsingService().ParsingPart(doc.SelectSingleNode("pxm/parts/part"), Paras(), new AuditingSettingDto());
+            Assert.Empty((List<string>)part.msg);
+        }
+
         [Fact]
         public void A_module_reports_its_message_when_the_count_of_the_operations_its_filter_picks_meets_its_condition()
         {

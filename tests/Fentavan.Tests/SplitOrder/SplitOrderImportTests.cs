@@ -17,6 +17,7 @@ using Fentavan.BasicSetup.IXExcelTemplates;
 using Fentavan.SplitOrder.AutomaticImportOrderQueues;
 using Fentavan.SplitOrder.CamPostQueues;
 using Fentavan.SplitOrder.ImportOrderLogs;
+using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.SplitOrder.OrderQueueImportSettings;
 using Fentavan.SplitOrder.OrderQueues;
 using Fentavan.SplitOrder.Orders;
@@ -199,6 +200,53 @@ namespace Fentavan.Tests.SplitOrder
             }
         });
 
+        // With the order files kept (not deleted), the automatic import moves a dropped file out of the watched folder
+        // when it queues it, so a later run does not queue and import the same order again.
+        [Fact]
+        public void The_automatic_import_keeping_order_files_takes_a_dropped_file_out_of_the_watched_folder() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "auto62b-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "auto"));
+            File.WriteAllText(Path.Combine(folder, "imos.ini"), "[DATABASE]\r\nSERVER=127.0.0.1,1\r\nDATABASE=D62\r\nUSER=u\r\nPASSWORD=p\r\n");
+            File.WriteAllText(Path.Combine(folder, "cms.ini"), "[DATABASE]\r\n");
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+                {
+                    client.ServiceProvider.GetRequiredService<ISplitOrderSettingsAppService>().UpdateAsync(new SplitOrderSettingDto
+                    {
+                        ImportOrderSettingDto = new ImportOrderSettingDto { DisableRegisterCheck = true, IMOSIniFilePath = Path.Combine(folder, "imos.ini"), CMSIniFilePath = Path.Combine(folder, "cms.ini") },
+                        AutomaticSplitOrderSettingDto = new AutomaticSplitOrderSettingDto { AutomaticImportOrderPath = Path.Combine(folder, "auto"), TimeInterval = 2, IsDeleteImportTxtFile = false },
+                        ManualImportOrderSettingDto = new ManualImportOrderSettingDto()
+                    }).GetAwaiter().GetResult();
+                    var logs = client.ServiceProvider.GetRequiredService<IImportOrderLogAppService>();
+                    var queues = client.ServiceProvider.GetRequiredService<IAutomaticImportOrderQueuesAppService>();
+
+                    InShell(program, shell =>
+                    {
+                        using (ProgramUnderTest.CloseMessageBoxes(new List<string>()))
+                        {
+                            var screen = Open<AutomaticImportOrderView>(shell, "SplitOrder.AutomaticImportOrders");
+                            ProgramUnderTest.PumpUntil(() => Field<BarButtonItem>(screen, "btnStart").Enabled);
+                            Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                            File.WriteAllText(Path.Combine(folder, "auto", "O62B-5.txt"), "");
+                            ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetImportOrderLogsInput())).Result.Items.Count == 1
+                                && Task.Run(() => queues.GetListAsync(new GetAutomaticImportOrderQueuesInput())).Result.Items.Count == 0);
+                            Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                        }
+                    });
+
+                    Assert.False(File.Exists(Path.Combine(folder, "auto", "O62B-5.txt")));
+                    Assert.True(File.Exists(Path.Combine(folder, "auto", "Error", DateTime.Now.ToString("yyyy-MM-dd"), "O62B-5.txt")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        });
+
         // The CAM post queue's job completes an order that CAM post-processing finished: the order (without parts
         // here) is taken off the queue and its import is logged.
         [Fact]
@@ -233,6 +281,49 @@ namespace Fentavan.Tests.SplitOrder
                     var log = logs.GetListAsync(new GetImportOrderLogsInput()).GetAwaiter().GetResult().Items.Single();
                     Assert.Equal(("O62A-6", ImportOrderLogStatus.Successed), (log.OrderId, log.ImportOrderLogStatus));
                     Assert.Empty(queues.GetListAsync(new GetCamPostQueuesInput()).GetAwaiter().GetResult().Items);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        });
+
+        // With the manual audit on, an order whose parts hold no assembly (here one metal part) gives the collision
+        // audit nothing to read: its CAM post completes and is logged as a success.
+        [Fact]
+        public void The_cam_post_job_completes_an_order_without_assemblies_when_the_manual_audit_is_on() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "cam62b-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+                {
+                    client.ServiceProvider.GetRequiredService<ISplitOrderSettingsAppService>().UpdateAsync(new SplitOrderSettingDto
+                    {
+                        ImportOrderSettingDto = new ImportOrderSettingDto { MPRPath = folder, EnableManualAudit = true },
+                        AutomaticSplitOrderSettingDto = new AutomaticSplitOrderSettingDto(),
+                        ManualImportOrderSettingDto = new ManualImportOrderSettingDto(),
+                        ReportExportSettingDto = new ReportExportSettingDto()
+                    }).GetAwaiter().GetResult();
+                    client.ServiceProvider.GetRequiredService<IOrderItemDetailAppService>().CreateAsync(new OrderItemDetailCreateDto { OrderId = "O62B-6", Cpid = "M1", Discriminator = "MetalPartEntity" }).GetAwaiter().GetResult();
+                    var queues = client.ServiceProvider.GetRequiredService<ICamPostQueuesAppService>();
+                    queues.CreateAsync(new CamPostQueueCreateDto { OrderId = "O62B-6", CamPostStatus = CamPostStatus.Completed, Handler = "admin" }).GetAwaiter().GetResult();
+                    var logs = client.ServiceProvider.GetRequiredService<IImportOrderLogAppService>();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<CamPostQueueView>(shell, "SplitOrder.CamPostQueues");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => Task.Run(() => logs.GetListAsync(new GetImportOrderLogsInput())).Result.Items.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                    });
+
+                    var log = logs.GetListAsync(new GetImportOrderLogsInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("O62B-6", ImportOrderLogStatus.Successed, (string)null), (log.OrderId, log.ImportOrderLogStatus, log.ExceptionMsg));
                 }
             }
             finally
