@@ -119,8 +119,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
             // total. For example, the format "Record {0} of {1}" with a total of 250.
             gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], importOrderLogDto.TotalCount)];
             // The layout is re-applied after every reload, whether from paging, sorting or search.
-            // It uses the config fetched once during init, so a layout saved or restored later
-            // does not reach this view until the next init.
+            // It uses the config fetched during init, which save and restore keep up to date.
             gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
@@ -166,17 +165,20 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            var layout = this.gridView.GetLayoutString();
             await this._pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrderLogs",
-                Config = this.gridView.GetLayoutString()
+                Config = layout
             });
+            this._pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             await this._pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.ImportOrderLogs");
+            this._pageConfigurationDto = null;
             // This removes the stored layout under the shared route key.
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }

@@ -759,43 +759,57 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
         {
             // The route keys must match those loaded in InitBindLoadAsync, or the saved layouts
             // will never be read back.
+            var layout = this.gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders",
-                Config = this.gridView.GetLayoutString()
+                Config = layout
             });
+            this._pageConfigurationDto = new PageConfigurationDto() { Config = layout };
+            var itemLayout = this.gridViewItem.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders.Import",
-                Config = this.gridViewItem.GetLayoutString()
+                Config = itemLayout
             });
+            this._pageItemConfigurationDto = new PageConfigurationDto() { Config = itemLayout };
+            var itemDetailLayout = this.gridViewItemDetail.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders.Filter",
-                Config = this.gridViewItemDetail.GetLayoutString()
+                Config = itemDetailLayout
             });
+            this._pageItemDetailConfigurationDto = new PageConfigurationDto() { Config = itemDetailLayout };
+            var metalLayout = this.gridViewMetal.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders.Export",
-                Config = this.gridViewMetal.GetLayoutString()
+                Config = metalLayout
             });
+            this._pageMetalConfigurationDto = new PageConfigurationDto() { Config = metalLayout };
+            var sourceFilesLayout = this.gridViewSourceFiles.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders.ImportExcelOrder",
-                Config = this.gridViewSourceFiles.GetLayoutString()
+                Config = sourceFilesLayout
             });
+            this._pageSourceFilesConfigurationDto = new PageConfigurationDto() { Config = sourceFilesLayout };
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullySaved"], (string)L["iShare::Notification"]);
         }
 
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // After the stored layouts are deleted, the current grids keep their layout until the
-            // next load.
+            // After the stored layouts are deleted, the current grids keep their layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.ImportOrders");
+            this._pageConfigurationDto = null;
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.ImportOrders.Import");
+            this._pageItemConfigurationDto = null;
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.ImportOrders.Filter");
+            this._pageItemDetailConfigurationDto = null;
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.ImportOrders.Export");
+            this._pageMetalConfigurationDto = null;
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.ImportOrders.ImportExcelOrder");
+            this._pageSourceFilesConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullyRestored"], (string)L["iShare::Notification"]);
         }
 
@@ -996,10 +1010,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
             this.gridControlItemDetail.ForceInitialize();
             this.gridControlMetal.ForceInitialize();
             this.gridSourceFiles.ForceInitialize();
-            this.gridViewItem.LoadLayoutString(_pageItemConfigurationDto.Config);
-            this.gridViewItemDetail.LoadLayoutString(_pageItemDetailConfigurationDto.Config);
-            this.gridViewMetal.LoadLayoutString(_pageMetalConfigurationDto.Config);
-            this.gridViewSourceFiles.LoadLayoutString(_pageSourceFilesConfigurationDto.Config);
+            this.gridViewItem.LoadLayoutString(_pageItemConfigurationDto?.Config);
+            this.gridViewItemDetail.LoadLayoutString(_pageItemDetailConfigurationDto?.Config);
+            this.gridViewMetal.LoadLayoutString(_pageMetalConfigurationDto?.Config);
+            this.gridViewSourceFiles.LoadLayoutString(_pageSourceFilesConfigurationDto?.Config);
         }
 
         private void gridView_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)

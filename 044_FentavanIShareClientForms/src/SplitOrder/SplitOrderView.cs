@@ -741,33 +741,43 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            var layout = gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders",
-                Config = gridView.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             // Each grid layout is stored under its own route key. The keys must match those loaded
             // at startup.
+            var itemLayout = gridViewItem.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders.Import",
-                Config = gridViewItem.GetLayoutString()
+                Config = itemLayout
             });
+            _pageItemConfigurationDto = new PageConfigurationDto() { Config = itemLayout };
+            var itemDetailLayout = gridViewItemDetail.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders.Delete",
-                Config = gridViewItemDetail.GetLayoutString()
+                Config = itemDetailLayout
             });
+            _pageItemDetailConfigurationDto = new PageConfigurationDto() { Config = itemDetailLayout };
+            var metalLayout = gridViewMetal.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders.Edit",
-                Config = gridViewMetal.GetLayoutString()
+                Config = metalLayout
             });
+            _pageMetalConfigurationDto = new PageConfigurationDto() { Config = metalLayout };
+            var sourceFilesLayout = gridViewSourceFiles.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders.ImportExcelOrder",
-                Config = gridViewSourceFiles.GetLayoutString()
+                Config = sourceFilesLayout
             });
+            _pageSourceFilesConfigurationDto = new PageConfigurationDto() { Config = sourceFilesLayout };
             string _SuccessfullySaved = L["iShare::SuccessfullySaved"];
             string _Notification = L["iShare::Notification"];
             ToastNotificationsHelper.ShowNotification(_SuccessfullySaved, _Notification);
@@ -775,13 +785,18 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Restoring deletes the saved layouts only. The grids on screen keep their current
-            // layout until the configurations are loaded again.
+            // Restoring deletes the saved layouts and clears the cached ones. The grids on screen
+            // keep their current layout.
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.Orders");
+            _pageConfigurationDto = null;
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.Orders.Import");
+            _pageItemConfigurationDto = null;
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.Orders.Delete");
+            _pageItemDetailConfigurationDto = null;
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.Orders.Edit");
+            _pageMetalConfigurationDto = null;
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.Orders.ImportExcelOrder");
+            _pageSourceFilesConfigurationDto = null;
             string _SuccessfullyRestored = L["iShare::SuccessfullyRestored"];
             string _Notification = L["iShare::Notification"];
             ToastNotificationsHelper.ShowNotification(_SuccessfullyRestored, _Notification);
@@ -854,10 +869,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
             gridControlItemDetail.ForceInitialize();
             gridControlMetal.ForceInitialize();
             gridSourceFiles.ForceInitialize();
-            gridViewItem.LoadLayoutString(_pageItemConfigurationDto.Config);
-            gridViewItemDetail.LoadLayoutString(_pageItemDetailConfigurationDto.Config);
-            gridViewMetal.LoadLayoutString(_pageMetalConfigurationDto.Config);
-            gridViewSourceFiles.LoadLayoutString(_pageSourceFilesConfigurationDto.Config);
+            gridViewItem.LoadLayoutString(_pageItemConfigurationDto?.Config);
+            gridViewItemDetail.LoadLayoutString(_pageItemDetailConfigurationDto?.Config);
+            gridViewMetal.LoadLayoutString(_pageMetalConfigurationDto?.Config);
+            gridViewSourceFiles.LoadLayoutString(_pageSourceFilesConfigurationDto?.Config);
         }
 
         private void gridView_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)

@@ -738,11 +738,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
         /// </summary>
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            var layout = gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.OrderQueues",
-                Config = gridView.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullySaved"], (string)L["iShare::Notification"]);
         }
 
@@ -753,6 +755,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.Basic.OrderQueues");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullyRestored"], (string)L["iShare::Notification"]);
         }
 

@@ -366,11 +366,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls
 
         private async void btnLayout_ItemClick_1(object sender, ItemClickEventArgs e)
         {
+            var layout = gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "SplitOrder.ImportXmls",
-                Config = gridView.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
@@ -386,12 +388,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls
         }
 
         /// <summary>
-        /// Only deletes the stored layout. The grid keeps its current layout until the next Reload,
-        /// which loads the configuration cached at startup.
+        /// Deletes the stored layout and clears the cached one, so the grid keeps its current
+        /// layout.
         /// </summary>
         private async void btnLayoutRestore_ItemClick_1(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.ImportXmls");
+            _pageConfigurationDto = null;
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }

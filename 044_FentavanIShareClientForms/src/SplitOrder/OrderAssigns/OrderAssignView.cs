@@ -912,11 +912,13 @@ public partial class OrderAssignView : XtraUserControl, ITransientDependency
     {
         // Saves the current grid layout under the page's route key. Reload picks this layout up
         // again on the next load.
+        var layout = gridView.GetLayoutString();
         await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
         {
             RouteKey = "SplitOrder.OrderAssigns",
-            Config = gridView.GetLayoutString(),
+            Config = layout,
         });
+        _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
         ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
     }
 
@@ -927,9 +929,10 @@ public partial class OrderAssignView : XtraUserControl, ITransientDependency
     /// <param name="e"></param>
     private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
     {
-        // Deletes only the stored layout. The grid keeps its current layout until
-        // _pageConfigurationDto is reloaded, which happens the next time the view loads.
+        // Deletes the stored layout and clears _pageConfigurationDto, so the grid keeps its
+        // current layout.
         await _pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.OrderAssigns");
+        _pageConfigurationDto = null;
         ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
     }
 

@@ -667,11 +667,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var layout = this.gridView.GetLayoutString();
             await this._pageConfigurationAppService.SavePageConfigAsync(new Dictionary.PageConfigurations.PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "SplitOrder.ReportDesigns",
-                Config = this.gridView.GetLayoutString()
+                Config = layout
             });
+            this._pageConfigurationDto = new Dictionary.PageConfigurations.PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
@@ -682,9 +684,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
         /// <param name="e"></param>
         private async void btnLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Deletes the saved layout. The grid keeps its current layout until the page config is
-            // fetched again in InitBind.
+            // Deletes the saved layout and clears the cached one, so the grid keeps its current
+            // layout.
             await this._pageConfigurationAppService.DeletePageConfigAsync("SplitOrder.ReportDesigns");
+            this._pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 

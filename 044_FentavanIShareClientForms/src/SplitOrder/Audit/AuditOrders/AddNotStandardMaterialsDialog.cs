@@ -185,11 +185,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         {
             // Saves the grid's current layout string under the route key that InitBind and Reload
             // read.
+            var layout = gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "AuditOrder.AuditOrderDialog.UploadDrawings",
-                Config = gridView.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
 
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"],
@@ -199,8 +201,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         private async void barLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Deleting the stored configuration is the restore action. The grid keeps its current
-            // look until the layout is loaded again.
+            // look.
             await _pageConfigurationAppService.DeletePageConfigAsync("AuditOrder.AuditOrderDialog.UploadDrawings");
+            _pageConfigurationDto = null;
 
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"],

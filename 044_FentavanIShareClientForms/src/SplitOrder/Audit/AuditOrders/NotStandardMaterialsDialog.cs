@@ -181,11 +181,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         /// </summary>
         private async void barLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
+            var layout = gridView.GetLayoutString();
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "AuditOrder.AuditOrderDialog.ViewNewInformation",
-                Config = gridView.GetLayoutString()
+                Config = layout
             });
+            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
@@ -195,6 +197,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         private async void barLayoutRestore_ItemClick(object sender, ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("AuditOrder.AuditOrderDialog.ViewNewInformation");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
 
