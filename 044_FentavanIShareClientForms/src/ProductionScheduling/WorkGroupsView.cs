@@ -139,15 +139,15 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
             var viewModel = gridView.GetFocusedRow() as WorkGroupViewModel;
             // Nothing is focused when the grid is empty, so there is nothing to edit.
             if (viewModel == null) { return; }
-            // The dialog binds to the focused row object itself, not a copy. After a confirmed
-            // update, Reload replaces the grid's rows with server data.
+            // The dialog binds to the focused row object itself, not a copy. Reload then replaces
+            // the grid's rows with server data, so a cancelled edit is undone as well.
             _dialog.bindingSource1.DataSource = viewModel;
             if (_dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 var input = _objectMapper.Map<WorkGroupViewModel, WorkGroupUpdateDto>(viewModel);
                 await _workGroupAppService.UpdateAsync(viewModel.Id, input);
-                Reload();
             }
+            Reload();
         }
 
         private async void btnDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -182,9 +182,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The route key must match the one read in InitBind and deleted in btnLayoutRestore.
-            // _pageConfigurationDto is assigned only in InitBind, so saving or restoring here does
-            // not change the layout that Reload applies in this instance.
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+            // The saved (or, after a restore, no) layout is kept as the one that Reload applies.
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "ProductionScheduling.Basic.WorkGroups",
                 Config = gridView.GetLayoutString()
@@ -195,6 +194,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             await _pageConfigurationAppService.DeletePageConfigAsync("ProductionScheduling.Basic.WorkGroups");
+            _pageConfigurationDto = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
     }
