@@ -114,6 +114,66 @@ namespace Fentavan.Tests.ProductionScheduling
             }
         });
 
+        // A work order's entry whose plan has no production batch, on a setting that fills standard parts but saves no saw
+        // file: the job refuses the run, logs the failure (work order "N", as for a plan without a batch), takes the
+        // entry off the queue and frees the setting.
+        [Fact]
+        public void The_optimisation_job_logs_and_removes_a_refused_entry_whose_plan_has_no_batch() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "optimize82-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<ProductionSchedulingJobClientTestModule>(program.Server))
+                {
+                    T Service<T>() => client.ServiceProvider.GetRequiredService<T>();
+                    var ip = IPScanner.GetIpAddress();
+                    var settings = Service<IOptimizeSettingAppService>();
+                    var setting = settings.CreateAsync(new OptimizeSettingCreateDto { IpAddress = ip, IsEnable = true, IsStandarPart = true, IsSaveSawFile = false, OptimizePath = folder, SawPath = folder, UserNamePath = folder }).GetAwaiter().GetResult();
+                    var importFile = Service<IImportFileSettingAppService>().CreateAsync(new ImportFileSettingCreateDto { ImportFileCode = "PS82" }).GetAwaiter().GetResult();
+                    Service<IImportFileSettingDetailAppService>().CreateAsync(new ImportFileSettingDetailCreateDto { ImportFileSettingId = importFile.Id, ColumnName = "material", ColumnIndex = 1 }).GetAwaiter().GetResult();
+                    Service<IProductionSchedulingSettingAppService>().UpdateAsync(new ProductionSchedulingSettingDto
+                    {
+                        BatchSettingDto = new BatchSettingDto { OptimizeBatchInputFileCode = importFile.Id.ToString() },
+                        SolutionSettingDto = new SolutionSettingDto()
+                    }).GetAwaiter().GetResult();
+                    Service<IWorkOrderAppService>().CreateAsync(new WorkOrderCreateDto { Wono = "W82", PlanNo = "P82" }).GetAwaiter().GetResult();
+                    var queues = Service<IOptimizeQueueAppService>();
+                    queues.CreateAsync(new OptimizeQueueCreateDto
+                    {
+                        PlanNo = "P82", Wono = "W82", IpAddress = ip, OptimizeStatus = OptimizeStatus.Waiting, OptimizationKind = "Workorder",
+                        OptimizeQueueType = OptimizeQueueType.ProductOrder, UpdateTime = DateTime.Now
+                    }).GetAwaiter().GetResult();
+                    var logs = Service<IOptimizeLogAppService>();
+                    string message = null;
+
+                    InShell(program, shell =>
+                    {
+                        var failed = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { message = ProgramUnderTest.MessageOf(f); f.Close(); });
+                        var screen = Open<WorkStationView>(shell, "ProductionScheduling.WorkStation");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                        Field<BarButtonItem>(screen, "btnStart").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => message != null || Task.Run(() => logs.GetListAsync(new GetOptimizeLogsInput())).Result.Items.Count == 1
+                            && Task.Run(() => queues.GetListAsync(new GetOptimizeQueuesInput())).Result.Items.Count == 0);
+                        Field<BarButtonItem>(screen, "btnStop").PerformClick();
+                        failed.Dispose();
+                    });
+
+                    Assert.Null(message);
+
+                    var log = logs.GetListAsync(new GetOptimizeLogsInput()).GetAwaiter().GetResult().Items.Single();
+                    Assert.Equal(("P82", "N", "Failure"), (log.PlanNo, log.Wono, log.UpdateStatus));
+                    Assert.Contains("ProductionScheduling::UseStandarPartUseSaveSaw", log.ExceptionMsg);
+                    Assert.Equal(SettingStatus.Free, settings.GetAsync(setting.Id).GetAwaiter().GetResult().SettingStatus);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        });
+
         // The optimisation queue lists the stored entries when it opens.
         [Fact]
         public void The_optimisation_queue_lists_the_stored_entries() => ProgramUnderTest.OnGuiThread(() =>
