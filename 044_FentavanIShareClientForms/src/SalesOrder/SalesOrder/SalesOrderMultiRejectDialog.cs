@@ -132,7 +132,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             }
             catch (Exception ex)
             {
-                throw ex;
+                XtraMessageBox.Show(ex.Message);
             }
             finally { SplashScreenManager.CloseOverlayForm(handle); }
         }

@@ -242,7 +242,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
         private async void barLook_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The overlay blocks the view while the detail dialog loads. It is closed in both the
-            // catch and the finally block before the exception is rethrown.
+            // catch and the finally block; the catch closes it before the failure is shown.
             var handle = SplashScreenManager.ShowOverlayForm(this);
             try
             {
@@ -267,7 +267,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             catch (Exception ex)
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-                throw ex;
+                XtraMessageBox.Show(ex.Message);
             }
             finally
             {
@@ -318,7 +318,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
             catch (Exception ex)
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-                throw ex;
+                XtraMessageBox.Show(ex.Message);
             }
             finally
             {
