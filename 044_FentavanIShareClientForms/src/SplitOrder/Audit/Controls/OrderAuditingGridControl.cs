@@ -275,7 +275,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Controls
                 else e.DisplayText = "";
             }
 
-            if (e.Column.Name == "AssHardware")
+            if (e.Column.Name == "AssHardware" && e.ListSourceRowIndex >= 0)
             {
                 // _dataSource is indexed by ListSourceRowIndex, so it must be the same list that
                 // was bound to gridControl.
