@@ -348,7 +348,7 @@ namespace Fentavan.iShare.Client.Forms.Shipment
 
             // The saved layout is applied after BestFitColumns, so stored widths replace the
             // fitted ones.
-            gridView3.LoadLayoutString(_pageConfigurationDto3.Config);
+            gridView3.LoadLayoutString(_pageConfigurationDto3?.Config);
             #endregion
 
         }

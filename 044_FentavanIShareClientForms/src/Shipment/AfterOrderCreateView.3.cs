@@ -249,21 +249,23 @@ MessageBoxButtons.YesNo) != DialogResult.Yes)
         {
             // Each of the four layouts is stored under its own route key. Restore must delete the
             // same four keys.
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "AfterSales.AfterOrderCreate", Config = treeList1.GetLayoutString() });
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "AfterSales.AfterOrderCreate", Config = treeList1.GetLayoutString() });
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "AfterSales.AfterOrderCreate.Append", Config = gridView1.GetLayoutString() });
             await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "AfterSales.AfterOrderCreate.EditDetail", Config = gridView2.GetLayoutString() });
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "AfterSales.AfterOrderCreate.DeleteDetail", Config = gridView3.GetLayoutString() });
+            _pageConfigurationDto3 = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "AfterSales.AfterOrderCreate.DeleteDetail", Config = gridView3.GetLayoutString() });
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
         private async void btnLayoutRestore_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Restore only deletes the saved configurations. The layouts currently on screen stay
-            // until they are loaded again.
+            // Restore deletes the saved configurations. The layouts currently on screen stay; a
+            // reload no longer applies the saved ones.
             await _pageConfigurationAppService.DeletePageConfigAsync("AfterSales.AfterOrderCreate");
             await _pageConfigurationAppService.DeletePageConfigAsync("AfterSales.AfterOrderCreate.Append");
             await _pageConfigurationAppService.DeletePageConfigAsync("AfterSales.AfterOrderCreate.EditDetail");
             await _pageConfigurationAppService.DeletePageConfigAsync("AfterSales.AfterOrderCreate.DeleteDetail");
+            _pageConfigurationDto = null;
+            _pageConfigurationDto3 = null;
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullyRestored"], L["iShare::Notification"]);
         }
         /// <summary>
