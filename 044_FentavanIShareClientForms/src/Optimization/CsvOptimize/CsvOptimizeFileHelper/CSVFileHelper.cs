@@ -301,7 +301,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimize.CsvOptimizeFileH
             return parts;
         }
 
-        private static List<string> SplitLine(string line)
+        internal static List<string> SplitLine(string line)
         {
             var fields = new List<string>();
             var field = new StringBuilder();

@@ -102,31 +102,6 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
             return result;
         }
 
-        private static string[] SplitCsvLine(string line)
-        {
-            var fields = new List<string>();
-            var sb = new StringBuilder();
-            bool inQuotes = false;
-            for (int i = 0; i < line.Length; i++)
-            {
-                char c = line[i];
-                if (inQuotes)
-                {
-                    if (c == '"')
-                    {
-                        if (i + 1 < line.Length && line[i + 1] == '"') { sb.Append('"'); i++; }
-                        else inQuotes = false;
-                    }
-                    else sb.Append(c);
-                }
-                else if (c == '"' && sb.Length == 0) inQuotes = true;
-                else if (c == ',') { fields.Add(sb.ToString()); sb.Clear(); }
-                else sb.Append(c);
-            }
-            fields.Add(sb.ToString());
-            return fields.ToArray();
-        }
-
         private async Task<List<string>> MakeNewCsvFile(string csvFilePath, string NewCsvFilePath, List<ImportFileSettingDetailDto> importFileSettingDetails, OptimizeQueueDto optimizeQueueDto, OptimizeSettingDto optimizeSettingDto,IOperationAppService operationAppService )
         {
             DataTable dt = new DataTable();
@@ -167,7 +142,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                     // unquoted. A row with fewer fields than the header throws
                     // IndexOutOfRangeException on aryLine.
                     // Extra fields past the header count are dropped.
-                    aryLine = SplitCsvLine(rl);
+                    aryLine = Optimization.CsvOptimize.CsvOptimizeFileHelper.CSVFileHelper.SplitLine(rl).ToArray();
                     DataRow dr = dt.NewRow();
                     for (int j = 0; j < tablecolumnsCount; j++)
                     {
