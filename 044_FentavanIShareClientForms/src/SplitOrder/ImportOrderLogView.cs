@@ -165,13 +165,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var layout = this.gridView.GetLayoutString();
-            await this._pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            this._pageConfigurationDto = await this._pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrderLogs",
-                Config = layout
+                Config = this.gridView.GetLayoutString()
             });
-            this._pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

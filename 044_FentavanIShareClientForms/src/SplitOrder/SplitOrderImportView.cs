@@ -759,41 +759,31 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
         {
             // The route keys must match those loaded in InitBindLoadAsync, or the saved layouts
             // will never be read back.
-            var layout = this.gridView.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            this._pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders",
-                Config = layout
+                Config = this.gridView.GetLayoutString()
             });
-            this._pageConfigurationDto = new PageConfigurationDto() { Config = layout };
-            var itemLayout = this.gridViewItem.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            this._pageItemConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders.Import",
-                Config = itemLayout
+                Config = this.gridViewItem.GetLayoutString()
             });
-            this._pageItemConfigurationDto = new PageConfigurationDto() { Config = itemLayout };
-            var itemDetailLayout = this.gridViewItemDetail.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            this._pageItemDetailConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders.Filter",
-                Config = itemDetailLayout
+                Config = this.gridViewItemDetail.GetLayoutString()
             });
-            this._pageItemDetailConfigurationDto = new PageConfigurationDto() { Config = itemDetailLayout };
-            var metalLayout = this.gridViewMetal.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            this._pageMetalConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders.Export",
-                Config = metalLayout
+                Config = this.gridViewMetal.GetLayoutString()
             });
-            this._pageMetalConfigurationDto = new PageConfigurationDto() { Config = metalLayout };
-            var sourceFilesLayout = this.gridViewSourceFiles.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            this._pageSourceFilesConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.ImportOrders.ImportExcelOrder",
-                Config = sourceFilesLayout
+                Config = this.gridViewSourceFiles.GetLayoutString()
             });
-            this._pageSourceFilesConfigurationDto = new PageConfigurationDto() { Config = sourceFilesLayout };
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullySaved"], (string)L["iShare::Notification"]);
         }
 

@@ -741,43 +741,33 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var layout = gridView.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders",
-                Config = layout
+                Config = gridView.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             // Each grid layout is stored under its own route key. The keys must match those loaded
             // at startup.
-            var itemLayout = gridViewItem.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageItemConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders.Import",
-                Config = itemLayout
+                Config = gridViewItem.GetLayoutString()
             });
-            _pageItemConfigurationDto = new PageConfigurationDto() { Config = itemLayout };
-            var itemDetailLayout = gridViewItemDetail.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageItemDetailConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders.Delete",
-                Config = itemDetailLayout
+                Config = gridViewItemDetail.GetLayoutString()
             });
-            _pageItemDetailConfigurationDto = new PageConfigurationDto() { Config = itemDetailLayout };
-            var metalLayout = gridViewMetal.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageMetalConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders.Edit",
-                Config = metalLayout
+                Config = gridViewMetal.GetLayoutString()
             });
-            _pageMetalConfigurationDto = new PageConfigurationDto() { Config = metalLayout };
-            var sourceFilesLayout = gridViewSourceFiles.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageSourceFilesConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SplitOrder.Basic.Orders.ImportExcelOrder",
-                Config = sourceFilesLayout
+                Config = gridViewSourceFiles.GetLayoutString()
             });
-            _pageSourceFilesConfigurationDto = new PageConfigurationDto() { Config = sourceFilesLayout };
             string _SuccessfullySaved = L["iShare::SuccessfullySaved"];
             string _Notification = L["iShare::Notification"];
             ToastNotificationsHelper.ShowNotification(_SuccessfullySaved, _Notification);

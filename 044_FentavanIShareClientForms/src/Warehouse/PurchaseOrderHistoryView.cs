@@ -213,9 +213,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var layout = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "Warehouse.PurchaseOrders", Config = layout });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto { RouteKey = "Warehouse.PurchaseOrders", Config = gridView1.GetLayoutString() });
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

@@ -286,13 +286,11 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         {
             // This RouteKey must match the key deleted in btnLayoutRestore_ItemClick, or a restore
             // will not remove the saved layout.
-            var layout = GridViewExtension.GetLayoutString(gridView1);
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "WorkShop.CUScan",
-                Config = layout
+                Config = GridViewExtension.GetLayoutString(gridView1)
             });
-            pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             Loading(false, L["iShare::SuccessfullySaved"], 0);
         }
 

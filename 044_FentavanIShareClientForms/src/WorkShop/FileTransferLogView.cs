@@ -180,13 +180,11 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Saves the grid's current layout under the same route key that InitData reads.
-            var layout = gridView_FileTransferLog.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "WorkShop.FileTransferLogs",
-                Config = layout
+                Config = gridView_FileTransferLog.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullySaved"], (string)L["iShare::Notification"]);
         }
 

@@ -176,13 +176,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.CsvOptimizeLogs
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The layout is stored under the same route key that InitData reads.
-            var layout = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Optimization.CsvOptimizeLogs",
-                Config = layout
+                Config = gridView1.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }

@@ -564,13 +564,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
 
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var layout = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new Fentavan.Dictionary.PageConfigurations.PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new Fentavan.Dictionary.PageConfigurations.PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Optimization.CSVImportFileSettings",
-                Config = layout
+                Config = gridView1.GetLayoutString()
             });
-            _pageConfigurationDto = new Fentavan.Dictionary.PageConfigurations.PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

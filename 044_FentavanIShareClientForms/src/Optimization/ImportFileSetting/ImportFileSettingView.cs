@@ -447,13 +447,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.ImportFileSetting
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The layout is saved under the same route key that InitBind and btnLayoutRestore use.
-            var layout = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Optimization.ImportFileSettings",
-                Config = layout
+                Config = gridView1.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
     }

@@ -656,13 +656,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Materials
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var layout = gridView.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "Optimization.Materials",
-                Config = layout
+                Config = gridView.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
 
         }

@@ -150,15 +150,13 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         /// </summary>
         private async void barSubItemLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var layout = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(
                      new PageConfigurationCreateOrUpdateDto()
                      {
                          RouteKey = "Optimization.OptimizeEngineApsMaterialParametersSettings",
-                         Config = layout
+                         Config = gridView1.GetLayoutString()
                      }
             );
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

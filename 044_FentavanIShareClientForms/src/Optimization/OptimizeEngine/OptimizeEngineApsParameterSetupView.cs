@@ -451,13 +451,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         /// </summary>
         private async void OptimizeRuleLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var layout = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Optimization.OptimizeEngineApsParameterSetup",
-                Config = layout
+                Config = gridView1.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
         /// <summary>

@@ -245,13 +245,11 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         {
             // Saves the master grid layout under the route key "Optimization.Materials";
             // btnLayoutRestore deletes the entry stored under that same key.
-            var layout = gridView.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "Optimization.Materials",
-                Config = layout
+                Config = gridView.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

@@ -133,21 +133,17 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageingSorting
             // The detail grid is stored under the base route key and the package grid under the
             // key ending in 2; the restore handler and the layout loading must use the same
             // pairing.
-            var layout = gridView2.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            pageConfigurationDto1 = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Package.PackagingSorting",
-                Config = layout
+                Config = gridView2.GetLayoutString()
             });
-            pageConfigurationDto1 = new PageConfigurationDto() { Config = layout };
 
-            var layout2 = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            pageConfigurationDto2 = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Package.PackagingSorting2",
-                Config = layout2
+                Config = gridView1.GetLayoutString()
             });
-            pageConfigurationDto2 = new PageConfigurationDto() { Config = layout2 };
 
             Loading(false, L["iShare::SuccessfullySaved"], -1);
         }

@@ -1306,13 +1306,11 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var layout = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Package.Basic.OutStorages",
-                Config = layout
+                Config = gridView1.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

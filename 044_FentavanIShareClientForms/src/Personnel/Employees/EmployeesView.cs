@@ -250,13 +250,11 @@ namespace Fentavan.iShare.Client.Forms.Personnel.Employees
         {
             // The layout is saved under the same route key that InitDataBindLoadAsync reads, so it
             // is applied on the next load and on every Reload.
-            var layout = GridViewExtension.GetLayoutString(gridView);
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "Personnel.Employees",
-                Config = layout
+                Config = GridViewExtension.GetLayoutString(gridView)
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

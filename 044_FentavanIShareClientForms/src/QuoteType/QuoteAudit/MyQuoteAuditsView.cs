@@ -743,15 +743,15 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
         /// </summary>
         private async void barLayOut_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "QuoteType.MyQuoteAudits",
-                Config = (_pageConfigurationDto ??= new PageConfigurationDto()).Config = gridView.GetLayoutString()
+                Config = gridView.GetLayoutString()
             });
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto2 = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "QuoteType.QuoteAudits.Create",
-                Config = (_pageConfigurationDto2 ??= new PageConfigurationDto()).Config = gridView2.GetLayoutString()
+                Config = gridView2.GetLayoutString()
             });
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
             await ReloadAsync();

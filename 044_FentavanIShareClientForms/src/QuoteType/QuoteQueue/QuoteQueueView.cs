@@ -699,8 +699,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteQueue
                 RouteKey = "QuoteType.QuoteQueueView",
                 Config = gridView.GetLayoutString()
             };
-            await _pageConfigurationAppService.SavePageConfigAsync(dto);
-            _pageConfigurationDto = new PageConfigurationDto() { Config = dto.Config };
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(dto);
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

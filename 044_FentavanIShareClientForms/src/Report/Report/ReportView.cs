@@ -364,13 +364,11 @@ namespace Fentavan.iShare.Client.Forms.Report.Report
         {
             // The layout is saved under the same RouteKey that InitDataBindLoadAsync reads,
             // "Reports.Report".
-            var layout = this.gridView.GetLayoutString();
-            await this._pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            this._pageConfigurationDto = await this._pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Reports.Report",
-                Config = layout
+                Config = this.gridView.GetLayoutString()
             });
-            this._pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(this.L["iShare::SuccessfullySaved"], this.L["iShare::Notification"]);
         }
 

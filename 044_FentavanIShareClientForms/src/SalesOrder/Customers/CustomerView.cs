@@ -167,9 +167,7 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.Customers
         {
             // The layout is saved under the same route key that Init loads, so it applies the next
             // time the view opens.
-            var layout = gridView.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto() { RouteKey = "SalesOrder.Customers", Config = layout });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto() { RouteKey = "SalesOrder.Customers", Config = gridView.GetLayoutString() });
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

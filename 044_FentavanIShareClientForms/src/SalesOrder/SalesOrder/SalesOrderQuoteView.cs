@@ -330,13 +330,11 @@ namespace Fentavan.iShare.Client.Forms.SalesOrder.SalesOrder
 
             // The current grid layout is stored under the same route key that InitBind reads, so
             // the next load of this view applies it.
-            var layout = gridView.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "SalesOrder.SalesOrderQuotes",
-                Config = layout
+                Config = gridView.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
 
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"],

@@ -912,13 +912,11 @@ public partial class OrderAssignView : XtraUserControl, ITransientDependency
     {
         // Saves the current grid layout under the page's route key. Reload picks this layout up
         // again on the next load.
-        var layout = gridView.GetLayoutString();
-        await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+        _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
         {
             RouteKey = "SplitOrder.OrderAssigns",
-            Config = layout,
+            Config = gridView.GetLayoutString(),
         });
-        _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
         ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
     }
 

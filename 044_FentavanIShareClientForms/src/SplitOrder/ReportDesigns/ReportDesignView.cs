@@ -667,13 +667,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ReportDesigns
         /// </summary>
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var layout = this.gridView.GetLayoutString();
-            await this._pageConfigurationAppService.SavePageConfigAsync(new Dictionary.PageConfigurations.PageConfigurationCreateOrUpdateDto
+            this._pageConfigurationDto = await this._pageConfigurationAppService.SavePageConfigAsync(new Dictionary.PageConfigurations.PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "SplitOrder.ReportDesigns",
-                Config = layout
+                Config = this.gridView.GetLayoutString()
             });
-            this._pageConfigurationDto = new Dictionary.PageConfigurations.PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

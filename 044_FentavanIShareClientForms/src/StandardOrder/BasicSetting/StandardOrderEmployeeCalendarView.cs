@@ -1777,9 +1777,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The layout is saved under the same route key that InitBindAsync reads.
-            var layout = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto() { RouteKey = "StandardOrder.StandardOrderEmployeeCalendars", Config = layout });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto() { RouteKey = "StandardOrder.StandardOrderEmployeeCalendars", Config = gridView1.GetLayoutString() });
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

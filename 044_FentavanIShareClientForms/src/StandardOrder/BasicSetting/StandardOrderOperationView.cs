@@ -297,13 +297,11 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
         {
             // Saves the grid's current layout under the page's route key. The same key is read in
             // InitBindAsync and removed by LayoutRestore.
-            var layout = gridView.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "StandardOrder.StandardOrderOperations",
-                Config = layout
+                Config = gridView.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }

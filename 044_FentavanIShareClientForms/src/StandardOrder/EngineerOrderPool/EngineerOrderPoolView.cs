@@ -221,13 +221,11 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
         {
             // Saves the current order grid layout under the page's route key. The same key is read
             // in InitData and deleted by the restore button.
-            var layout = gridView_EngineerOrder.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "StandardOrder.OrderPools",
-                Config = layout
+                Config = gridView_EngineerOrder.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification((string)L["iShare::SuccessfullySaved"], (string)L["iShare::Notification"]);
         }
 

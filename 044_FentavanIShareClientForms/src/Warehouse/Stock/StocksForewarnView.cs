@@ -170,13 +170,11 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
         private async void btnLayout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // This saves the grid's current layout under the page's route key.
-            var layout = this.gridView1.GetLayoutString();
-            var output = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "Warehouse.StocksForewarn",
-                Config = layout
+                Config = this.gridView1.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"]!, L["iShare::Notification"]!);
         }
 

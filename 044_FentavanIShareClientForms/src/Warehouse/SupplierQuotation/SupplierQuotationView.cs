@@ -320,13 +320,11 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
         {
             // This stores the current grid layout under the page's route key. The same key is read
             // in InitDataBindLoadAsync and deleted by the restore button.
-            var layout = gridView1.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "Warehouse.SupplierQuotations",
-                Config = layout
+                Config = gridView1.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 

@@ -185,13 +185,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         {
             // Saves the grid's current layout string under the route key that InitBind and Reload
             // read.
-            var layout = gridView.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
             {
                 RouteKey = "AuditOrder.AuditOrderDialog.UploadDrawings",
-                Config = layout
+                Config = gridView.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
 
 
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"],

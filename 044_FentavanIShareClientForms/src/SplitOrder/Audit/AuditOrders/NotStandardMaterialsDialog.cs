@@ -181,13 +181,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         /// </summary>
         private async void barLayout_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var layout = gridView.GetLayoutString();
-            await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
+            _pageConfigurationDto = await _pageConfigurationAppService.SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto()
             {
                 RouteKey = "AuditOrder.AuditOrderDialog.ViewNewInformation",
-                Config = layout
+                Config = gridView.GetLayoutString()
             });
-            _pageConfigurationDto = new PageConfigurationDto() { Config = layout };
             ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
         }
 
