@@ -711,6 +711,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 			if (DataLayoutControlHelper.ValidationConrol(importOrderSettingControl1.dataLayoutControl1))
 			{
 				var splashHandle = SplashScreenManager.ShowOverlayForm(this);
+				try
+				{
 				// The full settings object is fetched again before each save, and only the import
 				// rules section is replaced. The automatic import and report export sections are
 				// sent back exactly as the server returned them, so saving one tab does not
@@ -728,7 +730,6 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 					if(vm.EnablePackageOptimization && vm.EnableAllGeneratePackage && vm.GenerateOptimizeToManualPackage)
                     {
 						XtraMessageBox.Show(L["SplitOrder::CannotBeSelectedSimultaneously"]);
-						SplashScreenManager.CloseOverlayForm(splashHandle);
 						return;
 					}
 
@@ -777,10 +778,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 				}
 
 				
-				// The overlay is closed and the success toast shown only after UpdateAsync has
-				// completed.
-				SplashScreenManager.CloseOverlayForm(splashHandle);
+				// The success toast is shown only after UpdateAsync has completed.
 				ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+				}
+				finally
+				{
+					SplashScreenManager.CloseOverlayForm(splashHandle);
+				}
 			}
 		}
 		#endregion
@@ -791,6 +795,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 			if (DataLayoutControlHelper.ValidationConrol(dataLayoutControlAutomaticSplitOrder))
 			{
 				var splashHandle = SplashScreenManager.ShowOverlayForm(this);
+				try
+				{
 				// As with import rules, the stored settings are reloaded so that only the
 				// automatic import section changes.
 				var query = await _splitOrderSettingsAppService.GetAsync();
@@ -803,8 +809,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 
 				await _splitOrderSettingsAppService.UpdateAsync(query);
 
-				SplashScreenManager.CloseOverlayForm(splashHandle);
 				ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+				}
+				finally
+				{
+					SplashScreenManager.CloseOverlayForm(splashHandle);
+				}
 			}
 		}
 		#endregion
@@ -815,6 +825,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 			if (DataLayoutControlHelper.ValidationConrol(dataLayoutControlReportExport))
 			{
 				var splashHandle = SplashScreenManager.ShowOverlayForm(this);
+				try
+				{
 				// Only the report export section is replaced. The other sections are written back
 				// as fetched.
 				var query = await _splitOrderSettingsAppService.GetAsync();
@@ -823,8 +835,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
 				query.ReportExportSettingDto = _objectMapper.Map<ReportExportSettingViewModel, ReportExportSettingDto>(vm);
 				await _splitOrderSettingsAppService.UpdateAsync(query);
 
-				SplashScreenManager.CloseOverlayForm(splashHandle);
 				ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+				}
+				finally
+				{
+					SplashScreenManager.CloseOverlayForm(splashHandle);
+				}
 			}
 		}
 		#endregion
