@@ -163,7 +163,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Helpers
                         //头部及尾部不做处理，原文件输入内存
                         if (flag)
                         {
-                            if (processingInfoList.Count > 0 && processingInfoList[0].Type == ProcessingType.konturfraesen)
+                            if (processingInfoList.Count > 0 && processingInfoList[0].Type == ProcessingType.konturfraesen && i > processingInfoList[0].Start)
                             {
                                 sw.WriteLine(lines[i].Replace("fraesen=1", "fraesen=0"));
                             }
