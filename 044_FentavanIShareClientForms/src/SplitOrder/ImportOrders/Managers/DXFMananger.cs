@@ -145,8 +145,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
         {
             if (string.IsNullOrEmpty(part.PartXml))
             {
-                if (!part.PartXmlId.HasValue)
-                    return;
+                return;
             }
 
             var xdoc = XDocument.Parse(part.PartXml);
@@ -303,7 +302,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                             // leaving a vertex. The final vertex gets 0.
                             polyline.Vertexes.Add(new Polyline2DVertex(double.Parse(contour.Attribute("x").Value),
                                                                        double.Parse(contour.Attribute("y").Value),
-                                                                       double.Parse(vm.Attribute("bulge")?.Value)));
+                                                                       double.Parse(vm.Attribute("bulge")?.Value ?? "0")));
                         }
 
                         if (i >= vms.Count() - 1)
@@ -312,7 +311,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
           
                         }
                         else
-                            bulge = double.Parse(vms[i + 1].Attribute("bulge")?.Value);
+                            bulge = double.Parse(vms[i + 1].Attribute("bulge")?.Value ?? "0");
                         polyline.Vertexes.Add(new Polyline2DVertex(double.Parse(vm.Attribute("x").Value),
                                                                    double.Parse(vm.Attribute("y").Value),
                                                                    bulge));
