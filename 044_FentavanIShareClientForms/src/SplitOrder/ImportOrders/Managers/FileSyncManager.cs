@@ -41,10 +41,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                         string ImorderFilePath = Path.Combine(version.GetImorderPath, orderDto.OrderId);
                         if (DirectoryHelper.IsExistDirectory(ImorderFilePath))
                         {
-                            // The archive is written inside the folder being compressed, and it
-                            // stays in the source folder after the sync. Only the copy at the
-                            // target is deleted.
-                            string zipFilePath = Path.Combine(ImorderFilePath, orderDto.OrderId + ".zip");
+                            // The archive is written to the temporary folder, outside the folder
+                            // being compressed, and it stays there after the sync. Only the copy
+                            // at the target is deleted.
+                            string zipFilePath = Path.Combine(Path.GetTempPath(), orderDto.OrderId + ".zip");
                             ZipUtils.CompressFile(ImorderFilePath, zipFilePath, "");
                             string copyfilepath = Path.Combine(splitSettingDto.FileSyncSettingDto.TargetImorderPath, Path.GetFileName(zipFilePath));
                             FileHelper.CopyFile(zipFilePath, copyfilepath, true);
@@ -88,7 +88,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                         string mprFilePath = Path.Combine(splitSettingDto.FileSyncSettingDto.SourceMPRPath, orderDto.OrderId);
                         if (DirectoryHelper.IsExistDirectory(mprFilePath))
                         {
-                            string zipFilePath = Path.Combine(mprFilePath, orderDto.OrderId + ".zip");
+                            string zipFilePath = Path.Combine(Path.GetTempPath(), orderDto.OrderId + ".zip");
                             ZipUtils.CompressFile(mprFilePath, zipFilePath, "");
                             string copyfilepath = Path.Combine(splitSettingDto.FileSyncSettingDto.TargetMPRPath, Path.GetFileName(zipFilePath));
                             FileHelper.CopyFile(zipFilePath, copyfilepath, true);
