@@ -25,13 +25,13 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
             try
             {
 
-                // Only the first matching placeholder is substituted, in the order tS, Ls, bs; a
-                // value holding two placeholders keeps the second and Compute then fails on it.
+                // Every placeholder present is substituted, in the order tS, Ls, bs, before the
+                // value is handed to Compute.
                 if (Value.Contains(tS))
-                    Value = Value.Replace(tS, t);
+                    Value = Value.Replace(tS, t).Replace(Ls, L).Replace(bs, b);
 
                 else if (Value.Contains(Ls))
-                    Value = Value.Replace(Ls, L);
+                    Value = Value.Replace(Ls, L).Replace(bs, b);
 
                 else if (Value.Contains(bs))
                     Value = Value.Replace(bs, b);
