@@ -204,7 +204,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
             //判断类中版本是否为空，如果空那么新条码替换旧条码
             if (bomCheckSums.Count == 0)
             {
-                await _bomCheckSumAppService.BulkDeleteAsync("bomCheckSumSet");
+                await _bomCheckSumAppService.BulkDeleteAsync(order);
             }
             else
             {
