@@ -57,21 +57,21 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                     deleteCheckSum(orderId);
                     return result;
                 }
-                using (var fileStream = new FileStream(FileJsonPath, FileMode.Open))
+                using (var fileStream = new FileStream(FileJsonPath, FileMode.Open, FileAccess.Read))
                 {
                     using (var streamReader = new StreamReader(fileStream, code))
                     {
                         jsonStrTemplate = streamReader.ReadToEnd();
                     }
                 }
-                using (var fileStream = new FileStream(BOMJsonPath, FileMode.Open))
+                using (var fileStream = new FileStream(BOMJsonPath, FileMode.Open, FileAccess.Read))
                 {
                     using (var streamReader = new StreamReader(fileStream, code))
                     {
                         jsonStrTemplateBom = streamReader.ReadToEnd();
                     }
                 }
-                using (var fileStream = new FileStream(GYJsonPath, FileMode.Open))
+                using (var fileStream = new FileStream(GYJsonPath, FileMode.Open, FileAccess.Read))
                 {
                     using (var streamReader = new StreamReader(fileStream, code))
                     {
