@@ -229,7 +229,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
             {
                 rightMServer = "0";
             }
-            else if (currDirection.PRFP == "1")
+            else if (rightDirection.PRFP == "1")
             {
                 rightMServer = "2";
             }
