@@ -307,11 +307,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                             //kernelName过滤
                             if (partNameFilter.Count > 0)
                             {
-                                // This reads attributes without a null check; in the loop above a
-                                // null attributes array is only checked, not guarded against, so a
-                                // part without attributes throws here when a part-name filter is
-                                // set.
-                                var pob = part.description.attributes.FirstOrDefault(n => n.name == "name");
+                                // A part without attributes has no name attribute, so it is not
+                                // filtered by name and is kept.
+                                var pob = part.description.attributes?.FirstOrDefault(n => n.name == "name");
                                 if (pob != null && pob.value != null && partNameFilter.FindIndex(x => pob.value.Contains((string)x.FilterValue)) != -1)
                                 {
                                     continue;
@@ -452,13 +450,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                             var boxPOSZ = grp.Min(i => i.ArticleZ);
                             foreach (var model in grp)
                             {
-                                // BoxPOSX is computed from BoxPOSY and BoxPOSY from BoxPOSX, each
-                                // read from the model itself, so swapping or merging these two
-                                // lines changes both results; BoxPOSY already holds the value
-                                // assigned on the line above when it is read.
-                                model.BoxPOSX = boxPOSX + model.BoxPOSY / 2;
-                                model.BoxPOSY = boxPOSY + model.BoxPOSX / 2;
-                                model.BoxPOSZ = boxPOSZ + model.BoxPOSZ / 2;
+                                // Each box position is the group's minimum Article coordinate plus
+                                // half of the model's box size on the same axis.
+                                model.BoxPOSX = boxPOSX + model.BoxSizeX / 2;
+                                model.BoxPOSY = boxPOSY + model.BoxSizeY / 2;
+                                model.BoxPOSZ = boxPOSZ + model.BoxSizeZ / 2;
                             }
                         }
                     }
