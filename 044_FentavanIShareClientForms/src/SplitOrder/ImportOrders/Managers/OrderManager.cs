@@ -508,7 +508,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
                                 Bytes = fileContent
                             };
                             DeleteZipFile(strOrderFile, strZipName);
-                            Task.Run(async () => { await _iItemDetailCamFileAppService.CreateAsync(itemDetailCamFileCreateDto); });
+                            await _iItemDetailCamFileAppService.CreateAsync(itemDetailCamFileCreateDto);
                         }
                         else
                         {
