@@ -100,7 +100,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers
 
                             for (int i = 0; i < operations.Count; i++)
                             {
-                                if (operations[i].attributes.Any())
+                                if (operations[i].attributes != null && operations[i].attributes.Any())
                                 {
                                     var attributes = operations[i].attributes.ToList();
 
