@@ -52,11 +52,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders
             });
 
             // Display and value are both GroupName, so EditValue holds the group name string. The
-            // binding then writes it into the bound model's GroupName.
+            // binding writes the chosen name into the bound model's GroupName.
             GroupNameLookUpEdit.Properties.DataSource = _objectMapper.Map<IReadOnlyList<ReportDesignDto>, BindingList<ReportDesignViewModel>>(list.Items);
             GroupNameLookUpEdit.Properties.DisplayMember = "GroupName";
             GroupNameLookUpEdit.Properties.ValueMember = "GroupName";
-            GroupNameLookUpEdit.EditValue = "GroupName";
             GroupNameLookUpEdit.Properties.PopulateColumns();
 
             GroupNameLookUpEdit.Properties.Columns.Add(
