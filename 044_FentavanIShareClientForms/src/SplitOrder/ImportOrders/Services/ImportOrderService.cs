@@ -294,6 +294,10 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
             {
                 if (!await _orderManager.GetOrderIdIsFinishAsync(viewModel.NAME, setting, version))
                 {
+                    if (errorList.Count > 0)
+                    {
+                        await _orderManager.ImportOrderFailedUpdateStatusAsync(setting, errorList);
+                    }
                     result.Message = L["SplitOrder::OrderLoggingIsNotExistMsg"];
                     result.ResultType = OperationResultType.Error;
                     return await Task.FromResult(result);
@@ -940,7 +944,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
                                 }
                                 if (!string.IsNullOrEmpty(settingDto.OrderJsonCheckDto.JsonFieldMaterial))
                                 {
-                                    string mat = (model[settingDto.OrderJsonCheckDto.JsonFieldMaterial])?.ToString();
+                                    string mat = (model[settingDto.OrderJsonCheckDto.JsonFieldMaterial])?.ToString() ?? "";
                                     if (dto.Matname.IndexOf(mat) == -1)
                                     {
                                         errorStr = string.Format(L["SplitOrder::SplitOrderCheckError:IxJsonMaterialNotSame"], "Matname", dto.Matname, settingDto.OrderJsonCheckDto.JsonFieldMaterial, mat);
@@ -1024,7 +1028,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
 
                     var orderDto = await _orderAppService.GetAsync(mainId);
                     var oldCount = orderDto.CheckPxmCount;
-                    orderDto.CheckPxmCount = itemDetailList.Where(s => !string.IsNullOrEmpty(s.OrderItemDetail.ExceptionMsg)).Count();
+                    orderDto.CheckPxmCount = itemDetailList.Where(s => !string.IsNullOrEmpty(s.OrderItemDetail.ExceptionMsg) || updateList.Any(u => u.Key == s.OrderItemDetail.Id)).Count();
                     if (oldCount != orderDto.CheckPxmCount)
                     {
                         var dto = _objectMapper.Map<OrderDto, OrderUpdateDto>(orderDto);
