@@ -94,7 +94,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
                 {
                     if (reportDesignDto.IsDatetimeFileName)
                     {
-                        reportName = reportDesignDetail.ReportName + DateTime.Now.ToString("yyyyMMddHHmmss");
+                        reportName = reportDesignDetail.ReportName + DateTime.Now.ToString("yyyyMMddHHmmss") + (reportDesignDto.IsGenerateOrderFolder ? "" : "_" + orderId);
                     }
                     else
                     {
@@ -366,14 +366,14 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
                     // machine folder comes first.
                     PositiveMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, orderID, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID + ncno + ".mpr");
                     // The back-side program name is the order id, then "2", then ncno without its
-                    // first character. For example, order X1 with ncno 1005 gives X12005.mpr. ncno
-                    // must have at least one character, or Substring throws.
-                    BackMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, orderID, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID + "2" + ncno.Substring(1, ncno.Length - 1) + ".mpr");
+                    // first character. For example, order X1 with ncno 1005 gives X12005.mpr. An
+                    // empty ncno contributes nothing after the "2".
+                    BackMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, orderID, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID + "2" + (ncno.Length > 0 ? ncno.Substring(1) : string.Empty) + ".mpr");
                 }
                 else
                 {
                     PositiveMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID, orderID + ncno + ".mpr");
-                    BackMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID, orderID + "2" + ncno.Substring(1, ncno.Length - 1) + ".mpr");
+                    BackMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID, orderID + "2" + (ncno.Length > 0 ? ncno.Substring(1) : string.Empty) + ".mpr");
                 }
                 if (FileHelper.IsExistFile(PositiveMprPath))
                 {
@@ -501,12 +501,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Services
                     // The same path rule as the per-order report applies, but the order id comes
                     // from ORDERID and slots are matched on ID instead of GID.
                     PositiveMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, orderID, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID + ncno + ".mpr");
-                    BackMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, orderID, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID + "2" + ncno.Substring(1, ncno.Length - 1) + ".mpr");
+                    BackMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, orderID, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID + "2" + (ncno.Length > 0 ? ncno.Substring(1) : string.Empty) + ".mpr");
                 }
                 else
                 {
                     PositiveMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID, orderID + ncno + ".mpr");
-                    BackMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID, orderID + "2" + ncno.Substring(1, ncno.Length - 1) + ".mpr");
+                    BackMprPath = Path.Combine(splitSettingDto.ImportOrderSettingDto.MPRPath, splitSettingDto.ImportOrderSettingDto.StandardMachineName, orderID, orderID + "2" + (ncno.Length > 0 ? ncno.Substring(1) : string.Empty) + ".mpr");
                 }
                 //正面
 
