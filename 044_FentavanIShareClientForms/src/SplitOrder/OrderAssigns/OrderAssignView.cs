@@ -423,8 +423,8 @@ public partial class OrderAssignView : XtraUserControl, ITransientDependency
         _orderAssignDialog.bindingSource.DataSource = orderAssignViewModel;
         if (_orderAssignDialog.ShowDialog() == DialogResult.OK)
         {
-            // For a project, every CMSPROJECTS row with that PROJECTID is renamed. This includes
-            // its direct child levels, because they share the PROJECTID. The Proadmin name is also
+            // For a project, only its own CMSPROJECTS row is renamed, the one whose PROJECTID and
+            // ORDERID both equal the project ID. The Proadmin name is also
             // updated.
             if (dto.LevelIndex == 1)
             {
@@ -432,7 +432,7 @@ public partial class OrderAssignView : XtraUserControl, ITransientDependency
                     .Update<CMSPORJECTCreateViewModel>()
                     .Set(a => a.LEVELNAME, orderAssignViewModel.ProjectName)
                     .Set(b => b.ORDERCNT, orderAssignViewModel.OrderCnt)
-                    .Where(s => s.PROJECTID == dto.Tag.ConvertTo<int>()).ExecuteAffrowsAsync();
+                    .Where(s => s.PROJECTID == dto.Tag.ConvertTo<int>() && s.ORDERID == dto.Tag.ConvertTo<int>()).ExecuteAffrowsAsync();
 
                 await FreeSqlHelper.GetFreeSql(judgeIXVersion.GetDatabaseConnection)
                     .Update<ProadminCreateViewModel>()
@@ -626,10 +626,10 @@ public partial class OrderAssignView : XtraUserControl, ITransientDependency
 
             await FreeSqlHelper.GetFreeSql(judgeIXVersion.GetDatabaseConnection)
                     .Ado.ExecuteNonQueryAsync(sbDelOrders.ToString(), new { ID = proadmin.ID });
-
-            string filter1 = "ID in (select orderid from [CMSPROJECTS] where PROJECTID={0}) and Type=173".FormatWith(dto.Tag);
-            await Reload(filter1);
         }
+
+        string filter1 = "ID in (select orderid from [CMSPROJECTS] where PROJECTID={0}) and Type=173".FormatWith(dto.Tag);
+        await Reload(filter1);
         return;
     }
 
