@@ -50,7 +50,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ProductionSolutionConfigs
             ddlFactory.Properties.DataSource = l.Items;
             ddlFactory.Properties.DisplayMember = "FName";
             ddlFactory.Properties.ValueMember = "FCode";
-            ddlFactory.EditValue = "FCode";
+            ddlFactory.EditValue = (bindingSource.DataSource as ProductionSolutionConfigDetailViewModel)?.FCode;
             ddlFactory.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("FCode", L["SplitOrder::Factory:FCode"]));
             ddlFactory.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("FName", L["SplitOrder::Factory:FName"]));
 
