@@ -404,6 +404,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
         /// </summary>
         private async void Reload(string filterText = "Type=173")
         {
+            if (this._version == null) return;
             string filterSql = this.gridView.GetFilterSqlExpression();
             if (string.IsNullOrEmpty(filterSql))
             {
@@ -839,7 +840,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                 {
                     List<DataBaseViewModel> dataBases = _jsonSerializer.Deserialize<List<DataBaseViewModel>>(dataStr);
                     DataBaseViewModel dataBase = dataBases.FirstOrDefault();
-                    if (dataBase != null)
+                    if (dataBase != null && _version != null)
                     {
                         _version.SetDataBaseInfoIntoINI(dataBase.DataSource, dataBase.InitialCatalog, dataBase.UserId, dataBase.Password);
                     }
