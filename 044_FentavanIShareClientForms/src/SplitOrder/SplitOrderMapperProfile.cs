@@ -114,6 +114,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                  .ForMember(dest => dest.INFO8, opt => opt.MapFrom(s => s.OrderInfo8))
                  .ForMember(dest => dest.INFO9, opt => opt.MapFrom(s => s.OrderInfo9))
                  .ForMember(dest => dest.INFO10, opt => opt.MapFrom(s => s.OrderInfo10))
+                 .ForMember(dest => dest.TEXT_LONG, opt => opt.MapFrom(s => s.TextLong))
+                 .ForMember(dest => dest.TEXT_SHORT, opt => opt.MapFrom(s => s.TextShort))
 
                  .ForMember(dest => dest.NAME, opt => opt.MapFrom(s => s.OrderId))
                  .ForMember(dest => dest.CNT, opt => opt.MapFrom(s => s.OrderCnt));
