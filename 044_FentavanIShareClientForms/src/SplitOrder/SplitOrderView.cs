@@ -946,6 +946,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
             SplitOrderSettingDto splitOrderSettingDto = await this._splitOrderSettingsAppService.GetAsync();
             SplitOrderSettingDto setting = splitOrderSettingDto;
             var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this); //显示遮罩层
+            try
+            {
             foreach (var selectId in gridView.GetSelectedRows())
             {
                 var viewModel = gridView.GetRow(selectId) as ViewOrderViewModel;
@@ -970,7 +972,11 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder
                     Task.Run(() => _itemDetailManager.CopyOrderFile(Path.Combine(setting.ImportOrderSettingDto.MPRPath, creates.FirstOrDefault().OrderId), creates));
                 }
             }
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         private readonly IXExcelTemplateOrderService _iXExcelTemplateOrderService;
