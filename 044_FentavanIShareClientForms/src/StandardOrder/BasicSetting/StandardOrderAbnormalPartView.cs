@@ -520,10 +520,10 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                             IRow row2 = worksheet.CreateRow(row1Index++);
                             row2.CreateCell(0).SetCellValue(item.StandardOrderAbnormalPart.Code);
                             row2.CreateCell(1).SetCellValue(languageViewModels[j].LanguageValue);
-                            // The name is filled in only on the "zh-Hans" row, and only when an
-                            // entry exists. Every other language row gets an empty name cell,
-                            // ready to be filled in.
-                            if (item.SettingMultilingual != null && languageViewModels[j].LanguageValue == "zh-Hans")
+                            // The name is filled in only on the row of the language it was fetched
+                            // in, and only when an entry exists. Every other language row gets an
+                            // empty name cell, ready to be filled in.
+                            if (item.SettingMultilingual != null && languageViewModels[j].LanguageValue == languageCode)
                             {
                                 row2.CreateCell(2).SetCellValue(item.SettingMultilingual.Name);
                             }
@@ -840,9 +840,9 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                                 IRow row2 = worksheet.CreateRow(row1Index++);
                                 row2.CreateCell(0).SetCellValue(item.StandardOrderAbnormalPartDetail.DetailCode);
                                 row2.CreateCell(1).SetCellValue(languageViewModels[j].LanguageValue);
-                                // Values are filled in only on the "zh-Hans" row. Other language
-                                // rows get empty cells to be filled in.
-                                if (item.SettingMultilingual != null && languageViewModels[j].LanguageValue == "zh-Hans")
+                                // Values are filled in only on the row of the language they were
+                                // fetched in. Other language rows get empty cells to be filled in.
+                                if (item.SettingMultilingual != null && languageViewModels[j].LanguageValue == languageCode)
                                 {
                                     row2.CreateCell(2).SetCellValue(item.SettingMultilingual.Name);
                                     row2.CreateCell(3).SetCellValue(item.SettingMultilingual.Name2);
