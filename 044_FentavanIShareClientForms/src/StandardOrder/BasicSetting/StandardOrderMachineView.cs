@@ -279,8 +279,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
 
         /// <summary>
         /// Exports a translation template with one row per machine per default language: code,
-        /// language, name. Only the zh-Hans rows carry a name, taken from the list fetched in the
-        /// current UI language. All other language rows are left blank for filling in.
+        /// language, name. Only the rows of the current UI language carry a name, taken from the
+        /// list fetched in that language. All other language rows are left blank for filling in.
         /// </summary>
         private async void barExport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -334,7 +334,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                             iRow.CreateCell(1).SetCellValue(languageViewModels[k].LanguageValue);
                             // A missing translation also writes an empty cell rather than no cell,
                             // so every row has three cells.
-                            if (dtosSequence[m].SettingMultilingual != null && languageViewModels[k].LanguageValue == "zh-Hans")
+                            if (dtosSequence[m].SettingMultilingual != null && languageViewModels[k].LanguageValue == languageCode)
                             {
                                 iRow.CreateCell(2).SetCellValue(dtosSequence[m].SettingMultilingual.Name);
                             }
@@ -585,10 +585,10 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                                         {
                                             Sequence = i,
                                             OPCode = sheet.GetRow(i).GetCell(0).ToString(),
-                                            MDCode = sheet.GetRow(i).GetCell(1).ToString(),
+                                            MDCode = sheet.GetRow(i).GetCell(1)?.ToString() ?? "",
                                             MName = sheet.GetRow(i).GetCell(2).ToString(),
-                                            MachineType = sheet.GetRow(i).GetCell(3).ToString(),
-                                            Remark = sheet.GetRow(i).GetCell(4).ToString(),
+                                            MachineType = sheet.GetRow(i).GetCell(3)?.ToString() ?? "",
+                                            Remark = sheet.GetRow(i).GetCell(4)?.ToString() ?? "",
                                         };
                                         standardOrderOperationViewModels.Add(standardOrderOperationViewModel);
                                     }
