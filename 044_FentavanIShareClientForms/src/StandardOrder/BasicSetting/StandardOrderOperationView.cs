@@ -360,10 +360,10 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.BasicSetting
                             var row = sheet0.CreateRow(rowIndex++);
                             row.CreateCell(0).SetCellValue(dto.StandardOrderOperation.OPCode);
                             row.CreateCell(1).SetCellValue(languageViewModels[i].LanguageValue);
-                            // Only the zh-Hans row gets the stored name. Rows for every other
-                            // language have an empty name cell, ready to be filled in and imported
-                            // back.
-                            if (dto.SettingMultilingual!=null&&languageViewModels[i].LanguageValue== "zh-Hans")
+                            // Only the row for the language the names were fetched in gets the
+                            // stored name. Rows for every other language have an empty name cell,
+                            // ready to be filled in and imported back.
+                            if (dto.SettingMultilingual!=null&&languageViewModels[i].LanguageValue== languageCode)
                             {
                                 row.CreateCell(2).SetCellValue(dto.SettingMultilingual.Name);
                             }
