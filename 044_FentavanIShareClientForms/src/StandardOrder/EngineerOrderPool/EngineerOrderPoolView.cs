@@ -172,6 +172,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
             if (viewModel != null)
             {
                 var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
+                try
+                {
                 var operationItemDetailViewModel = new List<EngineerOrderItemDetailViewModel>();
                 List<EngineerOrderItemDetailStatistics> engineerOrderItemDetailStatistics = new List<EngineerOrderItemDetailStatistics>();
                 var ProductionpartList = await _engineerOrderItemDetailsAppService.GetEngineerOrderItemDetailsForOrderIdAsync(new GetEngineerOrderItemDetailsInput
@@ -191,7 +193,11 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
                 }
                 gridControl_EngineerOrderItemDetail.DataSource = engineerOrderItemDetailStatistics;
                 gridView_EngineerOrderItemDetail.LoadLayoutString(string.Empty);
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                }
+                finally
+                {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                }
 
             }
         }
@@ -200,9 +206,14 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
         {
             // The overlay covers the view while the list reloads.
             var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-            await Reload();
-
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            try
+            {
+                await Reload();
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         private async void gridControl_EngineerOrder_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
@@ -211,9 +222,14 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.EngineerOrderPool
             // PrevPage. _page moves by the tag, and the list is fetched again for the new page.
             _page.Actions((string)e.Button.Tag);
             var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-            await Reload();
-
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            try
+            {
+                await Reload();
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
 
         }
 
