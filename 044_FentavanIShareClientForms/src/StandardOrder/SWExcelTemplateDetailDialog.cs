@@ -104,9 +104,9 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
 
         private void textEdit1_EditValueChanged(object sender, System.EventArgs e)
         {
-            // EditValue is set before this can fire in InitData, but a cleared lookup would make
-            // ToString throw here.
-            var key = textEdit1.EditValue.ToString();
+            // EditValue is set before this can fire in InitData, and a cleared lookup is read
+            // here as an empty key.
+            var key = textEdit1.EditValue?.ToString() ?? string.Empty;
             RefreshValue(key);
         }
 
