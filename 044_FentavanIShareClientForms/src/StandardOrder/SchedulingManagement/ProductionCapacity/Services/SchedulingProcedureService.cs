@@ -73,8 +73,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.Produc
         private void RegularFactoryItemTool(DiagramStencil stencil, List<StandardOrderOperationWithNavigationPropertiesDto> groupList)
         {
             // Tools are added in operation sequence order, which is the order they appear in the
-            // stencil; the sort reads StandardOrderOperation before the null check below.
-            foreach (StandardOrderOperationWithNavigationPropertiesDto customShapes in groupList.OrderBy(x => x.StandardOrderOperation.Sequence))
+            // stencil; the sort tolerates a missing StandardOrderOperation, which the check below skips.
+            foreach (StandardOrderOperationWithNavigationPropertiesDto customShapes in groupList.OrderBy(x => x.StandardOrderOperation?.Sequence))
             {
                 // Entries lacking the operation or its localized name are skipped rather than
                 // failing the whole stencil.
