@@ -149,41 +149,47 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder.SchedulingManagement.Standa
             // The overlay covers this control while the factories and batches are fetched, and it
             // is closed once the grid is bound.
             var splashHandle = SplashScreenManager.ShowOverlayForm(this);
-            var factorys = await _standardOrderFactoriesAppService.GetListAsync(new GetStandardOrderFactoriesInput() { LanguageCode = CultureInfo.CurrentUICulture.Name });
-            // The lookup source is rebuilt on every reload, so factories added on the server show
-            // up without reopening the screen.
-            await BindLookUpFactoryData(factorys.Items.ToList());
-            var factoryId = barFactory.EditValue == null ? (Guid?)null : barFactory.EditValue.To<Guid>();
-
-            var productBatchs =await _standardProductionBatchesAppService.GetListAsync(new GetStandardProductionBatchesInput()
+            try
             {
-                BatchStatus = null,
-                PlanNo = null,
-                IsRelease = false,
-                OrderId = barOrderNo.EditValue?.ToString(),
-                FactoryId = factoryId == null || factoryId == Guid.Empty ? null : factoryId
-            });
+                var factorys = await _standardOrderFactoriesAppService.GetListAsync(new GetStandardOrderFactoriesInput() { LanguageCode = CultureInfo.CurrentUICulture.Name });
+                // The lookup source is rebuilt on every reload, so factories added on the server show
+                // up without reopening the screen.
+                await BindLookUpFactoryData(factorys.Items.ToList());
+                var factoryId = barFactory.EditValue == null ? (Guid?)null : barFactory.EditValue.To<Guid>();
 
-            var productBatchsViewModel = _objectMapper.Map<IReadOnlyList<Fentavan.StandardOrder.StandardProductionBatches.StandardProductionBatchDto>, IReadOnlyList<StandardProductionBatchViewModel>>(productBatchs.Items);
+                var productBatchs =await _standardProductionBatchesAppService.GetListAsync(new GetStandardProductionBatchesInput()
+                {
+                    BatchStatus = null,
+                    PlanNo = null,
+                    IsRelease = false,
+                    OrderId = barOrderNo.EditValue?.ToString(),
+                    FactoryId = factoryId == null || factoryId == Guid.Empty ? null : factoryId
+                });
 
-            foreach (var item in productBatchsViewModel)
-            {
-                // Factory code and name are filled in on the client from the factory list fetched
-                // earlier in this same reload. A batch whose FactoryId is not in that list keeps
-                // whatever FCode and FName the mapper gave it.
-                var factory = factorys.Items.Where(f => f.StandardOrderFactory.Id == item.FactoryId)?.FirstOrDefault();
-                if (factory != null)
-                { 
-                    item.FCode = factory.StandardOrderFactory.FCode;
-                    item.FName = factory.SettingMultilingual.Name;
+                var productBatchsViewModel = _objectMapper.Map<IReadOnlyList<Fentavan.StandardOrder.StandardProductionBatches.StandardProductionBatchDto>, IReadOnlyList<StandardProductionBatchViewModel>>(productBatchs.Items);
+
+                foreach (var item in productBatchsViewModel)
+                {
+                    // Factory code and name are filled in on the client from the factory list fetched
+                    // earlier in this same reload. A batch whose FactoryId is not in that list keeps
+                    // whatever FCode and FName the mapper gave it.
+                    var factory = factorys.Items.Where(f => f.StandardOrderFactory.Id == item.FactoryId)?.FirstOrDefault();
+                    if (factory != null)
+                    { 
+                        item.FCode = factory.StandardOrderFactory.FCode;
+                        item.FName = factory.SettingMultilingual.Name;
+                    }
                 }
+                gridControl.DataSource = productBatchsViewModel;
+                // The navigator text is built from the localized record format and the server's
+                // TotalCount.
+                gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], productBatchs.TotalCount)];
+                gridView.RefreshData();
             }
-            gridControl.DataSource = productBatchsViewModel;
-            // The navigator text is built from the localized record format and the server's
-            // TotalCount.
-            gridControl.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], productBatchs.TotalCount)];
-            gridView.RefreshData();
-            SplashScreenManager.CloseOverlayForm(splashHandle);
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(splashHandle);
+            }
         }
 
         private async void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)=> await ReloadAsync();
