@@ -585,10 +585,10 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
 
                             row1.CreateCell (0).SetCellValue (item.ScrapLedger.Code);
                             row1.CreateCell (1).SetCellValue (languageViewModels[i].LanguageValue);
-                            // Name and Name2 are filled only on the zh-Hans rows and only when a
-                            // translation was loaded. All other language rows are written as empty
-                            // cells.
-                            if (item.SettingMultilingual != null && languageViewModels[i].LanguageValue == "zh-Hans")
+                            // Name and Name2 are filled only on the rows of the language the names
+                            // were loaded in and only when a translation was loaded. All other
+                            // language rows are written as empty cells.
+                            if (item.SettingMultilingual != null && languageViewModels[i].LanguageValue == languageCode)
                             {
                                 row1.CreateCell (2).SetCellValue (item.SettingMultilingual.Name);
                                 row1.CreateCell (3).SetCellValue (item.SettingMultilingual.Name2);
@@ -682,7 +682,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
                                             Code = sheet.GetRow (i).GetCell (0).ToString(),
                                             WoodType = sheet.GetRow (i).GetCell (1).ToString(),
                                             ApplicationComponentType = sheet.GetRow (i).GetCell (2).ToString(),
-                                            ApplicationSeries = sheet.GetRow (i).GetCell (3).ToString(),
+                                            ApplicationSeries = sheet.GetRow (i).GetCell (3)?.ToString () ?? "",
                                             Length = sheet.GetRow (i).GetCell (4) == null ? 0 : decimal.Parse (sheet.GetRow (i).GetCell (4).ToString ()),
                                             Width = sheet.GetRow (i).GetCell (5) == null ? 0 : decimal.Parse (sheet.GetRow (i).GetCell (5).ToString ()),
                                             Thk = sheet.GetRow (i).GetCell (6) == null ? 0 : decimal.Parse (sheet.GetRow (i).GetCell (6).ToString ()),
@@ -1233,7 +1233,6 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             new DevExpress.XtraEditors.NavigatorCustomButton (-1, 4, true, true, "", "NextPage"),
             new DevExpress.XtraEditors.NavigatorCustomButton (-1, 5, true, true, "", "LastPage")});
             this.gridControl1.EmbeddedNavigator.TextLocation = DevExpress.XtraEditors.NavigatorButtonsTextLocation.Center;
-            this.gridControl1.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler (this.gridControl_EmbeddedNavigator_ButtonClick);
             this.gridControl1.Location = new System.Drawing.Point (2, 342);
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.MenuManager = this.ribbonControl1;
