@@ -152,9 +152,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
         private void timer_Tick(object sender, EventArgs e)
         {
             // The "Start" entry marks a pass as running. While the dictionary is non-empty, later
-            // ticks skip the upload and only refresh the grid. The entry is cleared only at the
-            // end of a pass that reaches the bottom of FileUploadAsync, so an early return leaves
-            // it set and no further uploads run.
+            // ticks skip the upload and only refresh the grid. The entry is cleared when a pass
+            // of FileUploadAsync ends, including an early return, so later ticks can upload again.
             if (_concurrentBag.Count == 0)
             {
                 // The lock covers only the launch of FileUploadAsync, not its awaited work. The
@@ -177,6 +176,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
         {
             if (barEditItem1.EditValue == null)
             {
+                _concurrentBag.Clear();
                 return;
             }
 
@@ -184,6 +184,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
 
             if (!Directory.Exists(FileName))
             {
+                _concurrentBag.Clear();
                 return;
             }
             List<StandardProductProcessDataDrawingDto> standardProductProcessDataDrawingDtos = new List<StandardProductProcessDataDrawingDto>();
@@ -235,11 +236,10 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
                 string fileName = Path.GetFileNameWithoutExtension(FullName);
                 string extension = Path.GetExtension(FullName);
                 string itemPath = fileInfo.DirectoryName.Replace(FileName, backupPath);
-                // The temporary copy is written at the root folder with the ".123" extension. It
-                // is then renamed to the original file name at the root, so files from subfolders
-                // end up flattened into the root.
-                string fileTempName = Path.Combine(FileName, fileName + ".123");
-                string newFileName = Path.Combine(FileName, fileInfo.Name);
+                // The temporary copy is written in the file's own folder with the ".123" extension.
+                // It is then renamed to the original file name in that same folder.
+                string fileTempName = Path.Combine(fileInfo.DirectoryName, fileName + ".123");
+                string newFileName = Path.Combine(fileInfo.DirectoryName, fileInfo.Name);
                 // The backup copy also goes to the backup root under the bare file name, not into
                 // the mirrored subfolder. Two files with the same name in different subfolders
                 // overwrite each other there.
@@ -267,7 +267,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
                     {
                         XtraMessageBox.Show(L[$"SplitOrder::UploadFail"]);
                         // A null result stops the whole pass. Drawings already uploaded in this
-                        // pass are not recorded, and the running marker stays set.
+                        // pass are not recorded.
+                        _concurrentBag.Clear();
                         return;
                     }
                     StandardProductProcessDataDrawingDto standardProductProcessDataDrawingDto = new StandardProductProcessDataDrawingDto();
@@ -280,8 +281,8 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
 
 
 
-                    // Steps after a successful upload: back up the file, write a copy back to the
-                    // root, then delete the source. If the source is in the root, the copy written
+                    // Steps after a successful upload: back up the file, write a copy back to its
+                    // folder, then delete the source. If the source is in the root, the copy written
                     // back is the file that remains.
                     File.Copy(FullName, newBackupFileName, true);
                     File.Copy(FullName, fileTempName, true);
@@ -301,6 +302,7 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
                     // Any I/O or upload error stops the pass at this file. Drawings collected so
                     // far are not sent.
                     MessageBox.Show(ex.Message);
+                    _concurrentBag.Clear();
                     return;
                 }
             }
@@ -311,7 +313,14 @@ namespace Fentavan.iShare.Client.Forms.StandardOrder
             {
                 CreateStandardProductProcessDataDrawingsInput input = new CreateStandardProductProcessDataDrawingsInput();
                 input.StandardProductProcessDataDrawingDtos = standardProductProcessDataDrawingDtos;
-                await _standardProductProcessDataDrawingsAppService.CreateDrawingsAsync(input);
+                try
+                {
+                    await _standardProductProcessDataDrawingsAppService.CreateDrawingsAsync(input);
+                }
+                finally
+                {
+                    _concurrentBag.Clear();
+                }
             }
             _concurrentBag.Clear();
         }
