@@ -89,8 +89,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
             }
             var data = this.bindingSource_BaseMateriel.DataSource as BaseMaterielViewModel;
 
-            // The IsLeaf lookup binds a bool value to a localized label. False maps to the
-            // non-standard entry and true to the standard one.
+            // The IsLeaf lookup binds a bool value to a localized label. True maps to the
+            // non-standard entry and false to the standard one, as the material list shows them.
             List<StandardPart> Standardlist = new List<StandardPart> {
                 new StandardPart { IsLeaf=true,Name=(string)this.L["Warehouse::IsLeaf:NoStandardPart"] },
                 new StandardPart { IsLeaf=false,Name=(string)this.L["Warehouse::IsLeaf:StandardPart"] },
@@ -108,7 +108,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
             this.MappingNameTextEdit.ReadOnly = false;
             if (data != null)
             {
-                // A new record defaults to the "not standard part" entry. Only in edit mode is it
+                // A new record defaults to the "standard part" entry (false). Only in edit mode is it
                 // replaced by the stored IsLeaf value.
                 this.IsLeafLookUpEdit.EditValue = false;
                 //是否是 编辑
