@@ -249,6 +249,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
         {
             var materielBigKind_VModel = treeList1.GetFocusedRow() as MaterielBigKindViewModel;
             DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle handle = null;
+            try
+            {
             if (materielBigKind_VModel != null && materielBigKind_VModel.Layer>0)
             {
                
@@ -298,8 +300,12 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
             // real change to the root.
             treeList1.FocusedNode = null;
             await Reload();
+            }
+            finally
+            {
             if (handle != null)
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
 
@@ -372,13 +378,19 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
                 if (_materielBigKindDialog.ShowDialog() == DialogResult.OK)
                 {
                     DevExpress.XtraSplashScreen.IOverlaySplashScreenHandle handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
+                    try
+                    {
                     var viewmodel = _materielBigKindDialog.bindingSource_MaterielBigKind.DataSource as MaterielBigKindViewModel;
                     MaterielBigKindUpdateDto materielMdbConstructorUpdateDto = _objectMapper.Map<MaterielBigKindViewModel, MaterielBigKindUpdateDto>(viewmodel);
                     await _materielBigKindAppService.UpdateAsync(materielBigKind_VM.Id,materielMdbConstructorUpdateDto);
                     await Reload();
                     ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
+                    }
+                    finally
+                    {
                     if (handle != null)
                         DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                    }
                 }
             }
         }
@@ -402,6 +414,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel
         private async void barButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var baseMaterielView = treeList1.GetFocusedRow() as BaseMaterielViewModel;
+            if (baseMaterielView == null)
+                return;
 
             if (!baseMaterielView.IsLeaf)
                 return;
