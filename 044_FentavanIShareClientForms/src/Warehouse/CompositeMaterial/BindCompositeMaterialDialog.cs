@@ -167,6 +167,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.CompositeMaterial
         private async void BindCompositeMaterialDialog_Load(object sender, EventArgs e)
         {
             var waitDialog = SplashScreenManager.ShowOverlayForm(this);
+            try
+            {
             textEdit_baseMaterielCode.EditValue = string.Empty;
             textEdit_baseMaterielMappingName.EditValue = string.Empty;
             // The Name field starts as the number 0, unlike the other text fields, so saving
@@ -238,11 +240,19 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.CompositeMaterial
                         }
                         gridView_BaseMateriel.LoadLayoutString("");
                     }
+                    else
+                    {
+                        gridControl_BaseMateriel.DataSource = models;
+                    }
                 }
             }
-            if (waitDialog != null)
+            }
+            finally
             {
-                SplashScreenManager.CloseOverlayForm(waitDialog);
+                if (waitDialog != null)
+                {
+                    SplashScreenManager.CloseOverlayForm(waitDialog);
+                }
             }
         }
         
