@@ -95,8 +95,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.MappingMaterial
                 //物料类型赋值
                 var materialType = _mappingMaterials.FirstOrDefault(d => d.OperateMappingMaterialType == _mappingMaterialViewModel.MaterialType);
                 // The view model's MaterialType must equal one of the localized type strings built
-                // above; otherwise materialType is null and reading its property throws.
-                lookUpEdit_MaterialType.EditValue = materialType.OperateMappingMaterialType;
+                // above; otherwise materialType is null and the type lookup is left empty.
+                lookUpEdit_MaterialType.EditValue = materialType?.OperateMappingMaterialType;
             }
         }
 
@@ -334,9 +334,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.MappingMaterial
                     lookUpEdit_MapField.Properties.ValueMember = "Code";
                     // This runs on every MapField change, including the one at load; it looks up
                     // _mappingMaterialViewModel.MapField, so a null view model or a field code not
-                    // in the current type's list throws here, since FirstOrDefault returns null
-                    // before .Code is read.
-                    lookUpEdit_MapField.EditValue = ms.FirstOrDefault(d => d.Code == _mappingMaterialViewModel.MapField).Code;
+                    // in the current type's list leaves the field lookup empty.
+                    lookUpEdit_MapField.EditValue = ms.FirstOrDefault(d => d.Code == _mappingMaterialViewModel?.MapField)?.Code;
 
                 }
             }
