@@ -330,6 +330,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder
 
                     dateEdit1.EditValue = _paymentOrderViewModel.PaymentDate;
 
+                    _attchmentFileStr = _paymentOrderViewModel.InvoiceAttachment ?? string.Empty;
+                    _uploadAttachmentInvoiceFileStr = _paymentOrderViewModel.Attachments ?? string.Empty;
                     if (!string.IsNullOrWhiteSpace(_paymentOrderViewModel.InvoiceAttachment) || !string.IsNullOrWhiteSpace(_paymentOrderViewModel.Attachments))
                     {
                         BindFileView(_paymentOrderViewModel.InvoiceAttachment, _paymentOrderViewModel.Attachments);
@@ -604,9 +606,9 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder
                 return;
             string getName = (sender as LinkLabel).Name;
      
-            var fileDatas_ = _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_attchmentFileStr);
+            var fileDatas_ = string.IsNullOrWhiteSpace(_attchmentFileStr) ? new List<FileDescriptorDto>() : _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_attchmentFileStr);
 
-            var fileDatas1_ = _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_uploadAttachmentInvoiceFileStr);
+            var fileDatas1_ = string.IsNullOrWhiteSpace(_uploadAttachmentInvoiceFileStr) ? new List<FileDescriptorDto>() : _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_uploadAttachmentInvoiceFileStr);
 
             //Id
             var info = getName.Split("|");
@@ -639,7 +641,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder
         private async void linkOpen_Click(object sender, EventArgs e)
         {
             string getName = (sender as LinkLabel).Name;
-            var fileDatas_ = _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_attchmentFileStr);
+            var fileDatas_ = string.IsNullOrWhiteSpace(_attchmentFileStr) ? new List<FileDescriptorDto>() : _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_attchmentFileStr);
             var fileDatas1_ = new List<FileDescriptorDto>();
             if (!string.IsNullOrEmpty(_uploadAttachmentInvoiceFileStr))
             {
@@ -667,7 +669,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder
                         }
                         using (var fileDolown = await _iShareFileDescriptorAppService.GetDownloadAsync(streamDto_))
                         {
-                            var fs = new System.IO.FileStream(filePath, System.IO.FileMode.OpenOrCreate);
+                            var fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
                             await fileDolown.GetStream().CopyToAsync(fs);
                             fs.Close();
                         }
@@ -695,7 +697,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder
                             }
                             using (var fileDolown = await _iShareFileDescriptorAppService.GetDownloadAsync(streamDto_))
                             {
-                                var fs = new System.IO.FileStream(filePath, System.IO.FileMode.OpenOrCreate);
+                                var fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
                                 await fileDolown.GetStream().CopyToAsync(fs);
                                 fs.Close();
                             }
@@ -732,8 +734,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder
         private async void linkSave_Click(object sender, EventArgs e)
         {
             string getName = (sender as LinkLabel).Name;
-            var fileDatas_ = _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_attchmentFileStr);
-            var fileDatas1_ = _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_uploadAttachmentInvoiceFileStr);
+            var fileDatas_ = string.IsNullOrWhiteSpace(_attchmentFileStr) ? new List<FileDescriptorDto>() : _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_attchmentFileStr);
+            var fileDatas1_ = string.IsNullOrWhiteSpace(_uploadAttachmentInvoiceFileStr) ? new List<FileDescriptorDto>() : _jsonSerializer.Deserialize<List<FileDescriptorDto>>(_uploadAttachmentInvoiceFileStr);
             //Id
             var info = getName.Split("|");
             if (info.Count() == 2)
@@ -759,7 +761,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder
                             streamDto_.Token = geturlresultDto_.Token;
                             using (var file1 = await _iShareFileDescriptorAppService.GetDownloadAsync(streamDto_))
                             {
-                                var fs = new System.IO.FileStream(filePath, System.IO.FileMode.OpenOrCreate);
+                                var fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
                                 await file1.GetStream().CopyToAsync(fs);
                                 fs.Close();
                             }
@@ -787,7 +789,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder
                                 streamDto_.Token = geturlresultDto_.Token;
                                 using (var file11 = await _iShareFileDescriptorAppService.GetDownloadAsync(streamDto_))
                                 {
-                                    var fs = new System.IO.FileStream(filePath, System.IO.FileMode.OpenOrCreate);
+                                    var fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
                                     await file11.GetStream().CopyToAsync(fs);
                                     fs.Close();
                                 }
