@@ -463,7 +463,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
                     input2.Price = q.Price;
                     input2.PurchaseProportion = q.PurchaseProportion;
                     input2.SettlementCode = q.SettlementCode;
-                    input2.SettlementName = q.SettlementName;
+                    var payWay = _payWays?.FirstOrDefault(d => d.SettlementCode == q.SettlementCode);
+                    input2.SettlementName = payWay == null ? q.SettlementName : payWay.Name;
                     input2.TaxRate = q.TaxRate;
                     input2.SupplierMaterialCode = q.SupplierMaterialCode;
                     input2.SupplierMaterialName = q.SupplierMaterialName;
