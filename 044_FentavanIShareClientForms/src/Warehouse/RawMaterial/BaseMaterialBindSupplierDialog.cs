@@ -228,7 +228,7 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
                                 item.IsMasterSupplier = false;
                                 item.ItemCode = baseMaterialBindSuppliers.Key.ToString();
                                 item.SupplierCode = baseMaterialBindSupplier.SupplierCode;
-                                item.SettlementName = baseMaterialBindSupplier.SupplierName;
+                                item.SettlementName = settlementModesDtos.FirstOrDefault(d => d.Code == baseMaterialBindSupplier.SettlementCode)?.Name;
                                 item.TaxRate = baseMaterialBindSupplier.TaxRate;
                                 item.SettlementCode = baseMaterialBindSupplier.SettlementCode;
                                 item.MinOrderQuantity = baseMaterialBindSupplier.MinOrderQuantity;
