@@ -212,11 +212,11 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.RawMaterial
             // hides both from the ribbon.
             this.btnImport.Visibility = (await _applicationConfigurationProvider.IsGrantedPolicyAsync("Warehouse.RawMaterials.Import") == true) ? BarItemVisibility.Always : BarItemVisibility.Never;
             //加载页面自定义配置
-            _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("Warehouse.Stocks");
+            _pageConfigurationDto = await _pageConfigurationAppService.GetPageConfigAsync("Warehouse.RawMaterials");
             // The data load comes after the captions and permissions are applied.
             await BindTreeListNodes();
             await this.Reload();
-            this.gridView.LoadLayoutString(string.Empty);
+            this.gridView.LoadLayoutString(_pageConfigurationDto?.Config ?? string.Empty);
             this.gridView_Supplier.LoadLayoutString(string.Empty);
             this.gridView_supplierquotationHistoty.LoadLayoutString(string.Empty);
             this.gridView.DrawRowIndicator(45);
