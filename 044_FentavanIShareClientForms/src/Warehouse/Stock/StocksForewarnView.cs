@@ -151,10 +151,16 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
         {
             // The overlay covers this view while the stock list is reloaded.
             IOverlaySplashScreenHandle? handle = SplashScreenManager.ShowOverlayForm(this);
-            await Reload();
-            if (handle != null)
+            try
             {
-                SplashScreenManager.CloseOverlayForm(handle);
+                await Reload();
+            }
+            finally
+            {
+                if (handle != null)
+                {
+                    SplashScreenManager.CloseOverlayForm(handle);
+                }
             }
         }
 
@@ -218,6 +224,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
 
                 stockViewModels.Add(stockViewModel);
             });
+            try
+            {
             if (purchaseRequestionOrderDetailViewModels.Count > 0)
             {
                 // Both lists are assigned before the dialog's Reload so it builds from this
@@ -232,7 +240,11 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Stock
                     await Reload();
                 }
             }
-            SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         /// <summary>
