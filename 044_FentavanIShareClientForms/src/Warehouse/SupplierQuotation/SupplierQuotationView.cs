@@ -295,8 +295,13 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.SupplierQuotation
                     {
                         SplashScreenManager.CloseOverlayForm(handle);
                     }
+                    await Reload();
                 }
 
+            }
+            else
+            {
+                await Reload();
             }
         }
 
