@@ -161,6 +161,10 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Tray
 
                 await Reload();
             }
+            else
+            {
+                await Reload();
+            }
         }
 
         private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
