@@ -83,6 +83,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.WarehouseSettings
             {
                 // Blocks the view while the save and reload run.
                 var handler = SplashScreenManager.ShowOverlayForm(this, null, true);
+                try
+                {
                 var config = await _warehouseSettingAppService.GetAsync();
                 // Holds the user's edits, written back by the editor bindings.
                 var viewModel = bindingSource_OccupationSetting.DataSource as OccupationSettingViewModel;
@@ -90,7 +92,11 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.WarehouseSettings
                 await _warehouseSettingAppService.UpdateAsync(config);
                 // Reloads so the form shows what the server stored.
                 InitBind();
-                SplashScreenManager.CloseOverlayForm(handler);
+                }
+                finally
+                {
+                    SplashScreenManager.CloseOverlayForm(handler);
+                }
                 ToastNotificationsHelper.ShowNotification(L["iShare::SuccessfullySaved"], L["iShare::Notification"]);
             }
         }
