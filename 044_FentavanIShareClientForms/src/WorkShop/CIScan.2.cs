@@ -343,9 +343,9 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         // file lands directly in the chosen folder.
                         string fileName = Path.GetFileName(WebUtility.UrlDecode(file.FileName));
                         string strPath = Path.Combine(dialog.SelectedPath, fileName);
-                        // FileMode.OpenOrCreate does not truncate, so writing over a longer
-                        // existing file leaves its old bytes at the end.
-                        FileStream fs = new FileStream(strPath, FileMode.OpenOrCreate);
+                        // FileMode.Create truncates an existing file, so no old bytes remain
+                        // at the end.
+                        FileStream fs = new FileStream(strPath, FileMode.Create);
                         await file.GetStream().CopyToAsync(fs);
                         fs.Close();
                         file.Dispose();
