@@ -191,6 +191,9 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 // Re-reads the buffer under the lock because more bytes may have arrived since the
                 // snapshot; only the consumed prefix is dropped, so those new bytes survive.
                 byte[] current = _serialBuffer.ToArray();
+                // A concurrent call may already have consumed this frame; then the buffer is left
+                // as it is.
+                if (current.Length < frameEndIndex + 2 || !current.Take(frameEndIndex + 2).SequenceEqual(validFrame)) return;
                 // With 10 buffered bytes and a frame end at 5, 10 - 7 leaves 3 bytes to keep.
                 byte[] remaining = new byte[current.Length - (frameEndIndex + 2)];
                 Array.Copy(current, frameEndIndex + 2, remaining, 0, remaining.Length);
