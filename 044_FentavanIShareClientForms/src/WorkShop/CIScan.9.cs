@@ -184,42 +184,54 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             }
         }
 
+        private bool _isUploading;
+
         /// <summary>
         /// Uploads the scans cached in the local JSON file, then empties the file. On the first
         /// tick with no file, it creates one holding an empty JSON array and uploads nothing.
         /// </summary>
         private async void timer2_Tick(object sender, EventArgs e)
         {
-            if (!Directory.Exists(baseDir))
+            if (_isUploading) { return; }
+            _isUploading = true;
+            try
             {
-                Directory.CreateDirectory(baseDir);
-            }
-            if (!File.Exists(filePath))
-            {
-                // File.Create leaves the file open, so it is closed before File.CreateText opens
-                // it again.
-                File.Create(filePath).Close();
-                List<WorkOrderDetailModel> list = new List<WorkOrderDetailModel>();
-                using (StreamWriter streamWriter = File.CreateText(filePath))
+                if (!Directory.Exists(baseDir))
                 {
-                    JsonSerializer jsonSerializer = new JsonSerializer();
-                    jsonSerializer.Serialize(streamWriter, list);
+                    Directory.CreateDirectory(baseDir);
+                }
+                if (!File.Exists(filePath))
+                {
+                    // File.Create leaves the file open, so it is closed before File.CreateText opens
+                    // it again.
+                    File.Create(filePath).Close();
+                    List<WorkOrderDetailModel> list = new List<WorkOrderDetailModel>();
+                    using (StreamWriter streamWriter = File.CreateText(filePath))
+                    {
+                        JsonSerializer jsonSerializer = new JsonSerializer();
+                        jsonSerializer.Serialize(streamWriter, list);
+                    }
+                }
+                else
+                {
+                    string jsonData = FileHelper.ReadFile(filePath);
+                    if (string.IsNullOrEmpty(jsonData)) { return; }
+                    var items = this._jsonSerializer.Deserialize<List<WorkOrderDetailModel>>(jsonData, true);
+                    // Stops when the content parses to null or to an empty list, so a file holding
+                    // "[]" is not uploaded on every tick.
+                    if ((items ?? new List<WorkOrderDetailModel>()).Count() <= 0) { return; }
+                    await _scanCommon.UpdateWorkOrderDetailDataAsync(items, this.machineDto);
+                    // The file is emptied only after the upload finishes. If the upload throws, the
+                    // items stay in the file for the next tick. If scans were written to the file
+                    // during the await, the file is left as it is and sent again on the next tick.
+                    if (FileHelper.ReadFile(filePath) == jsonData)
+                        FileHelper.WriteFile(this._jsonSerializer.Serialize(
+                            new List<WorkOrderDetailModel>(), true, false), filePath);
                 }
             }
-            else
+            finally
             {
-                string jsonData = FileHelper.ReadFile(filePath);
-                if (string.IsNullOrEmpty(jsonData)) { return; }
-                var items = this._jsonSerializer.Deserialize<List<WorkOrderDetailModel>>(jsonData, true);
-                // Stops when the content parses to null or to an empty list, so a file holding
-                // "[]" is not uploaded on every tick.
-                if ((items ?? new List<WorkOrderDetailModel>()).Count() <= 0) { return; }
-                await _scanCommon.UpdateWorkOrderDetailDataAsync(items, this.machineDto);
-                // The file is emptied only after the upload finishes. If the upload throws, the
-                // items stay in the file for the next tick. Scans written to the file during the
-                // await are overwritten here.
-                FileHelper.WriteFile(this._jsonSerializer.Serialize(
-                    new List<WorkOrderDetailModel>(), true, false), filePath);
+                _isUploading = false;
             }
         }
 
