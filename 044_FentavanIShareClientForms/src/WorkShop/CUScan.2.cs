@@ -342,39 +342,37 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         {
             // 解析报文边界
             byte[] data;
+            byte[] message;
             // This runs on a thread-pool task while the serial handler keeps appending, so the
-            // buffer is copied under the lock and parsed from that snapshot.
+            // buffer is copied, parsed and trimmed under one lock.
             lock (_bufferLock)
             {
                 data = _serialBuffer.ToArray();
-            }
 
-            int endIndex = -1;
-            for (int i = 0; i < data.Length - 1; i++)
-            {
-                // A scan frame ends at the first CR+LF pair. The loop stops one byte short of the
-                // end so that data[i + 1] stays in range. A lone trailing CR therefore waits for
-                // its LF in a later read.
-                if (data[i] == 0x0D && data[i + 1] == 0x0A) // CR+LF
+                int endIndex = -1;
+                for (int i = 0; i < data.Length - 1; i++)
                 {
-                    endIndex = i;
-                    break;
+                    // A scan frame ends at the first CR+LF pair. The loop stops one byte short of the
+                    // end so that data[i + 1] stays in range. A lone trailing CR therefore waits for
+                    // its LF in a later read.
+                    if (data[i] == 0x0D && data[i + 1] == 0x0A) // CR+LF
+                    {
+                        endIndex = i;
+                        break;
+                    }
                 }
-            }
 
-            // No complete frame yet. The bytes stay buffered, and the next DataReceived call tries
-            // again.
-            if (endIndex == -1) return; // 未找到完整报文
+                // No complete frame yet. The bytes stay buffered, and the next DataReceived call tries
+                // again.
+                if (endIndex == -1) return; // 未找到完整报文
 
-            // 提取有效数据
-            byte[] message = new byte[endIndex + 2];
-            // The frame keeps its CR+LF. For example, the bytes "AB\r\n" give endIndex 2 and a
-            // 4-byte message.
-            Array.Copy(data, 0, message, 0, endIndex + 2);
+                // 提取有效数据
+                message = new byte[endIndex + 2];
+                // The frame keeps its CR+LF. For example, the bytes "AB\r\n" give endIndex 2 and a
+                // 4-byte message.
+                Array.Copy(data, 0, message, 0, endIndex + 2);
 
-            // 清理缓冲区
-            lock (_bufferLock)
-            {
+                // 清理缓冲区
                 // Only the first frame is removed. Bytes after it stay in the buffer as the start
                 // of the next frame, so two frames in one read are handled by two calls.
                 var remaining = new byte[_serialBuffer.Length - (endIndex + 2)];
