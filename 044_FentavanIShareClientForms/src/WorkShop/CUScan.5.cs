@@ -279,11 +279,18 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             LabelMsg.PaintAppearanceItemCaption.BackColor = System.Drawing.Color.Transparent;
         }
         #region
+        private bool _isUploading;
+
         /// <summary>
         /// 定时扫描
         /// </summary>
         private async void timer2_Tick(object sender, EventArgs e)
         {
+            // A tick that comes while an upload is still awaited is skipped.
+            if (_isUploading) { return; }
+            _isUploading = true;
+            try
+            {
             if (!Directory.Exists(baseDir)) { Directory.CreateDirectory(baseDir); }
             if (!File.Exists(filePath))
             {
@@ -304,13 +311,20 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 {
                     var dataResult = _jsonSerializer.Deserialize<List<WorkOrderDetailModel>>(fileData);
                     // The file is emptied only after the update call returns. If the call throws,
-                    // the entries stay in the file for the next tick.
+                    // the entries stay in the file for the next tick. If a scan wrote the file
+                    // during the await, it is left as it is and sent on the next tick.
                     if ((dataResult ?? new List<WorkOrderDetailModel>()).Count() > 0)
                     {
                         await _scanCommon.UpdateWorkOrderDetailDataAsync(dataResult, machineDto);
-                        FileHelper.WriteFile(_jsonSerializer.Serialize(new List<WorkOrderDetailModel>()), filePath);
+                        if (FileHelper.ReadFile(filePath) == fileData)
+                            FileHelper.WriteFile(_jsonSerializer.Serialize(new List<WorkOrderDetailModel>()), filePath);
                     }
                 }
+            }
+            }
+            finally
+            {
+                _isUploading = false;
             }
         }
         #endregion
