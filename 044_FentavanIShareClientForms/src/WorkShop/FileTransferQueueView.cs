@@ -82,6 +82,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         {
             if(FileTransferJob.ExecuteEventAction!=null)
             {
+                // Another open view holds the callback; the shared job is left running for it.
+                if (FileTransferJob.ExecuteEventAction.Target != this) return;
                 FileTransferJob.ExecuteEventAction = null;
             }
             await _scheduleCenter.StopJobAsync(_jobName, _jobGroup);
@@ -143,6 +145,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
         /// </summary>
         private async void FileTransferJob_ExecuteEvent(IFileTransferQueuesAppService fileTransferQueuesAppService)
         {
+            try
+            {
             var list= await _fileTransferQueuesAppService.GetListAsync(new GetFileTransferQueuesInput());
 
             var result= _objectMapper.Map<List<FileTransferQueueDto>,List<FileTransferQueueViewModel>>(list.Items.ToList());
@@ -155,6 +159,11 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 this.BeginInvoke(new Action(() => {
                     gridControl_FileTransferQueue.DataSource = result;
                 }));
+            }
+            }
+            catch (Exception)
+            {
+                // A failed refresh is dropped; the next job run tries again.
             }
         }
 
