@@ -107,6 +107,11 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.Job
                                 // thickness. Other processing types are handled only by the
                                 // surplus pass at the end.
                                 var stackingSawFileSetting = stackingSawFileSettings.FirstOrDefault(c => c.BoardThk == think && c.ProcessingType == Intergration.Domain.Shared.Optimizations.Boards.ProcessingType.Raw);
+                                if (stackingSawFileSetting == null)
+                                {
+                                    _logFile.WriteJobsFile(string.Format(L["ProductionScheduling::BatchNotFindSameThkDistribute"], batchBoardSilo.PlanNo, batchBoardSilo.BoardThk), true);
+                                    continue;
+                                }
                                 string sawPath = stackingSawFileSetting.SawPath;
                                 // The target folder must already exist. The job never creates it.
                                 if (!Directory.Exists(sawPath))
