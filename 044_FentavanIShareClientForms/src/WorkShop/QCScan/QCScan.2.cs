@@ -371,13 +371,19 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                         return workOrderDetailModels;
                     }
                     // Switching first saves the current order's completed rows, either silently or
-                    // after the user confirms. Cancel aborts the scan as failed.
+                    // after the user confirms. Cancel or a failed save aborts the scan as failed.
+                    var saved = false;
                     if (productionSchedulingSettingDto.QCSettingDto.SwitchingWithoutPrompting)
-                        await SaveData(isAllData: false);
+                        saved = await SaveData(isAllData: false);
                     else if (XtraMessageBox.Show(L["Package::OMSClient:IsScanSwitchOrder"], L["Package::OMSClient:Hint"],
                         MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)//当扫码其他工单时 弹出是否提示框
-                        await SaveData(isAllData: false);
+                        saved = await SaveData(isAllData: false);
                     else
+                    {
+                        isSuccess = false;
+                        return workOrderDetailModels;
+                    }
+                    if (!saved)
                     {
                         isSuccess = false;
                         return workOrderDetailModels;
