@@ -178,8 +178,9 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                 var viewmodel = gridView2.GetFocusedRow() as OrderModel;
                 if (viewmodel == null) return;
                 if (!await CheckAsync()) return;
-                // Pending scans are saved before another order's items replace the current list.
-                await SaveData(false);
+                // Pending scans are saved before another order's items replace the current list; if
+                // the save fails, the current order stays.
+                if (!await SaveData(false)) return;
                 PagedResultDto<WorkOrderWithNavigationPropertiesDto> paged = null;
                 OperationDto operationDto = await _operationAppService.GetAsync(machineDto.OperationId.Value);
                 // Work orders are filtered by the operation type of this machine. OperationId must
