@@ -254,8 +254,12 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             {
                 // Rewrites the buffer with only the bytes after the terminator, so the next call
                 // starts at the following packet.
-                byte[] remainingData = new byte[_serialBuffer.Length - (crIndex + 2)];
-                Array.Copy(fullBuffer, crIndex + 2, remainingData, 0, remainingData.Length);
+                byte[] currentBuffer = _serialBuffer.ToArray();
+                // A parsing task started by another read may already have taken this packet; then
+                // the buffer is left as it is.
+                if (currentBuffer.Length < passedData.Length || !currentBuffer.Take(passedData.Length).SequenceEqual(passedData)) return;
+                byte[] remainingData = new byte[currentBuffer.Length - (crIndex + 2)];
+                Array.Copy(currentBuffer, crIndex + 2, remainingData, 0, remainingData.Length);
                 _serialBuffer.SetLength(0);
                 _serialBuffer.Write(remainingData, 0, remainingData.Length);
             }
