@@ -93,7 +93,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             }
             isPlay = false;
             SoundPlayerHelper.SoundPlayer("批次完成分拣");
-            Loading(false, L["ProductionScheduling::Wono"] + workOrderDetailModels.FirstOrDefault().Wono + L["Package::DataScan:Scansucceeded"] + " " + L["ProductionScheduling::PlanCompletionSorting"], 0);
+            Loading(false, L["ProductionScheduling::Wono"] + workOrderDetailModels.FirstOrDefault()?.Wono + L["Package::DataScan:Scansucceeded"] + " " + L["ProductionScheduling::PlanCompletionSorting"], 0);
             // Re-reads the whole order so that completion is checked across all batches, not just
             // this one.
             var detsilRes = await _workOrderDrtailAppService.GetListAsync(new GetWorkOrderDetailsInput()
@@ -104,7 +104,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
             // appears when the query returned zero unfinished details.
             if (detsilRes?.Items.Where(x => x.Status == WorkOrderDetailStatus.UnProcessed).Count() == 0)
             {
-                Loading(false, L["ProductionScheduling::OrderId"] + workOrderDetailModels?.FirstOrDefault().OrderId + L["Package::DataScan:Scansucceeded"], 0);
+                Loading(false, L["ProductionScheduling::OrderId"] + workOrderDetailModels?.FirstOrDefault()?.OrderId + L["Package::DataScan:Scansucceeded"], 0);
 
             }
         }
