@@ -439,9 +439,9 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.QCScan
                     var data = _jsonSerializer.Deserialize<List<HolePreviewModel>>(content);
                     // Only the first entry is used. These properties are static, so they are
                     // shared by every instance of this control.
-                    HolebitmapURL = data.FirstOrDefault().FilePath;
-                    IsPXM = data.FirstOrDefault().IsPXM;
-                    StandardMachineName = data.FirstOrDefault().StandardMachineName;
+                    HolebitmapURL = data.FirstOrDefault()?.FilePath;
+                    IsPXM = data.FirstOrDefault()?.IsPXM;
+                    StandardMachineName = data.FirstOrDefault()?.StandardMachineName;
                 }
 
                 var culture = await _applicationConfigurationProvider.GetApplicationLocalizationConfigurationDtoAsync();
