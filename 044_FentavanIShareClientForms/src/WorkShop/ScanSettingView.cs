@@ -519,7 +519,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             }
 
             var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-
+            try
+            {
             using (var openFileDialog = new OpenFileDialog())
             {
                 // The filter limits the dialog to .wav files.
@@ -580,8 +581,11 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     }
                 }
             }
-
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
 
         #endregion
@@ -596,7 +600,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 return;
             }
             var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-
+            try
+            {
             // A row without a token has nothing on the server, so nothing is downloaded and no
             // message is shown.
             if (!string.IsNullOrEmpty(model.VoiceToken))
@@ -627,7 +632,11 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 }
                 DevExpress.XtraEditors.XtraMessageBox.Show(L["ProductionScheduling::CustomScanVoice:DownloadCompleted"]);
             }
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+            }
         }
         #endregion
     }
