@@ -72,8 +72,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills.Services
                     {
                         tag = true;
 
-                        // The first line read fixes the column count. Later lines need at least
-                        // that many fields, or indexing them throws.
+                        // The first line read fixes the column count. Later non-blank lines need at
+                        // least that many fields, or indexing them throws.
                         columnNum = splited.Length;
                         // With firstColumn 2 and getColumns 3, fields 2, 3 and 4 become table
                         // columns 0, 1 and 2.
@@ -97,6 +97,12 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills.Services
                             readLine = reader.ReadLine();
                             continue;
                         }
+                    }
+
+                    if (readLine.Length == 0 && splited.Length < (getColumns == 0 ? columnNum : (firstColumn + getColumns)))
+                    {
+                        readLine = reader.ReadLine();
+                        continue;
                     }
 
                     DataRow dataRow = dtCsv.NewRow();
