@@ -61,7 +61,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 {
                     // An impbox value of 0 means the column is unmapped, and out-of-range
                     // positions also give an empty InfoN field.
-                    if (infoitem.Value == 0 || infoitem.Value >= item.ItemArray.Length)
+                    if (infoitem.Value == 0 || infoitem.Value > item.ItemArray.Length)
                     {
                         dy.Add("Info" + infoitem.Key.ToString(), "");
                     }
