@@ -372,13 +372,13 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                                                 lenSt[foritems] += "<";
                                                 lenSt[foritems] += String.Format("'{0}'", SawWorkpieceViewModelsTemp.Count());
                                             }
-                                            else if (j3 == max - 1)
-                                            {
-                                                lenSt[foritems] += ">";
-                                            }
                                             else
                                             {
                                                 lenSt[foritems] += "," + String.Format("'{0}'", SawWorkpieceViewModelsTemp.Count());
+                                            }
+                                            if (j3 == max - 1)
+                                            {
+                                                lenSt[foritems] += ">";
                                             }
                                         }
                                     }
