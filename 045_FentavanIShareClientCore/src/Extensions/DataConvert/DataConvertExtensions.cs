@@ -126,7 +126,7 @@ namespace Fentavan.IShare.Client.Core.Extensions.DataConvert
             // value of any other type throws.
             if (Enum.IsDefined(typeof(T), value))
             {
-                return (T)value;
+                return value is string s ? (T)Enum.Parse(typeof(T), s) : (T)value;
             }
 
             throw new ArgumentException(
