@@ -12,8 +12,9 @@ namespace Fentavan.IShare.Client.Core.Extensions.Description
         public static string GetDescription(this Enum em)
         {
             // Uses the enum field of the same name; a value with no named field, such as a
-            // combined flag, gives a null field.
-            return GetDescription(em.GetType().GetField(em.ToString()));
+            // combined flag, has no field and gives its ToString() text.
+            System.Reflection.FieldInfo field = em.GetType().GetField(em.ToString());
+            return field == null ? em.ToString() : GetDescription(field);
         }
         /// <summary>
         /// 枚举获取显示名字
@@ -22,7 +23,8 @@ namespace Fentavan.IShare.Client.Core.Extensions.Description
         /// <returns></returns>
         public static string GetDisplayName(this Enum em)
         {
-            return GetDisplayName(em.GetType().GetField(em.ToString()));
+            System.Reflection.FieldInfo field = em.GetType().GetField(em.ToString());
+            return field == null ? em.ToString() : GetDisplayName(field);
         }
         /// <summary>
         /// 获取类的描述
