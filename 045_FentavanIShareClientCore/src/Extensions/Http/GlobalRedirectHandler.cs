@@ -57,7 +57,12 @@ namespace Fentavan.IShare.Client.Core.Extensions.Http
                     orginalRequest.RequestUri = response.Headers.Location;
                     base.SendAsync(orginalRequest, cancellationToken).ContinueWith(t2 =>
                     {
-                        tcs.SetResult(t2.Result);
+                        if (t2.IsCanceled)
+                            tcs.SetCanceled();
+                        else if (t2.IsFaulted)
+                            tcs.SetException(t2.Exception.InnerExceptions);
+                        else
+                            tcs.SetResult(t2.Result);
                     });
                     return;
                 }
