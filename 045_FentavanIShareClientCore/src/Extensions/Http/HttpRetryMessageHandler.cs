@@ -27,10 +27,13 @@ namespace Fentavan.IShare.Client.Core.Extensions.Http
                 if (response.IsSuccessStatusCode)
                 {
                     // Failed responses are disposed before the next try; after the last failure
-                    // the disposed response is still returned.
+                    // that response is returned without being disposed.
                     return response;
                 }
-                response.Dispose();
+                if (i < MaxRetries - 1)
+                {
+                    response.Dispose();
+                }
             }
             return response;
         }
