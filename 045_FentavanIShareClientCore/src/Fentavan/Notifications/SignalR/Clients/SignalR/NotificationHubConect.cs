@@ -53,6 +53,9 @@ namespace Fentavan.Notifications.SignalR.Clients.SignalR
                 //MessageHub接口路径
                 address = address.EndsWith("/") ? address : address + "/";
 
+                if (connectionHub != null)
+                    await connectionHub.DisposeAsync();
+
                 connectionHub = new HubConnectionBuilder().WithUrl($"{address}signalr-hubs/notifications", options =>
                 {
                     // The token is captured once, so reconnects keep sending it; an expired token
