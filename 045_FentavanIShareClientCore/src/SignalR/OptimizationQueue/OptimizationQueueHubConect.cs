@@ -75,15 +75,15 @@ namespace Fentavan.IShare.Client.Core.SignalR.OptimizationQueue
                     {
                         return;
                     }
-                    // The token is fetched once from the default identity client and reused on
-                    // automatic reconnects; it is not refreshed.
+                    // The token is fetched from the default identity client up front, and a
+                    // current one is requested again on each automatic reconnect.
                     var token = await _identityModelAuthenticationService.GetAccessTokenAsync(Options.IdentityClients.Default);
                     //MessageHub接口路径
                     baseUrl = baseUrl.EndsWith("/") ? baseUrl : baseUrl + "/";
 
                     connectionHub = new HubConnectionBuilder().WithUrl($"{baseUrl}signalr-hubs/optimization-queue", options =>
                         {
-                            options.AccessTokenProvider = () => Task.FromResult(token);
+                            options.AccessTokenProvider = () => _identityModelAuthenticationService.GetAccessTokenAsync(Options.IdentityClients.Default);
                             // Negotiation is skipped, so the server must accept WebSockets
                             // directly.
                             options.SkipNegotiation = true;
