@@ -16,7 +16,7 @@ namespace Fentavan.SalesOrder.Permissions
 
         public static string[] GetAll()
         {
-            return ReflectionHelper.GetPublicConstantsRecursively(typeof(SalesOrderPermissions));
+            return ReflectionHelper.GetPublicConstantsRecursively(typeof(JsonCheckPermissions));
         }
 
         #region 导入管理
