@@ -12,10 +12,10 @@ namespace Fentavan.SalesOrder.UploadTypes
         [StringLength(64)]
         public string Name { get; set; }
 
-        [StringLength(256)]
+        [MaxLength(256)]
         public List<string> UserList { get; set; }
 
-        [StringLength(256)]
+        [MaxLength(256)]
         public List<string> RoleList { get; set; }
     }
 }
