@@ -61,13 +61,11 @@ namespace Fentavan.SplitOrder.IXChecks
                 dto.Contour.Add(item.Copy());
             });
 
-            // Throws NullReferenceException when Matrix is null; ArticleMatrix below behaves the
+            // A null Matrix stays null in the copy; ArticleMatrix below behaves the
             // same way.
-            dto.Matrix = new float[this.Matrix.Length];
-            Array.Copy(this.Matrix, dto.Matrix, this.Matrix.Length);
+            dto.Matrix = (float[])this.Matrix?.Clone();
 
-            dto.ArticleMatrix = new float[this.ArticleMatrix.Length];
-            Array.Copy(this.ArticleMatrix, dto.ArticleMatrix, this.ArticleMatrix.Length);
+            dto.ArticleMatrix = (float[])this.ArticleMatrix?.Clone();
 
             return dto;
         }
