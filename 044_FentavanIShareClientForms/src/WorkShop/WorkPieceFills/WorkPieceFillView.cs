@@ -317,9 +317,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills
                 encoding = Encoding.Default;
             }
 
-            // Uses the same 30-attempt, 500 ms retry as ReadAllLines. After the 30th IOException
-            // the loop exits without throwing, so the caller cannot tell that the file was not
-            // written.
+            // Uses the same 30-attempt, 500 ms retry as ReadAllLines. The 30th IOException is
+            // rethrown, so the caller learns that the file was not written.
             int retry = 0;
             while (true)
             {
