@@ -1,11 +1,14 @@
 using System;
 using System.Collections;
+using System.Data;
 using System.IO;
+using System.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using Fentavan.iShare.Client.Forms.WorkShop;
 using Fentavan.iShare.Client.Forms.WorkShop.StripFills;
 using Fentavan.iShare.Client.Forms.WorkShop.ViewModels;
+using Fentavan.iShare.Client.Forms.WorkShop.WorkPieceFills.Services;
 using Fentavan.Optimization.StripFillRecords;
 using Fentavan.ProductionScheduling.FileTransferQueues;
 using Fentavan.ProductionScheduling.ProductionBatchDetailParts;
@@ -97,5 +100,16 @@ namespace Fentavan.Tests.WorkShop
                 });
             }
         });
+
+        // The workpiece fill reads its CSV list through Import: a blank line between the rows is passed over.
+        [Fact]
+        public void The_workpiece_fill_csv_import_reads_the_rows_around_a_blank_line()
+        {
+            var csv = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(csv, "UPI,Qty\r\nU1,2\r\n\r\nU2,3\r\n");
+            var table = Import.Csv2Dt(csv);
+            File.Delete(csv);
+            Assert.Equal(new[] { "U1", "U2" }, table.Rows.Cast<DataRow>().Select(r => (string)r["UPI"]));
+        }
     }
 }
