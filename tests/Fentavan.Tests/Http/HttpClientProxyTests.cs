@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using Fentavan.IShare.Client.Core.Extensions.Http;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp;
@@ -144,6 +145,36 @@ namespace Fentavan.Tests.Http
 
             Assert.Equal(404, error.HttpStatusCode);
             Assert.Contains(missing.ToString(), error.Message);
+        }
+
+        [Fact]
+        public async Task A_redirect_whose_second_request_fails_ends_with_that_failure()
+        {
+            // The program puts this handler before the token request: a redirect is followed once.
+            var invoker = new HttpMessageInvoker(new GlobalRedirectHandler { InnerHandler = new RedirectThenRefuseHandler() });
+
+            var sent = invoker.SendAsync(new HttpRequestMessage(HttpMethod.Post, _server.BaseUrl + "connect/token"), CancellationToken.None);
+
+            Assert.Same(sent, await Task.WhenAny(sent, Task.Delay(TimeSpan.FromSeconds(15))));
+            await Assert.ThrowsAsync<HttpRequestException>(() => sent);
+        }
+
+        private class RedirectThenRefuseHandler : HttpMessageHandler
+        {
+            private int _sent;
+
+            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+            {
+                if (_sent++ > 0)
+                {
+                    var refused = new TaskCompletionSource<HttpResponseMessage>();
+                    refused.SetException(new HttpRequestException("No connection could be made"));
+                    return refused.Task;
+                }
+                var moved = new HttpResponseMessage(System.Net.HttpStatusCode.Found) { RequestMessage = request };
+                moved.Headers.Location = new Uri("https://127.0.0.1:1/connect/token");
+                return Task.FromResult(moved);
+            }
         }
 
         public void Dispose()
