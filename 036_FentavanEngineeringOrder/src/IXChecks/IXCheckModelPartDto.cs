@@ -59,8 +59,8 @@ namespace Fentavan.EngineeringOrder.IXChecks
         public float[] ArticleMatrix { get; set; }
 
         /// <summary>
-        /// Origin is not copied and stays null in the result. Matrix and ArticleMatrix must not be
-        /// null, or reading their Length throws.
+        /// Origin is not copied and stays null in the result. A null Matrix or ArticleMatrix stays
+        /// null in the copy.
         /// </summary>
         public IXCheckModelPartDto Copy()
         {
@@ -82,12 +82,10 @@ namespace Fentavan.EngineeringOrder.IXChecks
                 // show on the other.
                 copy.Contour.Add(item.Copy());
             });
-            // The array is copied element by element. A shared reference would let writes to one
-            // matrix change the other.
-            copy.Matrix = new float[this.Matrix.Length];
-            Array.Copy(this.Matrix, copy.Matrix, this.Matrix.Length);
-            copy.ArticleMatrix = new float[this.ArticleMatrix.Length];
-            Array.Copy(this.ArticleMatrix, copy.ArticleMatrix, this.ArticleMatrix.Length);
+            // Each array is cloned. A shared reference would let writes to one matrix change the
+            // other.
+            copy.Matrix = (float[])this.Matrix?.Clone();
+            copy.ArticleMatrix = (float[])this.ArticleMatrix?.Clone();
             return copy;
         }
     }
