@@ -9,10 +9,9 @@ namespace pelvoVan.Application.Extensions
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int GetDecimals(this BaseUnit baseUnit, UnitSystem unitSystem)
         {
-            // The attribute is read from the enum field named by ToString, so a value that matches
-            // no declared member, or a combined flags value, finds no field and GetField returns
-            // null.
-            if(baseUnit.GetType().GetField(baseUnit.ToString()).GetCustomAttributes(typeof(RoundingFormatAttribute), false) is RoundingFormatAttribute[] attributes && attributes.Any())
+            // The attribute is read from the enum field named by ToString; a value that matches no
+            // declared member, or a combined flags value, finds no field and shows whole numbers.
+            if(baseUnit.GetType().GetField(baseUnit.ToString())?.GetCustomAttributes(typeof(RoundingFormatAttribute), false) is RoundingFormatAttribute[] attributes && attributes.Any())
             {
                 return unitSystem == UnitSystem.Metric ? attributes.First().DecimalsMetricUnitSystem : attributes.First().DecimalsImperialUnitSystem;
             }
