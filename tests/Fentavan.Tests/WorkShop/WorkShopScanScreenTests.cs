@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -191,6 +192,50 @@ namespace Fentavan.Tests.WorkShop
                     ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.OK);
                 });
             }
+        });
+
+        // The sorting station sends its cached scans on its timer; a scan that rewrites the cache file while
+        // that upload is awaited stays in the file for the next upload instead of being emptied with the sent ones.
+        [Fact]
+        public void The_sorting_scan_station_keeps_a_scan_cached_while_the_cache_upload_runs() =>
+            KeepsAScanCachedWhileTheCacheUploadRuns<CIScan>("CI", (s, m, g) => s.CISettingDto = new CISettingDto { Machine = m, WorkGroupCode = g });
+
+        // The part scan station, the same way.
+        [Fact]
+        public void The_part_scan_station_keeps_a_scan_cached_while_the_cache_upload_runs() =>
+            KeepsAScanCachedWhileTheCacheUploadRuns<CUScan>("CU", (s, m, g) => s.CUSettingDto = new CUSettingDto { Machine = m, WorkGroupCode = g });
+
+        private static void KeepsAScanCachedWhileTheCacheUploadRuns<TScreen>(string typeName, Action<ProductionSchedulingSettingDto, string, string> station) where TScreen : Control => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var cache = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ScanStaging", typeof(TScreen).Name + ".json");
+            File.Delete(cache);
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<WorkShopListClientTestModule>(program.Server))
+            {
+                StoreStation(client.ServiceProvider, typeName, station);
+
+                InShell(program, shell =>
+                {
+                    var signIn = ProgramUnderTest.WhenShown(f => f is UserSign, f =>
+                    {
+                        Field<TextEdit>(f, "txtPerson").Text = "cat";
+                        f.DialogResult = DialogResult.OK;
+                    });
+                    var screen = Open<TScreen>(shell, "WorkShop." + typeof(TScreen).Name);
+                    // The station makes its empty cache once its operator has signed in.
+                    ProgramUnderTest.PumpUntil(() => File.Exists(cache));
+                    signIn.Dispose();
+                    File.WriteAllText(cache, "[{\"Upi\":\"U1\"}]");
+                    typeof(TScreen).GetMethod("timer2_Tick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+                    // A scan writes the cache while the upload of U1 is awaited.
+                    File.WriteAllText(cache, "[{\"Upi\":\"U2\"}]");
+                    ProgramUnderTest.PumpUntil(() => !Field<bool>(screen, "_isUploading"));
+
+                    Assert.Contains("U2", File.ReadAllText(cache));
+                    ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.OK);
+                });
+            }
+            File.Delete(cache);
         });
     }
 }
