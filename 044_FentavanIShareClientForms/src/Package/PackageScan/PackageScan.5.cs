@@ -212,8 +212,12 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
             Array.Copy(data, 0, frameData, 0, frameEndIndex + 2);
             lock (_bufferLock)
             {
-                var remainingData = new byte[_serialBuffer.Length - (frameEndIndex + 2)];
-                Array.Copy(data, frameEndIndex + 2, remainingData, 0, remainingData.Length);
+                // More bytes may have arrived since the copy, and a pass of another event may already
+                // have taken this frame; then the buffer is left as it is.
+                var current = _serialBuffer.ToArray();
+                if (current.Length < frameData.Length || !current.Take(frameData.Length).SequenceEqual(frameData)) return;
+                var remainingData = new byte[current.Length - (frameEndIndex + 2)];
+                Array.Copy(current, frameEndIndex + 2, remainingData, 0, remainingData.Length);
                 _serialBuffer.SetLength(0);
                 _serialBuffer.Write(remainingData, 0, remainingData.Length);
             }
