@@ -158,9 +158,11 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan
                     if ((aa ?? new List<PackageDetailModel>()).Count() > 0)
                     {
                         // The file is reset to an empty list only after the update finishes. If
-                        // the update throws, the file keeps its entries for the next tick.
+                        // the update throws, the file keeps its entries for the next tick; if scans
+                        // were written to it during the update, it is left for the next tick too.
                         await UpdatePackageDetailDataAsync(aa, false);
-                        FileHelper.WriteFile(_jsonSerializer.Serialize(new List<PackageDetailModel>()), filePath);
+                        if (FileHelper.ReadFile(filePath) == tt)
+                            FileHelper.WriteFile(_jsonSerializer.Serialize(new List<PackageDetailModel>()), filePath);
                     }
                 }
             }
