@@ -407,8 +407,8 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                 }
 
                 // The current data is saved before the details are replaced by those of the
-                // clicked batch.
-                await SaveData(false);
+                // clicked batch; if the save fails, the current batch stays.
+                if (!await SaveData(false)) return;
 
                 PagedResultDto<WorkOrderDto> workOrderResult = null;
                 //获取工序类型
@@ -485,7 +485,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     return;
                 }
 
-                await SaveData(false);
+                if (!await SaveData(false)) return;
 
                 if (allbatchWorkOrderDetailData != null)
                 {

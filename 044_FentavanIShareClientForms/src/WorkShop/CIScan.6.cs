@@ -218,7 +218,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                         return data;
                     }
 
-                    await SaveData(false);
+                    if (!await SaveData(false)) { isSuccess = false; return data; }
                 }
 
                 currentScanCodeType = currentDataResult.Data;

@@ -85,7 +85,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
                     }
                     else
                     {
-                        await SaveData();
+                        if (!await SaveData()) return false;
                     }
                 }
                 // On a miss this may be UnKonw, which forces the server lookup below. The field
