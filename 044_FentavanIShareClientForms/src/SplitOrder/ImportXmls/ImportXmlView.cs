@@ -269,19 +269,23 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls
                 if (operationResult.ResultType == OperationResultType.Success)
                 {
                     // When the backup folder is shown, the selected file is already a backup. Only
-                    // its ".xml" sibling is deleted, and the file itself stays where it is.
+                    // its ".xml" sibling is deleted, and the file itself stays where it is; an
+                    // ".xml" file is its own sibling, so it is not deleted.
                     if (btnSwitch.Checked)
                     {
-                        FileHelper.DeleteFile(Path.Combine(Path.GetDirectoryName(fileDto.FullPathFileName), Path.GetFileNameWithoutExtension(fileDto.FullPathFileName) + ".xml"));
+                        if (Path.GetExtension(fileDto.FullPathFileName.ToLower()) != ".xml")
+                        {
+                            FileHelper.DeleteFile(Path.Combine(Path.GetDirectoryName(fileDto.FullPathFileName), Path.GetFileNameWithoutExtension(fileDto.FullPathFileName) + ".xml"));
+                        }
                     }
                     else
                     {
-                        // In the import folder, the ".xml" sibling is removed, the file is copied
-                        // into JsonBackup, and then the source is deleted. The copy must finish
-                        // before the delete, or the only copy of the order is lost. For an ".xml"
-                        // file, the first delete removes the file itself before it is copied.
-                        FileHelper.DeleteFile(Path.Combine(Path.GetDirectoryName(fileDto.FullPathFileName), Path.GetFileNameWithoutExtension(fileDto.FullPathFileName) + ".xml"));
+                        // In the import folder, the file is copied into JsonBackup, the ".xml"
+                        // sibling is removed, and then the source is deleted. The copy must finish
+                        // before the deletes, or the only copy of the order is lost; for an ".xml"
+                        // file, the sibling is the file itself.
                         FileHelper.CopyFile(fileDto.FullPathFileName, Path.Combine(_jsonBackupPath, Path.GetFileName(fileDto.FullPathFileName)));
+                        FileHelper.DeleteFile(Path.Combine(Path.GetDirectoryName(fileDto.FullPathFileName), Path.GetFileNameWithoutExtension(fileDto.FullPathFileName) + ".xml"));
                         FileHelper.DeleteFile(fileDto.FullPathFileName);
                     }
                 }
@@ -358,9 +362,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.ImportXmls
                                                     .ToListAsync();
 
             gridControl.DataSource = _objectMapper.Map<IReadOnlyList<BldrListViewModel>, BindingList<BldrListViewModel>>(bldrlistList);
-            // Depends on InitBind having loaded _pageConfigurationDto. Reload runs only after that
-            // assignment, including from the click handlers, because they can only be used after
-            // Load.
+            // Applies the layout that InitBind loads into _pageConfigurationDto; a click handler
+            // may run Reload before that, when no layout is applied yet.
             gridView.LoadLayoutString(_pageConfigurationDto?.Config);
         }
 
