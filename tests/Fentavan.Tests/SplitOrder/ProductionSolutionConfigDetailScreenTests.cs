@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -10,6 +11,7 @@ using Fentavan.SplitOrder.ProductionSolutionConfigs;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
+using Volo.Abp;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
@@ -76,6 +78,34 @@ namespace Fentavan.Tests.SplitOrder
                 Assert.Equal("选择默认生产线需要勾选一个生产线", refusal);
                 Assert.Equal(new object[] { "F1", config.Id }, new object[] { listed.FCode, listed.ProductionSolutionConfigId });
                 Assert.Equal(new object[] { "F1", "Plant 1", factory.Id, config.Id, false, true }, new object[] { stored.FCode, stored.FName, stored.FactoryId, stored.ProductionSolutionConfigId, stored.IsDefaultProductionLine, stored.IsMatchSilo });
+            }
+        });
+
+        // A stored line bound to the dialog before the dialog's factory list has arrived keeps its factory: once the
+        // list is in, the factory editor shows the line's factory.
+        [Fact]
+        public void The_production_solution_config_dialog_keeps_the_bound_lines_factory_when_the_factory_list_arrives_later() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IFactoryAppService>().CreateAsync(new FactoryCreateDto { FCode = "F1", FName = "Plant 1" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var application = (IAbpApplicationWithInternalServiceProvider)typeof(Fentavan.iShare.Client.LoginForm)
+                        .GetField("application", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(program.Login);
+                    using (var dialog = application.ServiceProvider.GetRequiredService<ProductionSolutionConfigDialog>())
+                    {
+                        var line = new ProductionSolutionConfigDetailViewModel { FCode = "F1" };
+                        dialog._productionSolutionConfigDetailViewModel = line;
+                        dialog.bindingSource.DataSource = line;
+                        var factory = Field<LookUpEdit>(dialog, "ddlFactory");
+                        ProgramUnderTest.PumpUntil(() => factory.Properties.DataSource != null);
+
+                        Assert.Equal("F1", factory.EditValue);
+                    }
+                });
             }
         });
     }
