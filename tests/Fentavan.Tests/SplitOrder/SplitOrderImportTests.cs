@@ -11,19 +11,25 @@ using Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders;
 using Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportXmls;
 using Fentavan.iShare.Client.Forms.SplitOrder.CamPostQueues;
+using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Contracts;
+using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.Managers;
 using Fentavan.iShare.Client.Forms.SplitOrder.ImportOrders.ViewModels;
 using Fentavan.iShare.Client.Forms.SplitOrder.AuditOrders.ViewModels;
 using Fentavan.BasicSetup.IXExcelTemplates;
+using ELTATO.Version.Internal.JudgeVersions;
+using Fentavan.SplitOrder.Assemblies;
 using Fentavan.SplitOrder.AutomaticImportOrderQueues;
 using Fentavan.SplitOrder.CamPostQueues;
 using Fentavan.SplitOrder.ImportOrderLogs;
 using Fentavan.SplitOrder.OrderItemDetails;
+using Fentavan.SplitOrder.OrderItems;
 using Fentavan.SplitOrder.OrderQueueImportSettings;
 using Fentavan.SplitOrder.OrderQueues;
 using Fentavan.SplitOrder.Orders;
 using Fentavan.SplitOrder.Settings;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
+using Fentavan.Utility.Data;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -385,6 +391,149 @@ namespace Fentavan.Tests.SplitOrder
             finally
             {
                 File.Delete(file);
+            }
+        });
+
+        /// <summary>The services of the program's own ABP application (the one its login form builds).</summary>
+        private static IServiceProvider Services(ProgramUnderTest program) =>
+            Field<Volo.Abp.IAbpApplicationWithInternalServiceProvider>(program.Login, "application").ServiceProvider;
+
+        /// <summary>Stores a row in a service's store as the server hands it back (a part with its navigation properties).</summary>
+        private static void StoreAsServed(IServiceProvider services, Type service, JObject row)
+        {
+            var remote = services.GetRequiredService<IRemoteServiceConfigurationProvider>().GetConfigurationOrDefaultAsync("SplitOrder").GetAwaiter().GetResult();
+            var client = services.GetRequiredService<IHttpClientFactory>().CreateClient("SplitOrder");
+            var request = new HttpRequestMessage(HttpMethod.Post, remote.BaseUrl.TrimEnd('/') + "/" + StubWireFormat.Route(service.FullName, "CreateAsync"))
+            {
+                Content = new StringContent(new JArray(row).ToString(Formatting.None), Encoding.UTF8, "application/json")
+            };
+            request.Headers.Add(StubWireFormat.ResultKindHeader, StubWireFormat.Dto);
+            services.GetRequiredService<IRemoteServiceHttpClientAuthenticator>().Authenticate(new RemoteServiceHttpClientAuthenticateContext(client, request, remote, "SplitOrder")).GetAwaiter().GetResult();
+            client.SendAsync(request).GetAwaiter().GetResult().EnsureSuccessStatusCode();
+        }
+
+        // After an import the JSON check finds each part's model in the order's design JSON by its row id: a model
+        // without the material field gives nothing to compare, a model of another material flags its part, and the
+        // order counts the flagged parts.
+        [Fact]
+        public void The_json_check_flags_a_part_of_another_material_and_counts_it_on_the_order() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var file = Path.Combine(Path.GetTempPath(), "json85a-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(file, "{\"paramModel\":[{\"parameters\":[]},{\"mat\":\"Walnut\"}]}");
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+                {
+                    var orders = client.ServiceProvider.GetRequiredService<IOrderAppService>();
+                    var order = orders.CreateAsync(new OrderCreateDto { OrderId = "O85-1" }).GetAwaiter().GetResult();
+                    foreach (var row in new[] { "0", "1" })
+                    {
+                        StoreAsServed(client.ServiceProvider, typeof(IOrderItemDetailAppService), new JObject
+                        {
+                            ["OrderItemDetail"] = JObject.FromObject(new OrderItemDetailDto { Id = Guid.NewGuid(), OrderId = "O85-1", SysType = 3, Matname = "Oak 18", Assembly_Id = "A" + row }),
+                            ["OrderItem"] = JObject.FromObject(new OrderItemDto { OrderId = order.Id, Posstr = row })
+                        });
+                    }
+                    var setting = new SplitOrderSettingDto
+                    {
+                        ImportOrderSettingDto = new ImportOrderSettingDto { RowIdField = "Posstr" },
+                        OrderJsonCheckDto = new OrderJsonCheckDto { JsonFieldMaterial = "mat" }
+                    };
+
+                    InShell(program, shell =>
+                    {
+                        var check = Services(program).GetRequiredService<IImportOrderService>().CheckJsonAndSplitOrder(file, "O85-1", setting);
+                        ProgramUnderTest.PumpUntil(() => check.IsCompleted);
+                        check.GetAwaiter().GetResult();
+                    });
+
+                    Assert.Equal(1, orders.GetAsync(order.Id).GetAwaiter().GetResult().CheckPxmCount);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        });
+
+        // The file sync of an import copies the order's design folder to the target folder through an archive: a
+        // second sync copies the same files again, and neither order folder holds the archive.
+        [Fact]
+        public void Syncing_an_order_folder_twice_copies_its_files_and_no_archive() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "sync85a-" + Guid.NewGuid().ToString("N"));
+            var orderId = "O85-" + Guid.NewGuid().ToString("N");
+            Directory.CreateDirectory(Path.Combine(folder, "imorder", orderId));
+            Directory.CreateDirectory(Path.Combine(folder, "target"));
+            File.WriteAllText(Path.Combine(folder, "imorder", orderId, "part.txt"), "p");
+            File.WriteAllText(Path.Combine(folder, "imos.ini"), "[PATH]\r\nIMORDER=" + Path.Combine(folder, "imorder") + "\r\n");
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                {
+                    var sync = Services(program).GetRequiredService<FileSyncManager>();
+                    var setting = new SplitOrderSettingDto { FileSyncSettingDto = new FileSyncSettingDto { EnableImorderPath = true, TargetImorderPath = Path.Combine(folder, "target") } };
+                    var version = new IniJudgeVersion(Path.Combine(folder, "imos.ini"), Path.Combine(folder, "imos.ini"));
+
+                    Assert.Equal(OperationResultType.Success, sync.SyncFile(new OrderCreateDto { OrderId = orderId }, setting, version).ResultType);
+                    Assert.Equal(OperationResultType.Success, sync.SyncFile(new OrderCreateDto { OrderId = orderId }, setting, version).ResultType);
+                    Assert.Equal(new[] { "part.txt" }, Directory.GetFiles(Path.Combine(folder, "target", orderId)).Select(Path.GetFileName));
+                    Assert.Equal(new[] { "part.txt" }, Directory.GetFiles(Path.Combine(folder, "imorder", orderId)).Select(Path.GetFileName));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                File.Delete(Path.Combine(Path.GetTempPath(), orderId + ".zip"));
+            }
+        });
+
+        // After an import the contour mills of the groove knife are turned off in the grooved parts' programs of the
+        // machines the settings name: only that knife's contour changes, another contour before it keeps milling.
+        [Fact]
+        public void Removing_the_groove_knife_turns_off_only_its_contour_in_the_part_program() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "knife85a-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "M1", "O85-3"));
+            var program1 = new[]
+            {
+                "[H", "VERSION=\"4.0\"",
+                "<105 \\Konturfraesen\\", "EA=\"1:0\"", "fraesen=1", "TNO=\"1\"",
+                "<105 \\Konturfraesen\\", "EA=\"1:0\"", "fraesen=1", "TNO=\"5\"",
+                "!"
+            };
+            File.WriteAllLines(Path.Combine(folder, "M1", "O85-3", "B1.mpr"), program1);
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+                {
+                    StoreAsServed(client.ServiceProvider, typeof(IAssemblyAppService), new JObject
+                    {
+                        ["Assembly"] = JObject.FromObject(new AssemblyDto { OrderId = "O85-3", HasGroove = true }),
+                        ["OrderItemDetail"] = JObject.FromObject(new OrderItemDetailDto { OrderId = "O85-3", CncBarcode1 = "B1" })
+                    });
+                    var setting = new SplitOrderSettingDto
+                    {
+                        ImportOrderSettingDto = new ImportOrderSettingDto { MPRPath = folder },
+                        ImportOrderEdgeProcessSettingDto = new ImportOrderEdgeProcessSettingDto { NCGrooveKnifeNo = "5", RemoveMPRKinfieMachine = "M1" }
+                    };
+
+                    InShell(program, shell =>
+                    {
+                        var removal = Services(program).GetRequiredService<GenerateNCProgramMananger>().RemoveMprKniveAsync("O85-3", setting);
+                        ProgramUnderTest.PumpUntil(() => removal.IsCompleted);
+                        removal.GetAwaiter().GetResult();
+                    });
+
+                    program1[8] = "fraesen=0";
+                    Assert.Equal(program1, File.ReadAllLines(Path.Combine(folder, "M1", "O85-3", "B1.mpr")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
             }
         });
     }
