@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -124,6 +125,126 @@ namespace Fentavan.Tests.StandardOrder
 
                 var shown = appointments.Cast<StandardOrderCalendarViewModel>().ToList();
                 Assert.Equal(new[] { day.AddDays(1), day.AddDays(2).AddHours(8), day.AddDays(2).AddHours(13) }, shown.Select(a => a.Start).OrderBy(s => s));
+            }
+        });
+
+        // A machine sheet may leave the type and remark of a machine empty: the machines are imported and no
+        // error is shown.
+        [Fact]
+        public void The_machine_screen_imports_a_sheet_whose_type_and_remark_cells_are_empty() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
+            var workbook = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var sheet = workbook.CreateSheet("Sheet0");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("OPCode");
+            var row = sheet.CreateRow(1);
+            row.CreateCell(0).SetCellValue("OP1");
+            row.CreateCell(1).SetCellValue("SAW1");
+            row.CreateCell(2).SetCellValue("Panel saw");
+            using (var stream = File.Create(file))
+            {
+                workbook.Write(stream);
+            }
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                {
+                    var messages = new List<string>();
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<StandardOrderMachineView>(shell, "StandardOrder.StandardOrderMachines");
+                        ProgramUnderTest.PumpUntil(() => Rows(screen) != null);
+                        var before = Rows(screen);
+                        using (ProgramUnderTest.CloseMessageBoxes(messages))
+                        using (ProgramUnderTest.WhenShown(f => f.GetType().Name == "DialogForm", f =>
+                        {
+                            var dialog = (FileDialog)f.GetType().GetField("owner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog)).Text = file;
+                            ((Button)typeof(FileDialog).GetField("openSaveButton", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                        }))
+                        {
+                            Field<BarButtonItem>(screen, "barImportData").PerformClick();
+                            // The screen reads its list again when the import ends; a failed import shows its error.
+                            ProgramUnderTest.PumpUntil(() => Rows(screen) != before || messages.Count > 0);
+                        }
+                    });
+                    Assert.Empty(messages);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        });
+
+        // The drawing screen uploads the drawings it finds in its folder on each tick of its timer and
+        // records each once; a tick while no folder is set uploads nothing and does not stop later ticks.
+        private static List<StandardProductProcessDataDrawingDto> UploadDrawings(Action<StandardProductDrawingView, Action> ticks)
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<StandardOrderClientTestModule>(program.Server))
+            {
+                var messages = new List<string>();
+                InShell(program, shell =>
+                {
+                    var screen = Open<StandardProductDrawingView>(shell, "StandardOrder.StandardProductDrawings");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen) != null);
+                    var running = Field<System.Collections.Concurrent.ConcurrentDictionary<string, string>>(screen, "_concurrentBag");
+                    var tick = typeof(StandardProductDrawingView).GetMethod("timer_Tick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    using (ProgramUnderTest.CloseMessageBoxes(messages))
+                    {
+                        ticks(screen, () =>
+                        {
+                            tick.Invoke(screen, new object[] { null, EventArgs.Empty });
+                            ProgramUnderTest.PumpUntil(() => running.IsEmpty);
+                        });
+                    }
+                });
+                Assert.Empty(messages);
+                return client.ServiceProvider.GetRequiredService<IStandardProductProcessDataDrawingsAppService>().GetListAsync(new GetStandardProductProcessDataDrawingsInput()).GetAwaiter().GetResult().Items.ToList();
+            }
+        }
+
+        [Fact]
+        public void The_drawing_screen_uploads_from_its_folder_once_one_is_set_after_a_tick_without_one() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tst-drawings-" + Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                File.WriteAllText(Path.Combine(folder, "d1.pdf"), "drawing");
+                var drawings = UploadDrawings((screen, tick) =>
+                {
+                    Field<BarEditItem>(screen, "barEditItem1").EditValue = null;
+                    tick();
+                    Field<BarEditItem>(screen, "barEditItem1").EditValue = folder;
+                    tick();
+                });
+                Assert.Equal(new[] { "d1" }, drawings.Select(d => d.DRAWINGTYPE));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        });
+
+        [Fact]
+        public void The_drawing_screen_uploads_a_drawing_of_a_subfolder_once() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tst-drawings-" + Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(folder, "line2")).FullName, "d2.pdf"), "drawing");
+                var drawings = UploadDrawings((screen, tick) =>
+                {
+                    Field<BarEditItem>(screen, "barEditItem1").EditValue = folder;
+                    tick();
+                    tick();
+                });
+                Assert.Equal(new[] { "d2" }, drawings.Select(d => d.DRAWINGTYPE));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
             }
         });
 
