@@ -4,17 +4,23 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using Fentavan.iShare.Client.Forms.Warehouse;
+using Fentavan.iShare.Client.Forms.Warehouse.BaseMateriel.ViewModels;
+using Fentavan.iShare.Client.Forms.Warehouse.CompositeMaterial;
 using Fentavan.iShare.Client.Forms.Warehouse.InBoundOrder;
 using Fentavan.iShare.Client.Forms.Warehouse.OrderPurchaseRequestionOrder;
+using Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder;
 using Fentavan.iShare.Client.Forms.Warehouse.Stock;
 using Fentavan.iShare.Client.Forms.Warehouse.Stock.ViewModels;
 using Fentavan.SplitOrder.OrderItemDetailUploadPics;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
+using Fentavan.Warehouse.BaseMateriel;
 using Fentavan.Warehouse.InBoundOrderDetails;
 using Fentavan.Warehouse.InBoundOrders;
 using Fentavan.Warehouse.OrderRequirements;
+using Fentavan.Warehouse.PaymentOrders;
 using Fentavan.Warehouse.Stock;
 using Fentavan.Warehouse.StockDetails;
 using Microsoft.Extensions.DependencyInjection;
@@ -121,6 +127,74 @@ namespace Fentavan.Tests.Warehouse
                 var stock = client.ServiceProvider.GetRequiredService<IStockAppService>().GetListAsync(new GetStockInput()).GetAwaiter().GetResult().Items.Single();
                 var added = details.GetStockDetailsAsync(new GetStockDetailsInput()).GetAwaiter().GetResult().Single();
                 Assert.Equal(new object[] { "B1", "Oak board", stock.Id, "L1", 5m }, new object[] { added.ItemCode, added.ItemName, added.StockId, added.Batch, added.InventoryNum });
+            }
+        });
+
+        // The edit dialog shows the vouchers and invoices stored with the order (and sends them back on save).
+        [Fact]
+        public void The_payment_order_screen_shows_the_stored_attachments_of_the_chosen_order_in_its_edit_dialog() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<WarehouseClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IPaymentOrdersAppService>().CreateAsync(new PaymentOrderCreateDto
+                {
+                    PaymentOrderNo = "SC1", SupplierCode = "S1", AmountOfmoney = 100, AmountPaid = 0,
+                    InvoiceAttachment = "[{\"id\":\"" + Guid.NewGuid() + "\",\"name\":\"voucher.pdf\"}]",
+                    Attachments = "[{\"id\":\"" + Guid.NewGuid() + "\",\"name\":\"invoice.pdf\"}]"
+                }).GetAwaiter().GetResult();
+                string[] shown = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<PaymentOrderView>(shell, "Warehouse.PaymentOrders");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = 0;
+                    var dialog = ProgramUnderTest.WhenShown(f => f is PaymentOrderDialog, f =>
+                    {
+                        // The amount left to pay is the last field the dialog fills before the attachments.
+                        ProgramUnderTest.PumpUntil(() => Equals(Field<BaseEdit>(f, "textEdit6").EditValue, 100m));
+                        shown = Field<Panel>(f, "panel1").Controls.OfType<GroupBox>().Select(g => g.Controls.OfType<LinkLabel>().First(l => l.Name.StartsWith("linkFile_")).Text).ToArray();
+                        f.Close();
+                    });
+                    Field<BarButtonItem>(screen, "btnEdit").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => shown != null);
+                    dialog.Dispose();
+                });
+
+                Assert.Equal(new[] { "invoice.pdf", "voucher.pdf" }, shown.OrderBy(n => n));
+            }
+        });
+
+        // Editing a composite material that has no parts yet lists the approved sub-materials to pick from.
+        [Fact]
+        public void The_composite_material_screen_lists_the_sub_materials_when_editing_a_composite_without_parts() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<WarehouseClientTestModule>(program.Server))
+            {
+                var materials = client.ServiceProvider.GetRequiredService<IBaseMaterielAppService>();
+                materials.CreateAsync(new BaseMaterielCreateDto { Code = "C1", Name = "Door set", BaseMaterielType = BaseMaterielType.CompositeMaterial }).GetAwaiter().GetResult();
+                materials.CreateAsync(new BaseMaterielCreateDto { Code = "B1", Name = "Hinge", IsSubMaterial = true, status = Status.已审核 }).GetAwaiter().GetResult();
+                string[] listed = null;
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<CompositeMaterialView>(shell, "Warehouse.CompositeMaterials");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 2);
+                    Field<GridView>(screen, "gridView").FocusedRowHandle = Rows(screen).Cast<BaseMaterielViewModel>().ToList().FindIndex(m => m.Code == "C1");
+                    var dialog = ProgramUnderTest.WhenShown(f => f is BindCompositeMaterialDialog, f =>
+                    {
+                        ProgramUnderTest.PumpUntil(() => Rows(f, "gridControl_BaseMateriel") != null);
+                        listed = Rows(f, "gridControl_BaseMateriel").Cast<BaseMaterielViewModel>().Select(m => m.Code).ToArray();
+                        f.Close();
+                    });
+                    Field<BarButtonItem>(screen, "btnEdit").PerformClick();
+                    ProgramUnderTest.PumpUntil(() => listed != null);
+                    dialog.Dispose();
+                });
+
+                Assert.Equal(new[] { "B1" }, listed);
             }
         });
     }

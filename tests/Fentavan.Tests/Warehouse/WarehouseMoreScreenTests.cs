@@ -201,6 +201,30 @@ namespace Fentavan.Tests.Warehouse
             w => Assert.Equal(new[] { "B18:已审核", "B25:未审核" }, w.GetRequiredService<IBaseMaterielAppService>().GetBaseMaterielsForConditionItemCodeAsyn(null).GetAwaiter().GetResult()
                 .Select(m => m.Code + ":" + m.status).OrderBy(m => m)));
 
+        // The screen opens with the grid layout saved under its own route key.
+        [Fact]
+        public void The_raw_material_screen_opens_with_its_saved_grid_layout() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<WarehouseClientTestModule>(program.Server))
+            using (var dictionary = ModuleClient.Start<Fentavan.Tests.Dictionary.DictionaryClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IBaseMaterielAppService>().CreateAsync(new BaseMaterielCreateDto { Code = "B18", Name = "Oak 18" }).GetAwaiter().GetResult();
+                dictionary.ServiceProvider.GetRequiredService<IPageConfigurationAppService>().SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+                {
+                    RouteKey = "Warehouse.RawMaterials",
+                    Config = "<Layout><Column FieldName=\"MappingName\" Name=\"\" VisibleIndex=\"-1\" Width=\"100\" /></Layout>"
+                }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<RawMaterialView>(shell, "Warehouse.RawMaterials");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    ProgramUnderTest.PumpUntil(() => !Field<GridView>(screen, "gridView").Columns.ColumnByFieldName("MappingName").Visible);
+                });
+            }
+        });
+
         [Fact]
         public void The_raw_material_screen_deletes_the_chosen_material() => Run(
             w =>
