@@ -209,6 +209,16 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        /// <summary>
+        /// A dialog shown again starts with no result, as on .NET Framework: Mono keeps the last one, so a
+        /// reused dialog closed by Close() would report its earlier OK.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && Modal) DialogResult = DialogResult.None;
+            base.OnVisibleChanged(e);
+        }
     }
 
     public class XtraUserControl : UserControl
