@@ -132,6 +132,35 @@ namespace Fentavan.Tests.Warehouse
             },
             w => Assert.Equal("T1", w.GetRequiredService<ITrayAppService>().GetListAsync(new GetTrayInput()).GetAwaiter().GetResult().Items.Single().TrayCode));
 
+        // An edit cancelled in the dialog that an earlier edit saved through leaves the tray as stored, in the
+        // store and in the grid.
+        [Fact]
+        public void The_tray_screen_keeps_the_stored_tray_when_an_edit_is_cancelled() => Run(
+            w => w.GetRequiredService<ITrayAppService>().CreateAsync(new TrayCreateDto { TrayCode = "T1", TrayName = "Tray 1", IsEnable = true }).GetAwaiter().GetResult(),
+            shell =>
+            {
+                var screen = Open<TrayView>(shell, "Warehouse.Trays");
+                ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                // Each edit ends with the grid's list reloaded from the store.
+                void Edit(string name, string button, string shown)
+                {
+                    var before = Rows(screen);
+                    var dialog = ProgramUnderTest.WhenShown(f => f is TrayDialog, f =>
+                    {
+                        Field<BaseEdit>(f, "TrayNameTextEdit").EditValue = name;
+                        // As leaving the field does: the entry reaches the bound tray.
+                        f.ValidateChildren();
+                        Field<SimpleButton>(f, button).PerformClick();
+                    });
+                    Field<BarButtonItem>(screen, "btnEdit").PerformClick();
+                    dialog.Dispose();
+                    ProgramUnderTest.PumpUntil(() => Rows(screen) != before && (Rows(screen)[0] as TrayViewModel).TrayName == shown);
+                }
+                Edit("Tray A", "Save", "Tray A");
+                Edit("Tray B", "Close", "Tray A");
+            },
+            w => Assert.Equal("Tray A", w.GetRequiredService<ITrayAppService>().GetListAsync(new GetTrayInput()).GetAwaiter().GetResult().Items.Single().TrayName));
+
         [Fact]
         public void The_tray_screen_saves_its_grid_layout_and_restores_the_default() => Run(
             w => w.GetRequiredService<ITrayAppService>().CreateAsync(new TrayCreateDto { TrayCode = "T1", TrayName = "Tray 1", IsEnable = true }).GetAwaiter().GetResult(),
