@@ -203,9 +203,11 @@ namespace Fentavan.Tests.Optimization
                     var screen = Open<WorkPieceFillTaskView>(shell, "Optimization.WorkPieceFillTask");
                     ProgramUnderTest.PumpUntil(() => Rows(screen, "gridControl1")?.Count == 2);
                     Field<GridView>(screen, "gridView1").FocusedRowHandle = Rows(screen, "gridControl1").Cast<OptimizeFillTaskViewModel>().ToList().FindIndex(x => x.PlanNo == "A.zip");
+                    var shown = Rows(screen, "gridControl1");
                     var ok = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => f.DialogResult = DialogResult.OK);
                     Field<BarButtonItem>(screen, "btnDelete").PerformClick();
-                    ProgramUnderTest.PumpUntil(() => !storedTasks().Contains("A.zip"));
+                    // The delete ends with the screen's reload, after which it calls the server no more.
+                    ProgramUnderTest.PumpUntil(() => !storedTasks().Contains("A.zip") && Rows(screen, "gridControl1") != shown);
                     ok.Dispose();
                 });
 
