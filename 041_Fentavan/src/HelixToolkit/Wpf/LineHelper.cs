@@ -394,25 +394,25 @@ namespace HelixToolkit.Wpf
                                 // it if the last repeats the first). Entry 0 is the previous
                                 // vertex, entry 1 the next, and the entry before the apex becomes
                                 // ptlast.
-                                int int_0 = listtemp.Count - 1;
-                                int int_1 = 0;
-                                int int_2 = int_1 + 1;
-                                int int_3 = int_1 + 2;
-                                if (mesh.Positions[listtemp[int_0]] == mesh.Positions[listtemp[int_1]])//首结尾重叠则跳过重叠的
+                                int ptlastIndex = listtemp.Count - 1;
+                                int pt0Index = 0;
+                                int pt2Index = pt0Index + 1;
+                                int pt1Index = pt0Index + 2;
+                                if (mesh.Positions[listtemp[ptlastIndex]] == mesh.Positions[listtemp[pt0Index]])//首结尾重叠则跳过重叠的
                                 {
-                                    int_0 = int_0 - 1;
+                                    ptlastIndex = ptlastIndex - 1;
                                 }
-                                int_1 = int_0;
-                                int_0 = int_0 - 1;
-                                int_2 = 0;
-                                int_3 = 1;
-                                if (mesh.Positions[listtemp[int_0]] == mesh.Positions[listtemp[int_0] - 1])//到数第二个，与数第三个相同
+                                pt0Index = ptlastIndex;
+                                ptlastIndex = ptlastIndex - 1;
+                                pt2Index = 0;
+                                pt1Index = 1;
+                                if (mesh.Positions[listtemp[ptlastIndex]] == mesh.Positions[listtemp[ptlastIndex] - 1])//到数第二个，与数第三个相同
                                 {
-                                    int_0 = int_0 - 1;
+                                    ptlastIndex = ptlastIndex - 1;
                                 }
 
                                 //sequence secend Meth 
-                                AddNewPlane2D(mesh, new List<int>(), listtemp.Count, listtemp[int_0], listtemp[int_1], listtemp[int_3], listtemp[int_2], isNoClockWise, repairlist: listtemp, isrepair: true, index: 2, lastcnt: listtemp.Count);
+                                AddNewPlane2D(mesh, new List<int>(), listtemp.Count, listtemp[ptlastIndex], listtemp[pt0Index], listtemp[pt1Index], listtemp[pt2Index], isNoClockWise, repairlist: listtemp, isrepair: true, index: 2, lastcnt: listtemp.Count);
                             }
                             catch (Exception err)
                             {
