@@ -3,7 +3,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.ProduceBatchs
     /// <summary>
     /// Holds a work order number and a material stack number as plain strings.
     /// </summary>
-    public class bb
+    public class WorkOrderStack
     {
         /// <summary>
         /// 生产工单号
