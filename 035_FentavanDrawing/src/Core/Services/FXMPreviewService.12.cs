@@ -1,6 +1,0 @@
-namespace Fentavan.Drawing.Core.Services
-{
-    public partial class FXMPreviewService
-    {
-    }
-}
