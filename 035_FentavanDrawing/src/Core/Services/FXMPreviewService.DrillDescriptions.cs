@@ -157,16 +157,16 @@ namespace Fentavan.Drawing.Core.Services {
       // Holes sharing the same four values form one group and get a single label. Number is the
       // count of holes in the group.
       foreach (var item4 in from x in points
-                            group x by new mL45NnJBv4ILvDy5VO.MbOglej0RZ2rtEI8L0<float, DrillTYPEDescibe, float, float>(x.Item2,
+                            group x by new DrillDescriptionKey<float, DrillTYPEDescibe, float, float>(x.Item2,
                                                                                                                              x.Item3,
                                                                                                                              x.Item4,
                                                                                                                              x.Item5)) {
         var item = new DrillDescribe {
-                                         DE = item4.Key.dC0iXVEGa(),
-                                         Dia = item4.Key.vBwWrnw1I(),
-                                         DriilType = item4.Key.zvi5jM0cT(),
+                                         DE = item4.Key.DE(),
+                                         Dia = item4.Key.Dia(),
+                                         DriilType = item4.Key.DrillType(),
                                          Number = item4.Count(),
-                                         Depth = item4.Key.HMyjiSdcY()
+                                         Depth = item4.Key.Depth()
                                      };
         var drillDescribe = new DrillDescribe();
         Tuple<PointF, PointF> tuple = null;

@@ -1,19 +1,19 @@
 using System.Collections.Generic;
 
-namespace mL45NnJBv4ILvDy5VO
+namespace Fentavan.Drawing.Core.Services
 {
     /// <summary>
     /// The grouping key of drill descriptions: diameter, drill type, depth (DE) and Z. Two keys are
     /// equal when all four values are.
     /// </summary>
-    internal sealed class MbOglej0RZ2rtEI8L0<T1, T2, T3, T4>
+    internal sealed class DrillDescriptionKey<T1, T2, T3, T4>
     {
         private readonly T1 _dia;
         private readonly T2 _type;
         private readonly T3 _de;
         private readonly T4 _depth;
 
-        public MbOglej0RZ2rtEI8L0(T1 dia, T2 type, T3 de, T4 depth)
+        public DrillDescriptionKey(T1 dia, T2 type, T3 de, T4 depth)
         {
             _dia = dia;
             _type = type;
@@ -21,17 +21,17 @@ namespace mL45NnJBv4ILvDy5VO
             _depth = depth;
         }
 
-        public T1 vBwWrnw1I() => _dia;
+        public T1 Dia() => _dia;
 
-        public T2 zvi5jM0cT() => _type;
+        public T2 DrillType() => _type;
 
-        public T3 dC0iXVEGa() => _de;
+        public T3 DE() => _de;
 
-        public T4 HMyjiSdcY() => _depth;
+        public T4 Depth() => _depth;
 
         public override bool Equals(object obj)
         {
-            return obj is MbOglej0RZ2rtEI8L0<T1, T2, T3, T4> other
+            return obj is DrillDescriptionKey<T1, T2, T3, T4> other
                 && EqualityComparer<T1>.Default.Equals(_dia, other._dia)
                 && EqualityComparer<T2>.Default.Equals(_type, other._type)
                 && EqualityComparer<T3>.Default.Equals(_de, other._de)
