@@ -171,7 +171,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                                 {
                                                     descrption = typeof(CSVImportFileColumnViewModel).GetDescription(item.Name);
                                                     columnName = item.Name;
-                                                    object obj2 = new object();
+                                                    object propertyValue = new object();
                                                     // The raw cell text is used without trimming. The
                                                     // line is split on every comma, so a quoted field
                                                     // that contains a comma moves all later columns
@@ -186,22 +186,22 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                                                         // numeric types and is reported as a mapping error.
                                                         if (string.IsNullOrEmpty(value))
                                                         {
-                                                            obj2 = null;
+                                                            propertyValue = null;
                                                         }
                                                         else
                                                         {
                                                             // Convert.ChangeType parses using the current
                                                             // culture. The decimal separator in the CSV must
                                                             // therefore match the machine's locale.
-                                                            obj2 = Convert.ChangeType(value, Nullable.GetUnderlyingType(item.PropertyType));
+                                                            propertyValue = Convert.ChangeType(value, Nullable.GetUnderlyingType(item.PropertyType));
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        obj2 = Convert.ChangeType(value, item.PropertyType);
+                                                        propertyValue = Convert.ChangeType(value, item.PropertyType);
                                                     }
 
-                                                    item.SetValue(engineCsvDetailPartCreateDto, obj2);
+                                                    item.SetValue(engineCsvDetailPartCreateDto, propertyValue);
                                                 }
                                             }
                                         }
