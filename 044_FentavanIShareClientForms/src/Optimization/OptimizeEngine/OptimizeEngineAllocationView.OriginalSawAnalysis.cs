@@ -97,7 +97,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 // each must describe the same pattern.
                 for (int v = 0; v < PTN2List.Count; v++)
                 {
-                    double ttaa = 0;
+                    double patternSawingSeconds = 0;
                     int cutpieceNum = 0;
 
                     decimal moneySum = 0;
@@ -146,7 +146,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             int minutes = hour % 60;
                             var interval = TimeSpan.Parse((hours.ToString().PadLeft(2, '0')+ ":" + minutes.ToString().PadLeft(2, '0')+ ":" + l[5].Split(':')[1]));
                             var cutpieceNum2 = (interval.TotalSeconds * Convert.ToInt32(l[4]));
-                            ttaa = cutpieceNum2;
+                            patternSawingSeconds = cutpieceNum2;
                             engineSeconds += cutpieceNum2;
                         }
                         else if(hour< 60)
@@ -155,7 +155,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             // TimeSpan.Parse. For example, "02:10" gives 130 s per cycle.
                             var interval = TimeSpan.Parse("00:"+l[5]);
                             var cutpieceNum2 = (interval.TotalSeconds * Convert.ToInt32(l[4]));
-                            ttaa = cutpieceNum2;
+                            patternSawingSeconds = cutpieceNum2;
                             engineSeconds += cutpieceNum2;
                         }
                     } 
@@ -252,7 +252,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     // Hours are rounded to two decimals here, and the per-material sum adds these
                     // rounded values. CutTime in the summary is rounded once from the total
                     // seconds, so the two can differ by a few hundredths.
-                    ConsumptionStatistics.SawingTime = Convert.ToDecimal((ttaa / 3600).ToString("0.00"));//切割时间 ttaa
+                    ConsumptionStatistics.SawingTime = Convert.ToDecimal((patternSawingSeconds / 3600).ToString("0.00"));//切割时间 patternSawingSeconds
                     ConsumptionStatistics.SawingCutQty = Convert.ToInt32(cutpieceNum);
                     ConsumptionStatistics.SawingLength = (moneySum + outsideCostSum) * Convert.ToDecimal(l[4]);//切割标准长度（m，单刀切）
 
@@ -273,9 +273,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     {
                         // After expanding asterisk patterns, adjacent groups "><" are joined with
                         // a comma so that each item's bracket holds one comma list.
-                        var zzz = ApsHelper.ProcessAsteriskPatterns(input2).Replace("><", ",");
+                        var expandedPattern = ApsHelper.ProcessAsteriskPatterns(input2).Replace("><", ",");
 
-                        var strValues = ApsHelper.ParseComplexString(zzz);
+                        var strValues = ApsHelper.ParseComplexString(expandedPattern);
                          
                         foreach (var item in strValues)
                         {
@@ -448,7 +448,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     planningRuleStat[materialsIndex].RemaininM2 += Convert.ToDouble(remainingArea);
 
                     planningRuleStat[materialsIndex].SawingCutQty += Convert.ToInt32(cutpieceNum);
-                    planningRuleStat[materialsIndex].SawingTime += Convert.ToDecimal((ttaa / 3600).ToString("0.00"));
+                    planningRuleStat[materialsIndex].SawingTime += Convert.ToDecimal((patternSawingSeconds / 3600).ToString("0.00"));
                     planningRuleStat[materialsIndex].SawingLength += (moneySum + outsideCostSum) * Convert.ToDecimal(l[4]);
                     // A pattern counts as a sawing pattern only when the structure parse found at
                     // least one entry.

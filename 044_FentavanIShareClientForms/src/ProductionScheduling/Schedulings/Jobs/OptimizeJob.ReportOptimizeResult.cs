@@ -136,11 +136,11 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Jobs
                                 {
                                     // MaxResultCount is 999, so only the first 999 queue entries
                                     // are checked when looking for runs that are still pending.
-                                    var tepp = await optimizeQueueAppService.GetListAsync(new GetOptimizeQueuesInput() { Wono = workOrder.Wono, PlanNo = workOrder.PlanNo, MaxResultCount = 999, });
+                                    var workOrderQueues = await optimizeQueueAppService.GetListAsync(new GetOptimizeQueuesInput() { Wono = workOrder.Wono, PlanNo = workOrder.PlanNo, MaxResultCount = 999, });
                                     List<OptimizeQueueDto> optimizeQueueDtos = null;
-                                    if (tepp.Items != null && tepp.Items.Any())
+                                    if (workOrderQueues.Items != null && workOrderQueues.Items.Any())
                                     {
-                                        optimizeQueueDtos = tepp.Items.ToList();
+                                        optimizeQueueDtos = workOrderQueues.Items.ToList();
                                     }
                                     // The entry currently being reported is excluded, because it
                                     // is deleted only at the end of this method. Confirmation

@@ -203,8 +203,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
             {
                  // Reads the companion column named after this one plus "sum", e.g. "Cut" reads
                  // "Cutsum".
-                 var test= this.gridView11.GetRowCellValue(e.RowHandle, e.Column.FieldName + "sum");
-                if (string.IsNullOrWhiteSpace(test.ToString()))
+                 var sumValue= this.gridView11.GetRowCellValue(e.RowHandle, e.Column.FieldName + "sum");
+                if (string.IsNullOrWhiteSpace(sumValue.ToString()))
                 {
                     // A blank companion value paints the cell red with no text; otherwise the
                     // companion text replaces the progress value.
@@ -213,7 +213,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Engineer.Schedulings
                     return;
                 }
                 e.DisplayText = string.Empty;
-                e.DisplayText = test.ToString();
+                e.DisplayText = sumValue.ToString();
             }
         }
 
