@@ -50,7 +50,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageScan.Enums
         DistributionUpLableReport,
         [Description("包装方案标签模板")]
         PackagingSchemeReport,
-        // The kinds the package scan prints by (PackageScan.9, .13); PrinterReport prints them by
+        // The kinds the package scan prints by (PackageScan.Scanning.cs, PackageScan.RfidAndScanMode.cs); PrinterReport prints them by
         // its default branch.
         [Description("Package label and list")]
         Both,
