@@ -22,7 +22,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
     public partial class PackageInView : DevExpress.XtraEditors.XtraUserControl, Volo.Abp.DependencyInjection.ITransientDependency
     {
 
-        private async void simpleButton1_Click(object sender, EventArgs e)
+        private async void btnConfirm_Click(object sender, EventArgs e)
         {
             // The overlay is closed on each exit path, so every early return here pairs a message
             // with CloseOverlayForm.

@@ -359,7 +359,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             this.btnConfirm.StyleController = this.layoutControl1;
             this.btnConfirm.TabIndex = 4;
             this.btnConfirm.Text = "Confirm";
-            this.btnConfirm.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btnConfirm.Click += new System.EventHandler(this.btnConfirm_Click);
             // 
             // btnAllotStuose
             // 
@@ -386,7 +386,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             this.btnPackageInBound.StyleController = this.layoutControl1;
             this.btnPackageInBound.TabIndex = 7;
             this.btnPackageInBound.Text = "PackageInBound";
-            this.btnPackageInBound.Click += new System.EventHandler(this.simpleButton1_Click_1);
+            this.btnPackageInBound.Click += new System.EventHandler(this.btnPackageInBound_Click);
             // 
             // btnViewPackageDetails
             // 

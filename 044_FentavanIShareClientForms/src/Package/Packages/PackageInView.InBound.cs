@@ -493,7 +493,7 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             await PackageReload();
         }
 
-        private async void simpleButton1_Click_1(object sender, EventArgs e)
+        private async void btnPackageInBound_Click(object sender, EventArgs e)
         {
             IOverlaySplashScreenHandle handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
             await this._packageSalesPartDialog.Reset();
