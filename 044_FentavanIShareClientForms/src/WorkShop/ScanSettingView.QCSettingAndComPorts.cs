@@ -27,7 +27,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
     {
         private static string _dataBaseFile;
 
-        private async void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
+        private async void btnQCSeting_ItemClick(object sender, ItemClickEventArgs e)
         {
 
             var handle = SplashScreenManager.ShowOverlayForm(this);

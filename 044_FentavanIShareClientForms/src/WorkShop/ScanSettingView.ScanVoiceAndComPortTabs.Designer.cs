@@ -52,7 +52,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             this.btnQCSeting.Id = 1;
             this.btnQCSeting.ImageOptions.ImageUri.Uri = "Save";
             this.btnQCSeting.Name = "btnQCSeting";
-            this.btnQCSeting.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
+            this.btnQCSeting.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnQCSeting_ItemClick);
             // 
             // ribbonPage3
             // 
