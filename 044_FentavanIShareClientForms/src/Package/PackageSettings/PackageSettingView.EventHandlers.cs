@@ -604,7 +604,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
         }
         #endregion
 
-        private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
+        private void btnAllocationPackageSeting_ItemClick(object sender, ItemClickEventArgs e)
         {
 
             // Every save button on the screen runs the same full save with null arguments, so all

@@ -603,7 +603,7 @@ namespace Fentavan.iShare.Client.Forms.Package.PackageSettings
             this.btnAllocationPackageSeting.ImageOptions.ImageUri.ResourceType = typeof(Volo.Saas.TenantEto);
             this.btnAllocationPackageSeting.ImageOptions.ImageUri.Uri = "Save";
             this.btnAllocationPackageSeting.Name = "btnAllocationPackageSeting";
-            this.btnAllocationPackageSeting.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            this.btnAllocationPackageSeting.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnAllocationPackageSeting_ItemClick);
             //
             // ribbonPage1
             //
