@@ -131,7 +131,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
             this.RevokePackage.Caption = "RevokePackage";
             this.RevokePackage.Id = 2;
             this.RevokePackage.Name = "RevokePackage";
-            this.RevokePackage.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            this.RevokePackage.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RevokePackage_ItemClick);
             // 
             // ViewUnpackaged
             // 

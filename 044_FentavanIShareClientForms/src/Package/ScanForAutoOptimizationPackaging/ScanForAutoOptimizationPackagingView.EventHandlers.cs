@@ -290,7 +290,7 @@ namespace Fentavan.iShare.Client.Forms.Package.ScanForAutoOptimizationPackaging
         /// Revokes a whole package. It needs a loaded package list, a selected package whose code
         /// does not contain prePageAgeCode, a passing CheckAsync and the operator's confirmation.
         /// </summary>
-        private async void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private async void RevokePackage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (package_VMList != null)
             {
