@@ -198,7 +198,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             // WorkOrderDetialView
             // 
             this.WorkOrderDetialView.ContextMenuStrip = this.contextMenuStrip1;
-            this.WorkOrderDetialView.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.gridControl1_EmbeddedNavigator_ButtonClick);
+            this.WorkOrderDetialView.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.WorkOrderDetialView_EmbeddedNavigator_ButtonClick);
             this.WorkOrderDetialView.Location = new System.Drawing.Point(12, 74);
             this.WorkOrderDetialView.MainView = this.gridView1;
             this.WorkOrderDetialView.MenuManager = this.ribbonControl1;
@@ -207,7 +207,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             this.WorkOrderDetialView.TabIndex = 3;
             this.WorkOrderDetialView.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
-            this.WorkOrderDetialView.DataSourceChanged += new System.EventHandler(this.gridControl1_DataSourceChanged);
+            this.WorkOrderDetialView.DataSourceChanged += new System.EventHandler(this.WorkOrderDetialView_DataSourceChanged);
             // 
             // gridView1
             // 

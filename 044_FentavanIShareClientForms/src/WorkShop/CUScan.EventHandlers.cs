@@ -605,7 +605,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
 
         }
 
-        private void gridControl1_DataSourceChanged(object sender, EventArgs e)
+        private void WorkOrderDetialView_DataSourceChanged(object sender, EventArgs e)
         {
             gridView1.BestFitColumns();
             // Field names are compared in lower case, so these entries hide columns whatever their
@@ -744,7 +744,7 @@ namespace Fentavan.iShare.Client.Forms.WorkShop
             Loading(false);
         }
 
-        private void gridControl1_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
+        private void WorkOrderDetialView_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
         {
 
         }
