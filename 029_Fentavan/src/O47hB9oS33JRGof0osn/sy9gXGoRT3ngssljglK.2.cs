@@ -30,8 +30,8 @@ namespace O47hB9oS33JRGof0osn
             {
                 try
                 {
-                    var isMergePerson = QbsZmqUBeAr37Un6KkA.N79cNIUEaomji6ZA1ZJ.OiJp0vL6hJ();
-                    var partitionstate = QbsZmqUBeAr37Un6KkA.N79cNIUEaomji6ZA1ZJ.OiJp0vL6hJ();
+                    var isMergePerson = Nesting.Merging.CoinToss.Toss();
+                    var partitionstate = Nesting.Merging.CoinToss.Toss();
                     PartMerge partMerge2 = TreeMergePart(qVWX5qekS4, item, isMergePerson, partitionstate, new DataCutting.Saw.SawOptimal.FitOptions(), firstOption, secondOption);
                     // Layouts that place no area at all are dropped, so an empty list below means
                     // no candidate placed any part.

@@ -234,7 +234,7 @@ namespace O47hB9oS33JRGof0osn
 				{
 					return list;
 				}
-				foreach (List<double> combination in K02gaSUYMysUeHBK4GW.KU0pEMUw58tNFoNBR5i.E1rpfV8N5F(sizesDouble, (double)(limit + spacing)))
+				foreach (List<double> combination in Nesting.Merging.SizeCombinations.FillingCombinations(sizesDouble, (double)(limit + spacing)))
 				{
 					List<decimal> values = new List<decimal>();
 					foreach (double value in combination)

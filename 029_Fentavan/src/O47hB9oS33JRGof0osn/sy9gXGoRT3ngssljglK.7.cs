@@ -47,7 +47,7 @@ namespace O47hB9oS33JRGof0osn
             /// <summary>
             /// The group key is a pair of decimals that MatchesGroupKey reads as Width and Height.
             /// </summary>
-            public IGrouping<global::FYEMZUjM1sZPwLREvD.jQiJfYlrX8DULoCsV0<decimal, decimal>,
+            public IGrouping<global::Nesting.Merging.WidthHeightPair<decimal, decimal>,
                 global::NestingLibPort.RectUtil.Model.BolckSize> group;
 
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -6,7 +6,7 @@ using NestingLibPort.Data;
 using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Util;
-using QbsZmqUBeAr37Un6KkA;
+using Nesting.Merging;
 
 namespace O47hB9oS33JRGof0osn
 {
@@ -255,8 +255,8 @@ namespace O47hB9oS33JRGof0osn
                         {
                             foreach (List<BolckSize> group in groups)
                             {
-                                bool firstFlag = N79cNIUEaomji6ZA1ZJ.OiJp0vL6hJ();
-                                bool secondFlag = N79cNIUEaomji6ZA1ZJ.OiJp0vL6hJ();
+                                bool firstFlag = CoinToss.Toss();
+                                bool secondFlag = CoinToss.Toss();
                                 PartMerge merge = this.TreeMergePart(this.qVWX5qekS4, group, firstFlag, secondFlag, new DataCutting.Saw.SawOptimal.FitOptions(), iterations, index);
                                 // Only merges that place some area count as candidates.
                                 if (merge != null && merge.MergedArea > 0.0)

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
 
-namespace cTZfJ7UyUyoyOHlSCGK
+namespace Nesting.Merging
 {
     /// <summary>
     /// Grouping of values into bins of a fixed capacity.
     /// </summary>
-    internal static class j1uUpEUU5OeCRhbUmpp
+    internal static class BinGrouping
     {
         /// <summary>
         /// First-fit decreasing: the values, largest first, each go into the first group whose
@@ -14,7 +14,7 @@ namespace cTZfJ7UyUyoyOHlSCGK
         /// (one larger than capacity gets a group of its own), so the groups are a partition of the
         /// input; within a group values keep the descending order.
         /// </summary>
-        internal static List<List<double>> nmn5GHeL4W(List<double> values, double capacity)
+        internal static List<List<double>> FirstFitDecreasing(List<double> values, double capacity)
         {
             List<List<double>> groups = new List<List<double>>();
             List<double> totals = new List<double>();

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
 
-namespace K02gaSUYMysUeHBK4GW
+namespace Nesting.Merging
 {
     /// <summary>
     /// Combinations of sizes that fill a length.
     /// </summary>
-    internal static class KU0pEMUw58tNFoNBR5i
+    internal static class SizeCombinations
     {
         /// <summary>
         /// At most this many combinations are returned, so a long list of sizes cannot blow up
@@ -21,7 +21,7 @@ namespace K02gaSUYMysUeHBK4GW
         /// first and each combination lists its sizes in descending order. Sizes above limit
         /// take part in none. An empty result means not even the smallest size fits.
         /// </summary>
-        internal static List<List<double>> E1rpfV8N5F(double[] sizes, double limit)
+        internal static List<List<double>> FillingCombinations(double[] sizes, double limit)
         {
             List<List<double>> result = new List<List<double>>();
             // Distinct sizes, largest first, with how often each may be used.

@@ -1,13 +1,13 @@
 using System;
 
-namespace QbsZmqUBeAr37Un6KkA
+namespace Nesting.Merging
 {
     /// <summary>Coin tosses of the nester's layout options.</summary>
-    internal static class N79cNIUEaomji6ZA1ZJ
+    internal static class CoinToss
     {
         private static readonly Random random = new Random();
 
-        internal static bool OiJp0vL6hJ()
+        internal static bool Toss()
         {
             lock (random)
             {

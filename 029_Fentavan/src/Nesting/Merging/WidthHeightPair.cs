@@ -1,14 +1,14 @@
 using System.Collections.Generic;
 
-namespace FYEMZUjM1sZPwLREvD
+namespace Nesting.Merging
 {
     /// <summary>
     /// The pair { Width, Height } the nester groups pieces by (an anonymous type of the original
     /// build, named by its obfuscator): read-only, equal when both members are equal.
     /// </summary>
-    internal sealed class jQiJfYlrX8DULoCsV0<TWidth, THeight>
+    internal sealed class WidthHeightPair<TWidth, THeight>
     {
-        public jQiJfYlrX8DULoCsV0(TWidth width, THeight height)
+        public WidthHeightPair(TWidth width, THeight height)
         {
             Width = width;
             Height = height;
@@ -20,7 +20,7 @@ namespace FYEMZUjM1sZPwLREvD
 
         public override bool Equals(object obj)
         {
-            return obj is jQiJfYlrX8DULoCsV0<TWidth, THeight> other
+            return obj is WidthHeightPair<TWidth, THeight> other
                 && EqualityComparer<TWidth>.Default.Equals(Width, other.Width)
                 && EqualityComparer<THeight>.Default.Equals(Height, other.Height);
         }
