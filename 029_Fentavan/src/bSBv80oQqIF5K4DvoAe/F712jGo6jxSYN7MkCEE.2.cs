@@ -6,7 +6,7 @@ using NestingLibPort.Data;
 using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Util;
-using O47hB9oS33JRGof0osn;
+using Nesting.Merging;
 using Svg;
 
 namespace DataCutting.OptimiseMain
@@ -25,7 +25,7 @@ namespace DataCutting.OptimiseMain
             {
                 int orderId = nextOrderId;
                 List<CuttingHeaderInfo> headers = new List<CuttingHeaderInfo>();
-                List<BolckSize> bolckSizes = sy9gXGoRT3ngssljglK.ToBlockSizes(parts);
+                List<BolckSize> bolckSizes = PartMerger.ToBlockSizes(parts);
                 boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(boards);
                 Dictionary<PartMerge, ResultNestingEntity> dictionary = new Dictionary<PartMerge, ResultNestingEntity>();
 
@@ -37,7 +37,7 @@ namespace DataCutting.OptimiseMain
                     string mesg = string.Empty;
                     List<NestPath> paths = DNVtNBHdbm(bolckSizes, currentBoard, ref mesg).Select(block => block.path).ToList();
                     binPath = CreateBoardPath(currentBoard);
-                    sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(binPath, paths, nestConfig, currentBoard, placementConfig);
+                    PartMerger nester = new PartMerger(binPath, paths, nestConfig, currentBoard, placementConfig);
                     nester.MergeSingle(sawConfig.LoopCount);
                     PartMerge partMerge = nester.CurrentPartMerge;
                     headers.AddRange(nester.CuttingHeaders);
@@ -73,7 +73,7 @@ namespace DataCutting.OptimiseMain
                     int boardNumber = currentBoard.BoardNumber;
                     List<NestPath> paths = bolckSizes.Select(block => block.path).ToList();
                     binPath = CreateBoardPath(currentBoard);
-                    sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(binPath, paths, nestConfig, currentBoard, placementConfig);
+                    PartMerger nester = new PartMerger(binPath, paths, nestConfig, currentBoard, placementConfig);
                     nester.MergeAll(sawConfig.LoopCount, currentBoard, 0, false);
                     List<PartMerge> merges = nester.PartMerges;
                     if (boardNumber < merges.Count())
@@ -115,7 +115,7 @@ namespace DataCutting.OptimiseMain
                     {
                         List<NestPath> paths = bolckSizes.Select(block => block.path).ToList();
                         binPath = CreateBoardPath(currentBoard);
-                        sy9gXGoRT3ngssljglK nester = new sy9gXGoRT3ngssljglK(binPath, paths, nestConfig, currentBoard, placementConfig);
+                        PartMerger nester = new PartMerger(binPath, paths, nestConfig, currentBoard, placementConfig);
                         nester.MergeAll(sawConfig.LoopCount, currentBoard, 0, false);
                         List<PartMerge> merges = nester.PartMerges;
                         nester.dKrcpJJoUn();

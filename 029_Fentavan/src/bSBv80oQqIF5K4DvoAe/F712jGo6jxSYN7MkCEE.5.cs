@@ -2,7 +2,7 @@ using NestingLibPort.Data;
 using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Util;
-using O47hB9oS33JRGof0osn;
+using Nesting.Merging;
 using Svg;
 using System;
 using System.Collections.Generic;
@@ -34,7 +34,7 @@ namespace DataCutting.OptimiseMain
                 // value is written back through the ref parameter.
                 int currentSequence = sequence;
                 List<CuttingHeaderInfo> headers = new List<CuttingHeaderInfo>();
-                List<BolckSize> blocks = sy9gXGoRT3ngssljglK.ToBlockSizes(parts);
+                List<BolckSize> blocks = PartMerger.ToBlockSizes(parts);
                 // Reloads the board list from a stored source each attempt, so boards used up by
                 // an earlier attempt are restored.
                 this.boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(this.boards);

@@ -1,4 +1,4 @@
-using O47hB9oS33JRGof0osn;
+using Nesting.Merging;
 namespace DataCutting.OptimiseMain
 {
     using SawPieceNesting = Fentavan.DataCutting.CutLogic.CutParLogic;
@@ -86,7 +86,7 @@ namespace DataCutting.OptimiseMain
                 // NestingCount only for the chosen attempt.
                 int NestingLayCount = NestingCount;  //待排数量       
                 List<CuttingHeaderInfo> tempCuttingHeaderInfo = new List<CuttingHeaderInfo>();
-                List<BolckSize> bolckSizes = sy9gXGoRT3ngssljglK.ToBlockSizes(nestPaths);//排版算法输入格式
+                List<BolckSize> bolckSizes = PartMerger.ToBlockSizes(nestPaths);//排版算法输入格式
                 // Board stock is deep-cloned from boards, so decrementing BoardNumber below
                 // never changes the source list.
                 boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(boards);

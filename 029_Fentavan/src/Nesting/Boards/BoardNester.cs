@@ -97,7 +97,7 @@ namespace Nesting.Boards
 			this.loopCount = config.LOOPCOUNT;
 			this.sawThickness = config.SawRadius;
 			this.pathGroups = new Dictionary<string, List<NestPath>>();
-			this.boardBlock = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSize(aboardPath, false);
+			this.boardBlock = Nesting.Merging.PartMerger.ToBlockSize(aboardPath, false);
 			this.board = board;
 			bool flag = false;
 			this.treePaths = CommonUtil.BuildTree(this.PartPaths, NestingLibPortConfig.CURVE_TOLERANCE, flag);
@@ -107,7 +107,7 @@ namespace Nesting.Boards
 			// Runs after the offset, so the size check sees grown outlines. Removed paths go to
 			// oversizedPaths and never reach treeBlocks.
 			this.RemoveOversizedPaths(this.treePaths);
-			this.treeBlocks = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSizes(this.treePaths);
+			this.treeBlocks = Nesting.Merging.PartMerger.ToBlockSizes(this.treePaths);
 			this.settings = settings;
 		}
 
@@ -1154,7 +1154,7 @@ namespace Nesting.Boards
 			CuttingHeaderInfo cuttingHeaderInfo = DataCutting.OptimiseMain.NestingOptimizer.CreateCuttingHeaders(this.CreateRemnantPart(pxrectangleF, aboardEntity.Thick, this.partNumber, aboardEntity.Grain), ref this.nextPathId, aboardEntity, true).First<CuttingHeaderInfo>();
 			this.cuttingHeaders.Add(cuttingHeaderInfo);
 			NestPath aboardNestPath = this.CreateRemnantPath(cuttingHeaderInfo, aboardEntity);
-			sawTreeBlockResult.bolckSize = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSize(aboardNestPath, true);
+			sawTreeBlockResult.bolckSize = Nesting.Merging.PartMerger.ToBlockSize(aboardNestPath, true);
 			// Each offcut gets the next part number.
 			this.partNumber++;
 			return sawTreeBlockResult;

@@ -106,7 +106,7 @@ namespace Fentavan.DataCutting.Optimizer
 			loopCount = nestConfig.LOOPCOUNT;
 			sawRadius = nestConfig.SawRadius;
 			pathGroups = new Dictionary<string, List<NestPath>>();
-			boardBlock = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSize(boardOutline, false);
+			boardBlock = Nesting.Merging.PartMerger.ToBlockSize(boardOutline, false);
 			board = boardEntity;
 			bool includeHoles = false;
 			partTree = CommonUtil.BuildTree(Parts, NestingLibPortConfig.CURVE_TOLERANCE, includeHoles);
@@ -116,7 +116,7 @@ namespace Fentavan.DataCutting.Optimizer
 			// This must run before the blocks are built, so rejected parts never get a block and
 			// are never offered to the engine.
 			RemoveOversizedParts(partTree);
-			allBlocks = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSizes(partTree);
+			allBlocks = Nesting.Merging.PartMerger.ToBlockSizes(partTree);
 			renderSettings = settings;
 		}
 
@@ -1092,7 +1092,7 @@ namespace Fentavan.DataCutting.Optimizer
 			CuttingHeaderInfo cuttingHeaderInfo = global::DataCutting.OptimiseMain.NestingOptimizer.CreateCuttingHeaders(CreatePartEntity(rect, stock.Thick, recutIndex, stock.Grain), ref recutOffset, stock, true).First();
 			recutHeaders.Add(cuttingHeaderInfo);
 			NestPath path = CreateRemnantPath(cuttingHeaderInfo, stock);
-			sawTreeBlockResult.bolckSize = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSize(path, true);
+			sawTreeBlockResult.bolckSize = Nesting.Merging.PartMerger.ToBlockSize(path, true);
 			recutIndex++;
 			return sawTreeBlockResult;
 		}

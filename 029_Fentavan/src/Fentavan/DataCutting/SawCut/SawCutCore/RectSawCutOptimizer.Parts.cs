@@ -49,7 +49,7 @@ namespace Fentavan.DataCutting.SawCut.SawCutCore
             drawing.AddRectContour(header, new List<BoardEntity> { board }, nestingLibPortConfig, 1, 1);
             remnantPathId++;
             NestPath path = SvgNestingUtil.svgTransferIntoPolygons(drawing.svgDoc, remnantPathId).First();
-            result.bolckSize = O47hB9oS33JRGof0osn.sy9gXGoRT3ngssljglK.ToBlockSize(path, true);
+            result.bolckSize = Nesting.Merging.PartMerger.ToBlockSize(path, true);
             currentIndex++;
             return result;
         }

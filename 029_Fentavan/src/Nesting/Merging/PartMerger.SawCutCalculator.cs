@@ -1,4 +1,4 @@
-namespace O47hB9oS33JRGof0osn {
+namespace Nesting.Merging {
     using NestingLibPort.Model;
     using NestingLibPort.RectUtil.Model;
     using NestingLibPort.Enums;
@@ -7,7 +7,7 @@ namespace O47hB9oS33JRGof0osn {
     using System.Linq;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
-    internal partial class sy9gXGoRT3ngssljglK {
+    internal partial class PartMerger {
         /// <summary>
         /// Builds one level of the saw tree for the rectangle: fills it strip by strip in the
         /// direction given by CutLiveDire and returns a node whose children are the strips plus any

@@ -1,13 +1,13 @@
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
     using System;
     using System.Collections.Generic;
     using System.Drawing;
     using System.Linq;
 
-    internal partial class sy9gXGoRT3ngssljglK
+    internal partial class PartMerger
     {
-        internal sy9gXGoRT3ngssljglK(NestingLibPort.Data.NestPath binPath, List<NestingLibPort.Data.NestPath> parts, NestingLibPort.Util.NestingLibPortConfig config, NestingLibPort.Model.BoardEntity board, NestingLibPort.Model.RenderSettings fileInfo)
+        internal PartMerger(NestingLibPort.Data.NestPath binPath, List<NestingLibPort.Data.NestPath> parts, NestingLibPort.Util.NestingLibPortConfig config, NestingLibPort.Model.BoardEntity board, NestingLibPort.Model.RenderSettings fileInfo)
         {
             rE0XeU2ZaG = binPath;
             jZXXXcAJAc = parts;

@@ -10,9 +10,9 @@ using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Enums;
 using System.Runtime.CompilerServices;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
-	internal partial class sy9gXGoRT3ngssljglK
+	internal partial class PartMerger
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private CutDirectStyle CxOcsV9mcd(decimal length, decimal secondLength, decimal width, decimal height, List<BolckSize> blocks)
@@ -234,7 +234,7 @@ namespace O47hB9oS33JRGof0osn
 				{
 					return list;
 				}
-				foreach (List<double> combination in Nesting.Merging.SizeCombinations.FillingCombinations(sizesDouble, (double)(limit + spacing)))
+				foreach (List<double> combination in SizeCombinations.FillingCombinations(sizesDouble, (double)(limit + spacing)))
 				{
 					List<decimal> values = new List<decimal>();
 					foreach (double value in combination)

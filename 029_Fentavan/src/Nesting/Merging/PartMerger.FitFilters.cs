@@ -7,9 +7,9 @@ using NestingLibPort.Data;
 using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
-    internal partial class sy9gXGoRT3ngssljglK
+    internal partial class PartMerger
     {
         private sealed partial class SawSlotFilter
         {
@@ -103,7 +103,7 @@ namespace O47hB9oS33JRGof0osn
         private sealed class HeightLimitCounter
         {
             public decimal MaxHeight;
-            public sy9gXGoRT3ngssljglK Owner;
+            public PartMerger Owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public HeightLimitCounter()

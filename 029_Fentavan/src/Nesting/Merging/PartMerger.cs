@@ -6,11 +6,10 @@ using NestingLibPort.Data;
 using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Util;
-using Nesting.Merging;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
-    internal partial class sy9gXGoRT3ngssljglK
+    internal partial class PartMerger
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static BolckSize ToBlockSize(NestPath path, bool isRemnant = false)
@@ -38,7 +37,7 @@ namespace O47hB9oS33JRGof0osn
             List<BolckSize> list = new List<BolckSize>();
             foreach (NestPath path in paths)
             {
-                list.Add(sy9gXGoRT3ngssljglK.ToBlockSize(path, false));
+                list.Add(PartMerger.ToBlockSize(path, false));
             }
             return list;
         }
@@ -50,7 +49,7 @@ namespace O47hB9oS33JRGof0osn
             // cleaned board to the origin.
             NestPath board = NestPath.cleanNestPath(this.rE0XeU2ZaG);
             double boardArea = Math.Abs(GeometryUtil.polygonArea(board));
-            decimal[] boardSize = sy9gXGoRT3ngssljglK.NormalizeAndMeasure(board);
+            decimal[] boardSize = PartMerger.NormalizeAndMeasure(board);
             decimal boardWidth = boardSize[0];
             decimal boardHeight = boardSize[1];
             // Walks backwards so removing the current entry does not shift the unvisited entries
@@ -59,7 +58,7 @@ namespace O47hB9oS33JRGof0osn
             {
                 NestPath part = NestPath.cleanNestPath(parts[i]);
                 double partArea = Math.Abs(GeometryUtil.polygonArea(part));
-                decimal[] partSize = sy9gXGoRT3ngssljglK.NormalizeAndMeasure(part);
+                decimal[] partSize = PartMerger.NormalizeAndMeasure(part);
                 decimal partWidth = partSize[0];
                 decimal partHeight = partSize[1];
                 // A part is rejected when its area exceeds the board area or its shortest side

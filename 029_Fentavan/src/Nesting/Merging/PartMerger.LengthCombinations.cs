@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Linq;
 using NestingLibPort.Model;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
-    partial class sy9gXGoRT3ngssljglK
+    partial class PartMerger
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private List<List<decimal>> GetHeightCombinations(List<RectangleF> rects, decimal length, List<NestingLibPort.RectUtil.Model.BolckSize> blocks = null)
@@ -165,7 +165,7 @@ namespace O47hB9oS33JRGof0osn
         {
             // The height is kept in the filter object so the block predicate and the tie-break can
             // read it.
-            sy9gXGoRT3ngssljglK.HeightLimitCounter layoutFilter = new HeightLimitCounter();
+            PartMerger.HeightLimitCounter layoutFilter = new HeightLimitCounter();
             layoutFilter.MaxHeight = height;
             layoutFilter.Owner = this;
             // Blocks are filtered once against the board height before any layout is tried.
@@ -188,7 +188,7 @@ namespace O47hB9oS33JRGof0osn
                 {
                     while (enumerator.MoveNext())
                     {
-                        sy9gXGoRT3ngssljglK.KNHxmbMlflacJAAGMDR current = new KNHxmbMlflacJAAGMDR();
+                        PartMerger.KNHxmbMlflacJAAGMDR current = new KNHxmbMlflacJAAGMDR();
                         current.CZibYKn3FeN = enumerator.Current;
                         var matching = available.Where((size) => current.IsSameHeightWithinWidth(size));
                         if (matching != null && matching.Count() > 0)
@@ -268,7 +268,7 @@ namespace O47hB9oS33JRGof0osn
         private List<List<decimal>> GetWidthCombinations(List<RectangleF> rects, decimal length, List<NestingLibPort.RectUtil.Model.BolckSize> blocks = null)
         {
             // This holds the length and this instance, mirroring the height filter.
-            sy9gXGoRT3ngssljglK.weTBSm0kKXEcAecxliF widthFilter = new weTBSm0kKXEcAecxliF();
+            PartMerger.weTBSm0kKXEcAecxliF widthFilter = new weTBSm0kKXEcAecxliF();
             widthFilter.b43beDMlumG = length;
             widthFilter.w30be2kXdw3 = this;
             try

@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
-    internal partial class sy9gXGoRT3ngssljglK
+    internal partial class PartMerger
     {
         private sealed partial class KNHxmbMlflacJAAGMDR
         {
@@ -47,7 +47,7 @@ namespace O47hB9oS33JRGof0osn
             /// <summary>
             /// The group key is a pair of decimals that MatchesGroupKey reads as Width and Height.
             /// </summary>
-            public IGrouping<global::Nesting.Merging.WidthHeightPair<decimal, decimal>,
+            public IGrouping<WidthHeightPair<decimal, decimal>,
                 global::NestingLibPort.RectUtil.Model.BolckSize> group;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -151,7 +151,7 @@ namespace O47hB9oS33JRGof0osn
                 // Appends and never clears, so blocks grows across calls and must be created
                 // before the first call.
                 blocks.AddRange(
-                    sy9gXGoRT3ngssljglK.CbCXMqscRJ(a));
+                    PartMerger.CbCXMqscRJ(a));
             }
         }
 
@@ -244,7 +244,7 @@ namespace O47hB9oS33JRGof0osn
                 // Same accumulation as the other collector: results from CbCXMqscRJ are appended
                 // to the shared blocks list.
                 blocks.AddRange(
-                    sy9gXGoRT3ngssljglK.CbCXMqscRJ(a));
+                    PartMerger.CbCXMqscRJ(a));
             }
         }
 
@@ -268,7 +268,7 @@ namespace O47hB9oS33JRGof0osn
         {
             public decimal maxWidth;
 
-            public sy9gXGoRT3ngssljglK owner;
+            public PartMerger owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public WidthLimitClosure()
@@ -342,7 +342,7 @@ namespace O47hB9oS33JRGof0osn
         {
             public decimal availableWidth;
 
-            public sy9gXGoRT3ngssljglK owner;
+            public PartMerger owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public WidthSumClosure()
@@ -365,7 +365,7 @@ namespace O47hB9oS33JRGof0osn
         {
             public decimal maxHeight;
 
-            public sy9gXGoRT3ngssljglK owner;
+            public PartMerger owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public HeightLimitClosure()
@@ -452,7 +452,7 @@ namespace O47hB9oS33JRGof0osn
         {
             public decimal availableHeight;
 
-            public sy9gXGoRT3ngssljglK owner;
+            public PartMerger owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public HeightSumClosure()

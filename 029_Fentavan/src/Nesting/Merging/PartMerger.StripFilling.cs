@@ -1,4 +1,4 @@
-using O47hB9oS33JRGof0osn;
+using Nesting.Merging;
 using NestingLibPort.Enums;
 using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
@@ -9,9 +9,9 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Drawing;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
-    internal partial class sy9gXGoRT3ngssljglK
+    internal partial class PartMerger
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private List<BolckSize> FillStrip(RectangleF rectangleF, decimal bladeSize, decimal stripLength, List<BolckSize> sourceList, decimal pScrawlTreeSize, SawTreeBlockResult pScrawlTreeResult, decimal minCutSize)

@@ -9,9 +9,9 @@ using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Util;
 
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
-	internal partial class sy9gXGoRT3ngssljglK
+	internal partial class PartMerger
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OffsetBlockX(SawTreeBlockResult block, float offset)
@@ -82,7 +82,7 @@ namespace O47hB9oS33JRGof0osn
 						// Groups the width/height ratios, using the sheet area as a parameter. The
 						// result is rebuilt by mapping each ratio back to a block, group by group.
 						// A zero Height makes the decimal division throw.
-						List<List<double>> list2 = Nesting.Merging.BinGrouping.FirstFitDecreasing(Enumerable.ToList<double>(Enumerable.Select<BolckSize, double>(blocks, (BolckSize m) => (double)(m.Width / m.Height))), (double)scale);
+						List<List<double>> list2 = BinGrouping.FirstFitDecreasing(Enumerable.ToList<double>(Enumerable.Select<BolckSize, double>(blocks, (BolckSize m) => (double)(m.Width / m.Height))), (double)scale);
 						BolckSize[] array = new BolckSize[Enumerable.Count<BolckSize>(blocks)];
 						Enumerable.ToList<BolckSize>(blocks).CopyTo(array);
 						List<BolckSize> list3 = Enumerable.ToList<BolckSize>(array);

@@ -8,12 +8,12 @@ using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Util;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
     /// <summary>
     /// 树木下料算法类
     /// </summary>
-    internal partial class sy9gXGoRT3ngssljglK
+    internal partial class PartMerger
     {
         /// <summary>
         /// 树木下料
@@ -30,8 +30,8 @@ namespace O47hB9oS33JRGof0osn
             {
                 try
                 {
-                    var isMergePerson = Nesting.Merging.CoinToss.Toss();
-                    var partitionstate = Nesting.Merging.CoinToss.Toss();
+                    var isMergePerson = CoinToss.Toss();
+                    var partitionstate = CoinToss.Toss();
                     PartMerge partMerge2 = TreeMergePart(qVWX5qekS4, item, isMergePerson, partitionstate, new DataCutting.Saw.SawOptimal.FitOptions(), firstOption, secondOption);
                     // Layouts that place no area at all are dropped, so an empty list below means
                     // no candidate placed any part.

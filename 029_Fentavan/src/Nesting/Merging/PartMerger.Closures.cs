@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
-    internal partial class sy9gXGoRT3ngssljglK
+    internal partial class PartMerger
     {
         /// <summary>
         /// State of a height combination: the column length being filled and the nester.
@@ -12,7 +12,7 @@ namespace O47hB9oS33JRGof0osn
         {
             public decimal fWIbe5angnE;
 
-            public sy9gXGoRT3ngssljglK TwgbeiYhmGs;
+            public PartMerger TwgbeiYhmGs;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public XRZ30j0MSk9jBiaYv0G()
@@ -28,7 +28,7 @@ namespace O47hB9oS33JRGof0osn
         {
             public decimal b43beDMlumG;
 
-            public sy9gXGoRT3ngssljglK w30be2kXdw3;
+            public PartMerger w30be2kXdw3;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public weTBSm0kKXEcAecxliF()

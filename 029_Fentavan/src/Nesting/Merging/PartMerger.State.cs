@@ -8,14 +8,14 @@ using NestingLibPort.Model;
 using NestingLibPort.RectUtil.Model;
 using NestingLibPort.Util;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
     /// <summary>
     /// The board nester's state (the names its pieces use) and the steps of its guillotine layout
     /// that no piece holds: the whole board cut into strips or columns, a column run, the blocks
     /// of a cut tree, and the tidying of the header list after a run.
     /// </summary>
-    internal partial class sy9gXGoRT3ngssljglK
+    internal partial class PartMerger
     {
         /// <summary>The board outline.</summary>
         private NestPath rE0XeU2ZaG;

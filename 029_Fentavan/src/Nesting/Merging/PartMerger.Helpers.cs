@@ -6,9 +6,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 
-namespace O47hB9oS33JRGof0osn
+namespace Nesting.Merging
 {
-    internal partial class sy9gXGoRT3ngssljglK
+    internal partial class PartMerger
     {
         /// <summary>
         /// Picks the group whose leaf blocks give the largest summed score under the selector in
@@ -26,7 +26,7 @@ namespace O47hB9oS33JRGof0osn
                 total = 0;
                 foreach (NestingLibPort.Model.SawTreeBlockResult result in group)
                 {
-                    List<NestingLibPort.RectUtil.Model.BolckSize> blocks = sy9gXGoRT3ngssljglK.GetBlockSizes(result);
+                    List<NestingLibPort.RectUtil.Model.BolckSize> blocks = PartMerger.GetBlockSizes(result);
                     total += System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(blocks, Lambdas.Instance.JGLboOyGj33);
                 }
                 // Strict greater-than keeps the first group on ties, and a group totalling zero or
@@ -55,7 +55,7 @@ namespace O47hB9oS33JRGof0osn
                 // Each result is collected into its own list before being appended; the combined
                 // list keeps result order, then tree order within each result.
                 List<NestingLibPort.RectUtil.Model.BolckSize> resultBlocks = new List<NestingLibPort.RectUtil.Model.BolckSize>();
-                sy9gXGoRT3ngssljglK.CollectBlockSizes(result, resultBlocks);
+                PartMerger.CollectBlockSizes(result, resultBlocks);
                 blocks.AddRange(resultBlocks);
             }
             return blocks;
@@ -65,7 +65,7 @@ namespace O47hB9oS33JRGof0osn
         public static List<NestingLibPort.RectUtil.Model.BolckSize> GetBlockSizes(NestingLibPort.Model.SawTreeBlockResult result)
         {
             List<NestingLibPort.RectUtil.Model.BolckSize> blocks = new List<NestingLibPort.RectUtil.Model.BolckSize>();
-            sy9gXGoRT3ngssljglK.CollectBlockSizes(result, blocks);
+            PartMerger.CollectBlockSizes(result, blocks);
             return blocks;
         }
 
@@ -83,7 +83,7 @@ namespace O47hB9oS33JRGof0osn
             {
                 foreach (NestingLibPort.Model.SawTreeBlockResult sawTreeBlockResult in result.sawTreeBlockResults)
                 {
-                    sy9gXGoRT3ngssljglK.CollectBlockSizes(sawTreeBlockResult, blocks);
+                    PartMerger.CollectBlockSizes(sawTreeBlockResult, blocks);
                 }
             }
             else
@@ -167,7 +167,7 @@ namespace O47hB9oS33JRGof0osn
         [Serializable]
         private sealed partial class Lambdas
         {
-            public static readonly sy9gXGoRT3ngssljglK.Lambdas Instance;
+            public static readonly PartMerger.Lambdas Instance;
 
             /// <summary>
             /// The score a block adds to its group in GetBestGroup: its area.
@@ -181,13 +181,13 @@ namespace O47hB9oS33JRGof0osn
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             static Lambdas()
             {
-                Instance = new sy9gXGoRT3ngssljglK.Lambdas();
+                Instance = new PartMerger.Lambdas();
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal System.Decimal SumResultArea(List<NestingLibPort.Model.SawTreeBlockResult> results)
             {
-                return System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(sy9gXGoRT3ngssljglK.FlattenBlockSizes(results), Instance.Area1);
+                return System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(PartMerger.FlattenBlockSizes(results), Instance.Area1);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -258,7 +258,7 @@ namespace O47hB9oS33JRGof0osn
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal System.Decimal SumResultArea2(List<NestingLibPort.Model.SawTreeBlockResult> results)
             {
-                return System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(sy9gXGoRT3ngssljglK.FlattenBlockSizes(results), Instance.Area5);
+                return System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(PartMerger.FlattenBlockSizes(results), Instance.Area5);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
