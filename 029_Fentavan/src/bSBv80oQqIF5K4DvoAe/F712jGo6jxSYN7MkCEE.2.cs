@@ -41,8 +41,8 @@ namespace DataCutting.OptimiseMain
                     nester.MergeSingle(sawConfig.LoopCount);
                     PartMerge partMerge = nester.CurrentPartMerge;
                     headers.AddRange(nester.CuttingHeaders);
-                    nester.dKrcpJJoUn();
-                    nester.uVsckEo41j();
+                    nester.KeepPlacedHeaders();
+                    nester.RemoveDuplicateHeaders();
                     // Headers are added before the barcodes are assigned, because AssignBarCodes
                     // writes the barcode into the header that has the same upi.
                     AssignBarCodes(headers, partMerge, ref orderId);
@@ -80,8 +80,8 @@ namespace DataCutting.OptimiseMain
                     {
                         merges = merges.Take(boardNumber).ToList();
                     }
-                    nester.dKrcpJJoUn();
-                    nester.uVsckEo41j();
+                    nester.KeepPlacedHeaders();
+                    nester.RemoveDuplicateHeaders();
                     headers.AddRange(nester.CuttingHeaders);
                     foreach (PartMerge item in merges)
                     {
@@ -118,8 +118,8 @@ namespace DataCutting.OptimiseMain
                         PartMerger nester = new PartMerger(binPath, paths, nestConfig, currentBoard, placementConfig);
                         nester.MergeAll(sawConfig.LoopCount, currentBoard, 0, false);
                         List<PartMerge> merges = nester.PartMerges;
-                        nester.dKrcpJJoUn();
-                        nester.uVsckEo41j();
+                        nester.KeepPlacedHeaders();
+                        nester.RemoveDuplicateHeaders();
                         headers.AddRange(nester.CuttingHeaders);
                         foreach (PartMerge item in merges)
                         {

@@ -8,37 +8,37 @@ namespace Nesting.Merging
 {
     internal partial class PartMerger
     {
-        private sealed partial class KNHxmbMlflacJAAGMDR
+        private sealed partial class CutRowClosure
         {
             /// <summary>The cut row the pieces are tested against (its height and width).</summary>
-            public global::NestingLibPort.Model.SawTreeBlockResult CZibYKn3FeN;
+            public global::NestingLibPort.Model.SawTreeBlockResult Row;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public KNHxmbMlflacJAAGMDR()
+            public CutRowClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
             internal bool IsSameHeightWithinWidth(global::NestingLibPort.RectUtil.Model.BolckSize a)
             {
-                // Exact height match with an inclusive width limit, both taken from CZibYKn3FeN.
-                return a.Height == CZibYKn3FeN.VerticalValue
-                       && a.Width <= CZibYKn3FeN.HorizontalValue;
+                // Exact height match with an inclusive width limit, both taken from Row.
+                return a.Height == Row.VerticalValue
+                       && a.Width <= Row.HorizontalValue;
             }
 
             internal bool IsLowerWithinWidth(global::NestingLibPort.RectUtil.Model.BolckSize a)
             {
-                // Strictly lower than CZibYKn3FeN, so this and IsSameHeightWithinWidth never both
+                // Strictly lower than Row, so this and IsSameHeightWithinWidth never both
                 // hold for one piece.
-                return a.Height < CZibYKn3FeN.VerticalValue
-                       && a.Width <= CZibYKn3FeN.HorizontalValue;
+                return a.Height < Row.VerticalValue
+                       && a.Width <= Row.HorizontalValue;
             }
 
             internal bool FitsBlock(global::NestingLibPort.RectUtil.Model.BolckSize a)
             {
                 // Inclusive on both dimensions: true whenever either of the two tests above holds.
-                return a.Height <= CZibYKn3FeN.VerticalValue
-                       && a.Width <= CZibYKn3FeN.HorizontalValue;
+                return a.Height <= Row.VerticalValue
+                       && a.Width <= Row.HorizontalValue;
             }
         }
 
@@ -151,7 +151,7 @@ namespace Nesting.Merging
                 // Appends and never clears, so blocks grows across calls and must be created
                 // before the first call.
                 blocks.AddRange(
-                    PartMerger.CbCXMqscRJ(a));
+                    PartMerger.CollectTreeBlocks(a));
             }
         }
 
@@ -241,10 +241,10 @@ namespace Nesting.Merging
             internal void AddBlocks(
                 global::NestingLibPort.Model.SawTreeBlockResult a)
             {
-                // Same accumulation as the other collector: results from CbCXMqscRJ are appended
+                // Same accumulation as the other collector: results from CollectTreeBlocks are appended
                 // to the shared blocks list.
                 blocks.AddRange(
-                    PartMerger.CbCXMqscRJ(a));
+                    PartMerger.CollectTreeBlocks(a));
             }
         }
 
@@ -352,12 +352,12 @@ namespace Nesting.Merging
 
             internal bool FitsWithCuts(List<decimal> a)
             {
-                // n sizes need n-1 saw cuts between them, so the cut width from NqiXA61W4g is
+                // n sizes need n-1 saw cuts between them, so the cut width from sawKerf is
                 // added Count-1 times. For example, widths 600 and 400 with a cut of 4 need 600 +
                 // 400 + 4 = 1004, and an availableWidth of exactly 1004 still passes because the
                 // test is >=.
                 return availableWidth >= a.Sum()
-                                   + (a.Count() - 1) * owner.NqiXA61W4g;
+                                   + (a.Count() - 1) * owner.sawKerf;
             }
         }
 
@@ -463,10 +463,10 @@ namespace Nesting.Merging
             internal bool FitsWithCuts(List<decimal> a)
             {
                 // Same rule as the width check, applied along the height: n heights plus n-1 cuts
-                // of NqiXA61W4g must not exceed availableHeight. For example, 300, 300 and 200
+                // of sawKerf must not exceed availableHeight. For example, 300, 300 and 200
                 // with a cut of 5 need 810.
                 return availableHeight >= a.Sum()
-                                   + (a.Count() - 1) * owner.NqiXA61W4g;
+                                   + (a.Count() - 1) * owner.sawKerf;
             }
         }
     }

@@ -8,14 +8,14 @@ namespace Nesting.Merging
         /// <summary>
         /// State of a height combination: the column length being filled and the nester.
         /// </summary>
-        private sealed class XRZ30j0MSk9jBiaYv0G
+        private sealed class HeightCombinationState
         {
-            public decimal fWIbe5angnE;
+            public decimal Length;
 
-            public PartMerger TwgbeiYhmGs;
+            public PartMerger Owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public XRZ30j0MSk9jBiaYv0G()
+            public HeightCombinationState()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
@@ -24,14 +24,14 @@ namespace Nesting.Merging
         /// <summary>
         /// State of a width combination: the row length being filled and the nester.
         /// </summary>
-        private sealed class weTBSm0kKXEcAecxliF
+        private sealed class WidthCombinationState
         {
-            public decimal b43beDMlumG;
+            public decimal Length;
 
-            public PartMerger w30be2kXdw3;
+            public PartMerger Owner;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public weTBSm0kKXEcAecxliF()
+            public WidthCombinationState()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }

@@ -27,7 +27,7 @@ namespace Nesting.Merging
                 foreach (NestingLibPort.Model.SawTreeBlockResult result in group)
                 {
                     List<NestingLibPort.RectUtil.Model.BolckSize> blocks = PartMerger.GetBlockSizes(result);
-                    total += System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(blocks, Lambdas.Instance.JGLboOyGj33);
+                    total += System.Linq.Enumerable.Sum<NestingLibPort.RectUtil.Model.BolckSize>(blocks, Lambdas.Instance.BlockArea);
                 }
                 // Strict greater-than keeps the first group on ties, and a group totalling zero or
                 // less never replaces the empty starting list, so all-empty or zero-scored input
@@ -122,7 +122,7 @@ namespace Nesting.Merging
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private double GetMergeScore(NestingLibPort.RectUtil.Model.PartMerge merge)
         {
-            return ScoreMerge(merge, TmxXiEiGav);
+            return ScoreMerge(merge, pendingBlocks);
         }
 
         /// <summary>
@@ -132,25 +132,25 @@ namespace Nesting.Merging
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool HasLargeVerticalValue(NestingLibPort.Model.SawTreeBlockResult result)
         {
-            return result.VerticalValue > QpZX0PWYqj.SmallStripValue;
+            return result.VerticalValue > nestConfig.SmallStripValue;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool HasLargeVerticalValue2(NestingLibPort.Model.SawTreeBlockResult result)
         {
-            return result.VerticalValue > QpZX0PWYqj.SmallStripValue;
+            return result.VerticalValue > nestConfig.SmallStripValue;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool HasLargeHorizontalValue(NestingLibPort.Model.SawTreeBlockResult result)
         {
-            return result.HorizontalValue > QpZX0PWYqj.SmallStripValue;
+            return result.HorizontalValue > nestConfig.SmallStripValue;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool HasLargeHorizontalValue2(NestingLibPort.Model.SawTreeBlockResult result)
         {
-            return result.HorizontalValue > QpZX0PWYqj.SmallStripValue;
+            return result.HorizontalValue > nestConfig.SmallStripValue;
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Nesting.Merging
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool IsSmallStrip(NestingLibPort.RectUtil.Model.BolckSize block)
         {
-            return block.Width < QpZX0PWYqj.SmallStripValue || block.Height < QpZX0PWYqj.SmallStripValue;
+            return block.Width < nestConfig.SmallStripValue || block.Height < nestConfig.SmallStripValue;
         }
 
         [Serializable]
@@ -173,7 +173,7 @@ namespace Nesting.Merging
             /// The score a block adds to its group in GetBestGroup: its area.
             /// </summary>
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            internal System.Decimal JGLboOyGj33(NestingLibPort.RectUtil.Model.BolckSize block)
+            internal System.Decimal BlockArea(NestingLibPort.RectUtil.Model.BolckSize block)
             {
                 return block.Width * block.Height;
             }

@@ -12,13 +12,13 @@ namespace Nesting.Merging
         private List<List<decimal>> GetHeightCombinations(List<RectangleF> rects, decimal length, List<NestingLibPort.RectUtil.Model.BolckSize> blocks = null)
         {
             // The filter holds the length and this instance for the lambdas it serves.
-            var heightFilter = new XRZ30j0MSk9jBiaYv0G();
-            heightFilter.fWIbe5angnE = length;
-            heightFilter.TwgbeiYhmGs = this;
+            var heightFilter = new HeightCombinationState();
+            heightFilter.Length = length;
+            heightFilter.Owner = this;
             try
             {
                 int blockCount = 0;
-                decimal remaining = heightFilter.fWIbe5angnE;
+                decimal remaining = heightFilter.Length;
                 if (blocks != null)
                 {
                     // Blocks are visited in ascending height, so once one fails to fit, every
@@ -29,11 +29,11 @@ namespace Nesting.Merging
                         if ((remaining - block.Height) >= 0)
                         {
                             // Only the block height is checked against what is left, but the
-                            // height plus the gap NqiXA61W4g is taken off. So remaining can drop
+                            // height plus the gap sawKerf is taken off. So remaining can drop
                             // below zero by up to one gap. For example, with length 100, gap 5 and
                             // heights 30, 40, 50: 100 becomes 65, then 20, and 50 is skipped. That
                             // gives blockCount 2 and remaining 20.
-                            remaining -= block.Height + NqiXA61W4g;
+                            remaining -= block.Height + sawKerf;
                             blockCount++;
                         }
                     }
@@ -90,9 +90,9 @@ namespace Nesting.Merging
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private List<List<decimal>> CombineHeights(List<RectangleF> rects, decimal length)
         {
-            return Q5TcJeqv4C(
+            return GetSizeCombinations(
                                 rects.Select(
-                                    (rect) => (decimal)rect.Height).ToArray(), length, NqiXA61W4g).Distinct().ToList();
+                                    (rect) => (decimal)rect.Height).ToArray(), length, sawKerf).Distinct().ToList();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -188,23 +188,23 @@ namespace Nesting.Merging
                 {
                     while (enumerator.MoveNext())
                     {
-                        PartMerger.KNHxmbMlflacJAAGMDR current = new KNHxmbMlflacJAAGMDR();
-                        current.CZibYKn3FeN = enumerator.Current;
+                        PartMerger.CutRowClosure current = new CutRowClosure();
+                        current.Row = enumerator.Current;
                         var matching = available.Where((size) => current.IsSameHeightWithinWidth(size));
                         if (matching != null && matching.Count() > 0)
                         {
                             NestingLibPort.RectUtil.Model.BolckSize widest = available.Where((size) => current.IsSameHeightWithinWidth(size)).OrderByDescending((size) => size.Width).First();
                             NestingLibPort.Model.SawTreeBlockResult node = new NestingLibPort.Model.SawTreeBlockResult();
-                            node.Postition = new PointF(current.CZibYKn3FeN.Postition.X + offsetX, current.CZibYKn3FeN.Postition.Y + offsetY);
-                            start = new PointF(current.CZibYKn3FeN.Postition.X + offsetX, current.CZibYKn3FeN.Postition.Y + offsetY);
-                            node.HorizontalValue = current.CZibYKn3FeN.HorizontalValue;
+                            node.Postition = new PointF(current.Row.Postition.X + offsetX, current.Row.Postition.Y + offsetY);
+                            start = new PointF(current.Row.Postition.X + offsetX, current.Row.Postition.Y + offsetY);
+                            node.HorizontalValue = current.Row.HorizontalValue;
                             node.cutDirectStyle = NestingLibPort.Enums.CutDirectStyle.LeftRight;
                             // The layout's row height is taken from the remaining height even when
                             // the row is filled by a narrower sub-tree.
-                            remainingHeight -= current.CZibYKn3FeN.VerticalValue;
+                            remainingHeight -= current.Row.VerticalValue;
                             next = new PointF(
                                     node.Postition.X,
-                                    node.Postition.Y + (float)node.VerticalValue + (float)NqiXA61W4g
+                                    node.Postition.Y + (float)node.VerticalValue + (float)sawKerf
                                 );
                             // A block whose width equals the full width is placed as the whole
                             // row. Any other case builds a sub-tree of width combinations inside
@@ -212,7 +212,7 @@ namespace Nesting.Merging
                             if ((width - widest.Width) == 0)
                             {
                                 node.bolckSize = widest;
-                                node.VerticalValue = current.CZibYKn3FeN.VerticalValue;
+                                node.VerticalValue = current.Row.VerticalValue;
                                 // The placed block is removed from the pool so it cannot be placed
                                 // again in this layout.
                                 available = available.ToList().Except(
@@ -228,9 +228,9 @@ namespace Nesting.Merging
                                 var remainingBlocks = available.Where((size) => current.FitsBlock(size)).ToList();
                                 List<List<decimal>> widthCombinations = GetWidthCombinations(fittingRects, width, fittingBlocks);
 
-                                List<List<SawTreeBlockResult>> candidates = SplitToHorizontalCuts(start, current.CZibYKn3FeN.VerticalValue, widthCombinations);
-                                List<SawTreeBlockResult> best = SelectBestLayout(candidates, remainingBlocks, width, current.CZibYKn3FeN.VerticalValue);
-                                List<NestingLibPort.RectUtil.Model.BolckSize> used = wUVX3aam6D(best);
+                                List<List<SawTreeBlockResult>> candidates = SplitToHorizontalCuts(start, current.Row.VerticalValue, widthCombinations);
+                                List<SawTreeBlockResult> best = SelectBestLayout(candidates, remainingBlocks, width, current.Row.VerticalValue);
+                                List<NestingLibPort.RectUtil.Model.BolckSize> used = CollectBlocks(best);
                                 // Blocks used by the sub-tree leave the pool before the next row
                                 // is handled.
                                 available = available.Except(used).ToList();
@@ -245,36 +245,36 @@ namespace Nesting.Merging
                         {
                             // A row with no matching block is skipped, and later rows move up by
                             // its height so no gap is left where it would have been.
-                            offsetY -= (float)current.CZibYKn3FeN.VerticalValue;
+                            offsetY -= (float)current.Row.VerticalValue;
                         }
                     }
                 }
                 // This leftover strip starts at the position noted after the last placed row and
                 // spans the full width and the remaining height.
                 var rest = new RectangleF(next.X, next.Y, (float)width, (float)remainingHeight);
-                // The strip is filled only when height is left and fobcDpdmc2 accepts it.
-                if (remainingHeight > 0 && fobcDpdmc2(rest))
+                // The strip is filled only when height is left and IsUsableRemnant accepts it.
+                if (remainingHeight > 0 && IsUsableRemnant(rest))
                 {
-                    result.Add(VAfc2MZybO(rest, NestingLibPort.Enums.CutDirectStyle.LeftRight, XHZXychytb));
+                    result.Add(CreateRemnantResult(rest, NestingLibPort.Enums.CutDirectStyle.LeftRight, nestBoard));
                 }
                 results.Add(result);
             }
-            // The layout with the largest sum of fFIe33RLvk wins, and ties go to the fewest
+            // The layout with the largest sum of StackHeight wins, and ties go to the fewest
             // blocks laid (CountSawResults). First throws when layouts is empty.
-            return results.OrderByDescending((candidate) => candidate.Sum((item) => item.fFIe33RLvk())).ThenBy((candidate) => layoutFilter.CountSawResults(candidate)).First();
+            return results.OrderByDescending((candidate) => candidate.Sum((item) => item.StackHeight())).ThenBy((candidate) => layoutFilter.CountSawResults(candidate)).First();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private List<List<decimal>> GetWidthCombinations(List<RectangleF> rects, decimal length, List<NestingLibPort.RectUtil.Model.BolckSize> blocks = null)
         {
             // This holds the length and this instance, mirroring the height filter.
-            PartMerger.weTBSm0kKXEcAecxliF widthFilter = new weTBSm0kKXEcAecxliF();
-            widthFilter.b43beDMlumG = length;
-            widthFilter.w30be2kXdw3 = this;
+            PartMerger.WidthCombinationState widthFilter = new WidthCombinationState();
+            widthFilter.Length = length;
+            widthFilter.Owner = this;
             try
             {
                 int blockCount = 0;
-                decimal remaining = widthFilter.b43beDMlumG;
+                decimal remaining = widthFilter.Length;
                 if (blocks != null)
                 {
                     foreach (var block in blocks.OrderBy((size) => size.Width))
@@ -284,7 +284,7 @@ namespace Nesting.Merging
                             // Same rule as for heights: the width is checked without the gap, then
                             // width plus gap is subtracted, so remaining may go below zero by up
                             // to one gap.
-                            remaining -= block.Width + NqiXA61W4g;
+                            remaining -= block.Width + sawKerf;
                             blockCount++;
                         }
                     }
@@ -332,9 +332,9 @@ namespace Nesting.Merging
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private List<List<decimal>> CombineWidths(List<RectangleF> rects, decimal length)
         {
-            return Q5TcJeqv4C(
+            return GetSizeCombinations(
                                 rects.Select(
-                                    (rect) => (decimal)rect.Width).ToArray(), length, NqiXA61W4g).Distinct().ToList();
+                                    (rect) => (decimal)rect.Width).ToArray(), length, sawKerf).Distinct().ToList();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

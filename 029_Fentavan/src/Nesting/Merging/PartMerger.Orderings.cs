@@ -38,7 +38,7 @@ namespace Nesting.Merging
 			try
 			{
 				// Sheet area, used only by the aspect-ratio ordering.
-				decimal scale = this.qVWX5qekS4.Width * this.qVWX5qekS4.Height;
+				decimal scale = this.boardBlock.Width * this.boardBlock.Height;
 				List<List<BolckSize>> list = new List<List<BolckSize>>();
 				// Modes 0 to 5 give six starting orders. Mode 0 falls to the default branch and is
 				// a random shuffle.
@@ -212,36 +212,36 @@ namespace Nesting.Merging
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void AddPlacedPath(NestPath path)
 		{
-			this.nxhXcP73AZ.Add(path);
+			this.partPolygons.Add(path);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal NestPath GetBin()
 		{
-			return this.rE0XeU2ZaG;
+			return this.boardPath;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal List<NestPath> GetPlacedPaths()
 		{
-			return this.nxhXcP73AZ;
+			return this.partPolygons;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal List<NestPath> GetInputPaths()
 		{
-			return this.FDLXS1tQvs;
+			return this.oversizedParts;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal List<NestPath> GetUnplacedPaths()
 		{
 			List<NestPath> list = new List<NestPath>();
-			foreach (NestPath current in this.jZXXXcAJAc)
+			foreach (NestPath current in this.inputParts)
 			{
 				// Placement is decided by bid alone, so any placed path with the same bid counts
 				// as a match.
-				if (!this.nxhXcP73AZ.Exists((NestPath p) => p.bid == current.bid))
+				if (!this.partPolygons.Exists((NestPath p) => p.bid == current.bid))
 				{
 					list.Add(current);
 				}
@@ -253,9 +253,9 @@ namespace Nesting.Merging
 		internal List<NestPath> GetMatchedPlacedPaths()
 		{
 			List<NestPath> list = new List<NestPath>();
-			foreach (NestPath current in this.jZXXXcAJAc)
+			foreach (NestPath current in this.inputParts)
 			{
-				if (this.nxhXcP73AZ.Exists((NestPath p) => p.bid == current.bid))
+				if (this.partPolygons.Exists((NestPath p) => p.bid == current.bid))
 				{
 					list.Add(current);
 				}
@@ -266,26 +266,26 @@ namespace Nesting.Merging
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SetBin(NestPath bin)
 		{
-			this.rE0XeU2ZaG = bin;
+			this.boardPath = bin;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SetPlacedPaths(List<NestPath> paths)
 		{
 			// Stores the given list itself, so later changes by the caller show up here.
-			this.nxhXcP73AZ = paths;
+			this.partPolygons = paths;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal NestingLibPortConfig GetConfig()
 		{
-			return this.QpZX0PWYqj;
+			return this.nestConfig;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal void SetConfig(NestingLibPortConfig config)
 		{
-			this.QpZX0PWYqj = config;
+			this.nestConfig = config;
 		}
 	}
 }

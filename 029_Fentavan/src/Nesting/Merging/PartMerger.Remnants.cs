@@ -15,7 +15,7 @@ namespace Nesting.Merging
 	internal partial class PartMerger
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private CutDirectStyle CxOcsV9mcd(decimal length, decimal secondLength, decimal width, decimal height, List<BolckSize> blocks)
+		private CutDirectStyle ChooseCutDirection(decimal length, decimal secondLength, decimal width, decimal height, List<BolckSize> blocks)
 		{
 			int widthCount = blocks.Count((BolckSize block) => block.Width == width);
 			int heightCount = blocks.Count((BolckSize block) => block.Height == height);
@@ -67,17 +67,17 @@ namespace Nesting.Merging
 			return result;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private bool fobcDpdmc2(RectangleF rect)
+		private bool IsUsableRemnant(RectangleF rect)
 		{
 			float width;
 			float height;
 			// A rectangle counts as a remnant only if remnants are enabled and it meets the
 			// minimum length, width and area. The area is converted from square millimetres to
 			// square metres, so 1000 x 500 gives 0.5.
-			return !rect.IsEmpty && ulaXtot4QY && (decimal)(width = rect.Width) >= QpZX0PWYqj.RenCLValue && (decimal)(height = rect.Height) >= QpZX0PWYqj.RenCBValue && (decimal)(width * height / 1000000f) >= QpZX0PWYqj.RenArea;
+			return !rect.IsEmpty && keepRemnants && (decimal)(width = rect.Width) >= nestConfig.RenCLValue && (decimal)(height = rect.Height) >= nestConfig.RenCBValue && (decimal)(width * height / 1000000f) >= nestConfig.RenArea;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private SawTreeBlockResult VAfc2MZybO(RectangleF rect, CutDirectStyle direction, BoardEntity board)
+		private SawTreeBlockResult CreateRemnantResult(RectangleF rect, CutDirectStyle direction, BoardEntity board)
 		{
 			SawTreeBlockResult remnantResult = new SawTreeBlockResult
 			{
@@ -89,32 +89,32 @@ namespace Nesting.Merging
 			// The remnant is turned into a part with the current remnant index. It is recorded in
 			// the header list, and its outline becomes the block size of the result. The index is
 			// incremented only after it has been used, so each remnant gets its own number.
-			CuttingHeaderInfo cuttingHeaderInfo = DataCutting.OptimiseMain.NestingOptimizer.CreateCuttingHeaders(this.gBBcgfdkvc(rect, board.Thick, IiUXCdiIy5, board.Grain), ref oQXX9BZ5Qp, board, true).First();
-			bsbXk7I9nQ.Add(cuttingHeaderInfo);
-			NestPath nestPath = DRVcj7YCWP(cuttingHeaderInfo, board);
+			CuttingHeaderInfo cuttingHeaderInfo = DataCutting.OptimiseMain.NestingOptimizer.CreateCuttingHeaders(this.ToRemnantPart(rect, board.Thick, nextRemnantIndex, board.Grain), ref nextRemnantPathId, board, true).First();
+			remnantHeaders.Add(cuttingHeaderInfo);
+			NestPath nestPath = CreateRemnantPath(cuttingHeaderInfo, board);
 			remnantResult.bolckSize = ToBlockSize(nestPath, true);
-			IiUXCdiIy5++;
+			nextRemnantIndex++;
 			return remnantResult;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private NestPath DRVcj7YCWP(CuttingHeaderInfo header, BoardEntity board)
+		private NestPath CreateRemnantPath(CuttingHeaderInfo header, BoardEntity board)
 		{
 			DrawingZeroSvg drawingZeroSvg = new DrawingZeroSvg();
 			drawingZeroSvg.AddRectContour(header, new List<BoardEntity>
 			{
 				board
-			}, QpZX0PWYqj, 1, 1);
+			}, nestConfig, 1, 1);
 			// The counter goes up before the conversion, so every generated path gets a new id.
-			oQXX9BZ5Qp++;
-			return SvgNestingUtil.svgTransferIntoPolygons(drawingZeroSvg.svgDoc, oQXX9BZ5Qp).First();
+			nextRemnantPathId++;
+			return SvgNestingUtil.svgTransferIntoPolygons(drawingZeroSvg.svgDoc, nextRemnantPathId).First();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private PartEntity gBBcgfdkvc(RectangleF rect, float thick, int index, string grain)
+		private PartEntity ToRemnantPart(RectangleF rect, float thick, int index, string grain)
 		{
 			return DataCutting.OptimiseMain.NestingOptimizer.CreateRemnantPart(rect, thick, index, grain);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private List<BolckSize> YIXcZG6NfH(RectangleF area, decimal sawWidth, decimal length, List<BolckSize> blocks, decimal stripWidth, SawTreeBlockResult strip, decimal stripHeight)
+		private List<BolckSize> FillColumnStrip(RectangleF area, decimal sawWidth, decimal length, List<BolckSize> blocks, decimal stripWidth, SawTreeBlockResult strip, decimal stripHeight)
 		{
 			decimal width = stripWidth;
 			decimal height = stripHeight;
@@ -132,7 +132,7 @@ namespace Nesting.Merging
 			// With a probability of MUTATION_RATE percent, a wide strip starts with a single cross
 			// cut holding the widest part of at least 550. This only happens when no part is wider
 			// than the strip.
-			if (width > height && chance < QpZX0PWYqj.MUTATION_RATE * 0.01)
+			if (width > height && chance < nestConfig.MUTATION_RATE * 0.01)
 			{
 				IOrderedEnumerable<BolckSize> wideBlocks = from block in blocks
 					where block.Width <= width && block.Width >= 550m
@@ -144,7 +144,7 @@ namespace Nesting.Merging
 				if (wideBlocks != null && wideBlocks.Count() > 0 && tooWideBlocks.Count() == 0)
 				{
 					BolckSize firstBlock = wideBlocks.First();
-					SawTreeBlockResult crossResult = eKWcKwpVnv(sawWidth, width, firstBlock, ref position);
+					SawTreeBlockResult crossResult = CreateCrossCut(sawWidth, width, firstBlock, ref position);
 					strip.sawTreeBlockResults.Add(crossResult);
 					remaining -= crossResult.VerticalValue;
 					remaining -= sawWidth;
@@ -187,16 +187,16 @@ namespace Nesting.Merging
 					select block).ToList();
 				if (restBlocks != null && restBlocks.Count() > 0)
 				{
-					List<SawTreeBlockResult> restResults = JPuc8IIujA(position, restBlocks, width, remaining, false, 0, null);
+					List<SawTreeBlockResult> restResults = FillColumns(position, restBlocks, width, remaining, false, 0, null);
 					blocks = blocks.Except(restResults.Select((SawTreeBlockResult result) => result.bolckSize).ToList()).ToList();
 					strip.sawTreeBlockResults.AddRange(restResults);
 				}
 				else
 				{
 					RectangleF restRect = new RectangleF(position.X, position.Y, (float)width, (float)remaining);
-					if (fobcDpdmc2(restRect))
+					if (IsUsableRemnant(restRect))
 					{
-						SawTreeBlockResult remnantResult = VAfc2MZybO(restRect, CutDirectStyle.TopButton, XHZXychytb);
+						SawTreeBlockResult remnantResult = CreateRemnantResult(restRect, CutDirectStyle.TopButton, nestBoard);
 						strip.sawTreeBlockResults.Add(remnantResult);
 					}
 				}
@@ -204,7 +204,7 @@ namespace Nesting.Merging
 			return blocks;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private SawTreeBlockResult eKWcKwpVnv(decimal sawWidth, decimal stripWidth, BolckSize block, ref PointF position)
+		private SawTreeBlockResult CreateCrossCut(decimal sawWidth, decimal stripWidth, BolckSize block, ref PointF position)
 		{
 			SawTreeBlockResult result = new SawTreeBlockResult();
 			result.Postition = position;
@@ -224,7 +224,7 @@ namespace Nesting.Merging
 			return result;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private List<List<decimal>> Q5TcJeqv4C(decimal[] sizes, decimal limit, decimal spacing)
+		private List<List<decimal>> GetSizeCombinations(decimal[] sizes, decimal limit, decimal spacing)
 		{
 			double[] sizesDouble = sizes.Select((decimal size) => (double)size).ToArray();
 			try

@@ -142,7 +142,7 @@ namespace Nesting.Merging {
                         // Random.Next() is never negative, so with a MUTATION_RATE of 100 the
                         // threshold is 1 and only a draw of 0 passes. The upper bound of Next is
                         // exclusive, so the last block in the list is never picked.
-                        if (new Random().Next() < QpZX0PWYqj.MUTATION_RATE * 0.01)
+                        if (new Random().Next() < nestConfig.MUTATION_RATE * 0.01)
                         {
                             var count = block.Count();
                             var index = new Random().Next(0, count - 1);
@@ -170,7 +170,7 @@ namespace Nesting.Merging {
                         surplusWidth = (decimal)(rect.Width - xCurValue);
                         // Placed blocks are taken out of the master list too, so the next strip
                         // cannot place them again.
-                        blockSizeList = blockSizeList.Except(CbCXMqscRJ(result)).ToList();
+                        blockSizeList = blockSizeList.Except(CollectTreeBlocks(result)).ToList();
                     }
                     while (surplusWidth > 0 && blockSizeListArr.ToList().Exists(w => w.Height <= surplusWidth));
                     i++;
@@ -192,9 +192,9 @@ namespace Nesting.Merging {
                 while (i < 30);
                 // When the remaining area qualifies as a remnant it is added as a remnant leaf cut in
                 // the other direction (a remnant part of the board).
-                if (fobcDpdmc2(rect))
+                if (IsUsableRemnant(rect))
                 {
-                    sawTree.Add(VAfc2MZybO(rect, CutDirectStyle.LeftRight, XHZXychytb));
+                    sawTree.Add(CreateRemnantResult(rect, CutDirectStyle.LeftRight, nestBoard));
                 }
             }
             else
@@ -263,7 +263,7 @@ namespace Nesting.Merging {
                                 block = blockSizeListArr.Where(w => w.SawCutMethod == 0).OrderByDescending(o => o.Width).ThenByDescending(t => t.Height).ToList();
                                 break;
                         }
-                        if (new Random().Next() < QpZX0PWYqj.MUTATION_RATE * 0.01)
+                        if (new Random().Next() < nestConfig.MUTATION_RATE * 0.01)
                         {
                             var count = block.Count();
                             var index = new Random().Next(0, count - 1);
@@ -283,11 +283,11 @@ namespace Nesting.Merging {
                         // yCurValue moves down it as pieces are placed.
                         var rects = new System.Drawing.RectangleF(rect.X + xCurValue, rect.Y + yCurValue, (float)curVMaxValue, (float)rectHeight);
                         var result = new SawTreeBlockResult();
-                        blockSizeListArr = YIXcZG6NfH(rects, size, rectHeight, blockSizeListArr, curVMaxValue, result, rectWidth - curVMaxValue - size).ToList();
+                        blockSizeListArr = FillColumnStrip(rects, size, rectHeight, blockSizeListArr, curVMaxValue, result, rectWidth - curVMaxValue - size).ToList();
                         sawTree.Add(result);
                         yCurValue += (float)result.VerticalValue;
                         surplusHeight = (decimal)rect.Height - (decimal)yCurValue;
-                        blockSizeList = blockSizeList.Except(CbCXMqscRJ(result)).ToList();
+                        blockSizeList = blockSizeList.Except(CollectTreeBlocks(result)).ToList();
                     }
                     while (surplusHeight > 0 && blockSizeListArr.ToList().Exists(w => w.Height <= surplusHeight));
                     // The next rect starts to the right of the column plus the kerf, and its width
@@ -308,9 +308,9 @@ namespace Nesting.Merging {
                     }
                 }
                 while (i < 30);
-                if (fobcDpdmc2(rect))
+                if (IsUsableRemnant(rect))
                 {
-                    sawTree.Add(VAfc2MZybO(rect, CutDirectStyle.TopButton, XHZXychytb));
+                    sawTree.Add(CreateRemnantResult(rect, CutDirectStyle.TopButton, nestBoard));
                 }
             }
             list.sawTreeBlockResults = sawTree;

@@ -9,41 +9,41 @@ namespace Nesting.Merging
     {
         internal PartMerger(NestingLibPort.Data.NestPath binPath, List<NestingLibPort.Data.NestPath> parts, NestingLibPort.Util.NestingLibPortConfig config, NestingLibPort.Model.BoardEntity board, NestingLibPort.Model.RenderSettings fileInfo)
         {
-            rE0XeU2ZaG = binPath;
-            jZXXXcAJAc = parts;
-            QpZX0PWYqj = config;
-            bsbXk7I9nQ = new List<NestingLibPort.Model.CuttingHeaderInfo>();
+            boardPath = binPath;
+            inputParts = parts;
+            nestConfig = config;
+            remnantHeaders = new List<NestingLibPort.Model.CuttingHeaderInfo>();
             // Remainder handling is enabled when both remainder dimensions are positive, or when a
             // remainder area is set.
-            ulaXtot4QY = config.RenCLValue > 0 && config.RenCBValue > 0 || config.RenArea > 0;
-            oZmXWifugx = config.LOOPCOUNT;
-            NqiXA61W4g = config.SawRadius;
-            vB1Xlghmrr = new Dictionary<string, List<NestingLibPort.Data.NestPath>>();
-            qVWX5qekS4 = ToBlockSize(binPath, false);
-            XHZXychytb = board;
+            keepRemnants = config.RenCLValue > 0 && config.RenCBValue > 0 || config.RenArea > 0;
+            loopCount = config.LOOPCOUNT;
+            sawKerf = config.SawRadius;
+            pathGroups = new Dictionary<string, List<NestingLibPort.Data.NestPath>>();
+            boardBlock = ToBlockSize(binPath, false);
+            nestBoard = board;
             bool inner = false;
-            nxhXcP73AZ = NestingLibPort.Util.CommonUtil.BuildTree(jZXXXcAJAc, NestingLibPort.Util.NestingLibPortConfig.CURVE_TOLERANCE, inner);
+            partPolygons = NestingLibPort.Util.CommonUtil.BuildTree(inputParts, NestingLibPort.Util.NestingLibPortConfig.CURVE_TOLERANCE, inner);
             // Each part is offset by half the spacing, so two neighbouring parts end up one full
             // spacing apart.
-            NestingLibPort.Util.CommonUtil.offsetTree(nxhXcP73AZ, 0.5 * config.SPACING);
-            RemoveOversizedParts(nxhXcP73AZ);
-            TmxXiEiGav = ToBlockSizes(nxhXcP73AZ);
-            s3KXFm4RZj = fileInfo;
+            NestingLibPort.Util.CommonUtil.offsetTree(partPolygons, 0.5 * config.SPACING);
+            RemoveOversizedParts(partPolygons);
+            pendingBlocks = ToBlockSizes(partPolygons);
+            renderSettings = fileInfo;
         }
 
         internal List<NestingLibPort.Model.CuttingHeaderInfo> CuttingHeaders
         {
-            get { return bsbXk7I9nQ; }
+            get { return remnantHeaders; }
         }
 
         internal List<NestingLibPort.RectUtil.Model.PartMerge> PartMerges
         {
-            get { return zqaXQjl9VT; }
+            get { return chosenMerges; }
         }
 
         internal NestingLibPort.RectUtil.Model.PartMerge CurrentPartMerge
         {
-            get { return piPX74JjhK; }
+            get { return bestMerge; }
         }
 
         private void SawCutStrip(ref PointF position, ref decimal width, ref decimal height, ref List<NestingLibPort.RectUtil.Model.BolckSize> blocks, List<NestingLibPort.Model.SawTreeBlockResult> results, bool noMutation, int index, NestingLibPort.RectUtil.Model.BolckSize block)
@@ -91,9 +91,9 @@ namespace Nesting.Merging
                     // The mutation path runs only when this is not a nested call; noMutation is
                     // true for inner cuts. A second roll picks either a random block of the strip
                     // height or the widest one.
-                    if (new Random().NextDouble() < QpZX0PWYqj.MUTATION_RATE * 0.01 && !noMutation)
+                    if (new Random().NextDouble() < nestConfig.MUTATION_RATE * 0.01 && !noMutation)
                     {
-                        if (new Random().NextDouble() < QpZX0PWYqj.MUTATION_RATE * 0.01)
+                        if (new Random().NextDouble() < nestConfig.MUTATION_RATE * 0.01)
                         {
                             var candidates = blocks.Where(f => f.Width <= maxWidth && f.Height == headCut.VerticalValue).ToList();
                             var count = candidates.Count();
@@ -137,8 +137,8 @@ namespace Nesting.Merging
                     var inner = blocks.Where(f => f.Width <= maxWidth && f.Height <= headCut.VerticalValue).ToList();
 
                     var innerHeight = block.Height;
-                    var innerCuts = JPuc8IIujA(position, inner, width, innerHeight, true, index, block);
-                    var used = wUVX3aam6D(innerCuts);
+                    var innerCuts = FillColumns(position, inner, width, innerHeight, true, index, block);
+                    var used = CollectBlocks(innerCuts);
 
                     blocks = blocks.Except(used).ToList();
 
@@ -152,9 +152,9 @@ namespace Nesting.Merging
                 // The next strip starts below this one, leaving a gap of one saw width; for
                 // example, with Y at 0, a strip height of 200 and a saw width of 4, the next strip
                 // starts at Y 204 and height drops by 204.
-                var next = new PointF(cut.Postition.X, (float)((decimal)cut.Postition.Y + cut.VerticalValue + NqiXA61W4g));
+                var next = new PointF(cut.Postition.X, (float)((decimal)cut.Postition.Y + cut.VerticalValue + sawKerf));
                 position = next;
-                height -= cut.VerticalValue + NqiXA61W4g;
+                height -= cut.VerticalValue + sawKerf;
                 results.Add(cut);
             }
         }

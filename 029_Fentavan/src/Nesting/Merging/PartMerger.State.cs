@@ -18,64 +18,64 @@ namespace Nesting.Merging
     internal partial class PartMerger
     {
         /// <summary>The board outline.</summary>
-        private NestPath rE0XeU2ZaG;
+        private NestPath boardPath;
 
         /// <summary>The parts given to the nester.</summary>
-        private List<NestPath> jZXXXcAJAc;
+        private List<NestPath> inputParts;
 
         /// <summary>The nesting settings.</summary>
-        private NestingLibPortConfig QpZX0PWYqj;
+        private NestingLibPortConfig nestConfig;
 
         /// <summary>Headers of the remnants made by the chosen run.</summary>
-        private List<CuttingHeaderInfo> bsbXk7I9nQ;
+        private List<CuttingHeaderInfo> remnantHeaders;
 
         /// <summary>Whether remnants are kept (a remnant size or area is set).</summary>
-        private bool ulaXtot4QY;
+        private bool keepRemnants;
 
-        private int oZmXWifugx;
+        private int loopCount;
 
         /// <summary>Saw kerf.</summary>
-        private decimal NqiXA61W4g;
+        private decimal sawKerf;
 
-        private Dictionary<string, List<NestPath>> vB1Xlghmrr;
+        private Dictionary<string, List<NestPath>> pathGroups;
 
         /// <summary>The board as a block (its width and height).</summary>
-        private BolckSize qVWX5qekS4;
+        private BolckSize boardBlock;
 
-        private BoardEntity XHZXychytb;
+        private BoardEntity nestBoard;
 
         /// <summary>The parts, cleaned and offset, as nesting polygons.</summary>
-        private List<NestPath> nxhXcP73AZ;
+        private List<NestPath> partPolygons;
 
         /// <summary>The parts still to lay, as blocks.</summary>
-        private List<BolckSize> TmxXiEiGav;
+        private List<BolckSize> pendingBlocks;
 
-        private RenderSettings s3KXFm4RZj;
+        private RenderSettings renderSettings;
 
         /// <summary>The boards of the chosen run.</summary>
-        private List<PartMerge> zqaXQjl9VT;
+        private List<PartMerge> chosenMerges;
 
         /// <summary>The board of a single-board run.</summary>
-        private PartMerge piPX74JjhK;
+        private PartMerge bestMerge;
 
         /// <summary>Remnant headers of every candidate run, in step with the candidates.</summary>
-        private List<List<CuttingHeaderInfo>> MRWXpPTgXp = new List<List<CuttingHeaderInfo>>();
+        private List<List<CuttingHeaderInfo>> remnantHeadersByRun = new List<List<CuttingHeaderInfo>>();
 
         /// <summary>Parts set aside because they do not fit the board.</summary>
-        private List<NestPath> FDLXS1tQvs = new List<NestPath>();
+        private List<NestPath> oversizedParts = new List<NestPath>();
 
         /// <summary>Number of the next remnant polygon.</summary>
-        private int oQXX9BZ5Qp;
+        private int nextRemnantPathId;
 
         /// <summary>Number of the next remnant part.</summary>
-        private int IiUXCdiIy5;
+        private int nextRemnantIndex;
 
         /// <summary>
         /// Fills an area of width by height from position with columns side by side (the first
         /// one headed by block when given, else by the widest block that fits). Each column takes
         /// the blocks not wider than it, one below the other, while they fit its height.
         /// </summary>
-        private List<SawTreeBlockResult> JPuc8IIujA(PointF position, List<BolckSize> blocks, decimal width, decimal height, bool noMutation, int index, BolckSize block)
+        private List<SawTreeBlockResult> FillColumns(PointF position, List<BolckSize> blocks, decimal width, decimal height, bool noMutation, int index, BolckSize block)
         {
             List<SawTreeBlockResult> columns = new List<SawTreeBlockResult>();
             List<BolckSize> remaining = blocks.ToList();
@@ -112,11 +112,11 @@ namespace Nesting.Merging
                         cutDirectStyle = CutDirectStyle.LeftRight,
                         bolckSize = piece
                     });
-                    y += piece.Height + this.NqiXA61W4g;
-                    restHeight -= piece.Height + this.NqiXA61W4g;
+                    y += piece.Height + this.sawKerf;
+                    restHeight -= piece.Height + this.sawKerf;
                     piece = remaining.Where(b => b.Width <= head.Width && b.Height <= restHeight).OrderByDescending(b => b.Width).ThenByDescending(b => b.Height).FirstOrDefault();
                 }
-                column.VerticalValue = column.sawTreeBlockResults.Sum(r => r.VerticalValue) + this.NqiXA61W4g * (column.sawTreeBlockResults.Count - 1);
+                column.VerticalValue = column.sawTreeBlockResults.Sum(r => r.VerticalValue) + this.sawKerf * (column.sawTreeBlockResults.Count - 1);
                 if (column.sawTreeBlockResults.Count == 1)
                 {
                     // A column of one piece is that piece.
@@ -124,25 +124,25 @@ namespace Nesting.Merging
                     column.cutDirectStyle = CutDirectStyle.TopButton;
                 }
                 columns.Add(column);
-                x += head.Width + this.NqiXA61W4g;
-                restWidth -= head.Width + this.NqiXA61W4g;
+                x += head.Width + this.sawKerf;
+                restWidth -= head.Width + this.sawKerf;
             }
             return columns;
         }
 
         /// <summary>The blocks laid in the given cut nodes and below them.</summary>
-        private static List<BolckSize> wUVX3aam6D(List<SawTreeBlockResult> results)
+        private static List<BolckSize> CollectBlocks(List<SawTreeBlockResult> results)
         {
             List<BolckSize> blocks = new List<BolckSize>();
             foreach (SawTreeBlockResult result in results)
             {
-                blocks.AddRange(CbCXMqscRJ(result));
+                blocks.AddRange(CollectTreeBlocks(result));
             }
             return blocks;
         }
 
         /// <summary>The blocks laid in a cut tree, in order.</summary>
-        internal static List<BolckSize> CbCXMqscRJ(SawTreeBlockResult tree)
+        internal static List<BolckSize> CollectTreeBlocks(SawTreeBlockResult tree)
         {
             List<BolckSize> blocks = new List<BolckSize>();
             if (tree == null)
@@ -157,42 +157,42 @@ namespace Nesting.Merging
             {
                 foreach (SawTreeBlockResult child in tree.sawTreeBlockResults)
                 {
-                    blocks.AddRange(CbCXMqscRJ(child));
+                    blocks.AddRange(CollectTreeBlocks(child));
                 }
             }
             return blocks;
         }
 
         /// <summary>Share of the board's area that a layout lays with parts.</summary>
-        private double R8lXdRck7R(PartMerge merge)
+        private double Utilization(PartMerge merge)
         {
             return merge.PakingArea > 0 ? merge.MergedArea / merge.PakingArea : 0;
         }
 
         /// <summary>Keeps only the remnant headers of blocks that the chosen boards lay.</summary>
-        internal void dKrcpJJoUn()
+        internal void KeepPlacedHeaders()
         {
-            if (this.bsbXk7I9nQ == null)
+            if (this.remnantHeaders == null)
             {
                 return;
             }
-            List<PartMerge> merges = this.zqaXQjl9VT ?? new List<PartMerge>();
-            if (this.piPX74JjhK != null)
+            List<PartMerge> merges = this.chosenMerges ?? new List<PartMerge>();
+            if (this.bestMerge != null)
             {
-                merges = merges.Concat(new[] { this.piPX74JjhK }).ToList();
+                merges = merges.Concat(new[] { this.bestMerge }).ToList();
             }
             HashSet<string> placed = new HashSet<string>(merges.Where(m => m.bolckSizes != null).SelectMany(m => m.bolckSizes).Where(b => b.path != null && b.path.upi != null).Select(b => b.path.upi));
-            this.bsbXk7I9nQ = this.bsbXk7I9nQ.Where(h => placed.Contains(h.UPI)).ToList();
+            this.remnantHeaders = this.remnantHeaders.Where(h => placed.Contains(h.UPI)).ToList();
         }
 
         /// <summary>Drops repeated headers (the same UPI twice).</summary>
-        internal void uVsckEo41j()
+        internal void RemoveDuplicateHeaders()
         {
-            if (this.bsbXk7I9nQ == null)
+            if (this.remnantHeaders == null)
             {
                 return;
             }
-            this.bsbXk7I9nQ = this.bsbXk7I9nQ.GroupBy(h => h.UPI).Select(g => g.First()).ToList();
+            this.remnantHeaders = this.remnantHeaders.GroupBy(h => h.UPI).Select(g => g.First()).ToList();
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Nesting.Merging
                 var randomNumber = new Random().NextDouble();
                 // The random pick only runs when the strip is taller than the minimum cut size and
                 // a draw falls below MUTATION_RATE percent.
-                if (cScrawlTreeSize > cMinCutSize && randomNumber < QpZX0PWYqj.MUTATION_RATE * 0.01)
+                if (cScrawlTreeSize > cMinCutSize && randomNumber < nestConfig.MUTATION_RATE * 0.01)
                 {
                     // process mutation;
                     var mutationSourceList = sourceList.Where(j => j.Width <= cScrawlTreeSize && j.Height <= cScrawlTreeSize && j.Width <= remainLength).OrderByDescending(j => j.Width);
@@ -106,7 +106,7 @@ namespace Nesting.Merging
                         var canIncludeList = sourceListByHSort.Except(needProcessList).Where(j => j.Width <= remainLength).ToList();
                         if (canIncludeList != null && canIncludeList.Count() > 0)
                         {
-                            var maxLastCut = JPuc8IIujA(drawPosition, canIncludeList, remainLength, cScrawlTreeSize, false, 0, null);
+                            var maxLastCut = FillColumns(drawPosition, canIncludeList, remainLength, cScrawlTreeSize, false, 0, null);
 
                             var delList = new List<BolckSize>();
                             maxLastCut.ForEach(j =>
@@ -122,11 +122,11 @@ namespace Nesting.Merging
                         else
                         {
                             // When no part fits the leftover, it becomes an offcut block, and only
-                            // if fobcDpdmc2 accepts its rectangle.
+                            // if IsUsableRemnant accepts its rectangle.
                             var lastRect = new RectangleF(drawPosition.X, drawPosition.Y, (float)remainLength, (float)cScrawlTreeSize);
-                            if (fobcDpdmc2(lastRect))
+                            if (IsUsableRemnant(lastRect))
                             {
-                                pScrawlTreeResult.sawTreeBlockResults.Add(VAfc2MZybO(lastRect, CutDirectStyle.TopButton, XHZXychytb));
+                                pScrawlTreeResult.sawTreeBlockResults.Add(CreateRemnantResult(lastRect, CutDirectStyle.TopButton, nestBoard));
                             }
                         }
                     }
@@ -200,9 +200,9 @@ namespace Nesting.Merging
                         Postition = new PointF(tmpDrawPosition.X + x, tmpDrawPosition.Y + y)
                     };
                     sawTreeBlockResults.Add(firstCutSawTreeResult);
-                    // Each cut moves right by its width plus NqiXA61W4g; the bladeSize argument
+                    // Each cut moves right by its width plus sawKerf; the bladeSize argument
                     // only sets the cut's VerticalValue.
-                    x = x + (float)h + (float)NqiXA61W4g;
+                    x = x + (float)h + (float)sawKerf;
                 }
                 sawTreeBlockResultList.Add(sawTreeBlockResults);
             }
@@ -234,9 +234,9 @@ namespace Nesting.Merging
                     firstCutSawTreeResult.HorizontalValue = bladeSize;
                     firstCutSawTreeResult.cutDirectStyle = CutDirectStyle.LeftRight;
                     sawTreeBlockResults.Add(firstCutSawTreeResult);
-                    // Cuts stack downward by their height plus NqiXA61W4g, each sized to the
+                    // Cuts stack downward by their height plus sawKerf, each sized to the
                     // column width passed in as bladeSize.
-                    y = y + (float)v + (float)NqiXA61W4g;
+                    y = y + (float)v + (float)sawKerf;
 
                 }
                 sawTreeBlockResultList.Add(sawTreeBlockResults);
@@ -305,14 +305,14 @@ namespace Nesting.Merging
                             verticalCutList = verticalCutList.Take(10).ToList();
                             var verticalCutResult = SelectBestColumns(verticalCutList, candidateList, childItem.HorizontalValue, framCutLineLength);
 
-                            var usedBlocks = wUVX3aam6D(verticalCutResult);
+                            var usedBlocks = CollectBlocks(verticalCutResult);
                             cSourceList1 = cSourceList1.Except(usedBlocks).ToList();
                             // Max throws when no block was used; the column width follows the
                             // widest part placed.
                             childResult.HorizontalValue = usedBlocks.Max(j => j.Width);
                             childResult.sawTreeBlockResults.AddRange(verticalCutResult);
                         }
-                        childDrawPosition = new PointF(childResult.Postition.X + (float)childResult.HorizontalValue + (float)NqiXA61W4g, childResult.Postition.Y);
+                        childDrawPosition = new PointF(childResult.Postition.X + (float)childResult.HorizontalValue + (float)sawKerf, childResult.Postition.Y);
                         children.Add(childResult);
                     }
                     else
@@ -326,9 +326,9 @@ namespace Nesting.Merging
                 // The unused width goes to an offcut block placed to the right of the last matched
                 // column.
                 var noCutRectangle = new RectangleF(childDrawPosition.X, childDrawPosition.Y, (float)cNowHSize, (float)framCutLineLength);
-                if (cNowHSize > 0 && fobcDpdmc2(noCutRectangle))
+                if (cNowHSize > 0 && IsUsableRemnant(noCutRectangle))
                 {
-                    children.Add(VAfc2MZybO(noCutRectangle, CutDirectStyle.TopButton, XHZXychytb));
+                    children.Add(CreateRemnantResult(noCutRectangle, CutDirectStyle.TopButton, nestBoard));
                 }
 
                 sawTreeBlockResults.Add(children);

@@ -26,13 +26,13 @@ namespace Nesting.Merging
 
             List<PartMerge> partMergeList = new List<PartMerge> { };
             // Iterates a single-element list, so only one candidate layout is ever built per call.
-            foreach (var item in new List<List<BolckSize>> { TmxXiEiGav })
+            foreach (var item in new List<List<BolckSize>> { pendingBlocks })
             {
                 try
                 {
                     var isMergePerson = CoinToss.Toss();
                     var partitionstate = CoinToss.Toss();
-                    PartMerge partMerge2 = TreeMergePart(qVWX5qekS4, item, isMergePerson, partitionstate, new DataCutting.Saw.SawOptimal.FitOptions(), firstOption, secondOption);
+                    PartMerge partMerge2 = TreeMergePart(boardBlock, item, isMergePerson, partitionstate, new DataCutting.Saw.SawOptimal.FitOptions(), firstOption, secondOption);
                     // Layouts that place no area at all are dropped, so an empty list below means
                     // no candidate placed any part.
                     if (partMerge2 != null && partMerge2.MergedArea > 0d)
@@ -74,14 +74,14 @@ namespace Nesting.Merging
 
                 var board_edges = new PointF[]{
                     new PointF(0,0),
-                    new PointF(0, (float)qVWX5qekS4.Height),
-                    new PointF((float)qVWX5qekS4.Width, (float)qVWX5qekS4.Height),
-                    new PointF((float)qVWX5qekS4.Width, 0)
+                    new PointF(0, (float)boardBlock.Height),
+                    new PointF((float)boardBlock.Width, (float)boardBlock.Height),
+                    new PointF((float)boardBlock.Width, 0)
                 };
                 new DataCutting.Saw.GuillotinePacker(new WholePart()
                 {
                     PWhole = board_edges
-                }, new RectangleF(0, 0, Convert.ToSingle(qVWX5qekS4.Width), Convert.ToSingle(qVWX5qekS4.Height)), treeSetting, NqiXA61W4g);
+                }, new RectangleF(0, 0, Convert.ToSingle(boardBlock.Width), Convert.ToSingle(boardBlock.Height)), treeSetting, sawKerf);
                 CutDirectStyle cutDirectStyle = CutDirectStyle.LeftRight;
                 // Copies the parts into a new list so the cutting passes work on their own list
                 // rather than the caller's; the BolckSize objects themselves are shared, not
@@ -94,11 +94,11 @@ namespace Nesting.Merging
                 SawTreeBlockResult grpUDResult = new SawTreeBlockResult();
                 // Both passes get the same list instance and the same board rectangle; they differ
                 // only in the fifth direction argument, horizontal first and vertical second.
-                grpResult = CalcSawTreeBlock(new RectangleF(0, 0, Convert.ToSingle(qVWX5qekS4.Width), Convert.ToSingle(qVWX5qekS4.Height)), bolckSizeList, NqiXA61W4g, cutDirectStyle, CutDirectStyle.LeftRight, firstOption, secondOption);
-                grpUDResult = CalcSawTreeBlock(new RectangleF(0, 0, Convert.ToSingle(qVWX5qekS4.Width), Convert.ToSingle(qVWX5qekS4.Height)), bolckSizeList, NqiXA61W4g, cutDirectStyle, CutDirectStyle.TopButton, firstOption, secondOption);
+                grpResult = CalcSawTreeBlock(new RectangleF(0, 0, Convert.ToSingle(boardBlock.Width), Convert.ToSingle(boardBlock.Height)), bolckSizeList, sawKerf, cutDirectStyle, CutDirectStyle.LeftRight, firstOption, secondOption);
+                grpUDResult = CalcSawTreeBlock(new RectangleF(0, 0, Convert.ToSingle(boardBlock.Width), Convert.ToSingle(boardBlock.Height)), bolckSizeList, sawKerf, cutDirectStyle, CutDirectStyle.TopButton, firstOption, secondOption);
 
-                List<BolckSize> grdList = CbCXMqscRJ(grpResult);
-                List<BolckSize> grdUDList = CbCXMqscRJ(grpUDResult);
+                List<BolckSize> grdList = CollectTreeBlocks(grpResult);
+                List<BolckSize> grdUDList = CollectTreeBlocks(grpUDResult);
                 // Placed area counts only real parts; blocks flagged isRenamant are leftovers and
                 // are kept out of the score.
                 var grdmergeValue = (double)grdList.Where(x => !x.isRenamant).Sum(x => x.Width * x.Height);
@@ -138,7 +138,7 @@ namespace Nesting.Merging
                 else { sawTreeBlockResult = grpUDResult; }
 
                 if (sawTreeBlockResult == null) return null;
-                List<BolckSize> partList = CbCXMqscRJ(sawTreeBlockResult);
+                List<BolckSize> partList = CollectTreeBlocks(sawTreeBlockResult);
                 // A layout cannot hold more real parts than were requested; a higher count means a
                 // part was emitted twice, and the method throws instead of returning an inflated
                 // area.
@@ -148,20 +148,20 @@ namespace Nesting.Merging
 
                 // Strip rework runs only when a positive minimum strip width is set; zero or
                 // negative leaves the chosen layout untouched.
-                if (QpZX0PWYqj.SmallStripValue > 0)
+                if (nestConfig.SmallStripValue > 0)
                 {
                     // Reworks the chosen tree in place, so sawTreeBlockResult stored below carries
                     // the moved positions, while partList may lose blocks that were dropped from
                     // the tree.
                     partList = AdjustSmallStrips(sawTreeBlockResult, partList);
                 }
-                result.CLength = Convert.ToDouble(XHZXychytb.Length.ToString());
-                result.CWidth = Convert.ToDouble(XHZXychytb.Width.ToString());
-                result.Thick = Convert.ToDouble(XHZXychytb.Thick.ToString());
-                result.boardInfo = XHZXychytb;
+                result.CLength = Convert.ToDouble(nestBoard.Length.ToString());
+                result.CWidth = Convert.ToDouble(nestBoard.Width.ToString());
+                result.Thick = Convert.ToDouble(nestBoard.Thick.ToString());
+                result.boardInfo = nestBoard;
                 // Packing area is the board's original length times width, not the trimmed CLength
                 // and CWidth, so it stays the same for every layout of one board.
-                result.PakingArea = XHZXychytb.OrginLength * XHZXychytb.OrginWidth;
+                result.PakingArea = nestBoard.OrginLength * nestBoard.OrginWidth;
                 // Saw count and length come from the tree after strip rework, while the areas come
                 // from the possibly shortened part list.
                 result.SawCount = SawBolckResultUtil.SawCount(sawTreeBlockResult);
@@ -194,12 +194,12 @@ namespace Nesting.Merging
                 if (resultTmp.cutDirectStyle == CutDirectStyle.TopButton)
                 {
                     // 计算小条带数据
-                    if (resultTmp.sawTreeBlockResults.First().VerticalValue < QpZX0PWYqj.SmallStripValue)
+                    if (resultTmp.sawTreeBlockResults.First().VerticalValue < nestConfig.SmallStripValue)
                     {
                         // Rework by moving needs some direct child leaf that is a real part wider
                         // than the minimum strip; otherwise the narrow first strip is handled by
                         // trimming instead.
-                        if (resultTmp.sawTreeBlockResults.Exists(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.VerticalValue > QpZX0PWYqj.SmallStripValue))
+                        if (resultTmp.sawTreeBlockResults.Exists(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.VerticalValue > nestConfig.SmallStripValue))
                         {
                             PointF first_point = resultTmp.sawTreeBlockResults.First().Postition;
                             SawTreeBlockResult changeLocalRes = new SawTreeBlockResult();
@@ -209,7 +209,7 @@ namespace Nesting.Merging
                             // Prefers a trailing leftover that is already wider than the minimum
                             // strip as the block to move to the front; failing that, the first
                             // direct leaf that is a real part wider than the minimum strip is moved.
-                            if (last_r.bolckSize != null && last_r.bolckSize.isRenamant && last_r.VerticalValue > QpZX0PWYqj.SmallStripValue)
+                            if (last_r.bolckSize != null && last_r.bolckSize.isRenamant && last_r.VerticalValue > nestConfig.SmallStripValue)
                             {
                                 index = resultTmp.sawTreeBlockResults.Count() - 1;
                                 changeLocalRes = last_r;
@@ -217,7 +217,7 @@ namespace Nesting.Merging
                             }
                             else
                             {
-                                index = resultTmp.sawTreeBlockResults.FindIndex(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.VerticalValue > QpZX0PWYqj.SmallStripValue);
+                                index = resultTmp.sawTreeBlockResults.FindIndex(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.VerticalValue > nestConfig.SmallStripValue);
                                 changeLocalRes = resultTmp.sawTreeBlockResults[index];
                                 H = changeLocalRes.VerticalValue;
                             }
@@ -258,7 +258,7 @@ namespace Nesting.Merging
                             // Only a gap that is positive and narrower than the minimum strip is
                             // absorbed; a gap of zero or one already at least the minimum is left
                             // alone.
-                            if (alertCutV < QpZX0PWYqj.SmallStripValue && alertCutV > 0)
+                            if (alertCutV < nestConfig.SmallStripValue && alertCutV > 0)
                             {
                                 int c = resultTmp.sawTreeBlockResults.Count() - 1;
                                 // Removes children from the front one by one, adding each one's
@@ -268,12 +268,12 @@ namespace Nesting.Merging
                                 {
                                     var tempv = resultTmp.sawTreeBlockResults[0];
                                     resultTmp.sawTreeBlockResults.Remove(tempv);
-                                    List<BolckSize> tempBlocks = CbCXMqscRJ(tempv);
+                                    List<BolckSize> tempBlocks = CollectTreeBlocks(tempv);
                                     // Parts inside removed children are dropped from the result
                                     // list, so the reported merged area shrinks with them.
                                     bolckSizes = bolckSizes.Except(tempBlocks).ToList();
                                     alertCutV = alertCutV + tempv.VerticalValue;
-                                    if (alertCutV >= QpZX0PWYqj.SmallStripValue)
+                                    if (alertCutV >= nestConfig.SmallStripValue)
                                     {
                                         break;
                                     }
@@ -292,9 +292,9 @@ namespace Nesting.Merging
                 {
                     // Same rework along the X axis for groups not cut top-to-bottom, using widths
                     // instead of heights.
-                    if (resultTmp.sawTreeBlockResults.First().HorizontalValue < QpZX0PWYqj.SmallStripValue)
+                    if (resultTmp.sawTreeBlockResults.First().HorizontalValue < nestConfig.SmallStripValue)
                     {
-                        if (resultTmp.sawTreeBlockResults.Exists(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.HorizontalValue > QpZX0PWYqj.SmallStripValue))
+                        if (resultTmp.sawTreeBlockResults.Exists(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.HorizontalValue > nestConfig.SmallStripValue))
                         {
                             var first_r = resultTmp.sawTreeBlockResults.First();
                             var last_r = resultTmp.sawTreeBlockResults.Last();
@@ -303,7 +303,7 @@ namespace Nesting.Merging
                             PointF first_point = first_r.Postition;
                             var index = 0;
                             decimal W = 0;
-                            if (last_r.bolckSize != null && last_r.bolckSize.isRenamant && last_r.HorizontalValue > QpZX0PWYqj.SmallStripValue)
+                            if (last_r.bolckSize != null && last_r.bolckSize.isRenamant && last_r.HorizontalValue > nestConfig.SmallStripValue)
                             {
                                 index = resultTmp.sawTreeBlockResults.Count() - 1;
                                 changeLocalRes = last_r;
@@ -311,7 +311,7 @@ namespace Nesting.Merging
                             }
                             else
                             {
-                                index = resultTmp.sawTreeBlockResults.FindIndex(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.HorizontalValue > QpZX0PWYqj.SmallStripValue);
+                                index = resultTmp.sawTreeBlockResults.FindIndex(item => item.sawTreeBlockResults == null && item.bolckSize != null && !item.bolckSize.isRenamant && item.HorizontalValue > nestConfig.SmallStripValue);
                                 changeLocalRes = resultTmp.sawTreeBlockResults[index];
                                 W = changeLocalRes.HorizontalValue;
                             }
@@ -342,17 +342,17 @@ namespace Nesting.Merging
                             var last_v = (decimal)last_r.Postition.X + last_r.HorizontalValue;
                             var cutV = all_1_pos_v - last_v;
                             var alertCutV = all_1_pos_v - last_v;
-                            if (alertCutV < QpZX0PWYqj.SmallStripValue && alertCutV > 0)
+                            if (alertCutV < nestConfig.SmallStripValue && alertCutV > 0)
                             {
                                 int c = resultTmp.sawTreeBlockResults.Count() - 1;
                                 for (int i = 0; i < c; i++)
                                 {
                                     var tempv = resultTmp.sawTreeBlockResults[0];
                                     resultTmp.sawTreeBlockResults.Remove(tempv);
-                                    List<BolckSize> tempBlocks = CbCXMqscRJ(tempv);
+                                    List<BolckSize> tempBlocks = CollectTreeBlocks(tempv);
                                     bolckSizes = bolckSizes.Except(tempBlocks).ToList();
                                     alertCutV = alertCutV + tempv.HorizontalValue;
-                                    if (alertCutV >= QpZX0PWYqj.SmallStripValue)
+                                    if (alertCutV >= nestConfig.SmallStripValue)
                                     {
                                         break;
                                     }
@@ -385,7 +385,7 @@ namespace Nesting.Merging
                 for (int i = resultTmp.sawTreeBlockResults.Count() - 1; i >= 0; i--)
                 {
                     var item = resultTmp.sawTreeBlockResults[i];
-                    List<BolckSize> tempBlocks = CbCXMqscRJ(item);
+                    List<BolckSize> tempBlocks = CollectTreeBlocks(item);
                     if (tempBlocks.Exists(x => x.isRenamant))
                     {
                         bolckSizes = AdjustSmallStrips(item, bolckSizes);

@@ -47,7 +47,7 @@ namespace Nesting.Merging
         {
             // Both board and part are cleaned before measuring, and NormalizeAndMeasure moves the
             // cleaned board to the origin.
-            NestPath board = NestPath.cleanNestPath(this.rE0XeU2ZaG);
+            NestPath board = NestPath.cleanNestPath(this.boardPath);
             double boardArea = Math.Abs(GeometryUtil.polygonArea(board));
             decimal[] boardSize = PartMerger.NormalizeAndMeasure(board);
             decimal boardWidth = boardSize[0];
@@ -65,14 +65,14 @@ namespace Nesting.Merging
                 // exceeds the board's longest side. Either way no orientation can fit it.
                 if (boardArea < partArea || boardSize.Max<decimal>() < partSize.Min<decimal>())
                 {
-                    // Rejected parts are kept in FDLXS1tQvs rather than dropped, so they can still
+                    // Rejected parts are kept in oversizedParts rather than dropped, so they can still
                     // be reported.
-                    this.FDLXS1tQvs.Add(parts[i]);
+                    this.oversizedParts.Add(parts[i]);
                     parts.Remove(parts[i]);
                 }
                 else if (part.getRotation() != 4.0 && (boardWidth < partWidth || boardHeight < partHeight))
                 {
-                    this.FDLXS1tQvs.Add(parts[i]);
+                    this.oversizedParts.Add(parts[i]);
                     parts.Remove(parts[i]);
                 }
             }
@@ -129,12 +129,12 @@ namespace Nesting.Merging
         internal PartMerge MergeSingle(int iterations)
         {
             PartMerge result = new PartMerge();
-            if (this.nxhXcP73AZ != null && this.nxhXcP73AZ.Count<NestPath>() > 0)
+            if (this.partPolygons != null && this.partPolygons.Count<NestPath>() > 0)
             {
                 // Header history is cleared before the search, so indexes into it match only this
                 // call's runs.
-                this.MRWXpPTgXp = new List<List<CuttingHeaderInfo>>();
-                result = this.FindBestMerge(this.nxhXcP73AZ, iterations);
+                this.remnantHeadersByRun = new List<List<CuttingHeaderInfo>>();
+                result = this.FindBestMerge(this.partPolygons, iterations);
             }
             return result;
         }
@@ -145,10 +145,10 @@ namespace Nesting.Merging
             List<PartMerge> result = new List<PartMerge>();
             // Cleared even when there are no parts, so stale headers from an earlier call are not
             // reused.
-            this.MRWXpPTgXp = new List<List<CuttingHeaderInfo>>();
-            if (this.nxhXcP73AZ != null && this.nxhXcP73AZ.Count<NestPath>() > 0)
+            this.remnantHeadersByRun = new List<List<CuttingHeaderInfo>>();
+            if (this.partPolygons != null && this.partPolygons.Count<NestPath>() > 0)
             {
-                result = this.FindBestMergeSequence(this.nxhXcP73AZ, iterations, board, targetCount, stopEarly);
+                result = this.FindBestMergeSequence(this.partPolygons, iterations, board, targetCount, stopEarly);
             }
             return result;
         }
@@ -160,27 +160,27 @@ namespace Nesting.Merging
             try
             {
                 List<List<PartMerge>> candidates = new List<List<PartMerge>>();
-                // Snapshot of the blocks to place. Each run consumes TmxXiEiGav, so it is refilled
+                // Snapshot of the blocks to place. Each run consumes pendingBlocks, so it is refilled
                 // from this copy after every run and each run starts from the same set.
                 List<BolckSize> backup = new List<BolckSize>();
-                foreach (BolckSize item in this.TmxXiEiGav)
+                foreach (BolckSize item in this.pendingBlocks)
                 {
                     backup.Add(item);
                 }
                 for (int i = 0; i < iterations; i++)
                 {
                     DateTime now = DateTime.Now;
-                    this.bsbXk7I9nQ = new List<CuttingHeaderInfo>();
+                    this.remnantHeaders = new List<CuttingHeaderInfo>();
                     List<PartMerge> sequence = this.RunMergeSequence(i, iterations, board);
                     candidates.Add(sequence);
-                    this.TmxXiEiGav.Clear();
+                    this.pendingBlocks.Clear();
                     foreach (BolckSize item in backup)
                     {
-                        this.TmxXiEiGav.Add(item);
+                        this.pendingBlocks.Add(item);
                     }
-                    // MRWXpPTgXp is filled in step with candidates, so the index of a chosen
+                    // remnantHeadersByRun is filled in step with candidates, so the index of a chosen
                     // sequence in candidates also finds its cutting headers.
-                    this.MRWXpPTgXp.Add(this.bsbXk7I9nQ);
+                    this.remnantHeadersByRun.Add(this.remnantHeaders);
                     // With stopEarly set, the search stops as soon as one run needs fewer merges
                     // than targetCount.
                     if (stopEarly && targetCount > sequence.Count<PartMerge>())
@@ -210,11 +210,11 @@ namespace Nesting.Merging
                 if (ordered != null)
                 {
                     // The best sequence and its matching headers become the current state, so
-                    // later steps read zqaXQjl9VT and bsbXk7I9nQ.
-                    this.zqaXQjl9VT = ordered.First<List<PartMerge>>();
-                    int index = candidates.IndexOf(this.zqaXQjl9VT);
-                    this.bsbXk7I9nQ = this.MRWXpPTgXp[index];
-                    best = this.zqaXQjl9VT;
+                    // later steps read chosenMerges and remnantHeaders.
+                    this.chosenMerges = ordered.First<List<PartMerge>>();
+                    int index = candidates.IndexOf(this.chosenMerges);
+                    this.remnantHeaders = this.remnantHeadersByRun[index];
+                    best = this.chosenMerges;
                 }
                 result = best;
             }
@@ -249,14 +249,14 @@ namespace Nesting.Merging
                     List<List<BolckSize>> groups = new List<List<BolckSize>>();
                     try
                     {
-                        groups.Add(this.TmxXiEiGav);
+                        groups.Add(this.pendingBlocks);
                         try
                         {
                             foreach (List<BolckSize> group in groups)
                             {
                                 bool firstFlag = CoinToss.Toss();
                                 bool secondFlag = CoinToss.Toss();
-                                PartMerge merge = this.TreeMergePart(this.qVWX5qekS4, group, firstFlag, secondFlag, new DataCutting.Saw.SawOptimal.FitOptions(), iterations, index);
+                                PartMerge merge = this.TreeMergePart(this.boardBlock, group, firstFlag, secondFlag, new DataCutting.Saw.SawOptimal.FitOptions(), iterations, index);
                                 // Only merges that place some area count as candidates.
                                 if (merge != null && merge.MergedArea > 0.0)
                                 {
@@ -265,15 +265,15 @@ namespace Nesting.Merging
                             }
                             if (candidates.Count<PartMerge>() > 0)
                             {
-                                // Prefers the highest R8lXdRck7R score. Ties go to the merge with
+                                // Prefers the highest Utilization score. Ties go to the merge with
                                 // the fewest blocks.
-                                partMerge = candidates.OrderByDescending(new Func<PartMerge, double>(R8lXdRck7R))
+                                partMerge = candidates.OrderByDescending(new Func<PartMerge, double>(Utilization))
                                                       .ThenBy(merge => merge.bolckSizes == null ? 0 : merge.bolckSizes.Count)
                                                       .First<PartMerge>();
                                 list.Add(partMerge);
                                 // Except removes the placed blocks by equality, so any block
                                 // placed twice is still removed only from what remains.
-                                this.TmxXiEiGav = this.TmxXiEiGav.ToList<BolckSize>().Except(partMerge.bolckSizes).ToList<BolckSize>();
+                                this.pendingBlocks = this.pendingBlocks.ToList<BolckSize>().Except(partMerge.bolckSizes).ToList<BolckSize>();
                             }
                         }
                         catch (Exception innerEx)
@@ -286,7 +286,7 @@ namespace Nesting.Merging
                         throw ex2;
                     }
                 }
-                while (this.TmxXiEiGav.Count<BolckSize>() > 0 && partMerge.bolckSizes != null && partMerge.bolckSizes.Count<BolckSize>() > 0);
+                while (this.pendingBlocks.Count<BolckSize>() > 0 && partMerge.bolckSizes != null && partMerge.bolckSizes.Count<BolckSize>() > 0);
             }
             catch (Exception ex)
             {
@@ -314,7 +314,7 @@ namespace Nesting.Merging
         private double CountDistinctSizes(SawTreeBlockResult tree, List<BolckSize> blocks)
         {
             // Blocks with equal width and height count once.
-            return CbCXMqscRJ(tree).GroupBy(block => new { block.Width, block.Height }).Count();
+            return CollectTreeBlocks(tree).GroupBy(block => new { block.Width, block.Height }).Count();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -323,26 +323,26 @@ namespace Nesting.Merging
             try
             {
                 List<PartMerge> list = new List<PartMerge>();
-                this.piPX74JjhK = new PartMerge();
+                this.bestMerge = new PartMerge();
                 List<BolckSize> backup = new List<BolckSize>();
-                foreach (BolckSize item in this.TmxXiEiGav)
+                foreach (BolckSize item in this.pendingBlocks)
                 {
                     backup.Add(item);
                 }
                 // Same restore pattern as FindBestMergeSequence: each run starts from the saved
-                // blocks, and MRWXpPTgXp stays aligned with list by index.
+                // blocks, and remnantHeadersByRun stays aligned with list by index.
                 for (int i = 0; i < iterations; i++)
                 {
                     try
                     {
-                        this.bsbXk7I9nQ = new List<CuttingHeaderInfo>();
+                        this.remnantHeaders = new List<CuttingHeaderInfo>();
                         PartMerge merge = this.RunMerge(iterations, i);
                         list.Add(merge);
-                        this.MRWXpPTgXp.Add(this.bsbXk7I9nQ);
-                        this.TmxXiEiGav.Clear();
+                        this.remnantHeadersByRun.Add(this.remnantHeaders);
+                        this.pendingBlocks.Clear();
                         foreach (BolckSize item in backup)
                         {
-                            this.TmxXiEiGav.Add(item);
+                            this.pendingBlocks.Add(item);
                         }
                     }
                     catch (Exception loopEx)
@@ -366,9 +366,9 @@ namespace Nesting.Merging
                         {
                             if (ordered.Count<PartMerge>() > 0)
                             {
-                                this.piPX74JjhK = ordered.First<PartMerge>();
-                                int index = list.IndexOf(this.piPX74JjhK);
-                                this.bsbXk7I9nQ = this.MRWXpPTgXp[index];
+                                this.bestMerge = ordered.First<PartMerge>();
+                                int index = list.IndexOf(this.bestMerge);
+                                this.remnantHeaders = this.remnantHeadersByRun[index];
                             }
                         }
                     }
@@ -378,7 +378,7 @@ namespace Nesting.Merging
                     throw ex;
                 }
                 // Returns an empty PartMerge when iterations is zero or less.
-                return this.piPX74JjhK;
+                return this.bestMerge;
             }
             catch (Exception outerEx)
             {
