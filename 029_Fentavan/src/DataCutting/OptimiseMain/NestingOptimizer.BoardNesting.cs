@@ -39,11 +39,11 @@ namespace DataCutting.OptimiseMain
                 // an earlier attempt are restored.
                 this.boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(this.boards);
                 Dictionary<PartMerge, ResultNestingEntity> dictionary = new Dictionary<PartMerge, ResultNestingEntity>();
-                while (blocks.Count<BolckSize>() > 0 && this.NodtMVkJAx(blocks, material))
+                while (blocks.Count<BolckSize>() > 0 && this.TrySelectAllMaterialBoard(blocks, material))
                 {
                     ResultNestingEntity resultNestingEntity = new ResultNestingEntity();
                     string text = string.Empty;
-                    IEnumerable<BolckSize> bolckPath = this.DNVtNBHdbm(blocks, this.currentBoard, ref text);
+                    IEnumerable<BolckSize> bolckPath = this.SelectPartsForBoard(blocks, this.currentBoard, ref text);
                     List<NestPath> paths = bolckPath.Select((BolckSize subItem) => new NestPath(subItem)).ToList<NestPath>();
                     this.binPath = CreateBoardPath(this.currentBoard);
                     List<BoardNester> nesters = new List<BoardNester>();
@@ -92,7 +92,7 @@ namespace DataCutting.OptimiseMain
                     this.currentBoard.BoardNumber--;
                     dictionary.Add(partMerge, resultNestingEntity);
                 }
-                while (blocks.Count<BolckSize>() > 0 && this.grktIBWKUw(material, blocks))
+                while (blocks.Count<BolckSize>() > 0 && this.TrySelectAdapt2PerBoard(material, blocks))
                 {
                     // Stock count taken before nesting. It caps how many board layouts below can
                     // be accepted.
@@ -159,7 +159,7 @@ namespace DataCutting.OptimiseMain
                     // Clears the board field before the lookup, so a failed lookup leaves null
                     // rather than the previous board.
                     this.currentBoard = null;
-                    this.currentBoard = this.TA1t6JZltH(material, blocks);
+                    this.currentBoard = this.SelectFallbackBoard(material, blocks);
                     if (this.currentBoard != null)
                     {
                         List<NestPath> restPaths = blocks.Select((BolckSize c5) => new NestPath(c5)).ToList<NestPath>();

@@ -14,7 +14,7 @@ namespace DataCutting.OptimiseMain
     internal partial class NestingOptimizer
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool grktIBWKUw(string texture, List<NestingLibPort.RectUtil.Model.BolckSize> sizes)
+        private bool TrySelectAdapt2PerBoard(string texture, List<NestingLibPort.RectUtil.Model.BolckSize> sizes)
         {
             string textureCut = texture;
             System.Collections.Generic.List<BolckSize> selectedSizes = sizes;
@@ -30,7 +30,7 @@ namespace DataCutting.OptimiseMain
             bool retVal = false;
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
-                currentBoard = zcytGXFnCe(textureCut,selectedSizes);
+                currentBoard = SelectAdapt2PerBoard(textureCut,selectedSizes);
                 if(currentBoard!=null)
                 {
                     retVal = true;
@@ -40,7 +40,7 @@ namespace DataCutting.OptimiseMain
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private BoardEntity zcytGXFnCe(string texture, System.Collections.Generic.List<BolckSize> sizes)
+        private BoardEntity SelectAdapt2PerBoard(string texture, System.Collections.Generic.List<BolckSize> sizes)
         {
 
             string textureCut = texture;
@@ -52,7 +52,7 @@ namespace DataCutting.OptimiseMain
                 .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Length >= textureMinHeight).ToList();
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
-                boardSelected = xOKtqubwax(selectedSizes, boardsAvailable);
+                boardSelected = SmallestBoard(selectedSizes, boardsAvailable);
             }
             // The Quantity of every part goes down by one, even when no board was found and the
             // empty new BoardEntity is returned.
@@ -63,7 +63,7 @@ namespace DataCutting.OptimiseMain
             return boardSelected;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private BoardEntity TA1t6JZltH(string texture, System.Collections.Generic.List<BolckSize> sizes)
+        private BoardEntity SelectFallbackBoard(string texture, System.Collections.Generic.List<BolckSize> sizes)
         {
 
             string textureCut = texture;
@@ -77,7 +77,7 @@ namespace DataCutting.OptimiseMain
                 .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Length >= textureMinHeight).ToList();
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
-                boardSelected = xOKtqubwax(selectedSizes, boardsAvailable);
+                boardSelected = SmallestBoard(selectedSizes, boardsAvailable);
                 selectedSizes.ForEach(item =>
                 {
                     item.Quantity = item.Quantity - 1;
@@ -89,7 +89,7 @@ namespace DataCutting.OptimiseMain
                     .Where(B_2 => B_2.Width >= textureMinWidth && B_2.Length >= textureMinHeight).ToList();
                 if (boardsAvailable1 != null && boardsAvailable1.Count() > 0)
                 {
-                    boardSelected = xOKtqubwax(selectedSizes, boardsAvailable1);
+                    boardSelected = SmallestBoard(selectedSizes, boardsAvailable1);
                     selectedSizes.ForEach(item =>
                     {
                         item.Quantity = item.Quantity - 1;
@@ -100,21 +100,21 @@ namespace DataCutting.OptimiseMain
             return boardSelected;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private List<BolckSize> DNVtNBHdbm(List<BolckSize> totalSizes, BoardEntity boardToCut, ref string billNameToPrint)
+        private List<BolckSize> SelectPartsForBoard(List<BolckSize> totalSizes, BoardEntity boardToCut, ref string billNameToPrint)
         {
 
             System.Collections.Generic.List<BolckSize> retVal = new System.Collections.Generic.List<BolckSize>();
             string textureCut = boardToCut.MatName;
             billNameToPrint = boardToCut.OrderTrialName;
-            retVal = DCCtafFSel(totalSizes, (decimal)sizeAllowance, boardToCut);
+            retVal = PickRandomPartsForBoard(totalSizes, (decimal)sizeAllowance, boardToCut);
             return retVal;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static List<NestingLibPort.RectUtil.Model.BolckSize> DCCtafFSel(
+        internal static List<NestingLibPort.RectUtil.Model.BolckSize> PickRandomPartsForBoard(
           System.Collections.Generic.List<BolckSize> totalSizes, decimal maxTrimming, BoardEntity boardToCut)
         {
-            List<NestingLibPort.RectUtil.Model.BolckSize> copyTotalSizes = iC9t3vbfTX(totalSizes);
+            List<NestingLibPort.RectUtil.Model.BolckSize> copyTotalSizes = CopySizeList(totalSizes);
             // Parts are kept only when their rounded Width fits the board Length and their rounded
             // Height fits the board Width; for example a 600.4 by 300 part fits a 600 by 300
             // board, because 600.4 rounds to 600.
@@ -167,7 +167,7 @@ namespace DataCutting.OptimiseMain
             return SelItem;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static List<Segment> iIRtB7RkML(List<Segment> segments)
+        private static List<Segment> SetSegmentOrientations(List<Segment> segments)
         {
             // Horizontal segments are set to AcrossPlate and all others to AlongPlate; the list is
             // changed in place and then returned.
@@ -176,7 +176,7 @@ namespace DataCutting.OptimiseMain
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static List<NestingLibPort.RectUtil.Model.BolckSize> iC9t3vbfTX(List<NestingLibPort.RectUtil.Model.BolckSize> sizes)
+        private static List<NestingLibPort.RectUtil.Model.BolckSize> CopySizeList(List<NestingLibPort.RectUtil.Model.BolckSize> sizes)
         {
             // This copies only the list: the same BolckSize objects are shared, so Quantity
             // changes made on the copy also show up in the caller's list.
@@ -188,7 +188,7 @@ namespace DataCutting.OptimiseMain
             return SmallItems;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool NodtMVkJAx(List<NestingLibPort.RectUtil.Model.BolckSize> sizes, string textureName)
+        private bool TrySelectAllMaterialBoard(List<NestingLibPort.RectUtil.Model.BolckSize> sizes, string textureName)
         {
             var selectedSizes = sizes;
             var texture = textureName;
@@ -202,7 +202,7 @@ namespace DataCutting.OptimiseMain
             && B_2.Length >= textureMinHeight).ToList();
             if (boardsAvailable != null && boardsAvailable.Count() > 0)
             {
-                boardSelected = xOKtqubwax(selectedSizes, boardsAvailable);
+                boardSelected = SmallestBoard(selectedSizes, boardsAvailable);
                 currentBoard = boardSelected;
                 retVal = true;
             }
@@ -210,21 +210,21 @@ namespace DataCutting.OptimiseMain
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private BoardEntity xOKtqubwax(List<NestingLibPort.RectUtil.Model.BolckSize> sizes, List<BoardEntity> boards)
+        private BoardEntity SmallestBoard(List<NestingLibPort.RectUtil.Model.BolckSize> sizes, List<BoardEntity> boards)
         {
             // The smallest board by Area is chosen; the list must not be empty, or First throws.
             return boards.OrderBy(A => A.Area).First();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void bTFtwYXH8m()
+        private void CreateItemsListAndRenest()
         {
             CreateItemsList();
-            pxttdT1JCH();
+            RenestWhereFewerSheets();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void pxttdT1JCH()
+        private void RenestWhereFewerSheets()
         {
             // sheetIndex goes through every material group by ref, so sheet numbers keep counting
             // across materials.

@@ -22,7 +22,7 @@ namespace DataCutting.OptimiseMain
         {
             // Two-step display pass: each procedure group is nested with NestBlocksOnBoards, then
             // every group's results are drawn together as one SVG print batch.
-            List<ResultNestingEntity> RvBbtPPwHnj = new List<ResultNestingEntity>();
+            List<ResultNestingEntity> allResults = new List<ResultNestingEntity>();
             nestingResultsByMaterial = new Dictionary<string, List<ResultNestingEntity>>();
             placedParts = new List<CuttingHeaderInfo>();
             partGroups = new List<List<CuttingHeaderInfo>>();
@@ -37,9 +37,9 @@ namespace DataCutting.OptimiseMain
                 nestingResults = NestBlocksOnBoards(item.Key, item.ToList(), ref tempNestingCount);
                 nestingResultsByMaterial.Add(item.Key, nestingResults);
             }
-            RvBbtPPwHnj = new List<ResultNestingEntity>();
-            nestingResultsByMaterial.Values.ToList().ForEach(o => { RvBbtPPwHnj.AddRange(o); });
-            leftoverParts.AddRange(GetUnplacedHeaders(RvBbtPPwHnj, cuttingParts));
+            allResults = new List<ResultNestingEntity>();
+            nestingResultsByMaterial.Values.ToList().ForEach(o => { allResults.AddRange(o); });
+            leftoverParts.AddRange(GetUnplacedHeaders(allResults, cuttingParts));
         }
 
         //计算
@@ -58,9 +58,9 @@ namespace DataCutting.OptimiseMain
                 layoutObjects = NestUntilNoAvailableBoard(item.Key, item.ToList(), ref tempNestingCount);
                 layoutObjectsByMaterial.Add(item.Key, layoutObjects);
             }
-            List<ResultNestLyObjectEntity> BoobtbvDJD0 = new List<ResultNestLyObjectEntity>();
-            layoutObjectsByMaterial.Values.ToList().ForEach(o => { BoobtbvDJD0.AddRange(o); });
-            leftoverParts.AddRange(GetUnplacedHeadersFromLayout(BoobtbvDJD0, cuttingParts));
+            List<ResultNestLyObjectEntity> allLayouts = new List<ResultNestLyObjectEntity>();
+            layoutObjectsByMaterial.Values.ToList().ForEach(o => { allLayouts.AddRange(o); });
+            leftoverParts.AddRange(GetUnplacedHeadersFromLayout(allLayouts, cuttingParts));
         }
         #endregion 内部函数
 
@@ -92,15 +92,15 @@ namespace DataCutting.OptimiseMain
                 boardsCopy = ObjectCopyHelper.DeepCopy<List<BoardEntity>>(boards);
                 Dictionary<LayOutModeObject, ResultNestLyObjectEntity> keyValuePairs = new Dictionary<LayOutModeObject, ResultNestLyObjectEntity>();
                 // First phase: one best layout per iteration, one board used each time. The loop
-                // relies on RemoveAll shrinking bolckSizes or on NodtMVkJAx turning false.
+                // relies on RemoveAll shrinking bolckSizes or on TrySelectAllMaterialBoard turning false.
                 // Otherwise it would never end.
-                while (bolckSizes.Count() > 0 && NodtMVkJAx(bolckSizes, procedureCode))     //while没排完
+                while (bolckSizes.Count() > 0 && TrySelectAllMaterialBoard(bolckSizes, procedureCode))     //while没排完
                 {
                     ResultNestLyObjectEntity result = new ResultNestLyObjectEntity();
                     string BoardCode = string.Empty;
-                    // DNVtNBHdbm selects the parts for currentBoard and writes the chosen board code
+                    // SelectPartsForBoard selects the parts for currentBoard and writes the chosen board code
                     // through BoardCode.
-                    List<NestPath> tempbolckSizes = DNVtNBHdbm(bolckSizes, currentBoard, ref BoardCode).Select(x => new NestPath(x)).ToList();
+                    List<NestPath> tempbolckSizes = SelectPartsForBoard(bolckSizes, currentBoard, ref BoardCode).Select(x => new NestPath(x)).ToList();
                     binPath = CreateBoardPath(currentBoard); //取设计板材，创建搜索对象
                     SawPieceNesting sawPieceNesting;
                     sawPieceNesting = new SawPieceNesting(new RectangleF(0, 0, currentBoard.Length, currentBoard.Width), tempbolckSizes, sawConfig.sawRadius, nestConfig, currentBoard);
@@ -130,7 +130,7 @@ namespace DataCutting.OptimiseMain
                 }
                 // Second phase: the remaining parts get several alternative layouts, all limited
                 // by the boards left in stock.
-                while (bolckSizes.Count() > 0 && grktIBWKUw(procedureCode, bolckSizes))
+                while (bolckSizes.Count() > 0 && TrySelectAdapt2PerBoard(procedureCode, bolckSizes))
                 {
                     int tempboardNumberFinal = currentBoard.BoardNumber;
                     List<NestPath> tempbolckSizes = bolckSizes.Select(x => new NestPath(x)).ToList();
@@ -177,7 +177,7 @@ namespace DataCutting.OptimiseMain
                         #endregion
                     }
                 }
-                // Third phase: parts still left go to the board that TA1t6JZltH returns.
+                // Third phase: parts still left go to the board that SelectFallbackBoard returns.
                 // If it returns null, those parts stay unplaced without any error. Every layout of
                 // the solution is kept here, with no stock cap.
                 if (bolckSizes.Count() > 0)
@@ -185,7 +185,7 @@ namespace DataCutting.OptimiseMain
                     // The current board is cleared before the lookup, so a null result never
                     // reuses the exhausted board.
                     currentBoard = null;
-                    currentBoard = TA1t6JZltH(procedureCode, bolckSizes);
+                    currentBoard = SelectFallbackBoard(procedureCode, bolckSizes);
                     if (currentBoard != null)
                     {
                         List<NestPath> tempbolckSizes = bolckSizes.Select(x => new NestPath(x)).ToList();

@@ -334,7 +334,7 @@ namespace DataCutting.OptimiseMain
                             // The outline segments are rebuilt after the swap so the path matches
                             // the new width and height. Skipping this would leave the outline in
                             // the old orientation.
-                            block.path.setSegments(NestingOptimizer.iIRtB7RkML(block.path.getSegments()));
+                            block.path.setSegments(NestingOptimizer.SetSegmentOrientations(block.path.getSegments()));
                         }
                     }
                 }
@@ -438,7 +438,7 @@ namespace DataCutting.OptimiseMain
                             block.Height = width;
                             block.isExChangeWH = !block.isExChangeWH;
                             block.path.isChangWH = !block.path.isChangWH;
-                            block.path.setSegments(NestingOptimizer.iIRtB7RkML(block.path.getSegments()));
+                            block.path.setSegments(NestingOptimizer.SetSegmentOrientations(block.path.getSegments()));
                         }
                     }
                 }

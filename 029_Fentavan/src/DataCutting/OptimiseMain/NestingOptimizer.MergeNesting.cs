@@ -31,11 +31,11 @@ namespace DataCutting.OptimiseMain
 
                 // First phase: one board per pass. The loop ends when no blocks remain or the
                 // board check fails, and every pass lowers the stock of the current board by one.
-                while (bolckSizes.Count() > 0 && NodtMVkJAx(bolckSizes, material))
+                while (bolckSizes.Count() > 0 && TrySelectAllMaterialBoard(bolckSizes, material))
                 {
                     ResultNestingEntity rs = new ResultNestingEntity();
                     string mesg = string.Empty;
-                    List<NestPath> paths = DNVtNBHdbm(bolckSizes, currentBoard, ref mesg).Select(block => block.path).ToList();
+                    List<NestPath> paths = SelectPartsForBoard(bolckSizes, currentBoard, ref mesg).Select(block => block.path).ToList();
                     binPath = CreateBoardPath(currentBoard);
                     PartMerger nester = new PartMerger(binPath, paths, nestConfig, currentBoard, placementConfig);
                     nester.MergeSingle(sawConfig.LoopCount);
@@ -66,7 +66,7 @@ namespace DataCutting.OptimiseMain
 
                 // Second phase: a multi-board layout of everything still pending, capped at the
                 // number of boards left in stock.
-                while (bolckSizes.Count() > 0 && grktIBWKUw(material, bolckSizes))
+                while (bolckSizes.Count() > 0 && TrySelectAdapt2PerBoard(material, bolckSizes))
                 {
                     // The stock is read before nesting because the result may hold more boards
                     // than remain. Example: 5 layouts against 3 boards keeps only the first 3.
@@ -110,7 +110,7 @@ namespace DataCutting.OptimiseMain
                 if (bolckSizes.Count() > 0)
                 {
                     currentBoard = null;
-                    currentBoard = TA1t6JZltH(material, bolckSizes);
+                    currentBoard = SelectFallbackBoard(material, bolckSizes);
                     if (currentBoard != null)
                     {
                         List<NestPath> paths = bolckSizes.Select(block => block.path).ToList();
