@@ -65,13 +65,13 @@ namespace DataCutting.OptimiseMain
                     // FirstOrDefault gives null when no variant passes the filter. The next line
                     // then throws NullReferenceException.
                     nester = (from c2 in nesters
-                              where c2.CSPbctarroF()
-                              orderby c2.cHFbc0dTsYl() descending, c2.Ro7bcWlEkde(), c2.RlvbclS64xe(), c2.knBbc5d05MA() descending
+                              where c2.BestMergeLaysParts()
+                              orderby c2.BestMergeUtilization() descending, c2.BestMergeSawCount(), c2.BestMergeSawLength(), c2.BestMergeRemnantArea() descending
                               select c2).FirstOrDefault<BoardNester>();
                     PartMerge partMerge = nester.BestMerge();
                     headers.AddRange(nester.CuttingHeaders());
-                    nester.jF3VA8tRCf();
-                    nester.xiSV7HNNqM();
+                    nester.KeepPlacedHeaders();
+                    nester.RemoveDuplicateHeaders();
                     // Numbering happens before drawing and must finish before the SVG is made,
                     // since it advances currentSequence for this board.
                     this.AssignBarCodes(headers, partMerge, ref currentSequence);
@@ -114,8 +114,8 @@ namespace DataCutting.OptimiseMain
                         }
                     }
                     boardNester = (from c4 in boardNesters
-                                   where c4.xilbcFx5g7j()
-                                   orderby c4.lN5bcQxEhjI(), c4.sNZbcAhMUxw(), c4.vS8bcymie9b(), c4.Ed2bcpkiVYd() descending
+                                   where c4.HasMergedParts()
+                                   orderby c4.MergedBoardCount(), c4.MergedSawCount(), c4.MergedSawLength(), c4.MergedRemnantArea() descending
                                    select c4).FirstOrDefault<BoardNester>();
                     List<PartMerge> merges = boardNester.MergedParts();
                     // The nester may lay out more boards than remain in stock. Only the first
@@ -125,8 +125,8 @@ namespace DataCutting.OptimiseMain
                     {
                         merges = merges.Take(boardNumber).ToList<PartMerge>();
                     }
-                    boardNester.jF3VA8tRCf();
-                    boardNester.xiSV7HNNqM();
+                    boardNester.KeepPlacedHeaders();
+                    boardNester.RemoveDuplicateHeaders();
                     // Headers are added before numbering, so AssignBarCodes sees them in the list.
                     headers.AddRange(boardNester.CuttingHeaders());
                     foreach (PartMerge partMerge2 in merges)
@@ -179,14 +179,14 @@ namespace DataCutting.OptimiseMain
                             }
                         }
                         restNester = (from c6 in restNesters
-                                      where c6.xilbcFx5g7j()
-                                      orderby c6.lN5bcQxEhjI(), c6.sNZbcAhMUxw(), c6.vS8bcymie9b(), c6.Ed2bcpkiVYd() descending
+                                      where c6.HasMergedParts()
+                                      orderby c6.MergedBoardCount(), c6.MergedSawCount(), c6.MergedSawLength(), c6.MergedRemnantArea() descending
                                       select c6).FirstOrDefault<BoardNester>();
                         // No cap on count here, unlike the stock loop. Every layout the nester
                         // makes becomes a result.
                         List<PartMerge> restMerges = restNester.MergedParts();
-                        restNester.jF3VA8tRCf();
-                        restNester.xiSV7HNNqM();
+                        restNester.KeepPlacedHeaders();
+                        restNester.RemoveDuplicateHeaders();
                         headers.AddRange(restNester.CuttingHeaders());
                         foreach (PartMerge partMerge3 in restMerges)
                         {

@@ -12,67 +12,67 @@ namespace Nesting.Boards
     internal partial class BoardNester
     {
         /// <summary>Whether the single-board run laid any part.</summary>
-        internal bool CSPbctarroF()
+        internal bool BestMergeLaysParts()
         {
             return this.bestMerge != null && this.bestMerge.bolckSizes != null && this.bestMerge.bolckSizes.Any(b => !b.isRenamant);
         }
 
         /// <summary>Share of the board the single-board run lays with parts (higher is better).</summary>
-        internal double cHFbc0dTsYl()
+        internal double BestMergeUtilization()
         {
             return Utilization(this.bestMerge);
         }
 
         /// <summary>Saw cuts of the single-board run (fewer is better).</summary>
-        internal int Ro7bcWlEkde()
+        internal int BestMergeSawCount()
         {
             return this.bestMerge != null ? this.bestMerge.SawCount : 0;
         }
 
         /// <summary>Saw length of the single-board run (shorter is better).</summary>
-        internal double RlvbclS64xe()
+        internal double BestMergeSawLength()
         {
             return this.bestMerge != null ? this.bestMerge.SawLength : 0;
         }
 
         /// <summary>Remnant area of the single-board run (larger is better).</summary>
-        internal double knBbc5d05MA()
+        internal double BestMergeRemnantArea()
         {
             return this.bestMerge != null ? this.bestMerge.RenanmantArea : 0;
         }
 
         /// <summary>Whether the multi-board run laid any board.</summary>
-        internal bool xilbcFx5g7j()
+        internal bool HasMergedParts()
         {
             return this.mergedParts != null && this.mergedParts.Count > 0;
         }
 
         /// <summary>Boards of the multi-board run (fewer is better).</summary>
-        internal int lN5bcQxEhjI()
+        internal int MergedBoardCount()
         {
             return this.mergedParts != null ? this.mergedParts.Count : 0;
         }
 
         /// <summary>Saw cuts of the multi-board run (fewer is better).</summary>
-        internal int sNZbcAhMUxw()
+        internal int MergedSawCount()
         {
             return this.mergedParts != null ? this.mergedParts.Sum(m => m.SawCount) : 0;
         }
 
         /// <summary>Saw length of the multi-board run (shorter is better).</summary>
-        internal double vS8bcymie9b()
+        internal double MergedSawLength()
         {
             return this.mergedParts != null ? this.mergedParts.Sum(m => m.SawLength) : 0;
         }
 
         /// <summary>Remnant area of the multi-board run (larger is better).</summary>
-        internal double Ed2bcpkiVYd()
+        internal double MergedRemnantArea()
         {
             return this.mergedParts != null ? this.mergedParts.Sum(m => m.RenanmantArea) : 0;
         }
 
         /// <summary>Keeps only the remnant headers of blocks that the chosen run lays.</summary>
-        internal void jF3VA8tRCf()
+        internal void KeepPlacedHeaders()
         {
             if (this.cuttingHeaders == null)
             {
@@ -88,7 +88,7 @@ namespace Nesting.Boards
         }
 
         /// <summary>Drops repeated headers (the same UPI twice).</summary>
-        internal void xiSV7HNNqM()
+        internal void RemoveDuplicateHeaders()
         {
             if (this.cuttingHeaders == null)
             {
