@@ -4,24 +4,24 @@ namespace DataCutting.OptimiseMain
 {
     internal partial class NestingOptimizer
     {
-        private sealed partial class SxKOmY0dOZLoDW0fS1o
+        private sealed partial class ResultCountClosure
         {
             /// <summary>The number of results a complete nesting must hold.</summary>
-            public int Hn9btqpKaeU;
+            public int ResultCount;
         }
 
         /// <summary>
-        /// Tests a drawing against one board of the material closure (j8d2...), with the
+        /// Tests a drawing against one board of the material closure (MaterialClosure), with the
         /// optimiser's size allowance: every drawing must fit it (All).
         /// </summary>
-        private sealed class IxJkYx0puLdlgyrnCZo
+        private sealed class AllPartsFitClosure
         {
-            public NestingLibPort.Model.BoardEntity rH9btU801BA;
+            public NestingLibPort.Model.BoardEntity Board;
 
-            public NestingOptimizer.j8d2Ym0Nxogh5XSU4sR LurbtmMNH9c;
+            public NestingOptimizer.MaterialClosure Outer;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public IxJkYx0puLdlgyrnCZo()
+            public AllPartsFitClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
@@ -31,31 +31,31 @@ namespace DataCutting.OptimiseMain
             /// within the board Length, second within the Width), or turned when the drawing's
             /// title allows turning (resource string 1400).
             /// </summary>
-            internal bool Bi3btRGuu4w(Labels.DrawingInfo part)
+            internal bool PartFits(Labels.DrawingInfo part)
             {
-                return Fits(part, rH9btU801BA, LurbtmMNH9c.b0MbtKoP4kA.sizeAllowance);
+                return Fits(part, Board, Outer.Owner.sizeAllowance);
             }
         }
 
         /// <summary>
-        /// Tests a drawing against one board of the material closure (j8d2...): some drawing must
+        /// Tests a drawing against one board of the material closure (MaterialClosure): some drawing must
         /// fit it (Exists).
         /// </summary>
-        private sealed class fa7BZq0RryHmNtaH0Ab
+        private sealed class AnyPartFitsClosure
         {
-            public NestingLibPort.Model.BoardEntity IXTbtvj2acq;
+            public NestingLibPort.Model.BoardEntity Board;
 
-            public NestingOptimizer.j8d2Ym0Nxogh5XSU4sR ltqbtzGMcsw;
+            public NestingOptimizer.MaterialClosure Outer;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public fa7BZq0RryHmNtaH0Ab()
+            public AnyPartFitsClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool oUpbtL955KR(Labels.DrawingInfo part)
+            internal bool PartFits(Labels.DrawingInfo part)
             {
-                return Fits(part, IXTbtvj2acq, ltqbtzGMcsw.b0MbtKoP4kA.sizeAllowance);
+                return Fits(part, Board, Outer.Owner.sizeAllowance);
             }
         }
 

@@ -6,15 +6,15 @@ namespace DataCutting.OptimiseMain
 {
     internal partial class NestingOptimizer
     {
-        private sealed partial class SxKOmY0dOZLoDW0fS1o
+        private sealed partial class ResultCountClosure
         {
             /// <summary>
             /// True only when the result map holds exactly as many entries as the stored count.
             /// Dictionary keys are unique, so each merged part counts once.
             /// </summary>
-            internal bool eIObtMOjMP7(System.Collections.Generic.Dictionary<NestingLibPort.RectUtil.Model.PartMerge, NestingLibPort.Model.ResultNestingEntity> results)
+            internal bool HasResultCount(System.Collections.Generic.Dictionary<NestingLibPort.RectUtil.Model.PartMerge, NestingLibPort.Model.ResultNestingEntity> results)
             {
-                return results.Count<System.Collections.Generic.KeyValuePair<NestingLibPort.RectUtil.Model.PartMerge, NestingLibPort.Model.ResultNestingEntity>>() == this.Hn9btqpKaeU;
+                return results.Count<System.Collections.Generic.KeyValuePair<NestingLibPort.RectUtil.Model.PartMerge, NestingLibPort.Model.ResultNestingEntity>>() == this.ResultCount;
             }
 
             internal static bool gHspWssq8N3uZCYBnx2()
@@ -27,20 +27,20 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class inaaRC0CAjuyVFVPwyq
+        private sealed class SameBidClosure
         {
-            public NestingLibPort.RectUtil.Model.BolckSize tT9btd4iqBQ;
+            public NestingLibPort.RectUtil.Model.BolckSize Block;
 
-            public inaaRC0CAjuyVFVPwyq()
+            public SameBidClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool dApbtwFYBPA(NestingLibPort.RectUtil.Model.BolckSize block)
+            internal bool HasSameBid(NestingLibPort.RectUtil.Model.BolckSize block)
             {
                 // Blocks are matched by the path's bid, so all blocks sharing that bid count as
                 // the same.
-                return block.path.bid == this.tT9btd4iqBQ.path.bid;
+                return block.path.bid == this.Block.path.bid;
             }
 
             internal static bool U1w5O0saaawuiyfAKY2()
@@ -53,18 +53,18 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class SCtxHM0EHH298DnYKBl
+        private sealed class SameBidClosure2
         {
-            public NestingLibPort.RectUtil.Model.BolckSize oY9btOH3yTq;
+            public NestingLibPort.RectUtil.Model.BolckSize Block;
 
-            public SCtxHM0EHH298DnYKBl()
+            public SameBidClosure2()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool NBGbtrcNVD9(NestingLibPort.RectUtil.Model.BolckSize block)
+            internal bool HasSameBid(NestingLibPort.RectUtil.Model.BolckSize block)
             {
-                return block.path.bid == this.oY9btOH3yTq.path.bid;
+                return block.path.bid == this.Block.path.bid;
             }
 
             internal static bool K1e4IvsSUZOWSEUx97T()
@@ -77,18 +77,18 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class lL3W5r0BEFgDk66vlte
+        private sealed class SameBidClosure3
         {
-            public NestingLibPort.RectUtil.Model.BolckSize WO2bt1xEjBw;
+            public NestingLibPort.RectUtil.Model.BolckSize Block;
 
-            public lL3W5r0BEFgDk66vlte()
+            public SameBidClosure3()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool V3ybtxJkJfA(NestingLibPort.RectUtil.Model.BolckSize block)
+            internal bool HasSameBid(NestingLibPort.RectUtil.Model.BolckSize block)
             {
-                return block.path.bid == this.WO2bt1xEjBw.path.bid;
+                return block.path.bid == this.Block.path.bid;
             }
 
             internal static bool U0UpYjs69I24WjhJgnl()
@@ -101,19 +101,19 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class k6XAiD0g08gQqO6JP3e
+        private sealed class RectangleUpiClosure
         {
-            public NestingLibPort.Model.RectangleSize UCCbth2jyY7;
+            public NestingLibPort.Model.RectangleSize Rectangle;
 
-            public k6XAiD0g08gQqO6JP3e()
+            public RectangleUpiClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool SpPbtf4dcfZ(NestingLibPort.Model.CuttingHeaderInfo header)
+            internal bool MatchesHeader(NestingLibPort.Model.CuttingHeaderInfo header)
             {
                 // Headers are matched to the rectangle through the path's UPI.
-                return this.UCCbth2jyY7.path.upi == header.UPI;
+                return this.Rectangle.path.upi == header.UPI;
             }
 
             internal static bool ot10X2sslmDeGwQ9tbG()
@@ -126,19 +126,19 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class QtvF8A0XqZ19dxySDVL
+        private sealed class BlockUpiClosure
         {
-            public NestingLibPort.RectUtil.Model.BolckSize dJgbtogxily;
+            public NestingLibPort.RectUtil.Model.BolckSize Block;
 
-            public QtvF8A0XqZ19dxySDVL()
+            public BlockUpiClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool K7ObtEXusJn(NestingLibPort.Model.CuttingHeaderInfo header)
+            internal bool MatchesHeader(NestingLibPort.Model.CuttingHeaderInfo header)
             {
                 // Headers are matched to the block through the path's UPI.
-                return this.dJgbtogxily.path.upi == header.UPI;
+                return this.Block.path.upi == header.UPI;
             }
 
             internal static bool rKUaHBslSED0V4cobDJ()
@@ -151,15 +151,15 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class id6sB003F0vjNauyWkc
+        private sealed class BarCodeClosure
         {
-            public NestingLibPort.RectUtil.Model.BolckSize TmubtV4xMpL;
+            public NestingLibPort.RectUtil.Model.BolckSize Block;
 
-            public int XBVbtY19q6u;
+            public int SawIndex;
 
-            public string If2bteYt8Le;
+            public string BarCode;
 
-            public id6sB003F0vjNauyWkc()
+            public BarCodeClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
@@ -168,14 +168,14 @@ namespace DataCutting.OptimiseMain
             /// Sets the saw position and barcode on the one header whose UPI matches this block's
             /// path.
             /// </summary>
-            internal void uC9btHVbw7w(NestingLibPort.Model.CuttingHeaderInfo header)
+            internal void ApplyToHeader(NestingLibPort.Model.CuttingHeaderInfo header)
             {
-                if (header.UPI == this.TmubtV4xMpL.path.upi)
+                if (header.UPI == this.Block.path.upi)
                 {
                     // The saw index is stored negated, so 3 becomes -3. Records whose UPI does not
                     // match keep their SawIndex and BarCode unchanged.
-                    header.SawIndex = -1 * this.XBVbtY19q6u;
-                    header.BarCode = this.If2bteYt8Le;
+                    header.SawIndex = -1 * this.SawIndex;
+                    header.BarCode = this.BarCode;
                 }
             }
 
@@ -189,34 +189,34 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class uGcc9X0L99RRUiCXv5W
+        private sealed class MaterialBoardClosure
         {
-            public string Hyebtt9UDiB;
+            public string Material;
 
-            public System.Collections.Generic.IEnumerable<Labels.DrawingInfo> wIibt0DB1Ya;
+            public System.Collections.Generic.IEnumerable<Labels.DrawingInfo> Parts;
 
-            public NestingOptimizer SW4btWxTZfI;
+            public NestingOptimizer Owner;
 
-            public uGcc9X0L99RRUiCXv5W()
+            public MaterialBoardClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool XVMbtckOAK2(NestingLibPort.Model.BoardEntity board)
+            internal bool HasMaterial(NestingLibPort.Model.BoardEntity board)
             {
                 // Material names are compared with string equality, which is case-sensitive and
                 // ordinal. Two null names also match.
-                return board.MatName == this.Hyebtt9UDiB;
+                return board.MatName == this.Material;
             }
 
-            internal bool XnZbtXTJ2lu(NestingLibPort.Model.BoardEntity board)
+            internal bool AnyPartFits(NestingLibPort.Model.BoardEntity board)
             {
-                NestingOptimizer.XNabkB0nx4sw1H6ZHuI check = new NestingOptimizer.XNabkB0nx4sw1H6ZHuI();
-                check.A0wbtiYjrNS = this;
-                check.PSEbt5y8dEn = board;
+                NestingOptimizer.MaterialBoardPartFitClosure check = new NestingOptimizer.MaterialBoardPartFitClosure();
+                check.Outer = this;
+                check.Board = board;
                 // Exists accepts the board when at least one part fits it. An empty part list
                 // gives false. The list is materialised once per board checked.
-                return System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.wIibt0DB1Ya).Exists(new System.Predicate<Labels.DrawingInfo>(check.lFAbtlqRyvX));
+                return System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.Parts).Exists(new System.Predicate<Labels.DrawingInfo>(check.PartFits));
             }
 
             internal static bool PmDeTpsHJfnmk5lpx9a()
@@ -229,25 +229,25 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class XNabkB0nx4sw1H6ZHuI
+        private sealed class MaterialBoardPartFitClosure
         {
-            public NestingLibPort.Model.BoardEntity PSEbt5y8dEn;
+            public NestingLibPort.Model.BoardEntity Board;
 
-            public NestingOptimizer.uGcc9X0L99RRUiCXv5W A0wbtiYjrNS;
+            public NestingOptimizer.MaterialBoardClosure Outer;
 
-            public XNabkB0nx4sw1H6ZHuI()
+            public MaterialBoardPartFitClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool lFAbtlqRyvX(Labels.DrawingInfo part)
+            internal bool PartFits(Labels.DrawingInfo part)
             {
                 // A part fits upright when its first dimension plus the blade allowance is within
                 // the board Length and its second plus the allowance is within the Width. Using <=
                 // accepts an exact fit. With allowance 4, a 796 x 600 part fits an 800-long board
                 // exactly.
-                if (part.GetHeight() + this.A0wbtiYjrNS.SW4btWxTZfI.sizeAllowance <= this.PSEbt5y8dEn.Length
-                    && part.GetScale() + this.A0wbtiYjrNS.SW4btWxTZfI.sizeAllowance <= this.PSEbt5y8dEn.Width)
+                if (part.GetHeight() + this.Outer.Owner.sizeAllowance <= this.Board.Length
+                    && part.GetScale() + this.Outer.Owner.sizeAllowance <= this.Board.Width)
                 {
                     return true;
                 }
@@ -260,9 +260,9 @@ namespace DataCutting.OptimiseMain
                 // In the turned test the dimensions are measured against the other board sides.
                 // With allowance 4, a 1000 x 600 part on a board 800 long and 2440 wide fails
                 // upright (1004 > 800) but fits turned (1004 <= 2440 and 604 <= 800).
-                if (part.GetHeight() + this.A0wbtiYjrNS.SW4btWxTZfI.sizeAllowance <= this.PSEbt5y8dEn.Width)
+                if (part.GetHeight() + this.Outer.Owner.sizeAllowance <= this.Board.Width)
                 {
-                    return part.GetScale() + this.A0wbtiYjrNS.SW4btWxTZfI.sizeAllowance <= this.PSEbt5y8dEn.Length;
+                    return part.GetScale() + this.Outer.Owner.sizeAllowance <= this.Board.Length;
                 }
                 return false;
             }
@@ -277,41 +277,41 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class fFVd0C07Ef05t40Jlr2
+        private sealed class MaterialBoardTurnClosure
         {
-            public string kpCbt7Xhy0B;
+            public string Material;
 
-            public System.Collections.Generic.IEnumerable<Labels.DrawingInfo> TiKbtyaceAS;
+            public System.Collections.Generic.IEnumerable<Labels.DrawingInfo> Parts;
 
-            public NestingOptimizer jDXbtkNI6bV;
+            public NestingOptimizer Owner;
 
-            public NestingLibPort.Model.BoardEntity tC1btpep2qq;
+            public NestingLibPort.Model.BoardEntity Board;
 
-            public fFVd0C07Ef05t40Jlr2()
+            public MaterialBoardTurnClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool bg9btFCBRcw(NestingLibPort.Model.BoardEntity board)
+            internal bool HasMaterial(NestingLibPort.Model.BoardEntity board)
             {
                 // Only boards with exactly this material name are selected.
-                return board.MatName == this.kpCbt7Xhy0B;
+                return board.MatName == this.Material;
             }
 
-            internal bool zaKbtQbqNhE(NestingLibPort.Model.BoardEntity board)
+            internal bool AnyPartFits(NestingLibPort.Model.BoardEntity board)
             {
-                NestingOptimizer.ej4sex0vrx4w3MFrDS5 check = new NestingOptimizer.ej4sex0vrx4w3MFrDS5();
-                check.aeGbtCYZIeC = this;
-                check.WVhbt9W4EFZ = board;
-                return System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.TiKbtyaceAS).Exists(new System.Predicate<Labels.DrawingInfo>(check.ra5btSQumyH));
+                NestingOptimizer.TurnBoardPartFitClosure check = new NestingOptimizer.TurnBoardPartFitClosure();
+                check.Outer = this;
+                check.Board = board;
+                return System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.Parts).Exists(new System.Predicate<Labels.DrawingInfo>(check.PartFits));
             }
 
-            internal void eBUbtA8Tmit(NestingLibPort.RectUtil.Model.BolckSize block)
+            internal void TurnToFit(NestingLibPort.RectUtil.Model.BolckSize block)
             {
                 // The single & evaluates both sides. A block is handled only when it has this
                 // board's material and does not fit upright, with the allowance added to each
                 // side. Blocks that already fit are never turned.
-                if (block.matName == this.tC1btpep2qq.MatName & (!(block.Width + (decimal)this.jDXbtkNI6bV.sizeAllowance <= (decimal)this.tC1btpep2qq.Length) || !(block.Height + (decimal)this.jDXbtkNI6bV.sizeAllowance <= (decimal)this.tC1btpep2qq.Width)))
+                if (block.matName == this.Board.MatName & (!(block.Width + (decimal)this.Owner.sizeAllowance <= (decimal)this.Board.Length) || !(block.Height + (decimal)this.Owner.sizeAllowance <= (decimal)this.Board.Width)))
                 {
                     // Only blocks whose path rotation equals exactly 4.0 may be turned. All others
                     // are left as they are, even when they do not fit.
@@ -319,8 +319,8 @@ namespace DataCutting.OptimiseMain
                     {
                         // The swap happens only when the turned block fits with the allowance on
                         // both sides. Otherwise the block is left unchanged.
-                        if (block.Width + (decimal)this.jDXbtkNI6bV.sizeAllowance <= (decimal)this.tC1btpep2qq.Width
-                            && block.Height + (decimal)this.jDXbtkNI6bV.sizeAllowance <= (decimal)this.tC1btpep2qq.Length)
+                        if (block.Width + (decimal)this.Owner.sizeAllowance <= (decimal)this.Board.Width
+                            && block.Height + (decimal)this.Owner.sizeAllowance <= (decimal)this.Board.Length)
                         {
                             // The old width is kept here because the next line overwrites it.
                             decimal width = block.Width;
@@ -350,23 +350,23 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed class ej4sex0vrx4w3MFrDS5
+        private sealed class TurnBoardPartFitClosure
         {
-            public NestingLibPort.Model.BoardEntity WVhbt9W4EFZ;
+            public NestingLibPort.Model.BoardEntity Board;
 
-            public NestingOptimizer.fFVd0C07Ef05t40Jlr2 aeGbtCYZIeC;
+            public NestingOptimizer.MaterialBoardTurnClosure Outer;
 
-            public ej4sex0vrx4w3MFrDS5()
+            public TurnBoardPartFitClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool ra5btSQumyH(Labels.DrawingInfo part)
+            internal bool PartFits(Labels.DrawingInfo part)
             {
                 // This is the same fit rule as the other part check, with the allowance and board
                 // taken from this closure.
-                if (part.GetHeight() + this.aeGbtCYZIeC.jDXbtkNI6bV.sizeAllowance <= this.WVhbt9W4EFZ.Length
-                    && part.GetScale() + this.aeGbtCYZIeC.jDXbtkNI6bV.sizeAllowance <= this.WVhbt9W4EFZ.Width)
+                if (part.GetHeight() + this.Outer.Owner.sizeAllowance <= this.Board.Length
+                    && part.GetScale() + this.Outer.Owner.sizeAllowance <= this.Board.Width)
                 {
                     return true;
                 }
@@ -374,9 +374,9 @@ namespace DataCutting.OptimiseMain
                 {
                     return false;
                 }
-                if (part.GetHeight() + this.aeGbtCYZIeC.jDXbtkNI6bV.sizeAllowance <= this.WVhbt9W4EFZ.Width)
+                if (part.GetHeight() + this.Outer.Owner.sizeAllowance <= this.Board.Width)
                 {
-                    return part.GetScale() + this.aeGbtCYZIeC.jDXbtkNI6bV.sizeAllowance <= this.WVhbt9W4EFZ.Length;
+                    return part.GetScale() + this.Outer.Owner.sizeAllowance <= this.Board.Length;
                 }
                 return false;
             }
@@ -391,47 +391,47 @@ namespace DataCutting.OptimiseMain
                 return false;
             }
         }
-        private sealed partial class j8d2Ym0Nxogh5XSU4sR
+        private sealed partial class MaterialClosure
         {
-            public string abwbtg8eFSn;
+            public string Material;
 
-            public System.Collections.Generic.IEnumerable<Labels.DrawingInfo> monbtZJIGBN;
+            public System.Collections.Generic.IEnumerable<Labels.DrawingInfo> Parts;
 
-            public NestingOptimizer b0MbtKoP4kA;
+            public NestingOptimizer Owner;
 
-            public NestingLibPort.Model.BoardEntity wIXbtJy0ARF;
+            public NestingLibPort.Model.BoardEntity Board;
 
-            public j8d2Ym0Nxogh5XSU4sR()
+            public MaterialClosure()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
 
-            internal bool fk9btTua777(NestingLibPort.Model.BoardEntity board)
+            internal bool HasMaterial(NestingLibPort.Model.BoardEntity board)
             {
                 // Matches boards whose material name equals the captured name. It performs the
                 // same test as the check further down this class.
-                return board.MatName == this.abwbtg8eFSn;
+                return board.MatName == this.Material;
             }
 
-            internal bool L7abtuiav1c(NestingLibPort.Model.BoardEntity board)
+            internal bool AllPartsFit(NestingLibPort.Model.BoardEntity board)
             {
-                NestingOptimizer.IxJkYx0puLdlgyrnCZo check = new NestingOptimizer.IxJkYx0puLdlgyrnCZo();
-                check.LurbtmMNH9c = this;
-                check.rH9btU801BA = board;
+                NestingOptimizer.AllPartsFitClosure check = new NestingOptimizer.AllPartsFitClosure();
+                check.Outer = this;
+                check.Board = board;
                 // All requires every part to fit this board. An empty part list gives true.
-                return System.Linq.Enumerable.All<Labels.DrawingInfo>(System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.monbtZJIGBN), new System.Func<Labels.DrawingInfo, bool>(check.Bi3btRGuu4w));
+                return System.Linq.Enumerable.All<Labels.DrawingInfo>(System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.Parts), new System.Func<Labels.DrawingInfo, bool>(check.PartFits));
             }
 
-            internal void ha6btsdk2lc(NestingLibPort.RectUtil.Model.BolckSize block)
+            internal void TurnToFit(NestingLibPort.RectUtil.Model.BolckSize block)
             {
                 // This is the same turn rule as the other block handler, applied with this
                 // closure's board and allowance.
-                if (block.matName == this.wIXbtJy0ARF.MatName & (!(block.Width + (decimal)this.b0MbtKoP4kA.sizeAllowance <= (decimal)this.wIXbtJy0ARF.Length) || !(block.Height + (decimal)this.b0MbtKoP4kA.sizeAllowance <= (decimal)this.wIXbtJy0ARF.Width)))
+                if (block.matName == this.Board.MatName & (!(block.Width + (decimal)this.Owner.sizeAllowance <= (decimal)this.Board.Length) || !(block.Height + (decimal)this.Owner.sizeAllowance <= (decimal)this.Board.Width)))
                 {
                     if (block.path.getRotation() == 4.0)
                     {
-                        if (block.Width + (decimal)this.b0MbtKoP4kA.sizeAllowance <= (decimal)this.wIXbtJy0ARF.Width
-                            && block.Height + (decimal)this.b0MbtKoP4kA.sizeAllowance <= (decimal)this.wIXbtJy0ARF.Length)
+                        if (block.Width + (decimal)this.Owner.sizeAllowance <= (decimal)this.Board.Width
+                            && block.Height + (decimal)this.Owner.sizeAllowance <= (decimal)this.Board.Length)
                         {
                             decimal width = block.Width;
                             block.Width = block.Height;
@@ -444,19 +444,19 @@ namespace DataCutting.OptimiseMain
                 }
             }
 
-            internal bool y2cbtDX6ioZ(NestingLibPort.Model.BoardEntity board)
+            internal bool HasSameMaterial(NestingLibPort.Model.BoardEntity board)
             {
-                return board.MatName == this.abwbtg8eFSn;
+                return board.MatName == this.Material;
             }
 
-            internal bool PcPbt2wdsec(NestingLibPort.Model.BoardEntity board)
+            internal bool AnyPartFits(NestingLibPort.Model.BoardEntity board)
             {
-                NestingOptimizer.fa7BZq0RryHmNtaH0Ab check = new NestingOptimizer.fa7BZq0RryHmNtaH0Ab();
-                check.ltqbtzGMcsw = this;
-                check.IXTbtvj2acq = board;
+                NestingOptimizer.AnyPartFitsClosure check = new NestingOptimizer.AnyPartFitsClosure();
+                check.Outer = this;
+                check.Board = board;
                 // Exists accepts the board when any single part fits it. An empty list gives
                 // false.
-                return System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.monbtZJIGBN).Exists(new System.Predicate<Labels.DrawingInfo>(check.oUpbtL955KR));
+                return System.Linq.Enumerable.ToList<Labels.DrawingInfo>(this.Parts).Exists(new System.Predicate<Labels.DrawingInfo>(check.PartFits));
             }
         }
     }
