@@ -60,6 +60,6 @@ namespace ClipperLib
     public class PolyNode
     {
         /// <summary>The nodes directly below this one (for the tree root: the outer outlines).</summary>
-        internal List<PolyNode> AOdEf8ocTp = new List<PolyNode>();
+        internal List<PolyNode> m_Childs = new List<PolyNode>();
     }
 }

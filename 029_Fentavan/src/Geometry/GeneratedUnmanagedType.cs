@@ -47,22 +47,22 @@ namespace ClipperLib
 
         public void Clear()
         {
-            // Entries are nulled before the list is cleared, and AOdEf8ocTp is emptied too.
+            // Entries are nulled before the list is cleared, and m_Childs is emptied too.
             for (int i = 0; i < Children.Count; i++)
             {
                 Children[i] = null;
             }
             Children.Clear();
-            AOdEf8ocTp.Clear();
+            m_Childs.Clear();
         }
 
         public PolyNode GetFirst()
         {
-            if (AOdEf8ocTp.Count > 0)
+            if (m_Childs.Count > 0)
             {
-                return AOdEf8ocTp[0];
+                return m_Childs[0];
             }
-            // Returns null when AOdEf8ocTp is empty.
+            // Returns null when m_Childs is empty.
             return null;
         }
 
@@ -71,9 +71,9 @@ namespace ClipperLib
             get
             {
                 int result = Children.Count;
-                // AOdEf8ocTp[0] is read whenever Children is non-empty, so AOdEf8ocTp must then
+                // m_Childs[0] is read whenever Children is non-empty, so m_Childs must then
                 // hold at least one node.
-                if (result > 0 && AOdEf8ocTp[0] != Children[0])
+                if (result > 0 && m_Childs[0] != Children[0])
                 {
                     result--;
                 }

@@ -115,21 +115,21 @@ namespace DataCutting.OptimiseMain
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool HasNoMatchingBoard(NestingLibPort.Model.CuttingHeaderInfo cuttingHeader)
         {
-            var matcher = new IX5fr50V17TFd5Ss7YZ() { DIqbXL8luXH = cuttingHeader };
+            var matcher = new PartMaterialMatcher() { CuttingHeader = cuttingHeader };
             // Returns true only when no entry satisfies the predicate built around this cutting
             // header.
-            return boards.Exists(matcher.QExbXmRbGnZ) == false;
+            return boards.Exists(matcher.IsPartMaterialBoard) == false;
         }
 
         /// <summary>
         /// Holds the part whose material boards are looked for.
         /// </summary>
-        private sealed class IX5fr50V17TFd5Ss7YZ
+        private sealed class PartMaterialMatcher
         {
-            public NestingLibPort.Model.CuttingHeaderInfo DIqbXL8luXH;
+            public NestingLibPort.Model.CuttingHeaderInfo CuttingHeader;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public IX5fr50V17TFd5Ss7YZ()
+            public PartMaterialMatcher()
             {
                 HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
             }
@@ -137,9 +137,9 @@ namespace DataCutting.OptimiseMain
             /// <summary>
             /// A board of the part's material; the names must match exactly (case-sensitive).
             /// </summary>
-            internal bool QExbXmRbGnZ(NestingLibPort.Model.BoardEntity board)
+            internal bool IsPartMaterialBoard(NestingLibPort.Model.BoardEntity board)
             {
-                return board.MatName == DIqbXL8luXH.Mat;
+                return board.MatName == CuttingHeader.Mat;
             }
         }
     }
