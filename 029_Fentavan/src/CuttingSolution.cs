@@ -89,7 +89,7 @@ public sealed class CuttingSolution
 	/// 0..Count-1.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void Reorder(FentavanGClass121 order)
+	public void Reorder(IntColumn order)
 	{
 		// The snapshot is needed because writing Items in place would overwrite entries still to
 		// be read.
@@ -108,13 +108,13 @@ public sealed class CuttingSolution
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Sort()
 	{
-		FentavanGClass123 keys = new FentavanGClass123();
+		DoubleColumn keys = new DoubleColumn();
 		keys.method_28(this.Items.Count);
 		for (int i = 0; i < this.Items.Count; i++)
 		{
 			keys.method_33(i, this.Items[i].method_9());
 		}
-		FentavanGClass121 order = new FentavanGClass121();
+		IntColumn order = new IntColumn();
 		order.method_29(this.Items.Count);
 		// The ordering is built from each item's method_9() value and then applied through
 		// Reorder.
@@ -315,7 +315,7 @@ public sealed class CuttingSolution
 	{
 		// This runs before the value lookups below and uses the same settings they read.
 		this.PrepareItems(context.method_9().method_43());
-		FentavanGClass123 values = new FentavanGClass123();
+		DoubleColumn values = new DoubleColumn();
 		values.method_28(item.gclass140_0.method_20());
 		for (int i = 0; i < item.gclass140_0.method_20(); i++)
 		{

@@ -53,7 +53,7 @@ public sealed class FentavanGClass12 : FentavanGClass7
 	}
 }
 [DefaultMember("Item"), ComVisible(false)]
-public sealed class FentavanGClass120 : FentavanGClass119
+public sealed class ByteColumn : ColumnBase
 {
 	public byte[] byte_0;
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -87,11 +87,11 @@ public sealed class FentavanGClass120 : FentavanGClass119
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_1(FentavanGClass119 gclass119_0)
+	protected override void vmethod_1(ColumnBase gclass119_0)
 	{
-		if (gclass119_0 is FentavanGClass120)
+		if (gclass119_0 is ByteColumn)
 		{
-			FentavanGClass120 byteColumn = (FentavanGClass120)gclass119_0;
+			ByteColumn byteColumn = (ByteColumn)gclass119_0;
 			// The loop runs to the source count, so this column must already hold at least that
 			// many entries.
 			for (int i = 0; i < gclass119_0.method_27(); i++)
@@ -99,9 +99,9 @@ public sealed class FentavanGClass120 : FentavanGClass119
 				this.byte_0[i] = byteColumn.byte_0[i];
 			}
 		}
-		else if (gclass119_0 is FentavanGClass121)
+		else if (gclass119_0 is IntColumn)
 		{
-			FentavanGClass121 intColumn = (FentavanGClass121)gclass119_0;
+			IntColumn intColumn = (IntColumn)gclass119_0;
 			for (int i = 0; i < gclass119_0.method_27(); i++)
 			{
 				// Casting to byte keeps only the low 8 bits, so 300 becomes 44 and -1 becomes 255.
@@ -116,17 +116,17 @@ public sealed class FentavanGClass120 : FentavanGClass119
 				this.byte_0[i] = (byte)floatColumn.Values[i];
 			}
 		}
-		else if (gclass119_0 is FentavanGClass123)
+		else if (gclass119_0 is DoubleColumn)
 		{
-			FentavanGClass123 doubleColumn = (FentavanGClass123)gclass119_0;
+			DoubleColumn doubleColumn = (DoubleColumn)gclass119_0;
 			for (int i = 0; i < gclass119_0.method_27(); i++)
 			{
 				this.byte_0[i] = (byte)doubleColumn.double_0[i];
 			}
 		}
-		else if (gclass119_0 is FentavanGClass124)
+		else if (gclass119_0 is PointColumn)
 		{
-			FentavanGClass124 structColumn = (FentavanGClass124)gclass119_0;
+			PointColumn structColumn = (PointColumn)gclass119_0;
 			for (int i = 0; i < gclass119_0.method_27(); i++)
 			{
 				this.byte_0[i] = (byte)structColumn.method_31(structColumn.gstruct0_0[i]);
@@ -134,11 +134,11 @@ public sealed class FentavanGClass120 : FentavanGClass119
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_2(FentavanGClass119 gclass119_0, FentavanGClass121 gclass121_1)
+	protected override void vmethod_2(ColumnBase gclass119_0, IntColumn gclass121_1)
 	{
-		if (gclass119_0 is FentavanGClass120)
+		if (gclass119_0 is ByteColumn)
 		{
-			FentavanGClass120 byteColumn = (FentavanGClass120)gclass119_0;
+			ByteColumn byteColumn = (ByteColumn)gclass119_0;
 			for (int i = 0; i < gclass119_0.method_27(); i++)
 			{
 				// Entry i takes the source value at index map position i; the map must be at least
@@ -146,9 +146,9 @@ public sealed class FentavanGClass120 : FentavanGClass119
 				this.byte_0[i] = byteColumn.byte_0[gclass121_1.int_2[i]];
 			}
 		}
-		else if (gclass119_0 is FentavanGClass121)
+		else if (gclass119_0 is IntColumn)
 		{
-			FentavanGClass121 intColumn = (FentavanGClass121)gclass119_0;
+			IntColumn intColumn = (IntColumn)gclass119_0;
 			for (int i = 0; i < gclass119_0.method_27(); i++)
 			{
 				this.byte_0[i] = (byte)intColumn.int_2[gclass121_1.int_2[i]];
@@ -162,17 +162,17 @@ public sealed class FentavanGClass120 : FentavanGClass119
 				this.byte_0[i] = (byte)floatColumn.Values[gclass121_1.int_2[i]];
 			}
 		}
-		else if (gclass119_0 is FentavanGClass123)
+		else if (gclass119_0 is DoubleColumn)
 		{
-			FentavanGClass123 doubleColumn = (FentavanGClass123)gclass119_0;
+			DoubleColumn doubleColumn = (DoubleColumn)gclass119_0;
 			for (int i = 0; i < gclass119_0.method_27(); i++)
 			{
 				this.byte_0[i] = (byte)doubleColumn.double_0[gclass121_1.int_2[i]];
 			}
 		}
-		else if (gclass119_0 is FentavanGClass124)
+		else if (gclass119_0 is PointColumn)
 		{
-			FentavanGClass124 structColumn = (FentavanGClass124)gclass119_0;
+			PointColumn structColumn = (PointColumn)gclass119_0;
 			for (int i = 0; i < gclass119_0.method_27(); i++)
 			{
 				this.byte_0[i] = (byte)structColumn.method_31(structColumn.gstruct0_0[gclass121_1.int_2[i]]);
@@ -210,9 +210,9 @@ public sealed class FentavanGClass120 : FentavanGClass119
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_5(FentavanGClass119 gclass119_0, BitArray bitArray_0)
+	protected override void vmethod_5(ColumnBase gclass119_0, BitArray bitArray_0)
 	{
-		FentavanGClass120 fentavanGClass = (FentavanGClass120)gclass119_0;
+		ByteColumn fentavanGClass = (ByteColumn)gclass119_0;
 		int num = 0;
 		// Kept entries are packed to the front in source order; slots past the number of set bits
 		// keep their old values.
@@ -265,7 +265,7 @@ public sealed class FentavanGClass120 : FentavanGClass119
 		this.method_28(this.method_27() - 1);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_6(FentavanGClass121 gclass121_1)
+	public override void vmethod_6(IntColumn gclass121_1)
 	{
 		gclass121_1.method_27();
 		// The snapshot is needed because the permutation reads any position, and writing in place

@@ -9,7 +9,7 @@ public enum HomgGEnum1
 	Compound
 }
 
-/// <summary>Sort key of a point column (FentavanGClass124): none, X, Y or X times Y.</summary>
+/// <summary>Sort key of a point column (PointColumn): none, X, Y or X times Y.</summary>
 public enum FentavanGEnum4
 {
 	const_0,

@@ -5,13 +5,13 @@ using Fentavan.DataCutting;
 [ComVisible(false)]
 public sealed class FentavanGClass10 : FentavanGClass9
 {
-	private FentavanGClass121 candidateParts;
+	private IntColumn candidateParts;
 
-	private FentavanGClass121 bestParts;
+	private IntColumn bestParts;
 
-	private FentavanGClass121 currentParts;
+	private IntColumn currentParts;
 
-	private List<FentavanGClass121> groupParts;
+	private List<IntColumn> groupParts;
 
 	private int maxDepth;
 
@@ -21,7 +21,7 @@ public sealed class FentavanGClass10 : FentavanGClass9
 	/// </summary>
 	private void RebuildGroup(int group)
 	{
-		FentavanGClass121 parts = groupParts[group];
+		IntColumn parts = groupParts[group];
 		parts.method_28(0);
 		int part = int_10[group];
 		while (part != -1)
@@ -37,17 +37,17 @@ public sealed class FentavanGClass10 : FentavanGClass9
 		groupParts.Clear();
 		for (int group = 0; group < gclass84_0.method_78(); group++)
 		{
-			groupParts.Add(new FentavanGClass121());
+			groupParts.Add(new IntColumn());
 			RebuildGroup(group);
 		}
 	}
 
-	private void SearchCombination(int group, int target, int tolerance, int sum, int startIndex, ref int bestSum, FentavanGClass121 current, FentavanGClass121 best)
+	private void SearchCombination(int group, int target, int tolerance, int sum, int startIndex, ref int bestSum, IntColumn current, IntColumn best)
 	{
 		// With a nonzero tolerance a sum is accepted only if it is strictly above target minus
 		// tolerance, e.g. target 50 and tolerance 20 accept 31 to 50.
 		int minimum = target - tolerance;
-		FentavanGClass121 parts = groupParts[group];
+		IntColumn parts = groupParts[group];
 		for (int index = startIndex; index < parts.method_27(); index++)
 		{
 			int part = parts.method_33(index);
@@ -78,7 +78,7 @@ public sealed class FentavanGClass10 : FentavanGClass9
 		}
 	}
 
-	private bool FindBestFit(int level, int space, int excludedGroup, int tolerance, FentavanGClass121 result, out int bestGroup, out int remaining)
+	private bool FindBestFit(int level, int space, int excludedGroup, int tolerance, IntColumn result, out int bestGroup, out int remaining)
 	{
 		bestGroup = -1;
 		int bestSum = 0;
@@ -131,7 +131,7 @@ public sealed class FentavanGClass10 : FentavanGClass9
 			}
 			int free = gclass84_0.method_81().method_33(group) - level;
 			int bestRemaining = free;
-			FentavanGClass121 parts = groupParts[group];
+			IntColumn parts = groupParts[group];
 			bestParts.method_28(0);
 			int bestPart = -1;
 			int bestGroup = -1;

@@ -12,7 +12,7 @@ public static class FentavanGClass105
 	/// exact is set, else the randomised one (FentavanGClass27).
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static FentavanGClass26 smethod_0(FentavanGClass121 sizes, int capacity, bool exact)
+	public static FentavanGClass26 smethod_0(IntColumn sizes, int capacity, bool exact)
 	{
 		FentavanGClass26 selection = exact ? (FentavanGClass26)new FentavanGClass28() : new FentavanGClass27();
 		selection.method_23(sizes);

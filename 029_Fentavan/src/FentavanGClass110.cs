@@ -11,11 +11,11 @@ public abstract class FentavanGClass110
 {
 	private int swapAttempts;
 	private int elapsedSeconds;
-	private FentavanGClass121 markedIndices;
+	private IntColumn markedIndices;
 	private FentavanGClass72 pool;
-	private FentavanGClass121 combination;
-	protected FentavanGClass121 gclass121_2;
-	protected FentavanGClass121 gclass121_3;
+	private IntColumn combination;
+	protected IntColumn gclass121_2;
+	protected IntColumn gclass121_3;
 	protected int int_2;
 	protected int int_3;
 	protected int int_4;
@@ -29,9 +29,9 @@ public abstract class FentavanGClass110
 	/// </summary>
 	protected FentavanGClass110()
 	{
-		markedIndices = new FentavanGClass121();
+		markedIndices = new IntColumn();
 		pool = new FentavanGClass72();
-		combination = new FentavanGClass121();
+		combination = new IntColumn();
 	}
 
 	protected abstract void vmethod_0();
@@ -85,7 +85,7 @@ public abstract class FentavanGClass110
 	{
 		// The pool is keyed by the summed key value, so only unused pieces with a matching key
 		// total are scanned for an exact length match.
-		FentavanGClass121 candidates = pool.method_16(key);
+		IntColumn candidates = pool.method_16(key);
 		if (candidates == null)
 		{
 			return -1;
@@ -102,7 +102,7 @@ public abstract class FentavanGClass110
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TrySwap(FentavanGClass121 items, int start, int lengthSum, int keySum)
+	private bool TrySwap(IntColumn items, int start, int lengthSum, int keySum)
 	{
 		// Groups are capped at four pieces; without the cap the search grows combinatorially with
 		// the piece count.
@@ -258,7 +258,7 @@ public abstract class FentavanGClass110
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void smethod_0(FentavanGClass123 gclass123_0, FentavanGClass121 gclass121_4)
+	public static void smethod_0(DoubleColumn gclass123_0, IntColumn gclass121_4)
 	{
 		gclass121_4.method_28(gclass123_0.method_27());
 		double num = 1;
@@ -282,25 +282,25 @@ public abstract class FentavanGClass110
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_13()
+	public IntColumn method_13()
 	{
 		return this.gclass121_2;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_14(FentavanGClass121 gclass121_4)
+	public void method_14(IntColumn gclass121_4)
 	{
 		this.gclass121_2 = gclass121_4;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_15()
+	public IntColumn method_15()
 	{
 		return this.gclass121_3;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_16(FentavanGClass121 gclass121_4)
+	public void method_16(IntColumn gclass121_4)
 	{
 		this.gclass121_3 = gclass121_4;
 	}

@@ -26,7 +26,7 @@ public sealed class FentavanGClass113 : FentavanGClass110
 
 	private int minimumWidth;
 
-	private FentavanGClass121 selection;
+	private IntColumn selection;
 
 	/// <summary>
 	/// A solver with an empty piece plan and no selection; InitializePlan hands the plan its pieces.
@@ -34,7 +34,7 @@ public sealed class FentavanGClass113 : FentavanGClass110
 	public FentavanGClass113()
 	{
 		plan = new FentavanGClass93();
-		selection = new FentavanGClass121();
+		selection = new IntColumn();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -13,8 +13,8 @@ public sealed class FentavanGClass129
   private FentavanGClass92 geometry;
   private int currentIndex;
   private bool skipMarked;
-  public FentavanGClass123 gclass123_0;
-  public FentavanGClass123 gclass123_1;
+  public DoubleColumn gclass123_0;
+  public DoubleColumn gclass123_1;
   public int int_1;
   public double double_0;
 
@@ -26,8 +26,8 @@ public sealed class FentavanGClass129
   {
     this.items = new List<FentavanGClass130>();
     this.geometry = new FentavanGClass92();
-    this.gclass123_0 = new FentavanGClass123();
-    this.gclass123_1 = new FentavanGClass123();
+    this.gclass123_0 = new DoubleColumn();
+    this.gclass123_1 = new DoubleColumn();
     this.Init();
   }
 

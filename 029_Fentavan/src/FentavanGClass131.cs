@@ -13,19 +13,19 @@ public sealed class FentavanGClass131
 
 	private int valueTotal;
 
-	private FentavanGClass121 baseValues;
+	private IntColumn baseValues;
 
-	private FentavanGClass121 selection;
+	private IntColumn selection;
 
-	private FentavanGClass121 indexMap;
+	private IntColumn indexMap;
 
-	private FentavanGClass121 inverseIndexMap;
+	private IntColumn inverseIndexMap;
 
 	private double averageValue;
 
-	public FentavanGClass121 gclass121_4;
+	public IntColumn gclass121_4;
 
-	public FentavanGClass121 gclass121_5;
+	public IntColumn gclass121_5;
 
 	public int int_1;
 
@@ -33,9 +33,9 @@ public sealed class FentavanGClass131
 
 	public double double_1;
 
-	public FentavanGClass121 gclass121_6;
+	public IntColumn gclass121_6;
 
-	public FentavanGClass121 gclass121_7;
+	public IntColumn gclass121_7;
 
 	/// <summary>
 	/// Sized to the base value count; entry at indexMap[i] holds i, so it maps a mapped index back
@@ -44,7 +44,7 @@ public sealed class FentavanGClass131
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void BuildInverseIndexMap()
 	{
-		this.inverseIndexMap = new FentavanGClass121();
+		this.inverseIndexMap = new IntColumn();
 		this.inverseIndexMap.method_28(this.baseValues.method_27());
 		for (int i = 0; i < this.indexMap.method_27(); i++)
 		{
@@ -79,7 +79,7 @@ public sealed class FentavanGClass131
 	/// Counts and totals are reset first, so a null selection leaves them at zero.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void CountValues(FentavanGClass121 items)
+	private void CountValues(IntColumn items)
 	{
 		this.valueCounts.Clear();
 		this.valueTotal = 0;
@@ -150,7 +150,7 @@ public sealed class FentavanGClass131
 		foreach (int key in this.valueCounts.Keys)
 		{
 			int matched = this.valueCounts[key];
-			FentavanGClass121 group = this.indexGroups.method_16(key);
+			IntColumn group = this.indexGroups.method_16(key);
 			for (int i = 0; i < group.method_27(); i++)
 			{
 				int index = group.method_33(i);
@@ -178,7 +178,7 @@ public sealed class FentavanGClass131
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_7(FentavanGClass121 items)
+	public void method_7(IntColumn items)
 	{
 		// Groups are rebuilt only when method_23 reports it; this must come before counting uses
 		// them.
@@ -194,19 +194,19 @@ public sealed class FentavanGClass131
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_8()
+	public IntColumn method_8()
 	{
 		return this.baseValues;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_9(FentavanGClass121 values)
+	public void method_9(IntColumn values)
 	{
 		this.baseValues = values;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_10()
+	public IntColumn method_10()
 	{
 		return this.indexMap;
 	}
@@ -216,7 +216,7 @@ public sealed class FentavanGClass131
 	/// inverse.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_11(FentavanGClass121 map)
+	public void method_11(IntColumn map)
 	{
 		this.indexMap = map;
 		if (this.indexMap != null)

@@ -9,7 +9,7 @@ public sealed class FentavanGClass140
 {
     // Fields
     private List<FentavanGClass139> items;
-    private FentavanGClass123 values;
+    private DoubleColumn values;
     private bool state;
     public int int_0;
 
@@ -19,7 +19,7 @@ public sealed class FentavanGClass140
     public FentavanGClass140()
     {
         this.items = new List<FentavanGClass139>();
-        this.values = new FentavanGClass123();
+        this.values = new DoubleColumn();
     }
 
     // Methods
@@ -103,7 +103,7 @@ public sealed class FentavanGClass140
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_8(FentavanGClass121 order)
+    public void method_8(IntColumn order)
     {
         // Both arrays are snapshots taken before any write, because order gives source positions
         // in the old layout and writing in place would read entries already overwritten.
@@ -162,7 +162,7 @@ public sealed class FentavanGClass140
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void method_10()
     {
-        FentavanGClass121 order = new FentavanGClass121();
+        IntColumn order = new IntColumn();
         // The identity order 0..n-1 is sorted together with the values. The resulting permutation
         // is then applied to the items.
         order.method_28(this.values.method_27());
@@ -187,8 +187,8 @@ public sealed class FentavanGClass140
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void method_11(bool descending)
     {
-        FentavanGClass121 order = new FentavanGClass121();
-        FentavanGClass121 sizes = new FentavanGClass121();
+        IntColumn order = new IntColumn();
+        IntColumn sizes = new IntColumn();
         order.method_28(this.items.Count);
         sizes.method_28(order.method_27());
         for (int index = 0; index < this.items.Count; index++)
@@ -226,7 +226,7 @@ public sealed class FentavanGClass140
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass123 method_14()
+    public DoubleColumn method_14()
     {
         return this.values;
     }

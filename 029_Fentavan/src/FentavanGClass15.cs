@@ -9,9 +9,9 @@ using Fentavan.DataCutting;
 [ComVisible(false)]
 public sealed class FentavanGClass15 : FentavanGClass7
 {
-	private FentavanGClass121 _sourceIds;
+	private IntColumn _sourceIds;
 
-	private FentavanGClass121 _indices;
+	private IntColumn _indices;
 
 	private FentavanGClass131 _context;
 

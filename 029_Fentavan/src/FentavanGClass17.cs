@@ -22,7 +22,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 			}
 		}
 
-		private FentavanGClass121 sizeClassOfItem;
+		private IntColumn sizeClassOfItem;
 
 		private int sizeClassCount;
 
@@ -31,7 +31,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		private PatternNode tail;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CountSizeClasses(ref byte[] counts, FentavanGClass121 pattern)
+		private void CountSizeClasses(ref byte[] counts, IntColumn pattern)
 		{
 			for (int i = 0; i < sizeClassCount; i++)
 			{
@@ -49,7 +49,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public bool Contains(FentavanGClass121 pattern)
+		public bool Contains(IntColumn pattern)
 		{
 			PatternNode node = head;
 			byte[] counts = new byte[sizeClassCount];
@@ -78,7 +78,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void Add(FentavanGClass121 pattern)
+		public void Add(IntColumn pattern)
 		{
 			// PatternNode is constructed with the size-class count; Counts holds one entry per
 			// size class, filled by CountSizeClasses.
@@ -97,12 +97,12 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		}
 	}
 
-	private sealed class PatternSizeComparer : IComparer<FentavanGClass121>
+	private sealed class PatternSizeComparer : IComparer<IntColumn>
 	{
 		private FentavanGClass84 data;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public int Compare(FentavanGClass121 a, FentavanGClass121 b)
+		public int Compare(IntColumn a, IntColumn b)
 		{
 			if (a == null)
 			{
@@ -167,11 +167,11 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 
 	private bool aborted;
 
-	private FentavanGClass121 candidateItems;
+	private IntColumn candidateItems;
 
-	private FentavanGClass121 itemMarks;
+	private IntColumn itemMarks;
 
-	private FentavanGClass121 sizeClassOfItem;
+	private IntColumn sizeClassOfItem;
 
 	/// <summary>
 	/// A calculator with its heuristic, bounds, reduction and improvement procedures and empty item
@@ -185,9 +185,9 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		reduction = new FentavanGClass37();
 		firstImprovement = new FentavanGClass9();
 		secondImprovement = new FentavanGClass10();
-		candidateItems = new FentavanGClass121();
-		itemMarks = new FentavanGClass121();
-		sizeClassOfItem = new FentavanGClass121();
+		candidateItems = new IntColumn();
+		itemMarks = new IntColumn();
+		sizeClassOfItem = new IntColumn();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -220,7 +220,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AssignPatternToBin(FentavanGClass121 pattern, int bin)
+	private void AssignPatternToBin(IntColumn pattern, int bin)
 	{
 		for (int i = 0; i < pattern.method_27(); i++)
 		{
@@ -280,7 +280,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool IsDominatedByFreeItem(FentavanGClass121 pattern)
+	private bool IsDominatedByFreeItem(IntColumn pattern)
 	{
 		if (pattern.method_27() < 2)
 		{
@@ -303,7 +303,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void MarkPattern(FentavanGClass121 pattern)
+	private void MarkPattern(IntColumn pattern)
 	{
 		for (int i = 0; i < pattern.method_27(); i++)
 		{
@@ -312,7 +312,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool Dominates(FentavanGClass121 a, FentavanGClass121 b)
+	private bool Dominates(IntColumn a, IntColumn b)
 	{
 		if (b.method_27() < 2)
 		{
@@ -338,7 +338,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private List<FentavanGClass121> FilterPatterns(List<FentavanGClass121> a)
+	private List<IntColumn> FilterPatterns(List<IntColumn> a)
 	{
 		a.Sort(patternComparer);
 		// After sorting, only the five largest patterns are kept before dominance checks.
@@ -349,14 +349,14 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		}
 		for (int i = 0; i < a.Count; i++)
 		{
-			FentavanGClass121 first = a[i];
+			IntColumn first = a[i];
 			if (first == null)
 			{
 				continue;
 			}
 			for (int j = i + 1; j < a.Count; j++)
 			{
-				FentavanGClass121 second = a[j];
+				IntColumn second = a[j];
 				if (second == null)
 				{
 					continue;
@@ -378,7 +378,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		markStamp++;
 		for (int k = 0; k < a.Count; k++)
 		{
-			FentavanGClass121 pattern = a[k];
+			IntColumn pattern = a[k];
 			if (pattern != null)
 			{
 				MarkPattern(pattern);
@@ -386,13 +386,13 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		}
 		for (int l = 0; l < a.Count; l++)
 		{
-			FentavanGClass121 pattern2 = a[l];
+			IntColumn pattern2 = a[l];
 			if (pattern2 != null && IsDominatedByFreeItem(pattern2))
 			{
 				a[l] = null;
 			}
 		}
-		List<FentavanGClass121> list = new List<FentavanGClass121>();
+		List<IntColumn> list = new List<IntColumn>();
 		for (int m = 0; m < a.Count; m++)
 		{
 			if (a[m] != null)
@@ -404,9 +404,9 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AddPatternCopy(List<FentavanGClass121> a, FentavanGClass121 b)
+	private void AddPatternCopy(List<IntColumn> a, IntColumn b)
 	{
-		FentavanGClass121 fentavanGClass = new FentavanGClass121();
+		IntColumn fentavanGClass = new IntColumn();
 		fentavanGClass.method_28(b.method_27());
 		for (int i = 0; i < b.method_27(); i++)
 		{
@@ -416,7 +416,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int GetSmallestFreeItemSize(FentavanGClass121 pattern)
+	private int GetSmallestFreeItemSize(IntColumn pattern)
 	{
 		// Walks the pattern from its smallest item backward against the item list from its end;
 		// the first mismatch is the smallest item not in the pattern. Returns 0 when every
@@ -436,7 +436,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void EnumeratePatterns(List<FentavanGClass121> a, FentavanGClass121 b, int c, int d)
+	private void EnumeratePatterns(List<IntColumn> a, IntColumn b, int c, int d)
 	{
 		if (d >= candidateItems.method_27())
 		{
@@ -479,11 +479,11 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private List<FentavanGClass121> GeneratePatterns()
+	private List<IntColumn> GeneratePatterns()
 	{
 		int num = CollectCandidateItems();
-		List<FentavanGClass121> list = new List<FentavanGClass121>();
-		FentavanGClass121 fentavanGClass = new FentavanGClass121();
+		List<IntColumn> list = new List<IntColumn>();
+		IntColumn fentavanGClass = new IntColumn();
 		// If everything left fits in one unit, the single pattern of all remaining items is the
 		// only one needed.
 		if (num <= gclass84_0.method_79())
@@ -527,7 +527,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int GetPatternSize(FentavanGClass121 pattern)
+	private int GetPatternSize(IntColumn pattern)
 	{
 		int size = 0;
 		for (int i = 0; i < pattern.method_27(); i++)
@@ -563,7 +563,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void BranchOnPattern(FentavanGClass121 a, int b)
+	private void BranchOnPattern(IntColumn a, int b)
 	{
 		aborted = aborted || method_3();
 		if (aborted)
@@ -592,7 +592,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 			gclass84_0.method_71(state);
 			return;
 		}
-		List<FentavanGClass121> d = GeneratePatterns();
+		List<IntColumn> d = GeneratePatterns();
 		int[] array = new int[d.Count];
 		int freeSpace = GetTotalFreeSpace();
 		for (int i = 0; i < d.Count; i++)
@@ -633,7 +633,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		// Waste allowed if the lower bound is to be met; capacity 100, bound 3, total 270 gives
 		// 30.
 		allowedWaste = lowerBound * gclass84_0.method_79() - totalSize;
-		List<FentavanGClass121> list = GeneratePatterns();
+		List<IntColumn> list = GeneratePatterns();
 		int[] array = new int[list.Count];
 		for (int i = 0; i < list.Count; i++)
 		{

@@ -29,9 +29,9 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 
 			private int hitCount;
 
-			public FentavanGClass121 Values;
+			public IntColumn Values;
 
-			public FentavanGClass121 Items;
+			public IntColumn Items;
 
 			public BitArray Selected;
 
@@ -50,8 +50,8 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 				this.count = count;
 				this.slot = slot;
 				this.SetCalcData(calcUtility);
-				Values = new FentavanGClass121();
-				Items = new FentavanGClass121();
+				Values = new IntColumn();
+				Items = new IntColumn();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -116,7 +116,7 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 
 		private List<Candidate> candidates;
 
-		private FentavanGClass121 selection;
+		private IntColumn selection;
 
 		private RatingMode mode;
 
@@ -130,7 +130,7 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 		{
 			this.mode = mode;
 			candidates = new List<Candidate>();
-			selection = new FentavanGClass121();
+			selection = new IntColumn();
 			costCalculator = new FentavanGClass38();
 		}
 
@@ -240,7 +240,7 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CopySelection(Candidate candidate, FentavanGClass121 target)
+		private void CopySelection(Candidate candidate, IntColumn target)
 		{
 			// The target is cleared first, so it holds only the chosen items of this candidate.
 			target.method_28(0);

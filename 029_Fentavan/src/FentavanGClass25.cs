@@ -16,7 +16,7 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunSinglePass() {
         int sourceIndex = gclass85_0.method_130().method_33(0);
-        FentavanGClass121 indexMap = new FentavanGClass121();
+        IntColumn indexMap = new IntColumn();
         FentavanGClass84 measurement = gclass85_0.method_127(sourceIndex, indexMap);
         // An empty result from method_77 means there is nothing to pack, so the plan is left
         // untouched and method_124 still runs afterwards.
@@ -33,7 +33,7 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
 
         // The list from method_114 is swapped for indexMap only for the duration of the
         // calculation. It is restored below, so these two blocks must stay paired.
-        FentavanGClass121 savedList = null;
+        IntColumn savedList = null;
         if (measurement.method_114() != null) {
             savedList = measurement.method_114().method_10();
             measurement.method_114().method_11(indexMap);
@@ -54,7 +54,7 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
         int count = Math.Min(measurement.method_78(), gclass85_0.method_131().method_33(0));
         for (int i = 0; i < count; i++) {
             gclass85_0.method_31(sourceIndex);
-            FentavanGClass121 items = measurement.method_90(i);
+            IntColumn items = measurement.method_90(i);
             for (int j = 0; j < items.method_27(); j++) {
                 int index = items.method_33(j);
                 // Item indices are local to the measurement. indexMap, filled by method_127, maps

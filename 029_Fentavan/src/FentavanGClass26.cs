@@ -15,7 +15,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 
 	private double elapsedSeconds;
 
-	protected FentavanGClass121 gclass121_0;
+	protected IntColumn gclass121_0;
 
 	protected int int_1;
 
@@ -31,7 +31,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 
 	private FentavanGClass72 lengthIndex;
 
-	private FentavanGClass121 searchPath;
+	private IntColumn searchPath;
 
 	public LinkGraph gclass134_0;
 
@@ -46,7 +46,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	protected FentavanGClass26()
 	{
 		lengthIndex = new FentavanGClass72();
-		searchPath = new FentavanGClass121();
+		searchPath = new IntColumn();
 	}
 
 	protected abstract void vmethod_0();
@@ -119,7 +119,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected virtual bool vmethod_1(FentavanGClass121 gclass121_2, int int_7)
+	protected virtual bool vmethod_1(IntColumn gclass121_2, int int_7)
 	{
 		return true;
 	}
@@ -207,7 +207,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool FindCombination(FentavanGClass121 path, int start, int total)
+	private bool FindCombination(IntColumn path, int start, int total)
 	{
 		// Bounds the search: paths longer than four pieces, or more than 1000 steps in the whole
 		// run, are cut off.
@@ -270,7 +270,7 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SelectBestPairOrSingle()
 	{
-		FentavanGClass121 order = new FentavanGClass121();
+		IntColumn order = new IntColumn();
 		order.method_29(gclass121_0.method_27());
 		gclass121_0.method_19(order, false);
 		int low = 0;
@@ -403,13 +403,13 @@ public abstract class FentavanGClass26 : FentavanGClass6
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_22()
+	public IntColumn method_22()
 	{
 		return gclass121_0;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_23(FentavanGClass121 gclass121_2)
+	public void method_23(IntColumn gclass121_2)
 	{
 		gclass121_0 = gclass121_2;
 	}

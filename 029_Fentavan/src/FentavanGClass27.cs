@@ -5,13 +5,13 @@ public sealed class FentavanGClass27 : FentavanGClass26
 {
 	private int iterationCount;
 
-	private FentavanGClass121 selection;
+	private IntColumn selection;
 
-	private FentavanGClass121 usedInIteration;
+	private IntColumn usedInIteration;
 
 	private FentavanGClass106 random;
 
-	private FentavanGClass121 sortedIndices;
+	private IntColumn sortedIndices;
 
 	private int iteration;
 
@@ -183,7 +183,7 @@ public sealed class FentavanGClass27 : FentavanGClass26
 		}
 	}
 
-	protected override bool vmethod_1(FentavanGClass121 candidates, int item)
+	protected override bool vmethod_1(IntColumn candidates, int item)
 	{
 		if (gclass131_0 != null)
 		{

@@ -14,7 +14,7 @@ public abstract class FentavanGClass34 : FentavanGClass6
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int smethod_0(
         int int_0,
-        FentavanGClass121 gclass121_0,
+        IntColumn gclass121_0,
         double double_0)
     {
         return FentavanGClass34.smethod_1(0, int_0, gclass121_0, double_0);
@@ -24,7 +24,7 @@ public abstract class FentavanGClass34 : FentavanGClass6
     public static int smethod_1(
         int int_0,
         int int_1,
-        FentavanGClass121 gclass121_0,
+        IntColumn gclass121_0,
         double double_0)
     {
         // Expects values in non-increasing order and returns the last index in [int_0, int_1)
@@ -48,7 +48,7 @@ public abstract class FentavanGClass34 : FentavanGClass6
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static int smethod_2(
         int int_0,
-        FentavanGClass121 gclass121_0,
+        IntColumn gclass121_0,
         double double_0)
     {
         return FentavanGClass34.smethod_3(0, int_0, gclass121_0, double_0);
@@ -58,7 +58,7 @@ public abstract class FentavanGClass34 : FentavanGClass6
     public static int smethod_3(
         int int_0,
         int int_1,
-        FentavanGClass121 gclass121_0,
+        IntColumn gclass121_0,
         double double_0)
     {
         // Same search, but returns the first index whose value is at most double_0. Example:
@@ -80,7 +80,7 @@ public abstract class FentavanGClass34 : FentavanGClass6
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static void smethod_4(FentavanGClass121 gclass121_0)
+    public static void smethod_4(IntColumn gclass121_0)
     {
         // -1 marks a part as unassigned, which is the value method_4 tests.
         for (int index = 0; index < gclass121_0.method_27(); ++index)
@@ -88,7 +88,7 @@ public abstract class FentavanGClass34 : FentavanGClass6
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected void method_3(FentavanGClass121 gclass121_0)
+    protected void method_3(IntColumn gclass121_0)
     {
         // Copies only the sizes of parts that are still unassigned, in their original order.
         gclass121_0.method_26(gclass84_0.method_77().method_25());

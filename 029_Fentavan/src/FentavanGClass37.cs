@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 [ComVisible(false)]
 public sealed class FentavanGClass37 : FentavanGClass34
 {
-    private FentavanGClass121 selectedItems;
+    private IntColumn selectedItems;
     private int binCount;
 
     /// <summary>
@@ -12,7 +12,7 @@ public sealed class FentavanGClass37 : FentavanGClass34
     /// </summary>
     public FentavanGClass37()
     {
-        this.selectedItems = new FentavanGClass121();
+        this.selectedItems = new IntColumn();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

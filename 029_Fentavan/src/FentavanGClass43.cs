@@ -19,15 +19,15 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	private FentavanGClass51 linearNester;
 
-	private FentavanGClass121 groupStarts;
+	private IntColumn groupStarts;
 
-	private FentavanGClass121 groupCounts;
+	private IntColumn groupCounts;
 
 	private Dictionary<int, int> stockToGroup = new Dictionary<int, int>();
 
-	private FentavanGClass121 groupStocks;
+	private IntColumn groupStocks;
 
-	private FentavanGClass121 groupOptions;
+	private IntColumn groupOptions;
 
 	private FentavanGClass56 candidateLayouts;
 
@@ -44,10 +44,10 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		bestLayouts = new FentavanGClass56();
 		linearCalculator = new FentavanGClass25();
 		linearNester = new FentavanGClass51();
-		groupStarts = new FentavanGClass121();
-		groupCounts = new FentavanGClass121();
-		groupStocks = new FentavanGClass121();
-		groupOptions = new FentavanGClass121();
+		groupStarts = new IntColumn();
+		groupCounts = new IntColumn();
+		groupStocks = new IntColumn();
+		groupOptions = new IntColumn();
 		candidateLayouts = new FentavanGClass56();
 	}
 
@@ -490,7 +490,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		// group that ends at the next boundary, and the last group runs to the part count.
 		vmethod_15();
 		GetPartItem().method_37(true);
-		FentavanGClass121 fentavanGClass = method_58();
+		IntColumn fentavanGClass = method_58();
 		groupStarts.method_28(0);
 		groupCounts.method_28(0);
 		// -1 means no boundary has been seen yet, so the first boundary does not close a group.

@@ -13,7 +13,7 @@ using Sharpnest;
 public class FentavanGClass46 : FentavanGClass45
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SwapIfOrderDiffers(int first, int second, FentavanGClass121 keys, FentavanGClass121 values)
+	private void SwapIfOrderDiffers(int first, int second, IntColumn keys, IntColumn values)
 	{
 		if (keys.method_33(first) == keys.method_33(second))
 		{
@@ -36,7 +36,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AlignGroupOrder(FentavanGClass121 group, FentavanGClass121 keys, FentavanGClass121 values)
+	private void AlignGroupOrder(IntColumn group, IntColumn keys, IntColumn values)
 	{
 		// Every pair in the group is compared once, from i < j, so the cost is quadratic in the
 		// group size. Groups are small buckets of equal keys, which keeps this cheap.
@@ -50,14 +50,14 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AlignOrderByKey(FentavanGClass121 sizes, FentavanGClass121 keys, FentavanGClass121 values)
+	private void AlignOrderByKey(IntColumn sizes, IntColumn keys, IntColumn values)
 	{
 		FentavanGClass72 lookup = new FentavanGClass72();
 		for (int i = 0; i < sizes.method_27(); i++)
 		{
 			lookup.method_0(sizes.method_33(i), i);
 		}
-		FentavanGClass121 group = new FentavanGClass121();
+		IntColumn group = new IntColumn();
 		int key = lookup.method_20();
 		// smethod_2 marks the end of the keys. method_14(key + 1) jumps to the next key at or
 		// above the given value, so the keys are visited in ascending order.
@@ -73,7 +73,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int BuildStripLayout(int width, int length, bool crosswise, FentavanGClass121 layout)
+	private int BuildStripLayout(int width, int length, bool crosswise, IntColumn layout)
 	{
 		int size = length;
 		if (crosswise)
@@ -163,7 +163,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass140 BuildResult(List<FentavanGClass139> patterns, FentavanGClass121 slots, bool crosswise)
+	private FentavanGClass140 BuildResult(List<FentavanGClass139> patterns, IntColumn slots, bool crosswise)
 	{
 		FentavanGClass140 result = new FentavanGClass140();
 		for (int i = 0; i < patterns.Count; i++)
@@ -244,7 +244,7 @@ public class FentavanGClass46 : FentavanGClass45
 			// the largest area downward.
 			this.gclass72_6.method_0(this.gclass121_11.method_33(i) * this.gclass121_12.method_33(i), i);
 		}
-		FentavanGClass121 keys = new FentavanGClass121();
+		IntColumn keys = new IntColumn();
 		int firstItem;
 		int key = this.gclass72_6.method_19(out firstItem);
 		while (!FentavanGClass70<int>.smethod_2(key))
@@ -415,7 +415,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SortItemsBySize(FentavanGClass121 items, int size, bool byWidth)
+	private void SortItemsBySize(IntColumn items, int size, bool byWidth)
 	{
 		this.method_4(items, false);
 		this.gclass121_1.method_28(items.method_27());
@@ -473,7 +473,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void CollectSizes(FentavanGClass139 node, FentavanGClass121 sizes)
+	private void CollectSizes(FentavanGClass139 node, IntColumn sizes)
 	{
 		bool lengthwise = node.bool_0;
 		sizes.method_28(0);
@@ -485,7 +485,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int GetEffectiveSize(FentavanGClass121 sizes, int index)
+	private int GetEffectiveSize(IntColumn sizes, int index)
 	{
 		// The last strip has no followers, so its own size is returned. Otherwise int_7 is added
 		// as soon as a later strip differs in a way method_40 rejects, which leaves room for the
@@ -521,7 +521,7 @@ public class FentavanGClass46 : FentavanGClass45
 		double score = 0.0;
 		double bestScore = 0.0;
 		FentavanGClass139 bestNode = null;
-		FentavanGClass121 sizes = new FentavanGClass121();
+		IntColumn sizes = new IntColumn();
 		this.CollectSizes(parent, sizes);
 		for (int i = 0; node != null; i++)
 		{
@@ -721,7 +721,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 CombineGroups(FentavanGClass121 items, FentavanGClass121 groupSizes, int depth, int width, int length, bool crosswise, out double fill)
+	private FentavanGClass139 CombineGroups(IntColumn items, IntColumn groupSizes, int depth, int width, int length, bool crosswise, out double fill)
 	{
 		fill = 0.0;
 		FentavanGClass139 result = null;
@@ -781,7 +781,7 @@ public class FentavanGClass46 : FentavanGClass45
 		}
 		this.method_57(restWidth, restLength, !crosswise, false);
 		this.method_58(this.gclass121_1, !crosswise, this.gclass121_4);
-		FentavanGClass121 items;
+		IntColumn items;
 		int first;
 		int second;
 		if (this.method_64(this.gclass121_1, crosswise ? restWidth : restLength, !crosswise, multiple, out items, out first, out second))
@@ -790,7 +790,7 @@ public class FentavanGClass46 : FentavanGClass45
 		}
 		else
 		{
-			items = new FentavanGClass121();
+			items = new IntColumn();
 		}
 		if (item >= 0)
 		{
@@ -805,9 +805,9 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 GroupAndCombine(FentavanGClass121 items, int depth, int width, int length, bool crosswise, out double fill)
+	private FentavanGClass139 GroupAndCombine(IntColumn items, int depth, int width, int length, bool crosswise, out double fill)
 	{
-		FentavanGClass121 groupSizes = new FentavanGClass121();
+		IntColumn groupSizes = new IntColumn();
 		int index = 0;
 		while (index < items.method_27())
 		{
@@ -1034,7 +1034,7 @@ public class FentavanGClass46 : FentavanGClass45
 		// decides the whole call, and later buckets are not tried.
 		while (!FentavanGClass70<int>.smethod_2(key))
 		{
-			FentavanGClass121 bucket = lookup.method_16(key);
+			IntColumn bucket = lookup.method_16(key);
 			for (int i = 0; i < bucket.method_27(); i++)
 			{
 				item = bucket.method_33(i);
@@ -1231,7 +1231,7 @@ public class FentavanGClass46 : FentavanGClass45
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CollectStrips(int width, int length, bool crosswise, int key, List<FentavanGClass139> patterns, double minimumFill)
 	{
-		FentavanGClass121 group = crosswise ? this.gclass72_0.method_16(key) : this.gclass72_1.method_16(key);
+		IntColumn group = crosswise ? this.gclass72_0.method_16(key) : this.gclass72_1.method_16(key);
 		FentavanGClass84 strip = new FentavanGClass84(crosswise ? length : width);
 		strip.method_100(this.int_7);
 		this.gclass121_1.method_28(0);
@@ -1273,7 +1273,7 @@ public class FentavanGClass46 : FentavanGClass45
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CollectStripPatterns(int depth, int width, int length, bool crosswise, List<FentavanGClass139> patterns, bool reverse)
 	{
-		FentavanGClass121 keys = crosswise ? this.gclass121_7 : this.gclass121_8;
+		IntColumn keys = crosswise ? this.gclass121_7 : this.gclass121_8;
 		if (reverse)
 		{
 			keys.method_16(false);
@@ -1323,7 +1323,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SortPatterns(List<FentavanGClass139> patterns, FentavanGClass121 primary, FentavanGClass121 secondary)
+	private void SortPatterns(List<FentavanGClass139> patterns, IntColumn primary, IntColumn secondary)
 	{
 		// sortOrder holds positions into patterns, and the comparer reads them through sortOrder
 		// before indexing the key lists. Both key lists must therefore have one entry per pattern,
@@ -1349,7 +1349,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TryBuildCombined(int width, int length, bool tryBoth, bool exclusive, bool crosswise, List<FentavanGClass139> patterns, FentavanGClass121 layout)
+	private bool TryBuildCombined(int width, int length, bool tryBoth, bool exclusive, bool crosswise, List<FentavanGClass139> patterns, IntColumn layout)
 	{
 		this.bool_0 = exclusive;
 		patterns.Clear();
@@ -1368,7 +1368,7 @@ public class FentavanGClass46 : FentavanGClass45
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TryBuildStrips(int width, int length, bool crosswise, bool reverse, List<FentavanGClass139> patterns, FentavanGClass121 layout)
+	private bool TryBuildStrips(int width, int length, bool crosswise, bool reverse, List<FentavanGClass139> patterns, IntColumn layout)
 	{
 		this.bool_0 = false;
 		patterns.Clear();
@@ -1594,9 +1594,9 @@ public class FentavanGClass46 : FentavanGClass45
 	private FentavanGClass140 BuildBestResult(int width, int length, bool crosswise)
 	{
 		List<FentavanGClass139> exclusivePatterns = new List<FentavanGClass139>();
-		FentavanGClass121 exclusiveLayout = new FentavanGClass121();
+		IntColumn exclusiveLayout = new IntColumn();
 		List<FentavanGClass139> sharedPatterns = new List<FentavanGClass139>();
-		FentavanGClass121 sharedLayout = new FentavanGClass121();
+		IntColumn sharedLayout = new IntColumn();
 		FentavanGClass140 exclusiveResult = null;
 		FentavanGClass140 sharedResult = null;
 		// Combined patterns are only tried when nesting deeper than two is allowed. method_90
@@ -1627,7 +1627,7 @@ public class FentavanGClass46 : FentavanGClass45
 		if (!this.vmethod_3() && !this.method_90())
 		{
 			List<FentavanGClass139> singlePatterns = new List<FentavanGClass139>();
-			FentavanGClass121 singleLayout = new FentavanGClass121();
+			IntColumn singleLayout = new IntColumn();
 			if (this.TryBuildCombined(width, length, false, false, crosswise, singlePatterns, singleLayout))
 			{
 				stripResult = this.BuildResult(singlePatterns, singleLayout, crosswise);
@@ -1637,7 +1637,7 @@ public class FentavanGClass46 : FentavanGClass45
 				return null;
 			}
 			List<FentavanGClass139> forwardPatterns = new List<FentavanGClass139>();
-			FentavanGClass121 forwardLayout = new FentavanGClass121();
+			IntColumn forwardLayout = new IntColumn();
 			FentavanGClass140 forwardResult = null;
 			if (this.TryBuildStrips(width, length, crosswise, false, forwardPatterns, forwardLayout))
 			{
@@ -1648,7 +1648,7 @@ public class FentavanGClass46 : FentavanGClass45
 				return null;
 			}
 			List<FentavanGClass139> reversePatterns = new List<FentavanGClass139>();
-			FentavanGClass121 reverseLayout = new FentavanGClass121();
+			IntColumn reverseLayout = new IntColumn();
 			FentavanGClass140 reverseResult = null;
 			if (this.TryBuildStrips(width, length, crosswise, true, reversePatterns, reverseLayout))
 			{
@@ -1736,25 +1736,25 @@ public class FentavanGClass46 : FentavanGClass45
 
 	private List<StockRange> collectedItems;
 
-	private FentavanGClass121 partnerIndex;
+	private IntColumn partnerIndex;
 
 	protected FentavanGClass72 gclass72_6;
 
 	private int thresholdArea;
 
-	private FentavanGClass121 spareItems;
+	private IntColumn spareItems;
 
-	private FentavanGClass121 selectedItems;
+	private IntColumn selectedItems;
 
 	private FentavanGClass140 resultList;
 
 	protected double double_3;
 
-	private FentavanGClass121 primarySortKeys;
+	private IntColumn primarySortKeys;
 
-	private FentavanGClass121 secondarySortKeys;
+	private IntColumn secondarySortKeys;
 
-	private FentavanGClass121 sortOrder;
+	private IntColumn sortOrder;
 
 	/// <summary>
 	/// A single-sheet engine with its strip solver (the bin-packing calculator, as the other strip
@@ -1765,10 +1765,10 @@ public class FentavanGClass46 : FentavanGClass45
 	{
 		this.stripSolver = new FentavanGClass17();
 		this.resultCollector = new FentavanGClass52();
-		this.partnerIndex = new FentavanGClass121();
+		this.partnerIndex = new IntColumn();
 		this.gclass72_6 = new FentavanGClass72();
-		this.selectedItems = new FentavanGClass121();
+		this.selectedItems = new IntColumn();
 		this.resultList = new FentavanGClass140();
-		this.sortOrder = new FentavanGClass121();
+		this.sortOrder = new IntColumn();
 	}
 }

@@ -9,15 +9,15 @@ public sealed class FentavanGClass50 : FentavanGClass49
 {
 	public FentavanGClass56 gclass56_0;
 
-	public FentavanGClass121 gclass121_0;
+	public IntColumn gclass121_0;
 
-	public FentavanGClass121 gclass121_1;
+	public IntColumn gclass121_1;
 
-	private FentavanGClass121 remainingCounts = new FentavanGClass121();
+	private IntColumn remainingCounts = new IntColumn();
 
-	public FentavanGClass121 gclass121_3;
+	public IntColumn gclass121_3;
 
-	public FentavanGClass121 gclass121_4;
+	public IntColumn gclass121_4;
 
 	public FentavanGClass32 gclass32_1;
 

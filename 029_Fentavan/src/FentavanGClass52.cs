@@ -12,7 +12,7 @@ public sealed class FentavanGClass52 : FentavanGClass49
 	
 	private int _startIndex;
 	
-	private FentavanGClass121 _order;
+	private IntColumn _order;
 	
 	private List<StockRange> _groups;
 	

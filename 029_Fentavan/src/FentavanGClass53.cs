@@ -292,7 +292,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		// that is reached holds at least one line, so bucket[0] is there.
 		while (!FentavanGClass70<int>.smethod_2(key))
 		{
-			FentavanGClass121 entries = index.method_16(key);
+			IntColumn entries = index.method_16(key);
 			bucket.Clear();
 			for (int i = 0; i < entries.method_27(); i++)
 			{
@@ -409,7 +409,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		int previousY = -1;
 		while (!FentavanGClass70<int>.smethod_2(y) && y <= bottom)
 		{
-			FentavanGClass121 entries = this.horizontalLines.method_16(y);
+			IntColumn entries = this.horizontalLines.method_16(y);
 			int found = -1;
 			for (int i = 0; i < entries.method_27(); i++)
 			{
@@ -471,7 +471,7 @@ public sealed class FentavanGClass53 : FentavanGClass49
 		int previousX = -1;
 		while (!FentavanGClass70<int>.smethod_2(x) && x <= right)
 		{
-			FentavanGClass121 entries = this.verticalLines.method_16(x);
+			IntColumn entries = this.verticalLines.method_16(x);
 			int found = -1;
 			for (int i = 0; i < entries.method_27(); i++)
 			{

@@ -12,7 +12,7 @@ public class FentavanGClass70<T> where T : IComparable<T>
 {
 	private static readonly T NotFound = (T)(object)(typeof(T) == typeof(long) ? (object)long.MinValue : (object)int.MinValue);
 
-	private readonly SortedList<T, FentavanGClass121> entries = new SortedList<T, FentavanGClass121>();
+	private readonly SortedList<T, IntColumn> entries = new SortedList<T, IntColumn>();
 
 	/// <summary>Whether a key is the "nothing found" answer of a lookup.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,7 +39,7 @@ public class FentavanGClass70<T> where T : IComparable<T>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_3(T key, int value)
 	{
-		if (!this.entries.TryGetValue(key, out FentavanGClass121 values))
+		if (!this.entries.TryGetValue(key, out IntColumn values))
 		{
 			return;
 		}
@@ -102,9 +102,9 @@ public class FentavanGClass70<T> where T : IComparable<T>
 
 	/// <summary>The values under the key (an empty list when it is absent).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_16(T key)
+	public IntColumn method_16(T key)
 	{
-		return this.entries.TryGetValue(key, out FentavanGClass121 values) ? values : new FentavanGClass121();
+		return this.entries.TryGetValue(key, out IntColumn values) ? values : new IntColumn();
 	}
 
 	/// <summary>The largest key, with its first value.</summary>
@@ -140,9 +140,9 @@ public class FentavanGClass70<T> where T : IComparable<T>
 	public void method_22(FentavanGClass70<T> other)
 	{
 		this.entries.Clear();
-		foreach (KeyValuePair<T, FentavanGClass121> entry in other.entries)
+		foreach (KeyValuePair<T, IntColumn> entry in other.entries)
 		{
-			FentavanGClass121 values = new FentavanGClass121();
+			IntColumn values = new IntColumn();
 			values.method_9(entry.Value);
 			this.entries.Add(entry.Key, values);
 		}
@@ -154,11 +154,11 @@ public class FentavanGClass70<T> where T : IComparable<T>
 		return this.entries.Count == 0;
 	}
 
-	private FentavanGClass121 GetOrAdd(T key)
+	private IntColumn GetOrAdd(T key)
 	{
-		if (!this.entries.TryGetValue(key, out FentavanGClass121 values))
+		if (!this.entries.TryGetValue(key, out IntColumn values))
 		{
-			values = new FentavanGClass121();
+			values = new IntColumn();
 			this.entries.Add(key, values);
 		}
 		return values;
@@ -171,7 +171,7 @@ public class FentavanGClass70<T> where T : IComparable<T>
 			value = int.MinValue;
 			return NotFound;
 		}
-		FentavanGClass121 values = this.entries.Values[index];
+		IntColumn values = this.entries.Values[index];
 		value = values.method_27() > 0 ? values.method_33(0) : int.MinValue;
 		return this.entries.Keys[index];
 	}

@@ -9,27 +9,27 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 [DefaultMember("Item")]
 public partial class FentavanGClass84
 {
-    private FentavanGClass121 binUsedLengths;
+    private IntColumn binUsedLengths;
 
-    private FentavanGClass121 pieceLengths;
+    private IntColumn pieceLengths;
 
-    private FentavanGClass121 pieceStartOffsets;
+    private IntColumn pieceStartOffsets;
 
-    private FentavanGClass121 pieceEndOffsets;
+    private IntColumn pieceEndOffsets;
 
-    private FentavanGClass121 pieceLeadingGaps;
+    private IntColumn pieceLeadingGaps;
 
-    private FentavanGClass121 pieceTrailingGaps;
+    private IntColumn pieceTrailingGaps;
 
-    private FentavanGClass121 pieceBins;
+    private IntColumn pieceBins;
 
-    private FentavanGClass121 pieceOrder;
+    private IntColumn pieceOrder;
 
-    private FentavanGClass121 binLengths;
+    private IntColumn binLengths;
 
     private LinkedIndexLists binPieces;
 
-    private FentavanGClass121 workList;
+    private IntColumn workList;
 
     private BitArray pieceFlipped;
 
@@ -49,23 +49,23 @@ public partial class FentavanGClass84
 
     private FentavanGClass131 binConstraint;
 
-    private FentavanGClass121 nextFree;
+    private IntColumn nextFree;
 
-    private FentavanGClass121 previousFree;
+    private IntColumn previousFree;
 
     private int firstFree;
 
     private int lastFree;
 
-    private FentavanGClass121 pieceStages;
+    private IntColumn pieceStages;
 
-    private FentavanGClass121 binStages;
+    private IntColumn binStages;
 
     private int currentStage;
 
-    private FentavanGClass121 savedAssignments;
+    private IntColumn savedAssignments;
 
-    private FentavanGClass121 savedBinLengths;
+    private IntColumn savedBinLengths;
 
     private BitArray savedFlipped;
 
@@ -101,26 +101,26 @@ public partial class FentavanGClass84
     public FentavanGClass84(int stockLength)
     {
         int_9 = stockLength;
-        binUsedLengths = new FentavanGClass121();
-        pieceLengths = new FentavanGClass121();
-        pieceStartOffsets = new FentavanGClass121();
-        pieceEndOffsets = new FentavanGClass121();
-        pieceLeadingGaps = new FentavanGClass121();
-        pieceTrailingGaps = new FentavanGClass121();
-        pieceBins = new FentavanGClass121();
-        pieceOrder = new FentavanGClass121();
-        binLengths = new FentavanGClass121();
+        binUsedLengths = new IntColumn();
+        pieceLengths = new IntColumn();
+        pieceStartOffsets = new IntColumn();
+        pieceEndOffsets = new IntColumn();
+        pieceLeadingGaps = new IntColumn();
+        pieceTrailingGaps = new IntColumn();
+        pieceBins = new IntColumn();
+        pieceOrder = new IntColumn();
+        binLengths = new IntColumn();
         binPieces = new LinkedIndexLists();
-        workList = new FentavanGClass121();
+        workList = new IntColumn();
         pieceFlipped = new BitArray(0);
-        nextFree = new FentavanGClass121();
-        previousFree = new FentavanGClass121();
+        nextFree = new IntColumn();
+        previousFree = new IntColumn();
         firstFree = -1;
         lastFree = -1;
-        pieceStages = new FentavanGClass121();
-        binStages = new FentavanGClass121();
-        savedAssignments = new FentavanGClass121();
-        savedBinLengths = new FentavanGClass121();
+        pieceStages = new IntColumn();
+        binStages = new IntColumn();
+        savedAssignments = new IntColumn();
+        savedBinLengths = new IntColumn();
         savedFlipped = new BitArray(0);
         binsByRemaining = new FentavanGClass72();
     }
@@ -263,10 +263,10 @@ public partial class FentavanGClass84
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void SelectConstraintBin(int bin)
     {
-        FentavanGClass121 pieces;
+        IntColumn pieces;
         if (bin != -1)
         {
-            pieces = new FentavanGClass121();
+            pieces = new IntColumn();
             binPieces.CopyListTo(bin, pieces);
         }
         else
@@ -556,7 +556,7 @@ public partial class FentavanGClass84
     /// Adds every listed piece to one bin unflipped, in list order.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_18(FentavanGClass121 pieces, int bin)
+    public void method_18(IntColumn pieces, int bin)
     {
         for (int i = 0; i < pieces.method_27(); i++)
         {
@@ -780,7 +780,7 @@ public partial class FentavanGClass84
         pieceTrailingGaps.vmethod_6(workList);
         pieceLeadingGaps.vmethod_6(workList);
         binPieces.Renumber(workList, pieceOrder);
-        FentavanGClass119.smethod_0(pieceFlipped, workList);
+        ColumnBase.smethod_0(pieceFlipped, workList);
         pieceOrder.method_28(0);
     }
 
@@ -798,7 +798,7 @@ public partial class FentavanGClass84
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void method_29(FentavanGDelegate3 comparer)
     {
-        FentavanGClass121 order = new FentavanGClass121();
+        IntColumn order = new IntColumn();
         order.method_29(binUsedLengths.method_27());
         if (comparer != null)
         {
@@ -818,7 +818,7 @@ public partial class FentavanGClass84
             // only exact when every bin has length int_9.
             binsByRemaining.method_0(method_79() - binUsedLengths.method_33(i), i);
         }
-        FentavanGClass121 newIndex = new FentavanGClass121();
+        IntColumn newIndex = new IntColumn();
         newIndex.method_28(order.method_27());
         for (int j = 0; j < order.method_27(); j++)
         {
@@ -1020,7 +1020,7 @@ public partial class FentavanGClass84
             {
                 if (method_85(key - pieceLengths.method_33(piece)))
                 {
-                    FentavanGClass121 bins = binsByRemaining.method_16(key);
+                    IntColumn bins = binsByRemaining.method_16(key);
                     for (int k = 0; k < bins.method_27(); k++)
                     {
                         if (bins.method_33(k) != lastBin)
@@ -1074,7 +1074,7 @@ public partial class FentavanGClass84
         int key = binsByRemaining.method_15(length, out bin);
         while (!FentavanGClass70<int>.smethod_2(key))
         {
-            FentavanGClass121 bins = binsByRemaining.method_16(key);
+            IntColumn bins = binsByRemaining.method_16(key);
             for (int i = 0; i < bins.method_27(); i++)
             {
                 bin = bins.method_33(i);
@@ -1214,7 +1214,7 @@ public partial class FentavanGClass84
         int key = binsByRemaining.method_15(pieceLengths.method_33(piece) - pieceStartOffsets.method_33(piece), out bin);
         while (!FentavanGClass70<int>.smethod_2(key))
         {
-            FentavanGClass121 bins = binsByRemaining.method_16(key);
+            IntColumn bins = binsByRemaining.method_16(key);
             for (int i = 0; i < bins.method_27(); i++)
             {
                 bin = bins.method_33(i);
@@ -1270,7 +1270,7 @@ public partial class FentavanGClass84
         {
             return best;
         }
-        FentavanGClass121 bins = binsByRemaining.method_16(key);
+        IntColumn bins = binsByRemaining.method_16(key);
         int bestRemaining = -1;
         bool bestFlipped = false;
         for (int i = 0; i < bins.method_27(); i++)
@@ -1703,7 +1703,7 @@ public partial class FentavanGClass84
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_77()
+    public IntColumn method_77()
     {
         return pieceLengths;
     }
@@ -1721,13 +1721,13 @@ public partial class FentavanGClass84
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_80()
+    public IntColumn method_80()
     {
         return binUsedLengths;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_81()
+    public IntColumn method_81()
     {
         return binLengths;
     }
@@ -1810,7 +1810,7 @@ public partial class FentavanGClass84
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_89()
+    public IntColumn method_89()
     {
         return pieceBins;
     }
@@ -1819,7 +1819,7 @@ public partial class FentavanGClass84
     /// Returns the shared work list, which the next bin query overwrites.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_90(int bin)
+    public IntColumn method_90(int bin)
     {
         binPieces.CopyListTo(bin, workList);
         return workList;
@@ -1850,25 +1850,25 @@ public partial class FentavanGClass84
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_95()
+    public IntColumn method_95()
     {
         return pieceStartOffsets;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_96()
+    public IntColumn method_96()
     {
         return pieceEndOffsets;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_97()
+    public IntColumn method_97()
     {
         return pieceLeadingGaps;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_98()
+    public IntColumn method_98()
     {
         return pieceTrailingGaps;
     }

@@ -9,11 +9,11 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 [ComVisible(false)]
 public sealed class FentavanGClass85 : FentavanGClass84
 {
-	private FentavanGClass121 _keys;
+	private IntColumn _keys;
 
-	private FentavanGClass121 _requiredCounts;
+	private IntColumn _requiredCounts;
 
-	private FentavanGClass121 _usedCounts;
+	private IntColumn _usedCounts;
 
 	private FentavanGClass72 _keyIndexMap;
 
@@ -27,9 +27,9 @@ public sealed class FentavanGClass85 : FentavanGClass84
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public FentavanGClass85()
 	{
-		_keys = new FentavanGClass121();
-		_requiredCounts = new FentavanGClass121();
-		_usedCounts = new FentavanGClass121();
+		_keys = new IntColumn();
+		_requiredCounts = new IntColumn();
+		_usedCounts = new IntColumn();
 		_keyIndexMap = new FentavanGClass72();
 		_valueIndexMap = new FentavanGClass72();
 	}
@@ -135,7 +135,7 @@ public sealed class FentavanGClass85 : FentavanGClass84
 				_valueIndexMap.method_0(method_77().method_33(i), i);
 			}
 		}
-		FentavanGClass121 candidates = _valueIndexMap.method_16(value);
+		IntColumn candidates = _valueIndexMap.method_16(value);
 		if (candidates == null || candidates.method_27() == 0)
 		{
 			return -1;
@@ -156,7 +156,7 @@ public sealed class FentavanGClass85 : FentavanGClass84
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_122()
 	{
-		FentavanGClass121 order = new FentavanGClass121();
+		IntColumn order = new IntColumn();
 		order.method_29(_keys.method_27());
 		// The sort fills order with the permutation, which is then applied to each parallel list
 		// before the key map is rebuilt from the new positions.
@@ -213,7 +213,7 @@ public sealed class FentavanGClass85 : FentavanGClass84
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass84 method_127(int limit, FentavanGClass121 indices)
+	public FentavanGClass84 method_127(int limit, IntColumn indices)
 	{
 		FentavanGClass84 result = new FentavanGClass84(limit);
 		if (indices != null)
@@ -251,7 +251,7 @@ public sealed class FentavanGClass85 : FentavanGClass84
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_128(FentavanGClass121 values, FentavanGClass121 indices, int limit)
+	public void method_128(IntColumn values, IntColumn indices, int limit)
 	{
 		values.method_26(method_77().method_25());
 		values.method_28(0);
@@ -274,26 +274,26 @@ public sealed class FentavanGClass85 : FentavanGClass84
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_129(FentavanGClass121 values)
+	public void method_129(IntColumn values)
 	{
 		// int.MaxValue as the limit means no value is excluded, so only method_84 filters.
 		method_128(values, null, int.MaxValue);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_130()
+	public IntColumn method_130()
 	{
 		return _keys;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_131()
+	public IntColumn method_131()
 	{
 		return _requiredCounts;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_132()
+	public IntColumn method_132()
 	{
 		return _usedCounts;
 	}

@@ -8,7 +8,7 @@ public sealed class FentavanGClass92
 {
 	private List<FentavanGClass90> _groups;
 
-	private FentavanGClass121 _groupSizes;
+	private IntColumn _groupSizes;
 
 	private int _totalCount;
 
@@ -18,7 +18,7 @@ public sealed class FentavanGClass92
 	public FentavanGClass92()
 	{
 		_groups = new List<FentavanGClass90>();
-		_groupSizes = new FentavanGClass121();
+		_groupSizes = new IntColumn();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

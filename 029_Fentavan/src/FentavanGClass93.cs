@@ -11,13 +11,13 @@ using System.Runtime.InteropServices;
 [ComVisible(false)]
 public sealed class FentavanGClass93
 {
-	private FentavanGClass121 lengths = new FentavanGClass121();
+	private IntColumn lengths = new IntColumn();
 
-	private FentavanGClass121 widths = new FentavanGClass121();
+	private IntColumn widths = new IntColumn();
 
 	private int barLength;
 
-	private readonly FentavanGClass121 order = new FentavanGClass121();
+	private readonly IntColumn order = new IntColumn();
 
 	private int first;
 
@@ -57,13 +57,13 @@ public sealed class FentavanGClass93
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_10(FentavanGClass121 pieceLengths)
+	public void method_10(IntColumn pieceLengths)
 	{
 		this.lengths = pieceLengths;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_12(FentavanGClass121 pieceWidths)
+	public void method_12(IntColumn pieceWidths)
 	{
 		this.widths = pieceWidths;
 	}
@@ -133,7 +133,7 @@ public sealed class FentavanGClass93
 
 	/// <summary>The order the pieces are tried in (indices into the lengths).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass121 method_24()
+	public IntColumn method_24()
 	{
 		return this.order;
 	}

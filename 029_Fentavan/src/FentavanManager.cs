@@ -22,10 +22,10 @@ public sealed class FentavanManager
         this.remainingItemList = new FentavanRemainingItemList();
         this.partItem = new FentavanPartItem(0.0, 0.0);
         this.layoutInfo = new List<StockRange>();
-        this.stockPartLists = new List<FentavanGClass121>();
-        this.stockRemainingLists = new List<FentavanGClass121>();
-        this.partIndexMap = new FentavanGClass121();
-        this.partOrderMap = new FentavanGClass121();
+        this.stockPartLists = new List<IntColumn>();
+        this.stockRemainingLists = new List<IntColumn>();
+        this.partIndexMap = new IntColumn();
+        this.partOrderMap = new IntColumn();
         this.partSizeKeys = new Dictionary<long, long>();
         this.stockSizeKeys = new Dictionary<long, long>();
         this.maxPartSizes = int.MaxValue;
@@ -398,7 +398,7 @@ public sealed class FentavanManager
             return 1.0 - l / stockWidth;
         }
 
-        var gclass2 = new FentavanGClass121();
+        var gclass2 = new IntColumn();
         this.method_17(stockIndex, gclass2);
         var num = 0.0;
         for (var i = 0; i < gclass2.method_27(); i++)
@@ -475,7 +475,7 @@ public sealed class FentavanManager
     /// index is out of range.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_17(int stockIndex, FentavanGClass121 target)
+    public void method_17(int stockIndex, IntColumn target)
     {
         bool flag = stockIndex >= 0 && stockIndex < this.stockPartLists.Count;
         if (flag)
@@ -492,7 +492,7 @@ public sealed class FentavanManager
     /// This works the same way for remnant indexes of a stock.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_18(int stockIndex, FentavanGClass121 target)
+    public void method_18(int stockIndex, IntColumn target)
     {
         bool flag = stockIndex >= 0 && stockIndex < this.stockRemainingLists.Count;
         if (flag)
@@ -510,10 +510,10 @@ public sealed class FentavanManager
     /// range.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 GetPartCount(int aStock)
+    public IntColumn GetPartCount(int aStock)
     {
         bool flag = aStock >= 0 && aStock < this.stockPartLists.Count;
-        FentavanGClass121 result;
+        IntColumn result;
         if (flag)
         {
             result = this.stockPartLists[aStock];
@@ -526,10 +526,10 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 GetRemainingPartCount(int stockIndex)
+    public IntColumn GetRemainingPartCount(int stockIndex)
     {
         bool flag = stockIndex >= 0 && stockIndex < this.stockRemainingLists.Count;
-        FentavanGClass121 result;
+        IntColumn result;
         if (flag)
         {
             result = this.stockRemainingLists[stockIndex];
@@ -663,13 +663,13 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_35()
+    public IntColumn method_35()
     {
         return this.partIndexMap;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass121 method_36()
+    public IntColumn method_36()
     {
         return this.partOrderMap;
     }
@@ -795,8 +795,8 @@ public sealed class FentavanManager
         this.stockRemainingLists.Clear();
         for (int a = 0; a < this.partItem.GetPartCount(); a++)
         {
-            this.stockPartLists.Add(new FentavanGClass121());
-            this.stockRemainingLists.Add(new FentavanGClass121());
+            this.stockPartLists.Add(new IntColumn());
+            this.stockRemainingLists.Add(new IntColumn());
         }
 
         for (int b = 0; b < this.partItemList.GetPartCount(); b++)
@@ -876,9 +876,9 @@ public sealed class FentavanManager
 
 	private BoardOptimizer boardLayout;
 
-	private List<FentavanGClass121> stockPartLists;
+	private List<IntColumn> stockPartLists;
 
-	private List<FentavanGClass121> stockRemainingLists;
+	private List<IntColumn> stockRemainingLists;
 
 	private double elapsedTime;
 
@@ -888,9 +888,9 @@ public sealed class FentavanManager
 
 	private int maxStockSizes;
 
-	private FentavanGClass121 partIndexMap;
+	private IntColumn partIndexMap;
 
-	private FentavanGClass121 partOrderMap;
+	private IntColumn partOrderMap;
 
 	private Dictionary<long, long> partSizeKeys;
 

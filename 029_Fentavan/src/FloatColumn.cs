@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// Values hold entries.
 /// </summary>
 [ComVisible(false)]
-public sealed class FloatColumn : FentavanGClass119
+public sealed class FloatColumn : ColumnBase
 {
 	public float[] Values;
 
@@ -40,11 +40,11 @@ public sealed class FloatColumn : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_1(FentavanGClass119 source)
+	protected override void vmethod_1(ColumnBase source)
 	{
-		if (source is FentavanGClass121)
+		if (source is IntColumn)
 		{
-			FentavanGClass121 intColumn = (FentavanGClass121)source;
+			IntColumn intColumn = (IntColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				Values[i] = intColumn.int_2[i];
@@ -58,18 +58,18 @@ public sealed class FloatColumn : FentavanGClass119
 				Values[i] = floatColumn.Values[i];
 			}
 		}
-		else if (source is FentavanGClass123)
+		else if (source is DoubleColumn)
 		{
-			FentavanGClass123 doubleColumn = (FentavanGClass123)source;
+			DoubleColumn doubleColumn = (DoubleColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				// Narrowing from double may lose precision or become infinity.
 				Values[i] = (float)doubleColumn.double_0[i];
 			}
 		}
-		else if (source is FentavanGClass124)
+		else if (source is PointColumn)
 		{
-			FentavanGClass124 lookupColumn = (FentavanGClass124)source;
+			PointColumn lookupColumn = (PointColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				// Lookup columns store keys in gstruct0_0; method_31 maps a key to its value
@@ -80,11 +80,11 @@ public sealed class FloatColumn : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_2(FentavanGClass119 source, FentavanGClass121 indices)
+	protected override void vmethod_2(ColumnBase source, IntColumn indices)
 	{
-		if (source is FentavanGClass121)
+		if (source is IntColumn)
 		{
-			FentavanGClass121 intColumn = (FentavanGClass121)source;
+			IntColumn intColumn = (IntColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				// Row i takes the source row named by indices; indices must hold at least
@@ -100,17 +100,17 @@ public sealed class FloatColumn : FentavanGClass119
 				Values[i] = floatColumn.Values[indices.int_2[i]];
 			}
 		}
-		else if (source is FentavanGClass123)
+		else if (source is DoubleColumn)
 		{
-			FentavanGClass123 doubleColumn = (FentavanGClass123)source;
+			DoubleColumn doubleColumn = (DoubleColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				Values[i] = (float)doubleColumn.double_0[indices.int_2[i]];
 			}
 		}
-		else if (source is FentavanGClass124)
+		else if (source is PointColumn)
 		{
-			FentavanGClass124 lookupColumn = (FentavanGClass124)source;
+			PointColumn lookupColumn = (PointColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				Values[i] = (float)lookupColumn.method_31(lookupColumn.gstruct0_0[indices.int_2[i]]);
@@ -151,7 +151,7 @@ public sealed class FloatColumn : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_5(FentavanGClass119 source, BitArray mask)
+	protected override void vmethod_5(ColumnBase source, BitArray mask)
 	{
 		// Throws InvalidCastException unless source is a FloatColumn; Values must fit the count of
 		// set mask bits.
@@ -201,7 +201,7 @@ public sealed class FloatColumn : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_6(FentavanGClass121 order)
+	public override void vmethod_6(IntColumn order)
 	{
 		order.method_27();
 		// A snapshot is needed because the reorder reads positions already overwritten in place.

@@ -242,8 +242,8 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 			double partHeight = part.GetRotated() ? part.GetPartWidth() : part.GetPartHeight();
 			placedParts[i] = new PlacedPart
 			{
-				XCoordinates = new FentavanGClass121(),
-				YCoordinates = new FentavanGClass121(),
+				XCoordinates = new IntColumn(),
+				YCoordinates = new IntColumn(),
 				Name = part.GetPartId(),
 				PartIndex = part.method_36(),
 				Left = (int)Math.Round(part.GetPartX() / cellSize),
@@ -278,8 +278,8 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 	#region private class
 	private sealed class PlacedPart
 	{
-		public FentavanGClass121 XCoordinates;
-		public FentavanGClass121 YCoordinates;
+		public IntColumn XCoordinates;
+		public IntColumn YCoordinates;
 		public string Name;
 		public int PartIndex;
 		public int Left;

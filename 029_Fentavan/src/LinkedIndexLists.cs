@@ -8,20 +8,20 @@ using System.Runtime.InteropServices;
 [ComVisible(false)]
 public sealed class LinkedIndexLists
 {
-    private FentavanGClass121 heads;
+    private IntColumn heads;
 
-    private FentavanGClass121 tails;
+    private IntColumn tails;
 
-    private FentavanGClass121 next;
+    private IntColumn next;
 
     /// <summary>
     /// No lists and no nodes.
     /// </summary>
     public LinkedIndexLists()
     {
-        heads = new FentavanGClass121();
-        tails = new FentavanGClass121();
-        next = new FentavanGClass121();
+        heads = new IntColumn();
+        tails = new IntColumn();
+        next = new IntColumn();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,7 +40,7 @@ public sealed class LinkedIndexLists
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int AddNode()
     {
-        FentavanGClass121 list = next;
+        IntColumn list = next;
         list.SetCount(list.GetCount() + 1);
         // Returns the index of the new node; its next slot is not set here, so Append must write
         // it.
@@ -50,7 +50,7 @@ public sealed class LinkedIndexLists
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int AddNodes(int count)
     {
-        FentavanGClass121 list = next;
+        IntColumn list = next;
         list.SetCount(list.GetCount() + count);
         // Returns the index of the last node added; the first is that value minus count plus one.
         return next.GetCount() - 1;
@@ -127,7 +127,7 @@ public sealed class LinkedIndexLists
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void CopyListTo(int list, FentavanGClass121 target)
+    public void CopyListTo(int list, IntColumn target)
     {
         target.SetCount(0);
         for (int node = heads.method_33(list); node != -1; node = next.method_33(node))
@@ -147,9 +147,9 @@ public sealed class LinkedIndexLists
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RemoveLists(int count)
     {
-        FentavanGClass121 list = heads;
+        IntColumn list = heads;
         list.SetCount(list.GetCount() - count);
-        FentavanGClass121 list2 = tails;
+        IntColumn list2 = tails;
         list2.SetCount(list2.GetCount() - count);
     }
 
@@ -172,7 +172,7 @@ public sealed class LinkedIndexLists
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void Renumber(FentavanGClass121 order, FentavanGClass121 nodeMap)
+    public void Renumber(IntColumn order, IntColumn nodeMap)
     {
         // Heads and tails are mapped through nodeMap before the next array is reordered, so
         // nodeMap must take old node indices to new ones.
@@ -187,7 +187,7 @@ public sealed class LinkedIndexLists
             }
         }
         next.Reorder(order);
-        FentavanGClass121 previous = new FentavanGClass121();
+        IntColumn previous = new IntColumn();
         // A copy is read from so that targets already remapped in next are not remapped twice.
         previous.Assign(next);
         for (int i = 0; i < next.GetCount(); i++)
@@ -201,7 +201,7 @@ public sealed class LinkedIndexLists
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void ReorderLists(FentavanGClass121 order)
+    public void ReorderLists(IntColumn order)
     {
         heads.Reorder(order);
         tails.Reorder(order);

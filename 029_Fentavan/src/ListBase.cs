@@ -10,7 +10,7 @@ public abstract partial class ListBase
 
 	protected abstract void CopyItems(ListBase source);
 
-	protected abstract void CopyItems(ListBase source, FentavanGClass121 indices);
+	protected abstract void CopyItems(ListBase source, IntColumn indices);
 
 	protected abstract int CompareItems(int first, int second);
 
@@ -320,7 +320,7 @@ public abstract partial class ListBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void Assign(ListBase source, FentavanGClass121 indices)
+	public void Assign(ListBase source, IntColumn indices)
 	{
 		this.SetCount(source.GetCount());
 		this.CopyItems(source, indices);
@@ -367,12 +367,12 @@ public abstract partial class ListBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public virtual void Reorder(FentavanGClass121 indices)
+	public virtual void Reorder(IntColumn indices)
 	{
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void ReorderBits(BitArray bits, FentavanGClass121 indices)
+	public static void ReorderBits(BitArray bits, IntColumn indices)
 	{
 		if (bits != null && bits.Length > 1)
 		{
@@ -422,13 +422,13 @@ public abstract partial class ListBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void SortBy(FentavanGClass121 indices)
+	public void SortBy(IntColumn indices)
 	{
 		this.SortBy(indices, true);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void SortBy(FentavanGClass121 indices, bool ascending)
+	public void SortBy(IntColumn indices, bool ascending)
 	{
 		if (GetCount() > 1)
 		{
@@ -446,7 +446,7 @@ public abstract partial class ListBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void SortIndices(FentavanGClass121 indices, bool ascending)
+	public void SortIndices(IntColumn indices, bool ascending)
 	{
 		if (GetCount() > 1)
 		{
@@ -466,7 +466,7 @@ public abstract partial class ListBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void SortIndices(FentavanGClass121 indices, FentavanGDelegate3 itemComparison)
+	public void SortIndices(IntColumn indices, FentavanGDelegate3 itemComparison)
 	{
 		if (GetCount() > 1)
 		{
@@ -477,7 +477,7 @@ public abstract partial class ListBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void InsertAt(FentavanGClass121 indices)
+	public void InsertAt(IntColumn indices)
 	{
 		this.SetCount(this.GetCount() + indices.GetCount());
 		int end = this.GetCount();
@@ -497,7 +497,7 @@ public abstract partial class ListBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void RemoveAt(FentavanGClass121 indices)
+	public void RemoveAt(IntColumn indices)
 	{
 		if (indices.GetCount() != 0 && this.GetCount() != 0)
 		{
@@ -585,7 +585,7 @@ public abstract partial class ListBase
 
 	private sbyte sortDirection;
 
-	private FentavanGClass121 sortIndices;
+	private IntColumn sortIndices;
 
 	protected int count;
 

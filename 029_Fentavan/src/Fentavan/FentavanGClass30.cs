@@ -30,11 +30,11 @@ namespace Fentavan
         /// <summary>The patterns of the last calculation.</summary>
         public FentavanGClass140 gclass140_0;
 
-        protected FentavanGClass121 gclass121_1 = new FentavanGClass121();
+        protected IntColumn gclass121_1 = new IntColumn();
 
-        protected FentavanGClass121 gclass121_2 = new FentavanGClass121();
+        protected IntColumn gclass121_2 = new IntColumn();
 
-        protected FentavanGClass121 gclass121_3 = new FentavanGClass121();
+        protected IntColumn gclass121_3 = new IntColumn();
 
         private FentavanGClass49 sizeCalculator;
 

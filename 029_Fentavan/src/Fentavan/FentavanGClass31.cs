@@ -121,9 +121,9 @@ public sealed partial class FentavanGClass31 : FentavanGClass30 {
         private FentavanGClass46 engine;
         public string errorMessage;
         public int Setting;
-        public FentavanGClass121 FirstTable;
-        public FentavanGClass121 SecondTable;
-        public FentavanGClass121 IndexTable;
+        public IntColumn FirstTable;
+        public IntColumn SecondTable;
+        public IntColumn IndexTable;
         public System.Collections.BitArray PrimaryFlags;
         public System.Collections.BitArray ExtendedFlags;
         public int FirstValue;

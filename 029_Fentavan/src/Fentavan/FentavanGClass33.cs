@@ -29,7 +29,7 @@ public abstract class FentavanGClass33 : FentavanGClass6 {
         {
             this.output.method_31(this.gclass84_0.method_79());
             int num2 = num + i;
-            FentavanGClass121 gclass2 = this.gclass84_0.method_90(i);
+            IntColumn gclass2 = this.gclass84_0.method_90(i);
             for (int j = 0; j < gclass2.method_27(); j++)
             {
                 int num4 = gclass2.method_33(j);

@@ -98,7 +98,7 @@ namespace HjnCGQkWR24XCgj44mL
 			int start = this.FindLengthIndex(data, length);
 			for (int i = 0; i < result.method_20(); i++)
 			{
-				FentavanGClass121 group = data.method_90(start + i);
+				IntColumn group = data.method_90(start + i);
 				FentavanGClass139 node = new FentavanGClass139();
 				node.bool_0 = false;
 				result.method_16(i, node);
@@ -210,13 +210,13 @@ namespace HjnCGQkWR24XCgj44mL
 			int count = 0;
 			SamePart remnant = null;
 			this.CollectNodeParts(array, node, ref count, ref remnant);
-			FentavanGClass121 lengths = new FentavanGClass121();
+			IntColumn lengths = new IntColumn();
 			lengths.method_28(array.Length);
 			for (int i = 0; i < lengths.method_27(); i++)
 			{
 				lengths.method_34(i, this.vmethod_1(array[i]));
 			}
-			FentavanGClass121 order = new FentavanGClass121();
+			IntColumn order = new IntColumn();
 			order.method_29(lengths.method_27());
 			// Fills order with indices by length; the false flag is passed through as method_19
 			// defines it.

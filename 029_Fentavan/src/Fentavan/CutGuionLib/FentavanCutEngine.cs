@@ -232,7 +232,7 @@ namespace Fentavan.CutGuionLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetPartCountOnStock(int aStock)
         {
-            FentavanGClass121 partCount = this.m_Manager.GetPartCount(aStock);
+            IntColumn partCount = this.m_Manager.GetPartCount(aStock);
             // An unknown stock counts as having no parts instead of failing.
             return partCount != null ? partCount.method_27() : 0;
         }
@@ -240,7 +240,7 @@ namespace Fentavan.CutGuionLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetPartIndexOnStock(int aStock, int aPart)
         {
-            FentavanGClass121 partCount = this.m_Manager.GetPartCount(aStock);
+            IntColumn partCount = this.m_Manager.GetPartCount(aStock);
             if (partCount == null)
                 return -1;
             // Part positions on a stock are translated to result indexes. An out-of-range position
@@ -251,14 +251,14 @@ namespace Fentavan.CutGuionLib
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetRemainingPartCountOnStock(int aStock)
         {
-            FentavanGClass121 remainingPartCount = this.m_Manager.GetRemainingPartCount(aStock);
+            IntColumn remainingPartCount = this.m_Manager.GetRemainingPartCount(aStock);
             return remainingPartCount != null ? remainingPartCount.method_27() : 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetRemainingPartIndexOnStock(int aStock, int aPart)
         {
-            FentavanGClass121 remainingPartCount = this.m_Manager.GetRemainingPartCount(aStock);
+            IntColumn remainingPartCount = this.m_Manager.GetRemainingPartCount(aStock);
             if (remainingPartCount == null)
                 return -1;
             // Offcut indexes are returned as stored, without any translation.

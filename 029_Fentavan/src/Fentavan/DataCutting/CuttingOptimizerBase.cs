@@ -11,7 +11,7 @@ namespace Fentavan.DataCutting
 		protected abstract bool Solve();
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected void ClearList(FentavanGClass121 list)
+		protected void ClearList(IntColumn list)
 		{
 			// Both calls run on every list so that each group list starts empty before Prepare
 			// rebuilds it.
@@ -175,7 +175,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public List<FentavanGClass121> GetResults()
+		public List<IntColumn> GetResults()
 		{
 			return this.results;
 		}
@@ -200,18 +200,18 @@ namespace Fentavan.DataCutting
 
 		public bool isEnabled;
 
-		protected FentavanGClass121 usageMarks;
+		protected IntColumn usageMarks;
 
-		protected FentavanGClass121 groupLengths;
+		protected IntColumn groupLengths;
 
-		protected FentavanGClass121 groupWidths;
+		protected IntColumn groupWidths;
 
-		protected FentavanGClass121 groupStarts;
+		protected IntColumn groupStarts;
 
-		protected FentavanGClass121 groupCounts;
+		protected IntColumn groupCounts;
 
-		protected FentavanGClass121 plainGroupCounts;
+		protected IntColumn plainGroupCounts;
 
-		protected List<FentavanGClass121> results;
+		protected List<IntColumn> results;
 	}
 }

@@ -164,8 +164,8 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CombineHalves()
 		{
-			FentavanGClass121 firstOrder = new FentavanGClass121();
-			FentavanGClass121 secondOrder = new FentavanGClass121();
+			IntColumn firstOrder = new IntColumn();
+			IntColumn secondOrder = new IntColumn();
 			firstOrder.method_28(halfCombinationCount);
 			secondOrder.method_28(halfCombinationCount);
 			for (int i = 0; i < halfCombinationCount; i++)
@@ -268,13 +268,13 @@ namespace Fentavan.DataCutting
 
 		private uint[] secondHalfMasks;
 
-		private FentavanGClass121 firstHalfSums;
+		private IntColumn firstHalfSums;
 
-		private FentavanGClass121 secondHalfSums;
+		private IntColumn secondHalfSums;
 
-		private FentavanGClass121 firstHalfExtras;
+		private IntColumn firstHalfExtras;
 
-		private FentavanGClass121 secondHalfExtras;
+		private IntColumn secondHalfExtras;
 
 		private int halfCombinationCount;
 
@@ -288,8 +288,8 @@ namespace Fentavan.DataCutting
 
 		private uint[] currentMasks;
 
-		private FentavanGClass121 currentSums;
+		private IntColumn currentSums;
 
-		private FentavanGClass121 currentExtras;
+		private IntColumn currentExtras;
 	}
 }

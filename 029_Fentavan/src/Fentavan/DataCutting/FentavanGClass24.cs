@@ -75,7 +75,7 @@ namespace Fentavan.DataCutting
 
             private int requiredCount;
 
-            public FentavanGClass121 Items;
+            public IntColumn Items;
 
             /// <summary>
             /// An empty group that needs requiredCount items.
@@ -83,7 +83,7 @@ namespace Fentavan.DataCutting
             public PartGroup(int requiredCount)
             {
                 this.requiredCount = requiredCount;
-                this.Items = new FentavanGClass121();
+                this.Items = new IntColumn();
             }
 
             public void Add(int a)
@@ -147,7 +147,7 @@ namespace Fentavan.DataCutting
             for (int num = 0; num < a.method_80().method_27(); num++)
             {
                 this.gclass85_0.method_31(a.method_79());
-                FentavanGClass121 items = a.method_90(num);
+                IntColumn items = a.method_90(num);
                 for (int i = 0; i < items.method_27(); i++)
                 {
                     int num2 = items.method_33(i);
@@ -273,7 +273,7 @@ namespace Fentavan.DataCutting
             }
         }
 
-        private bool AreAllAvailable(FentavanGClass121 a)
+        private bool AreAllAvailable(IntColumn a)
         {
             for (int num = 0; num < a.method_27(); num++)
             {

@@ -10,23 +10,23 @@ namespace Fentavan.DataCutting;
 [ComVisible(false)]
 public abstract class FentavanGClass44 : FentavanGClass6
 {
-	protected FentavanGClass121 gclass121_0;
+	protected IntColumn gclass121_0;
 	protected int int_0;
 	protected int int_1;
 	protected int int_2;
-	protected FentavanGClass121 gclass121_1;
-	protected FentavanGClass121 gclass121_2;
-	protected FentavanGClass121 gclass121_3;
-	protected FentavanGClass121 gclass121_4;
-	protected FentavanGClass123 gclass123_0;
-	protected FentavanGClass121 gclass121_5;
-	protected FentavanGClass121 gclass121_6;
+	protected IntColumn gclass121_1;
+	protected IntColumn gclass121_2;
+	protected IntColumn gclass121_3;
+	protected IntColumn gclass121_4;
+	protected DoubleColumn gclass123_0;
+	protected IntColumn gclass121_5;
+	protected IntColumn gclass121_6;
 	protected double double_0;
 	protected int int_3;
 	protected FentavanGClass72 gclass72_0;
-	protected FentavanGClass121 gclass121_7;
+	protected IntColumn gclass121_7;
 	protected FentavanGClass72 gclass72_1;
-	protected FentavanGClass121 gclass121_8;
+	protected IntColumn gclass121_8;
 	protected FentavanGClass72 gclass72_2;
 	private FentavanGClass72 stripIndex;
 	private Dictionary<long, int> sizeCounts;
@@ -46,16 +46,16 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	protected int int_6;
 	private bool extendedMode;
 	protected double double_1;
-	private FentavanGClass121 secondarySizes;
-	private FentavanGClass121 primarySizes;
+	private IntColumn secondarySizes;
+	private IntColumn primarySizes;
 	public int int_7;
 	public int int_8;
 	public double double_2;
 	public int int_9;
 	public bool bool_6;
-	public FentavanGClass121 gclass121_11;
-	public FentavanGClass121 gclass121_12;
-	public FentavanGClass121 gclass121_13;
+	public IntColumn gclass121_11;
+	public IntColumn gclass121_12;
+	public IntColumn gclass121_13;
 	public BitArray bitArray_2;
 	public BitArray bitArray_3;
 	public bool bool_7;
@@ -65,26 +65,26 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	/// </summary>
 	protected FentavanGClass44()
 	{
-		gclass121_0 = new FentavanGClass121();
-		gclass121_1 = new FentavanGClass121();
-		gclass121_2 = new FentavanGClass121();
-		gclass121_3 = new FentavanGClass121();
-		gclass121_4 = new FentavanGClass121();
-		gclass123_0 = new FentavanGClass123();
-		gclass121_5 = new FentavanGClass121();
-		gclass121_6 = new FentavanGClass121();
+		gclass121_0 = new IntColumn();
+		gclass121_1 = new IntColumn();
+		gclass121_2 = new IntColumn();
+		gclass121_3 = new IntColumn();
+		gclass121_4 = new IntColumn();
+		gclass123_0 = new DoubleColumn();
+		gclass121_5 = new IntColumn();
+		gclass121_6 = new IntColumn();
 		gclass72_0 = new FentavanGClass72();
-		gclass121_7 = new FentavanGClass121();
+		gclass121_7 = new IntColumn();
 		gclass72_1 = new FentavanGClass72();
-		gclass121_8 = new FentavanGClass121();
+		gclass121_8 = new IntColumn();
 		gclass72_2 = new FentavanGClass72();
 		stripIndex = new FentavanGClass72();
 		sizeCounts = new Dictionary<long, int>();
 		knapsack = new FentavanGClass111();
 		gclass134_0 = new LinkGraph();
 		gclass91_0 = new CutTreeBuilder();
-		secondarySizes = new FentavanGClass121();
-		primarySizes = new FentavanGClass121();
+		secondarySizes = new IntColumn();
+		primarySizes = new IntColumn();
 	}
 	protected abstract bool vmethod_2(FentavanGClass140 gclass140_0, int int_10, int int_11, int int_12, int int_13, bool bool_8);
 	protected abstract void vmethod_4(int int_10, int int_11);
@@ -115,7 +115,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	{
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_4(FentavanGClass121 gclass121_14, bool bool_8)
+	protected void method_4(IntColumn gclass121_14, bool bool_8)
 	{
 		for (int i = 0; i < gclass121_14.method_27(); i++)
 		{
@@ -123,7 +123,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_5(List<FentavanGClass121> list_0, bool bool_8)
+	protected void method_5(List<IntColumn> list_0, bool bool_8)
 	{
 		for (int i = 0; i < list_0.Count; i++)
 		{
@@ -446,7 +446,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return true;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void FillIndex(FentavanGClass72 index, FentavanGClass121 keys)
+	private void FillIndex(FentavanGClass72 index, IntColumn keys)
 	{
 		index.method_5();
 		for (int i = 0; i < keys.method_27(); i++)
@@ -455,7 +455,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void FillIndexWithValues(FentavanGClass72 index, FentavanGClass121 keys, FentavanGClass121 values)
+	private void FillIndexWithValues(FentavanGClass72 index, IntColumn keys, IntColumn values)
 	{
 		index.method_5();
 		for (int i = 0; i < keys.method_27(); i++)
@@ -464,16 +464,16 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SortKeysByGroupSize(FentavanGClass72 index, FentavanGClass121 keys)
+	private void SortKeysByGroupSize(FentavanGClass72 index, IntColumn keys)
 	{
-		FentavanGClass121 groupSizes = new FentavanGClass121();
-		FentavanGClass121 order = new FentavanGClass121();
+		IntColumn groupSizes = new IntColumn();
+		IntColumn order = new IntColumn();
 		int key = index.method_20();
 		keys.method_28(0);
 		while (!FentavanGClass70<int>.smethod_2(key))
 		{
 			keys.method_30(key);
-			FentavanGClass121 group = index.method_16(key);
+			IntColumn group = index.method_16(key);
 			groupSizes.method_30(group.method_27());
 			// The original positions are recorded so that keys can be reordered by group size
 			// through this index list.
@@ -551,7 +551,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return gclass121_11.method_33(int_10);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_43(FentavanGClass121 gclass121_14)
+	protected int method_43(IntColumn gclass121_14)
 	{
 		int total = 0;
 		for (int i = 0; i < gclass121_14.method_27(); i++)
@@ -566,7 +566,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return gclass121_12.method_33(int_10);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_45(FentavanGClass121 gclass121_14)
+	protected int method_45(IntColumn gclass121_14)
 	{
 		int total = 0;
 		for (int i = 0; i < gclass121_14.method_27(); i++)
@@ -585,7 +585,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return method_44(int_10);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_47(FentavanGClass121 gclass121_14, bool bool_8)
+	protected int method_47(IntColumn gclass121_14, bool bool_8)
 	{
 		int total = 0;
 		for (int i = 0; i < gclass121_14.method_27(); i++)
@@ -604,7 +604,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return method_42(int_10);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_49(FentavanGClass121 gclass121_14, bool bool_8)
+	protected int method_49(IntColumn gclass121_14, bool bool_8)
 	{
 		if (bool_8)
 		{
@@ -624,12 +624,12 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return int_10;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_51(FentavanGClass121 gclass121_14)
+	protected void method_51(IntColumn gclass121_14)
 	{
 		gclass134_0.Reset(gclass121_14.method_27());
-		FentavanGClass121 upright = new FentavanGClass121();
+		IntColumn upright = new IntColumn();
 		upright.method_28(bitArray_0.Length);
-		FentavanGClass121 rotated = new FentavanGClass121();
+		IntColumn rotated = new IntColumn();
 		rotated.method_28(upright.method_27());
 		for (int i = 0; i < upright.method_27(); i++)
 		{
@@ -773,7 +773,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		gclass121_3.method_28(0);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_58(FentavanGClass121 gclass121_14, bool bool_8, FentavanGClass121 gclass121_15)
+	protected void method_58(IntColumn gclass121_14, bool bool_8, IntColumn gclass121_15)
 	{
 		gclass121_15.method_28(gclass121_14.method_27());
 		for (int i = 0; i < gclass121_14.method_27(); i++)
@@ -805,7 +805,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		bitArray_0.SetAll(value: true);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SelectByLayout(FentavanGClass121 parts, int capacity, BitArray selected)
+	private void SelectByLayout(IntColumn parts, int capacity, BitArray selected)
 	{
 		method_51(parts);
 		gclass26_0 = FentavanGClass105.smethod_0(gclass121_4, capacity, true);
@@ -824,7 +824,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool CollectCandidates(FentavanGClass121 parts, int capacity, bool across, bool upright, FentavanGClass121 candidates)
+	private bool CollectCandidates(IntColumn parts, int capacity, bool across, bool upright, IntColumn candidates)
 	{
 		for (int i = 0; i < parts.method_27(); i++)
 		{
@@ -842,7 +842,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return candidates.method_27() > 0;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void FillRestrictions(FentavanGClass121 parts, FentavanGClass121 subset, BitArray flags)
+	private void FillRestrictions(IntColumn parts, IntColumn subset, BitArray flags)
 	{
 		if (subset == null)
 		{
@@ -860,9 +860,9 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SelectByKnapsack(FentavanGClass121 parts, int capacity, bool across, BitArray selected)
+	private void SelectByKnapsack(IntColumn parts, int capacity, bool across, BitArray selected)
 	{
-		FentavanGClass121 candidates = new FentavanGClass121();
+		IntColumn candidates = new IntColumn();
 		gclass121_2.method_28(0);
 		gclass123_0.method_28(0);
 		// Upright-only candidates are tried first, where a part's length does not exceed its cross
@@ -902,7 +902,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected bool method_64(FentavanGClass121 gclass121_14, int int_10, bool bool_8, bool bool_9, out FentavanGClass121 gclass121_15, out int int_11, out int int_12)
+	protected bool method_64(IntColumn gclass121_14, int int_10, bool bool_8, bool bool_9, out IntColumn gclass121_15, out int int_11, out int int_12)
 	{
 		gclass121_15 = null;
 		int_12 = 0;
@@ -920,7 +920,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		{
 			SelectByLayout(gclass121_14, int_10, bitArray);
 		}
-		gclass121_15 = new FentavanGClass121();
+		gclass121_15 = new IntColumn();
 		for (int i = 0; i < gclass121_14.method_27(); i++)
 		{
 			if (!bitArray[i])
@@ -945,7 +945,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return gclass121_15.method_27() > 0;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TryAddStrip(int capacity, FentavanGClass121 parts, bool across, FentavanGClass140 strips, FentavanGClass121 stripWidths)
+	private bool TryAddStrip(int capacity, IntColumn parts, bool across, FentavanGClass140 strips, IntColumn stripWidths)
 	{
 		gclass121_1.method_28(0);
 		for (int i = 0; i < parts.method_27(); i++)
@@ -977,7 +977,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return true;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool ResolveStrips(BitArray selected, FentavanGClass121 chosen, FentavanGClass140 strips, bool across)
+	private bool ResolveStrips(BitArray selected, IntColumn chosen, FentavanGClass140 strips, bool across)
 	{
 		int best = -1;
 		double bestValue = 0.0;
@@ -1054,7 +1054,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		knapsack.method_18(capacity);
 		knapsack.method_16(gclass121_3);
 		knapsack.method_14(gclass121_2);
-		FentavanGClass121 chosen = new FentavanGClass121();
+		IntColumn chosen = new IntColumn();
 		BitArray selected = new BitArray(strips.method_20(), defaultValue: false);
 		do
 		{
@@ -1105,7 +1105,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AlignCloseStrips(FentavanGClass140 strips, int capacity)
 	{
-		FentavanGClass121 order = new FentavanGClass121();
+		IntColumn order = new IntColumn();
 		order.method_29(gclass123_0.method_27());
 		gclass123_0.method_19(order, false);
 		BitArray open = new BitArray(order.method_27(), defaultValue: true);
@@ -1168,7 +1168,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		gclass121_3.method_28(0);
 		while (!FentavanGClass70<int>.smethod_2(key))
 		{
-			FentavanGClass121 group = stripIndex.method_16(key);
+			IntColumn group = stripIndex.method_16(key);
 			if (across)
 			{
 				// Strips are cut from one size group repeatedly until no available part of that
@@ -1270,7 +1270,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return result;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected FentavanGClass139 method_72(FentavanGClass121 gclass121_14, bool bool_8)
+	protected FentavanGClass139 method_72(IntColumn gclass121_14, bool bool_8)
 	{
 		if (gclass121_14 == null || gclass121_14.method_27() == 0)
 		{
@@ -1284,9 +1284,9 @@ public abstract class FentavanGClass44 : FentavanGClass6
 			return strip;
 		}
 		SamePart previous = null;
-		FentavanGClass121 order = new FentavanGClass121();
+		IntColumn order = new IntColumn();
 		order.method_28(gclass121_14.method_27());
-		FentavanGClass121 lengths = new FentavanGClass121();
+		IntColumn lengths = new IntColumn();
 		lengths.method_28(gclass121_14.method_27());
 		for (int i = 0; i < gclass121_14.method_27(); i++)
 		{
@@ -1313,7 +1313,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return strip;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 LinkStrips(FentavanGClass139[] strips, FentavanGClass121 order)
+	private FentavanGClass139 LinkStrips(FentavanGClass139[] strips, IntColumn order)
 	{
 		FentavanGClass139 first = strips[order.method_33(0)];
 		FentavanGClass139 last = first;
@@ -1334,7 +1334,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		FentavanGClass139[] strips = new FentavanGClass139[chain.method_19()];
 		secondarySizes.method_28(strips.Length);
 		primarySizes.method_28(strips.Length);
-		FentavanGClass121 order = new FentavanGClass121();
+		IntColumn order = new IntColumn();
 		order.method_28(strips.Length);
 		FentavanGClass139 current = chain;
 		for (int i = 0; current != null; i++)
@@ -1358,7 +1358,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		return LinkStrips(strips, order);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool AllPrefixesFit(FentavanGClass121 sizes, int limit)
+	private bool AllPrefixesFit(IntColumn sizes, int limit)
 	{
 		int total = 0;
 		for (int i = 0; i < sizes.method_27(); i++)
@@ -1389,7 +1389,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 		FentavanGClass139[] strips = new FentavanGClass139[gclass139_0.method_19()];
 		primarySizes.method_28(strips.Length);
 		secondarySizes.method_28(strips.Length);
-		FentavanGClass121 order = new FentavanGClass121();
+		IntColumn order = new IntColumn();
 		order.method_26(primarySizes.method_27());
 		FentavanGClass139 current = gclass139_0;
 		for (int i = 0; current != null; i++)
@@ -1471,7 +1471,7 @@ public abstract class FentavanGClass44 : FentavanGClass6
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int FindMatchingPart(int length, int height, bool strict)
 	{
-		FentavanGClass121 candidates = gclass72_0.method_16(length);
+		IntColumn candidates = gclass72_0.method_16(length);
 		for (int i = 0; i < candidates.method_27(); i++)
 		{
 			int part = candidates.method_33(i);

@@ -60,7 +60,7 @@ namespace Fentavan.DataCutting
 				{
 					return 0;
 				}
-				FentavanGClass121 cells = board.method_81().method_16(x);
+				IntColumn cells = board.method_81().method_16(x);
 				for (int i = 0; i < cells.method_27(); i++)
 				{
 					CutLine cell = board.method_79()[cells.method_33(i)];
@@ -79,7 +79,7 @@ namespace Fentavan.DataCutting
 				{
 					return 0;
 				}
-				FentavanGClass121 cells = board.method_80().method_16(y);
+				IntColumn cells = board.method_80().method_16(y);
 				for (int i = 0; i < cells.method_27(); i++)
 				{
 					CutLine cell = board.method_79()[cells.method_33(i)];
@@ -267,7 +267,7 @@ namespace Fentavan.DataCutting
 
 		private MergeCandidate cornerCandidate;
 
-		private FentavanGClass121 sortedBucket;
+		private IntColumn sortedBucket;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private SamePart CreatePart(int length, int width)
@@ -770,7 +770,7 @@ namespace Fentavan.DataCutting
 		/// buckets stay valid and skip them. A null entry inside a run does not break the run.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void MergeBucket(FentavanGClass121 bucket)
+		private void MergeBucket(IntColumn bucket)
 		{
 			int position = 0;
 			while (position < bucket.method_27())
@@ -810,7 +810,7 @@ namespace Fentavan.DataCutting
 		{
 			for (int num = buckets.method_20(); !FentavanGClass70<int>.smethod_2(num); num = buckets.method_14(num + 1))
 			{
-				FentavanGClass121 fentavanGClass = buckets.method_16(num);
+				IntColumn fentavanGClass = buckets.method_16(num);
 				if (fentavanGClass.method_27() > 1)
 				{
 					MergeBucket(fentavanGClass);

@@ -32,9 +32,9 @@ public abstract class FentavanGClass7 : FentavanGClass6
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void CollectAffected(FentavanGClass121 added, FentavanGClass121 positions, FentavanGClass84 reduced)
+    private void CollectAffected(IntColumn added, IntColumn positions, FentavanGClass84 reduced)
     {
-        FentavanGClass121 candidates = new FentavanGClass121();
+        IntColumn candidates = new IntColumn();
         int level = gclass84_0.method_93().method_12(lookBack - 1);
         while (!FentavanGClass70<int>.smethod_2(level) && level > 0)
         {
@@ -66,7 +66,7 @@ public abstract class FentavanGClass7 : FentavanGClass6
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void MergeResults(FentavanGClass121 added, FentavanGClass121 positions, FentavanGClass84 reduced)
+    private void MergeResults(IntColumn added, IntColumn positions, FentavanGClass84 reduced)
     {
         // Starts at the count already collected, so only entries the reduced solve added beyond
         // the copied ones are mapped back.
@@ -95,8 +95,8 @@ public abstract class FentavanGClass7 : FentavanGClass6
             return;
         }
 
-        FentavanGClass121 added = new FentavanGClass121();
-        FentavanGClass121 positions = new FentavanGClass121();
+        IntColumn added = new IntColumn();
+        IntColumn positions = new IntColumn();
         // The reduced plan's size is method_79 shortened by lookBack, e.g. 100 with a lookBack of
         // 10 gives 90.
         FentavanGClass84 reduced = new FentavanGClass84(gclass84_0.method_79() - lookBack);

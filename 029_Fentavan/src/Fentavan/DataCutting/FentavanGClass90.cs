@@ -10,13 +10,13 @@ namespace Fentavan.DataCutting;
 [ComVisible(false)]
 public sealed class FentavanGClass90
 {
-	private FentavanGClass123 firstValues;
+	private DoubleColumn firstValues;
 
-	private FentavanGClass123 secondValues;
+	private DoubleColumn secondValues;
 
-	private FentavanGClass123 thirdValues;
+	private DoubleColumn thirdValues;
 
-	private FentavanGClass123 fourthValues;
+	private DoubleColumn fourthValues;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_0()

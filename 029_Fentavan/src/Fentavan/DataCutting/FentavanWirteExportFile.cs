@@ -78,7 +78,7 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void AddContent(int int_0)
         {
-            FentavanGClass121 gclass = this.gclass72_0.method_16(this.gclass102_0.method_36());
+            IntColumn gclass = this.gclass72_0.method_16(this.gclass102_0.method_36());
             layerName = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
             // Written once per layout before any part, so every part below follows it.
             WriteTextSolid();

@@ -158,19 +158,19 @@ public sealed class LinkGraph
 
     private BitArray enabled;
 
-    private FentavanGClass121 firstEdges;
+    private IntColumn firstEdges;
 
-    private FentavanGClass121 nextEdges;
+    private IntColumn nextEdges;
 
-    private FentavanGClass121 edgeTargets;
+    private IntColumn edgeTargets;
 
     /// <summary>
     /// A graph with no nodes and no edges; Reset sizes it.
     /// </summary>
     public LinkGraph()
     {
-        this.firstEdges = new FentavanGClass121();
-        this.nextEdges = new FentavanGClass121();
-        this.edgeTargets = new FentavanGClass121();
+        this.firstEdges = new IntColumn();
+        this.nextEdges = new IntColumn();
+        this.edgeTargets = new IntColumn();
     }
 }

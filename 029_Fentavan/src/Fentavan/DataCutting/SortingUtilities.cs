@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 public sealed class SortingUtilities
 {
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static string[] Reorder(string[] items, FentavanGClass121 order)
+    public static string[] Reorder(string[] items, IntColumn order)
     {
         string[] array = new string[order.method_27()];
         for (int i = 0; i < order.method_27(); i++)
@@ -22,7 +22,7 @@ public sealed class SortingUtilities
         return array;
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static void ReorderInPlace(List<string> items, FentavanGClass121 order)
+    public static void ReorderInPlace(List<string> items, IntColumn order)
     {
         string[] array = new string[order.method_27()];
         for (int i = 0; i < order.method_27(); i++)

@@ -7,7 +7,7 @@ namespace Fentavan.DataCutting
     [ComVisible(false)]
     public sealed class FentavanGClass111 : FentavanGClass110
     {
-        private FentavanGClass123 ratios;
+        private DoubleColumn ratios;
         private double maximumRatio;
         private BitArray atMaximum;
         private int atMaximumCount;
@@ -21,7 +21,7 @@ namespace Fentavan.DataCutting
         /// </summary>
         public FentavanGClass111()
         {
-            ratios = new FentavanGClass123();
+            ratios = new DoubleColumn();
             atMaximum = new BitArray(0);
         }
 
@@ -123,10 +123,10 @@ namespace Fentavan.DataCutting
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SelectGroup(bool group, FentavanGClass121 selection, FentavanGClass121 allLengths, FentavanGClass121 allQuantities, LinkGraph allPairs)
+        private void SelectGroup(bool group, IntColumn selection, IntColumn allLengths, IntColumn allQuantities, LinkGraph allPairs)
         {
             selection.method_28(0);
-            FentavanGClass121 newIndex = new FentavanGClass121();
+            IntColumn newIndex = new IntColumn();
             newIndex.method_28(allLengths.method_27());
             for (int k = 0; k < allLengths.method_27(); k++)
             {
@@ -186,15 +186,15 @@ namespace Fentavan.DataCutting
             }
             int totalLength = this.method_17();
             BitArray result = new BitArray(this.gclass121_2.method_27(), false);
-            FentavanGClass121 selection = new FentavanGClass121();
+            IntColumn selection = new IntColumn();
             selection.method_26(this.gclass121_2.method_27());
             // The full lengths, quantities and pairs are set aside because SelectGroup overwrites
             // the working fields. They are restored after both groups are solved.
-            FentavanGClass121 allLengths = this.gclass121_2;
-            this.gclass121_2 = new FentavanGClass121();
+            IntColumn allLengths = this.gclass121_2;
+            this.gclass121_2 = new IntColumn();
             this.gclass121_2.method_26(allLengths.method_27());
-            FentavanGClass121 allQuantities = this.gclass121_3;
-            this.gclass121_3 = new FentavanGClass121();
+            IntColumn allQuantities = this.gclass121_3;
+            this.gclass121_3 = new IntColumn();
             this.gclass121_3.method_26(allLengths.method_27());
             LinkGraph allPairs = this.gclass134_0;
             this.SelectGroup(true, selection, allLengths, allQuantities, allPairs);
@@ -236,10 +236,10 @@ namespace Fentavan.DataCutting
     {
         private FentavanGClass113 innerSolver;
         private BitArray taken;
-        private FentavanGClass121 candidateLengths;
-        private FentavanGClass121 candidateQuantities;
-        private FentavanGClass121 candidateIndices;
-        private FentavanGClass121 selectedIndices;
+        private IntColumn candidateLengths;
+        private IntColumn candidateQuantities;
+        private IntColumn candidateIndices;
+        private IntColumn selectedIndices;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CollectCandidates(int remaining)
@@ -275,7 +275,7 @@ namespace Fentavan.DataCutting
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void TakeSelected(FentavanGClass121 selection)
+        private void TakeSelected(IntColumn selection)
         {
             for (int i = 0; i < selection.method_27(); i++)
             {

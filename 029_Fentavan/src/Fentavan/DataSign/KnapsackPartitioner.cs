@@ -6,9 +6,9 @@ namespace Fentavan.DataSign
 	[ComVisible(false)]
 	public sealed class KnapsackPartitioner
 	{
-		private FentavanGClass121 weights;
+		private IntColumn weights;
 
-		private FentavanGClass121 values;
+		private IntColumn values;
 
 		private int capacity;
 
@@ -18,11 +18,11 @@ namespace Fentavan.DataSign
 
 		private int usedWeight;
 
-		private FentavanGClass121 takenRanges;
+		private IntColumn takenRanges;
 
-		private FentavanGClass121 rejectedRanges;
+		private IntColumn rejectedRanges;
 
-		private FentavanGClass121 order;
+		private IntColumn order;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int CompareItems(int first, int second)
@@ -193,25 +193,25 @@ namespace Fentavan.DataSign
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass121 GetWeights()
+		public IntColumn GetWeights()
 		{
 			return this.weights;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void SetWeights(FentavanGClass121 value)
+		public void SetWeights(IntColumn value)
 		{
 			this.weights = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass121 GetValues()
+		public IntColumn GetValues()
 		{
 			return this.values;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void SetValues(FentavanGClass121 value)
+		public void SetValues(IntColumn value)
 		{
 			this.values = value;
 		}
@@ -295,7 +295,7 @@ namespace Fentavan.DataSign
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass121 GetOrder()
+		public IntColumn GetOrder()
 		{
 			return this.order;
 		}

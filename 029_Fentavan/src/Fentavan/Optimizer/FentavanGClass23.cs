@@ -40,8 +40,8 @@ public sealed partial class FentavanGClass23 : FentavanGClass21
   {
     private FentavanGClass17 calculator;
     private double startThreshold;
-    private FentavanGClass121 order;
-    private FentavanGClass121 buffer;
+    private IntColumn order;
+    private IntColumn buffer;
 
     /// <summary>
     /// One fill strategy run on a copy of the job, starting with the given fill-ratio threshold;
@@ -52,9 +52,9 @@ public sealed partial class FentavanGClass23 : FentavanGClass21
     {
       this.startThreshold = startThreshold;
       this.calculator = new FentavanGClass17();
-      this.order = new FentavanGClass121();
+      this.order = new IntColumn();
       this.order.method_28(this.method_7().method_130().method_27());
-      this.buffer = new FentavanGClass121();
+      this.buffer = new IntColumn();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -69,7 +69,7 @@ public sealed partial class FentavanGClass23 : FentavanGClass21
       this.gclass84_0 = this.method_7().method_127(itemIndex, this.buffer);
       if (this.gclass84_0.method_60() == 0)
         return false;
-      FentavanGClass121 savedList = null;
+      IntColumn savedList = null;
       if (this.gclass84_0.method_114() != null)
       {
         savedList = this.gclass84_0.method_114().method_10();

@@ -170,9 +170,9 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected FentavanGClass121 method_58()
+		protected IntColumn method_58()
 		{
-			FentavanGClass121 hClass121 = new FentavanGClass121();
+			IntColumn hClass121 = new IntColumn();
 			double lastWidth = 0.0;
 			double lastHeight = 0.0;
 			for (int index = 0; index < GetPartItem().GetPartCount(); ++index)
@@ -243,7 +243,7 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private double SumFittingArea(FentavanGClass121 groups, double width, double height, bool canRotate)
+		private double SumFittingArea(IntColumn groups, double width, double height, bool canRotate)
 		{
 			double num = 0.0;
 			// Groups are given by start indices; a group runs to the next start or to the end of
@@ -276,7 +276,7 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-    private void CollectFittingAreas(FentavanGClass121 groups, Dictionary<long, int> counts, Dictionary<long, double> areas, out double minArea)
+    private void CollectFittingAreas(IntColumn groups, Dictionary<long, int> counts, Dictionary<long, double> areas, out double minArea)
     {
       minArea = 0.0;
       for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
@@ -308,7 +308,7 @@ namespace DataCutting.Optimize.Nest
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MarkHardToFitParts()
 		{
-		    FentavanGClass121 hClass121 = method_58();
+		    IntColumn hClass121 = method_58();
 		    // With one or no size group every part fits the same areas, so nothing is flagged.
 		    if (hClass121.method_27() <= 1)
 		        return;

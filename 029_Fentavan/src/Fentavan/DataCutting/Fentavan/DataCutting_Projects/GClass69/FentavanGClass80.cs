@@ -40,7 +40,7 @@ public sealed class FentavanGClass80 : FentavanAbstractWriteExportFile
 
     protected override void AddContent(int int_0)
     {
-        FentavanGClass121 gClass = gclass72_0.method_16(gclass102_0.method_36());
+        IntColumn gClass = gclass72_0.method_16(gclass102_0.method_36());
         // int_0 is zero-based, so the written number starts at 1.
         layerName = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
         // Solid text setup is written before any part so it applies to all of them.

@@ -10,11 +10,11 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	public sealed class FentavanGClass47 : FentavanGClass46
 	{
-		private FentavanGClass121 sizeCounts;
+		private IntColumn sizeCounts;
 
-		private FentavanGClass121 assignedCounts;
+		private IntColumn assignedCounts;
 
-		private FentavanGClass123 sizeAreas;
+		private DoubleColumn sizeAreas;
 
 		private global::System.Collections.Generic.Dictionary<long, int> sizeIndexByKey;
 
@@ -154,7 +154,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			// would give each sheet a zero share.
 			for (int count = this.countQueue.method_17(out item); !FentavanGClass70<int>.smethod_2(count) && count >= sheets; count = this.countQueue.method_12(count - 1))
 			{
-				global::FentavanGClass121 indices = this.countQueue.method_16(count);
+				global::IntColumn indices = this.countQueue.method_16(count);
 				item = 0;
 				while (item < indices.method_27())
 				{

@@ -5,21 +5,21 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	public sealed class FentavanGClass48
 	{
-		private global::FentavanGClass121 values;
+		private global::IntColumn values;
 
-		private global::FentavanGClass121 divisors;
+		private global::IntColumn divisors;
 
 		/// <summary>
 		/// No values and no divisors yet: method_1 adds the values whose common divisor method_3 finds.
 		/// </summary>
 		public FentavanGClass48()
 		{
-			this.values = new global::FentavanGClass121();
-			this.divisors = new global::FentavanGClass121();
+			this.values = new global::IntColumn();
+			this.divisors = new global::IntColumn();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private bool IsMissing(int value, global::FentavanGClass121 list)
+		private bool IsMissing(int value, global::IntColumn list)
 		{
 			for (int i = 0; i < list.method_27(); i++)
 			{

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [ComVisible(false)]
 [DefaultMember("Item")]
-public sealed class FentavanGClass121 : FentavanGClass119
+public sealed class IntColumn : ColumnBase
 {
 	public int[] int_2;
 
@@ -41,7 +41,7 @@ public sealed class FentavanGClass121 : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_1(FentavanGClass119 source)
+	protected override void vmethod_1(ColumnBase source)
 	{
 		// Float and double values are cast to int, which truncates toward zero.
 		if (source is FloatColumn)
@@ -52,25 +52,25 @@ public sealed class FentavanGClass121 : FentavanGClass119
 				this.int_2[i] = (int)floatColumn.Values[i];
 			}
 		}
-		else if (source is FentavanGClass123)
+		else if (source is DoubleColumn)
 		{
-			FentavanGClass123 doubleColumn = (FentavanGClass123)source;
+			DoubleColumn doubleColumn = (DoubleColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.int_2[i] = (int)doubleColumn.double_0[i];
 			}
 		}
-		else if (source is FentavanGClass121)
+		else if (source is IntColumn)
 		{
-			FentavanGClass121 intColumn = (FentavanGClass121)source;
+			IntColumn intColumn = (IntColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.int_2[i] = intColumn.int_2[i];
 			}
 		}
-		else if (source is FentavanGClass124)
+		else if (source is PointColumn)
 		{
-			FentavanGClass124 structColumn = (FentavanGClass124)source;
+			PointColumn structColumn = (PointColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.int_2[i] = (int)structColumn.method_31(structColumn.gstruct0_0[i]);
@@ -79,7 +79,7 @@ public sealed class FentavanGClass121 : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_2(FentavanGClass119 source, FentavanGClass121 indices)
+	protected override void vmethod_2(ColumnBase source, IntColumn indices)
 	{
 		if (source is FloatColumn)
 		{
@@ -89,25 +89,25 @@ public sealed class FentavanGClass121 : FentavanGClass119
 				this.int_2[i] = (int)floatColumn.Values[indices.int_2[i]];
 			}
 		}
-		else if (source is FentavanGClass123)
+		else if (source is DoubleColumn)
 		{
-			FentavanGClass123 doubleColumn = (FentavanGClass123)source;
+			DoubleColumn doubleColumn = (DoubleColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.int_2[i] = (int)doubleColumn.double_0[indices.int_2[i]];
 			}
 		}
-		else if (source is FentavanGClass121)
+		else if (source is IntColumn)
 		{
-			FentavanGClass121 intColumn = (FentavanGClass121)source;
+			IntColumn intColumn = (IntColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.int_2[i] = intColumn.int_2[indices.int_2[i]];
 			}
 		}
-		else if (source is FentavanGClass124)
+		else if (source is PointColumn)
 		{
-			FentavanGClass124 structColumn = (FentavanGClass124)source;
+			PointColumn structColumn = (PointColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.int_2[i] = (int)structColumn.method_31(structColumn.gstruct0_0[indices.int_2[i]]);
@@ -147,9 +147,9 @@ public sealed class FentavanGClass121 : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_5(FentavanGClass119 source, BitArray mask)
+	protected override void vmethod_5(ColumnBase source, BitArray mask)
 	{
-		FentavanGClass121 intColumn = (FentavanGClass121)source;
+		IntColumn intColumn = (IntColumn)source;
 		int target = 0;
 		for (int i = 0; i < intColumn.method_27(); i++)
 		{
@@ -196,7 +196,7 @@ public sealed class FentavanGClass121 : FentavanGClass119
 
 	/// <summary>Appends all values of another int column.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_31(FentavanGClass121 other)
+	public void method_31(IntColumn other)
 	{
 		this.method_26(this.int_0 + other.method_27());
 		for (int i = 0; i < other.method_27(); i++)
@@ -217,7 +217,7 @@ public sealed class FentavanGClass121 : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_6(FentavanGClass121 order)
+	public override void vmethod_6(IntColumn order)
 	{
 		// Copied out first: a permutation read in place would pick up slots already overwritten.
 		int[] array = new int[this.method_27()];

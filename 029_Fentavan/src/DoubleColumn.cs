@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass123 : FentavanGClass119
+public sealed class DoubleColumn : ColumnBase
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void vmethod_0(int count, int capacity)
@@ -34,11 +34,11 @@ public sealed class FentavanGClass123 : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_1(FentavanGClass119 source)
+	protected override void vmethod_1(ColumnBase source)
 	{
-		if (source is FentavanGClass121)
+		if (source is IntColumn)
 		{
-			FentavanGClass121 intColumn = (FentavanGClass121)source;
+			IntColumn intColumn = (IntColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.double_0[i] = intColumn.int_2[i];
@@ -52,17 +52,17 @@ public sealed class FentavanGClass123 : FentavanGClass119
 				this.double_0[i] = floatColumn.Values[i];
 			}
 		}
-		else if (source is FentavanGClass123)
+		else if (source is DoubleColumn)
 		{
-			FentavanGClass123 doubleColumn = (FentavanGClass123)source;
+			DoubleColumn doubleColumn = (DoubleColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.double_0[i] = doubleColumn.double_0[i];
 			}
 		}
-		else if (source is FentavanGClass124)
+		else if (source is PointColumn)
 		{
-			FentavanGClass124 structColumn = (FentavanGClass124)source;
+			PointColumn structColumn = (PointColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.double_0[i] = structColumn.method_31(structColumn.gstruct0_0[i]);
@@ -71,11 +71,11 @@ public sealed class FentavanGClass123 : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_2(FentavanGClass119 source, FentavanGClass121 order)
+	protected override void vmethod_2(ColumnBase source, IntColumn order)
 	{
-		if (source is FentavanGClass121)
+		if (source is IntColumn)
 		{
-			FentavanGClass121 intColumn = (FentavanGClass121)source;
+			IntColumn intColumn = (IntColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				// Entry i of order names the source row that becomes row i here. Every index must
@@ -91,17 +91,17 @@ public sealed class FentavanGClass123 : FentavanGClass119
 				this.double_0[i] = floatColumn.Values[order.int_2[i]];
 			}
 		}
-		else if (source is FentavanGClass123)
+		else if (source is DoubleColumn)
 		{
-			FentavanGClass123 doubleColumn = (FentavanGClass123)source;
+			DoubleColumn doubleColumn = (DoubleColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.double_0[i] = doubleColumn.double_0[order.int_2[i]];
 			}
 		}
-		else if (source is FentavanGClass124)
+		else if (source is PointColumn)
 		{
-			FentavanGClass124 structColumn = (FentavanGClass124)source;
+			PointColumn structColumn = (PointColumn)source;
 			for (int i = 0; i < source.method_27(); i++)
 			{
 				this.double_0[i] = structColumn.method_31(structColumn.gstruct0_0[order.int_2[i]]);
@@ -146,10 +146,10 @@ public sealed class FentavanGClass123 : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_5(FentavanGClass119 source, BitArray filter)
+	protected override void vmethod_5(ColumnBase source, BitArray filter)
 	{
 		// This cast throws for any source other than a double column.
-		FentavanGClass123 doubleColumn = (FentavanGClass123)source;
+		DoubleColumn doubleColumn = (DoubleColumn)source;
 		int target = 0;
 		// Kept rows are packed to the front in their original order. For example, a filter of
 		// 1,0,1 over 10,20,30 writes 10 and 30 to rows 0 and 1.
@@ -186,7 +186,7 @@ public sealed class FentavanGClass123 : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_30(FentavanGClass123 other)
+	public void method_30(DoubleColumn other)
 	{
 		// Room for both sets of rows is reserved before any copy.
 		this.method_26(this.int_0 + other.method_27());
@@ -208,7 +208,7 @@ public sealed class FentavanGClass123 : FentavanGClass119
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_6(FentavanGClass121 order)
+	public override void vmethod_6(IntColumn order)
 	{
 		order.method_27();
 		// The values are copied out first because a permutation read in place would pick up slots

@@ -8,21 +8,21 @@ using System.Runtime.InteropServices;
 /// same order (method_7 is Grow, method_26 SetCapacity, method_27 GetCount, method_28 SetCount).
 /// </summary>
 [ComVisible(false)]
-public abstract class FentavanGClass119 : ListBase
+public abstract class ColumnBase : ListBase
 {
 	protected abstract void vmethod_0(int oldCapacity, int newCapacity);
 
-	protected abstract void vmethod_1(FentavanGClass119 source);
+	protected abstract void vmethod_1(ColumnBase source);
 
-	protected abstract void vmethod_2(FentavanGClass119 source, FentavanGClass121 indices);
+	protected abstract void vmethod_2(ColumnBase source, IntColumn indices);
 
 	protected abstract int vmethod_3(int first, int second);
 
 	protected abstract void vmethod_4(int source, int target, int itemCount);
 
-	protected abstract void vmethod_5(FentavanGClass119 source, BitArray mask);
+	protected abstract void vmethod_5(ColumnBase source, BitArray mask);
 
-	public virtual void vmethod_6(FentavanGClass121 order)
+	public virtual void vmethod_6(IntColumn order)
 	{
 	}
 
@@ -35,19 +35,19 @@ public abstract class FentavanGClass119 : ListBase
 
 	protected sealed override void ResizeStorage(int oldCapacity, int newCapacity) => vmethod_0(oldCapacity, newCapacity);
 
-	protected sealed override void CopyItems(ListBase source) => vmethod_1((FentavanGClass119)source);
+	protected sealed override void CopyItems(ListBase source) => vmethod_1((ColumnBase)source);
 
-	protected sealed override void CopyItems(ListBase source, FentavanGClass121 indices) => vmethod_2((FentavanGClass119)source, indices);
+	protected sealed override void CopyItems(ListBase source, IntColumn indices) => vmethod_2((ColumnBase)source, indices);
 
 	protected sealed override int CompareItems(int first, int second) => vmethod_3(first, second);
 
 	protected sealed override void MoveItems(int source, int target, int itemCount) => vmethod_4(source, target, itemCount);
 
-	protected sealed override void CopyMaskedItems(ListBase source, BitArray mask) => vmethod_5((FentavanGClass119)source, mask);
+	protected sealed override void CopyMaskedItems(ListBase source, BitArray mask) => vmethod_5((ColumnBase)source, mask);
 
 	public sealed override void SwapItems(int first, int second) => vmethod_7(first, second);
 
-	public sealed override void Reorder(FentavanGClass121 indices) => vmethod_6(indices);
+	public sealed override void Reorder(IntColumn indices) => vmethod_6(indices);
 
 	public sealed override void RemoveAt(int index) => vmethod_8(index);
 
@@ -72,22 +72,22 @@ public abstract class FentavanGClass119 : ListBase
 	protected void method_8(int source, int target) => MoveItem(source, target);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_9(FentavanGClass119 source) => Assign(source);
+	public void method_9(ColumnBase source) => Assign(source);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_10(FentavanGClass119 source, FentavanGClass121 indices) => Assign(source, indices);
+	public void method_10(ColumnBase source, IntColumn indices) => Assign(source, indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_11(FentavanGClass119 source, BitArray mask, int selectedCount) => AssignMasked(source, mask, selectedCount);
+	public void method_11(ColumnBase source, BitArray mask, int selectedCount) => AssignMasked(source, mask, selectedCount);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_12(FentavanGClass119 source, BitArray mask) => AssignMasked(source, mask);
+	public void method_12(ColumnBase source, BitArray mask) => AssignMasked(source, mask);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_13() => Clear();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void smethod_0(BitArray bits, FentavanGClass121 indices) => ReorderBits(bits, indices);
+	public static void smethod_0(BitArray bits, IntColumn indices) => ReorderBits(bits, indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_14() => Sort();
@@ -99,22 +99,22 @@ public abstract class FentavanGClass119 : ListBase
 	public void method_16(bool ascending) => Sort(ascending);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_17(FentavanGClass121 indices) => SortBy(indices);
+	public void method_17(IntColumn indices) => SortBy(indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_18(FentavanGClass121 indices, bool ascending) => SortBy(indices, ascending);
+	public void method_18(IntColumn indices, bool ascending) => SortBy(indices, ascending);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_19(FentavanGClass121 indices, bool ascending) => SortIndices(indices, ascending);
+	public void method_19(IntColumn indices, bool ascending) => SortIndices(indices, ascending);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_20(FentavanGClass121 indices, FentavanGDelegate3 comparison) => SortIndices(indices, comparison);
+	public void method_20(IntColumn indices, FentavanGDelegate3 comparison) => SortIndices(indices, comparison);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_21(FentavanGClass121 indices) => InsertAt(indices);
+	public void method_21(IntColumn indices) => InsertAt(indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_22(FentavanGClass121 indices) => RemoveAt(indices);
+	public void method_22(IntColumn indices) => RemoveAt(indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int method_23() => IndexOfMin();

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 [ComVisible(false)]
 [DefaultMember("Item")]
-public sealed class FentavanGClass124 : FentavanGClass119
+public sealed class PointColumn : ColumnBase
 {
     private FentavanGEnum4 sortMode;
 
@@ -52,15 +52,15 @@ public sealed class FentavanGClass124 : FentavanGClass119
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_1(FentavanGClass119 source)
+    protected override void vmethod_1(ColumnBase source)
     {
         checked
         {
             // Every branch loops to the source's row count, so this array must be at least that
             // long. Any other source type leaves the array untouched.
-            if (source is FentavanGClass121)
+            if (source is IntColumn)
             {
-                FentavanGClass121 intColumn = (FentavanGClass121)source;
+                IntColumn intColumn = (IntColumn)source;
                 int i = 0;
                 while (i < source.method_27())
                 {
@@ -82,9 +82,9 @@ public sealed class FentavanGClass124 : FentavanGClass119
                     i++;
                 }
             }
-            else if (source is FentavanGClass123)
+            else if (source is DoubleColumn)
             {
-                FentavanGClass123 doubleColumn = (FentavanGClass123)source;
+                DoubleColumn doubleColumn = (DoubleColumn)source;
                 int i = 0;
                 while (i < source.method_27())
                 {
@@ -93,9 +93,9 @@ public sealed class FentavanGClass124 : FentavanGClass119
                     i++;
                 }
             }
-            else if (source is FentavanGClass124)
+            else if (source is PointColumn)
             {
-                FentavanGClass124 pointColumn = (FentavanGClass124)source;
+                PointColumn pointColumn = (PointColumn)source;
                 int i = 0;
                 while (i < source.method_27())
                 {
@@ -108,13 +108,13 @@ public sealed class FentavanGClass124 : FentavanGClass119
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_2(FentavanGClass119 source, FentavanGClass121 indices)
+    protected override void vmethod_2(ColumnBase source, IntColumn indices)
     {
         checked
         {
-            if (source is FentavanGClass121)
+            if (source is IntColumn)
             {
-                FentavanGClass121 intColumn = (FentavanGClass121)source;
+                IntColumn intColumn = (IntColumn)source;
                 int i = 0;
                 while (i < source.method_27())
                 {
@@ -136,9 +136,9 @@ public sealed class FentavanGClass124 : FentavanGClass119
                     i++;
                 }
             }
-            else if (source is FentavanGClass123)
+            else if (source is DoubleColumn)
             {
-                FentavanGClass123 doubleColumn = (FentavanGClass123)source;
+                DoubleColumn doubleColumn = (DoubleColumn)source;
                 int i = 0;
                 while (i < source.method_27())
                 {
@@ -147,9 +147,9 @@ public sealed class FentavanGClass124 : FentavanGClass119
                     i++;
                 }
             }
-            else if (source is FentavanGClass124)
+            else if (source is PointColumn)
             {
-                FentavanGClass124 pointColumn = (FentavanGClass124)source;
+                PointColumn pointColumn = (PointColumn)source;
                 int i = 0;
                 while (i < source.method_27())
                 {
@@ -234,11 +234,11 @@ public sealed class FentavanGClass124 : FentavanGClass119
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_5(FentavanGClass119 source, BitArray mask)
+    protected override void vmethod_5(ColumnBase source, BitArray mask)
     {
         // The source must be this column type, or the cast throws InvalidCastException. The mask
         // must have at least as many bits as the source has rows.
-        FentavanGClass124 pointColumn = (FentavanGClass124)source;
+        PointColumn pointColumn = (PointColumn)source;
         checked
         {
             int target = 0;
@@ -288,7 +288,7 @@ public sealed class FentavanGClass124 : FentavanGClass119
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public override void vmethod_6(FentavanGClass121 order)
+    public override void vmethod_6(IntColumn order)
     {
         checked
         {
