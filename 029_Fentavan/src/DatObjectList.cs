@@ -46,7 +46,7 @@ public sealed class DatObjectList
 		{
 			EnsureCount(index + 1);
 		}
-		items[index] = new FentavanGClass5(name, description, value);
+		items[index] = new ScaledUnit(name, description, value);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

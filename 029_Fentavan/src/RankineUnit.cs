@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass4 : FentavanUnitType
+public sealed class RankineUnit : FentavanUnitType
 {
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override double ConvertValue(double double_0)

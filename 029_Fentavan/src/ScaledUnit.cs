@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass5 : FentavanUnitType
+public sealed class ScaledUnit : FentavanUnitType
 {
 	/// <summary>
 	/// Scale factor shared by both conversions; a zero factor makes the reverse conversion divide
@@ -12,7 +12,7 @@ public sealed class FentavanGClass5 : FentavanUnitType
 
 	/// <summary>A unit that is factor base units, with its name and symbol.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass5(string name, string symbol, double factor)
+	public ScaledUnit(string name, string symbol, double factor)
 	{
 		unitName = name;
 		unitSymbol = symbol;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting.Hardware.Base
 {
 	[ComVisible(false)]
-	public sealed class FentavanGClass2 : FentavanUnitType
+	public sealed class FahrenheitUnit : FentavanUnitType
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override double ConvertValue(double double_0)

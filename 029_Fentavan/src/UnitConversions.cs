@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Fentavan.DataCutting.Hardware.Base;
 
 [ComVisible(false)]
-public sealed class FentavanGClass127
+public sealed class UnitConversions
 {
     private List<DatObjectList> _categories;
 
@@ -180,8 +180,8 @@ public sealed class FentavanGClass127
         // Temperature scales are not plain multiples of the base unit, so these ids get converter
         // objects instead of a factor.
         category.Set(20481, new FentavanKelvinUnitType());
-        category.Set(20482, new FentavanGClass2());
-        category.Set(20483, new FentavanGClass4());
+        category.Set(20482, new FahrenheitUnit());
+        category.Set(20483, new RankineUnit());
         category.Set(20484, new OinUnitConverter());
     }
 
@@ -198,7 +198,7 @@ public sealed class FentavanGClass127
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static FentavanGClass127 smethod_0()
+    public static UnitConversions smethod_0()
     {
         return InstanceHolder.Instance;
     }
@@ -272,12 +272,12 @@ public sealed class FentavanGClass127
     /// </summary>
     private sealed class InstanceHolder
     {
-        internal static readonly FentavanGClass127 Instance;
+        internal static readonly UnitConversions Instance;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         static InstanceHolder()
         {
-            Instance = new FentavanGClass127();
+            Instance = new UnitConversions();
         }
     }
 }
