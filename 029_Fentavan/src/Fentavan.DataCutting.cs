@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Fentavan.DataCutting;
 
 [ComVisible(false)]
-public sealed class FentavanGClass12 : FentavanGClass7
+public sealed class FentavanGClass12 : BinPackingHeuristic
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void vmethod_0()

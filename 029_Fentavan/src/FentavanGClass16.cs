@@ -4,7 +4,7 @@ using Fentavan.DataCutting;
 using Fentavan.DataCutting.Hardware.Base;
 
 [ComVisible(false)]
-public sealed class FentavanGClass16 : FentavanGClass7
+public sealed class FentavanGClass16 : BinPackingHeuristic
 {
 	private FentavanGClass19 _innerStep;
 

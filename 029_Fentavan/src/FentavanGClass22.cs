@@ -21,7 +21,7 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 
 	private sealed partial class RatingRun : FentavanGClass33
 	{
-		private sealed partial class Candidate : FentavanGClass6
+		private sealed partial class Candidate : CalcStepBase
 		{
 			private int count;
 
@@ -55,9 +55,9 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public double GetCost(FentavanGClass38 calculator)
+			public double GetCost(SimpleLowerBound calculator)
 			{
-				FentavanGClass84 values = new FentavanGClass84(count);
+				BarPlan values = new BarPlan(count);
 				for (int i = 0; i < Values.method_27(); i++)
 				{
 					values.method_37(Values.method_33(i));
@@ -120,18 +120,18 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 
 		private RatingMode mode;
 
-		private FentavanGClass38 costCalculator;
+		private SimpleLowerBound costCalculator;
 
 		/// <summary>
 		/// One rating strategy run on a copy of the job.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public RatingRun(FentavanGClass85 job, RatingMode mode, FentavanCalcUtility calcUtility) : base(job, calcUtility)
+		public RatingRun(BarPlanJob job, RatingMode mode, FentavanCalcUtility calcUtility) : base(job, calcUtility)
 		{
 			this.mode = mode;
 			candidates = new List<Candidate>();
 			selection = new IntColumn();
-			costCalculator = new FentavanGClass38();
+			costCalculator = new SimpleLowerBound();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

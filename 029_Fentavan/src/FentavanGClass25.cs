@@ -17,18 +17,18 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
     private void RunSinglePass() {
         int sourceIndex = gclass85_0.method_130().method_33(0);
         IntColumn indexMap = new IntColumn();
-        FentavanGClass84 measurement = gclass85_0.method_127(sourceIndex, indexMap);
+        BarPlan measurement = gclass85_0.method_127(sourceIndex, indexMap);
         // An empty result from method_77 means there is nothing to pack, so the plan is left
         // untouched and method_124 still runs afterwards.
         if (measurement.method_77().method_27() == 0) {
             return;
         }
 
-        FentavanGClass7 calculation;
+        BinPackingHeuristic calculation;
         if (gclass85_0.method_101() > 0) {
-            calculation = new FentavanGClass17();
+            calculation = new BinPackingCalculator();
         } else {
-            calculation = new FentavanGClass15();
+            calculation = new BatchPlacementHeuristic();
         }
 
         // The list from method_114 is swapped for indexMap only for the duration of the

@@ -9,7 +9,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 
 [ComVisible(false)]
 [DefaultMember("Item")]
-public abstract class FentavanGClass26 : FentavanGClass6
+public abstract class FentavanGClass26 : CalcStepBase
 {
 	private int searchSteps;
 

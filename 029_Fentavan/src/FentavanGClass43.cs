@@ -141,9 +141,9 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		return FentavanGClass56.smethod_6(first, second, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation());
 	}
 
-	private FentavanGClass85 CreateLinearJob()
+	private BarPlanJob CreateLinearJob()
 	{
-		FentavanGClass85 fentavanGClass = new FentavanGClass85();
+		BarPlanJob fentavanGClass = new BarPlanJob();
 		fentavanGClass.method_100(int_15);
 		fentavanGClass.method_102(int_10);
 		fentavanGClass.method_104(int_11);
@@ -169,7 +169,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	private void CalcLinear()
 	{
-		FentavanGClass85 fentavanGClass = CreateLinearJob();
+		BarPlanJob fentavanGClass = CreateLinearJob();
 		fentavanGClass.method_26();
 		linearCalculator.gclass85_0 = fentavanGClass;
 		linearCalculator.SetCalcData(method_1());

@@ -80,7 +80,7 @@ public class FentavanGClass46 : FentavanGClass45
 		{
 			size = width;
 		}
-		FentavanGClass84 strip = new FentavanGClass84(size);
+		BarPlan strip = new BarPlan(size);
 		for (int i = 0; i < this.gclass121_5.method_27(); i++)
 		{
 			if (!crosswise)
@@ -1232,7 +1232,7 @@ public class FentavanGClass46 : FentavanGClass45
 	private void CollectStrips(int width, int length, bool crosswise, int key, List<FentavanGClass139> patterns, double minimumFill)
 	{
 		IntColumn group = crosswise ? this.gclass72_0.method_16(key) : this.gclass72_1.method_16(key);
-		FentavanGClass84 strip = new FentavanGClass84(crosswise ? length : width);
+		BarPlan strip = new BarPlan(crosswise ? length : width);
 		strip.method_100(this.int_7);
 		this.gclass121_1.method_28(0);
 		for (int j = 0; j < group.method_27(); j++)
@@ -1730,7 +1730,7 @@ public class FentavanGClass46 : FentavanGClass45
 		return false;
 	}
 
-	private FentavanGClass7 stripSolver;
+	private BinPackingHeuristic stripSolver;
 
 	private FentavanGClass52 resultCollector;
 
@@ -1763,7 +1763,7 @@ public class FentavanGClass46 : FentavanGClass45
 	/// </summary>
 	public FentavanGClass46()
 	{
-		this.stripSolver = new FentavanGClass17();
+		this.stripSolver = new BinPackingCalculator();
 		this.resultCollector = new FentavanGClass52();
 		this.partnerIndex = new IntColumn();
 		this.gclass72_6 = new FentavanGClass72();

@@ -12,7 +12,7 @@ namespace Fentavan
     /// resulting patterns (method_44) and the marking of the parts a pattern lays.
     /// </summary>
     [ComVisible(false)]
-    public abstract class FentavanGClass30 : FentavanGClass6
+    public abstract class FentavanGClass30 : CalcStepBase
     {
         public FentavanGClass74[] gclass74_0 = new FentavanGClass74[0];
 

@@ -117,7 +117,7 @@ public sealed partial class FentavanGClass31 : FentavanGClass30 {
         this.method_18(this.method_44(), true);
         return true;
     }
-    private sealed partial class CalculationRunner : FentavanGClass6 {
+    private sealed partial class CalculationRunner : CalcStepBase {
         private FentavanGClass46 engine;
         public string errorMessage;
         public int Setting;

@@ -2,7 +2,7 @@ using Fentavan.DataCutting;
 using Sharpnest;
 namespace Fentavan {
 [System.Runtime.InteropServices.ComVisible(false)]
-public sealed class FentavanGClass32 : FentavanGClass6 {
+public sealed class FentavanGClass32 : CalcStepBase {
     private FentavanGClass31 calculator;
     /// <summary>
     /// A nest calculator with its own layout calculator.

@@ -4,17 +4,17 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 [ComVisible(false)]
-public abstract class FentavanGClass33 : FentavanGClass6 {
+public abstract class FentavanGClass33 : CalcStepBase {
     private Thread workerThread;
-    protected FentavanGClass84 gclass84_0;
-    private FentavanGClass85 output;
+    protected BarPlan gclass84_0;
+    private BarPlanJob output;
 
     /// <summary>
     /// A task working on its own copy of the job (so several tasks can run on one job at once;
     /// the caller merges the copies it accepts), reporting progress to calcUtility.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected FentavanGClass33(FentavanGClass85 job, FentavanCalcUtility calcUtility)
+    protected FentavanGClass33(BarPlanJob job, FentavanCalcUtility calcUtility)
     {
         this.output = job.method_126();
         this.SetCalcData(calcUtility);
@@ -73,7 +73,7 @@ public abstract class FentavanGClass33 : FentavanGClass6 {
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass85 method_7()
+    public BarPlanJob method_7()
     {
         return this.output;
     }

@@ -11,7 +11,7 @@ namespace HjnCGQkWR24XCgj44mL
 	public sealed class FentavanGClass51 : FentavanGClass49
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private int FindLengthIndex(FentavanGClass85 data, int length)
+		private int FindLengthIndex(BarPlanJob data, int length)
 		{
 			for (int i = 0; i < data.method_81().method_27(); i++)
 			{
@@ -78,7 +78,7 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass140 method_43(FentavanGClass85 data, int length, FentavanRemainingItemList remainingItems)
+		public FentavanGClass140 method_43(BarPlanJob data, int length, FentavanRemainingItemList remainingItems)
 		{
 			// Returns null when the length is unknown or has zero patterns, so callers must handle
 			// null.

@@ -6,7 +6,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 namespace Fentavan.DataCutting
 {
 	[ComVisible(false)]
-	public abstract class CuttingOptimizerBase : FentavanGClass6
+	public abstract class CuttingOptimizerBase : CalcStepBase
 	{
 		protected abstract bool Solve();
 

@@ -9,25 +9,25 @@ namespace Fentavan.DataCutting
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public sealed partial class FentavanGClass24 : FentavanGClass20
     {
-        private sealed partial class CalculationWorker : FentavanGClass6
+        private sealed partial class CalculationWorker : CalcStepBase
         {
             private Thread thread;
 
-            public FentavanGClass84 Plan;
+            public BarPlan Plan;
 
             public int Demand;
 
-            public FentavanGClass17 calculator;
+            public BinPackingCalculator calculator;
 
             /// <summary>
             /// A worker that lays out plan (a sub-job of the parent) for the given outstanding
             /// demand, with a calculator of its own.
             /// </summary>
-            public CalculationWorker(FentavanGClass84 plan, int demand)
+            public CalculationWorker(BarPlan plan, int demand)
             {
                 this.Plan = plan;
                 this.Demand = demand;
-                this.calculator = new FentavanGClass17();
+                this.calculator = new BinPackingCalculator();
             }
 
             /// <summary>
@@ -142,7 +142,7 @@ namespace Fentavan.DataCutting
             }
         }
 
-        private void ApplyPlan(FentavanGClass84 a)
+        private void ApplyPlan(BarPlan a)
         {
             for (int num = 0; num < a.method_80().method_27(); num++)
             {
@@ -161,7 +161,7 @@ namespace Fentavan.DataCutting
             int level = this.gclass85_0.method_60();
             for (int num = 0; num < this.workers.Count; num++)
             {
-                FentavanGClass84 a = this.workers[num].Plan;
+                BarPlan a = this.workers[num].Plan;
                 // A plan is adopted up front only at the current level, when it has no leftover
                 // count and the worker's demand covers its quantity.
                 if (a.method_92() == level && a.method_60() == 0 && this.workers[num].Demand >= a.method_78())
@@ -209,7 +209,7 @@ namespace Fentavan.DataCutting
             }
         }
 
-        private void CollectGroups(FentavanGClass84 a)
+        private void CollectGroups(BarPlan a)
         {
             // Group indexes in the plan are local to it, so they are offset by the number of
             // groups already collected from earlier plans.

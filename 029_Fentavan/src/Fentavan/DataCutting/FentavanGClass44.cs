@@ -8,7 +8,7 @@ using Sharpnest;
 
 namespace Fentavan.DataCutting;
 [ComVisible(false)]
-public abstract class FentavanGClass44 : FentavanGClass6
+public abstract class FentavanGClass44 : CalcStepBase
 {
 	protected IntColumn gclass121_0;
 	protected int int_0;

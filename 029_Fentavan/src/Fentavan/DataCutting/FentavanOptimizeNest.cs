@@ -7,7 +7,7 @@ using Fentavan.DataCutting.Items;
 namespace Fentavan.DataCutting
 {
     [ComVisible(false)]
-    public abstract class FentavanOptimizeNest : FentavanGClass6
+    public abstract class FentavanOptimizeNest : CalcStepBase
     {
         private FentavanRemainingItemList remainingItems;
         private FentavanPartItem partItem;

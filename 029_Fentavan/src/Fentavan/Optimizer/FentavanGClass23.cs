@@ -38,7 +38,7 @@ public sealed partial class FentavanGClass23 : FentavanGClass21
 
   private sealed partial class FillStrategy : FentavanGClass33
   {
-    private FentavanGClass17 calculator;
+    private BinPackingCalculator calculator;
     private double startThreshold;
     private IntColumn order;
     private IntColumn buffer;
@@ -48,10 +48,10 @@ public sealed partial class FentavanGClass23 : FentavanGClass21
     /// its order holds one entry per piece kind of the job.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FillStrategy(FentavanGClass85 job, double startThreshold, FentavanCalcUtility calcUtility) : base(job, calcUtility)
+    public FillStrategy(BarPlanJob job, double startThreshold, FentavanCalcUtility calcUtility) : base(job, calcUtility)
     {
       this.startThreshold = startThreshold;
-      this.calculator = new FentavanGClass17();
+      this.calculator = new BinPackingCalculator();
       this.order = new IntColumn();
       this.order.method_28(this.method_7().method_130().method_27());
       this.buffer = new IntColumn();

@@ -8,7 +8,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 	/// the run.
 	/// </summary>
 	[ComVisible(false)]
-	public sealed class FentavanGClass18 : FentavanGClass7
+	public sealed class FentavanGClass18 : BinPackingHeuristic
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void vmethod_0()

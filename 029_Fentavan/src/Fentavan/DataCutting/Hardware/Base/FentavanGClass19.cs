@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting.Hardware.Base
 {
 	[ComVisible(false)]
-	public sealed class FentavanGClass19 : FentavanGClass7
+	public sealed class FentavanGClass19 : BinPackingHeuristic
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool FindConnection(int source, int limit, out int bestNode, out int bestTarget, out bool isClosingPartOfCurvedEdge, out bool isOutsideCurve)

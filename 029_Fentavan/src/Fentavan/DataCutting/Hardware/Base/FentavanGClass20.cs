@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting.Hardware.Base
 {
 	[ComVisible(false)]
-	public abstract class FentavanGClass20 : FentavanGClass6
+	public abstract class FentavanGClass20 : CalcStepBase
 	{
 		private int elapsedMilliseconds;
 
@@ -13,7 +13,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 
 		protected int int_1;
 
-		public FentavanGClass85 gclass85_0;
+		public BarPlanJob gclass85_0;
 
 		protected abstract void vmethod_0();
 

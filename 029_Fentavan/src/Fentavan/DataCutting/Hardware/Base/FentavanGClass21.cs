@@ -62,7 +62,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 		{
 			for (int i = 0; i < list_0.Count; i++)
 			{
-				FentavanGClass85 fentavanGClass = list_0[i].method_7();
+				BarPlanJob fentavanGClass = list_0[i].method_7();
 				// Only results passing method_73 against gclass85_0's values are merged into it.
 				if (fentavanGClass.method_73(gclass85_0.method_78(), gclass85_0.method_60(), gclass85_0.method_88()))
 				{

@@ -11,7 +11,7 @@ using Fentavan.DataCutting;
 namespace Fentavan.Opt.Datacutting.Onlineversion
 {
 	[ComVisible(false)]
-	public sealed class OrderingStep : FentavanGClass7
+	public sealed class OrderingStep : BinPackingHeuristic
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void vmethod_0()

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass68;
 
 [ComVisible(false)]
-public sealed class FentavanGClass8 : FentavanGClass7
+public sealed class FentavanGClass8 : BinPackingHeuristic
 {
     /// <summary>
     /// Walks items until the index becomes -1. Each item is assigned a code before the next index

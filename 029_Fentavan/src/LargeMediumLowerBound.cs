@@ -9,7 +9,7 @@ using System.Security.Permissions;
 /// medium, and large-medium pairs that fit are counted once.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass35 : FentavanGClass34
+public sealed class LargeMediumLowerBound : BinPackingProcedure
 {
     private int binCount;
 

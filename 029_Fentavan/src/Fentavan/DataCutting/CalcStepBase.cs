@@ -10,7 +10,7 @@ namespace Fentavan.DataCutting
 	/// when calcUtility.method_0 says a refresh is due for the current tick count.
 	/// </summary>
 	[ComVisible(false)]
-	public class FentavanGClass6
+	public class CalcStepBase
 	{
 		private FentavanCalcUtility calcUtility;
 

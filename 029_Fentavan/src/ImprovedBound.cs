@@ -6,7 +6,7 @@ using System.Security.Permissions;
 using Fentavan.DataCutting.Hardware.Base;
 
 [ComVisible(false)]
-public sealed class FentavanGClass36 : FentavanGClass34
+public sealed class ImprovedBound : BinPackingProcedure
 {
     private FentavanGClass19 fallbackSolver;
 
@@ -17,9 +17,9 @@ public sealed class FentavanGClass36 : FentavanGClass34
 
     private bool stalled;
 
-    public FentavanGClass37 gclass37_0;
+    public BinPackingReduction gclass37_0;
 
-    public FentavanGClass38 gclass38_0;
+    public SimpleLowerBound gclass38_0;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunFallbackSolver()

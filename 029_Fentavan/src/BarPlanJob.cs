@@ -7,7 +7,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 /// _keyIndexMap maps a key to its row in all three, so any reorder must move all of them together.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass85 : FentavanGClass84
+public sealed class BarPlanJob : BarPlan
 {
 	private IntColumn _keys;
 
@@ -25,7 +25,7 @@ public sealed class FentavanGClass85 : FentavanGClass84
 	/// An empty job: no piece kinds, no required or used counts.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass85()
+	public BarPlanJob()
 	{
 		_keys = new IntColumn();
 		_requiredCounts = new IntColumn();
@@ -193,7 +193,7 @@ public sealed class FentavanGClass85 : FentavanGClass84
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_125(FentavanGClass85 gclass85_0)
+	public void method_125(BarPlanJob gclass85_0)
 	{
 		method_57(gclass85_0);
 		_keys.method_9(gclass85_0._keys);
@@ -205,17 +205,17 @@ public sealed class FentavanGClass85 : FentavanGClass84
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass85 method_126()
+	public BarPlanJob method_126()
 	{
-		FentavanGClass85 copy = new FentavanGClass85();
+		BarPlanJob copy = new BarPlanJob();
 		copy.method_125(this);
 		return copy;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass84 method_127(int limit, IntColumn indices)
+	public BarPlan method_127(int limit, IntColumn indices)
 	{
-		FentavanGClass84 result = new FentavanGClass84(limit);
+		BarPlan result = new BarPlan(limit);
 		if (indices != null)
 		{
 			indices.method_28(0);

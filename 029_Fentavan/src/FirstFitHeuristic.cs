@@ -8,7 +8,7 @@ using Fentavan.DataCutting;
 /// first-fit branch of FentavanGClass12, without its look-ahead.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass14 : FentavanGClass7
+public sealed class FirstFitHeuristic : BinPackingHeuristic
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void vmethod_0()

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting;
 
 [ComVisible(false)]
-public class FentavanGClass9 : FentavanGClass7
+public class TabuSearchImprovement : BinPackingHeuristic
 {
     private int tabuTenure;
 

@@ -7,7 +7,7 @@ using Fentavan.DataCutting;
 /// moves the chosen ones to one target.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass15 : FentavanGClass7
+public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 {
 	private IntColumn _sourceIds;
 

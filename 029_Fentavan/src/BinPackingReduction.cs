@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass37 : FentavanGClass34
+public sealed class BinPackingReduction : BinPackingProcedure
 {
     private IntColumn selectedItems;
     private int binCount;
@@ -10,7 +10,7 @@ public sealed class FentavanGClass37 : FentavanGClass34
     /// <summary>
     /// A reduction with no items selected.
     /// </summary>
-    public FentavanGClass37()
+    public BinPackingReduction()
     {
         this.selectedItems = new IntColumn();
     }

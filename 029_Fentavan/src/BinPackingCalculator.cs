@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Fentavan.DataCutting;
 
 [ComVisible(false)]
-public sealed partial class FentavanGClass17 : FentavanGClass7
+public sealed partial class BinPackingCalculator : BinPackingHeuristic
 {
 	private sealed partial class PatternStore
 	{
@@ -99,7 +99,7 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 
 	private sealed class PatternSizeComparer : IComparer<IntColumn>
 	{
-		private FentavanGClass84 data;
+		private BarPlan data;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int Compare(IntColumn a, IntColumn b)
@@ -139,17 +139,17 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 		}
 	}
 
-	private FentavanGClass14 initialHeuristic;
+	private FirstFitHeuristic initialHeuristic;
 
-	private FentavanGClass38 simpleBound;
+	private SimpleLowerBound simpleBound;
 
-	private FentavanGClass36 improvedBound;
+	private ImprovedBound improvedBound;
 
-	private FentavanGClass37 reduction;
+	private BinPackingReduction reduction;
 
-	private FentavanGClass9 firstImprovement;
+	private TabuSearchImprovement firstImprovement;
 
-	private FentavanGClass10 secondImprovement;
+	private ExchangeImprovement secondImprovement;
 
 	private PatternSizeComparer patternComparer;
 
@@ -177,14 +177,14 @@ public sealed partial class FentavanGClass17 : FentavanGClass7
 	/// A calculator with its heuristic, bounds, reduction and improvement procedures and empty item
 	/// tables; InitializeProcedures hands them the strip to solve.
 	/// </summary>
-	public FentavanGClass17()
+	public BinPackingCalculator()
 	{
-		initialHeuristic = new FentavanGClass14();
-		simpleBound = new FentavanGClass38();
-		improvedBound = new FentavanGClass36();
-		reduction = new FentavanGClass37();
-		firstImprovement = new FentavanGClass9();
-		secondImprovement = new FentavanGClass10();
+		initialHeuristic = new FirstFitHeuristic();
+		simpleBound = new SimpleLowerBound();
+		improvedBound = new ImprovedBound();
+		reduction = new BinPackingReduction();
+		firstImprovement = new TabuSearchImprovement();
+		secondImprovement = new ExchangeImprovement();
 		candidateItems = new IntColumn();
 		itemMarks = new IntColumn();
 		sizeClassOfItem = new IntColumn();

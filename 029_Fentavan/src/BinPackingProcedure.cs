@@ -5,9 +5,9 @@ using System.Security.Permissions;
 using Fentavan.DataCutting;
 
 [ComVisible(false)]
-public abstract class FentavanGClass34 : FentavanGClass6
+public abstract class BinPackingProcedure : CalcStepBase
 {
-    public FentavanGClass84 gclass84_0;
+    public BarPlan gclass84_0;
 
     protected abstract void vmethod_0();
 
@@ -17,7 +17,7 @@ public abstract class FentavanGClass34 : FentavanGClass6
         IntColumn gclass121_0,
         double double_0)
     {
-        return FentavanGClass34.smethod_1(0, int_0, gclass121_0, double_0);
+        return BinPackingProcedure.smethod_1(0, int_0, gclass121_0, double_0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public abstract class FentavanGClass34 : FentavanGClass6
         IntColumn gclass121_0,
         double double_0)
     {
-        return FentavanGClass34.smethod_3(0, int_0, gclass121_0, double_0);
+        return BinPackingProcedure.smethod_3(0, int_0, gclass121_0, double_0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,7 +7,7 @@ namespace Fentavan.DataCutting;
 
 [DefaultMember("Item")]
 [ComVisible(false)]
-public abstract class FentavanGClass7 : FentavanGClass6
+public abstract class BinPackingHeuristic : CalcStepBase
 {
     private int elapsedMilliseconds;
 
@@ -19,7 +19,7 @@ public abstract class FentavanGClass7 : FentavanGClass6
 
     protected bool bool_0;
 
-    public FentavanGClass84 gclass84_0;
+    public BarPlan gclass84_0;
 
     protected abstract void vmethod_0();
 
@@ -32,7 +32,7 @@ public abstract class FentavanGClass7 : FentavanGClass6
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void CollectAffected(IntColumn added, IntColumn positions, FentavanGClass84 reduced)
+    private void CollectAffected(IntColumn added, IntColumn positions, BarPlan reduced)
     {
         IntColumn candidates = new IntColumn();
         int level = gclass84_0.method_93().method_12(lookBack - 1);
@@ -66,7 +66,7 @@ public abstract class FentavanGClass7 : FentavanGClass6
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void MergeResults(IntColumn added, IntColumn positions, FentavanGClass84 reduced)
+    private void MergeResults(IntColumn added, IntColumn positions, BarPlan reduced)
     {
         // Starts at the count already collected, so only entries the reduced solve added beyond
         // the copied ones are mapped back.
@@ -89,8 +89,8 @@ public abstract class FentavanGClass7 : FentavanGClass6
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void Refine()
     {
-        // FentavanGClass85 plans are never refined.
-        if (gclass84_0 is FentavanGClass85)
+        // BarPlanJob plans are never refined.
+        if (gclass84_0 is BarPlanJob)
         {
             return;
         }
@@ -99,7 +99,7 @@ public abstract class FentavanGClass7 : FentavanGClass6
         IntColumn positions = new IntColumn();
         // The reduced plan's size is method_79 shortened by lookBack, e.g. 100 with a lookBack of
         // 10 gives 90.
-        FentavanGClass84 reduced = new FentavanGClass84(gclass84_0.method_79() - lookBack);
+        BarPlan reduced = new BarPlan(gclass84_0.method_79() - lookBack);
         CollectAffected(added, positions, reduced);
         // With zero or one affected position a re-solve cannot change the layout, so it is
         // skipped.
@@ -108,7 +108,7 @@ public abstract class FentavanGClass7 : FentavanGClass6
             return;
         }
 
-        FentavanGClass84 original = gclass84_0;
+        BarPlan original = gclass84_0;
         try
         {
             reduced.method_26();

@@ -7,7 +7,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 
 [ComVisible(false)]
 [DefaultMember("Item")]
-public partial class FentavanGClass84
+public partial class BarPlan
 {
     private IntColumn binUsedLengths;
 
@@ -89,7 +89,7 @@ public partial class FentavanGClass84
     /// An empty plan: no pieces, no bins, stock of length 0.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass84() : this(0)
+    public BarPlan() : this(0)
     {
     }
 
@@ -98,7 +98,7 @@ public partial class FentavanGClass84
     /// pieces, no bins, the free list empty (first and last free are -1), no bin constraint.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass84(int stockLength)
+    public BarPlan(int stockLength)
     {
         int_9 = stockLength;
         binUsedLengths = new IntColumn();
@@ -455,7 +455,7 @@ public partial class FentavanGClass84
         {
             RebuildFreeList(false);
         }
-        int index = FentavanGClass34.smethod_1(low, high, pieceLengths, length);
+        int index = BinPackingProcedure.smethod_1(low, high, pieceLengths, length);
         if (index >= pieceBins.method_27() || index <= -1)
         {
             return index;
@@ -486,7 +486,7 @@ public partial class FentavanGClass84
         {
             RebuildFreeList(false);
         }
-        int index = FentavanGClass34.smethod_3(low, high, pieceLengths, length);
+        int index = BinPackingProcedure.smethod_3(low, high, pieceLengths, length);
         if (index >= pieceBins.method_27() || index <= -1)
         {
             return index;
@@ -1300,7 +1300,7 @@ public partial class FentavanGClass84
     /// one. The constraint object itself is not copied.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_57(FentavanGClass84 other)
+    public void method_57(BarPlan other)
     {
         binUsedLengths.method_9(other.binUsedLengths);
         pieceLengths.method_9(other.pieceLengths);
@@ -1340,9 +1340,9 @@ public partial class FentavanGClass84
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual FentavanGClass84 vmethod_3()
+    public virtual BarPlan vmethod_3()
     {
-        FentavanGClass84 copy = new FentavanGClass84(int_9);
+        BarPlan copy = new BarPlan(int_9);
         copy.method_57(this);
         return copy;
     }

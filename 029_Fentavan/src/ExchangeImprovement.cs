@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Fentavan.DataCutting;
 
 [ComVisible(false)]
-public sealed class FentavanGClass10 : FentavanGClass9
+public sealed class ExchangeImprovement : TabuSearchImprovement
 {
 	private IntColumn candidateParts;
 

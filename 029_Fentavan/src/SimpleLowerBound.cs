@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass38 : FentavanGClass34
+public sealed class SimpleLowerBound : BinPackingProcedure
 {
     private int lowerBound;
     private int largeItemCount;
