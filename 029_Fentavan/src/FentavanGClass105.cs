@@ -8,13 +8,13 @@ using Fentavan.DataCutting;
 public static class FentavanGClass105
 {
 	/// <summary>
-	/// A selection over the sizes for the capacity: the exhaustive one (FentavanGClass28) when
-	/// exact is set, else the randomised one (FentavanGClass27).
+	/// A selection over the sizes for the capacity: the exhaustive one (ExhaustiveSubsetSelection) when
+	/// exact is set, else the randomised one (RandomSubsetSelection).
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static FentavanGClass26 smethod_0(IntColumn sizes, int capacity, bool exact)
+	public static SubsetSelection smethod_0(IntColumn sizes, int capacity, bool exact)
 	{
-		FentavanGClass26 selection = exact ? (FentavanGClass26)new FentavanGClass28() : new FentavanGClass27();
+		SubsetSelection selection = exact ? (SubsetSelection)new ExhaustiveSubsetSelection() : new RandomSubsetSelection();
 		selection.method_23(sizes);
 		selection.method_25(capacity);
 		return selection;
@@ -22,7 +22,7 @@ public static class FentavanGClass105
 
 	/// <summary>Runs the selection; the items set in restrictions are not offered.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void smethod_2(FentavanGClass26 selection, BitArray restrictions)
+	public static void smethod_2(SubsetSelection selection, BitArray restrictions)
 	{
 		if (restrictions != null)
 		{

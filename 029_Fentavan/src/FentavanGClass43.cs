@@ -15,7 +15,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	private FentavanGClass56 bestLayouts;
 
-	private FentavanGClass25 linearCalculator;
+	private LinearCalculator linearCalculator;
 
 	private FentavanGClass51 linearNester;
 
@@ -42,7 +42,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		nestCalculator = new FentavanGClass32();
 		partNester = new FentavanGClass53();
 		bestLayouts = new FentavanGClass56();
-		linearCalculator = new FentavanGClass25();
+		linearCalculator = new LinearCalculator();
 		linearNester = new FentavanGClass51();
 		groupStarts = new IntColumn();
 		groupCounts = new IntColumn();

@@ -30,7 +30,7 @@ public abstract class FentavanGClass44 : CalcStepBase
 	protected FentavanGClass72 gclass72_2;
 	private FentavanGClass72 stripIndex;
 	private Dictionary<long, int> sizeCounts;
-	protected FentavanGClass26 gclass26_0;
+	protected SubsetSelection gclass26_0;
 	private FentavanGClass111 knapsack;
 	protected BitArray bitArray_0;
 	private BitArray largeParts;

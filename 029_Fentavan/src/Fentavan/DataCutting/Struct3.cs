@@ -12,7 +12,7 @@ namespace Fentavan.DataCutting
         private BitArray atMaximum;
         private int atMaximumCount;
         private bool allAtMaximum;
-        private FentavanGClass26 singleSolver;
+        private SubsetSelection singleSolver;
         private FentavanGClass110 subSolver;
         public BitArray bitArray_2;
 

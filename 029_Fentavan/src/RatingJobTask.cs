@@ -7,7 +7,7 @@ using Fentavan.DataCutting;
 using Fentavan.DataCutting.Hardware.Base;
 
 [ComVisible(false)]
-public sealed partial class FentavanGClass22 : FentavanGClass21
+public sealed partial class RatingJobTask : ParallelJobTask
 {
 	private enum RatingMode
 	{
@@ -19,7 +19,7 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 		Combined
 	}
 
-	private sealed partial class RatingRun : FentavanGClass33
+	private sealed partial class RatingRun : JobCopyTask
 	{
 		private sealed partial class Candidate : CalcStepBase
 		{
@@ -77,7 +77,7 @@ public sealed partial class FentavanGClass22 : FentavanGClass21
 				hitCount = 0;
 				if (Values.method_27() > 0)
 				{
-					FentavanGClass26 solver = FentavanGClass105.smethod_0(Values, count, true);
+					SubsetSelection solver = FentavanGClass105.smethod_0(Values, count, true);
 					solver.int_6 = Limit;
 					solver.SetCalcData(method_1());
 					solver.method_20();

@@ -6,7 +6,7 @@ using Fentavan.DataCutting.Hardware.Base;
 namespace Fentavan.Optimizer;
 
 [ComVisible(false)]
-public sealed partial class FentavanGClass23 : FentavanGClass21
+public sealed partial class FillJobTask : ParallelJobTask
 {
   [MethodImpl(MethodImplOptions.NoInlining)]
   protected override void vmethod_1()
@@ -16,27 +16,27 @@ public sealed partial class FentavanGClass23 : FentavanGClass21
     // threshold is enough.
     if (this.gclass85_0.method_130().method_27() <= 1)
     {
-      this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
+      this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
       return;
     }
     // Thresholds run from strict to permissive, so each strategy trades fill ratio against
     // reaching the quantity differently.
-    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.99, this.method_1()));
-    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.97, this.method_1()));
-    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.95, this.method_1()));
-    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.92, this.method_1()));
-    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.9, this.method_1()));
-    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.5, this.method_1()));
-    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.2, this.method_1()));
-    this.list_0.Add(new FentavanGClass23.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
+    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.99, this.method_1()));
+    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.97, this.method_1()));
+    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.95, this.method_1()));
+    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.92, this.method_1()));
+    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.9, this.method_1()));
+    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.5, this.method_1()));
+    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.2, this.method_1()));
+    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public FentavanGClass23()
+  public FillJobTask()
   {
   }
 
-  private sealed partial class FillStrategy : FentavanGClass33
+  private sealed partial class FillStrategy : JobCopyTask
   {
     private BinPackingCalculator calculator;
     private double startThreshold;

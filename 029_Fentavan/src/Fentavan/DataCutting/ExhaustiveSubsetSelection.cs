@@ -9,7 +9,7 @@ using Fentavan.DataCutting;
 namespace Fentavan.DataCutting
 {
 	[ComVisible(false)]
-	public sealed class FentavanGClass28 : FentavanGClass26
+	public sealed class ExhaustiveSubsetSelection : SubsetSelection
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SearchAll(int itemIndex, int total)

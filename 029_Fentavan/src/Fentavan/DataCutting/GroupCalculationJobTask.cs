@@ -7,7 +7,7 @@ using Fentavan.DataCutting.Hardware.Base;
 namespace Fentavan.DataCutting
 {
     [global::System.Runtime.InteropServices.ComVisible(false)]
-    public sealed partial class FentavanGClass24 : FentavanGClass20
+    public sealed partial class GroupCalculationJobTask : JobTask
     {
         private sealed partial class CalculationWorker : CalcStepBase
         {

@@ -9,7 +9,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 
 [ComVisible(false)]
 [DefaultMember("Item")]
-public abstract class FentavanGClass26 : CalcStepBase
+public abstract class SubsetSelection : CalcStepBase
 {
 	private int searchSteps;
 
@@ -43,7 +43,7 @@ public abstract class FentavanGClass26 : CalcStepBase
 	/// A selection with an empty length index and search path; the sizes and capacity are set
 	/// before it runs.
 	/// </summary>
-	protected FentavanGClass26()
+	protected SubsetSelection()
 	{
 		lengthIndex = new FentavanGClass72();
 		searchPath = new IntColumn();

@@ -6,12 +6,12 @@ using Fentavan.DataCutting.Hardware.Base;
 using Fentavan.Optimizer;
 
 [ComVisible(false)]
-public sealed class FentavanGClass25 : FentavanGClass20 {
-    private FentavanGClass24 secondaryStep;
+public sealed class LinearCalculator : JobTask {
+    private GroupCalculationJobTask secondaryStep;
 
-    private FentavanGClass22 tertiaryStep;
+    private RatingJobTask tertiaryStep;
 
-    private FentavanGClass23 primaryStep;
+    private FillJobTask primaryStep;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunSinglePass() {
@@ -74,7 +74,7 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
         if (gclass85_0.method_130().method_27() <= 1) {
             RunSinglePass();
         } else {
-            primaryStep = new FentavanGClass23();
+            primaryStep = new FillJobTask();
             primaryStep.gclass85_0 = gclass85_0;
             primaryStep.SetCalcData(method_1());
             primaryStep.method_4();
@@ -87,7 +87,7 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
             // also requires method_101 and method_110 both to be zero.
             int num = gclass85_0.method_130().method_27() * gclass85_0.method_92();
             if (num < 20000 && gclass85_0.method_101() == 0 && gclass85_0.method_110() == 0) {
-                secondaryStep = new FentavanGClass24();
+                secondaryStep = new GroupCalculationJobTask();
                 secondaryStep.gclass85_0 = gclass85_0;
                 secondaryStep.SetCalcData(method_1());
                 secondaryStep.method_4();
@@ -96,7 +96,7 @@ public sealed class FentavanGClass25 : FentavanGClass20 {
                 }
 
                 if (num < 10000) {
-                    tertiaryStep = new FentavanGClass22();
+                    tertiaryStep = new RatingJobTask();
                     tertiaryStep.gclass85_0 = gclass85_0;
                     tertiaryStep.SetCalcData(method_1());
                     tertiaryStep.method_4();

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 [ComVisible(false)]
-public abstract class FentavanGClass33 : CalcStepBase {
+public abstract class JobCopyTask : CalcStepBase {
     private Thread workerThread;
     protected BarPlan gclass84_0;
     private BarPlanJob output;
@@ -14,7 +14,7 @@ public abstract class FentavanGClass33 : CalcStepBase {
     /// the caller merges the copies it accepts), reporting progress to calcUtility.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected FentavanGClass33(BarPlanJob job, FentavanCalcUtility calcUtility)
+    protected JobCopyTask(BarPlanJob job, FentavanCalcUtility calcUtility)
     {
         this.output = job.method_126();
         this.SetCalcData(calcUtility);

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass27 : FentavanGClass26
+public sealed class RandomSubsetSelection : SubsetSelection
 {
 	private int iterationCount;
 

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting.Hardware.Base
 {
 	[ComVisible(false)]
-	public abstract class FentavanGClass20 : CalcStepBase
+	public abstract class JobTask : CalcStepBase
 	{
 		private int elapsedMilliseconds;
 

@@ -9,9 +9,9 @@ namespace Fentavan.DataCutting.Hardware.Base
 	/// base class to perform multiple tasks and to measure performance
 	/// </summary>
 	[ComVisible(false)]
-	public abstract class FentavanGClass21 : FentavanGClass20
+	public abstract class ParallelJobTask : JobTask
 	{
-		protected List<FentavanGClass33> list_0;
+		protected List<JobCopyTask> list_0;
 
 		protected abstract void vmethod_1();
 
