@@ -34,7 +34,7 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 		FillIndexLists();
 		// The last argument is true only when no context was built, so the search runs without
 		// one.
-		SubsetSelection selection = FentavanGClass105.smethod_0(_sourceIds, gclass84_0.method_79(), gclass84_0.method_110() == 0);
+		SubsetSelection selection = SubsetSelectionRunner.smethod_0(_sourceIds, gclass84_0.method_79(), gclass84_0.method_110() == 0);
 		selection.int_6 = gclass84_0.method_99();
 		selection.gclass131_0 = _context;
 		selection.method_20();

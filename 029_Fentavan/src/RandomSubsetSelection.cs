@@ -9,7 +9,7 @@ public sealed class RandomSubsetSelection : SubsetSelection
 
 	private IntColumn usedInIteration;
 
-	private FentavanGClass106 random;
+	private RandomNumbers random;
 
 	private IntColumn sortedIndices;
 

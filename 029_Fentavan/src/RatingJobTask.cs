@@ -77,7 +77,7 @@ public sealed partial class RatingJobTask : ParallelJobTask
 				hitCount = 0;
 				if (Values.method_27() > 0)
 				{
-					SubsetSelection solver = FentavanGClass105.smethod_0(Values, count, true);
+					SubsetSelection solver = SubsetSelectionRunner.smethod_0(Values, count, true);
 					solver.int_6 = Limit;
 					solver.SetCalcData(method_1());
 					solver.method_20();

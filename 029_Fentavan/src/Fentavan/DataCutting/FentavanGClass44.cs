@@ -808,7 +808,7 @@ public abstract class FentavanGClass44 : CalcStepBase
 	private void SelectByLayout(IntColumn parts, int capacity, BitArray selected)
 	{
 		method_51(parts);
-		gclass26_0 = FentavanGClass105.smethod_0(gclass121_4, capacity, true);
+		gclass26_0 = SubsetSelectionRunner.smethod_0(gclass121_4, capacity, true);
 		gclass26_0.gclass134_0 = gclass134_0;
 		gclass26_0.int_6 = int_7;
 		BitArray restrictions = null;
@@ -817,7 +817,7 @@ public abstract class FentavanGClass44 : CalcStepBase
 			restrictions = new BitArray(gclass121_4.method_27(), defaultValue: false);
 			FillRestrictions(parts, null, restrictions);
 		}
-		FentavanGClass105.smethod_2(gclass26_0, restrictions);
+		SubsetSelectionRunner.smethod_2(gclass26_0, restrictions);
 		for (int i = 0; i < parts.method_27(); i++)
 		{
 			selected[i] = gclass26_0.method_29(i);

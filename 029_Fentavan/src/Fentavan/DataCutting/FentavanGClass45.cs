@@ -255,7 +255,7 @@ namespace Fentavan.DataCutting
 
 		private FentavanGClass71 visitedSizes;
 
-		private FentavanGClass108 layoutHelper;
+		private FreeAreaFinder layoutHelper;
 
 		private FentavanGClass53 board;
 
@@ -530,7 +530,7 @@ namespace Fentavan.DataCutting
 			FentavanGClass139 widthNode = null;
 			FentavanGClass139 lengthNode = null;
 			int offset;
-			FentavanGClass107 freeArea = layoutHelper.method_37(strip.int_2, strip.method_5(), out offset);
+			FreeArea freeArea = layoutHelper.method_37(strip.int_2, strip.method_5(), out offset);
 			if (freeArea != null)
 			{
 				int size = layoutHelper.method_38(freeArea);

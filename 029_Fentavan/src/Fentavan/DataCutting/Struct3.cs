@@ -81,7 +81,7 @@ namespace Fentavan.DataCutting
             // solver over the lengths alone decides the selection.
             if (allAtMaximum)
             {
-                singleSolver = FentavanGClass105.smethod_0(this.gclass121_2, this.method_17(), true);
+                singleSolver = SubsetSelectionRunner.smethod_0(this.gclass121_2, this.method_17(), true);
                 singleSolver.gclass134_0 = this.gclass134_0;
                 singleSolver.method_20();
                 this.int_3 = singleSolver.method_26();

@@ -162,7 +162,7 @@ public sealed partial class FillJobTask : ParallelJobTask
         // index 0 is the first argument of every call.
         if (this.order.method_27() > 2)
         {
-          FentavanGClass106 fentavanGclass106_0 = new FentavanGClass106();
+          RandomNumbers fentavanGclass106_0 = new RandomNumbers();
           for (int index = 1; index < this.order.method_27(); ++index)
             this.order.vmethod_7(0, fentavanGclass106_0.method_1(1, this.order.method_27() - 1));
           this.RunPasses();

@@ -5,7 +5,7 @@ using Fentavan.DataCutting;
 
 /// <summary>Sets up and runs the subset selection that fills a capacity with item sizes.</summary>
 [ComVisible(false)]
-public static class FentavanGClass105
+public static class SubsetSelectionRunner
 {
 	/// <summary>
 	/// A selection over the sizes for the capacity: the exhaustive one (ExhaustiveSubsetSelection) when
@@ -45,7 +45,7 @@ public static class FentavanGClass105
 
 /// <summary>Random numbers of the randomised searches.</summary>
 [ComVisible(false)]
-public sealed class FentavanGClass106
+public sealed class RandomNumbers
 {
 	private readonly System.Random random = new System.Random();
 
@@ -66,7 +66,7 @@ public sealed class FentavanGClass106
 
 /// <summary>A free area beside or below a strip: its size along X (int_0) and Y (int_1).</summary>
 [ComVisible(false)]
-public sealed class FentavanGClass107
+public sealed class FreeArea
 {
 	public int int_0;
 
@@ -78,7 +78,7 @@ public sealed class FentavanGClass107
 /// the sheet), for the layout to fill; genum3_0 is the side a corner area is given to.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass108
+public sealed class FreeAreaFinder
 {
 	public FentavanGEnum3 genum3_0;
 
@@ -103,7 +103,7 @@ public sealed class FentavanGClass108
 
 	/// <summary>The free area below the given bottom edge from x on; offset is where it starts.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass107 method_36(int bottom, int x, out int offset)
+	public FreeArea method_36(int bottom, int x, out int offset)
 	{
 		offset = bottom;
 		return this.Area(this.sheetLength - x, this.sheetWidth - bottom);
@@ -111,7 +111,7 @@ public sealed class FentavanGClass108
 
 	/// <summary>The free area right of the given edge from y on; offset is where it starts.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass107 method_37(int y, int right, out int offset)
+	public FreeArea method_37(int y, int right, out int offset)
 	{
 		offset = right;
 		return this.Area(this.sheetLength - right, this.sheetWidth - y);
@@ -119,7 +119,7 @@ public sealed class FentavanGClass108
 
 	/// <summary>The size of an area across the strip it adjoins.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_38(FentavanGClass107 area)
+	public int method_38(FreeArea area)
 	{
 		return System.Math.Min(area.int_0, area.int_1);
 	}
@@ -136,14 +136,14 @@ public sealed class FentavanGClass108
 		return this.sheetWidth;
 	}
 
-	private FentavanGClass107 Area(int sizeX, int sizeY)
+	private FreeArea Area(int sizeX, int sizeY)
 	{
 		// An area narrower than the smallest usable rest is no area.
 		if (sizeX <= 0 || sizeY <= 0 || sizeX < this.minimumRest || sizeY < this.minimumRest)
 		{
 			return null;
 		}
-		return new FentavanGClass107 { int_0 = sizeX, int_1 = sizeY };
+		return new FreeArea { int_0 = sizeX, int_1 = sizeY };
 	}
 }
 
