@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Fentavan.DataCutting.Internal;
 
 [ComVisible(false)]
-public sealed class FentavanGClass150 : FentavanGClass149
+public sealed class FentavanGClass150 : LabelledPartLayer
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override string vmethod_0()

@@ -33,7 +33,7 @@ public sealed class LayerCollection : ElementBase
 
 	private Hashtable itemsByName;
 
-	private FentavanGClass118 owner;
+	private LayerView owner;
 
 	private RectangleD bounds;
 
@@ -260,7 +260,7 @@ public sealed class LayerCollection : ElementBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass118 GetOwner()
+	public LayerView GetOwner()
 	{
 		return owner;
 	}

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// drawing or hit-testing.
 /// </summary>
 [ComVisible(false)]
-public abstract class PartLayerBase : FentavanGClass145
+public abstract class PartLayerBase : LayerBase
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected virtual void ExtensionPoint1()
@@ -162,13 +162,13 @@ public abstract class PartLayerBase : FentavanGClass145
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass118 GetView()
+	public LayerView GetView()
 	{
 		return this.view;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void SetView(FentavanGClass118 value)
+	public void SetView(LayerView value)
 	{
 		this.view = value;
 	}
@@ -271,7 +271,7 @@ public abstract class PartLayerBase : FentavanGClass145
 
 	private bool isVisible;
 
-	private FentavanGClass118 view;
+	private LayerView view;
 
 	private bool isPositioned;
 

@@ -149,7 +149,7 @@ public sealed class FreeAreaFinder
 
 /// <summary>A GDI font (CreateFont) selected into a device context for the layout drawing.</summary>
 [ComVisible(false)]
-public sealed class FentavanGClass116
+public sealed class GdiFont
 {
 	private readonly System.IntPtr handle;
 
@@ -157,14 +157,14 @@ public sealed class FentavanGClass116
 	private static extern System.IntPtr CreateFont(int height, int width, int escapement, int orientation, int weight, uint italic, uint underline, uint strikeOut, uint charSet, uint outPrecision, uint clipPrecision, uint quality, uint pitchAndFamily, string faceName);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass116(System.IntPtr hdc, string faceName, float size, int escapement)
+	public GdiFont(System.IntPtr hdc, string faceName, float size, int escapement)
 		: this(hdc, faceName, size, escapement, false, false, false, false)
 	{
 	}
 
 	/// <summary>A font of the given face and point size, turned by escapement tenths of a degree.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass116(System.IntPtr hdc, string faceName, float size, int escapement, bool bold, bool italic, bool underline, bool strikeOut)
+	public GdiFont(System.IntPtr hdc, string faceName, float size, int escapement, bool bold, bool italic, bool underline, bool strikeOut)
 	{
 		int height = -(int)System.Math.Round(size * GdiNative.GetDeviceCaps(hdc, 90) / 72.0);
 		this.handle = CreateFont(height, 0, escapement, escapement, bold ? 700 : 400, italic ? 1u : 0u, underline ? 1u : 0u, strikeOut ? 1u : 0u, 1, 0, 0, 0, 0, faceName);
@@ -182,7 +182,7 @@ public sealed class FentavanGClass116
 /// drawn beyond the visible area.
 /// </summary>
 [ComVisible(false)]
-public class FentavanGClass118
+public class LayerView
 {
 	protected double scale = 1.0;
 

@@ -473,7 +473,7 @@ namespace Fentavan.CutGuionLib
 
             // Parts are added to their own item list, which is passed to the drawing before it is
             // filled.
-            var partItems = new FentavanGClass149();
+            var partItems = new LabelledPartLayer();
             // The flag is the inverse of aLinearStock, so it is set for panels and cleared for
             // bars.
             partItems.method_43(!aLinearStock);

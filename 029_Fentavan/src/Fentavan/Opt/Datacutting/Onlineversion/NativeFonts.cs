@@ -134,7 +134,7 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 			// CreateFontIndirectA reads it.
 			int bufferSize = structSize + 32;
 			// Flag 64 asks for zeroed memory, so the face name is always null-terminated.
-			IntPtr buffer = FentavanGClass153.LocalAlloc(64, bufferSize);
+			IntPtr buffer = LocalMemoryNative.LocalAlloc(64, bufferSize);
 			if (buffer == IntPtr.Zero)
 			{
 				// A failed allocation returns a zero handle, the same value a failed font creation
@@ -161,7 +161,7 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 			{
 				// The buffer is freed whether or not creation succeeded; the font handle returned
 				// is owned by the caller.
-				FentavanGClass153.LocalFree(buffer);
+				LocalMemoryNative.LocalFree(buffer);
 			}
 			return result;
 		}

@@ -9,7 +9,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
 namespace Fentavan.DataCutting.Internal
 {
     [ComVisible(false)]
-    public class FentavanGClass149 : PartLayerBase
+    public class LabelledPartLayer : PartLayerBase
     {
         private string fontName;
         private int fontSize;
@@ -18,11 +18,11 @@ namespace Fentavan.DataCutting.Internal
         private bool showWidth;
         private bool showPartId;
         private bool showIndex;
-        private FentavanGClass116 verticalFont;
-        private FentavanGClass116 textFont;
-        private FentavanGClass116 idFont;
-        private FentavanGClass104 textMeasurer;
-        private FentavanGClass104 idMeasurer;
+        private GdiFont verticalFont;
+        private GdiFont textFont;
+        private GdiFont idFont;
+        private TextMeasurer textMeasurer;
+        private TextMeasurer idMeasurer;
         private int idTextHeight;
         private int textHeight;
         private int verticalTextHeight;
@@ -49,17 +49,17 @@ namespace Fentavan.DataCutting.Internal
             {
                 // Only this font gets 900 where the others pass 0. Its measured height is later
                 // used as the thickness of the vertical height text.
-                this.verticalFont = new FentavanGClass116(hdc, this.method_36(), (float) this.method_38(), 900);
+                this.verticalFont = new GdiFont(hdc, this.method_36(), (float) this.method_38(), 900);
                 IntPtr oldFont = GdiNative.SelectObject(hdc, this.verticalFont.method_1());
-                this.verticalTextHeight = FentavanGClass82.smethod_2(hdc,
+                this.verticalTextHeight = GdiText.smethod_2(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x6c4));
                 GdiNative.SelectObject(hdc, oldFont);
             }
             if (this.textFont == null)
             {
-                this.textFont = new FentavanGClass116(hdc, this.method_36(), (float) this.method_38(), 0);
+                this.textFont = new GdiFont(hdc, this.method_36(), (float) this.method_38(), 0);
                 IntPtr oldFont = GdiNative.SelectObject(hdc, this.textFont.method_1());
-                this.textHeight = FentavanGClass82.smethod_2(hdc,
+                this.textHeight = GdiText.smethod_2(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x174c));
                 GdiNative.SelectObject(hdc, oldFont);
                 // The measurers are bound to the font that is also used for drawing, so measured
@@ -68,10 +68,10 @@ namespace Fentavan.DataCutting.Internal
             }
             if (this.idFont == null)
             {
-                this.idFont = new FentavanGClass116(hdc, this.method_36(), (float) this.method_40(), 0, true, false, false,
+                this.idFont = new GdiFont(hdc, this.method_36(), (float) this.method_40(), 0, true, false, false,
                     false);
                 IntPtr oldFont = GdiNative.SelectObject(hdc, this.idFont.method_1());
-                this.idTextHeight = FentavanGClass82.smethod_2(hdc,
+                this.idTextHeight = GdiText.smethod_2(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x174c));
                 GdiNative.SelectObject(hdc, oldFont);
                 this.idMeasurer.method_2(hdc, this.idFont.method_1());
@@ -109,7 +109,7 @@ namespace Fentavan.DataCutting.Internal
                 // The ID is centred in the area left after removing heightTextWidth on the left
                 // and widthTextHeight at the top. The vertical start is shifted by half of
                 // widthTextHeight.
-                FentavanGClass82.ExtTextOut(hdc,
+                GdiText.ExtTextOut(hdc,
                     area.Left + this.heightTextWidth + ((area.GetWidth() - this.partIdWidth) - this.heightTextWidth)/2,
                     (area.Top + (this.widthTextHeight/2)) + ((area.GetHeight() - this.partIdHeight) - this.widthTextHeight)/2, 0,
                     IntPtr.Zero, this.partId, this.partId.Length, IntPtr.Zero);
@@ -140,7 +140,7 @@ namespace Fentavan.DataCutting.Internal
             else
             {
                 IntPtr ptr = GdiNative.SelectObject(hdc, this.textFont.method_1());
-                FentavanGClass82.ExtTextOut(hdc, area.Left + ((area.GetWidth() - this.widthTextWidth)/2), area.Top, 0, IntPtr.Zero, text,
+                GdiText.ExtTextOut(hdc, area.Left + ((area.GetWidth() - this.widthTextWidth)/2), area.Top, 0, IntPtr.Zero, text,
                     text.Length, IntPtr.Zero);
                 GdiNative.SelectObject(hdc, ptr);
             }
@@ -162,7 +162,7 @@ namespace Fentavan.DataCutting.Internal
             // Right alignment places the text so that it ends at the strip's right edge.
             int num2 = alignRight ? (area.Right - this.textMeasurer.method_3(text)) : area.Left;
             IntPtr ptr = GdiNative.SelectObject(hdc, this.textFont.method_1());
-            FentavanGClass82.ExtTextOut(hdc, num2, area.Top, 0, IntPtr.Zero, text, text.Length, IntPtr.Zero);
+            GdiText.ExtTextOut(hdc, num2, area.Top, 0, IntPtr.Zero, text, text.Length, IntPtr.Zero);
             GdiNative.SelectObject(hdc, ptr);
         }
 
@@ -191,7 +191,7 @@ namespace Fentavan.DataCutting.Internal
             // Vertical text grows upward from its start point, so the start is the lower end. For
             // example, with area height 100 and length 40, y = top + 70, and the text spans top+30
             // to top+70, centred.
-            FentavanGClass82.ExtTextOut(hdc, area.Left, area.Top + ((area.GetHeight() + this.heightTextLength)/2), 0,
+            GdiText.ExtTextOut(hdc, area.Left, area.Top + ((area.GetHeight() + this.heightTextLength)/2), 0,
                 IntPtr.Zero, text, text.Length, IntPtr.Zero);
             GdiNative.SelectObject(hdc, ptr2);
         }
@@ -236,7 +236,7 @@ namespace Fentavan.DataCutting.Internal
                 GdiNative.SetBkMode(hdc, GdiNative.BackgroundMode.TRANSPARENT);
                 GdiNative.SetTextColor(hdc, GdiNative.ToColorRef(Color.Navy));
                 // The number is centred across the badge width, 2 px from the top.
-                FentavanGClass82.ExtTextOut(hdc, (gStruct.Right - length)/2, 2, 0, IntPtr.Zero, s, s.Length, IntPtr.Zero);
+                GdiText.ExtTextOut(hdc, (gStruct.Right - length)/2, 2, 0, IntPtr.Zero, s, s.Length, IntPtr.Zero);
                 GdiNative.SelectObject(hdc, obj);
             }
         }

@@ -4,7 +4,7 @@ using System.Security;
 namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
 
 [ComVisible(false)]
-public sealed class FentavanGClass82
+public sealed class GdiText
 {
     [DllImport("user32.dll")]
     public static extern int DrawText(nint intptr_0, string string_0, int int_0, ref GdiNative.NativeRect gstruct7_0, uint uint_0);

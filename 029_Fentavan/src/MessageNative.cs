@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass152
+public sealed class MessageNative
 {
 	/// <summary>
 	/// SendMessage overloads, one per way the two message parameters are marshalled.

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass151
+public sealed class FocusNative
 {
 	/// <summary>
 	/// Focus helpers that pass window handles to and from user32.

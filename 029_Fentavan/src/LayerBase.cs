@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// override.
 /// </summary>
 [ComVisible(false)]
-public abstract class FentavanGClass145 : ElementBase
+public abstract class LayerBase : ElementBase
 {
 	protected abstract string vmethod_0();
 

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass153
+public sealed class LocalMemoryNative
 {
 	/// <summary>
 	/// The caller owns the returned block and must release it with LocalFree.

@@ -5,7 +5,7 @@ using System.Security;
 using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
 
 [ComVisible(false)]
-public sealed class FentavanGClass104
+public sealed class TextMeasurer
 {
 	private int[] _charWidths;
 
@@ -15,7 +15,7 @@ public sealed class FentavanGClass104
 	{
 		// The rect is passed by value, so each measurement starts from the same zero rectangle;
 		// the width is read back from the adjusted right and left edges.
-		FentavanGClass82.DrawText(hdc, text, 1, ref rect, 1056u);
+		GdiText.DrawText(hdc, text, 1, ref rect, 1056u);
 		return rect.Right - rect.Left;
 	}
 

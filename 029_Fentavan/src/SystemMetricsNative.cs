@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass154
+public sealed class SystemMetricsNative
 {
 	/// <summary>
 	/// Reads a system metric by its Windows index.
