@@ -292,7 +292,7 @@ public sealed class CuttingSolution
 	/// Stores the length of the list produced by method_47 as the item's cut count.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void UpdateCutCount(FentavanGClass32 context, FentavanGClass55 item)
+	public void UpdateCutCount(NestCalculator context, FentavanGClass55 item)
 	{
 		FentavanGClass52 fentavanGClass = new FentavanGClass52();
 		List<StockRange> list = new List<StockRange>();
@@ -311,7 +311,7 @@ public sealed class CuttingSolution
 	/// is nulled.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void RemoveDominatedPatterns(FentavanGClass55 item, FentavanGClass32 context)
+	public void RemoveDominatedPatterns(FentavanGClass55 item, NestCalculator context)
 	{
 		// This runs before the value lookups below and uses the same settings they read.
 		this.PrepareItems(context.method_9().method_43());

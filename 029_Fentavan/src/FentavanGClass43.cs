@@ -9,7 +9,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 {
 	private delegate void LayoutAdjuster(FentavanGClass55 layout);
 
-	private FentavanGClass32 nestCalculator;
+	private NestCalculator nestCalculator;
 
 	private FentavanGClass53 partNester;
 
@@ -39,7 +39,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 	/// </summary>
 	public FentavanGClass43()
 	{
-		nestCalculator = new FentavanGClass32();
+		nestCalculator = new NestCalculator();
 		partNester = new FentavanGClass53();
 		bestLayouts = new FentavanGClass56();
 		linearCalculator = new LinearCalculator();
@@ -51,7 +51,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		candidateLayouts = new FentavanGClass56();
 	}
 
-	private void ConfigureCalculator(FentavanGClass32 calculator)
+	private void ConfigureCalculator(NestCalculator calculator)
 	{
 		calculator.method_9().SetMaxCutLevel(GetMaxCutLevel());
 		calculator.method_9().gclass74_0 = gclass74_0;

@@ -15,7 +15,7 @@ public class FentavanGClass49
 
 	private int fourthValue;
 
-	private FentavanGClass32 attachedObject;
+	private NestCalculator attachedObject;
 
 	public FentavanGClass140 gclass140_0;
 
@@ -464,13 +464,13 @@ public class FentavanGClass49
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass32 method_29()
+	public NestCalculator method_29()
 	{
 		return attachedObject;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_30(FentavanGClass32 value)
+	public void method_30(NestCalculator value)
 	{
 		attachedObject = value;
 	}

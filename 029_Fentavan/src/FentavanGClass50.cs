@@ -19,7 +19,7 @@ public sealed class FentavanGClass50 : FentavanGClass49
 
 	public IntColumn gclass121_4;
 
-	public FentavanGClass32 gclass32_1;
+	public NestCalculator gclass32_1;
 
 	private List<FentavanGClass55> groups = new List<FentavanGClass55>();
 

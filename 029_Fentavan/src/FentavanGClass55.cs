@@ -49,7 +49,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_2(FentavanGClass32 gclass32_0, FentavanGClass140 gclass140_1)
+	public void method_2(NestCalculator gclass32_0, FentavanGClass140 gclass140_1)
 	{
 		FentavanGClass52 layout = new FentavanGClass52();
 		List<StockRange> list = new List<StockRange>();
@@ -65,7 +65,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_3(FentavanGClass32 gclass32_0, double double_1)
+	public void method_3(NestCalculator gclass32_0, double double_1)
 	{
 		// Example: 10 entries with double_1 = 0.5 give 5. The value is clamped so at least one
 		// entry is passed to method_21.
@@ -79,7 +79,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_4(FentavanGClass32 gclass32_0, double double_1)
+	public void method_4(NestCalculator gclass32_0, double double_1)
 	{
 		// Threshold example: a first value of 0.9 and double_1 of 0.1 give 0.81.
 		double threshold = gclass140_0.method_14().method_32(0)*(1.0 - double_1);

@@ -80,14 +80,14 @@ public sealed class FentavanGClass56
 
 	/// <summary>Lays a group's layout again with the calculator.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_19(FentavanGClass32 calculator, FentavanGClass55 item)
+	public void method_19(NestCalculator calculator, FentavanGClass55 item)
 	{
 		item.method_2(calculator, item.gclass140_0);
 	}
 
 	/// <summary>Lays a layout again with the calculator.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_20(FentavanGClass55 item, FentavanGClass32 calculator)
+	public void method_20(FentavanGClass55 item, NestCalculator calculator)
 	{
 		item.method_2(calculator, item.gclass140_0);
 	}

@@ -84,7 +84,7 @@ namespace DataCutting.Optimize.Nest
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool TryRoundDimensions()
 		{
-			FentavanGClass48 class48 = new FentavanGClass48();
+			DivisorSet class48 = new DivisorSet();
 			double scale = Math.Pow(10.0, maxDecimalPoint);
 			int units;
 			if (CrossSection > 0.0)

@@ -8,7 +8,7 @@ using Sharpnest;
 namespace Fentavan.DataCutting
 {
 	[ComVisible(false)]
-	public abstract partial class FentavanGClass45 : FentavanGClass44
+	public abstract partial class CompactingLayoutEngine : LayoutEngineBase
 	{
 		private sealed partial class MergeCandidate
 		{

@@ -8,7 +8,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 {
 	[global::System.Runtime.InteropServices.ComVisible(false)]
-	public sealed class FentavanGClass47 : FentavanGClass46
+	public sealed class ManySheetsEngine : SingleSheetEngine
 	{
 		private IntColumn sizeCounts;
 

@@ -2,13 +2,13 @@ using Fentavan.DataCutting;
 using Sharpnest;
 namespace Fentavan {
 [System.Runtime.InteropServices.ComVisible(false)]
-public sealed class FentavanGClass32 : CalcStepBase {
-    private FentavanGClass31 calculator;
+public sealed class NestCalculator : CalcStepBase {
+    private LayoutCalculator calculator;
     /// <summary>
     /// A nest calculator with its own layout calculator.
     /// </summary>
-    public FentavanGClass32() {
-        this.calculator = new FentavanGClass31();
+    public NestCalculator() {
+        this.calculator = new LayoutCalculator();
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private bool Calculate(int firstValue, int secondValue, int thirdValue, bool firstOption, bool secondOption) {
@@ -61,7 +61,7 @@ public sealed class FentavanGClass32 : CalcStepBase {
         }
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public FentavanGClass30 method_9() {
+    public LayoutCalculatorBase method_9() {
         return this.calculator;
     }
 }

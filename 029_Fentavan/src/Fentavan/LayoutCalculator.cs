@@ -4,11 +4,11 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper;
 namespace Fentavan {
 [System.Runtime.InteropServices.ComVisible(false)]
-public sealed partial class FentavanGClass31 : FentavanGClass30 {
+public sealed partial class LayoutCalculator : LayoutCalculatorBase {
     private System.Collections.BitArray primaryFlags;
     private System.Collections.BitArray extendedFlags;
-    private FentavanGClass31.CalculationRunner runner;
-    private FentavanGClass46 optimizer;
+    private LayoutCalculator.CalculationRunner runner;
+    private SingleSheetEngine optimizer;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private bool PrepareParts() {
         int partCount = this.method_12();
@@ -67,13 +67,13 @@ public sealed partial class FentavanGClass31 : FentavanGClass30 {
         // The runner and the matching optimizer are both chosen by the same method_31 mode.
         this.runner = new CalculationRunner(this.method_31());
         if (this.method_31()) {
-            this.optimizer = new FentavanGClass47();
+            this.optimizer = new ManySheetsEngine();
         } else {
-            this.optimizer = new FentavanGClass46();
+            this.optimizer = new SingleSheetEngine();
         }
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private void ConfigureRunner(FentavanGClass31.CalculationRunner target, int firstValue, int secondValue, bool firstOption, bool secondOption) {
+    private void ConfigureRunner(LayoutCalculator.CalculationRunner target, int firstValue, int secondValue, bool firstOption, bool secondOption) {
         target.SecondValue = secondValue;
         target.FirstValue = firstValue;
         target.FirstOption = firstOption;
@@ -118,7 +118,7 @@ public sealed partial class FentavanGClass31 : FentavanGClass30 {
         return true;
     }
     private sealed partial class CalculationRunner : CalcStepBase {
-        private FentavanGClass46 engine;
+        private SingleSheetEngine engine;
         public string errorMessage;
         public int Setting;
         public IntColumn FirstTable;
@@ -146,9 +146,9 @@ public sealed partial class FentavanGClass31 : FentavanGClass30 {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalculationRunner(bool manySheets) {
             if (manySheets) {
-                this.engine = new FentavanGClass47();
+                this.engine = new ManySheetsEngine();
             } else {
-                this.engine = new FentavanGClass46();
+                this.engine = new SingleSheetEngine();
             }
             this.AlternativeMode = manySheets;
         }

@@ -8,7 +8,7 @@ using Sharpnest;
 
 namespace Fentavan.DataCutting;
 [ComVisible(false)]
-public abstract class FentavanGClass44 : CalcStepBase
+public abstract class LayoutEngineBase : CalcStepBase
 {
 	protected IntColumn gclass121_0;
 	protected int int_0;
@@ -63,7 +63,7 @@ public abstract class FentavanGClass44 : CalcStepBase
 	/// A layout engine with empty part, strip and size tables, an empty knapsack, link graph and
 	/// cut-tree builder; the runner hands it the part tables and settings before each run.
 	/// </summary>
-	protected FentavanGClass44()
+	protected LayoutEngineBase()
 	{
 		gclass121_0 = new IntColumn();
 		gclass121_1 = new IntColumn();

@@ -3,7 +3,7 @@ using Fentavan.DataCutting.Utility;
 namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 {
 	[global::System.Runtime.InteropServices.ComVisible(false)]
-	public sealed class FentavanGClass48
+	public sealed class DivisorSet
 	{
 		private global::IntColumn values;
 
@@ -12,7 +12,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		/// <summary>
 		/// No values and no divisors yet: method_1 adds the values whose common divisor method_3 finds.
 		/// </summary>
-		public FentavanGClass48()
+		public DivisorSet()
 		{
 			this.values = new global::IntColumn();
 			this.divisors = new global::IntColumn();

@@ -10,7 +10,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 using Sharpnest;
 
 [ComVisible(false)]
-public class FentavanGClass46 : FentavanGClass45
+public class SingleSheetEngine : CompactingLayoutEngine
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SwapIfOrderDiffers(int first, int second, IntColumn keys, IntColumn values)
@@ -1761,7 +1761,7 @@ public class FentavanGClass46 : FentavanGClass45
 	/// solves take) and result collector, empty partner, selection
 	/// and sort tables and an empty result list.
 	/// </summary>
-	public FentavanGClass46()
+	public SingleSheetEngine()
 	{
 		this.stripSolver = new BinPackingCalculator();
 		this.resultCollector = new FentavanGClass52();

@@ -7,12 +7,12 @@ using Sharpnest;
 namespace Fentavan
 {
     /// <summary>
-    /// Base of the layout calculator (FentavanGClass31): the parts to lay (gclass74_0), the sheet
+    /// Base of the layout calculator (LayoutCalculator): the parts to lay (gclass74_0), the sheet
     /// size (int_0, int_1), the layout settings as get/set pairs, the parts' size tables, the
     /// resulting patterns (method_44) and the marking of the parts a pattern lays.
     /// </summary>
     [ComVisible(false)]
-    public abstract class FentavanGClass30 : CalcStepBase
+    public abstract class LayoutCalculatorBase : CalcStepBase
     {
         public FentavanGClass74[] gclass74_0 = new FentavanGClass74[0];
 
