@@ -11,7 +11,7 @@ using Fentavan.DataCutting;
 [ComVisible(false)]
 public sealed class CuttingSolution
 {
-	public List<FentavanGClass55> Items = new List<FentavanGClass55>();
+	public List<StockLayout> Items = new List<StockLayout>();
 
 	/// <summary>
 	/// Only the first item with a matching key takes the patterns. On a match, count and weight of
@@ -22,14 +22,14 @@ public sealed class CuttingSolution
 	{
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			FentavanGClass55 item = this.Items[i];
+			StockLayout item = this.Items[i];
 			if (item.int_1 == key)
 			{
 				item.gclass140_0.method_9(patterns, copy);
 				return;
 			}
 		}
-		this.Items.Add(new FentavanGClass55(count, key, patterns, weight));
+		this.Items.Add(new StockLayout(count, key, patterns, weight));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -42,7 +42,7 @@ public sealed class CuttingSolution
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void AddOrMerge(FentavanGClass55 item, bool copy)
+	public void AddOrMerge(StockLayout item, bool copy)
 	{
 		if (item != null)
 		{
@@ -60,7 +60,7 @@ public sealed class CuttingSolution
 	{
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			FentavanGClass55 item = this.Items[i];
+			StockLayout item = this.Items[i];
 			if (item.int_1 == key)
 			{
 				FentavanGClass140 patterns = item.gclass140_0;
@@ -93,7 +93,7 @@ public sealed class CuttingSolution
 	{
 		// The snapshot is needed because writing Items in place would overwrite entries still to
 		// be read.
-		FentavanGClass55[] array = new FentavanGClass55[this.Items.Count];
+		StockLayout[] array = new StockLayout[this.Items.Count];
 		for (int i = 0; i < this.Items.Count; i++)
 		{
 			array[i] = this.Items[i];
@@ -156,7 +156,7 @@ public sealed class CuttingSolution
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int GetPatternCount(int key)
 	{
-		FentavanGClass55 item = this.Find(key);
+		StockLayout item = this.Find(key);
 		if (item != null)
 		{
 			return item.gclass140_0.method_20();
@@ -165,11 +165,11 @@ public sealed class CuttingSolution
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass55 Find(int key)
+	public StockLayout Find(int key)
 	{
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			FentavanGClass55 item = this.Items[i];
+			StockLayout item = this.Items[i];
 			if (item.int_1 == key)
 			{
 				return item;
@@ -212,7 +212,7 @@ public sealed class CuttingSolution
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void PrepareItems(FentavanGClass49 settings)
+	private void PrepareItems(PatternMeasurer settings)
 	{
 		for (int i = 0; i < this.Items.Count; i++)
 		{
@@ -225,7 +225,7 @@ public sealed class CuttingSolution
 	/// returned total.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private double SumPartValues(FentavanGClass55 item, SamePart part, FentavanGClass49 settings, ref bool valid)
+	private double SumPartValues(StockLayout item, SamePart part, PatternMeasurer settings, ref bool valid)
 	{
 		if (part == null || part.IsLeaf())
 		{
@@ -243,7 +243,7 @@ public sealed class CuttingSolution
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private double SumNodeValues(FentavanGClass55 item, FentavanGClass139 node, FentavanGClass49 settings, ref bool valid)
+	private double SumNodeValues(StockLayout item, FentavanGClass139 node, PatternMeasurer settings, ref bool valid)
 	{
 		if (node == null)
 		{
@@ -257,7 +257,7 @@ public sealed class CuttingSolution
 	/// value every part, and 0 for a null node.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private double GetBestAlternativeValue(int key, FentavanGClass139 node, FentavanGClass49 settings)
+	private double GetBestAlternativeValue(int key, FentavanGClass139 node, PatternMeasurer settings)
 	{
 		if (node == null)
 		{
@@ -292,9 +292,9 @@ public sealed class CuttingSolution
 	/// Stores the length of the list produced by method_47 as the item's cut count.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void UpdateCutCount(NestCalculator context, FentavanGClass55 item)
+	public void UpdateCutCount(NestCalculator context, StockLayout item)
 	{
-		FentavanGClass52 fentavanGClass = new FentavanGClass52();
+		ResultCollector fentavanGClass = new ResultCollector();
 		List<StockRange> list = new List<StockRange>();
 		fentavanGClass.method_30(context);
 		fentavanGClass.gclass140_0 = item.gclass140_0;
@@ -311,7 +311,7 @@ public sealed class CuttingSolution
 	/// is nulled.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void RemoveDominatedPatterns(FentavanGClass55 item, NestCalculator context)
+	public void RemoveDominatedPatterns(StockLayout item, NestCalculator context)
 	{
 		// This runs before the value lookups below and uses the same settings they read.
 		this.PrepareItems(context.method_9().method_43());
@@ -345,7 +345,7 @@ public sealed class CuttingSolution
 			return solution.GetTotalWaste() / solution.GetTotalArea();
 		}
 		double result = 1.0;
-		foreach (FentavanGClass55 item in solution.Items)
+		foreach (StockLayout item in solution.Items)
 		{
 			FentavanGClass140 patterns = item.gclass140_0;
 			double value = patterns.method_14().method_32(patterns.method_20() - 1);
@@ -360,7 +360,7 @@ public sealed class CuttingSolution
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private static bool HasMarkedPattern(CuttingSolution solution)
 	{
-		foreach (FentavanGClass55 item in solution.Items)
+		foreach (StockLayout item in solution.Items)
 		{
 			if (item.gclass140_0.method_25())
 			{
@@ -374,9 +374,9 @@ public sealed class CuttingSolution
 	private static double GetSecondaryScore(CuttingSolution solution)
 	{
 		double num = 0.0;
-		foreach (FentavanGClass55 item in solution.Items)
+		foreach (StockLayout item in solution.Items)
 		{
-			num += FentavanGClass55.smethod_6(item);
+			num += StockLayout.smethod_6(item);
 		}
 		return num;
 	}
@@ -385,9 +385,9 @@ public sealed class CuttingSolution
 	private static double GetTertiaryScore(CuttingSolution solution)
 	{
 		double num = 0.0;
-		foreach (FentavanGClass55 item in solution.Items)
+		foreach (StockLayout item in solution.Items)
 		{
-			num += FentavanGClass55.smethod_9(item);
+			num += StockLayout.smethod_9(item);
 		}
 		return num;
 	}
@@ -506,12 +506,12 @@ public sealed class CuttingSolution
 	/// Folds the items pairwise through smethod_10. The result is null for an empty list.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass55 SelectBestItem(int minPartCount, bool checkMinPartCount, bool preferFewerCuts, bool useLastPattern)
+	public StockLayout SelectBestItem(int minPartCount, bool checkMinPartCount, bool preferFewerCuts, bool useLastPattern)
 	{
-		FentavanGClass55 best = null;
-		foreach (FentavanGClass55 current in this.Items)
+		StockLayout best = null;
+		foreach (StockLayout current in this.Items)
 		{
-			best = FentavanGClass55.smethod_10(best, current, minPartCount, checkMinPartCount, preferFewerCuts, useLastPattern);
+			best = StockLayout.smethod_10(best, current, minPartCount, checkMinPartCount, preferFewerCuts, useLastPattern);
 		}
 		return best;
 	}
@@ -523,7 +523,7 @@ public sealed class CuttingSolution
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass55 GetItem(int index)
+	public StockLayout GetItem(int index)
 	{
 		return this.Items[index];
 	}

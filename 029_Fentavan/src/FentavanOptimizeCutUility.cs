@@ -11,7 +11,7 @@ public sealed class FentavanOptimizeCutUility
 	/// </summary>
 	public static FentavanOptimizeNest InitOptimizeData(bool aIsLinear, int maxCutLevel, FentavanGClass129 gclass129_0, FentavanRemainingItemList remainingItemList, List<StockRange> layoutInfo, double trimLeft, double trimTop, double trimRight, double trimBottom, double wasteSizeMin, double useLayoutMinimization, int maxLayoutSize, int maxDecimalPoint, double crossSection, double sawWidth, bool linearAllowRotate, bool linearExactAngle, bool minimizeSheetRotation, int linearMaxSizePerStock, double linearMaxSizePerStockThreshold)
 	{
-		FentavanGClass42 fentavanGNestWasteRemain = new FentavanGClass43();
+		TrimmedNest fentavanGNestWasteRemain = new StockGroupNest();
 		// A positive minimum waste size selects No for method_35 and records that size; zero or
 		// negative selects Yes and stores 0.0 in place of the given value.
 		if (wasteSizeMin > 0.0)

@@ -1732,7 +1732,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 
 	private BinPackingHeuristic stripSolver;
 
-	private FentavanGClass52 resultCollector;
+	private ResultCollector resultCollector;
 
 	private List<StockRange> collectedItems;
 
@@ -1764,7 +1764,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	public SingleSheetEngine()
 	{
 		this.stripSolver = new BinPackingCalculator();
-		this.resultCollector = new FentavanGClass52();
+		this.resultCollector = new ResultCollector();
 		this.partnerIndex = new IntColumn();
 		this.gclass72_6 = new FentavanGClass72();
 		this.selectedItems = new IntColumn();

@@ -36,7 +36,7 @@ namespace Fentavan
 
         protected IntColumn gclass121_3 = new IntColumn();
 
-        private FentavanGClass49 sizeCalculator;
+        private PatternMeasurer sizeCalculator;
 
         private int maxCutLevel;
 
@@ -230,11 +230,11 @@ namespace Fentavan
 
         /// <summary>The part size calculator the layouts are measured with.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public FentavanGClass49 method_43()
+        public PatternMeasurer method_43()
         {
             if (this.sizeCalculator == null)
             {
-                this.sizeCalculator = new FentavanGClass49();
+                this.sizeCalculator = new PatternMeasurer();
             }
             return this.sizeCalculator;
         }

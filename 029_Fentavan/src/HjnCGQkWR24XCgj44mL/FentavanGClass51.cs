@@ -8,7 +8,7 @@ using Sharpnest;
 namespace HjnCGQkWR24XCgj44mL
 {
 	[global::System.Runtime.InteropServices.ComVisible(false)]
-	public sealed class FentavanGClass51 : FentavanGClass49
+	public sealed class LinearNester : PatternMeasurer
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int FindLengthIndex(BarPlanJob data, int length)
@@ -234,11 +234,11 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_47(FentavanGClass56 results)
+		public void method_47(StockLayoutSet results)
 		{
 			for (int i = 0; i < results.list_0.Count; i++)
 			{
-				FentavanGClass55 item = results.method_23(i);
+				StockLayout item = results.method_23(i);
 				for (int j = 0; j < item.gclass140_0.method_20(); j++)
 				{
 					this.SortNodeParts(item.gclass140_0.method_15(j));
@@ -279,11 +279,11 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_50(FentavanGClass56 results, int amount)
+		public void method_50(StockLayoutSet results, int amount)
 		{
 			for (int i = 0; i < results.list_0.Count; i++)
 			{
-				FentavanGClass55 item = results.method_23(i);
+				StockLayout item = results.method_23(i);
 				for (int j = 0; j < item.gclass140_0.method_20(); j++)
 				{
 					this.ShortenNodeRemnants(item.gclass140_0.method_15(j), amount);
@@ -292,7 +292,7 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass51()
+		public LinearNester()
 		{
 		}
 	}

@@ -54,7 +54,7 @@ namespace Fentavan.DataCutting
 			/// method_35()) always give 0, and -1 means no cell covers y.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			private int LookupColumn(FentavanGClass53 board, int x, int y)
+			private int LookupColumn(PartNester board, int x, int y)
 			{
 				if (x == 0 || x == board.method_35())
 				{
@@ -73,7 +73,7 @@ namespace Fentavan.DataCutting
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			private int LookupRow(FentavanGClass53 board, int x, int y)
+			private int LookupRow(PartNester board, int x, int y)
 			{
 				if (y == 0 || y == board.method_33())
 				{
@@ -96,7 +96,7 @@ namespace Fentavan.DataCutting
 			/// and the start does not come before the end. Any lookup miss (-1) refuses the merge.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			private bool CheckColumnOrder(FentavanGClass53 board, int ownX, int otherX, int otherEndX)
+			private bool CheckColumnOrder(PartNester board, int ownX, int otherX, int otherEndX)
 			{
 				int own = LookupColumn(board, ownX, PositionY + 1);
 				int start = LookupColumn(board, otherX, PositionY + 1);
@@ -109,7 +109,7 @@ namespace Fentavan.DataCutting
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			private bool CheckRowOrder(FentavanGClass53 board, int ownY, int otherY, int otherEndY)
+			private bool CheckRowOrder(PartNester board, int ownY, int otherY, int otherEndY)
 			{
 				int own = LookupRow(board, PositionX + 1, ownY);
 				int start = LookupRow(board, PositionX + 1, otherY);
@@ -129,7 +129,7 @@ namespace Fentavan.DataCutting
 			/// is unlinked from its node; the caller then nulls other.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public bool TryMerge(FentavanGClass53 board, MergeCandidate other)
+			public bool TryMerge(PartNester board, MergeCandidate other)
 			{
 				if (PositionY == other.PositionY)
 				{
@@ -193,7 +193,7 @@ namespace Fentavan.DataCutting
 			/// corner allows it, and then shrinks this part back to the strip's own size.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public void MergeWithNeighbour(FentavanGClass53 board)
+			public void MergeWithNeighbour(PartNester board)
 			{
 				// The node needs both links, because the neighbour is taken from one of them
 				// depending on IsHorizontal.
@@ -257,7 +257,7 @@ namespace Fentavan.DataCutting
 
 		private FreeAreaFinder layoutHelper;
 
-		private FentavanGClass53 board;
+		private PartNester board;
 
 		private List<MergeCandidate> mergeCandidates;
 

@@ -306,7 +306,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass49 GetSolution()
+		public PatternMeasurer GetSolution()
 		{
 			return this.solution;
 		}
@@ -359,7 +359,7 @@ namespace Fentavan.DataCutting
 
 		protected FentavanGClass140 layouts;
 
-		protected FentavanGClass49 solution;
+		protected PatternMeasurer solution;
 
 		protected int remainingParts;
 

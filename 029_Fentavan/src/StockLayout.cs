@@ -6,7 +6,7 @@ using Sharpnest;
 using Fentavan.DataCutting;
 
 [ComVisible(false)]
-public sealed partial class FentavanGClass55
+public sealed partial class StockLayout
 {
 	public int int_0;
 
@@ -20,7 +20,7 @@ public sealed partial class FentavanGClass55
 
 	/// <summary>The layout of a group's parts from firstPart on, with its score.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass55(int firstPart, int group, FentavanGClass140 layout, double score)
+	public StockLayout(int firstPart, int group, FentavanGClass140 layout, double score)
 	{
 		int_0 = firstPart;
 		int_1 = group;
@@ -29,9 +29,9 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass55 method_0()
+	public StockLayout method_0()
 	{
-		return new FentavanGClass55(int_0, int_1, gclass140_0.method_5(), double_0);
+		return new StockLayout(int_0, int_1, gclass140_0.method_5(), double_0);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public sealed partial class FentavanGClass55
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_2(NestCalculator gclass32_0, FentavanGClass140 gclass140_1)
 	{
-		FentavanGClass52 layout = new FentavanGClass52();
+		ResultCollector layout = new ResultCollector();
 		List<StockRange> list = new List<StockRange>();
 		layout.method_30(gclass32_0);
 		// The plan and gclass74_0 are assigned before method_47 fills the list, and the list's
@@ -150,7 +150,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AccumulatePart(SamePart part, double weight, FentavanGClass49 evaluator)
+	private void AccumulatePart(SamePart part, double weight, PatternMeasurer evaluator)
 	{
 		// Parts for which method_0() is true are skipped here, while the other walks count or
 		// inspect only those parts.
@@ -167,7 +167,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AccumulateNode(FentavanGClass139 node, double weight, FentavanGClass49 evaluator)
+	private void AccumulateNode(FentavanGClass139 node, double weight, PatternMeasurer evaluator)
 	{
 		if (node == null)
 		{
@@ -179,7 +179,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_13(FentavanGClass49 gclass49_0)
+	public void method_13(PatternMeasurer gclass49_0)
 	{
 		// The accumulator is cleared first, so repeated calls do not add weights twice.
 		gclass54_0.Clear();
@@ -191,7 +191,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private static double GetScore(FentavanGClass55 solution, bool lastStage)
+	private static double GetScore(StockLayout solution, bool lastStage)
 	{
 		// Stages other than the last are scored by the ratio method_5()/method_7(); the last stage
 		// uses the method_32 value of the final index. In both cases the lower score is preferred.
@@ -232,7 +232,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static double smethod_3(FentavanGClass55 gclass55_0)
+	public static double smethod_3(StockLayout gclass55_0)
 	{
 		// The start value is returned as 1e-10 when the last node holds no pieces. Each ratio is
 		// at most 1, so the result is at least 1: a 200 by 400 piece gives ratio 0.5 and a result
@@ -276,7 +276,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static double smethod_6(FentavanGClass55 gclass55_0)
+	public static double smethod_6(StockLayout gclass55_0)
 	{
 		double maximum = 0.0;
 		FentavanGClass140 plan = gclass55_0.gclass140_0;
@@ -318,7 +318,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static double smethod_9(FentavanGClass55 gclass55_0)
+	public static double smethod_9(StockLayout gclass55_0)
 	{
 		double count = 0.0;
 		FentavanGClass140 plan = gclass55_0.gclass140_0;
@@ -327,7 +327,7 @@ public sealed partial class FentavanGClass55
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static FentavanGClass55 smethod_10(FentavanGClass55 gclass55_0, FentavanGClass55 gclass55_1, int int_2, bool bool_0, bool bool_1, bool bool_2)
+	public static StockLayout smethod_10(StockLayout gclass55_0, StockLayout gclass55_1, int int_2, bool bool_0, bool bool_1, bool bool_2)
 	{
 		// The checks run in a fixed order. Null plans and plans whose method_17() is zero are
 		// dropped first, so method_25 is only asked of two non-empty plans.

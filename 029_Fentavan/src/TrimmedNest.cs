@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public class FentavanGClass42 : FentavanGClass41
+public class TrimmedNest : CutPlanNest
 {
 	private int trimIndex;
 

@@ -5,33 +5,33 @@ using System.Runtime.InteropServices;
 using Fentavan;
 
 /// <summary>
-/// A set of stock layouts (FentavanGClass55: the first part and group of the parts they lay, the
+/// A set of stock layouts (StockLayout: the first part and group of the parts they lay, the
 /// layout and its score), as the layout search collects, compares and keeps them.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass56
+public sealed class StockLayoutSet
 {
-	public List<FentavanGClass55> list_0 = new List<FentavanGClass55>();
+	public List<StockLayout> list_0 = new List<StockLayout>();
 
 	/// <summary>Adds the layout of the parts of a group starting at firstPart, with its score.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_0(int firstPart, int group, FentavanGClass140 layout, bool linear, double score)
 	{
-		this.list_0.Add(new FentavanGClass55(firstPart, group, layout, score));
+		this.list_0.Add(new StockLayout(firstPart, group, layout, score));
 	}
 
 	/// <summary>Adds the layouts of another set, as copies when clone is set.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_1(FentavanGClass56 other, bool clone)
+	public void method_1(StockLayoutSet other, bool clone)
 	{
-		foreach (FentavanGClass55 item in other.list_0)
+		foreach (StockLayout item in other.list_0)
 		{
 			this.method_2(item, clone);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_2(FentavanGClass55 item, bool clone)
+	public void method_2(StockLayout item, bool clone)
 	{
 		this.list_0.Add(clone ? item.method_0() : item);
 	}
@@ -66,7 +66,7 @@ public sealed class FentavanGClass56
 
 	/// <summary>The layout of the group, or null when none lays it.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass55 method_11(int group)
+	public StockLayout method_11(int group)
 	{
 		return this.list_0.FirstOrDefault(item => item.int_1 == group);
 	}
@@ -80,14 +80,14 @@ public sealed class FentavanGClass56
 
 	/// <summary>Lays a group's layout again with the calculator.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_19(NestCalculator calculator, FentavanGClass55 item)
+	public void method_19(NestCalculator calculator, StockLayout item)
 	{
 		item.method_2(calculator, item.gclass140_0);
 	}
 
 	/// <summary>Lays a layout again with the calculator.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_20(FentavanGClass55 item, NestCalculator calculator)
+	public void method_20(StockLayout item, NestCalculator calculator)
 	{
 		item.method_2(calculator, item.gclass140_0);
 	}
@@ -97,9 +97,9 @@ public sealed class FentavanGClass56
 	/// fallback is set and none does); ties go to the layout that lays more parts.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass55 method_21(int cutLevel, bool fallback, bool minimize, bool anyOrientation)
+	public StockLayout method_21(int cutLevel, bool fallback, bool minimize, bool anyOrientation)
 	{
-		IEnumerable<FentavanGClass55> candidates = this.list_0.Where(item => item.gclass140_0 != null && item.gclass140_0.method_17() > 0);
+		IEnumerable<StockLayout> candidates = this.list_0.Where(item => item.gclass140_0 != null && item.gclass140_0.method_17() > 0);
 		if (!candidates.Any() && fallback)
 		{
 			candidates = this.list_0.Where(item => item.gclass140_0 != null);
@@ -114,7 +114,7 @@ public sealed class FentavanGClass56
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass55 method_23(int index)
+	public StockLayout method_23(int index)
 	{
 		return this.list_0[index];
 	}
@@ -124,7 +124,7 @@ public sealed class FentavanGClass56
 	/// (stock pieces); the first wins a tie. A missing set loses.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static FentavanGClass56 smethod_6(FentavanGClass56 first, FentavanGClass56 second, int cutLevel, bool fallback, bool minimize, bool anyOrientation)
+	public static StockLayoutSet smethod_6(StockLayoutSet first, StockLayoutSet second, int cutLevel, bool fallback, bool minimize, bool anyOrientation)
 	{
 		if (first == null)
 		{

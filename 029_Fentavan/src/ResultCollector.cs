@@ -6,7 +6,7 @@ using System.Text;
 using Sharpnest;
 
 [ComVisible(false)]
-public sealed class FentavanGClass52 : FentavanGClass49
+public sealed class ResultCollector : PatternMeasurer
 {
 	private string[] _keys;
 	

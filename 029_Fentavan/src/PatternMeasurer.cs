@@ -5,7 +5,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 using Sharpnest;
 
 [ComVisible(false)]
-public class FentavanGClass49
+public class PatternMeasurer
 {
 	private int firstValue;
 

@@ -5,19 +5,19 @@ using HjnCGQkWR24XCgj44mL;
 using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 
 [ComVisible(false)]
-public sealed class FentavanGClass43 : FentavanGClass42
+public sealed class StockGroupNest : TrimmedNest
 {
-	private delegate void LayoutAdjuster(FentavanGClass55 layout);
+	private delegate void LayoutAdjuster(StockLayout layout);
 
 	private NestCalculator nestCalculator;
 
-	private FentavanGClass53 partNester;
+	private PartNester partNester;
 
-	private FentavanGClass56 bestLayouts;
+	private StockLayoutSet bestLayouts;
 
 	private LinearCalculator linearCalculator;
 
-	private FentavanGClass51 linearNester;
+	private LinearNester linearNester;
 
 	private IntColumn groupStarts;
 
@@ -29,7 +29,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	private IntColumn groupOptions;
 
-	private FentavanGClass56 candidateLayouts;
+	private StockLayoutSet candidateLayouts;
 
 	private double fillRatio = 0.9;
 
@@ -37,18 +37,18 @@ public sealed class FentavanGClass43 : FentavanGClass42
 	/// A nest with its calculator, part and bar nesters, the bar calculator, empty best and candidate
 	/// layout sets and empty group tables, which CalcNestData configures and fills.
 	/// </summary>
-	public FentavanGClass43()
+	public StockGroupNest()
 	{
 		nestCalculator = new NestCalculator();
-		partNester = new FentavanGClass53();
-		bestLayouts = new FentavanGClass56();
+		partNester = new PartNester();
+		bestLayouts = new StockLayoutSet();
 		linearCalculator = new LinearCalculator();
-		linearNester = new FentavanGClass51();
+		linearNester = new LinearNester();
 		groupStarts = new IntColumn();
 		groupCounts = new IntColumn();
 		groupStocks = new IntColumn();
 		groupOptions = new IntColumn();
-		candidateLayouts = new FentavanGClass56();
+		candidateLayouts = new StockLayoutSet();
 	}
 
 	private void ConfigureCalculator(NestCalculator calculator)
@@ -136,9 +136,9 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		nestCalculator.method_7(gclass140_0, bool_7);
 	}
 
-	private FentavanGClass56 SelectBetter(FentavanGClass56 first, FentavanGClass56 second)
+	private StockLayoutSet SelectBetter(StockLayoutSet first, StockLayoutSet second)
 	{
-		return FentavanGClass56.smethod_6(first, second, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation());
+		return StockLayoutSet.smethod_6(first, second, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation());
 	}
 
 	private BarPlanJob CreateLinearJob()
@@ -179,7 +179,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		{
 			return;
 		}
-		FentavanGClass56 fentavanGClass2 = new FentavanGClass56();
+		StockLayoutSet fentavanGClass2 = new StockLayoutSet();
 		linearNester.method_34(int_18);
 		for (int i = 0; i < fentavanGClass.method_132().method_27(); i++)
 		{
@@ -195,7 +195,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		KeepBest(fentavanGClass2);
 	}
 
-	private FentavanGClass140 CalcGroup(FentavanGClass56 target, FentavanGClass56 placed, int group, int cutLevel, bool minimize, bool optionA, bool optionB, bool countActive)
+	private FentavanGClass140 CalcGroup(StockLayoutSet target, StockLayoutSet placed, int group, int cutLevel, bool minimize, bool optionA, bool optionB, bool countActive)
 	{
 		FentavanGClass140 result = null;
 		int used = ((placed == null) ? 0 : placed.method_10(group));
@@ -224,19 +224,19 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		return result;
 	}
 
-	private FentavanGClass55 FindBestCandidate(int cutLevel, FentavanGClass56 placed, bool minimize, bool allowFallback, bool optionA, bool optionB, bool countActive)
+	private StockLayout FindBestCandidate(int cutLevel, StockLayoutSet placed, bool minimize, bool allowFallback, bool optionA, bool optionB, bool countActive)
 	{
 		candidateLayouts.method_22();
 		for (int j = 0; j < groupCounts.method_27(); j++)
 		{
-			FentavanGClass56 fentavanGClass = new FentavanGClass56();
+			StockLayoutSet fentavanGClass = new StockLayoutSet();
 			CalcGroup(fentavanGClass, placed, j, cutLevel, minimize, optionA, optionB, countActive);
 			candidateLayouts.method_1(fentavanGClass, false);
 			MarkLayouts(fentavanGClass, false);
 		}
 		// The first pick asks for a layout with a nonzero method_17 count; the fallback pick runs
 		// only when allowFallback is set.
-		FentavanGClass55 fentavanGClass2 = candidateLayouts.method_21(unplacedPartCount, GetCompleteMode() & allowFallback, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
+		StockLayout fentavanGClass2 = candidateLayouts.method_21(unplacedPartCount, GetCompleteMode() & allowFallback, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
 		if (fentavanGClass2 != null && fentavanGClass2.gclass140_0.method_17() != 0)
 		{
 			return fentavanGClass2;
@@ -250,13 +250,13 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		return null;
 	}
 
-	private void CollectCandidates(int cutLevel, bool minimize, bool optionA, bool optionB, FentavanGClass56 layouts)
+	private void CollectCandidates(int cutLevel, bool minimize, bool optionA, bool optionB, StockLayoutSet layouts)
 	{
 		while (true)
 		{
 			// Candidates are taken one at a time and marked as used, so each later search sees
 			// fewer free parts; the loop ends when no group yields a candidate.
-			FentavanGClass55 fentavanGClass = FindBestCandidate(cutLevel, layouts, minimize, false, optionA, optionB, true);
+			StockLayout fentavanGClass = FindBestCandidate(cutLevel, layouts, minimize, false, optionA, optionB, true);
 			if (fentavanGClass == null)
 			{
 				break;
@@ -268,12 +268,12 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	private void CalcPass(int cutLevel, LayoutAdjuster adjust, bool minimize, bool optionA, bool optionB)
 	{
-		FentavanGClass56 fentavanGClass = new FentavanGClass56();
+		StockLayoutSet fentavanGClass = new StockLayoutSet();
 		CollectCandidates(cutLevel, minimize, optionA, optionB, fentavanGClass);
 		bool allowFallback = true;
 		while (true)
 		{
-			FentavanGClass55 fentavanGClass2 = FindBestCandidate(cutLevel, fentavanGClass, minimize, allowFallback, optionA, optionB, false);
+			StockLayout fentavanGClass2 = FindBestCandidate(cutLevel, fentavanGClass, minimize, allowFallback, optionA, optionB, false);
 			if (fentavanGClass2 == null)
 			{
 				FinishLayouts(fentavanGClass);
@@ -306,20 +306,20 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		}
 	}
 
-	private void ShiftLayout(FentavanGClass55 layout)
+	private void ShiftLayout(StockLayout layout)
 	{
 		// The shift is 0.35 times the value at index 0 of the layout's method_14 list; for
 		// example, 10 becomes 3.5.
 		layout.method_3(nestCalculator, layout.gclass140_0.method_14().method_32(0) * 0.35);
 	}
 
-	private void NudgeLayout(FentavanGClass55 layout)
+	private void NudgeLayout(StockLayout layout)
 	{
 		double dx = 0.01;
 		layout.method_4(nestCalculator, dx);
 	}
 
-	private void AlignLayout(FentavanGClass55 layout)
+	private void AlignLayout(StockLayout layout)
 	{
 		if (layout != null)
 		{
@@ -383,7 +383,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		return flag;
 	}
 
-	private FentavanGClass140 CalcLayout(FentavanGClass56 target, int firstPart, int group, int count, int cutLevel, bool minimize, bool optionA, bool optionB)
+	private FentavanGClass140 CalcLayout(StockLayoutSet target, int firstPart, int group, int count, int cutLevel, bool minimize, bool optionA, bool optionB)
 	{
 		// The cut level and the minimization flag are set for each call, because each pass and
 		// each cut level tries different values on the same calculator.
@@ -433,7 +433,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 
 	protected void method_107(FentavanGClass140 gclass140_0, int int_24, List<StockRange> list_1)
 	{
-		FentavanGClass52 obj = new FentavanGClass52();
+		ResultCollector obj = new ResultCollector();
 		obj.method_30(nestCalculator);
 		obj.gclass140_0 = gclass140_0;
 		obj.gclass74_0 = gclass74_0;
@@ -446,14 +446,14 @@ public sealed class FentavanGClass43 : FentavanGClass42
 	{
 	}
 
-	private void ApplyLayouts(FentavanGClass56 layouts)
+	private void ApplyLayouts(StockLayoutSet layouts)
 	{
 		// unplacedPartCount is reset to the full remaining part count before the layouts are applied, and
 		// ApplyLayout then takes off what each layout places.
 		unplacedPartCount = GetRemainingItems().GetPartCount();
 		for (int i = 0; i < layouts.list_0.Count; i++)
 		{
-			FentavanGClass55 fentavanGClass = layouts.list_0[i];
+			StockLayout fentavanGClass = layouts.list_0[i];
 			ApplyLayout(fentavanGClass.gclass140_0, fentavanGClass.int_0);
 			// Applying stops at the first layout that returns an error, and layouts after it are
 			// not applied.
@@ -464,7 +464,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		}
 	}
 
-	private void MarkLayouts(FentavanGClass56 layouts, bool used)
+	private void MarkLayouts(StockLayoutSet layouts, bool used)
 	{
 		if (layouts == null)
 		{
@@ -476,7 +476,7 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		}
 	}
 
-	private void MarkLayout(FentavanGClass55 layout, bool used)
+	private void MarkLayout(StockLayout layout, bool used)
 	{
 		if (layout != null)
 		{
@@ -521,9 +521,9 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		}
 	}
 
-	private void FinishLayouts(FentavanGClass56 layouts)
+	private void FinishLayouts(StockLayoutSet layouts)
 	{
-		new FentavanGClass50
+		new LayoutFinisher
 		{
 			gclass32_1 = nestCalculator,
 			gclass56_0 = layouts,
@@ -534,11 +534,11 @@ public sealed class FentavanGClass43 : FentavanGClass42
 		}.method_56();
 	}
 
-	private void KeepBest(FentavanGClass56 layouts)
+	private void KeepBest(StockLayoutSet layouts)
 	{
 		// The new set replaces the best one only when smethod_6 returns it; the best set is
 		// cleared first and then filled.
-		if (FentavanGClass56.smethod_6(bestLayouts, layouts, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation()) == layouts)
+		if (StockLayoutSet.smethod_6(bestLayouts, layouts, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation()) == layouts)
 		{
 			bestLayouts.method_22();
 			bestLayouts.method_1(layouts, true);

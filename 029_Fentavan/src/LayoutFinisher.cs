@@ -5,9 +5,9 @@ using Fentavan;
 using Sharpnest;
 
 [ComVisible(false)]
-public sealed class FentavanGClass50 : FentavanGClass49
+public sealed class LayoutFinisher : PatternMeasurer
 {
-	public FentavanGClass56 gclass56_0;
+	public StockLayoutSet gclass56_0;
 
 	public IntColumn gclass121_0;
 
@@ -21,7 +21,7 @@ public sealed class FentavanGClass50 : FentavanGClass49
 
 	public NestCalculator gclass32_1;
 
-	private List<FentavanGClass55> groups = new List<FentavanGClass55>();
+	private List<StockLayout> groups = new List<StockLayout>();
 
 	/// <summary>
 	/// Layout builder whose size callbacks are pointed at this class before any pattern is
@@ -33,7 +33,7 @@ public sealed class FentavanGClass50 : FentavanGClass49
 	private void UpdateRemainingCounts()
 	{
 		remainingCounts.method_28(gclass121_1.method_27());
-		foreach (FentavanGClass55 item in gclass56_0.list_0)
+		foreach (StockLayout item in gclass56_0.list_0)
 		{
 			// Can go negative when a group already holds more patterns than requested.
 			int num = gclass121_1.method_33(item.int_1) - item.gclass140_0.method_20();
@@ -49,13 +49,13 @@ public sealed class FentavanGClass50 : FentavanGClass49
 		for (int index = 0; index < gclass121_1.method_27(); index++)
 		{
 			int id = gclass121_0.method_33(index);
-			FentavanGClass55 group = gclass56_0.method_11(index);
+			StockLayout group = gclass56_0.method_11(index);
 			if (group == null)
 			{
 				// Board area is length times width for this index, e.g. 2440 by 1220 gives
 				// 2976800.
 				double area = (double)gclass121_3.method_33(index) * (double)gclass121_4.method_33(index);
-				group = new FentavanGClass55(id, index, new FentavanGClass140(), area);
+				group = new StockLayout(id, index, new FentavanGClass140(), area);
 			}
 			groups.Add(group);
 			int remaining = gclass121_1.method_33(index) - group.gclass140_0.method_20();
@@ -220,7 +220,7 @@ public sealed class FentavanGClass50 : FentavanGClass49
 	private void RefreshSolution()
 	{
 		gclass56_0.method_4();
-		foreach (FentavanGClass55 group in gclass56_0.list_0)
+		foreach (StockLayout group in gclass56_0.list_0)
 		{
 			gclass56_0.method_19(gclass32_1, group);
 		}
@@ -287,13 +287,13 @@ public sealed class FentavanGClass50 : FentavanGClass49
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void MoveToSmallerBoards(FentavanGClass55 group, int groupIndex)
+	private void MoveToSmallerBoards(StockLayout group, int groupIndex)
 	{
 		int length = gclass121_3.method_33(groupIndex);
 		int width = gclass121_4.method_33(groupIndex);
 		for (int index = 0; index < groupIndex; index++)
 		{
-			FentavanGClass55 target = groups[index];
+			StockLayout target = groups[index];
 			// Target must be strictly smaller in one dimension and no larger in the other.
 			if ((length > gclass121_3.method_33(index) && width >= gclass121_4.method_33(index)) || (length == gclass121_3.method_33(index) && width > gclass121_4.method_33(index)))
 			{
@@ -315,13 +315,13 @@ public sealed class FentavanGClass50 : FentavanGClass49
 		// indices.
 		for (int index = gclass121_1.method_27() - 1; index >= 0; index--)
 		{
-			FentavanGClass55 group = groups[index];
+			StockLayout group = groups[index];
 			MoveToSmallerBoards(group, index);
 		}
 		gclass56_0.method_22();
 		for (int index = gclass121_1.method_27() - 1; index >= 0; index--)
 		{
-			FentavanGClass55 group = groups[index];
+			StockLayout group = groups[index];
 			// Groups left with no patterns are not added back.
 			if (group.gclass140_0.method_20() > 0)
 			{

@@ -8,7 +8,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 using Sharpnest;
 
 [ComVisible(false)]
-public sealed class FentavanGClass53 : FentavanGClass49
+public sealed class PartNester : PatternMeasurer
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override int vmethod_0(SamePart gclass137_0)

@@ -10,7 +10,7 @@ using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper;
 namespace DataCutting.Optimize.Nest
 {
 	[ComVisible(false)]
-	public class FentavanGClass40 : FentavanOptimizeNest
+	public class ScaledNest : FentavanOptimizeNest
 	{
 		private int scaledLength;
 		protected int int_8;

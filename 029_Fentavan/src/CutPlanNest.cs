@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using DataCutting.Optimize.Nest;
 
 [ComVisible(false)]
-public class FentavanGClass41 : FentavanGClass40
+public class CutPlanNest : ScaledNest
 {
 	private int maxCutLevel;
 
