@@ -14,7 +14,7 @@ public class CutPlanNest : ScaledNest
 
 	protected double double_9;
 
-	protected FentavanGClass129 gclass129_0;
+	protected CutResult gclass129_0;
 
 	protected int int_15;
 
@@ -52,7 +52,7 @@ public class CutPlanNest : ScaledNest
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private string CheckCutLine(FentavanGClass92 cutPlan, bool isVertical, int partIndex, double x1, double y1, double x2, double y2)
+	private string CheckCutLine(CutGeometry cutPlan, bool isVertical, int partIndex, double x1, double y1, double x2, double y2)
 	{
 		// A partIndex of -1 selects the plan's global cut lines. Any other value selects the lines
 		// recorded for that part.
@@ -171,7 +171,7 @@ public class CutPlanNest : ScaledNest
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool CheckPartCuts(int index, FentavanGClass102 part, FentavanGClass92 cutPlan, string caption, string detail)
+	private bool CheckPartCuts(int index, FentavanGClass102 part, CutGeometry cutPlan, string caption, string detail)
 	{
 		int cutCount = cutPlan.method_3(part.method_36());
 		string partName = part.GetPartId();
@@ -272,13 +272,13 @@ public class CutPlanNest : ScaledNest
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass129 method_73()
+	public CutResult method_73()
 	{
 		return gclass129_0;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_74(FentavanGClass129 gclass129_1)
+	public void method_74(CutResult gclass129_1)
 	{
 		gclass129_0 = gclass129_1;
 	}

@@ -24,13 +24,13 @@ public sealed class CutTreeBuilder
         CheckSameParts(part.GetSameLengthPart());
     }
 
-    private FentavanGClass87 CreateNode(FentavanGClass139 pattern, FentavanGClass87 parent, bool singleLevel)
+    private CutTreeNode CreateNode(CuttingPattern pattern, CutTreeNode parent, bool singleLevel)
     {
         if (pattern == null)
             return null;
 
         CheckSameParts(pattern.gclass137_0);
-        FentavanGClass87 node = new FentavanGClass87(pattern, parent);
+        CutTreeNode node = new CutTreeNode(pattern, parent);
         node.int_0 = SizeProvider.Invoke(pattern, true);
         node.int_1 = SizeProvider.Invoke(pattern, false);
 
@@ -49,7 +49,7 @@ public sealed class CutTreeBuilder
         return node;
     }
 
-    private void AssignPositions(FentavanGClass87 node, int x, int y)
+    private void AssignPositions(CutTreeNode node, int x, int y)
     {
         if (node == null)
             return;
@@ -98,7 +98,7 @@ public sealed class CutTreeBuilder
         return rest >= _minimumRest;
     }
 
-    private void ShiftAll(FentavanGClass87 node)
+    private void ShiftAll(CutTreeNode node)
     {
         // Each successful shift changes positions that earlier checks relied on, so the scan
         // restarts from the top until a full pass moves nothing.
@@ -107,7 +107,7 @@ public sealed class CutTreeBuilder
         }
     }
 
-    private bool TryShift(FentavanGClass87 node)
+    private bool TryShift(CutTreeNode node)
     {
         if (node == null)
             return false;
@@ -143,18 +143,18 @@ public sealed class CutTreeBuilder
         return TryShift(node.gclass87_2);
     }
 
-    private bool FindSpaceY(FentavanGClass87 node, int size, out int result)
+    private bool FindSpaceY(CutTreeNode node, int size, out int result)
     {
         // Searching is delegated to the parent, with the node's own X as the anchor.
         return node.gclass87_0.method_13(node.int_3, size, _minimumRest, _limitY, out result);
     }
 
-    private bool FindSpaceX(FentavanGClass87 node, int size, out int result)
+    private bool FindSpaceX(CutTreeNode node, int size, out int result)
     {
         return node.gclass87_0.method_14(node.int_2, size, _minimumRest, _limitX, out result);
     }
 
-    private void Compact(FentavanGClass87 node)
+    private void Compact(CutTreeNode node)
     {
         if (node == null)
             return;
@@ -175,7 +175,7 @@ public sealed class CutTreeBuilder
                 if (FindSpaceY(node, size + tolerance, out int space))
                 {
                     bool changed = node.gclass87_0.method_18(node, _limitX, space, _minimumRest);
-                    if (node.gclass87_0.method_23(_minimumRest, _limitY, out FentavanGClass87 aligned))
+                    if (node.gclass87_0.method_23(_minimumRest, _limitY, out CutTreeNode aligned))
                     {
                         // Moves the aligned node by the difference between the parent's method_1
                         // and its own Y.
@@ -195,7 +195,7 @@ public sealed class CutTreeBuilder
                 if (FindSpaceX(node, size + tolerance, out int space))
                 {
                     bool changed = node.gclass87_0.method_16(node, _limitY, space, _minimumRest);
-                    if (node.gclass87_0.method_24(_minimumRest, _limitX, out FentavanGClass87 aligned))
+                    if (node.gclass87_0.method_24(_minimumRest, _limitX, out CutTreeNode aligned))
                     {
                         aligned.method_30(0, aligned.gclass87_0.method_5() - aligned.int_3);
                         changed = true;
@@ -219,7 +219,7 @@ public sealed class CutTreeBuilder
         }
     }
 
-    private void FindMaxBottom(FentavanGClass87 node, ref int max)
+    private void FindMaxBottom(CutTreeNode node, ref int max)
     {
         if (max < node.method_1())
             max = node.method_1();
@@ -229,7 +229,7 @@ public sealed class CutTreeBuilder
             FindMaxBottom(node.gclass87_2, ref max);
     }
 
-    private void FindMaxRight(FentavanGClass87 node, ref int max)
+    private void FindMaxRight(CutTreeNode node, ref int max)
     {
         if (max < node.method_5())
             max = node.method_5();
@@ -239,7 +239,7 @@ public sealed class CutTreeBuilder
             FindMaxRight(node.gclass87_2, ref max);
     }
 
-    public int GetHeight(FentavanGClass87 node)
+    public int GetHeight(CutTreeNode node)
     {
         int max = 0;
         FindMaxBottom(node, ref max);
@@ -248,7 +248,7 @@ public sealed class CutTreeBuilder
         return max - node.int_2;
     }
 
-    public int GetWidth(FentavanGClass87 node)
+    public int GetWidth(CutTreeNode node)
     {
         int max = 0;
         FindMaxRight(node, ref max);
@@ -257,7 +257,7 @@ public sealed class CutTreeBuilder
         return max - node.int_3;
     }
 
-    public FentavanGClass87 Build(FentavanGClass139 pattern, bool singleLevel, int limitY, int limitX, int minimumRest)
+    public CutTreeNode Build(CuttingPattern pattern, bool singleLevel, int limitY, int limitX, int minimumRest)
     {
         _limitY = limitY;
         _limitX = limitX;
@@ -265,7 +265,7 @@ public sealed class CutTreeBuilder
         // Reset for each build, so one instance can be reused for several patterns.
         _skipOptimization = false;
 
-        FentavanGClass87 root = CreateNode(pattern, null, singleLevel);
+        CutTreeNode root = CreateNode(pattern, null, singleLevel);
         AssignPositions(root, 0, 0);
 
         if (!_skipOptimization)
@@ -278,14 +278,14 @@ public sealed class CutTreeBuilder
         return root;
     }
 
-    private bool MergeSecondChain(FentavanGClass87 node)
+    private bool MergeSecondChain(CutTreeNode node)
     {
         // Runs of identical pieces along the second slot are folded into this node's part list
         // while each has the same int_0 and no first child.
         if (node.gclass87_2 == null)
             return false;
 
-        FentavanGClass139 pattern = node.gclass139_0;
+        CuttingPattern pattern = node.gclass139_0;
         if (pattern.bool_0)
         {
             if (pattern.gclass137_0.GetChild() != null)
@@ -303,11 +303,11 @@ public sealed class CutTreeBuilder
 
         bool merged = false;
         SamePart last = pattern.gclass137_0.GetLastSameLengthPart();
-        FentavanGClass87 next = node.gclass87_2;
+        CutTreeNode next = node.gclass87_2;
 
         while (next != null && next.gclass87_1 == null && next.int_0 == node.int_0)
         {
-            FentavanGClass139 nextPattern = next.gclass139_0;
+            CuttingPattern nextPattern = next.gclass139_0;
             // A flagged following pattern with its own method_2 result stops the chain and is left
             // unmerged.
             if (nextPattern.bool_0 && nextPattern.method_2() != null)
@@ -327,14 +327,14 @@ public sealed class CutTreeBuilder
         return merged;
     }
 
-    private bool MergeFirstChain(FentavanGClass87 node)
+    private bool MergeFirstChain(CutTreeNode node)
     {
         // The same as MergeSecondChain along the first slot, comparing int_1 and with the flag
         // tests inverted.
         if (node.gclass87_1 == null)
             return false;
 
-        FentavanGClass139 pattern = node.gclass139_0;
+        CuttingPattern pattern = node.gclass139_0;
         if (pattern.bool_0)
         {
             if (pattern.gclass137_0.GetSameLengthPart() != null)
@@ -351,11 +351,11 @@ public sealed class CutTreeBuilder
 
         bool merged = false;
         SamePart last = pattern.gclass137_0.GetLastSameLengthPart();
-        FentavanGClass87 next = node.gclass87_1;
+        CutTreeNode next = node.gclass87_1;
 
         while (next != null && next.gclass87_2 == null && next.int_1 == node.int_1)
         {
-            FentavanGClass139 nextPattern = next.gclass139_0;
+            CuttingPattern nextPattern = next.gclass139_0;
             if (!nextPattern.bool_0 && nextPattern.method_2() != null)
                 break;
 
@@ -371,7 +371,7 @@ public sealed class CutTreeBuilder
         return merged;
     }
 
-    public void MergeStrips(FentavanGClass87 node)
+    public void MergeStrips(CutTreeNode node)
     {
         if (node == null)
             return;

@@ -18,7 +18,7 @@ public sealed class CuttingSolution
 	/// the incoming data are ignored.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void AddOrMerge(int count, int key, FentavanGClass140 patterns, bool copy, double weight)
+	public void AddOrMerge(int count, int key, PatternList patterns, bool copy, double weight)
 	{
 		for (int i = 0; i < this.Items.Count; i++)
 		{
@@ -63,7 +63,7 @@ public sealed class CuttingSolution
 			StockLayout item = this.Items[i];
 			if (item.int_1 == key)
 			{
-				FentavanGClass140 patterns = item.gclass140_0;
+				PatternList patterns = item.gclass140_0;
 				patterns.method_21(patterns.method_20() - amount);
 				if (item.gclass140_0.method_20() != 0)
 				{
@@ -243,7 +243,7 @@ public sealed class CuttingSolution
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private double SumNodeValues(StockLayout item, FentavanGClass139 node, PatternMeasurer settings, ref bool valid)
+	private double SumNodeValues(StockLayout item, CuttingPattern node, PatternMeasurer settings, ref bool valid)
 	{
 		if (node == null)
 		{
@@ -257,7 +257,7 @@ public sealed class CuttingSolution
 	/// value every part, and 0 for a null node.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private double GetBestAlternativeValue(int key, FentavanGClass139 node, PatternMeasurer settings)
+	private double GetBestAlternativeValue(int key, CuttingPattern node, PatternMeasurer settings)
 	{
 		if (node == null)
 		{
@@ -347,7 +347,7 @@ public sealed class CuttingSolution
 		double result = 1.0;
 		foreach (StockLayout item in solution.Items)
 		{
-			FentavanGClass140 patterns = item.gclass140_0;
+			PatternList patterns = item.gclass140_0;
 			double value = patterns.method_14().method_32(patterns.method_20() - 1);
 			if (value < result)
 			{

@@ -2,9 +2,9 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed class FentavanGClass113 : FentavanGClass110
+public sealed class FentavanGClass113 : KnapsackSolver
 {
-	private FentavanGClass93 plan;
+	private BarPiecePlan plan;
 
 	private int startIndex;
 
@@ -33,7 +33,7 @@ public sealed class FentavanGClass113 : FentavanGClass110
 	/// </summary>
 	public FentavanGClass113()
 	{
-		plan = new FentavanGClass93();
+		plan = new BarPiecePlan();
 		selection = new IntColumn();
 	}
 

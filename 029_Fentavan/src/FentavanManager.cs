@@ -16,8 +16,8 @@ public sealed class FentavanManager
     /// </summary>
     public FentavanManager()
     {
-        this.cutResult = new FentavanGClass129();
-        this.resultSummary = new FentavanGClass92();
+        this.cutResult = new CutResult();
+        this.resultSummary = new CutGeometry();
         this.partItemList = new FentavanRemainingItemList();
         this.remainingItemList = new FentavanRemainingItemList();
         this.partItem = new FentavanPartItem(0.0, 0.0);
@@ -603,13 +603,13 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass129 method_25()
+    public CutResult method_25()
     {
         return this.cutResult;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass92 method_26()
+    public CutGeometry method_26()
     {
         return this.resultSummary;
     }
@@ -860,9 +860,9 @@ public sealed class FentavanManager
         return num;
     }
 
-	private FentavanGClass129 cutResult;
+	private CutResult cutResult;
 
-	private FentavanGClass92 resultSummary;
+	private CutGeometry resultSummary;
 
 	private FentavanRemainingItemList partItemList;
 

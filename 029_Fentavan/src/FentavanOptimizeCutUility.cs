@@ -9,7 +9,7 @@ public sealed class FentavanOptimizeCutUility
 	/// Copies every argument onto one new settings object and returns it; nothing is validated
 	/// here, so out-of-range trims, widths or sizes pass straight through.
 	/// </summary>
-	public static FentavanOptimizeNest InitOptimizeData(bool aIsLinear, int maxCutLevel, FentavanGClass129 gclass129_0, FentavanRemainingItemList remainingItemList, List<StockRange> layoutInfo, double trimLeft, double trimTop, double trimRight, double trimBottom, double wasteSizeMin, double useLayoutMinimization, int maxLayoutSize, int maxDecimalPoint, double crossSection, double sawWidth, bool linearAllowRotate, bool linearExactAngle, bool minimizeSheetRotation, int linearMaxSizePerStock, double linearMaxSizePerStockThreshold)
+	public static FentavanOptimizeNest InitOptimizeData(bool aIsLinear, int maxCutLevel, CutResult gclass129_0, FentavanRemainingItemList remainingItemList, List<StockRange> layoutInfo, double trimLeft, double trimTop, double trimRight, double trimBottom, double wasteSizeMin, double useLayoutMinimization, int maxLayoutSize, int maxDecimalPoint, double crossSection, double sawWidth, bool linearAllowRotate, bool linearExactAngle, bool minimizeSheetRotation, int linearMaxSizePerStock, double linearMaxSizePerStockThreshold)
 	{
 		TrimmedNest fentavanGNestWasteRemain = new StockGroupNest();
 		// A positive minimum waste size selects No for method_35 and records that size; zero or

@@ -444,7 +444,7 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void method_35(
       FentavanPartItem partModel,
-      FentavanGClass92 cutLines,
+      CutGeometry cutLines,
       double lineWidth,
       bool isVerticalOrientation)
     {

@@ -55,7 +55,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 				// Board area is length times width for this index, e.g. 2440 by 1220 gives
 				// 2976800.
 				double area = (double)gclass121_3.method_33(index) * (double)gclass121_4.method_33(index);
-				group = new StockLayout(id, index, new FentavanGClass140(), area);
+				group = new StockLayout(id, index, new PatternList(), area);
 			}
 			groups.Add(group);
 			int remaining = gclass121_1.method_33(index) - group.gclass140_0.method_20();
@@ -82,7 +82,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool IsWasteOnly(FentavanGClass139 node)
+	private bool IsWasteOnly(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -100,13 +100,13 @@ public sealed class LayoutFinisher : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 CopyWithoutWaste(FentavanGClass139 source)
+	private CuttingPattern CopyWithoutWaste(CuttingPattern source)
 	{
 		if (IsWasteOnly(source))
 		{
 			return null;
 		}
-		FentavanGClass139 fentavanGClass139 = new FentavanGClass139
+		CuttingPattern fentavanGClass139 = new CuttingPattern
 		{
 			bool_0 = source.bool_0,
 			int_0 = source.int_0,
@@ -121,10 +121,10 @@ public sealed class LayoutFinisher : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void MeasurePattern(FentavanGClass139 pattern, out int length, out int width)
+	private void MeasurePattern(CuttingPattern pattern, out int length, out int width)
 	{
-		FentavanGClass139 copy = CopyWithoutWaste(pattern);
-		FentavanGClass87 layout = layoutCalculator.Build(copy, false, 0, 0, 0);
+		CuttingPattern copy = CopyWithoutWaste(pattern);
+		CutTreeNode layout = layoutCalculator.Build(copy, false, 0, 0, 0);
 		width = layoutCalculator.GetWidth(layout);
 		length = layoutCalculator.GetHeight(layout);
 	}
@@ -158,7 +158,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TrimWaste(FentavanGClass87 node, int maxLength, int maxWidth)
+	private bool TrimWaste(CutTreeNode node, int maxLength, int maxWidth)
 	{
 		if (node == null)
 		{
@@ -198,12 +198,12 @@ public sealed class LayoutFinisher : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TryFitPattern(ref FentavanGClass139 pattern, int maxLength, int maxWidth, out double ratio)
+	private bool TryFitPattern(ref CuttingPattern pattern, int maxLength, int maxWidth, out double ratio)
 	{
 		ratio = 0.0;
 		// Trims a copy, so a failed fit leaves the caller's pattern untouched.
-		FentavanGClass139 candidate = pattern.method_11();
-		FentavanGClass87 layout = layoutCalculator.Build(candidate, false, 0, 0, 0);
+		CuttingPattern candidate = pattern.method_11();
+		CutTreeNode layout = layoutCalculator.Build(candidate, false, 0, 0, 0);
 		if (!TrimWaste(layout, maxLength, maxWidth))
 		{
 			return false;
@@ -227,9 +227,9 @@ public sealed class LayoutFinisher : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TryMovePattern(FentavanGClass140 source, FentavanGClass140 target, int patternIndex, int maxLength, int maxWidth)
+	private bool TryMovePattern(PatternList source, PatternList target, int patternIndex, int maxLength, int maxWidth)
 	{
-		FentavanGClass139 pattern = source.method_15(patternIndex);
+		CuttingPattern pattern = source.method_15(patternIndex);
 		MeasurePattern(pattern, out int length, out int width);
 		// Cheap check on the waste-free size before the costlier copy and trim.
 		if (length > maxLength || width > maxWidth)
@@ -247,7 +247,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void MovePatterns(FentavanGClass140 source, FentavanGClass140 target, int sourceIndex, int targetIndex)
+	private void MovePatterns(PatternList source, PatternList target, int sourceIndex, int targetIndex)
 	{
 		for (int patternIndex = source.method_20() - 1; patternIndex >= 0; patternIndex--)
 		{
@@ -267,7 +267,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int GetPatternSize(FentavanGClass139 pattern, bool alongLength)
+	private int GetPatternSize(CuttingPattern pattern, bool alongLength)
 	{
 		if (!alongLength)
 		{

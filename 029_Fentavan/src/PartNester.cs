@@ -579,14 +579,14 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass130 BuildCutChain()
+	private CutLineNode BuildCutChain()
 	{
 		if (this.cutLines.Count == 0)
 		{
 			return null;
 		}
-		FentavanGClass130 first = this.CreateCutNode(this.cutLines[0]);
-		FentavanGClass130 current = first;
+		CutLineNode first = this.CreateCutNode(this.cutLines[0]);
+		CutLineNode current = first;
 		for (int i = 1; i < this.cutLines.Count; i++)
 		{
 			current.method_8(this.CreateCutNode(this.cutLines[i]));
@@ -816,7 +816,7 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void PlacePartTree(SamePart parent, FentavanGClass87 node, ref int partNumber)
+	private void PlacePartTree(SamePart parent, CutTreeNode node, ref int partNumber)
 	{
 		if (node == null)
 		{
@@ -855,9 +855,9 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass130 CreateCutNode(CutLine line)
+	private CutLineNode CreateCutNode(CutLine line)
 	{
-		FentavanGClass130 node = new FentavanGClass130();
+		CutLineNode node = new CutLineNode();
 		// Angled lines store x and angle. Straight lines store both end points. Both are scaled by
 		// Multiple.
 		if (line.IsComplete)
@@ -904,7 +904,7 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SyncStripRotation(FentavanGClass139 strip)
+	private void SyncStripRotation(CuttingPattern strip)
 	{
 		while (strip != null)
 		{
@@ -933,13 +933,13 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass130 BuildLayoutCuts(FentavanGClass139 layout)
+	private CutLineNode BuildLayoutCuts(CuttingPattern layout)
 	{
 		// Line data is reset for each layout so that keys from one sheet never hide lines on the
 		// next.
 		this.rawLines.Clear();
 		this.lineKeys.Clear();
-		FentavanGClass87 tree = this.gclass91_0.Build(layout, false, 0, 0, 0);
+		CutTreeNode tree = this.gclass91_0.Build(layout, false, 0, 0, 0);
 		int partNumber = 0;
 		this.PlacePartTree(null, tree, ref partNumber);
 		this.BuildCutSequence();
@@ -969,7 +969,7 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int GetStripSize(FentavanGClass139 strip, bool width)
+	private int GetStripSize(CuttingPattern strip, bool width)
 	{
 		int result;
 		if (!width)
@@ -999,7 +999,7 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool IsOffcutStrip(FentavanGClass139 strip)
+	private bool IsOffcutStrip(CuttingPattern strip)
 	{
 		if (strip == null)
 		{
@@ -1062,14 +1062,14 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AddStripLines(FentavanGClass87 node, bool closeEdges)
+	private void AddStripLines(CutTreeNode node, bool closeEdges)
 	{
 		if (node == null)
 		{
 			return;
 		}
 		this.AddRectangleLines(node.int_2, node.int_3, node.int_0, node.int_1);
-		FentavanGClass139 strip = node.gclass139_0;
+		CuttingPattern strip = node.gclass139_0;
 		// Offcut strips next to this node are cut as well. When one reaches the sheet corner and
 		// closeEdges is set, a closing line is added from the node to the sheet border.
 		if (this.IsOffcutStrip(strip.method_2()))
@@ -1134,11 +1134,11 @@ public sealed class PartNester : PatternMeasurer
 		this.layoutIndex = 0;
 		while (this.layoutIndex < this.layoutCount)
 		{
-			FentavanGClass130 sheetNode = this.gclass129_0.method_12(this.int_7 + this.layoutIndex);
+			CutLineNode sheetNode = this.gclass129_0.method_12(this.int_7 + this.layoutIndex);
 			int index = this.layoutIndex;
 			if (this.gclass140_0.method_20() > index)
 			{
-				FentavanGClass130 cutChain = this.BuildLayoutCuts(this.gclass140_0.method_15(index));
+				CutLineNode cutChain = this.BuildLayoutCuts(this.gclass140_0.method_15(index));
 				sheetNode.method_9().method_8(cutChain);
 			}
 			// Stops at the first layout that leaves an error and returns that error, so the later
@@ -1153,7 +1153,7 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_77(FentavanGClass87 gclass87_0, int int_9, int int_10, bool bool_1)
+	public string method_77(CutTreeNode gclass87_0, int int_9, int int_10, bool bool_1)
 	{
 		this.errorMessage = string.Empty;
 		this.method_36(int_9);
@@ -1213,7 +1213,7 @@ public sealed class PartNester : PatternMeasurer
 
 	protected CutTreeBuilder gclass91_0;
 
-	public FentavanGClass129 gclass129_0;
+	public CutResult gclass129_0;
 
 	public FentavanRemainingItemList gclass125_0;
 

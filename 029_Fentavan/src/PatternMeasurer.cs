@@ -17,7 +17,7 @@ public class PatternMeasurer
 
 	private NestCalculator attachedObject;
 
-	public FentavanGClass140 gclass140_0;
+	public PatternList gclass140_0;
 
 	public FentavanGClass74[] gclass74_0;
 
@@ -147,7 +147,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_6(FentavanGClass139 node)
+	public int method_6(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -161,7 +161,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_7(FentavanGClass139 node)
+	public int method_7(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -179,7 +179,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_8(FentavanGClass139 node)
+	public int method_8(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -193,7 +193,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_9(FentavanGClass139 node)
+	public int method_9(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -339,7 +339,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_19(FentavanGClass139 node)
+	public double method_19(CuttingPattern node)
 	{
 		// Walks the node chain through method_0 and recurses into each method_2 branch, so every
 		// node reachable either way is counted once.
@@ -356,7 +356,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_20(FentavanGClass139 node)
+	public double method_20(CuttingPattern node)
 	{
 		double total = 0.0;
 		for (; node != null; node = node.method_0())
@@ -371,7 +371,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_21(FentavanGClass139 node)
+	public int method_21(CuttingPattern node)
 	{
 		int count = 0;
 		for (; node != null; node = node.method_0())
@@ -398,7 +398,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_23(FentavanGClass139 node)
+	public int method_23(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -412,7 +412,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_24(FentavanGClass139 node)
+	public int method_24(CuttingPattern node)
 	{
 		int total = 0;
 		for (; node != null; node = node.method_0())
@@ -423,7 +423,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_25(FentavanGClass139 node)
+	public int method_25(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -437,7 +437,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_26(FentavanGClass139 node)
+	public int method_26(CuttingPattern node)
 	{
 		if (node.bool_0)
 		{

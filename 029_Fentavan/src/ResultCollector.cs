@@ -51,7 +51,7 @@ public sealed class ResultCollector : PatternMeasurer
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AppendChain(StringBuilder builder, FentavanGClass139 node)
+	private void AppendChain(StringBuilder builder, CuttingPattern node)
 	{
 		while (node != null)
 		{
@@ -67,7 +67,7 @@ public sealed class ResultCollector : PatternMeasurer
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void BuildKeys(FentavanGClass140 source)
+	private void BuildKeys(PatternList source)
 	{
 		StringBuilder builder = new StringBuilder();
 		_keys = new string[source.method_20()];

@@ -116,7 +116,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void UpdateFillRatios(FentavanGClass140 result)
+	private void UpdateFillRatios(PatternList result)
 	{
 		result.method_14().method_28(result.method_20());
 		for (int i = 0; i < result.method_20(); i++)
@@ -128,7 +128,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 FindInsertionNode(FentavanGClass139 node, bool direction)
+	private CuttingPattern FindInsertionNode(CuttingPattern node, bool direction)
 	{
 		if (node.bool_0 == direction)
 		{
@@ -146,9 +146,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AppendToTree(FentavanGClass139 root, FentavanGClass139 pattern, bool direction)
+	private void AppendToTree(CuttingPattern root, CuttingPattern pattern, bool direction)
 	{
-		FentavanGClass139 node = this.FindInsertionNode(root, direction);
+		CuttingPattern node = this.FindInsertionNode(root, direction);
 		if (node.bool_0 == direction)
 		{
 			node.method_1(pattern);
@@ -163,13 +163,13 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass140 BuildResult(List<FentavanGClass139> patterns, IntColumn slots, bool crosswise)
+	private PatternList BuildResult(List<CuttingPattern> patterns, IntColumn slots, bool crosswise)
 	{
-		FentavanGClass140 result = new FentavanGClass140();
+		PatternList result = new PatternList();
 		for (int i = 0; i < patterns.Count; i++)
 		{
 			int slot = slots.method_33(i);
-			FentavanGClass139 pattern = patterns[i];
+			CuttingPattern pattern = patterns[i];
 			// The result grows on demand to cover the highest slot used. Several patterns can
 			// share one slot; they are chained onto that slot's tree in the cutting direction.
 			if (result.method_20() <= slot)
@@ -272,7 +272,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 SelectBetter(FentavanGClass139 first, FentavanGClass139 second, double firstFill, double secondFill)
+	private CuttingPattern SelectBetter(CuttingPattern first, CuttingPattern second, double firstFill, double secondFill)
 	{
 		if (first == null)
 		{
@@ -310,7 +310,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 BuildPattern(int depth, int length, bool crosswise, bool nested, ref int remaining, out double fill)
+	private CuttingPattern BuildPattern(int depth, int length, bool crosswise, bool nested, ref int remaining, out double fill)
 	{
 		fill = 0.0;
 		// Recursion stops once depth passes method_88, which bounds the nesting of sub-patterns.
@@ -318,7 +318,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return null;
 		}
-		FentavanGClass139 pattern = this.method_72(this.selectedItems, !crosswise);
+		CuttingPattern pattern = this.method_72(this.selectedItems, !crosswise);
 		if (!nested)
 		{
 			pattern.gclass137_0.SwapChildAndSameLengthPart();
@@ -360,8 +360,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		double crossFill = 0.0;
 		double lengthFill = 0.0;
-		FentavanGClass139 lengthPart = null;
-		FentavanGClass139 crossPart = null;
+		CuttingPattern lengthPart = null;
+		CuttingPattern crossPart = null;
 		if (nested && depth < this.method_88())
 		{
 			if (this.bool_4)
@@ -406,7 +406,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 BuildPatternFor(int item, int depth, int width, int length, bool crosswise, out double fill)
+	private CuttingPattern BuildPatternFor(int item, int depth, int width, int length, bool crosswise, out double fill)
 	{
 		this.selectedItems.method_28(0);
 		this.selectedItems.method_30(item);
@@ -430,17 +430,17 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 FindBestFill(int depth, int length, int width, ref double score)
+	private CuttingPattern FindBestFill(int depth, int length, int width, ref double score)
 	{
 		if (depth > this.method_88())
 		{
 			return null;
 		}
-		FentavanGClass139 best = null;
+		CuttingPattern best = null;
 		double crossFill;
-		FentavanGClass139 crossPart = this.FillArea(null, depth, width, length, true, out crossFill);
+		CuttingPattern crossPart = this.FillArea(null, depth, width, length, true, out crossFill);
 		double lengthFill;
-		FentavanGClass139 lengthPart = this.FillArea(null, depth, width, length, false, out lengthFill);
+		CuttingPattern lengthPart = this.FillArea(null, depth, width, length, false, out lengthFill);
 		// When the two fills tie and exceed the running score, the part with the smaller method_21
 		// is chosen, the same rule as SelectBetter. The result stays null unless one fill beats
 		// score.
@@ -473,7 +473,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void CollectSizes(FentavanGClass139 node, IntColumn sizes)
+	private void CollectSizes(CuttingPattern node, IntColumn sizes)
 	{
 		bool lengthwise = node.bool_0;
 		sizes.method_28(0);
@@ -506,21 +506,21 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void FillRemainders(FentavanGClass139 parent, int depth, int width, int length)
+	private void FillRemainders(CuttingPattern parent, int depth, int width, int length)
 	{
 		// Areas narrower or shorter than int_2 are skipped, since no part is expected to fit them.
 		if (depth > this.method_88() || width < this.int_2 || length < this.int_2)
 		{
 			return;
 		}
-		FentavanGClass139 node = parent;
-		FentavanGClass139 bestPart = null;
+		CuttingPattern node = parent;
+		CuttingPattern bestPart = null;
 		int bestIndex = 0;
 		bool lengthwise = parent.bool_0;
 		int remaining = lengthwise ? width : length;
 		double score = 0.0;
 		double bestScore = 0.0;
-		FentavanGClass139 bestNode = null;
+		CuttingPattern bestNode = null;
 		IntColumn sizes = new IntColumn();
 		this.CollectSizes(parent, sizes);
 		for (int i = 0; node != null; i++)
@@ -541,7 +541,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				remaining -= this.method_17(node, true);
 			}
 			score = 0.0;
-			FentavanGClass139 part = this.FindBestFill(depth, partLength, partWidth, ref score);
+			CuttingPattern part = this.FindBestFill(depth, partLength, partWidth, ref score);
 			if (part != null)
 			{
 				// Candidates are weighted by fill times area, so a well-filled large remainder
@@ -583,7 +583,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				partLength = this.method_17(node, true);
 			}
 			score = 0.0;
-			FentavanGClass139 part = this.FindBestFill(depth, partLength, partWidth, ref score);
+			CuttingPattern part = this.FindBestFill(depth, partLength, partWidth, ref score);
 			if (part != null)
 			{
 				node.method_3(part);
@@ -594,7 +594,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void InsertNode(FentavanGClass139 node, FentavanGClass139 child)
+	private void InsertNode(CuttingPattern node, CuttingPattern child)
 	{
 		if (node.bool_0 == child.bool_0)
 		{
@@ -615,7 +615,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 FillArea(FentavanGClass139 parent, int depth, int width, int length, bool lengthwise, out double fill)
+	private CuttingPattern FillArea(CuttingPattern parent, int depth, int width, int length, bool lengthwise, out double fill)
 	{
 		fill = 0.0;
 		if (depth > this.method_88())
@@ -636,14 +636,14 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			extent = lengthwise ? parentWidth : parentLength;
 		}
-		FentavanGClass139 result = this.method_71(width, length, lengthwise, depth == this.method_88(), extent);
+		CuttingPattern result = this.method_71(width, length, lengthwise, depth == this.method_88(), extent);
 		if (result == null)
 		{
 			result = parent;
 		}
 		else
 		{
-			FentavanGClass139 previous = result.method_11();
+			CuttingPattern previous = result.method_11();
 			if (parent != null && parent.bool_0 == lengthwise)
 			{
 				if (lengthwise)
@@ -721,10 +721,10 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 CombineGroups(IntColumn items, IntColumn groupSizes, int depth, int width, int length, bool crosswise, out double fill)
+	private CuttingPattern CombineGroups(IntColumn items, IntColumn groupSizes, int depth, int width, int length, bool crosswise, out double fill)
 	{
 		fill = 0.0;
-		FentavanGClass139 result = null;
+		CuttingPattern result = null;
 		int position = 0;
 		int remaining = crosswise ? width : length;
 		for (int i = 0; i < groupSizes.method_27(); i++)
@@ -743,7 +743,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				nested = groupSizes.method_27() > 1;
 			}
 			double partFill;
-			FentavanGClass139 part = this.BuildPattern(depth, crosswise ? length : width, crosswise, nested, ref remaining, out partFill);
+			CuttingPattern part = this.BuildPattern(depth, crosswise ? length : width, crosswise, nested, ref remaining, out partFill);
 			this.method_29(part, false);
 			if (result == null)
 			{
@@ -760,7 +760,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 BuildFromItem(int item, int depth, int width, int length, bool crosswise, bool multiple, out double fill)
+	private CuttingPattern BuildFromItem(int item, int depth, int width, int length, bool crosswise, bool multiple, out double fill)
 	{
 		fill = 0.0;
 		int restWidth = width;
@@ -805,7 +805,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 GroupAndCombine(IntColumn items, int depth, int width, int length, bool crosswise, out double fill)
+	private CuttingPattern GroupAndCombine(IntColumn items, int depth, int width, int length, bool crosswise, out double fill)
 	{
 		IntColumn groupSizes = new IntColumn();
 		int index = 0;
@@ -835,7 +835,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TryBuildPattern(int item, int depth, int width, int length, bool tryBoth, bool crosswise, out FentavanGClass139 pattern, out double fill)
+	private bool TryBuildPattern(int item, int depth, int width, int length, bool tryBoth, bool crosswise, out CuttingPattern pattern, out double fill)
 	{
 		fill = 0.0;
 		pattern = null;
@@ -846,14 +846,14 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		else
 		{
 			double singleFill;
-			FentavanGClass139 single = this.BuildFromItem(item, depth, width, length, crosswise, false, out singleFill);
+			CuttingPattern single = this.BuildFromItem(item, depth, width, length, crosswise, false, out singleFill);
 			if (this.method_0())
 			{
 				return false;
 			}
 			this.method_29(single, true);
 			double multipleFill;
-			FentavanGClass139 multiple = this.BuildFromItem(item, depth, width, length, crosswise, true, out multipleFill);
+			CuttingPattern multiple = this.BuildFromItem(item, depth, width, length, crosswise, true, out multipleFill);
 			if (this.method_0())
 			{
 				return false;
@@ -878,13 +878,13 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void CollectPatternSizes(List<FentavanGClass139> patterns, int width, int length)
+	private void CollectPatternSizes(List<CuttingPattern> patterns, int width, int length)
 	{
 		this.gclass121_6.method_13();
 		this.gclass121_5.method_13();
 		for (int i = 0; i < patterns.Count; i++)
 		{
-			FentavanGClass139 task = patterns[i];
+			CuttingPattern task = patterns[i];
 			int num = this.method_78(task, true, width, length);
 			// method_40 rejects a pattern whose measured size breaks the length or width
 			// allowance, and such a pattern aborts the whole build with an exception.
@@ -911,7 +911,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void NormalizeTree(FentavanGClass139 node)
+	private void NormalizeTree(CuttingPattern node)
 	{
 		if (!this.bool_3 || !this.bool_4 || node == null)
 		{
@@ -926,7 +926,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int CollectRepeats(FentavanGClass139 pattern, List<FentavanGClass139> patterns, bool collect)
+	private int CollectRepeats(CuttingPattern pattern, List<CuttingPattern> patterns, bool collect)
 	{
 		int count = 1;
 		this.NormalizeTree(pattern);
@@ -935,7 +935,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			patterns.Add(pattern);
 		}
 		this.method_29(pattern, false);
-		for (FentavanGClass139 repeat = this.method_84(pattern); repeat != null; repeat = this.method_84(pattern))
+		for (CuttingPattern repeat = this.method_84(pattern); repeat != null; repeat = this.method_84(pattern))
 		{
 			if (collect)
 			{
@@ -953,20 +953,20 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void ApplyAll(List<FentavanGClass139> patterns, bool value)
+	private void ApplyAll(List<CuttingPattern> patterns, bool value)
 	{
 		for (int i = 0; i < patterns.Count; i++)
 		{
-			FentavanGClass139 task = patterns[i];
+			CuttingPattern task = patterns[i];
 			this.method_29(task, value);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 BuildWithPartner(int item, int depth, int width, int length, bool withPartner, bool tryBoth, bool crosswise, out double fill)
+	private CuttingPattern BuildWithPartner(int item, int depth, int width, int length, bool withPartner, bool tryBoth, bool crosswise, out double fill)
 	{
-		FentavanGClass139 pattern = null;
-		FentavanGClass139 partnerPattern = null;
+		CuttingPattern pattern = null;
+		CuttingPattern partnerPattern = null;
 		double patternFill = 0.0;
 		double partnerFill = 0.0;
 		fill = 0.0;
@@ -1024,7 +1024,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 BuildFromLargest(int depth, int width, int length, bool withPartner, bool tryBoth, bool crosswise, out double fill)
+	private CuttingPattern BuildFromLargest(int depth, int width, int length, bool withPartner, bool tryBoth, bool crosswise, out double fill)
 	{
 		fill = 0.0;
 		FentavanGClass72 lookup = this.vmethod_6();
@@ -1065,7 +1065,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void MarkUsedNodes(FentavanGClass139 node, BitArray used)
+	private void MarkUsedNodes(CuttingPattern node, BitArray used)
 	{
 		if (node == null)
 		{
@@ -1077,10 +1077,10 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void MarkUsed(List<FentavanGClass139> patterns)
+	private void MarkUsed(List<CuttingPattern> patterns)
 	{
 		BitArray bitArray = new BitArray(this.bitArray_0.Length, false);
-		foreach (FentavanGClass139 task in patterns)
+		foreach (CuttingPattern task in patterns)
 		{
 			this.MarkUsedNodes(task, bitArray);
 		}
@@ -1102,7 +1102,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void FindMinimumSize(FentavanGClass139 node, bool byWidth, ref int minimum)
+	private void FindMinimumSize(CuttingPattern node, bool byWidth, ref int minimum)
 	{
 		if (node == null)
 		{
@@ -1114,7 +1114,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void TryShrink(ref FentavanGClass139 pattern, int depth, int width, int length, bool tryBoth, bool crosswise, ref double fill)
+	private void TryShrink(ref CuttingPattern pattern, int depth, int width, int length, bool tryBoth, bool crosswise, ref double fill)
 	{
 		if (crosswise ? !this.bool_3 : !this.bool_4)
 		{
@@ -1142,7 +1142,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				return;
 			}
 			double candidateFill;
-			FentavanGClass139 candidate;
+			CuttingPattern candidate;
 			if (tryBoth)
 			{
 				candidate = this.BuildWithPartner(-1, depth, currentWidth, currentLength, false, tryBoth, crosswise, out candidateFill);
@@ -1169,7 +1169,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int CollectPatterns(int depth, int width, int length, bool tryBoth, bool crosswise, List<FentavanGClass139> patterns)
+	private int CollectPatterns(int depth, int width, int length, bool tryBoth, bool crosswise, List<CuttingPattern> patterns)
 	{
 		double fill = 0.0;
 		int found = 0;
@@ -1178,7 +1178,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		int limit = this.int_8 + 5;
 		while (this.int_1 > 0)
 		{
-			FentavanGClass139 task;
+			CuttingPattern task;
 			if (!tryBoth)
 			{
 				task = this.BuildFromLargest(depth, width, length, true, tryBoth, crosswise, out fill);
@@ -1205,7 +1205,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			// first across and then along.
 			if (task.method_20() == this.int_1 && fill < 0.75)
 			{
-				FentavanGClass87 layout = this.gclass91_0.Build(task, false, width, length, this.int_7);
+				CutTreeNode layout = this.gclass91_0.Build(task, false, width, length, this.int_7);
 				int usedWidth = this.gclass91_0.GetHeight(layout);
 				int usedLength = this.gclass91_0.GetWidth(layout);
 				this.TryShrink(ref task, depth, usedWidth, length, tryBoth, true, ref fill);
@@ -1229,7 +1229,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void CollectStrips(int width, int length, bool crosswise, int key, List<FentavanGClass139> patterns, double minimumFill)
+	private void CollectStrips(int width, int length, bool crosswise, int key, List<CuttingPattern> patterns, double minimumFill)
 	{
 		IntColumn group = crosswise ? this.gclass72_0.method_16(key) : this.gclass72_1.method_16(key);
 		BarPlan strip = new BarPlan(crosswise ? length : width);
@@ -1259,7 +1259,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				group.method_34(k, this.gclass121_1.method_33(group.method_33(k)));
 			}
-			FentavanGClass139 pattern = this.method_72(group, crosswise);
+			CuttingPattern pattern = this.method_72(group, crosswise);
 			// A strip is kept only if it uses at least minimumFill of the strip length. The strip
 			// passes use 0.85.
 			if ((double)(crosswise ? this.method_18(pattern) : this.method_15(pattern)) / (double)strip.method_79() >= minimumFill)
@@ -1271,7 +1271,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void CollectStripPatterns(int depth, int width, int length, bool crosswise, List<FentavanGClass139> patterns, bool reverse)
+	private void CollectStripPatterns(int depth, int width, int length, bool crosswise, List<CuttingPattern> patterns, bool reverse)
 	{
 		IntColumn keys = crosswise ? this.gclass121_7 : this.gclass121_8;
 		if (reverse)
@@ -1296,7 +1296,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int RegisterResult(FentavanGClass140 result)
+	private int RegisterResult(PatternList result)
 	{
 		this.resultCollector.gclass140_0 = result;
 		this.resultCollector.gdelegate4_0 = new FentavanGDelegate4(this.DescribePart);
@@ -1323,7 +1323,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SortPatterns(List<FentavanGClass139> patterns, IntColumn primary, IntColumn secondary)
+	private void SortPatterns(List<CuttingPattern> patterns, IntColumn primary, IntColumn secondary)
 	{
 		// sortOrder holds positions into patterns, and the comparer reads them through sortOrder
 		// before indexing the key lists. Both key lists must therefore have one entry per pattern,
@@ -1332,7 +1332,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		this.primarySortKeys = primary;
 		this.secondarySortKeys = secondary;
 		this.sortOrder.method_15(new FentavanGDelegate3(this.CompareBySortKeys));
-		FentavanGClass139[] array = new FentavanGClass139[patterns.Count];
+		CuttingPattern[] array = new CuttingPattern[patterns.Count];
 		for (int i = 0; i < this.sortOrder.method_27(); i++)
 		{
 			array[i] = patterns[this.sortOrder.method_33(i)];
@@ -1349,7 +1349,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TryBuildCombined(int width, int length, bool tryBoth, bool exclusive, bool crosswise, List<FentavanGClass139> patterns, IntColumn layout)
+	private bool TryBuildCombined(int width, int length, bool tryBoth, bool exclusive, bool crosswise, List<CuttingPattern> patterns, IntColumn layout)
 	{
 		this.bool_0 = exclusive;
 		patterns.Clear();
@@ -1368,7 +1368,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TryBuildStrips(int width, int length, bool crosswise, bool reverse, List<FentavanGClass139> patterns, IntColumn layout)
+	private bool TryBuildStrips(int width, int length, bool crosswise, bool reverse, List<CuttingPattern> patterns, IntColumn layout)
 	{
 		this.bool_0 = false;
 		patterns.Clear();
@@ -1384,7 +1384,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private double GetAverageFill(FentavanGClass140 result, bool lastOnly)
+	private double GetAverageFill(PatternList result, bool lastOnly)
 	{
 		if (lastOnly)
 		{
@@ -1429,7 +1429,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void FindMinimumAspect(FentavanGClass139 node, ref double minimum)
+	private void FindMinimumAspect(CuttingPattern node, ref double minimum)
 	{
 		if (node == null)
 		{
@@ -1441,7 +1441,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private double GetMinimumAspect(FentavanGClass140 result)
+	private double GetMinimumAspect(PatternList result)
 	{
 		// The start value of 1E+10 stays when the tree has no pieces.
 		double minimum = 1E+10;
@@ -1469,7 +1469,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void FindMaximumLength(FentavanGClass139 node, ref double maximum)
+	private void FindMaximumLength(CuttingPattern node, ref double maximum)
 	{
 		if (node == null)
 		{
@@ -1481,7 +1481,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private double GetMaximumLength(FentavanGClass140 result)
+	private double GetMaximumLength(PatternList result)
 	{
 		double maximum = 0.0;
 		this.FindMaximumLength(result.method_15(result.method_20() - 1), ref maximum);
@@ -1504,7 +1504,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void CountTreeParts(FentavanGClass139 node, ref double count)
+	private void CountTreeParts(CuttingPattern node, ref double count)
 	{
 		if (node == null)
 		{
@@ -1516,7 +1516,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private double GetInversePartCount(FentavanGClass140 result)
+	private double GetInversePartCount(PatternList result)
 	{
 		double count = 0.0;
 		this.CountTreeParts(result.method_15(result.method_20() - 1), ref count);
@@ -1529,7 +1529,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass140 SelectBetterResult(FentavanGClass140 first, FentavanGClass140 second)
+	private PatternList SelectBetterResult(PatternList first, PatternList second)
 	{
 		if (first == null)
 		{
@@ -1591,14 +1591,14 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass140 BuildBestResult(int width, int length, bool crosswise)
+	private PatternList BuildBestResult(int width, int length, bool crosswise)
 	{
-		List<FentavanGClass139> exclusivePatterns = new List<FentavanGClass139>();
+		List<CuttingPattern> exclusivePatterns = new List<CuttingPattern>();
 		IntColumn exclusiveLayout = new IntColumn();
-		List<FentavanGClass139> sharedPatterns = new List<FentavanGClass139>();
+		List<CuttingPattern> sharedPatterns = new List<CuttingPattern>();
 		IntColumn sharedLayout = new IntColumn();
-		FentavanGClass140 exclusiveResult = null;
-		FentavanGClass140 sharedResult = null;
+		PatternList exclusiveResult = null;
+		PatternList sharedResult = null;
 		// Combined patterns are only tried when nesting deeper than two is allowed. method_90
 		// skips every attempt except the exclusive one.
 		if (this.method_88() > 2)
@@ -1623,10 +1623,10 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				}
 			}
 		}
-		FentavanGClass140 stripResult = null;
+		PatternList stripResult = null;
 		if (!this.vmethod_3() && !this.method_90())
 		{
-			List<FentavanGClass139> singlePatterns = new List<FentavanGClass139>();
+			List<CuttingPattern> singlePatterns = new List<CuttingPattern>();
 			IntColumn singleLayout = new IntColumn();
 			if (this.TryBuildCombined(width, length, false, false, crosswise, singlePatterns, singleLayout))
 			{
@@ -1636,9 +1636,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				return null;
 			}
-			List<FentavanGClass139> forwardPatterns = new List<FentavanGClass139>();
+			List<CuttingPattern> forwardPatterns = new List<CuttingPattern>();
 			IntColumn forwardLayout = new IntColumn();
-			FentavanGClass140 forwardResult = null;
+			PatternList forwardResult = null;
 			if (this.TryBuildStrips(width, length, crosswise, false, forwardPatterns, forwardLayout))
 			{
 				forwardResult = this.BuildResult(forwardPatterns, forwardLayout, crosswise);
@@ -1647,9 +1647,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				return null;
 			}
-			List<FentavanGClass139> reversePatterns = new List<FentavanGClass139>();
+			List<CuttingPattern> reversePatterns = new List<CuttingPattern>();
 			IntColumn reverseLayout = new IntColumn();
-			FentavanGClass140 reverseResult = null;
+			PatternList reverseResult = null;
 			if (this.TryBuildStrips(width, length, crosswise, true, reversePatterns, reverseLayout))
 			{
 				reverseResult = this.BuildResult(reversePatterns, reverseLayout, crosswise);
@@ -1660,7 +1660,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 			stripResult = this.SelectBetterResult(stripResult, this.SelectBetterResult(forwardResult, reverseResult));
 		}
-		FentavanGClass140 result = this.SelectBetterResult(exclusiveResult, this.SelectBetterResult(sharedResult, stripResult));
+		PatternList result = this.SelectBetterResult(exclusiveResult, this.SelectBetterResult(sharedResult, stripResult));
 		if (result == null)
 		{
 			return null;
@@ -1673,7 +1673,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int CountFullSheets(List<FentavanGClass139> patterns)
+	private int CountFullSheets(List<CuttingPattern> patterns)
 	{
 		double num = 0.0;
 		for (int i = 0; i < patterns.Count; i++)
@@ -1697,7 +1697,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		// is passed, so crosswise is false when neither fits.
 		bool fitsWidth = this.bool_3 && this.int_7 < width;
 		bool fitsLength = this.bool_4 && this.int_7 < length;
-		FentavanGClass140 result;
+		PatternList result;
 		if (fitsWidth && fitsLength)
 		{
 			result = this.BuildBestResult(width, length, this.bool_2);
@@ -1713,7 +1713,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass140 method_183()
+	public PatternList method_183()
 	{
 		return this.resultList;
 	}
@@ -1746,7 +1746,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 
 	private IntColumn selectedItems;
 
-	private FentavanGClass140 resultList;
+	private PatternList resultList;
 
 	protected double double_3;
 
@@ -1768,7 +1768,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		this.partnerIndex = new IntColumn();
 		this.gclass72_6 = new FentavanGClass72();
 		this.selectedItems = new IntColumn();
-		this.resultList = new FentavanGClass140();
+		this.resultList = new PatternList();
 		this.sortOrder = new IntColumn();
 	}
 }

@@ -94,7 +94,7 @@ public sealed class StockGroupNest : TrimmedNest
 		linearNester.method_30(nestCalculator);
 	}
 
-	private void ApplyLayout(FentavanGClass140 layout, int firstPart)
+	private void ApplyLayout(PatternList layout, int firstPart)
 	{
 		if (layout.method_20() == 0)
 		{
@@ -131,7 +131,7 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 	}
 
-	protected void method_92(FentavanGClass140 gclass140_0, bool bool_7)
+	protected void method_92(PatternList gclass140_0, bool bool_7)
 	{
 		nestCalculator.method_7(gclass140_0, bool_7);
 	}
@@ -184,7 +184,7 @@ public sealed class StockGroupNest : TrimmedNest
 		for (int i = 0; i < fentavanGClass.method_132().method_27(); i++)
 		{
 			int stockId = fentavanGClass.method_130().method_33(i);
-			FentavanGClass140 fentavanGClass3 = linearNester.method_43(fentavanGClass, stockId, GetRemainingItems());
+			PatternList fentavanGClass3 = linearNester.method_43(fentavanGClass, stockId, GetRemainingItems());
 			if (fentavanGClass3 != null)
 			{
 				int group = stockToGroup[stockId];
@@ -195,9 +195,9 @@ public sealed class StockGroupNest : TrimmedNest
 		KeepBest(fentavanGClass2);
 	}
 
-	private FentavanGClass140 CalcGroup(StockLayoutSet target, StockLayoutSet placed, int group, int cutLevel, bool minimize, bool optionA, bool optionB, bool countActive)
+	private PatternList CalcGroup(StockLayoutSet target, StockLayoutSet placed, int group, int cutLevel, bool minimize, bool optionA, bool optionB, bool countActive)
 	{
-		FentavanGClass140 result = null;
+		PatternList result = null;
 		int used = ((placed == null) ? 0 : placed.method_10(group));
 		// Parts already taken by the placed layouts for this group are skipped, so the count is
 		// what is left; "used" is 0 when nothing has been placed yet.
@@ -344,11 +344,11 @@ public sealed class StockGroupNest : TrimmedNest
 		return true;
 	}
 
-	private bool KeepMultiStockLayouts(ref FentavanGClass140 layout, int firstPart)
+	private bool KeepMultiStockLayouts(ref PatternList layout, int firstPart)
 	{
 		List<StockRange> list = new List<StockRange>();
 		method_107(layout, 0, list);
-		FentavanGClass140 obj = new FentavanGClass140();
+		PatternList obj = new PatternList();
 		bool flag = false;
 		for (int i = 0; i < list.Count; i++)
 		{
@@ -383,7 +383,7 @@ public sealed class StockGroupNest : TrimmedNest
 		return flag;
 	}
 
-	private FentavanGClass140 CalcLayout(StockLayoutSet target, int firstPart, int group, int count, int cutLevel, bool minimize, bool optionA, bool optionB)
+	private PatternList CalcLayout(StockLayoutSet target, int firstPart, int group, int count, int cutLevel, bool minimize, bool optionA, bool optionB)
 	{
 		// The cut level and the minimization flag are set for each call, because each pass and
 		// each cut level tries different values on the same calculator.
@@ -392,7 +392,7 @@ public sealed class StockGroupNest : TrimmedNest
 		auxCount = firstPart;
 		BindBoard(auxCount);
 		method_79();
-		FentavanGClass140 fentavanGClass = null;
+		PatternList fentavanGClass = null;
 		if (!nestCalculator.method_4(int_8, int_18, count, optionA, optionB))
 		{
 			return fentavanGClass;
@@ -426,12 +426,12 @@ public sealed class StockGroupNest : TrimmedNest
 		return fentavanGClass;
 	}
 
-	protected void method_106(FentavanGClass140 gclass140_0, int int_24)
+	protected void method_106(PatternList gclass140_0, int int_24)
 	{
 		method_107(gclass140_0, int_24, GetLayoutInfo());
 	}
 
-	protected void method_107(FentavanGClass140 gclass140_0, int int_24, List<StockRange> list_1)
+	protected void method_107(PatternList gclass140_0, int int_24, List<StockRange> list_1)
 	{
 		ResultCollector obj = new ResultCollector();
 		obj.method_30(nestCalculator);

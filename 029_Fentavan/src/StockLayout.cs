@@ -12,7 +12,7 @@ public sealed partial class StockLayout
 
 	public int int_1;
 
-	public FentavanGClass140 gclass140_0;
+	public PatternList gclass140_0;
 
 	public double double_0;
 
@@ -20,7 +20,7 @@ public sealed partial class StockLayout
 
 	/// <summary>The layout of a group's parts from firstPart on, with its score.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public StockLayout(int firstPart, int group, FentavanGClass140 layout, double score)
+	public StockLayout(int firstPart, int group, PatternList layout, double score)
 	{
 		int_0 = firstPart;
 		int_1 = group;
@@ -49,7 +49,7 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_2(NestCalculator gclass32_0, FentavanGClass140 gclass140_1)
+	public void method_2(NestCalculator gclass32_0, PatternList gclass140_1)
 	{
 		ResultCollector layout = new ResultCollector();
 		List<StockRange> list = new List<StockRange>();
@@ -167,7 +167,7 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AccumulateNode(FentavanGClass139 node, double weight, PatternMeasurer evaluator)
+	private void AccumulateNode(CuttingPattern node, double weight, PatternMeasurer evaluator)
 	{
 		if (node == null)
 		{
@@ -220,7 +220,7 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private static void FindMinAspectNode(FentavanGClass139 node, ref double minimum)
+	private static void FindMinAspectNode(CuttingPattern node, ref double minimum)
 	{
 		if (node == null)
 		{
@@ -238,7 +238,7 @@ public sealed partial class StockLayout
 		// at most 1, so the result is at least 1: a 200 by 400 piece gives ratio 0.5 and a result
 		// of 2.
 		double minimum = 10000000000.0;
-		FentavanGClass140 plan = gclass55_0.gclass140_0;
+		PatternList plan = gclass55_0.gclass140_0;
 		// Only the node at the last index (method_20() - 1) is inspected.
 		FindMinAspectNode(plan.method_15(plan.method_20() - 1), ref minimum);
 		return 1.0/minimum;
@@ -264,7 +264,7 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private static void FindMaxValueNode(FentavanGClass139 node, ref double maximum)
+	private static void FindMaxValueNode(CuttingPattern node, ref double maximum)
 	{
 		if (node == null)
 		{
@@ -279,7 +279,7 @@ public sealed partial class StockLayout
 	public static double smethod_6(StockLayout gclass55_0)
 	{
 		double maximum = 0.0;
-		FentavanGClass140 plan = gclass55_0.gclass140_0;
+		PatternList plan = gclass55_0.gclass140_0;
 		FindMaxValueNode(plan.method_15(plan.method_20() - 1), ref maximum);
 		// With no flagged piece the maximum stays 0. The large constant then makes such plans lose
 		// the smethod_6 comparison.
@@ -306,7 +306,7 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private static void CountPartsInNode(FentavanGClass139 node, ref double count)
+	private static void CountPartsInNode(CuttingPattern node, ref double count)
 	{
 		if (node == null)
 		{
@@ -321,7 +321,7 @@ public sealed partial class StockLayout
 	public static double smethod_9(StockLayout gclass55_0)
 	{
 		double count = 0.0;
-		FentavanGClass140 plan = gclass55_0.gclass140_0;
+		PatternList plan = gclass55_0.gclass140_0;
 		CountPartsInNode(plan.method_15(plan.method_20() - 1), ref count);
 		return count;
 	}

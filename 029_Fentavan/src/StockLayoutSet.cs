@@ -15,7 +15,7 @@ public sealed class StockLayoutSet
 
 	/// <summary>Adds the layout of the parts of a group starting at firstPart, with its score.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_0(int firstPart, int group, FentavanGClass140 layout, bool linear, double score)
+	public void method_0(int firstPart, int group, PatternList layout, bool linear, double score)
 	{
 		this.list_0.Add(new StockLayout(firstPart, group, layout, score));
 	}

@@ -84,7 +84,7 @@ public sealed class FreeAreaFinder
 
 	public bool bool_3;
 
-	private FentavanGClass87 strip;
+	private CutTreeNode strip;
 
 	private int sheetLength;
 
@@ -93,7 +93,7 @@ public sealed class FreeAreaFinder
 	private int minimumRest;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_35(FentavanGClass87 gclass87_0, int length, int width, int minimum)
+	public void method_35(CutTreeNode gclass87_0, int length, int width, int minimum)
 	{
 		this.strip = gclass87_0;
 		this.sheetLength = length;

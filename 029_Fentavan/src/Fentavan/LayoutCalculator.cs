@@ -99,7 +99,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
         target.Run();
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private FentavanGClass140 RunCalculation(int firstValue, int secondValue, bool firstOption, bool secondOption) {
+    private PatternList RunCalculation(int firstValue, int secondValue, bool firstOption, bool secondOption) {
         if (this.PrepareParts()) {
             this.ConfigureRunner(this.runner, firstValue, secondValue, firstOption, secondOption);
             // The result is read from the same runner whose Run just finished.
@@ -187,7 +187,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public FentavanGClass140 GetResult() {
+        public PatternList GetResult() {
             return this.engine.method_183();
         }
     }

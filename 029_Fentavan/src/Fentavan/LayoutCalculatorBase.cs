@@ -28,7 +28,7 @@ namespace Fentavan
         public bool bool_9;
 
         /// <summary>The patterns of the last calculation.</summary>
-        public FentavanGClass140 gclass140_0;
+        public PatternList gclass140_0;
 
         protected IntColumn gclass121_1 = new IntColumn();
 
@@ -135,7 +135,7 @@ namespace Fentavan
 
         /// <summary>Marks the parts of a pattern and the patterns below it.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_16(FentavanGClass139 pattern, bool placed)
+        public void method_16(CuttingPattern pattern, bool placed)
         {
             if (pattern == null)
             {
@@ -148,7 +148,7 @@ namespace Fentavan
 
         /// <summary>Marks the parts of every pattern of a layout.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_18(FentavanGClass140 layout, bool placed)
+        public void method_18(PatternList layout, bool placed)
         {
             if (layout == null)
             {
@@ -240,7 +240,7 @@ namespace Fentavan
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public FentavanGClass140 method_44()
+        public PatternList method_44()
         {
             return this.gclass140_0;
         }

@@ -34,7 +34,7 @@ public sealed class NestCalculator : CalcStepBase {
         return this.Calculate(int_0, int_1, int_2, bool_0, bool_1);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void method_5(FentavanGClass139 gclass139_0, bool bool_0) {
+    public void method_5(CuttingPattern gclass139_0, bool bool_0) {
         this.calculator.method_16(gclass139_0, bool_0);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -42,14 +42,14 @@ public sealed class NestCalculator : CalcStepBase {
         this.calculator.method_15(gclass137_0, bool_0);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void method_7(FentavanGClass140 gclass140_0, bool bool_0) {
+    public void method_7(PatternList gclass140_0, bool bool_0) {
         // Each entry is passed on one at a time with the same flag.
         for (int index = 0; index < gclass140_0.method_20(); index++) {
             this.calculator.method_16(gclass140_0.method_15(index), bool_0);
         }
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void method_8(FentavanGClass140 gclass140_0, int int_0) {
+    public void method_8(PatternList gclass140_0, int int_0) {
         // A start index at or past the end adds nothing and leaves the collection untouched.
         if (int_0 < gclass140_0.method_20()) {
             for (int index = int_0; index < gclass140_0.method_20(); index++) {

@@ -42,7 +42,7 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void AppendNodeKey(StringBuilder builder, FentavanGClass139 node)
+		private void AppendNodeKey(StringBuilder builder, CuttingPattern node)
 		{
 			while (node != null)
 			{
@@ -56,7 +56,7 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private int CountDistinctPatterns(FentavanGClass140 patterns)
+		private int CountDistinctPatterns(PatternList patterns)
 		{
 			Dictionary<string, int> dictionary = new Dictionary<string, int>();
 			StringBuilder stringBuilder = new StringBuilder();
@@ -78,7 +78,7 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass140 method_43(BarPlanJob data, int length, FentavanRemainingItemList remainingItems)
+		public PatternList method_43(BarPlanJob data, int length, FentavanRemainingItemList remainingItems)
 		{
 			// Returns null when the length is unknown or has zero patterns, so callers must handle
 			// null.
@@ -91,7 +91,7 @@ namespace HjnCGQkWR24XCgj44mL
 			{
 				return null;
 			}
-			FentavanGClass140 result = new FentavanGClass140();
+			PatternList result = new PatternList();
 			result.method_21(data.method_132().method_33(index));
 			// Groups for this length are read as a contiguous run starting at the first index
 			// whose method_81 entry equals the length; a -1 here would read from index -1.
@@ -99,7 +99,7 @@ namespace HjnCGQkWR24XCgj44mL
 			for (int i = 0; i < result.method_20(); i++)
 			{
 				IntColumn group = data.method_90(start + i);
-				FentavanGClass139 node = new FentavanGClass139();
+				CuttingPattern node = new CuttingPattern();
 				node.bool_0 = false;
 				result.method_16(i, node);
 				int partIndex = group.method_33(0);
@@ -115,7 +115,7 @@ namespace HjnCGQkWR24XCgj44mL
 			}
 			for (int i = 0; i < result.method_20(); i++)
 			{
-				FentavanGClass139 node = result.method_15(i);
+				CuttingPattern node = result.method_15(i);
 				int rest = length - data.method_80().method_33(start + i);
 				// A pattern whose parts fill or exceed the stock length counts as fully used and
 				// gets no leftover piece.
@@ -190,7 +190,7 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CollectNodeParts(SamePart[] parts, FentavanGClass139 node, ref int count, ref SamePart remnant)
+		private void CollectNodeParts(SamePart[] parts, CuttingPattern node, ref int count, ref SamePart remnant)
 		{
 			if (node == null)
 			{
@@ -204,7 +204,7 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void SortNodeParts(FentavanGClass139 node)
+		private void SortNodeParts(CuttingPattern node)
 		{
 			SamePart[] array = new SamePart[node.method_20()];
 			int count = 0;
@@ -267,7 +267,7 @@ namespace HjnCGQkWR24XCgj44mL
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ShortenNodeRemnants(FentavanGClass139 node, int amount)
+		private void ShortenNodeRemnants(CuttingPattern node, int amount)
 		{
 			if (node == null)
 			{

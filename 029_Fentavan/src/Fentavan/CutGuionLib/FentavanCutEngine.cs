@@ -716,7 +716,7 @@ namespace Fentavan.CutGuionLib
         public bool ExportCutsToDXF(string aFileName, bool aIncludeCutNumber, bool aIncludeStockPanel)
         {
             CollectStockAndCutItems(out FentavanRemainingItemList stockList, out FentavanRemainingItemList cutList, aIncludeCutNumber);
-            var fentavanGclass80 = new FentavanGClass80(stockList, aIncludeStockPanel);
+            var fentavanGclass80 = new CutLineDxfWriter(stockList, aIncludeStockPanel);
             fentavanGclass80.SetParts(cutList);
             return this.WriteExportFile(aFileName, fentavanGclass80);
         }

@@ -14,9 +14,9 @@ namespace Fentavan.DataCutting
 		{
 			public SamePartLeaf Part;
 
-			public FentavanGClass139 Node;
+			public CuttingPattern Node;
 
-			public FentavanGClass87 Strip;
+			public CutTreeNode Strip;
 
 			public bool IsHorizontal;
 
@@ -29,7 +29,7 @@ namespace Fentavan.DataCutting
 			/// across the strip; its position is set by the caller.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public MergeCandidate(FentavanGClass87 strip, FentavanGClass139 node, SamePartLeaf part, bool isHorizontal)
+			public MergeCandidate(CutTreeNode strip, CuttingPattern node, SamePartLeaf part, bool isHorizontal)
 			{
 				Strip = strip;
 				Node = node;
@@ -291,13 +291,13 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private FentavanGClass139 CreateNode(int length, int width, bool horizontal)
+		private CuttingPattern CreateNode(int length, int width, bool horizontal)
 		{
 			if (length <= 0 || width <= 0)
 			{
 				return null;
 			}
-			FentavanGClass139 obj = new FentavanGClass139
+			CuttingPattern obj = new CuttingPattern
 			{
 				bool_0 = horizontal,
 				gclass137_0 = CreatePart(length, width)
@@ -352,7 +352,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void FillStrip(FentavanGClass87 strip)
+		private void FillStrip(CutTreeNode strip)
 		{
 			FillPart(strip.gclass139_0.gclass137_0, strip.gclass139_0.bool_0, strip.int_0, strip.int_1);
 		}
@@ -377,7 +377,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void AddLengthRemainder(FentavanGClass139 node, int offset)
+		private void AddLengthRemainder(CuttingPattern node, int offset)
 		{
 			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.gclass137_0;
 			// Remainder left on the board after offset and this part, for example int_5 = 2800,
@@ -386,7 +386,7 @@ namespace Fentavan.DataCutting
 			int num = int_5 - (offset + fentavanGClass138.GetLength());
 			if (num > 0 && method_40(num))
 			{
-				FentavanGClass139 fentavanGClass139 = CreateNode(num, int_6, true);
+				CuttingPattern fentavanGClass139 = CreateNode(num, int_6, true);
 				if (node.bool_0)
 				{
 					node.method_1(fentavanGClass139);
@@ -399,13 +399,13 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void AddWidthRemainder(FentavanGClass139 node, int offset)
+		private void AddWidthRemainder(CuttingPattern node, int offset)
 		{
 			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.gclass137_0;
 			int num = int_6 - (offset + fentavanGClass138.GetWidth());
 			if (num > 0 && method_40(num))
 			{
-				FentavanGClass139 fentavanGClass139 = CreateNode(int_5, num, false);
+				CuttingPattern fentavanGClass139 = CreateNode(int_5, num, false);
 				if (node.bool_0)
 				{
 					node.method_3(fentavanGClass139);
@@ -487,7 +487,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private bool CanExtendLength(FentavanGClass87 strip)
+		private bool CanExtendLength(CutTreeNode strip)
 		{
 			if (!strip.bool_0 || strip.method_36())
 			{
@@ -501,7 +501,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private bool CanExtendWidth(FentavanGClass87 strip)
+		private bool CanExtendWidth(CutTreeNode strip)
 		{
 			if (!strip.bool_1 || strip.method_38())
 			{
@@ -520,15 +520,15 @@ namespace Fentavan.DataCutting
 		/// lengthNode, and each takes over the existing link so no chain is lost.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void ExtendStrips(FentavanGClass87 strip)
+		private void ExtendStrips(CutTreeNode strip)
 		{
 			if (strip == null)
 			{
 				return;
 			}
 			FillStrip(strip);
-			FentavanGClass139 widthNode = null;
-			FentavanGClass139 lengthNode = null;
+			CuttingPattern widthNode = null;
+			CuttingPattern lengthNode = null;
 			int offset;
 			FreeArea freeArea = layoutHelper.method_37(strip.int_2, strip.method_5(), out offset);
 			if (freeArea != null)
@@ -644,7 +644,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void RemoveWasteNodes(FentavanGClass139 node)
+		private void RemoveWasteNodes(CuttingPattern node)
 		{
 			if (node == null)
 			{
@@ -668,7 +668,7 @@ namespace Fentavan.DataCutting
 		/// a waste part.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private bool IsWasteNode(FentavanGClass139 node)
+		private bool IsWasteNode(CuttingPattern node)
 		{
 			if (node == null || !node.gclass137_0.IsLeaf())
 			{
@@ -686,13 +686,13 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CollectCandidates(FentavanGClass87 strip)
+		private void CollectCandidates(CutTreeNode strip)
 		{
 			if (strip == null)
 			{
 				return;
 			}
-			FentavanGClass139 node = strip.gclass139_0;
+			CuttingPattern node = strip.gclass139_0;
 			if (IsWasteNode(node.method_2()))
 			{
 				MergeCandidate candidate = new MergeCandidate(strip, node, node.method_2().gclass137_0 as SamePartLeaf, true);
@@ -824,7 +824,7 @@ namespace Fentavan.DataCutting
 		/// merging along a column.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void MergeStrips(FentavanGClass87 strip, bool lastPass)
+		private void MergeStrips(CutTreeNode strip, bool lastPass)
 		{
 			mergeCandidates.Clear();
 			candidatesByY.method_5();
@@ -844,7 +844,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private bool IsComplete(FentavanGClass87 strip, bool lastPass)
+		private bool IsComplete(CutTreeNode strip, bool lastPass)
 		{
 			return string.IsNullOrEmpty(board.method_77(strip, int_5, int_6, lastPass));
 		}
@@ -854,7 +854,7 @@ namespace Fentavan.DataCutting
 		/// once method_77 returns an empty result. Only the second round passes lastPass = true.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void Optimize(FentavanGClass87 strip)
+		private void Optimize(CutTreeNode strip)
 		{
 			MergeStrips(strip, false);
 			if (IsComplete(strip, false))
@@ -875,7 +875,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private bool ResetAndCheck(FentavanGClass87 strip)
+		private bool ResetAndCheck(CutTreeNode strip)
 		{
 			mergeCandidates.Clear();
 			candidatesByY.method_5();
@@ -886,7 +886,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private bool CheckArea(FentavanGClass139 node)
+		private bool CheckArea(CuttingPattern node)
 		{
 			return FentavanMathHelper.CheckDouble((double)totalLength * (double)totalWidth - method_9(node, true));
 		}
@@ -923,7 +923,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CopyNode(FentavanGClass139 source, FentavanGClass139 target)
+		private void CopyNode(CuttingPattern source, CuttingPattern target)
 		{
 			target.int_1 = source.int_1;
 			target.int_0 = source.int_0;
@@ -935,7 +935,7 @@ namespace Fentavan.DataCutting
 					// The copied waste node takes over the target's existing link on the same side
 					// as the source, so the target's subtree is kept below it. The recursion then
 					// runs on the target's original link.
-					FentavanGClass139 copy = source.method_2().method_10(true);
+					CuttingPattern copy = source.method_2().method_10(true);
 					if (source.method_2().method_0() != null)
 					{
 						copy.method_1(target.method_2());
@@ -952,7 +952,7 @@ namespace Fentavan.DataCutting
 			{
 				if (source.method_0().gclass137_0.IsLeaf())
 				{
-					FentavanGClass139 copy2 = source.method_0().method_10(true);
+					CuttingPattern copy2 = source.method_0().method_10(true);
 					if (source.method_0().method_0() != null)
 					{
 						copy2.method_1(target.method_0());
@@ -968,7 +968,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CopyStripOffsets(FentavanGClass87 strip)
+		private void CopyStripOffsets(CutTreeNode strip)
 		{
 			if (strip == null)
 			{
@@ -997,7 +997,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void MarkFullNodes(FentavanGClass139 node, int length, int width)
+		private void MarkFullNodes(CuttingPattern node, int length, int width)
 		{
 			if (node == null)
 			{
@@ -1009,18 +1009,18 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override bool vmethod_2(FentavanGClass140 gclass140_0, int int_12, int int_13, int int_14, int int_15, bool bool_8)
+		protected override bool vmethod_2(PatternList gclass140_0, int int_12, int int_13, int int_14, int int_15, bool bool_8)
 		{
 			// Lays out the board at index int_12, checks it, then copies its offcut layout onto
 			// the next int_13 - 1 boards. Returns false when the final consistency check reports a
 			// problem; throws when the covered area does not match int_14 * int_15.
-			FentavanGClass139 root = gclass140_0.method_15(int_12);
+			CuttingPattern root = gclass140_0.method_15(int_12);
 			totalLength = int_14;
 			totalWidth = int_15;
 			// Size registrations from an earlier board must not suppress offcuts on this one, so
 			// the set is cleared before any extension.
 			visitedSizes.method_5();
-			FentavanGClass87 strip = gclass91_0.Build(root, false, int_14, int_15, int_7);
+			CutTreeNode strip = gclass91_0.Build(root, false, int_14, int_15, int_7);
 			layoutHelper.bool_3 = method_92();
 			// With bool_8 false and both bool_4 and bool_3 set, the helper runs with
 			// FentavanGEnum3.None instead of this instance's mode.

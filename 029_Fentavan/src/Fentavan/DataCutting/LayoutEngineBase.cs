@@ -31,7 +31,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 	private FentavanGClass72 stripIndex;
 	private Dictionary<long, int> sizeCounts;
 	protected SubsetSelection gclass26_0;
-	private FentavanGClass111 knapsack;
+	private Knapsack knapsack;
 	protected BitArray bitArray_0;
 	private BitArray largeParts;
 	protected bool bool_0;
@@ -80,13 +80,13 @@ public abstract class LayoutEngineBase : CalcStepBase
 		gclass72_2 = new FentavanGClass72();
 		stripIndex = new FentavanGClass72();
 		sizeCounts = new Dictionary<long, int>();
-		knapsack = new FentavanGClass111();
+		knapsack = new Knapsack();
 		gclass134_0 = new LinkGraph();
 		gclass91_0 = new CutTreeBuilder();
 		secondarySizes = new IntColumn();
 		primarySizes = new IntColumn();
 	}
-	protected abstract bool vmethod_2(FentavanGClass140 gclass140_0, int int_10, int int_11, int int_12, int int_13, bool bool_8);
+	protected abstract bool vmethod_2(PatternList gclass140_0, int int_10, int int_11, int int_12, int int_13, bool bool_8);
 	protected abstract void vmethod_4(int int_10, int int_11);
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void method_3(int int_10, bool bool_8)
@@ -169,7 +169,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return result;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected double method_9(FentavanGClass139 gclass139_0, bool bool_8)
+	protected double method_9(CuttingPattern gclass139_0, bool bool_8)
 	{
 		if (gclass139_0 != null)
 		{
@@ -178,12 +178,12 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return 0.0;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected double method_10(FentavanGClass139 gclass139_0)
+	protected double method_10(CuttingPattern gclass139_0)
 	{
 		return method_9(gclass139_0, false);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected double method_11(FentavanGClass139 gclass139_0)
+	protected double method_11(CuttingPattern gclass139_0)
 	{
 		double result = ((!gclass139_0.bool_0) ? ((double)method_17(gclass139_0, true) * (double)int_5) : ((double)int_6 * (double)method_14(gclass139_0, true)));
 		return result - method_7(gclass139_0.gclass137_0);
@@ -223,7 +223,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return 0;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_14(FentavanGClass139 gclass139_0, bool bool_8)
+	protected int method_14(CuttingPattern gclass139_0, bool bool_8)
 	{
 		if (gclass139_0 == null)
 		{
@@ -243,12 +243,12 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return result;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_15(FentavanGClass139 gclass139_0)
+	protected int method_15(CuttingPattern gclass139_0)
 	{
 		return method_14(gclass139_0, false);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_16(FentavanGClass139 gclass139_0)
+	protected void method_16(CuttingPattern gclass139_0)
 	{
 		if (gclass139_0 != null && gclass139_0.gclass137_0.GetRawIndex() == -27)
 		{
@@ -256,7 +256,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_17(FentavanGClass139 gclass139_0, bool bool_8)
+	protected int method_17(CuttingPattern gclass139_0, bool bool_8)
 	{
 		if (gclass139_0 == null)
 		{
@@ -276,42 +276,42 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return result;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_18(FentavanGClass139 gclass139_0)
+	protected int method_18(CuttingPattern gclass139_0)
 	{
 		return method_17(gclass139_0, false);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_19(FentavanGClass139 gclass139_0)
+	protected int method_19(CuttingPattern gclass139_0)
 	{
 		return method_20(gclass139_0, true);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_20(FentavanGClass139 gclass139_0, bool bool_8)
+	protected int method_20(CuttingPattern gclass139_0, bool bool_8)
 	{
 		if (gclass139_0 != null)
 		{
-			FentavanGClass87 iside = gclass91_0.Build(gclass139_0, bool_8, 0, 0, 0);
+			CutTreeNode iside = gclass91_0.Build(gclass139_0, bool_8, 0, 0, 0);
 			return gclass91_0.GetWidth(iside);
 		}
 		return 0;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_21(FentavanGClass139 gclass139_0)
+	protected int method_21(CuttingPattern gclass139_0)
 	{
 		return method_22(gclass139_0, true);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_22(FentavanGClass139 gclass139_0, bool bool_8)
+	protected int method_22(CuttingPattern gclass139_0, bool bool_8)
 	{
 		if (gclass139_0 != null)
 		{
-			FentavanGClass87 iside = gclass91_0.Build(gclass139_0, bool_8, 0, 0, 0);
+			CutTreeNode iside = gclass91_0.Build(gclass139_0, bool_8, 0, 0, 0);
 			return gclass91_0.GetHeight(iside);
 		}
 		return 0;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_23(FentavanGClass139 gclass139_0, bool bool_8)
+	protected int method_23(CuttingPattern gclass139_0, bool bool_8)
 	{
 		if (!gclass139_0.bool_0)
 		{
@@ -320,7 +320,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return method_14(gclass139_0, bool_8);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_24(FentavanGClass139 gclass139_0, bool bool_8)
+	protected int method_24(CuttingPattern gclass139_0, bool bool_8)
 	{
 		if (gclass139_0 == null)
 		{
@@ -386,7 +386,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_29(FentavanGClass139 gclass139_0, bool bool_8)
+	public void method_29(CuttingPattern gclass139_0, bool bool_8)
 	{
 		if (gclass139_0 != null)
 		{
@@ -396,7 +396,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_30(FentavanGClass140 gclass140_0, bool bool_8)
+	public void method_30(PatternList gclass140_0, bool bool_8)
 	{
 		for (int i = 0; i < gclass140_0.method_20(); i++)
 		{
@@ -871,7 +871,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			return;
 		}
-		FentavanGClass110.smethod_0(gclass123_0, gclass121_3);
+		KnapsackSolver.smethod_0(gclass123_0, gclass121_3);
 		knapsack.method_16(gclass121_3);
 		knapsack.method_14(gclass121_2);
 		knapsack.method_18(capacity);
@@ -945,7 +945,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return gclass121_15.method_27() > 0;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool TryAddStrip(int capacity, IntColumn parts, bool across, FentavanGClass140 strips, IntColumn stripWidths)
+	private bool TryAddStrip(int capacity, IntColumn parts, bool across, PatternList strips, IntColumn stripWidths)
 	{
 		gclass121_1.method_28(0);
 		for (int i = 0; i < parts.method_27(); i++)
@@ -970,14 +970,14 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			return false;
 		}
-		FentavanGClass139 strip = method_72(chosen, across);
+		CuttingPattern strip = method_72(chosen, across);
 		stripWidths.method_30(across ? height : width);
 		strips.method_1(strip);
 		method_29(strip, false);
 		return true;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool ResolveStrips(BitArray selected, IntColumn chosen, FentavanGClass140 strips, bool across)
+	private bool ResolveStrips(BitArray selected, IntColumn chosen, PatternList strips, bool across)
 	{
 		int best = -1;
 		double bestValue = 0.0;
@@ -1001,7 +1001,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 			{
 				continue;
 			}
-			FentavanGClass139 strip = strips.method_15(index);
+			CuttingPattern strip = strips.method_15(index);
 			double width = gclass121_2.method_33(index);
 			SamePart previous = null;
 			for (SamePart part = strip.gclass137_0; part != null; part = part.GetSameLengthPart())
@@ -1041,7 +1041,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return complete;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 BuildStripChain(int capacity, FentavanGClass140 strips, bool across)
+	private CuttingPattern BuildStripChain(int capacity, PatternList strips, bool across)
 	{
 		if (int_7 > 0)
 		{
@@ -1058,7 +1058,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		BitArray selected = new BitArray(strips.method_20(), defaultValue: false);
 		do
 		{
-			FentavanGClass110.smethod_0(gclass123_0, gclass121_3);
+			KnapsackSolver.smethod_0(gclass123_0, gclass121_3);
 			knapsack.method_5();
 			if (!method_40(capacity - knapsack.method_20()))
 			{
@@ -1080,8 +1080,8 @@ public abstract class LayoutEngineBase : CalcStepBase
 			}
 		}
 		while (!ResolveStrips(selected, chosen, strips, across));
-		FentavanGClass139 first = null;
-		FentavanGClass139 last = null;
+		CuttingPattern first = null;
+		CuttingPattern last = null;
 		for (int k = 0; k < strips.method_20(); k++)
 		{
 			if (!knapsack.method_22(k) || strips.method_15(k).gclass137_0 == null)
@@ -1103,7 +1103,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return first;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AlignCloseStrips(FentavanGClass140 strips, int capacity)
+	private void AlignCloseStrips(PatternList strips, int capacity)
 	{
 		IntColumn order = new IntColumn();
 		order.method_29(gclass123_0.method_27());
@@ -1136,7 +1136,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool ExceedsRemainder(FentavanGClass139 chain, bool across, int limit)
+	private bool ExceedsRemainder(CuttingPattern chain, bool across, int limit)
 	{
 		int total = 0;
 		while (chain != null)
@@ -1153,7 +1153,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return false;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 BuildLayout(int width, int height, bool across, bool strict, int limit)
+	private CuttingPattern BuildLayout(int width, int height, bool across, bool strict, int limit)
 	{
 		method_57(width, height, across, strict);
 		if (gclass121_1.method_27() == 0)
@@ -1164,7 +1164,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		FillIndexWithValues(stripIndex, gclass121_4, gclass121_1);
 		int firstNew = 0;
 		int key = stripIndex.method_19(out int _);
-		FentavanGClass140 strips = new FentavanGClass140();
+		PatternList strips = new PatternList();
 		gclass121_3.method_28(0);
 		while (!FentavanGClass70<int>.smethod_2(key))
 		{
@@ -1205,7 +1205,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		gclass121_4.method_28(gclass121_3.method_27());
 		for (int j = 0; j < gclass121_3.method_27(); j++)
 		{
-			FentavanGClass139 strip = strips.method_15(j);
+			CuttingPattern strip = strips.method_15(j);
 			if (across)
 			{
 				gclass121_2.method_34(j, method_15(strip));
@@ -1220,7 +1220,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 			// knapsack.
 			gclass123_0.method_33(j, (double)gclass121_3.method_33(j) * (double)gclass121_2.method_33(j));
 		}
-		FentavanGClass139 result = BuildStripChain(across ? width : height, strips, across);
+		CuttingPattern result = BuildStripChain(across ? width : height, strips, across);
 		result = SortStrips(result, across);
 		// A layout that overruns the limit is discarded, and its parts are marked available again.
 		if (ExceedsRemainder(result, across, limit))
@@ -1231,9 +1231,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return result;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected FentavanGClass139 method_71(int int_10, int int_11, bool bool_8, bool bool_9, int int_12)
+	protected CuttingPattern method_71(int int_10, int int_11, bool bool_8, bool bool_9, int int_12)
 	{
-		FentavanGClass139 result = BuildLayout(int_10, int_11, bool_8, bool_9, int_12);
+		CuttingPattern result = BuildLayout(int_10, int_11, bool_8, bool_9, int_12);
 		// The second pass runs only when large-part priority is on and the second pass is enabled;
 		// the first layout then holds only large parts whenever any large part fits.
 		if (!bool_0 || !secondPass)
@@ -1255,7 +1255,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			int_11 -= usedWidth;
 		}
-		FentavanGClass139 rest = BuildLayout(int_10, int_11, bool_8, bool_9, int_12);
+		CuttingPattern rest = BuildLayout(int_10, int_11, bool_8, bool_9, int_12);
 		if (result == null)
 		{
 			result = rest;
@@ -1270,13 +1270,13 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return result;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected FentavanGClass139 method_72(IntColumn gclass121_14, bool bool_8)
+	protected CuttingPattern method_72(IntColumn gclass121_14, bool bool_8)
 	{
 		if (gclass121_14 == null || gclass121_14.method_27() == 0)
 		{
 			return null;
 		}
-		FentavanGClass139 strip = new FentavanGClass139();
+		CuttingPattern strip = new CuttingPattern();
 		strip.bool_0 = bool_8;
 		if (gclass121_14.method_27() == 1)
 		{
@@ -1313,10 +1313,10 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return strip;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 LinkStrips(FentavanGClass139[] strips, IntColumn order)
+	private CuttingPattern LinkStrips(CuttingPattern[] strips, IntColumn order)
 	{
-		FentavanGClass139 first = strips[order.method_33(0)];
-		FentavanGClass139 last = first;
+		CuttingPattern first = strips[order.method_33(0)];
+		CuttingPattern last = first;
 		for (int i = 1; i < order.method_27(); i++)
 		{
 			last.method_18().method_1(strips[order.method_33(i)]);
@@ -1325,18 +1325,18 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return first;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private FentavanGClass139 SortStrips(FentavanGClass139 chain, bool across)
+	private CuttingPattern SortStrips(CuttingPattern chain, bool across)
 	{
 		if (chain == null)
 		{
 			return null;
 		}
-		FentavanGClass139[] strips = new FentavanGClass139[chain.method_19()];
+		CuttingPattern[] strips = new CuttingPattern[chain.method_19()];
 		secondarySizes.method_28(strips.Length);
 		primarySizes.method_28(strips.Length);
 		IntColumn order = new IntColumn();
 		order.method_28(strips.Length);
-		FentavanGClass139 current = chain;
+		CuttingPattern current = chain;
 		for (int i = 0; current != null; i++)
 		{
 			strips[i] = current;
@@ -1384,18 +1384,18 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return result;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_77(ref FentavanGClass139 gclass139_0, bool bool_8, int int_10)
+	protected void method_77(ref CuttingPattern gclass139_0, bool bool_8, int int_10)
 	{
-		FentavanGClass139[] strips = new FentavanGClass139[gclass139_0.method_19()];
+		CuttingPattern[] strips = new CuttingPattern[gclass139_0.method_19()];
 		primarySizes.method_28(strips.Length);
 		secondarySizes.method_28(strips.Length);
 		IntColumn order = new IntColumn();
 		order.method_26(primarySizes.method_27());
-		FentavanGClass139 current = gclass139_0;
+		CuttingPattern current = gclass139_0;
 		for (int i = 0; current != null; i++)
 		{
 			strips[i] = current;
-			FentavanGClass87 side = gclass91_0.Build(current, true, 0, 0, 0);
+			CutTreeNode side = gclass91_0.Build(current, true, 0, 0, 0);
 			if (bool_8)
 			{
 				primarySizes.method_34(i, gclass91_0.GetWidth(side));
@@ -1420,9 +1420,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 		gclass139_0 = LinkStrips(strips, order);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected int method_78(FentavanGClass139 gclass139_0, bool bool_8, int int_10, int int_11)
+	protected int method_78(CuttingPattern gclass139_0, bool bool_8, int int_10, int int_11)
 	{
-		FentavanGClass87 iside = gclass91_0.Build(gclass139_0, false, int_10, int_11, int_7);
+		CutTreeNode iside = gclass91_0.Build(gclass139_0, false, int_10, int_11, int_7);
 		if (!bool_8)
 		{
 			return gclass91_0.GetHeight(iside);
@@ -1430,7 +1430,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return gclass91_0.GetWidth(iside);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private int StripSize(FentavanGClass139 strip, bool across)
+	private int StripSize(CuttingPattern strip, bool across)
 	{
 		if (!across)
 		{
@@ -1448,7 +1448,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return method_13(part);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected bool method_81(FentavanGClass140 gclass140_0, int int_10, int int_11, List<StockRange> list_0)
+	protected bool method_81(PatternList gclass140_0, int int_10, int int_11, List<StockRange> list_0)
 	{
 		for (int i = 0; i < list_0.Count; i++)
 		{
@@ -1519,9 +1519,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return part;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass139 method_84(FentavanGClass139 gclass139_0)
+	public CuttingPattern method_84(CuttingPattern gclass139_0)
 	{
-		FentavanGClass139 copy = new FentavanGClass139();
+		CuttingPattern copy = new CuttingPattern();
 		copy.bool_0 = gclass139_0.bool_0;
 		bool success = true;
 		copy.gclass137_0 = CopyPart(gclass139_0.gclass137_0, ref success);

@@ -81,7 +81,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void MarkNode(FentavanGClass139 node, bool used)
+		public void MarkNode(CuttingPattern node, bool used)
 		{
 			if (node == null)
 			{
@@ -96,7 +96,7 @@ namespace Fentavan.DataCutting
 		/// The range includes both from and to.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void MarkLayouts(FentavanGClass140 layouts, int from, int to, bool used)
+		public void MarkLayouts(PatternList layouts, int from, int to, bool used)
 		{
 			for (int i = from; i <= to; i++)
 			{
@@ -105,7 +105,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void MarkAllLayouts(FentavanGClass140 layouts, bool used)
+		public void MarkAllLayouts(PatternList layouts, bool used)
 		{
 			// An empty layout list gives to = -1, so nothing is marked.
 			this.MarkLayouts(layouts, 0, layouts.method_20() - 1, used);
@@ -312,13 +312,13 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass140 GetLayouts()
+		public PatternList GetLayouts()
 		{
 			return this.layouts;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void AddLayouts(FentavanGClass140 other)
+		public void AddLayouts(PatternList other)
 		{
 			this.layouts.method_0(other);
 		}
@@ -330,7 +330,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass139 GetLayout(int index)
+		public CuttingPattern GetLayout(int index)
 		{
 			return this.layouts.method_15(index);
 		}
@@ -357,7 +357,7 @@ namespace Fentavan.DataCutting
 
 		private bool secondaryOption;
 
-		protected FentavanGClass140 layouts;
+		protected PatternList layouts;
 
 		protected PatternMeasurer solution;
 

@@ -7,7 +7,7 @@ namespace Fentavan.DataSign
 	[ComVisible(false)]
 	public sealed class ElementList
 	{
-		private List<FentavanGClass92> items;
+		private List<CutGeometry> items;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Clear()
@@ -16,7 +16,7 @@ namespace Fentavan.DataSign
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanGClass92 GetItem(int index)
+		public CutGeometry GetItem(int index)
 		{
 			return this.items[index];
 		}
@@ -40,7 +40,7 @@ namespace Fentavan.DataSign
 			// New slots get fresh instances. Nothing happens when the count does not grow.
 			for (int i = oldCount; i < count; i++)
 			{
-				this.items.Add(new FentavanGClass92());
+				this.items.Add(new CutGeometry());
 			}
 		}
 	}

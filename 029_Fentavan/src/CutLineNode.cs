@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed partial class FentavanGClass130
+public sealed partial class CutLineNode
 {
 	public int int_0;
 
@@ -16,31 +16,31 @@ public sealed partial class FentavanGClass130
 
 	public bool bool_0;
 
-	private List<FentavanGClass130> yOverflowNodes;
+	private List<CutLineNode> yOverflowNodes;
 
-	private List<FentavanGClass130> xOverflowNodes;
+	private List<CutLineNode> xOverflowNodes;
 
-	private FentavanGClass130 firstChild;
+	private CutLineNode firstChild;
 
-	private FentavanGClass130 secondChild;
+	private CutLineNode secondChild;
 
 	/// <summary>
 	/// A cut line from (x1, y1) to (x2, y2) of the given kind, with no children. It starts active
 	/// (bool_0), so method_2 shifts it until it meets a limit.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass130(double x1, double y1, double x2, double y2, FentavanGEnum5 kind)
+	public CutLineNode(double x1, double y1, double x2, double y2, FentavanGEnum5 kind)
 	{
 		this.gstruct0_0 = new PointD(x1, y1);
 		this.gstruct0_1 = new PointD(x2, y2);
 		this.genum5_0 = kind;
 		this.bool_0 = true;
-		this.yOverflowNodes = new List<FentavanGClass130>();
-		this.xOverflowNodes = new List<FentavanGClass130>();
+		this.yOverflowNodes = new List<CutLineNode>();
+		this.xOverflowNodes = new List<CutLineNode>();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass130() : this(0.0, 0.0, 0.0, 0.0, FentavanGEnum5.const_1)
+	public CutLineNode() : this(0.0, 0.0, 0.0, 0.0, FentavanGEnum5.const_1)
 	{
 		HjnCGQkWR24XCgj44mL.dDKlkqkkW2cbO4HUMGI.Map3q9O1qJrWQ();
 	}
@@ -50,9 +50,9 @@ public sealed partial class FentavanGClass130
 	/// children are replaced by recursive copies so the new tree shares no nodes with this one.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass130 method_0()
+	public CutLineNode method_0()
 	{
-		FentavanGClass130 copy = new FentavanGClass130();
+		CutLineNode copy = new CutLineNode();
 		copy.method_4(this);
 		if (this.secondChild != null)
 		{
@@ -172,18 +172,18 @@ public sealed partial class FentavanGClass130
 	{
 		if (this.yOverflowNodes.Count >= 1)
 		{
-			this.yOverflowNodes.Sort(new FentavanGClass130.PositionComparer(false));
+			this.yOverflowNodes.Sort(new CutLineNode.PositionComparer(false));
 		}
 		if (this.xOverflowNodes.Count >= 1)
 		{
-			this.xOverflowNodes.Sort(new FentavanGClass130.PositionComparer(true));
+			this.xOverflowNodes.Sort(new CutLineNode.PositionComparer(true));
 		}
 		this.xOverflowNodes.Clear();
 		this.yOverflowNodes.Clear();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_4(FentavanGClass130 source)
+	public void method_4(CutLineNode source)
 	{
 		this.genum5_0 = source.genum5_0;
 		this.gstruct0_0.X = source.gstruct0_0.X;
@@ -229,13 +229,13 @@ public sealed partial class FentavanGClass130
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass130 method_7()
+	public CutLineNode method_7()
 	{
 		return this.firstChild;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_8(FentavanGClass130 node)
+	public void method_8(CutLineNode node)
 	{
 		this.firstChild = node;
 	}
@@ -245,7 +245,7 @@ public sealed partial class FentavanGClass130
 	/// first child.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass130 method_9()
+	public CutLineNode method_9()
 	{
 		if (this.firstChild == null)
 		{
@@ -255,19 +255,19 @@ public sealed partial class FentavanGClass130
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass130 method_10()
+	public CutLineNode method_10()
 	{
 		return this.secondChild;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_11(FentavanGClass130 node)
+	public void method_11(CutLineNode node)
 	{
 		this.secondChild = node;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass130 method_12()
+	public CutLineNode method_12()
 	{
 		if (this.secondChild == null)
 		{
@@ -276,7 +276,7 @@ public sealed partial class FentavanGClass130
 		return this.secondChild.method_12();
 	}
 
-	private sealed partial class PositionComparer : IComparer<FentavanGClass130>
+	private sealed partial class PositionComparer : IComparer<CutLineNode>
 	{
 		private bool compareByX;
 
@@ -287,7 +287,7 @@ public sealed partial class FentavanGClass130
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public int Compare(FentavanGClass130 first, FentavanGClass130 second)
+		public int Compare(CutLineNode first, CutLineNode second)
 		{
 			if (this.compareByX)
 			{

@@ -7,7 +7,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 using Fentavan.DataCutting;
 
 [ComVisible(false), DefaultMember("Item")]
-public abstract class FentavanGClass110
+public abstract class KnapsackSolver
 {
 	private int swapAttempts;
 	private int elapsedSeconds;
@@ -27,7 +27,7 @@ public abstract class FentavanGClass110
 	/// A solver with an empty piece pool and no marked or combined pieces; the lengths, quantities
 	/// and capacity are set before it runs.
 	/// </summary>
-	protected FentavanGClass110()
+	protected KnapsackSolver()
 	{
 		markedIndices = new IntColumn();
 		pool = new FentavanGClass72();

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// pieces (method_8 with 0) and ranges after them.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass93
+public sealed class BarPiecePlan
 {
 	private IntColumn lengths = new IntColumn();
 

@@ -5,10 +5,10 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [DefaultMember("Item"), ComVisible(false)]
-public sealed class FentavanGClass140
+public sealed class PatternList
 {
     // Fields
-    private List<FentavanGClass139> items;
+    private List<CuttingPattern> items;
     private DoubleColumn values;
     private bool state;
     public int int_0;
@@ -16,15 +16,15 @@ public sealed class FentavanGClass140
     /// <summary>
     /// An empty list of patterns and their values.
     /// </summary>
-    public FentavanGClass140()
+    public PatternList()
     {
-        this.items = new List<FentavanGClass139>();
+        this.items = new List<CuttingPattern>();
         this.values = new DoubleColumn();
     }
 
     // Methods
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_0(FentavanGClass140 source)
+    public void method_0(PatternList source)
     {
         this.items.Clear();
         this.items.Capacity = source.method_20();
@@ -37,13 +37,13 @@ public sealed class FentavanGClass140
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_1(FentavanGClass139 item)
+    public void method_1(CuttingPattern item)
     {
         this.items.Add(item);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_2(FentavanGClass139 item, double value)
+    public void method_2(CuttingPattern item, double value)
     {
         this.items.Add(item);
         this.values.method_29(value);
@@ -65,16 +65,16 @@ public sealed class FentavanGClass140
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass140 method_5()
+    public PatternList method_5()
     {
         // On an empty list this is method_6(0, -1), which returns an empty copy with capacity 0.
         return this.method_6(0, this.items.Count - 1);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass140 method_6(int first, int last)
+    public PatternList method_6(int first, int last)
     {
-        FentavanGClass140 copy = new FentavanGClass140();
+        PatternList copy = new PatternList();
         copy.items.Clear();
         copy.items.Capacity = (last - first) + 1;
         copy.values.method_13();
@@ -97,7 +97,7 @@ public sealed class FentavanGClass140
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_7(IComparer<FentavanGClass139> comparer)
+    public void method_7(IComparer<CuttingPattern> comparer)
     {
         this.items.Sort(comparer);
     }
@@ -107,7 +107,7 @@ public sealed class FentavanGClass140
     {
         // Both arrays are snapshots taken before any write, because order gives source positions
         // in the old layout and writing in place would read entries already overwritten.
-        FentavanGClass139[] oldItems = new FentavanGClass139[this.method_20()];
+        CuttingPattern[] oldItems = new CuttingPattern[this.method_20()];
         // Values are moved only when there is exactly one per item. Otherwise they are left as
         // they are, and only the items are reordered.
         bool hasValues = this.values.method_27() == this.method_20();
@@ -138,7 +138,7 @@ public sealed class FentavanGClass140
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_9(FentavanGClass140 other, bool clone)
+    public void method_9(PatternList other, bool clone)
     {
         if (other == null)
         {
@@ -232,13 +232,13 @@ public sealed class FentavanGClass140
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass139 method_15(int index)
+    public CuttingPattern method_15(int index)
     {
         return this.items[index];
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_16(int index, FentavanGClass139 item)
+    public void method_16(int index, CuttingPattern item)
     {
         this.items[index] = item;
     }

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
 
 [ComVisible(false)]
-public sealed class FentavanGClass80 : FentavanAbstractWriteExportFile
+public sealed class CutLineDxfWriter : FentavanAbstractWriteExportFile
 {
     private bool writeSolidText;
 
@@ -11,7 +11,7 @@ public sealed class FentavanGClass80 : FentavanAbstractWriteExportFile
     /// Cut-line DXF writer over the given stock sheets (one layer each). With includeStockPanel the
     /// solid text set-up is written at the start of every sheet's layer.
     /// </summary>
-    public FentavanGClass80(FentavanRemainingItemList stocks, bool includeStockPanel) : base(stocks)
+    public CutLineDxfWriter(FentavanRemainingItemList stocks, bool includeStockPanel) : base(stocks)
     {
         writeSolidText = includeStockPanel;
     }

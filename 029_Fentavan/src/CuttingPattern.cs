@@ -8,7 +8,7 @@ using Sharpnest;
 /// across it (method_2/method_3). int_0 and int_1 fix its X and Y when not -1.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass139
+public sealed class CuttingPattern
 {
 	public SamePart gclass137_0;
 
@@ -21,30 +21,30 @@ public sealed class FentavanGClass139
 
 	public int int_1 = -1;
 
-	private FentavanGClass139 next;
+	private CuttingPattern next;
 
-	private FentavanGClass139 cross;
+	private CuttingPattern cross;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass139 method_0()
+	public CuttingPattern method_0()
 	{
 		return this.next;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_1(FentavanGClass139 value)
+	public void method_1(CuttingPattern value)
 	{
 		this.next = value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass139 method_2()
+	public CuttingPattern method_2()
 	{
 		return this.cross;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_3(FentavanGClass139 value)
+	public void method_3(CuttingPattern value)
 	{
 		this.cross = value;
 	}
@@ -66,7 +66,7 @@ public sealed class FentavanGClass139
 	public void method_6()
 	{
 		this.bool_0 = !this.bool_0;
-		FentavanGClass139 link = this.next;
+		CuttingPattern link = this.next;
 		this.next = this.cross;
 		this.cross = link;
 	}
@@ -76,9 +76,9 @@ public sealed class FentavanGClass139
 	/// fixed position and parts, the parts cloned when cloneParts, else shared.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass139 method_10(bool cloneParts)
+	public CuttingPattern method_10(bool cloneParts)
 	{
-		FentavanGClass139 copy = new FentavanGClass139();
+		CuttingPattern copy = new CuttingPattern();
 		copy.bool_0 = this.bool_0;
 		copy.bool_1 = this.bool_1;
 		copy.int_0 = this.int_0;
@@ -89,9 +89,9 @@ public sealed class FentavanGClass139
 
 	/// <summary>A deep copy: the parts are cloned and both links copied.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass139 method_11()
+	public CuttingPattern method_11()
 	{
-		FentavanGClass139 copy = new FentavanGClass139();
+		CuttingPattern copy = new CuttingPattern();
 		copy.bool_0 = this.bool_0;
 		copy.bool_1 = this.bool_1;
 		copy.int_0 = this.int_0;
@@ -104,9 +104,9 @@ public sealed class FentavanGClass139
 
 	/// <summary>The last strip of the chain that starts here.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass139 method_18()
+	public CuttingPattern method_18()
 	{
-		FentavanGClass139 last = this;
+		CuttingPattern last = this;
 		while (last.next != null)
 		{
 			last = last.next;
@@ -119,7 +119,7 @@ public sealed class FentavanGClass139
 	public int method_19()
 	{
 		int count = 0;
-		for (FentavanGClass139 node = this; node != null; node = node.next)
+		for (CuttingPattern node = this; node != null; node = node.next)
 		{
 			count++;
 		}
@@ -163,4 +163,4 @@ public sealed class FentavanGClass139
 public delegate int FentavanGDelegate0(SamePart part, bool across);
 
 /// <summary>Size of a pattern along the strip (true) or across it.</summary>
-public delegate int FentavanGDelegate1(FentavanGClass139 pattern, bool across);
+public delegate int FentavanGDelegate1(CuttingPattern pattern, bool across);

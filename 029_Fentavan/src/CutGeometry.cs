@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using Fentavan.DataCutting;
 
 [ComVisible(false)]
-public sealed class FentavanGClass92
+public sealed class CutGeometry
 {
 	private List<FentavanGClass90> _groups;
 
@@ -15,7 +15,7 @@ public sealed class FentavanGClass92
 	/// <summary>
 	/// No groups and no lines, as Init leaves them.
 	/// </summary>
-	public FentavanGClass92()
+	public CutGeometry()
 	{
 		_groups = new List<FentavanGClass90>();
 		_groupSizes = new IntColumn();

@@ -7,10 +7,10 @@ using Fentavan.DataCutting.Items;
 
 [DefaultMember("Item")]
 [ComVisible(false)]
-public sealed class FentavanGClass129
+public sealed class CutResult
 {
-  private List<FentavanGClass130> items;
-  private FentavanGClass92 geometry;
+  private List<CutLineNode> items;
+  private CutGeometry geometry;
   private int currentIndex;
   private bool skipMarked;
   public DoubleColumn gclass123_0;
@@ -22,10 +22,10 @@ public sealed class FentavanGClass129
   /// An empty cut result, with the defaults that Init sets (no current element, marked elements
   /// left out).
   /// </summary>
-  public FentavanGClass129()
+  public CutResult()
   {
-    this.items = new List<FentavanGClass130>();
-    this.geometry = new FentavanGClass92();
+    this.items = new List<CutLineNode>();
+    this.geometry = new CutGeometry();
     this.gclass123_0 = new DoubleColumn();
     this.gclass123_1 = new DoubleColumn();
     this.Init();
@@ -46,7 +46,7 @@ public sealed class FentavanGClass129
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  private bool HasExtent(FentavanGClass130 item)
+  private bool HasExtent(CutLineNode item)
   {
     if (!item.bool_0)
       return false;
@@ -58,7 +58,7 @@ public sealed class FentavanGClass129
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  private void AddToGeometry(FentavanGClass130 item)
+  private void AddToGeometry(CutLineNode item)
   {
     if (item == null)
       return;
@@ -104,7 +104,7 @@ public sealed class FentavanGClass129
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public int method_6(FentavanGClass130 item)
+  public int method_6(CutLineNode item)
   {
     this.items.Add(item);
     this.ResetGeometry();
@@ -117,7 +117,7 @@ public sealed class FentavanGClass129
     this.items.Clear();
     while (count > 0)
     {
-      this.items.Add(new FentavanGClass130());
+      this.items.Add(new CutLineNode());
       --count;
     }
   }
@@ -136,7 +136,7 @@ public sealed class FentavanGClass129
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public void method_9(FentavanGClass129 source)
+  public void method_9(CutResult source)
   {
     this.Init();
     for (int i = 0; i < source.items.Count; ++i)
@@ -177,13 +177,13 @@ public sealed class FentavanGClass129
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public FentavanGClass130 method_12(int index)
+  public CutLineNode method_12(int index)
   {
     return this.items[index];
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public void method_13(int index, FentavanGClass130 item)
+  public void method_13(int index, CutLineNode item)
   {
     this.items[index] = item;
     this.ResetGeometry();
@@ -194,7 +194,7 @@ public sealed class FentavanGClass129
   {
     // newIndex refers to positions after the removal, so moving forward lands one place before the
     // old index of the target.
-    FentavanGClass130 item = this.items[index];
+    CutLineNode item = this.items[index];
     this.items.RemoveAt(index);
     this.items.Insert(newIndex, item);
   }
@@ -213,7 +213,7 @@ public sealed class FentavanGClass129
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public FentavanGClass92 method_17()
+  public CutGeometry method_17()
   {
     // The drawing is built lazily, only while it holds nothing; anything that changes the elements
     // should reset it so it gets rebuilt.

@@ -9,15 +9,15 @@ using System.Runtime.InteropServices;
 /// bool_0 and bool_1 tell whether its length and width side may still take free area.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass87
+public sealed class CutTreeNode
 {
-	public FentavanGClass139 gclass139_0;
+	public CuttingPattern gclass139_0;
 
-	public FentavanGClass87 gclass87_0;
+	public CutTreeNode gclass87_0;
 
-	public FentavanGClass87 gclass87_1;
+	public CutTreeNode gclass87_1;
 
-	public FentavanGClass87 gclass87_2;
+	public CutTreeNode gclass87_2;
 
 	public int int_0;
 
@@ -32,7 +32,7 @@ public sealed class FentavanGClass87
 	public bool bool_1 = true;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass87(FentavanGClass139 pattern, FentavanGClass87 parent)
+	public CutTreeNode(CuttingPattern pattern, CutTreeNode parent)
 	{
 		this.gclass139_0 = pattern;
 		this.gclass87_0 = parent;
@@ -40,9 +40,9 @@ public sealed class FentavanGClass87
 
 	/// <summary>The root of the tree this node belongs to.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass87 method_0()
+	public CutTreeNode method_0()
 	{
-		FentavanGClass87 node = this;
+		CutTreeNode node = this;
 		while (node.gclass87_0 != null)
 		{
 			node = node.gclass87_0;
@@ -141,26 +141,26 @@ public sealed class FentavanGClass87
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_16(FentavanGClass87 node, int limit, int space, int minimumRest)
+	public bool method_16(CutTreeNode node, int limit, int space, int minimumRest)
 	{
 		return false;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_18(FentavanGClass87 node, int limit, int space, int minimumRest)
+	public bool method_18(CutTreeNode node, int limit, int space, int minimumRest)
 	{
 		return false;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_23(int minimumRest, int limit, out FentavanGClass87 aligned)
+	public bool method_23(int minimumRest, int limit, out CutTreeNode aligned)
 	{
 		aligned = null;
 		return false;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_24(int minimumRest, int limit, out FentavanGClass87 aligned)
+	public bool method_24(int minimumRest, int limit, out CutTreeNode aligned)
 	{
 		aligned = null;
 		return false;
@@ -216,7 +216,7 @@ public sealed class FentavanGClass87
 		return this.gclass139_0 != null && this.gclass139_0.bool_0;
 	}
 
-	private void MaxBottomInBand(FentavanGClass87 node, int left, int right, ref int bottom)
+	private void MaxBottomInBand(CutTreeNode node, int left, int right, ref int bottom)
 	{
 		if (node == null)
 		{
@@ -230,7 +230,7 @@ public sealed class FentavanGClass87
 		this.MaxBottomInBand(node.gclass87_2, left, right, ref bottom);
 	}
 
-	private void MaxRightInBand(FentavanGClass87 node, int top, int bottom, ref int right)
+	private void MaxRightInBand(CutTreeNode node, int top, int bottom, ref int right)
 	{
 		if (node == null)
 		{

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting
 {
     [ComVisible(false)]
-    public sealed class FentavanGClass111 : FentavanGClass110
+    public sealed class Knapsack : KnapsackSolver
     {
         private DoubleColumn ratios;
         private double maximumRatio;
@@ -13,13 +13,13 @@ namespace Fentavan.DataCutting
         private int atMaximumCount;
         private bool allAtMaximum;
         private SubsetSelection singleSolver;
-        private FentavanGClass110 subSolver;
+        private KnapsackSolver subSolver;
         public BitArray bitArray_2;
 
         /// <summary>
         /// A knapsack with no ratios and no piece at the maximum yet.
         /// </summary>
-        public FentavanGClass111()
+        public Knapsack()
         {
             ratios = new DoubleColumn();
             atMaximum = new BitArray(0);
@@ -232,7 +232,7 @@ namespace Fentavan.DataCutting
 namespace Fentavan.DataCutting
 {
     [ComVisible(false)]
-    public sealed class FentavanGClass112 : FentavanGClass110
+    public sealed class FentavanGClass112 : KnapsackSolver
     {
         private FentavanGClass113 innerSolver;
         private BitArray taken;
