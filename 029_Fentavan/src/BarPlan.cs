@@ -81,7 +81,7 @@ public partial class BarPlan
 
     private bool needsRebuild;
 
-    private FentavanGClass72 binsByRemaining;
+    private IntKeyIndex binsByRemaining;
 
     private bool optionFlag;
 
@@ -122,7 +122,7 @@ public partial class BarPlan
         savedAssignments = new IntColumn();
         savedBinLengths = new IntColumn();
         savedFlipped = new BitArray(0);
-        binsByRemaining = new FentavanGClass72();
+        binsByRemaining = new IntKeyIndex();
     }
 
     /// <summary>
@@ -1016,7 +1016,7 @@ public partial class BarPlan
             int target = -1;
             // Keys are visited in increasing remaining length from the piece's length upward, so
             // the tightest acceptable fit other than the last bin wins.
-            while (target == -1 && !FentavanGClass70<int>.smethod_2(key))
+            while (target == -1 && !SortedIndex<int>.smethod_2(key))
             {
                 if (method_85(key - pieceLengths.method_33(piece)))
                 {
@@ -1072,7 +1072,7 @@ public partial class BarPlan
     {
         int bin;
         int key = binsByRemaining.method_15(length, out bin);
-        while (!FentavanGClass70<int>.smethod_2(key))
+        while (!SortedIndex<int>.smethod_2(key))
         {
             IntColumn bins = binsByRemaining.method_16(key);
             for (int i = 0; i < bins.method_27(); i++)
@@ -1212,7 +1212,7 @@ public partial class BarPlan
         flipped = false;
         int bin;
         int key = binsByRemaining.method_15(pieceLengths.method_33(piece) - pieceStartOffsets.method_33(piece), out bin);
-        while (!FentavanGClass70<int>.smethod_2(key))
+        while (!SortedIndex<int>.smethod_2(key))
         {
             IntColumn bins = binsByRemaining.method_16(key);
             for (int i = 0; i < bins.method_27(); i++)
@@ -1238,7 +1238,7 @@ public partial class BarPlan
     {
         int bin;
         int key = binsByRemaining.method_17(out bin);
-        if (FentavanGClass70<int>.smethod_2(bin))
+        if (SortedIndex<int>.smethod_2(bin))
         {
             return -1;
         }
@@ -1266,7 +1266,7 @@ public partial class BarPlan
         int best = -1;
         int bin;
         int key = binsByRemaining.method_17(out bin);
-        if (FentavanGClass70<int>.smethod_2(key))
+        if (SortedIndex<int>.smethod_2(key))
         {
             return best;
         }
@@ -1292,7 +1292,7 @@ public partial class BarPlan
     public int method_56()
     {
         binsByRemaining.method_19(out var bin);
-        return FentavanGClass70<int>.smethod_2(bin) ? (-1) : bin;
+        return SortedIndex<int>.smethod_2(bin) ? (-1) : bin;
     }
 
     /// <summary>
@@ -1838,7 +1838,7 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass72 method_93()
+    public IntKeyIndex method_93()
     {
         return binsByRemaining;
     }

@@ -15,11 +15,11 @@ public sealed class BarPlanJob : BarPlan
 
 	private IntColumn _usedCounts;
 
-	private FentavanGClass72 _keyIndexMap;
+	private IntKeyIndex _keyIndexMap;
 
 	private int _totalCount;
 
-	private FentavanGClass72 _valueIndexMap;
+	private IntKeyIndex _valueIndexMap;
 
 	/// <summary>
 	/// An empty job: no piece kinds, no required or used counts.
@@ -30,8 +30,8 @@ public sealed class BarPlanJob : BarPlan
 		_keys = new IntColumn();
 		_requiredCounts = new IntColumn();
 		_usedCounts = new IntColumn();
-		_keyIndexMap = new FentavanGClass72();
-		_valueIndexMap = new FentavanGClass72();
+		_keyIndexMap = new IntKeyIndex();
+		_valueIndexMap = new IntKeyIndex();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -66,7 +66,7 @@ public sealed class BarPlanJob : BarPlan
 			// The lookup returns the position it landed on, which becomes the next starting point;
 			// a null index from smethod_2 ends the search with 0.
 			position = _keyIndexMap.method_15(position, out int index);
-			if (FentavanGClass70<int>.smethod_2(index))
+			if (SortedIndex<int>.smethod_2(index))
 			{
 				return 0;
 			}
@@ -90,7 +90,7 @@ public sealed class BarPlanJob : BarPlan
 			return -1;
 		}
 		_keyIndexMap.method_15(key, out int index);
-		if (!FentavanGClass70<int>.smethod_2(index))
+		if (!SortedIndex<int>.smethod_2(index))
 		{
 			return index;
 		}
@@ -299,7 +299,7 @@ public sealed class BarPlanJob : BarPlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass72 method_133()
+	public IntKeyIndex method_133()
 	{
 		return _keyIndexMap;
 	}

@@ -171,7 +171,7 @@ public class CutPlanNest : ScaledNest
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private bool CheckPartCuts(int index, FentavanGClass102 part, CutGeometry cutPlan, string caption, string detail)
+	private bool CheckPartCuts(int index, RectanglePart part, CutGeometry cutPlan, string caption, string detail)
 	{
 		int cutCount = cutPlan.method_3(part.method_36());
 		string partName = part.GetPartId();
@@ -208,7 +208,7 @@ public class CutPlanNest : ScaledNest
 		}
 		for (int num = 0; num < GetRemainingItems().GetPartCount(); num++)
 		{
-			FentavanGClass102 fentavanGClass = (FentavanGClass102)(object)GetRemainingItems().GetParts(num);
+			RectanglePart fentavanGClass = (RectanglePart)(object)GetRemainingItems().GetParts(num);
 			if (fentavanGClass.method_42() && !CheckPartCuts(num, fentavanGClass, method_73().method_17(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7040), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
 			{
 				return false;
@@ -220,7 +220,7 @@ public class CutPlanNest : ScaledNest
 		{
 			for (int j = 0; j < method_75().GetPartCount(); j++)
 			{
-				FentavanGClass102 remainingPart = (FentavanGClass102)(object)method_75().GetParts(j);
+				RectanglePart remainingPart = (RectanglePart)(object)method_75().GetParts(j);
 				if (!CheckPartCuts(j, remainingPart, method_73().method_17(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7074), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
 				{
 					return false;
@@ -230,7 +230,7 @@ public class CutPlanNest : ScaledNest
 		string text = string.Empty;
 		for (int i = 0; i < GetRemainingItems().GetPartCount(); i++)
 		{
-			FentavanGClass102 fentavanGClass2 = (FentavanGClass102)(object)GetRemainingItems().GetParts(i);
+			RectanglePart fentavanGClass2 = (RectanglePart)(object)GetRemainingItems().GetParts(i);
 			if (!fentavanGClass2.method_42())
 			{
 				continue;

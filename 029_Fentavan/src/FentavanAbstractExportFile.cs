@@ -6,9 +6,9 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 [ComVisible(false)]
 public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
 {
-    protected FentavanGClass72 gclass72_0;
+    protected IntKeyIndex gclass72_0;
     protected FentavanRemainingItemList _parts;
-    protected FentavanGClass102 gclass102_0;
+    protected RectanglePart gclass102_0;
     /// <summary>
     /// The invariant culture-independent en-US format keeps decimal separators as "." regardless of
     /// the machine's current culture; useFUserOverride false ignores local user overrides.
@@ -23,7 +23,7 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
     {
         this.SetParts(parts);
         this._parts = parts;
-        this.gclass72_0 = new FentavanGClass72();
+        this.gclass72_0 = new IntKeyIndex();
     }
 
     protected abstract void AddContent(int partId);
@@ -40,7 +40,7 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
             {
                 return;
             }
-            this.gclass72_0.method_0(((FentavanGClass102) GetParts().GetParts(num)).method_36(), num);
+            this.gclass72_0.method_0(((RectanglePart) GetParts().GetParts(num)).method_36(), num);
             num++;
         }
     }
@@ -66,7 +66,7 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
         {
             // gclass102_0 is set before AddContent so overrides can read the current part through
             // the field, not only through the id passed in.
-            this.gclass102_0 = (FentavanGClass102) this._parts.GetParts(i);
+            this.gclass102_0 = (RectanglePart) this._parts.GetParts(i);
             this.AddContent(this.gclass102_0.method_36());
             i++;
         }

@@ -23,7 +23,7 @@ public sealed class FentavanExportCsvFile : FentavanAbstractExportFile
 		// times parts.
 		for (int index = 0; index < GetParts().GetPartCount(); index++)
 		{
-			FentavanGClass102 part = (FentavanGClass102)GetParts().GetParts(index);
+			RectanglePart part = (RectanglePart)GetParts().GetParts(index);
 			if (part.method_36() == sheetId)
 			{
 				// The sheet number is written one-based, so sheetId 0 shows as 1. Numbers use the

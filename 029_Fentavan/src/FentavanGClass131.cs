@@ -7,7 +7,7 @@ using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 [ComVisible(false)]
 public sealed class FentavanGClass131
 {
-	private FentavanGClass72 indexGroups;
+	private IntKeyIndex indexGroups;
 
 	private Dictionary<int, int> valueCounts;
 

@@ -289,7 +289,7 @@ public sealed class FentavanManager
             return false;
         }
 
-        var part = (FentavanGClass102)this.partItemList.GetParts(index);
+        var part = (RectanglePart)this.partItemList.GetParts(index);
         if (isPlaced)
         {
             rotated = part.GetRotated();
@@ -352,7 +352,7 @@ public sealed class FentavanManager
             return false;
         }
 
-        FentavanGClass102 part = (FentavanGClass102)this.partItemList.GetParts(index);
+        RectanglePart part = (RectanglePart)this.partItemList.GetParts(index);
         if (isPlaced)
         {
             stockIndex = part.method_36();
@@ -403,7 +403,7 @@ public sealed class FentavanManager
         var num = 0.0;
         for (var i = 0; i < gclass2.method_27(); i++)
         {
-            var gstruct = (FentavanGClass102)this.partItemList.GetParts(gclass2.method_33(i));
+            var gstruct = (RectanglePart)this.partItemList.GetParts(gclass2.method_33(i));
             num += gstruct.method_48();
         }
 
@@ -430,7 +430,7 @@ public sealed class FentavanManager
             return false;
         }
 
-        FentavanGClass102 part = (FentavanGClass102)this.remainingItemList.GetParts(index);
+        RectanglePart part = (RectanglePart)this.remainingItemList.GetParts(index);
         stockIndex = part.method_36();
         position = part.GetPartX();
         id = part.GetPartId();
@@ -460,7 +460,7 @@ public sealed class FentavanManager
             return false;
         }
 
-        FentavanGClass102 part = (FentavanGClass102)this.remainingItemList.GetParts(index);
+        RectanglePart part = (RectanglePart)this.remainingItemList.GetParts(index);
         stockIndex = part.method_36();
         x = part.GetPartX();
         y = part.GetPartY();
@@ -709,7 +709,7 @@ public sealed class FentavanManager
         this.partOrderMap.method_28(this.partItemList.GetPartCount());
         for (int i = 0; i < this.partItemList.GetPartCount(); i++)
         {
-            var gclass = (FentavanGClass102)this.partItemList.GetParts(i);
+            var gclass = (RectanglePart)this.partItemList.GetParts(i);
             int num = (int)gclass.GetPartObjectNumber();
             bool isPlaced = gclass.method_42();
             if (isPlaced)
@@ -733,17 +733,17 @@ public sealed class FentavanManager
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void SortMatchingParts()
     {
-        var swapBuffer = new FentavanGClass102(0.0, 0.0);
+        var swapBuffer = new RectanglePart(0.0, 0.0);
         // The array holds exactly placedPartCount entries, so the number of placed parts found in
         // the stock lists must equal that count.
-        var array = new FentavanGClass102[this.placedPartCount];
+        var array = new RectanglePart[this.placedPartCount];
         int count = 0;
         for (int j = 0; j < this.partItem.GetPartCount(); j++)
         {
             var gclass = this.stockPartLists[j];
             for (int i = 0; i < gclass.method_27(); i++)
             {
-                var gstruct = (FentavanGClass102)this.partItemList.GetParts(gclass.method_33(i));
+                var gstruct = (RectanglePart)this.partItemList.GetParts(gclass.method_33(i));
                 if (gstruct.method_42())
                 {
                     array[count] = gstruct;
@@ -754,7 +754,7 @@ public sealed class FentavanManager
 
         for (int l = 0; l < this.placedPartCount; l++)
         {
-            FentavanGClass102 aBoard = array[l];
+            RectanglePart aBoard = array[l];
             for (int m = 0; m < this.placedPartCount; m++)
             {
                 var other = array[m];
@@ -801,7 +801,7 @@ public sealed class FentavanManager
 
         for (int b = 0; b < this.partItemList.GetPartCount(); b++)
         {
-            var gclass = (FentavanGClass102)this.partItemList.GetParts(b);
+            var gclass = (RectanglePart)this.partItemList.GetParts(b);
             if (gclass.method_42())
             {
                 this.stockPartLists[gclass.method_36()].method_30(b);
@@ -810,7 +810,7 @@ public sealed class FentavanManager
 
         for (int d = 0; d < this.remainingItemList.GetPartCount(); d++)
         {
-            var gclass2 = (FentavanGClass102)this.remainingItemList.GetParts(d);
+            var gclass2 = (RectanglePart)this.remainingItemList.GetParts(d);
             if (gclass2.method_42())
             {
                 this.stockRemainingLists[gclass2.method_36()].method_30(d);

@@ -7,7 +7,7 @@ using System.Text;
 [ComVisible(false)]
 public sealed class FentavanNumberDataModel
 {
-	private FentavanGClass95 fraction;
+	private FractionNumber fraction;
 
 	private FeetInchFraction compound;
 
@@ -27,7 +27,7 @@ public sealed class FentavanNumberDataModel
 	/// </summary>
 	public FentavanNumberDataModel()
 	{
-		fraction = new FentavanGClass95();
+		fraction = new FractionNumber();
 		compound = new FeetInchFraction();
 		format = string.Empty;
 		Reset();
@@ -226,13 +226,13 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass95 method_7()
+	public FractionNumber method_7()
 	{
 		return fraction;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_8(FentavanGClass95 newFraction)
+	public void method_8(FractionNumber newFraction)
 	{
 		// The decimal value is taken from the new fraction; the kind is not changed.
 		fraction = newFraction;

@@ -10,7 +10,7 @@ using Fentavan.DataCutting.Items;
     private FentavanPriorityPartXmlConfig _defaultStock;
     private FentavanNumberDataModel _sawWidth;
     private FentavanXmlConfigEntity _allPartList;
-    private FentavanGClass64 _partLayoutList;
+    private PartXYXmlConfigEntity _partLayoutList;
     private FentavanXmlConfigEntity _stockList;
     private bool _isModified;
     private int _optimizationMode;
@@ -52,7 +52,7 @@ using Fentavan.DataCutting.Items;
       this._defaultStock = new FentavanPriorityPartXmlConfig();
       this._sawWidth = new FentavanNumberDataModel();
       this._allPartList = new FentavanXmlConfigEntity();
-      this._partLayoutList = new FentavanGClass64();
+      this._partLayoutList = new PartXYXmlConfigEntity();
       this._stockList = new FentavanXmlConfigEntity();
       this._configName = string.Empty;
       this._trimLeft = new FentavanNumberDataModel();
@@ -259,7 +259,7 @@ using Fentavan.DataCutting.Items;
             // Each copy is grown by one saw kerf in both directions so that the optimizer packs
             // parts with kerf spacing built in. For example, a 300 x 200 part with a 4 kerf is
             // placed as 304 x 204, and InitPartXAndY takes the kerf off again afterwards.
-            FentavanGClass102 part = new FentavanGClass102(Math.Round(config.GetX(), this.MaxDecimalPoint) + sawWidth, Math.Round(config.GetY(), this.MaxDecimalPoint) + sawWidth);
+            RectanglePart part = new RectanglePart(Math.Round(config.GetX(), this.MaxDecimalPoint) + sawWidth, Math.Round(config.GetY(), this.MaxDecimalPoint) + sawWidth);
             part.SetPartId(config.GetStockId());
             part.method_39(config.GetRotatable());
             part.string_2 = config.string_1;
@@ -576,7 +576,7 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass64 method_41()
+    public PartXYXmlConfigEntity method_41()
     {
       return this._partLayoutList;
     }

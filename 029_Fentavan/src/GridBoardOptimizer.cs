@@ -164,7 +164,7 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 		ClearColumns();
 		for (int i = 0; i < remainingItems.GetPartCount(); i++)
 		{
-			if (((FentavanGClass102)remainingItems.GetParts(i)).method_42())
+			if (((RectanglePart)remainingItems.GetParts(i)).method_42())
 			{
 				currentPart = placedParts[i];
 				if (currentPart.PartIndex == partIndex)
@@ -237,7 +237,7 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 		placedParts = new PlacedPart[items.GetPartCount()];
 		for (int i = 0; i < items.GetPartCount(); i++)
 		{
-			FentavanGClass102 part = (FentavanGClass102)items.GetParts(i);
+			RectanglePart part = (RectanglePart)items.GetParts(i);
 			double partWidth = part.GetRotated() ? part.GetPartHeight() : part.GetPartWidth();
 			double partHeight = part.GetRotated() ? part.GetPartWidth() : part.GetPartHeight();
 			placedParts[i] = new PlacedPart

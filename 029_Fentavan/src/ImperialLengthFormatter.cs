@@ -194,7 +194,7 @@ public sealed class ImperialLengthFormatter
 		value -= (double)inches;
 		numerator = 0;
 		denominator = 0;
-		FentavanGClass95.smethod_2(value, 2, 100, ref numerator, ref denominator);
+		FractionNumber.smethod_2(value, 2, 100, ref numerator, ref denominator);
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -204,6 +204,6 @@ public sealed class ImperialLengthFormatter
 		value -= (double)inches;
 		numerator = 0;
 		denominator = 0;
-		FentavanGClass95.smethod_2(value, 2, 100, ref numerator, ref denominator);
+		FractionNumber.smethod_2(value, 2, 100, ref numerator, ref denominator);
 	}
 }

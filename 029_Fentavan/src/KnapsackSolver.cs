@@ -12,7 +12,7 @@ public abstract class KnapsackSolver
 	private int swapAttempts;
 	private int elapsedSeconds;
 	private IntColumn markedIndices;
-	private FentavanGClass72 pool;
+	private IntKeyIndex pool;
 	private IntColumn combination;
 	protected IntColumn gclass121_2;
 	protected IntColumn gclass121_3;
@@ -30,7 +30,7 @@ public abstract class KnapsackSolver
 	protected KnapsackSolver()
 	{
 		markedIndices = new IntColumn();
-		pool = new FentavanGClass72();
+		pool = new IntKeyIndex();
 		combination = new IntColumn();
 	}
 

@@ -157,7 +157,7 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void AddAngledPartLines(int x, int shift, FentavanGClass74 part, bool mirrored)
+	private void AddAngledPartLines(int x, int shift, PartRect part, bool mirrored)
 	{
 		int startOffset = FentavanMathHelper.smethod_27(part.double_0, this.int_8);
 		int endOffset = FentavanMathHelper.smethod_27(part.double_1, this.int_8);
@@ -282,7 +282,7 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void MergeLines(FentavanGClass72 index)
+	private void MergeLines(IntKeyIndex index)
 	{
 		int key = index.method_20();
 		List<CutLine> bucket = new List<CutLine>();
@@ -290,7 +290,7 @@ public sealed class PartNester : PatternMeasurer
 		// ones, until the end marker is reached. Inside each key the lines are sorted by position
 		// so that method_0 can fold touching or overlapping pieces into the current one. Each key
 		// that is reached holds at least one line, so bucket[0] is there.
-		while (!FentavanGClass70<int>.smethod_2(key))
+		while (!SortedIndex<int>.smethod_2(key))
 		{
 			IntColumn entries = index.method_16(key);
 			bucket.Clear();
@@ -407,7 +407,7 @@ public sealed class PartNester : PatternMeasurer
 		// line that fits no span keeps level -1.
 		int y = this.horizontalLines.method_14(top);
 		int previousY = -1;
-		while (!FentavanGClass70<int>.smethod_2(y) && y <= bottom)
+		while (!SortedIndex<int>.smethod_2(y) && y <= bottom)
 		{
 			IntColumn entries = this.horizontalLines.method_16(y);
 			int found = -1;
@@ -469,7 +469,7 @@ public sealed class PartNester : PatternMeasurer
 	{
 		int x = this.verticalLines.method_14(left);
 		int previousX = -1;
-		while (!FentavanGClass70<int>.smethod_2(x) && x <= right)
+		while (!SortedIndex<int>.smethod_2(x) && x <= right)
 		{
 			IntColumn entries = this.verticalLines.method_16(x);
 			int found = -1;
@@ -633,7 +633,7 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return 0;
 		}
-		FentavanGClass74 info = this.gclass74_0[part.GetIndex()];
+		PartRect info = this.gclass74_0[part.GetIndex()];
 		int partShift = FentavanMathHelper.smethod_27(info.double_1, this.int_8);
 		if (info.bool_3)
 		{
@@ -665,7 +665,7 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return 0;
 		}
-		FentavanGClass74 info = this.gclass74_0[part.GetIndex()];
+		PartRect info = this.gclass74_0[part.GetIndex()];
 		if (!(sawWidth > 0.0))
 		{
 			return 0;
@@ -763,8 +763,8 @@ public sealed class PartNester : PatternMeasurer
 			return;
 		}
 		int partIndex = part.GetIndex();
-		FentavanGClass74 info = this.gclass74_0[partIndex];
-		FentavanGClass102 placed = (FentavanGClass102)this.gclass125_0.GetParts(partIndex);
+		PartRect info = this.gclass74_0[partIndex];
+		RectanglePart placed = (RectanglePart)this.gclass125_0.GetParts(partIndex);
 		if (this.bool_0)
 		{
 			placed.bool_8 = part.IsRotated();
@@ -832,7 +832,7 @@ public sealed class PartNester : PatternMeasurer
 	{
 		if (this.gclass125_1 != null)
 		{
-			FentavanGClass102 offcut = new FentavanGClass102(strip.GetLength() * this.Multiple, strip.GetWidth() * this.Multiple);
+			RectanglePart offcut = new RectanglePart(strip.GetLength() * this.Multiple, strip.GetWidth() * this.Multiple);
 			offcut.SetPartXPlusTrimLeft((double)x * this.Multiple);
 			offcut.SetPartYPlusTrimTop((double)y * this.Multiple);
 			offcut.method_37(this.layoutIndex + this.int_7);
@@ -890,7 +890,7 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return;
 		}
-		FentavanGClass74 info = this.gclass74_0[part.GetIndex()];
+		PartRect info = this.gclass74_0[part.GetIndex()];
 		if (this.bool_0)
 		{
 			info.bool_3 = part.IsRotated();
@@ -1182,13 +1182,13 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass72 method_80()
+	public IntKeyIndex method_80()
 	{
 		return this.horizontalLines;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanGClass72 method_81()
+	public IntKeyIndex method_81()
 	{
 		return this.verticalLines;
 	}
@@ -1199,9 +1199,9 @@ public sealed class PartNester : PatternMeasurer
 
 	private List<CutLine> cutLines;
 
-	private FentavanGClass72 horizontalLines;
+	private IntKeyIndex horizontalLines;
 
-	private FentavanGClass72 verticalLines;
+	private IntKeyIndex verticalLines;
 
 	private int layoutIndex;
 

@@ -19,7 +19,7 @@ public class PatternMeasurer
 
 	public PatternList gclass140_0;
 
-	public FentavanGClass74[] gclass74_0;
+	public PartRect[] gclass74_0;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual int vmethod_0(SamePart part)

@@ -140,7 +140,7 @@ public sealed partial class RatingJobTask : ParallelJobTask
 			candidates.Clear();
 			int key;
 			int index = method_7().method_133().method_17(out key);
-			while (!FentavanGClass70<int>.smethod_2(index))
+			while (!SortedIndex<int>.smethod_2(index))
 			{
 				// Only slots where method_131 exceeds method_132 become candidates. The same test
 				// is repeated on every rating pass.

@@ -52,7 +52,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AlignOrderByKey(IntColumn sizes, IntColumn keys, IntColumn values)
 	{
-		FentavanGClass72 lookup = new FentavanGClass72();
+		IntKeyIndex lookup = new IntKeyIndex();
 		for (int i = 0; i < sizes.method_27(); i++)
 		{
 			lookup.method_0(sizes.method_33(i), i);
@@ -61,7 +61,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		int key = lookup.method_20();
 		// smethod_2 marks the end of the keys. method_14(key + 1) jumps to the next key at or
 		// above the given value, so the keys are visited in ascending order.
-		while (!FentavanGClass70<int>.smethod_2(key))
+		while (!SortedIndex<int>.smethod_2(key))
 		{
 			group = lookup.method_16(key);
 			if (group.method_27() > 1)
@@ -247,7 +247,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		IntColumn keys = new IntColumn();
 		int firstItem;
 		int key = this.gclass72_6.method_19(out firstItem);
-		while (!FentavanGClass70<int>.smethod_2(key))
+		while (!SortedIndex<int>.smethod_2(key))
 		{
 			keys.method_30(key);
 			key = this.gclass72_6.method_14(key + 1);
@@ -1018,7 +1018,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected virtual FentavanGClass72 vmethod_6()
+	protected virtual IntKeyIndex vmethod_6()
 	{
 		return this.gclass72_6;
 	}
@@ -1027,12 +1027,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private CuttingPattern BuildFromLargest(int depth, int width, int length, bool withPartner, bool tryBoth, bool crosswise, out double fill)
 	{
 		fill = 0.0;
-		FentavanGClass72 lookup = this.vmethod_6();
+		IntKeyIndex lookup = this.vmethod_6();
 		int item;
 		int key = lookup.method_17(out item);
 		// Buckets are walked from the largest area key downward. The first usable item that fits
 		// decides the whole call, and later buckets are not tried.
-		while (!FentavanGClass70<int>.smethod_2(key))
+		while (!SortedIndex<int>.smethod_2(key))
 		{
 			IntColumn bucket = lookup.method_16(key);
 			for (int i = 0; i < bucket.method_27(); i++)
@@ -1738,7 +1738,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 
 	private IntColumn partnerIndex;
 
-	protected FentavanGClass72 gclass72_6;
+	protected IntKeyIndex gclass72_6;
 
 	private int thresholdArea;
 
@@ -1766,7 +1766,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		this.stripSolver = new BinPackingCalculator();
 		this.resultCollector = new ResultCollector();
 		this.partnerIndex = new IntColumn();
-		this.gclass72_6 = new FentavanGClass72();
+		this.gclass72_6 = new IntKeyIndex();
 		this.selectedItems = new IntColumn();
 		this.resultList = new PatternList();
 		this.sortOrder = new IntColumn();

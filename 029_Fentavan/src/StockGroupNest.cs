@@ -161,7 +161,7 @@ public sealed class StockGroupNest : TrimmedNest
 		}
 		for (int i = 0; i < gclass74_0.Length; i++)
 		{
-			FentavanGClass74 fentavanGClass2 = gclass74_0[i];
+			PartRect fentavanGClass2 = gclass74_0[i];
 			fentavanGClass.method_35(fentavanGClass2.int_2, fentavanGClass2.double_0, fentavanGClass2.double_1);
 		}
 		return fentavanGClass;

@@ -29,7 +29,7 @@ public abstract class SubsetSelection : CalcStepBase
 
 	protected int int_5;
 
-	private FentavanGClass72 lengthIndex;
+	private IntKeyIndex lengthIndex;
 
 	private IntColumn searchPath;
 
@@ -45,7 +45,7 @@ public abstract class SubsetSelection : CalcStepBase
 	/// </summary>
 	protected SubsetSelection()
 	{
-		lengthIndex = new FentavanGClass72();
+		lengthIndex = new IntKeyIndex();
 		searchPath = new IntColumn();
 	}
 

@@ -107,7 +107,7 @@ public class TrimmedNest : CutPlanNest
 	{
 		for (int num = 0; num < GetRemainingItems().GetPartCount(); num++)
 		{
-			FentavanGClass102 fentavanGClass = (FentavanGClass102)(object)GetRemainingItems().GetParts(num);
+			RectanglePart fentavanGClass = (RectanglePart)(object)GetRemainingItems().GetParts(num);
 			bool flag = false;
 			for (int num2 = 0; num2 < GetPartItem().GetPartCount(); num2++)
 			{

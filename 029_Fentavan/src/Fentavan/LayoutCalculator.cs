@@ -33,7 +33,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
             if (!this.method_9(index)) {
                 continue;
             }
-            FentavanGClass74 part = this.gclass74_0[index];
+            PartRect part = this.gclass74_0[index];
             this.gclass121_1.method_34(row, part.int_2);
             this.gclass121_2.method_34(row, part.int_3);
             // A row that keeps the orientation stores the part index as is.
@@ -46,7 +46,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
             if (!this.method_9(index)) {
                 continue;
             }
-            FentavanGClass74 part = this.gclass74_0[index];
+            PartRect part = this.gclass74_0[index];
             this.gclass121_1.method_34(row, part.int_3);
             this.gclass121_2.method_34(row, part.int_2);
             this.extendedFlags[length + index] = part.bool_4;

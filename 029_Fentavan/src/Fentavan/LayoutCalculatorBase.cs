@@ -14,7 +14,7 @@ namespace Fentavan
     [ComVisible(false)]
     public abstract class LayoutCalculatorBase : CalcStepBase
     {
-        public FentavanGClass74[] gclass74_0 = new FentavanGClass74[0];
+        public PartRect[] gclass74_0 = new PartRect[0];
 
         /// <summary>Sheet length.</summary>
         public int int_0;
@@ -77,7 +77,7 @@ namespace Fentavan
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void method_8()
         {
-            foreach (FentavanGClass74 part in this.gclass74_0)
+            foreach (PartRect part in this.gclass74_0)
             {
                 part.method_0();
             }

@@ -148,7 +148,7 @@ namespace HjnCGQkWR24XCgj44mL
 					SamePartLeaf remnant = new SamePartLeaf(rest, this.method_33());
 					if (data.method_101() > 0)
 					{
-						remnant.Value = ((FentavanGClass102)((object)remainingItems.GetParts(lastIndex))).double_7;
+						remnant.Value = ((RectanglePart)((object)remainingItems.GetParts(lastIndex))).double_7;
 						// For parts flagged in method_109 the leftover angle is mirrored, so 30
 						// becomes 150.
 						if (data.method_109()[lastIndex])

@@ -483,11 +483,11 @@ namespace Fentavan.CutGuionLib
             for (int index = 0; index < partCountOnStock; ++index)
             {
                 int partIndexOnStock = this.GetPartIndexOnStock(aStock, index);
-                FentavanGClass102 rectangleAdv;
+                RectanglePart rectangleAdv;
                 if (aLinearStock)
                 {
                     this.GetResultLinearPart(partIndexOnStock, out int _, out double length, out double angleStart, out double angleEnd, out double location, out bool rotated, out string aID);
-                    rectangleAdv = new FentavanGClass102(length, stockHeight);
+                    rectangleAdv = new RectanglePart(length, stockHeight);
                     rectangleAdv.SetPartXPlusTrimLeft(location);
                     // Parts without an ID are labelled by their 1-based result index, so index 0
                     // shows as "1".
@@ -500,7 +500,7 @@ namespace Fentavan.CutGuionLib
                 else
                 {
                     this.GetResultPart(partIndexOnStock, out int _, out double width, out double height, out double x, out double y, out bool rotated, out string aID);
-                    rectangleAdv = new FentavanGClass102(width, height);
+                    rectangleAdv = new RectanglePart(width, height);
                     rectangleAdv.SetPartXPlusTrimLeft(x);
                     rectangleAdv.SetPartYPlusTrimTop(y);
                     rectangleAdv.SetPartId(string.IsNullOrEmpty(aID) ? (partIndexOnStock + 1).ToString() : aID);
@@ -522,11 +522,11 @@ namespace Fentavan.CutGuionLib
             for (int index = 0; index < remainingPartCountOnStock; ++index)
             {
                 int remainingPartIndexOnStock = this.GetRemainingPartIndexOnStock(aStock, index);
-                FentavanGClass102 remainingAdv;
+                RectanglePart remainingAdv;
                 if (aLinearStock)
                 {
                     this.GetRemainingLinearPart(remainingPartIndexOnStock, out int _, out double length, out double location, out double angle);
-                    remainingAdv = new FentavanGClass102(length, stockHeight);
+                    remainingAdv = new RectanglePart(length, stockHeight);
                     // Offcuts are always labelled by their 1-based remaining index; no ID is read
                     // for them.
                     remainingAdv.SetPartId((remainingPartIndexOnStock + 1).ToString());
@@ -537,7 +537,7 @@ namespace Fentavan.CutGuionLib
                 else
                 {
                     this.GetRemainingPart(remainingPartIndexOnStock, out int _, out double width, out double height, out double x, out double y);
-                    remainingAdv = new FentavanGClass102(width, height);
+                    remainingAdv = new RectanglePart(width, height);
                     remainingAdv.SetPartId((remainingPartIndexOnStock + 1).ToString());
                     remainingAdv.SetPartXPlusTrimLeft(x);
                     remainingAdv.SetPartYPlusTrimTop(y);
@@ -594,7 +594,7 @@ namespace Fentavan.CutGuionLib
                     this.GetStockInfo(stockIndex, out double aStockWidth, out double aStockHeight, out bool aActive);
                     if (!aActive)
                         continue;
-                    var stockAdv = new FentavanGClass102(aStockWidth, aStockHeight);
+                    var stockAdv = new RectanglePart(aStockWidth, aStockHeight);
                     stockAdv.method_37(stockIndex);
                     stockList.AddPartToRemainingItem(stockAdv);
 
@@ -606,7 +606,7 @@ namespace Fentavan.CutGuionLib
                         // entries than the count on the stock.
                         if (!this.GetResultPart(partIndexOnStock, out int _, out double aWidth, out double aHeight, out double aX, out double aY, out bool aRotated, out string aID))
                             continue;
-                        var rectangleAdv = new FentavanGClass102(aWidth, aHeight);
+                        var rectangleAdv = new RectanglePart(aWidth, aHeight);
                         rectangleAdv.SetPartXPlusTrimLeft(aX);
                         rectangleAdv.SetPartYPlusTrimTop(aY);
                         // Empty IDs get the 1-based result index. The ID is written only when
@@ -640,7 +640,7 @@ namespace Fentavan.CutGuionLib
                     this.GetStockInfo(stockIndex, out double aStockWidth, out double aStockHeight, out bool aActive);
                     if (!aActive)
                         continue;
-                    var stockAdv = new FentavanGClass102(aStockWidth, aStockHeight);
+                    var stockAdv = new RectanglePart(aStockWidth, aStockHeight);
                     stockAdv.method_37(stockIndex);
                     stockList.AddPartToRemainingItem(stockAdv);
 
@@ -656,7 +656,7 @@ namespace Fentavan.CutGuionLib
                             continue;
                         // Each cut is stored as a rectangle from its two end points. A straight
                         // cut therefore has a width or height of 0.
-                        var rectangleAdv = new FentavanGClass102(right - left, bottom - top);
+                        var rectangleAdv = new RectanglePart(right - left, bottom - top);
                         rectangleAdv.SetPartXPlusTrimLeft(left);
                         rectangleAdv.SetPartYPlusTrimTop(top);
                         rectangleAdv.SetPartId(aIncludeCutNumbers ? cutNumber.ToString() : string.Empty);
@@ -670,7 +670,7 @@ namespace Fentavan.CutGuionLib
                     {
                         if (!this.GetStockCut(stockIndex, index, out double left, out double top, out double right, out double bottom))
                             continue;
-                        var rectangleAdv = new FentavanGClass102(right - left, bottom - top);
+                        var rectangleAdv = new RectanglePart(right - left, bottom - top);
                         rectangleAdv.SetPartXPlusTrimLeft(left);
                         rectangleAdv.SetPartYPlusTrimTop(top);
                         rectangleAdv.SetPartId(aIncludeCutNumbers ? cutNumber.ToString() : string.Empty);

@@ -36,7 +36,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
     {
         IntColumn candidates = new IntColumn();
         int level = gclass84_0.method_93().method_12(lookBack - 1);
-        while (!FentavanGClass70<int>.smethod_2(level) && level > 0)
+        while (!SortedIndex<int>.smethod_2(level) && level > 0)
         {
             candidates.method_9(gclass84_0.method_93().method_16(level));
             for (int i = 0; i < candidates.method_27(); i++)

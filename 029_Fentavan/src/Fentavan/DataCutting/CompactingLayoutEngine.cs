@@ -253,7 +253,7 @@ namespace Fentavan.DataCutting
 
 		protected FentavanGEnum3 genum3_0;
 
-		private FentavanGClass71 visitedSizes;
+		private LongKeyIndex visitedSizes;
 
 		private FreeAreaFinder layoutHelper;
 
@@ -261,9 +261,9 @@ namespace Fentavan.DataCutting
 
 		private List<MergeCandidate> mergeCandidates;
 
-		private FentavanGClass72 candidatesByY;
+		private IntKeyIndex candidatesByY;
 
-		private FentavanGClass72 candidatesByX;
+		private IntKeyIndex candidatesByX;
 
 		private MergeCandidate cornerCandidate;
 
@@ -755,9 +755,9 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void SortBuckets(FentavanGClass72 buckets)
+		private void SortBuckets(IntKeyIndex buckets)
 		{
-			for (int num = buckets.method_20(); !FentavanGClass70<int>.smethod_2(num); num = buckets.method_14(num + 1))
+			for (int num = buckets.method_20(); !SortedIndex<int>.smethod_2(num); num = buckets.method_14(num + 1))
 			{
 				sortedBucket = buckets.method_16(num);
 				sortedBucket.method_15(new FentavanGDelegate3(CompareCandidates));
@@ -806,9 +806,9 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void MergeBuckets(FentavanGClass72 buckets)
+		private void MergeBuckets(IntKeyIndex buckets)
 		{
-			for (int num = buckets.method_20(); !FentavanGClass70<int>.smethod_2(num); num = buckets.method_14(num + 1))
+			for (int num = buckets.method_20(); !SortedIndex<int>.smethod_2(num); num = buckets.method_14(num + 1))
 			{
 				IntColumn fentavanGClass = buckets.method_16(num);
 				if (fentavanGClass.method_27() > 1)

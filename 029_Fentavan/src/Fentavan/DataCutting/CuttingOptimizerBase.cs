@@ -38,7 +38,7 @@ namespace Fentavan.DataCutting
 			int rotatableCount = 0;
 			for (int i = 0; i < this.parts.Length; i++)
 			{
-				FentavanGClass74 part = this.parts[i];
+				PartRect part = this.parts[i];
 				if (part.bool_2)
 				{
 					continue;
@@ -188,7 +188,7 @@ namespace Fentavan.DataCutting
 
 		protected bool busy;
 
-		public FentavanGClass74[] parts;
+		public PartRect[] parts;
 
 		public int firstParameter;
 

@@ -265,7 +265,7 @@ namespace Fentavan.DataCutting
         {
             for (int i = 0; i < this.GetRemainingItems().GetPartCount(); i++)
             {
-                FentavanGClass102 part = (FentavanGClass102)this.GetRemainingItems().GetParts(i);
+                RectanglePart part = (RectanglePart)this.GetRemainingItems().GetParts(i);
                 bool tooLarge;
                 if (part.method_38())
                 {
@@ -303,7 +303,7 @@ namespace Fentavan.DataCutting
             }
             for (int i = 0; i < this.GetRemainingItems().GetPartCount(); i++)
             {
-                FentavanGClass102 part = (FentavanGClass102)this.GetRemainingItems().GetParts(i);
+                RectanglePart part = (RectanglePart)this.GetRemainingItems().GetParts(i);
                 if (this.GetWastePartControl() != FentavanWastePartControlEnum.No)
                 {
                     continue;
@@ -346,7 +346,7 @@ namespace Fentavan.DataCutting
         {
             for (int i = 0; i < this.GetRemainingItems().GetPartCount(); i++)
             {
-                FentavanGClass102 part = (FentavanGClass102)this.GetRemainingItems().GetParts(i);
+                RectanglePart part = (RectanglePart)this.GetRemainingItems().GetParts(i);
                 if (part.GetPartWidth() > length || part.GetPartHeight() > length)
                 {
                     string text;
@@ -410,8 +410,8 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool PartsOverlap(int first, int second)
         {
-            FentavanGClass102 firstPart = (FentavanGClass102)this.GetRemainingItems().GetParts(first);
-            FentavanGClass102 secondPart = (FentavanGClass102)this.GetRemainingItems().GetParts(second);
+            RectanglePart firstPart = (RectanglePart)this.GetRemainingItems().GetParts(first);
+            RectanglePart secondPart = (RectanglePart)this.GetRemainingItems().GetParts(second);
             if (!firstPart.method_42() || !secondPart.method_42() || firstPart.method_36() != secondPart.method_36())
             {
                 return false;
@@ -426,7 +426,7 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected bool PartOverlapsArea(int partIndex, int boardIndex, double left, double top, double right, double bottom)
         {
-            return this.PartOverlapsArea((FentavanGClass102)this.GetRemainingItems().GetParts(partIndex), boardIndex, left, top, right, bottom);
+            return this.PartOverlapsArea((RectanglePart)this.GetRemainingItems().GetParts(partIndex), boardIndex, left, top, right, bottom);
         }
 
         /// <summary>
@@ -434,7 +434,7 @@ namespace Fentavan.DataCutting
         /// does not count, and unplaced parts or parts on other boards never count.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected bool PartOverlapsArea(FentavanGClass102 part, int boardIndex, double left, double top, double right, double bottom)
+        protected bool PartOverlapsArea(RectanglePart part, int boardIndex, double left, double top, double right, double bottom)
         {
             return part.method_42() && part.method_36() == boardIndex && (part.GetPartX() + this.tolerance < right && part.GetPartX() + part.GetPartWidth() > left + this.tolerance && part.GetPartY() + this.tolerance < bottom && part.GetPartY() + part.GetPartHeight() > top + this.tolerance);
         }
@@ -456,8 +456,8 @@ namespace Fentavan.DataCutting
                 {
                     if (this.PartsOverlap(i, j))
                     {
-                        FentavanGClass102 firstPart = (FentavanGClass102)this.GetRemainingItems().GetParts(i);
-                        FentavanGClass102 secondPart = (FentavanGClass102)this.GetRemainingItems().GetParts(j);
+                        RectanglePart firstPart = (RectanglePart)this.GetRemainingItems().GetParts(i);
+                        RectanglePart secondPart = (RectanglePart)this.GetRemainingItems().GetParts(j);
                         // An empty id is replaced by the part's list index so the message can name
                         // it. This changes the part's stored id.
                         if (string.IsNullOrEmpty(firstPart.GetPartId()))
@@ -496,7 +496,7 @@ namespace Fentavan.DataCutting
             PointD bottomRight = new PointD(0.0, 0.0);
             for (int i = 0; i < this.GetRemainingItems().GetPartCount(); i++)
             {
-                if (!((FentavanGClass102)this.GetRemainingItems().GetParts(i)).method_42())
+                if (!((RectanglePart)this.GetRemainingItems().GetParts(i)).method_42())
                 {
                     continue;
                 }
@@ -509,7 +509,7 @@ namespace Fentavan.DataCutting
                     {
                         if (this.PartOverlapsArea(k, boardIndex, topLeft.X, topLeft.Y, bottomRight.X, bottomRight.Y))
                         {
-                            this.errorMessage = string.Format(Lang.HattatA(11420), i, j, ((FentavanGClass102)this.GetRemainingItems().GetParts(k)).GetPartId());
+                            this.errorMessage = string.Format(Lang.HattatA(11420), i, j, ((RectanglePart)this.GetRemainingItems().GetParts(k)).GetPartId());
                             return false;
                         }
                     }
@@ -865,8 +865,8 @@ namespace Fentavan.DataCutting
             [MethodImpl(MethodImplOptions.NoInlining)]
             public int Compare(FentavanPart a, FentavanPart b)
             {
-                FentavanGClass102 first = (FentavanGClass102)a;
-                FentavanGClass102 second = (FentavanGClass102)b;
+                RectanglePart first = (RectanglePart)a;
+                RectanglePart second = (RectanglePart)b;
                 if (first.method_42() != second.method_42())
                 {
                     if (first.method_42())

@@ -13,7 +13,7 @@ namespace Fentavan.DataCutting
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void WritePartPolyline(FentavanGClass102 part)
+        private void WritePartPolyline(RectanglePart part)
         {
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1224));
             streamWriter.WriteLine(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1718));
@@ -50,7 +50,7 @@ namespace Fentavan.DataCutting
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void WritePartLines(FentavanGClass102 part)
+        private void WritePartLines(RectanglePart part)
         {
             WirteTextLine(text2, text3, text4, text3);
             WirteTextLine(text4, text3, text4, text5);
@@ -59,7 +59,7 @@ namespace Fentavan.DataCutting
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void WritePart(FentavanGClass102 part)
+        private void WritePart(RectanglePart part)
         {
             // Corners are formatted once with the shared number format, so the polyline and the
             // edge lines get identical text for each coordinate.
@@ -85,8 +85,8 @@ namespace Fentavan.DataCutting
             for (int i = 0; i < gclass.method_27(); i++)
             {
                 // Each index from the layout is resolved through GetParts, and the result is cast
-                // to FentavanGClass102.
-                FentavanGClass102 part = (FentavanGClass102)this.GetParts().GetParts(gclass.method_33(i));
+                // to RectanglePart.
+                RectanglePart part = (RectanglePart)this.GetParts().GetParts(gclass.method_33(i));
                 WritePart(part);
             }
         }

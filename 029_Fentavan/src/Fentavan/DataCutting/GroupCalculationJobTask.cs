@@ -181,7 +181,7 @@ namespace Fentavan.DataCutting
             this.workers.Clear();
             int num;
             int current = this.gclass85_0.method_133().method_17(out num);
-            while (!FentavanGClass70<int>.smethod_2(current))
+            while (!SortedIndex<int>.smethod_2(current))
             {
                 // Outstanding demand is the required count minus the count already met; entries
                 // with none left start no worker.

@@ -23,12 +23,12 @@ public abstract class LayoutEngineBase : CalcStepBase
 	protected IntColumn gclass121_6;
 	protected double double_0;
 	protected int int_3;
-	protected FentavanGClass72 gclass72_0;
+	protected IntKeyIndex gclass72_0;
 	protected IntColumn gclass121_7;
-	protected FentavanGClass72 gclass72_1;
+	protected IntKeyIndex gclass72_1;
 	protected IntColumn gclass121_8;
-	protected FentavanGClass72 gclass72_2;
-	private FentavanGClass72 stripIndex;
+	protected IntKeyIndex gclass72_2;
+	private IntKeyIndex stripIndex;
 	private Dictionary<long, int> sizeCounts;
 	protected SubsetSelection gclass26_0;
 	private Knapsack knapsack;
@@ -73,12 +73,12 @@ public abstract class LayoutEngineBase : CalcStepBase
 		gclass123_0 = new DoubleColumn();
 		gclass121_5 = new IntColumn();
 		gclass121_6 = new IntColumn();
-		gclass72_0 = new FentavanGClass72();
+		gclass72_0 = new IntKeyIndex();
 		gclass121_7 = new IntColumn();
-		gclass72_1 = new FentavanGClass72();
+		gclass72_1 = new IntKeyIndex();
 		gclass121_8 = new IntColumn();
-		gclass72_2 = new FentavanGClass72();
-		stripIndex = new FentavanGClass72();
+		gclass72_2 = new IntKeyIndex();
+		stripIndex = new IntKeyIndex();
 		sizeCounts = new Dictionary<long, int>();
 		knapsack = new Knapsack();
 		gclass134_0 = new LinkGraph();
@@ -446,7 +446,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		return true;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void FillIndex(FentavanGClass72 index, IntColumn keys)
+	private void FillIndex(IntKeyIndex index, IntColumn keys)
 	{
 		index.method_5();
 		for (int i = 0; i < keys.method_27(); i++)
@@ -455,7 +455,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void FillIndexWithValues(FentavanGClass72 index, IntColumn keys, IntColumn values)
+	private void FillIndexWithValues(IntKeyIndex index, IntColumn keys, IntColumn values)
 	{
 		index.method_5();
 		for (int i = 0; i < keys.method_27(); i++)
@@ -464,13 +464,13 @@ public abstract class LayoutEngineBase : CalcStepBase
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	private void SortKeysByGroupSize(FentavanGClass72 index, IntColumn keys)
+	private void SortKeysByGroupSize(IntKeyIndex index, IntColumn keys)
 	{
 		IntColumn groupSizes = new IntColumn();
 		IntColumn order = new IntColumn();
 		int key = index.method_20();
 		keys.method_28(0);
-		while (!FentavanGClass70<int>.smethod_2(key))
+		while (!SortedIndex<int>.smethod_2(key))
 		{
 			keys.method_30(key);
 			IntColumn group = index.method_16(key);
@@ -1166,7 +1166,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		int key = stripIndex.method_19(out int _);
 		PatternList strips = new PatternList();
 		gclass121_3.method_28(0);
-		while (!FentavanGClass70<int>.smethod_2(key))
+		while (!SortedIndex<int>.smethod_2(key))
 		{
 			IntColumn group = stripIndex.method_16(key);
 			if (across)

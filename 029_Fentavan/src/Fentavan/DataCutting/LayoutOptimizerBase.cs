@@ -116,7 +116,7 @@ namespace Fentavan.DataCutting
 		/// ranks it last.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected int GetFitDimension(FentavanGClass74 part, int length, int width, bool useWidth)
+		protected int GetFitDimension(PartRect part, int length, int width, bool useWidth)
 		{
 			bool fits = part.int_2 <= length && part.int_3 <= width;
 			bool fitsRotated = part.method_5() && part.int_2 <= width && part.int_3 <= length;

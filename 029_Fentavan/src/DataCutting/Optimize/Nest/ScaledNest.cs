@@ -15,7 +15,7 @@ namespace DataCutting.Optimize.Nest
 		private int scaledLength;
 		protected int int_8;
 		protected double double_8;
-		protected FentavanGClass74[] gclass74_0;
+		protected PartRect[] gclass74_0;
 		protected int int_9;
 		protected BitArray bitArray_0;
 		protected int int_10;
@@ -40,8 +40,8 @@ namespace DataCutting.Optimize.Nest
 		{
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
 			{
-				FentavanGClass102 part =
-				    (FentavanGClass102) GetRemainingItems().GetParts(index);
+				RectanglePart part =
+				    (RectanglePart) GetRemainingItems().GetParts(index);
 				part.method_43(false);
 				// Parts that may be rotated are turned to lie wide, height not exceeding width,
 				// before sorting.
@@ -55,8 +55,8 @@ namespace DataCutting.Optimize.Nest
 			bitArray_0 = new BitArray(GetRemainingItems().GetPartCount());
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
 			{
-				FentavanGClass102 part =
-					(FentavanGClass102) GetRemainingItems().GetParts(index);
+				RectanglePart part =
+					(RectanglePart) GetRemainingItems().GetParts(index);
 				// Records per sorted index whether the part ended up rotated; indices must match
 				// the sorted order.
 				bitArray_0[index] = part.GetRotated();
@@ -96,8 +96,8 @@ namespace DataCutting.Optimize.Nest
 			}
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
 			{
-				FentavanGClass102 part =
-					(FentavanGClass102) GetRemainingItems().GetParts(index);
+				RectanglePart part =
+					(RectanglePart) GetRemainingItems().GetParts(index);
 				double value = part.GetPartWidth();
 				if (!method_55(scale, ref value, out units))
 					return false;
@@ -224,14 +224,14 @@ namespace DataCutting.Optimize.Nest
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void BuildScaledParts()
 		{
-			gclass74_0 = new FentavanGClass74[GetRemainingItems().GetPartCount()];
+			gclass74_0 = new PartRect[GetRemainingItems().GetPartCount()];
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
 			{
-				FentavanGClass102 part =
-					(FentavanGClass102) GetRemainingItems().GetParts(index);
+				RectanglePart part =
+					(RectanglePart) GetRemainingItems().GetParts(index);
 				part.method_43(false);
 				// Sizes are converted to whole grid cells using double_8 from DetermineScale.
-				FentavanGClass74 hClass74 = new FentavanGClass74((int) Math.Round(part.GetPartWidth() / double_8), (int) Math.Round(part.GetPartHeight() / double_8));
+				PartRect hClass74 = new PartRect((int) Math.Round(part.GetPartWidth() / double_8), (int) Math.Round(part.GetPartHeight() / double_8));
 				hClass74.method_6(part.method_38());
 				hClass74.double_0 = part.double_6;
 				hClass74.double_1 = part.double_7;
@@ -267,7 +267,7 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private Int64 GetSizeKey(FentavanGClass74 item)
+		private Int64 GetSizeKey(PartRect item)
 		{
 			// Packs scaled width into the high 32 bits and height into the low ones, so equal grid
 			// sizes share one key.
@@ -281,7 +281,7 @@ namespace DataCutting.Optimize.Nest
       minArea = 0.0;
       for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
       {
-        FentavanGClass74 hClass74 = gclass74_0[index];
+        PartRect hClass74 = gclass74_0[index];
         Int64 key = GetSizeKey(hClass74);
         int num;
         // The fitting area is computed once per distinct scaled size; later duplicates only raise
@@ -294,7 +294,7 @@ namespace DataCutting.Optimize.Nest
         else
         {
           counts.Add(key, 1);
-          FentavanGClass102 part = (FentavanGClass102) GetRemainingItems().GetParts(index);
+          RectanglePart part = (RectanglePart) GetRemainingItems().GetParts(index);
           double area = SumFittingArea(groups, part.GetPartWidth(), part.GetPartHeight(), part.method_38());
           areas.Add(key, area);
           // Zero is treated as unset, so a size that fits nowhere does not become the minimum, and
@@ -331,7 +331,7 @@ namespace DataCutting.Optimize.Nest
 		protected void method_65()
 		{
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
-				((FentavanGClass102) GetRemainingItems().GetParts(index)).method_43(gclass74_0[index].bool_2);
+				((RectanglePart) GetRemainingItems().GetParts(index)).method_43(gclass74_0[index].bool_2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -407,8 +407,8 @@ namespace DataCutting.Optimize.Nest
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public int Compare(FentavanPart a, FentavanPart b)
 			{
-				FentavanGClass102 hClass102_1 = (FentavanGClass102) a;
-				FentavanGClass102 hClass102_2 = (FentavanGClass102) b;
+				RectanglePart hClass102_1 = (RectanglePart) a;
+				RectanglePart hClass102_2 = (RectanglePart) b;
 				if (hClass102_1.method_38() != hClass102_2.method_38())
 					return hClass102_1.method_38() ? 1 : -1;
 				// Descending order: b minus a, so wider parts come first.

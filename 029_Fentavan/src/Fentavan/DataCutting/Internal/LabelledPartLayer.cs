@@ -201,7 +201,7 @@ namespace Fentavan.DataCutting.Internal
         {
             // Marks every part whose method_36 differs from the current plan number by passing
             // true to method_25. The part matching the current plan gets false.
-            foreach (FentavanGClass102 part in this.parts.Values)
+            foreach (RectanglePart part in this.parts.Values)
             {
                 part.SetHidden(!(part.method_36() == this.method_28()));
             }
@@ -300,7 +300,7 @@ namespace Fentavan.DataCutting.Internal
             {
                 GdiNative.SetBkMode(intptr_0, GdiNative.BackgroundMode.TRANSPARENT);
                 GdiNative.SetTextColor(intptr_0, GdiNative.ToColorRef(Color.Black));
-                FentavanGClass102 part = (FentavanGClass102) (object) gclass100_0;
+                RectanglePart part = (RectanglePart) (object) gclass100_0;
                 // The ID size must be set before DrawHeightText, because its fit test reserves
                 // partIdWidth. DrawPartId runs last because it centres the ID in the space left
                 // after the width and height texts. If this order changes, those texts overlap.

@@ -20,7 +20,7 @@ public sealed class CutLineDxfWriter : FentavanAbstractWriteExportFile
     /// A positive width writes a horizontal line from x to x + width at y. Otherwise a vertical
     /// line runs from y to y + height. The label always spans the full rectangle.
     /// </summary>
-    private void WritePart(FentavanGClass102 part)
+    private void WritePart(RectanglePart part)
     {
         text2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
         text3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
@@ -51,7 +51,7 @@ public sealed class CutLineDxfWriter : FentavanAbstractWriteExportFile
         for (int i = 0; i < gClass.method_27(); i++)
         {
             int key = gClass.method_33(i);
-            FentavanGClass102 part = (FentavanGClass102)GetParts().GetParts(key);
+            RectanglePart part = (RectanglePart)GetParts().GetParts(key);
             WritePart(part);
         }
     }

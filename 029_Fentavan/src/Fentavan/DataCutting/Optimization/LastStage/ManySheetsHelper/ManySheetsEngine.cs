@@ -22,7 +22,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 
 		private int sheetCount;
 
-		private FentavanGClass72 countQueue;
+		private IntKeyIndex countQueue;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private long GetSizeKey(int part)
@@ -152,7 +152,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			int item;
 			// Only sizes with at least as many parts as sheets are summed, since a smaller count
 			// would give each sheet a zero share.
-			for (int count = this.countQueue.method_17(out item); !FentavanGClass70<int>.smethod_2(count) && count >= sheets; count = this.countQueue.method_12(count - 1))
+			for (int count = this.countQueue.method_17(out item); !SortedIndex<int>.smethod_2(count) && count >= sheets; count = this.countQueue.method_12(count - 1))
 			{
 				global::IntColumn indices = this.countQueue.method_16(count);
 				item = 0;
@@ -231,7 +231,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override FentavanGClass72 vmethod_6()
+		protected override IntKeyIndex vmethod_6()
 		{
 			// Counts must be refreshed before the queue is rebuilt, since the queue is keyed by
 			// current counts.

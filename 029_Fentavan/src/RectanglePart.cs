@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 [ComVisible(false)]
-public sealed partial class FentavanGClass102 : FentavanPart
+public sealed partial class RectanglePart : FentavanPart
 {
 	private string _partId;
 
@@ -37,7 +37,7 @@ public sealed partial class FentavanGClass102 : FentavanPart
 
 	public bool bool_8;
 
-	public FentavanGClass102(double width, double height) : base(width, height)
+	public RectanglePart(double width, double height) : base(width, height)
 	{
 		_partId = string.Empty;
 		_label = string.Empty;
@@ -46,7 +46,7 @@ public sealed partial class FentavanGClass102 : FentavanPart
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override void InitPartBind(FentavanPart gclass100_0)
 	{
-		FentavanGClass102 source = (FentavanGClass102)gclass100_0;
+		RectanglePart source = (RectanglePart)gclass100_0;
 		_partId = source._partId;
 		_rotated = source._rotated;
 		_number = source._number;
@@ -61,14 +61,14 @@ public sealed partial class FentavanGClass102 : FentavanPart
 		double_9 = source.double_9;
 		bool_8 = source.bool_8;
 		// The base copy runs last, after every field of this type has been taken from the source;
-		// the source must be a FentavanGClass102 or the cast throws.
+		// the source must be a RectanglePart or the cast throws.
 		base.InitPartBind(gclass100_0);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override FentavanPart InitialSize()
 	{
-		return new FentavanGClass102(0.0, 0.0);
+		return new RectanglePart(0.0, 0.0);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -6,7 +6,7 @@ using System.Text;
 namespace Fentavan.DataCutting
 {
 	[ComVisible(false)]
-	public sealed class FentavanGClass67
+	public sealed class RegistryReader
 	{
 		/// <summary>
 		/// KEY_WOW64_64KEY makes a 32-bit process read the 64-bit registry view.

@@ -7,7 +7,7 @@ namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 /// the size is currently swapped.
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass74
+public sealed class PartRect
 {
     private bool rotated;
 
@@ -34,7 +34,7 @@ public sealed class FentavanGClass74
     /// <summary>
     /// An unplaced, unrotated part of the given size in grid cells, at the origin.
     /// </summary>
-    public FentavanGClass74(int width, int height)
+    public PartRect(int width, int height)
     {
         int_2 = width;
         int_3 = height;
@@ -66,7 +66,7 @@ public sealed class FentavanGClass74
         rotated = !rotated;
     }
 
-    public void method_2(FentavanGClass74 gclass74_0)
+    public void method_2(PartRect gclass74_0)
     {
         int_0 = gclass74_0.int_0;
         int_1 = gclass74_0.int_1;

@@ -8,7 +8,7 @@ namespace Fentavan.DataCutting
 	/// Entry whose configuration items are created as FentavanPriorityPartXmlConfig.
 	/// </summary>
 	[ComVisible(false)]
-	public sealed class FentavanGClass63 : FentavanXmlConfigEntity
+	public sealed class PriorityPartXmlConfigEntity : FentavanXmlConfigEntity
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override FentavanPartXmlConfig vmethod_4()

@@ -3,6 +3,6 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 
 [ComVisible(false)]
-public sealed class FentavanGClass72 : FentavanGClass70<int>
+public sealed class IntKeyIndex : SortedIndex<int>
 {
 }

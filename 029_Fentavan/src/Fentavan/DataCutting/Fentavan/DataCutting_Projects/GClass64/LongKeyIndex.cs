@@ -3,6 +3,6 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 
 [ComVisible(false)]
-public sealed class FentavanGClass71 : FentavanGClass70<long>
+public sealed class LongKeyIndex : SortedIndex<long>
 {
 }

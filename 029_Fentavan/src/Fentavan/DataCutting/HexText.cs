@@ -6,7 +6,7 @@ using System.Text;
 namespace Fentavan.DataCutting
 {
 	[ComVisible(false)]
-	public sealed class FentavanGClass68
+	public sealed class HexText
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string smethod_0(byte[] byte_0, bool bool_0)

@@ -4,11 +4,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// A sorted index from keys to lists of int values (FentavanGClass72 for int keys, 71 for long
+/// A sorted index from keys to lists of int values (IntKeyIndex for int keys, 71 for long
 /// keys). Lookups that find nothing answer the key type's smallest value, which smethod_2 tells.
 /// </summary>
 [ComVisible(false)]
-public class FentavanGClass70<T> where T : IComparable<T>
+public class SortedIndex<T> where T : IComparable<T>
 {
 	private static readonly T NotFound = (T)(object)(typeof(T) == typeof(long) ? (object)long.MinValue : (object)int.MinValue);
 
@@ -137,7 +137,7 @@ public class FentavanGClass70<T> where T : IComparable<T>
 
 	/// <summary>Makes this index a copy of another.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_22(FentavanGClass70<T> other)
+	public void method_22(SortedIndex<T> other)
 	{
 		this.entries.Clear();
 		foreach (KeyValuePair<T, IntColumn> entry in other.entries)

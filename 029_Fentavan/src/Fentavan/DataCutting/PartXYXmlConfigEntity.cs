@@ -10,7 +10,7 @@ namespace Fentavan.DataCutting
 	/// </summary>
 	[DefaultMember("Item")]
 	[ComVisible(false)]
-	public sealed class FentavanGClass64 : FentavanXmlConfigEntity
+	public sealed class PartXYXmlConfigEntity : FentavanXmlConfigEntity
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override FentavanPartXmlConfig vmethod_4()

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// of the number model beside the feet-and-inches one (FeetInchFraction).
 /// </summary>
 [ComVisible(false)]
-public sealed class FentavanGClass95
+public sealed class FractionNumber
 {
 	private int numerator;
 
