@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Fentavan.DataCutting;
 
 /// <summary>
 /// Part list keyed by part key; _keys, _requiredCounts and _usedCounts are parallel lists, and

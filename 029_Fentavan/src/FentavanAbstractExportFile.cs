@@ -1,7 +1,7 @@
 using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Fentavan.DataCutting;
 
 [ComVisible(false)]
 public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile

@@ -3,8 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+using Fentavan.DataCutting;
 using Sharpnest;
 
 [ComVisible(false)]

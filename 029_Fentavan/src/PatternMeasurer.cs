@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Fentavan;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+using Fentavan.DataCutting;
 using Sharpnest;
 
 [ComVisible(false)]

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Fentavan.DataSign;
 using Fentavan.DataCutting;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
 using Sharpnest;
 
 [ComVisible(false)]

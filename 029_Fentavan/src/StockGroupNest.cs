@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Fentavan;
 using HjnCGQkWR24XCgj44mL;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+using Fentavan.DataCutting;
 
 [ComVisible(false)]
 public sealed class StockGroupNest : TrimmedNest

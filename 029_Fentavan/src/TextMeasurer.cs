@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
+using Fentavan.DataCutting;
 
 [ComVisible(false)]
 public sealed class TextMeasurer

@@ -1,6 +1,5 @@
 using System;
 using Fentavan.DataCutting;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper;
 namespace Fentavan {
 [System.Runtime.InteropServices.ComVisible(false)]

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Fentavan.DataCutting;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 using Sharpnest;
 
 namespace Fentavan

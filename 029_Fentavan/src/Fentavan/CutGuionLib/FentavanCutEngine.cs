@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Runtime.CompilerServices;
 using Fentavan.DataCutting;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
 using Fentavan.DataCutting.Internal;
 
 namespace Fentavan.CutGuionLib

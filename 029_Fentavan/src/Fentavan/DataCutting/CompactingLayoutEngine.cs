@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Fentavan.DataCutting;
 using Sharpnest;
 
 namespace Fentavan.DataCutting

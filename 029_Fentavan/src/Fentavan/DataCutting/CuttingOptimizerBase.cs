@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+using Fentavan.DataCutting;
 
 namespace Fentavan.DataCutting
 {

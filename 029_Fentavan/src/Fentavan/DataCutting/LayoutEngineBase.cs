@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Fentavan.DataCutting;
 using Sharpnest;
 
 namespace Fentavan.DataCutting;

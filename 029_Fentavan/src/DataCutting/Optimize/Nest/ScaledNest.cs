@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Fentavan.DataCutting;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
 using Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper;
 
 namespace DataCutting.Optimize.Nest

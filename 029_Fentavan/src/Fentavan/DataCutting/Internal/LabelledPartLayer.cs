@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
+using Fentavan.DataCutting;
 
 namespace Fentavan.DataCutting.Internal
 {

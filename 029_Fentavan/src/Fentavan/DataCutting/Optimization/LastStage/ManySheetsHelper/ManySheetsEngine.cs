@@ -3,7 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+using Fentavan.DataCutting;
 
 namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 {

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Security;
 
-namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass69;
+namespace Fentavan.DataCutting;
 
 [ComVisible(false)]
 public sealed class GdiText

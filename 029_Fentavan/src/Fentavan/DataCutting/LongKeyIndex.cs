@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass64;
+namespace Fentavan.DataCutting;
 
 [ComVisible(false)]
 public sealed class LongKeyIndex : SortedIndex<long>

@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass68;
+namespace Fentavan.DataCutting;
 
 [ComVisible(false)]
 public sealed class FentavanGClass8 : BinPackingHeuristic

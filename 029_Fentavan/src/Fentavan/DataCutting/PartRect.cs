@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-namespace Fentavan.DataCutting.Fentavan.DataCutting_Projects.GClass66;
+namespace Fentavan.DataCutting;
 
 /// <summary>
 /// Part rectangle: int_0/int_1 are the position and int_2/int_3 the size. rotated tracks whether
