@@ -104,7 +104,7 @@ namespace Fentavan.DataCutritePartner.Model
         /// The height the node takes in a stack of rows; row layouts are ranked by the sum of it
         /// (the height they fill), as column layouts are by their widths.
         /// </summary>
-        internal decimal fFIe33RLvk()
+        internal decimal StackHeight()
         {
             return VerticalValue;
         }
