@@ -416,7 +416,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
         /// <param name="e"></param>
         private async void gridView1_FocusedRowObjectChanged(object sender, FocusedRowObjectChangedEventArgs e)
         {
-            if (gridView1.GetFocusedRow() is not CatalogProductPackageDetailViewModel dd)
+            if (gridView1.GetFocusedRow() is not CatalogProductPackageDetailViewModel packageDetail)
             {
                 return;
             }
@@ -437,10 +437,10 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
 
             // Package images are reloaded only when the focused package code changes; moving
             // between rows of the same package keeps the gallery and partDto as they are.
-            if (dd.PackageCode != packageNo)
+            if (packageDetail.PackageCode != packageNo)
             {
-                packageNo = dd.PackageCode;
-                var datas = (await _catalogProductAttachmentsAppService.GetListAsync(new CatalogProductAttachments.GetCatalogProductAttachmentsInput() { CatalogProductId = allDto.CatalogProductId, PackageCode = dd.PackageCode })).Items;
+                packageNo = packageDetail.PackageCode;
+                var datas = (await _catalogProductAttachmentsAppService.GetListAsync(new CatalogProductAttachments.GetCatalogProductAttachmentsInput() { CatalogProductId = allDto.CatalogProductId, PackageCode = packageDetail.PackageCode })).Items;
                 var list = datas.Select(w => w.CatalogProductAttachment).ToList().Where(w => w.ImageType == CatalogProductAttachments.ImageType.Package).ToList();
                 galleryControl1.Gallery.Groups.Clear();
                 galleryControl1.Gallery.ItemImageLayout = ImageLayoutMode.ResizeDown;

@@ -211,16 +211,16 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
         /// <summary>
         /// 处理文件传输
         /// </summary>
-        public async Task DealFileTrans(CatalogProductOrderFileTransferDto filetean = null, string orderId = null,List<CatalogProductOrderItemDetailDto> listItemDetail=null)
+        public async Task DealFileTrans(CatalogProductOrderFileTransferDto fileTransfer = null, string orderId = null,List<CatalogProductOrderItemDetailDto> listItemDetail=null)
         {
-            if (filetean == null)
+            if (fileTransfer == null)
             {
                 return;
             }
             #region 处理获取文件路径
             // Each entry in the returned list pairs one part's rendered source path with its
             // rendered target path. Parts whose placeholder values are empty are not in it.
-            var sourcepath = await DealPath(filetean, orderId, listItemDetail);
+            var sourcepath = await DealPath(fileTransfer, orderId, listItemDetail);
             #endregion
 
             #region 处理文件传输路径
@@ -270,7 +270,7 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
                     messages = messages.Substring(0, 1000);
                 }
                 ToastNotificationsHelper.ShowNotification(L["SplitOrder::MachineFileTransferFailed"], L["iShare::Notification"]);
-                _logFile.WriteImportLogsFile("源路径：" + filetean.SourcePath + ";目标路径：" + filetean.TargetPath + ",传输文件丢失:丢失路径:" + messages, true);
+                _logFile.WriteImportLogsFile("源路径：" + fileTransfer.SourcePath + ";目标路径：" + fileTransfer.TargetPath + ",传输文件丢失:丢失路径:" + messages, true);
 
             }
             #endregion
@@ -279,19 +279,19 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
         /// <summary>
         /// 处理文件路径，使成套件返回多路径
         /// </summary>
-        public async Task<List<SendFilePath>> DealPath(CatalogProductOrderFileTransferDto filetean = null, string orderId = null, List<CatalogProductOrderItemDetailDto> listItemDetail = null)
+        public async Task<List<SendFilePath>> DealPath(CatalogProductOrderFileTransferDto fileTransfer = null, string orderId = null, List<CatalogProductOrderItemDetailDto> listItemDetail = null)
         {
 
             // Returns null when no transfer is given. Callers that go straight to FirstOrDefault
             // on the result would throw on that null.
             List<Dictionary<string, string>> path = new List<Dictionary<string, string>>();
-            if (filetean == null)
+            if (fileTransfer == null)
             {
                 return null;
             }
             List<SendFilePath> outpath = new List<SendFilePath>();
             List<string> listclear = new List<string>();
-            var fileittem = filetean;
+            var fileittem = fileTransfer;
             foreach (var item11 in listItemDetail)
             {
 
