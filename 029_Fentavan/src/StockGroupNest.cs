@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Fentavan;
-using HjnCGQkWR24XCgj44mL;
 using Fentavan.DataCutting;
 
 [ComVisible(false)]

@@ -1,11 +1,10 @@
 using System;
-using HjnCGQkWR24XCgj44mL;
 using System.Text;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Sharpnest;
 
-namespace HjnCGQkWR24XCgj44mL
+namespace Fentavan.DataCutting
 {
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	public sealed class LinearNester : PatternMeasurer
