@@ -28,7 +28,7 @@ public sealed class BarPiecePlan
 	private readonly List<int[]> upperRanges = new List<int[]>();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_7()
+	public void SortPieces()
 	{
 		this.order.method_29(this.lengths.method_27());
 		if (this.order.method_27() > 1)
@@ -43,7 +43,7 @@ public sealed class BarPiecePlan
 
 	/// <summary>Pushes a range of positions in the order: before the fitted pieces when mark is 0.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_8(int firstIndex, int lastIndex, int mark)
+	public void PushRange(int firstIndex, int lastIndex, int mark)
 	{
 		(mark == 0 ? this.lowerRanges : this.upperRanges).Add(new[] { firstIndex, lastIndex });
 		if (firstIndex < this.first)
@@ -57,83 +57,83 @@ public sealed class BarPiecePlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_10(IntColumn pieceLengths)
+	public void SetLengths(IntColumn pieceLengths)
 	{
 		this.lengths = pieceLengths;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_12(IntColumn pieceWidths)
+	public void SetWidths(IntColumn pieceWidths)
 	{
 		this.widths = pieceWidths;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_14(int length)
+	public void SetBarLength(int length)
 	{
 		this.barLength = length;
 	}
 
 	/// <summary>Length already taken on the bar before the first piece (none).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_15()
+	public int GetUsedLength()
 	{
 		return 0;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_16()
+	public int GetFirst()
 	{
 		return this.first;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_17()
+	public int GetLast()
 	{
 		return this.last;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_18()
+	public int GetUpperRangeCount()
 	{
 		return this.upperRanges.Count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_19(int index, ref int firstIndex, ref int lastIndex)
+	public void GetUpperRange(int index, ref int firstIndex, ref int lastIndex)
 	{
 		firstIndex = this.upperRanges[index][0];
 		lastIndex = this.upperRanges[index][1];
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_20(int index)
+	public void RemoveUpperRange(int index)
 	{
 		this.upperRanges.RemoveAt(index);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_21()
+	public int GetLowerRangeCount()
 	{
 		return this.lowerRanges.Count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_22(int index, ref int firstIndex, ref int lastIndex)
+	public void GetLowerRange(int index, ref int firstIndex, ref int lastIndex)
 	{
 		firstIndex = this.lowerRanges[index][0];
 		lastIndex = this.lowerRanges[index][1];
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_23(int index)
+	public void RemoveLowerRange(int index)
 	{
 		this.lowerRanges.RemoveAt(index);
 	}
 
 	/// <summary>The order the pieces are tried in (indices into the lengths).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_24()
+	public IntColumn GetOrder()
 	{
 		return this.order;
 	}

@@ -75,7 +75,7 @@ public partial class BarPlan
 
     private double savedUtilization;
 
-    protected int int_9;
+    protected int stockLength;
 
     private int freeCount;
 
@@ -100,7 +100,7 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public BarPlan(int stockLength)
     {
-        int_9 = stockLength;
+        this.stockLength = stockLength;
         binUsedLengths = new IntColumn();
         pieceLengths = new IntColumn();
         pieceStartOffsets = new IntColumn();
@@ -184,7 +184,7 @@ public partial class BarPlan
     /// earlier SelectConstraintBin call for the same bin.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_2(int bin, int piece, bool loadBin)
+    public bool CanAddToBin(int bin, int piece, bool loadBin)
     {
         if (binConstraint == null)
         {
@@ -225,9 +225,9 @@ public partial class BarPlan
     /// constraint is kept, so settings changed afterwards do not reach it.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected void method_4()
+    protected void EnsureConstraint()
     {
-        if (method_110() <= 0)
+        if (GetConstraintLimit() <= 0)
         {
             return;
         }
@@ -236,7 +236,7 @@ public partial class BarPlan
             return;
         }
         binConstraint = new FentavanGClass131();
-        binConstraint.int_1 = int_9;
+        binConstraint.int_1 = stockLength;
         binConstraint.int_2 = constraintLimit;
         binConstraint.double_1 = constraintFactor;
         // The constraint receives the live piece lists, not copies made here, so later assignments
@@ -435,7 +435,7 @@ public partial class BarPlan
         // before trusting the list.
         needsRebuild = false;
         EnsureFlagArrays();
-        method_4();
+        EnsureConstraint();
     }
 
     /// <summary>
@@ -443,13 +443,13 @@ public partial class BarPlan
     /// search result; -1 when none is free.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_12(int high, double length)
+    public int FindLastLongerFree(int high, double length)
     {
-        return method_13(0, high, length);
+        return FindLastLongerFreeInRange(0, high, length);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_13(int low, int high, double length)
+    public int FindLastLongerFreeInRange(int low, int high, double length)
     {
         if (needsRebuild)
         {
@@ -470,9 +470,9 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_14(int high, double length)
+    public int FindFirstFittingFree(int high, double length)
     {
-        return method_15(0, high, length);
+        return FindFirstFittingFreeInRange(0, high, length);
     }
 
     /// <summary>
@@ -480,7 +480,7 @@ public partial class BarPlan
     /// the end.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_15(int low, int high, double length)
+    public int FindFirstFittingFreeInRange(int low, int high, double length)
     {
         if (needsRebuild)
         {
@@ -503,9 +503,9 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_16(int piece, int bin)
+    public void AssignPieceUnflipped(int piece, int bin)
     {
-        method_17(piece, bin, false);
+        AssignPiece(piece, bin, false);
     }
 
     /// <summary>
@@ -514,7 +514,7 @@ public partial class BarPlan
     /// order would leave a stale key.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_17(int piece, int bin, bool flipped)
+    public void AssignPiece(int piece, int bin, bool flipped)
     {
         if (needsRebuild)
         {
@@ -527,7 +527,7 @@ public partial class BarPlan
         // used becomes 2480.
         if (angleScale > 0)
         {
-            remaining = method_46(bin, piece, false, ref flipped);
+            remaining = GetRemainingAfter(bin, piece, false, ref flipped);
             binUsedLengths.method_34(bin, binLengths.method_33(bin) - remaining);
             // The first piece in a bin has no neighbour to share a cut with, so it is never stored
             // as flipped.
@@ -556,11 +556,11 @@ public partial class BarPlan
     /// Adds every listed piece to one bin unflipped, in list order.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_18(IntColumn pieces, int bin)
+    public void AssignPieces(IntColumn pieces, int bin)
     {
         for (int i = 0; i < pieces.method_27(); i++)
         {
-            method_17(pieces.method_33(i), bin, false);
+            AssignPiece(pieces.method_33(i), bin, false);
         }
     }
 
@@ -570,7 +570,7 @@ public partial class BarPlan
     /// an end of 0.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_19(int bin)
+    public void RecomputeBinUsedLength(int bin)
     {
         binPieces.CopyListTo(bin, workList);
         int total = 0;
@@ -596,7 +596,7 @@ public partial class BarPlan
     /// piece's end and the next piece's start, plus the gaps. An empty bin gives 0.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_20(int bin)
+    public int GetBinAngleWaste(int bin)
     {
         int total = 0;
         binPieces.CopyListTo(bin, workList);
@@ -622,7 +622,7 @@ public partial class BarPlan
     /// ends meet.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_21(int piece, int bin)
+    public void UnassignPiece(int piece, int bin)
     {
         if (needsRebuild)
         {
@@ -637,7 +637,7 @@ public partial class BarPlan
         binPieces.Remove(bin, piece);
         if (angleScale > 0)
         {
-            method_19(bin);
+            RecomputeBinUsedLength(bin);
             remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
         }
         else
@@ -657,7 +657,7 @@ public partial class BarPlan
     /// be dropped, because bin indices are positions in these lists.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_22(int count)
+    public void DropLastBins(int count)
     {
         if (needsRebuild)
         {
@@ -677,7 +677,7 @@ public partial class BarPlan
                 pieceStages.method_34(piece, -1);
                 freeCount++;
             }
-            vmethod_0(binLengths.method_33(bin), -1);
+            OnBinCountChanged(binLengths.method_33(bin), -1);
             int remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
             // The bin leaves the remaining-length index under the key it was stored with.
             binsByRemaining.method_3(remaining, bin);
@@ -694,7 +694,7 @@ public partial class BarPlan
     /// empty here.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual void vmethod_0(int binLength, int change)
+    protected virtual void OnBinCountChanged(int binLength, int change)
     {
     }
 
@@ -703,7 +703,7 @@ public partial class BarPlan
     /// method_24 or ClearAssignments releases it.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_23(int piece)
+    public void ExcludePiece(int piece)
     {
         if (needsRebuild)
         {
@@ -715,7 +715,7 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_24()
+    public void ReleaseExcludedPieces()
     {
         RebuildFreeList(true);
     }
@@ -736,7 +736,7 @@ public partial class BarPlan
     /// permuted, so this should run before any piece is assigned.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_26()
+    public void SortPiecesByLength()
     {
         if (pieceOrder.method_27() == pieceBins.method_27())
         {
@@ -761,7 +761,7 @@ public partial class BarPlan
     /// It then reorders every piece array, the bin contents and the flip bits back.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_27()
+    public void RestorePieceOrder()
     {
         if (pieceOrder.method_27() == 0)
         {
@@ -785,9 +785,9 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_28()
+    public void SortBins()
     {
-        method_29(null);
+        SortBinsBy(null);
     }
 
     /// <summary>
@@ -796,7 +796,7 @@ public partial class BarPlan
     /// consistent.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_29(FentavanGDelegate3 comparer)
+    public void SortBinsBy(FentavanGDelegate3 comparer)
     {
         IntColumn order = new IntColumn();
         order.method_29(binUsedLengths.method_27());
@@ -816,7 +816,7 @@ public partial class BarPlan
         {
             // Remaining is rebuilt as int_9 minus used, not from each bin's own length, so this is
             // only exact when every bin has length int_9.
-            binsByRemaining.method_0(method_79() - binUsedLengths.method_33(i), i);
+            binsByRemaining.method_0(GetStockLength() - binUsedLengths.method_33(i), i);
         }
         IntColumn newIndex = new IntColumn();
         newIndex.method_28(order.method_27());
@@ -835,21 +835,21 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual int vmethod_1(int index)
+    protected virtual int ChooseStockLength(int index)
     {
-        return int_9;
+        return stockLength;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_30(int index)
+    public int OpenBin(int index)
     {
-        return method_32(vmethod_1(index));
+        return AppendBin(ChooseStockLength(index));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_31(int length)
+    public int OpenBinOfLength(int length)
     {
-        return method_32(length);
+        return AppendBin(length);
     }
 
     /// <summary>
@@ -857,7 +857,7 @@ public partial class BarPlan
     /// nothing and returns -1.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected int method_32(int length)
+    protected int AppendBin(int length)
     {
         if (length == 0)
         {
@@ -868,7 +868,7 @@ public partial class BarPlan
         binStages.method_30(currentStage);
         binPieces.AddList();
         binsByRemaining.method_0(length, bin);
-        vmethod_0(length, 1);
+        OnBinCountChanged(length, 1);
         return bin;
     }
 
@@ -921,9 +921,9 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_35(int length, double startAngle, double endAngle)
+    public void AddAngledPiece(int length, double startAngle, double endAngle)
     {
-        method_36(length, FentavanMathHelper.smethod_27(startAngle, angleScale), FentavanMathHelper.smethod_27(endAngle, angleScale), FentavanMathHelper.smethod_26(startAngle, gapScale), FentavanMathHelper.smethod_26(endAngle, gapScale));
+        AddPieceWithOffsets(length, FentavanMathHelper.smethod_27(startAngle, angleScale), FentavanMathHelper.smethod_27(endAngle, angleScale), FentavanMathHelper.smethod_26(startAngle, gapScale), FentavanMathHelper.smethod_26(endAngle, gapScale));
     }
 
     /// <summary>
@@ -931,7 +931,7 @@ public partial class BarPlan
     /// needsRebuild is not set, so a rebuild must follow before the list is used.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_36(int length, int startOffset, int endOffset, int leadingGap, int trailingGap)
+    public void AddPieceWithOffsets(int length, int startOffset, int endOffset, int leadingGap, int trailingGap)
     {
         pieceLengths.method_30(length);
         binPieces.AddNode();
@@ -946,13 +946,13 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_37(int length)
+    public void AddPiece(int length)
     {
-        method_35(length, 0.0, 0.0);
+        AddAngledPiece(length, 0.0, 0.0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_38(int capacity)
+    public void ReservePieces(int capacity)
     {
         pieceLengths.method_26(capacity);
         workList.method_26(capacity);
@@ -971,7 +971,7 @@ public partial class BarPlan
     /// are reset to free as well, and the stage counter restarts at 0.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void vmethod_2()
+    public virtual void ResetPlan()
     {
         for (int i = 0; i < pieceBins.method_27(); i++)
         {
@@ -993,9 +993,9 @@ public partial class BarPlan
     /// cuts or constraints, because moves here use plain lengths only.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_39()
+    public void TryEmptyLastBin()
     {
-        if (method_78() <= 1)
+        if (GetBinCount() <= 1)
         {
             return;
         }
@@ -1007,7 +1007,7 @@ public partial class BarPlan
         {
             return;
         }
-        int lastBin = method_78() - 1;
+        int lastBin = GetBinCount() - 1;
         binPieces.CopyListTo(lastBin, workList);
         for (int i = 0; i < workList.method_27(); i++)
         {
@@ -1018,7 +1018,7 @@ public partial class BarPlan
             // the tightest acceptable fit other than the last bin wins.
             while (target == -1 && !SortedIndex<int>.smethod_2(key))
             {
-                if (method_85(key - pieceLengths.method_33(piece)))
+                if (IsAcceptableRemnant(key - pieceLengths.method_33(piece)))
                 {
                     IntColumn bins = binsByRemaining.method_16(key);
                     for (int k = 0; k < bins.method_27(); k++)
@@ -1034,13 +1034,13 @@ public partial class BarPlan
             }
             if (target != -1)
             {
-                method_21(piece, lastBin);
-                method_16(piece, target);
+                UnassignPiece(piece, lastBin);
+                AssignPieceUnflipped(piece, target);
             }
         }
         if (binUsedLengths.method_33(lastBin) == 0)
         {
-            method_22(1);
+            DropLastBins(1);
         }
     }
 
@@ -1068,7 +1068,7 @@ public partial class BarPlan
     /// for that length; -1 if none.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_41(int length)
+    public int FindBestFitBinForLength(int length)
     {
         int bin;
         int key = binsByRemaining.method_15(length, out bin);
@@ -1117,9 +1117,9 @@ public partial class BarPlan
     /// method_50, meaning the piece cannot follow, is passed through unchanged.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_46(int bin, int piece, bool tryFlip, ref bool flipped)
+    public int GetRemainingAfter(int bin, int piece, bool tryFlip, ref bool flipped)
     {
-        int needed = method_50(bin, piece, tryFlip, ref flipped);
+        int needed = GetAddedLength(bin, piece, tryFlip, ref flipped);
         if (needed >= 0)
         {
             needed = binLengths.method_33(bin) - binUsedLengths.method_33(bin) - needed;
@@ -1128,9 +1128,9 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_47(int bin, int firstPiece, int secondPiece, out bool firstFlipped, out bool secondFlipped)
+    public int GetRemainingAfterPair(int bin, int firstPiece, int secondPiece, out bool firstFlipped, out bool secondFlipped)
     {
-        int needed = method_51(bin, firstPiece, secondPiece, out firstFlipped, out secondFlipped);
+        int needed = GetPairAddedLength(bin, firstPiece, secondPiece, out firstFlipped, out secondFlipped);
         if (needed >= 0)
         {
             needed = binLengths.method_33(bin) - binUsedLengths.method_33(bin) - needed;
@@ -1139,7 +1139,7 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_48(int bin, int firstPiece, int secondPiece)
+    public bool CanAddPair(int bin, int firstPiece, int secondPiece)
     {
         if (binConstraint != null)
         {
@@ -1154,10 +1154,10 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_49(int bin, int piece, out bool flipped)
+    public int GetAddedLengthTryFlip(int bin, int piece, out bool flipped)
     {
         flipped = false;
-        return method_50(bin, piece, true, ref flipped);
+        return GetAddedLength(bin, piece, true, ref flipped);
     }
 
     /// <summary>
@@ -1165,7 +1165,7 @@ public partial class BarPlan
     /// otherwise its length minus the shared cut plus the gap. For example, 500 - 20 + 3 = 483.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_50(int bin, int piece, bool tryFlip, ref bool flipped)
+    public int GetAddedLength(int bin, int piece, bool tryFlip, ref bool flipped)
     {
         int last = ((angleScale > 0) ? binPieces.GetTail(bin) : (-1));
         if (last == -1)
@@ -1181,7 +1181,7 @@ public partial class BarPlan
     /// both directions. Only the second join is checked with the first piece's chosen flip.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_51(int bin, int firstPiece, int secondPiece, out bool firstFlipped, out bool secondFlipped)
+    public int GetPairAddedLength(int bin, int firstPiece, int secondPiece, out bool firstFlipped, out bool secondFlipped)
     {
         firstFlipped = false;
         secondFlipped = false;
@@ -1207,7 +1207,7 @@ public partial class BarPlan
     /// cut. flipped holds the last tried value, which matches the returned bin when one is found.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_52(int piece, out bool flipped)
+    public int FindBestFitBin(int piece, out bool flipped)
     {
         flipped = false;
         int bin;
@@ -1218,8 +1218,8 @@ public partial class BarPlan
             for (int i = 0; i < bins.method_27(); i++)
             {
                 bin = bins.method_33(i);
-                int remaining = method_46(bin, piece, true, ref flipped);
-                if (remaining >= 0 && method_85(remaining) && method_2(bin, piece, true))
+                int remaining = GetRemainingAfter(bin, piece, true, ref flipped);
+                if (remaining >= 0 && IsAcceptableRemnant(remaining) && CanAddToBin(bin, piece, true))
                 {
                     return bin;
                 }
@@ -1234,7 +1234,7 @@ public partial class BarPlan
     /// limit. With limit -1 every key passes, so method_54 returns that bin whenever one exists.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_53(int limit)
+    public int GetRoomiestBinAtLeast(int limit)
     {
         int bin;
         int key = binsByRemaining.method_17(out bin);
@@ -1250,9 +1250,9 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_54()
+    public int GetRoomiestBin()
     {
-        return method_53(-1);
+        return GetRoomiestBinAtLeast(-1);
     }
 
     /// <summary>
@@ -1260,7 +1260,7 @@ public partial class BarPlan
     /// length, and returns the flip chosen for it.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_55(int piece, out bool flipped)
+    public int ChooseAmongRoomiestBins(int piece, out bool flipped)
     {
         flipped = false;
         int best = -1;
@@ -1276,8 +1276,8 @@ public partial class BarPlan
         for (int i = 0; i < bins.method_27(); i++)
         {
             bin = bins.method_33(i);
-            int remaining = method_46(bin, piece, true, ref flipped);
-            if (remaining >= 0 && method_85(remaining) && method_2(bin, piece, true) && remaining > bestRemaining)
+            int remaining = GetRemainingAfter(bin, piece, true, ref flipped);
+            if (remaining >= 0 && IsAcceptableRemnant(remaining) && CanAddToBin(bin, piece, true) && remaining > bestRemaining)
             {
                 best = bin;
                 bestRemaining = remaining;
@@ -1289,7 +1289,7 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_56()
+    public int GetFullestBin()
     {
         binsByRemaining.method_19(out var bin);
         return SortedIndex<int>.smethod_2(bin) ? (-1) : bin;
@@ -1300,7 +1300,7 @@ public partial class BarPlan
     /// one. The constraint object itself is not copied.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_57(BarPlan other)
+    public void CopyFrom(BarPlan other)
     {
         binUsedLengths.method_9(other.binUsedLengths);
         pieceLengths.method_9(other.pieceLengths);
@@ -1324,31 +1324,31 @@ public partial class BarPlan
         savedBinCount = other.savedBinCount;
         savedFreeCount = other.savedFreeCount;
         savedUtilization = other.savedUtilization;
-        int_9 = other.int_9;
+        stockLength = other.stockLength;
         freeCount = other.freeCount;
         needsRebuild = other.needsRebuild;
         binsByRemaining.method_22(other.binsByRemaining);
         binPieces.CopyFrom(other.binPieces);
-        method_102(other.method_101());
-        method_104(other.method_103());
-        method_106(other.method_105());
-        method_108(other.method_107());
+        SetAngleScale(other.GetAngleScale());
+        SetGapScale(other.GetGapScale());
+        SetExactAngles(other.GetExactAngles());
+        SetAllowFlip(other.GetAllowFlip());
         // The flip bits are copied into a new array so the two instances do not share them.
-        pieceFlipped = new BitArray(other.method_109());
-        method_111(other.method_110());
-        method_113(other.method_112());
+        pieceFlipped = new BitArray(other.GetPieceFlipped());
+        SetConstraintLimit(other.GetConstraintLimit());
+        SetConstraintFactor(other.GetConstraintFactor());
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual BarPlan vmethod_3()
+    public virtual BarPlan Clone()
     {
-        BarPlan copy = new BarPlan(int_9);
-        copy.method_57(this);
+        BarPlan copy = new BarPlan(stockLength);
+        copy.CopyFrom(this);
         return copy;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_58()
+    public int GetFirstFree()
     {
         if (needsRebuild)
         {
@@ -1358,7 +1358,7 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_59()
+    public int GetLastFree()
     {
         if (needsRebuild)
         {
@@ -1368,7 +1368,7 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_60()
+    public int GetFreeCount()
     {
         if (needsRebuild)
         {
@@ -1378,7 +1378,7 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_61(int piece, bool loadConstraint)
+    public int GetNextFree(int piece, bool loadConstraint)
     {
         if (needsRebuild)
         {
@@ -1388,9 +1388,9 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_62(int piece)
+    public int GetNextFreeReloaded(int piece)
     {
-        return method_61(piece, true);
+        return GetNextFree(piece, true);
     }
 
     /// <summary>
@@ -1398,24 +1398,24 @@ public partial class BarPlan
     /// wraps to the first free piece with no bin.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_63(ref int bin, ref int piece)
+    public void AdvanceCandidateReloaded(ref int bin, ref int piece)
     {
-        method_64(true, ref bin, ref piece);
+        AdvanceCandidate(true, ref bin, ref piece);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_64(bool loadConstraint, ref int bin, ref int piece)
+    public void AdvanceCandidate(bool loadConstraint, ref int bin, ref int piece)
     {
-        piece = method_61(piece, loadConstraint);
+        piece = GetNextFree(piece, loadConstraint);
         if (piece != -1)
         {
             return;
         }
-        if (method_114() == null)
+        if (GetBinConstraint() == null)
         {
             return;
         }
-        piece = method_58();
+        piece = GetFirstFree();
         bin = -1;
     }
 
@@ -1431,23 +1431,23 @@ public partial class BarPlan
         }
         for (int candidate = piece + 1; candidate <= lastFree; candidate++)
         {
-            if (pieceBins.method_33(candidate) == -1 && method_2(bin, candidate, false))
+            if (pieceBins.method_33(candidate) == -1 && CanAddToBin(bin, candidate, false))
             {
                 piece = candidate;
                 return;
             }
         }
         piece = -1;
-        if (method_114() == null)
+        if (GetBinConstraint() == null)
         {
             return;
         }
-        piece = method_58();
+        piece = GetFirstFree();
         bin = -1;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_66(int piece)
+    public int GetPreviousFree(int piece)
     {
         if (needsRebuild)
         {
@@ -1464,7 +1464,7 @@ public partial class BarPlan
     private int AngleDistance(int piece, int angle, bool atStart)
     {
         int difference;
-        if (method_107())
+        if (GetAllowFlip())
         {
             if (atStart)
             {
@@ -1486,18 +1486,18 @@ public partial class BarPlan
                 difference = pieceEndOffsets.method_33(piece) - angle;
             }
         }
-        if (method_105() && difference != 0)
+        if (GetExactAngles() && difference != 0)
         {
-            return method_79();
+            return GetStockLength();
         }
         return Math.Abs(difference);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_68(int angle)
+    public int FindByStartAngle(int angle)
     {
         int bin = -1;
-        return method_69(angle, -1, ref bin);
+        return FindByStartAngleExcluding(angle, -1, ref bin);
     }
 
     /// <summary>
@@ -1506,7 +1506,7 @@ public partial class BarPlan
     /// with the result.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_69(int angle, int excludedPiece, ref int bin)
+    public int FindByStartAngleExcluding(int angle, int excludedPiece, ref int bin)
     {
         if (needsRebuild)
         {
@@ -1523,7 +1523,7 @@ public partial class BarPlan
         {
             SelectConstraintBin(bin);
         }
-        if (best == excludedPiece || !method_2(bin, best, false))
+        if (best == excludedPiece || !CanAddToBin(bin, best, false))
         {
             NextCandidate(false, ref bestBin, ref best);
         }
@@ -1555,10 +1555,10 @@ public partial class BarPlan
             }
             if (unrestricted)
             {
-                candidate = method_61(candidate, false);
+                candidate = GetNextFree(candidate, false);
                 if (candidate != -1 && candidate == excludedPiece)
                 {
-                    candidate = method_61(candidate, false);
+                    candidate = GetNextFree(candidate, false);
                 }
             }
             else
@@ -1575,7 +1575,7 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_70()
+    public void BeginStage()
     {
         currentStage++;
     }
@@ -1586,24 +1586,24 @@ public partial class BarPlan
     /// longer exist.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_71(int stage)
+    public void RollBackToStage(int stage)
     {
-        method_22(CountBinsAfterStage(stage));
+        DropLastBins(CountBinsAfterStage(stage));
         for (int i = pieceStages.method_27() - 1; i >= 0; i--)
         {
             if (pieceStages.method_33(i) <= stage)
             {
                 continue;
             }
-            method_21(i, pieceBins.method_33(i));
+            UnassignPiece(i, pieceBins.method_33(i));
         }
         currentStage = stage;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_72()
+    public bool IsBetterThanSaved()
     {
-        return method_73(savedBinCount, savedFreeCount, savedUtilization);
+        return IsBetterThan(savedBinCount, savedFreeCount, savedUtilization);
     }
 
     /// <summary>
@@ -1611,16 +1611,16 @@ public partial class BarPlan
     /// are unplaced, fewer unplaced pieces wins; otherwise higher utilization wins.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_73(int binCount, int freePieces, double utilization)
+    public bool IsBetterThan(int binCount, int freePieces, double utilization)
     {
         if (binCount == 0)
         {
             return true;
         }
-        double current = method_88();
-        if (freePieces != 0 || method_60() != 0)
+        double current = GetUtilization();
+        if (freePieces != 0 || GetFreeCount() != 0)
         {
-            return freePieces > method_60();
+            return freePieces > GetFreeCount();
         }
         return current > utilization;
     }
@@ -1630,10 +1630,10 @@ public partial class BarPlan
     /// utilization and flip bits.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_74()
+    public void SavePlan()
     {
-        savedBinCount = method_78();
-        savedFreeCount = method_60();
+        savedBinCount = GetBinCount();
+        savedFreeCount = GetFreeCount();
         savedAssignments.method_28(0);
         for (int i = 0; i < binPieces.GetListCount(); i++)
         {
@@ -1649,7 +1649,7 @@ public partial class BarPlan
         {
             savedBinLengths.method_34(k, binLengths.method_33(k));
         }
-        savedUtilization = method_88();
+        savedUtilization = GetUtilization();
         savedFlipped = new BitArray(pieceFlipped);
     }
 
@@ -1658,16 +1658,16 @@ public partial class BarPlan
     /// can follow the -1 separators.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_75()
+    public void RestoreSavedPlan()
     {
         if (savedBinCount == 0)
         {
             return;
         }
-        vmethod_2();
+        ResetPlan();
         for (int i = 0; i < savedBinLengths.method_27(); i++)
         {
-            method_32(savedBinLengths.method_33(i));
+            AppendBin(savedBinLengths.method_33(i));
         }
         // SetAll then And copies the saved bits into the existing array; both arrays must have the
         // same length.
@@ -1682,7 +1682,7 @@ public partial class BarPlan
                 bin++;
                 continue;
             }
-            method_17(piece, bin, pieceFlipped[piece]);
+            AssignPiece(piece, bin, pieceFlipped[piece]);
         }
     }
 
@@ -1690,7 +1690,7 @@ public partial class BarPlan
     /// Counts free pieces with a lower index than the given one.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_76(int piece)
+    public int CountFreeBefore(int piece)
     {
         piece = FindPreviousFree(piece, false);
         int count = 0;
@@ -1703,31 +1703,31 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_77()
+    public IntColumn GetPieceLengths()
     {
         return pieceLengths;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_78()
+    public int GetBinCount()
     {
         return binUsedLengths.method_27();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_79()
+    public int GetStockLength()
     {
-        return int_9;
+        return stockLength;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_80()
+    public IntColumn GetBinUsedLengths()
     {
         return binUsedLengths;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_81()
+    public IntColumn GetBinLengths()
     {
         return binLengths;
     }
@@ -1756,16 +1756,16 @@ public partial class BarPlan
         int end = (includeLast || binUsedLengths.method_27() == 1) ? binUsedLengths.method_27() : (binUsedLengths.method_27() - 1);
         for (int i = start; i < end; i++)
         {
-            double cutLoss = method_20(i) * 1.1;
+            double cutLoss = GetBinAngleWaste(i) * 1.1;
             total += binUsedLengths.method_33(i) - cutLoss;
         }
         return total;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_84(int piece)
+    public bool IsFree(int piece)
     {
-        return method_89().method_33(piece) == -1;
+        return GetPieceBins().method_33(piece) == -1;
     }
 
     /// <summary>
@@ -1773,7 +1773,7 @@ public partial class BarPlan
     /// example, with minimum 100, the values 0, 100 and -150 pass and 50 fails.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_85(int remaining)
+    public bool IsAcceptableRemnant(int remaining)
     {
         if (remaining < 0)
         {
@@ -1787,30 +1787,30 @@ public partial class BarPlan
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_86()
+    public double GetTotalBinLength()
     {
         return SumBinLengths(0, true);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_87()
+    public double GetTotalUsage()
     {
         return SumBinUsage(0, true);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_88()
+    public double GetUtilization()
     {
-        double total = method_86();
+        double total = GetTotalBinLength();
         if (total > 0.0)
         {
-            return method_87() / total;
+            return GetTotalUsage() / total;
         }
         return 0.0;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_89()
+    public IntColumn GetPieceBins()
     {
         return pieceBins;
     }
@@ -1819,176 +1819,176 @@ public partial class BarPlan
     /// Returns the shared work list, which the next bin query overwrites.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_90(int bin)
+    public IntColumn GetBinPieces(int bin)
     {
         binPieces.CopyListTo(bin, workList);
         return workList;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_91(int piece)
+    public int GetPieceBin(int piece)
     {
         return pieceBins.method_33(piece);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_92()
+    public int GetPieceCount()
     {
         return pieceBins.method_27();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntKeyIndex method_93()
+    public IntKeyIndex GetBinsByRemaining()
     {
         return binsByRemaining;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_94()
+    public int GetCurrentStage()
     {
         return currentStage;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_95()
+    public IntColumn GetPieceStartOffsets()
     {
         return pieceStartOffsets;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_96()
+    public IntColumn GetPieceEndOffsets()
     {
         return pieceEndOffsets;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_97()
+    public IntColumn GetPieceLeadingGaps()
     {
         return pieceLeadingGaps;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_98()
+    public IntColumn GetPieceTrailingGaps()
     {
         return pieceTrailingGaps;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_99()
+    public int GetMinimumRemnant()
     {
         return minimumRemnant;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_100(int value)
+    public void SetMinimumRemnant(int value)
     {
         minimumRemnant = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual int vmethod_4()
+    public virtual int GetMaxBinCount()
     {
-        return method_78();
+        return GetBinCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_101()
+    public int GetAngleScale()
     {
         return angleScale;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_102(int value)
+    public void SetAngleScale(int value)
     {
         angleScale = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_103()
+    public int GetGapScale()
     {
         return gapScale;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_104(int value)
+    public void SetGapScale(int value)
     {
         gapScale = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_105()
+    public bool GetExactAngles()
     {
         return exactAngles;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_106(bool value)
+    public void SetExactAngles(bool value)
     {
         exactAngles = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_107()
+    public bool GetAllowFlip()
     {
         return allowFlip;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_108(bool value)
+    public void SetAllowFlip(bool value)
     {
         allowFlip = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public BitArray method_109()
+    public BitArray GetPieceFlipped()
     {
         return pieceFlipped;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_110()
+    public int GetConstraintLimit()
     {
         return constraintLimit;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_111(int value)
+    public void SetConstraintLimit(int value)
     {
         constraintLimit = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_112()
+    public double GetConstraintFactor()
     {
         return constraintFactor;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_113(double value)
+    public void SetConstraintFactor(double value)
     {
         constraintFactor = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGClass131 method_114()
+    public FentavanGClass131 GetBinConstraint()
     {
         return binConstraint;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_115(FentavanGClass131 constraint)
+    public void SetBinConstraint(FentavanGClass131 constraint)
     {
         binConstraint = constraint;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_116()
+    public bool GetOptionFlag()
     {
         return optionFlag;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_117(bool value)
+    public void SetOptionFlag(bool value)
     {
         optionFlag = value;
     }

@@ -35,16 +35,16 @@ public sealed class BarPlanJob : BarPlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0(int key, int count)
+	protected override void OnBinCountChanged(int key, int count)
 	{
 		_keyIndexMap.method_15(key, out var index);
 		_usedCounts.method_34(index, _usedCounts.method_33(index) + count);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_2()
+	public override void ResetPlan()
 	{
-		base.vmethod_2();
+		base.ResetPlan();
 		for (int i = 0; i < _usedCounts.method_27(); i++)
 		{
 			_usedCounts.method_34(i, 0);
@@ -52,13 +52,13 @@ public sealed class BarPlanJob : BarPlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override int vmethod_1(int start)
+	protected override int ChooseStockLength(int start)
 	{
-		return method_118(start);
+		return FindAvailableStockLength(start);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_118(int start)
+	public int FindAvailableStockLength(int start)
 	{
 		int position = start;
 		while (true)
@@ -72,7 +72,7 @@ public sealed class BarPlanJob : BarPlan
 			}
 			// A position qualifies only while its part still has unmet demand (used below
 			// required) and method_85 accepts the distance from start.
-			if (_usedCounts.method_33(index) < _requiredCounts.method_33(index) && method_85(position - start))
+			if (_usedCounts.method_33(index) < _requiredCounts.method_33(index) && IsAcceptableRemnant(position - start))
 			{
 				return position;
 			}
@@ -81,7 +81,7 @@ public sealed class BarPlanJob : BarPlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_119(int key, bool checkContains)
+	public int GetStockIndex(int key, bool checkContains)
 	{
 		// With checkContains false the map is queried directly, so callers such as CompareEntries
 		// rely on the key already being present.
@@ -98,12 +98,12 @@ public sealed class BarPlanJob : BarPlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_120(int key, int count)
+	public void AddStock(int key, int count)
 	{
 		// The total grows for every call, including repeat keys, so it counts all demanded parts
 		// rather than distinct keys.
 		_totalCount += count;
-		int index = method_119(key, true);
+		int index = GetStockIndex(key, true);
 		if (index != -1)
 		{
 			_requiredCounts.method_34(index, _requiredCounts.method_33(index) + count);
@@ -112,7 +112,7 @@ public sealed class BarPlanJob : BarPlan
 		// The first key ever added is also stored in int_9.
 		if (_keys.method_27() == 0)
 		{
-			int_9 = key;
+			stockLength = key;
 		}
 		_keys.method_30(key);
 		_requiredCounts.method_30(count);
@@ -124,15 +124,15 @@ public sealed class BarPlanJob : BarPlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_121(int value, int first, int second)
+	public int FindFreePiece(int value, int first, int second)
 	{
 		// The value-to-index map is built lazily from method_77 on first use; later changes to
 		// method_77 are not reflected until it is rebuilt.
 		if (_valueIndexMap.method_23())
 		{
-			for (int i = 0; i < method_77().method_27(); i++)
+			for (int i = 0; i < GetPieceLengths().method_27(); i++)
 			{
-				_valueIndexMap.method_0(method_77().method_33(i), i);
+				_valueIndexMap.method_0(GetPieceLengths().method_33(i), i);
 			}
 		}
 		IntColumn candidates = _valueIndexMap.method_16(value);
@@ -145,7 +145,7 @@ public sealed class BarPlanJob : BarPlan
 			int index = candidates.method_33(i);
 			// Only entries whose method_89 value is -1 and whose method_95 and method_96 match
 			// both given values are returned.
-			if (method_89().method_33(index) == -1 && method_95().method_33(index) == first && method_96().method_33(index) == second)
+			if (GetPieceBins().method_33(index) == -1 && GetPieceStartOffsets().method_33(index) == first && GetPieceEndOffsets().method_33(index) == second)
 			{
 				return index;
 			}
@@ -154,7 +154,7 @@ public sealed class BarPlanJob : BarPlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_122()
+	public void SortStock()
 	{
 		IntColumn order = new IntColumn();
 		order.method_29(_keys.method_27());
@@ -174,28 +174,28 @@ public sealed class BarPlanJob : BarPlan
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int CompareEntries(int a, int b)
 	{
-		int indexA = method_119(method_81().method_33(a), false);
-		int indexB = method_119(method_81().method_33(b), false);
+		int indexA = GetStockIndex(GetBinLengths().method_33(a), false);
+		int indexB = GetStockIndex(GetBinLengths().method_33(b), false);
 		// Compares b against a so larger keys sort first; ties fall back to method_80, also
 		// descending.
 		int result = _keys.method_33(indexB) - _keys.method_33(indexA);
 		if (result == 0)
 		{
-			result = method_80().method_33(b) - method_80().method_33(a);
+			result = GetBinUsedLengths().method_33(b) - GetBinUsedLengths().method_33(a);
 		}
 		return result;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_124()
+	public void SortBinsByStockLength()
 	{
-		method_29(CompareEntries);
+		SortBinsBy(CompareEntries);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_125(BarPlanJob gclass85_0)
+	public void CopyJobFrom(BarPlanJob gclass85_0)
 	{
-		method_57(gclass85_0);
+		CopyFrom(gclass85_0);
 		_keys.method_9(gclass85_0._keys);
 		_requiredCounts.method_9(gclass85_0._requiredCounts);
 		_usedCounts.method_9(gclass85_0._usedCounts);
@@ -205,66 +205,66 @@ public sealed class BarPlanJob : BarPlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public BarPlanJob method_126()
+	public BarPlanJob CloneJob()
 	{
 		BarPlanJob copy = new BarPlanJob();
-		copy.method_125(this);
+		copy.CopyJobFrom(this);
 		return copy;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public BarPlan method_127(int limit, IntColumn indices)
+	public BarPlan CreatePlanForLength(int limit, IntColumn indices)
 	{
 		BarPlan result = new BarPlan(limit);
 		if (indices != null)
 		{
 			indices.method_28(0);
 		}
-		result.method_100(method_99());
-		result.method_111(method_110());
-		result.method_113(method_112());
+		result.SetMinimumRemnant(GetMinimumRemnant());
+		result.SetConstraintLimit(GetConstraintLimit());
+		result.SetConstraintFactor(GetConstraintFactor());
 		// method_4 is called first so that method_114 is filled in before it is copied into the
 		// result.
-		if (method_110() > 0 && method_114() == null)
+		if (GetConstraintLimit() > 0 && GetBinConstraint() == null)
 		{
-			method_4();
+			EnsureConstraint();
 		}
-		result.method_115(method_114());
-		result.method_102(method_101());
-		result.method_104(method_103());
-		result.method_106(method_105());
-		result.method_108(method_107());
-		for (int i = method_58(); i != -1; i = method_62(i))
+		result.SetBinConstraint(GetBinConstraint());
+		result.SetAngleScale(GetAngleScale());
+		result.SetGapScale(GetGapScale());
+		result.SetExactAngles(GetExactAngles());
+		result.SetAllowFlip(GetAllowFlip());
+		for (int i = GetFirstFree(); i != -1; i = GetNextFreeReloaded(i))
 		{
 			// Entries whose value exceeds limit are skipped; indices, when given, records the
 			// source position of every entry that was kept.
-			if (method_77().method_33(i) <= limit)
+			if (GetPieceLengths().method_33(i) <= limit)
 			{
 				if (indices != null)
 				{
 					indices.method_30(i);
 				}
-				result.method_36(method_77().method_33(i), method_95().method_33(i), method_96().method_33(i), method_97().method_33(i), method_98().method_33(i));
+				result.AddPieceWithOffsets(GetPieceLengths().method_33(i), GetPieceStartOffsets().method_33(i), GetPieceEndOffsets().method_33(i), GetPieceLeadingGaps().method_33(i), GetPieceTrailingGaps().method_33(i));
 			}
 		}
 		return result;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_128(IntColumn values, IntColumn indices, int limit)
+	public void CollectFreeLengths(IntColumn values, IntColumn indices, int limit)
 	{
-		values.method_26(method_77().method_25());
+		values.method_26(GetPieceLengths().method_25());
 		values.method_28(0);
 		if (indices != null)
 		{
 			indices.method_26(values.method_25());
 			indices.method_28(0);
 		}
-		for (int i = 0; i < method_77().method_27(); i++)
+		for (int i = 0; i < GetPieceLengths().method_27(); i++)
 		{
-			if (method_77().method_33(i) <= limit && method_84(i))
+			if (GetPieceLengths().method_33(i) <= limit && IsFree(i))
 			{
-				values.method_30(method_77().method_33(i));
+				values.method_30(GetPieceLengths().method_33(i));
 				if (indices != null)
 				{
 					indices.method_30(i);
@@ -274,38 +274,38 @@ public sealed class BarPlanJob : BarPlan
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_129(IntColumn values)
+	public void CollectAllFreeLengths(IntColumn values)
 	{
 		// int.MaxValue as the limit means no value is excluded, so only method_84 filters.
-		method_128(values, null, int.MaxValue);
+		CollectFreeLengths(values, null, int.MaxValue);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_130()
+	public IntColumn GetStockLengths()
 	{
 		return _keys;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_131()
+	public IntColumn GetStockQuantities()
 	{
 		return _requiredCounts;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_132()
+	public IntColumn GetStockUsedCounts()
 	{
 		return _usedCounts;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntKeyIndex method_133()
+	public IntKeyIndex GetStockIndexMap()
 	{
 		return _keyIndexMap;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override int vmethod_4()
+	public override int GetMaxBinCount()
 	{
 		return _totalCount;
 	}

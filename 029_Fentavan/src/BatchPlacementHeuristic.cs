@@ -21,9 +21,9 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 		_sourceIds.method_28(0);
 		_indices.method_28(0);
 		// Rebuilt per batch so list position i in both lists refers to the same unplaced item.
-		for (int index = gclass84_0.method_58(); index != -1; index = gclass84_0.method_62(index))
+		for (int index = gclass84_0.GetFirstFree(); index != -1; index = gclass84_0.GetNextFreeReloaded(index))
 		{
-			_sourceIds.method_30(gclass84_0.method_77().method_33(index));
+			_sourceIds.method_30(gclass84_0.GetPieceLengths().method_33(index));
 			_indices.method_30(index);
 		}
 	}
@@ -34,18 +34,18 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 		FillIndexLists();
 		// The last argument is true only when no context was built, so the search runs without
 		// one.
-		SubsetSelection selection = SubsetSelectionRunner.smethod_0(_sourceIds, gclass84_0.method_79(), gclass84_0.method_110() == 0);
-		selection.int_6 = gclass84_0.method_99();
+		SubsetSelection selection = SubsetSelectionRunner.smethod_0(_sourceIds, gclass84_0.GetStockLength(), gclass84_0.GetConstraintLimit() == 0);
+		selection.int_6 = gclass84_0.GetMinimumRemnant();
 		selection.gclass131_0 = _context;
 		selection.method_20();
-		int target = gclass84_0.method_30(0);
+		int target = gclass84_0.OpenBin(0);
 		for (int i = 0; i < selection.method_28(); i++)
 		{
 			if (selection.method_29(i))
 			{
 				// Selection results are positional, so position i maps back through the saved
 				// indices.
-				gclass84_0.method_16(_indices.method_33(i), target);
+				gclass84_0.AssignPieceUnflipped(_indices.method_33(i), target);
 			}
 		}
 	}
@@ -54,16 +54,16 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 	protected override void vmethod_0()
 	{
 		bool_0 = false;
-		_sourceIds.method_26(gclass84_0.method_92());
-		_indices.method_26(gclass84_0.method_92());
-		if (gclass84_0.method_110() > 0)
+		_sourceIds.method_26(gclass84_0.GetPieceCount());
+		_indices.method_26(gclass84_0.GetPieceCount());
+		if (gclass84_0.GetConstraintLimit() > 0)
 		{
 			_context = new FentavanGClass131();
-			_context.method_9(gclass84_0.method_77());
-			_context.int_1 = gclass84_0.method_79();
-			_context.int_2 = gclass84_0.method_110();
-			_context.double_1 = gclass84_0.method_112();
-			_context.gclass121_6 = gclass84_0.method_89();
+			_context.method_9(gclass84_0.GetPieceLengths());
+			_context.int_1 = gclass84_0.GetStockLength();
+			_context.int_2 = gclass84_0.GetConstraintLimit();
+			_context.double_1 = gclass84_0.GetConstraintFactor();
+			_context.gclass121_6 = gclass84_0.GetPieceBins();
 			_context.method_11(_indices);
 		}
 		else
@@ -71,7 +71,7 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 			_context = null;
 		}
 		// Loops until no items remain; if a batch selects nothing, this never ends.
-		while (gclass84_0.method_60() > 0)
+		while (gclass84_0.GetFreeCount() > 0)
 		{
 			AssignSelected();
 		}

@@ -121,11 +121,11 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			int sizeB = 0;
 			for (int i = 0; i < a.method_27(); i++)
 			{
-				sizeA += data.method_77().method_33(a.method_33(i));
+				sizeA += data.GetPieceLengths().method_33(a.method_33(i));
 			}
 			for (int j = 0; j < b.method_27(); j++)
 			{
-				sizeB += data.method_77().method_33(b.method_33(j));
+				sizeB += data.GetPieceLengths().method_33(b.method_33(j));
 			}
 			// Larger total size sorts first; on equal size, the pattern with fewer items comes
 			// first.
@@ -225,27 +225,27 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		for (int i = 0; i < pattern.method_27(); i++)
 		{
 			int item = pattern.method_33(i);
-			gclass84_0.method_16(item, bin);
+			gclass84_0.AssignPieceUnflipped(item, bin);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool BuildSizeClasses()
 	{
-		sizeClassOfItem.method_28(gclass84_0.method_92());
+		sizeClassOfItem.method_28(gclass84_0.GetPieceCount());
 		int sameSizeCount = 0;
-		int item = gclass84_0.method_58();
+		int item = gclass84_0.GetFirstFree();
 		int lastSize = -1;
 		int sizeClass = -1;
 		while (item != -1)
 		{
-			if (gclass84_0.method_77().method_33(item) == lastSize)
+			if (gclass84_0.GetPieceLengths().method_33(item) == lastSize)
 			{
 				sameSizeCount++;
 			}
 			else
 			{
-				lastSize = gclass84_0.method_77().method_33(item);
+				lastSize = gclass84_0.GetPieceLengths().method_33(item);
 				sizeClass++;
 				// The run length is checked only when a new size begins, so a run of equal sizes
 				// that ends the list is never checked against 255.
@@ -259,7 +259,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			// changes, so equal sizes must be adjacent in that order for each size to get a single
 			// class.
 			sizeClassOfItem.method_34(item, sizeClass);
-			item = gclass84_0.method_62(item);
+			item = gclass84_0.GetNextFreeReloaded(item);
 		}
 		return true;
 	}
@@ -268,13 +268,13 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private int CollectCandidateItems()
 	{
 		candidateItems.method_28(0);
-		int item = gclass84_0.method_58();
+		int item = gclass84_0.GetFirstFree();
 		int total = 0;
 		while (item != -1)
 		{
-			total += gclass84_0.method_77().method_33(item);
+			total += gclass84_0.GetPieceLengths().method_33(item);
 			candidateItems.method_30(item);
-			item = gclass84_0.method_62(item);
+			item = gclass84_0.GetNextFreeReloaded(item);
 		}
 		return total;
 	}
@@ -288,15 +288,15 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		}
 		// Patterns are assumed sorted by decreasing size, so the last two entries are the two
 		// smallest items; for sizes 50, 30, 20 this sum is 50.
-		int twoSmallest = gclass84_0.method_77().method_33(pattern.method_33(pattern.method_27() - 1)) + gclass84_0.method_77().method_33(pattern.method_33(pattern.method_27() - 2));
-		for (int item = gclass84_0.method_58(); item != -1; item = gclass84_0.method_62(item))
+		int twoSmallest = gclass84_0.GetPieceLengths().method_33(pattern.method_33(pattern.method_27() - 1)) + gclass84_0.GetPieceLengths().method_33(pattern.method_33(pattern.method_27() - 2));
+		for (int item = gclass84_0.GetFirstFree(); item != -1; item = gclass84_0.GetNextFreeReloaded(item))
 		{
 			// An item whose mark is below the current stamp belongs to no kept pattern.
 			if (itemMarks.method_33(item) < markStamp)
 			{
 				// This compares the size of the first item in the list, not the unmarked item that
 				// was found.
-				return gclass84_0.method_77().method_33(gclass84_0.method_58()) >= twoSmallest;
+				return gclass84_0.GetPieceLengths().method_33(gclass84_0.GetFirstFree()) >= twoSmallest;
 			}
 		}
 		return false;
@@ -324,14 +324,14 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		{
 			itemMarks.method_34(b.method_33(i), markStamp);
 		}
-		int twoSmallest = gclass84_0.method_77().method_33(b.method_33(b.method_27() - 1)) + gclass84_0.method_77().method_33(b.method_33(b.method_27() - 2));
+		int twoSmallest = gclass84_0.GetPieceLengths().method_33(b.method_33(b.method_27() - 1)) + gclass84_0.GetPieceLengths().method_33(b.method_33(b.method_27() - 2));
 		for (int j = 0; j < a.method_27(); j++)
 		{
 			if (itemMarks.method_33(a.method_33(j)) != markStamp)
 			{
 				// Only the first item of a that is not in b decides: a dominates b when that item
 				// alone is at least as large as b's two smallest items together.
-				return gclass84_0.method_77().method_33(a.method_33(j)) >= twoSmallest;
+				return gclass84_0.GetPieceLengths().method_33(a.method_33(j)) >= twoSmallest;
 			}
 		}
 		return false;
@@ -422,14 +422,14 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		// the first mismatch is the smallest item not in the pattern. Returns 0 when every
 		// compared item is in the pattern, which then blocks recording it.
 		int index = pattern.method_27() - 1;
-		int item = gclass84_0.method_59();
+		int item = gclass84_0.GetLastFree();
 		while (item != -1 && index >= 0)
 		{
 			if (item != pattern.method_33(index))
 			{
-				return gclass84_0.method_77().method_33(item);
+				return gclass84_0.GetPieceLengths().method_33(item);
 			}
-			item = gclass84_0.method_66(item);
+			item = gclass84_0.GetPreviousFree(item);
 			index--;
 		}
 		return 0;
@@ -454,11 +454,11 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		for (; d < candidateItems.method_27() && a.Count < 100000; d++)
 		{
 			int num3 = candidateItems.method_33(d);
-			if (gclass84_0.method_77().method_33(num3) <= c)
+			if (gclass84_0.GetPieceLengths().method_33(num3) <= c)
 			{
 				int count = b.method_27();
 				b.method_30(num3);
-				int num4 = gclass84_0.method_77().method_33(num3);
+				int num4 = gclass84_0.GetPieceLengths().method_33(num3);
 				EnumeratePatterns(a, b, c - num4, d + 1);
 				// Truncating back to the previous length undoes the item added for this branch
 				// before trying the next candidate.
@@ -486,9 +486,9 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		IntColumn fentavanGClass = new IntColumn();
 		// If everything left fits in one unit, the single pattern of all remaining items is the
 		// only one needed.
-		if (num <= gclass84_0.method_79())
+		if (num <= gclass84_0.GetStockLength())
 		{
-			for (int num2 = gclass84_0.method_58(); num2 != -1; num2 = gclass84_0.method_62(num2))
+			for (int num2 = gclass84_0.GetFirstFree(); num2 != -1; num2 = gclass84_0.GetNextFreeReloaded(num2))
 			{
 				fentavanGClass.method_30(num2);
 			}
@@ -499,7 +499,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			// Every pattern contains the first candidate item, which removes symmetric choices of
 			// which unit that item goes into.
 			fentavanGClass.method_30(candidateItems.method_33(0));
-			int num3 = gclass84_0.method_79() - GetPatternSize(fentavanGClass);
+			int num3 = gclass84_0.GetStockLength() - GetPatternSize(fentavanGClass);
 			// Enumeration starts at candidate index 1 because index 0 is already placed.
 			EnumeratePatterns(list, fentavanGClass, num3, 1);
 			list = FilterPatterns(list);
@@ -511,18 +511,18 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private void UpdateBestSolution()
 	{
 		// The solution is copied only when the check on the current state succeeds.
-		if (gclass84_0.method_72())
+		if (gclass84_0.IsBetterThanSaved())
 		{
-			gclass84_0.method_74();
+			gclass84_0.SavePlan();
 		}
 		// Reaching the lower bound proves the solution optimal.
-		if (gclass84_0.method_78() <= lowerBound)
+		if (gclass84_0.GetBinCount() <= lowerBound)
 		{
 			optimumReached = true;
 		}
-		if (gclass84_0.method_78() < upperBound)
+		if (gclass84_0.GetBinCount() < upperBound)
 		{
-			upperBound = gclass84_0.method_78();
+			upperBound = gclass84_0.GetBinCount();
 		}
 	}
 
@@ -532,7 +532,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		int size = 0;
 		for (int i = 0; i < pattern.method_27(); i++)
 		{
-			size += gclass84_0.method_77().method_33(pattern.method_33(i));
+			size += gclass84_0.GetPieceLengths().method_33(pattern.method_33(i));
 		}
 		return size;
 	}
@@ -541,9 +541,9 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private int GetTotalFreeSpace()
 	{
 		int free = 0;
-		for (int i = 0; i < gclass84_0.method_80().method_27(); i++)
+		for (int i = 0; i < gclass84_0.GetBinUsedLengths().method_27(); i++)
 		{
-			free += gclass84_0.method_79() - gclass84_0.method_80().method_33(i);
+			free += gclass84_0.GetStockLength() - gclass84_0.GetBinUsedLengths().method_33(i);
 		}
 		return free;
 	}
@@ -552,13 +552,13 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private int GetRemainingBinBound()
 	{
 		double value = 0.0;
-		for (int item = gclass84_0.method_58(); item != -1; item = gclass84_0.method_62(item))
+		for (int item = gclass84_0.GetFirstFree(); item != -1; item = gclass84_0.GetNextFreeReloaded(item))
 		{
-			value += (double)gclass84_0.method_77().method_33(item);
+			value += (double)gclass84_0.GetPieceLengths().method_33(item);
 		}
 		// Rounds up so any fractional remainder needs a whole unit; total 250 with capacity 100
 		// gives 3.
-		value = Math.Ceiling(value / (double)gclass84_0.method_79());
+		value = Math.Ceiling(value / (double)gclass84_0.GetStockLength());
 		return (int)value;
 	}
 
@@ -576,20 +576,20 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		}
 		// The state is saved so the assignment and reduction below can be rolled back on every
 		// return path that does not stop the search.
-		int state = gclass84_0.method_94();
-		gclass84_0.method_70();
-		AssignPatternToBin(a, gclass84_0.method_30(0));
+		int state = gclass84_0.GetCurrentStage();
+		gclass84_0.BeginStage();
+		AssignPatternToBin(a, gclass84_0.OpenBin(0));
 		reduction.method_5();
-		if (gclass84_0.method_60() == 0)
+		if (gclass84_0.GetFreeCount() == 0)
 		{
 			UpdateBestSolution();
-			gclass84_0.method_71(state);
+			gclass84_0.RollBackToStage(state);
 			return;
 		}
 		// Prune when units used plus the bound for what remains cannot beat the best known count.
-		if (gclass84_0.method_78() + GetRemainingBinBound() >= upperBound)
+		if (gclass84_0.GetBinCount() + GetRemainingBinBound() >= upperBound)
 		{
-			gclass84_0.method_71(state);
+			gclass84_0.RollBackToStage(state);
 			return;
 		}
 		List<IntColumn> d = GeneratePatterns();
@@ -600,7 +600,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			array[i] = GetPatternSize(d[i]);
 			// Patterns whose waste fits within the current free space are tried first; the rest
 			// follow in the second loop.
-			if (gclass84_0.method_79() - array[i] <= freeSpace)
+			if (gclass84_0.GetStockLength() - array[i] <= freeSpace)
 			{
 				BranchOnPattern(d[i], b + 1);
 				if (aborted || optimumReached)
@@ -611,7 +611,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		}
 		for (int j = 0; j < d.Count; j++)
 		{
-			if (gclass84_0.method_79() - array[j] > freeSpace)
+			if (gclass84_0.GetStockLength() - array[j] > freeSpace)
 			{
 				BranchOnPattern(d[j], b + 1);
 				if (aborted || optimumReached)
@@ -623,7 +623,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		// When the optimum was found the state is left as is, keeping the optimal assignment.
 		if (!optimumReached)
 		{
-			gclass84_0.method_71(state);
+			gclass84_0.RollBackToStage(state);
 		}
 	}
 
@@ -632,13 +632,13 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	{
 		// Waste allowed if the lower bound is to be met; capacity 100, bound 3, total 270 gives
 		// 30.
-		allowedWaste = lowerBound * gclass84_0.method_79() - totalSize;
+		allowedWaste = lowerBound * gclass84_0.GetStockLength() - totalSize;
 		List<IntColumn> list = GeneratePatterns();
 		int[] array = new int[list.Count];
 		for (int i = 0; i < list.Count; i++)
 		{
 			array[i] = GetPatternSize(list[i]);
-			if (gclass84_0.method_79() - array[i] <= allowedWaste)
+			if (gclass84_0.GetStockLength() - array[i] <= allowedWaste)
 			{
 				BranchOnPattern(list[i], 1);
 				if (aborted || optimumReached)
@@ -652,7 +652,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		lowerBound++;
 		for (int j = 0; j < list.Count; j++)
 		{
-			if (gclass84_0.method_79() - array[j] > allowedWaste)
+			if (gclass84_0.GetStockLength() - array[j] > allowedWaste)
 			{
 				BranchOnPattern(list[j], 1);
 				if (aborted || optimumReached)
@@ -667,10 +667,10 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private void ComputeTotalSize()
 	{
 		totalSize = 0;
-		for (int i = 0; i < gclass84_0.method_77().method_27(); i++)
+		for (int i = 0; i < gclass84_0.GetPieceLengths().method_27(); i++)
 		{
 			// Each item contributes its size minus the value at the same index of the second list.
-			totalSize += gclass84_0.method_77().method_33(i) - gclass84_0.method_95().method_33(i);
+			totalSize += gclass84_0.GetPieceLengths().method_33(i) - gclass84_0.GetPieceStartOffsets().method_33(i);
 		}
 	}
 
@@ -684,10 +684,10 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		// Set first so every early return below reports the result as proven optimal; only this
 		// method and UpdateBestSolution set it.
 		optimumReached = true;
-		if (gclass84_0.method_101() == 0 && gclass84_0.method_110() == 0)
+		if (gclass84_0.GetAngleScale() == 0 && gclass84_0.GetConstraintLimit() == 0)
 		{
 			reduction.method_5();
-			if (gclass84_0.method_60() == 0)
+			if (gclass84_0.GetFreeCount() == 0)
 			{
 				return;
 			}
@@ -697,7 +697,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			return;
 		}
 		// Rounded-up total size divided by capacity is a valid lower bound on units.
-		lowerBound = (int)Math.Ceiling((double)totalSize / (double)gclass84_0.method_79());
+		lowerBound = (int)Math.Ceiling((double)totalSize / (double)gclass84_0.GetStockLength());
 		simpleBound.method_5();
 		lowerBound = Math.Max(lowerBound, simpleBound.method_13());
 		if (method_0())
@@ -705,17 +705,17 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			return;
 		}
 		initialHeuristic.method_8();
-		upperBound = gclass84_0.method_78();
+		upperBound = gclass84_0.GetBinCount();
 		// The heuristic already meets the lower bound, so its solution is optimal.
 		if (upperBound <= lowerBound)
 		{
 			return;
 		}
-		if (gclass84_0.method_101() > 0)
+		if (gclass84_0.GetAngleScale() > 0)
 		{
 			return;
 		}
-		if (gclass84_0.method_110() > 0)
+		if (gclass84_0.GetConstraintLimit() > 0)
 		{
 			return;
 		}
@@ -724,7 +724,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			return;
 		}
 		// This call comes before the improved bound procedure, which then runs on its result.
-		gclass84_0.vmethod_2();
+		gclass84_0.ResetPlan();
 		improvedBound.method_5();
 		if (improvedBound.method_8())
 		{
@@ -737,7 +737,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		lowerBound = Math.Max(lowerBound, improvedBound.method_7());
 		if (upperBound <= lowerBound)
 		{
-			gclass84_0.method_75();
+			gclass84_0.RestoreSavedPlan();
 			return;
 		}
 		firstImprovement.int_12 = lowerBound;
@@ -755,7 +755,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		// the next procedure starts.
 		if (firstImprovement.int_13 < upperBound)
 		{
-			gclass84_0.method_74();
+			gclass84_0.SavePlan();
 			upperBound = firstImprovement.int_13;
 		}
 		secondImprovement.int_12 = lowerBound;
@@ -771,7 +771,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		}
 		if (secondImprovement.int_13 < upperBound)
 		{
-			gclass84_0.method_74();
+			gclass84_0.SavePlan();
 			upperBound = secondImprovement.int_13;
 		}
 		optimumReached = upperBound <= lowerBound;
@@ -779,7 +779,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		{
 			RunExactSearch();
 		}
-		gclass84_0.method_75();
+		gclass84_0.RestoreSavedPlan();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

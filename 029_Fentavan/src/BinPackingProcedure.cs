@@ -91,17 +91,17 @@ public abstract class BinPackingProcedure : CalcStepBase
     protected void method_3(IntColumn gclass121_0)
     {
         // Copies only the sizes of parts that are still unassigned, in their original order.
-        gclass121_0.method_26(gclass84_0.method_77().method_25());
+        gclass121_0.method_26(gclass84_0.GetPieceLengths().method_25());
         gclass121_0.method_28(0);
-        for (int index = 0; index < gclass84_0.method_77().method_27(); ++index)
+        for (int index = 0; index < gclass84_0.GetPieceLengths().method_27(); ++index)
         {
             if (method_4(index))
-                gclass121_0.method_30(gclass84_0.method_77().method_33(index));
+                gclass121_0.method_30(gclass84_0.GetPieceLengths().method_33(index));
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected bool method_4(int int_0) => gclass84_0.method_89().method_33(int_0) == -1;
+    protected bool method_4(int int_0) => gclass84_0.GetPieceBins().method_33(int_0) == -1;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void method_5() => this.vmethod_0();

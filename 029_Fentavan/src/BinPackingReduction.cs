@@ -21,13 +21,13 @@ public sealed class BinPackingReduction : BinPackingProcedure
         int count = 0;
         // Stops once capacity is used up; an item that overshoots still reduces capacity but is
         // not counted, so the count can lag after an overshoot.
-        for (int item = this.gclass84_0.method_59(); item != -1; item = this.gclass84_0.method_66(item))
+        for (int item = this.gclass84_0.GetLastFree(); item != -1; item = this.gclass84_0.GetPreviousFree(item))
         {
             if (capacity <= 0)
                 break;
             if (item != excludedItem)
             {
-                capacity -= this.gclass84_0.method_77().method_33(item);
+                capacity -= this.gclass84_0.GetPieceLengths().method_33(item);
                 if (capacity >= 0)
                     ++count;
             }
@@ -42,14 +42,14 @@ public sealed class BinPackingReduction : BinPackingProcedure
         int front = first;
         int back = second;
         if (front == excludedItem)
-            front = this.gclass84_0.method_62(front);
+            front = this.gclass84_0.GetNextFreeReloaded(front);
         if (back == excludedItem)
-            back = this.gclass84_0.method_66(back);
+            back = this.gclass84_0.GetPreviousFree(back);
         // Two-pointer search from both ends; the loop stops early on an exact fill, otherwise
         // first and second keep the largest sum not above capacity.
         while (front < back)
         {
-            int sum = this.gclass84_0.method_77().method_33(front) + this.gclass84_0.method_77().method_33(back);
+            int sum = this.gclass84_0.GetPieceLengths().method_33(front) + this.gclass84_0.GetPieceLengths().method_33(back);
             if (sum == capacity)
             {
                 first = front;
@@ -58,9 +58,9 @@ public sealed class BinPackingReduction : BinPackingProcedure
             }
             if (sum > capacity)
             {
-                front = this.gclass84_0.method_62(front);
+                front = this.gclass84_0.GetNextFreeReloaded(front);
                 if (front == excludedItem)
-                    front = this.gclass84_0.method_62(front);
+                    front = this.gclass84_0.GetNextFreeReloaded(front);
             }
             else
             {
@@ -70,9 +70,9 @@ public sealed class BinPackingReduction : BinPackingProcedure
                     first = front;
                     second = back;
                 }
-                back = this.gclass84_0.method_66(back);
+                back = this.gclass84_0.GetPreviousFree(back);
                 if (back == excludedItem)
-                    back = this.gclass84_0.method_66(back);
+                    back = this.gclass84_0.GetPreviousFree(back);
             }
         }
     }
@@ -82,14 +82,14 @@ public sealed class BinPackingReduction : BinPackingProcedure
     {
         this.selectedItems.method_26(3);
         this.binCount = 0;
-        int current = this.gclass84_0.method_58();
-        this.gclass84_0.method_70();
+        int current = this.gclass84_0.GetFirstFree();
+        this.gclass84_0.BeginStage();
         while (current != -1)
         {
             bool currentPacked = false;
             this.selectedItems.method_28(0);
             int item = current;
-            int residual = this.gclass84_0.method_79() - this.gclass84_0.method_77().method_33(item);
+            int residual = this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().method_33(item);
             int fitCount = this.CountFittingItems(residual, item);
             if (fitCount <= 0)
             {
@@ -100,31 +100,31 @@ public sealed class BinPackingReduction : BinPackingProcedure
             {
                 // The partner is searched among indices below method_92 with the residual as
                 // limit; if it returns the current item, the next item after it is used.
-                int partner = this.gclass84_0.method_15(0, this.gclass84_0.method_92(), residual);
+                int partner = this.gclass84_0.FindFirstFittingFreeInRange(0, this.gclass84_0.GetPieceCount(), residual);
                 if (item == partner)
-                    partner = this.gclass84_0.method_62(item);
+                    partner = this.gclass84_0.GetNextFreeReloaded(item);
                 // With a single fitting item, or when item and partner fill the capacity exactly,
                 // no other choice can do better, so the pair is packed at once.
-                if (fitCount == 1 || this.gclass84_0.method_77().method_33(item) + this.gclass84_0.method_77().method_33(partner) == this.gclass84_0.method_79())
+                if (fitCount == 1 || this.gclass84_0.GetPieceLengths().method_33(item) + this.gclass84_0.GetPieceLengths().method_33(partner) == this.gclass84_0.GetStockLength())
                 {
                     this.selectedItems.method_30(item);
                     this.selectedItems.method_30(partner);
                 }
                 else if (fitCount == 2)
                 {
-                    int first = this.gclass84_0.method_58();
-                    int second = this.gclass84_0.method_59();
+                    int first = this.gclass84_0.GetFirstFree();
+                    int second = this.gclass84_0.GetLastFree();
                     this.FindBestPair(residual, item, ref first, ref second);
                     // Only replace the partner with the best pair when that pair fills more of the
                     // residual than the partner alone.
-                    if (this.gclass84_0.method_77().method_33(partner) < this.gclass84_0.method_77().method_33(first) + this.gclass84_0.method_77().method_33(second))
+                    if (this.gclass84_0.GetPieceLengths().method_33(partner) < this.gclass84_0.GetPieceLengths().method_33(first) + this.gclass84_0.GetPieceLengths().method_33(second))
                     {
-                        int third = this.gclass84_0.method_66(second);
-                        int fourth = this.gclass84_0.method_66(third);
+                        int third = this.gclass84_0.GetPreviousFree(second);
+                        int fourth = this.gclass84_0.GetPreviousFree(third);
                         // The pair is taken only if its larger member equals the partner and no
                         // third item could join the current one instead.
-                        if (this.gclass84_0.method_77().method_33(partner) == this.gclass84_0.method_77().method_33(first)
-                            && (fourth <= first || this.gclass84_0.method_77().method_33(item) + this.gclass84_0.method_77().method_33(third) + this.gclass84_0.method_77().method_33(fourth) > this.gclass84_0.method_79()))
+                        if (this.gclass84_0.GetPieceLengths().method_33(partner) == this.gclass84_0.GetPieceLengths().method_33(first)
+                            && (fourth <= first || this.gclass84_0.GetPieceLengths().method_33(item) + this.gclass84_0.GetPieceLengths().method_33(third) + this.gclass84_0.GetPieceLengths().method_33(fourth) > this.gclass84_0.GetStockLength()))
                         {
                             this.selectedItems.method_30(item);
                             this.selectedItems.method_30(first);
@@ -140,7 +140,7 @@ public sealed class BinPackingReduction : BinPackingProcedure
             }
             if (this.selectedItems.method_27() > 0)
             {
-                int bin = this.gclass84_0.method_30(0);
+                int bin = this.gclass84_0.OpenBin(0);
                 ++this.binCount;
                 for (int p = 0; p < this.selectedItems.method_27(); ++p)
                 {
@@ -148,16 +148,16 @@ public sealed class BinPackingReduction : BinPackingProcedure
                     // bin, so the outer loop still has a valid next item.
                     if (this.selectedItems.method_33(p) == current)
                     {
-                        current = this.gclass84_0.method_62(current);
+                        current = this.gclass84_0.GetNextFreeReloaded(current);
                         currentPacked = true;
                     }
-                    this.gclass84_0.method_16(this.selectedItems.method_33(p), bin);
+                    this.gclass84_0.AssignPieceUnflipped(this.selectedItems.method_33(p), bin);
                 }
             }
             // If nothing holding current was packed, current is skipped over here so the loop
             // always advances and ends at -1.
             if (!currentPacked)
-                current = this.gclass84_0.method_62(current);
+                current = this.gclass84_0.GetNextFreeReloaded(current);
         }
     }
 

@@ -43,9 +43,9 @@ public sealed class CutGeometry
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_1(int group, double x1, double y1, double x2, double y2)
+	public bool AddLine(int group, double x1, double y1, double x2, double y2)
 	{
-		if (group >= method_9() || group < 0)
+		if (group >= GetGroupCount() || group < 0)
 		{
 			return false;
 		}
@@ -58,9 +58,9 @@ public sealed class CutGeometry
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_2(int group, double x, double y)
+	public bool AddPoint(int group, double x, double y)
 	{
-		if (group >= method_9() || group < 0)
+		if (group >= GetGroupCount() || group < 0)
 		{
 			return false;
 		}
@@ -71,11 +71,11 @@ public sealed class CutGeometry
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_3(int group)
+	public int GetGroupItemCount(int group)
 	{
 		int result = 0;
 		// An out-of-range group reports zero elements rather than failing.
-		if (group < method_9() && group >= 0)
+		if (group < GetGroupCount() && group >= 0)
 		{
 			return _groups[group].method_3();
 		}
@@ -83,13 +83,13 @@ public sealed class CutGeometry
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_4(int group, int index, out double x1, out double y1, out double x2, out double y2)
+	public bool GetLine(int group, int index, out double x1, out double y1, out double x2, out double y2)
 	{
 		x1 = 0.0;
 		y1 = 0.0;
 		x2 = 0.0;
 		y2 = 0.0;
-		if (group < method_9() && group >= 0)
+		if (group < GetGroupCount() && group >= 0)
 		{
 			return _groups[group].method_4(index, out x1, out y1, out x2, out y2);
 		}
@@ -97,11 +97,11 @@ public sealed class CutGeometry
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_5(int group, int index, out double x, out double y)
+	public bool GetPoint(int group, int index, out double x, out double y)
 	{
 		x = 0.0;
 		y = 0.0;
-		if (group < method_9() && group >= 0)
+		if (group < GetGroupCount() && group >= 0)
 		{
 			return _groups[group].method_5(index, out x, out y);
 		}
@@ -109,7 +109,7 @@ public sealed class CutGeometry
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_6(int index, out int group, out double x1, out double y1, out double x2, out double y2)
+	public bool GetLineAt(int index, out int group, out double x1, out double y1, out double x2, out double y2)
 	{
 		group = 0;
 		x1 = 0.0;
@@ -128,7 +128,7 @@ public sealed class CutGeometry
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_7(int index, out int group, out double x, out double y)
+	public bool GetPointAt(int index, out int group, out double x, out double y)
 	{
 		group = 0;
 		x = 0.0;
@@ -151,13 +151,13 @@ public sealed class CutGeometry
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_9()
+	public int GetGroupCount()
 	{
 		return _groups.Count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_10(int groupCount)
+	public void SetGroupCount(int groupCount)
 	{
 		int count = _groups.Count;
 		// Groups are removed from the end, so the groups that remain keep their numbers. New
@@ -175,7 +175,7 @@ public sealed class CutGeometry
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_11()
+	public int GetTotalCount()
 	{
 		return _totalCount;
 	}

@@ -8,13 +8,13 @@ public sealed partial class CutLineNode
 {
 	public int int_0;
 
-	public FentavanGEnum5 genum5_0;
+	public FentavanGEnum5 kind;
 
-	public PointD gstruct0_0;
+	public PointD start;
 
-	public PointD gstruct0_1;
+	public PointD end;
 
-	public bool bool_0;
+	public bool active;
 
 	private List<CutLineNode> yOverflowNodes;
 
@@ -31,10 +31,10 @@ public sealed partial class CutLineNode
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public CutLineNode(double x1, double y1, double x2, double y2, FentavanGEnum5 kind)
 	{
-		this.gstruct0_0 = new PointD(x1, y1);
-		this.gstruct0_1 = new PointD(x2, y2);
-		this.genum5_0 = kind;
-		this.bool_0 = true;
+		this.start = new PointD(x1, y1);
+		this.end = new PointD(x2, y2);
+		this.kind = kind;
+		this.active = true;
 		this.yOverflowNodes = new List<CutLineNode>();
 		this.xOverflowNodes = new List<CutLineNode>();
 	}
@@ -50,13 +50,13 @@ public sealed partial class CutLineNode
 	/// children are replaced by recursive copies so the new tree shares no nodes with this one.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CutLineNode method_0()
+	public CutLineNode CloneTree()
 	{
 		CutLineNode copy = new CutLineNode();
-		copy.method_4(this);
+		copy.CopyFrom(this);
 		if (this.secondChild != null)
 		{
-			copy.secondChild = this.secondChild.method_0();
+			copy.secondChild = this.secondChild.CloneTree();
 		}
 		else
 		{
@@ -64,7 +64,7 @@ public sealed partial class CutLineNode
 		}
 		if (this.firstChild != null)
 		{
-			copy.firstChild = this.firstChild.method_0();
+			copy.firstChild = this.firstChild.CloneTree();
 		}
 		else
 		{
@@ -78,16 +78,16 @@ public sealed partial class CutLineNode
 	/// their values.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_1()
+	public void Reset()
 	{
 		this.firstChild = null;
 		this.secondChild = null;
-		this.gstruct0_1.X = 0.0;
-		this.gstruct0_1.Y = 0.0;
-		this.gstruct0_0.X = 0.0;
-		this.gstruct0_0.Y = 0.0;
+		this.end.X = 0.0;
+		this.end.Y = 0.0;
+		this.start.X = 0.0;
+		this.start.Y = 0.0;
 		this.int_0 = 0;
-		this.genum5_0 = FentavanGEnum5.const_1;
+		this.kind = FentavanGEnum5.const_1;
 	}
 
 	/// <summary>
@@ -95,58 +95,58 @@ public sealed partial class CutLineNode
 	/// children whether or not this node moved.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_2(double offsetX, double offsetY, double spacing, double limitX, double limitY)
+	public void Shift(double offsetX, double offsetY, double spacing, double limitX, double limitY)
 	{
-		if (this.bool_0)
+		if (this.active)
 		{
-			this.gstruct0_0.X += spacing + offsetX;
+			this.start.X += spacing + offsetX;
 			// A const_3 node has only its first X moved; it is not clamped or checked against the
 			// limits.
-			if (this.genum5_0 != FentavanGEnum5.const_3)
+			if (this.kind != FentavanGEnum5.const_3)
 			{
-				this.gstruct0_1.X += spacing + offsetX;
-				this.gstruct0_0.Y += spacing + offsetY;
-				this.gstruct0_1.Y += spacing + offsetY;
+				this.end.X += spacing + offsetX;
+				this.start.Y += spacing + offsetY;
+				this.end.Y += spacing + offsetY;
 				// Coordinates below zero are clamped to 0, so an offset of -5 on an X of 3 gives
 				// 0, not -2.
-				if (this.gstruct0_0.X < 0.0)
+				if (this.start.X < 0.0)
 				{
-					this.gstruct0_0.X = 0.0;
+					this.start.X = 0.0;
 				}
-				if (this.gstruct0_0.Y < 0.0)
+				if (this.start.Y < 0.0)
 				{
-					this.gstruct0_0.Y = 0.0;
+					this.start.Y = 0.0;
 				}
-				if (this.gstruct0_1.X < 0.0)
+				if (this.end.X < 0.0)
 				{
-					this.gstruct0_1.X = 0.0;
+					this.end.X = 0.0;
 				}
-				if (this.gstruct0_1.Y < 0.0)
+				if (this.end.Y < 0.0)
 				{
-					this.gstruct0_1.Y = 0.0;
+					this.end.Y = 0.0;
 				}
 				// Which limit is checked depends on smethod_10 over the two X values; the other
 				// branch checks Y.
-				if (FentavanMathHelper.smethod_10(this.gstruct0_0.X, this.gstruct0_1.X))
+				if (FentavanMathHelper.smethod_10(this.start.X, this.end.X))
 				{
 					// A node whose edge plus spacing meets the limit within 1e-8 is deactivated,
 					// so later shifts no longer move it.
-					if (FentavanMathHelper.smethod_11(this.gstruct0_0.X + spacing, limitX, 1E-08))
+					if (FentavanMathHelper.smethod_11(this.start.X + spacing, limitX, 1E-08))
 					{
-						this.bool_0 = false;
+						this.active = false;
 					}
-					else if (this.gstruct0_0.X > limitX)
+					else if (this.start.X > limitX)
 					{
 						this.xOverflowNodes.Add(this);
 					}
 				}
 				else
 				{
-					if (FentavanMathHelper.smethod_11(this.gstruct0_0.Y + spacing, limitY, 1E-08))
+					if (FentavanMathHelper.smethod_11(this.start.Y + spacing, limitY, 1E-08))
 					{
-						this.bool_0 = false;
+						this.active = false;
 					}
-					else if (this.gstruct0_0.Y > limitY)
+					else if (this.start.Y > limitY)
 					{
 						this.yOverflowNodes.Add(this);
 					}
@@ -155,11 +155,11 @@ public sealed partial class CutLineNode
 		}
 		if (this.firstChild != null)
 		{
-			this.firstChild.method_2(offsetX, offsetY, spacing, limitX, limitY);
+			this.firstChild.Shift(offsetX, offsetY, spacing, limitX, limitY);
 		}
 		if (this.secondChild != null)
 		{
-			this.secondChild.method_2(offsetX, offsetY, spacing, limitX, limitY);
+			this.secondChild.Shift(offsetX, offsetY, spacing, limitX, limitY);
 		}
 	}
 
@@ -168,7 +168,7 @@ public sealed partial class CutLineNode
 	/// always empty.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_3()
+	public void ClearOverflowNodes()
 	{
 		if (this.yOverflowNodes.Count >= 1)
 		{
@@ -183,17 +183,17 @@ public sealed partial class CutLineNode
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_4(CutLineNode source)
+	public void CopyFrom(CutLineNode source)
 	{
-		this.genum5_0 = source.genum5_0;
-		this.gstruct0_0.X = source.gstruct0_0.X;
-		this.gstruct0_0.Y = source.gstruct0_0.Y;
-		this.gstruct0_1.X = source.gstruct0_1.X;
-		this.gstruct0_1.Y = source.gstruct0_1.Y;
+		this.kind = source.kind;
+		this.start.X = source.start.X;
+		this.start.Y = source.start.Y;
+		this.end.X = source.end.X;
+		this.end.Y = source.end.Y;
 		this.int_0 = source.int_0;
 		// Children are shared with source, not copied; method_0 replaces them afterwards.
-		this.firstChild = source.method_7();
-		this.secondChild = source.method_10();
+		this.firstChild = source.GetFirstChild();
+		this.secondChild = source.GetSecondChild();
 	}
 
 	/// <summary>
@@ -201,41 +201,41 @@ public sealed partial class CutLineNode
 	/// regardless.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_5()
+	public void SwapAxes()
 	{
-		double temp = this.gstruct0_0.X;
+		double temp = this.start.X;
 		if (temp >= 0.0)
 		{
-			this.gstruct0_0.X = this.gstruct0_0.Y;
-			this.gstruct0_0.Y = temp;
-			temp = this.gstruct0_1.X;
-			this.gstruct0_1.X = this.gstruct0_1.Y;
-			this.gstruct0_1.Y = temp;
+			this.start.X = this.start.Y;
+			this.start.Y = temp;
+			temp = this.end.X;
+			this.end.X = this.end.Y;
+			this.end.Y = temp;
 		}
 		if (this.firstChild != null)
 		{
-			this.firstChild.method_5();
+			this.firstChild.SwapAxes();
 		}
 		if (this.secondChild != null)
 		{
-			this.secondChild.method_5();
+			this.secondChild.SwapAxes();
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_6()
+	public bool IsLeaf()
 	{
 		return this.firstChild == null && this.secondChild == null;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CutLineNode method_7()
+	public CutLineNode GetFirstChild()
 	{
 		return this.firstChild;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_8(CutLineNode node)
+	public void SetFirstChild(CutLineNode node)
 	{
 		this.firstChild = node;
 	}
@@ -245,35 +245,35 @@ public sealed partial class CutLineNode
 	/// first child.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CutLineNode method_9()
+	public CutLineNode GetFirstChainEnd()
 	{
 		if (this.firstChild == null)
 		{
 			return this;
 		}
-		return this.firstChild.method_9();
+		return this.firstChild.GetFirstChainEnd();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CutLineNode method_10()
+	public CutLineNode GetSecondChild()
 	{
 		return this.secondChild;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_11(CutLineNode node)
+	public void SetSecondChild(CutLineNode node)
 	{
 		this.secondChild = node;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CutLineNode method_12()
+	public CutLineNode GetSecondChainEnd()
 	{
 		if (this.secondChild == null)
 		{
 			return this;
 		}
-		return this.secondChild.method_12();
+		return this.secondChild.GetSecondChainEnd();
 	}
 
 	private sealed partial class PositionComparer : IComparer<CutLineNode>
@@ -291,9 +291,9 @@ public sealed partial class CutLineNode
 		{
 			if (this.compareByX)
 			{
-				return (int)Math.Round(first.gstruct0_0.X - second.gstruct0_0.X);
+				return (int)Math.Round(first.start.X - second.start.X);
 			}
-			return (int)Math.Round(first.gstruct0_0.Y - second.gstruct0_0.Y);
+			return (int)Math.Round(first.start.Y - second.start.Y);
 		}
 	}
 }

@@ -59,11 +59,11 @@ public class CutPlanNest : ScaledNest
 		int lineCount;
 		if (partIndex != -1)
 		{
-			lineCount = cutPlan.method_3(partIndex);
+			lineCount = cutPlan.GetGroupItemCount(partIndex);
 		}
 		else
 		{
-			lineCount = cutPlan.method_11();
+			lineCount = cutPlan.GetTotalCount();
 		}
 		for (int n = 0; n < lineCount; n++)
 		{
@@ -73,11 +73,11 @@ public class CutPlanNest : ScaledNest
 			double lineY2;
 			if (partIndex != -1)
 			{
-				cutPlan.method_4(partIndex, n, out lineX1, out lineY1, out lineX2, out lineY2);
+				cutPlan.GetLine(partIndex, n, out lineX1, out lineY1, out lineX2, out lineY2);
 			}
 			else
 			{
-				cutPlan.method_6(n, out var lineLevel, out lineX1, out lineY1, out lineX2, out lineY2);
+				cutPlan.GetLineAt(n, out var lineLevel, out lineX1, out lineY1, out lineX2, out lineY2);
 			}
 			bool lineVertical = IsEqual(lineX1, lineX2);
 			// Only lines with the same orientation as the edge are compared, and orientation is
@@ -161,7 +161,7 @@ public class CutPlanNest : ScaledNest
 		}
 		// errorMessage receives the message from CheckCutLine and is then wrapped with the edge
 		// coordinates and name, so callers read the full reason from errorMessage.
-		errorMessage = CheckCutLine(method_73().method_17(), isVertical, partIndex, x1, y1, x2, y2);
+		errorMessage = CheckCutLine(method_73().GetGeometry(), isVertical, partIndex, x1, y1, x2, y2);
 		if (string.IsNullOrEmpty(errorMessage))
 		{
 			return true;
@@ -173,7 +173,7 @@ public class CutPlanNest : ScaledNest
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool CheckPartCuts(int index, RectanglePart part, CutGeometry cutPlan, string caption, string detail)
 	{
-		int cutCount = cutPlan.method_3(part.method_36());
+		int cutCount = cutPlan.GetGroupItemCount(part.method_36());
 		string partName = part.GetPartId();
 		if (string.IsNullOrEmpty(partName))
 		{
@@ -181,7 +181,7 @@ public class CutPlanNest : ScaledNest
 		}
 		for (int i = 0; i < cutCount; i++)
 		{
-			cutPlan.method_4(part.method_36(), i, out var pdX, out var pdY, out var pdX2, out var pdY2);
+			cutPlan.GetLine(part.method_36(), i, out var pdX, out var pdY, out var pdX2, out var pdY2);
 			// The first cut for which PartOverlapsArea returns true stops the check and is reported with
 			// its part, cut index and coordinates.
 			if (!PartOverlapsArea(part, part.method_36(), pdX, pdY, pdX2, pdY2))
@@ -209,7 +209,7 @@ public class CutPlanNest : ScaledNest
 		for (int num = 0; num < GetRemainingItems().GetPartCount(); num++)
 		{
 			RectanglePart fentavanGClass = (RectanglePart)(object)GetRemainingItems().GetParts(num);
-			if (fentavanGClass.method_42() && !CheckPartCuts(num, fentavanGClass, method_73().method_17(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7040), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
+			if (fentavanGClass.method_42() && !CheckPartCuts(num, fentavanGClass, method_73().GetGeometry(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7040), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
 			{
 				return false;
 			}
@@ -221,7 +221,7 @@ public class CutPlanNest : ScaledNest
 			for (int j = 0; j < method_75().GetPartCount(); j++)
 			{
 				RectanglePart remainingPart = (RectanglePart)(object)method_75().GetParts(j);
-				if (!CheckPartCuts(j, remainingPart, method_73().method_17(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7074), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
+				if (!CheckPartCuts(j, remainingPart, method_73().GetGeometry(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7074), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
 				{
 					return false;
 				}

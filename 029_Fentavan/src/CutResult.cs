@@ -13,10 +13,10 @@ public sealed class CutResult
   private CutGeometry geometry;
   private int currentIndex;
   private bool skipMarked;
-  public DoubleColumn gclass123_0;
-  public DoubleColumn gclass123_1;
-  public int int_1;
-  public double double_0;
+  public DoubleColumn partWidths;
+  public DoubleColumn partHeights;
+  public int partIndex;
+  public double multiple;
 
   /// <summary>
   /// An empty cut result, with the defaults that Init sets (no current element, marked elements
@@ -26,35 +26,35 @@ public sealed class CutResult
   {
     this.items = new List<CutLineNode>();
     this.geometry = new CutGeometry();
-    this.gclass123_0 = new DoubleColumn();
-    this.gclass123_1 = new DoubleColumn();
+    this.partWidths = new DoubleColumn();
+    this.partHeights = new DoubleColumn();
     this.Init();
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public double method_0()
+  public double GetCurrentPartWidth()
   {
     // An index outside the offset list, including the -1 set by Init, gives an offset of 0.0
     // instead of throwing.
-    return this.int_1 < 0 || this.int_1 >= this.gclass123_0.method_27() ? 0.0 : this.gclass123_0.method_32(this.int_1);
+    return this.partIndex < 0 || this.partIndex >= this.partWidths.method_27() ? 0.0 : this.partWidths.method_32(this.partIndex);
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public double method_1()
+  public double GetCurrentPartHeight()
   {
-    return this.int_1 < 0 || this.int_1 >= this.gclass123_1.method_27() ? 0.0 : this.gclass123_1.method_32(this.int_1);
+    return this.partIndex < 0 || this.partIndex >= this.partHeights.method_27() ? 0.0 : this.partHeights.method_32(this.partIndex);
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
   private bool HasExtent(CutLineNode item)
   {
-    if (!item.bool_0)
+    if (!item.active)
       return false;
-    if (item.genum5_0 == FentavanGEnum5.const_3)
+    if (item.kind == FentavanGEnum5.const_3)
       return true;
     // Counts as having extent only when the two end points are more than 1E-08 apart, so
     // zero-length elements are left out of the drawing.
-    return Math.Sqrt(Math.Pow(item.gstruct0_0.X - item.gstruct0_1.X, 2.0) + Math.Pow(item.gstruct0_0.Y - item.gstruct0_1.Y, 2.0)) > 1E-08;
+    return Math.Sqrt(Math.Pow(item.start.X - item.end.X, 2.0) + Math.Pow(item.start.Y - item.end.Y, 2.0)) > 1E-08;
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
@@ -64,36 +64,36 @@ public sealed class CutResult
       return;
     // Elements for which method_6 is true are left out while skipMarked is on, which Init makes
     // the default.
-    if (item.method_6() && this.method_18())
+    if (item.IsLeaf() && this.GetSkipMarked())
       return;
     if (this.HasExtent(item))
     {
-      FentavanGEnum5 kind = item.genum5_0;
+      FentavanGEnum5 kind = item.kind;
       if (kind == FentavanGEnum5.const_1)
-        this.geometry.method_1(this.currentIndex, item.gstruct0_0.X, item.gstruct0_0.Y, item.gstruct0_1.X, item.gstruct0_1.Y);
+        this.geometry.AddLine(this.currentIndex, item.start.X, item.start.Y, item.end.X, item.end.Y);
       else if (kind == FentavanGEnum5.const_3)
-        this.geometry.method_2(this.currentIndex, item.gstruct0_0.X, item.gstruct0_0.Y);
+        this.geometry.AddPoint(this.currentIndex, item.start.X, item.start.Y);
     }
     // Walks the elements reached through method_10 and method_7, each under the same part index; a
     // cycle among them would recurse without end.
-    if (item.method_10() != null)
-      this.AddToGeometry(item.method_10());
-    if (item.method_7() != null)
-      this.AddToGeometry(item.method_7());
+    if (item.GetSecondChild() != null)
+      this.AddToGeometry(item.GetSecondChild());
+    if (item.GetFirstChild() != null)
+      this.AddToGeometry(item.GetFirstChild());
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
   private void BuildGeometry()
   {
     this.geometry.Init();
-    this.geometry.method_10(this.method_16());
-    for (int i = 0; i < this.method_16(); ++i)
+    this.geometry.SetGroupCount(this.GetItemCount());
+    for (int i = 0; i < this.GetItemCount(); ++i)
     {
       this.currentIndex = i;
       // int_1 is set as well as currentIndex, so method_0 and method_1 read the offsets of the
       // part being added.
-      this.int_1 = i;
-      this.AddToGeometry(this.method_12(i));
+      this.partIndex = i;
+      this.AddToGeometry(this.GetItem(i));
     }
   }
 
@@ -104,7 +104,7 @@ public sealed class CutResult
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public int method_6(CutLineNode item)
+  public int AddItem(CutLineNode item)
   {
     this.items.Add(item);
     this.ResetGeometry();
@@ -112,7 +112,7 @@ public sealed class CutResult
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public void method_7(int count)
+  public void InitItems(int count)
   {
     this.items.Clear();
     while (count > 0)
@@ -127,20 +127,20 @@ public sealed class CutResult
   {
     this.items.Clear();
     this.ResetGeometry();
-    this.gclass123_0.method_13();
-    this.gclass123_1.method_13();
+    this.partWidths.method_13();
+    this.partHeights.method_13();
     this.currentIndex = 0;
     // int_1 set to -1 means no element is current, so both offset getters return 0.0.
-    this.int_1 = -1;
+    this.partIndex = -1;
     this.skipMarked = true;
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public void method_9(CutResult source)
+  public void CopyFrom(CutResult source)
   {
     this.Init();
     for (int i = 0; i < source.items.Count; ++i)
-      this.method_6(source.method_12(i).method_0());
+      this.AddItem(source.GetItem(i).CloneTree());
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
@@ -148,28 +148,28 @@ public sealed class CutResult
   {
     // Both offset lists are emptied first so that entry i lines up with element i, for example
     // three elements give three widths and three heights.
-    this.gclass123_0.method_28(0);
-    this.gclass123_1.method_28(0);
-    for (int i = 0; i < this.method_16(); ++i)
+    this.partWidths.method_28(0);
+    this.partHeights.method_28(0);
+    for (int i = 0; i < this.GetItemCount(); ++i)
     {
       part.InitPartBind(i);
-      this.gclass123_0.method_29(part.GetPartWidth());
-      this.gclass123_1.method_29(part.GetPartHeight());
+      this.partWidths.method_29(part.GetPartWidth());
+      this.partHeights.method_29(part.GetPartHeight());
     }
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public void method_11(double x, double y, double size, FentavanPartItem part)
+  public void OffsetItems(double x, double y, double size, FentavanPartItem part)
   {
     this.PrepareBindings(part);
     // sx is half the size, negated; a size of 10 gives -5.
     double sx = -size / 2.0;
-    for (int i = 0; i < this.method_16(); ++i)
+    for (int i = 0; i < this.GetItemCount(); ++i)
     {
       part.InitPartBind(i);
-      this.int_1 = i;
-      this.method_12(i).method_2(x, y, sx, this.method_0(), this.method_1());
-      this.method_12(i).method_3();
+      this.partIndex = i;
+      this.GetItem(i).Shift(x, y, sx, this.GetCurrentPartWidth(), this.GetCurrentPartHeight());
+      this.GetItem(i).ClearOverflowNodes();
     }
     // Moving the elements leaves the drawing stale, so it is cleared and rebuilt on the next
     // method_17 call.
@@ -177,20 +177,20 @@ public sealed class CutResult
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public CutLineNode method_12(int index)
+  public CutLineNode GetItem(int index)
   {
     return this.items[index];
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public void method_13(int index, CutLineNode item)
+  public void SetItem(int index, CutLineNode item)
   {
     this.items[index] = item;
     this.ResetGeometry();
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public void method_14(int index, int newIndex)
+  public void MoveItem(int index, int newIndex)
   {
     // newIndex refers to positions after the removal, so moving forward lands one place before the
     // old index of the target.
@@ -200,36 +200,36 @@ public sealed class CutResult
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public void method_15()
+  public void SwapAxes()
   {
-    for (int i = 0; i < this.method_16(); ++i)
-      this.method_12(i).method_5();
+    for (int i = 0; i < this.GetItemCount(); ++i)
+      this.GetItem(i).SwapAxes();
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public int method_16()
+  public int GetItemCount()
   {
     return this.items.Count;
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public CutGeometry method_17()
+  public CutGeometry GetGeometry()
   {
     // The drawing is built lazily, only while it holds nothing; anything that changes the elements
     // should reset it so it gets rebuilt.
-    if (this.geometry.method_9() == 0)
+    if (this.geometry.GetGroupCount() == 0)
       this.BuildGeometry();
     return this.geometry;
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public bool method_18()
+  public bool GetSkipMarked()
   {
     return this.skipMarked;
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
-  public void method_19(bool value)
+  public void SetSkipMarked(bool value)
   {
     this.skipMarked = value;
   }

@@ -29,22 +29,22 @@ public sealed class CutTreeBuilder
         if (pattern == null)
             return null;
 
-        CheckSameParts(pattern.gclass137_0);
+        CheckSameParts(pattern.parts);
         CutTreeNode node = new CutTreeNode(pattern, parent);
-        node.int_0 = SizeProvider.Invoke(pattern, true);
-        node.int_1 = SizeProvider.Invoke(pattern, false);
+        node.width = SizeProvider.Invoke(pattern, true);
+        node.height = SizeProvider.Invoke(pattern, false);
 
-        if (pattern.bool_0)
+        if (pattern.crosswise)
         {
-            node.gclass87_2 = CreateNode(pattern.method_2(), node, false);
+            node.beside = CreateNode(pattern.GetCross(), node, false);
             if (!singleLevel)
-                node.gclass87_1 = CreateNode(pattern.method_0(), node, false);
+                node.below = CreateNode(pattern.GetNext(), node, false);
         }
         else
         {
-            node.gclass87_1 = CreateNode(pattern.method_2(), node, false);
+            node.below = CreateNode(pattern.GetCross(), node, false);
             if (!singleLevel)
-                node.gclass87_2 = CreateNode(pattern.method_0(), node, false);
+                node.beside = CreateNode(pattern.GetNext(), node, false);
         }
         return node;
     }
@@ -56,20 +56,20 @@ public sealed class CutTreeBuilder
 
         // An explicit coordinate on the pattern overrides the one handed down; -1 means "not
         // fixed" and keeps the computed position.
-        node.int_3 = node.gclass139_0.int_0 != -1 ? node.gclass139_0.int_0 : x;
-        node.int_2 = node.gclass139_0.int_1 != -1 ? node.gclass139_0.int_1 : y;
+        node.x = node.pattern.fixedX != -1 ? node.pattern.fixedX : x;
+        node.y = node.pattern.fixedY != -1 ? node.pattern.fixedY : y;
 
         // When the pattern's flag is set and both children exist, the second child is placed
         // before the first; otherwise the first goes first.
-        if (node.gclass87_1 != null && node.gclass87_2 != null && node.gclass139_0.bool_0)
+        if (node.below != null && node.beside != null && node.pattern.crosswise)
         {
-            AssignPositions(node.gclass87_2, node.method_5(), node.int_2);
-            AssignPositions(node.gclass87_1, node.int_3, node.method_1());
+            AssignPositions(node.beside, node.GetRight(), node.y);
+            AssignPositions(node.below, node.x, node.GetBottom());
         }
         else
         {
-            AssignPositions(node.gclass87_1, node.int_3, node.method_1());
-            AssignPositions(node.gclass87_2, node.method_5(), node.int_2);
+            AssignPositions(node.below, node.x, node.GetBottom());
+            AssignPositions(node.beside, node.GetRight(), node.y);
         }
     }
 
@@ -112,16 +112,16 @@ public sealed class CutTreeBuilder
         if (node == null)
             return false;
 
-        if (node.gclass87_0 != null)
+        if (node.parent != null)
         {
             // A node in its parent's second slot only moves along X; any other child only moves
             // along Y.
-            if (ReferenceEquals(node.gclass87_0.gclass87_2, node))
+            if (ReferenceEquals(node.parent.beside, node))
             {
-                int shift = node.gclass87_0.method_25(node.method_4() - node.int_2) - node.int_3;
-                if (shift > 0 && FitsLimitX(node.method_6() + shift))
+                int shift = node.parent.GetBandRight(node.GetBottomExtent() - node.y) - node.x;
+                if (shift > 0 && FitsLimitX(node.GetMaxRight() + shift))
                 {
-                    node.method_30(0, shift);
+                    node.MoveBy(0, shift);
                     // Returns after the first move so the caller rescans from the root with the
                     // updated positions.
                     return true;
@@ -129,29 +129,29 @@ public sealed class CutTreeBuilder
             }
             else
             {
-                int shift = node.gclass87_0.method_11(node.method_8() - node.int_3) - node.int_2;
-                if (shift > 0 && node.method_29(_limitY, shift) && FitsLimitY(node.method_2() + shift))
+                int shift = node.parent.GetBandBottom(node.GetRightExtent() - node.x) - node.y;
+                if (shift > 0 && node.FitsAfterShift(_limitY, shift) && FitsLimitY(node.GetMaxBottom() + shift))
                 {
-                    node.method_30(shift, 0);
+                    node.MoveBy(shift, 0);
                     return true;
                 }
             }
         }
 
-        if (TryShift(node.gclass87_1))
+        if (TryShift(node.below))
             return true;
-        return TryShift(node.gclass87_2);
+        return TryShift(node.beside);
     }
 
     private bool FindSpaceY(CutTreeNode node, int size, out int result)
     {
         // Searching is delegated to the parent, with the node's own X as the anchor.
-        return node.gclass87_0.method_13(node.int_3, size, _minimumRest, _limitY, out result);
+        return node.parent.FindRoomAtColumn(node.x, size, _minimumRest, _limitY, out result);
     }
 
     private bool FindSpaceX(CutTreeNode node, int size, out int result)
     {
-        return node.gclass87_0.method_14(node.int_2, size, _minimumRest, _limitX, out result);
+        return node.parent.FindRoomAtRow(node.y, size, _minimumRest, _limitX, out result);
     }
 
     private void Compact(CutTreeNode node)
@@ -159,84 +159,84 @@ public sealed class CutTreeBuilder
         if (node == null)
             return;
 
-        if (node.gclass87_0 != null)
+        if (node.parent != null)
         {
             // The gap search is asked for up to one unit less than the minimum offcut beyond the
             // piece size, unless the parent already has exactly this size. Example: minimum rest
             // 10, size 300 searches for 309.
             int tolerance = _minimumRest > 0 ? _minimumRest - 1 : 0;
 
-            if (ReferenceEquals(node.gclass87_0.gclass87_2, node))
+            if (ReferenceEquals(node.parent.beside, node))
             {
-                int size = node.method_2() - node.int_2;
-                if (node.gclass87_0.int_0 == size)
+                int size = node.GetMaxBottom() - node.y;
+                if (node.parent.width == size)
                     tolerance = 0;
 
                 if (FindSpaceY(node, size + tolerance, out int space))
                 {
-                    bool changed = node.gclass87_0.method_18(node, _limitX, space, _minimumRest);
-                    if (node.gclass87_0.method_23(_minimumRest, _limitY, out CutTreeNode aligned))
+                    bool changed = node.parent.method_18(node, _limitX, space, _minimumRest);
+                    if (node.parent.method_23(_minimumRest, _limitY, out CutTreeNode aligned))
                     {
                         // Moves the aligned node by the difference between the parent's method_1
                         // and its own Y.
-                        aligned.method_30(aligned.gclass87_0.method_1() - aligned.int_2, 0);
+                        aligned.MoveBy(aligned.parent.GetBottom() - aligned.y, 0);
                         changed = true;
                     }
                     if (changed)
-                        ShiftAll(node.method_0());
+                        ShiftAll(node.GetRoot());
                 }
             }
             else
             {
-                int size = node.method_6() - node.int_3;
-                if (node.gclass87_0.int_1 == size)
+                int size = node.GetMaxRight() - node.x;
+                if (node.parent.height == size)
                     tolerance = 0;
 
                 if (FindSpaceX(node, size + tolerance, out int space))
                 {
-                    bool changed = node.gclass87_0.method_16(node, _limitY, space, _minimumRest);
-                    if (node.gclass87_0.method_24(_minimumRest, _limitX, out CutTreeNode aligned))
+                    bool changed = node.parent.method_16(node, _limitY, space, _minimumRest);
+                    if (node.parent.method_24(_minimumRest, _limitX, out CutTreeNode aligned))
                     {
-                        aligned.method_30(0, aligned.gclass87_0.method_5() - aligned.int_3);
+                        aligned.MoveBy(0, aligned.parent.GetRight() - aligned.x);
                         changed = true;
                     }
                     if (changed)
-                        ShiftAll(node.method_0());
+                        ShiftAll(node.GetRoot());
                 }
             }
         }
 
         // Children are visited in the opposite order from the second branch of AssignPositions.
-        if (node.gclass139_0.bool_0)
+        if (node.pattern.crosswise)
         {
-            Compact(node.gclass87_1);
-            Compact(node.gclass87_2);
+            Compact(node.below);
+            Compact(node.beside);
         }
         else
         {
-            Compact(node.gclass87_2);
-            Compact(node.gclass87_1);
+            Compact(node.beside);
+            Compact(node.below);
         }
     }
 
     private void FindMaxBottom(CutTreeNode node, ref int max)
     {
-        if (max < node.method_1())
-            max = node.method_1();
-        if (node.gclass87_1 != null)
-            FindMaxBottom(node.gclass87_1, ref max);
-        if (node.gclass87_2 != null)
-            FindMaxBottom(node.gclass87_2, ref max);
+        if (max < node.GetBottom())
+            max = node.GetBottom();
+        if (node.below != null)
+            FindMaxBottom(node.below, ref max);
+        if (node.beside != null)
+            FindMaxBottom(node.beside, ref max);
     }
 
     private void FindMaxRight(CutTreeNode node, ref int max)
     {
-        if (max < node.method_5())
-            max = node.method_5();
-        if (node.gclass87_1 != null)
-            FindMaxRight(node.gclass87_1, ref max);
-        if (node.gclass87_2 != null)
-            FindMaxRight(node.gclass87_2, ref max);
+        if (max < node.GetRight())
+            max = node.GetRight();
+        if (node.below != null)
+            FindMaxRight(node.below, ref max);
+        if (node.beside != null)
+            FindMaxRight(node.beside, ref max);
     }
 
     public int GetHeight(CutTreeNode node)
@@ -245,7 +245,7 @@ public sealed class CutTreeBuilder
         FindMaxBottom(node, ref max);
         // The result is measured from the node's own Y, not from zero, so subtrees report their
         // own extent.
-        return max - node.int_2;
+        return max - node.y;
     }
 
     public int GetWidth(CutTreeNode node)
@@ -254,7 +254,7 @@ public sealed class CutTreeBuilder
         FindMaxRight(node, ref max);
         // The result is measured from the node's own X, so a node at X 100 whose furthest right
         // edge is 700 gives width 600.
-        return max - node.int_3;
+        return max - node.x;
     }
 
     public CutTreeNode Build(CuttingPattern pattern, bool singleLevel, int limitY, int limitX, int minimumRest)
@@ -282,46 +282,46 @@ public sealed class CutTreeBuilder
     {
         // Runs of identical pieces along the second slot are folded into this node's part list
         // while each has the same int_0 and no first child.
-        if (node.gclass87_2 == null)
+        if (node.beside == null)
             return false;
 
-        CuttingPattern pattern = node.gclass139_0;
-        if (pattern.bool_0)
+        CuttingPattern pattern = node.pattern;
+        if (pattern.crosswise)
         {
-            if (pattern.gclass137_0.GetChild() != null)
+            if (pattern.parts.GetChild() != null)
                 return false;
         }
         else
         {
-            if (pattern.gclass137_0.GetSameLengthPart() != null)
+            if (pattern.parts.GetSameLengthPart() != null)
                 return false;
         }
 
         // method_6 is called when the flag is clear, before the parts are merged.
-        if (!pattern.bool_0)
-            pattern.method_6();
+        if (!pattern.crosswise)
+            pattern.TurnOver();
 
         bool merged = false;
-        SamePart last = pattern.gclass137_0.GetLastSameLengthPart();
-        CutTreeNode next = node.gclass87_2;
+        SamePart last = pattern.parts.GetLastSameLengthPart();
+        CutTreeNode next = node.beside;
 
-        while (next != null && next.gclass87_1 == null && next.int_0 == node.int_0)
+        while (next != null && next.below == null && next.width == node.width)
         {
-            CuttingPattern nextPattern = next.gclass139_0;
+            CuttingPattern nextPattern = next.pattern;
             // A flagged following pattern with its own method_2 result stops the chain and is left
             // unmerged.
-            if (nextPattern.bool_0 && nextPattern.method_2() != null)
+            if (nextPattern.crosswise && nextPattern.GetCross() != null)
                 break;
 
-            pattern.method_3(nextPattern.method_0());
-            if (!nextPattern.bool_0)
-                nextPattern.method_6();
-            last.SetSameLengthPart(nextPattern.gclass137_0);
-            last = nextPattern.gclass137_0.GetLastSameLengthPart();
-            next = next.gclass87_2;
+            pattern.SetCross(nextPattern.GetNext());
+            if (!nextPattern.crosswise)
+                nextPattern.TurnOver();
+            last.SetSameLengthPart(nextPattern.parts);
+            last = nextPattern.parts.GetLastSameLengthPart();
+            next = next.beside;
             // Unlinks the merged node so the tree skips it; its parts now hang from this node's
             // list.
-            node.gclass87_2 = next;
+            node.beside = next;
             merged = true;
         }
         return merged;
@@ -331,41 +331,41 @@ public sealed class CutTreeBuilder
     {
         // The same as MergeSecondChain along the first slot, comparing int_1 and with the flag
         // tests inverted.
-        if (node.gclass87_1 == null)
+        if (node.below == null)
             return false;
 
-        CuttingPattern pattern = node.gclass139_0;
-        if (pattern.bool_0)
+        CuttingPattern pattern = node.pattern;
+        if (pattern.crosswise)
         {
-            if (pattern.gclass137_0.GetSameLengthPart() != null)
+            if (pattern.parts.GetSameLengthPart() != null)
                 return false;
         }
         else
         {
-            if (pattern.gclass137_0.GetChild() != null)
+            if (pattern.parts.GetChild() != null)
                 return false;
         }
 
-        if (pattern.bool_0)
-            pattern.method_6();
+        if (pattern.crosswise)
+            pattern.TurnOver();
 
         bool merged = false;
-        SamePart last = pattern.gclass137_0.GetLastSameLengthPart();
-        CutTreeNode next = node.gclass87_1;
+        SamePart last = pattern.parts.GetLastSameLengthPart();
+        CutTreeNode next = node.below;
 
-        while (next != null && next.gclass87_2 == null && next.int_1 == node.int_1)
+        while (next != null && next.beside == null && next.height == node.height)
         {
-            CuttingPattern nextPattern = next.gclass139_0;
-            if (!nextPattern.bool_0 && nextPattern.method_2() != null)
+            CuttingPattern nextPattern = next.pattern;
+            if (!nextPattern.crosswise && nextPattern.GetCross() != null)
                 break;
 
-            pattern.method_3(nextPattern.method_0());
-            if (nextPattern.bool_0)
-                nextPattern.method_6();
-            last.SetSameLengthPart(nextPattern.gclass137_0);
-            last = nextPattern.gclass137_0.GetLastSameLengthPart();
-            next = next.gclass87_1;
-            node.gclass87_1 = next;
+            pattern.SetCross(nextPattern.GetNext());
+            if (nextPattern.crosswise)
+                nextPattern.TurnOver();
+            last.SetSameLengthPart(nextPattern.parts);
+            last = nextPattern.parts.GetLastSameLengthPart();
+            next = next.below;
+            node.below = next;
             merged = true;
         }
         return merged;
@@ -381,7 +381,7 @@ public sealed class CutTreeBuilder
         if (!MergeSecondChain(node))
             MergeFirstChain(node);
 
-        MergeStrips(node.gclass87_2);
-        MergeStrips(node.gclass87_1);
+        MergeStrips(node.beside);
+        MergeStrips(node.below);
     }
 }

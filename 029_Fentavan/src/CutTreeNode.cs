@@ -11,103 +11,103 @@ using System.Runtime.InteropServices;
 [ComVisible(false)]
 public sealed class CutTreeNode
 {
-	public CuttingPattern gclass139_0;
+	public CuttingPattern pattern;
 
-	public CutTreeNode gclass87_0;
+	public CutTreeNode parent;
 
-	public CutTreeNode gclass87_1;
+	public CutTreeNode below;
 
-	public CutTreeNode gclass87_2;
+	public CutTreeNode beside;
 
-	public int int_0;
+	public int width;
 
-	public int int_1;
+	public int height;
 
-	public int int_2;
+	public int y;
 
-	public int int_3;
+	public int x;
 
-	public bool bool_0 = true;
+	public bool canExtendLength = true;
 
-	public bool bool_1 = true;
+	public bool canExtendWidth = true;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public CutTreeNode(CuttingPattern pattern, CutTreeNode parent)
 	{
-		this.gclass139_0 = pattern;
-		this.gclass87_0 = parent;
+		this.pattern = pattern;
+		this.parent = parent;
 	}
 
 	/// <summary>The root of the tree this node belongs to.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CutTreeNode method_0()
+	public CutTreeNode GetRoot()
 	{
 		CutTreeNode node = this;
-		while (node.gclass87_0 != null)
+		while (node.parent != null)
 		{
-			node = node.gclass87_0;
+			node = node.parent;
 		}
 		return node;
 	}
 
 	/// <summary>Bottom edge of this node's own piece.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_1()
+	public int GetBottom()
 	{
-		return this.int_2 + this.int_1;
+		return this.y + this.height;
 	}
 
 	/// <summary>Lowest bottom edge of this node and all nodes below it.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_2()
+	public int GetMaxBottom()
 	{
-		int bottom = this.method_1();
-		if (this.gclass87_1 != null)
+		int bottom = this.GetBottom();
+		if (this.below != null)
 		{
-			bottom = Math.Max(bottom, this.gclass87_1.method_2());
+			bottom = Math.Max(bottom, this.below.GetMaxBottom());
 		}
-		if (this.gclass87_2 != null)
+		if (this.beside != null)
 		{
-			bottom = Math.Max(bottom, this.gclass87_2.method_2());
+			bottom = Math.Max(bottom, this.beside.GetMaxBottom());
 		}
 		return bottom;
 	}
 
 	/// <summary>Lowest bottom edge of the subtree (the extent a move along X must clear).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_4()
+	public int GetBottomExtent()
 	{
-		return this.method_2();
+		return this.GetMaxBottom();
 	}
 
 	/// <summary>Right edge of this node's own piece.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_5()
+	public int GetRight()
 	{
-		return this.int_3 + this.int_0;
+		return this.x + this.width;
 	}
 
 	/// <summary>Rightmost edge of this node and all nodes below it.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_6()
+	public int GetMaxRight()
 	{
-		int right = this.method_5();
-		if (this.gclass87_1 != null)
+		int right = this.GetRight();
+		if (this.below != null)
 		{
-			right = Math.Max(right, this.gclass87_1.method_6());
+			right = Math.Max(right, this.below.GetMaxRight());
 		}
-		if (this.gclass87_2 != null)
+		if (this.beside != null)
 		{
-			right = Math.Max(right, this.gclass87_2.method_6());
+			right = Math.Max(right, this.beside.GetMaxRight());
 		}
 		return right;
 	}
 
 	/// <summary>Rightmost edge of the subtree (the extent a move along Y must clear).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_8()
+	public int GetRightExtent()
 	{
-		return this.method_6();
+		return this.GetMaxRight();
 	}
 
 	/// <summary>
@@ -115,16 +115,16 @@ public sealed class CutTreeNode
 	/// node and the pieces beside it: a piece in the first slot must start there to clear them.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_11(int width)
+	public int GetBandBottom(int width)
 	{
-		int bottom = this.method_1();
-		this.MaxBottomInBand(this.gclass87_2, this.int_3, this.int_3 + width, ref bottom);
+		int bottom = this.GetBottom();
+		this.MaxBottomInBand(this.beside, this.x, this.x + width, ref bottom);
 		return bottom;
 	}
 
 	/// <summary>Finds room for a piece of the given height at column x; none is searched here.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_13(int x, int size, int minimumRest, int limit, out int result)
+	public bool FindRoomAtColumn(int x, int size, int minimumRest, int limit, out int result)
 	{
 		// Compaction moves pieces into gaps only when a relocation rule is known for them; the
 		// callers show none, so no gap is offered and the layout keeps its shifted places.
@@ -134,7 +134,7 @@ public sealed class CutTreeNode
 
 	/// <summary>Finds room for a piece of the given width at row y; none is searched here.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_14(int y, int size, int minimumRest, int limit, out int result)
+	public bool FindRoomAtRow(int y, int size, int minimumRest, int limit, out int result)
 	{
 		result = -1;
 		return false;
@@ -171,49 +171,49 @@ public sealed class CutTreeNode
 	/// and the pieces below it: a piece in the second slot must start there to clear them.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_25(int height)
+	public int GetBandRight(int height)
 	{
-		int right = this.method_5();
-		this.MaxRightInBand(this.gclass87_1, this.int_2, this.int_2 + height, ref right);
+		int right = this.GetRight();
+		this.MaxRightInBand(this.below, this.y, this.y + height, ref right);
 		return right;
 	}
 
 	/// <summary>Whether the subtree still ends within the limit when moved down by shift.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_29(int limit, int shift)
+	public bool FitsAfterShift(int limit, int shift)
 	{
-		return limit <= 0 || this.method_2() + shift <= limit;
+		return limit <= 0 || this.GetMaxBottom() + shift <= limit;
 	}
 
 	/// <summary>Moves this node and all nodes below it by dy along Y and dx along X.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_30(int dy, int dx)
+	public void MoveBy(int dy, int dx)
 	{
-		this.int_2 += dy;
-		this.int_3 += dx;
-		this.gclass87_1?.method_30(dy, dx);
-		this.gclass87_2?.method_30(dy, dx);
+		this.y += dy;
+		this.x += dx;
+		this.below?.MoveBy(dy, dx);
+		this.beside?.MoveBy(dy, dx);
 	}
 
 	/// <summary>Whether a piece lies beside this one.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_36()
+	public bool HasBeside()
 	{
-		return this.gclass87_2 != null;
+		return this.beside != null;
 	}
 
 	/// <summary>Whether a piece lies below this one.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_38()
+	public bool HasBelow()
 	{
-		return this.gclass87_1 != null;
+		return this.below != null;
 	}
 
 	/// <summary>Whether this node's pattern runs crosswise.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_41()
+	public bool IsCrosswise()
 	{
-		return this.gclass139_0 != null && this.gclass139_0.bool_0;
+		return this.pattern != null && this.pattern.crosswise;
 	}
 
 	private void MaxBottomInBand(CutTreeNode node, int left, int right, ref int bottom)
@@ -222,12 +222,12 @@ public sealed class CutTreeNode
 		{
 			return;
 		}
-		if (node.int_3 < right && node.method_5() > left)
+		if (node.x < right && node.GetRight() > left)
 		{
-			bottom = Math.Max(bottom, node.method_1());
+			bottom = Math.Max(bottom, node.GetBottom());
 		}
-		this.MaxBottomInBand(node.gclass87_1, left, right, ref bottom);
-		this.MaxBottomInBand(node.gclass87_2, left, right, ref bottom);
+		this.MaxBottomInBand(node.below, left, right, ref bottom);
+		this.MaxBottomInBand(node.beside, left, right, ref bottom);
 	}
 
 	private void MaxRightInBand(CutTreeNode node, int top, int bottom, ref int right)
@@ -236,11 +236,11 @@ public sealed class CutTreeNode
 		{
 			return;
 		}
-		if (node.int_2 < bottom && node.method_1() > top)
+		if (node.y < bottom && node.GetBottom() > top)
 		{
-			right = Math.Max(right, node.method_5());
+			right = Math.Max(right, node.GetRight());
 		}
-		this.MaxRightInBand(node.gclass87_1, top, bottom, ref right);
-		this.MaxRightInBand(node.gclass87_2, top, bottom, ref right);
+		this.MaxRightInBand(node.below, top, bottom, ref right);
+		this.MaxRightInBand(node.beside, top, bottom, ref right);
 	}
 }

@@ -10,52 +10,52 @@ using Sharpnest;
 [ComVisible(false)]
 public sealed class CuttingPattern
 {
-	public SamePart gclass137_0;
+	public SamePart parts;
 
-	public bool bool_0;
+	public bool crosswise;
 
 	/// <summary>Marked as changed since the last reset (method_5).</summary>
-	public bool bool_1;
+	public bool changed;
 
-	public int int_0 = -1;
+	public int fixedX = -1;
 
-	public int int_1 = -1;
+	public int fixedY = -1;
 
 	private CuttingPattern next;
 
 	private CuttingPattern cross;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CuttingPattern method_0()
+	public CuttingPattern GetNext()
 	{
 		return this.next;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_1(CuttingPattern value)
+	public void SetNext(CuttingPattern value)
 	{
 		this.next = value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CuttingPattern method_2()
+	public CuttingPattern GetCross()
 	{
 		return this.cross;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_3(CuttingPattern value)
+	public void SetCross(CuttingPattern value)
 	{
 		this.cross = value;
 	}
 
 	/// <summary>Clears the changed mark of this pattern and of every pattern below it.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_5()
+	public void ClearChanged()
 	{
-		this.bool_1 = false;
-		this.cross?.method_5();
-		this.next?.method_5();
+		this.changed = false;
+		this.cross?.ClearChanged();
+		this.next?.ClearChanged();
 	}
 
 	/// <summary>
@@ -63,9 +63,9 @@ public sealed class CuttingPattern
 	/// keep the same places (the cut tree takes the first and second slot by the direction).
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_6()
+	public void TurnOver()
 	{
-		this.bool_0 = !this.bool_0;
+		this.crosswise = !this.crosswise;
 		CuttingPattern link = this.next;
 		this.next = this.cross;
 		this.cross = link;
@@ -76,35 +76,35 @@ public sealed class CuttingPattern
 	/// fixed position and parts, the parts cloned when cloneParts, else shared.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CuttingPattern method_10(bool cloneParts)
+	public CuttingPattern CloneNode(bool cloneParts)
 	{
 		CuttingPattern copy = new CuttingPattern();
-		copy.bool_0 = this.bool_0;
-		copy.bool_1 = this.bool_1;
-		copy.int_0 = this.int_0;
-		copy.int_1 = this.int_1;
-		copy.gclass137_0 = cloneParts ? this.gclass137_0?.Clone() : this.gclass137_0;
+		copy.crosswise = this.crosswise;
+		copy.changed = this.changed;
+		copy.fixedX = this.fixedX;
+		copy.fixedY = this.fixedY;
+		copy.parts = cloneParts ? this.parts?.Clone() : this.parts;
 		return copy;
 	}
 
 	/// <summary>A deep copy: the parts are cloned and both links copied.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CuttingPattern method_11()
+	public CuttingPattern CloneTree()
 	{
 		CuttingPattern copy = new CuttingPattern();
-		copy.bool_0 = this.bool_0;
-		copy.bool_1 = this.bool_1;
-		copy.int_0 = this.int_0;
-		copy.int_1 = this.int_1;
-		copy.gclass137_0 = this.gclass137_0?.Clone();
-		copy.cross = this.cross?.method_11();
-		copy.next = this.next?.method_11();
+		copy.crosswise = this.crosswise;
+		copy.changed = this.changed;
+		copy.fixedX = this.fixedX;
+		copy.fixedY = this.fixedY;
+		copy.parts = this.parts?.Clone();
+		copy.cross = this.cross?.CloneTree();
+		copy.next = this.next?.CloneTree();
 		return copy;
 	}
 
 	/// <summary>The last strip of the chain that starts here.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CuttingPattern method_18()
+	public CuttingPattern GetLastStrip()
 	{
 		CuttingPattern last = this;
 		while (last.next != null)
@@ -116,7 +116,7 @@ public sealed class CuttingPattern
 
 	/// <summary>The number of strips in the chain that starts here.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_19()
+	public int CountStrips()
 	{
 		int count = 0;
 		for (CuttingPattern node = this; node != null; node = node.next)
@@ -128,32 +128,32 @@ public sealed class CuttingPattern
 
 	/// <summary>The number of parts laid by this pattern and the patterns below it.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_20()
+	public int CountParts()
 	{
-		int count = this.gclass137_0 != null ? this.gclass137_0.CountNodes() : 0;
+		int count = this.parts != null ? this.parts.CountNodes() : 0;
 		if (this.cross != null)
 		{
-			count += this.cross.method_20();
+			count += this.cross.CountParts();
 		}
 		if (this.next != null)
 		{
-			count += this.next.method_20();
+			count += this.next.CountParts();
 		}
 		return count;
 	}
 
 	/// <summary>The number of pattern nodes (strips and cross patterns) in this pattern.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_21()
+	public int CountNodes()
 	{
 		int count = 1;
 		if (this.cross != null)
 		{
-			count += this.cross.method_21();
+			count += this.cross.CountNodes();
 		}
 		if (this.next != null)
 		{
-			count += this.next.method_21();
+			count += this.next.CountNodes();
 		}
 		return count;
 	}

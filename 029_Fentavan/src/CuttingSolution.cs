@@ -249,7 +249,7 @@ public sealed class CuttingSolution
 		{
 			return 0.0;
 		}
-		return this.SumPartValues(item, node.gclass137_0, settings, ref valid) + this.SumNodeValues(item, node.method_2(), settings, ref valid) + this.SumNodeValues(item, node.method_0(), settings, ref valid);
+		return this.SumPartValues(item, node.parts, settings, ref valid) + this.SumNodeValues(item, node.GetCross(), settings, ref valid) + this.SumNodeValues(item, node.GetNext(), settings, ref valid);
 	}
 
 	/// <summary>

@@ -29,13 +29,13 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 			parts.method_30(part);
 			part = int_11[part];
 		}
-		gclass84_0.method_77().method_19(parts, true);
+		gclass84_0.GetPieceLengths().method_19(parts, true);
 	}
 
 	private void RebuildAllGroups()
 	{
 		groupParts.Clear();
-		for (int group = 0; group < gclass84_0.method_78(); group++)
+		for (int group = 0; group < gclass84_0.GetBinCount(); group++)
 		{
 			groupParts.Add(new IntColumn());
 			RebuildGroup(group);
@@ -51,7 +51,7 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 		for (int index = startIndex; index < parts.method_27(); index++)
 		{
 			int part = parts.method_33(index);
-			int newSum = sum + gclass84_0.method_77().method_33(part);
+			int newSum = sum + gclass84_0.GetPieceLengths().method_33(part);
 			// Sums over target are skipped rather than ending the loop, since the list order is
 			// not known to be ascending by size.
 			if (newSum > target)
@@ -85,14 +85,14 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 		currentParts.method_28(0);
 		result.method_28(0);
 		remaining = space;
-		for (int group = 0; group < gclass84_0.method_78(); group++)
+		for (int group = 0; group < gclass84_0.GetBinCount(); group++)
 		{
 			if (group == excludedGroup)
 			{
 				continue;
 			}
-			int groupLevel = gclass84_0.method_80().method_33(group);
-			int groupCapacity = gclass84_0.method_81().method_33(group);
+			int groupLevel = gclass84_0.GetBinUsedLengths().method_33(group);
+			int groupCapacity = gclass84_0.GetBinLengths().method_33(group);
 			// Groups that are exactly full are never drawn from.
 			if (groupLevel == groupCapacity)
 			{
@@ -122,14 +122,14 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 
 	private bool TryImprove(bool exactFit)
 	{
-		for (int group = 0; group < gclass84_0.method_78(); group++)
+		for (int group = 0; group < gclass84_0.GetBinCount(); group++)
 		{
-			int level = gclass84_0.method_80().method_33(group);
-			if (level >= gclass84_0.method_81().method_33(group))
+			int level = gclass84_0.GetBinUsedLengths().method_33(group);
+			if (level >= gclass84_0.GetBinLengths().method_33(group))
 			{
 				continue;
 			}
-			int free = gclass84_0.method_81().method_33(group) - level;
+			int free = gclass84_0.GetBinLengths().method_33(group) - level;
 			int bestRemaining = free;
 			IntColumn parts = groupParts[group];
 			bestParts.method_28(0);
@@ -140,7 +140,7 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 			for (int index = parts.method_27() - 1; index >= 0; index--)
 			{
 				int part = parts.method_33(index);
-				int space = free + gclass84_0.method_77().method_33(part);
+				int space = free + gclass84_0.GetPieceLengths().method_33(part);
 				// Non-exact mode uses the free space as tolerance, so any fill must leave less
 				// offcut than now.
 				if (FindBestFit(level, space, group, exactFit ? 0 : free, candidateParts, out int otherGroup, out int remaining) && remaining < bestRemaining)

@@ -11,43 +11,43 @@ public sealed class FentavanGClass12 : BinPackingHeuristic
 	protected override void vmethod_0()
 	{
 		bool_0 = false;
-		int position = gclass84_0.method_58();
-		if (gclass84_0.method_101() > 0)
+		int position = gclass84_0.GetFirstFree();
+		if (gclass84_0.GetAngleScale() > 0)
 		{
-			position = gclass84_0.method_68(0);
+			position = gclass84_0.FindByStartAngle(0);
 		}
 		bool flag = false;
 		while (position != -1)
 		{
 			int counterpart;
-			if (gclass84_0.method_101() > 0)
+			if (gclass84_0.GetAngleScale() > 0)
 			{
 				// With a nonzero count, the lookup also reports a flag that is passed on when the
 				// pair is linked.
-				counterpart = gclass84_0.method_52(position, out flag);
+				counterpart = gclass84_0.FindBestFitBin(position, out flag);
 			}
 			else
 			{
-				counterpart = gclass84_0.method_41(gclass84_0.method_77().method_33(position));
+				counterpart = gclass84_0.FindBestFitBinForLength(gclass84_0.GetPieceLengths().method_33(position));
 			}
 			if (counterpart == -1)
 			{
 				// When no counterpart is found, a new one is created and linked with the flag
 				// false.
-				counterpart = gclass84_0.method_30(gclass84_0.method_77().method_33(position));
-				gclass84_0.method_17(position, counterpart, false);
+				counterpart = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(position));
+				gclass84_0.AssignPiece(position, counterpart, false);
 			}
 			else
 			{
-				gclass84_0.method_17(position, counterpart, flag);
+				gclass84_0.AssignPiece(position, counterpart, flag);
 			}
-			if (gclass84_0.method_101() > 0)
+			if (gclass84_0.GetAngleScale() > 0)
 			{
-				position = gclass84_0.method_69(gclass84_0.method_96().method_33(position), position, ref counterpart);
+				position = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().method_33(position), position, ref counterpart);
 			}
 			else
 			{
-				gclass84_0.method_63(ref counterpart, ref position);
+				gclass84_0.AdvanceCandidateReloaded(ref counterpart, ref position);
 			}
 		}
 	}

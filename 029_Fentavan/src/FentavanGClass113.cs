@@ -40,22 +40,22 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void InitializePlan()
 	{
-		plan.method_10(method_13());
-		plan.method_12(method_15());
-		plan.method_14(method_17());
-		plan.method_7();
-		startIndex = plan.method_16();
-		endIndex = plan.method_17();
+		plan.SetLengths(method_13());
+		plan.SetWidths(method_15());
+		plan.SetBarLength(method_17());
+		plan.SortPieces();
+		startIndex = plan.GetFirst();
+		endIndex = plan.GetLast();
 		// Pieces before startIndex are treated as already fitted. The loop then adds pieces in
 		// order until the next one would exceed the remaining length.
 		fittedCount = startIndex;
-		int_3 = plan.method_15();
+		int_3 = plan.GetUsedLength();
 		remainingLength = method_17() - int_3;
 		minStart = startIndex;
 		maxEnd = endIndex;
 		for (int i = fittedCount; i < method_21(); i++)
 		{
-			int length = method_13().method_33(plan.method_24().method_33(i));
+			int length = method_13().method_33(plan.GetOrder().method_33(i));
 			if (length > remainingLength)
 			{
 				break;
@@ -71,7 +71,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		int result = 0;
 		for (int i = first; i <= last; i++)
 		{
-			result += method_15().method_33(plan.method_24().method_33(i));
+			result += method_15().method_33(plan.GetOrder().method_33(i));
 		}
 		return result;
 	}
@@ -82,7 +82,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		int result = 0;
 		for (int i = first; i <= last; i++)
 		{
-			result += method_13().method_33(plan.method_24().method_33(i));
+			result += method_13().method_33(plan.GetOrder().method_33(i));
 		}
 		return result;
 	}
@@ -92,7 +92,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	{
 		for (int i = fittedCount; i < method_21(); i++)
 		{
-			int piece = plan.method_24().method_33(i);
+			int piece = plan.GetOrder().method_33(i);
 			if (int_3 + method_13().method_33(piece) > method_17())
 			{
 				continue;
@@ -112,12 +112,12 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void TrySwapPiece()
 	{
-		int piece = plan.method_24().method_33(fittedCount);
+		int piece = plan.GetOrder().method_33(fittedCount);
 		int width = int_4 + method_15().method_33(piece);
 		int length = int_3 + method_13().method_33(piece);
 		for (int i = 0; i < fittedCount; i++)
 		{
-			int other = plan.method_24().method_33(i);
+			int other = plan.GetOrder().method_33(i);
 			// Swap candidate: add the first unfitted piece and drop one fitted piece, but only if
 			// the result fits within the limit.
 			if (length - method_13().method_33(other) > method_17())
@@ -150,19 +150,19 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		// length limit from method_17.
 		if (last < fittedCount)
 		{
-			plan.method_8(first, last, 0);
+			plan.PushRange(first, last, 0);
 		}
 		else
 		{
-			plan.method_8(first, last, method_17());
+			plan.PushRange(first, last, method_17());
 		}
-		if (minStart > plan.method_16())
+		if (minStart > plan.GetFirst())
 		{
-			minStart = plan.method_16();
+			minStart = plan.GetFirst();
 		}
-		if (maxEnd < plan.method_17())
+		if (maxEnd < plan.GetLast())
 		{
-			maxEnd = plan.method_17();
+			maxEnd = plan.GetLast();
 		}
 	}
 
@@ -172,23 +172,23 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		// The first unfitted piece is the reference ratio. Pieces that cannot beat bestWidth by at
 		// least 1 against this ratio are moved out of the searched range, and their bitArray_0
 		// flag is set to match.
-		int refWidth = gclass121_3.method_33(plan.method_24().method_33(fittedCount));
-		int refLength = gclass121_2.method_33(plan.method_24().method_33(fittedCount));
+		int refWidth = gclass121_3.method_33(plan.GetOrder().method_33(fittedCount));
+		int refLength = gclass121_2.method_33(plan.GetOrder().method_33(fittedCount));
 		if (last >= fittedCount)
 		{
 			int target = maxEnd + 1;
 			while (first <= last && target < method_21())
 			{
-				int piece = plan.method_24().method_33(first);
+				int piece = plan.GetOrder().method_33(first);
 				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth - gclass121_3.method_33(piece), remainingLength - gclass121_2.method_33(piece), refWidth, refLength) <= 0)
 				{
-					plan.method_24().vmethod_7(first, target);
+					plan.GetOrder().vmethod_7(first, target);
 					first++;
 					target++;
 				}
 				else
 				{
-					plan.method_24().vmethod_7(first, last);
+					plan.GetOrder().vmethod_7(first, last);
 					bitArray_0[piece] = false;
 					last--;
 				}
@@ -197,7 +197,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			// one. Without this, NextRange could return true with nothing new added.
 			if (target == maxEnd + 1)
 			{
-				plan.method_24().vmethod_7(first, target);
+				plan.GetOrder().vmethod_7(first, target);
 				target++;
 			}
 			first = maxEnd + 1;
@@ -208,23 +208,23 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			int target = minStart - 1;
 			while (first <= last && target >= 0)
 			{
-				int piece = plan.method_24().method_33(last);
+				int piece = plan.GetOrder().method_33(last);
 				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth + gclass121_3.method_33(piece), remainingLength + gclass121_2.method_33(piece), refWidth, refLength) <= 0)
 				{
-					plan.method_24().vmethod_7(last, target);
+					plan.GetOrder().vmethod_7(last, target);
 					last--;
 					target--;
 				}
 				else
 				{
-					plan.method_24().vmethod_7(first, last);
+					plan.GetOrder().vmethod_7(first, last);
 					bitArray_0[piece] = true;
 					first++;
 				}
 			}
 			if (target == minStart - 1)
 			{
-				plan.method_24().vmethod_7(last, target);
+				plan.GetOrder().vmethod_7(last, target);
 				target--;
 			}
 			first = target + 1;
@@ -239,23 +239,23 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		int last = 0;
 		if (forward)
 		{
-			int index = plan.method_21() - 1;
+			int index = plan.GetLowerRangeCount() - 1;
 			if (index < 0)
 			{
 				return false;
 			}
-			plan.method_22(index, ref first, ref last);
-			plan.method_23(index);
+			plan.GetLowerRange(index, ref first, ref last);
+			plan.RemoveLowerRange(index);
 		}
 		else
 		{
-			int index = plan.method_18() - 1;
+			int index = plan.GetUpperRangeCount() - 1;
 			if (index < 0)
 			{
 				return false;
 			}
-			plan.method_19(index, ref first, ref last);
-			plan.method_20(index);
+			plan.GetUpperRange(index, ref first, ref last);
+			plan.RemoveUpperRange(index);
 		}
 		Partition(ref first, ref last);
 		UpdateRange(first, last);
@@ -267,7 +267,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	{
 		for (int i = 0; i < fittedCount; i++)
 		{
-			int piece = plan.method_24().method_33(i);
+			int piece = plan.GetOrder().method_33(i);
 			bitArray_0[piece] = true;
 		}
 	}
@@ -286,7 +286,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		{
 			return 0;
 		}
-		index = plan.method_24().method_33(index);
+		index = plan.GetOrder().method_33(index);
 		return method_15().method_33(index);
 	}
 
@@ -301,7 +301,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		{
 			return 1;
 		}
-		index = plan.method_24().method_33(index);
+		index = plan.GetOrder().method_33(index);
 		return method_13().method_33(index);
 	}
 
@@ -336,7 +336,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 					// Pieces are added to selection only while unwinding from a call that improved
 					// bestWidth. Line 301 clears the list on each new best, so it ends holding the
 					// pieces that produced the final best.
-					selection.method_30(plan.method_24().method_33(addIndex));
+					selection.method_30(plan.GetOrder().method_33(addIndex));
 				}
 				addIndex++;
 			}
@@ -351,7 +351,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 				if (Search(width - GetWidthAt(removeIndex), length - GetLengthAt(removeIndex), removeIndex - 1, addIndex))
 				{
 					result = true;
-					selection.method_30(plan.method_24().method_33(removeIndex));
+					selection.method_30(plan.GetOrder().method_33(removeIndex));
 				}
 				removeIndex--;
 			}

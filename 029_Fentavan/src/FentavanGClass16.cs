@@ -17,44 +17,44 @@ public sealed class FentavanGClass16 : BinPackingHeuristic
 	{
 		// Each call restores the saved state, so pass counts are tried independently rather than
 		// cumulatively.
-		gclass84_0.method_71(_savedState);
+		gclass84_0.RollBackToStage(_savedState);
 		while (passes > 0)
 		{
-			int item = gclass84_0.method_58();
+			int item = gclass84_0.GetFirstFree();
 			if (item == -1)
 			{
 				// Nothing left to place means this pass count needs no further work.
 				return false;
 			}
 			bool flag;
-			int target = gclass84_0.method_52(item, out flag);
+			int target = gclass84_0.FindBestFitBin(item, out flag);
 			if (target == -1)
 			{
 				// With no existing target, one is chosen from the item's source id.
-				target = gclass84_0.method_30(gclass84_0.method_77().method_33(item));
+				target = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(item));
 			}
 			while (item != -1)
 			{
-				int position = gclass84_0.method_46(target, item, true, ref flag);
+				int position = gclass84_0.GetRemainingAfter(target, item, true, ref flag);
 				// Moves only when a valid position exists and both checks on that position and
 				// target pass.
-				if (position >= 0 && gclass84_0.method_85(position) && gclass84_0.method_2(target, item, true))
+				if (position >= 0 && gclass84_0.IsAcceptableRemnant(position) && gclass84_0.CanAddToBin(target, item, true))
 				{
-					gclass84_0.method_17(item, target, flag);
+					gclass84_0.AssignPiece(item, target, flag);
 				}
-				item = gclass84_0.method_62(item);
+				item = gclass84_0.GetNextFreeReloaded(item);
 			}
 			passes--;
 		}
 		// True means items are still unplaced after all passes.
-		return gclass84_0.method_58() != -1;
+		return gclass84_0.GetFirstFree() != -1;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void vmethod_0()
 	{
 		bool_0 = false;
-		_savedState = gclass84_0.method_94();
+		_savedState = gclass84_0.GetCurrentStage();
 		_innerStep.gclass84_0 = gclass84_0;
 		_innerStep.SetCalcData(method_1());
 		// Tries 1 to int_4 passes; when int_4 is zero or less, nothing runs before the final call.
@@ -63,12 +63,12 @@ public sealed class FentavanGClass16 : BinPackingHeuristic
 			if (RunPasses(num))
 			{
 				_innerStep.method_8();
-				if (gclass84_0.method_72())
+				if (gclass84_0.IsBetterThanSaved())
 				{
-					gclass84_0.method_74();
+					gclass84_0.SavePlan();
 				}
 			}
 		}
-		gclass84_0.method_75();
+		gclass84_0.RestoreSavedPlan();
 	}
 }

@@ -89,7 +89,7 @@ public sealed class FentavanManager
         this.GetXmlConfigOperation().InitPartXAndY(this.GetPartItemList(), aIsLinear, false);
         this.GetXmlConfigOperation().InitPartXAndY(this.GetRemainingItemList(), aIsLinear, true);
         this.GetXmlConfigOperation().method_39(fentavanOptimzeNest.GetPartItem());
-        this.cutResult.method_11(this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetSawWidth(), fentavanOptimzeNest.GetPartItem());
+        this.cutResult.OffsetItems(this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetSawWidth(), fentavanOptimzeNest.GetPartItem());
         bool flag12 = fentavanOptimzeNest.GetBoardOptimizer() != null;
         if (flag12)
         {

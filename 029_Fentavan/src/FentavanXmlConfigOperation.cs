@@ -452,7 +452,7 @@ using Fentavan.DataCutting.Items;
       cutLines.Init();
       if (this.method_51())
         return;
-      cutLines.method_10(partModel.GetPartCount());
+      cutLines.SetGroupCount(partModel.GetPartCount());
       // Each trim line is drawn half a line width outside the trimmed area, so the stroke sits on
       // the waste side. For example, a trim of 10 with a line width of 4 draws at 8.
       double halfWidth = lineWidth * 0.5;
@@ -472,24 +472,24 @@ using Fentavan.DataCutting.Items;
           {
             // A side with a trim of zero or less gets no line.
             if (this.GetTrimLeft() > 0.0)
-              cutLines.method_1(index, trimLeft - halfWidth, 0.0, trimLeft - halfWidth, activePartById.GetPartYPlusHeight2());
+              cutLines.AddLine(index, trimLeft - halfWidth, 0.0, trimLeft - halfWidth, activePartById.GetPartYPlusHeight2());
             if (this.GetTrimRight() > 0.0)
-              cutLines.method_1(index, right + halfWidth, 0.0, right + halfWidth, activePartById.GetPartYPlusHeight2());
+              cutLines.AddLine(index, right + halfWidth, 0.0, right + halfWidth, activePartById.GetPartYPlusHeight2());
             if (this.GetTrimTop() > 0.0)
-              cutLines.method_1(index, trimLeft, trimTop - halfWidth, right, trimTop - halfWidth);
+              cutLines.AddLine(index, trimLeft, trimTop - halfWidth, right, trimTop - halfWidth);
             if (this.GetTrimBottom() > 0.0)
-              cutLines.method_1(index, trimLeft, bottom + halfWidth, right, bottom + halfWidth);
+              cutLines.AddLine(index, trimLeft, bottom + halfWidth, right, bottom + halfWidth);
           }
           else
           {
             if (this.GetTrimTop() > 0.0)
-              cutLines.method_1(index, 0.0, trimTop - halfWidth, activePartById.GetPartXPlusWidth(), trimTop - halfWidth);
+              cutLines.AddLine(index, 0.0, trimTop - halfWidth, activePartById.GetPartXPlusWidth(), trimTop - halfWidth);
             if (this.GetTrimBottom() > 0.0)
-              cutLines.method_1(index, 0.0, bottom + halfWidth, activePartById.GetPartXPlusWidth(), bottom + halfWidth);
+              cutLines.AddLine(index, 0.0, bottom + halfWidth, activePartById.GetPartXPlusWidth(), bottom + halfWidth);
             if (this.GetTrimLeft() > 0.0)
-              cutLines.method_1(index, trimLeft - halfWidth, trimTop, trimLeft - halfWidth, bottom);
+              cutLines.AddLine(index, trimLeft - halfWidth, trimTop, trimLeft - halfWidth, bottom);
             if (this.GetTrimRight() > 0.0)
-              cutLines.method_1(index, right + halfWidth, trimTop, right + halfWidth, bottom);
+              cutLines.AddLine(index, right + halfWidth, trimTop, right + halfWidth, bottom);
           }
         }
       }

@@ -14,17 +14,17 @@ public sealed class FirstFitHeuristic : BinPackingHeuristic
 	protected override void vmethod_0()
 	{
 		bool_0 = false;
-		int position = gclass84_0.method_58();
+		int position = gclass84_0.GetFirstFree();
 		while (position != -1)
 		{
-			int size = gclass84_0.method_77().method_33(position);
-			int bin = gclass84_0.method_41(size);
+			int size = gclass84_0.GetPieceLengths().method_33(position);
+			int bin = gclass84_0.FindBestFitBinForLength(size);
 			if (bin == -1)
 			{
-				bin = gclass84_0.method_30(size);
+				bin = gclass84_0.OpenBin(size);
 			}
-			gclass84_0.method_17(position, bin, false);
-			gclass84_0.method_63(ref bin, ref position);
+			gclass84_0.AssignPiece(position, bin, false);
+			gclass84_0.AdvanceCandidateReloaded(ref bin, ref position);
 		}
 	}
 }

@@ -24,22 +24,22 @@ public sealed class ImprovedBound : BinPackingProcedure
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunFallbackSolver()
     {
-        if (gclass84_0.method_60() == 0)
+        if (gclass84_0.GetFreeCount() == 0)
             return;
         // The id is restored only if the fallback advanced method_78. Otherwise the result is
         // marked stalled and left as it stands.
-        int newLaId = gclass84_0.method_94();
-        gclass84_0.method_70();
-        int dataGoalNumber = gclass84_0.method_78();
+        int newLaId = gclass84_0.GetCurrentStage();
+        gclass84_0.BeginStage();
+        int dataGoalNumber = gclass84_0.GetBinCount();
         fallbackSolver.gclass84_0 = gclass84_0;
         fallbackSolver.SetCalcData(method_1());
         fallbackSolver.method_8();
-        if (dataGoalNumber >= gclass84_0.method_78())
+        if (dataGoalNumber >= gclass84_0.GetBinCount())
         {
             stalled = true;
             return;
         }
-        gclass84_0.method_71(newLaId);
+        gclass84_0.RollBackToStage(newLaId);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -54,7 +54,7 @@ public sealed class ImprovedBound : BinPackingProcedure
         int index = 0;
         // Stops when no parts remain or after 10 passes in a row that placed nothing. Any progress
         // resets the counter.
-        while (gclass84_0.method_60() > 0 && index < 10)
+        while (gclass84_0.GetFreeCount() > 0 && index < 10)
         {
             gclass37_0.method_5();
             num += gclass37_0.method_8();
@@ -63,18 +63,18 @@ public sealed class ImprovedBound : BinPackingProcedure
             else
                 ++index;
             int a1 = 0;
-            if (gclass84_0.method_60() > 0)
+            if (gclass84_0.GetFreeCount() > 0)
             {
                 gclass38_0.method_5();
                 // Boards the second heuristic would add for the rest, counted beyond method_78.
                 // Its work is then undone so the next pass starts from the same state.
-                a1 = gclass38_0.method_13() - gclass84_0.method_78();
-                gclass84_0.method_23(gclass84_0.method_59());
+                a1 = gclass38_0.method_13() - gclass84_0.GetBinCount();
+                gclass84_0.ExcludePiece(gclass84_0.GetLastFree());
             }
             // The estimate is the worst total seen across passes, never lowered.
             binEstimate = Math.Max(binEstimate, num + a1);
         }
-        gclass84_0.method_24();
+        gclass84_0.ReleaseExcludedPieces();
         RunFallbackSolver();
     }
 

@@ -88,15 +88,15 @@ public sealed class LayoutFinisher : PatternMeasurer
 		{
 			return true;
 		}
-		if (!IsAllWaste(node.gclass137_0))
+		if (!IsAllWaste(node.parts))
 		{
 			return false;
 		}
-		if (!IsWasteOnly(node.method_0()))
+		if (!IsWasteOnly(node.GetNext()))
 		{
 			return false;
 		}
-		return IsWasteOnly(node.method_2());
+		return IsWasteOnly(node.GetCross());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -108,15 +108,15 @@ public sealed class LayoutFinisher : PatternMeasurer
 		}
 		CuttingPattern fentavanGClass139 = new CuttingPattern
 		{
-			bool_0 = source.bool_0,
-			int_0 = source.int_0,
-			int_1 = source.int_1,
-			bool_1 = source.bool_1
+			crosswise = source.crosswise,
+			fixedX = source.fixedX,
+			fixedY = source.fixedY,
+			changed = source.changed
 		};
-		fentavanGClass139.method_1(CopyWithoutWaste(source.method_0()));
-		fentavanGClass139.method_3(CopyWithoutWaste(source.method_2()));
+		fentavanGClass139.SetNext(CopyWithoutWaste(source.GetNext()));
+		fentavanGClass139.SetCross(CopyWithoutWaste(source.GetCross()));
 		// The node's own part is copied through vmethod_3 rather than shared with the source.
-		fentavanGClass139.gclass137_0 = source.gclass137_0.Clone();
+		fentavanGClass139.parts = source.parts.Clone();
 		return fentavanGClass139;
 	}
 
@@ -164,11 +164,11 @@ public sealed class LayoutFinisher : PatternMeasurer
 		{
 			return true;
 		}
-		if (node.gclass139_0.gclass137_0.IsLeaf())
+		if (node.pattern.parts.IsLeaf())
 		{
-			int excessWidth = node.method_5() - maxWidth;
-			int excessLength = node.method_1() - maxLength;
-			SamePartLeaf waste = (SamePartLeaf)node.gclass139_0.gclass137_0;
+			int excessWidth = node.GetRight() - maxWidth;
+			int excessLength = node.GetBottom() - maxLength;
+			SamePartLeaf waste = (SamePartLeaf)node.pattern.parts;
 			if (excessLength > 0)
 			{
 				if (!IsValidWasteSize(waste.GetLength() - excessLength))
@@ -190,11 +190,11 @@ public sealed class LayoutFinisher : PatternMeasurer
 				SetWasteWidth(waste.GetChild(), waste.GetWidth());
 			}
 		}
-		if (!TrimWaste(node.gclass87_2, maxLength, maxWidth))
+		if (!TrimWaste(node.beside, maxLength, maxWidth))
 		{
 			return false;
 		}
-		return TrimWaste(node.gclass87_1, maxLength, maxWidth);
+		return TrimWaste(node.below, maxLength, maxWidth);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -202,7 +202,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 	{
 		ratio = 0.0;
 		// Trims a copy, so a failed fit leaves the caller's pattern untouched.
-		CuttingPattern candidate = pattern.method_11();
+		CuttingPattern candidate = pattern.CloneTree();
 		CutTreeNode layout = layoutCalculator.Build(candidate, false, 0, 0, 0);
 		if (!TrimWaste(layout, maxLength, maxWidth))
 		{

@@ -15,17 +15,17 @@ public sealed class LinearCalculator : JobTask {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunSinglePass() {
-        int sourceIndex = gclass85_0.method_130().method_33(0);
+        int sourceIndex = gclass85_0.GetStockLengths().method_33(0);
         IntColumn indexMap = new IntColumn();
-        BarPlan measurement = gclass85_0.method_127(sourceIndex, indexMap);
+        BarPlan measurement = gclass85_0.CreatePlanForLength(sourceIndex, indexMap);
         // An empty result from method_77 means there is nothing to pack, so the plan is left
         // untouched and method_124 still runs afterwards.
-        if (measurement.method_77().method_27() == 0) {
+        if (measurement.GetPieceLengths().method_27() == 0) {
             return;
         }
 
         BinPackingHeuristic calculation;
-        if (gclass85_0.method_101() > 0) {
+        if (gclass85_0.GetAngleScale() > 0) {
             calculation = new BinPackingCalculator();
         } else {
             calculation = new BatchPlacementHeuristic();
@@ -34,44 +34,44 @@ public sealed class LinearCalculator : JobTask {
         // The list from method_114 is swapped for indexMap only for the duration of the
         // calculation. It is restored below, so these two blocks must stay paired.
         IntColumn savedList = null;
-        if (measurement.method_114() != null) {
-            savedList = measurement.method_114().method_10();
-            measurement.method_114().method_11(indexMap);
-            measurement.method_114().gclass121_7 = measurement.method_89();
+        if (measurement.GetBinConstraint() != null) {
+            savedList = measurement.GetBinConstraint().method_10();
+            measurement.GetBinConstraint().method_11(indexMap);
+            measurement.GetBinConstraint().gclass121_7 = measurement.GetPieceBins();
         }
 
         calculation.gclass84_0 = measurement;
         calculation.SetCalcData(method_1());
         calculation.method_8();
 
-        if (measurement.method_114() != null) {
-            measurement.method_114().method_11(savedList);
-            measurement.method_114().gclass121_7 = null;
+        if (measurement.GetBinConstraint() != null) {
+            measurement.GetBinConstraint().method_11(savedList);
+            measurement.GetBinConstraint().gclass121_7 = null;
         }
 
         // Both the measurement's pattern count and the plan's limit cap the loop, so any patterns
         // beyond the plan's limit are dropped.
-        int count = Math.Min(measurement.method_78(), gclass85_0.method_131().method_33(0));
+        int count = Math.Min(measurement.GetBinCount(), gclass85_0.GetStockQuantities().method_33(0));
         for (int i = 0; i < count; i++) {
-            gclass85_0.method_31(sourceIndex);
-            IntColumn items = measurement.method_90(i);
+            gclass85_0.OpenBinOfLength(sourceIndex);
+            IntColumn items = measurement.GetBinPieces(i);
             for (int j = 0; j < items.method_27(); j++) {
                 int index = items.method_33(j);
                 // Item indices are local to the measurement. indexMap, filled by method_127, maps
                 // each one back to its plan index.
                 int mappedIndex = indexMap.method_33(index);
-                gclass85_0.method_17(mappedIndex, i, measurement.method_109()[index]);
+                gclass85_0.AssignPiece(mappedIndex, i, measurement.GetPieceFlipped()[index]);
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void vmethod_0() {
-        gclass85_0.method_122();
-        gclass85_0.vmethod_2();
+        gclass85_0.SortStock();
+        gclass85_0.ResetPlan();
 
         // This also covers a plan with zero sources.
-        if (gclass85_0.method_130().method_27() <= 1) {
+        if (gclass85_0.GetStockLengths().method_27() <= 1) {
             RunSinglePass();
         } else {
             primaryStep = new FillJobTask();
@@ -85,8 +85,8 @@ public sealed class LinearCalculator : JobTask {
             // Larger plans run fewer stages. For example, 3 sources × 5000 gives 15000, which
             // qualifies for the second stage but not the third (below 10000). The second stage
             // also requires method_101 and method_110 both to be zero.
-            int num = gclass85_0.method_130().method_27() * gclass85_0.method_92();
-            if (num < 20000 && gclass85_0.method_101() == 0 && gclass85_0.method_110() == 0) {
+            int num = gclass85_0.GetStockLengths().method_27() * gclass85_0.GetPieceCount();
+            if (num < 20000 && gclass85_0.GetAngleScale() == 0 && gclass85_0.GetConstraintLimit() == 0) {
                 secondaryStep = new GroupCalculationJobTask();
                 secondaryStep.gclass85_0 = gclass85_0;
                 secondaryStep.SetCalcData(method_1());
@@ -105,7 +105,7 @@ public sealed class LinearCalculator : JobTask {
         }
 
         if (!method_0()) {
-            gclass85_0.method_124();
+            gclass85_0.SortBinsByStockLength();
         }
     }
 

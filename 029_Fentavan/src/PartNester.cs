@@ -588,8 +588,8 @@ public sealed class PartNester : PatternMeasurer
 		CutLineNode current = first;
 		for (int i = 1; i < this.cutLines.Count; i++)
 		{
-			current.method_8(this.CreateCutNode(this.cutLines[i]));
-			current = current.method_7();
+			current.SetFirstChild(this.CreateCutNode(this.cutLines[i]));
+			current = current.GetFirstChild();
 		}
 		return first;
 	}
@@ -821,9 +821,9 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return;
 		}
-		this.PlacePart(parent, node.gclass139_0.gclass137_0, node.int_2, node.int_3, node.gclass139_0.bool_0, ref partNumber);
-		this.PlacePartTree(node.gclass139_0.gclass137_0, node.gclass87_1, ref partNumber);
-		this.PlacePartTree(node.gclass139_0.gclass137_0, node.gclass87_2, ref partNumber);
+		this.PlacePart(parent, node.pattern.parts, node.y, node.x, node.pattern.crosswise, ref partNumber);
+		this.PlacePartTree(node.pattern.parts, node.below, ref partNumber);
+		this.PlacePartTree(node.pattern.parts, node.beside, ref partNumber);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -861,19 +861,19 @@ public sealed class PartNester : PatternMeasurer
 		// Multiple.
 		if (line.IsComplete)
 		{
-			node.gstruct0_0.X = line.StartX * this.Multiple;
-			node.gstruct0_0.Y = line.Value;
-			node.gstruct0_1.X = 0.0;
-			node.gstruct0_1.Y = 0.0;
-			node.genum5_0 = FentavanGEnum5.const_3;
+			node.start.X = line.StartX * this.Multiple;
+			node.start.Y = line.Value;
+			node.end.X = 0.0;
+			node.end.Y = 0.0;
+			node.kind = FentavanGEnum5.const_3;
 		}
 		else
 		{
-			node.gstruct0_0.X = line.StartX * this.Multiple;
-			node.gstruct0_1.X = line.EndX * this.Multiple;
-			node.gstruct0_0.Y = line.StartY * this.Multiple;
-			node.gstruct0_1.Y = line.EndY * this.Multiple;
-			node.genum5_0 = FentavanGEnum5.const_1;
+			node.start.X = line.StartX * this.Multiple;
+			node.end.X = line.EndX * this.Multiple;
+			node.start.Y = line.StartY * this.Multiple;
+			node.end.Y = line.EndY * this.Multiple;
+			node.kind = FentavanGEnum5.const_1;
 		}
 		return node;
 	}
@@ -907,12 +907,12 @@ public sealed class PartNester : PatternMeasurer
 	{
 		while (strip != null)
 		{
-			this.SyncPartRotation(strip.gclass137_0);
-			if (strip.method_2() != null)
+			this.SyncPartRotation(strip.parts);
+			if (strip.GetCross() != null)
 			{
-				this.SyncStripRotation(strip.method_2());
+				this.SyncStripRotation(strip.GetCross());
 			}
-			strip = strip.method_0();
+			strip = strip.GetNext();
 		}
 	}
 
@@ -1004,22 +1004,22 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return false;
 		}
-		if (!strip.gclass137_0.IsLeaf())
+		if (!strip.parts.IsLeaf())
 		{
 			return false;
 		}
-		if (strip.method_0() != null)
+		if (strip.GetNext() != null)
 		{
-			if (!strip.method_0().gclass137_0.IsLeaf())
+			if (!strip.GetNext().parts.IsLeaf())
 			{
 				return false;
 			}
 		}
-		if (strip.method_2() == null)
+		if (strip.GetCross() == null)
 		{
 			return true;
 		}
-		return strip.method_2().gclass137_0.IsLeaf();
+		return strip.GetCross().parts.IsLeaf();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1067,52 +1067,52 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return;
 		}
-		this.AddRectangleLines(node.int_2, node.int_3, node.int_0, node.int_1);
-		CuttingPattern strip = node.gclass139_0;
+		this.AddRectangleLines(node.y, node.x, node.width, node.height);
+		CuttingPattern strip = node.pattern;
 		// Offcut strips next to this node are cut as well. When one reaches the sheet corner and
 		// closeEdges is set, a closing line is added from the node to the sheet border.
-		if (this.IsOffcutStrip(strip.method_2()))
+		if (this.IsOffcutStrip(strip.GetCross()))
 		{
-			SamePartLeaf offcut = (SamePartLeaf)strip.method_2().gclass137_0;
-			if (strip.bool_0)
+			SamePartLeaf offcut = (SamePartLeaf)strip.GetCross().parts;
+			if (strip.crosswise)
 			{
-				this.AddOffcutTree(offcut, node.int_2, node.method_5(), strip.bool_0);
-				if (closeEdges && this.ReachesSheetCorner(node.int_2, node.method_5(), offcut.GetLength(), offcut.GetWidth()))
+				this.AddOffcutTree(offcut, node.y, node.GetRight(), strip.crosswise);
+				if (closeEdges && this.ReachesSheetCorner(node.y, node.GetRight(), offcut.GetLength(), offcut.GetWidth()))
 				{
-					this.AddLine(node.method_1(), node.method_5(), node.method_1(), this.method_33());
+					this.AddLine(node.GetBottom(), node.GetRight(), node.GetBottom(), this.method_33());
 				}
 			}
 			else
 			{
-				this.AddOffcutTree(offcut, node.method_1(), node.int_3, strip.bool_0);
-				if (closeEdges && this.ReachesSheetCorner(node.method_1(), node.int_3, offcut.GetLength(), offcut.GetWidth()))
+				this.AddOffcutTree(offcut, node.GetBottom(), node.x, strip.crosswise);
+				if (closeEdges && this.ReachesSheetCorner(node.GetBottom(), node.x, offcut.GetLength(), offcut.GetWidth()))
 				{
-					this.AddLine(node.method_1(), node.method_5(), this.method_35(), node.method_5());
+					this.AddLine(node.GetBottom(), node.GetRight(), this.method_35(), node.GetRight());
 				}
 			}
 		}
-		if (this.IsOffcutStrip(strip.method_0()))
+		if (this.IsOffcutStrip(strip.GetNext()))
 		{
-			SamePartLeaf offcut = (SamePartLeaf)strip.method_0().gclass137_0;
-			if (strip.bool_0)
+			SamePartLeaf offcut = (SamePartLeaf)strip.GetNext().parts;
+			if (strip.crosswise)
 			{
-				this.AddOffcutTree(offcut, node.method_1(), node.int_3, strip.bool_0);
-				if (closeEdges && this.ReachesSheetCorner(node.method_1(), node.int_3, offcut.GetLength(), offcut.GetWidth()))
+				this.AddOffcutTree(offcut, node.GetBottom(), node.x, strip.crosswise);
+				if (closeEdges && this.ReachesSheetCorner(node.GetBottom(), node.x, offcut.GetLength(), offcut.GetWidth()))
 				{
-					this.AddLine(node.method_1(), node.method_5(), this.method_35(), node.method_5());
+					this.AddLine(node.GetBottom(), node.GetRight(), this.method_35(), node.GetRight());
 				}
 			}
 			else
 			{
-				this.AddOffcutTree(offcut, node.int_2, node.method_5(), strip.bool_0);
-				if (closeEdges && this.ReachesSheetCorner(node.int_2, node.method_5(), offcut.GetLength(), offcut.GetWidth()))
+				this.AddOffcutTree(offcut, node.y, node.GetRight(), strip.crosswise);
+				if (closeEdges && this.ReachesSheetCorner(node.y, node.GetRight(), offcut.GetLength(), offcut.GetWidth()))
 				{
-					this.AddLine(node.method_1(), node.method_5(), node.method_1(), this.method_33());
+					this.AddLine(node.GetBottom(), node.GetRight(), node.GetBottom(), this.method_33());
 				}
 			}
 		}
-		this.AddStripLines(node.gclass87_1, closeEdges);
-		this.AddStripLines(node.gclass87_2, closeEdges);
+		this.AddStripLines(node.below, closeEdges);
+		this.AddStripLines(node.beside, closeEdges);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1124,8 +1124,8 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return this.errorMessage;
 		}
-		this.gclass129_0.method_19(false);
-		this.gclass129_0.double_0 = this.Multiple;
+		this.gclass129_0.SetSkipMarked(false);
+		this.gclass129_0.multiple = this.Multiple;
 		this.SyncAllRotations();
 		this.UpdateLayoutCount();
 		this.gclass91_0.SizeProvider = new FentavanGDelegate1(this.GetStripSize);
@@ -1133,12 +1133,12 @@ public sealed class PartNester : PatternMeasurer
 		this.layoutIndex = 0;
 		while (this.layoutIndex < this.layoutCount)
 		{
-			CutLineNode sheetNode = this.gclass129_0.method_12(this.int_7 + this.layoutIndex);
+			CutLineNode sheetNode = this.gclass129_0.GetItem(this.int_7 + this.layoutIndex);
 			int index = this.layoutIndex;
 			if (this.gclass140_0.method_20() > index)
 			{
 				CutLineNode cutChain = this.BuildLayoutCuts(this.gclass140_0.method_15(index));
-				sheetNode.method_9().method_8(cutChain);
+				sheetNode.GetFirstChainEnd().SetFirstChild(cutChain);
 			}
 			// Stops at the first layout that leaves an error and returns that error, so the later
 			// layouts are not built.

@@ -83,7 +83,7 @@ public sealed class PatternList
         {
             // Items are cloned through method_11, so the copy does not share pieces with this
             // list.
-            copy.items.Add(this.method_15(index).method_11());
+            copy.items.Add(this.method_15(index).CloneTree());
             // Items added through method_1 carry no value, so the values list can be shorter. The
             // copy only takes values that exist.
             if (this.values.method_27() > index)
@@ -149,7 +149,7 @@ public sealed class PatternList
         for (int index = 0; index < other.method_20(); index++)
         {
             // With clone false, both lists hold the same piece objects.
-            this.method_1(clone ? other.method_15(index).method_11() : other.method_15(index));
+            this.method_1(clone ? other.method_15(index).CloneTree() : other.method_15(index));
             // Items added through method_1 carry no value, so other can hold fewer values than
             // items; only values that exist are taken.
             if (other.method_14().method_27() > index)
@@ -196,7 +196,7 @@ public sealed class PatternList
             order.method_34(index, index);
             // Each size sits at its item's position, so sorting sizes together with order gives
             // the permutation for method_8.
-            sizes.method_34(index, this.items[index].method_20());
+            sizes.method_34(index, this.items[index].CountParts());
         }
         sizes.method_19(order, descending);
         this.method_8(order);
@@ -207,7 +207,7 @@ public sealed class PatternList
     {
         for (int index = 0; index < this.method_20(); index++)
         {
-            this.method_15(index).method_5();
+            this.method_15(index).ClearChanged();
         }
     }
 
@@ -250,7 +250,7 @@ public sealed class PatternList
         for (int index = 0; index < this.items.Count; index++)
         {
             // Same total as method_22. Null items throw here too.
-            total += this.method_15(index).method_20();
+            total += this.method_15(index).CountParts();
         }
         return total;
     }
@@ -297,7 +297,7 @@ public sealed class PatternList
         for (int index = 0; index < this.items.Count; index++)
         {
             // Throws on a null item, for example padding left by method_21.
-            total += this.items[index].method_20();
+            total += this.items[index].CountParts();
         }
         return total;
     }
@@ -320,7 +320,7 @@ public sealed class PatternList
         for (int index = 0; index < this.items.Count; index++)
         {
             // Returns at the first item whose bool_1 is set. An empty list gives false.
-            if (this.items[index].bool_1)
+            if (this.items[index].changed)
             {
                 return true;
             }

@@ -153,11 +153,11 @@ public class PatternMeasurer
 		{
 			return 0;
 		}
-		if (node.bool_0)
+		if (node.crosswise)
 		{
-			return vmethod_1(node.gclass137_0) + method_3(node.gclass137_0.GetChild());
+			return vmethod_1(node.parts) + method_3(node.parts.GetChild());
 		}
-		return method_3(node.gclass137_0);
+		return method_3(node.parts);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,15 +167,15 @@ public class PatternMeasurer
 		{
 			return 0;
 		}
-		if (!node.bool_0)
+		if (!node.crosswise)
 		{
-			return method_6(node) + method_7(node.method_2());
+			return method_6(node) + method_7(node.GetCross());
 		}
-		if (node.method_2() != null)
+		if (node.GetCross() != null)
 		{
-			return method_7(node.method_2());
+			return method_7(node.GetCross());
 		}
-		return method_6(node) + method_7(node.method_0());
+		return method_6(node) + method_7(node.GetNext());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -185,11 +185,11 @@ public class PatternMeasurer
 		{
 			return 0;
 		}
-		if (!node.bool_0)
+		if (!node.crosswise)
 		{
-			return vmethod_0(node.gclass137_0) + method_2(node.gclass137_0.GetChild());
+			return vmethod_0(node.parts) + method_2(node.parts.GetChild());
 		}
-		return method_2(node.gclass137_0);
+		return method_2(node.parts);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -199,15 +199,15 @@ public class PatternMeasurer
 		{
 			return 0;
 		}
-		if (node.bool_0)
+		if (node.crosswise)
 		{
-			return method_8(node) + method_9(node.method_2());
+			return method_8(node) + method_9(node.GetCross());
 		}
-		if (node.method_2() != null)
+		if (node.GetCross() != null)
 		{
-			return method_9(node.method_2());
+			return method_9(node.GetCross());
 		}
-		return method_8(node) + method_9(node.method_0());
+		return method_8(node) + method_9(node.GetNext());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -344,13 +344,13 @@ public class PatternMeasurer
 		// Walks the node chain through method_0 and recurses into each method_2 branch, so every
 		// node reachable either way is counted once.
 		double total = 0.0;
-		for (; node != null; node = node.method_0())
+		for (; node != null; node = node.GetNext())
 		{
-			if (node.gclass137_0 != null)
+			if (node.parts != null)
 			{
-				total += method_16(node.gclass137_0);
+				total += method_16(node.parts);
 			}
-			total += method_19(node.method_2());
+			total += method_19(node.GetCross());
 		}
 		return total;
 	}
@@ -359,13 +359,13 @@ public class PatternMeasurer
 	public double method_20(CuttingPattern node)
 	{
 		double total = 0.0;
-		for (; node != null; node = node.method_0())
+		for (; node != null; node = node.GetNext())
 		{
-			if (node.gclass137_0 != null)
+			if (node.parts != null)
 			{
-				total += method_13(node.gclass137_0);
+				total += method_13(node.parts);
 			}
-			total += method_20(node.method_2());
+			total += method_20(node.GetCross());
 		}
 		return total;
 	}
@@ -374,13 +374,13 @@ public class PatternMeasurer
 	public int method_21(CuttingPattern node)
 	{
 		int count = 0;
-		for (; node != null; node = node.method_0())
+		for (; node != null; node = node.GetNext())
 		{
-			if (node.gclass137_0 != null)
+			if (node.parts != null)
 			{
-				count += method_14(node.gclass137_0);
+				count += method_14(node.parts);
 			}
-			count += method_21(node.method_2());
+			count += method_21(node.GetCross());
 		}
 		return count;
 	}
@@ -404,18 +404,18 @@ public class PatternMeasurer
 		{
 			return 0;
 		}
-		if (node.bool_0)
+		if (node.crosswise)
 		{
-			return vmethod_1(node.gclass137_0) + method_3(node.gclass137_0.GetChild());
+			return vmethod_1(node.parts) + method_3(node.parts.GetChild());
 		}
-		return vmethod_0(node.gclass137_0) + method_2(node.gclass137_0.GetChild());
+		return vmethod_0(node.parts) + method_2(node.parts.GetChild());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int method_24(CuttingPattern node)
 	{
 		int total = 0;
-		for (; node != null; node = node.method_0())
+		for (; node != null; node = node.GetNext())
 		{
 			total += method_23(node);
 		}
@@ -429,7 +429,7 @@ public class PatternMeasurer
 		{
 			return 0;
 		}
-		if (node.bool_0)
+		if (node.crosswise)
 		{
 			return method_8(node);
 		}
@@ -439,7 +439,7 @@ public class PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int method_26(CuttingPattern node)
 	{
-		if (node.bool_0)
+		if (node.crosswise)
 		{
 			return method_7(node);
 		}

@@ -60,7 +60,7 @@ public sealed partial class RatingJobTask : ParallelJobTask
 				BarPlan values = new BarPlan(count);
 				for (int i = 0; i < Values.method_27(); i++)
 				{
-					values.method_37(Values.method_33(i));
+					values.AddPiece(Values.method_33(i));
 				}
 				calculator.gclass84_0 = values;
 				calculator.SetCalcData(method_1());
@@ -139,20 +139,20 @@ public sealed partial class RatingJobTask : ParallelJobTask
 		{
 			candidates.Clear();
 			int key;
-			int index = method_7().method_133().method_17(out key);
+			int index = method_7().GetStockIndexMap().method_17(out key);
 			while (!SortedIndex<int>.smethod_2(index))
 			{
 				// Only slots where method_131 exceeds method_132 become candidates. The same test
 				// is repeated on every rating pass.
-				if (method_7().method_131().method_33(key) > method_7().method_132().method_33(key))
+				if (method_7().GetStockQuantities().method_33(key) > method_7().GetStockUsedCounts().method_33(key))
 				{
 					Candidate candidate = new Candidate(index, key, method_1());
-					candidate.Limit = method_7().method_99();
+					candidate.Limit = method_7().GetMinimumRemnant();
 					candidates.Add(candidate);
 				}
 				// The walk continues from index - 1, so candidates are collected in descending
 				// index order until the sentinel test in the while condition is met.
-				index = method_7().method_133().method_13(index - 1, out key);
+				index = method_7().GetStockIndexMap().method_13(index - 1, out key);
 			}
 		}
 
@@ -221,9 +221,9 @@ public sealed partial class RatingJobTask : ParallelJobTask
 				// Values and Items are refilled only while the slot's method_131 count still
 				// exceeds its method_132 count. Otherwise they are emptied, Evaluate sets Selected
 				// to null and hitCount to 0, and the candidate scores 0.
-				if (method_7().method_131().method_33(candidate.GetSlot()) > method_7().method_132().method_33(candidate.GetSlot()))
+				if (method_7().GetStockQuantities().method_33(candidate.GetSlot()) > method_7().GetStockUsedCounts().method_33(candidate.GetSlot()))
 				{
-					method_7().method_128(candidate.Values, candidate.Items, candidate.GetCount());
+					method_7().CollectFreeLengths(candidate.Values, candidate.Items, candidate.GetCount());
 				}
 				else
 				{
@@ -273,34 +273,34 @@ public sealed partial class RatingJobTask : ParallelJobTask
 			if (best != null)
 			{
 				CopySelection(best, selection);
-				method_7().method_18(selection, method_7().method_31(best.GetCount()));
+				method_7().AssignPieces(selection, method_7().OpenBinOfLength(best.GetCount()));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void vmethod_0()
 		{
-			method_7().vmethod_2();
+			method_7().ResetPlan();
 			CollectCandidates();
-			int lastValue = method_7().method_60();
+			int lastValue = method_7().GetFreeCount();
 			costCalculator.SetCalcData(method_1());
-			while (method_7().method_60() > 0 && method_7().method_78() < method_7().vmethod_4() && RateCandidates(mode))
+			while (method_7().GetFreeCount() > 0 && method_7().GetBinCount() < method_7().GetMaxBinCount() && RateCandidates(mode))
 			{
 				ApplyBestCandidate();
 				// The loop stops as soon as applying the best candidate leaves method_60
 				// unchanged. Without this check, a pass that rates candidates but changes nothing
 				// would repeat forever.
-				if (lastValue == method_7().method_60())
+				if (lastValue == method_7().GetFreeCount())
 				{
 					break;
 				}
-				lastValue = method_7().method_60();
+				lastValue = method_7().GetFreeCount();
 			}
 			// The method_74 step runs after the loop whether it ended by a limit, by stalling, or
 			// by finding no candidate.
-			if (method_7().method_72())
+			if (method_7().IsBetterThanSaved())
 			{
-				method_7().method_74();
+				method_7().SavePlan();
 			}
 		}
 	}

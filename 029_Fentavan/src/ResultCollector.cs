@@ -56,13 +56,13 @@ public sealed class ResultCollector : PatternMeasurer
 		while (node != null)
 		{
 			builder.Append('T');
-			AppendPart(builder, node.gclass137_0);
-			if (node.method_2() != null)
+			AppendPart(builder, node.parts);
+			if (node.GetCross() != null)
 			{
 				builder.Append('R');
-				AppendChain(builder, node.method_2());
+				AppendChain(builder, node.GetCross());
 			}
-			node = node.method_0();
+			node = node.GetNext();
 		}
 	}
 	

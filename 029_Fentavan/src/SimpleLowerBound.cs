@@ -17,21 +17,21 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     private void ComputeContinuousBound()
     {
         double num1 = 0.0;
-        int num2 = this.gclass84_0.method_58();
+        int num2 = this.gclass84_0.GetFirstFree();
         while (num2 != -1)
         {
-            num1 += (double)this.gclass84_0.method_77().method_33(num2);
-            num2 = this.gclass84_0.method_62(num2);
+            num1 += (double)this.gclass84_0.GetPieceLengths().method_33(num2);
+            num2 = this.gclass84_0.GetNextFreeReloaded(num2);
         }
-        double num3 = num1 / (double)this.gclass84_0.method_79();
+        double num3 = num1 / (double)this.gclass84_0.GetStockLength();
         // Ceiling of total size over capacity, for example 250 over 100 gives 3, plus method_78.
-        this.lowerBound = (int)Math.Ceiling(num3) + this.gclass84_0.method_78();
+        this.lowerBound = (int)Math.Ceiling(num3) + this.gclass84_0.GetBinCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ComputeLargeItemBound()
     {
-        this.lowerBound = this.gclass84_0.method_60() + this.gclass84_0.method_78();
+        this.lowerBound = this.gclass84_0.GetFreeCount() + this.gclass84_0.GetBinCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,9 +39,9 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     {
         c = 0;
         int num = 0;
-        for (; a <= b && a != -1; a = this.gclass84_0.method_62(a))
+        for (; a <= b && a != -1; a = this.gclass84_0.GetNextFreeReloaded(a))
         {
-            num += this.gclass84_0.method_77().method_33(a);
+            num += this.gclass84_0.GetPieceLengths().method_33(a);
             ++c;
         }
         return num;
@@ -50,15 +50,15 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int SumEqualSizeRun(ref int item)
     {
-        int size = this.gclass84_0.method_77().method_33(item);
+        int size = this.gclass84_0.GetPieceLengths().method_33(item);
         int total = 0;
         int next = item;
         // On return, item holds the last index of the run of equal sizes.
-        while (next != -1 && this.gclass84_0.method_77().method_33(next) == size)
+        while (next != -1 && this.gclass84_0.GetPieceLengths().method_33(next) == size)
         {
             total += size;
             item = next;
-            next = this.gclass84_0.method_62(next);
+            next = this.gclass84_0.GetNextFreeReloaded(next);
         }
         return total;
     }
@@ -68,7 +68,7 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     {
         // Example: sizes totalling 250 with capacity 100 and 1 fitting item give ceil(2.5 - 1) = 2
         // bins, added to the large-item count.
-        double num = ((double)(a + this.fittingSize) / (double)this.gclass84_0.method_79() - (double)this.fittingItemCount);
+        double num = ((double)(a + this.fittingSize) / (double)this.gclass84_0.GetStockLength() - (double)this.fittingItemCount);
         double a1 = Math.Ceiling(num);
         return this.largeItemCount + (int)a1;
     }
@@ -77,10 +77,10 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     private int FindLastFitting(int a, int b)
     {
         int index = a;
-        while (a != -1 && this.gclass84_0.method_77().method_33(a) <= b)
+        while (a != -1 && this.gclass84_0.GetPieceLengths().method_33(a) <= b)
         {
             index = a;
-            a = this.gclass84_0.method_66(a);
+            a = this.gclass84_0.GetPreviousFree(a);
         }
         return index;
     }
@@ -89,55 +89,55 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     private void ComputeImprovedBound()
     {
         int itemCount = 0;
-        int b = this.gclass84_0.method_14(this.gclass84_0.method_92(), this.gclass84_0.method_79() / 2);
+        int b = this.gclass84_0.FindFirstFittingFree(this.gclass84_0.GetPieceCount(), this.gclass84_0.GetStockLength() / 2);
         if (b == -1)
-            b = this.gclass84_0.method_14(this.gclass84_0.method_92(), this.gclass84_0.method_79() / 2);
-        this.largeItemCount = this.gclass84_0.method_76(b);
-        this.remainingSize = this.SumSizes(b, this.gclass84_0.method_92() - 1, ref itemCount);
-        int c = this.FindLastFitting(b, this.gclass84_0.method_79() - this.gclass84_0.method_77().method_33(b));
+            b = this.gclass84_0.FindFirstFittingFree(this.gclass84_0.GetPieceCount(), this.gclass84_0.GetStockLength() / 2);
+        this.largeItemCount = this.gclass84_0.CountFreeBefore(b);
+        this.remainingSize = this.SumSizes(b, this.gclass84_0.GetPieceCount() - 1, ref itemCount);
+        int c = this.FindLastFitting(b, this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().method_33(b));
         this.fittingSize = this.SumSizes(c, b - 1, ref this.fittingItemCount);
         int d = b;
         this.smallSize = this.SumEqualSizeRun(ref d);
         int bound = this.largeItemCount;
-        c = this.gclass84_0.method_66(c);
+        c = this.gclass84_0.GetPreviousFree(c);
         while (d != -1)
         {
             bound = Math.Max(bound, this.EstimateBins(this.smallSize));
-            d = this.gclass84_0.method_62(d);
+            d = this.gclass84_0.GetNextFreeReloaded(d);
             if (d == -1)
                 break;
             this.smallSize += this.SumEqualSizeRun(ref d);
             // Grow the set of items that fit beside the current small size, walking c backward
             // while each still fits.
-            while (c >= 0 && this.gclass84_0.method_77().method_33(c) <= this.gclass84_0.method_79() - this.gclass84_0.method_77().method_33(d))
+            while (c >= 0 && this.gclass84_0.GetPieceLengths().method_33(c) <= this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().method_33(d))
             {
                 ++this.fittingItemCount;
-                this.fittingSize += this.gclass84_0.method_77().method_33(c);
-                c = this.gclass84_0.method_66(c);
+                this.fittingSize += this.gclass84_0.GetPieceLengths().method_33(c);
+                c = this.gclass84_0.GetPreviousFree(c);
             }
             // Stop once the bound from all remaining sizes cannot raise the best bound found so
             // far.
             if (this.EstimateBins(this.remainingSize) <= bound)
                 break;
         }
-        this.lowerBound = bound + this.gclass84_0.method_78();
+        this.lowerBound = bound + this.gclass84_0.GetBinCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void vmethod_0()
     {
         this.lowerBound = 0;
-        if (this.gclass84_0.method_60() == 0)
+        if (this.gclass84_0.GetFreeCount() == 0)
             return;
         // If the first item is at most half the capacity, only the continuous bound is used.
-        if (this.gclass84_0.method_77().method_33(this.gclass84_0.method_58()) <= this.gclass84_0.method_79() / 2)
+        if (this.gclass84_0.GetPieceLengths().method_33(this.gclass84_0.GetFirstFree()) <= this.gclass84_0.GetStockLength() / 2)
         {
             this.ComputeContinuousBound();
             return;
         }
         // If even this item exceeds half the capacity, no two can share a bin, so the item count
         // is the bound.
-        if (this.gclass84_0.method_77().method_33(this.gclass84_0.method_59()) > this.gclass84_0.method_79() / 2)
+        if (this.gclass84_0.GetPieceLengths().method_33(this.gclass84_0.GetLastFree()) > this.gclass84_0.GetStockLength() / 2)
             this.ComputeLargeItemBound();
         else
             this.ComputeImprovedBound();

@@ -84,34 +84,34 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			if (!crosswise)
 			{
-				strip.method_37(this.gclass121_6.method_33(i));
+				strip.AddPiece(this.gclass121_6.method_33(i));
 			}
 			else
 			{
-				strip.method_37(this.gclass121_5.method_33(i));
+				strip.AddPiece(this.gclass121_5.method_33(i));
 			}
 		}
-		strip.method_100(this.int_7);
+		strip.SetMinimumRemnant(this.int_7);
 		this.stripSolver.gclass84_0 = strip;
 		this.stripSolver.SetCalcData(this.method_1());
-		strip.method_26();
+		strip.SortPiecesByLength();
 		this.stripSolver.method_8();
-		strip.method_27();
+		strip.RestorePieceOrder();
 		// method_0 reports a stop request. Returning 0 makes the caller treat the layout as
 		// failed, and layout is left untouched.
 		if (this.method_0())
 		{
 			return 0;
 		}
-		layout.method_28(strip.method_92());
-		for (int i = 0; i < strip.method_92(); i++)
+		layout.method_28(strip.GetPieceCount());
+		for (int i = 0; i < strip.GetPieceCount(); i++)
 		{
-			layout.method_34(i, strip.method_91(i));
+			layout.method_34(i, strip.GetPieceBin(i));
 		}
 		// Patterns with equal sizes along the strip are interchangeable, so the slots of each
 		// equal-size group are reordered to follow the ascending order of the cross sizes.
 		this.AlignOrderByKey(crosswise ? this.gclass121_5 : this.gclass121_6, crosswise ? this.gclass121_6 : this.gclass121_5, layout);
-		return strip.method_78();
+		return strip.GetBinCount();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -129,36 +129,36 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private CuttingPattern FindInsertionNode(CuttingPattern node, bool direction)
 	{
-		if (node.bool_0 == direction)
+		if (node.crosswise == direction)
 		{
-			if (node.method_0() == null)
+			if (node.GetNext() == null)
 			{
 				return node;
 			}
-			return this.FindInsertionNode(node.method_0(), direction);
+			return this.FindInsertionNode(node.GetNext(), direction);
 		}
-		if (node.method_2() == null)
+		if (node.GetCross() == null)
 		{
 			return node;
 		}
-		return this.FindInsertionNode(node.method_2(), direction);
+		return this.FindInsertionNode(node.GetCross(), direction);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AppendToTree(CuttingPattern root, CuttingPattern pattern, bool direction)
 	{
 		CuttingPattern node = this.FindInsertionNode(root, direction);
-		if (node.bool_0 == direction)
+		if (node.crosswise == direction)
 		{
-			node.method_1(pattern);
+			node.SetNext(pattern);
 			return;
 		}
-		if (node.method_2() != null)
+		if (node.GetCross() != null)
 		{
-			node.method_2().method_18().method_1(pattern);
+			node.GetCross().GetLastStrip().SetNext(pattern);
 			return;
 		}
-		node.method_3(pattern);
+		node.SetCross(pattern);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -285,7 +285,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		// smaller method_21 wins, and first wins when those are also equal.
 		if (FentavanMathHelper.smethod_10(firstFill, secondFill))
 		{
-			if (first.method_21() > second.method_21())
+			if (first.CountNodes() > second.CountNodes())
 			{
 				return second;
 			}
@@ -320,8 +320,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		CuttingPattern pattern = this.method_72(this.selectedItems, !crosswise);
 		if (!nested)
 		{
-			pattern.gclass137_0.SwapChildAndSameLengthPart();
-			pattern.bool_0 = crosswise;
+			pattern.parts.SwapChildAndSameLengthPart();
+			pattern.crosswise = crosswise;
 		}
 		this.method_29(pattern, false);
 		int usedWidth = this.method_14(pattern, true);
@@ -368,12 +368,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				// method_29(pattern, false) is called again after the cross attempt so the
 				// lengthwise attempt starts from the same item state. The lengthwise fill does not
 				// reset it afterward.
-				crossPart = this.FillArea(pattern.method_11(), depth + 1, width, height, true, out crossFill);
+				crossPart = this.FillArea(pattern.CloneTree(), depth + 1, width, height, true, out crossFill);
 				this.method_29(pattern, false);
 			}
 			if (this.bool_3)
 			{
-				lengthPart = this.FillArea(pattern.method_11(), depth + 1, width, height, false, out lengthFill);
+				lengthPart = this.FillArea(pattern.CloneTree(), depth + 1, width, height, false, out lengthFill);
 			}
 			pattern = this.SelectBetter(lengthPart, crossPart, lengthFill, crossFill);
 		}
@@ -387,7 +387,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				lengthPart = this.FillArea(null, depth + 1, width, height, false, out lengthFill);
 			}
-			pattern.method_3(this.SelectBetter(lengthPart, crossPart, lengthFill, crossFill));
+			pattern.SetCross(this.SelectBetter(lengthPart, crossPart, lengthFill, crossFill));
 		}
 		fill = this.method_10(pattern);
 		if (crosswise)
@@ -445,7 +445,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		// score.
 		if (FentavanMathHelper.smethod_10(crossFill, lengthFill) && crossFill > score)
 		{
-			if (crossPart.method_21() > lengthPart.method_21())
+			if (crossPart.CountNodes() > lengthPart.CountNodes())
 			{
 				best = lengthPart;
 			}
@@ -474,12 +474,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CollectSizes(CuttingPattern node, IntColumn sizes)
 	{
-		bool lengthwise = node.bool_0;
+		bool lengthwise = node.crosswise;
 		sizes.method_28(0);
 		while (node != null)
 		{
 			sizes.method_30(lengthwise ? this.method_17(node, true) : this.method_14(node, true));
-			node = node.method_0();
+			node = node.GetNext();
 		}
 	}
 
@@ -515,7 +515,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		CuttingPattern node = parent;
 		CuttingPattern bestPart = null;
 		int bestIndex = 0;
-		bool lengthwise = parent.bool_0;
+		bool lengthwise = parent.crosswise;
 		int remaining = lengthwise ? width : length;
 		double score = 0.0;
 		double bestScore = 0.0;
@@ -555,7 +555,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 					bestScore = weighted;
 				}
 			}
-			node = node.method_0();
+			node = node.GetNext();
 		}
 		if (bestPart == null)
 		{
@@ -563,9 +563,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		// Only the single best remainder along the chain is filled freely. Strips after it get
 		// just the step between consecutive sizes, sizes[i-1] - sizes[i].
-		bestNode.method_3(bestPart);
+		bestNode.SetCross(bestPart);
 		this.method_29(bestPart, false);
-		node = bestNode.method_0();
+		node = bestNode.GetNext();
 		for (int i = bestIndex + 1; node != null; i++)
 		{
 			sizes.method_33(i);
@@ -585,32 +585,32 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			CuttingPattern part = this.FindBestFill(depth, partLength, partWidth, ref score);
 			if (part != null)
 			{
-				node.method_3(part);
+				node.SetCross(part);
 				this.method_29(part, false);
 			}
-			node = node.method_0();
+			node = node.GetNext();
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void InsertNode(CuttingPattern node, CuttingPattern child)
 	{
-		if (node.bool_0 == child.bool_0)
+		if (node.crosswise == child.crosswise)
 		{
-			if (node.method_0() == null)
+			if (node.GetNext() == null)
 			{
-				node.method_1(child);
+				node.SetNext(child);
 				return;
 			}
-			this.InsertNode(node.method_0(), child);
+			this.InsertNode(node.GetNext(), child);
 			return;
 		}
-		if (node.method_2() == null)
+		if (node.GetCross() == null)
 		{
-			node.method_3(child);
+			node.SetCross(child);
 			return;
 		}
-		this.InsertNode(node.method_2(), child);
+		this.InsertNode(node.GetCross(), child);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -631,7 +631,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		int parentWidth = this.method_14(parent, true);
 		int parentLength = this.method_17(parent, true);
 		int extent = 0;
-		if (parent != null && parent.bool_0 != lengthwise)
+		if (parent != null && parent.crosswise != lengthwise)
 		{
 			extent = lengthwise ? parentWidth : parentLength;
 		}
@@ -642,8 +642,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		else
 		{
-			CuttingPattern previous = result.method_11();
-			if (parent != null && parent.bool_0 == lengthwise)
+			CuttingPattern previous = result.CloneTree();
+			if (parent != null && parent.crosswise == lengthwise)
 			{
 				if (lengthwise)
 				{
@@ -653,13 +653,13 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				{
 					length += parentLength;
 				}
-				if (result.method_0() == null)
+				if (result.GetNext() == null)
 				{
-					result.method_1(parent);
+					result.SetNext(parent);
 				}
 				else
 				{
-					result.method_0().method_18().method_1(parent);
+					result.GetNext().GetLastStrip().SetNext(parent);
 				}
 			}
 			// method_77 may reject the layout by setting result to null. The items taken by the
@@ -678,9 +678,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				{
 					this.FillRemainders(result, depth + 1, width, length);
 				}
-				if (parent != null && parent.bool_0 != lengthwise)
+				if (parent != null && parent.crosswise != lengthwise)
 				{
-					if (parent.bool_0)
+					if (parent.crosswise)
 					{
 						int restWidth = (this.int_7 > 0) ? parentWidth : (width + parentWidth - this.method_78(result, false, 0, 0));
 						this.FillRemainders(parent, depth + 1, restWidth, length);
@@ -750,7 +750,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 			else
 			{
-				result.method_18().method_1(part);
+				result.GetLastStrip().SetNext(part);
 			}
 		}
 		double area = (double)width * (double)length;
@@ -916,12 +916,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return;
 		}
-		if (node.method_2() != null && node.method_0() == null)
+		if (node.GetCross() != null && node.GetNext() == null)
 		{
-			node.method_6();
+			node.TurnOver();
 		}
-		this.NormalizeTree(node.method_2());
-		this.NormalizeTree(node.method_0());
+		this.NormalizeTree(node.GetCross());
+		this.NormalizeTree(node.GetNext());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -997,12 +997,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				}
 			}
 		}
-		if (pattern != null && pattern.method_20() == this.int_1)
+		if (pattern != null && pattern.CountParts() == this.int_1)
 		{
 			fill = patternFill;
 			return pattern;
 		}
-		if (partnerPattern != null && partnerPattern.method_20() == this.int_1)
+		if (partnerPattern != null && partnerPattern.CountParts() == this.int_1)
 		{
 			fill = partnerFill;
 			return partnerPattern;
@@ -1070,9 +1070,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return;
 		}
-		this.MarkUsedParts(node.gclass137_0, used);
-		this.MarkUsedNodes(node.method_2(), used);
-		this.MarkUsedNodes(node.method_0(), used);
+		this.MarkUsedParts(node.parts, used);
+		this.MarkUsedNodes(node.GetCross(), used);
+		this.MarkUsedNodes(node.GetNext(), used);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1107,9 +1107,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return;
 		}
-		this.UpdateMinimumSize(node.gclass137_0, byWidth, ref minimum);
-		this.FindMinimumSize(node.method_2(), byWidth, ref minimum);
-		this.FindMinimumSize(node.method_0(), byWidth, ref minimum);
+		this.UpdateMinimumSize(node.parts, byWidth, ref minimum);
+		this.FindMinimumSize(node.GetCross(), byWidth, ref minimum);
+		this.FindMinimumSize(node.GetNext(), byWidth, ref minimum);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1152,7 +1152,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 			// The search stops at the first size that places as many items as the original. That
 			// candidate is kept only if it fills better.
-			if (candidate != null && candidate.method_20() == pattern.method_20())
+			if (candidate != null && candidate.CountParts() == pattern.CountParts())
 			{
 				if (candidateFill > fill)
 				{
@@ -1202,7 +1202,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			this.genum3_0 = FentavanGEnum3.None;
 			// Only a final pattern that holds every remaining item and fills under 75% is shrunk,
 			// first across and then along.
-			if (task.method_20() == this.int_1 && fill < 0.75)
+			if (task.CountParts() == this.int_1 && fill < 0.75)
 			{
 				CutTreeNode layout = this.gclass91_0.Build(task, false, width, length, this.int_7);
 				int usedWidth = this.gclass91_0.GetHeight(layout);
@@ -1232,28 +1232,28 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	{
 		IntColumn group = crosswise ? this.gclass72_0.method_16(key) : this.gclass72_1.method_16(key);
 		BarPlan strip = new BarPlan(crosswise ? length : width);
-		strip.method_100(this.int_7);
+		strip.SetMinimumRemnant(this.int_7);
 		this.gclass121_1.method_28(0);
 		for (int j = 0; j < group.method_27(); j++)
 		{
 			int num = group.method_33(j);
 			if (this.method_34(num) && this.method_55(num, width, length, crosswise))
 			{
-				strip.method_37(crosswise ? this.method_44(num) : this.method_42(num));
+				strip.AddPiece(crosswise ? this.method_44(num) : this.method_42(num));
 				this.gclass121_1.method_30(num);
 			}
 		}
-		if (strip.method_92() == 0)
+		if (strip.GetPieceCount() == 0)
 		{
 			return;
 		}
 		this.stripSolver.gclass84_0 = strip;
-		strip.method_26();
+		strip.SortPiecesByLength();
 		this.stripSolver.method_8();
-		strip.method_27();
+		strip.RestorePieceOrder();
 		for (int j = 0; j < this.stripSolver.method_10(); j++)
 		{
-			group = this.stripSolver.gclass84_0.method_90(j);
+			group = this.stripSolver.gclass84_0.GetBinPieces(j);
 			for (int k = 0; k < group.method_27(); k++)
 			{
 				group.method_34(k, this.gclass121_1.method_33(group.method_33(k)));
@@ -1261,7 +1261,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			CuttingPattern pattern = this.method_72(group, crosswise);
 			// A strip is kept only if it uses at least minimumFill of the strip length. The strip
 			// passes use 0.85.
-			if ((double)(crosswise ? this.method_18(pattern) : this.method_15(pattern)) / (double)strip.method_79() >= minimumFill)
+			if ((double)(crosswise ? this.method_18(pattern) : this.method_15(pattern)) / (double)strip.GetStockLength() >= minimumFill)
 			{
 				this.method_29(pattern, false);
 				patterns.Add(pattern);
@@ -1434,9 +1434,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return;
 		}
-		this.UpdateMinimumAspect(node.gclass137_0, ref minimum);
-		this.FindMinimumAspect(node.method_2(), ref minimum);
-		this.FindMinimumAspect(node.method_0(), ref minimum);
+		this.UpdateMinimumAspect(node.parts, ref minimum);
+		this.FindMinimumAspect(node.GetCross(), ref minimum);
+		this.FindMinimumAspect(node.GetNext(), ref minimum);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1474,9 +1474,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return;
 		}
-		this.UpdateMaximumLength(node.gclass137_0, ref maximum);
-		this.FindMaximumLength(node.method_2(), ref maximum);
-		this.FindMaximumLength(node.method_0(), ref maximum);
+		this.UpdateMaximumLength(node.parts, ref maximum);
+		this.FindMaximumLength(node.GetCross(), ref maximum);
+		this.FindMaximumLength(node.GetNext(), ref maximum);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1509,9 +1509,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return;
 		}
-		this.CountParts(node.gclass137_0, ref count);
-		this.CountTreeParts(node.method_2(), ref count);
-		this.CountTreeParts(node.method_0(), ref count);
+		this.CountParts(node.parts, ref count);
+		this.CountTreeParts(node.GetCross(), ref count);
+		this.CountTreeParts(node.GetNext(), ref count);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

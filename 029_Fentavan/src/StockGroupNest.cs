@@ -143,25 +143,25 @@ public sealed class StockGroupNest : TrimmedNest
 	private BarPlanJob CreateLinearJob()
 	{
 		BarPlanJob fentavanGClass = new BarPlanJob();
-		fentavanGClass.method_100(int_15);
-		fentavanGClass.method_102(int_10);
-		fentavanGClass.method_104(int_11);
-		fentavanGClass.method_108(LinearAllowRotate);
-		fentavanGClass.method_106(LinearExactAngle);
-		fentavanGClass.method_111(LinearMaxSizePerStock);
-		fentavanGClass.method_113(LinearMaxSizePerStockThreshold);
+		fentavanGClass.SetMinimumRemnant(int_15);
+		fentavanGClass.SetAngleScale(int_10);
+		fentavanGClass.SetGapScale(int_11);
+		fentavanGClass.SetAllowFlip(LinearAllowRotate);
+		fentavanGClass.SetExactAngles(LinearExactAngle);
+		fentavanGClass.SetConstraintLimit(LinearMaxSizePerStock);
+		fentavanGClass.SetConstraintFactor(LinearMaxSizePerStockThreshold);
 		for (int num = 0; num < groupCounts.method_27(); num++)
 		{
 			int count = groupCounts.method_33(num);
 			int start = groupStarts.method_33(num);
 			BindBoard(start);
 			method_79();
-			fentavanGClass.method_120(int_8, count);
+			fentavanGClass.AddStock(int_8, count);
 		}
 		for (int i = 0; i < gclass74_0.Length; i++)
 		{
 			PartRect fentavanGClass2 = gclass74_0[i];
-			fentavanGClass.method_35(fentavanGClass2.int_2, fentavanGClass2.double_0, fentavanGClass2.double_1);
+			fentavanGClass.AddAngledPiece(fentavanGClass2.int_2, fentavanGClass2.double_0, fentavanGClass2.double_1);
 		}
 		return fentavanGClass;
 	}
@@ -169,20 +169,20 @@ public sealed class StockGroupNest : TrimmedNest
 	private void CalcLinear()
 	{
 		BarPlanJob fentavanGClass = CreateLinearJob();
-		fentavanGClass.method_26();
+		fentavanGClass.SortPiecesByLength();
 		linearCalculator.gclass85_0 = fentavanGClass;
 		linearCalculator.SetCalcData(method_1());
 		linearCalculator.method_4();
-		fentavanGClass.method_27();
+		fentavanGClass.RestorePieceOrder();
 		if (method_0())
 		{
 			return;
 		}
 		StockLayoutSet fentavanGClass2 = new StockLayoutSet();
 		linearNester.method_34(int_18);
-		for (int i = 0; i < fentavanGClass.method_132().method_27(); i++)
+		for (int i = 0; i < fentavanGClass.GetStockUsedCounts().method_27(); i++)
 		{
-			int stockId = fentavanGClass.method_130().method_33(i);
+			int stockId = fentavanGClass.GetStockLengths().method_33(i);
 			PatternList fentavanGClass3 = linearNester.method_43(fentavanGClass, stockId, GetRemainingItems());
 			if (fentavanGClass3 != null)
 			{
@@ -651,7 +651,7 @@ public sealed class StockGroupNest : TrimmedNest
 		GetLayoutInfo().Clear();
 		bestLayouts.method_22();
 		method_73().Init();
-		method_73().method_7(GetPartItem().GetPartCount());
+		method_73().InitItems(GetPartItem().GetPartCount());
 		CalcNest();
 		// When no layout is found and GetCompleteMode is true, error "0710" is set only under waste-part
 		// control; otherwise the error string is cleared.

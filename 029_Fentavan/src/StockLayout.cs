@@ -173,9 +173,9 @@ public sealed partial class StockLayout
 		{
 			return;
 		}
-		AccumulatePart(node.gclass137_0, weight, evaluator);
-		AccumulateNode(node.method_2(), weight, evaluator);
-		AccumulateNode(node.method_0(), weight, evaluator);
+		AccumulatePart(node.parts, weight, evaluator);
+		AccumulateNode(node.GetCross(), weight, evaluator);
+		AccumulateNode(node.GetNext(), weight, evaluator);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,9 +226,9 @@ public sealed partial class StockLayout
 		{
 			return;
 		}
-		FindMinAspectPart(node.gclass137_0, ref minimum);
-		FindMinAspectNode(node.method_2(), ref minimum);
-		FindMinAspectNode(node.method_0(), ref minimum);
+		FindMinAspectPart(node.parts, ref minimum);
+		FindMinAspectNode(node.GetCross(), ref minimum);
+		FindMinAspectNode(node.GetNext(), ref minimum);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -270,9 +270,9 @@ public sealed partial class StockLayout
 		{
 			return;
 		}
-		FindMaxValuePart(node.gclass137_0, ref maximum);
-		FindMaxValueNode(node.method_2(), ref maximum);
-		FindMaxValueNode(node.method_0(), ref maximum);
+		FindMaxValuePart(node.parts, ref maximum);
+		FindMaxValueNode(node.GetCross(), ref maximum);
+		FindMaxValueNode(node.GetNext(), ref maximum);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -312,9 +312,9 @@ public sealed partial class StockLayout
 		{
 			return;
 		}
-		CountParts(node.gclass137_0, ref count);
-		CountPartsInNode(node.method_2(), ref count);
-		CountPartsInNode(node.method_0(), ref count);
+		CountParts(node.parts, ref count);
+		CountPartsInNode(node.GetCross(), ref count);
+		CountPartsInNode(node.GetNext(), ref count);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

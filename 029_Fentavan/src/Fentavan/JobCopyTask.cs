@@ -16,7 +16,7 @@ public abstract class JobCopyTask : CalcStepBase {
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected JobCopyTask(BarPlanJob job, FentavanCalcUtility calcUtility)
     {
-        this.output = job.method_126();
+        this.output = job.CloneJob();
         this.SetCalcData(calcUtility);
     }
 
@@ -24,19 +24,19 @@ public abstract class JobCopyTask : CalcStepBase {
     protected void method_3() {
         // Rows added for this batch are numbered after the output's existing count, so merging
         // several batches keeps earlier rows in place.
-        int num = this.output.method_78();
-        for (int i = 0; i < this.gclass84_0.method_78(); i++)
+        int num = this.output.GetBinCount();
+        for (int i = 0; i < this.gclass84_0.GetBinCount(); i++)
         {
-            this.output.method_31(this.gclass84_0.method_79());
+            this.output.OpenBinOfLength(this.gclass84_0.GetStockLength());
             int num2 = num + i;
-            IntColumn gclass2 = this.gclass84_0.method_90(i);
+            IntColumn gclass2 = this.gclass84_0.GetBinPieces(i);
             for (int j = 0; j < gclass2.method_27(); j++)
             {
                 int num4 = gclass2.method_33(j);
                 // The same index selects the entry in all three source tables, which are taken
                 // together to produce the output key.
-                int num5 = this.output.method_121(this.gclass84_0.method_77().method_33(num4), this.gclass84_0.method_95().method_33(num4), this.gclass84_0.method_96().method_33(num4));
-                this.output.method_17(num5, num2, this.gclass84_0.method_109()[num4]);
+                int num5 = this.output.FindFreePiece(this.gclass84_0.GetPieceLengths().method_33(num4), this.gclass84_0.GetPieceStartOffsets().method_33(num4), this.gclass84_0.GetPieceEndOffsets().method_33(num4));
+                this.output.AssignPiece(num5, num2, this.gclass84_0.GetPieceFlipped()[num4]);
             }
         }
     }

@@ -140,9 +140,9 @@ namespace Fentavan
             {
                 return;
             }
-            this.method_15(pattern.gclass137_0, placed);
-            this.method_16(pattern.method_2(), placed);
-            this.method_16(pattern.method_0(), placed);
+            this.method_15(pattern.parts, placed);
+            this.method_16(pattern.GetCross(), placed);
+            this.method_16(pattern.GetNext(), placed);
         }
 
         /// <summary>Marks the parts of every pattern of a layout.</summary>

@@ -265,7 +265,7 @@ namespace Fentavan.CutGuionLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int GetLinearCutsCount() => this.m_Manager.method_25().method_17().method_11();
+        public int GetLinearCutsCount() => this.m_Manager.method_25().GetGeometry().GetTotalCount();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetLinearCut(int aCut, out int aStock, out double aLocation)
@@ -275,7 +275,7 @@ namespace Fentavan.CutGuionLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool GetLinearCut(int aCut, out int aStock, out double aLocation, out double aAngle) => this.m_Manager.method_25().method_17().method_7(aCut, out aStock, out aLocation, out aAngle);
+        public bool GetLinearCut(int aCut, out int aStock, out double aLocation, out double aAngle) => this.m_Manager.method_25().GetGeometry().GetPointAt(aCut, out aStock, out aLocation, out aAngle);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetLinearStockCut(int aStock, int aCut, out double aLocation)
@@ -285,7 +285,7 @@ namespace Fentavan.CutGuionLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool GetLinearStockCut(int aStock, int aCut, out double aLocation, out double aAngle) => this.m_Manager.method_25().method_17().method_5(aStock, aCut, out aLocation, out aAngle);
+        public bool GetLinearStockCut(int aStock, int aCut, out double aLocation, out double aAngle) => this.m_Manager.method_25().GetGeometry().GetPoint(aStock, aCut, out aLocation, out aAngle);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetResultLinearPart(int aPart, out int aStock, out double aLength, out double aLocation)
@@ -773,7 +773,7 @@ namespace Fentavan.CutGuionLib
         /// This returns the same count as GetLinearCutsCount; both read the same cut table.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int GetCutsCount() => this.m_Manager.method_25().method_17().method_11();
+        public int GetCutsCount() => this.m_Manager.method_25().GetGeometry().GetTotalCount();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetCut(
@@ -784,11 +784,11 @@ namespace Fentavan.CutGuionLib
           out double aEnd_X,
           out double aEnd_Y)
         {
-            return m_Manager.method_25().method_17().method_6(aCut, out aStock, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
+            return m_Manager.method_25().GetGeometry().GetLineAt(aCut, out aStock, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int GetStockCutCount(int aStock) => m_Manager.method_25().method_17().method_3(aStock);
+        public int GetStockCutCount(int aStock) => m_Manager.method_25().GetGeometry().GetGroupItemCount(aStock);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetStockCut(
@@ -799,14 +799,14 @@ namespace Fentavan.CutGuionLib
           out double aEnd_X,
           out double aEnd_Y)
         {
-            return m_Manager.method_25().method_17().method_4(aStock, aCut, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
+            return m_Manager.method_25().GetGeometry().GetLine(aStock, aCut, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
         }
 
         /// <summary>
         /// Trim cuts are kept in a table separate from the ordinary cuts.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int GetStockTrimCutCount(int aStock) => m_Manager.method_26().method_3(aStock);
+        public int GetStockTrimCutCount(int aStock) => m_Manager.method_26().GetGroupItemCount(aStock);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetStockTrimCut(
@@ -817,7 +817,7 @@ namespace Fentavan.CutGuionLib
           out double aEnd_X,
           out double aEnd_Y)
         {           
-            return m_Manager.method_26().method_4(aStock, aCut, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
+            return m_Manager.method_26().GetLine(aStock, aCut, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
         }
 
         public double SawWidth

@@ -35,10 +35,10 @@ public abstract class BinPackingHeuristic : CalcStepBase
     private void CollectAffected(IntColumn added, IntColumn positions, BarPlan reduced)
     {
         IntColumn candidates = new IntColumn();
-        int level = gclass84_0.method_93().method_12(lookBack - 1);
+        int level = gclass84_0.GetBinsByRemaining().method_12(lookBack - 1);
         while (!SortedIndex<int>.smethod_2(level) && level > 0)
         {
-            candidates.method_9(gclass84_0.method_93().method_16(level));
+            candidates.method_9(gclass84_0.GetBinsByRemaining().method_16(level));
             for (int i = 0; i < candidates.method_27(); i++)
             {
                 // Stops collecting as soon as method_0 reports true, leaving the lists partly
@@ -50,18 +50,18 @@ public abstract class BinPackingHeuristic : CalcStepBase
 
                 int item = candidates.method_33(i);
                 added.method_30(item);
-                for (int position = 0; position < gclass84_0.method_92(); position++)
+                for (int position = 0; position < gclass84_0.GetPieceCount(); position++)
                 {
-                    if (gclass84_0.method_91(position) == item)
+                    if (gclass84_0.GetPieceBin(position) == item)
                     {
-                        gclass84_0.method_21(position, item);
-                        reduced.method_37(gclass84_0.method_77().method_33(position));
+                        gclass84_0.UnassignPiece(position, item);
+                        reduced.AddPiece(gclass84_0.GetPieceLengths().method_33(position));
                         positions.method_30(position);
                     }
                 }
             }
 
-            level = gclass84_0.method_93().method_12(level - 1);
+            level = gclass84_0.GetBinsByRemaining().method_12(level - 1);
         }
     }
 
@@ -70,19 +70,19 @@ public abstract class BinPackingHeuristic : CalcStepBase
     {
         // Starts at the count already collected, so only entries the reduced solve added beyond
         // the copied ones are mapped back.
-        for (int i = added.method_27(); i < reduced.method_78(); i++)
+        for (int i = added.method_27(); i < reduced.GetBinCount(); i++)
         {
-            added.method_30(gclass84_0.method_30(reduced.method_81().method_33(i)));
+            added.method_30(gclass84_0.OpenBin(reduced.GetBinLengths().method_33(i)));
         }
 
-        for (int i = 0; i < reduced.method_92(); i++)
+        for (int i = 0; i < reduced.GetPieceCount(); i++)
         {
             int position = positions.method_33(i);
-            int item = reduced.method_91(i);
+            int item = reduced.GetPieceBin(i);
             // Translates the reduced plan's item index into the full plan's index through the
             // added list.
             item = added.method_33(item);
-            gclass84_0.method_17(position, item, false);
+            gclass84_0.AssignPiece(position, item, false);
         }
     }
 
@@ -99,7 +99,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
         IntColumn positions = new IntColumn();
         // The reduced plan's size is method_79 shortened by lookBack, e.g. 100 with a lookBack of
         // 10 gives 90.
-        BarPlan reduced = new BarPlan(gclass84_0.method_79() - lookBack);
+        BarPlan reduced = new BarPlan(gclass84_0.GetStockLength() - lookBack);
         CollectAffected(added, positions, reduced);
         // With zero or one affected position a re-solve cannot change the layout, so it is
         // skipped.
@@ -111,7 +111,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
         BarPlan original = gclass84_0;
         try
         {
-            reduced.method_26();
+            reduced.SortPiecesByLength();
             gclass84_0 = reduced;
             vmethod_0();
             // On abort, the finally restores the original plan and the merge is skipped, keeping
@@ -121,8 +121,8 @@ public abstract class BinPackingHeuristic : CalcStepBase
                 return;
             }
 
-            gclass84_0.method_39();
-            reduced.method_27();
+            gclass84_0.TryEmptyLastBin();
+            reduced.RestorePieceOrder();
         }
         finally
         {
@@ -132,16 +132,16 @@ public abstract class BinPackingHeuristic : CalcStepBase
         }
 
         MergeResults(added, positions, reduced);
-        gclass84_0.method_100(lookBack);
-        gclass84_0.method_39();
+        gclass84_0.SetMinimumRemnant(lookBack);
+        gclass84_0.TryEmptyLastBin();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool HasValidSpacing()
     {
-        for (int i = 0; i < gclass84_0.method_77().method_27(); i++)
+        for (int i = 0; i < gclass84_0.GetPieceLengths().method_27(); i++)
         {
-            int distance = gclass84_0.method_79() - gclass84_0.method_77().method_33(i);
+            int distance = gclass84_0.GetStockLength() - gclass84_0.GetPieceLengths().method_33(i);
             // A distance of 0 is allowed; any other distance below lookBack breaks the spacing.
             if (distance != 0 && distance < lookBack)
             {
@@ -157,17 +157,17 @@ public abstract class BinPackingHeuristic : CalcStepBase
     {
         elapsedMilliseconds = 0;
         startTicks = DateTime.Now.Ticks;
-        lookBack = gclass84_0.method_99();
+        lookBack = gclass84_0.GetMinimumRemnant();
         // Zeroed so the first solve runs without the look-back setting; Refine and the finally
         // block restore it.
-        gclass84_0.method_100(0);
+        gclass84_0.SetMinimumRemnant(0);
         try
         {
             // With a single position the solver is skipped and that position is filled directly,
             // so elapsedMilliseconds stays 0.
-            if (gclass84_0.method_92() == 1)
+            if (gclass84_0.GetPieceCount() == 1)
             {
-                gclass84_0.method_16(0, gclass84_0.method_30(gclass84_0.method_79()));
+                gclass84_0.AssignPieceUnflipped(0, gclass84_0.OpenBin(gclass84_0.GetStockLength()));
                 return;
             }
 
@@ -177,7 +177,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
                 return;
             }
 
-            gclass84_0.method_39();
+            gclass84_0.TryEmptyLastBin();
             if (lookBack > 0)
             {
                 Refine();
@@ -192,7 +192,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
         {
             // Runs even on early return or exception, so the lookBack value read on entry is
             // always put back after being zeroed for the main solve.
-            gclass84_0.method_100(lookBack);
+            gclass84_0.SetMinimumRemnant(lookBack);
         }
     }
 
@@ -200,14 +200,14 @@ public abstract class BinPackingHeuristic : CalcStepBase
     public bool method_9()
     {
         int maximum = 0;
-        for (int i = 0; i < gclass84_0.method_81().method_27(); i++)
+        for (int i = 0; i < gclass84_0.GetBinLengths().method_27(); i++)
         {
-            maximum = System.Math.Max(maximum, gclass84_0.method_81().method_33(i));
+            maximum = System.Math.Max(maximum, gclass84_0.GetBinLengths().method_33(i));
         }
 
-        for (int position = 0; position < gclass84_0.method_92(); position++)
+        for (int position = 0; position < gclass84_0.GetPieceCount(); position++)
         {
-            int item = gclass84_0.method_89().method_33(position);
+            int item = gclass84_0.GetPieceBins().method_33(position);
             // An unassigned position (-1) is only accepted when lookBack is positive and its value
             // lies within lookBack of the maximum.
             if (item == -1)
@@ -217,12 +217,12 @@ public abstract class BinPackingHeuristic : CalcStepBase
                     return false;
                 }
 
-                if (gclass84_0.method_77().method_33(position) <= maximum - lookBack)
+                if (gclass84_0.GetPieceLengths().method_33(position) <= maximum - lookBack)
                 {
                     return false;
                 }
             }
-            else if (gclass84_0.method_80().method_33(item) > gclass84_0.method_81().method_33(item))
+            else if (gclass84_0.GetBinUsedLengths().method_33(item) > gclass84_0.GetBinLengths().method_33(item))
             {
                 return false;
             }
@@ -234,19 +234,19 @@ public abstract class BinPackingHeuristic : CalcStepBase
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int method_10()
     {
-        return gclass84_0.method_78();
+        return gclass84_0.GetBinCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int method_11(int index)
     {
-        return gclass84_0.method_89().method_33(index);
+        return gclass84_0.GetPieceBins().method_33(index);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int method_12()
     {
-        return gclass84_0.method_92();
+        return gclass84_0.GetPieceCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -150,11 +150,11 @@ namespace Fentavan.DataCutting
 					// Which link is cleared depends on which side of the node held other's part.
 					if (other.IsHorizontal)
 					{
-						other.Node.method_3(null);
+						other.Node.SetCross(null);
 					}
 					else
 					{
-						other.Node.method_1(null);
+						other.Node.SetNext(null);
 					}
 					return true;
 				}
@@ -178,11 +178,11 @@ namespace Fentavan.DataCutting
 				mergedPart.SetWidth(mergedPart.GetWidth() + other.Part.GetWidth());
 				if (other.IsHorizontal)
 				{
-					other.Node.method_3(null);
+					other.Node.SetCross(null);
 				}
 				else
 				{
-					other.Node.method_1(null);
+					other.Node.SetNext(null);
 				}
 				return true;
 			}
@@ -197,52 +197,52 @@ namespace Fentavan.DataCutting
 			{
 				// The node needs both links, because the neighbour is taken from one of them
 				// depending on IsHorizontal.
-				if (Node.method_0() == null || Node.method_2() == null)
+				if (Node.GetNext() == null || Node.GetCross() == null)
 				{
 					return;
 				}
-				if (EndY() <= Strip.method_5() || EndX() <= Strip.method_1())
+				if (EndY() <= Strip.GetRight() || EndX() <= Strip.GetBottom())
 				{
 					return;
 				}
-				SamePart neighbour = IsHorizontal ? Node.method_0().gclass137_0 : Node.method_2().gclass137_0;
+				SamePart neighbour = IsHorizontal ? Node.GetNext().parts : Node.GetCross().parts;
 				if (!neighbour.IsLeaf())
 				{
 					return;
 				}
 				SamePartLeaf neighbourPart = (SamePartLeaf)neighbour;
-				if (PositionY == Strip.int_3)
+				if (PositionY == Strip.x)
 				{
-					if (Strip.int_0 + Part.GetLength() != neighbourPart.GetLength() && Strip.int_1 + neighbourPart.GetWidth() != Part.GetWidth())
+					if (Strip.width + Part.GetLength() != neighbourPart.GetLength() && Strip.height + neighbourPart.GetWidth() != Part.GetWidth())
 					{
 						return;
 					}
 				}
-				else if (PositionX == Strip.int_2)
+				else if (PositionX == Strip.y)
 				{
-					if (Strip.int_1 + Part.GetWidth() != neighbourPart.GetWidth() && Strip.int_0 + neighbourPart.GetLength() != Part.GetLength())
+					if (Strip.height + Part.GetWidth() != neighbourPart.GetWidth() && Strip.width + neighbourPart.GetLength() != Part.GetLength())
 					{
 						return;
 					}
 				}
-				int rowValue = LookupRow(board, Strip.method_1() + 1, Strip.method_5());
-				int columnValue = LookupColumn(board, Strip.method_1(), Strip.method_5() + 1);
+				int rowValue = LookupRow(board, Strip.GetBottom() + 1, Strip.GetRight());
+				int columnValue = LookupColumn(board, Strip.GetBottom(), Strip.GetRight() + 1);
 				// A row value below the column value means the row is cut first, so the extra goes
 				// along method_18. Either value being -1 means the cell was not found, and nothing
 				// is moved.
 				if (rowValue != -1 && rowValue < columnValue)
 				{
-					if (PositionY == Strip.int_3)
+					if (PositionY == Strip.x)
 					{
 						neighbourPart.SetLength(neighbourPart.GetLength() + Part.GetLength());
-						Part.SetWidth(Strip.int_1);
+						Part.SetWidth(Strip.height);
 					}
 					return;
 				}
-				if (columnValue != -1 && columnValue < rowValue && PositionX == Strip.int_2)
+				if (columnValue != -1 && columnValue < rowValue && PositionX == Strip.y)
 				{
 					neighbourPart.SetWidth(neighbourPart.GetWidth() + Part.GetWidth());
-					Part.SetLength(Strip.int_0);
+					Part.SetLength(Strip.width);
 				}
 			}
 		}
@@ -299,8 +299,8 @@ namespace Fentavan.DataCutting
 			}
 			CuttingPattern obj = new CuttingPattern
 			{
-				bool_0 = horizontal,
-				gclass137_0 = CreatePart(length, width)
+				crosswise = horizontal,
+				parts = CreatePart(length, width)
 			};
 			return obj;
 		}
@@ -354,7 +354,7 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillStrip(CutTreeNode strip)
 		{
-			FillPart(strip.gclass139_0.gclass137_0, strip.gclass139_0.bool_0, strip.int_0, strip.int_1);
+			FillPart(strip.pattern.parts, strip.pattern.crosswise, strip.width, strip.height);
 		}
 
 		/// <summary>
@@ -379,7 +379,7 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AddLengthRemainder(CuttingPattern node, int offset)
 		{
-			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.gclass137_0;
+			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.parts;
 			// Remainder left on the board after offset and this part, for example int_5 = 2800,
 			// offset = 1000 and length 1500 give 300. Zero, negative and sizes rejected by
 			// method_40 add nothing.
@@ -387,13 +387,13 @@ namespace Fentavan.DataCutting
 			if (num > 0 && method_40(num))
 			{
 				CuttingPattern fentavanGClass139 = CreateNode(num, int_6, true);
-				if (node.bool_0)
+				if (node.crosswise)
 				{
-					node.method_1(fentavanGClass139);
+					node.SetNext(fentavanGClass139);
 				}
 				else
 				{
-					node.method_3(fentavanGClass139);
+					node.SetCross(fentavanGClass139);
 				}
 			}
 		}
@@ -401,18 +401,18 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AddWidthRemainder(CuttingPattern node, int offset)
 		{
-			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.gclass137_0;
+			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.parts;
 			int num = int_6 - (offset + fentavanGClass138.GetWidth());
 			if (num > 0 && method_40(num))
 			{
 				CuttingPattern fentavanGClass139 = CreateNode(int_5, num, false);
-				if (node.bool_0)
+				if (node.crosswise)
 				{
-					node.method_3(fentavanGClass139);
+					node.SetCross(fentavanGClass139);
 				}
 				else
 				{
-					node.method_1(fentavanGClass139);
+					node.SetNext(fentavanGClass139);
 				}
 			}
 		}
@@ -489,13 +489,13 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool CanExtendLength(CutTreeNode strip)
 		{
-			if (!strip.bool_0 || strip.method_36())
+			if (!strip.canExtendLength || strip.HasBeside())
 			{
 				return false;
 			}
-			if (strip.method_1() == int_5)
+			if (strip.GetBottom() == int_5)
 			{
-				return strip.method_41();
+				return strip.IsCrosswise();
 			}
 			return true;
 		}
@@ -503,15 +503,15 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool CanExtendWidth(CutTreeNode strip)
 		{
-			if (!strip.bool_1 || strip.method_38())
+			if (!strip.canExtendWidth || strip.HasBelow())
 			{
 				return false;
 			}
-			if (strip.method_5() != int_6)
+			if (strip.GetRight() != int_6)
 			{
 				return true;
 			}
-			return !strip.method_41();
+			return !strip.IsCrosswise();
 		}
 
 		/// <summary>
@@ -530,93 +530,93 @@ namespace Fentavan.DataCutting
 			CuttingPattern widthNode = null;
 			CuttingPattern lengthNode = null;
 			int offset;
-			FreeArea freeArea = layoutHelper.method_37(strip.int_2, strip.method_5(), out offset);
+			FreeArea freeArea = layoutHelper.method_37(strip.y, strip.GetRight(), out offset);
 			if (freeArea != null)
 			{
 				int size = layoutHelper.method_38(freeArea);
 				if (TryRegisterSize(freeArea.int_0, freeArea.int_1))
 				{
-					lengthNode = CreateNode(offset, size, strip.gclass139_0.bool_0);
+					lengthNode = CreateNode(offset, size, strip.pattern.crosswise);
 					if (lengthNode != null && method_92() && freeArea.int_1 < layoutHelper.method_40())
 					{
 						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Lengthwise && freeArea.int_0 + offset == layoutHelper.method_39() && freeArea.int_1 + size == layoutHelper.method_40();
 						if (fillsCorner || CanExtendLength(strip))
 						{
-							AlignPartChain((SamePartLeaf)lengthNode.gclass137_0, strip.gclass139_0.gclass137_0, false, strip.gclass139_0.bool_0);
+							AlignPartChain((SamePartLeaf)lengthNode.parts, strip.pattern.parts, false, strip.pattern.crosswise);
 							// Once the length side has absorbed the strip's parts, width extension
 							// is turned off for this strip; the mirror applies at the width step
 							// below.
-							strip.bool_1 = false;
+							strip.canExtendWidth = false;
 						}
 					}
 				}
 			}
-			freeArea = layoutHelper.method_36(strip.method_1(), strip.int_3, out offset);
+			freeArea = layoutHelper.method_36(strip.GetBottom(), strip.x, out offset);
 			if (freeArea != null)
 			{
 				int size = layoutHelper.method_38(freeArea);
 				if (TryRegisterSize(freeArea.int_0, freeArea.int_1))
 				{
-					widthNode = CreateNode(size, offset, strip.gclass139_0.bool_0);
+					widthNode = CreateNode(size, offset, strip.pattern.crosswise);
 					if (widthNode != null && method_92() && freeArea.int_0 < layoutHelper.method_39())
 					{
 						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Crosswise && freeArea.int_1 + offset == layoutHelper.method_40() && freeArea.int_0 + size == layoutHelper.method_39();
 						if (fillsCorner || CanExtendWidth(strip))
 						{
-							AlignPartChain((SamePartLeaf)widthNode.gclass137_0, strip.gclass139_0.gclass137_0, true, !strip.gclass139_0.bool_0);
-							strip.bool_0 = false;
+							AlignPartChain((SamePartLeaf)widthNode.parts, strip.pattern.parts, true, !strip.pattern.crosswise);
+							strip.canExtendLength = false;
 						}
 					}
 				}
 			}
 			if (widthNode != null)
 			{
-				if (strip.gclass139_0.bool_0)
+				if (strip.pattern.crosswise)
 				{
-					if (strip.gclass87_1 != null)
+					if (strip.below != null)
 					{
-						widthNode.method_1(strip.gclass139_0.method_0());
+						widthNode.SetNext(strip.pattern.GetNext());
 					}
-					strip.gclass139_0.method_1(widthNode);
+					strip.pattern.SetNext(widthNode);
 				}
 				else
 				{
-					if (strip.gclass139_0.method_2() != null)
+					if (strip.pattern.GetCross() != null)
 					{
-						widthNode.method_3(strip.gclass139_0.method_2());
+						widthNode.SetCross(strip.pattern.GetCross());
 					}
-					strip.gclass139_0.method_3(widthNode);
+					strip.pattern.SetCross(widthNode);
 				}
-				if (genum3_0 == FentavanGEnum3.Lengthwise && strip.int_3 == 0 && widthNode.method_2() == null && widthNode.method_0() == null)
+				if (genum3_0 == FentavanGEnum3.Lengthwise && strip.x == 0 && widthNode.GetCross() == null && widthNode.GetNext() == null)
 				{
-					AddLengthRemainder(widthNode, strip.method_1());
+					AddLengthRemainder(widthNode, strip.GetBottom());
 				}
 			}
 			if (lengthNode != null)
 			{
-				if (strip.gclass139_0.bool_0)
+				if (strip.pattern.crosswise)
 				{
-					if (strip.gclass139_0.method_2() != null)
+					if (strip.pattern.GetCross() != null)
 					{
-						lengthNode.method_3(strip.gclass139_0.method_2());
+						lengthNode.SetCross(strip.pattern.GetCross());
 					}
-					strip.gclass139_0.method_3(lengthNode);
+					strip.pattern.SetCross(lengthNode);
 				}
 				else
 				{
-					if (strip.gclass87_2 != null)
+					if (strip.beside != null)
 					{
-						lengthNode.method_1(strip.gclass139_0.method_0());
+						lengthNode.SetNext(strip.pattern.GetNext());
 					}
-					strip.gclass139_0.method_1(lengthNode);
+					strip.pattern.SetNext(lengthNode);
 				}
-				if (genum3_0 == FentavanGEnum3.Crosswise && strip.int_2 == 0 && lengthNode.method_2() == null && lengthNode.method_0() == null)
+				if (genum3_0 == FentavanGEnum3.Crosswise && strip.y == 0 && lengthNode.GetCross() == null && lengthNode.GetNext() == null)
 				{
-					AddWidthRemainder(lengthNode, strip.method_5());
+					AddWidthRemainder(lengthNode, strip.GetRight());
 				}
 			}
-			ExtendStrips(strip.gclass87_1);
-			ExtendStrips(strip.gclass87_2);
+			ExtendStrips(strip.below);
+			ExtendStrips(strip.beside);
 		}
 
 		/// <summary>
@@ -650,17 +650,17 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			RemoveWasteParts(node.gclass137_0);
-			if (node.method_2() != null && node.method_2().gclass137_0.IsLeaf())
+			RemoveWasteParts(node.parts);
+			if (node.GetCross() != null && node.GetCross().parts.IsLeaf())
 			{
-				node.method_3(node.method_2().method_0() != null ? node.method_2().method_0() : node.method_2().method_2());
+				node.SetCross(node.GetCross().GetNext() != null ? node.GetCross().GetNext() : node.GetCross().GetCross());
 			}
-			if (node.method_0() != null && node.method_0().gclass137_0.IsLeaf())
+			if (node.GetNext() != null && node.GetNext().parts.IsLeaf())
 			{
-				node.method_1(node.method_0().method_0() != null ? node.method_0().method_0() : node.method_0().method_2());
+				node.SetNext(node.GetNext().GetNext() != null ? node.GetNext().GetNext() : node.GetNext().GetCross());
 			}
-			RemoveWasteNodes(node.method_2());
-			RemoveWasteNodes(node.method_0());
+			RemoveWasteNodes(node.GetCross());
+			RemoveWasteNodes(node.GetNext());
 		}
 
 		/// <summary>
@@ -670,19 +670,19 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool IsWasteNode(CuttingPattern node)
 		{
-			if (node == null || !node.gclass137_0.IsLeaf())
+			if (node == null || !node.parts.IsLeaf())
 			{
 				return false;
 			}
-			if (node.method_0() != null && !node.method_0().gclass137_0.IsLeaf())
+			if (node.GetNext() != null && !node.GetNext().parts.IsLeaf())
 			{
 				return false;
 			}
-			if (node.method_2() == null)
+			if (node.GetCross() == null)
 			{
 				return true;
 			}
-			return node.method_2().gclass137_0.IsLeaf();
+			return node.GetCross().parts.IsLeaf();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -692,19 +692,19 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			CuttingPattern node = strip.gclass139_0;
-			if (IsWasteNode(node.method_2()))
+			CuttingPattern node = strip.pattern;
+			if (IsWasteNode(node.GetCross()))
 			{
-				MergeCandidate candidate = new MergeCandidate(strip, node, node.method_2().gclass137_0 as SamePartLeaf, true);
-				if (node.bool_0)
+				MergeCandidate candidate = new MergeCandidate(strip, node, node.GetCross().parts as SamePartLeaf, true);
+				if (node.crosswise)
 				{
-					candidate.PositionY = strip.method_5();
-					candidate.PositionX = strip.int_2;
+					candidate.PositionY = strip.GetRight();
+					candidate.PositionX = strip.y;
 				}
 				else
 				{
-					candidate.PositionY = strip.int_3;
-					candidate.PositionX = strip.method_1();
+					candidate.PositionY = strip.x;
+					candidate.PositionX = strip.GetBottom();
 				}
 				mergeCandidates.Add(candidate);
 				candidatesByY.method_0(candidate.PositionY, mergeCandidates.Count - 1);
@@ -716,18 +716,18 @@ namespace Fentavan.DataCutting
 					cornerCandidate = candidate;
 				}
 			}
-			if (IsWasteNode(node.method_0()))
+			if (IsWasteNode(node.GetNext()))
 			{
-				MergeCandidate candidate2 = new MergeCandidate(strip, node, node.method_0().gclass137_0 as SamePartLeaf, false);
-				if (node.bool_0)
+				MergeCandidate candidate2 = new MergeCandidate(strip, node, node.GetNext().parts as SamePartLeaf, false);
+				if (node.crosswise)
 				{
-					candidate2.PositionY = strip.int_3;
-					candidate2.PositionX = strip.method_1();
+					candidate2.PositionY = strip.x;
+					candidate2.PositionX = strip.GetBottom();
 				}
 				else
 				{
-					candidate2.PositionY = strip.method_5();
-					candidate2.PositionX = strip.int_2;
+					candidate2.PositionY = strip.GetRight();
+					candidate2.PositionX = strip.y;
 				}
 				mergeCandidates.Add(candidate2);
 				candidatesByY.method_0(candidate2.PositionY, mergeCandidates.Count - 1);
@@ -737,8 +737,8 @@ namespace Fentavan.DataCutting
 					cornerCandidate = candidate2;
 				}
 			}
-			CollectCandidates(strip.gclass87_1);
-			CollectCandidates(strip.gclass87_2);
+			CollectCandidates(strip.below);
+			CollectCandidates(strip.beside);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -861,7 +861,7 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			RemoveWasteNodes(strip.gclass139_0);
+			RemoveWasteNodes(strip.pattern);
 			visitedSizes.method_5();
 			ExtendStrips(strip);
 			MergeStrips(strip, true);
@@ -869,7 +869,7 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			RemoveWasteNodes(strip.gclass139_0);
+			RemoveWasteNodes(strip.pattern);
 			visitedSizes.method_5();
 			ExtendStrips(strip);
 		}
@@ -925,45 +925,45 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CopyNode(CuttingPattern source, CuttingPattern target)
 		{
-			target.int_1 = source.int_1;
-			target.int_0 = source.int_0;
-			CopyWaste(source.gclass137_0, target.gclass137_0);
-			if (source.method_2() != null)
+			target.fixedY = source.fixedY;
+			target.fixedX = source.fixedX;
+			CopyWaste(source.parts, target.parts);
+			if (source.GetCross() != null)
 			{
-				if (source.method_2().gclass137_0.IsLeaf())
+				if (source.GetCross().parts.IsLeaf())
 				{
 					// The copied waste node takes over the target's existing link on the same side
 					// as the source, so the target's subtree is kept below it. The recursion then
 					// runs on the target's original link.
-					CuttingPattern copy = source.method_2().method_10(true);
-					if (source.method_2().method_0() != null)
+					CuttingPattern copy = source.GetCross().CloneNode(true);
+					if (source.GetCross().GetNext() != null)
 					{
-						copy.method_1(target.method_2());
+						copy.SetNext(target.GetCross());
 					}
 					else
 					{
-						copy.method_3(target.method_2());
+						copy.SetCross(target.GetCross());
 					}
-					target.method_3(copy);
+					target.SetCross(copy);
 				}
-				CopyNode(source.method_2(), target.method_2());
+				CopyNode(source.GetCross(), target.GetCross());
 			}
-			if (source.method_0() != null)
+			if (source.GetNext() != null)
 			{
-				if (source.method_0().gclass137_0.IsLeaf())
+				if (source.GetNext().parts.IsLeaf())
 				{
-					CuttingPattern copy2 = source.method_0().method_10(true);
-					if (source.method_0().method_0() != null)
+					CuttingPattern copy2 = source.GetNext().CloneNode(true);
+					if (source.GetNext().GetNext() != null)
 					{
-						copy2.method_1(target.method_0());
+						copy2.SetNext(target.GetNext());
 					}
 					else
 					{
-						copy2.method_3(target.method_0());
+						copy2.SetCross(target.GetNext());
 					}
-					target.method_1(copy2);
+					target.SetNext(copy2);
 				}
-				CopyNode(source.method_0(), target.method_0());
+				CopyNode(source.GetNext(), target.GetNext());
 			}
 		}
 
@@ -974,10 +974,10 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			strip.gclass139_0.int_1 = strip.int_2;
-			strip.gclass139_0.int_0 = strip.int_3;
-			CopyStripOffsets(strip.gclass87_1);
-			CopyStripOffsets(strip.gclass87_2);
+			strip.pattern.fixedY = strip.y;
+			strip.pattern.fixedX = strip.x;
+			CopyStripOffsets(strip.below);
+			CopyStripOffsets(strip.beside);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1003,9 +1003,9 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			MarkFullParts(node.gclass137_0, length, width);
-			MarkFullNodes(node.method_2(), length, width);
-			MarkFullNodes(node.method_0(), length, width);
+			MarkFullParts(node.parts, length, width);
+			MarkFullNodes(node.GetCross(), length, width);
+			MarkFullNodes(node.GetNext(), length, width);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

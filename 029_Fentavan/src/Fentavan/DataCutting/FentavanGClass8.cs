@@ -12,35 +12,35 @@ public sealed class FentavanGClass8 : BinPackingHeuristic
     protected override void vmethod_0()
     {
         bool_0 = false;
-        int index = gclass84_0.method_58();
-        if (gclass84_0.method_101() > 0)
+        int index = gclass84_0.GetFirstFree();
+        if (gclass84_0.GetAngleScale() > 0)
         {
-            index = gclass84_0.method_68(0);
+            index = gclass84_0.FindByStartAngle(0);
         }
         int code;
         while (index != -1)
         {
-            code = gclass84_0.method_55(index, out bool flag);
+            code = gclass84_0.ChooseAmongRoomiestBins(index, out bool flag);
             // With no stored code, one is computed from method_77's entry and the flag is forced
             // to false.
             if (code == -1)
             {
-                code = gclass84_0.method_30(gclass84_0.method_77().method_33(index));
-                gclass84_0.method_17(index, code, false);
+                code = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(index));
+                gclass84_0.AssignPiece(index, code, false);
             }
             else
             {
-                gclass84_0.method_17(index, code, flag);
+                gclass84_0.AssignPiece(index, code, flag);
             }
             // The step follows method_69 while method_101 is positive. Otherwise method_63
             // advances both code and index together.
-            if (gclass84_0.method_101() > 0)
+            if (gclass84_0.GetAngleScale() > 0)
             {
-                index = gclass84_0.method_69(gclass84_0.method_96().method_33(index), index, ref code);
+                index = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().method_33(index), index, ref code);
             }
             else
             {
-                gclass84_0.method_63(ref code, ref index);
+                gclass84_0.AdvanceCandidateReloaded(ref code, ref index);
             }
         }
     }

@@ -144,33 +144,33 @@ namespace Fentavan.DataCutting
 
         private void ApplyPlan(BarPlan a)
         {
-            for (int num = 0; num < a.method_80().method_27(); num++)
+            for (int num = 0; num < a.GetBinUsedLengths().method_27(); num++)
             {
-                this.gclass85_0.method_31(a.method_79());
-                IntColumn items = a.method_90(num);
+                this.gclass85_0.OpenBinOfLength(a.GetStockLength());
+                IntColumn items = a.GetBinPieces(num);
                 for (int i = 0; i < items.method_27(); i++)
                 {
                     int num2 = items.method_33(i);
-                    this.gclass85_0.method_17(num2, num, a.method_109()[num2]);
+                    this.gclass85_0.AssignPiece(num2, num, a.GetPieceFlipped()[num2]);
                 }
             }
         }
 
         private void ApplyInitialPlans()
         {
-            int level = this.gclass85_0.method_60();
+            int level = this.gclass85_0.GetFreeCount();
             for (int num = 0; num < this.workers.Count; num++)
             {
                 BarPlan a = this.workers[num].Plan;
                 // A plan is adopted up front only at the current level, when it has no leftover
                 // count and the worker's demand covers its quantity.
-                if (a.method_92() == level && a.method_60() == 0 && this.workers[num].Demand >= a.method_78())
+                if (a.GetPieceCount() == level && a.GetFreeCount() == 0 && this.workers[num].Demand >= a.GetBinCount())
                 {
-                    this.gclass85_0.vmethod_2();
+                    this.gclass85_0.ResetPlan();
                     this.ApplyPlan(a);
-                    if (this.gclass85_0.method_72())
+                    if (this.gclass85_0.IsBetterThanSaved())
                     {
-                        this.gclass85_0.method_74();
+                        this.gclass85_0.SavePlan();
                     }
                 }
             }
@@ -180,23 +180,23 @@ namespace Fentavan.DataCutting
         {
             this.workers.Clear();
             int num;
-            int current = this.gclass85_0.method_133().method_17(out num);
+            int current = this.gclass85_0.GetStockIndexMap().method_17(out num);
             while (!SortedIndex<int>.smethod_2(current))
             {
                 // Outstanding demand is the required count minus the count already met; entries
                 // with none left start no worker.
-                int num2 = this.gclass85_0.method_131().method_33(num) - this.gclass85_0.method_132().method_33(num);
+                int num2 = this.gclass85_0.GetStockQuantities().method_33(num) - this.gclass85_0.GetStockUsedCounts().method_33(num);
                 if (num2 > 0)
                 {
-                    CalculationWorker worker = new CalculationWorker(this.gclass85_0.method_127(current, null), num2);
+                    CalculationWorker worker = new CalculationWorker(this.gclass85_0.CreatePlanForLength(current, null), num2);
                     // Plans that report nothing from method_60 are dropped, so an empty workers
                     // list means no candidates remain.
-                    if (worker.Plan.method_60() > 0)
+                    if (worker.Plan.GetFreeCount() > 0)
                     {
                         this.workers.Add(worker);
                     }
                 }
-                current = this.gclass85_0.method_133().method_13(current - 1, out num);
+                current = this.gclass85_0.GetStockIndexMap().method_13(current - 1, out num);
             }
             int num3;
             // Workers run in batches of at most int_1 threads; for example 10 workers with int_1 =
@@ -214,17 +214,17 @@ namespace Fentavan.DataCutting
             // Group indexes in the plan are local to it, so they are offset by the number of
             // groups already collected from earlier plans.
             int num2 = this.groups.Count;
-            for (int num3 = 0; num3 < a.method_80().method_27(); num3++)
+            for (int num3 = 0; num3 < a.GetBinUsedLengths().method_27(); num3++)
             {
-                this.groups.Add(new PartGroup(a.method_81().method_33(num3)));
+                this.groups.Add(new PartGroup(a.GetBinLengths().method_33(num3)));
             }
-            for (int num = 0; num < a.method_89().method_27(); num++)
+            for (int num = 0; num < a.GetPieceBins().method_27(); num++)
             {
                 // A negative group index marks an entry that belongs to no group and is skipped.
-                if (a.method_89().method_33(num) >= 0)
+                if (a.GetPieceBins().method_33(num) >= 0)
                 {
-                    int index = num2 + a.method_89().method_33(num);
-                    this.groups[index].Add(a.method_77().method_33(num));
+                    int index = num2 + a.GetPieceBins().method_33(num);
+                    this.groups[index].Add(a.GetPieceLengths().method_33(num));
                 }
             }
         }
@@ -251,7 +251,7 @@ namespace Fentavan.DataCutting
             for (int num = 0; num < this.groups.Count; num++)
             {
                 PartGroup group = this.groups[num];
-                int num2 = this.gclass85_0.method_30(group.GetRequiredCount());
+                int num2 = this.gclass85_0.OpenBin(group.GetRequiredCount());
                 if (num2 == -1)
                 {
                     // With no slot left for this group, assignment stops for every remaining group
@@ -260,15 +260,15 @@ namespace Fentavan.DataCutting
                 }
                 for (int num5 = 0; num5 < group.Items.method_27(); num5++)
                 {
-                    int num4 = this.gclass85_0.method_121(group.Items.method_33(num5), 0, 0);
+                    int num4 = this.gclass85_0.FindFreePiece(group.Items.method_33(num5), 0, 0);
                     if (num4 == -1)
                     {
                         // When an item is no longer available, assignment stops partway through
                         // the group; earlier items stay assigned.
-                        this.gclass85_0.method_22(1);
+                        this.gclass85_0.DropLastBins(1);
                         return;
                     }
-                    this.gclass85_0.method_17(num4, num2, this.gclass85_0.method_109()[num4]);
+                    this.gclass85_0.AssignPiece(num4, num2, this.gclass85_0.GetPieceFlipped()[num4]);
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace Fentavan.DataCutting
         {
             for (int num = 0; num < a.method_27(); num++)
             {
-                if (this.gclass85_0.method_121(a.method_33(num), 0, 0) == -1)
+                if (this.gclass85_0.FindFreePiece(a.method_33(num), 0, 0) == -1)
                 {
                     return false;
                 }
@@ -290,7 +290,7 @@ namespace Fentavan.DataCutting
             bool initialPlansApplied = false;
             // Loops while something is outstanding and the met total is below the target; each
             // pass recalculates candidates against the updated state.
-            while (this.gclass85_0.method_60() > 0 && this.gclass85_0.method_78() < this.gclass85_0.vmethod_4())
+            while (this.gclass85_0.GetFreeCount() > 0 && this.gclass85_0.GetBinCount() < this.gclass85_0.GetMaxBinCount())
             {
                 this.CalculateCandidates();
                 // Initial plans are adopted only once, after the first batch of candidates has
@@ -299,7 +299,7 @@ namespace Fentavan.DataCutting
                 {
                     this.ApplyInitialPlans();
                     initialPlansApplied = true;
-                    this.gclass85_0.vmethod_2();
+                    this.gclass85_0.ResetPlan();
                 }
                 if (this.workers.Count == 0)
                 {
@@ -309,11 +309,11 @@ namespace Fentavan.DataCutting
                 this.BuildGroups();
                 this.AssignGroups();
             }
-            if (this.gclass85_0.method_72())
+            if (this.gclass85_0.IsBetterThanSaved())
             {
-                this.gclass85_0.method_74();
+                this.gclass85_0.SavePlan();
             }
-            this.gclass85_0.method_75();
+            this.gclass85_0.RestoreSavedPlan();
         }
     }
 }

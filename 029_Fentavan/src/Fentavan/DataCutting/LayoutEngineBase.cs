@@ -173,7 +173,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 	{
 		if (gclass139_0 != null)
 		{
-			return method_6(gclass139_0.gclass137_0, bool_8) + method_9(gclass139_0.method_2(), bool_8) + method_9(gclass139_0.method_0(), bool_8);
+			return method_6(gclass139_0.parts, bool_8) + method_9(gclass139_0.GetCross(), bool_8) + method_9(gclass139_0.GetNext(), bool_8);
 		}
 		return 0.0;
 	}
@@ -185,8 +185,8 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected double method_11(CuttingPattern gclass139_0)
 	{
-		double result = ((!gclass139_0.bool_0) ? ((double)method_17(gclass139_0, true) * (double)int_5) : ((double)int_6 * (double)method_14(gclass139_0, true)));
-		return result - method_7(gclass139_0.gclass137_0);
+		double result = ((!gclass139_0.crosswise) ? ((double)method_17(gclass139_0, true) * (double)int_5) : ((double)int_6 * (double)method_14(gclass139_0, true)));
+		return result - method_7(gclass139_0.parts);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected int method_12(SamePart gclass137_0)
@@ -229,16 +229,16 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			return 0;
 		}
-		int result = method_13(gclass139_0.gclass137_0);
-		SamePart samePart = gclass139_0.bool_0 ? gclass139_0.gclass137_0.GetChild() : gclass139_0.gclass137_0.GetSameLengthPart();
+		int result = method_13(gclass139_0.parts);
+		SamePart samePart = gclass139_0.crosswise ? gclass139_0.parts.GetChild() : gclass139_0.parts.GetSameLengthPart();
 		while (samePart != null)
 		{
 			result += method_13(samePart);
 			samePart = samePart.GetSameLengthPart();
 		}
-		if (gclass139_0.bool_0 && !bool_8)
+		if (gclass139_0.crosswise && !bool_8)
 		{
-			result += method_14(gclass139_0.method_0(), false);
+			result += method_14(gclass139_0.GetNext(), false);
 		}
 		return result;
 	}
@@ -250,9 +250,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void method_16(CuttingPattern gclass139_0)
 	{
-		if (gclass139_0 != null && gclass139_0.gclass137_0.GetRawIndex() == -27)
+		if (gclass139_0 != null && gclass139_0.parts.GetRawIndex() == -27)
 		{
-			gclass139_0.method_20();
+			gclass139_0.CountParts();
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -262,16 +262,16 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			return 0;
 		}
-		int result = method_12(gclass139_0.gclass137_0);
-		SamePart samePart = gclass139_0.bool_0 ? gclass139_0.gclass137_0.GetSameLengthPart() : gclass139_0.gclass137_0.GetChild();
+		int result = method_12(gclass139_0.parts);
+		SamePart samePart = gclass139_0.crosswise ? gclass139_0.parts.GetSameLengthPart() : gclass139_0.parts.GetChild();
 		while (samePart != null)
 		{
 			result += method_12(samePart);
 			samePart = samePart.GetSameLengthPart();
 		}
-		if (!gclass139_0.bool_0 && !bool_8)
+		if (!gclass139_0.crosswise && !bool_8)
 		{
-			result += method_17(gclass139_0.method_0(), false);
+			result += method_17(gclass139_0.GetNext(), false);
 		}
 		return result;
 	}
@@ -313,7 +313,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected int method_23(CuttingPattern gclass139_0, bool bool_8)
 	{
-		if (!gclass139_0.bool_0)
+		if (!gclass139_0.crosswise)
 		{
 			return method_17(gclass139_0, bool_8);
 		}
@@ -326,7 +326,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			return 0;
 		}
-		if (!gclass139_0.bool_0)
+		if (!gclass139_0.crosswise)
 		{
 			return method_14(gclass139_0, bool_8);
 		}
@@ -390,9 +390,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 	{
 		if (gclass139_0 != null)
 		{
-			method_27(gclass139_0.gclass137_0, bool_8);
-			method_29(gclass139_0.method_2(), bool_8);
-			method_29(gclass139_0.method_0(), bool_8);
+			method_27(gclass139_0.parts, bool_8);
+			method_29(gclass139_0.GetCross(), bool_8);
+			method_29(gclass139_0.GetNext(), bool_8);
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1004,7 +1004,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 			CuttingPattern strip = strips.method_15(index);
 			double width = gclass121_2.method_33(index);
 			SamePart previous = null;
-			for (SamePart part = strip.gclass137_0; part != null; part = part.GetSameLengthPart())
+			for (SamePart part = strip.parts; part != null; part = part.GetSameLengthPart())
 			{
 				if (method_25(part))
 				{
@@ -1027,7 +1027,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 				complete = false;
 				if (previous == null)
 				{
-					strip.gclass137_0 = part.GetSameLengthPart();
+					strip.parts = part.GetSameLengthPart();
 				}
 				else
 				{
@@ -1084,7 +1084,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		CuttingPattern last = null;
 		for (int k = 0; k < strips.method_20(); k++)
 		{
-			if (!knapsack.method_22(k) || strips.method_15(k).gclass137_0 == null)
+			if (!knapsack.method_22(k) || strips.method_15(k).parts == null)
 			{
 				continue;
 			}
@@ -1095,8 +1095,8 @@ public abstract class LayoutEngineBase : CalcStepBase
 			}
 			else
 			{
-				last.method_1(strips.method_15(k));
-				last = last.method_0();
+				last.SetNext(strips.method_15(k));
+				last = last.GetNext();
 			}
 		}
 		method_29(first, false);
@@ -1148,7 +1148,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 			{
 				return true;
 			}
-			chain = chain.method_0();
+			chain = chain.GetNext();
 		}
 		return false;
 	}
@@ -1264,7 +1264,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			// The rest is appended after the last strip of the first chain, so a null second
 			// layout simply ends the chain.
-			result.method_18().method_1(rest);
+			result.GetLastStrip().SetNext(rest);
 		}
 		bool_0 = true;
 		return result;
@@ -1277,10 +1277,10 @@ public abstract class LayoutEngineBase : CalcStepBase
 			return null;
 		}
 		CuttingPattern strip = new CuttingPattern();
-		strip.bool_0 = bool_8;
+		strip.crosswise = bool_8;
 		if (gclass121_14.method_27() == 1)
 		{
-			strip.gclass137_0 = new SamePart(gclass121_13.method_33(gclass121_14.method_33(0)));
+			strip.parts = new SamePart(gclass121_13.method_33(gclass121_14.method_33(0)));
 			return strip;
 		}
 		SamePart previous = null;
@@ -1305,9 +1305,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 				previous.SetSameLengthPart(samePart);
 			}
 			previous = samePart;
-			if (strip.gclass137_0 == null)
+			if (strip.parts == null)
 			{
-				strip.gclass137_0 = previous;
+				strip.parts = previous;
 			}
 		}
 		return strip;
@@ -1319,7 +1319,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		CuttingPattern last = first;
 		for (int i = 1; i < order.method_27(); i++)
 		{
-			last.method_18().method_1(strips[order.method_33(i)]);
+			last.GetLastStrip().SetNext(strips[order.method_33(i)]);
 			last = strips[order.method_33(i)];
 		}
 		return first;
@@ -1331,7 +1331,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			return null;
 		}
-		CuttingPattern[] strips = new CuttingPattern[chain.method_19()];
+		CuttingPattern[] strips = new CuttingPattern[chain.CountStrips()];
 		secondarySizes.method_28(strips.Length);
 		primarySizes.method_28(strips.Length);
 		IntColumn order = new IntColumn();
@@ -1340,8 +1340,8 @@ public abstract class LayoutEngineBase : CalcStepBase
 		for (int i = 0; current != null; i++)
 		{
 			strips[i] = current;
-			current = current.method_0();
-			strips[i].method_1(null);
+			current = current.GetNext();
+			strips[i].SetNext(null);
 			if (across)
 			{
 				primarySizes.method_34(i, method_17(strips[i], true));
@@ -1386,7 +1386,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void method_77(ref CuttingPattern gclass139_0, bool bool_8, int int_10)
 	{
-		CuttingPattern[] strips = new CuttingPattern[gclass139_0.method_19()];
+		CuttingPattern[] strips = new CuttingPattern[gclass139_0.CountStrips()];
 		primarySizes.method_28(strips.Length);
 		secondarySizes.method_28(strips.Length);
 		IntColumn order = new IntColumn();
@@ -1406,8 +1406,8 @@ public abstract class LayoutEngineBase : CalcStepBase
 				primarySizes.method_34(i, gclass91_0.GetHeight(side));
 				secondarySizes.method_34(i, gclass91_0.GetWidth(side));
 			}
-			current = current.method_0();
-			strips[i].method_1(null);
+			current = current.GetNext();
+			strips[i].SetNext(null);
 			order.method_30(i);
 		}
 		primarySizes.method_20(order, new FentavanGDelegate3(CompareStrips));
@@ -1522,9 +1522,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 	public CuttingPattern method_84(CuttingPattern gclass139_0)
 	{
 		CuttingPattern copy = new CuttingPattern();
-		copy.bool_0 = gclass139_0.bool_0;
+		copy.crosswise = gclass139_0.crosswise;
 		bool success = true;
-		copy.gclass137_0 = CopyPart(gclass139_0.gclass137_0, ref success);
+		copy.parts = CopyPart(gclass139_0.parts, ref success);
 		// On any failure the partial copy's parts are released and null is returned, so the caller
 		// never receives a half-built tree.
 		if (!success)
@@ -1532,19 +1532,19 @@ public abstract class LayoutEngineBase : CalcStepBase
 			method_29(copy, true);
 			return null;
 		}
-		if (gclass139_0.method_2() != null)
+		if (gclass139_0.GetCross() != null)
 		{
-			copy.method_3(method_84(gclass139_0.method_2()));
-			if (copy.method_2() == null)
+			copy.SetCross(method_84(gclass139_0.GetCross()));
+			if (copy.GetCross() == null)
 			{
 				method_29(copy, true);
 				return null;
 			}
 		}
-		if (gclass139_0.method_0() != null)
+		if (gclass139_0.GetNext() != null)
 		{
-			copy.method_1(method_84(gclass139_0.method_0()));
-			if (copy.method_0() == null)
+			copy.SetNext(method_84(gclass139_0.GetNext()));
+			if (copy.GetNext() == null)
 			{
 				method_29(copy, true);
 				return null;

@@ -87,9 +87,9 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			this.MarkSameParts(node.gclass137_0, used);
-			this.MarkNode(node.method_2(), used);
-			this.MarkNode(node.method_0(), used);
+			this.MarkSameParts(node.parts, used);
+			this.MarkNode(node.GetCross(), used);
+			this.MarkNode(node.GetNext(), used);
 		}
 
 		/// <summary>

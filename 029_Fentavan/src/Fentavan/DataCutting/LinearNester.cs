@@ -12,9 +12,9 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int FindLengthIndex(BarPlanJob data, int length)
 		{
-			for (int i = 0; i < data.method_81().method_27(); i++)
+			for (int i = 0; i < data.GetBinLengths().method_27(); i++)
 			{
-				if (data.method_81().method_33(i) == length)
+				if (data.GetBinLengths().method_33(i) == length)
 				{
 					return i;
 				}
@@ -45,12 +45,12 @@ namespace Fentavan.DataCutting
 		{
 			while (node != null)
 			{
-				this.AppendPartKey(builder, node.gclass137_0);
-				if (node.method_2() != null)
+				this.AppendPartKey(builder, node.parts);
+				if (node.GetCross() != null)
 				{
-					this.AppendNodeKey(builder, node.method_2());
+					this.AppendNodeKey(builder, node.GetCross());
 				}
-				node = node.method_0();
+				node = node.GetNext();
 			}
 		}
 
@@ -81,41 +81,41 @@ namespace Fentavan.DataCutting
 		{
 			// Returns null when the length is unknown or has zero patterns, so callers must handle
 			// null.
-			int index = data.method_119(length, true);
+			int index = data.GetStockIndex(length, true);
 			if (index == -1)
 			{
 				return null;
 			}
-			if (data.method_132().method_33(index) == 0)
+			if (data.GetStockUsedCounts().method_33(index) == 0)
 			{
 				return null;
 			}
 			PatternList result = new PatternList();
-			result.method_21(data.method_132().method_33(index));
+			result.method_21(data.GetStockUsedCounts().method_33(index));
 			// Groups for this length are read as a contiguous run starting at the first index
 			// whose method_81 entry equals the length; a -1 here would read from index -1.
 			int start = this.FindLengthIndex(data, length);
 			for (int i = 0; i < result.method_20(); i++)
 			{
-				IntColumn group = data.method_90(start + i);
+				IntColumn group = data.GetBinPieces(start + i);
 				CuttingPattern node = new CuttingPattern();
-				node.bool_0 = false;
+				node.crosswise = false;
 				result.method_16(i, node);
 				int partIndex = group.method_33(0);
-				node.gclass137_0 = new SamePart(partIndex, data.method_109()[partIndex]);
-				SamePart last = node.gclass137_0;
+				node.parts = new SamePart(partIndex, data.GetPieceFlipped()[partIndex]);
+				SamePart last = node.parts;
 				// Parts of one pattern are chained in group order, first part on the node.
 				for (int j = 1; j < group.method_27(); j++)
 				{
 					partIndex = group.method_33(j);
-					last.SetSameLengthPart(new SamePart(partIndex, data.method_109()[partIndex]));
+					last.SetSameLengthPart(new SamePart(partIndex, data.GetPieceFlipped()[partIndex]));
 					last = last.GetSameLengthPart();
 				}
 			}
 			for (int i = 0; i < result.method_20(); i++)
 			{
 				CuttingPattern node = result.method_15(i);
-				int rest = length - data.method_80().method_33(start + i);
+				int rest = length - data.GetBinUsedLengths().method_33(start + i);
 				// A pattern whose parts fill or exceed the stock length counts as fully used and
 				// gets no leftover piece.
 				if (rest <= 0)
@@ -123,17 +123,17 @@ namespace Fentavan.DataCutting
 					result.method_14().method_33(i, 1.0);
 					continue;
 				}
-				int lastIndex = node.gclass137_0.GetLastSameLengthPart().GetIndex();
+				int lastIndex = node.parts.GetLastSameLengthPart().GetIndex();
 				// When the last part has no value in method_98, the whole method_103 amount is
 				// subtracted; otherwise that value plus half of method_103 (integer division) is
 				// subtracted.
-				if (data.method_98().method_33(lastIndex) == 0)
+				if (data.GetPieceTrailingGaps().method_33(lastIndex) == 0)
 				{
-					rest -= data.method_103();
+					rest -= data.GetGapScale();
 				}
 				else
 				{
-					rest -= data.method_98().method_33(lastIndex) + data.method_103() / 2;
+					rest -= data.GetPieceTrailingGaps().method_33(lastIndex) + data.GetGapScale() / 2;
 				}
 				// Usage ratio is the covered share of the stock length, capped at 1.0. Example:
 				// length 6000, rest 600 after the cut allowance gives 1 - 600/6000 = 0.9.
@@ -141,21 +141,21 @@ namespace Fentavan.DataCutting
 				// The leftover piece is measured after the ratio is stored, so the magnitude of
 				// the last part's value from method_96 lengthens the leftover but never raises the
 				// usage ratio.
-				rest += Math.Abs(data.method_96().method_33(lastIndex));
+				rest += Math.Abs(data.GetPieceEndOffsets().method_33(lastIndex));
 				if (rest > 0)
 				{
 					SamePartLeaf remnant = new SamePartLeaf(rest, this.method_33());
-					if (data.method_101() > 0)
+					if (data.GetAngleScale() > 0)
 					{
 						remnant.Value = ((RectanglePart)((object)remainingItems.GetParts(lastIndex))).double_7;
 						// For parts flagged in method_109 the leftover angle is mirrored, so 30
 						// becomes 150.
-						if (data.method_109()[lastIndex])
+						if (data.GetPieceFlipped()[lastIndex])
 						{
 							remnant.Value = 180.0 - remnant.Value;
 						}
 					}
-					node.gclass137_0.GetLastSameLengthPart().SetSameLengthPart(remnant);
+					node.parts.GetLastSameLengthPart().SetSameLengthPart(remnant);
 				}
 			}
 			// Recounted after leftovers are attached, so two patterns differing only by leftover
@@ -195,17 +195,17 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			this.CollectParts(parts, node.gclass137_0, ref count, ref remnant);
-			this.CollectNodeParts(parts, node.method_2(), ref count, ref remnant);
-			this.CollectNodeParts(parts, node.method_0(), ref count, ref remnant);
-			node.method_3(null);
-			node.method_1(null);
+			this.CollectParts(parts, node.parts, ref count, ref remnant);
+			this.CollectNodeParts(parts, node.GetCross(), ref count, ref remnant);
+			this.CollectNodeParts(parts, node.GetNext(), ref count, ref remnant);
+			node.SetCross(null);
+			node.SetNext(null);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SortNodeParts(CuttingPattern node)
 		{
-			SamePart[] array = new SamePart[node.method_20()];
+			SamePart[] array = new SamePart[node.CountParts()];
 			int count = 0;
 			SamePart remnant = null;
 			this.CollectNodeParts(array, node, ref count, ref remnant);
@@ -220,9 +220,9 @@ namespace Fentavan.DataCutting
 			// Fills order with indices by length; the false flag is passed through as method_19
 			// defines it.
 			lengths.method_19(order, false);
-			node.bool_0 = false;
-			node.gclass137_0 = array[order.method_33(0)];
-			SamePart current = node.gclass137_0;
+			node.crosswise = false;
+			node.parts = array[order.method_33(0)];
+			SamePart current = node.parts;
 			for (int i = 1; i < lengths.method_27(); i++)
 			{
 				current.SetSameLengthPart(array[order.method_33(i)]);
@@ -272,9 +272,9 @@ namespace Fentavan.DataCutting
 			{
 				return;
 			}
-			this.ShortenRemnants(node.gclass137_0, amount);
-			this.ShortenNodeRemnants(node.method_0(), amount);
-			this.ShortenNodeRemnants(node.method_2(), amount);
+			this.ShortenRemnants(node.parts, amount);
+			this.ShortenNodeRemnants(node.GetNext(), amount);
+			this.ShortenNodeRemnants(node.GetCross(), amount);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -46,15 +46,15 @@ public class TabuSearchImprovement : BinPackingHeuristic
     private void ResetTabu()
     {
         iteration = 1;
-        lastMoveIteration = new int[gclass84_0.method_92()];
-        for (var i = 0; i < gclass84_0.method_92(); i++) {
+        lastMoveIteration = new int[gclass84_0.GetPieceCount()];
+        for (var i = 0; i < gclass84_0.GetPieceCount(); i++) {
             lastMoveIteration[i] = 0;
         }
         // Tenure is one twentieth of the part count, so with fewer than 20 parts it is zero and a
         // part is blocked only in the iteration that moved it.
-        tabuTenure = gclass84_0.method_92() / 20;
+        tabuTenure = gclass84_0.GetPieceCount() / 20;
         // Example: 200 parts gives a cap of 5 * 200 + 1000 = 2000 iterations.
-        maxIterations = 5 * gclass84_0.method_92() + 1000;
+        maxIterations = 5 * gclass84_0.GetPieceCount() + 1000;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -66,15 +66,15 @@ public class TabuSearchImprovement : BinPackingHeuristic
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void vmethod_1() {
-        int_10 = new int[gclass84_0.method_78()];
+        int_10 = new int[gclass84_0.GetBinCount()];
         for (var i = 0; i < int_10.Length; i++) {
             int_10[i] = -1;
         }
         // Walking parts from last to first and pushing each onto its machine's head leaves every
         // list in ascending part order.
-        var j = gclass84_0.method_92() - 1;
+        var j = gclass84_0.GetPieceCount() - 1;
         while (j >= 0) {
-            var num = gclass84_0.method_91(j);
+            var num = gclass84_0.GetPieceBin(j);
             if (int_10[num] == -1) {
                 int_11[j] = -1;
             }
@@ -131,35 +131,35 @@ public class TabuSearchImprovement : BinPackingHeuristic
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void BuildInitialSolution() {
-        gclass84_0.vmethod_2();
+        gclass84_0.ResetPlan();
         for (var i = 0; i < machineCount; i++) {
-            gclass84_0.method_30(0);
+            gclass84_0.OpenBin(0);
         }
-        var j = gclass84_0.method_58();
+        var j = gclass84_0.GetFirstFree();
         while (j != -1) {
-            var k = gclass84_0.method_54();
-            gclass84_0.method_16(j, k);
-            j = gclass84_0.method_62(j);
+            var k = gclass84_0.GetRoomiestBin();
+            gclass84_0.AssignPieceUnflipped(j, k);
+            j = gclass84_0.GetNextFreeReloaded(j);
         }
         // At the starting machine count, a fitting first assignment is marked solved here.
         if (machineCount == int_12) {
-            var l = gclass84_0.method_56();
-            solved = gclass84_0.method_80().method_33(l) <= gclass84_0.method_79();
+            var l = gclass84_0.GetFullestBin();
+            solved = gclass84_0.GetBinUsedLengths().method_33(l) <= gclass84_0.GetStockLength();
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected int method_22(int int_14, int int_15) {
         var i = 0;
-        for (var k = 0; k < gclass84_0.method_78(); k++) {
+        for (var k = 0; k < gclass84_0.GetBinCount(); k++) {
             if (k == int_14) {
                 continue;
             }
             if (k == int_15) {
                 continue;
             }
-            if (gclass84_0.method_80().method_33(k) > i) {
-                i = gclass84_0.method_80().method_33(k);
+            if (gclass84_0.GetBinUsedLengths().method_33(k) > i) {
+                i = gclass84_0.GetBinUsedLengths().method_33(k);
             }
         }
         return i;
@@ -176,20 +176,20 @@ public class TabuSearchImprovement : BinPackingHeuristic
         var b = -1;
         var c = -1;
         var d = -1;
-        var best = gclass84_0.method_80().method_33(a);
-        gclass84_0.method_78();
+        var best = gclass84_0.GetBinUsedLengths().method_33(a);
+        gclass84_0.GetBinCount();
         for (var e = int_10[a]; e != -1; e = int_11[e]) {
             if (!method_24(e)) {
                 continue;
             }
-            var k = gclass84_0.method_77().method_33(e);
-            var l = gclass84_0.method_80().method_33(a) - k;
-            for (var m = 0; m < gclass84_0.method_78(); m++) {
+            var k = gclass84_0.GetPieceLengths().method_33(e);
+            var l = gclass84_0.GetBinUsedLengths().method_33(a) - k;
+            for (var m = 0; m < gclass84_0.GetBinCount(); m++) {
                 if (m == a) {
                     continue;
                 }
                 method_22(a, m);
-                var n = gclass84_0.method_80().method_33(m) + k;
+                var n = gclass84_0.GetBinUsedLengths().method_33(m) + k;
                 var o = Math.Max(l, n);
                 if (o < best)
                 {
@@ -201,9 +201,9 @@ public class TabuSearchImprovement : BinPackingHeuristic
                 for (var p = int_10[m]; p != -1; p = int_11[p]) {
                     if (method_24(p))
                     {
-                        var r = gclass84_0.method_77().method_33(p);
+                        var r = gclass84_0.GetPieceLengths().method_33(p);
                         var s = l + r;
-                        n = gclass84_0.method_80().method_33(m) + k - r;
+                        n = gclass84_0.GetBinUsedLengths().method_33(m) + k - r;
                         o = Math.Max(s, n);
                         if (o < best)
                         {
@@ -249,8 +249,8 @@ public class TabuSearchImprovement : BinPackingHeuristic
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void method_25(int int_14, int int_15, int int_16) {
-        gclass84_0.method_21(int_14, int_15);
-        gclass84_0.method_16(int_14, int_16);
+        gclass84_0.UnassignPiece(int_14, int_15);
+        gclass84_0.AssignPieceUnflipped(int_14, int_16);
         MoveInList(int_14, int_15, int_16);
         MarkMoved(int_14);
     }
@@ -271,11 +271,11 @@ public class TabuSearchImprovement : BinPackingHeuristic
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual bool vmethod_2() {
-        var i = gclass84_0.method_56();
-        var j = gclass84_0.method_80().method_33(i);
-        for (var k = 0; k < gclass84_0.method_78(); k++)
+        var i = gclass84_0.GetFullestBin();
+        var j = gclass84_0.GetBinUsedLengths().method_33(i);
+        for (var k = 0; k < gclass84_0.GetBinCount(); k++)
         {
-            if (gclass84_0.method_80().method_33(k) != j)
+            if (gclass84_0.GetBinUsedLengths().method_33(k) != j)
             {
                 continue;
             }
@@ -290,13 +290,13 @@ public class TabuSearchImprovement : BinPackingHeuristic
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected bool method_27()
     {
-        var i = gclass84_0.method_56();
-        if (gclass84_0.method_80().method_33(i) > gclass84_0.method_79()) {
+        var i = gclass84_0.GetFullestBin();
+        if (gclass84_0.GetBinUsedLengths().method_33(i) > gclass84_0.GetStockLength()) {
             return false;
         }
         // Records the machine count that reached the limit; solved is true only if that count
         // matches int_12.
-        int_13 = gclass84_0.method_78();
+        int_13 = gclass84_0.GetBinCount();
         solved = (int_12 == int_13);
         return true;
     }
@@ -309,7 +309,7 @@ public class TabuSearchImprovement : BinPackingHeuristic
     protected override void vmethod_0() {
         bool_0 = false;
         machineCount = int_12;
-        int_11 = new int[gclass84_0.method_92()];
+        int_11 = new int[gclass84_0.GetPieceCount()];
         while (machineCount < int_13) {
             BuildInitialSolution();
             if (solved || method_27()) {

@@ -14,7 +14,7 @@ public sealed partial class FillJobTask : ParallelJobTask
     this.list_0.Clear();
     // With at most one entry there is nothing to reorder, so a single strategy with a zero
     // threshold is enough.
-    if (this.gclass85_0.method_130().method_27() <= 1)
+    if (this.gclass85_0.GetStockLengths().method_27() <= 1)
     {
       this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
       return;
@@ -53,59 +53,59 @@ public sealed partial class FillJobTask : ParallelJobTask
       this.startThreshold = startThreshold;
       this.calculator = new BinPackingCalculator();
       this.order = new IntColumn();
-      this.order.method_28(this.method_7().method_130().method_27());
+      this.order.method_28(this.method_7().GetStockLengths().method_27());
       this.buffer = new IntColumn();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool TryPlace(int a)
     {
-      int itemIndex = this.method_7().method_130().method_33(a);
-      int quantity = this.method_7().method_131().method_33(a) - this.method_7().method_132().method_33(a);
+      int itemIndex = this.method_7().GetStockLengths().method_33(a);
+      int quantity = this.method_7().GetStockQuantities().method_33(a) - this.method_7().GetStockUsedCounts().method_33(a);
       // Nothing is left to place for this entry.
       if (quantity == 0)
         return false;
       this.buffer.method_28(0);
-      this.gclass84_0 = this.method_7().method_127(itemIndex, this.buffer);
-      if (this.gclass84_0.method_60() == 0)
+      this.gclass84_0 = this.method_7().CreatePlanForLength(itemIndex, this.buffer);
+      if (this.gclass84_0.GetFreeCount() == 0)
         return false;
       IntColumn savedList = null;
-      if (this.gclass84_0.method_114() != null)
+      if (this.gclass84_0.GetBinConstraint() != null)
       {
-        savedList = this.gclass84_0.method_114().method_10();
-        this.gclass84_0.method_114().method_11(this.buffer);
-        this.gclass84_0.method_114().gclass121_7 = this.gclass84_0.method_89();
-        this.gclass84_0.method_114().int_1 = itemIndex;
+        savedList = this.gclass84_0.GetBinConstraint().method_10();
+        this.gclass84_0.GetBinConstraint().method_11(this.buffer);
+        this.gclass84_0.GetBinConstraint().gclass121_7 = this.gclass84_0.GetPieceBins();
+        this.gclass84_0.GetBinConstraint().int_1 = itemIndex;
       }
       this.calculator.gclass84_0 = this.gclass84_0;
       this.calculator.SetCalcData(this.method_1());
       this.calculator.method_8();
       if (this.method_0())
         return false;
-      if (this.gclass84_0.method_114() != null)
+      if (this.gclass84_0.GetBinConstraint() != null)
       {
-        this.gclass84_0.method_114().method_11(savedList);
-        this.gclass84_0.method_114().gclass121_7 = null;
+        this.gclass84_0.GetBinConstraint().method_11(savedList);
+        this.gclass84_0.GetBinConstraint().gclass121_7 = null;
       }
-      this.gclass84_0.method_29(null);
+      this.gclass84_0.SortBinsBy(null);
       // The layout is capped at the remaining quantity. For example, 5 layouts against 3 still
       // needed drops 2.
-      if (this.gclass84_0.method_78() > quantity)
-        this.gclass84_0.method_22(this.gclass84_0.method_78() - quantity);
+      if (this.gclass84_0.GetBinCount() > quantity)
+        this.gclass84_0.DropLastBins(this.gclass84_0.GetBinCount() - quantity);
       return true;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void TrimBelowRatio(double a)
     {
-      for (int index = 0; index < this.gclass84_0.method_80().method_27(); ++index)
+      for (int index = 0; index < this.gclass84_0.GetBinUsedLengths().method_27(); ++index)
       {
         // Both values are cast to double so the ratio is not truncated by integer division. The
         // first index whose ratio falls below the threshold triggers the cut, and the scan stops
         // there.
-        if ((double) this.gclass84_0.method_80().method_33(index) / (double) this.gclass84_0.method_79() < a)
+        if ((double) this.gclass84_0.GetBinUsedLengths().method_33(index) / (double) this.gclass84_0.GetStockLength() < a)
         {
-          this.gclass84_0.method_22(this.gclass84_0.method_78() - index);
+          this.gclass84_0.DropLastBins(this.gclass84_0.GetBinCount() - index);
           break;
         }
       }
@@ -120,7 +120,7 @@ public sealed partial class FillJobTask : ParallelJobTask
         {
           this.TrimBelowRatio(a);
           // The layout is committed only when at least one repetition survives the trim.
-          if (this.gclass84_0.method_78() > 0)
+          if (this.gclass84_0.GetBinCount() > 0)
             this.method_3();
         }
       }
@@ -129,9 +129,9 @@ public sealed partial class FillJobTask : ParallelJobTask
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunPasses()
     {
-      this.method_7().vmethod_2();
+      this.method_7().ResetPlan();
       double threshold = this.startThreshold;
-      while (this.method_7().method_60() > 0 && this.method_7().method_78() < this.method_7().vmethod_4())
+      while (this.method_7().GetFreeCount() > 0 && this.method_7().GetBinCount() < this.method_7().GetMaxBinCount())
       {
         // Cancellation is checked before every pass.
         if (this.method_0())
@@ -143,8 +143,8 @@ public sealed partial class FillJobTask : ParallelJobTask
         if (threshold < 0.1)
           break;
       }
-      if (this.method_7().method_72())
-        this.method_7().method_74();
+      if (this.method_7().IsBetterThanSaved())
+        this.method_7().SavePlan();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -154,7 +154,7 @@ public sealed partial class FillJobTask : ParallelJobTask
       this.order.method_16(false);
       this.RunPasses();
       // The second ordering is run only when there is more than one entry.
-      if (this.method_7().method_130().method_27() > 1)
+      if (this.method_7().GetStockLengths().method_27() > 1)
       {
         this.order.method_16(true);
         this.RunPasses();
@@ -168,7 +168,7 @@ public sealed partial class FillJobTask : ParallelJobTask
           this.RunPasses();
         }
       }
-      this.method_7().method_75();
+      this.method_7().RestoreSavedPlan();
     }
   }
 }

@@ -14,22 +14,22 @@ namespace Fentavan.DataCutting.Hardware.Base
 		protected override void vmethod_0()
 		{
 			bool_0 = false;
-			int current = gclass84_0.method_58();
+			int current = gclass84_0.GetFirstFree();
 			while (current != -1)
 			{
 				bool flag;
-				int target = gclass84_0.method_52(gclass84_0.method_77().method_33(current), out flag);
+				int target = gclass84_0.FindBestFitBin(gclass84_0.GetPieceLengths().method_33(current), out flag);
 				if (target == -1)
 				{
 					// With no target found, falls back to a target derived from the segment and
 					// never marks it curved.
-					gclass84_0.method_17(current, gclass84_0.method_30(gclass84_0.method_77().method_33(current)), false);
+					gclass84_0.AssignPiece(current, gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(current)), false);
 				}
 				else
 				{
-					gclass84_0.method_17(current, target, flag);
+					gclass84_0.AssignPiece(current, target, flag);
 				}
-				gclass84_0.method_63(ref target, ref current);
+				gclass84_0.AdvanceCandidateReloaded(ref target, ref current);
 			}
 		}
 	}

@@ -13,22 +13,22 @@ namespace Fentavan.DataCutting.Hardware.Base
 			bestTarget = -1;
 			isClosingPartOfCurvedEdge = false;
 			isOutsideCurve = false;
-			int node = gclass84_0.method_58();
-			int target = gclass84_0.method_59();
+			int node = gclass84_0.GetFirstFree();
+			int target = gclass84_0.GetLastFree();
 			// Stops once node reaches or passes target, so each pair is visited with node before
 			// target.
 			while (node != -1 && node < target)
 			{
-				if (gclass84_0.method_48(source, node, target))
+				if (gclass84_0.CanAddPair(source, node, target))
 				{
 					bool closing;
 					bool outside;
-					int distance = gclass84_0.method_47(source, node, target, out closing, out outside);
+					int distance = gclass84_0.GetRemainingAfterPair(source, node, target, out closing, out outside);
 					// A negative distance or one rejected by method_85 is skipped without
 					// advancing target.
-					if (distance < 0 || !gclass84_0.method_85(distance))
+					if (distance < 0 || !gclass84_0.IsAcceptableRemnant(distance))
 					{
-						node = gclass84_0.method_62(node);
+						node = gclass84_0.GetNextFreeReloaded(node);
 						continue;
 					}
 					if (distance < limit)
@@ -42,7 +42,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 						limit = distance;
 					}
 				}
-				target = gclass84_0.method_66(target);
+				target = gclass84_0.GetPreviousFree(target);
 			}
 			if (bestNode == -1)
 			{
@@ -55,7 +55,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 		protected override void vmethod_0()
 		{
 			// Returns before touching bool_0 when method_59 gives -1.
-			if (gclass84_0.method_59() == -1)
+			if (gclass84_0.GetLastFree() == -1)
 			{
 				return;
 			}
@@ -65,38 +65,38 @@ namespace Fentavan.DataCutting.Hardware.Base
 			bool isCurved = false;
 			bool isClosingPartOfCurvedEdge = false;
 			bool isOutsideCurve = false;
-			int current = gclass84_0.method_58();
+			int current = gclass84_0.GetFirstFree();
 			while (current != -1)
 			{
 				bool connected = false;
 				int target;
 				// Uses method_52 only when method_101 is positive; otherwise the target comes from
 				// method_41.
-				if (gclass84_0.method_101() > 0)
+				if (gclass84_0.GetAngleScale() > 0)
 				{
-					target = gclass84_0.method_52(current, out isClosingPartOfCurvedEdge);
+					target = gclass84_0.FindBestFitBin(current, out isClosingPartOfCurvedEdge);
 				}
 				else
 				{
-					target = gclass84_0.method_41(gclass84_0.method_77().method_33(current));
+					target = gclass84_0.FindBestFitBinForLength(gclass84_0.GetPieceLengths().method_33(current));
 				}
 				if (target != -1)
 				{
-					int distance = gclass84_0.method_46(target, current, true, ref isCurved);
-					if (distance >= 0 && gclass84_0.method_85(distance))
+					int distance = gclass84_0.GetRemainingAfter(target, current, true, ref isCurved);
+					if (distance >= 0 && gclass84_0.IsAcceptableRemnant(distance))
 					{
 						// The direct distance serves as the upper bound, so a split connection is
 						// only used when strictly shorter.
 						connected = FindConnection(target, distance, out firstNode, out secondNode, out isClosingPartOfCurvedEdge, out isOutsideCurve);
 						if (connected)
 						{
-							gclass84_0.method_17(firstNode, target, isClosingPartOfCurvedEdge);
-							gclass84_0.method_17(secondNode, target, isOutsideCurve);
+							gclass84_0.AssignPiece(firstNode, target, isClosingPartOfCurvedEdge);
+							gclass84_0.AssignPiece(secondNode, target, isOutsideCurve);
 							// Advances only when current took part in the split connection;
 							// otherwise the loop repeats with the same current.
 							if (current == firstNode || current == secondNode)
 							{
-								gclass84_0.method_63(ref target, ref current);
+								gclass84_0.AdvanceCandidateReloaded(ref target, ref current);
 							}
 						}
 					}
@@ -104,16 +104,16 @@ namespace Fentavan.DataCutting.Hardware.Base
 					{
 						// Falls back to the direct link whenever no shorter connection was found.
 						connected = true;
-						gclass84_0.method_17(current, target, isCurved);
-						gclass84_0.method_63(ref target, ref current);
+						gclass84_0.AssignPiece(current, target, isCurved);
+						gclass84_0.AdvanceCandidateReloaded(ref target, ref current);
 					}
 				}
 				// Reached only when no target exists; links to the derived target, not curved.
 				if (!connected)
 				{
-					target = gclass84_0.method_30(gclass84_0.method_77().method_33(current));
-					gclass84_0.method_17(current, target, false);
-					gclass84_0.method_63(ref target, ref current);
+					target = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(current));
+					gclass84_0.AssignPiece(current, target, false);
+					gclass84_0.AdvanceCandidateReloaded(ref target, ref current);
 				}
 			}
 		}

@@ -64,9 +64,9 @@ namespace Fentavan.DataCutting.Hardware.Base
 			{
 				BarPlanJob fentavanGClass = list_0[i].method_7();
 				// Only results passing method_73 against gclass85_0's values are merged into it.
-				if (fentavanGClass.method_73(gclass85_0.method_78(), gclass85_0.method_60(), gclass85_0.method_88()))
+				if (fentavanGClass.IsBetterThan(gclass85_0.GetBinCount(), gclass85_0.GetFreeCount(), gclass85_0.GetUtilization()))
 				{
-					gclass85_0.method_125(fentavanGClass);
+					gclass85_0.CopyJobFrom(fentavanGClass);
 				}
 			}
 		}
@@ -79,7 +79,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 			vmethod_1();
 			method_8();
 			CollectResults();
-			gclass85_0.method_74();
+			gclass85_0.SavePlan();
 		}
 	}
 }

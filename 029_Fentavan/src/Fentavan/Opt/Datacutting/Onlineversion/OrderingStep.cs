@@ -17,12 +17,12 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 		protected override void vmethod_0()
 		{
 			bool_0 = false;
-			int current = gclass84_0.method_58();
-			if (gclass84_0.method_101() > 0)
+			int current = gclass84_0.GetFirstFree();
+			if (gclass84_0.GetAngleScale() > 0)
 			{
-				current = gclass84_0.method_68(0);
+				current = gclass84_0.FindByStartAngle(0);
 			}
-			int index = gclass84_0.method_78() - 1;
+			int index = gclass84_0.GetBinCount() - 1;
 			// Runs until the next element lookup yields -1.
 			while (current != -1)
 			{
@@ -32,36 +32,36 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 				// itself.
 				if (index == -1)
 				{
-					index = gclass84_0.method_30(gclass84_0.method_77().method_33(current));
-					difference = gclass84_0.method_81().method_33(index) - gclass84_0.method_77().method_33(current);
+					index = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(current));
+					difference = gclass84_0.GetBinLengths().method_33(index) - gclass84_0.GetPieceLengths().method_33(current);
 				}
 				else
 				{
-					difference = gclass84_0.method_46(index, current, true, ref isLine);
+					difference = gclass84_0.GetRemainingAfter(index, current, true, ref isLine);
 				}
 				// A zero difference places the element and resets the index, forcing a fresh
 				// lookup next pass.
 				if (difference == 0)
 				{
-					gclass84_0.method_17(current, index, isLine);
+					gclass84_0.AssignPiece(current, index, isLine);
 					index = -1;
 				}
 				else if (difference > 0)
 				{
-					gclass84_0.method_17(current, index, isLine);
+					gclass84_0.AssignPiece(current, index, isLine);
 				}
 				else
 				{
-					index = gclass84_0.method_30(gclass84_0.method_77().method_33(current));
-					gclass84_0.method_17(current, index, isLine);
+					index = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(current));
+					gclass84_0.AssignPiece(current, index, isLine);
 				}
-				if (gclass84_0.method_101() > 0)
+				if (gclass84_0.GetAngleScale() > 0)
 				{
-					current = gclass84_0.method_69(gclass84_0.method_96().method_33(current), current, ref index);
+					current = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().method_33(current), current, ref index);
 				}
 				else
 				{
-					gclass84_0.method_63(ref index, ref current);
+					gclass84_0.AdvanceCandidateReloaded(ref index, ref current);
 				}
 			}
 		}
