@@ -12,13 +12,13 @@ public class CutPlanNest : ScaledNest
 
 	protected int int_14;
 
-	protected double double_9;
+	protected double boardCells;
 
-	protected CutResult gclass129_0;
+	protected CutResult cutResult;
 
-	protected int int_15;
+	protected int wasteSizeMinSteps;
 
-	protected int int_16;
+	protected int spacingSteps;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CalcWasteSizeSteps()
@@ -27,19 +27,19 @@ public class CutPlanNest : ScaledNest
 		{
 			// Converts the minimum waste size into whole grid steps of double_8, rounded to
 			// nearest. For example, 30 / 5 gives 6 steps and 32 / 5 rounds to 6 as well.
-			int_15 = (int)Math.Round(GetWasteSizeMin() / double_8);
-			int_16 = (int)Math.Round(GetSpacing() / double_8);
+			wasteSizeMinSteps = (int)Math.Round(GetWasteSizeMin() / gridStep);
+			spacingSteps = (int)Math.Round(GetSpacing() / gridStep);
 		}
 		else
 		{
 			// When GetWastePartControl reports Yes, both waste step limits are zero.
-			int_15 = 0;
-			int_16 = 0;
+			wasteSizeMinSteps = 0;
+			spacingSteps = 0;
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected bool method_69()
+	protected bool CalcNestDataWithWasteSteps()
 	{
 		// The waste steps are derived only after the base nest data succeeds, because they divide
 		// by double_8, which that call is expected to have set.
@@ -161,7 +161,7 @@ public class CutPlanNest : ScaledNest
 		}
 		// errorMessage receives the message from CheckCutLine and is then wrapped with the edge
 		// coordinates and name, so callers read the full reason from errorMessage.
-		errorMessage = CheckCutLine(method_73().GetGeometry(), isVertical, partIndex, x1, y1, x2, y2);
+		errorMessage = CheckCutLine(GetCutResult().GetGeometry(), isVertical, partIndex, x1, y1, x2, y2);
 		if (string.IsNullOrEmpty(errorMessage))
 		{
 			return true;
@@ -209,19 +209,19 @@ public class CutPlanNest : ScaledNest
 		for (int num = 0; num < GetRemainingItems().GetPartCount(); num++)
 		{
 			RectanglePart fentavanGClass = (RectanglePart)(object)GetRemainingItems().GetParts(num);
-			if (fentavanGClass.method_42() && !CheckPartCuts(num, fentavanGClass, method_73().GetGeometry(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7040), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
+			if (fentavanGClass.method_42() && !CheckPartCuts(num, fentavanGClass, GetCutResult().GetGeometry(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7040), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
 			{
 				return false;
 			}
 		}
 		// Parts in the optional remaining item list are always checked, without the method_42
 		// filter that applies to the main items.
-		if (method_75() != null)
+		if (GetRemainingItemList() != null)
 		{
-			for (int j = 0; j < method_75().GetPartCount(); j++)
+			for (int j = 0; j < GetRemainingItemList().GetPartCount(); j++)
 			{
-				RectanglePart remainingPart = (RectanglePart)(object)method_75().GetParts(j);
-				if (!CheckPartCuts(j, remainingPart, method_73().GetGeometry(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7074), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
+				RectanglePart remainingPart = (RectanglePart)(object)GetRemainingItemList().GetParts(j);
+				if (!CheckPartCuts(j, remainingPart, GetCutResult().GetGeometry(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7074), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
 				{
 					return false;
 				}
@@ -272,19 +272,19 @@ public class CutPlanNest : ScaledNest
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public CutResult method_73()
+	public CutResult GetCutResult()
 	{
-		return gclass129_0;
+		return cutResult;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_74(CutResult gclass129_1)
+	public void SetCutResult(CutResult gclass129_1)
 	{
-		gclass129_0 = gclass129_1;
+		cutResult = gclass129_1;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FentavanRemainingItemList method_75()
+	public FentavanRemainingItemList GetRemainingItemList()
 	{
 		return remainingItemList;
 	}

@@ -25,7 +25,7 @@ public sealed class CuttingSolution
 			StockLayout item = this.Items[i];
 			if (item.int_1 == key)
 			{
-				item.gclass140_0.method_9(patterns, copy);
+				item.gclass140_0.Append(patterns, copy);
 				return;
 			}
 		}
@@ -47,7 +47,7 @@ public sealed class CuttingSolution
 		if (item != null)
 		{
 			// The incoming pattern instance itself is passed only when copy is false.
-			this.AddOrMerge(item.int_0, item.int_1, copy ? item.gclass140_0.method_5() : item.gclass140_0, copy, item.double_0);
+			this.AddOrMerge(item.int_0, item.int_1, copy ? item.gclass140_0.Clone() : item.gclass140_0, copy, item.double_0);
 		}
 	}
 
@@ -64,8 +64,8 @@ public sealed class CuttingSolution
 			if (item.int_1 == key)
 			{
 				PatternList patterns = item.gclass140_0;
-				patterns.method_21(patterns.method_20() - amount);
-				if (item.gclass140_0.method_20() != 0)
+				patterns.SetCount(patterns.GetCount() - amount);
+				if (item.gclass140_0.GetCount() != 0)
 				{
 					return;
 				}
@@ -80,7 +80,7 @@ public sealed class CuttingSolution
 	{
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			this.Items[i].gclass140_0.method_10();
+			this.Items[i].gclass140_0.SortByValue();
 		}
 	}
 
@@ -159,7 +159,7 @@ public sealed class CuttingSolution
 		StockLayout item = this.Find(key);
 		if (item != null)
 		{
-			return item.gclass140_0.method_20();
+			return item.gclass140_0.GetCount();
 		}
 		return 0;
 	}
@@ -184,7 +184,7 @@ public sealed class CuttingSolution
 		int num = 0;
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			num += this.Items[i].gclass140_0.method_17();
+			num += this.Items[i].gclass140_0.CountParts();
 		}
 		return num;
 	}
@@ -195,7 +195,7 @@ public sealed class CuttingSolution
 		int num = 0;
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			num += this.Items[i].gclass140_0.method_20();
+			num += this.Items[i].gclass140_0.GetCount();
 		}
 		return num;
 	}
@@ -206,7 +206,7 @@ public sealed class CuttingSolution
 		int num = 0;
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			num += this.Items[i].gclass140_0.int_0;
+			num += this.Items[i].gclass140_0.groupCount;
 		}
 		return num;
 	}
@@ -231,7 +231,7 @@ public sealed class CuttingSolution
 		{
 			return 0.0;
 		}
-		long key = RunningAverageTable.MakeKey(settings.vmethod_1(part), settings.vmethod_0(part));
+		long key = RunningAverageTable.MakeKey(settings.GetLength(part), settings.GetWidth(part));
 		double value = item.gclass54_0.GetAverage(key);
 		if (value < 0.0)
 		{
@@ -296,13 +296,13 @@ public sealed class CuttingSolution
 	{
 		ResultCollector fentavanGClass = new ResultCollector();
 		List<StockRange> list = new List<StockRange>();
-		fentavanGClass.method_30(context);
-		fentavanGClass.gclass140_0 = item.gclass140_0;
-		fentavanGClass.gclass74_0 = context.method_9().gclass74_0;
-		fentavanGClass.method_47(list);
-		fentavanGClass.int_5 = context.method_9().method_37();
-		fentavanGClass.method_45(item.int_0);
-		item.gclass140_0.int_0 = list.Count;
+		fentavanGClass.SetCalculator(context);
+		fentavanGClass.patterns = item.gclass140_0;
+		fentavanGClass.parts = context.GetCalculator().parts;
+		fentavanGClass.SetGroups(list);
+		fentavanGClass.maxGroupSize = context.GetCalculator().GetMaxLayoutSize();
+		fentavanGClass.GroupPatterns(item.int_0);
+		item.gclass140_0.groupCount = list.Count;
 	}
 
 	/// <summary>
@@ -314,12 +314,12 @@ public sealed class CuttingSolution
 	public void RemoveDominatedPatterns(StockLayout item, NestCalculator context)
 	{
 		// This runs before the value lookups below and uses the same settings they read.
-		this.PrepareItems(context.method_9().method_43());
+		this.PrepareItems(context.GetCalculator().GetMeasurer());
 		DoubleColumn values = new DoubleColumn();
-		values.method_28(item.gclass140_0.method_20());
-		for (int i = 0; i < item.gclass140_0.method_20(); i++)
+		values.method_28(item.gclass140_0.GetCount());
+		for (int i = 0; i < item.gclass140_0.GetCount(); i++)
 		{
-			values.method_33(i, this.GetBestAlternativeValue(item.int_1, item.gclass140_0.method_15(i), context.method_9().method_43()));
+			values.method_33(i, this.GetBestAlternativeValue(item.int_1, item.gclass140_0.GetItem(i), context.GetCalculator().GetMeasurer()));
 			// A negative best alternative means no other item could price the pattern, so it is
 			// kept.
 			if (values.method_32(i) >= 0.0)
@@ -327,12 +327,12 @@ public sealed class CuttingSolution
 				values.method_33(i, values.method_32(i) - item.method_10(i));
 				if (values.method_32(i) < 0.0)
 				{
-					item.gclass140_0.method_16(i, null);
+					item.gclass140_0.SetItem(i, null);
 				}
 			}
 		}
 		// Nulled slots are handled only after the loop, so indexes stay stable while it runs.
-		item.gclass140_0.method_13();
+		item.gclass140_0.RemoveNulls();
 		// The cut count is recomputed because the pattern set may have shrunk.
 		this.UpdateCutCount(context, item);
 	}
@@ -348,7 +348,7 @@ public sealed class CuttingSolution
 		foreach (StockLayout item in solution.Items)
 		{
 			PatternList patterns = item.gclass140_0;
-			double value = patterns.method_14().method_32(patterns.method_20() - 1);
+			double value = patterns.GetValues().method_32(patterns.GetCount() - 1);
 			if (value < result)
 			{
 				result = value;
@@ -362,7 +362,7 @@ public sealed class CuttingSolution
 	{
 		foreach (StockLayout item in solution.Items)
 		{
-			if (item.gclass140_0.method_25())
+			if (item.gclass140_0.HasChanged())
 			{
 				return true;
 			}

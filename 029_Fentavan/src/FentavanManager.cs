@@ -81,7 +81,7 @@ public sealed class FentavanManager
             return fentavanOptimzeNest.GetErrorMessage();
         }
 
-        this.resultRatio = ((ScaledNest)(object)fentavanOptimzeNest).method_67();
+        this.resultRatio = ((ScaledNest)(object)fentavanOptimzeNest).GetGridStep();
         this.placedPartCount = fentavanOptimzeNest.GetPlacedPartCount();
         // The steps from here to the timing read results out of the nest. Part positions must be
         // filled in before the cut result and the layout use them.

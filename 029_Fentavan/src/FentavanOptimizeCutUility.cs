@@ -31,7 +31,7 @@ public sealed class FentavanOptimizeCutUility
 		fentavanGNestWasteRemain.SetTirmTop(trimTop);
 		fentavanGNestWasteRemain.SetTrimRight(trimRight);
 		fentavanGNestWasteRemain.SetTrimBottom(trimBottom);
-		fentavanGNestWasteRemain.method_74(gclass129_0);
+		fentavanGNestWasteRemain.SetCutResult(gclass129_0);
 		fentavanGNestWasteRemain.SetRemainingItemList(remainingItemList);
 		fentavanGNestWasteRemain.maxDecimalPoint = maxDecimalPoint;
 		// Any positive useLayoutMinimization turns minimization on; the number itself is not

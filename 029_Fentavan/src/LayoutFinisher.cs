@@ -7,19 +7,19 @@ using Sharpnest;
 [ComVisible(false)]
 public sealed class LayoutFinisher : PatternMeasurer
 {
-	public StockLayoutSet gclass56_0;
+	public StockLayoutSet layouts;
 
-	public IntColumn gclass121_0;
+	public IntColumn groupStarts;
 
-	public IntColumn gclass121_1;
+	public IntColumn groupCounts;
 
 	private IntColumn remainingCounts = new IntColumn();
 
-	public IntColumn gclass121_3;
+	public IntColumn groupLengths;
 
-	public IntColumn gclass121_4;
+	public IntColumn groupWidths;
 
-	public NestCalculator gclass32_1;
+	public NestCalculator nestCalculator;
 
 	private List<StockLayout> groups = new List<StockLayout>();
 
@@ -32,11 +32,11 @@ public sealed class LayoutFinisher : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void UpdateRemainingCounts()
 	{
-		remainingCounts.method_28(gclass121_1.method_27());
-		foreach (StockLayout item in gclass56_0.list_0)
+		remainingCounts.method_28(groupCounts.method_27());
+		foreach (StockLayout item in layouts.list_0)
 		{
 			// Can go negative when a group already holds more patterns than requested.
-			int num = gclass121_1.method_33(item.int_1) - item.gclass140_0.method_20();
+			int num = groupCounts.method_33(item.int_1) - item.gclass140_0.GetCount();
 			remainingCounts.method_34(item.int_1, num);
 		}
 	}
@@ -44,21 +44,21 @@ public sealed class LayoutFinisher : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void BuildGroups()
 	{
-		remainingCounts.method_28(gclass121_1.method_27());
+		remainingCounts.method_28(groupCounts.method_27());
 		groups.Clear();
-		for (int index = 0; index < gclass121_1.method_27(); index++)
+		for (int index = 0; index < groupCounts.method_27(); index++)
 		{
-			int id = gclass121_0.method_33(index);
-			StockLayout group = gclass56_0.method_11(index);
+			int id = groupStarts.method_33(index);
+			StockLayout group = layouts.method_11(index);
 			if (group == null)
 			{
 				// Board area is length times width for this index, e.g. 2440 by 1220 gives
 				// 2976800.
-				double area = (double)gclass121_3.method_33(index) * (double)gclass121_4.method_33(index);
+				double area = (double)groupLengths.method_33(index) * (double)groupWidths.method_33(index);
 				group = new StockLayout(id, index, new PatternList(), area);
 			}
 			groups.Add(group);
-			int remaining = gclass121_1.method_33(index) - group.gclass140_0.method_20();
+			int remaining = groupCounts.method_33(index) - group.gclass140_0.GetCount();
 			remainingCounts.method_34(index, remaining);
 		}
 	}
@@ -134,7 +134,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 	{
 		// A trimmed offcut must either vanish or stay at least the minimum size from method_31;
 		// sizes in between are rejected.
-		return size == 0 || size >= method_31();
+		return size == 0 || size >= GetMinimumRest();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -212,24 +212,24 @@ public sealed class LayoutFinisher : PatternMeasurer
 		// Ratio is target board area over the pattern's method_19 value, e.g. 6000000 over 5000000
 		// gives 1.2.
 		ratio = (double)maxLength * (double)maxWidth;
-		ratio = ratio / method_19(pattern);
+		ratio = ratio / GetPatternPartArea(pattern);
 		return true;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void RefreshSolution()
 	{
-		gclass56_0.method_4();
-		foreach (StockLayout group in gclass56_0.list_0)
+		layouts.method_4();
+		foreach (StockLayout group in layouts.list_0)
 		{
-			gclass56_0.method_19(gclass32_1, group);
+			layouts.method_19(nestCalculator, group);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool TryMovePattern(PatternList source, PatternList target, int patternIndex, int maxLength, int maxWidth)
 	{
-		CuttingPattern pattern = source.method_15(patternIndex);
+		CuttingPattern pattern = source.GetItem(patternIndex);
 		MeasurePattern(pattern, out int length, out int width);
 		// Cheap check on the waste-free size before the costlier copy and trim.
 		if (length > maxLength || width > maxWidth)
@@ -240,23 +240,23 @@ public sealed class LayoutFinisher : PatternMeasurer
 		{
 			return false;
 		}
-		target.method_2(pattern, ratio);
+		target.AddWithValue(pattern, ratio);
 		// Removing by index is safe because MovePatterns walks indices from the end.
-		source.method_3(patternIndex);
+		source.RemoveAt(patternIndex);
 		return true;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void MovePatterns(PatternList source, PatternList target, int sourceIndex, int targetIndex)
 	{
-		for (int patternIndex = source.method_20() - 1; patternIndex >= 0; patternIndex--)
+		for (int patternIndex = source.GetCount() - 1; patternIndex >= 0; patternIndex--)
 		{
 			// Stops once the target group needs no more boards.
 			if (remainingCounts.method_33(targetIndex) <= 0)
 			{
 				return;
 			}
-			if (TryMovePattern(source, target, patternIndex, gclass121_3.method_33(targetIndex), gclass121_4.method_33(targetIndex)))
+			if (TryMovePattern(source, target, patternIndex, groupLengths.method_33(targetIndex), groupWidths.method_33(targetIndex)))
 			{
 				// Each move lowers the target's remaining count and raises the source's by one
 				// board.
@@ -271,9 +271,9 @@ public sealed class LayoutFinisher : PatternMeasurer
 	{
 		if (!alongLength)
 		{
-			return method_8(pattern);
+			return GetNodeWidth(pattern);
 		}
-		return method_6(pattern);
+		return GetNodeLength(pattern);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -281,21 +281,21 @@ public sealed class LayoutFinisher : PatternMeasurer
 	{
 		if (!alongLength)
 		{
-			return vmethod_0(part);
+			return GetWidth(part);
 		}
-		return vmethod_1(part);
+		return GetLength(part);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void MoveToSmallerBoards(StockLayout group, int groupIndex)
 	{
-		int length = gclass121_3.method_33(groupIndex);
-		int width = gclass121_4.method_33(groupIndex);
+		int length = groupLengths.method_33(groupIndex);
+		int width = groupWidths.method_33(groupIndex);
 		for (int index = 0; index < groupIndex; index++)
 		{
 			StockLayout target = groups[index];
 			// Target must be strictly smaller in one dimension and no larger in the other.
-			if ((length > gclass121_3.method_33(index) && width >= gclass121_4.method_33(index)) || (length == gclass121_3.method_33(index) && width > gclass121_4.method_33(index)))
+			if ((length > groupLengths.method_33(index) && width >= groupWidths.method_33(index)) || (length == groupLengths.method_33(index) && width > groupWidths.method_33(index)))
 			{
 				MovePatterns(group.gclass140_0, target.gclass140_0, groupIndex, index);
 			}
@@ -303,29 +303,29 @@ public sealed class LayoutFinisher : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_56()
+	public void Finish()
 	{
-		gclass74_0 = gclass32_1.method_9().gclass74_0;
-		method_32(gclass32_1.method_9().int_2);
+		parts = nestCalculator.GetCalculator().parts;
+		SetMinimumRest(nestCalculator.GetCalculator().minimumRest);
 		// Size callbacks must be set before BuildGroups and any layout call uses them.
 		layoutCalculator.SizeProvider = new FentavanGDelegate1(GetPatternSize);
 		layoutCalculator.Callback = new FentavanGDelegate0(GetPartSize);
 		BuildGroups();
 		// Walks from the last group down so each group only gives patterns to groups with lower
 		// indices.
-		for (int index = gclass121_1.method_27() - 1; index >= 0; index--)
+		for (int index = groupCounts.method_27() - 1; index >= 0; index--)
 		{
 			StockLayout group = groups[index];
 			MoveToSmallerBoards(group, index);
 		}
-		gclass56_0.method_22();
-		for (int index = gclass121_1.method_27() - 1; index >= 0; index--)
+		layouts.method_22();
+		for (int index = groupCounts.method_27() - 1; index >= 0; index--)
 		{
 			StockLayout group = groups[index];
 			// Groups left with no patterns are not added back.
-			if (group.gclass140_0.method_20() > 0)
+			if (group.gclass140_0.GetCount() > 0)
 			{
-				gclass56_0.method_2(group, false);
+				layouts.method_2(group, false);
 			}
 		}
 		RefreshSolution();

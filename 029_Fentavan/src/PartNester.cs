@@ -10,7 +10,7 @@ using Sharpnest;
 public sealed class PartNester : PatternMeasurer
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override int vmethod_0(SamePart gclass137_0)
+	public override int GetWidth(SamePart gclass137_0)
 	{
 		int result;
 		if (gclass137_0 == null)
@@ -25,14 +25,14 @@ public sealed class PartNester : PatternMeasurer
 			}
 			else
 			{
-				result = this.gclass74_0[gclass137_0.GetIndex()].int_3;
+				result = this.parts[gclass137_0.GetIndex()].int_3;
 			}
 		}
 		return result;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override int vmethod_1(SamePart gclass137_0)
+	public override int GetLength(SamePart gclass137_0)
 	{
 		int result;
 		if (gclass137_0 == null)
@@ -47,7 +47,7 @@ public sealed class PartNester : PatternMeasurer
 			}
 			else
 			{
-				result = this.gclass74_0[gclass137_0.GetIndex()].int_2;
+				result = this.parts[gclass137_0.GetIndex()].int_2;
 			}
 		}
 		return result;
@@ -84,16 +84,16 @@ public sealed class PartNester : PatternMeasurer
 				return;
 			}
 		}
-		if (x1 == this.method_35())
+		if (x1 == this.GetSheetWidth())
 		{
-			if (x2 == this.method_35())
+			if (x2 == this.GetSheetWidth())
 			{
 				return;
 			}
 		}
-		if (y1 == this.method_33())
+		if (y1 == this.GetSheetHeight())
 		{
-			if (y2 == this.method_33())
+			if (y2 == this.GetSheetHeight())
 			{
 				return;
 			}
@@ -126,7 +126,7 @@ public sealed class PartNester : PatternMeasurer
 				return;
 			}
 		}
-		if (x == this.method_35())
+		if (x == this.GetSheetWidth())
 		{
 			if (angle == 0.0)
 			{
@@ -158,8 +158,8 @@ public sealed class PartNester : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AddAngledPartLines(int x, int shift, PartRect part, bool mirrored)
 	{
-		int startOffset = FentavanMathHelper.smethod_27(part.double_0, this.int_8);
-		int endOffset = FentavanMathHelper.smethod_27(part.double_1, this.int_8);
+		int startOffset = FentavanMathHelper.smethod_27(part.double_0, this.crossSectionSteps);
+		int endOffset = FentavanMathHelper.smethod_27(part.double_1, this.crossSectionSteps);
 		if (mirrored)
 		{
 			startOffset = -startOffset;
@@ -372,14 +372,14 @@ public sealed class PartNester : PatternMeasurer
 		for (int i = 0; i < this.cutLines.Count; i++)
 		{
 			CutLine line = this.cutLines[i];
-			if (!line.SpansFull(this.method_35(), this.method_33()))
+			if (!line.SpansFull(this.GetSheetWidth(), this.GetSheetHeight()))
 			{
 				continue;
 			}
 			for (int j = 0; j < i; j++)
 			{
 				CutLine other = this.cutLines[j];
-				if (other.IsVertical != line.IsVertical && !other.SpansFull(this.method_35(), this.method_33()))
+				if (other.IsVertical != line.IsVertical && !other.SpansFull(this.GetSheetWidth(), this.GetSheetHeight()))
 				{
 					this.SplitAtCrossing(line, other);
 				}
@@ -391,7 +391,7 @@ public sealed class PartNester : PatternMeasurer
 			for (int j = 0; j < i; j++)
 			{
 				CutLine other = this.cutLines[j];
-				if (other.IsVertical != line.IsVertical && !other.SpansFull(this.method_35(), this.method_33()))
+				if (other.IsVertical != line.IsVertical && !other.SpansFull(this.GetSheetWidth(), this.GetSheetHeight()))
 				{
 					this.SplitAtCrossing(line, other);
 				}
@@ -524,7 +524,7 @@ public sealed class PartNester : PatternMeasurer
 	{
 		foreach (CutLine line in this.cutLines)
 		{
-			if (line.SpansFull(this.method_35(), this.method_33()))
+			if (line.SpansFull(this.GetSheetWidth(), this.GetSheetHeight()))
 			{
 				return line.IsVertical;
 			}
@@ -539,7 +539,7 @@ public sealed class PartNester : PatternMeasurer
 		// enough to see that some cut could not be given a level.
 		if (this.cutLines.Count > 0 && this.cutLines[0].Index == -1)
 		{
-			this.errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8686), this.method_35(), this.method_33(), this.cutLines.Count);
+			this.errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8686), this.GetSheetWidth(), this.GetSheetHeight(), this.cutLines.Count);
 		}
 	}
 
@@ -552,7 +552,7 @@ public sealed class PartNester : PatternMeasurer
 			return;
 		}
 		// In this mode the raw lines are passed on as they are, with no merging and no levels.
-		if (this.bool_0)
+		if (this.isLinear)
 		{
 			this.cutLines.AddRange(this.rawLines);
 			return;
@@ -567,11 +567,11 @@ public sealed class PartNester : PatternMeasurer
 		// horizontal cuts.
 		if (this.StartsWithVerticalCut())
 		{
-			this.AssignVerticalLevel(0, 0, 0, this.method_35(), this.method_33());
+			this.AssignVerticalLevel(0, 0, 0, this.GetSheetWidth(), this.GetSheetHeight());
 		}
 		else
 		{
-			this.AssignHorizontalLevel(0, 0, 0, this.method_35(), this.method_33());
+			this.AssignHorizontalLevel(0, 0, 0, this.GetSheetWidth(), this.GetSheetHeight());
 		}
 		this.cutLines.Sort(new Comparison<CutLine>(this.CompareLineLevel));
 		this.CheckUnassignedLines();
@@ -632,13 +632,13 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return 0;
 		}
-		PartRect info = this.gclass74_0[part.GetIndex()];
-		int partShift = FentavanMathHelper.smethod_27(info.double_1, this.int_8);
+		PartRect info = this.parts[part.GetIndex()];
+		int partShift = FentavanMathHelper.smethod_27(info.double_1, this.crossSectionSteps);
 		if (info.bool_3)
 		{
 			partShift = -partShift;
 		}
-		int angleShift = FentavanMathHelper.smethod_27(angle, this.int_8);
+		int angleShift = FentavanMathHelper.smethod_27(angle, this.crossSectionSteps);
 		if (mirrored)
 		{
 			angleShift = -angleShift;
@@ -664,7 +664,7 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return 0;
 		}
-		PartRect info = this.gclass74_0[part.GetIndex()];
+		PartRect info = this.parts[part.GetIndex()];
 		if (!(sawWidth > 0.0))
 		{
 			return 0;
@@ -762,9 +762,9 @@ public sealed class PartNester : PatternMeasurer
 			return;
 		}
 		int partIndex = part.GetIndex();
-		PartRect info = this.gclass74_0[partIndex];
-		RectanglePart placed = (RectanglePart)this.gclass125_0.GetParts(partIndex);
-		if (this.bool_0)
+		PartRect info = this.parts[partIndex];
+		RectanglePart placed = (RectanglePart)this.remainingItems.GetParts(partIndex);
+		if (this.isLinear)
 		{
 			placed.bool_8 = part.IsRotated();
 		}
@@ -772,7 +772,7 @@ public sealed class PartNester : PatternMeasurer
 		{
 			// The stored rotation is brought in line with bitArray_0, and then swapped again if
 			// this placement is rotated.
-			if (this.bitArray_0[partIndex] != placed.GetRotated())
+			if (this.rotatedParts[partIndex] != placed.GetRotated())
 			{
 				placed.WidthAndHeightSwap();
 			}
@@ -793,7 +793,7 @@ public sealed class PartNester : PatternMeasurer
 			angleShift = this.GetAngleShift(parent, placed.double_6, part.IsRotated()) - sawShift;
 			placed.SetPartXPlusTrimLeft((double)(x - angleShift) * this.Multiple);
 		}
-		placed.method_37(this.layoutIndex + this.int_7);
+		placed.method_37(this.layoutIndex + this.firstLayoutIndex);
 		placed.int_5 = partNumber;
 		// partNumber counts the placements inside one layout. Strips start their children from a
 		// separate counter at 0.
@@ -801,7 +801,7 @@ public sealed class PartNester : PatternMeasurer
 		info.bool_2 = true;
 		placed.method_43(true);
 		this.placedPartCount++;
-		if (this.int_8 <= 0)
+		if (this.crossSectionSteps <= 0)
 		{
 			// With int_8 at 0 or below, parts get plain rectangle edges. Otherwise the two angled
 			// edges are added.
@@ -829,25 +829,25 @@ public sealed class PartNester : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AddOffcut(SamePartLeaf strip, int x, int y)
 	{
-		if (this.gclass125_1 != null)
+		if (this.offcutItems != null)
 		{
 			RectanglePart offcut = new RectanglePart(strip.GetLength() * this.Multiple, strip.GetWidth() * this.Multiple);
 			offcut.SetPartXPlusTrimLeft((double)x * this.Multiple);
 			offcut.SetPartYPlusTrimTop((double)y * this.Multiple);
-			offcut.method_37(this.layoutIndex + this.int_7);
+			offcut.method_37(this.layoutIndex + this.firstLayoutIndex);
 			offcut.method_43(true);
 			offcut.double_6 = strip.Value;
-			offcut.double_8 = (double)this.int_8 * this.Multiple;
-			if (this.int_8 > 0)
+			offcut.double_8 = (double)this.crossSectionSteps * this.Multiple;
+			if (this.crossSectionSteps > 0)
 			{
 				// With int_8 above zero, the offcut is moved left by its slant offset so it lines
 				// up with the angled cut.
-				offcut.SetPartXPlusTrimLeft(offcut.GetPartX() - Math.Abs(FentavanMathHelper.smethod_27(offcut.double_6, this.int_8)) * this.Multiple);
+				offcut.SetPartXPlusTrimLeft(offcut.GetPartX() - Math.Abs(FentavanMathHelper.smethod_27(offcut.double_6, this.crossSectionSteps)) * this.Multiple);
 			}
-			this.gclass125_1.AddPartToRemainingItem(offcut);
-			offcut.SetPartId(this.gclass125_1.GetPartCount().ToString());
+			this.offcutItems.AddPartToRemainingItem(offcut);
+			offcut.SetPartId(this.offcutItems.GetPartCount().ToString());
 		}
-		if (!this.bool_0)
+		if (!this.isLinear)
 		{
 			this.AddRectangleLines(x, y, strip.GetLength(), strip.GetWidth());
 		}
@@ -889,8 +889,8 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return;
 		}
-		PartRect info = this.gclass74_0[part.GetIndex()];
-		if (this.bool_0)
+		PartRect info = this.parts[part.GetIndex()];
+		if (this.isLinear)
 		{
 			info.bool_3 = part.IsRotated();
 		}
@@ -919,16 +919,16 @@ public sealed class PartNester : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SyncAllRotations()
 	{
-		for (int i = 0; i < this.gclass140_0.method_20(); i++)
+		for (int i = 0; i < this.patterns.GetCount(); i++)
 		{
-			this.SyncStripRotation(this.gclass140_0.method_15(i));
+			this.SyncStripRotation(this.patterns.GetItem(i));
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void UpdateLayoutCount()
 	{
-		this.layoutCount = this.gclass140_0.method_20();
+		this.layoutCount = this.patterns.GetCount();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -938,7 +938,7 @@ public sealed class PartNester : PatternMeasurer
 		// next.
 		this.rawLines.Clear();
 		this.lineKeys.Clear();
-		CutTreeNode tree = this.gclass91_0.Build(layout, false, 0, 0, 0);
+		CutTreeNode tree = this.cutTreeBuilder.Build(layout, false, 0, 0, 0);
 		int partNumber = 0;
 		this.PlacePartTree(null, tree, ref partNumber);
 		this.BuildCutSequence();
@@ -949,13 +949,13 @@ public sealed class PartNester : PatternMeasurer
 	private string ValidateInput()
 	{
 		string result;
-		if (this.gclass125_0.GetPartCount() == 0)
+		if (this.remainingItems.GetPartCount() == 0)
 		{
 			result = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8928);
 		}
 		else
 		{
-			if (this.gclass140_0.method_20() == 0)
+			if (this.patterns.GetCount() == 0)
 			{
 				result = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(9008);
 			}
@@ -973,11 +973,11 @@ public sealed class PartNester : PatternMeasurer
 		int result;
 		if (!width)
 		{
-			result = this.method_8(strip);
+			result = this.GetNodeWidth(strip);
 		}
 		else
 		{
-			result = this.method_6(strip);
+			result = this.GetNodeLength(strip);
 		}
 		return result;
 	}
@@ -988,11 +988,11 @@ public sealed class PartNester : PatternMeasurer
 		int result;
 		if (!width)
 		{
-			result = this.vmethod_0(part);
+			result = this.GetWidth(part);
 		}
 		else
 		{
-			result = this.vmethod_1(part);
+			result = this.GetLength(part);
 		}
 		return result;
 	}
@@ -1025,7 +1025,7 @@ public sealed class PartNester : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool ReachesSheetCorner(int x, int y, int width, int height)
 	{
-		return x + width == this.method_35() && y + height == this.method_33();
+		return x + width == this.GetSheetWidth() && y + height == this.GetSheetHeight();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1079,7 +1079,7 @@ public sealed class PartNester : PatternMeasurer
 				this.AddOffcutTree(offcut, node.y, node.GetRight(), strip.crosswise);
 				if (closeEdges && this.ReachesSheetCorner(node.y, node.GetRight(), offcut.GetLength(), offcut.GetWidth()))
 				{
-					this.AddLine(node.GetBottom(), node.GetRight(), node.GetBottom(), this.method_33());
+					this.AddLine(node.GetBottom(), node.GetRight(), node.GetBottom(), this.GetSheetHeight());
 				}
 			}
 			else
@@ -1087,7 +1087,7 @@ public sealed class PartNester : PatternMeasurer
 				this.AddOffcutTree(offcut, node.GetBottom(), node.x, strip.crosswise);
 				if (closeEdges && this.ReachesSheetCorner(node.GetBottom(), node.x, offcut.GetLength(), offcut.GetWidth()))
 				{
-					this.AddLine(node.GetBottom(), node.GetRight(), this.method_35(), node.GetRight());
+					this.AddLine(node.GetBottom(), node.GetRight(), this.GetSheetWidth(), node.GetRight());
 				}
 			}
 		}
@@ -1099,7 +1099,7 @@ public sealed class PartNester : PatternMeasurer
 				this.AddOffcutTree(offcut, node.GetBottom(), node.x, strip.crosswise);
 				if (closeEdges && this.ReachesSheetCorner(node.GetBottom(), node.x, offcut.GetLength(), offcut.GetWidth()))
 				{
-					this.AddLine(node.GetBottom(), node.GetRight(), this.method_35(), node.GetRight());
+					this.AddLine(node.GetBottom(), node.GetRight(), this.GetSheetWidth(), node.GetRight());
 				}
 			}
 			else
@@ -1107,7 +1107,7 @@ public sealed class PartNester : PatternMeasurer
 				this.AddOffcutTree(offcut, node.y, node.GetRight(), strip.crosswise);
 				if (closeEdges && this.ReachesSheetCorner(node.y, node.GetRight(), offcut.GetLength(), offcut.GetWidth()))
 				{
-					this.AddLine(node.GetBottom(), node.GetRight(), node.GetBottom(), this.method_33());
+					this.AddLine(node.GetBottom(), node.GetRight(), node.GetBottom(), this.GetSheetHeight());
 				}
 			}
 		}
@@ -1124,20 +1124,20 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return this.errorMessage;
 		}
-		this.gclass129_0.SetSkipMarked(false);
-		this.gclass129_0.multiple = this.Multiple;
+		this.cutResult.SetSkipMarked(false);
+		this.cutResult.multiple = this.Multiple;
 		this.SyncAllRotations();
 		this.UpdateLayoutCount();
-		this.gclass91_0.SizeProvider = new FentavanGDelegate1(this.GetStripSize);
-		this.gclass91_0.Callback = new FentavanGDelegate0(this.GetPartSize);
+		this.cutTreeBuilder.SizeProvider = new FentavanGDelegate1(this.GetStripSize);
+		this.cutTreeBuilder.Callback = new FentavanGDelegate0(this.GetPartSize);
 		this.layoutIndex = 0;
 		while (this.layoutIndex < this.layoutCount)
 		{
-			CutLineNode sheetNode = this.gclass129_0.GetItem(this.int_7 + this.layoutIndex);
+			CutLineNode sheetNode = this.cutResult.GetItem(this.firstLayoutIndex + this.layoutIndex);
 			int index = this.layoutIndex;
-			if (this.gclass140_0.method_20() > index)
+			if (this.patterns.GetCount() > index)
 			{
-				CutLineNode cutChain = this.BuildLayoutCuts(this.gclass140_0.method_15(index));
+				CutLineNode cutChain = this.BuildLayoutCuts(this.patterns.GetItem(index));
 				sheetNode.GetFirstChainEnd().SetFirstChild(cutChain);
 			}
 			// Stops at the first layout that leaves an error and returns that error, so the later
@@ -1152,12 +1152,12 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_77(CutTreeNode gclass87_0, int int_9, int int_10, bool bool_1)
+	public string BuildCutLines(CutTreeNode gclass87_0, int int_9, int int_10, bool bool_1)
 	{
 		this.errorMessage = string.Empty;
-		this.method_36(int_9);
-		this.method_34(int_10);
-		this.gclass125_1 = null;
+		this.SetSheetWidth(int_9);
+		this.SetSheetHeight(int_10);
+		this.offcutItems = null;
 		this.rawLines.Clear();
 		this.lineKeys.Clear();
 		this.AddStripLines(gclass87_0, bool_1);
@@ -1169,25 +1169,25 @@ public sealed class PartNester : PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_78()
+	public int GetPlacedPartCount()
 	{
 		return this.placedPartCount;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public List<CutLine> method_79()
+	public List<CutLine> GetCutLines()
 	{
 		return this.cutLines;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntKeyIndex method_80()
+	public IntKeyIndex GetHorizontalLines()
 	{
 		return this.horizontalLines;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntKeyIndex method_81()
+	public IntKeyIndex GetVerticalLines()
 	{
 		return this.verticalLines;
 	}
@@ -1210,23 +1210,23 @@ public sealed class PartNester : PatternMeasurer
 
 	private string errorMessage;
 
-	protected CutTreeBuilder gclass91_0;
+	protected CutTreeBuilder cutTreeBuilder;
 
-	public CutResult gclass129_0;
+	public CutResult cutResult;
 
-	public FentavanRemainingItemList gclass125_0;
+	public FentavanRemainingItemList remainingItems;
 
-	public FentavanRemainingItemList gclass125_1;
+	public FentavanRemainingItemList offcutItems;
 
 	public double Multiple;
 
-	public BitArray bitArray_0;
+	public BitArray rotatedParts;
 
-	public int int_7;
+	public int firstLayoutIndex;
 
-	public int int_8;
+	public int crossSectionSteps;
 
 	public double SawRadius;
 
-	public bool bool_0;
+	public bool isLinear;
 }

@@ -11,7 +11,7 @@ public sealed class PatternList
     private List<CuttingPattern> items;
     private DoubleColumn values;
     private bool state;
-    public int int_0;
+    public int groupCount;
 
     /// <summary>
     /// An empty list of patterns and their values.
@@ -24,55 +24,55 @@ public sealed class PatternList
 
     // Methods
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_0(PatternList source)
+    public void CopyFrom(PatternList source)
     {
         this.items.Clear();
-        this.items.Capacity = source.method_20();
-        this.values.method_9(source.method_14());
-        for (int index = 0; index < source.method_20(); index++)
+        this.items.Capacity = source.GetCount();
+        this.values.method_9(source.GetValues());
+        for (int index = 0; index < source.GetCount(); index++)
         {
             // Items are added by reference, not cloned.
-            this.items.Add(source.method_15(index));
+            this.items.Add(source.GetItem(index));
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_1(CuttingPattern item)
+    public void Add(CuttingPattern item)
     {
         this.items.Add(item);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_2(CuttingPattern item, double value)
+    public void AddWithValue(CuttingPattern item, double value)
     {
         this.items.Add(item);
         this.values.method_29(value);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_3(int index)
+    public void RemoveAt(int index)
     {
         this.items.RemoveAt(index);
         this.values.vmethod_8(index);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_4()
+    public void Clear()
     {
         this.items.Clear();
         this.values.method_28(0);
-        this.int_0 = 0;
+        this.groupCount = 0;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public PatternList method_5()
+    public PatternList Clone()
     {
         // On an empty list this is method_6(0, -1), which returns an empty copy with capacity 0.
-        return this.method_6(0, this.items.Count - 1);
+        return this.CloneRange(0, this.items.Count - 1);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public PatternList method_6(int first, int last)
+    public PatternList CloneRange(int first, int last)
     {
         PatternList copy = new PatternList();
         copy.items.Clear();
@@ -83,7 +83,7 @@ public sealed class PatternList
         {
             // Items are cloned through method_11, so the copy does not share pieces with this
             // list.
-            copy.items.Add(this.method_15(index).CloneTree());
+            copy.items.Add(this.GetItem(index).CloneTree());
             // Items added through method_1 carry no value, so the values list can be shorter. The
             // copy only takes values that exist.
             if (this.values.method_27() > index)
@@ -92,39 +92,39 @@ public sealed class PatternList
             }
         }
         // int_0 is copied as is, not recomputed.
-        copy.int_0 = this.int_0;
+        copy.groupCount = this.groupCount;
         return copy;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_7(IComparer<CuttingPattern> comparer)
+    public void Sort(IComparer<CuttingPattern> comparer)
     {
         this.items.Sort(comparer);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_8(IntColumn order)
+    public void Reorder(IntColumn order)
     {
         // Both arrays are snapshots taken before any write, because order gives source positions
         // in the old layout and writing in place would read entries already overwritten.
-        CuttingPattern[] oldItems = new CuttingPattern[this.method_20()];
+        CuttingPattern[] oldItems = new CuttingPattern[this.GetCount()];
         // Values are moved only when there is exactly one per item. Otherwise they are left as
         // they are, and only the items are reordered.
-        bool hasValues = this.values.method_27() == this.method_20();
+        bool hasValues = this.values.method_27() == this.GetCount();
         double[] oldValues = null;
         if (hasValues)
         {
-            oldValues = new double[this.method_20()];
+            oldValues = new double[this.GetCount()];
         }
-        for (int index = 0; index < this.method_20(); index++)
+        for (int index = 0; index < this.GetCount(); index++)
         {
-            oldItems[index] = this.method_15(index);
+            oldItems[index] = this.GetItem(index);
             if (hasValues)
             {
                 oldValues[index] = this.values.method_32(index);
             }
         }
-        for (int index = 0; index < this.method_20(); index++)
+        for (int index = 0; index < this.GetCount(); index++)
         {
             // Entry index receives the old entry at sourceIndex. An order of 2,0,1 turns A,B,C
             // into C,A,B.
@@ -138,29 +138,29 @@ public sealed class PatternList
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_9(PatternList other, bool clone)
+    public void Append(PatternList other, bool clone)
     {
         if (other == null)
         {
             return;
         }
         // Counts are summed. With 3 here and 2 in other, the result is 5.
-        this.int_0 += other.int_0;
-        for (int index = 0; index < other.method_20(); index++)
+        this.groupCount += other.groupCount;
+        for (int index = 0; index < other.GetCount(); index++)
         {
             // With clone false, both lists hold the same piece objects.
-            this.method_1(clone ? other.method_15(index).CloneTree() : other.method_15(index));
+            this.Add(clone ? other.GetItem(index).CloneTree() : other.GetItem(index));
             // Items added through method_1 carry no value, so other can hold fewer values than
             // items; only values that exist are taken.
-            if (other.method_14().method_27() > index)
+            if (other.GetValues().method_27() > index)
             {
-                this.values.method_29(other.method_14().method_32(index));
+                this.values.method_29(other.GetValues().method_32(index));
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_10()
+    public void SortByValue()
     {
         IntColumn order = new IntColumn();
         // The identity order 0..n-1 is sorted together with the values. The resulting permutation
@@ -173,7 +173,7 @@ public sealed class PatternList
             oldValues[index] = this.values.method_32(index);
         }
         this.values.method_19(order, false);
-        if (this.values.method_27() == this.method_20())
+        if (this.values.method_27() == this.GetCount())
         {
             // method_8 moves the values itself, so they are put back in their old layout first.
             for (int index = 0; index < oldValues.Length; index++)
@@ -181,11 +181,11 @@ public sealed class PatternList
                 this.values.method_33(index, oldValues[index]);
             }
         }
-        this.method_8(order);
+        this.Reorder(order);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_11(bool descending)
+    public void SortByPartCount(bool descending)
     {
         IntColumn order = new IntColumn();
         IntColumn sizes = new IntColumn();
@@ -199,82 +199,82 @@ public sealed class PatternList
             sizes.method_34(index, this.items[index].CountParts());
         }
         sizes.method_19(order, descending);
-        this.method_8(order);
+        this.Reorder(order);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_12()
+    public void ClearChangedMarks()
     {
-        for (int index = 0; index < this.method_20(); index++)
+        for (int index = 0; index < this.GetCount(); index++)
         {
-            this.method_15(index).ClearChanged();
+            this.GetItem(index).ClearChanged();
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_13()
+    public void RemoveNulls()
     {
         // Walks backwards so each removal shifts only entries already visited.
-        for (int index = this.method_20() - 1; index >= 0; index--)
+        for (int index = this.GetCount() - 1; index >= 0; index--)
         {
             if (this.items[index] == null)
             {
                 // Drops the item and its value at the same index, so the two lists stay aligned.
-                this.method_3(index);
+                this.RemoveAt(index);
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public DoubleColumn method_14()
+    public DoubleColumn GetValues()
     {
         return this.values;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public CuttingPattern method_15(int index)
+    public CuttingPattern GetItem(int index)
     {
         return this.items[index];
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_16(int index, CuttingPattern item)
+    public void SetItem(int index, CuttingPattern item)
     {
         this.items[index] = item;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_17()
+    public int CountParts()
     {
         int total = 0;
         for (int index = 0; index < this.items.Count; index++)
         {
             // Same total as method_22. Null items throw here too.
-            total += this.method_15(index).CountParts();
+            total += this.GetItem(index).CountParts();
         }
         return total;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_18()
+    public int GetCapacity()
     {
         return this.items.Capacity;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_19(int capacity)
+    public void SetCapacity(int capacity)
     {
         this.items.Capacity = capacity;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_20()
+    public int GetCount()
     {
         return this.items.Count;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_21(int count)
+    public void SetCount(int count)
     {
         if (count < this.items.Count)
         {
@@ -291,7 +291,7 @@ public sealed class PatternList
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_22()
+    public int GetPartCount()
     {
         int total = 0;
         for (int index = 0; index < this.items.Count; index++)
@@ -303,19 +303,19 @@ public sealed class PatternList
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_23()
+    public bool GetState()
     {
         return this.state;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_24(bool value)
+    public void SetState(bool value)
     {
         this.state = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_25()
+    public bool HasChanged()
     {
         for (int index = 0; index < this.items.Count; index++)
         {

@@ -17,12 +17,12 @@ public class PatternMeasurer
 
 	private NestCalculator attachedObject;
 
-	public PatternList gclass140_0;
+	public PatternList patterns;
 
-	public PartRect[] gclass74_0;
+	public PartRect[] parts;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public virtual int vmethod_0(SamePart part)
+	public virtual int GetWidth(SamePart part)
 	{
 		if (part == null)
 		{
@@ -34,13 +34,13 @@ public class PatternMeasurer
 		}
 		if (part.IsRotated())
 		{
-			return gclass74_0[part.GetIndex()].int_2;
+			return parts[part.GetIndex()].int_2;
 		}
-		return gclass74_0[part.GetIndex()].int_3;
+		return parts[part.GetIndex()].int_3;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_0(SamePart part)
+	public double GetStartAngle(SamePart part)
 	{
 		if (part == null)
 		{
@@ -54,13 +54,13 @@ public class PatternMeasurer
 		int index = part.GetIndex();
 		if (part.IsRotated())
 		{
-			return 180.0 - gclass74_0[index].double_0;
+			return 180.0 - parts[index].double_0;
 		}
-		return gclass74_0[index].double_0;
+		return parts[index].double_0;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_1(SamePart part)
+	public double GetEndAngle(SamePart part)
 	{
 		if (part == null)
 		{
@@ -73,23 +73,23 @@ public class PatternMeasurer
 		int index = part.GetIndex();
 		if (part.IsRotated())
 		{
-			return 180.0 - gclass74_0[index].double_1;
+			return 180.0 - parts[index].double_1;
 		}
-		return gclass74_0[index].double_1;
+		return parts[index].double_1;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_2(SamePart part)
+	public int GetChainWidth(SamePart part)
 	{
 		if (part == null)
 		{
 			return 0;
 		}
-		return vmethod_0(part) + method_2(part.GetSameLengthPart());
+		return GetWidth(part) + GetChainWidth(part.GetSameLengthPart());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public virtual int vmethod_1(SamePart part)
+	public virtual int GetLength(SamePart part)
 	{
 		if (part == null)
 		{
@@ -101,53 +101,53 @@ public class PatternMeasurer
 		}
 		if (part.IsRotated())
 		{
-			return gclass74_0[part.GetIndex()].int_3;
+			return parts[part.GetIndex()].int_3;
 		}
-		return gclass74_0[part.GetIndex()].int_2;
+		return parts[part.GetIndex()].int_2;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_3(SamePart part)
+	public int GetChainLength(SamePart part)
 	{
 		if (part == null)
 		{
 			return 0;
 		}
-		return vmethod_1(part) + method_3(part.GetSameLengthPart());
+		return GetLength(part) + GetChainLength(part.GetSameLengthPart());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_4(SamePart part, bool flag)
+	public int GetWidthWithChildren(SamePart part, bool flag)
 	{
-		int total = vmethod_0(part);
+		int total = GetWidth(part);
 		if (!flag)
 		{
 			return total;
 		}
 		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
-			total += vmethod_0(part);
+			total += GetWidth(part);
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_5(SamePart part, bool flag)
+	public int GetLengthWithChildren(SamePart part, bool flag)
 	{
-		int total = vmethod_1(part);
+		int total = GetLength(part);
 		if (flag)
 		{
 			return total;
 		}
 		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
-			total += vmethod_1(part);
+			total += GetLength(part);
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_6(CuttingPattern node)
+	public int GetNodeLength(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -155,13 +155,13 @@ public class PatternMeasurer
 		}
 		if (node.crosswise)
 		{
-			return vmethod_1(node.parts) + method_3(node.parts.GetChild());
+			return GetLength(node.parts) + GetChainLength(node.parts.GetChild());
 		}
-		return method_3(node.parts);
+		return GetChainLength(node.parts);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_7(CuttingPattern node)
+	public int GetPatternLength(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -169,17 +169,17 @@ public class PatternMeasurer
 		}
 		if (!node.crosswise)
 		{
-			return method_6(node) + method_7(node.GetCross());
+			return GetNodeLength(node) + GetPatternLength(node.GetCross());
 		}
 		if (node.GetCross() != null)
 		{
-			return method_7(node.GetCross());
+			return GetPatternLength(node.GetCross());
 		}
-		return method_6(node) + method_7(node.GetNext());
+		return GetNodeLength(node) + GetPatternLength(node.GetNext());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_8(CuttingPattern node)
+	public int GetNodeWidth(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -187,13 +187,13 @@ public class PatternMeasurer
 		}
 		if (!node.crosswise)
 		{
-			return vmethod_0(node.parts) + method_2(node.parts.GetChild());
+			return GetWidth(node.parts) + GetChainWidth(node.parts.GetChild());
 		}
-		return method_2(node.parts);
+		return GetChainWidth(node.parts);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_9(CuttingPattern node)
+	public int GetPatternWidth(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -201,17 +201,17 @@ public class PatternMeasurer
 		}
 		if (node.crosswise)
 		{
-			return method_8(node) + method_9(node.GetCross());
+			return GetNodeWidth(node) + GetPatternWidth(node.GetCross());
 		}
 		if (node.GetCross() != null)
 		{
-			return method_9(node.GetCross());
+			return GetPatternWidth(node.GetCross());
 		}
-		return method_8(node) + method_9(node.GetNext());
+		return GetNodeWidth(node) + GetPatternWidth(node.GetNext());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_10(SamePart part)
+	public bool ContainsLeaf(SamePart part)
 	{
 		if (part.IsLeaf())
 		{
@@ -219,7 +219,7 @@ public class PatternMeasurer
 		}
 		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
-			if (method_10(part))
+			if (ContainsLeaf(part))
 			{
 				return true;
 			}
@@ -228,7 +228,7 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_11(SamePart part)
+	public double GetLeafArea(SamePart part)
 	{
 		double area = 0.0;
 		if (part == null)
@@ -242,13 +242,13 @@ public class PatternMeasurer
 		}
 		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
-			area += method_11(part);
+			area += GetLeafArea(part);
 		}
 		return area;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_12(SamePart part)
+	public int CountLeaves(SamePart part)
 	{
 		int count = 0;
 		if (part == null)
@@ -261,85 +261,85 @@ public class PatternMeasurer
 		}
 		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
-			count += method_12(part);
+			count += CountLeaves(part);
 		}
 		return count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_13(SamePart part)
+	public double GetChainLeafArea(SamePart part)
 	{
 		double area = 0.0;
 		for (; part != null; part = part.GetSameLengthPart())
 		{
-			area += method_11(part);
+			area += GetLeafArea(part);
 		}
 		return area;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_14(SamePart part)
+	public int CountChainLeaves(SamePart part)
 	{
 		int count = 0;
 		for (; part != null; part = part.GetSameLengthPart())
 		{
-			count += method_12(part);
+			count += CountLeaves(part);
 		}
 		return count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_15(SamePart part)
+	public double GetPartArea(SamePart part)
 	{
 		// Only parts that are not SamePartLeaf contribute a gclass74_0 entry. Pieces add only
 		// what their children contribute.
 		double total = 0.0;
 		if (!part.IsLeaf())
 		{
-			total = gclass74_0[part.GetIndex()].method_4();
+			total = parts[part.GetIndex()].method_4();
 		}
 		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
-			total += method_15(part);
+			total += GetPartArea(part);
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_16(SamePart part)
+	public double GetChainPartArea(SamePart part)
 	{
 		double total = 0.0;
 		for (; part != null; part = part.GetSameLengthPart())
 		{
-			total += method_15(part);
+			total += GetPartArea(part);
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_17(SamePart part)
+	public int GetTotalWidth(SamePart part)
 	{
-		int total = vmethod_0(part);
+		int total = GetWidth(part);
 		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
-			total += vmethod_0(part);
+			total += GetWidth(part);
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_18(SamePart part)
+	public int GetTotalLength(SamePart part)
 	{
-		int total = vmethod_1(part);
+		int total = GetLength(part);
 		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
-			total += vmethod_1(part);
+			total += GetLength(part);
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_19(CuttingPattern node)
+	public double GetPatternPartArea(CuttingPattern node)
 	{
 		// Walks the node chain through method_0 and recurses into each method_2 branch, so every
 		// node reachable either way is counted once.
@@ -348,57 +348,57 @@ public class PatternMeasurer
 		{
 			if (node.parts != null)
 			{
-				total += method_16(node.parts);
+				total += GetChainPartArea(node.parts);
 			}
-			total += method_19(node.GetCross());
+			total += GetPatternPartArea(node.GetCross());
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_20(CuttingPattern node)
+	public double GetPatternLeafArea(CuttingPattern node)
 	{
 		double total = 0.0;
 		for (; node != null; node = node.GetNext())
 		{
 			if (node.parts != null)
 			{
-				total += method_13(node.parts);
+				total += GetChainLeafArea(node.parts);
 			}
-			total += method_20(node.GetCross());
+			total += GetPatternLeafArea(node.GetCross());
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_21(CuttingPattern node)
+	public int CountPatternLeaves(CuttingPattern node)
 	{
 		int count = 0;
 		for (; node != null; node = node.GetNext())
 		{
 			if (node.parts != null)
 			{
-				count += method_14(node.parts);
+				count += CountChainLeaves(node.parts);
 			}
-			count += method_21(node.GetCross());
+			count += CountPatternLeaves(node.GetCross());
 		}
 		return count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_22()
+	public double GetTotalPartArea()
 	{
 		double total = 0.0;
 		// Covers every entry of gclass140_0, from index 0 up to method_20().
-		for (int index = 0; index < gclass140_0.method_20(); index++)
+		for (int index = 0; index < patterns.GetCount(); index++)
 		{
-			total += method_19(gclass140_0.method_15(index));
+			total += GetPatternPartArea(patterns.GetItem(index));
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_23(CuttingPattern node)
+	public int GetNodeSize(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -406,24 +406,24 @@ public class PatternMeasurer
 		}
 		if (node.crosswise)
 		{
-			return vmethod_1(node.parts) + method_3(node.parts.GetChild());
+			return GetLength(node.parts) + GetChainLength(node.parts.GetChild());
 		}
-		return vmethod_0(node.parts) + method_2(node.parts.GetChild());
+		return GetWidth(node.parts) + GetChainWidth(node.parts.GetChild());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_24(CuttingPattern node)
+	public int GetChainSize(CuttingPattern node)
 	{
 		int total = 0;
 		for (; node != null; node = node.GetNext())
 		{
-			total += method_23(node);
+			total += GetNodeSize(node);
 		}
 		return total;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_25(CuttingPattern node)
+	public int GetNodeCrossSize(CuttingPattern node)
 	{
 		if (node == null)
 		{
@@ -431,31 +431,31 @@ public class PatternMeasurer
 		}
 		if (node.crosswise)
 		{
-			return method_8(node);
+			return GetNodeWidth(node);
 		}
-		return method_6(node);
+		return GetNodeLength(node);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_26(CuttingPattern node)
+	public int GetPatternExtent(CuttingPattern node)
 	{
 		if (node.crosswise)
 		{
-			return method_7(node);
+			return GetPatternLength(node);
 		}
-		return method_9(node);
+		return GetPatternWidth(node);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_27(int index)
+	public int GetPatternExtentAt(int index)
 	{
-		return method_26(gclass140_0.method_15(index));
+		return GetPatternExtent(patterns.GetItem(index));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_28(SamePart part)
+	public bool TryRotate(SamePart part)
 	{
-		if (!part.IsLeaf() && !gclass74_0[part.GetIndex()].method_5())
+		if (!part.IsLeaf() && !parts[part.GetIndex()].method_5())
 		{
 			return false;
 		}
@@ -464,49 +464,49 @@ public class PatternMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public NestCalculator method_29()
+	public NestCalculator GetCalculator()
 	{
 		return attachedObject;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_30(NestCalculator value)
+	public void SetCalculator(NestCalculator value)
 	{
 		attachedObject = value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_31()
+	public int GetMinimumRest()
 	{
 		return firstValue;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_32(int value)
+	public void SetMinimumRest(int value)
 	{
 		firstValue = value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_33()
+	public int GetSheetHeight()
 	{
 		return secondValue;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_34(int value)
+	public void SetSheetHeight(int value)
 	{
 		secondValue = value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_35()
+	public int GetSheetWidth()
 	{
 		return thirdValue;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_36(int value)
+	public void SetSheetWidth(int value)
 	{
 		thirdValue = value;
 	}

@@ -16,25 +16,25 @@ public sealed class ResultCollector : PatternMeasurer
 	
 	private List<StockRange> _groups;
 	
-	public FentavanGDelegate4 gdelegate4_0;
+	public FentavanGDelegate4 describePart;
 	
-	public int int_5;
+	public int maxGroupSize;
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AppendPart(StringBuilder builder, SamePart part)
 	{
 		string text;
-		if (gdelegate4_0 != null)
+		if (describePart != null)
 		{
-			text = gdelegate4_0(part);
+			text = describePart(part);
 		}
 		else if (part.IsLeaf())
 		{
-			text = string.Format("#{0}/{1} ", method_29().method_9().method_43().vmethod_1(part), method_29().method_9().method_43().vmethod_0(part));
+			text = string.Format("#{0}/{1} ", GetCalculator().GetCalculator().GetMeasurer().GetLength(part), GetCalculator().GetCalculator().GetMeasurer().GetWidth(part));
 		}
 		else
 		{
-			text = string.Format("#{0}/{1} X{2} {3} ", method_29().method_9().method_43().vmethod_1(part), method_29().method_9().method_43().vmethod_0(part), method_29().method_9().method_43().method_0(part), method_29().method_9().method_43().method_1(part));
+			text = string.Format("#{0}/{1} X{2} {3} ", GetCalculator().GetCalculator().GetMeasurer().GetLength(part), GetCalculator().GetCalculator().GetMeasurer().GetWidth(part), GetCalculator().GetCalculator().GetMeasurer().GetStartAngle(part), GetCalculator().GetCalculator().GetMeasurer().GetEndAngle(part));
 		}
 		builder.Append(text);
 		if (part.GetChild() != null)
@@ -70,12 +70,12 @@ public sealed class ResultCollector : PatternMeasurer
 	private void BuildKeys(PatternList source)
 	{
 		StringBuilder builder = new StringBuilder();
-		_keys = new string[source.method_20()];
-		for (int i = 0; i < source.method_20(); i++)
+		_keys = new string[source.GetCount()];
+		for (int i = 0; i < source.GetCount(); i++)
 		{
 			// The builder is reused, so it is cleared before each entry's key.
 			builder.Length = 0;
-			AppendChain(builder, source.method_15(i));
+			AppendChain(builder, source.GetItem(i));
 			_keys[i] = builder.ToString();
 		}
 	}
@@ -85,8 +85,8 @@ public sealed class ResultCollector : PatternMeasurer
 	{
 		a = _order.method_33(a);
 		b = _order.method_33(b);
-		double num = gclass140_0.method_14().method_32(a);
-		double num2 = gclass140_0.method_14().method_32(b);
+		double num = patterns.GetValues().method_32(a);
+		double num2 = patterns.GetValues().method_32(b);
 		string text = _keys[a];
 		string strB = _keys[b];
 		// Entries with larger size values sort first. When the sizes match, keys compare in
@@ -97,13 +97,13 @@ public sealed class ResultCollector : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SortByKeys()
 	{
-		_order.method_28(gclass140_0.method_20());
+		_order.method_28(patterns.GetCount());
 		for (int i = 0; i < _order.method_27(); i++)
 		{
 			_order.method_34(i, i);
 		}
 		_order.method_15(new FentavanGDelegate3(CompareIndices));
-		gclass140_0.method_8(_order);
+		patterns.Reorder(_order);
 		// _keys still follows the old entry order here. It is copied first because writing the
 		// permutation in place would overwrite keys that are still needed.
 		string[] array = new string[_order.method_27()];
@@ -124,7 +124,7 @@ public sealed class ResultCollector : PatternMeasurer
 	{
 		string text = string.Empty;
 		int start = -1;
-		for (int i = 0; i < gclass140_0.method_20(); i++)
+		for (int i = 0; i < patterns.GetCount(); i++)
 		{
 			if (_keys[i] != text)
 			{
@@ -140,35 +140,35 @@ public sealed class ResultCollector : PatternMeasurer
 			int count = i - start;
 			// This caps a batch at int_5 entries. For example, with int_5 = 3, seven equal keys
 			// give batches of 3, 3 and 1.
-			if (int_5 > 0 && count == int_5)
+			if (maxGroupSize > 0 && count == maxGroupSize)
 			{
 				_groups.Add(new StockRange(_startIndex + start, i - start));
 				start = i;
 			}
 		}
 		// This closes the last run, which the loop never ends on its own.
-		_groups.Add(new StockRange(_startIndex + start, gclass140_0.method_20() - start));
+		_groups.Add(new StockRange(_startIndex + start, patterns.GetCount() - start));
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_45(int int_6)
+	public void GroupPatterns(int int_6)
 	{
-		method_29();
+		GetCalculator();
 		_startIndex = int_6;
 		// The order matters: keys must exist before sorting, and batching needs the sorted keys.
-		BuildKeys(gclass140_0);
+		BuildKeys(patterns);
 		SortByKeys();
 		BuildGroups();
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public List<StockRange> method_46()
+	public List<StockRange> GetGroups()
 	{
 		return _groups;
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_47(List<StockRange> list_1)
+	public void SetGroups(List<StockRange> list_1)
 	{
 		_groups = list_1;
 	}

@@ -80,18 +80,18 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			size = width;
 		}
 		BarPlan strip = new BarPlan(size);
-		for (int i = 0; i < this.gclass121_5.method_27(); i++)
+		for (int i = 0; i < this.patternHeights.method_27(); i++)
 		{
 			if (!crosswise)
 			{
-				strip.AddPiece(this.gclass121_6.method_33(i));
+				strip.AddPiece(this.patternWidths.method_33(i));
 			}
 			else
 			{
-				strip.AddPiece(this.gclass121_5.method_33(i));
+				strip.AddPiece(this.patternHeights.method_33(i));
 			}
 		}
-		strip.SetMinimumRemnant(this.int_7);
+		strip.SetMinimumRemnant(this.minimumRest);
 		this.stripSolver.gclass84_0 = strip;
 		this.stripSolver.SetCalcData(this.method_1());
 		strip.SortPiecesByLength();
@@ -110,19 +110,19 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		// Patterns with equal sizes along the strip are interchangeable, so the slots of each
 		// equal-size group are reordered to follow the ascending order of the cross sizes.
-		this.AlignOrderByKey(crosswise ? this.gclass121_5 : this.gclass121_6, crosswise ? this.gclass121_6 : this.gclass121_5, layout);
+		this.AlignOrderByKey(crosswise ? this.patternHeights : this.patternWidths, crosswise ? this.patternWidths : this.patternHeights, layout);
 		return strip.GetBinCount();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void UpdateFillRatios(PatternList result)
 	{
-		result.method_14().method_28(result.method_20());
-		for (int i = 0; i < result.method_20(); i++)
+		result.GetValues().method_28(result.GetCount());
+		for (int i = 0; i < result.GetCount(); i++)
 		{
 			// Each slot's ratio is the filled area divided by the full board area, so a full sheet
 			// scores 1.0.
-			result.method_14().method_33(i, this.method_10(result.method_15(i)) / this.double_3);
+			result.GetValues().method_33(i, this.GetPatternPartArea(result.GetItem(i)) / this.sheetArea);
 		}
 	}
 
@@ -171,46 +171,46 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			CuttingPattern pattern = patterns[i];
 			// The result grows on demand to cover the highest slot used. Several patterns can
 			// share one slot; they are chained onto that slot's tree in the cutting direction.
-			if (result.method_20() <= slot)
+			if (result.GetCount() <= slot)
 			{
-				result.method_21(slot + 1);
+				result.SetCount(slot + 1);
 			}
-			if (result.method_15(slot) == null)
+			if (result.GetItem(slot) == null)
 			{
-				result.method_16(slot, pattern);
+				result.SetItem(slot, pattern);
 			}
 			else
 			{
-				this.AppendToTree(result.method_15(slot), pattern, crosswise);
+				this.AppendToTree(result.GetItem(slot), pattern, crosswise);
 			}
 		}
 		this.UpdateFillRatios(result);
-		result.method_10();
+		result.SortByValue();
 		// The sheet count is capped at int_8. Then, walking from the end, each slot whose fill is
 		// under double_2 removes the last slot. This assumes method_10 ordered the slots so that
 		// weak ones end up last.
-		if (result.method_20() > this.int_8)
+		if (result.GetCount() > this.maxSheetCount)
 		{
-			result.method_21(this.int_8);
+			result.SetCount(this.maxSheetCount);
 		}
-		for (int i = result.method_20() - 1; i >= 0; i--)
+		for (int i = result.GetCount() - 1; i >= 0; i--)
 		{
-			if (result.method_14().method_32(i) < this.double_2)
+			if (result.GetValues().method_32(i) < this.minSheetFill)
 			{
-				result.method_21(result.method_20() - 1);
+				result.SetCount(result.GetCount() - 1);
 			}
 		}
-		result.int_0 = this.RegisterResult(result);
-		if (this.genum3_0 == FentavanGEnum3.None)
+		result.groupCount = this.RegisterResult(result);
+		if (this.cutDirection == FentavanGEnum3.None)
 		{
 			// genum3_0 is only set here while still None, so a direction already chosen by
 			// TryShrink takes precedence.
-			this.genum3_0 = (crosswise ? FentavanGEnum3.Lengthwise : FentavanGEnum3.Crosswise);
+			this.cutDirection = (crosswise ? FentavanGEnum3.Lengthwise : FentavanGEnum3.Crosswise);
 		}
 		// The result is returned only when method_81 accepts it against int_5, int_6 and the
 		// collected items. Otherwise null is returned, and the caller treats that the same as a
 		// failed build.
-		if (this.method_81(result, this.int_5, this.int_6, this.collectedItems))
+		if (this.FinishRanges(result, this.sheetLength, this.sheetWidth, this.collectedItems))
 		{
 			return result;
 		}
@@ -220,36 +220,36 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void PrepareLookup()
 	{
-		this.gclass72_6.method_5();
+		this.areaIndex.method_5();
 		// partnerIndex has int_0 + 1 entries, all starting at -1, meaning no partner. A negative
 		// value v in gclass121_13 encodes slot -1 - v; for example, -3 refers to slot 2.
-		this.partnerIndex.method_28(this.int_0 + 1);
+		this.partnerIndex.method_28(this.maxSlot + 1);
 		for (int i = 0; i < this.partnerIndex.method_27(); i++)
 		{
 			this.partnerIndex.method_34(i, -1);
 		}
-		for (int i = 0; i < this.gclass121_13.method_27(); i++)
+		for (int i = 0; i < this.partIds.method_27(); i++)
 		{
-			int index = this.gclass121_13.method_33(i);
+			int index = this.partIds.method_33(i);
 			if (index < 0)
 			{
 				index = -1 - index;
-				if (this.bitArray_2[index])
+				if (this.canRotate[index])
 				{
 					this.partnerIndex.method_34(index, i);
 				}
 			}
 			// Items are bucketed by area, width times length, so BuildFromLargest can walk from
 			// the largest area downward.
-			this.gclass72_6.method_0(this.gclass121_11.method_33(i) * this.gclass121_12.method_33(i), i);
+			this.areaIndex.method_0(this.partLengths.method_33(i) * this.partWidths.method_33(i), i);
 		}
 		IntColumn keys = new IntColumn();
 		int firstItem;
-		int key = this.gclass72_6.method_19(out firstItem);
+		int key = this.areaIndex.method_19(out firstItem);
 		while (!SortedIndex<int>.smethod_2(key))
 		{
 			keys.method_30(key);
-			key = this.gclass72_6.method_14(key + 1);
+			key = this.areaIndex.method_14(key + 1);
 		}
 		// With three or more distinct areas, the threshold is the area one third of the way up the
 		// ascending list. For example, with 6 distinct areas it is the key at index 2. With fewer
@@ -262,11 +262,11 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			this.thresholdArea = 0;
 		}
-		this.vmethod_5();
+		this.OnLookupPrepared();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected virtual void vmethod_5()
+	protected virtual void OnLookupPrepared()
 	{
 	}
 
@@ -313,19 +313,19 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	{
 		fill = 0.0;
 		// Recursion stops once depth passes method_88, which bounds the nesting of sub-patterns.
-		if (depth > this.method_88())
+		if (depth > this.GetSearchDepth())
 		{
 			return null;
 		}
-		CuttingPattern pattern = this.method_72(this.selectedItems, !crosswise);
+		CuttingPattern pattern = this.CreateStrip(this.selectedItems, !crosswise);
 		if (!nested)
 		{
 			pattern.parts.SwapChildAndSameLengthPart();
 			pattern.crosswise = crosswise;
 		}
-		this.method_29(pattern, false);
-		int usedWidth = this.method_14(pattern, true);
-		int usedLength = this.method_17(pattern, true);
+		this.SetPatternAvailable(pattern, false);
+		int usedWidth = this.GetPatternLength(pattern, true);
+		int usedLength = this.GetPatternWidth(pattern, true);
 		int width;
 		int height;
 		// When not nested, the strip's own extent is used up from remaining, which is passed by
@@ -361,7 +361,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		double lengthFill = 0.0;
 		CuttingPattern lengthPart = null;
 		CuttingPattern crossPart = null;
-		if (nested && depth < this.method_88())
+		if (nested && depth < this.GetSearchDepth())
 		{
 			if (this.bool_4)
 			{
@@ -369,7 +369,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				// lengthwise attempt starts from the same item state. The lengthwise fill does not
 				// reset it afterward.
 				crossPart = this.FillArea(pattern.CloneTree(), depth + 1, width, height, true, out crossFill);
-				this.method_29(pattern, false);
+				this.SetPatternAvailable(pattern, false);
 			}
 			if (this.bool_3)
 			{
@@ -389,7 +389,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 			pattern.SetCross(this.SelectBetter(lengthPart, crossPart, lengthFill, crossFill));
 		}
-		fill = this.method_10(pattern);
+		fill = this.GetPatternPartArea(pattern);
 		if (crosswise)
 		{
 			// Fill is measured against the strip's own band, width or height times length, not the
@@ -400,7 +400,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			fill = fill / ((double)height * (double)length);
 		}
-		this.method_29(pattern, true);
+		this.SetPatternAvailable(pattern, true);
 		return pattern;
 	}
 
@@ -416,12 +416,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SortItemsBySize(IntColumn items, int size, bool byWidth)
 	{
-		this.method_4(items, false);
+		this.SetRowsAvailable(items, false);
 		this.gclass121_1.method_28(items.method_27());
 		this.gclass121_4.method_28(items.method_27());
 		for (int i = 0; i < items.method_27(); i++)
 		{
-			this.gclass121_1.method_34(i, byWidth ? this.method_42(items.method_33(i)) : this.method_44(items.method_33(i)));
+			this.gclass121_1.method_34(i, byWidth ? this.GetRowLength(items.method_33(i)) : this.GetRowWidth(items.method_33(i)));
 			this.gclass121_4.method_34(i, i);
 		}
 		this.gclass121_1.method_19(this.gclass121_4, false);
@@ -431,7 +431,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private CuttingPattern FindBestFill(int depth, int length, int width, ref double score)
 	{
-		if (depth > this.method_88())
+		if (depth > this.GetSearchDepth())
 		{
 			return null;
 		}
@@ -478,7 +478,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		sizes.method_28(0);
 		while (node != null)
 		{
-			sizes.method_30(lengthwise ? this.method_17(node, true) : this.method_14(node, true));
+			sizes.method_30(lengthwise ? this.GetPatternWidth(node, true) : this.GetPatternLength(node, true));
 			node = node.GetNext();
 		}
 	}
@@ -496,9 +496,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		for (int i = index + 1; i < sizes.method_27(); i++)
 		{
 			int difference = sizes.method_33(index) - sizes.method_33(i);
-			if (!this.method_40(difference))
+			if (!this.IsValidGap(difference))
 			{
-				return sizes.method_33(index) + this.int_7;
+				return sizes.method_33(index) + this.minimumRest;
 			}
 		}
 		return sizes.method_33(index);
@@ -508,7 +508,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private void FillRemainders(CuttingPattern parent, int depth, int width, int length)
 	{
 		// Areas narrower or shorter than int_2 are skipped, since no part is expected to fit them.
-		if (depth > this.method_88() || width < this.int_2 || length < this.int_2)
+		if (depth > this.GetSearchDepth() || width < this.minPartSize || length < this.minPartSize)
 		{
 			return;
 		}
@@ -531,13 +531,13 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				partLength = length - size;
 				partWidth = remaining;
-				remaining -= this.method_14(node, true);
+				remaining -= this.GetPatternLength(node, true);
 			}
 			else
 			{
 				partLength = remaining;
 				partWidth = width - size;
-				remaining -= this.method_17(node, true);
+				remaining -= this.GetPatternWidth(node, true);
 			}
 			score = 0.0;
 			CuttingPattern part = this.FindBestFill(depth, partLength, partWidth, ref score);
@@ -564,7 +564,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		// Only the single best remainder along the chain is filled freely. Strips after it get
 		// just the step between consecutive sizes, sizes[i-1] - sizes[i].
 		bestNode.SetCross(bestPart);
-		this.method_29(bestPart, false);
+		this.SetPatternAvailable(bestPart, false);
 		node = bestNode.GetNext();
 		for (int i = bestIndex + 1; node != null; i++)
 		{
@@ -574,19 +574,19 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			if (lengthwise)
 			{
 				partLength = sizes.method_33(i - 1) - sizes.method_33(i);
-				partWidth = this.method_14(node, true);
+				partWidth = this.GetPatternLength(node, true);
 			}
 			else
 			{
 				partWidth = sizes.method_33(i - 1) - sizes.method_33(i);
-				partLength = this.method_17(node, true);
+				partLength = this.GetPatternWidth(node, true);
 			}
 			score = 0.0;
 			CuttingPattern part = this.FindBestFill(depth, partLength, partWidth, ref score);
 			if (part != null)
 			{
 				node.SetCross(part);
-				this.method_29(part, false);
+				this.SetPatternAvailable(part, false);
 			}
 			node = node.GetNext();
 		}
@@ -617,25 +617,25 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private CuttingPattern FillArea(CuttingPattern parent, int depth, int width, int length, bool lengthwise, out double fill)
 	{
 		fill = 0.0;
-		if (depth > this.method_88())
+		if (depth > this.GetSearchDepth())
 		{
 			return null;
 		}
-		double baseArea = (parent != null) ? this.method_10(parent) : 0.0;
+		double baseArea = (parent != null) ? this.GetPatternPartArea(parent) : 0.0;
 		// A zero-sized area adds nothing, so the parent comes back with its own area as the fill.
 		if (parent != null && (width == 0 || length == 0))
 		{
 			fill = baseArea;
 			return parent;
 		}
-		int parentWidth = this.method_14(parent, true);
-		int parentLength = this.method_17(parent, true);
+		int parentWidth = this.GetPatternLength(parent, true);
+		int parentLength = this.GetPatternWidth(parent, true);
 		int extent = 0;
 		if (parent != null && parent.crosswise != lengthwise)
 		{
 			extent = lengthwise ? parentWidth : parentLength;
 		}
-		CuttingPattern result = this.method_71(width, length, lengthwise, depth == this.method_88(), extent);
+		CuttingPattern result = this.BuildSheetLayout(width, length, lengthwise, depth == this.GetSearchDepth(), extent);
 		if (result == null)
 		{
 			result = parent;
@@ -664,10 +664,10 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 			// method_77 may reject the layout by setting result to null. The items taken by the
 			// discarded layout are then released through previous, and the parent is kept.
-			this.method_77(ref result, lengthwise, extent);
+			this.SortStripsByTreeSize(ref result, lengthwise, extent);
 			if (result == null)
 			{
-				this.method_29(previous, true);
+				this.SetPatternAvailable(previous, true);
 				result = parent;
 			}
 			else
@@ -682,12 +682,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				{
 					if (parent.crosswise)
 					{
-						int restWidth = (this.int_7 > 0) ? parentWidth : (width + parentWidth - this.method_78(result, false, 0, 0));
+						int restWidth = (this.minimumRest > 0) ? parentWidth : (width + parentWidth - this.GetCutTreeSize(result, false, 0, 0));
 						this.FillRemainders(parent, depth + 1, restWidth, length);
 					}
 					else
 					{
-						int restLength = (this.int_7 > 0) ? parentLength : (length + parentLength - this.method_78(result, true, 0, 0));
+						int restLength = (this.minimumRest > 0) ? parentLength : (length + parentLength - this.GetCutTreeSize(result, true, 0, 0));
 						this.FillRemainders(parent, depth + 1, width, restLength);
 					}
 					if (lengthwise)
@@ -704,17 +704,17 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		if (result != null)
 		{
-			if (this.int_1 > 0)
+			if (this.availableCount > 0)
 			{
 				// Only the added area counts toward the fill. When int_1 is 0 there is nothing
 				// left to place, so fill is reported as 1.0.
-				fill = (this.method_10(result) - baseArea) / ((double)width * (double)length);
+				fill = (this.GetPatternPartArea(result) - baseArea) / ((double)width * (double)length);
 			}
 			else
 			{
 				fill = 1.0;
 			}
-			this.method_29(result, true);
+			this.SetPatternAvailable(result, true);
 		}
 		return result;
 	}
@@ -743,7 +743,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 			double partFill;
 			CuttingPattern part = this.BuildPattern(depth, crosswise ? length : width, crosswise, nested, ref remaining, out partFill);
-			this.method_29(part, false);
+			this.SetPatternAvailable(part, false);
 			if (result == null)
 			{
 				result = part;
@@ -754,7 +754,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 		}
 		double area = (double)width * (double)length;
-		fill = this.method_10(result) / area;
+		fill = this.GetPatternPartArea(result) / area;
 		return result;
 	}
 
@@ -768,22 +768,22 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			if (crosswise)
 			{
-				restWidth -= this.method_42(item);
-				restLength = this.method_44(item);
+				restWidth -= this.GetRowLength(item);
+				restLength = this.GetRowWidth(item);
 			}
 			else
 			{
-				restWidth = this.method_42(item);
-				restLength -= this.method_44(item);
+				restWidth = this.GetRowLength(item);
+				restLength -= this.GetRowWidth(item);
 			}
-			this.method_3(item, false);
+			this.SetRowAvailable(item, false);
 		}
-		this.method_57(restWidth, restLength, !crosswise, false);
-		this.method_58(this.gclass121_1, !crosswise, this.gclass121_4);
+		this.CollectFittingRows(restWidth, restLength, !crosswise, false);
+		this.GetRowSizes(this.gclass121_1, !crosswise, this.gclass121_4);
 		IntColumn items;
 		int first;
 		int second;
-		if (this.method_64(this.gclass121_1, crosswise ? restWidth : restLength, !crosswise, multiple, out items, out first, out second))
+		if (this.SelectStripParts(this.gclass121_1, crosswise ? restWidth : restLength, !crosswise, multiple, out items, out first, out second))
 		{
 			this.SortItemsBySize(items, crosswise ? restLength : restWidth, !crosswise);
 		}
@@ -811,18 +811,18 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		while (index < items.method_27())
 		{
 			int count = 0;
-			int key = this.method_48(items.method_33(index), crosswise);
+			int key = this.GetRowCrossSize(items.method_33(index), crosswise);
 			// At the depth limit, or when bool_7 is set, each item forms its own group. Otherwise
 			// consecutive items sharing the method_48 key are grouped, which relies on items being
 			// sorted so equal keys sit together.
-			if (depth >= this.method_88() || this.bool_7)
+			if (depth >= this.GetSearchDepth() || this.bool_7)
 			{
 				count++;
 				index++;
 			}
 			else
 			{
-				while (index < items.method_27() && this.method_48(items.method_33(index), crosswise) == key)
+				while (index < items.method_27() && this.GetRowCrossSize(items.method_33(index), crosswise) == key)
 				{
 					count++;
 					index++;
@@ -850,14 +850,14 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				return false;
 			}
-			this.method_29(single, true);
+			this.SetPatternAvailable(single, true);
 			double multipleFill;
 			CuttingPattern multiple = this.BuildFromItem(item, depth, width, length, crosswise, true, out multipleFill);
 			if (this.method_0())
 			{
 				return false;
 			}
-			this.method_29(multiple, true);
+			this.SetPatternAvailable(multiple, true);
 			pattern = this.SelectBetter(single, multiple, singleFill, multipleFill);
 			// fill must follow whichever pattern SelectBetter returned. ReferenceEquals decides
 			// this because both candidates can be null or tie.
@@ -872,40 +872,40 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			fill = 0.0;
 			return false;
 		}
-		this.method_29(pattern, true);
+		this.SetPatternAvailable(pattern, true);
 		return true;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CollectPatternSizes(List<CuttingPattern> patterns, int width, int length)
 	{
-		this.gclass121_6.method_13();
-		this.gclass121_5.method_13();
+		this.patternWidths.method_13();
+		this.patternHeights.method_13();
 		for (int i = 0; i < patterns.Count; i++)
 		{
 			CuttingPattern task = patterns[i];
-			int num = this.method_78(task, true, width, length);
+			int num = this.GetCutTreeSize(task, true, width, length);
 			// method_40 rejects a pattern whose measured size breaks the length or width
 			// allowance, and such a pattern aborts the whole build with an exception.
-			if (!this.method_40(length - num))
+			if (!this.IsValidGap(length - num))
 			{
 				throw new Exception(string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8276), num, length));
 			}
 			if (num > length)
 			{
-				num = this.method_78(task, true, width, length);
+				num = this.GetCutTreeSize(task, true, width, length);
 			}
-			this.gclass121_6.method_30(num);
-			num = this.method_78(task, false, width, length);
-			if (!this.method_40(width - num))
+			this.patternWidths.method_30(num);
+			num = this.GetCutTreeSize(task, false, width, length);
+			if (!this.IsValidGap(width - num))
 			{
 				throw new Exception(string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8388), width, width));
 			}
 			if (num > width)
 			{
-				num = this.method_78(task, false, width, length);
+				num = this.GetCutTreeSize(task, false, width, length);
 			}
-			this.gclass121_5.method_30(num);
+			this.patternHeights.method_30(num);
 		}
 	}
 
@@ -933,20 +933,20 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			patterns.Add(pattern);
 		}
-		this.method_29(pattern, false);
-		for (CuttingPattern repeat = this.method_84(pattern); repeat != null; repeat = this.method_84(pattern))
+		this.SetPatternAvailable(pattern, false);
+		for (CuttingPattern repeat = this.CopyPattern(pattern); repeat != null; repeat = this.CopyPattern(pattern))
 		{
 			if (collect)
 			{
 				// When int_9 is positive, it caps how many copies of one pattern are collected.
-				if (this.int_9 > 0 && count >= this.int_9)
+				if (this.maxPatternCopies > 0 && count >= this.maxPatternCopies)
 				{
 					break;
 				}
 				patterns.Add(repeat);
 				count++;
 			}
-			this.method_29(repeat, false);
+			this.SetPatternAvailable(repeat, false);
 		}
 		return count;
 	}
@@ -957,7 +957,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		for (int i = 0; i < patterns.Count; i++)
 		{
 			CuttingPattern task = patterns[i];
-			this.method_29(task, value);
+			this.SetPatternAvailable(task, value);
 		}
 	}
 
@@ -969,7 +969,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		double patternFill = 0.0;
 		double partnerFill = 0.0;
 		fill = 0.0;
-		if (this.vmethod_3())
+		if (this.IsManySheets())
 		{
 			tryBoth = true;
 		}
@@ -983,11 +983,11 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			// The partner is tried only when the item has a slot and that slot has a registered
 			// partner. A pattern that places exactly int_1 items wins outright; otherwise the
 			// higher fill wins, with ties going to the item's own pattern.
-			int slot = this.gclass121_13.method_33(item);
+			int slot = this.partIds.method_33(item);
 			if (slot >= 0)
 			{
 				int partner = this.partnerIndex.method_33(slot);
-				if (partner != -1 && this.method_55(partner, width, length, crosswise))
+				if (partner != -1 && this.RowFitsSheet(partner, width, length, crosswise))
 				{
 					this.TryBuildPattern(partner, depth, width, length, tryBoth, crosswise, out partnerPattern, out partnerFill);
 				}
@@ -997,12 +997,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				}
 			}
 		}
-		if (pattern != null && pattern.CountParts() == this.int_1)
+		if (pattern != null && pattern.CountParts() == this.availableCount)
 		{
 			fill = patternFill;
 			return pattern;
 		}
-		if (partnerPattern != null && partnerPattern.CountParts() == this.int_1)
+		if (partnerPattern != null && partnerPattern.CountParts() == this.availableCount)
 		{
 			fill = partnerFill;
 			return partnerPattern;
@@ -1017,16 +1017,16 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected virtual IntKeyIndex vmethod_6()
+	protected virtual IntKeyIndex GetAreaIndex()
 	{
-		return this.gclass72_6;
+		return this.areaIndex;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private CuttingPattern BuildFromLargest(int depth, int width, int length, bool withPartner, bool tryBoth, bool crosswise, out double fill)
 	{
 		fill = 0.0;
-		IntKeyIndex lookup = this.vmethod_6();
+		IntKeyIndex lookup = this.GetAreaIndex();
 		int item;
 		int key = lookup.method_17(out item);
 		// Buckets are walked from the largest area key downward. The first usable item that fits
@@ -1037,7 +1037,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			for (int i = 0; i < bucket.method_27(); i++)
 			{
 				item = bucket.method_33(i);
-				if (this.method_34(item) && this.method_55(item, width, length, crosswise))
+				if (this.IsRowAvailable(item) && this.RowFitsSheet(item, width, length, crosswise))
 				{
 					return this.BuildWithPartner(item, depth, width, length, withPartner, tryBoth, crosswise, out fill);
 				}
@@ -1078,7 +1078,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void MarkUsed(List<CuttingPattern> patterns)
 	{
-		BitArray bitArray = new BitArray(this.bitArray_0.Length, false);
+		BitArray bitArray = new BitArray(this.availableSlots.Length, false);
 		foreach (CuttingPattern task in patterns)
 		{
 			this.MarkUsedNodes(task, bitArray);
@@ -1092,10 +1092,10 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return;
 		}
-		int size = byWidth ? this.method_13(part) : this.method_12(part);
-		if (this.method_31(part.GetRawIndex()))
+		int size = byWidth ? this.GetPartLength(part) : this.GetPartWidth(part);
+		if (this.IsOrientationAllowed(part.GetRawIndex()))
 		{
-			size = Math.Min(size, byWidth ? this.method_12(part) : this.method_13(part));
+			size = Math.Min(size, byWidth ? this.GetPartWidth(part) : this.GetPartLength(part));
 		}
 		minimum = Math.Min(minimum, size);
 	}
@@ -1121,7 +1121,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		// The starting size is scaled by the share of the board already filled, rounded up, and
 		// then grown in steps until a pattern with the same item count fits.
-		double ratio = this.method_10(pattern) / this.double_3;
+		double ratio = this.GetPatternPartArea(pattern) / this.sheetArea;
 		int currentWidth = crosswise ? (int)Math.Ceiling(width * ratio) : width;
 		int currentLength = crosswise ? length : (int)Math.Ceiling(length * ratio);
 		int step = crosswise ? width : length;
@@ -1134,9 +1134,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		step = Math.Max(step, Math.Max(widthStep, lengthStep));
 		widthStep = crosswise ? step : 0;
 		lengthStep = crosswise ? 0 : step;
-		while (width >= currentWidth && length >= currentLength && this.method_40(width - currentWidth))
+		while (width >= currentWidth && length >= currentLength && this.IsValidGap(width - currentWidth))
 		{
-			if (!this.method_40(length - currentLength))
+			if (!this.IsValidGap(length - currentLength))
 			{
 				return;
 			}
@@ -1158,7 +1158,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				{
 					pattern = candidate;
 					fill = candidateFill;
-					this.genum3_0 = (crosswise ? FentavanGEnum3.Lengthwise : FentavanGEnum3.Crosswise);
+					this.cutDirection = (crosswise ? FentavanGEnum3.Lengthwise : FentavanGEnum3.Crosswise);
 				}
 				return;
 			}
@@ -1174,8 +1174,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		int found = 0;
 		// Collection stops after int_8 + 5 sheets, counted as whole boards of area or as patterns,
 		// leaving spare sheets beyond the cap applied in BuildResult.
-		int limit = this.int_8 + 5;
-		while (this.int_1 > 0)
+		int limit = this.maxSheetCount + 5;
+		while (this.availableCount > 0)
 		{
 			CuttingPattern task;
 			if (!tryBoth)
@@ -1195,18 +1195,18 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				return 0;
 			}
 			// The comparison is written negated so that a NaN fill also stops collection.
-			if (!(fill >= this.double_2))
+			if (!(fill >= this.minSheetFill))
 			{
 				return found;
 			}
-			this.genum3_0 = FentavanGEnum3.None;
+			this.cutDirection = FentavanGEnum3.None;
 			// Only a final pattern that holds every remaining item and fills under 75% is shrunk,
 			// first across and then along.
-			if (task.CountParts() == this.int_1 && fill < 0.75)
+			if (task.CountParts() == this.availableCount && fill < 0.75)
 			{
-				CutTreeNode layout = this.gclass91_0.Build(task, false, width, length, this.int_7);
-				int usedWidth = this.gclass91_0.GetHeight(layout);
-				int usedLength = this.gclass91_0.GetWidth(layout);
+				CutTreeNode layout = this.cutTreeBuilder.Build(task, false, width, length, this.minimumRest);
+				int usedWidth = this.cutTreeBuilder.GetHeight(layout);
+				int usedLength = this.cutTreeBuilder.GetWidth(layout);
 				this.TryShrink(ref task, depth, usedWidth, length, tryBoth, true, ref fill);
 				this.TryShrink(ref task, depth, width, usedLength, tryBoth, false, ref fill);
 			}
@@ -1230,16 +1230,16 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CollectStrips(int width, int length, bool crosswise, int key, List<CuttingPattern> patterns, double minimumFill)
 	{
-		IntColumn group = crosswise ? this.gclass72_0.method_16(key) : this.gclass72_1.method_16(key);
+		IntColumn group = crosswise ? this.lengthIndex.method_16(key) : this.widthIndex.method_16(key);
 		BarPlan strip = new BarPlan(crosswise ? length : width);
-		strip.SetMinimumRemnant(this.int_7);
+		strip.SetMinimumRemnant(this.minimumRest);
 		this.gclass121_1.method_28(0);
 		for (int j = 0; j < group.method_27(); j++)
 		{
 			int num = group.method_33(j);
-			if (this.method_34(num) && this.method_55(num, width, length, crosswise))
+			if (this.IsRowAvailable(num) && this.RowFitsSheet(num, width, length, crosswise))
 			{
-				strip.AddPiece(crosswise ? this.method_44(num) : this.method_42(num));
+				strip.AddPiece(crosswise ? this.GetRowWidth(num) : this.GetRowLength(num));
 				this.gclass121_1.method_30(num);
 			}
 		}
@@ -1258,12 +1258,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				group.method_34(k, this.gclass121_1.method_33(group.method_33(k)));
 			}
-			CuttingPattern pattern = this.method_72(group, crosswise);
+			CuttingPattern pattern = this.CreateStrip(group, crosswise);
 			// A strip is kept only if it uses at least minimumFill of the strip length. The strip
 			// passes use 0.85.
-			if ((double)(crosswise ? this.method_18(pattern) : this.method_15(pattern)) / (double)strip.GetStockLength() >= minimumFill)
+			if ((double)(crosswise ? this.GetChainWidth(pattern) : this.GetChainLength(pattern)) / (double)strip.GetStockLength() >= minimumFill)
 			{
-				this.method_29(pattern, false);
+				this.SetPatternAvailable(pattern, false);
 				patterns.Add(pattern);
 			}
 		}
@@ -1272,7 +1272,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CollectStripPatterns(int depth, int width, int length, bool crosswise, List<CuttingPattern> patterns, bool reverse)
 	{
-		IntColumn keys = crosswise ? this.gclass121_7 : this.gclass121_8;
+		IntColumn keys = crosswise ? this.lengthKeys : this.widthKeys;
 		if (reverse)
 		{
 			keys.method_16(false);
@@ -1289,7 +1289,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	{
 		if (!part.IsLeaf())
 		{
-			return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8496), this.method_13(part), this.method_12(part));
+			return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8496), this.GetPartLength(part), this.GetPartWidth(part));
 		}
 		return string.Empty;
 	}
@@ -1297,12 +1297,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int RegisterResult(PatternList result)
 	{
-		this.resultCollector.gclass140_0 = result;
-		this.resultCollector.gdelegate4_0 = new FentavanGDelegate4(this.DescribePart);
+		this.resultCollector.patterns = result;
+		this.resultCollector.describePart = new FentavanGDelegate4(this.DescribePart);
 		this.collectedItems = new List<StockRange>();
-		this.resultCollector.method_47(this.collectedItems);
-		this.resultCollector.int_5 = this.int_9;
-		this.resultCollector.method_45(0);
+		this.resultCollector.SetGroups(this.collectedItems);
+		this.resultCollector.maxGroupSize = this.maxPatternCopies;
+		this.resultCollector.GroupPatterns(0);
 		return this.collectedItems.Count;
 	}
 
@@ -1343,14 +1343,14 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		// Both size lists are permuted by the same order as patterns, so entry i of gclass121_5
 		// and gclass121_6 keeps describing patterns[i]. BuildStripLayout and BuildResult depend on
 		// this alignment.
-		this.gclass121_5.vmethod_6(this.sortOrder);
-		this.gclass121_6.vmethod_6(this.sortOrder);
+		this.patternHeights.vmethod_6(this.sortOrder);
+		this.patternWidths.vmethod_6(this.sortOrder);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool TryBuildCombined(int width, int length, bool tryBoth, bool exclusive, bool crosswise, List<CuttingPattern> patterns, IntColumn layout)
 	{
-		this.bool_0 = exclusive;
+		this.largePartsFirst = exclusive;
 		patterns.Clear();
 		this.CollectPatterns(1, width, length, tryBoth, crosswise, patterns);
 		if (patterns.Count == 0)
@@ -1358,7 +1358,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			return false;
 		}
 		this.CollectPatternSizes(patterns, width, length);
-		this.SortPatterns(patterns, crosswise ? this.gclass121_6 : this.gclass121_5, crosswise ? this.gclass121_5 : this.gclass121_6);
+		this.SortPatterns(patterns, crosswise ? this.patternWidths : this.patternHeights, crosswise ? this.patternHeights : this.patternWidths);
 		this.ApplyAll(patterns, true);
 		// The patterns are marked with method_29(true) before the strip layout runs.
 		// BuildStripLayout reads the per-pattern sizes that CollectPatternSizes filled, so the
@@ -1369,7 +1369,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool TryBuildStrips(int width, int length, bool crosswise, bool reverse, List<CuttingPattern> patterns, IntColumn layout)
 	{
-		this.bool_0 = false;
+		this.largePartsFirst = false;
 		patterns.Clear();
 		this.CollectStripPatterns(1, width, length, crosswise, patterns, reverse);
 		if (patterns.Count == 0)
@@ -1377,7 +1377,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			return false;
 		}
 		this.CollectPatternSizes(patterns, width, length);
-		this.SortPatterns(patterns, crosswise ? this.gclass121_6 : this.gclass121_5, crosswise ? this.gclass121_5 : this.gclass121_6);
+		this.SortPatterns(patterns, crosswise ? this.patternWidths : this.patternHeights, crosswise ? this.patternHeights : this.patternWidths);
 		this.ApplyAll(patterns, true);
 		return this.BuildStripLayout(width, length, crosswise, layout) > 0;
 	}
@@ -1389,19 +1389,19 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			// This returns the inverse of the last sheet's fill, so a lighter last sheet scores
 			// higher when it is compared as a tie-breaker.
-			return 1.0 / result.method_14().method_32(result.method_20() - 1);
+			return 1.0 / result.GetValues().method_32(result.GetCount() - 1);
 		}
-		if (result.method_14().method_27() == 1)
+		if (result.GetValues().method_27() == 1)
 		{
-			return result.method_14().method_32(0);
+			return result.GetValues().method_32(0);
 		}
 		// Unless bool_6 is set, the last sheet is left out of the average, since it often holds
 		// the leftovers.
-		int num = this.bool_6 ? result.method_14().method_27() : (result.method_14().method_27() - 1);
+		int num = this.includeLastSheet ? result.GetValues().method_27() : (result.GetValues().method_27() - 1);
 		double num2 = 0.0;
 		for (int i = 0; i < num; i++)
 		{
-			num2 += result.method_14().method_32(i);
+			num2 += result.GetValues().method_32(i);
 		}
 		num2 /= num;
 		return num2;
@@ -1444,7 +1444,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	{
 		// The start value of 1E+10 stays when the tree has no pieces.
 		double minimum = 1E+10;
-		this.FindMinimumAspect(result.method_15(result.method_20() - 1), ref minimum);
+		this.FindMinimumAspect(result.GetItem(result.GetCount() - 1), ref minimum);
 		return minimum;
 	}
 
@@ -1483,7 +1483,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private double GetMaximumLength(PatternList result)
 	{
 		double maximum = 0.0;
-		this.FindMaximumLength(result.method_15(result.method_20() - 1), ref maximum);
+		this.FindMaximumLength(result.GetItem(result.GetCount() - 1), ref maximum);
 		return maximum;
 	}
 
@@ -1518,7 +1518,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private double GetInversePartCount(PatternList result)
 	{
 		double count = 0.0;
-		this.CountTreeParts(result.method_15(result.method_20() - 1), ref count);
+		this.CountTreeParts(result.GetItem(result.GetCount() - 1), ref count);
 		if (count > 0.0)
 		{
 			return 1.0 / count;
@@ -1538,28 +1538,28 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return first;
 		}
-		if (first.method_20() == 0)
+		if (first.GetCount() == 0)
 		{
 			return second;
 		}
-		if (second.method_20() == 0)
+		if (second.GetCount() == 0)
 		{
 			return first;
 		}
 		// A result flagged by method_25 wins outright. When vmethod_3 is set, the lower collected
 		// item count wins. Otherwise the comparison falls through a chain of tie-breakers: average
 		// fill, last-sheet fill, the longest piece, then fewer parts.
-		if (first.method_25())
+		if (first.HasChanged())
 		{
 			return first;
 		}
-		if (second.method_25())
+		if (second.HasChanged())
 		{
 			return second;
 		}
-		if (this.vmethod_3())
+		if (this.IsManySheets())
 		{
-			if (first.int_0 < second.int_0)
+			if (first.groupCount < second.groupCount)
 			{
 				return first;
 			}
@@ -1600,9 +1600,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		PatternList sharedResult = null;
 		// Combined patterns are only tried when nesting deeper than two is allowed. method_90
 		// skips every attempt except the exclusive one.
-		if (this.method_88() > 2)
+		if (this.GetSearchDepth() > 2)
 		{
-			if (this.TryBuildCombined(width, length, !this.vmethod_3(), true, crosswise, exclusivePatterns, exclusiveLayout))
+			if (this.TryBuildCombined(width, length, !this.IsManySheets(), true, crosswise, exclusivePatterns, exclusiveLayout))
 			{
 				exclusiveResult = this.BuildResult(exclusivePatterns, exclusiveLayout, crosswise);
 			}
@@ -1610,9 +1610,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				return null;
 			}
-			if (!this.method_90())
+			if (!this.GetSecondPass())
 			{
-				if (this.TryBuildCombined(width, length, !this.vmethod_3(), false, crosswise, sharedPatterns, sharedLayout))
+				if (this.TryBuildCombined(width, length, !this.IsManySheets(), false, crosswise, sharedPatterns, sharedLayout))
 				{
 					sharedResult = this.BuildResult(sharedPatterns, sharedLayout, crosswise);
 				}
@@ -1623,7 +1623,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 		}
 		PatternList stripResult = null;
-		if (!this.vmethod_3() && !this.method_90())
+		if (!this.IsManySheets() && !this.GetSecondPass())
 		{
 			List<CuttingPattern> singlePatterns = new List<CuttingPattern>();
 			IntColumn singleLayout = new IntColumn();
@@ -1667,7 +1667,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		// The fill ratios are recomputed, since the chosen result may have been trimmed or
 		// reordered in BuildResult.
 		this.UpdateFillRatios(result);
-		result.method_10();
+		result.SortByValue();
 		return result;
 	}
 
@@ -1677,25 +1677,25 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		double num = 0.0;
 		for (int i = 0; i < patterns.Count; i++)
 		{
-			num += this.method_10(patterns[i]);
+			num += this.GetPatternPartArea(patterns[i]);
 		}
-		return (int)Math.Floor(num / this.double_3);
+		return (int)Math.Floor(num / this.sheetArea);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_4(int width, int length)
+	protected override void BuildLayouts(int width, int length)
 	{
 		// double_3 holds the full board area, the denominator of every sheet fill ratio; it must
 		// be set before PrepareLookup and any pattern build reads it. Multiplying as doubles keeps
 		// a large board, such as 50000 by 50000, from overflowing int.
-		this.double_3 = (double)width * (double)length;
+		this.sheetArea = (double)width * (double)length;
 		this.PrepareLookup();
-		this.resultList.method_4();
+		this.resultList.Clear();
 		// A direction only counts as usable when it is enabled and the board is wider or longer
 		// than int_7. With both usable, bool_2 picks the direction; otherwise the one usable flag
 		// is passed, so crosswise is false when neither fits.
-		bool fitsWidth = this.bool_3 && this.int_7 < width;
-		bool fitsLength = this.bool_4 && this.int_7 < length;
+		bool fitsWidth = this.bool_3 && this.minimumRest < width;
+		bool fitsLength = this.bool_4 && this.minimumRest < length;
 		PatternList result;
 		if (fitsWidth && fitsLength)
 		{
@@ -1707,12 +1707,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		if (result != null)
 		{
-			this.resultList.method_9(result, true);
+			this.resultList.Append(result, true);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public PatternList method_183()
+	public PatternList GetResult()
 	{
 		return this.resultList;
 	}
@@ -1737,7 +1737,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 
 	private IntColumn partnerIndex;
 
-	protected IntKeyIndex gclass72_6;
+	protected IntKeyIndex areaIndex;
 
 	private int thresholdArea;
 
@@ -1747,7 +1747,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 
 	private PatternList resultList;
 
-	protected double double_3;
+	protected double sheetArea;
 
 	private IntColumn primarySortKeys;
 
@@ -1765,7 +1765,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		this.stripSolver = new BinPackingCalculator();
 		this.resultCollector = new ResultCollector();
 		this.partnerIndex = new IntColumn();
-		this.gclass72_6 = new IntKeyIndex();
+		this.areaIndex = new IntKeyIndex();
 		this.selectedItems = new IntColumn();
 		this.resultList = new PatternList();
 		this.sortOrder = new IntColumn();

@@ -52,63 +52,63 @@ public sealed class StockGroupNest : TrimmedNest
 
 	private void ConfigureCalculator(NestCalculator calculator)
 	{
-		calculator.method_9().SetMaxCutLevel(GetMaxCutLevel());
-		calculator.method_9().gclass74_0 = gclass74_0;
-		calculator.method_9().method_43().gclass74_0 = gclass74_0;
+		calculator.GetCalculator().SetMaxCutLevel(GetMaxCutLevel());
+		calculator.GetCalculator().parts = parts;
+		calculator.GetCalculator().GetMeasurer().parts = parts;
 		if (GetWastePartControl() == FentavanWastePartControlEnum.Yes)
 		{
 			// With waste-part control on, the calculator's int_2 is set to 0 instead of int_15.
-			calculator.method_9().int_2 = 0;
+			calculator.GetCalculator().minimumRest = 0;
 		}
 		else
 		{
-			calculator.method_9().int_2 = int_15;
+			calculator.GetCalculator().minimumRest = wasteSizeMinSteps;
 		}
-		calculator.method_9().SetIsHorizontalOrientation(IsHorizontalOrientation());
-		calculator.method_9().SetIsVritiacalOrientation(IsVriticalOrientation());
-		calculator.method_9().SetMaxCutLevel(GetMaxCutLevel());
-		calculator.method_9().method_8();
-		calculator.method_9().LayoutMinimization(GetLayoutMinimization());
-		calculator.method_9().SetMinimizeSheetRotation(MinimizeSheetRotation);
-		calculator.method_9().SetmaxLayoutSize(maxLayoutSize);
+		calculator.GetCalculator().SetIsHorizontalOrientation(IsHorizontalOrientation());
+		calculator.GetCalculator().SetIsVritiacalOrientation(IsVriticalOrientation());
+		calculator.GetCalculator().SetMaxCutLevel(GetMaxCutLevel());
+		calculator.GetCalculator().ResetParts();
+		calculator.GetCalculator().LayoutMinimization(GetLayoutMinimization());
+		calculator.GetCalculator().SetMinimizeSheetRotation(MinimizeSheetRotation);
+		calculator.GetCalculator().SetmaxLayoutSize(maxLayoutSize);
 		if (aIsLinear)
 		{
-			calculator.method_9().method_40(fillRatio);
+			calculator.GetCalculator().SetFillRatio(fillRatio);
 		}
-		calculator.method_9().method_42(GetCompleteMode());
-		calculator.method_9().bool_9 = GetExtendedMode();
+		calculator.GetCalculator().SetWasteControl(GetCompleteMode());
+		calculator.GetCalculator().bool_9 = GetExtendedMode();
 		calculator.SetCalcData(method_1());
 	}
 
 	private void ConfigureNesters()
 	{
-		partNester.gclass129_0 = gclass129_0;
-		partNester.gclass74_0 = gclass74_0;
-		partNester.gclass125_0 = GetRemainingItems();
-		partNester.bitArray_0 = bitArray_0;
-		partNester.Multiple = double_8;
-		partNester.gclass125_1 = method_75();
-		partNester.method_30(nestCalculator);
-		linearNester.gclass74_0 = gclass74_0;
-		linearNester.method_30(nestCalculator);
+		partNester.cutResult = cutResult;
+		partNester.parts = parts;
+		partNester.remainingItems = GetRemainingItems();
+		partNester.rotatedParts = rotatedParts;
+		partNester.Multiple = gridStep;
+		partNester.offcutItems = GetRemainingItemList();
+		partNester.SetCalculator(nestCalculator);
+		linearNester.parts = parts;
+		linearNester.SetCalculator(nestCalculator);
 	}
 
 	private void ApplyLayout(PatternList layout, int firstPart)
 	{
-		if (layout.method_20() == 0)
+		if (layout.GetCount() == 0)
 		{
 			return;
 		}
 		BindBoard(firstPart);
-		method_79();
-		partNester.gclass140_0 = layout;
-		method_106(partNester.gclass140_0, firstPart);
-		partNester.int_7 = firstPart;
-		partNester.method_34(int_18);
-		partNester.method_36(int_8);
-		partNester.int_8 = int_10;
+		CalcBoardSize();
+		partNester.patterns = layout;
+		AddLayoutRanges(partNester.patterns, firstPart);
+		partNester.firstLayoutIndex = firstPart;
+		partNester.SetSheetHeight(boardWidthSteps);
+		partNester.SetSheetWidth(boardLengthSteps);
+		partNester.crossSectionSteps = crossSectionSteps;
 		partNester.SawRadius = SawWidth;
-		partNester.bool_0 = aIsLinear;
+		partNester.isLinear = aIsLinear;
 		// A non-empty string from PartCalcNest is an error; in that case the counts and part
 		// states are left as they were.
 		errorMessage = partNester.PartCalcNest();
@@ -116,23 +116,23 @@ public sealed class StockGroupNest : TrimmedNest
 		{
 			return;
 		}
-		unplacedPartCount -= partNester.method_78();
-		accuracy += partNester.gclass140_0.method_20();
+		unplacedPartCount -= partNester.GetPlacedPartCount();
+		accuracy += partNester.patterns.GetCount();
 		// Parts from firstPart up to the layout's method_20 count are set active.
-		for (int i = firstPart; i < firstPart + partNester.gclass140_0.method_20(); i++)
+		for (int i = firstPart; i < firstPart + partNester.patterns.GetCount(); i++)
 		{
 			GetPartItem().GetActivePartById(i).SetActive(true);
 		}
-		method_92(partNester.gclass140_0, true);
+		MarkPatterns(partNester.patterns, true);
 	}
 
 	protected override void AfterCalc()
 	{
 	}
 
-	protected void method_92(PatternList gclass140_0, bool bool_7)
+	protected void MarkPatterns(PatternList gclass140_0, bool bool_7)
 	{
-		nestCalculator.method_7(gclass140_0, bool_7);
+		nestCalculator.MarkPatterns(gclass140_0, bool_7);
 	}
 
 	private StockLayoutSet SelectBetter(StockLayoutSet first, StockLayoutSet second)
@@ -143,9 +143,9 @@ public sealed class StockGroupNest : TrimmedNest
 	private BarPlanJob CreateLinearJob()
 	{
 		BarPlanJob fentavanGClass = new BarPlanJob();
-		fentavanGClass.SetMinimumRemnant(int_15);
-		fentavanGClass.SetAngleScale(int_10);
-		fentavanGClass.SetGapScale(int_11);
+		fentavanGClass.SetMinimumRemnant(wasteSizeMinSteps);
+		fentavanGClass.SetAngleScale(crossSectionSteps);
+		fentavanGClass.SetGapScale(sawWidthSteps);
 		fentavanGClass.SetAllowFlip(LinearAllowRotate);
 		fentavanGClass.SetExactAngles(LinearExactAngle);
 		fentavanGClass.SetConstraintLimit(LinearMaxSizePerStock);
@@ -155,12 +155,12 @@ public sealed class StockGroupNest : TrimmedNest
 			int count = groupCounts.method_33(num);
 			int start = groupStarts.method_33(num);
 			BindBoard(start);
-			method_79();
-			fentavanGClass.AddStock(int_8, count);
+			CalcBoardSize();
+			fentavanGClass.AddStock(boardLengthSteps, count);
 		}
-		for (int i = 0; i < gclass74_0.Length; i++)
+		for (int i = 0; i < parts.Length; i++)
 		{
-			PartRect fentavanGClass2 = gclass74_0[i];
+			PartRect fentavanGClass2 = parts[i];
 			fentavanGClass.AddAngledPiece(fentavanGClass2.int_2, fentavanGClass2.double_0, fentavanGClass2.double_1);
 		}
 		return fentavanGClass;
@@ -179,11 +179,11 @@ public sealed class StockGroupNest : TrimmedNest
 			return;
 		}
 		StockLayoutSet fentavanGClass2 = new StockLayoutSet();
-		linearNester.method_34(int_18);
+		linearNester.SetSheetHeight(boardWidthSteps);
 		for (int i = 0; i < fentavanGClass.GetStockUsedCounts().method_27(); i++)
 		{
 			int stockId = fentavanGClass.GetStockLengths().method_33(i);
-			PatternList fentavanGClass3 = linearNester.method_43(fentavanGClass, stockId, GetRemainingItems());
+			PatternList fentavanGClass3 = linearNester.BuildPatterns(fentavanGClass, stockId, GetRemainingItems());
 			if (fentavanGClass3 != null)
 			{
 				int group = stockToGroup[stockId];
@@ -236,7 +236,7 @@ public sealed class StockGroupNest : TrimmedNest
 		// The first pick asks for a layout with a nonzero method_17 count; the fallback pick runs
 		// only when allowFallback is set.
 		StockLayout fentavanGClass2 = candidateLayouts.method_21(unplacedPartCount, GetCompleteMode() & allowFallback, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
-		if (fentavanGClass2 != null && fentavanGClass2.gclass140_0.method_17() != 0)
+		if (fentavanGClass2 != null && fentavanGClass2.gclass140_0.CountParts() != 0)
 		{
 			return fentavanGClass2;
 		}
@@ -293,7 +293,7 @@ public sealed class StockGroupNest : TrimmedNest
 				// The layout is unmarked and taken out of the set before it is changed, then
 				// marked and added again, so the used parts match the adjusted layout.
 				MarkLayout(fentavanGClass2, false);
-				fentavanGClass.method_3(fentavanGClass2.int_1, fentavanGClass2.gclass140_0.method_20());
+				fentavanGClass.method_3(fentavanGClass2.int_1, fentavanGClass2.gclass140_0.GetCount());
 				adjust(fentavanGClass2);
 				MarkLayout(fentavanGClass2, true);
 				fentavanGClass.method_2(fentavanGClass2, false);
@@ -309,7 +309,7 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		// The shift is 0.35 times the value at index 0 of the layout's method_14 list; for
 		// example, 10 becomes 3.5.
-		layout.method_3(nestCalculator, layout.gclass140_0.method_14().method_32(0) * 0.35);
+		layout.method_3(nestCalculator, layout.gclass140_0.GetValues().method_32(0) * 0.35);
 	}
 
 	private void NudgeLayout(StockLayout layout)
@@ -346,7 +346,7 @@ public sealed class StockGroupNest : TrimmedNest
 	private bool KeepMultiStockLayouts(ref PatternList layout, int firstPart)
 	{
 		List<StockRange> list = new List<StockRange>();
-		method_107(layout, 0, list);
+		GroupIdenticalPatterns(layout, 0, list);
 		PatternList obj = new PatternList();
 		bool flag = false;
 		for (int i = 0; i < list.Count; i++)
@@ -373,10 +373,10 @@ public sealed class StockGroupNest : TrimmedNest
 			for (int j = 0; j < fentavanGStruct.stockCount; j++)
 			{
 				int index = fentavanGStruct.firstStock + j;
-				obj.method_2(layout.method_15(index), layout.method_14().method_32(index));
+				obj.AddWithValue(layout.GetItem(index), layout.GetValues().method_32(index));
 			}
 			// int_0 counts the multi-stock entries copied into the new layout.
-			obj.int_0++;
+			obj.groupCount++;
 		}
 		layout = obj;
 		return flag;
@@ -386,22 +386,22 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		// The cut level and the minimization flag are set for each call, because each pass and
 		// each cut level tries different values on the same calculator.
-		nestCalculator.method_9().SetMaxCutLevel(cutLevel);
-		nestCalculator.method_9().LayoutMinimization(minimize);
+		nestCalculator.GetCalculator().SetMaxCutLevel(cutLevel);
+		nestCalculator.GetCalculator().LayoutMinimization(minimize);
 		auxCount = firstPart;
 		BindBoard(auxCount);
-		method_79();
+		CalcBoardSize();
 		PatternList fentavanGClass = null;
-		if (!nestCalculator.method_4(int_8, int_18, count, optionA, optionB))
+		if (!nestCalculator.TryCalculate(boardLengthSteps, boardWidthSteps, count, optionA, optionB))
 		{
 			return fentavanGClass;
 		}
-		fentavanGClass = nestCalculator.method_9().method_44();
+		fentavanGClass = nestCalculator.GetCalculator().GetPatterns();
 		if (fentavanGClass == null)
 		{
 			return fentavanGClass;
 		}
-		fentavanGClass = fentavanGClass.method_5();
+		fentavanGClass = fentavanGClass.Clone();
 		double num;
 		// The weight passed with the layout is the group's stock value for linear cutting, and the
 		// width times the height of the first part otherwise; for example, 200 × 50 gives 10000.
@@ -417,28 +417,28 @@ public sealed class StockGroupNest : TrimmedNest
 		{
 			// The layout is unmarked before it is trimmed to multi-stock entries, then marked
 			// again at the next step, so the marks match the layout that is kept.
-			method_92(fentavanGClass, false);
+			MarkPatterns(fentavanGClass, false);
 			KeepMultiStockLayouts(ref fentavanGClass, auxCount);
 		}
-		method_92(fentavanGClass, true);
+		MarkPatterns(fentavanGClass, true);
 		target.method_0(firstPart, group, fentavanGClass, false, num);
 		return fentavanGClass;
 	}
 
-	protected void method_106(PatternList gclass140_0, int int_24)
+	protected void AddLayoutRanges(PatternList gclass140_0, int int_24)
 	{
-		method_107(gclass140_0, int_24, GetLayoutInfo());
+		GroupIdenticalPatterns(gclass140_0, int_24, GetLayoutInfo());
 	}
 
-	protected void method_107(PatternList gclass140_0, int int_24, List<StockRange> list_1)
+	protected void GroupIdenticalPatterns(PatternList gclass140_0, int int_24, List<StockRange> list_1)
 	{
 		ResultCollector obj = new ResultCollector();
-		obj.method_30(nestCalculator);
-		obj.gclass140_0 = gclass140_0;
-		obj.gclass74_0 = gclass74_0;
-		obj.method_47(list_1);
-		obj.int_5 = maxLayoutSize;
-		obj.method_45(int_24);
+		obj.SetCalculator(nestCalculator);
+		obj.patterns = gclass140_0;
+		obj.parts = parts;
+		obj.SetGroups(list_1);
+		obj.maxGroupSize = maxLayoutSize;
+		obj.GroupPatterns(int_24);
 	}
 
 	protected override void BuildLayoutRanges()
@@ -479,7 +479,7 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		if (layout != null)
 		{
-			method_92(layout.gclass140_0, used);
+			MarkPatterns(layout.gclass140_0, used);
 		}
 	}
 
@@ -487,9 +487,9 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		// Groups are runs of parts between the boundaries in method_58: each boundary opens a
 		// group that ends at the next boundary, and the last group runs to the part count.
-		vmethod_15();
+		ResetParts();
 		GetPartItem().method_37(true);
-		IntColumn fentavanGClass = method_58();
+		IntColumn fentavanGClass = GetSizeGroupStarts();
 		groupStarts.method_28(0);
 		groupCounts.method_28(0);
 		// -1 means no boundary has been seen yet, so the first boundary does not close a group.
@@ -511,12 +511,12 @@ public sealed class StockGroupNest : TrimmedNest
 		for (int num4 = 0; num4 < groupStarts.method_27(); num4++)
 		{
 			BindBoard(groupStarts.method_33(num4));
-			method_79();
-			groupOptions.method_30(int_18);
+			CalcBoardSize();
+			groupOptions.method_30(boardWidthSteps);
 			// When two groups share a stock, the later group overwrites the earlier one in this
 			// map.
-			stockToGroup[int_8] = num4;
-			groupStocks.method_30(int_8);
+			stockToGroup[boardLengthSteps] = num4;
+			groupStocks.method_30(boardLengthSteps);
 		}
 	}
 
@@ -524,13 +524,13 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		new LayoutFinisher
 		{
-			gclass32_1 = nestCalculator,
-			gclass56_0 = layouts,
-			gclass121_0 = groupStarts,
-			gclass121_1 = groupCounts,
-			gclass121_3 = groupStocks,
-			gclass121_4 = groupOptions
-		}.method_56();
+			nestCalculator = nestCalculator,
+			layouts = layouts,
+			groupStarts = groupStarts,
+			groupCounts = groupCounts,
+			groupLengths = groupStocks,
+			groupWidths = groupOptions
+		}.Finish();
 	}
 
 	private void KeepBest(StockLayoutSet layouts)
@@ -571,7 +571,7 @@ public sealed class StockGroupNest : TrimmedNest
 		{
 			// The sheet-style fallback runs after the linear calculation only when int_10 is 0 and
 			// LinearMaxSizePerStock is 0.
-			bool isLim = int_10 == 0 && LinearMaxSizePerStock == 0;
+			bool isLim = crossSectionSteps == 0 && LinearMaxSizePerStock == 0;
 			CalcLinear();
 			if (method_0() || !isLim)
 			{
@@ -581,7 +581,7 @@ public sealed class StockGroupNest : TrimmedNest
 			// minimization is on. ConfigureCalculator has already run, so each ratio is passed to
 			// the calculator here.
 			fillRatio = 0.65;
-			nestCalculator.method_9().method_40(fillRatio);
+			nestCalculator.GetCalculator().SetFillRatio(fillRatio);
 			TryCutLevel(3, false);
 			if (method_0())
 			{
@@ -595,7 +595,7 @@ public sealed class StockGroupNest : TrimmedNest
 			if (GetLayoutMinimization())
 			{
 				fillRatio = 0.9;
-				nestCalculator.method_9().method_40(fillRatio);
+				nestCalculator.GetCalculator().SetFillRatio(fillRatio);
 				TryCutLevel(3, false);
 				if (method_0())
 				{
@@ -607,8 +607,8 @@ public sealed class StockGroupNest : TrimmedNest
 					return;
 				}
 			}
-			linearNester.method_47(bestLayouts);
-			linearNester.method_50(bestLayouts, int_11);
+			linearNester.SortLayoutParts(bestLayouts);
+			linearNester.ShortenLayoutRemnants(bestLayouts, sawWidthSteps);
 			return;
 		}
 		// When the maximum cut level is above 2, cut level 2 is tried first, and the full level
@@ -637,21 +637,21 @@ public sealed class StockGroupNest : TrimmedNest
 
 	protected override bool CalcNestData()
 	{
-		if (!method_69())
+		if (!CalcNestDataWithWasteSteps())
 		{
 			return false;
 		}
 		BuildGroups();
 		ConfigureCalculator(nestCalculator);
 		ConfigureNesters();
-		if (method_75() != null)
+		if (GetRemainingItemList() != null)
 		{
-			method_75().ClearRemainingItem();
+			GetRemainingItemList().ClearRemainingItem();
 		}
 		GetLayoutInfo().Clear();
 		bestLayouts.method_22();
-		method_73().Init();
-		method_73().InitItems(GetPartItem().GetPartCount());
+		GetCutResult().Init();
+		GetCutResult().InitItems(GetPartItem().GetPartCount());
 		CalcNest();
 		// When no layout is found and GetCompleteMode is true, error "0710" is set only under waste-part
 		// control; otherwise the error string is cleared.

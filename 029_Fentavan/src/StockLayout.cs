@@ -31,18 +31,18 @@ public sealed partial class StockLayout
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public StockLayout method_0()
 	{
-		return new StockLayout(int_0, int_1, gclass140_0.method_5(), double_0);
+		return new StockLayout(int_0, int_1, gclass140_0.Clone(), double_0);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_1(double double_1)
 	{
-		double threshold = gclass140_0.method_14().method_32(0)*(1.0 - double_1);
-		for (int index = 0; index < gclass140_0.method_20(); index++)
+		double threshold = gclass140_0.GetValues().method_32(0)*(1.0 - double_1);
+		for (int index = 0; index < gclass140_0.GetCount(); index++)
 		{
-			if (gclass140_0.method_14().method_32(index) < threshold)
+			if (gclass140_0.GetValues().method_32(index) < threshold)
 			{
-				gclass140_0.method_21(index);
+				gclass140_0.SetCount(index);
 				return;
 			}
 		}
@@ -53,15 +53,15 @@ public sealed partial class StockLayout
 	{
 		ResultCollector layout = new ResultCollector();
 		List<StockRange> list = new List<StockRange>();
-		layout.method_30(gclass32_0);
+		layout.SetCalculator(gclass32_0);
 		// The plan and gclass74_0 are assigned before method_47 fills the list, and the list's
 		// count is stored afterwards in int_0.
-		layout.gclass140_0 = gclass140_1;
-		layout.gclass74_0 = gclass32_0.method_9().gclass74_0;
-		layout.method_47(list);
-		layout.int_5 = gclass32_0.method_9().method_37();
-		layout.method_45(0);
-		gclass140_1.int_0 = list.Count;
+		layout.patterns = gclass140_1;
+		layout.parts = gclass32_0.GetCalculator().parts;
+		layout.SetGroups(list);
+		layout.maxGroupSize = gclass32_0.GetCalculator().GetMaxLayoutSize();
+		layout.GroupPatterns(0);
+		gclass140_1.groupCount = list.Count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -69,12 +69,12 @@ public sealed partial class StockLayout
 	{
 		// Example: 10 entries with double_1 = 0.5 give 5. The value is clamped so at least one
 		// entry is passed to method_21.
-		int count = (int)System.Math.Floor((double)gclass140_0.method_20()*double_1);
+		int count = (int)System.Math.Floor((double)gclass140_0.GetCount()*double_1);
 		if (count < 1)
 		{
 			count = 1;
 		}
-		gclass140_0.method_21(count);
+		gclass140_0.SetCount(count);
 		method_2(gclass32_0, gclass140_0);
 	}
 
@@ -82,14 +82,14 @@ public sealed partial class StockLayout
 	public void method_4(NestCalculator gclass32_0, double double_1)
 	{
 		// Threshold example: a first value of 0.9 and double_1 of 0.1 give 0.81.
-		double threshold = gclass140_0.method_14().method_32(0)*(1.0 - double_1);
+		double threshold = gclass140_0.GetValues().method_32(0)*(1.0 - double_1);
 		// The scan starts at 1, so entry 0, which sets the threshold, is never the cut point. The
 		// layout is rebuilt only when a cut happens.
-		for (int index = 1; index < gclass140_0.method_20(); index++)
+		for (int index = 1; index < gclass140_0.GetCount(); index++)
 		{
-			if (gclass140_0.method_14().method_32(index) < threshold)
+			if (gclass140_0.GetValues().method_32(index) < threshold)
 			{
-				gclass140_0.method_21(index);
+				gclass140_0.SetCount(index);
 				method_2(gclass32_0, gclass140_0);
 				return;
 			}
@@ -99,20 +99,20 @@ public sealed partial class StockLayout
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double method_5()
 	{
-		return double_0*(double)gclass140_0.method_20();
+		return double_0*(double)gclass140_0.GetCount();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double method_6(int int_2)
 	{
-		return double_0*(double)gclass140_0.method_14().method_32(int_2);
+		return double_0*(double)gclass140_0.GetValues().method_32(int_2);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double method_7()
 	{
 		double num = 0.0;
-		for (int i = 0; i < gclass140_0.method_14().method_27(); i++)
+		for (int i = 0; i < gclass140_0.GetValues().method_27(); i++)
 		{
 			num += method_6(i);
 		}
@@ -125,14 +125,14 @@ public sealed partial class StockLayout
 		double sum = 0.0;
 		// Example: 10 entries at 0.618 give 6. The value is clamped to at least 1, which keeps the
 		// divisor above zero; an empty list sums nothing and gives 0.
-		int count = (int)System.Math.Floor((double)gclass140_0.method_14().method_27()*double_1);
+		int count = (int)System.Math.Floor((double)gclass140_0.GetValues().method_27()*double_1);
 		if (count < 1)
 		{
 			count = 1;
 		}
-		for (int i = 0; i < count && i < gclass140_0.method_14().method_27(); i++)
+		for (int i = 0; i < count && i < gclass140_0.GetValues().method_27(); i++)
 		{
-			sum += (double)gclass140_0.method_14().method_32(i);
+			sum += (double)gclass140_0.GetValues().method_32(i);
 		}
 		return sum/(double)count;
 	}
@@ -146,7 +146,7 @@ public sealed partial class StockLayout
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double method_10(int int_2)
 	{
-		return double_0*(1.0 - (double)gclass140_0.method_14().method_32(int_2));
+		return double_0*(1.0 - (double)gclass140_0.GetValues().method_32(int_2));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -160,7 +160,7 @@ public sealed partial class StockLayout
 		}
 		// The key is built from the evaluator's vmethod_1 and vmethod_0 values, so parts with
 		// equal values share one accumulated weight.
-		long key = RunningAverageTable.MakeKey(evaluator.vmethod_1(part), evaluator.vmethod_0(part));
+		long key = RunningAverageTable.MakeKey(evaluator.GetLength(part), evaluator.GetWidth(part));
 		gclass54_0.Add(key, weight);
 		AccumulatePart(part.GetChild(), weight, evaluator);
 		AccumulatePart(part.GetSameLengthPart(), weight, evaluator);
@@ -183,10 +183,10 @@ public sealed partial class StockLayout
 	{
 		// The accumulator is cleared first, so repeated calls do not add weights twice.
 		gclass54_0.Clear();
-		for (int index = 0; index < gclass140_0.method_20(); index++)
+		for (int index = 0; index < gclass140_0.GetCount(); index++)
 		{
 			// Each entry is weighted by method_10, which is double_0 * (1 - method_32(index)).
-			AccumulateNode(gclass140_0.method_15(index), method_10(index), gclass49_0);
+			AccumulateNode(gclass140_0.GetItem(index), method_10(index), gclass49_0);
 		}
 	}
 
@@ -195,7 +195,7 @@ public sealed partial class StockLayout
 	{
 		// Stages other than the last are scored by the ratio method_5()/method_7(); the last stage
 		// uses the method_32 value of the final index. In both cases the lower score is preferred.
-		double result = ((!lastStage) ? ((double)solution.method_5()/solution.method_7()) : solution.gclass140_0.method_14().method_32(solution.gclass140_0.method_20() - 1));
+		double result = ((!lastStage) ? ((double)solution.method_5()/solution.method_7()) : solution.gclass140_0.GetValues().method_32(solution.gclass140_0.GetCount() - 1));
 		return result;
 	}
 
@@ -240,7 +240,7 @@ public sealed partial class StockLayout
 		double minimum = 10000000000.0;
 		PatternList plan = gclass55_0.gclass140_0;
 		// Only the node at the last index (method_20() - 1) is inspected.
-		FindMinAspectNode(plan.method_15(plan.method_20() - 1), ref minimum);
+		FindMinAspectNode(plan.GetItem(plan.GetCount() - 1), ref minimum);
 		return 1.0/minimum;
 	}
 
@@ -280,7 +280,7 @@ public sealed partial class StockLayout
 	{
 		double maximum = 0.0;
 		PatternList plan = gclass55_0.gclass140_0;
-		FindMaxValueNode(plan.method_15(plan.method_20() - 1), ref maximum);
+		FindMaxValueNode(plan.GetItem(plan.GetCount() - 1), ref maximum);
 		// With no flagged piece the maximum stays 0. The large constant then makes such plans lose
 		// the smethod_6 comparison.
 		if (maximum > 0.0)
@@ -322,7 +322,7 @@ public sealed partial class StockLayout
 	{
 		double count = 0.0;
 		PatternList plan = gclass55_0.gclass140_0;
-		CountPartsInNode(plan.method_15(plan.method_20() - 1), ref count);
+		CountPartsInNode(plan.GetItem(plan.GetCount() - 1), ref count);
 		return count;
 	}
 
@@ -339,7 +339,7 @@ public sealed partial class StockLayout
 		{
 			return gclass55_1;
 		}
-		if (gclass55_0.gclass140_0.method_17() == 0)
+		if (gclass55_0.gclass140_0.CountParts() == 0)
 		{
 			return gclass55_1;
 		}
@@ -347,22 +347,22 @@ public sealed partial class StockLayout
 		{
 			return gclass55_0;
 		}
-		if (gclass55_1.gclass140_0.method_17() == 0)
+		if (gclass55_1.gclass140_0.CountParts() == 0)
 		{
 			return gclass55_0;
 		}
-		if (gclass55_0.gclass140_0.method_25())
+		if (gclass55_0.gclass140_0.HasChanged())
 		{
 			return gclass55_0;
 		}
-		if (gclass55_1.gclass140_0.method_25())
+		if (gclass55_1.gclass140_0.HasChanged())
 		{
 			return gclass55_1;
 		}
 		if (bool_0)
 		{
-			bool firstReached = gclass55_0.gclass140_0.method_17() >= int_2;
-			bool secondReached = gclass55_1.gclass140_0.method_17() >= int_2;
+			bool firstReached = gclass55_0.gclass140_0.CountParts() >= int_2;
+			bool secondReached = gclass55_1.gclass140_0.CountParts() >= int_2;
 			// When bool_0 is set and neither plan reaches int_2, the result is null even though
 			// both plans exist.
 			if (!firstReached && !secondReached)
@@ -382,11 +382,11 @@ public sealed partial class StockLayout
 		{
 			// With bool_1, the plan with the smaller int_0 (the list count stored by method_2)
 			// wins before any score is compared.
-			if (gclass55_0.gclass140_0.int_0 < gclass55_1.gclass140_0.int_0)
+			if (gclass55_0.gclass140_0.groupCount < gclass55_1.gclass140_0.groupCount)
 			{
 				return gclass55_0;
 			}
-			if (gclass55_0.gclass140_0.int_0 > gclass55_1.gclass140_0.int_0)
+			if (gclass55_0.gclass140_0.groupCount > gclass55_1.gclass140_0.groupCount)
 			{
 				return gclass55_1;
 			}

@@ -42,7 +42,7 @@ public sealed class StockLayoutSet
 	{
 		for (int i = this.list_0.Count - 1; i >= 0; i--)
 		{
-			if (this.list_0[i].int_1 == group && this.list_0[i].gclass140_0.method_20() == patternCount)
+			if (this.list_0[i].int_1 == group && this.list_0[i].gclass140_0.GetCount() == patternCount)
 			{
 				this.list_0.RemoveAt(i);
 				return;
@@ -61,7 +61,7 @@ public sealed class StockLayoutSet
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int method_10(int group)
 	{
-		return this.list_0.Where(item => item.int_1 == group).Sum(item => item.gclass140_0.method_17());
+		return this.list_0.Where(item => item.int_1 == group).Sum(item => item.gclass140_0.CountParts());
 	}
 
 	/// <summary>The layout of the group, or null when none lays it.</summary>
@@ -75,7 +75,7 @@ public sealed class StockLayoutSet
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int method_12()
 	{
-		return this.list_0.Sum(item => item.gclass140_0.method_17());
+		return this.list_0.Sum(item => item.gclass140_0.CountParts());
 	}
 
 	/// <summary>Lays a group's layout again with the calculator.</summary>
@@ -99,12 +99,12 @@ public sealed class StockLayoutSet
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public StockLayout method_21(int cutLevel, bool fallback, bool minimize, bool anyOrientation)
 	{
-		IEnumerable<StockLayout> candidates = this.list_0.Where(item => item.gclass140_0 != null && item.gclass140_0.method_17() > 0);
+		IEnumerable<StockLayout> candidates = this.list_0.Where(item => item.gclass140_0 != null && item.gclass140_0.CountParts() > 0);
 		if (!candidates.Any() && fallback)
 		{
 			candidates = this.list_0.Where(item => item.gclass140_0 != null);
 		}
-		return candidates.OrderByDescending(item => item.double_0).ThenByDescending(item => item.gclass140_0.method_17()).FirstOrDefault();
+		return candidates.OrderByDescending(item => item.double_0).ThenByDescending(item => item.gclass140_0.CountParts()).FirstOrDefault();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -15,34 +15,34 @@ public class TrimmedNest : CutPlanNest
 
 	private double trimBottom;
 
-	protected int int_18;
+	protected int boardWidthSteps;
 
-	protected int int_19;
+	protected int trimLeftSteps;
 
-	protected int int_20;
+	protected int trimTopSteps;
 
-	protected int int_21;
+	protected int trimRightSteps;
 
-	protected int int_22;
+	protected int trimBottomSteps;
 
 	protected int int_23;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_79()
+	protected void CalcBoardSize()
 	{
-		int_18 = (int)Math.Round(GetCurrentBoard().GetPartHeight() / double_8);
+		boardWidthSteps = (int)Math.Round(GetCurrentBoard().GetPartHeight() / gridStep);
 		// double_9 is the board height in whole steps times int_8. For example, a height of 2070
 		// with a step of 10 gives 207 steps.
-		double_9 = (double)int_18 * int_8;
+		boardCells = (double)boardWidthSteps * boardLengthSteps;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool CheckStripSetup()
 	{
-		method_79();
+		CalcBoardSize();
 		// An empty gclass74_0 array fails the setup check and leaves a message in errorMessage.
 		// method_79 still runs first.
-		if (gclass74_0.Length != 0)
+		if (parts.Length != 0)
 		{
 			return true;
 		}
@@ -57,32 +57,32 @@ public class TrimmedNest : CutPlanNest
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_14()
+	protected override void ResetExtraSizes()
 	{
 		// Resets the sequence used by vmethod_13, so the next trim read is the left one.
 		trimIndex = 0;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override bool vmethod_13(double double_14, ref int int_24)
+	protected override bool TryGetExtraSize(double double_14, ref int int_24)
 	{
 		// Successive calls fill the trims in the order left, right, top, bottom. This is not the
 		// same order as the setters.
 		if (trimIndex == 0)
 		{
-			method_55(double_14, ref trimLeft, out int_24);
+			TrySnapToGrid(double_14, ref trimLeft, out int_24);
 		}
 		else if (trimIndex == 1)
 		{
-			method_55(double_14, ref trimRight, out int_24);
+			TrySnapToGrid(double_14, ref trimRight, out int_24);
 		}
 		else if (trimIndex == 2)
 		{
-			method_55(double_14, ref trimTop, out int_24);
+			TrySnapToGrid(double_14, ref trimTop, out int_24);
 		}
 		else
 		{
-			method_55(double_14, ref trimBottom, out int_24);
+			TrySnapToGrid(double_14, ref trimBottom, out int_24);
 		}
 		trimIndex++;
 		// Returns true for the first three trims and false once the bottom trim is read. Further
@@ -96,10 +96,10 @@ public class TrimmedNest : CutPlanNest
 		base.BeforeCalc();
 		// Trims are converted into grid steps only after the base setup, because they use
 		// double_8.
-		int_19 = (int)Math.Round(trimLeft / double_8);
-		int_20 = (int)Math.Round(trimTop / double_8);
-		int_21 = (int)Math.Round(trimRight / double_8);
-		int_22 = (int)Math.Round(trimBottom / double_8);
+		trimLeftSteps = (int)Math.Round(trimLeft / gridStep);
+		trimTopSteps = (int)Math.Round(trimTop / gridStep);
+		trimRightSteps = (int)Math.Round(trimRight / gridStep);
+		trimBottomSteps = (int)Math.Round(trimBottom / gridStep);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -10,48 +10,48 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
     private SingleSheetEngine optimizer;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private bool PrepareParts() {
-        int partCount = this.method_12();
+        int partCount = this.CountUnplacedParts();
         // With no parts to place the solver is never started and RunCalculation returns null.
         if (partCount == 0) {
             return false;
         }
-        int length = this.gclass74_0.Length;
+        int length = this.parts.Length;
         // Every part gets two rows, one as given and one with its two dimensions swapped. For
         // example, 3 parts give 6 rows: rows 0-2 as given and rows 3-5 swapped.
-        this.gclass121_1.method_28(partCount * 2);
-        gclass121_2.method_28(gclass121_1.method_27());
-        this.gclass121_3.method_28(this.gclass121_1.method_27());
+        this.partLengths.method_28(partCount * 2);
+        partWidths.method_28(partLengths.method_27());
+        this.partIds.method_28(this.partLengths.method_27());
         this.primaryFlags = new System.Collections.BitArray(length, false);
         // The extended flags are twice the part table length: the first half covers parts as
         // given, the second half (offset by length) their swapped forms.
         this.extendedFlags = new System.Collections.BitArray(length * 2, false);
         int row = 0;
-        for (int index = 0; index < this.gclass74_0.Length; index++) {
+        for (int index = 0; index < this.parts.Length; index++) {
             // Skipped parts get no row, but the flags stay indexed by position in the part table,
             // not by row.
-            if (!this.method_9(index)) {
+            if (!this.IsPartUnplaced(index)) {
                 continue;
             }
-            PartRect part = this.gclass74_0[index];
-            this.gclass121_1.method_34(row, part.int_2);
-            this.gclass121_2.method_34(row, part.int_3);
+            PartRect part = this.parts[index];
+            this.partLengths.method_34(row, part.int_2);
+            this.partWidths.method_34(row, part.int_3);
             // A row that keeps the orientation stores the part index as is.
-            this.gclass121_3.method_34(row, index);
+            this.partIds.method_34(row, index);
             this.primaryFlags[index] = part.method_5();
             this.extendedFlags[index] = part.bool_4;
             row++;
         }
-        for (int index = 0; index < this.gclass74_0.Length; index++) {
-            if (!this.method_9(index)) {
+        for (int index = 0; index < this.parts.Length; index++) {
+            if (!this.IsPartUnplaced(index)) {
                 continue;
             }
-            PartRect part = this.gclass74_0[index];
-            this.gclass121_1.method_34(row, part.int_3);
-            this.gclass121_2.method_34(row, part.int_2);
+            PartRect part = this.parts[index];
+            this.partLengths.method_34(row, part.int_3);
+            this.partWidths.method_34(row, part.int_2);
             this.extendedFlags[length + index] = part.bool_4;
             // A swapped row stores -1 - index, so it is always negative and the part is recovered
             // as -1 - value. For example, part 0 maps to -1 and part 4 to -5.
-            this.gclass121_3.method_34(row, -1 - index);
+            this.partIds.method_34(row, -1 - index);
             row++;
         }
         // When smethod_31 returns true for the extended flags, they are cleared to null, and that
@@ -62,10 +62,10 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
         return true;
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    protected override void vmethod_2() {
+    protected override void PrepareCalculation() {
         // The runner and the matching optimizer are both chosen by the same method_31 mode.
-        this.runner = new CalculationRunner(this.method_31());
-        if (this.method_31()) {
+        this.runner = new CalculationRunner(this.IsVerticalOnly());
+        if (this.IsVerticalOnly()) {
             this.optimizer = new ManySheetsEngine();
         } else {
             this.optimizer = new SingleSheetEngine();
@@ -77,21 +77,21 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
         target.FirstValue = firstValue;
         target.FirstOption = firstOption;
         target.SecondOption = secondOption;
-        target.ThirdOption = this.method_23();
-        target.FourthOption = this.method_25();
-        target.Setting = this.int_2;
-        target.SecondTable = gclass121_2;
-        target.FirstTable = gclass121_1;
-        target.IndexTable = gclass121_3;
+        target.ThirdOption = this.GetLayoutMinimization();
+        target.FourthOption = this.GetMinimizeSheetRotation();
+        target.Setting = this.minimumRest;
+        target.SecondTable = partWidths;
+        target.FirstTable = partLengths;
+        target.IndexTable = partIds;
         target.PrimaryFlags = this.primaryFlags;
         target.ExtendedFlags = this.extendedFlags;
-        target.Parameter = this.method_21();
-        target.SecondParameter = this.method_29();
-        target.AlternativeMode = this.method_31();
-        target.Switch = this.method_35();
-        target.ThirdParameter = this.method_37();
-        target.Factor = this.method_39();
-        target.FirstFlag = this.method_41();
+        target.Parameter = this.GetMaxCutLevel();
+        target.SecondParameter = this.GetStripSetting();
+        target.AlternativeMode = this.IsVerticalOnly();
+        target.Switch = this.IsBothOrientations();
+        target.ThirdParameter = this.GetMaxLayoutSize();
+        target.Factor = this.GetFillRatio();
+        target.FirstFlag = this.GetWasteControl();
         target.SecondFlag = this.bool_9;
         // Every setting is copied before the run, since Run starts the solver right away.
         target.SetCalcData(this.method_1());
@@ -107,13 +107,13 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
         return null;
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    protected override bool vmethod_1() {
-        this.gclass140_0 = this.RunCalculation(this.int_0, this.int_1, this.method_27(), this.method_33());
+    protected override bool CalculateLayout() {
+        this.patterns = this.RunCalculation(this.sheetLength, this.sheetWidth, this.GetFirstOption(), this.GetSecondOption());
         // A null result means there were no parts to place, so there is nothing to store.
-        if (this.gclass140_0 == null) {
+        if (this.patterns == null) {
             return false;
         }
-        this.method_18(this.method_44(), true);
+        this.MarkLayout(this.GetPatterns(), true);
         return true;
     }
     private sealed partial class CalculationRunner : CalcStepBase {
@@ -153,25 +153,25 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Execute() {
-            this.engine.gclass121_11 = this.FirstTable;
-            this.engine.gclass121_12 = this.SecondTable;
-            this.engine.gclass121_13 = this.IndexTable;
-            this.engine.bitArray_2 = this.PrimaryFlags;
-            this.engine.bitArray_3 = this.ExtendedFlags;
-            this.engine.int_7 = this.Setting;
-            this.engine.method_89(this.Parameter);
-            this.engine.int_8 = this.SecondParameter;
-            this.engine.method_93(this.Switch);
-            this.engine.int_9 = this.ThirdParameter;
-            this.engine.method_95(this.Factor);
-            this.engine.bool_6 = this.FirstFlag;
+            this.engine.partLengths = this.FirstTable;
+            this.engine.partWidths = this.SecondTable;
+            this.engine.partIds = this.IndexTable;
+            this.engine.canRotate = this.PrimaryFlags;
+            this.engine.hardToFit = this.ExtendedFlags;
+            this.engine.minimumRest = this.Setting;
+            this.engine.SetSearchDepth(this.Parameter);
+            this.engine.maxSheetCount = this.SecondParameter;
+            this.engine.SetExtendedMode(this.Switch);
+            this.engine.maxPatternCopies = this.ThirdParameter;
+            this.engine.SetFillRatio(this.Factor);
+            this.engine.includeLastSheet = this.FirstFlag;
             this.engine.bool_7 = this.SecondFlag;
             // double_2 is reset to zero before each run so nothing carries over from an earlier
             // one.
-            this.engine.double_2 = 0.0;
+            this.engine.minSheetFill = 0.0;
             this.engine.SetCalcData(this.method_1());
             try {
-                this.engine.method_87(this.FirstValue, this.SecondValue, this.ThirdOption, this.FourthOption, this.FirstOption, this.SecondOption);
+                this.engine.Calculate(this.FirstValue, this.SecondValue, this.ThirdOption, this.FourthOption, this.FirstOption, this.SecondOption);
             } catch (System.Exception ex) {
                 this.errorMessage = ex.Message;
             }
@@ -187,7 +187,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PatternList GetResult() {
-            return this.engine.method_183();
+            return this.engine.GetResult();
         }
     }
 }

@@ -13,27 +13,27 @@ namespace Fentavan
     [ComVisible(false)]
     public abstract class LayoutCalculatorBase : CalcStepBase
     {
-        public PartRect[] gclass74_0 = new PartRect[0];
+        public PartRect[] parts = new PartRect[0];
 
         /// <summary>Sheet length.</summary>
-        public int int_0;
+        public int sheetLength;
 
         /// <summary>Sheet width.</summary>
-        public int int_1;
+        public int sheetWidth;
 
         /// <summary>Smallest rest kept between parts and the sheet edge.</summary>
-        public int int_2;
+        public int minimumRest;
 
         public bool bool_9;
 
         /// <summary>The patterns of the last calculation.</summary>
-        public PatternList gclass140_0;
+        public PatternList patterns;
 
-        protected IntColumn gclass121_1 = new IntColumn();
+        protected IntColumn partLengths = new IntColumn();
 
-        protected IntColumn gclass121_2 = new IntColumn();
+        protected IntColumn partWidths = new IntColumn();
 
-        protected IntColumn gclass121_3 = new IntColumn();
+        protected IntColumn partIds = new IntColumn();
 
         private PatternMeasurer sizeCalculator;
 
@@ -60,23 +60,23 @@ namespace Fentavan
         private bool wasteControl;
 
         /// <summary>Calculates the layout; false when there was nothing to lay.</summary>
-        protected abstract bool vmethod_1();
+        protected abstract bool CalculateLayout();
 
         /// <summary>Prepares the calculation.</summary>
-        protected abstract void vmethod_2();
+        protected abstract void PrepareCalculation();
 
         /// <summary>Clears the result of the last calculation.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void vmethod_3()
+        public virtual void ClearResult()
         {
-            this.gclass140_0 = null;
+            this.patterns = null;
         }
 
         /// <summary>Puts every part back to unplaced.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_8()
+        public void ResetParts()
         {
-            foreach (PartRect part in this.gclass74_0)
+            foreach (PartRect part in this.parts)
             {
                 part.method_0();
             }
@@ -84,27 +84,27 @@ namespace Fentavan
 
         /// <summary>Whether the part is still to be laid.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_9(int index)
+        public bool IsPartUnplaced(int index)
         {
-            return !this.gclass74_0[index].bool_2;
+            return !this.parts[index].bool_2;
         }
 
         /// <summary>Runs the calculation.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_10()
+        public bool Calculate()
         {
-            this.vmethod_2();
-            return this.vmethod_1();
+            this.PrepareCalculation();
+            return this.CalculateLayout();
         }
 
         /// <summary>Number of parts still to be laid.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int method_12()
+        public int CountUnplacedParts()
         {
             int count = 0;
-            for (int i = 0; i < this.gclass74_0.Length; i++)
+            for (int i = 0; i < this.parts.Length; i++)
             {
-                if (this.method_9(i))
+                if (this.IsPartUnplaced(i))
                 {
                     count++;
                 }
@@ -114,7 +114,7 @@ namespace Fentavan
 
         /// <summary>Marks the parts of a part tree as laid (or no longer laid).</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_15(SamePart part, bool placed)
+        public void MarkPart(SamePart part, bool placed)
         {
             if (part == null)
             {
@@ -123,85 +123,85 @@ namespace Fentavan
             if (!part.IsLeaf())
             {
                 int index = part.GetIndex();
-                if (index >= 0 && index < this.gclass74_0.Length)
+                if (index >= 0 && index < this.parts.Length)
                 {
-                    this.gclass74_0[index].bool_2 = placed;
+                    this.parts[index].bool_2 = placed;
                 }
             }
-            this.method_15(part.GetChild(), placed);
-            this.method_15(part.GetSameLengthPart(), placed);
+            this.MarkPart(part.GetChild(), placed);
+            this.MarkPart(part.GetSameLengthPart(), placed);
         }
 
         /// <summary>Marks the parts of a pattern and the patterns below it.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_16(CuttingPattern pattern, bool placed)
+        public void MarkPattern(CuttingPattern pattern, bool placed)
         {
             if (pattern == null)
             {
                 return;
             }
-            this.method_15(pattern.parts, placed);
-            this.method_16(pattern.GetCross(), placed);
-            this.method_16(pattern.GetNext(), placed);
+            this.MarkPart(pattern.parts, placed);
+            this.MarkPattern(pattern.GetCross(), placed);
+            this.MarkPattern(pattern.GetNext(), placed);
         }
 
         /// <summary>Marks the parts of every pattern of a layout.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_18(PatternList layout, bool placed)
+        public void MarkLayout(PatternList layout, bool placed)
         {
             if (layout == null)
             {
                 return;
             }
-            for (int i = 0; i < layout.method_20(); i++)
+            for (int i = 0; i < layout.GetCount(); i++)
             {
-                this.method_16(layout.method_15(i), placed);
+                this.MarkPattern(layout.GetItem(i), placed);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int method_21() => this.maxCutLevel;
+        public int GetMaxCutLevel() => this.maxCutLevel;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetMaxCutLevel(int value) => this.maxCutLevel = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_23() => this.layoutMinimization;
+        public bool GetLayoutMinimization() => this.layoutMinimization;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void LayoutMinimization(bool value) => this.layoutMinimization = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_25() => this.minimizeSheetRotation;
+        public bool GetMinimizeSheetRotation() => this.minimizeSheetRotation;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetMinimizeSheetRotation(bool value) => this.minimizeSheetRotation = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_27() => this.firstOption;
+        public bool GetFirstOption() => this.firstOption;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_28(bool value) => this.firstOption = value;
+        public void SetFirstOption(bool value) => this.firstOption = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int method_29() => this.stripSetting;
+        public int GetStripSetting() => this.stripSetting;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_30(int value) => this.stripSetting = value;
+        public void SetStripSetting(int value) => this.stripSetting = value;
 
         /// <summary>Whether the layout is cut across first (the calculator then takes its alternative search).</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_31() => this.verticalOrientation && !this.horizontalOrientation;
+        public bool IsVerticalOnly() => this.verticalOrientation && !this.horizontalOrientation;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_33() => this.secondOption;
+        public bool GetSecondOption() => this.secondOption;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_34(bool value) => this.secondOption = value;
+        public void SetSecondOption(bool value) => this.secondOption = value;
 
         /// <summary>Whether both cut directions may be tried.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_35() => this.horizontalOrientation && this.verticalOrientation;
+        public bool IsBothOrientations() => this.horizontalOrientation && this.verticalOrientation;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetIsHorizontalOrientation(bool value) => this.horizontalOrientation = value;
@@ -210,26 +210,26 @@ namespace Fentavan
         public void SetIsVritiacalOrientation(bool value) => this.verticalOrientation = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int method_37() => this.maxLayoutSize;
+        public int GetMaxLayoutSize() => this.maxLayoutSize;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetmaxLayoutSize(int value) => this.maxLayoutSize = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public double method_39() => this.fillRatio;
+        public double GetFillRatio() => this.fillRatio;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_40(double value) => this.fillRatio = value;
+        public void SetFillRatio(double value) => this.fillRatio = value;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_41() => this.wasteControl;
+        public bool GetWasteControl() => this.wasteControl;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_42(bool value) => this.wasteControl = value;
+        public void SetWasteControl(bool value) => this.wasteControl = value;
 
         /// <summary>The part size calculator the layouts are measured with.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public PatternMeasurer method_43()
+        public PatternMeasurer GetMeasurer()
         {
             if (this.sizeCalculator == null)
             {
@@ -239,9 +239,9 @@ namespace Fentavan
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public PatternList method_44()
+        public PatternList GetPatterns()
         {
-            return this.gclass140_0;
+            return this.patterns;
         }
     }
 }

@@ -14,54 +14,54 @@ public sealed class NestCalculator : CalcStepBase {
     private bool Calculate(int firstValue, int secondValue, int thirdValue, bool firstOption, bool secondOption) {
         // The calculator is reset before any setting is applied, so values from an earlier run
         // cannot leak into this one.
-        this.calculator.vmethod_3();
-        this.calculator.int_1 = secondValue;
-        this.calculator.int_0 = firstValue;
-        this.calculator.method_30(thirdValue);
-        this.calculator.method_28(firstOption);
-        this.calculator.method_34(secondOption);
+        this.calculator.ClearResult();
+        this.calculator.sheetWidth = secondValue;
+        this.calculator.sheetLength = firstValue;
+        this.calculator.SetStripSetting(thirdValue);
+        this.calculator.SetFirstOption(firstOption);
+        this.calculator.SetSecondOption(secondOption);
         // Calculation data is handed over last, after every setting has been applied.
         this.calculator.SetCalcData(this.method_1());
-        if (this.calculator.method_10()) {
+        if (this.calculator.Calculate()) {
             // Success needs both a finished run and a result holding at least one entry; a run
             // that finishes with an empty result still counts as failure.
-            return this.calculator.method_44().method_20() > 0;
+            return this.calculator.GetPatterns().GetCount() > 0;
         }
         return false;
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public bool method_4(int int_0, int int_1, int int_2, bool bool_0, bool bool_1) {
+    public bool TryCalculate(int int_0, int int_1, int int_2, bool bool_0, bool bool_1) {
         return this.Calculate(int_0, int_1, int_2, bool_0, bool_1);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void method_5(CuttingPattern gclass139_0, bool bool_0) {
-        this.calculator.method_16(gclass139_0, bool_0);
+    public void MarkPattern(CuttingPattern gclass139_0, bool bool_0) {
+        this.calculator.MarkPattern(gclass139_0, bool_0);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void method_6(SamePart gclass137_0, bool bool_0) {
-        this.calculator.method_15(gclass137_0, bool_0);
+    public void MarkPart(SamePart gclass137_0, bool bool_0) {
+        this.calculator.MarkPart(gclass137_0, bool_0);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void method_7(PatternList gclass140_0, bool bool_0) {
+    public void MarkPatterns(PatternList gclass140_0, bool bool_0) {
         // Each entry is passed on one at a time with the same flag.
-        for (int index = 0; index < gclass140_0.method_20(); index++) {
-            this.calculator.method_16(gclass140_0.method_15(index), bool_0);
+        for (int index = 0; index < gclass140_0.GetCount(); index++) {
+            this.calculator.MarkPattern(gclass140_0.GetItem(index), bool_0);
         }
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public void method_8(PatternList gclass140_0, int int_0) {
+    public void ReleaseFrom(PatternList gclass140_0, int int_0) {
         // A start index at or past the end adds nothing and leaves the collection untouched.
-        if (int_0 < gclass140_0.method_20()) {
-            for (int index = int_0; index < gclass140_0.method_20(); index++) {
-                this.calculator.method_16(gclass140_0.method_15(index), false);
+        if (int_0 < gclass140_0.GetCount()) {
+            for (int index = int_0; index < gclass140_0.GetCount(); index++) {
+                this.calculator.MarkPattern(gclass140_0.GetItem(index), false);
             }
             // Entries from the start index onward are first handed to the calculator, then passed
             // to method_21 with the same index.
-            gclass140_0.method_21(int_0);
+            gclass140_0.SetCount(int_0);
         }
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public LayoutCalculatorBase method_9() {
+    public LayoutCalculatorBase GetCalculator() {
         return this.calculator;
     }
 }

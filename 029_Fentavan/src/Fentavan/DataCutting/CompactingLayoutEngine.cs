@@ -56,14 +56,14 @@ namespace Fentavan.DataCutting
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private int LookupColumn(PartNester board, int x, int y)
 			{
-				if (x == 0 || x == board.method_35())
+				if (x == 0 || x == board.GetSheetWidth())
 				{
 					return 0;
 				}
-				IntColumn cells = board.method_81().method_16(x);
+				IntColumn cells = board.GetVerticalLines().method_16(x);
 				for (int i = 0; i < cells.method_27(); i++)
 				{
-					CutLine cell = board.method_79()[cells.method_33(i)];
+					CutLine cell = board.GetCutLines()[cells.method_33(i)];
 					if (cell.StartY <= y && cell.EndY >= y)
 					{
 						return cell.Index;
@@ -75,14 +75,14 @@ namespace Fentavan.DataCutting
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private int LookupRow(PartNester board, int x, int y)
 			{
-				if (y == 0 || y == board.method_33())
+				if (y == 0 || y == board.GetSheetHeight())
 				{
 					return 0;
 				}
-				IntColumn cells = board.method_80().method_16(y);
+				IntColumn cells = board.GetHorizontalLines().method_16(y);
 				for (int i = 0; i < cells.method_27(); i++)
 				{
-					CutLine cell = board.method_79()[cells.method_33(i)];
+					CutLine cell = board.GetCutLines()[cells.method_33(i)];
 					if (cell.StartX <= x && cell.EndX >= x)
 					{
 						return cell.Index;
@@ -251,7 +251,7 @@ namespace Fentavan.DataCutting
 
 		private int totalWidth;
 
-		protected FentavanGEnum3 genum3_0;
+		protected FentavanGEnum3 cutDirection;
 
 		private LongKeyIndex visitedSizes;
 
@@ -276,13 +276,13 @@ namespace Fentavan.DataCutting
 			{
 				return null;
 			}
-			if (int_7 > 0)
+			if (minimumRest > 0)
 			{
-				if (!method_40(length))
+				if (!IsValidGap(length))
 				{
 					throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7926));
 				}
-				if (totalWidth > width && !method_40(width))
+				if (totalWidth > width && !IsValidGap(width))
 				{
 					throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7926));
 				}
@@ -313,8 +313,8 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void FillPart(SamePart part, bool horizontal, int firstLimit, int secondLimit)
 		{
-			int firstSize = method_13(part);
-			int secondSize = method_12(part);
+			int firstSize = GetPartLength(part);
+			int secondSize = GetPartWidth(part);
 			if (horizontal)
 			{
 				if (firstSize < firstLimit)
@@ -330,7 +330,7 @@ namespace Fentavan.DataCutting
 				}
 				if (part.GetSameLengthPart() != null)
 				{
-					FillPart(part.GetSameLengthPart(), horizontal, firstLimit, method_12(part.GetSameLengthPart()));
+					FillPart(part.GetSameLengthPart(), horizontal, firstLimit, GetPartWidth(part.GetSameLengthPart()));
 				}
 				return;
 			}
@@ -347,7 +347,7 @@ namespace Fentavan.DataCutting
 			}
 			if (part.GetSameLengthPart() != null)
 			{
-				FillPart(part.GetSameLengthPart(), horizontal, method_13(part.GetSameLengthPart()), secondLimit);
+				FillPart(part.GetSameLengthPart(), horizontal, GetPartLength(part.GetSameLengthPart()), secondLimit);
 			}
 		}
 
@@ -383,10 +383,10 @@ namespace Fentavan.DataCutting
 			// Remainder left on the board after offset and this part, for example int_5 = 2800,
 			// offset = 1000 and length 1500 give 300. Zero, negative and sizes rejected by
 			// method_40 add nothing.
-			int num = int_5 - (offset + fentavanGClass138.GetLength());
-			if (num > 0 && method_40(num))
+			int num = sheetLength - (offset + fentavanGClass138.GetLength());
+			if (num > 0 && IsValidGap(num))
 			{
-				CuttingPattern fentavanGClass139 = CreateNode(num, int_6, true);
+				CuttingPattern fentavanGClass139 = CreateNode(num, sheetWidth, true);
 				if (node.crosswise)
 				{
 					node.SetNext(fentavanGClass139);
@@ -402,10 +402,10 @@ namespace Fentavan.DataCutting
 		private void AddWidthRemainder(CuttingPattern node, int offset)
 		{
 			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.parts;
-			int num = int_6 - (offset + fentavanGClass138.GetWidth());
-			if (num > 0 && method_40(num))
+			int num = sheetWidth - (offset + fentavanGClass138.GetWidth());
+			if (num > 0 && IsValidGap(num))
 			{
-				CuttingPattern fentavanGClass139 = CreateNode(int_5, num, false);
+				CuttingPattern fentavanGClass139 = CreateNode(sheetLength, num, false);
 				if (node.crosswise)
 				{
 					node.SetCross(fentavanGClass139);
@@ -446,7 +446,7 @@ namespace Fentavan.DataCutting
 				}
 				if (byWidth)
 				{
-					int width = method_12(source);
+					int width = GetPartWidth(source);
 					if (width < current.GetWidth())
 					{
 						current.SetWidth(width);
@@ -455,7 +455,7 @@ namespace Fentavan.DataCutting
 				}
 				else
 				{
-					int length = method_13(source);
+					int length = GetPartLength(source);
 					if (length < current.GetLength())
 					{
 						current.SetLength(length);
@@ -493,7 +493,7 @@ namespace Fentavan.DataCutting
 			{
 				return false;
 			}
-			if (strip.GetBottom() == int_5)
+			if (strip.GetBottom() == sheetLength)
 			{
 				return strip.IsCrosswise();
 			}
@@ -507,7 +507,7 @@ namespace Fentavan.DataCutting
 			{
 				return false;
 			}
-			if (strip.GetRight() != int_6)
+			if (strip.GetRight() != sheetWidth)
 			{
 				return true;
 			}
@@ -537,7 +537,7 @@ namespace Fentavan.DataCutting
 				if (TryRegisterSize(freeArea.int_0, freeArea.int_1))
 				{
 					lengthNode = CreateNode(offset, size, strip.pattern.crosswise);
-					if (lengthNode != null && method_92() && freeArea.int_1 < layoutHelper.method_40())
+					if (lengthNode != null && GetExtendedMode() && freeArea.int_1 < layoutHelper.method_40())
 					{
 						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Lengthwise && freeArea.int_0 + offset == layoutHelper.method_39() && freeArea.int_1 + size == layoutHelper.method_40();
 						if (fillsCorner || CanExtendLength(strip))
@@ -558,7 +558,7 @@ namespace Fentavan.DataCutting
 				if (TryRegisterSize(freeArea.int_0, freeArea.int_1))
 				{
 					widthNode = CreateNode(size, offset, strip.pattern.crosswise);
-					if (widthNode != null && method_92() && freeArea.int_0 < layoutHelper.method_39())
+					if (widthNode != null && GetExtendedMode() && freeArea.int_0 < layoutHelper.method_39())
 					{
 						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Crosswise && freeArea.int_1 + offset == layoutHelper.method_40() && freeArea.int_0 + size == layoutHelper.method_39();
 						if (fillsCorner || CanExtendWidth(strip))
@@ -587,7 +587,7 @@ namespace Fentavan.DataCutting
 					}
 					strip.pattern.SetCross(widthNode);
 				}
-				if (genum3_0 == FentavanGEnum3.Lengthwise && strip.x == 0 && widthNode.GetCross() == null && widthNode.GetNext() == null)
+				if (cutDirection == FentavanGEnum3.Lengthwise && strip.x == 0 && widthNode.GetCross() == null && widthNode.GetNext() == null)
 				{
 					AddLengthRemainder(widthNode, strip.GetBottom());
 				}
@@ -610,7 +610,7 @@ namespace Fentavan.DataCutting
 					}
 					strip.pattern.SetNext(lengthNode);
 				}
-				if (genum3_0 == FentavanGEnum3.Crosswise && strip.y == 0 && lengthNode.GetCross() == null && lengthNode.GetNext() == null)
+				if (cutDirection == FentavanGEnum3.Crosswise && strip.y == 0 && lengthNode.GetCross() == null && lengthNode.GetNext() == null)
 				{
 					AddWidthRemainder(lengthNode, strip.GetRight());
 				}
@@ -711,7 +711,7 @@ namespace Fentavan.DataCutting
 				candidatesByX.method_0(candidate.PositionX, mergeCandidates.Count - 1);
 				// The candidate ending exactly at (int_5, int_6) is kept for MergeWithNeighbour.
 				// If several reach that corner, the last one found is kept.
-				if (candidate.EndY() == int_6 && candidate.EndX() == int_5)
+				if (candidate.EndY() == sheetWidth && candidate.EndX() == sheetLength)
 				{
 					cornerCandidate = candidate;
 				}
@@ -732,7 +732,7 @@ namespace Fentavan.DataCutting
 				mergeCandidates.Add(candidate2);
 				candidatesByY.method_0(candidate2.PositionY, mergeCandidates.Count - 1);
 				candidatesByX.method_0(candidate2.PositionX, mergeCandidates.Count - 1);
-				if (candidate2.EndY() == int_6 && candidate2.EndX() == int_5)
+				if (candidate2.EndY() == sheetWidth && candidate2.EndX() == sheetLength)
 				{
 					cornerCandidate = candidate2;
 				}
@@ -832,7 +832,7 @@ namespace Fentavan.DataCutting
 			cornerCandidate = null;
 			CollectCandidates(strip);
 			// method_77 is called here only for its side effects on board; the result is not used.
-			board.method_77(strip, int_5, int_6, lastPass);
+			board.BuildCutLines(strip, sheetLength, sheetWidth, lastPass);
 			if (lastPass && cornerCandidate != null)
 			{
 				cornerCandidate.MergeWithNeighbour(board);
@@ -846,7 +846,7 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool IsComplete(CutTreeNode strip, bool lastPass)
 		{
-			return string.IsNullOrEmpty(board.method_77(strip, int_5, int_6, lastPass));
+			return string.IsNullOrEmpty(board.BuildCutLines(strip, sheetLength, sheetWidth, lastPass));
 		}
 
 		/// <summary>
@@ -882,13 +882,13 @@ namespace Fentavan.DataCutting
 			candidatesByX.method_5();
 			cornerCandidate = null;
 			CollectCandidates(strip);
-			return string.IsNullOrEmpty(board.method_77(strip, int_5, int_6, false));
+			return string.IsNullOrEmpty(board.BuildCutLines(strip, sheetLength, sheetWidth, false));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private bool CheckArea(CuttingPattern node)
 		{
-			return FentavanMathHelper.CheckDouble((double)totalLength * (double)totalWidth - method_9(node, true));
+			return FentavanMathHelper.CheckDouble((double)totalLength * (double)totalWidth - GetPatternArea(node, true));
 		}
 
 		/// <summary>
@@ -1009,19 +1009,19 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override bool vmethod_2(PatternList gclass140_0, int int_12, int int_13, int int_14, int int_15, bool bool_8)
+		protected override bool FinishRange(PatternList gclass140_0, int int_12, int int_13, int int_14, int int_15, bool bool_8)
 		{
 			// Lays out the board at index int_12, checks it, then copies its offcut layout onto
 			// the next int_13 - 1 boards. Returns false when the final consistency check reports a
 			// problem; throws when the covered area does not match int_14 * int_15.
-			CuttingPattern root = gclass140_0.method_15(int_12);
+			CuttingPattern root = gclass140_0.GetItem(int_12);
 			totalLength = int_14;
 			totalWidth = int_15;
 			// Size registrations from an earlier board must not suppress offcuts on this one, so
 			// the set is cleared before any extension.
 			visitedSizes.method_5();
-			CutTreeNode strip = gclass91_0.Build(root, false, int_14, int_15, int_7);
-			layoutHelper.bool_3 = method_92();
+			CutTreeNode strip = cutTreeBuilder.Build(root, false, int_14, int_15, minimumRest);
+			layoutHelper.bool_3 = GetExtendedMode();
 			// With bool_8 false and both bool_4 and bool_3 set, the helper runs with
 			// FentavanGEnum3.None instead of this instance's mode.
 			if (!bool_8 && bool_4 && bool_3)
@@ -1030,13 +1030,13 @@ namespace Fentavan.DataCutting
 			}
 			else
 			{
-				layoutHelper.genum3_0 = genum3_0;
+				layoutHelper.genum3_0 = cutDirection;
 			}
-			layoutHelper.method_35(strip, int_14, int_15, int_7);
+			layoutHelper.method_35(strip, int_14, int_15, minimumRest);
 			ExtendStrips(strip);
 			// The merge-and-retry pass runs only when method_92() and bool_7 are both false;
 			// otherwise the plan from the first extension is checked as it stands.
-			if (!method_92() && !bool_7)
+			if (!GetExtendedMode() && !bool_7)
 			{
 				Optimize(strip);
 			}
@@ -1055,7 +1055,7 @@ namespace Fentavan.DataCutting
 			// Offsets must be stored on the nodes before CopyNode runs, since CopyNode copies
 			// int_0 and int_1 from the source nodes.
 			CopyStripOffsets(strip);
-			FentavanGEnum3 mode = genum3_0;
+			FentavanGEnum3 mode = cutDirection;
 			// In Length mode a length of 0 never matches, so only pieces as wide as int_15 are
 			// marked; Width mode is the mirror case.
 			if (mode == FentavanGEnum3.Lengthwise)
@@ -1069,7 +1069,7 @@ namespace Fentavan.DataCutting
 			// Starts at 1 because the board at int_12 is the one just laid out.
 			for (int i = 1; i < int_13; i++)
 			{
-				CopyNode(root, gclass140_0.method_15(int_12 + i));
+				CopyNode(root, gclass140_0.GetItem(int_12 + i));
 			}
 			return true;
 		}

@@ -28,8 +28,8 @@ namespace Fentavan.DataCutting
 			// Base groups are built first, and then the solution is pointed at the parts and the
 			// layout list.
 			base.Prepare();
-			this.solution.gclass74_0 = this.parts;
-			this.solution.gclass140_0 = this.GetLayouts();
+			this.solution.parts = this.parts;
+			this.solution.patterns = this.GetLayouts();
 		}
 
 		/// <summary>
@@ -100,7 +100,7 @@ namespace Fentavan.DataCutting
 		{
 			for (int i = from; i <= to; i++)
 			{
-				this.MarkNode(layouts.method_15(i), used);
+				this.MarkNode(layouts.GetItem(i), used);
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace Fentavan.DataCutting
 		public void MarkAllLayouts(PatternList layouts, bool used)
 		{
 			// An empty layout list gives to = -1, so nothing is marked.
-			this.MarkLayouts(layouts, 0, layouts.method_20() - 1, used);
+			this.MarkLayouts(layouts, 0, layouts.GetCount() - 1, used);
 		}
 
 		/// <summary>
@@ -320,19 +320,19 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void AddLayouts(PatternList other)
 		{
-			this.layouts.method_0(other);
+			this.layouts.CopyFrom(other);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int GetLayoutCount()
 		{
-			return this.layouts.method_20();
+			return this.layouts.GetCount();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CuttingPattern GetLayout(int index)
 		{
-			return this.layouts.method_15(index);
+			return this.layouts.GetItem(index);
 		}
 
 		private bool isVerticalOrientation;

@@ -28,7 +28,7 @@ namespace Fentavan.DataCutting
 			// Leftover pieces add nothing themselves but their links are still followed.
 			if (!part.IsLeaf())
 			{
-				builder.Append(string.Format("{0},{1},{2},", this.vmethod_1(part), this.method_0(part), this.method_1(part)));
+				builder.Append(string.Format("{0},{1},{2},", this.GetLength(part), this.GetStartAngle(part), this.GetEndAngle(part)));
 			}
 			if (part.GetChild() != null)
 			{
@@ -60,11 +60,11 @@ namespace Fentavan.DataCutting
 			Dictionary<string, int> dictionary = new Dictionary<string, int>();
 			StringBuilder stringBuilder = new StringBuilder();
 			int count = 0;
-			for (int i = 0; i < patterns.method_20(); i++)
+			for (int i = 0; i < patterns.GetCount(); i++)
 			{
 				// The builder is reused; clearing it keeps keys from running together.
 				stringBuilder.Length = 0;
-				this.AppendNodeKey(stringBuilder, patterns.method_15(i));
+				this.AppendNodeKey(stringBuilder, patterns.GetItem(i));
 				string key = stringBuilder.ToString();
 				// Only the first index of each key is stored; later duplicates are not counted.
 				if (!dictionary.ContainsKey(key))
@@ -77,7 +77,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public PatternList method_43(BarPlanJob data, int length, FentavanRemainingItemList remainingItems)
+		public PatternList BuildPatterns(BarPlanJob data, int length, FentavanRemainingItemList remainingItems)
 		{
 			// Returns null when the length is unknown or has zero patterns, so callers must handle
 			// null.
@@ -91,16 +91,16 @@ namespace Fentavan.DataCutting
 				return null;
 			}
 			PatternList result = new PatternList();
-			result.method_21(data.GetStockUsedCounts().method_33(index));
+			result.SetCount(data.GetStockUsedCounts().method_33(index));
 			// Groups for this length are read as a contiguous run starting at the first index
 			// whose method_81 entry equals the length; a -1 here would read from index -1.
 			int start = this.FindLengthIndex(data, length);
-			for (int i = 0; i < result.method_20(); i++)
+			for (int i = 0; i < result.GetCount(); i++)
 			{
 				IntColumn group = data.GetBinPieces(start + i);
 				CuttingPattern node = new CuttingPattern();
 				node.crosswise = false;
-				result.method_16(i, node);
+				result.SetItem(i, node);
 				int partIndex = group.method_33(0);
 				node.parts = new SamePart(partIndex, data.GetPieceFlipped()[partIndex]);
 				SamePart last = node.parts;
@@ -112,15 +112,15 @@ namespace Fentavan.DataCutting
 					last = last.GetSameLengthPart();
 				}
 			}
-			for (int i = 0; i < result.method_20(); i++)
+			for (int i = 0; i < result.GetCount(); i++)
 			{
-				CuttingPattern node = result.method_15(i);
+				CuttingPattern node = result.GetItem(i);
 				int rest = length - data.GetBinUsedLengths().method_33(start + i);
 				// A pattern whose parts fill or exceed the stock length counts as fully used and
 				// gets no leftover piece.
 				if (rest <= 0)
 				{
-					result.method_14().method_33(i, 1.0);
+					result.GetValues().method_33(i, 1.0);
 					continue;
 				}
 				int lastIndex = node.parts.GetLastSameLengthPart().GetIndex();
@@ -137,14 +137,14 @@ namespace Fentavan.DataCutting
 				}
 				// Usage ratio is the covered share of the stock length, capped at 1.0. Example:
 				// length 6000, rest 600 after the cut allowance gives 1 - 600/6000 = 0.9.
-				result.method_14().method_33(i, Math.Min(1.0, 1.0 - (double)rest / (double)length));
+				result.GetValues().method_33(i, Math.Min(1.0, 1.0 - (double)rest / (double)length));
 				// The leftover piece is measured after the ratio is stored, so the magnitude of
 				// the last part's value from method_96 lengthens the leftover but never raises the
 				// usage ratio.
 				rest += Math.Abs(data.GetPieceEndOffsets().method_33(lastIndex));
 				if (rest > 0)
 				{
-					SamePartLeaf remnant = new SamePartLeaf(rest, this.method_33());
+					SamePartLeaf remnant = new SamePartLeaf(rest, this.GetSheetHeight());
 					if (data.GetAngleScale() > 0)
 					{
 						remnant.Value = ((RectanglePart)((object)remainingItems.GetParts(lastIndex))).double_7;
@@ -160,7 +160,7 @@ namespace Fentavan.DataCutting
 			}
 			// Recounted after leftovers are attached, so two patterns differing only by leftover
 			// still share a key.
-			result.int_0 = this.CountDistinctPatterns(result);
+			result.groupCount = this.CountDistinctPatterns(result);
 			return result;
 		}
 
@@ -213,7 +213,7 @@ namespace Fentavan.DataCutting
 			lengths.method_28(array.Length);
 			for (int i = 0; i < lengths.method_27(); i++)
 			{
-				lengths.method_34(i, this.vmethod_1(array[i]));
+				lengths.method_34(i, this.GetLength(array[i]));
 			}
 			IntColumn order = new IntColumn();
 			order.method_29(lengths.method_27());
@@ -233,17 +233,17 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_47(StockLayoutSet results)
+		public void SortLayoutParts(StockLayoutSet results)
 		{
 			for (int i = 0; i < results.list_0.Count; i++)
 			{
 				StockLayout item = results.method_23(i);
-				for (int j = 0; j < item.gclass140_0.method_20(); j++)
+				for (int j = 0; j < item.gclass140_0.GetCount(); j++)
 				{
-					this.SortNodeParts(item.gclass140_0.method_15(j));
+					this.SortNodeParts(item.gclass140_0.GetItem(j));
 				}
 				// Sorting can make patterns identical, so the distinct count is refreshed.
-				item.gclass140_0.int_0 = this.CountDistinctPatterns(item.gclass140_0);
+				item.gclass140_0.groupCount = this.CountDistinctPatterns(item.gclass140_0);
 			}
 		}
 
@@ -278,14 +278,14 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_50(StockLayoutSet results, int amount)
+		public void ShortenLayoutRemnants(StockLayoutSet results, int amount)
 		{
 			for (int i = 0; i < results.list_0.Count; i++)
 			{
 				StockLayout item = results.method_23(i);
-				for (int j = 0; j < item.gclass140_0.method_20(); j++)
+				for (int j = 0; j < item.gclass140_0.GetCount(); j++)
 				{
-					this.ShortenNodeRemnants(item.gclass140_0.method_15(j), amount);
+					this.ShortenNodeRemnants(item.gclass140_0.GetItem(j), amount);
 				}
 			}
 		}

@@ -12,26 +12,26 @@ namespace DataCutting.Optimize.Nest
 	public class ScaledNest : FentavanOptimizeNest
 	{
 		private int scaledLength;
-		protected int int_8;
-		protected double double_8;
-		protected PartRect[] gclass74_0;
+		protected int boardLengthSteps;
+		protected double gridStep;
+		protected PartRect[] parts;
 		protected int int_9;
-		protected BitArray bitArray_0;
-		protected int int_10;
-		protected int int_11;
+		protected BitArray rotatedParts;
+		protected int crossSectionSteps;
+		protected int sawWidthSteps;
 		public int maxDecimalPoint;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected int method_51()
+		protected int GetScaledLength()
 		{
 		    return scaledLength;
 		}
 
 	    [MethodImpl(MethodImplOptions.NoInlining)]
-		protected void method_52(int length)
+		protected void SetScaledLength(int length)
 		{
 			scaledLength = length;
-			int_8 = scaledLength;
+			boardLengthSteps = scaledLength;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,14 +51,14 @@ namespace DataCutting.Optimize.Nest
 			// Order: non-rotatable parts first, then by width, height and part number, each
 			// descending.
 			GetRemainingItems().Sort(new PartComparer());
-			bitArray_0 = new BitArray(GetRemainingItems().GetPartCount());
+			rotatedParts = new BitArray(GetRemainingItems().GetPartCount());
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
 			{
 				RectanglePart part =
 					(RectanglePart) GetRemainingItems().GetParts(index);
 				// Records per sorted index whether the part ended up rotated; indices must match
 				// the sorted order.
-				bitArray_0[index] = part.GetRotated();
+				rotatedParts[index] = part.GetRotated();
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected bool method_55(double scale, ref double value, out int units)
+		protected bool TrySnapToGrid(double scale, ref double value, out int units)
 		{
 			// Snaps value to the decimal grid. Example: scale 100, value 12.345 gives units 1235
 			// and value 12.35.
@@ -89,24 +89,24 @@ namespace DataCutting.Optimize.Nest
 			if (CrossSection > 0.0)
 			{
 				double crossSection = CrossSection;
-				if (!method_55(scale, ref crossSection, out units))
+				if (!TrySnapToGrid(scale, ref crossSection, out units))
 					return false;
-				class48.method_1(units);
+				class48.AddValue(units);
 			}
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
 			{
 				RectanglePart part =
 					(RectanglePart) GetRemainingItems().GetParts(index);
 				double value = part.GetPartWidth();
-				if (!method_55(scale, ref value, out units))
+				if (!TrySnapToGrid(scale, ref value, out units))
 					return false;
 				part.SetPartWidthReduceSawWidth(value);
-				class48.method_1(units);
+				class48.AddValue(units);
 				value = part.GetPartHeight();
-				if (!method_55(scale, ref value, out units))
+				if (!TrySnapToGrid(scale, ref value, out units))
 					return false;
 				part.SetPartHeightReduceSawWidth(value);
-				class48.method_1(units);
+				class48.AddValue(units);
 			}
 			if (IsOrientationFlexible())
 			{
@@ -115,23 +115,23 @@ namespace DataCutting.Optimize.Nest
 					FentavanActivePart activePartById = 
 						GetPartItem().GetActivePartById(index);
 					double value = activePartById.GetPartWidth();
-					if (!method_55(scale, ref value, out units))
+					if (!TrySnapToGrid(scale, ref value, out units))
 						return false;
 					activePartById.SetPartWidthReduceSawWidth(value);
-					class48.method_1(units);
+					class48.AddValue(units);
 					value = activePartById.GetPartHeight();
-					if (!method_55(scale, ref value, out units))
+					if (!TrySnapToGrid(scale, ref value, out units))
 						return false;
 					activePartById.SetPartHeightReduceSawWidth(value);
-					class48.method_1(units);
+					class48.AddValue(units);
 				}
 			}
-			vmethod_14();
+			ResetExtraSizes();
 			units = 0;
-			while (vmethod_13(scale, ref units))
-				class48.method_1(units);
-			double div = class48.method_3() / scale;
-			double_8 = div;
+			while (TryGetExtraSize(scale, ref units))
+				class48.AddValue(units);
+			double div = class48.GetCommonDivisor() / scale;
+			gridStep = div;
 			// The grid cell is the common divisor of all rounded sizes (class48 collects the unit
 			// counts), so the width measured in cells must stay at or below 1E+07; otherwise the
 			// caller retries with one decimal fewer.
@@ -139,14 +139,14 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual bool vmethod_13(double scale, ref int units)
+		protected virtual bool TryGetExtraSize(double scale, ref int units)
 		{
 			units = 0;
 			return false;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void vmethod_14()
+		protected virtual void ResetExtraSizes()
 		{
 		}
 
@@ -163,13 +163,13 @@ namespace DataCutting.Optimize.Nest
 			}
 			// With a border cut the grid cell is capped at 0.001, so the cut itself stays
 			// resolvable.
-			if (CrossSection > 0.0 && double_8 > 0.001)
-				double_8 = 0.001;
-			tolerance = double_8 * 0.1;
+			if (CrossSection > 0.0 && gridStep > 0.001)
+				gridStep = 0.001;
+			tolerance = gridStep * 0.1;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected IntColumn method_58()
+		protected IntColumn GetSizeGroupStarts()
 		{
 			IntColumn hClass121 = new IntColumn();
 			double lastWidth = 0.0;
@@ -194,14 +194,14 @@ namespace DataCutting.Optimize.Nest
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void PrepareBoard()
 		{
-			method_59();
+			TryScaleBoard();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected bool method_59()
+		protected bool TryScaleBoard()
 		{
 			// Width of the first placement area in grid cells; this becomes the scaled length.
-			double num = GetCurrentBoard().GetPartWidth() / double_8;
+			double num = GetCurrentBoard().GetPartWidth() / gridStep;
 			if (num > 1E+07)
 			{
 				// Without a border cut the grid cannot be coarsened here, so the job fails with a
@@ -213,32 +213,32 @@ namespace DataCutting.Optimize.Nest
 				}
 				// With a border cut the cell is widened so the width is exactly 1E+07 cells; num
 				// keeps the old count.
-				double_8 = GetCurrentBoard().GetPartWidth() / 1E+07;
-				tolerance = double_8 * 0.1;
+				gridStep = GetCurrentBoard().GetPartWidth() / 1E+07;
+				tolerance = gridStep * 0.1;
 			}
-			method_52((int) Math.Round(num));
+			SetScaledLength((int) Math.Round(num));
 			return true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void BuildScaledParts()
 		{
-			gclass74_0 = new PartRect[GetRemainingItems().GetPartCount()];
+			parts = new PartRect[GetRemainingItems().GetPartCount()];
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
 			{
 				RectanglePart part =
 					(RectanglePart) GetRemainingItems().GetParts(index);
 				part.method_43(false);
 				// Sizes are converted to whole grid cells using double_8 from DetermineScale.
-				PartRect hClass74 = new PartRect((int) Math.Round(part.GetPartWidth() / double_8), (int) Math.Round(part.GetPartHeight() / double_8));
+				PartRect hClass74 = new PartRect((int) Math.Round(part.GetPartWidth() / gridStep), (int) Math.Round(part.GetPartHeight() / gridStep));
 				hClass74.method_6(part.method_38());
 				hClass74.double_0 = part.double_6;
 				hClass74.double_1 = part.double_7;
-				gclass74_0[index] = hClass74;
+				parts[index] = hClass74;
 			}
 			// Saw width and border cut are converted to the same grid cells as the parts.
-			int_11 = (int) Math.Round(SawWidth / double_8);
-			int_10 = (int) Math.Round(CrossSection / double_8);
+			sawWidthSteps = (int) Math.Round(SawWidth / gridStep);
+			crossSectionSteps = (int) Math.Round(CrossSection / gridStep);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -280,7 +280,7 @@ namespace DataCutting.Optimize.Nest
       minArea = 0.0;
       for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
       {
-        PartRect hClass74 = gclass74_0[index];
+        PartRect hClass74 = parts[index];
         Int64 key = GetSizeKey(hClass74);
         int num;
         // The fitting area is computed once per distinct scaled size; later duplicates only raise
@@ -307,7 +307,7 @@ namespace DataCutting.Optimize.Nest
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MarkHardToFitParts()
 		{
-		    IntColumn hClass121 = method_58();
+		    IntColumn hClass121 = GetSizeGroupStarts();
 		    // With one or no size group every part fits the same areas, so nothing is flagged.
 		    if (hClass121.method_27() <= 1)
 		        return;
@@ -320,17 +320,17 @@ namespace DataCutting.Optimize.Nest
 		    minArea *= 1.2;
             for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
             {
-                Int64 key = GetSizeKey(gclass74_0[index]);
+                Int64 key = GetSizeKey(parts[index]);
                 double num = areas[key];
-                gclass74_0[index].bool_4 = num < minArea;
+                parts[index].bool_4 = num < minArea;
             }
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected void method_65()
+		protected void StorePlacedFlags()
 		{
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
-				((RectanglePart) GetRemainingItems().GetParts(index)).method_43(gclass74_0[index].bool_2);
+				((RectanglePart) GetRemainingItems().GetParts(index)).method_43(parts[index].bool_2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -342,7 +342,7 @@ namespace DataCutting.Optimize.Nest
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void AfterCalc()
 		{
-			method_65();
+			StorePlacedFlags();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -356,7 +356,7 @@ namespace DataCutting.Optimize.Nest
 			currentBoard = GetPartItem().GetActivePartById(GetPartItem().method_39(false));
 			// Scaling is checked before parts are converted, so no grid sizes are built for a
 			// failed job.
-			if (!method_59())
+			if (!TryScaleBoard())
 				return false;
 			BuildScaledParts();
 			MarkHardToFitParts();
@@ -364,11 +364,11 @@ namespace DataCutting.Optimize.Nest
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual void vmethod_15()
+		protected virtual void ResetParts()
 		{
-			unplacedPartCount = gclass74_0.Length;
-			for (int index = 0; index < gclass74_0.Length; ++index)
-				gclass74_0[index].method_0();
+			unplacedPartCount = parts.Length;
+			for (int index = 0; index < parts.Length; ++index)
+				parts[index].method_0();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -377,28 +377,28 @@ namespace DataCutting.Optimize.Nest
 			if (!aIsLinear)
 			{
 				if (GetCurrentBoard() != null)
-					boardOptimizer = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), GetCurrentBoard().GetPartWidth(), GetCurrentBoard().GetPartHeight(), double_8);
+					boardOptimizer = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), GetCurrentBoard().GetPartWidth(), GetCurrentBoard().GetPartHeight(), gridStep);
 				else
-					boardOptimizer = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), 0.0, 0.0, double_8);
+					boardOptimizer = new GridBoardOptimizer(GetRemainingItems(), GetPartItem(), 0.0, 0.0, gridStep);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public int method_66()
+		public int CountUnplacedParts()
 		{
 		    int num = 0;
-			for (int index = 0; index < gclass74_0.Length; ++index)
+			for (int index = 0; index < parts.Length; ++index)
 			{
-				if (!gclass74_0[index].bool_2)
+				if (!parts[index].bool_2)
 					++num;
 			}
 			return num;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public double method_67()
+		public double GetGridStep()
 		{
-			return double_8;
+			return gridStep;
 		}
 
 		private sealed class PartComparer : IComparer<FentavanPart>

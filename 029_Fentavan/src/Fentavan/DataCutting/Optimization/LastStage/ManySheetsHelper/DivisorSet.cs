@@ -32,7 +32,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public void method_1(int int_0)
+		public void AddValue(int int_0)
 		{
 			// Stored as an absolute value so signs do not create duplicate entries.
 			if (int_0 < 0)
@@ -47,7 +47,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public void method_2(int int_0)
+		public void AddDivisor(int int_0)
 		{
 			if (this.IsMissing(int_0, this.divisors))
 			{
@@ -56,7 +56,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public int method_3()
+		public int GetCommonDivisor()
 		{
 			// With fewer than two values and no divisors the result stays int.MaxValue.
 			int result = int.MaxValue;
@@ -71,7 +71,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 					{
 						// Each new smallest pairwise result is recorded so the second pass can
 						// test it against every value.
-						this.method_2(divisor);
+						this.AddDivisor(divisor);
 						result = divisor;
 					}
 					// One cannot get smaller, so the search stops early.

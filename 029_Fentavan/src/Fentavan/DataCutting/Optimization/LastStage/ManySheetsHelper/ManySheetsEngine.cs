@@ -27,17 +27,17 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private long GetSizeKey(int part)
 		{
-			int parent = this.gclass121_13.method_33(part);
+			int parent = this.partIds.method_33(part);
 			if (parent < 0)
 			{
 				// A negative entry is resolved through its group to a representative part, whose
 				// size is then used for the key.
-				parent = this.method_50(parent);
-				part = this.gclass121_0.method_33(parent);
+				parent = this.GetSlot(parent);
+				part = this.slotRows.method_33(parent);
 			}
-			int first = this.method_42(part);
-			int second = this.method_44(part);
-			return this.method_52(first, second);
+			int first = this.GetRowLength(part);
+			int second = this.GetRowWidth(part);
+			return this.MakeSizeKey(first, second);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -60,12 +60,12 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			this.sizeIndexByKey.Clear();
 			this.sizeCounts.method_28(0);
 			this.sizeAreas.method_28(0);
-			this.allowedParts = new global::System.Collections.BitArray(this.bitArray_0.Length, false);
-			for (int i = 0; i < this.gclass121_13.method_27(); i++)
+			this.allowedParts = new global::System.Collections.BitArray(this.availableSlots.Length, false);
+			for (int i = 0; i < this.partIds.method_27(); i++)
 			{
 				// Only parts with a non-negative entry that fit the sheet in at least one allowed
 				// orientation get a size slot.
-				if (this.gclass121_13.method_33(i) >= 0 && this.FitsSheet(i))
+				if (this.partIds.method_33(i) >= 0 && this.FitsSheet(i))
 				{
 					long key = this.GetSizeKey(i);
 					int index;
@@ -78,7 +78,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 						// A new size starts with a count of 1 and stores its area at the same
 						// index, keeping both lists aligned with the key map.
 						index = this.sizeCounts.method_30(1);
-						this.sizeAreas.method_29((double)this.method_44(i) * (double)this.method_42(i));
+						this.sizeAreas.method_29((double)this.GetRowWidth(i) * (double)this.GetRowLength(i));
 						this.sizeIndexByKey[key] = index;
 					}
 				}
@@ -88,19 +88,19 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override bool vmethod_3()
+		protected override bool IsManySheets()
 		{
 			return true;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override void vmethod_5()
+		protected override void OnLookupPrepared()
 		{
 			this.CollectSizes();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override bool vmethod_1(int int_14, bool bool_8)
+		protected override bool IsRowAllowed(int int_14, bool bool_8)
 		{
 			// With one sheet or fewer, or when the flag is set, every part passes without the
 			// per-sheet check.
@@ -108,7 +108,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			{
 				return true;
 			}
-			int group = this.method_50(this.gclass121_13.method_33(int_14));
+			int group = this.GetSlot(this.partIds.method_33(int_14));
 			return this.allowedParts[group];
 		}
 
@@ -124,9 +124,9 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			{
 				this.sizeCounts.method_34(i, 0);
 			}
-			for (int i = 0; i < this.gclass121_13.method_27(); i++)
+			for (int i = 0; i < this.partIds.method_27(); i++)
 			{
-				if (this.method_32(i, true) && this.gclass121_13.method_33(i) >= 0)
+				if (this.CanUseRow(i, true) && this.partIds.method_33(i) >= 0)
 				{
 					int index = this.GetSizeIndex(i);
 					if (index != -1)
@@ -171,15 +171,15 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			int count = this.countQueue.method_18();
 			this.sheetCount = 1;
 			// A positive limit caps the candidate sheet count; zero or below means no cap.
-			if (this.int_9 > 0)
+			if (this.maxPatternCopies > 0)
 			{
-				count = Math.Min(count, this.int_9);
+				count = Math.Min(count, this.maxPatternCopies);
 			}
 			while (count > 1)
 			{
 				// Tries the largest sheet count first and stops at the first whose even share
 				// reaches the threshold; if none does, the count stays 1.
-				if (this.GetTotalArea(count) >= this.double_3 * this.double_1)
+				if (this.GetTotalArea(count) >= this.sheetArea * this.fillRatio)
 				{
 					this.sheetCount = count;
 					return;
@@ -191,14 +191,14 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool FitsSheet(int part)
 		{
-			int first = this.method_42(part);
-			int second = this.method_44(part);
-			if (!this.bitArray_2[part])
+			int first = this.GetRowLength(part);
+			int second = this.GetRowWidth(part);
+			if (!this.canRotate[part])
 			{
-				return this.method_54(first, second, this.int_5, this.int_6, true, false);
+				return this.SizeFitsSheet(first, second, this.sheetLength, this.sheetWidth, true, false);
 			}
 			// Rotation is tried only when the part's flag allows it.
-			return this.method_54(first, second, this.int_5, this.int_6, true, false) || this.method_54(second, first, this.int_5, this.int_6, true, false);
+			return this.SizeFitsSheet(first, second, this.sheetLength, this.sheetWidth, true, false) || this.SizeFitsSheet(second, first, this.sheetLength, this.sheetWidth, true, false);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -210,9 +210,9 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			{
 				this.assignedCounts.method_34(i, 0);
 			}
-			for (int i = 0; i < this.gclass121_13.method_27(); i++)
+			for (int i = 0; i < this.partIds.method_27(); i++)
 			{
-				if (this.gclass121_13.method_33(i) >= 0 && this.method_32(i, true))
+				if (this.partIds.method_33(i) >= 0 && this.CanUseRow(i, true))
 				{
 					int index = this.GetSizeIndex(i);
 					if (index != -1)
@@ -220,7 +220,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 						// Integer share per sheet; with 7 parts and 3 sheets each size allows 2,
 						// so the third and later parts of that size are marked not allowed.
 						int share = this.sizeCounts.method_33(index) / this.sheetCount;
-						int group = this.method_50(this.gclass121_13.method_33(i));
+						int group = this.GetSlot(this.partIds.method_33(i));
 						// Parts are visited in index order, so the earliest parts of each size
 						// take the allowed slots.
 						this.allowedParts[group] = (this.assignedCounts.method_33(index) < share);
@@ -231,7 +231,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override IntKeyIndex vmethod_6()
+		protected override IntKeyIndex GetAreaIndex()
 		{
 			// Counts must be refreshed before the queue is rebuilt, since the queue is keyed by
 			// current counts.
@@ -248,7 +248,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			{
 				this.DistributeParts();
 			}
-			return base.vmethod_6();
+			return base.GetAreaIndex();
 		}
 	}
 }
