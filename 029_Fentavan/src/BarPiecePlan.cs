@@ -30,13 +30,13 @@ public sealed class BarPiecePlan
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void SortPieces()
 	{
-		this.order.method_29(this.lengths.method_27());
-		if (this.order.method_27() > 1)
+		this.order.FillSequence(this.lengths.GetSize());
+		if (this.order.GetSize() > 1)
 		{
-			this.lengths.method_19(this.order, false);
+			this.lengths.SortIndexList(this.order, false);
 		}
 		this.first = 0;
-		this.last = this.order.method_27() - 1;
+		this.last = this.order.GetSize() - 1;
 		this.lowerRanges.Clear();
 		this.upperRanges.Clear();
 	}

@@ -133,8 +133,8 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RemoveFree(int piece)
     {
-        int previous = previousFree.method_33(piece);
-        int next = nextFree.method_33(piece);
+        int previous = previousFree.Get(piece);
+        int next = nextFree.Get(piece);
         if (firstFree == piece)
         {
             firstFree = next;
@@ -147,11 +147,11 @@ public partial class BarPlan
         {
             // The neighbour is re-read from nextFree rather than using the cached next; both hold
             // the same value here.
-            nextFree.method_34(previous, nextFree.method_33(piece));
+            nextFree.Set(previous, nextFree.Get(piece));
         }
         if (next != -1)
         {
-            previousFree.method_34(next, previousFree.method_33(piece));
+            previousFree.Set(next, previousFree.Get(piece));
         }
     }
 
@@ -171,7 +171,7 @@ public partial class BarPlan
         {
             return true;
         }
-        if (pieceBins.method_33(piece) == -1)
+        if (pieceBins.Get(piece) == -1)
         {
             return true;
         }
@@ -254,7 +254,7 @@ public partial class BarPlan
         {
             return;
         }
-        SelectConstraintBin(pieceBins.method_33(piece));
+        SelectConstraintBin(pieceBins.Get(piece));
     }
 
     /// <summary>
@@ -293,7 +293,7 @@ public partial class BarPlan
         }
         for (int candidate = piece + 1; candidate <= lastFree; candidate++)
         {
-            if (pieceBins.method_33(candidate) != -1)
+            if (pieceBins.Get(candidate) != -1)
             {
                 continue;
             }
@@ -318,7 +318,7 @@ public partial class BarPlan
         }
         for (int candidate = piece - 1; candidate >= firstFree; candidate--)
         {
-            if (pieceBins.method_33(candidate) != -1)
+            if (pieceBins.Get(candidate) != -1)
             {
                 continue;
             }
@@ -342,23 +342,23 @@ public partial class BarPlan
         {
             firstFree = piece;
             lastFree = piece;
-            nextFree.method_34(piece, -1);
-            previousFree.method_34(piece, -1);
+            nextFree.Set(piece, -1);
+            previousFree.Set(piece, -1);
             return;
         }
         if (firstFree > piece)
         {
-            nextFree.method_34(piece, firstFree);
-            previousFree.method_34(firstFree, piece);
-            previousFree.method_34(piece, -1);
+            nextFree.Set(piece, firstFree);
+            previousFree.Set(firstFree, piece);
+            previousFree.Set(piece, -1);
             firstFree = piece;
             return;
         }
         if (lastFree < piece)
         {
-            nextFree.method_34(lastFree, piece);
-            previousFree.method_34(piece, lastFree);
-            nextFree.method_34(piece, -1);
+            nextFree.Set(lastFree, piece);
+            previousFree.Set(piece, lastFree);
+            nextFree.Set(piece, -1);
             lastFree = piece;
             return;
         }
@@ -371,11 +371,11 @@ public partial class BarPlan
         // lastFree is free and larger. The piece's own bin entry is not read by this search, so it
         // may still be assigned when this runs.
         int following = FindNextFree(piece, false, true);
-        int preceding = previousFree.method_33(following);
-        nextFree.method_34(preceding, piece);
-        previousFree.method_34(following, piece);
-        nextFree.method_34(piece, following);
-        previousFree.method_34(piece, preceding);
+        int preceding = previousFree.Get(following);
+        nextFree.Set(preceding, piece);
+        previousFree.Set(following, piece);
+        nextFree.Set(piece, following);
+        previousFree.Set(piece, preceding);
     }
 
     /// <summary>
@@ -384,9 +384,9 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ClearAssignments()
     {
-        for (int i = 0; i < pieceBins.method_27(); i++)
+        for (int i = 0; i < pieceBins.GetSize(); i++)
         {
-            pieceBins.method_34(i, -1);
+            pieceBins.Set(i, -1);
         }
         RebuildFreeList(false);
     }
@@ -403,32 +403,32 @@ public partial class BarPlan
         lastFree = -1;
         firstFree = -1;
         freeCount = 0;
-        for (int i = 0; i < pieceBins.method_27(); i++)
+        for (int i = 0; i < pieceBins.GetSize(); i++)
         {
-            if (releaseRemoved && pieceBins.method_33(i) == -2)
+            if (releaseRemoved && pieceBins.Get(i) == -2)
             {
-                pieceBins.method_34(i, -1);
+                pieceBins.Set(i, -1);
             }
-            if (pieceBins.method_33(i) != -1)
+            if (pieceBins.Get(i) != -1)
             {
                 continue;
             }
             if (previous != -1)
             {
-                nextFree.method_34(previous, i);
-                previousFree.method_34(i, previous);
+                nextFree.Set(previous, i);
+                previousFree.Set(i, previous);
             }
             else
             {
                 firstFree = i;
-                previousFree.method_34(i, -1);
+                previousFree.Set(i, -1);
             }
             previous = i;
             freeCount++;
         }
         if (previous != -1)
         {
-            nextFree.method_34(previous, -1);
+            nextFree.Set(previous, -1);
             lastFree = previous;
         }
         // Clears the deferred-rebuild flag that vmethod_2 sets; every public query checks it
@@ -456,13 +456,13 @@ public partial class BarPlan
             RebuildFreeList(false);
         }
         int index = BinPackingProcedure.smethod_1(low, high, pieceLengths, length);
-        if (index >= pieceBins.method_27() || index <= -1)
+        if (index >= pieceBins.GetSize() || index <= -1)
         {
             return index;
         }
         // Assigned and removed pieces are skipped, so the result may be shorter than the requested
         // length.
-        while (index >= 0 && pieceBins.method_33(index) != -1)
+        while (index >= 0 && pieceBins.Get(index) != -1)
         {
             index--;
         }
@@ -487,14 +487,14 @@ public partial class BarPlan
             RebuildFreeList(false);
         }
         int index = BinPackingProcedure.smethod_3(low, high, pieceLengths, length);
-        if (index >= pieceBins.method_27() || index <= -1)
+        if (index >= pieceBins.GetSize() || index <= -1)
         {
             return index;
         }
-        while (pieceBins.method_33(index) != -1)
+        while (pieceBins.Get(index) != -1)
         {
             index++;
-            if (index >= pieceBins.method_27())
+            if (index >= pieceBins.GetSize())
             {
                 return -1;
             }
@@ -520,15 +520,15 @@ public partial class BarPlan
         {
             RebuildFreeList(false);
         }
-        int remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
-        binsByRemaining.method_3(remaining, bin);
+        int remaining = binLengths.Get(bin) - binUsedLengths.Get(bin);
+        binsByRemaining.Remove(remaining, bin);
         // With angles, the cost comes from method_46 and may be reduced by a shared cut with the
         // bin's last piece. For example, bin 6000, used 2000, piece needing 480 leaves 3520, and
         // used becomes 2480.
         if (angleScale > 0)
         {
             remaining = GetRemainingAfter(bin, piece, false, ref flipped);
-            binUsedLengths.method_34(bin, binLengths.method_33(bin) - remaining);
+            binUsedLengths.Set(bin, binLengths.Get(bin) - remaining);
             // The first piece in a bin has no neighbour to share a cut with, so it is never stored
             // as flipped.
             if (binPieces.GetTail(bin) == -1)
@@ -539,16 +539,16 @@ public partial class BarPlan
         }
         else
         {
-            binUsedLengths.method_34(bin, binUsedLengths.method_33(bin) + pieceLengths.method_33(piece));
-            remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
+            binUsedLengths.Set(bin, binUsedLengths.Get(bin) + pieceLengths.Get(piece));
+            remaining = binLengths.Get(bin) - binUsedLengths.Get(bin);
         }
-        pieceBins.method_34(piece, bin);
-        pieceStages.method_34(piece, currentStage);
+        pieceBins.Set(piece, bin);
+        pieceStages.Set(piece, currentStage);
         // RemoveFree reads the free links, so it must run while the piece is still linked. The
         // freeCount decrement assumes the piece was free.
         RemoveFree(piece);
         binPieces.Append(bin, piece);
-        binsByRemaining.method_0(remaining, bin);
+        binsByRemaining.Add(remaining, bin);
         freeCount--;
     }
 
@@ -558,9 +558,9 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void AssignPieces(IntColumn pieces, int bin)
     {
-        for (int i = 0; i < pieces.method_27(); i++)
+        for (int i = 0; i < pieces.GetSize(); i++)
         {
-            AssignPiece(pieces.method_33(i), bin, false);
+            AssignPiece(pieces.Get(i), bin, false);
         }
     }
 
@@ -576,11 +576,11 @@ public partial class BarPlan
         int total = 0;
         int previousEnd = 0;
         int previous = -1;
-        for (int i = 0; i < workList.method_27(); i++)
+        for (int i = 0; i < workList.GetSize(); i++)
         {
-            int piece = workList.method_33(i);
+            int piece = workList.Get(i);
             bool flipped = pieceFlipped[piece];
-            total += pieceLengths.method_33(piece) - SharedCut(previousEnd, pieceStartOffsets.method_33(piece), false, ref flipped);
+            total += pieceLengths.Get(piece) - SharedCut(previousEnd, pieceStartOffsets.Get(piece), false, ref flipped);
             previousEnd = SignedEnd(piece);
             if (i > 0)
             {
@@ -588,7 +588,7 @@ public partial class BarPlan
             }
             previous = piece;
         }
-        binUsedLengths.method_34(bin, total);
+        binUsedLengths.Set(bin, total);
     }
 
     /// <summary>
@@ -600,15 +600,15 @@ public partial class BarPlan
     {
         int total = 0;
         binPieces.CopyListTo(bin, workList);
-        if (workList.method_27() == 0)
+        if (workList.GetSize() == 0)
         {
             return 0;
         }
-        int previous = workList.method_33(0);
+        int previous = workList.Get(0);
         total = Math.Abs(SignedStart(previous));
-        for (int i = 1; i < workList.method_27(); i++)
+        for (int i = 1; i < workList.GetSize(); i++)
         {
-            int piece = workList.method_33(i);
+            int piece = workList.Get(i);
             total += Math.Abs(SignedEnd(previous) - SignedStart(piece));
             total += Gap(previous, piece);
             previous = piece;
@@ -628,27 +628,27 @@ public partial class BarPlan
         {
             RebuildFreeList(false);
         }
-        if (pieceBins.method_33(piece) != bin)
+        if (pieceBins.Get(piece) != bin)
         {
             return;
         }
-        int remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
-        binsByRemaining.method_3(remaining, bin);
+        int remaining = binLengths.Get(bin) - binUsedLengths.Get(bin);
+        binsByRemaining.Remove(remaining, bin);
         binPieces.Remove(bin, piece);
         if (angleScale > 0)
         {
             RecomputeBinUsedLength(bin);
-            remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
+            remaining = binLengths.Get(bin) - binUsedLengths.Get(bin);
         }
         else
         {
-            binUsedLengths.method_34(bin, binUsedLengths.method_33(bin) - pieceLengths.method_33(piece));
-            remaining += pieceLengths.method_33(piece);
+            binUsedLengths.Set(bin, binUsedLengths.Get(bin) - pieceLengths.Get(piece));
+            remaining += pieceLengths.Get(piece);
         }
-        pieceBins.method_34(piece, -1);
-        pieceStages.method_34(piece, -1);
+        pieceBins.Set(piece, -1);
+        pieceStages.Set(piece, -1);
         InsertFree(piece);
-        binsByRemaining.method_0(remaining, bin);
+        binsByRemaining.Add(remaining, bin);
         freeCount++;
     }
 
@@ -665,25 +665,25 @@ public partial class BarPlan
         }
         while (count > 0)
         {
-            int bin = binUsedLengths.method_27() - 1;
+            int bin = binUsedLengths.GetSize() - 1;
             binPieces.CopyListTo(bin, workList);
-            for (int i = 0; i < workList.method_27(); i++)
+            for (int i = 0; i < workList.GetSize(); i++)
             {
-                int piece = workList.method_33(i);
+                int piece = workList.Get(i);
                 // InsertFree runs before the bin entry is reset, and its search starts after the
                 // piece, so the piece's own entry does not affect it.
                 InsertFree(piece);
-                pieceBins.method_34(piece, -1);
-                pieceStages.method_34(piece, -1);
+                pieceBins.Set(piece, -1);
+                pieceStages.Set(piece, -1);
                 freeCount++;
             }
-            OnBinCountChanged(binLengths.method_33(bin), -1);
-            int remaining = binLengths.method_33(bin) - binUsedLengths.method_33(bin);
+            OnBinCountChanged(binLengths.Get(bin), -1);
+            int remaining = binLengths.Get(bin) - binUsedLengths.Get(bin);
             // The bin leaves the remaining-length index under the key it was stored with.
-            binsByRemaining.method_3(remaining, bin);
-            binUsedLengths.method_28(binUsedLengths.method_27() - 1);
-            binLengths.method_28(binLengths.method_27() - 1);
-            binStages.method_28(binStages.method_27() - 1);
+            binsByRemaining.Remove(remaining, bin);
+            binUsedLengths.SetSize(binUsedLengths.GetSize() - 1);
+            binLengths.SetSize(binLengths.GetSize() - 1);
+            binStages.SetSize(binStages.GetSize() - 1);
             binPieces.RemoveLastList();
             count--;
         }
@@ -709,7 +709,7 @@ public partial class BarPlan
         {
             RebuildFreeList(false);
         }
-        pieceBins.method_34(piece, -2);
+        pieceBins.Set(piece, -2);
         RemoveFree(piece);
         freeCount--;
     }
@@ -723,10 +723,10 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void EnsureFlagArrays()
     {
-        if (pieceFlipped == null || pieceFlipped.Count != pieceBins.method_27())
+        if (pieceFlipped == null || pieceFlipped.Count != pieceBins.GetSize())
         {
-            pieceFlipped = new BitArray(pieceBins.method_27(), false);
-            savedFlipped = new BitArray(pieceBins.method_27(), false);
+            pieceFlipped = new BitArray(pieceBins.GetSize(), false);
+            savedFlipped = new BitArray(pieceBins.GetSize(), false);
         }
     }
 
@@ -738,21 +738,21 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SortPiecesByLength()
     {
-        if (pieceOrder.method_27() == pieceBins.method_27())
+        if (pieceOrder.GetSize() == pieceBins.GetSize())
         {
             return;
         }
-        pieceOrder.method_28(pieceBins.method_27());
-        for (int i = 0; i < pieceOrder.method_27(); i++)
+        pieceOrder.SetSize(pieceBins.GetSize());
+        for (int i = 0; i < pieceOrder.GetSize(); i++)
         {
-            pieceOrder.method_34(i, i);
+            pieceOrder.Set(i, i);
         }
-        pieceLengths.method_19(pieceOrder, false);
-        pieceLengths.vmethod_6(pieceOrder);
-        pieceStartOffsets.vmethod_6(pieceOrder);
-        pieceEndOffsets.vmethod_6(pieceOrder);
-        pieceTrailingGaps.vmethod_6(pieceOrder);
-        pieceLeadingGaps.vmethod_6(pieceOrder);
+        pieceLengths.SortIndexList(pieceOrder, false);
+        pieceLengths.Permute(pieceOrder);
+        pieceStartOffsets.Permute(pieceOrder);
+        pieceEndOffsets.Permute(pieceOrder);
+        pieceTrailingGaps.Permute(pieceOrder);
+        pieceLeadingGaps.Permute(pieceOrder);
         EnsureFlagArrays();
     }
 
@@ -763,25 +763,25 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RestorePieceOrder()
     {
-        if (pieceOrder.method_27() == 0)
+        if (pieceOrder.GetSize() == 0)
         {
             return;
         }
-        workList.method_28(pieceOrder.method_27());
-        for (int i = 0; i < pieceOrder.method_27(); i++)
+        workList.SetSize(pieceOrder.GetSize());
+        for (int i = 0; i < pieceOrder.GetSize(); i++)
         {
-            int original = pieceOrder.method_33(i);
-            workList.method_34(original, i);
+            int original = pieceOrder.Get(i);
+            workList.Set(original, i);
         }
-        pieceLengths.vmethod_6(workList);
-        pieceBins.vmethod_6(workList);
-        pieceStartOffsets.vmethod_6(workList);
-        pieceEndOffsets.vmethod_6(workList);
-        pieceTrailingGaps.vmethod_6(workList);
-        pieceLeadingGaps.vmethod_6(workList);
+        pieceLengths.Permute(workList);
+        pieceBins.Permute(workList);
+        pieceStartOffsets.Permute(workList);
+        pieceEndOffsets.Permute(workList);
+        pieceTrailingGaps.Permute(workList);
+        pieceLeadingGaps.Permute(workList);
         binPieces.Renumber(workList, pieceOrder);
-        ColumnBase.smethod_0(pieceFlipped, workList);
-        pieceOrder.method_28(0);
+        ColumnBase.PermuteBits(pieceFlipped, workList);
+        pieceOrder.SetSize(0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -799,37 +799,37 @@ public partial class BarPlan
     public void SortBinsBy(FentavanGDelegate3 comparer)
     {
         IntColumn order = new IntColumn();
-        order.method_29(binUsedLengths.method_27());
+        order.FillSequence(binUsedLengths.GetSize());
         if (comparer != null)
         {
-            binUsedLengths.method_20(order, comparer);
+            binUsedLengths.SortIndexListByComparison(order, comparer);
         }
         else
         {
-            binUsedLengths.method_19(order, false);
+            binUsedLengths.SortIndexList(order, false);
         }
-        binUsedLengths.vmethod_6(order);
-        binLengths.vmethod_6(order);
+        binUsedLengths.Permute(order);
+        binLengths.Permute(order);
         binPieces.ReorderLists(order);
-        binsByRemaining.method_5();
-        for (int i = 0; i < binUsedLengths.method_27(); i++)
+        binsByRemaining.Clear();
+        for (int i = 0; i < binUsedLengths.GetSize(); i++)
         {
             // Remaining is rebuilt as int_9 minus used, not from each bin's own length, so this is
             // only exact when every bin has length int_9.
-            binsByRemaining.method_0(GetStockLength() - binUsedLengths.method_33(i), i);
+            binsByRemaining.Add(GetStockLength() - binUsedLengths.Get(i), i);
         }
         IntColumn newIndex = new IntColumn();
-        newIndex.method_28(order.method_27());
-        for (int j = 0; j < order.method_27(); j++)
+        newIndex.SetSize(order.GetSize());
+        for (int j = 0; j < order.GetSize(); j++)
         {
-            newIndex.method_34(order.method_33(j), j);
+            newIndex.Set(order.Get(j), j);
         }
-        for (int k = 0; k < pieceBins.method_27(); k++)
+        for (int k = 0; k < pieceBins.GetSize(); k++)
         {
-            int bin = pieceBins.method_33(k);
+            int bin = pieceBins.Get(k);
             if (bin != -1)
             {
-                pieceBins.method_34(k, newIndex.method_33(bin));
+                pieceBins.Set(k, newIndex.Get(bin));
             }
         }
     }
@@ -863,11 +863,11 @@ public partial class BarPlan
         {
             return -1;
         }
-        int bin = binUsedLengths.method_30(0);
-        binLengths.method_30(length);
-        binStages.method_30(currentStage);
+        int bin = binUsedLengths.Add(0);
+        binLengths.Add(length);
+        binStages.Add(currentStage);
         binPieces.AddList();
-        binsByRemaining.method_0(length, bin);
+        binsByRemaining.Add(length, bin);
         OnBinCountChanged(length, 1);
         return bin;
     }
@@ -917,7 +917,7 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int Gap(int before, int after)
     {
-        return Math.Max(pieceTrailingGaps.method_33(before), pieceLeadingGaps.method_33(after));
+        return Math.Max(pieceTrailingGaps.Get(before), pieceLeadingGaps.Get(after));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -933,16 +933,16 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void AddPieceWithOffsets(int length, int startOffset, int endOffset, int leadingGap, int trailingGap)
     {
-        pieceLengths.method_30(length);
+        pieceLengths.Add(length);
         binPieces.AddNode();
-        pieceBins.method_30(-1);
-        pieceStages.method_30(-1);
-        pieceStartOffsets.method_30(startOffset);
-        pieceEndOffsets.method_30(endOffset);
-        pieceLeadingGaps.method_30(leadingGap);
-        pieceTrailingGaps.method_30(trailingGap);
-        nextFree.method_28(nextFree.method_27() + 1);
-        previousFree.method_28(previousFree.method_27() + 1);
+        pieceBins.Add(-1);
+        pieceStages.Add(-1);
+        pieceStartOffsets.Add(startOffset);
+        pieceEndOffsets.Add(endOffset);
+        pieceLeadingGaps.Add(leadingGap);
+        pieceTrailingGaps.Add(trailingGap);
+        nextFree.SetSize(nextFree.GetSize() + 1);
+        previousFree.SetSize(previousFree.GetSize() + 1);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -954,16 +954,16 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void ReservePieces(int capacity)
     {
-        pieceLengths.method_26(capacity);
-        workList.method_26(capacity);
-        pieceStartOffsets.method_26(capacity);
-        pieceEndOffsets.method_26(capacity);
-        pieceLeadingGaps.method_26(capacity);
-        pieceTrailingGaps.method_26(capacity);
-        pieceBins.method_26(capacity);
-        pieceStages.method_26(capacity);
-        nextFree.method_26(capacity);
-        previousFree.method_26(capacity);
+        pieceLengths.EnsureCapacity(capacity);
+        workList.EnsureCapacity(capacity);
+        pieceStartOffsets.EnsureCapacity(capacity);
+        pieceEndOffsets.EnsureCapacity(capacity);
+        pieceLeadingGaps.EnsureCapacity(capacity);
+        pieceTrailingGaps.EnsureCapacity(capacity);
+        pieceBins.EnsureCapacity(capacity);
+        pieceStages.EnsureCapacity(capacity);
+        nextFree.EnsureCapacity(capacity);
+        previousFree.EnsureCapacity(capacity);
     }
 
     /// <summary>
@@ -973,16 +973,16 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual void ResetPlan()
     {
-        for (int i = 0; i < pieceBins.method_27(); i++)
+        for (int i = 0; i < pieceBins.GetSize(); i++)
         {
-            pieceBins.method_34(i, -1);
-            pieceStages.method_34(i, -1);
+            pieceBins.Set(i, -1);
+            pieceStages.Set(i, -1);
         }
-        binUsedLengths.method_28(0);
-        binLengths.method_28(0);
-        binStages.method_28(0);
+        binUsedLengths.SetSize(0);
+        binLengths.SetSize(0);
+        binStages.SetSize(0);
         needsRebuild = true;
-        binsByRemaining.method_5();
+        binsByRemaining.Clear();
         binPieces.Clear();
         currentStage = 0;
     }
@@ -1009,28 +1009,28 @@ public partial class BarPlan
         }
         int lastBin = GetBinCount() - 1;
         binPieces.CopyListTo(lastBin, workList);
-        for (int i = 0; i < workList.method_27(); i++)
+        for (int i = 0; i < workList.GetSize(); i++)
         {
-            int piece = workList.method_33(i);
-            int key = binsByRemaining.method_14(pieceLengths.method_33(piece));
+            int piece = workList.Get(i);
+            int key = binsByRemaining.CeilingKey(pieceLengths.Get(piece));
             int target = -1;
             // Keys are visited in increasing remaining length from the piece's length upward, so
             // the tightest acceptable fit other than the last bin wins.
-            while (target == -1 && !SortedIndex<int>.smethod_2(key))
+            while (target == -1 && !SortedIndex<int>.IsNotFound(key))
             {
-                if (IsAcceptableRemnant(key - pieceLengths.method_33(piece)))
+                if (IsAcceptableRemnant(key - pieceLengths.Get(piece)))
                 {
-                    IntColumn bins = binsByRemaining.method_16(key);
-                    for (int k = 0; k < bins.method_27(); k++)
+                    IntColumn bins = binsByRemaining.GetValues(key);
+                    for (int k = 0; k < bins.GetSize(); k++)
                     {
-                        if (bins.method_33(k) != lastBin)
+                        if (bins.Get(k) != lastBin)
                         {
-                            target = bins.method_33(k);
+                            target = bins.Get(k);
                             break;
                         }
                     }
                 }
-                key = binsByRemaining.method_14(key + 1);
+                key = binsByRemaining.CeilingKey(key + 1);
             }
             if (target != -1)
             {
@@ -1038,7 +1038,7 @@ public partial class BarPlan
                 AssignPieceUnflipped(piece, target);
             }
         }
-        if (binUsedLengths.method_33(lastBin) == 0)
+        if (binUsedLengths.Get(lastBin) == 0)
         {
             DropLastBins(1);
         }
@@ -1052,9 +1052,9 @@ public partial class BarPlan
     private int CountBinsAfterStage(int stage)
     {
         int count = 0;
-        for (int i = binStages.method_27() - 1; i >= 0; i--)
+        for (int i = binStages.GetSize() - 1; i >= 0; i--)
         {
-            if (binStages.method_33(i) <= stage)
+            if (binStages.Get(i) <= stage)
             {
                 break;
             }
@@ -1071,19 +1071,19 @@ public partial class BarPlan
     public int FindBestFitBinForLength(int length)
     {
         int bin;
-        int key = binsByRemaining.method_15(length, out bin);
-        while (!SortedIndex<int>.smethod_2(key))
+        int key = binsByRemaining.CeilingEntry(length, out bin);
+        while (!SortedIndex<int>.IsNotFound(key))
         {
-            IntColumn bins = binsByRemaining.method_16(key);
-            for (int i = 0; i < bins.method_27(); i++)
+            IntColumn bins = binsByRemaining.GetValues(key);
+            for (int i = 0; i < bins.GetSize(); i++)
             {
-                bin = bins.method_33(i);
+                bin = bins.Get(i);
                 if (BinAcceptsLength(bin, length))
                 {
                     return bin;
                 }
             }
-            key = binsByRemaining.method_15(key + 1, out bin);
+            key = binsByRemaining.CeilingEntry(key + 1, out bin);
         }
         return -1;
     }
@@ -1091,25 +1091,25 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int SignedEnd(int piece)
     {
-        return pieceFlipped[piece] ? (-pieceEndOffsets.method_33(piece)) : pieceEndOffsets.method_33(piece);
+        return pieceFlipped[piece] ? (-pieceEndOffsets.Get(piece)) : pieceEndOffsets.Get(piece);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int EndOffset(int piece, bool flipped)
     {
-        return flipped ? (-pieceEndOffsets.method_33(piece)) : pieceEndOffsets.method_33(piece);
+        return flipped ? (-pieceEndOffsets.Get(piece)) : pieceEndOffsets.Get(piece);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int SignedStart(int piece)
     {
-        return pieceFlipped[piece] ? (-pieceStartOffsets.method_33(piece)) : pieceStartOffsets.method_33(piece);
+        return pieceFlipped[piece] ? (-pieceStartOffsets.Get(piece)) : pieceStartOffsets.Get(piece);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int StartOffset(int piece, bool flipped)
     {
-        return flipped ? (-pieceStartOffsets.method_33(piece)) : pieceStartOffsets.method_33(piece);
+        return flipped ? (-pieceStartOffsets.Get(piece)) : pieceStartOffsets.Get(piece);
     }
 
     /// <summary>
@@ -1122,7 +1122,7 @@ public partial class BarPlan
         int needed = GetAddedLength(bin, piece, tryFlip, ref flipped);
         if (needed >= 0)
         {
-            needed = binLengths.method_33(bin) - binUsedLengths.method_33(bin) - needed;
+            needed = binLengths.Get(bin) - binUsedLengths.Get(bin) - needed;
         }
         return needed;
     }
@@ -1133,7 +1133,7 @@ public partial class BarPlan
         int needed = GetPairAddedLength(bin, firstPiece, secondPiece, out firstFlipped, out secondFlipped);
         if (needed >= 0)
         {
-            needed = binLengths.method_33(bin) - binUsedLengths.method_33(bin) - needed;
+            needed = binLengths.Get(bin) - binUsedLengths.Get(bin) - needed;
         }
         return needed;
     }
@@ -1170,10 +1170,10 @@ public partial class BarPlan
         int last = ((angleScale > 0) ? binPieces.GetTail(bin) : (-1));
         if (last == -1)
         {
-            return pieceLengths.method_33(piece);
+            return pieceLengths.Get(piece);
         }
-        int shared = SharedCut(SignedEnd(last), pieceStartOffsets.method_33(piece), tryFlip, ref flipped);
-        return (shared >= 0) ? (pieceLengths.method_33(piece) - shared + Gap(last, piece)) : shared;
+        int shared = SharedCut(SignedEnd(last), pieceStartOffsets.Get(piece), tryFlip, ref flipped);
+        return (shared >= 0) ? (pieceLengths.Get(piece) - shared + Gap(last, piece)) : shared;
     }
 
     /// <summary>
@@ -1192,13 +1192,13 @@ public partial class BarPlan
             int last = binPieces.GetTail(bin);
             if (last != -1)
             {
-                shared = SharedCut(SignedEnd(last), pieceStartOffsets.method_33(firstPiece), true, ref firstFlipped);
+                shared = SharedCut(SignedEnd(last), pieceStartOffsets.Get(firstPiece), true, ref firstFlipped);
                 gaps = Gap(last, firstPiece);
             }
-            shared += SharedCut(EndOffset(firstPiece, firstFlipped), pieceStartOffsets.method_33(secondPiece), true, ref secondFlipped);
+            shared += SharedCut(EndOffset(firstPiece, firstFlipped), pieceStartOffsets.Get(secondPiece), true, ref secondFlipped);
             gaps += Gap(firstPiece, secondPiece);
         }
-        return pieceLengths.method_33(firstPiece) + pieceLengths.method_33(secondPiece) - shared + gaps;
+        return pieceLengths.Get(firstPiece) + pieceLengths.Get(secondPiece) - shared + gaps;
     }
 
     /// <summary>
@@ -1211,20 +1211,20 @@ public partial class BarPlan
     {
         flipped = false;
         int bin;
-        int key = binsByRemaining.method_15(pieceLengths.method_33(piece) - pieceStartOffsets.method_33(piece), out bin);
-        while (!SortedIndex<int>.smethod_2(key))
+        int key = binsByRemaining.CeilingEntry(pieceLengths.Get(piece) - pieceStartOffsets.Get(piece), out bin);
+        while (!SortedIndex<int>.IsNotFound(key))
         {
-            IntColumn bins = binsByRemaining.method_16(key);
-            for (int i = 0; i < bins.method_27(); i++)
+            IntColumn bins = binsByRemaining.GetValues(key);
+            for (int i = 0; i < bins.GetSize(); i++)
             {
-                bin = bins.method_33(i);
+                bin = bins.Get(i);
                 int remaining = GetRemainingAfter(bin, piece, true, ref flipped);
                 if (remaining >= 0 && IsAcceptableRemnant(remaining) && CanAddToBin(bin, piece, true))
                 {
                     return bin;
                 }
             }
-            key = binsByRemaining.method_15(key + 1, out bin);
+            key = binsByRemaining.CeilingEntry(key + 1, out bin);
         }
         return -1;
     }
@@ -1237,8 +1237,8 @@ public partial class BarPlan
     public int GetRoomiestBinAtLeast(int limit)
     {
         int bin;
-        int key = binsByRemaining.method_17(out bin);
-        if (SortedIndex<int>.smethod_2(bin))
+        int key = binsByRemaining.LastEntry(out bin);
+        if (SortedIndex<int>.IsNotFound(bin))
         {
             return -1;
         }
@@ -1265,17 +1265,17 @@ public partial class BarPlan
         flipped = false;
         int best = -1;
         int bin;
-        int key = binsByRemaining.method_17(out bin);
-        if (SortedIndex<int>.smethod_2(key))
+        int key = binsByRemaining.LastEntry(out bin);
+        if (SortedIndex<int>.IsNotFound(key))
         {
             return best;
         }
-        IntColumn bins = binsByRemaining.method_16(key);
+        IntColumn bins = binsByRemaining.GetValues(key);
         int bestRemaining = -1;
         bool bestFlipped = false;
-        for (int i = 0; i < bins.method_27(); i++)
+        for (int i = 0; i < bins.GetSize(); i++)
         {
-            bin = bins.method_33(i);
+            bin = bins.Get(i);
             int remaining = GetRemainingAfter(bin, piece, true, ref flipped);
             if (remaining >= 0 && IsAcceptableRemnant(remaining) && CanAddToBin(bin, piece, true) && remaining > bestRemaining)
             {
@@ -1291,8 +1291,8 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetFullestBin()
     {
-        binsByRemaining.method_19(out var bin);
-        return SortedIndex<int>.smethod_2(bin) ? (-1) : bin;
+        binsByRemaining.FirstEntry(out var bin);
+        return SortedIndex<int>.IsNotFound(bin) ? (-1) : bin;
     }
 
     /// <summary>
@@ -1302,32 +1302,32 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void CopyFrom(BarPlan other)
     {
-        binUsedLengths.method_9(other.binUsedLengths);
-        pieceLengths.method_9(other.pieceLengths);
-        pieceStartOffsets.method_9(other.pieceStartOffsets);
-        pieceEndOffsets.method_9(other.pieceEndOffsets);
-        pieceLeadingGaps.method_9(other.pieceLeadingGaps);
-        pieceTrailingGaps.method_9(other.pieceTrailingGaps);
-        pieceBins.method_9(other.pieceBins);
-        pieceOrder.method_9(other.pieceOrder);
-        binLengths.method_9(other.binLengths);
+        binUsedLengths.AssignFrom(other.binUsedLengths);
+        pieceLengths.AssignFrom(other.pieceLengths);
+        pieceStartOffsets.AssignFrom(other.pieceStartOffsets);
+        pieceEndOffsets.AssignFrom(other.pieceEndOffsets);
+        pieceLeadingGaps.AssignFrom(other.pieceLeadingGaps);
+        pieceTrailingGaps.AssignFrom(other.pieceTrailingGaps);
+        pieceBins.AssignFrom(other.pieceBins);
+        pieceOrder.AssignFrom(other.pieceOrder);
+        binLengths.AssignFrom(other.binLengths);
         minimumRemnant = other.minimumRemnant;
-        nextFree.method_9(other.nextFree);
-        previousFree.method_9(other.previousFree);
+        nextFree.AssignFrom(other.nextFree);
+        previousFree.AssignFrom(other.previousFree);
         firstFree = other.firstFree;
         lastFree = other.lastFree;
-        pieceStages.method_9(other.pieceStages);
-        binStages.method_9(other.binStages);
+        pieceStages.AssignFrom(other.pieceStages);
+        binStages.AssignFrom(other.binStages);
         currentStage = other.currentStage;
-        savedAssignments.method_9(other.savedAssignments);
-        savedBinLengths.method_9(other.savedBinLengths);
+        savedAssignments.AssignFrom(other.savedAssignments);
+        savedBinLengths.AssignFrom(other.savedBinLengths);
         savedBinCount = other.savedBinCount;
         savedFreeCount = other.savedFreeCount;
         savedUtilization = other.savedUtilization;
         stockLength = other.stockLength;
         freeCount = other.freeCount;
         needsRebuild = other.needsRebuild;
-        binsByRemaining.method_22(other.binsByRemaining);
+        binsByRemaining.CopyFrom(other.binsByRemaining);
         binPieces.CopyFrom(other.binPieces);
         SetAngleScale(other.GetAngleScale());
         SetGapScale(other.GetGapScale());
@@ -1431,7 +1431,7 @@ public partial class BarPlan
         }
         for (int candidate = piece + 1; candidate <= lastFree; candidate++)
         {
-            if (pieceBins.method_33(candidate) == -1 && CanAddToBin(bin, candidate, false))
+            if (pieceBins.Get(candidate) == -1 && CanAddToBin(bin, candidate, false))
             {
                 piece = candidate;
                 return;
@@ -1468,22 +1468,22 @@ public partial class BarPlan
         {
             if (atStart)
             {
-                difference = Math.Abs(pieceStartOffsets.method_33(piece)) - Math.Abs(angle);
+                difference = Math.Abs(pieceStartOffsets.Get(piece)) - Math.Abs(angle);
             }
             else
             {
-                difference = Math.Abs(pieceEndOffsets.method_33(piece)) - Math.Abs(angle);
+                difference = Math.Abs(pieceEndOffsets.Get(piece)) - Math.Abs(angle);
             }
         }
         else
         {
             if (atStart)
             {
-                difference = pieceStartOffsets.method_33(piece) - angle;
+                difference = pieceStartOffsets.Get(piece) - angle;
             }
             else
             {
-                difference = pieceEndOffsets.method_33(piece) - angle;
+                difference = pieceEndOffsets.Get(piece) - angle;
             }
         }
         if (GetExactAngles() && difference != 0)
@@ -1589,13 +1589,13 @@ public partial class BarPlan
     public void RollBackToStage(int stage)
     {
         DropLastBins(CountBinsAfterStage(stage));
-        for (int i = pieceStages.method_27() - 1; i >= 0; i--)
+        for (int i = pieceStages.GetSize() - 1; i >= 0; i--)
         {
-            if (pieceStages.method_33(i) <= stage)
+            if (pieceStages.Get(i) <= stage)
             {
                 continue;
             }
-            UnassignPiece(i, pieceBins.method_33(i));
+            UnassignPiece(i, pieceBins.Get(i));
         }
         currentStage = stage;
     }
@@ -1634,20 +1634,20 @@ public partial class BarPlan
     {
         savedBinCount = GetBinCount();
         savedFreeCount = GetFreeCount();
-        savedAssignments.method_28(0);
+        savedAssignments.SetSize(0);
         for (int i = 0; i < binPieces.GetListCount(); i++)
         {
             binPieces.CopyListTo(i, workList);
-            for (int j = 0; j < workList.method_27(); j++)
+            for (int j = 0; j < workList.GetSize(); j++)
             {
-                savedAssignments.method_30(workList.method_33(j));
+                savedAssignments.Add(workList.Get(j));
             }
-            savedAssignments.method_30(-1);
+            savedAssignments.Add(-1);
         }
-        savedBinLengths.method_28(binLengths.method_27());
-        for (int k = 0; k < binLengths.method_27(); k++)
+        savedBinLengths.SetSize(binLengths.GetSize());
+        for (int k = 0; k < binLengths.GetSize(); k++)
         {
-            savedBinLengths.method_34(k, binLengths.method_33(k));
+            savedBinLengths.Set(k, binLengths.Get(k));
         }
         savedUtilization = GetUtilization();
         savedFlipped = new BitArray(pieceFlipped);
@@ -1665,18 +1665,18 @@ public partial class BarPlan
             return;
         }
         ResetPlan();
-        for (int i = 0; i < savedBinLengths.method_27(); i++)
+        for (int i = 0; i < savedBinLengths.GetSize(); i++)
         {
-            AppendBin(savedBinLengths.method_33(i));
+            AppendBin(savedBinLengths.Get(i));
         }
         // SetAll then And copies the saved bits into the existing array; both arrays must have the
         // same length.
         pieceFlipped.SetAll(true);
         pieceFlipped.And(savedFlipped);
         int bin = 0;
-        for (int j = 0; j < savedAssignments.method_27(); j++)
+        for (int j = 0; j < savedAssignments.GetSize(); j++)
         {
-            int piece = savedAssignments.method_33(j);
+            int piece = savedAssignments.Get(j);
             if (piece == -1)
             {
                 bin++;
@@ -1711,7 +1711,7 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetBinCount()
     {
-        return binUsedLengths.method_27();
+        return binUsedLengths.GetSize();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1736,10 +1736,10 @@ public partial class BarPlan
     private double SumBinLengths(int start, bool includeLast)
     {
         double total = 0.0;
-        int end = (includeLast || binLengths.method_27() == 1) ? binLengths.method_27() : (binLengths.method_27() - 1);
+        int end = (includeLast || binLengths.GetSize() == 1) ? binLengths.GetSize() : (binLengths.GetSize() - 1);
         for (int i = start; i < end; i++)
         {
-            double length = binLengths.method_33(i);
+            double length = binLengths.Get(i);
             total += length;
         }
         return total;
@@ -1753,11 +1753,11 @@ public partial class BarPlan
     private double SumBinUsage(int start, bool includeLast)
     {
         double total = 0.0;
-        int end = (includeLast || binUsedLengths.method_27() == 1) ? binUsedLengths.method_27() : (binUsedLengths.method_27() - 1);
+        int end = (includeLast || binUsedLengths.GetSize() == 1) ? binUsedLengths.GetSize() : (binUsedLengths.GetSize() - 1);
         for (int i = start; i < end; i++)
         {
             double cutLoss = GetBinAngleWaste(i) * 1.1;
-            total += binUsedLengths.method_33(i) - cutLoss;
+            total += binUsedLengths.Get(i) - cutLoss;
         }
         return total;
     }
@@ -1765,7 +1765,7 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public bool IsFree(int piece)
     {
-        return GetPieceBins().method_33(piece) == -1;
+        return GetPieceBins().Get(piece) == -1;
     }
 
     /// <summary>
@@ -1828,13 +1828,13 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetPieceBin(int piece)
     {
-        return pieceBins.method_33(piece);
+        return pieceBins.Get(piece);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetPieceCount()
     {
-        return pieceBins.method_27();
+        return pieceBins.GetSize();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -37,17 +37,17 @@ public sealed class BarPlanJob : BarPlan
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void OnBinCountChanged(int key, int count)
 	{
-		_keyIndexMap.method_15(key, out var index);
-		_usedCounts.method_34(index, _usedCounts.method_33(index) + count);
+		_keyIndexMap.CeilingEntry(key, out var index);
+		_usedCounts.Set(index, _usedCounts.Get(index) + count);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override void ResetPlan()
 	{
 		base.ResetPlan();
-		for (int i = 0; i < _usedCounts.method_27(); i++)
+		for (int i = 0; i < _usedCounts.GetSize(); i++)
 		{
-			_usedCounts.method_34(i, 0);
+			_usedCounts.Set(i, 0);
 		}
 	}
 
@@ -65,14 +65,14 @@ public sealed class BarPlanJob : BarPlan
 		{
 			// The lookup returns the position it landed on, which becomes the next starting point;
 			// a null index from smethod_2 ends the search with 0.
-			position = _keyIndexMap.method_15(position, out int index);
-			if (SortedIndex<int>.smethod_2(index))
+			position = _keyIndexMap.CeilingEntry(position, out int index);
+			if (SortedIndex<int>.IsNotFound(index))
 			{
 				return 0;
 			}
 			// A position qualifies only while its part still has unmet demand (used below
 			// required) and method_85 accepts the distance from start.
-			if (_usedCounts.method_33(index) < _requiredCounts.method_33(index) && IsAcceptableRemnant(position - start))
+			if (_usedCounts.Get(index) < _requiredCounts.Get(index) && IsAcceptableRemnant(position - start))
 			{
 				return position;
 			}
@@ -85,12 +85,12 @@ public sealed class BarPlanJob : BarPlan
 	{
 		// With checkContains false the map is queried directly, so callers such as CompareEntries
 		// rely on the key already being present.
-		if (checkContains && !_keyIndexMap.method_4(key))
+		if (checkContains && !_keyIndexMap.ContainsKey(key))
 		{
 			return -1;
 		}
-		_keyIndexMap.method_15(key, out int index);
-		if (!SortedIndex<int>.smethod_2(index))
+		_keyIndexMap.CeilingEntry(key, out int index);
+		if (!SortedIndex<int>.IsNotFound(index))
 		{
 			return index;
 		}
@@ -106,21 +106,21 @@ public sealed class BarPlanJob : BarPlan
 		int index = GetStockIndex(key, true);
 		if (index != -1)
 		{
-			_requiredCounts.method_34(index, _requiredCounts.method_33(index) + count);
+			_requiredCounts.Set(index, _requiredCounts.Get(index) + count);
 			return;
 		}
 		// The first key ever added is also stored in int_9.
-		if (_keys.method_27() == 0)
+		if (_keys.GetSize() == 0)
 		{
 			stockLength = key;
 		}
-		_keys.method_30(key);
-		_requiredCounts.method_30(count);
+		_keys.Add(key);
+		_requiredCounts.Add(count);
 		// The row index is the last position of _requiredCounts, taken after the append, so for
 		// the third new key it is 2.
-		_keyIndexMap.method_0(key, _requiredCounts.method_27() - 1);
+		_keyIndexMap.Add(key, _requiredCounts.GetSize() - 1);
 		// A new key starts with nothing used, which keeps the three lists the same length.
-		_usedCounts.method_30(0);
+		_usedCounts.Add(0);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -128,24 +128,24 @@ public sealed class BarPlanJob : BarPlan
 	{
 		// The value-to-index map is built lazily from method_77 on first use; later changes to
 		// method_77 are not reflected until it is rebuilt.
-		if (_valueIndexMap.method_23())
+		if (_valueIndexMap.IsEmpty())
 		{
-			for (int i = 0; i < GetPieceLengths().method_27(); i++)
+			for (int i = 0; i < GetPieceLengths().GetSize(); i++)
 			{
-				_valueIndexMap.method_0(GetPieceLengths().method_33(i), i);
+				_valueIndexMap.Add(GetPieceLengths().Get(i), i);
 			}
 		}
-		IntColumn candidates = _valueIndexMap.method_16(value);
-		if (candidates == null || candidates.method_27() == 0)
+		IntColumn candidates = _valueIndexMap.GetValues(value);
+		if (candidates == null || candidates.GetSize() == 0)
 		{
 			return -1;
 		}
-		for (int i = 0; i < candidates.method_27(); i++)
+		for (int i = 0; i < candidates.GetSize(); i++)
 		{
-			int index = candidates.method_33(i);
+			int index = candidates.Get(i);
 			// Only entries whose method_89 value is -1 and whose method_95 and method_96 match
 			// both given values are returned.
-			if (GetPieceBins().method_33(index) == -1 && GetPieceStartOffsets().method_33(index) == first && GetPieceEndOffsets().method_33(index) == second)
+			if (GetPieceBins().Get(index) == -1 && GetPieceStartOffsets().Get(index) == first && GetPieceEndOffsets().Get(index) == second)
 			{
 				return index;
 			}
@@ -157,31 +157,31 @@ public sealed class BarPlanJob : BarPlan
 	public void SortStock()
 	{
 		IntColumn order = new IntColumn();
-		order.method_29(_keys.method_27());
+		order.FillSequence(_keys.GetSize());
 		// The sort fills order with the permutation, which is then applied to each parallel list
 		// before the key map is rebuilt from the new positions.
-		_keys.method_19(order, false);
-		_keys.vmethod_6(order);
-		_requiredCounts.vmethod_6(order);
-		_usedCounts.vmethod_6(order);
-		_keyIndexMap.method_5();
-		for (int i = 0; i < _keys.method_27(); i++)
+		_keys.SortIndexList(order, false);
+		_keys.Permute(order);
+		_requiredCounts.Permute(order);
+		_usedCounts.Permute(order);
+		_keyIndexMap.Clear();
+		for (int i = 0; i < _keys.GetSize(); i++)
 		{
-			_keyIndexMap.method_0(_keys.method_33(i), i);
+			_keyIndexMap.Add(_keys.Get(i), i);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int CompareEntries(int a, int b)
 	{
-		int indexA = GetStockIndex(GetBinLengths().method_33(a), false);
-		int indexB = GetStockIndex(GetBinLengths().method_33(b), false);
+		int indexA = GetStockIndex(GetBinLengths().Get(a), false);
+		int indexB = GetStockIndex(GetBinLengths().Get(b), false);
 		// Compares b against a so larger keys sort first; ties fall back to method_80, also
 		// descending.
-		int result = _keys.method_33(indexB) - _keys.method_33(indexA);
+		int result = _keys.Get(indexB) - _keys.Get(indexA);
 		if (result == 0)
 		{
-			result = GetBinUsedLengths().method_33(b) - GetBinUsedLengths().method_33(a);
+			result = GetBinUsedLengths().Get(b) - GetBinUsedLengths().Get(a);
 		}
 		return result;
 	}
@@ -196,12 +196,12 @@ public sealed class BarPlanJob : BarPlan
 	public void CopyJobFrom(BarPlanJob gclass85_0)
 	{
 		CopyFrom(gclass85_0);
-		_keys.method_9(gclass85_0._keys);
-		_requiredCounts.method_9(gclass85_0._requiredCounts);
-		_usedCounts.method_9(gclass85_0._usedCounts);
-		_keyIndexMap.method_22(gclass85_0._keyIndexMap);
+		_keys.AssignFrom(gclass85_0._keys);
+		_requiredCounts.AssignFrom(gclass85_0._requiredCounts);
+		_usedCounts.AssignFrom(gclass85_0._usedCounts);
+		_keyIndexMap.CopyFrom(gclass85_0._keyIndexMap);
 		_totalCount = gclass85_0._totalCount;
-		_valueIndexMap.method_22(gclass85_0._valueIndexMap);
+		_valueIndexMap.CopyFrom(gclass85_0._valueIndexMap);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -218,7 +218,7 @@ public sealed class BarPlanJob : BarPlan
 		BarPlan result = new BarPlan(limit);
 		if (indices != null)
 		{
-			indices.method_28(0);
+			indices.SetSize(0);
 		}
 		result.SetMinimumRemnant(GetMinimumRemnant());
 		result.SetConstraintLimit(GetConstraintLimit());
@@ -238,13 +238,13 @@ public sealed class BarPlanJob : BarPlan
 		{
 			// Entries whose value exceeds limit are skipped; indices, when given, records the
 			// source position of every entry that was kept.
-			if (GetPieceLengths().method_33(i) <= limit)
+			if (GetPieceLengths().Get(i) <= limit)
 			{
 				if (indices != null)
 				{
-					indices.method_30(i);
+					indices.Add(i);
 				}
-				result.AddPieceWithOffsets(GetPieceLengths().method_33(i), GetPieceStartOffsets().method_33(i), GetPieceEndOffsets().method_33(i), GetPieceLeadingGaps().method_33(i), GetPieceTrailingGaps().method_33(i));
+				result.AddPieceWithOffsets(GetPieceLengths().Get(i), GetPieceStartOffsets().Get(i), GetPieceEndOffsets().Get(i), GetPieceLeadingGaps().Get(i), GetPieceTrailingGaps().Get(i));
 			}
 		}
 		return result;
@@ -253,21 +253,21 @@ public sealed class BarPlanJob : BarPlan
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void CollectFreeLengths(IntColumn values, IntColumn indices, int limit)
 	{
-		values.method_26(GetPieceLengths().method_25());
-		values.method_28(0);
+		values.EnsureCapacity(GetPieceLengths().GetAllocatedSize());
+		values.SetSize(0);
 		if (indices != null)
 		{
-			indices.method_26(values.method_25());
-			indices.method_28(0);
+			indices.EnsureCapacity(values.GetAllocatedSize());
+			indices.SetSize(0);
 		}
-		for (int i = 0; i < GetPieceLengths().method_27(); i++)
+		for (int i = 0; i < GetPieceLengths().GetSize(); i++)
 		{
-			if (GetPieceLengths().method_33(i) <= limit && IsFree(i))
+			if (GetPieceLengths().Get(i) <= limit && IsFree(i))
 			{
-				values.method_30(GetPieceLengths().method_33(i));
+				values.Add(GetPieceLengths().Get(i));
 				if (indices != null)
 				{
-					indices.method_30(i);
+					indices.Add(i);
 				}
 			}
 		}

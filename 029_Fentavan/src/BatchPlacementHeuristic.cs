@@ -18,13 +18,13 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void FillIndexLists()
 	{
-		_sourceIds.method_28(0);
-		_indices.method_28(0);
+		_sourceIds.SetSize(0);
+		_indices.SetSize(0);
 		// Rebuilt per batch so list position i in both lists refers to the same unplaced item.
 		for (int index = gclass84_0.GetFirstFree(); index != -1; index = gclass84_0.GetNextFreeReloaded(index))
 		{
-			_sourceIds.method_30(gclass84_0.GetPieceLengths().method_33(index));
-			_indices.method_30(index);
+			_sourceIds.Add(gclass84_0.GetPieceLengths().Get(index));
+			_indices.Add(index);
 		}
 	}
 
@@ -34,18 +34,18 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 		FillIndexLists();
 		// The last argument is true only when no context was built, so the search runs without
 		// one.
-		SubsetSelection selection = SubsetSelectionRunner.smethod_0(_sourceIds, gclass84_0.GetStockLength(), gclass84_0.GetConstraintLimit() == 0);
-		selection.int_6 = gclass84_0.GetMinimumRemnant();
-		selection.gclass131_0 = _context;
-		selection.method_20();
+		SubsetSelection selection = SubsetSelectionRunner.Create(_sourceIds, gclass84_0.GetStockLength(), gclass84_0.GetConstraintLimit() == 0);
+		selection.minimumRest = gclass84_0.GetMinimumRemnant();
+		selection.context = _context;
+		selection.Run();
 		int target = gclass84_0.OpenBin(0);
-		for (int i = 0; i < selection.method_28(); i++)
+		for (int i = 0; i < selection.GetItemCount(); i++)
 		{
-			if (selection.method_29(i))
+			if (selection.IsSelected(i))
 			{
 				// Selection results are positional, so position i maps back through the saved
 				// indices.
-				gclass84_0.AssignPieceUnflipped(_indices.method_33(i), target);
+				gclass84_0.AssignPieceUnflipped(_indices.Get(i), target);
 			}
 		}
 	}
@@ -54,8 +54,8 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 	protected override void vmethod_0()
 	{
 		bool_0 = false;
-		_sourceIds.method_26(gclass84_0.GetPieceCount());
-		_indices.method_26(gclass84_0.GetPieceCount());
+		_sourceIds.EnsureCapacity(gclass84_0.GetPieceCount());
+		_indices.EnsureCapacity(gclass84_0.GetPieceCount());
 		if (gclass84_0.GetConstraintLimit() > 0)
 		{
 			_context = new FentavanGClass131();

@@ -37,11 +37,11 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			{
 				counts[i] = 0;
 			}
-			for (int j = 0; j < pattern.method_27(); j++)
+			for (int j = 0; j < pattern.GetSize(); j++)
 			{
 				// Items are mapped to their size class, so two patterns that differ only in which
 				// equal-sized items they use produce the same counts.
-				int sizeClass = sizeClassOfItem.method_33(pattern.method_33(j));
+				int sizeClass = sizeClassOfItem.Get(pattern.Get(j));
 				// Counts are bytes, so a class holding more than 255 items of one pattern would
 				// wrap; BuildSizeClasses refuses inputs where a size repeats more than 255 times.
 				counts[sizeClass]++;
@@ -119,13 +119,13 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			}
 			int sizeA = 0;
 			int sizeB = 0;
-			for (int i = 0; i < a.method_27(); i++)
+			for (int i = 0; i < a.GetSize(); i++)
 			{
-				sizeA += data.GetPieceLengths().method_33(a.method_33(i));
+				sizeA += data.GetPieceLengths().Get(a.Get(i));
 			}
-			for (int j = 0; j < b.method_27(); j++)
+			for (int j = 0; j < b.GetSize(); j++)
 			{
-				sizeB += data.GetPieceLengths().method_33(b.method_33(j));
+				sizeB += data.GetPieceLengths().Get(b.Get(j));
 			}
 			// Larger total size sorts first; on equal size, the pattern with fewer items comes
 			// first.
@@ -134,7 +134,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			{
 				return result;
 			}
-			result = a.method_27() - b.method_27();
+			result = a.GetSize() - b.GetSize();
 			return result;
 		}
 	}
@@ -222,9 +222,9 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AssignPatternToBin(IntColumn pattern, int bin)
 	{
-		for (int i = 0; i < pattern.method_27(); i++)
+		for (int i = 0; i < pattern.GetSize(); i++)
 		{
-			int item = pattern.method_33(i);
+			int item = pattern.Get(i);
 			gclass84_0.AssignPieceUnflipped(item, bin);
 		}
 	}
@@ -232,20 +232,20 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool BuildSizeClasses()
 	{
-		sizeClassOfItem.method_28(gclass84_0.GetPieceCount());
+		sizeClassOfItem.SetSize(gclass84_0.GetPieceCount());
 		int sameSizeCount = 0;
 		int item = gclass84_0.GetFirstFree();
 		int lastSize = -1;
 		int sizeClass = -1;
 		while (item != -1)
 		{
-			if (gclass84_0.GetPieceLengths().method_33(item) == lastSize)
+			if (gclass84_0.GetPieceLengths().Get(item) == lastSize)
 			{
 				sameSizeCount++;
 			}
 			else
 			{
-				lastSize = gclass84_0.GetPieceLengths().method_33(item);
+				lastSize = gclass84_0.GetPieceLengths().Get(item);
 				sizeClass++;
 				// The run length is checked only when a new size begins, so a run of equal sizes
 				// that ends the list is never checked against 255.
@@ -258,7 +258,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			// Items are visited in list order and a class number increases only when the size
 			// changes, so equal sizes must be adjacent in that order for each size to get a single
 			// class.
-			sizeClassOfItem.method_34(item, sizeClass);
+			sizeClassOfItem.Set(item, sizeClass);
 			item = gclass84_0.GetNextFreeReloaded(item);
 		}
 		return true;
@@ -267,13 +267,13 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int CollectCandidateItems()
 	{
-		candidateItems.method_28(0);
+		candidateItems.SetSize(0);
 		int item = gclass84_0.GetFirstFree();
 		int total = 0;
 		while (item != -1)
 		{
-			total += gclass84_0.GetPieceLengths().method_33(item);
-			candidateItems.method_30(item);
+			total += gclass84_0.GetPieceLengths().Get(item);
+			candidateItems.Add(item);
 			item = gclass84_0.GetNextFreeReloaded(item);
 		}
 		return total;
@@ -282,21 +282,21 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool IsDominatedByFreeItem(IntColumn pattern)
 	{
-		if (pattern.method_27() < 2)
+		if (pattern.GetSize() < 2)
 		{
 			return false;
 		}
 		// Patterns are assumed sorted by decreasing size, so the last two entries are the two
 		// smallest items; for sizes 50, 30, 20 this sum is 50.
-		int twoSmallest = gclass84_0.GetPieceLengths().method_33(pattern.method_33(pattern.method_27() - 1)) + gclass84_0.GetPieceLengths().method_33(pattern.method_33(pattern.method_27() - 2));
+		int twoSmallest = gclass84_0.GetPieceLengths().Get(pattern.Get(pattern.GetSize() - 1)) + gclass84_0.GetPieceLengths().Get(pattern.Get(pattern.GetSize() - 2));
 		for (int item = gclass84_0.GetFirstFree(); item != -1; item = gclass84_0.GetNextFreeReloaded(item))
 		{
 			// An item whose mark is below the current stamp belongs to no kept pattern.
-			if (itemMarks.method_33(item) < markStamp)
+			if (itemMarks.Get(item) < markStamp)
 			{
 				// This compares the size of the first item in the list, not the unmarked item that
 				// was found.
-				return gclass84_0.GetPieceLengths().method_33(gclass84_0.GetFirstFree()) >= twoSmallest;
+				return gclass84_0.GetPieceLengths().Get(gclass84_0.GetFirstFree()) >= twoSmallest;
 			}
 		}
 		return false;
@@ -305,33 +305,33 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void MarkPattern(IntColumn pattern)
 	{
-		for (int i = 0; i < pattern.method_27(); i++)
+		for (int i = 0; i < pattern.GetSize(); i++)
 		{
-			itemMarks.method_34(pattern.method_33(i), markStamp);
+			itemMarks.Set(pattern.Get(i), markStamp);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool Dominates(IntColumn a, IntColumn b)
 	{
-		if (b.method_27() < 2)
+		if (b.GetSize() < 2)
 		{
 			return false;
 		}
 		// Bumping the stamp invalidates all earlier marks without clearing the array.
 		markStamp++;
-		for (int i = 0; i < b.method_27(); i++)
+		for (int i = 0; i < b.GetSize(); i++)
 		{
-			itemMarks.method_34(b.method_33(i), markStamp);
+			itemMarks.Set(b.Get(i), markStamp);
 		}
-		int twoSmallest = gclass84_0.GetPieceLengths().method_33(b.method_33(b.method_27() - 1)) + gclass84_0.GetPieceLengths().method_33(b.method_33(b.method_27() - 2));
-		for (int j = 0; j < a.method_27(); j++)
+		int twoSmallest = gclass84_0.GetPieceLengths().Get(b.Get(b.GetSize() - 1)) + gclass84_0.GetPieceLengths().Get(b.Get(b.GetSize() - 2));
+		for (int j = 0; j < a.GetSize(); j++)
 		{
-			if (itemMarks.method_33(a.method_33(j)) != markStamp)
+			if (itemMarks.Get(a.Get(j)) != markStamp)
 			{
 				// Only the first item of a that is not in b decides: a dominates b when that item
 				// alone is at least as large as b's two smallest items together.
-				return gclass84_0.GetPieceLengths().method_33(a.method_33(j)) >= twoSmallest;
+				return gclass84_0.GetPieceLengths().Get(a.Get(j)) >= twoSmallest;
 			}
 		}
 		return false;
@@ -407,10 +407,10 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private void AddPatternCopy(List<IntColumn> a, IntColumn b)
 	{
 		IntColumn fentavanGClass = new IntColumn();
-		fentavanGClass.method_28(b.method_27());
-		for (int i = 0; i < b.method_27(); i++)
+		fentavanGClass.SetSize(b.GetSize());
+		for (int i = 0; i < b.GetSize(); i++)
 		{
-			fentavanGClass.method_34(i, b.method_33(i));
+			fentavanGClass.Set(i, b.Get(i));
 		}
 		a.Add(fentavanGClass);
 	}
@@ -421,13 +421,13 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		// Walks the pattern from its smallest item backward against the item list from its end;
 		// the first mismatch is the smallest item not in the pattern. Returns 0 when every
 		// compared item is in the pattern, which then blocks recording it.
-		int index = pattern.method_27() - 1;
+		int index = pattern.GetSize() - 1;
 		int item = gclass84_0.GetLastFree();
 		while (item != -1 && index >= 0)
 		{
-			if (item != pattern.method_33(index))
+			if (item != pattern.Get(index))
 			{
-				return gclass84_0.GetPieceLengths().method_33(item);
+				return gclass84_0.GetPieceLengths().Get(item);
 			}
 			item = gclass84_0.GetPreviousFree(item);
 			index--;
@@ -438,7 +438,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void EnumeratePatterns(List<IntColumn> a, IntColumn b, int c, int d)
 	{
-		if (d >= candidateItems.method_27())
+		if (d >= candidateItems.GetSize())
 		{
 			int num = GetSmallestFreeItemSize(b);
 			// A pattern is kept only if the remaining capacity cannot take the smallest free item,
@@ -451,18 +451,18 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		}
 		bool flag = false;
 		// Enumeration stops adding branches once 100000 patterns have been collected.
-		for (; d < candidateItems.method_27() && a.Count < 100000; d++)
+		for (; d < candidateItems.GetSize() && a.Count < 100000; d++)
 		{
-			int num3 = candidateItems.method_33(d);
-			if (gclass84_0.GetPieceLengths().method_33(num3) <= c)
+			int num3 = candidateItems.Get(d);
+			if (gclass84_0.GetPieceLengths().Get(num3) <= c)
 			{
-				int count = b.method_27();
-				b.method_30(num3);
-				int num4 = gclass84_0.GetPieceLengths().method_33(num3);
+				int count = b.GetSize();
+				b.Add(num3);
+				int num4 = gclass84_0.GetPieceLengths().Get(num3);
 				EnumeratePatterns(a, b, c - num4, d + 1);
 				// Truncating back to the previous length undoes the item added for this branch
 				// before trying the next candidate.
-				b.method_28(count);
+				b.SetSize(count);
 				flag = true;
 			}
 		}
@@ -490,7 +490,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		{
 			for (int num2 = gclass84_0.GetFirstFree(); num2 != -1; num2 = gclass84_0.GetNextFreeReloaded(num2))
 			{
-				fentavanGClass.method_30(num2);
+				fentavanGClass.Add(num2);
 			}
 			list.Add(fentavanGClass);
 		}
@@ -498,7 +498,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		{
 			// Every pattern contains the first candidate item, which removes symmetric choices of
 			// which unit that item goes into.
-			fentavanGClass.method_30(candidateItems.method_33(0));
+			fentavanGClass.Add(candidateItems.Get(0));
 			int num3 = gclass84_0.GetStockLength() - GetPatternSize(fentavanGClass);
 			// Enumeration starts at candidate index 1 because index 0 is already placed.
 			EnumeratePatterns(list, fentavanGClass, num3, 1);
@@ -530,9 +530,9 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private int GetPatternSize(IntColumn pattern)
 	{
 		int size = 0;
-		for (int i = 0; i < pattern.method_27(); i++)
+		for (int i = 0; i < pattern.GetSize(); i++)
 		{
-			size += gclass84_0.GetPieceLengths().method_33(pattern.method_33(i));
+			size += gclass84_0.GetPieceLengths().Get(pattern.Get(i));
 		}
 		return size;
 	}
@@ -541,9 +541,9 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private int GetTotalFreeSpace()
 	{
 		int free = 0;
-		for (int i = 0; i < gclass84_0.GetBinUsedLengths().method_27(); i++)
+		for (int i = 0; i < gclass84_0.GetBinUsedLengths().GetSize(); i++)
 		{
-			free += gclass84_0.GetStockLength() - gclass84_0.GetBinUsedLengths().method_33(i);
+			free += gclass84_0.GetStockLength() - gclass84_0.GetBinUsedLengths().Get(i);
 		}
 		return free;
 	}
@@ -554,7 +554,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		double value = 0.0;
 		for (int item = gclass84_0.GetFirstFree(); item != -1; item = gclass84_0.GetNextFreeReloaded(item))
 		{
-			value += (double)gclass84_0.GetPieceLengths().method_33(item);
+			value += (double)gclass84_0.GetPieceLengths().Get(item);
 		}
 		// Rounds up so any fractional remainder needs a whole unit; total 250 with capacity 100
 		// gives 3.
@@ -667,10 +667,10 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private void ComputeTotalSize()
 	{
 		totalSize = 0;
-		for (int i = 0; i < gclass84_0.GetPieceLengths().method_27(); i++)
+		for (int i = 0; i < gclass84_0.GetPieceLengths().GetSize(); i++)
 		{
 			// Each item contributes its size minus the value at the same index of the second list.
-			totalSize += gclass84_0.GetPieceLengths().method_33(i) - gclass84_0.GetPieceStartOffsets().method_33(i);
+			totalSize += gclass84_0.GetPieceLengths().Get(i) - gclass84_0.GetPieceStartOffsets().Get(i);
 		}
 	}
 

@@ -35,12 +35,12 @@ public abstract class BinPackingProcedure : CalcStepBase
         while (index1 <= index2)
         {
             index3 = index1 + index2 >> 1;
-            if (gclass121_0.method_33(index3) > double_0)
+            if (gclass121_0.Get(index3) > double_0)
                 index1 = index3 + 1;
             else
                 index2 = index3 - 1;
         }
-        if (gclass121_0.method_33(index3) > double_0)
+        if (gclass121_0.Get(index3) > double_0)
             return index3;
         return index3 - 1;
     }
@@ -69,12 +69,12 @@ public abstract class BinPackingProcedure : CalcStepBase
         while (index1 <= index2)
         {
             index3 = index1 + index2 >> 1;
-            if (gclass121_0.method_33(index3) > double_0)
+            if (gclass121_0.Get(index3) > double_0)
                 index1 = index3 + 1;
             else
                 index2 = index3 - 1;
         }
-        if (gclass121_0.method_33(index3) > double_0)
+        if (gclass121_0.Get(index3) > double_0)
             return index3 + 1;
         return index3;
     }
@@ -83,25 +83,25 @@ public abstract class BinPackingProcedure : CalcStepBase
     public static void smethod_4(IntColumn gclass121_0)
     {
         // -1 marks a part as unassigned, which is the value method_4 tests.
-        for (int index = 0; index < gclass121_0.method_27(); ++index)
-            gclass121_0.method_34(index, -1);
+        for (int index = 0; index < gclass121_0.GetSize(); ++index)
+            gclass121_0.Set(index, -1);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected void method_3(IntColumn gclass121_0)
     {
         // Copies only the sizes of parts that are still unassigned, in their original order.
-        gclass121_0.method_26(gclass84_0.GetPieceLengths().method_25());
-        gclass121_0.method_28(0);
-        for (int index = 0; index < gclass84_0.GetPieceLengths().method_27(); ++index)
+        gclass121_0.EnsureCapacity(gclass84_0.GetPieceLengths().GetAllocatedSize());
+        gclass121_0.SetSize(0);
+        for (int index = 0; index < gclass84_0.GetPieceLengths().GetSize(); ++index)
         {
             if (method_4(index))
-                gclass121_0.method_30(gclass84_0.GetPieceLengths().method_33(index));
+                gclass121_0.Add(gclass84_0.GetPieceLengths().Get(index));
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected bool method_4(int int_0) => gclass84_0.GetPieceBins().method_33(int_0) == -1;
+    protected bool method_4(int int_0) => gclass84_0.GetPieceBins().Get(int_0) == -1;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void method_5() => this.vmethod_0();

@@ -27,7 +27,7 @@ public sealed class BinPackingReduction : BinPackingProcedure
                 break;
             if (item != excludedItem)
             {
-                capacity -= this.gclass84_0.GetPieceLengths().method_33(item);
+                capacity -= this.gclass84_0.GetPieceLengths().Get(item);
                 if (capacity >= 0)
                     ++count;
             }
@@ -49,7 +49,7 @@ public sealed class BinPackingReduction : BinPackingProcedure
         // first and second keep the largest sum not above capacity.
         while (front < back)
         {
-            int sum = this.gclass84_0.GetPieceLengths().method_33(front) + this.gclass84_0.GetPieceLengths().method_33(back);
+            int sum = this.gclass84_0.GetPieceLengths().Get(front) + this.gclass84_0.GetPieceLengths().Get(back);
             if (sum == capacity)
             {
                 first = front;
@@ -80,21 +80,21 @@ public sealed class BinPackingReduction : BinPackingProcedure
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void vmethod_0()
     {
-        this.selectedItems.method_26(3);
+        this.selectedItems.EnsureCapacity(3);
         this.binCount = 0;
         int current = this.gclass84_0.GetFirstFree();
         this.gclass84_0.BeginStage();
         while (current != -1)
         {
             bool currentPacked = false;
-            this.selectedItems.method_28(0);
+            this.selectedItems.SetSize(0);
             int item = current;
-            int residual = this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().method_33(item);
+            int residual = this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().Get(item);
             int fitCount = this.CountFittingItems(residual, item);
             if (fitCount <= 0)
             {
                 // No other item fits beside this one, so it gets a bin of its own.
-                this.selectedItems.method_30(item);
+                this.selectedItems.Add(item);
             }
             else
             {
@@ -105,10 +105,10 @@ public sealed class BinPackingReduction : BinPackingProcedure
                     partner = this.gclass84_0.GetNextFreeReloaded(item);
                 // With a single fitting item, or when item and partner fill the capacity exactly,
                 // no other choice can do better, so the pair is packed at once.
-                if (fitCount == 1 || this.gclass84_0.GetPieceLengths().method_33(item) + this.gclass84_0.GetPieceLengths().method_33(partner) == this.gclass84_0.GetStockLength())
+                if (fitCount == 1 || this.gclass84_0.GetPieceLengths().Get(item) + this.gclass84_0.GetPieceLengths().Get(partner) == this.gclass84_0.GetStockLength())
                 {
-                    this.selectedItems.method_30(item);
-                    this.selectedItems.method_30(partner);
+                    this.selectedItems.Add(item);
+                    this.selectedItems.Add(partner);
                 }
                 else if (fitCount == 2)
                 {
@@ -117,41 +117,41 @@ public sealed class BinPackingReduction : BinPackingProcedure
                     this.FindBestPair(residual, item, ref first, ref second);
                     // Only replace the partner with the best pair when that pair fills more of the
                     // residual than the partner alone.
-                    if (this.gclass84_0.GetPieceLengths().method_33(partner) < this.gclass84_0.GetPieceLengths().method_33(first) + this.gclass84_0.GetPieceLengths().method_33(second))
+                    if (this.gclass84_0.GetPieceLengths().Get(partner) < this.gclass84_0.GetPieceLengths().Get(first) + this.gclass84_0.GetPieceLengths().Get(second))
                     {
                         int third = this.gclass84_0.GetPreviousFree(second);
                         int fourth = this.gclass84_0.GetPreviousFree(third);
                         // The pair is taken only if its larger member equals the partner and no
                         // third item could join the current one instead.
-                        if (this.gclass84_0.GetPieceLengths().method_33(partner) == this.gclass84_0.GetPieceLengths().method_33(first)
-                            && (fourth <= first || this.gclass84_0.GetPieceLengths().method_33(item) + this.gclass84_0.GetPieceLengths().method_33(third) + this.gclass84_0.GetPieceLengths().method_33(fourth) > this.gclass84_0.GetStockLength()))
+                        if (this.gclass84_0.GetPieceLengths().Get(partner) == this.gclass84_0.GetPieceLengths().Get(first)
+                            && (fourth <= first || this.gclass84_0.GetPieceLengths().Get(item) + this.gclass84_0.GetPieceLengths().Get(third) + this.gclass84_0.GetPieceLengths().Get(fourth) > this.gclass84_0.GetStockLength()))
                         {
-                            this.selectedItems.method_30(item);
-                            this.selectedItems.method_30(first);
-                            this.selectedItems.method_30(second);
+                            this.selectedItems.Add(item);
+                            this.selectedItems.Add(first);
+                            this.selectedItems.Add(second);
                         }
                     }
                     else
                     {
-                        this.selectedItems.method_30(item);
-                        this.selectedItems.method_30(partner);
+                        this.selectedItems.Add(item);
+                        this.selectedItems.Add(partner);
                     }
                 }
             }
-            if (this.selectedItems.method_27() > 0)
+            if (this.selectedItems.GetSize() > 0)
             {
                 int bin = this.gclass84_0.OpenBin(0);
                 ++this.binCount;
-                for (int p = 0; p < this.selectedItems.method_27(); ++p)
+                for (int p = 0; p < this.selectedItems.GetSize(); ++p)
                 {
                     // When the current item is packed, current moves on before it is assigned a
                     // bin, so the outer loop still has a valid next item.
-                    if (this.selectedItems.method_33(p) == current)
+                    if (this.selectedItems.Get(p) == current)
                     {
                         current = this.gclass84_0.GetNextFreeReloaded(current);
                         currentPacked = true;
                     }
-                    this.gclass84_0.AssignPieceUnflipped(this.selectedItems.method_33(p), bin);
+                    this.gclass84_0.AssignPieceUnflipped(this.selectedItems.Get(p), bin);
                 }
             }
             // If nothing holding current was packed, current is skipped over here so the loop

@@ -10,129 +10,129 @@ using System.Runtime.InteropServices;
 [ComVisible(false)]
 public abstract class ColumnBase : ListBase
 {
-	protected abstract void vmethod_0(int oldCapacity, int newCapacity);
+	protected abstract void Reallocate(int oldCapacity, int newCapacity);
 
-	protected abstract void vmethod_1(ColumnBase source);
+	protected abstract void CopyFrom(ColumnBase source);
 
-	protected abstract void vmethod_2(ColumnBase source, IntColumn indices);
+	protected abstract void GatherFrom(ColumnBase source, IntColumn indices);
 
-	protected abstract int vmethod_3(int first, int second);
+	protected abstract int CompareAt(int first, int second);
 
-	protected abstract void vmethod_4(int source, int target, int itemCount);
+	protected abstract void MoveRange(int source, int target, int itemCount);
 
-	protected abstract void vmethod_5(ColumnBase source, BitArray mask);
+	protected abstract void FilterFrom(ColumnBase source, BitArray mask);
 
-	public virtual void vmethod_6(IntColumn order)
+	public virtual void Permute(IntColumn order)
 	{
 	}
 
-	public abstract void vmethod_7(int first, int second);
+	public abstract void Swap(int first, int second);
 
-	public virtual void vmethod_8(int index)
+	public virtual void RemoveRow(int index)
 	{
 		base.RemoveAt(index);
 	}
 
-	protected sealed override void ResizeStorage(int oldCapacity, int newCapacity) => vmethod_0(oldCapacity, newCapacity);
+	protected sealed override void ResizeStorage(int oldCapacity, int newCapacity) => Reallocate(oldCapacity, newCapacity);
 
-	protected sealed override void CopyItems(ListBase source) => vmethod_1((ColumnBase)source);
+	protected sealed override void CopyItems(ListBase source) => CopyFrom((ColumnBase)source);
 
-	protected sealed override void CopyItems(ListBase source, IntColumn indices) => vmethod_2((ColumnBase)source, indices);
+	protected sealed override void CopyItems(ListBase source, IntColumn indices) => GatherFrom((ColumnBase)source, indices);
 
-	protected sealed override int CompareItems(int first, int second) => vmethod_3(first, second);
+	protected sealed override int CompareItems(int first, int second) => CompareAt(first, second);
 
-	protected sealed override void MoveItems(int source, int target, int itemCount) => vmethod_4(source, target, itemCount);
+	protected sealed override void MoveItems(int source, int target, int itemCount) => MoveRange(source, target, itemCount);
 
-	protected sealed override void CopyMaskedItems(ListBase source, BitArray mask) => vmethod_5((ColumnBase)source, mask);
+	protected sealed override void CopyMaskedItems(ListBase source, BitArray mask) => FilterFrom((ColumnBase)source, mask);
 
-	public sealed override void SwapItems(int first, int second) => vmethod_7(first, second);
+	public sealed override void SwapItems(int first, int second) => Swap(first, second);
 
-	public sealed override void Reorder(IntColumn indices) => vmethod_6(indices);
+	public sealed override void Reorder(IntColumn indices) => Permute(indices);
 
-	public sealed override void RemoveAt(int index) => vmethod_8(index);
+	public sealed override void RemoveAt(int index) => RemoveRow(index);
 
 	/// <summary>Count of rows in use (ListBase's count).</summary>
-	protected int int_0
+	protected int Size
 	{
 		get => count;
 		set => count = value;
 	}
 
 	/// <summary>Allocated rows (ListBase's capacity).</summary>
-	protected int int_1
+	protected int Capacity
 	{
 		get => capacity;
 		set => capacity = value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_7() => Grow();
+	protected void GrowStorage() => Grow();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_8(int source, int target) => MoveItem(source, target);
+	protected void MoveValue(int source, int target) => MoveItem(source, target);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_9(ColumnBase source) => Assign(source);
+	public void AssignFrom(ColumnBase source) => Assign(source);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_10(ColumnBase source, IntColumn indices) => Assign(source, indices);
+	public void AssignGathered(ColumnBase source, IntColumn indices) => Assign(source, indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_11(ColumnBase source, BitArray mask, int selectedCount) => AssignMasked(source, mask, selectedCount);
+	public void AssignFilteredWithCount(ColumnBase source, BitArray mask, int selectedCount) => AssignMasked(source, mask, selectedCount);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_12(ColumnBase source, BitArray mask) => AssignMasked(source, mask);
+	public void AssignFiltered(ColumnBase source, BitArray mask) => AssignMasked(source, mask);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_13() => Clear();
+	public void ClearValues() => Clear();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void smethod_0(BitArray bits, IntColumn indices) => ReorderBits(bits, indices);
+	public static void PermuteBits(BitArray bits, IntColumn indices) => ReorderBits(bits, indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_14() => Sort();
+	public void SortAscending() => Sort();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_15(FentavanGDelegate3 comparison) => Sort(comparison);
+	public void SortByComparison(FentavanGDelegate3 comparison) => Sort(comparison);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_16(bool ascending) => Sort(ascending);
+	public void SortValues(bool ascending) => Sort(ascending);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_17(IntColumn indices) => SortBy(indices);
+	public void SortByIndicesAscending(IntColumn indices) => SortBy(indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_18(IntColumn indices, bool ascending) => SortBy(indices, ascending);
+	public void SortByIndices(IntColumn indices, bool ascending) => SortBy(indices, ascending);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_19(IntColumn indices, bool ascending) => SortIndices(indices, ascending);
+	public void SortIndexList(IntColumn indices, bool ascending) => SortIndices(indices, ascending);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_20(IntColumn indices, FentavanGDelegate3 comparison) => SortIndices(indices, comparison);
+	public void SortIndexListByComparison(IntColumn indices, FentavanGDelegate3 comparison) => SortIndices(indices, comparison);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_21(IntColumn indices) => InsertAt(indices);
+	public void InsertGaps(IntColumn indices) => InsertAt(indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_22(IntColumn indices) => RemoveAt(indices);
+	public void RemoveRows(IntColumn indices) => RemoveAt(indices);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_23() => IndexOfMin();
+	public int IndexOfSmallest() => IndexOfMin();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_24() => IndexOfMax();
+	public int IndexOfLargest() => IndexOfMax();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_25() => GetCapacity();
+	public int GetAllocatedSize() => GetCapacity();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_26(int value) => SetCapacity(value);
+	public void EnsureCapacity(int value) => SetCapacity(value);
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_27() => GetCount();
+	public int GetSize() => GetCount();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_28(int value) => SetCount(value);
+	public void SetSize(int value) => SetCount(value);
 }
 
 /// <summary>Compares the rows at two indices, as ListBase's sorts call it.</summary>

@@ -26,9 +26,9 @@ public sealed class CutGeometry
 	{
 		localIndex = index;
 		group = 0;
-		for (int i = 0; i < _groupSizes.method_27(); i++)
+		for (int i = 0; i < _groupSizes.GetSize(); i++)
 		{
-			int size = _groupSizes.method_33(i);
+			int size = _groupSizes.Get(i);
 			if (size > localIndex)
 			{
 				return;
@@ -52,7 +52,7 @@ public sealed class CutGeometry
 		_groups[group].method_1(x1, y1, x2, y2);
 		// The count for the group and the total are both raised by one on every add, so the
 		// running numbers stay consistent with ResolveIndex.
-		_groupSizes.method_34(group, _groupSizes.method_33(group) + 1);
+		_groupSizes.Set(group, _groupSizes.Get(group) + 1);
 		_totalCount++;
 		return true;
 	}
@@ -65,7 +65,7 @@ public sealed class CutGeometry
 			return false;
 		}
 		_groups[group].method_2(x, y);
-		_groupSizes.method_34(group, _groupSizes.method_33(group) + 1);
+		_groupSizes.Set(group, _groupSizes.Get(group) + 1);
 		_totalCount++;
 		return true;
 	}
@@ -146,7 +146,7 @@ public sealed class CutGeometry
 	public void Init()
 	{
 		_groups.Clear();
-		_groupSizes.method_13();
+		_groupSizes.ClearValues();
 		_totalCount = 0;
 	}
 
@@ -164,14 +164,14 @@ public sealed class CutGeometry
 		// groups start empty.
 		for (int i = count - 1; i >= groupCount; i--)
 		{
-			_totalCount -= _groupSizes.method_33(i);
+			_totalCount -= _groupSizes.Get(i);
 			_groups.RemoveAt(i);
 		}
 		for (int j = count; j < groupCount; j++)
 		{
 			_groups.Add(new FentavanGClass90());
 		}
-		_groupSizes.method_28(groupCount);
+		_groupSizes.SetSize(groupCount);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -36,13 +36,13 @@ public sealed class CutResult
   {
     // An index outside the offset list, including the -1 set by Init, gives an offset of 0.0
     // instead of throwing.
-    return this.partIndex < 0 || this.partIndex >= this.partWidths.method_27() ? 0.0 : this.partWidths.method_32(this.partIndex);
+    return this.partIndex < 0 || this.partIndex >= this.partWidths.GetSize() ? 0.0 : this.partWidths.Get(this.partIndex);
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
   public double GetCurrentPartHeight()
   {
-    return this.partIndex < 0 || this.partIndex >= this.partHeights.method_27() ? 0.0 : this.partHeights.method_32(this.partIndex);
+    return this.partIndex < 0 || this.partIndex >= this.partHeights.GetSize() ? 0.0 : this.partHeights.Get(this.partIndex);
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
@@ -127,8 +127,8 @@ public sealed class CutResult
   {
     this.items.Clear();
     this.ResetGeometry();
-    this.partWidths.method_13();
-    this.partHeights.method_13();
+    this.partWidths.ClearValues();
+    this.partHeights.ClearValues();
     this.currentIndex = 0;
     // int_1 set to -1 means no element is current, so both offset getters return 0.0.
     this.partIndex = -1;
@@ -148,13 +148,13 @@ public sealed class CutResult
   {
     // Both offset lists are emptied first so that entry i lines up with element i, for example
     // three elements give three widths and three heights.
-    this.partWidths.method_28(0);
-    this.partHeights.method_28(0);
+    this.partWidths.SetSize(0);
+    this.partHeights.SetSize(0);
     for (int i = 0; i < this.GetItemCount(); ++i)
     {
       part.InitPartBind(i);
-      this.partWidths.method_29(part.GetPartWidth());
-      this.partHeights.method_29(part.GetPartHeight());
+      this.partWidths.Add(part.GetPartWidth());
+      this.partHeights.Add(part.GetPartHeight());
     }
   }
 

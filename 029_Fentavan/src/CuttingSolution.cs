@@ -100,7 +100,7 @@ public sealed class CuttingSolution
 		}
 		for (int j = 0; j < this.Items.Count; j++)
 		{
-			int index = order.method_33(j);
+			int index = order.Get(j);
 			this.Items[j] = array[index];
 		}
 	}
@@ -109,16 +109,16 @@ public sealed class CuttingSolution
 	public void Sort()
 	{
 		DoubleColumn keys = new DoubleColumn();
-		keys.method_28(this.Items.Count);
+		keys.SetSize(this.Items.Count);
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			keys.method_33(i, this.Items[i].method_9());
+			keys.Set(i, this.Items[i].method_9());
 		}
 		IntColumn order = new IntColumn();
-		order.method_29(this.Items.Count);
+		order.FillSequence(this.Items.Count);
 		// The ordering is built from each item's method_9() value and then applied through
 		// Reorder.
-		keys.method_19(order, false);
+		keys.SortIndexList(order, false);
 		this.Reorder(order);
 	}
 
@@ -316,16 +316,16 @@ public sealed class CuttingSolution
 		// This runs before the value lookups below and uses the same settings they read.
 		this.PrepareItems(context.GetCalculator().GetMeasurer());
 		DoubleColumn values = new DoubleColumn();
-		values.method_28(item.gclass140_0.GetCount());
+		values.SetSize(item.gclass140_0.GetCount());
 		for (int i = 0; i < item.gclass140_0.GetCount(); i++)
 		{
-			values.method_33(i, this.GetBestAlternativeValue(item.int_1, item.gclass140_0.GetItem(i), context.GetCalculator().GetMeasurer()));
+			values.Set(i, this.GetBestAlternativeValue(item.int_1, item.gclass140_0.GetItem(i), context.GetCalculator().GetMeasurer()));
 			// A negative best alternative means no other item could price the pattern, so it is
 			// kept.
-			if (values.method_32(i) >= 0.0)
+			if (values.Get(i) >= 0.0)
 			{
-				values.method_33(i, values.method_32(i) - item.method_10(i));
-				if (values.method_32(i) < 0.0)
+				values.Set(i, values.Get(i) - item.method_10(i));
+				if (values.Get(i) < 0.0)
 				{
 					item.gclass140_0.SetItem(i, null);
 				}
@@ -348,7 +348,7 @@ public sealed class CuttingSolution
 		foreach (StockLayout item in solution.Items)
 		{
 			PatternList patterns = item.gclass140_0;
-			double value = patterns.GetValues().method_32(patterns.GetCount() - 1);
+			double value = patterns.GetValues().Get(patterns.GetCount() - 1);
 			if (value < result)
 			{
 				result = value;

@@ -7,21 +7,21 @@ using System.Runtime.InteropServices;
 public sealed class DoubleColumn : ColumnBase
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0(int count, int capacity)
+	protected override void Reallocate(int count, int capacity)
 	{
 		// With no rows in use nothing needs keeping, so a fresh zeroed array is enough.
 		if (count <= 0)
 		{
-			this.double_0 = new double[capacity];
+			this.values = new double[capacity];
 			return;
 		}
-		int num = this.double_0.Length;
+		int num = this.values.Length;
 		double[] array = new double[num];
 		for (int i = 0; i < num; i++)
 		{
-			array[i] = this.double_0[i];
+			array[i] = this.values[i];
 		}
-		this.double_0 = new double[capacity];
+		this.values = new double[capacity];
 		// When shrinking, values beyond the new capacity are dropped.
 		if (num > capacity)
 		{
@@ -29,96 +29,96 @@ public sealed class DoubleColumn : ColumnBase
 		}
 		for (int i = 0; i < num; i++)
 		{
-			this.double_0[i] = array[i];
+			this.values[i] = array[i];
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_1(ColumnBase source)
+	protected override void CopyFrom(ColumnBase source)
 	{
 		if (source is IntColumn)
 		{
 			IntColumn intColumn = (IntColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.double_0[i] = intColumn.int_2[i];
+				this.values[i] = intColumn.values[i];
 			}
 		}
 		else if (source is FloatColumn)
 		{
 			FloatColumn floatColumn = (FloatColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.double_0[i] = floatColumn.Values[i];
+				this.values[i] = floatColumn.Values[i];
 			}
 		}
 		else if (source is DoubleColumn)
 		{
 			DoubleColumn doubleColumn = (DoubleColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.double_0[i] = doubleColumn.double_0[i];
+				this.values[i] = doubleColumn.values[i];
 			}
 		}
 		else if (source is PointColumn)
 		{
 			PointColumn structColumn = (PointColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.double_0[i] = structColumn.method_31(structColumn.gstruct0_0[i]);
+				this.values[i] = structColumn.ToNumber(structColumn.values[i]);
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_2(ColumnBase source, IntColumn order)
+	protected override void GatherFrom(ColumnBase source, IntColumn order)
 	{
 		if (source is IntColumn)
 		{
 			IntColumn intColumn = (IntColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
 				// Entry i of order names the source row that becomes row i here. Every index must
 				// be below the source's length.
-				this.double_0[i] = intColumn.int_2[order.int_2[i]];
+				this.values[i] = intColumn.values[order.values[i]];
 			}
 		}
 		else if (source is FloatColumn)
 		{
 			FloatColumn floatColumn = (FloatColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.double_0[i] = floatColumn.Values[order.int_2[i]];
+				this.values[i] = floatColumn.Values[order.values[i]];
 			}
 		}
 		else if (source is DoubleColumn)
 		{
 			DoubleColumn doubleColumn = (DoubleColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.double_0[i] = doubleColumn.double_0[order.int_2[i]];
+				this.values[i] = doubleColumn.values[order.values[i]];
 			}
 		}
 		else if (source is PointColumn)
 		{
 			PointColumn structColumn = (PointColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.double_0[i] = structColumn.method_31(structColumn.gstruct0_0[order.int_2[i]]);
+				this.values[i] = structColumn.ToNumber(structColumn.values[order.values[i]]);
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override int vmethod_3(int first, int second)
+	protected override int CompareAt(int first, int second)
 	{
 		// Only the sign of the comparison is returned, so the result is always -1, 0 or 1. A NaN
 		// orders before every other value and equal to another NaN.
-		return Math.Sign(this.double_0[first].CompareTo(this.double_0[second]));
+		return Math.Sign(this.values[first].CompareTo(this.values[second]));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_4(int source, int target, int length)
+	protected override void MoveRange(int source, int target, int length)
 	{
 		if (source == target)
 		{
@@ -131,7 +131,7 @@ public sealed class DoubleColumn : ColumnBase
 			// copies index 4 to 6, then 3 to 5, then 2 to 4.
 			for (int i = length - 1; i >= 0; i--)
 			{
-				this.double_0[target + i] = this.double_0[source + i];
+				this.values[target + i] = this.values[source + i];
 			}
 		}
 		else
@@ -140,113 +140,113 @@ public sealed class DoubleColumn : ColumnBase
 			// write reaches it.
 			for (int i = 0; i < length; i++)
 			{
-				this.double_0[target + i] = this.double_0[source + i];
+				this.values[target + i] = this.values[source + i];
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_5(ColumnBase source, BitArray filter)
+	protected override void FilterFrom(ColumnBase source, BitArray filter)
 	{
 		// This cast throws for any source other than a double column.
 		DoubleColumn doubleColumn = (DoubleColumn)source;
 		int target = 0;
 		// Kept rows are packed to the front in their original order. For example, a filter of
 		// 1,0,1 over 10,20,30 writes 10 and 30 to rows 0 and 1.
-		for (int i = 0; i < doubleColumn.method_27(); i++)
+		for (int i = 0; i < doubleColumn.GetSize(); i++)
 		{
 			if (filter[i])
 			{
-				this.double_0[target] = doubleColumn.double_0[i];
+				this.values[target] = doubleColumn.values[i];
 				target++;
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_7(int first, int second)
+	public override void Swap(int first, int second)
 	{
-		double num = this.double_0[second];
-		this.double_0[second] = this.double_0[first];
-		this.double_0[first] = num;
+		double num = this.values[second];
+		this.values[second] = this.values[first];
+		this.values[first] = num;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_29(double value)
+	public int Add(double value)
 	{
 		// A full array is grown before the write, so the slot at the count always exists.
-		if (this.int_0 == this.int_1)
+		if (this.Size == this.Capacity)
 		{
-			this.method_7();
+			this.GrowStorage();
 		}
-		this.double_0[this.int_0] = value;
-		int index = this.int_0;
-		this.int_0++;
+		this.values[this.Size] = value;
+		int index = this.Size;
+		this.Size++;
 		return index;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_30(DoubleColumn other)
+	public void AddRange(DoubleColumn other)
 	{
 		// Room for both sets of rows is reserved before any copy.
-		this.method_26(this.int_0 + other.method_27());
-		for (int i = 0; i < other.method_27(); i++)
+		this.EnsureCapacity(this.Size + other.GetSize());
+		for (int i = 0; i < other.GetSize(); i++)
 		{
-			this.double_0[this.int_0 + i] = other.method_32(i);
+			this.values[this.Size + i] = other.Get(i);
 		}
-		this.int_0 += other.method_27();
+		this.Size += other.GetSize();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_8(int index)
+	public override void RemoveRow(int index)
 	{
-		for (int i = index + 1; i < this.method_27(); i++)
+		for (int i = index + 1; i < this.GetSize(); i++)
 		{
-			this.double_0[i - 1] = this.double_0[i];
+			this.values[i - 1] = this.values[i];
 		}
-		this.method_28(this.method_27() - 1);
+		this.SetSize(this.GetSize() - 1);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_6(IntColumn order)
+	public override void Permute(IntColumn order)
 	{
-		order.method_27();
+		order.GetSize();
 		// The values are copied out first because a permutation read in place would pick up slots
 		// already overwritten.
-		double[] array = new double[this.method_27()];
-		for (int i = 0; i < this.method_27(); i++)
+		double[] array = new double[this.GetSize()];
+		for (int i = 0; i < this.GetSize(); i++)
 		{
-			array[i] = this.double_0[i];
+			array[i] = this.values[i];
 		}
-		for (int i = 0; i < this.method_27(); i++)
+		for (int i = 0; i < this.GetSize(); i++)
 		{
-			this.double_0[i] = array[order.int_2[i]];
+			this.values[i] = array[order.values[i]];
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_31(int index, double value)
+	public void Insert(int index, double value)
 	{
 		// The count is raised first so that the shift loop covers the new last row.
-		this.method_28(this.method_27() + 1);
-		for (int i = this.method_27() - 1; i >= index + 1; i--)
+		this.SetSize(this.GetSize() + 1);
+		for (int i = this.GetSize() - 1; i >= index + 1; i--)
 		{
-			this.double_0[i] = this.double_0[i - 1];
+			this.values[i] = this.values[i - 1];
 		}
-		this.double_0[index] = value;
+		this.values[index] = value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_32(int index)
+	public double Get(int index)
 	{
-		return this.double_0[index];
+		return this.values[index];
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_33(int index, double value)
+	public void Set(int index, double value)
 	{
-		this.double_0[index] = value;
+		this.values[index] = value;
 	}
 
-	public double[] double_0;
+	public double[] values;
 }

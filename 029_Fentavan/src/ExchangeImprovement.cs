@@ -22,14 +22,14 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 	private void RebuildGroup(int group)
 	{
 		IntColumn parts = groupParts[group];
-		parts.method_28(0);
+		parts.SetSize(0);
 		int part = int_10[group];
 		while (part != -1)
 		{
-			parts.method_30(part);
+			parts.Add(part);
 			part = int_11[part];
 		}
-		gclass84_0.GetPieceLengths().method_19(parts, true);
+		gclass84_0.GetPieceLengths().SortIndexList(parts, true);
 	}
 
 	private void RebuildAllGroups()
@@ -48,29 +48,29 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 		// tolerance, e.g. target 50 and tolerance 20 accept 31 to 50.
 		int minimum = target - tolerance;
 		IntColumn parts = groupParts[group];
-		for (int index = startIndex; index < parts.method_27(); index++)
+		for (int index = startIndex; index < parts.GetSize(); index++)
 		{
-			int part = parts.method_33(index);
-			int newSum = sum + gclass84_0.GetPieceLengths().method_33(part);
+			int part = parts.Get(index);
+			int newSum = sum + gclass84_0.GetPieceLengths().Get(part);
 			// Sums over target are skipped rather than ending the loop, since the list order is
 			// not known to be ascending by size.
 			if (newSum > target)
 			{
 				continue;
 			}
-			current.method_30(part);
+			current.Add(part);
 			bool accepted = tolerance == 0 ? newSum == target : tolerance > 0 && newSum > minimum;
 			if (accepted && newSum > bestSum)
 			{
-				best.method_9(current);
+				best.AssignFrom(current);
 				bestSum = newSum;
 			}
-			if (current.method_27() < maxDepth)
+			if (current.GetSize() < maxDepth)
 			{
 				SearchCombination(group, target, tolerance, newSum, index + 1, ref bestSum, current, best);
 			}
 			// Takes the part just added off again so that current matches sum for the next index.
-			current.method_28(current.method_27() - 1);
+			current.SetSize(current.GetSize() - 1);
 			if (!method_17())
 			{
 				return;
@@ -82,8 +82,8 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 	{
 		bestGroup = -1;
 		int bestSum = 0;
-		currentParts.method_28(0);
-		result.method_28(0);
+		currentParts.SetSize(0);
+		result.SetSize(0);
 		remaining = space;
 		for (int group = 0; group < gclass84_0.GetBinCount(); group++)
 		{
@@ -91,8 +91,8 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 			{
 				continue;
 			}
-			int groupLevel = gclass84_0.GetBinUsedLengths().method_33(group);
-			int groupCapacity = gclass84_0.GetBinLengths().method_33(group);
+			int groupLevel = gclass84_0.GetBinUsedLengths().Get(group);
+			int groupCapacity = gclass84_0.GetBinLengths().Get(group);
 			// Groups that are exactly full are never drawn from.
 			if (groupLevel == groupCapacity)
 			{
@@ -124,29 +124,29 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 	{
 		for (int group = 0; group < gclass84_0.GetBinCount(); group++)
 		{
-			int level = gclass84_0.GetBinUsedLengths().method_33(group);
-			if (level >= gclass84_0.GetBinLengths().method_33(group))
+			int level = gclass84_0.GetBinUsedLengths().Get(group);
+			if (level >= gclass84_0.GetBinLengths().Get(group))
 			{
 				continue;
 			}
-			int free = gclass84_0.GetBinLengths().method_33(group) - level;
+			int free = gclass84_0.GetBinLengths().Get(group) - level;
 			int bestRemaining = free;
 			IntColumn parts = groupParts[group];
-			bestParts.method_28(0);
+			bestParts.SetSize(0);
 			int bestPart = -1;
 			int bestGroup = -1;
 			// Each part of this group is tried as the one given away; the space is its size plus
 			// the free space, e.g. 30 free and a part of 20 gives 50.
-			for (int index = parts.method_27() - 1; index >= 0; index--)
+			for (int index = parts.GetSize() - 1; index >= 0; index--)
 			{
-				int part = parts.method_33(index);
-				int space = free + gclass84_0.GetPieceLengths().method_33(part);
+				int part = parts.Get(index);
+				int space = free + gclass84_0.GetPieceLengths().Get(part);
 				// Non-exact mode uses the free space as tolerance, so any fill must leave less
 				// offcut than now.
 				if (FindBestFit(level, space, group, exactFit ? 0 : free, candidateParts, out int otherGroup, out int remaining) && remaining < bestRemaining)
 				{
 					bestGroup = otherGroup;
-					bestParts.method_9(candidateParts);
+					bestParts.AssignFrom(candidateParts);
 					bestPart = part;
 					bestRemaining = remaining;
 				}
@@ -155,14 +155,14 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 					return false;
 				}
 			}
-			if (bestParts.method_27() > 0)
+			if (bestParts.GetSize() > 0)
 			{
 				// The first chosen part is exchanged with the part given away, and the rest are
 				// moved into this group; both part lists must then be rebuilt.
-				method_26(bestPart, bestParts.method_33(0), group, bestGroup);
-				for (int i = 1; i < bestParts.method_27(); i++)
+				method_26(bestPart, bestParts.Get(0), group, bestGroup);
+				for (int i = 1; i < bestParts.GetSize(); i++)
 				{
-					method_25(bestParts.method_33(i), bestGroup, group);
+					method_25(bestParts.Get(i), bestGroup, group);
 				}
 				RebuildGroup(group);
 				RebuildGroup(bestGroup);

@@ -28,13 +28,13 @@ public sealed class FentavanGClass12 : BinPackingHeuristic
 			}
 			else
 			{
-				counterpart = gclass84_0.FindBestFitBinForLength(gclass84_0.GetPieceLengths().method_33(position));
+				counterpart = gclass84_0.FindBestFitBinForLength(gclass84_0.GetPieceLengths().Get(position));
 			}
 			if (counterpart == -1)
 			{
 				// When no counterpart is found, a new one is created and linked with the flag
 				// false.
-				counterpart = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(position));
+				counterpart = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(position));
 				gclass84_0.AssignPiece(position, counterpart, false);
 			}
 			else
@@ -43,7 +43,7 @@ public sealed class FentavanGClass12 : BinPackingHeuristic
 			}
 			if (gclass84_0.GetAngleScale() > 0)
 			{
-				position = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().method_33(position), position, ref counterpart);
+				position = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().Get(position), position, ref counterpart);
 			}
 			else
 			{
@@ -55,138 +55,138 @@ public sealed class FentavanGClass12 : BinPackingHeuristic
 [DefaultMember("Item"), ComVisible(false)]
 public sealed class ByteColumn : ColumnBase
 {
-	public byte[] byte_0;
+	public byte[] values;
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0(int int_2, int int_3)
+	protected override void Reallocate(int int_2, int int_3)
 	{
 		if (int_2 > 0)
 		{
 			// On a grow or shrink with existing entries, the first min(old length, new size) bytes
 			// are kept; growing 3 bytes to 5 gives {x,y,z,0,0}.
-			int length = this.byte_0.Length;
+			int length = this.values.Length;
 			byte[] array = new byte[length];
 			for (int i = 0; i < length; i++)
 			{
-				array[i] = this.byte_0[i];
+				array[i] = this.values[i];
 			}
-			this.byte_0 = new byte[int_3];
+			this.values = new byte[int_3];
 			if (length > int_3)
 			{
 				length = int_3;
 			}
 			for (int j = 0; j < length; j++)
 			{
-				this.byte_0[j] = array[j];
+				this.values[j] = array[j];
 			}
 		}
 		else
 		{
 			// With a count of zero or less, old content is discarded and the new array is all
 			// zeros.
-			this.byte_0 = new byte[int_3];
+			this.values = new byte[int_3];
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_1(ColumnBase gclass119_0)
+	protected override void CopyFrom(ColumnBase gclass119_0)
 	{
 		if (gclass119_0 is ByteColumn)
 		{
 			ByteColumn byteColumn = (ByteColumn)gclass119_0;
 			// The loop runs to the source count, so this column must already hold at least that
 			// many entries.
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
-				this.byte_0[i] = byteColumn.byte_0[i];
+				this.values[i] = byteColumn.values[i];
 			}
 		}
 		else if (gclass119_0 is IntColumn)
 		{
 			IntColumn intColumn = (IntColumn)gclass119_0;
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
 				// Casting to byte keeps only the low 8 bits, so 300 becomes 44 and -1 becomes 255.
-				this.byte_0[i] = (byte)intColumn.int_2[i];
+				this.values[i] = (byte)intColumn.values[i];
 			}
 		}
 		else if (gclass119_0 is FloatColumn)
 		{
 			FloatColumn floatColumn = (FloatColumn)gclass119_0;
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
-				this.byte_0[i] = (byte)floatColumn.Values[i];
+				this.values[i] = (byte)floatColumn.Values[i];
 			}
 		}
 		else if (gclass119_0 is DoubleColumn)
 		{
 			DoubleColumn doubleColumn = (DoubleColumn)gclass119_0;
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
-				this.byte_0[i] = (byte)doubleColumn.double_0[i];
+				this.values[i] = (byte)doubleColumn.values[i];
 			}
 		}
 		else if (gclass119_0 is PointColumn)
 		{
 			PointColumn structColumn = (PointColumn)gclass119_0;
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
-				this.byte_0[i] = (byte)structColumn.method_31(structColumn.gstruct0_0[i]);
+				this.values[i] = (byte)structColumn.ToNumber(structColumn.values[i]);
 			}
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_2(ColumnBase gclass119_0, IntColumn gclass121_1)
+	protected override void GatherFrom(ColumnBase gclass119_0, IntColumn gclass121_1)
 	{
 		if (gclass119_0 is ByteColumn)
 		{
 			ByteColumn byteColumn = (ByteColumn)gclass119_0;
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
 				// Entry i takes the source value at index map position i; the map must be at least
 				// as long as the source count.
-				this.byte_0[i] = byteColumn.byte_0[gclass121_1.int_2[i]];
+				this.values[i] = byteColumn.values[gclass121_1.values[i]];
 			}
 		}
 		else if (gclass119_0 is IntColumn)
 		{
 			IntColumn intColumn = (IntColumn)gclass119_0;
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
-				this.byte_0[i] = (byte)intColumn.int_2[gclass121_1.int_2[i]];
+				this.values[i] = (byte)intColumn.values[gclass121_1.values[i]];
 			}
 		}
 		else if (gclass119_0 is FloatColumn)
 		{
 			FloatColumn floatColumn = (FloatColumn)gclass119_0;
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
-				this.byte_0[i] = (byte)floatColumn.Values[gclass121_1.int_2[i]];
+				this.values[i] = (byte)floatColumn.Values[gclass121_1.values[i]];
 			}
 		}
 		else if (gclass119_0 is DoubleColumn)
 		{
 			DoubleColumn doubleColumn = (DoubleColumn)gclass119_0;
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
-				this.byte_0[i] = (byte)doubleColumn.double_0[gclass121_1.int_2[i]];
+				this.values[i] = (byte)doubleColumn.values[gclass121_1.values[i]];
 			}
 		}
 		else if (gclass119_0 is PointColumn)
 		{
 			PointColumn structColumn = (PointColumn)gclass119_0;
-			for (int i = 0; i < gclass119_0.method_27(); i++)
+			for (int i = 0; i < gclass119_0.GetSize(); i++)
 			{
-				this.byte_0[i] = (byte)structColumn.method_31(structColumn.gstruct0_0[gclass121_1.int_2[i]]);
+				this.values[i] = (byte)structColumn.ToNumber(structColumn.values[gclass121_1.values[i]]);
 			}
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override int vmethod_3(int int_2, int int_3)
+	protected override int CompareAt(int int_2, int int_3)
 	{
 		// Byte values widened to int give a difference between -255 and 255 that cannot overflow.
-		return (int)this.byte_0[int_2] - (int)this.byte_0[int_3];
+		return (int)this.values[int_2] - (int)this.values[int_3];
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_4(int int_2, int int_3, int int_4)
+	protected override void MoveRange(int int_2, int int_3, int int_4)
 	{
 		if (int_2 == int_3)
 		{
@@ -198,7 +198,7 @@ public sealed class ByteColumn : ColumnBase
 			// overwritten before it is read when the block moves toward higher indices.
 			for (int offset = int_4 - 1; offset >= 0; offset--)
 			{
-				this.byte_0[int_3 + offset] = this.byte_0[int_2 + offset];
+				this.values[int_3 + offset] = this.values[int_2 + offset];
 			}
 			return;
 		}
@@ -206,103 +206,103 @@ public sealed class ByteColumn : ColumnBase
 		// correct.
 		for (int offset = 0; offset < int_4; offset++)
 		{
-			this.byte_0[int_3 + offset] = this.byte_0[int_2 + offset];
+			this.values[int_3 + offset] = this.values[int_2 + offset];
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_5(ColumnBase gclass119_0, BitArray bitArray_0)
+	protected override void FilterFrom(ColumnBase gclass119_0, BitArray bitArray_0)
 	{
 		ByteColumn fentavanGClass = (ByteColumn)gclass119_0;
 		int num = 0;
 		// Kept entries are packed to the front in source order; slots past the number of set bits
 		// keep their old values.
-		for (int i = 0; i < fentavanGClass.method_27(); i++)
+		for (int i = 0; i < fentavanGClass.GetSize(); i++)
 		{
 			if (bitArray_0[i])
 			{
-				this.byte_0[num] = fentavanGClass.byte_0[i];
+				this.values[num] = fentavanGClass.values[i];
 				num++;
 			}
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_29(int int_2)
+	public void FillSequence(int int_2)
 	{
-		this.method_28(int_2);
-		for (int i = 0; i < this.method_27(); i++)
+		this.SetSize(int_2);
+		for (int i = 0; i < this.GetSize(); i++)
 		{
 			// The cast wraps past 255, so index 256 stores 0.
-			this.byte_0[i] = (byte)i;
+			this.values[i] = (byte)i;
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_7(int int_2, int int_3)
+	public override void Swap(int int_2, int int_3)
 	{
-		byte b = this.byte_0[int_3];
-		this.byte_0[int_3] = this.byte_0[int_2];
-		this.byte_0[int_2] = b;
+		byte b = this.values[int_3];
+		this.values[int_3] = this.values[int_2];
+		this.values[int_2] = b;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_30(byte byte_1)
+	public int Add(byte byte_1)
 	{
 		// When the used count reaches capacity, the column is grown before writing; the returned
 		// value is the index just filled.
-		if (this.int_0 == this.int_1)
+		if (this.Size == this.Capacity)
 		{
-			this.method_7();
+			this.GrowStorage();
 		}
-		this.byte_0[this.int_0] = byte_1;
-		return this.int_0++;
+		this.values[this.Size] = byte_1;
+		return this.Size++;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_8(int int_2)
+	public override void RemoveRow(int int_2)
 	{
 		// Later entries shift down one slot, then the count drops by one.
-		for (int num = int_2 + 1; num < this.method_27(); num++)
+		for (int num = int_2 + 1; num < this.GetSize(); num++)
 		{
-			this.byte_0[num - 1] = this.byte_0[num];
+			this.values[num - 1] = this.values[num];
 		}
-		this.method_28(this.method_27() - 1);
+		this.SetSize(this.GetSize() - 1);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_6(IntColumn gclass121_1)
+	public override void Permute(IntColumn gclass121_1)
 	{
-		gclass121_1.method_27();
+		gclass121_1.GetSize();
 		// The snapshot is needed because the permutation reads any position, and writing in place
 		// would overwrite entries still to be read.
-		byte[] array = new byte[this.method_27()];
-		for (int i = 0; i < this.method_27(); i++)
+		byte[] array = new byte[this.GetSize()];
+		for (int i = 0; i < this.GetSize(); i++)
 		{
-			array[i] = this.byte_0[i];
+			array[i] = this.values[i];
 		}
-		for (int i = 0; i < this.method_27(); i++)
+		for (int i = 0; i < this.GetSize(); i++)
 		{
 			// Entry i receives the old value at map[i]; with map {2,0,1} and values {a,b,c} the
 			// result is {c,a,b}.
-			this.byte_0[i] = array[gclass121_1.int_2[i]];
+			this.values[i] = array[gclass121_1.values[i]];
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_31(int int_2, byte byte_1)
+	public void Insert(int int_2, byte byte_1)
 	{
 		// The count is raised first so the shift has room for the last entry.
-		this.method_28(this.method_27() + 1);
+		this.SetSize(this.GetSize() + 1);
 		// Shifting from the end upward frees slot int_2 without overwriting entries still to be
 		// moved.
-		for (int i = this.method_27() - 1; i >= int_2 + 1; i--)
+		for (int i = this.GetSize() - 1; i >= int_2 + 1; i--)
 		{
-			this.byte_0[i] = this.byte_0[i - 1];
+			this.values[i] = this.values[i - 1];
 		}
-		this.byte_0[int_2] = byte_1;
+		this.values[int_2] = byte_1;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public byte method_32(int int_2)
+	public byte Get(int int_2)
 	{
-		return this.byte_0[int_2];
+		return this.values[int_2];
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_33(int int_2, byte byte_1)
+	public void Set(int int_2, byte byte_1)
 	{
-		this.byte_0[int_2] = byte_1;
+		this.values[int_2] = byte_1;
 	}
 }

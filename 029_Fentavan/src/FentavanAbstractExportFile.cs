@@ -31,7 +31,7 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void IndexParts()
     {
-        this.gclass72_0.method_5();
+        this.gclass72_0.Clear();
         int num = 0;
         while (true)
         {
@@ -40,7 +40,7 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
             {
                 return;
             }
-            this.gclass72_0.method_0(((RectanglePart) GetParts().GetParts(num)).method_36(), num);
+            this.gclass72_0.Add(((RectanglePart) GetParts().GetParts(num)).method_36(), num);
             num++;
         }
     }

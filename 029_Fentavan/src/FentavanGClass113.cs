@@ -40,22 +40,22 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void InitializePlan()
 	{
-		plan.SetLengths(method_13());
-		plan.SetWidths(method_15());
-		plan.SetBarLength(method_17());
+		plan.SetLengths(GetLengths());
+		plan.SetWidths(GetQuantities());
+		plan.SetBarLength(GetCapacity());
 		plan.SortPieces();
 		startIndex = plan.GetFirst();
 		endIndex = plan.GetLast();
 		// Pieces before startIndex are treated as already fitted. The loop then adds pieces in
 		// order until the next one would exceed the remaining length.
 		fittedCount = startIndex;
-		int_3 = plan.GetUsedLength();
-		remainingLength = method_17() - int_3;
+		usedLength = plan.GetUsedLength();
+		remainingLength = GetCapacity() - usedLength;
 		minStart = startIndex;
 		maxEnd = endIndex;
-		for (int i = fittedCount; i < method_21(); i++)
+		for (int i = fittedCount; i < GetItemCount(); i++)
 		{
-			int length = method_13().method_33(plan.GetOrder().method_33(i));
+			int length = GetLengths().Get(plan.GetOrder().Get(i));
 			if (length > remainingLength)
 			{
 				break;
@@ -71,7 +71,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		int result = 0;
 		for (int i = first; i <= last; i++)
 		{
-			result += method_15().method_33(plan.GetOrder().method_33(i));
+			result += GetQuantities().Get(plan.GetOrder().Get(i));
 		}
 		return result;
 	}
@@ -82,7 +82,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		int result = 0;
 		for (int i = first; i <= last; i++)
 		{
-			result += method_13().method_33(plan.GetOrder().method_33(i));
+			result += GetLengths().Get(plan.GetOrder().Get(i));
 		}
 		return result;
 	}
@@ -90,49 +90,49 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void TryAddSinglePiece()
 	{
-		for (int i = fittedCount; i < method_21(); i++)
+		for (int i = fittedCount; i < GetItemCount(); i++)
 		{
-			int piece = plan.GetOrder().method_33(i);
-			if (int_3 + method_13().method_33(piece) > method_17())
+			int piece = plan.GetOrder().Get(i);
+			if (usedLength + GetLengths().Get(piece) > GetCapacity())
 			{
 				continue;
 			}
-			int width = int_4 + method_15().method_33(piece);
+			int width = totalQuantity + GetQuantities().Get(piece);
 			if (width <= bestWidth)
 			{
 				continue;
 			}
 			bestWidth = width;
 			// A new best replaces the whole selection, so only one candidate piece is kept.
-			selection.method_28(0);
-			selection.method_30(piece);
+			selection.SetSize(0);
+			selection.Add(piece);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void TrySwapPiece()
 	{
-		int piece = plan.GetOrder().method_33(fittedCount);
-		int width = int_4 + method_15().method_33(piece);
-		int length = int_3 + method_13().method_33(piece);
+		int piece = plan.GetOrder().Get(fittedCount);
+		int width = totalQuantity + GetQuantities().Get(piece);
+		int length = usedLength + GetLengths().Get(piece);
 		for (int i = 0; i < fittedCount; i++)
 		{
-			int other = plan.GetOrder().method_33(i);
+			int other = plan.GetOrder().Get(i);
 			// Swap candidate: add the first unfitted piece and drop one fitted piece, but only if
 			// the result fits within the limit.
-			if (length - method_13().method_33(other) > method_17())
+			if (length - GetLengths().Get(other) > GetCapacity())
 			{
 				continue;
 			}
-			int newWidth = width - method_15().method_33(other);
+			int newWidth = width - GetQuantities().Get(other);
 			if (newWidth <= bestWidth)
 			{
 				continue;
 			}
 			bestWidth = newWidth;
-			selection.method_28(0);
-			selection.method_30(piece);
-			selection.method_30(other);
+			selection.SetSize(0);
+			selection.Add(piece);
+			selection.Add(other);
 		}
 	}
 
@@ -154,7 +154,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		}
 		else
 		{
-			plan.PushRange(first, last, method_17());
+			plan.PushRange(first, last, GetCapacity());
 		}
 		if (minStart > plan.GetFirst())
 		{
@@ -172,24 +172,24 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		// The first unfitted piece is the reference ratio. Pieces that cannot beat bestWidth by at
 		// least 1 against this ratio are moved out of the searched range, and their bitArray_0
 		// flag is set to match.
-		int refWidth = gclass121_3.method_33(plan.GetOrder().method_33(fittedCount));
-		int refLength = gclass121_2.method_33(plan.GetOrder().method_33(fittedCount));
+		int refWidth = quantities.Get(plan.GetOrder().Get(fittedCount));
+		int refLength = lengths.Get(plan.GetOrder().Get(fittedCount));
 		if (last >= fittedCount)
 		{
 			int target = maxEnd + 1;
-			while (first <= last && target < method_21())
+			while (first <= last && target < GetItemCount())
 			{
-				int piece = plan.GetOrder().method_33(first);
-				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth - gclass121_3.method_33(piece), remainingLength - gclass121_2.method_33(piece), refWidth, refLength) <= 0)
+				int piece = plan.GetOrder().Get(first);
+				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth - quantities.Get(piece), remainingLength - lengths.Get(piece), refWidth, refLength) <= 0)
 				{
-					plan.GetOrder().vmethod_7(first, target);
+					plan.GetOrder().Swap(first, target);
 					first++;
 					target++;
 				}
 				else
 				{
-					plan.GetOrder().vmethod_7(first, last);
-					bitArray_0[piece] = false;
+					plan.GetOrder().Swap(first, last);
+					used[piece] = false;
 					last--;
 				}
 			}
@@ -197,7 +197,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			// one. Without this, NextRange could return true with nothing new added.
 			if (target == maxEnd + 1)
 			{
-				plan.GetOrder().vmethod_7(first, target);
+				plan.GetOrder().Swap(first, target);
 				target++;
 			}
 			first = maxEnd + 1;
@@ -208,23 +208,23 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			int target = minStart - 1;
 			while (first <= last && target >= 0)
 			{
-				int piece = plan.GetOrder().method_33(last);
-				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth + gclass121_3.method_33(piece), remainingLength + gclass121_2.method_33(piece), refWidth, refLength) <= 0)
+				int piece = plan.GetOrder().Get(last);
+				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth + quantities.Get(piece), remainingLength + lengths.Get(piece), refWidth, refLength) <= 0)
 				{
-					plan.GetOrder().vmethod_7(last, target);
+					plan.GetOrder().Swap(last, target);
 					last--;
 					target--;
 				}
 				else
 				{
-					plan.GetOrder().vmethod_7(first, last);
-					bitArray_0[piece] = true;
+					plan.GetOrder().Swap(first, last);
+					used[piece] = true;
 					first++;
 				}
 			}
 			if (target == minStart - 1)
 			{
-				plan.GetOrder().vmethod_7(last, target);
+				plan.GetOrder().Swap(last, target);
 				target--;
 			}
 			first = target + 1;
@@ -267,8 +267,8 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	{
 		for (int i = 0; i < fittedCount; i++)
 		{
-			int piece = plan.GetOrder().method_33(i);
-			bitArray_0[piece] = true;
+			int piece = plan.GetOrder().Get(i);
+			used[piece] = true;
 		}
 	}
 
@@ -282,12 +282,12 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			// both edges.
 			return 1;
 		}
-		if (index >= method_21())
+		if (index >= GetItemCount())
 		{
 			return 0;
 		}
-		index = plan.GetOrder().method_33(index);
-		return method_15().method_33(index);
+		index = plan.GetOrder().Get(index);
+		return GetQuantities().Get(index);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -297,12 +297,12 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		{
 			return 0;
 		}
-		if (index >= method_21())
+		if (index >= GetItemCount())
 		{
 			return 1;
 		}
-		index = plan.GetOrder().method_33(index);
-		return method_13().method_33(index);
+		index = plan.GetOrder().Get(index);
+		return GetLengths().Get(index);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -316,19 +316,19 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			return false;
 		}
 		searchSteps++;
-		if (length <= method_17())
+		if (length <= GetCapacity())
 		{
 			if (width > bestWidth)
 			{
-				selection.method_28(0);
+				selection.SetSize(0);
 				result = true;
 				bestWidth = width;
 			}
 			// Add phase: the plan is within the limit, so it tries to extend past the current
 			// right edge. When the loaded range runs out, NextRange(true) pulls in the next stored
 			// range before the loop gives up.
-			while ((addIndex <= maxEnd || NextRange(true) || addIndex <= method_21())
-				&& FentavanMathHelper.smethod_17(width - bestWidth - 1, length - method_17(), GetWidthAt(addIndex), GetLengthAt(addIndex)) >= 0)
+			while ((addIndex <= maxEnd || NextRange(true) || addIndex <= GetItemCount())
+				&& FentavanMathHelper.smethod_17(width - bestWidth - 1, length - GetCapacity(), GetWidthAt(addIndex), GetLengthAt(addIndex)) >= 0)
 			{
 				if (Search(width + GetWidthAt(addIndex), length + GetLengthAt(addIndex), removeIndex, addIndex + 1))
 				{
@@ -336,7 +336,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 					// Pieces are added to selection only while unwinding from a call that improved
 					// bestWidth. Line 301 clears the list on each new best, so it ends holding the
 					// pieces that produced the final best.
-					selection.method_30(plan.GetOrder().method_33(addIndex));
+					selection.Add(plan.GetOrder().Get(addIndex));
 				}
 				addIndex++;
 			}
@@ -346,12 +346,12 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			// Remove phase: the length is over the limit, so it drops fitted pieces leftwards from
 			// removeIndex. Once below minStart, NextRange(false) widens the range to the left.
 			while ((removeIndex >= minStart || NextRange(false) || removeIndex >= 0)
-				&& FentavanMathHelper.smethod_17(width - bestWidth - 1, length - method_17(), GetWidthAt(removeIndex), GetLengthAt(removeIndex)) >= 0)
+				&& FentavanMathHelper.smethod_17(width - bestWidth - 1, length - GetCapacity(), GetWidthAt(removeIndex), GetLengthAt(removeIndex)) >= 0)
 			{
 				if (Search(width - GetWidthAt(removeIndex), length - GetLengthAt(removeIndex), removeIndex - 1, addIndex))
 				{
 					result = true;
-					selection.method_30(plan.GetOrder().method_33(removeIndex));
+					selection.Add(plan.GetOrder().Get(removeIndex));
 				}
 				removeIndex--;
 			}
@@ -362,14 +362,14 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void RecalculateTotals()
 	{
-		int_4 = 0;
-		int_3 = 0;
-		for (int i = 0; i < bitArray_0.Count; i++)
+		totalQuantity = 0;
+		usedLength = 0;
+		for (int i = 0; i < used.Count; i++)
 		{
-			if (bitArray_0[i])
+			if (used[i])
 			{
-				int_4 += gclass121_3.method_33(i);
-				int_3 += gclass121_2.method_33(i);
+				totalQuantity += quantities.Get(i);
+				usedLength += lengths.Get(i);
 			}
 		}
 	}
@@ -377,31 +377,31 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void ToggleSelection()
 	{
-		for (int i = 0; i < selection.method_27(); i++)
+		for (int i = 0; i < selection.GetSize(); i++)
 		{
-			int piece = selection.method_33(i);
-			bitArray_0[piece] = !bitArray_0[piece];
+			int piece = selection.Get(i);
+			used[piece] = !used[piece];
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0()
+	protected override void Solve()
 	{
 		InitializePlan();
 		MarkFittedPieces();
 		// The search runs only if some pieces beyond the greedy prefix remain.
-		if (fittedCount < int_5)
+		if (fittedCount < itemCount)
 		{
-			selection.method_26(int_5);
-			selection.method_28(0);
+			selection.EnsureCapacity(itemCount);
+			selection.SetSize(0);
 			RecalculateTotals();
 			// bestWidth starts at the greedy width, so only strict improvements are recorded.
-			bestWidth = int_4;
-			baseWidth = int_4;
+			bestWidth = totalQuantity;
+			baseWidth = totalQuantity;
 			ImproveSelection();
 			searchSteps = 0;
-			minimumWidth = gclass121_3.method_33(gclass121_3.method_23());
-			Search(int_4, int_3, fittedCount - 1, fittedCount);
+			minimumWidth = quantities.Get(quantities.IndexOfSmallest());
+			Search(totalQuantity, usedLength, fittedCount - 1, fittedCount);
 			// The selection lists pieces whose fitted state differs from the greedy plan, so
 			// flipping each one gives the best plan. RecalculateTotals then rebuilds int_3 and
 			// int_4 from the flags.

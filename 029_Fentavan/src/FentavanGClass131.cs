@@ -45,10 +45,10 @@ public sealed class FentavanGClass131
 	private void BuildInverseIndexMap()
 	{
 		this.inverseIndexMap = new IntColumn();
-		this.inverseIndexMap.method_28(this.baseValues.method_27());
-		for (int i = 0; i < this.indexMap.method_27(); i++)
+		this.inverseIndexMap.SetSize(this.baseValues.GetSize());
+		for (int i = 0; i < this.indexMap.GetSize(); i++)
 		{
-			this.inverseIndexMap.method_34(this.indexMap.method_33(i), i);
+			this.inverseIndexMap.Set(this.indexMap.Get(i), i);
 		}
 	}
 
@@ -58,10 +58,10 @@ public sealed class FentavanGClass131
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void RebuildGroups()
 	{
-		this.indexGroups.method_5();
-		for (int i = 0; i < this.baseValues.method_27(); i++)
+		this.indexGroups.Clear();
+		for (int i = 0; i < this.baseValues.GetSize(); i++)
 		{
-			this.indexGroups.method_0(this.GetCombinedValue(i), i);
+			this.indexGroups.Add(this.GetCombinedValue(i), i);
 		}
 	}
 
@@ -72,7 +72,7 @@ public sealed class FentavanGClass131
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int GetCombinedValue(int index)
 	{
-		return this.baseValues.method_33(index) + ((this.gclass121_4 != null) ? this.gclass121_4.method_33(index) : 0) + ((this.gclass121_5 != null) ? this.gclass121_5.method_33(index) : 0);
+		return this.baseValues.Get(index) + ((this.gclass121_4 != null) ? this.gclass121_4.Get(index) : 0) + ((this.gclass121_5 != null) ? this.gclass121_5.Get(index) : 0);
 	}
 
 	/// <summary>
@@ -87,9 +87,9 @@ public sealed class FentavanGClass131
 		{
 			return;
 		}
-		for (int i = 0; i < items.method_27(); i++)
+		for (int i = 0; i < items.GetSize(); i++)
 		{
-			int index = this.MapIndex(items.method_33(i));
+			int index = this.MapIndex(items.Get(i));
 			int value = this.GetCombinedValue(index);
 			this.valueTotal += value;
 			int count;
@@ -111,7 +111,7 @@ public sealed class FentavanGClass131
 		{
 			return index;
 		}
-		return this.method_10().method_33(index);
+		return this.method_10().Get(index);
 	}
 
 	/// <summary>
@@ -150,11 +150,11 @@ public sealed class FentavanGClass131
 		foreach (int key in this.valueCounts.Keys)
 		{
 			int matched = this.valueCounts[key];
-			IntColumn group = this.indexGroups.method_16(key);
-			for (int i = 0; i < group.method_27(); i++)
+			IntColumn group = this.indexGroups.GetValues(key);
+			for (int i = 0; i < group.GetSize(); i++)
 			{
-				int index = group.method_33(i);
-				if (this.gclass121_6.method_33(index) >= 0)
+				int index = group.Get(i);
+				if (this.gclass121_6.Get(index) >= 0)
 				{
 					matched++;
 				}
@@ -162,14 +162,14 @@ public sealed class FentavanGClass131
 				{
 					// gclass121_7 is addressed by indexMap position, so the index is translated
 					// back first.
-					index = this.inverseIndexMap.method_33(index);
-					if (this.gclass121_7.method_33(index) >= 0)
+					index = this.inverseIndexMap.Get(index);
+					if (this.gclass121_7.Get(index) >= 0)
 					{
 						matched++;
 					}
 				}
 			}
-			if (matched < group.method_27())
+			if (matched < group.GetSize())
 			{
 				return false;
 			}
@@ -182,7 +182,7 @@ public sealed class FentavanGClass131
 	{
 		// Groups are rebuilt only when method_23 reports it; this must come before counting uses
 		// them.
-		if (this.indexGroups.method_23())
+		if (this.indexGroups.IsEmpty())
 		{
 			this.RebuildGroups();
 		}

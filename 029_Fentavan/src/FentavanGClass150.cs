@@ -7,7 +7,7 @@ using Fentavan.DataCutting.Internal;
 public sealed class FentavanGClass150 : LabelledPartLayer
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override string vmethod_0()
+	protected override string GetLayerName()
 	{
 		// Returns a fixed name looked up by number.
 		return HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6038);
@@ -17,7 +17,7 @@ public sealed class FentavanGClass150 : LabelledPartLayer
 	public override void DrawParts(IntPtr intptr_0)
 	{
 		// Resets this step's state before the base handling runs.
-		method_31(0);
+		SetIndexCount(0);
 		base.DrawParts(intptr_0);
 	}
 }

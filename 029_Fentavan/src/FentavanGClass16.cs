@@ -31,7 +31,7 @@ public sealed class FentavanGClass16 : BinPackingHeuristic
 			if (target == -1)
 			{
 				// With no existing target, one is chosen from the item's source id.
-				target = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(item));
+				target = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(item));
 			}
 			while (item != -1)
 			{

@@ -385,10 +385,10 @@ public sealed class FentavanManager
     {
         var gclass = this.stockRemainingLists[stockIndex];
         double l = 0.0;
-        bool flag4 = gclass.method_27() > 0;
+        bool flag4 = gclass.GetSize() > 0;
         if (flag4)
         {
-            l = this.remainingItemList.GetParts(gclass.method_33(0)).GetPartWidth();
+            l = this.remainingItemList.GetParts(gclass.Get(0)).GetPartWidth();
         }
 
         double stockWidth = this.partItem.GetActivePartById(stockIndex).GetPartWidth();
@@ -401,9 +401,9 @@ public sealed class FentavanManager
         var gclass2 = new IntColumn();
         this.method_17(stockIndex, gclass2);
         var num = 0.0;
-        for (var i = 0; i < gclass2.method_27(); i++)
+        for (var i = 0; i < gclass2.GetSize(); i++)
         {
-            var gstruct = (RectanglePart)this.partItemList.GetParts(gclass2.method_33(i));
+            var gstruct = (RectanglePart)this.partItemList.GetParts(gclass2.Get(i));
             num += gstruct.method_48();
         }
 
@@ -480,11 +480,11 @@ public sealed class FentavanManager
         bool flag = stockIndex >= 0 && stockIndex < this.stockPartLists.Count;
         if (flag)
         {
-            target.method_9(this.stockPartLists[stockIndex]);
+            target.AssignFrom(this.stockPartLists[stockIndex]);
         }
         else
         {
-            target.method_13();
+            target.ClearValues();
         }
     }
 
@@ -497,11 +497,11 @@ public sealed class FentavanManager
         bool flag = stockIndex >= 0 && stockIndex < this.stockRemainingLists.Count;
         if (flag)
         {
-            target.method_9(this.stockRemainingLists[stockIndex]);
+            target.AssignFrom(this.stockRemainingLists[stockIndex]);
         }
         else
         {
-            target.method_13();
+            target.ClearValues();
         }
     }
 
@@ -548,7 +548,7 @@ public sealed class FentavanManager
         int result;
         if (flag)
         {
-            result = this.stockPartLists[stockIndex].method_27();
+            result = this.stockPartLists[stockIndex].GetSize();
         }
         else
         {
@@ -578,13 +578,13 @@ public sealed class FentavanManager
             bool flag3 = position >= 0;
             if (flag3)
             {
-                bool flag4 = position >= gclass.method_27();
+                bool flag4 = position >= gclass.GetSize();
                 if (flag4)
                 {
                     return num;
                 }
 
-                num = gclass.method_33(position);
+                num = gclass.Get(position);
             }
         }
         return num;
@@ -705,8 +705,8 @@ public sealed class FentavanManager
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void BuildPartIndexMaps()
     {
-        this.partIndexMap.method_28(this.partItemList.GetPartCount());
-        this.partOrderMap.method_28(this.partItemList.GetPartCount());
+        this.partIndexMap.SetSize(this.partItemList.GetPartCount());
+        this.partOrderMap.SetSize(this.partItemList.GetPartCount());
         for (int i = 0; i < this.partItemList.GetPartCount(); i++)
         {
             var gclass = (RectanglePart)this.partItemList.GetParts(i);
@@ -714,13 +714,13 @@ public sealed class FentavanManager
             bool isPlaced = gclass.method_42();
             if (isPlaced)
             {
-                this.partIndexMap.int_2[num] = i;
-                this.partOrderMap.method_34(i, num);
+                this.partIndexMap.values[num] = i;
+                this.partOrderMap.Set(i, num);
             }
             else
             {
-                this.partIndexMap.int_2[num] = -1 - i;
-                this.partOrderMap.method_34(i, -1 - num);
+                this.partIndexMap.values[num] = -1 - i;
+                this.partOrderMap.Set(i, -1 - num);
             }
         }
     }
@@ -741,9 +741,9 @@ public sealed class FentavanManager
         for (int j = 0; j < this.partItem.GetPartCount(); j++)
         {
             var gclass = this.stockPartLists[j];
-            for (int i = 0; i < gclass.method_27(); i++)
+            for (int i = 0; i < gclass.GetSize(); i++)
             {
-                var gstruct = (RectanglePart)this.partItemList.GetParts(gclass.method_33(i));
+                var gstruct = (RectanglePart)this.partItemList.GetParts(gclass.Get(i));
                 if (gstruct.method_42())
                 {
                     array[count] = gstruct;
@@ -804,7 +804,7 @@ public sealed class FentavanManager
             var gclass = (RectanglePart)this.partItemList.GetParts(b);
             if (gclass.method_42())
             {
-                this.stockPartLists[gclass.method_36()].method_30(b);
+                this.stockPartLists[gclass.method_36()].Add(b);
             }
         }
 
@@ -813,7 +813,7 @@ public sealed class FentavanManager
             var gclass2 = (RectanglePart)this.remainingItemList.GetParts(d);
             if (gclass2.method_42())
             {
-                this.stockRemainingLists[gclass2.method_36()].method_30(d);
+                this.stockRemainingLists[gclass2.method_36()].Add(d);
             }
         }
     }

@@ -17,7 +17,7 @@ public sealed class FirstFitHeuristic : BinPackingHeuristic
 		int position = gclass84_0.GetFirstFree();
 		while (position != -1)
 		{
-			int size = gclass84_0.GetPieceLengths().method_33(position);
+			int size = gclass84_0.GetPieceLengths().Get(position);
 			int bin = gclass84_0.FindBestFitBinForLength(size);
 			if (bin == -1)
 			{

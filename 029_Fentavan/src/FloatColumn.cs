@@ -13,7 +13,7 @@ public sealed class FloatColumn : ColumnBase
 	public float[] Values;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0(int count, int capacity)
+	protected override void Reallocate(int count, int capacity)
 	{
 		// With no entries to keep, the old array is simply replaced and nothing is copied.
 		if (count <= 0)
@@ -40,20 +40,20 @@ public sealed class FloatColumn : ColumnBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_1(ColumnBase source)
+	protected override void CopyFrom(ColumnBase source)
 	{
 		if (source is IntColumn)
 		{
 			IntColumn intColumn = (IntColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				Values[i] = intColumn.int_2[i];
+				Values[i] = intColumn.values[i];
 			}
 		}
 		else if (source is FloatColumn)
 		{
 			FloatColumn floatColumn = (FloatColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
 				Values[i] = floatColumn.Values[i];
 			}
@@ -61,65 +61,65 @@ public sealed class FloatColumn : ColumnBase
 		else if (source is DoubleColumn)
 		{
 			DoubleColumn doubleColumn = (DoubleColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
 				// Narrowing from double may lose precision or become infinity.
-				Values[i] = (float)doubleColumn.double_0[i];
+				Values[i] = (float)doubleColumn.values[i];
 			}
 		}
 		else if (source is PointColumn)
 		{
 			PointColumn lookupColumn = (PointColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
 				// Lookup columns store keys in gstruct0_0; method_31 maps a key to its value
 				// before the narrowing cast.
-				Values[i] = (float)lookupColumn.method_31(lookupColumn.gstruct0_0[i]);
+				Values[i] = (float)lookupColumn.ToNumber(lookupColumn.values[i]);
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_2(ColumnBase source, IntColumn indices)
+	protected override void GatherFrom(ColumnBase source, IntColumn indices)
 	{
 		if (source is IntColumn)
 		{
 			IntColumn intColumn = (IntColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
 				// Row i takes the source row named by indices; indices must hold at least
 				// method_27() valid positions.
-				Values[i] = intColumn.int_2[indices.int_2[i]];
+				Values[i] = intColumn.values[indices.values[i]];
 			}
 		}
 		else if (source is FloatColumn)
 		{
 			FloatColumn floatColumn = (FloatColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				Values[i] = floatColumn.Values[indices.int_2[i]];
+				Values[i] = floatColumn.Values[indices.values[i]];
 			}
 		}
 		else if (source is DoubleColumn)
 		{
 			DoubleColumn doubleColumn = (DoubleColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				Values[i] = (float)doubleColumn.double_0[indices.int_2[i]];
+				Values[i] = (float)doubleColumn.values[indices.values[i]];
 			}
 		}
 		else if (source is PointColumn)
 		{
 			PointColumn lookupColumn = (PointColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				Values[i] = (float)lookupColumn.method_31(lookupColumn.gstruct0_0[indices.int_2[i]]);
+				Values[i] = (float)lookupColumn.ToNumber(lookupColumn.values[indices.values[i]]);
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override int vmethod_3(int first, int second)
+	protected override int CompareAt(int first, int second)
 	{
 		// The float difference can round to zero for nearby values and is NaN when either value is
 		// NaN, in which case Math.Sign throws ArithmeticException.
@@ -127,7 +127,7 @@ public sealed class FloatColumn : ColumnBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_4(int from, int to, int count)
+	protected override void MoveRange(int from, int to, int count)
 	{
 		if (from == to)
 		{
@@ -151,13 +151,13 @@ public sealed class FloatColumn : ColumnBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_5(ColumnBase source, BitArray mask)
+	protected override void FilterFrom(ColumnBase source, BitArray mask)
 	{
 		// Throws InvalidCastException unless source is a FloatColumn; Values must fit the count of
 		// set mask bits.
 		FloatColumn floatColumn = (FloatColumn)source;
 		int target = 0;
-		for (int i = 0; i < floatColumn.method_27(); i++)
+		for (int i = 0; i < floatColumn.GetSize(); i++)
 		{
 			if (mask[i])
 			{
@@ -168,7 +168,7 @@ public sealed class FloatColumn : ColumnBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_7(int first, int second)
+	public override void Swap(int first, int second)
 	{
 		float value = Values[second];
 		Values[second] = Values[first];
@@ -180,39 +180,39 @@ public sealed class FloatColumn : ColumnBase
 	{
 		// When the count reaches int_1, method_7 is called before the write so the slot at int_0
 		// exists.
-		if (int_0 == int_1)
+		if (Size == Capacity)
 		{
-			method_7();
+			GrowStorage();
 		}
-		this.Values[int_0] = value;
-		int index = int_0;
-		int_0++;
+		this.Values[Size] = value;
+		int index = Size;
+		Size++;
 		return index;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_8(int index)
+	public override void RemoveRow(int index)
 	{
-		for (int i = index + 1; i < this.method_27(); i++)
+		for (int i = index + 1; i < this.GetSize(); i++)
 		{
 			this.Values[i - 1] = this.Values[i];
 		}
-		this.method_28(this.method_27() - 1);
+		this.SetSize(this.GetSize() - 1);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_6(IntColumn order)
+	public override void Permute(IntColumn order)
 	{
-		order.method_27();
+		order.GetSize();
 		// A snapshot is needed because the reorder reads positions already overwritten in place.
-		float[] array = new float[this.method_27()];
-		for (int i = 0; i < this.method_27(); i++)
+		float[] array = new float[this.GetSize()];
+		for (int i = 0; i < this.GetSize(); i++)
 		{
 			array[i] = this.Values[i];
 		}
-		for (int j = 0; j < this.method_27(); j++)
+		for (int j = 0; j < this.GetSize(); j++)
 		{
-			this.Values[j] = array[order.int_2[j]];
+			this.Values[j] = array[order.values[j]];
 		}
 	}
 
@@ -220,8 +220,8 @@ public sealed class FloatColumn : ColumnBase
 	public void Insert(int index, float value)
 	{
 		// Growing the count first makes the last slot valid for the shift that follows.
-		method_28(method_27() + 1);
-		for (int i = method_27() - 1; i >= index + 1; i--)
+		SetSize(GetSize() + 1);
+		for (int i = GetSize() - 1; i >= index + 1; i--)
 		{
 			this.Values[i] = this.Values[i - 1];
 		}

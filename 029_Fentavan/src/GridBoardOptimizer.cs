@@ -62,19 +62,19 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AddHorizontalCut(int from, int to)
 	{
-		currentPart.XCoordinates.method_30(from);
-		currentPart.YCoordinates.method_30(currentPart.Bottom);
-		currentPart.XCoordinates.method_30(to);
-		currentPart.YCoordinates.method_30(currentPart.Bottom);
+		currentPart.XCoordinates.Add(from);
+		currentPart.YCoordinates.Add(currentPart.Bottom);
+		currentPart.XCoordinates.Add(to);
+		currentPart.YCoordinates.Add(currentPart.Bottom);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AddVerticalCut(int from, int to)
 	{
-		currentPart.XCoordinates.method_30(currentPart.Left);
-		currentPart.YCoordinates.method_30(from);
-		currentPart.XCoordinates.method_30(currentPart.Left);
-		currentPart.YCoordinates.method_30(to);
+		currentPart.XCoordinates.Add(currentPart.Left);
+		currentPart.YCoordinates.Add(from);
+		currentPart.XCoordinates.Add(currentPart.Left);
+		currentPart.YCoordinates.Add(to);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -293,7 +293,7 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 		public int GetCutCount()
 		{
 			// Each stored cut has two points, so the coordinate count halves into a cut count.
-			int count = XCoordinates.method_27() / 2;
+			int count = XCoordinates.GetSize() / 2;
 			if (HasTopCut)
 			{
 				count++;
@@ -311,13 +311,13 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 			// Cuts are read in pairs: the stored coordinate cuts first, then the top cut, then the
 			// right cut. Past all three an exception is thrown.
 			int offset = cutIndex * 2;
-			int remaining = XCoordinates.method_27() - offset - 2;
+			int remaining = XCoordinates.GetSize() - offset - 2;
 			if (remaining >= 0)
 			{
-				start.X = XCoordinates.int_2[offset] * cellSize;
-				start.Y = YCoordinates.int_2[offset] * cellSize;
-				end.X = XCoordinates.int_2[offset + 1] * cellSize;
-				end.Y = YCoordinates.int_2[offset + 1] * cellSize;
+				start.X = XCoordinates.values[offset] * cellSize;
+				start.Y = YCoordinates.values[offset] * cellSize;
+				end.X = XCoordinates.values[offset + 1] * cellSize;
+				end.Y = YCoordinates.values[offset + 1] * cellSize;
 			}
 			else if (remaining >= -2 && HasTopCut)
 			{

@@ -12,117 +12,117 @@ using System.Runtime.InteropServices;
 [DefaultMember("Item")]
 public sealed class IntColumn : ColumnBase
 {
-	public int[] int_2;
+	public int[] values;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0(int count, int capacity)
+	protected override void Reallocate(int count, int capacity)
 	{
 		// With no previous capacity there is nothing to keep.
 		if (count <= 0)
 		{
-			this.int_2 = new int[capacity];
+			this.values = new int[capacity];
 			return;
 		}
-		int length = this.int_2.Length;
+		int length = this.values.Length;
 		int[] previous = new int[length];
 		for (int i = 0; i < length; i++)
 		{
-			previous[i] = this.int_2[i];
+			previous[i] = this.values[i];
 		}
-		this.int_2 = new int[capacity];
+		this.values = new int[capacity];
 		if (length > capacity)
 		{
 			length = capacity;
 		}
 		for (int i = 0; i < length; i++)
 		{
-			this.int_2[i] = previous[i];
+			this.values[i] = previous[i];
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_1(ColumnBase source)
+	protected override void CopyFrom(ColumnBase source)
 	{
 		// Float and double values are cast to int, which truncates toward zero.
 		if (source is FloatColumn)
 		{
 			FloatColumn floatColumn = (FloatColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.int_2[i] = (int)floatColumn.Values[i];
+				this.values[i] = (int)floatColumn.Values[i];
 			}
 		}
 		else if (source is DoubleColumn)
 		{
 			DoubleColumn doubleColumn = (DoubleColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.int_2[i] = (int)doubleColumn.double_0[i];
+				this.values[i] = (int)doubleColumn.values[i];
 			}
 		}
 		else if (source is IntColumn)
 		{
 			IntColumn intColumn = (IntColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.int_2[i] = intColumn.int_2[i];
+				this.values[i] = intColumn.values[i];
 			}
 		}
 		else if (source is PointColumn)
 		{
 			PointColumn structColumn = (PointColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.int_2[i] = (int)structColumn.method_31(structColumn.gstruct0_0[i]);
+				this.values[i] = (int)structColumn.ToNumber(structColumn.values[i]);
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_2(ColumnBase source, IntColumn indices)
+	protected override void GatherFrom(ColumnBase source, IntColumn indices)
 	{
 		if (source is FloatColumn)
 		{
 			FloatColumn floatColumn = (FloatColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.int_2[i] = (int)floatColumn.Values[indices.int_2[i]];
+				this.values[i] = (int)floatColumn.Values[indices.values[i]];
 			}
 		}
 		else if (source is DoubleColumn)
 		{
 			DoubleColumn doubleColumn = (DoubleColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.int_2[i] = (int)doubleColumn.double_0[indices.int_2[i]];
+				this.values[i] = (int)doubleColumn.values[indices.values[i]];
 			}
 		}
 		else if (source is IntColumn)
 		{
 			IntColumn intColumn = (IntColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.int_2[i] = intColumn.int_2[indices.int_2[i]];
+				this.values[i] = intColumn.values[indices.values[i]];
 			}
 		}
 		else if (source is PointColumn)
 		{
 			PointColumn structColumn = (PointColumn)source;
-			for (int i = 0; i < source.method_27(); i++)
+			for (int i = 0; i < source.GetSize(); i++)
 			{
-				this.int_2[i] = (int)structColumn.method_31(structColumn.gstruct0_0[indices.int_2[i]]);
+				this.values[i] = (int)structColumn.ToNumber(structColumn.values[indices.values[i]]);
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override int vmethod_3(int first, int second)
+	protected override int CompareAt(int first, int second)
 	{
-		return this.int_2[first] - this.int_2[second];
+		return this.values[first] - this.values[second];
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_4(int source, int target, int length)
+	protected override void MoveRange(int source, int target, int length)
 	{
 		if (source == target)
 		{
@@ -134,28 +134,28 @@ public sealed class IntColumn : ColumnBase
 			// overwritten.
 			for (int i = length - 1; i >= 0; i--)
 			{
-				this.int_2[target + i] = this.int_2[source + i];
+				this.values[target + i] = this.values[source + i];
 			}
 		}
 		else
 		{
 			for (int i = 0; i < length; i++)
 			{
-				this.int_2[target + i] = this.int_2[source + i];
+				this.values[target + i] = this.values[source + i];
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_5(ColumnBase source, BitArray mask)
+	protected override void FilterFrom(ColumnBase source, BitArray mask)
 	{
 		IntColumn intColumn = (IntColumn)source;
 		int target = 0;
-		for (int i = 0; i < intColumn.method_27(); i++)
+		for (int i = 0; i < intColumn.GetSize(); i++)
 		{
 			if (mask[i])
 			{
-				this.int_2[target] = intColumn.int_2[i];
+				this.values[target] = intColumn.values[i];
 				target++;
 			}
 		}
@@ -163,95 +163,95 @@ public sealed class IntColumn : ColumnBase
 
 	/// <summary>Fills the column with 0, 1, ..., size - 1 (the identity order).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_29(int size)
+	public void FillSequence(int size)
 	{
-		this.method_28(size);
-		for (int i = 0; i < this.method_27(); i++)
+		this.SetSize(size);
+		for (int i = 0; i < this.GetSize(); i++)
 		{
-			this.int_2[i] = i;
+			this.values[i] = i;
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_7(int first, int second)
+	public override void Swap(int first, int second)
 	{
-		int value = this.int_2[second];
-		this.int_2[second] = this.int_2[first];
-		this.int_2[first] = value;
+		int value = this.values[second];
+		this.values[second] = this.values[first];
+		this.values[first] = value;
 	}
 
 	/// <summary>Appends a value and returns its index.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_30(int value)
+	public int Add(int value)
 	{
-		if (this.int_0 == this.int_1)
+		if (this.Size == this.Capacity)
 		{
-			this.method_7();
+			this.GrowStorage();
 		}
-		this.int_2[this.int_0] = value;
-		int index = this.int_0;
-		this.int_0++;
+		this.values[this.Size] = value;
+		int index = this.Size;
+		this.Size++;
 		return index;
 	}
 
 	/// <summary>Appends all values of another int column.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_31(IntColumn other)
+	public void AddRange(IntColumn other)
 	{
-		this.method_26(this.int_0 + other.method_27());
-		for (int i = 0; i < other.method_27(); i++)
+		this.EnsureCapacity(this.Size + other.GetSize());
+		for (int i = 0; i < other.GetSize(); i++)
 		{
-			this.int_2[this.int_0 + i] = other.method_33(i);
+			this.values[this.Size + i] = other.Get(i);
 		}
-		this.int_0 += other.method_27();
+		this.Size += other.GetSize();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_8(int index)
+	public override void RemoveRow(int index)
 	{
-		for (int i = index + 1; i < this.method_27(); i++)
+		for (int i = index + 1; i < this.GetSize(); i++)
 		{
-			this.int_2[i - 1] = this.int_2[i];
+			this.values[i - 1] = this.values[i];
 		}
-		this.method_28(this.method_27() - 1);
+		this.SetSize(this.GetSize() - 1);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void vmethod_6(IntColumn order)
+	public override void Permute(IntColumn order)
 	{
 		// Copied out first: a permutation read in place would pick up slots already overwritten.
-		int[] array = new int[this.method_27()];
-		for (int i = 0; i < this.method_27(); i++)
+		int[] array = new int[this.GetSize()];
+		for (int i = 0; i < this.GetSize(); i++)
 		{
-			array[i] = this.int_2[i];
+			array[i] = this.values[i];
 		}
-		for (int i = 0; i < this.method_27(); i++)
+		for (int i = 0; i < this.GetSize(); i++)
 		{
-			this.int_2[i] = array[order.int_2[i]];
+			this.values[i] = array[order.values[i]];
 		}
 	}
 
 	/// <summary>Inserts a value at index, moving the later values up by one.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_32(int index, int value)
+	public void Insert(int index, int value)
 	{
-		this.method_28(this.method_27() + 1);
-		for (int i = this.method_27() - 1; i >= index + 1; i--)
+		this.SetSize(this.GetSize() + 1);
+		for (int i = this.GetSize() - 1; i >= index + 1; i--)
 		{
-			this.int_2[i] = this.int_2[i - 1];
+			this.values[i] = this.values[i - 1];
 		}
-		this.int_2[index] = value;
+		this.values[index] = value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_33(int index)
+	public int Get(int index)
 	{
-		return this.int_2[index];
+		return this.values[index];
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_34(int index, int value)
+	public void Set(int index, int value)
 	{
-		this.int_2[index] = value;
+		this.values[index] = value;
 	}
 }

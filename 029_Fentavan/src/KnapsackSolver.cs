@@ -13,14 +13,14 @@ public abstract class KnapsackSolver
 	private IntColumn markedIndices;
 	private IntKeyIndex pool;
 	private IntColumn combination;
-	protected IntColumn gclass121_2;
-	protected IntColumn gclass121_3;
-	protected int int_2;
-	protected int int_3;
-	protected int int_4;
-	protected BitArray bitArray_0;
-	protected int int_5;
-	public LinkGraph gclass134_0;
+	protected IntColumn lengths;
+	protected IntColumn quantities;
+	protected int capacity;
+	protected int usedLength;
+	protected int totalQuantity;
+	protected BitArray used;
+	protected int itemCount;
+	public LinkGraph links;
 
 	/// <summary>
 	/// A solver with an empty piece pool and no marked or combined pieces; the lengths, quantities
@@ -33,7 +33,7 @@ public abstract class KnapsackSolver
 		combination = new IntColumn();
 	}
 
-	protected abstract void vmethod_0();
+	protected abstract void Solve();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	internal static bool XavKXgjjWN1GXc8yO1d()
@@ -48,16 +48,16 @@ public abstract class KnapsackSolver
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_5()
+	public void Run()
 	{
 		elapsedSeconds = 0;
-		int_3 = 0;
-		int_5 = gclass121_2.method_27();
+		usedLength = 0;
+		itemCount = lengths.GetSize();
 		DateTime now = DateTime.Now;
 		long num = now.Ticks;
 		// bitArray_0 marks used pieces by index and must be sized before vmethod_0 writes to it.
-		bitArray_0 = new BitArray(int_5);
-		this.vmethod_0();
+		used = new BitArray(itemCount);
+		this.Solve();
 		this.Improve();
 		now = DateTime.Now;
 		// Ticks are 100 ns units, so dividing by 10,000,000 gives whole seconds, truncated;
@@ -69,12 +69,12 @@ public abstract class KnapsackSolver
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void FillPool()
 	{
-		pool.method_5();
-		for (int index = 0; index < int_5; index++)
+		pool.Clear();
+		for (int index = 0; index < itemCount; index++)
 		{
-			if (!bitArray_0[index] && this.method_11(index))
+			if (!used[index] && this.IsAvailable(index))
 			{
-				pool.method_0(gclass121_3.method_33(index), index);
+				pool.Add(quantities.Get(index), index);
 			}
 		}
 	}
@@ -84,15 +84,15 @@ public abstract class KnapsackSolver
 	{
 		// The pool is keyed by the summed key value, so only unused pieces with a matching key
 		// total are scanned for an exact length match.
-		IntColumn candidates = pool.method_16(key);
+		IntColumn candidates = pool.GetValues(key);
 		if (candidates == null)
 		{
 			return -1;
 		}
-		for (int i = 0; i < candidates.method_27(); i++)
+		for (int i = 0; i < candidates.GetSize(); i++)
 		{
-			int index = candidates.method_33(i);
-			if (gclass121_2.method_33(index) == length)
+			int index = candidates.Get(i);
+			if (lengths.Get(index) == length)
 			{
 				return index;
 			}
@@ -105,7 +105,7 @@ public abstract class KnapsackSolver
 	{
 		// Groups are capped at four pieces; without the cap the search grows combinatorially with
 		// the piece count.
-		if (items.method_27() > 4)
+		if (items.GetSize() > 4)
 		{
 			return false;
 		}
@@ -118,39 +118,39 @@ public abstract class KnapsackSolver
 		swapAttempts++;
 		// A single piece is never swapped, because that would only trade one piece for another of
 		// equal length.
-		if (items.method_27() > 1)
+		if (items.GetSize() > 1)
 		{
 			int replacement = this.FindReplacement(lengthSum, keySum);
 			if (replacement >= 0)
 			{
 				// The replacement leaves the pool and becomes used before the group is freed, so a
 				// freed piece can never be chosen as its own replacement.
-				pool.method_3(keySum, replacement);
-				this.method_6(replacement);
-				bitArray_0[replacement] = true;
-				for (int i = 0; i < items.method_27(); i++)
+				pool.Remove(keySum, replacement);
+				this.MarkItem(replacement);
+				used[replacement] = true;
+				for (int i = 0; i < items.GetSize(); i++)
 				{
-					int item = items.method_33(i);
+					int item = items.Get(i);
 					// Freed pieces go back into the pool under their key, so later rounds can pick
 					// them up again.
-					pool.method_0(gclass121_3.method_33(item), item);
-					this.method_10(item);
-					bitArray_0[item] = false;
+					pool.Add(quantities.Get(item), item);
+					this.UnmarkItem(item);
+					used[item] = false;
 				}
 				return true;
 			}
 		}
-		for (int k = start; k < int_5; k++)
+		for (int k = start; k < itemCount; k++)
 		{
-			if (bitArray_0[k])
+			if (used[k])
 			{
-				items.method_30(k);
-				if (this.TrySwap(items, k + 1, lengthSum + gclass121_2.method_33(k), keySum + gclass121_3.method_33(k)))
+				items.Add(k);
+				if (this.TrySwap(items, k + 1, lengthSum + lengths.Get(k), keySum + quantities.Get(k)))
 				{
 					return true;
 				}
 				// Backtrack: removes the piece added above before trying the next index.
-				items.method_28(items.method_27() - 1);
+				items.SetSize(items.GetSize() - 1);
 			}
 		}
 		return false;
@@ -165,7 +165,7 @@ public abstract class KnapsackSolver
 		// first round with no swap or when the attempt budget runs out.
 		while (swapAttempts < 1000)
 		{
-			combination.method_28(0);
+			combination.SetSize(0);
 			if (!this.TrySwap(combination, 0, 0, 0))
 			{
 				return;
@@ -174,81 +174,81 @@ public abstract class KnapsackSolver
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_6(int int_6)
+	protected void MarkItem(int int_6)
 	{
-		if (this.gclass134_0 != null)
+		if (this.links != null)
 		{
-			this.gclass134_0.Mark(int_6);
+			this.links.Mark(int_6);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_7(int int_6)
+	protected void MarkAndRecord(int int_6)
 	{
-		if (this.gclass134_0 != null)
+		if (this.links != null)
 		{
-			this.gclass134_0.Mark(int_6);
-			this.markedIndices.method_30(int_6);
+			this.links.Mark(int_6);
+			this.markedIndices.Add(int_6);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_8()
+	protected void ForgetRecorded()
 	{
-		this.markedIndices.method_28(0);
+		this.markedIndices.SetSize(0);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_9()
+	protected void UnmarkRecorded()
 	{
-		if (this.gclass134_0 != null)
+		if (this.links != null)
 		{
-			for (int i = 0; i < this.markedIndices.method_27(); i++)
+			for (int i = 0; i < this.markedIndices.GetSize(); i++)
 			{
-				this.gclass134_0.Unmark(this.markedIndices.method_33(i));
+				this.links.Unmark(this.markedIndices.Get(i));
 			}
-			this.markedIndices.method_28(0);
+			this.markedIndices.SetSize(0);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_10(int int_6)
+	protected void UnmarkItem(int int_6)
 	{
-		if (this.gclass134_0 != null)
+		if (this.links != null)
 		{
-			this.gclass134_0.Unmark(int_6);
+			this.links.Unmark(int_6);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected bool method_11(int int_6)
+	protected bool IsAvailable(int int_6)
 	{
-		return this.gclass134_0 == null || this.gclass134_0.IsAvailable(int_6);
+		return this.links == null || this.links.IsAvailable(int_6);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_12()
+	public bool CheckResult()
 	{
 		int usedLength = 0;
-		for (int i = 0; i < int_5; i++)
+		for (int i = 0; i < itemCount; i++)
 		{
-			if (bitArray_0[i])
+			if (used[i])
 			{
-				usedLength += gclass121_2.method_33(i);
+				usedLength += lengths.Get(i);
 			}
 		}
 		// The used length recomputed from the flags must equal the total the subclass recorded in
 		// int_3.
-		if (this.method_20() != usedLength)
+		if (this.GetUsedLength() != usedLength)
 		{
 			return false;
 		}
 		// The solution also fails if any allowed unused piece is shorter than the length still
 		// free.
-		int remaining = int_2 - usedLength;
-		for (int j = 0; j < int_5; j++)
+		int remaining = capacity - usedLength;
+		for (int j = 0; j < itemCount; j++)
 		{
-			if (!bitArray_0[j] && this.method_11(j) && gclass121_2.method_33(j) < remaining)
+			if (!used[j] && this.IsAvailable(j) && lengths.Get(j) < remaining)
 			{
 				return false;
 			}
@@ -257,13 +257,13 @@ public abstract class KnapsackSolver
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void smethod_0(DoubleColumn gclass123_0, IntColumn gclass121_4)
+	public static void ScaleValues(DoubleColumn gclass123_0, IntColumn gclass121_4)
 	{
-		gclass121_4.method_28(gclass123_0.method_27());
+		gclass121_4.SetSize(gclass123_0.GetSize());
 		double num = 1;
-		for (int i = 0; i < gclass123_0.method_27(); i++)
+		for (int i = 0; i < gclass123_0.GetSize(); i++)
 		{
-			double num2 = gclass123_0.method_32(i);
+			double num2 = gclass123_0.Get(i);
 			if (num2 > num)
 			{
 				num = num2;
@@ -273,75 +273,75 @@ public abstract class KnapsackSolver
 		// 1,000,000. Starting the maximum at 1 means lengths all at or below 1 are scaled by
 		// 1,000,000 exactly.
 		double num3 = 1000000.0 / num;
-		for (int j = 0; j < gclass123_0.method_27(); j++)
+		for (int j = 0; j < gclass123_0.GetSize(); j++)
 		{
-			double d = System.Math.Round(gclass123_0.method_32(j) * num3);
-			gclass121_4.method_34(j, (int)d);
+			double d = System.Math.Round(gclass123_0.Get(j) * num3);
+			gclass121_4.Set(j, (int)d);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_13()
+	public IntColumn GetLengths()
 	{
-		return this.gclass121_2;
+		return this.lengths;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_14(IntColumn gclass121_4)
+	public void SetLengths(IntColumn gclass121_4)
 	{
-		this.gclass121_2 = gclass121_4;
+		this.lengths = gclass121_4;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_15()
+	public IntColumn GetQuantities()
 	{
-		return this.gclass121_3;
+		return this.quantities;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_16(IntColumn gclass121_4)
+	public void SetQuantities(IntColumn gclass121_4)
 	{
-		this.gclass121_3 = gclass121_4;
+		this.quantities = gclass121_4;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_17()
+	public int GetCapacity()
 	{
-		return this.int_2;
+		return this.capacity;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_18(int int_6)
+	public void SetCapacity(int int_6)
 	{
-		this.int_2 = int_6;
+		this.capacity = int_6;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_19()
+	public int GetTotalQuantity()
 	{
-		return int_4;
+		return totalQuantity;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_20()
+	public int GetUsedLength()
 	{
-		return this.int_3;
+		return this.usedLength;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_21()
+	public int GetItemCount()
 	{
-		return this.int_5;
+		return this.itemCount;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_22(int int_6)
+	public bool IsUsed(int int_6)
 	{
-		return bitArray_0[int_6];
+		return used[int_6];
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_23()
+	public int GetElapsedSeconds()
 	{
 		return this.elapsedSeconds;
 	}

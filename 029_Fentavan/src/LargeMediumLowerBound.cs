@@ -42,15 +42,15 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
         // mark where each group ends for the later passes.
         while (dimension != -1)
         {
-            if (gclass84_0.GetPieceLengths().method_33(dimension) > num1)
+            if (gclass84_0.GetPieceLengths().Get(dimension) > num1)
             {
                 ++largeItemCount;
                 lastLargeItem = dimension;
             }
-            else if (gclass84_0.GetPieceLengths().method_33(dimension) > num2)
+            else if (gclass84_0.GetPieceLengths().Get(dimension) > num2)
             {
                 ++mediumItemCount;
-                mediumItemTotal += gclass84_0.GetPieceLengths().method_33(dimension);
+                mediumItemTotal += gclass84_0.GetPieceLengths().Get(dimension);
                 lastMediumItem = dimension;
             }
             dimension = gclass84_0.GetNextFreeReloaded(dimension);
@@ -72,7 +72,7 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
         int dimension2 = gclass84_0.GetNextFreeReloaded(lastLargeItem);
         while (dimension1 != -1 && dimension2 <= lastMediumItem)
         {
-            if (gclass84_0.GetPieceLengths().method_33(dimension1) + gclass84_0.GetPieceLengths().method_33(dimension2) <= gclass84_0.GetStockLength())
+            if (gclass84_0.GetPieceLengths().Get(dimension1) + gclass84_0.GetPieceLengths().Get(dimension2) <= gclass84_0.GetStockLength())
             {
                 --mediumItemCount;
                 dimension1 = gclass84_0.GetPreviousFree(dimension1);
@@ -97,10 +97,10 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
         additionalBins = 0.0;
         while (dimension1 != -1 && dimension2 != -1)
         {
-            int num4 = gclass84_0.GetPieceLengths().method_33(dimension2);
-            if (gclass84_0.GetPieceLengths().method_33(dimension1) <= gclass84_0.GetStockLength() - num4)
+            int num4 = gclass84_0.GetPieceLengths().Get(dimension2);
+            if (gclass84_0.GetPieceLengths().Get(dimension1) <= gclass84_0.GetStockLength() - num4)
             {
-                num1 += gclass84_0.GetPieceLengths().method_33(dimension1);
+                num1 += gclass84_0.GetPieceLengths().Get(dimension1);
                 ++num3;
                 dimension1 = gclass84_0.GetPreviousFree(dimension1);
             }

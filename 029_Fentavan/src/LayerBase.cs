@@ -7,10 +7,10 @@ using System.Runtime.InteropServices;
 [ComVisible(false)]
 public abstract class LayerBase : ElementBase
 {
-	protected abstract string vmethod_0();
+	protected abstract string GetLayerName();
 
 	protected sealed override string GetName()
 	{
-		return vmethod_0();
+		return GetLayerName();
 	}
 }

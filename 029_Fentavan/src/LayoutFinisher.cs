@@ -32,34 +32,34 @@ public sealed class LayoutFinisher : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void UpdateRemainingCounts()
 	{
-		remainingCounts.method_28(groupCounts.method_27());
+		remainingCounts.SetSize(groupCounts.GetSize());
 		foreach (StockLayout item in layouts.list_0)
 		{
 			// Can go negative when a group already holds more patterns than requested.
-			int num = groupCounts.method_33(item.int_1) - item.gclass140_0.GetCount();
-			remainingCounts.method_34(item.int_1, num);
+			int num = groupCounts.Get(item.int_1) - item.gclass140_0.GetCount();
+			remainingCounts.Set(item.int_1, num);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void BuildGroups()
 	{
-		remainingCounts.method_28(groupCounts.method_27());
+		remainingCounts.SetSize(groupCounts.GetSize());
 		groups.Clear();
-		for (int index = 0; index < groupCounts.method_27(); index++)
+		for (int index = 0; index < groupCounts.GetSize(); index++)
 		{
-			int id = groupStarts.method_33(index);
+			int id = groupStarts.Get(index);
 			StockLayout group = layouts.method_11(index);
 			if (group == null)
 			{
 				// Board area is length times width for this index, e.g. 2440 by 1220 gives
 				// 2976800.
-				double area = (double)groupLengths.method_33(index) * (double)groupWidths.method_33(index);
+				double area = (double)groupLengths.Get(index) * (double)groupWidths.Get(index);
 				group = new StockLayout(id, index, new PatternList(), area);
 			}
 			groups.Add(group);
-			int remaining = groupCounts.method_33(index) - group.gclass140_0.GetCount();
-			remainingCounts.method_34(index, remaining);
+			int remaining = groupCounts.Get(index) - group.gclass140_0.GetCount();
+			remainingCounts.Set(index, remaining);
 		}
 	}
 
@@ -252,16 +252,16 @@ public sealed class LayoutFinisher : PatternMeasurer
 		for (int patternIndex = source.GetCount() - 1; patternIndex >= 0; patternIndex--)
 		{
 			// Stops once the target group needs no more boards.
-			if (remainingCounts.method_33(targetIndex) <= 0)
+			if (remainingCounts.Get(targetIndex) <= 0)
 			{
 				return;
 			}
-			if (TryMovePattern(source, target, patternIndex, groupLengths.method_33(targetIndex), groupWidths.method_33(targetIndex)))
+			if (TryMovePattern(source, target, patternIndex, groupLengths.Get(targetIndex), groupWidths.Get(targetIndex)))
 			{
 				// Each move lowers the target's remaining count and raises the source's by one
 				// board.
-				remainingCounts.method_34(targetIndex, remainingCounts.method_33(targetIndex) - 1);
-				remainingCounts.method_34(sourceIndex, remainingCounts.method_33(sourceIndex) + 1);
+				remainingCounts.Set(targetIndex, remainingCounts.Get(targetIndex) - 1);
+				remainingCounts.Set(sourceIndex, remainingCounts.Get(sourceIndex) + 1);
 			}
 		}
 	}
@@ -289,13 +289,13 @@ public sealed class LayoutFinisher : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void MoveToSmallerBoards(StockLayout group, int groupIndex)
 	{
-		int length = groupLengths.method_33(groupIndex);
-		int width = groupWidths.method_33(groupIndex);
+		int length = groupLengths.Get(groupIndex);
+		int width = groupWidths.Get(groupIndex);
 		for (int index = 0; index < groupIndex; index++)
 		{
 			StockLayout target = groups[index];
 			// Target must be strictly smaller in one dimension and no larger in the other.
-			if ((length > groupLengths.method_33(index) && width >= groupWidths.method_33(index)) || (length == groupLengths.method_33(index) && width > groupWidths.method_33(index)))
+			if ((length > groupLengths.Get(index) && width >= groupWidths.Get(index)) || (length == groupLengths.Get(index) && width > groupWidths.Get(index)))
 			{
 				MovePatterns(group.gclass140_0, target.gclass140_0, groupIndex, index);
 			}
@@ -313,13 +313,13 @@ public sealed class LayoutFinisher : PatternMeasurer
 		BuildGroups();
 		// Walks from the last group down so each group only gives patterns to groups with lower
 		// indices.
-		for (int index = groupCounts.method_27() - 1; index >= 0; index--)
+		for (int index = groupCounts.GetSize() - 1; index >= 0; index--)
 		{
 			StockLayout group = groups[index];
 			MoveToSmallerBoards(group, index);
 		}
 		layouts.method_22();
-		for (int index = groupCounts.method_27() - 1; index >= 0; index--)
+		for (int index = groupCounts.GetSize() - 1; index >= 0; index--)
 		{
 			StockLayout group = groups[index];
 			// Groups left with no patterns are not added back.

@@ -15,12 +15,12 @@ public sealed class LinearCalculator : JobTask {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunSinglePass() {
-        int sourceIndex = gclass85_0.GetStockLengths().method_33(0);
+        int sourceIndex = gclass85_0.GetStockLengths().Get(0);
         IntColumn indexMap = new IntColumn();
         BarPlan measurement = gclass85_0.CreatePlanForLength(sourceIndex, indexMap);
         // An empty result from method_77 means there is nothing to pack, so the plan is left
         // untouched and method_124 still runs afterwards.
-        if (measurement.GetPieceLengths().method_27() == 0) {
+        if (measurement.GetPieceLengths().GetSize() == 0) {
             return;
         }
 
@@ -51,15 +51,15 @@ public sealed class LinearCalculator : JobTask {
 
         // Both the measurement's pattern count and the plan's limit cap the loop, so any patterns
         // beyond the plan's limit are dropped.
-        int count = Math.Min(measurement.GetBinCount(), gclass85_0.GetStockQuantities().method_33(0));
+        int count = Math.Min(measurement.GetBinCount(), gclass85_0.GetStockQuantities().Get(0));
         for (int i = 0; i < count; i++) {
             gclass85_0.OpenBinOfLength(sourceIndex);
             IntColumn items = measurement.GetBinPieces(i);
-            for (int j = 0; j < items.method_27(); j++) {
-                int index = items.method_33(j);
+            for (int j = 0; j < items.GetSize(); j++) {
+                int index = items.Get(j);
                 // Item indices are local to the measurement. indexMap, filled by method_127, maps
                 // each one back to its plan index.
-                int mappedIndex = indexMap.method_33(index);
+                int mappedIndex = indexMap.Get(index);
                 gclass85_0.AssignPiece(mappedIndex, i, measurement.GetPieceFlipped()[index]);
             }
         }
@@ -71,7 +71,7 @@ public sealed class LinearCalculator : JobTask {
         gclass85_0.ResetPlan();
 
         // This also covers a plan with zero sources.
-        if (gclass85_0.GetStockLengths().method_27() <= 1) {
+        if (gclass85_0.GetStockLengths().GetSize() <= 1) {
             RunSinglePass();
         } else {
             primaryStep = new FillJobTask();
@@ -85,7 +85,7 @@ public sealed class LinearCalculator : JobTask {
             // Larger plans run fewer stages. For example, 3 sources × 5000 gives 15000, which
             // qualifies for the second stage but not the third (below 10000). The second stage
             // also requires method_101 and method_110 both to be zero.
-            int num = gclass85_0.GetStockLengths().method_27() * gclass85_0.GetPieceCount();
+            int num = gclass85_0.GetStockLengths().GetSize() * gclass85_0.GetPieceCount();
             if (num < 20000 && gclass85_0.GetAngleScale() == 0 && gclass85_0.GetConstraintLimit() == 0) {
                 secondaryStep = new GroupCalculationJobTask();
                 secondaryStep.gclass85_0 = gclass85_0;

@@ -32,8 +32,8 @@ public sealed class LinkedIndexLists
         int index = heads.GetCount();
         heads.SetCount(heads.GetCount() + 1);
         tails.SetCount(tails.GetCount() + 1);
-        heads.method_34(index, -1);
-        tails.method_34(index, -1);
+        heads.Set(index, -1);
+        tails.Set(index, -1);
         return index;
     }
 
@@ -59,39 +59,39 @@ public sealed class LinkedIndexLists
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetTail(int list)
     {
-        return tails.method_33(list);
+        return tails.Get(list);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Append(int list, int node)
     {
-        int tail = tails.method_33(list);
+        int tail = tails.Get(list);
         if (tail != -1)
         {
-            next.method_34(tail, node);
+            next.Set(tail, node);
         }
         else
         {
-            heads.method_34(list, node);
+            heads.Set(list, node);
         }
         // Append always terminates the chain at the new node, so a node reused from elsewhere is
         // cut off from its old successors.
-        next.method_34(node, -1);
-        tails.method_34(list, node);
+        next.Set(node, -1);
+        tails.Set(list, node);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int Remove(int list, int node)
     {
         int previous = -1;
-        int current = heads.method_33(list);
+        int current = heads.Get(list);
         // Removing the head: if the list becomes empty, current is set to -1 so the tail below is
         // reset as well.
         if (current == node)
         {
-            heads.method_34(list, next.method_33(node));
-            next.method_34(node, -1);
-            if (heads.method_33(list) == -1)
+            heads.Set(list, next.Get(node));
+            next.Set(node, -1);
+            if (heads.Get(list) == -1)
             {
                 current = -1;
             }
@@ -100,21 +100,21 @@ public sealed class LinkedIndexLists
         {
             while (current != -1)
             {
-                if (next.method_33(current) == node)
+                if (next.Get(current) == node)
                 {
-                    next.method_34(current, next.method_33(node));
-                    next.method_34(node, -1);
+                    next.Set(current, next.Get(node));
+                    next.Set(node, -1);
                     // The predecessor becomes both the return value and, when node was the tail,
                     // the new tail through current.
                     previous = current;
                     break;
                 }
-                current = next.method_33(current);
+                current = next.Get(current);
             }
         }
-        if (tails.method_33(list) == node)
+        if (tails.Get(list) == node)
         {
-            tails.method_34(list, current);
+            tails.Set(list, current);
         }
         // Returns -1 when node was the head or was not found.
         return previous;
@@ -130,9 +130,9 @@ public sealed class LinkedIndexLists
     public void CopyListTo(int list, IntColumn target)
     {
         target.SetCount(0);
-        for (int node = heads.method_33(list); node != -1; node = next.method_33(node))
+        for (int node = heads.Get(list); node != -1; node = next.Get(node))
         {
-            target.method_30(node);
+            target.Add(node);
         }
     }
 
@@ -167,7 +167,7 @@ public sealed class LinkedIndexLists
         // Node slots are kept but unlinked, so AddNode indices continue after Clear.
         for (int i = 0; i < next.GetCount(); i++)
         {
-            next.method_34(i, -1);
+            next.Set(i, -1);
         }
     }
 
@@ -178,12 +178,12 @@ public sealed class LinkedIndexLists
         // nodeMap must take old node indices to new ones.
         for (int list = 0; list < heads.GetCount(); list++)
         {
-            int node = heads.method_33(list);
+            int node = heads.Get(list);
             if (node != -1)
             {
-                heads.method_34(list, nodeMap.method_33(node));
-                node = tails.method_33(list);
-                tails.method_34(list, nodeMap.method_33(node));
+                heads.Set(list, nodeMap.Get(node));
+                node = tails.Get(list);
+                tails.Set(list, nodeMap.Get(node));
             }
         }
         next.Reorder(order);
@@ -192,10 +192,10 @@ public sealed class LinkedIndexLists
         previous.Assign(next);
         for (int i = 0; i < next.GetCount(); i++)
         {
-            int target = previous.method_33(i);
+            int target = previous.Get(i);
             if (target != -1)
             {
-                next.method_34(i, nodeMap.method_33(target));
+                next.Set(i, nodeMap.Get(target));
             }
         }
     }

@@ -166,11 +166,11 @@ public abstract partial class ListBase
 			int pivot = (left + right) >> 1;
 			do
 			{
-				while (CompareItems(sortIndices.int_2[i], sortIndices.int_2[pivot]) * sortDirection < 0)
+				while (CompareItems(sortIndices.values[i], sortIndices.values[pivot]) * sortDirection < 0)
 				{
 					i++;
 				}
-				while (CompareItems(sortIndices.int_2[j], sortIndices.int_2[pivot]) * sortDirection > 0)
+				while (CompareItems(sortIndices.values[j], sortIndices.values[pivot]) * sortDirection > 0)
 				{
 					j--;
 				}
@@ -210,11 +210,11 @@ public abstract partial class ListBase
 			int pivot = (left + right) >> 1;
 			do
 			{
-				while (CompareItems(sortIndices.int_2[i], sortIndices.int_2[pivot]) * sortDirection < 0)
+				while (CompareItems(sortIndices.values[i], sortIndices.values[pivot]) * sortDirection < 0)
 				{
 					i++;
 				}
-				while (CompareItems(sortIndices.int_2[j], sortIndices.int_2[pivot]) * sortDirection > 0)
+				while (CompareItems(sortIndices.values[j], sortIndices.values[pivot]) * sortDirection > 0)
 				{
 					j--;
 				}
@@ -254,11 +254,11 @@ public abstract partial class ListBase
 			int pivot = (left + right) >> 1;
 			do
 			{
-				while (comparison.Invoke(sortIndices.method_33(i), sortIndices.method_33(pivot)) < 0)
+				while (comparison.Invoke(sortIndices.Get(i), sortIndices.Get(pivot)) < 0)
 				{
 					i++;
 				}
-				while (comparison.Invoke(sortIndices.method_33(j), sortIndices.method_33(pivot)) > 0)
+				while (comparison.Invoke(sortIndices.Get(j), sortIndices.Get(pivot)) > 0)
 				{
 					j--;
 				}
@@ -381,7 +381,7 @@ public abstract partial class ListBase
 			BitArray bitArray = new BitArray(bits);
 			for (int i = 0; i < bitArray.Length; i++)
 			{
-				bits[i] = bitArray[indices.int_2[i]];
+				bits[i] = bitArray[indices.values[i]];
 			}
 		}
 	}
@@ -486,7 +486,7 @@ public abstract partial class ListBase
 		// count 5; c moves 2→4, then b moves 1→2, giving a,_,b,_,c.
 		for (int i = indices.GetCount() - 1; i >= 0; i--)
 		{
-			int index = indices.int_2[i];
+			int index = indices.values[i];
 			// Before this gap, i earlier gaps have not yet opened, so the item that belongs after
 			// slot index still sits at index - i.
 			int source = index - i;
@@ -507,7 +507,7 @@ public abstract partial class ListBase
 			int target = 0;
 			for (int i = 0; i < indices.GetCount(); i++)
 			{
-				int index = indices.int_2[i];
+				int index = indices.values[i];
 				int source = target + i;
 				this.MoveItems(source, target, index - source);
 				target = index - i;

@@ -12,7 +12,7 @@ using Fentavan.DataCutting.Items;
 public sealed class PartItemLayer : PartLayerBase
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override string vmethod_0()
+	protected override string GetLayerName()
 	{
 		return HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(5930);
 	}
@@ -21,9 +21,9 @@ public sealed class PartItemLayer : PartLayerBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override void DrawPart(FentavanPart part, IntPtr hdc, int offsetX, int offsetY, int width, int height)
 	{
-		Rectangle rectangle = GetView().method_12();
+		Rectangle rectangle = GetView().GetClientArea();
 		int left = rectangle.X;
-		rectangle = GetView().method_12();
+		rectangle = GetView().GetClientArea();
 		int top = rectangle.Y;
 		// The part rectangle is moved into view coordinates; the +1 on the right and bottom makes
 		// the far edge inclusive.

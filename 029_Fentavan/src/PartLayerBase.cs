@@ -39,7 +39,7 @@ public abstract class PartLayerBase : LayerBase
 		// changes.
 		foreach (FentavanPart part in this.parts.Values)
 		{
-			part.SetPartStruct(GetView().method_11());
+			part.SetPartStruct(GetView().GetScale());
 		}
 	}
 
@@ -54,14 +54,14 @@ public abstract class PartLayerBase : LayerBase
 	{
 		// The view offset is multiplied by method_11 and rounded to whole pixels; for example 12.4
 		// * 2.0 = 24.8 becomes 25.
-		int x = (int)Math.Round(GetView().method_22() * GetView().method_11());
-		int y = (int)Math.Round(GetView().method_23() * GetView().method_11());
+		int x = (int)Math.Round(GetView().GetOriginX() * GetView().GetScale());
+		int y = (int)Math.Round(GetView().GetOriginY() * GetView().GetScale());
 		// Set before the loop as well, so a layer with no parts still counts as positioned and
 		// DrawParts will run for it.
 		this.isPositioned = true;
 		foreach (FentavanPart part in this.parts.Values)
 		{
-			PositionPart(part, x, y, GetView().method_12().Width, GetView().method_12().Height);
+			PositionPart(part, x, y, GetView().GetClientArea().Width, GetView().GetClientArea().Height);
 			this.isPositioned = true;
 		}
 	}
@@ -84,14 +84,14 @@ public abstract class PartLayerBase : LayerBase
 		if (IsVisible() & this.isPositioned)
 		{
 			OnBeforeDrawParts(hdc);
-			int x = (int)Math.Round(GetView().method_22() * GetView().method_11());
-			int y = (int)Math.Round(GetView().method_23() * GetView().method_11());
-			Rectangle rectangle = GetView().method_12();
+			int x = (int)Math.Round(GetView().GetOriginX() * GetView().GetScale());
+			int y = (int)Math.Round(GetView().GetOriginY() * GetView().GetScale());
+			Rectangle rectangle = GetView().GetClientArea();
 			// The draw area is the view rectangle widened by method_24 and heightened by
 			// method_25, unlike PositionParts, which passes the bare rectangle size.
-			int width = rectangle.Width + GetView().method_24();
-			rectangle = GetView().method_12();
-			int height = rectangle.Height + GetView().method_25();
+			int width = rectangle.Width + GetView().GetExtraWidth();
+			rectangle = GetView().GetClientArea();
+			int height = rectangle.Height + GetView().GetExtraHeight();
 			foreach (FentavanPart part in this.parts.Values)
 			{
 				DrawPart(part, hdc, x, y, width, height);
@@ -217,8 +217,8 @@ public abstract class PartLayerBase : LayerBase
 	{
 		// A point left of or above the view origin is rejected before any part is tested; the
 		// parts themselves are tested with the unscaled x and y.
-		double scaledX = (x - GetView().method_22()) * GetView().method_11();
-		double scaledY = (y - GetView().method_23()) * GetView().method_11();
+		double scaledX = (x - GetView().GetOriginX()) * GetView().GetScale();
+		double scaledY = (y - GetView().GetOriginY()) * GetView().GetScale();
 		if (scaledX >= 0.0 && scaledY >= 0.0)
 		{
 			foreach (FentavanPart part in this.parts.Values)

@@ -264,18 +264,18 @@ public sealed class PartNester : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void IndexLines(List<CutLine> lines)
 	{
-		this.horizontalLines.method_5();
-		this.verticalLines.method_5();
+		this.horizontalLines.Clear();
+		this.verticalLines.Clear();
 		for (int i = 0; i < lines.Count; i++)
 		{
 			CutLine line = lines[i];
 			if (line.IsVertical)
 			{
-				this.verticalLines.method_0(line.StartX, i);
+				this.verticalLines.Add(line.StartX, i);
 			}
 			else
 			{
-				this.horizontalLines.method_0(line.StartY, i);
+				this.horizontalLines.Add(line.StartY, i);
 			}
 		}
 	}
@@ -283,19 +283,19 @@ public sealed class PartNester : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void MergeLines(IntKeyIndex index)
 	{
-		int key = index.method_20();
+		int key = index.FirstKey();
 		List<CutLine> bucket = new List<CutLine>();
 		// Goes through the index keys in rising order, x for vertical lines and y for horizontal
 		// ones, until the end marker is reached. Inside each key the lines are sorted by position
 		// so that method_0 can fold touching or overlapping pieces into the current one. Each key
 		// that is reached holds at least one line, so bucket[0] is there.
-		while (!SortedIndex<int>.smethod_2(key))
+		while (!SortedIndex<int>.IsNotFound(key))
 		{
-			IntColumn entries = index.method_16(key);
+			IntColumn entries = index.GetValues(key);
 			bucket.Clear();
-			for (int i = 0; i < entries.method_27(); i++)
+			for (int i = 0; i < entries.GetSize(); i++)
 			{
-				bucket.Add(this.rawLines[entries.method_33(i)]);
+				bucket.Add(this.rawLines[entries.Get(i)]);
 			}
 			bucket.Sort(new Comparison<CutLine>(this.CompareLinePosition));
 			CutLine current = bucket[0];
@@ -309,7 +309,7 @@ public sealed class PartNester : PatternMeasurer
 					this.cutLines.Add(current);
 				}
 			}
-			key = index.method_14(key + 1);
+			key = index.CeilingKey(key + 1);
 		}
 	}
 
@@ -404,15 +404,15 @@ public sealed class PartNester : PatternMeasurer
 	{
 		// This and AssignVerticalLevel call each other, going down through the guillotine tree. A
 		// line that fits no span keeps level -1.
-		int y = this.horizontalLines.method_14(top);
+		int y = this.horizontalLines.CeilingKey(top);
 		int previousY = -1;
-		while (!SortedIndex<int>.smethod_2(y) && y <= bottom)
+		while (!SortedIndex<int>.IsNotFound(y) && y <= bottom)
 		{
-			IntColumn entries = this.horizontalLines.method_16(y);
+			IntColumn entries = this.horizontalLines.GetValues(y);
 			int found = -1;
-			for (int i = 0; i < entries.method_27(); i++)
+			for (int i = 0; i < entries.GetSize(); i++)
 			{
-				int index = entries.method_33(i);
+				int index = entries.Get(i);
 				CutLine line = this.cutLines[index];
 				// Skips lines outside this span and lines that already have a level. Parts
 				// sticking out past the span are split off as new lines and added to the same
@@ -426,14 +426,14 @@ public sealed class PartNester : PatternMeasurer
 					CutLine head = new CutLine(line.StartX, line.StartY, left, line.EndY);
 					line.StartX = left;
 					this.cutLines.Add(head);
-					entries.method_30(this.cutLines.Count - 1);
+					entries.Add(this.cutLines.Count - 1);
 				}
 				if (line.EndX > right)
 				{
 					CutLine tail = new CutLine(right, line.StartY, line.EndX, line.EndY);
 					line.EndX = right;
 					this.cutLines.Add(tail);
-					entries.method_30(this.cutLines.Count - 1);
+					entries.Add(this.cutLines.Count - 1);
 				}
 				if (line.StartX == left && line.EndX == right)
 				{
@@ -455,7 +455,7 @@ public sealed class PartNester : PatternMeasurer
 				this.AssignVerticalLevel(level + 1, left, previousY, right, cut.StartY);
 				previousY = cut.StartY;
 			}
-			y = this.horizontalLines.method_14(y + 1);
+			y = this.horizontalLines.CeilingKey(y + 1);
 		}
 		if (previousY != -1 && previousY < bottom)
 		{
@@ -466,15 +466,15 @@ public sealed class PartNester : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AssignVerticalLevel(int level, int left, int top, int right, int bottom)
 	{
-		int x = this.verticalLines.method_14(left);
+		int x = this.verticalLines.CeilingKey(left);
 		int previousX = -1;
-		while (!SortedIndex<int>.smethod_2(x) && x <= right)
+		while (!SortedIndex<int>.IsNotFound(x) && x <= right)
 		{
-			IntColumn entries = this.verticalLines.method_16(x);
+			IntColumn entries = this.verticalLines.GetValues(x);
 			int found = -1;
-			for (int i = 0; i < entries.method_27(); i++)
+			for (int i = 0; i < entries.GetSize(); i++)
 			{
-				int index = entries.method_33(i);
+				int index = entries.Get(i);
 				CutLine line = this.cutLines[index];
 				if (line.EndY <= top || line.StartY >= bottom || line.Index != -1)
 				{
@@ -485,14 +485,14 @@ public sealed class PartNester : PatternMeasurer
 					CutLine upper = new CutLine(line.StartX, line.StartY, line.EndX, top);
 					line.StartY = top;
 					this.cutLines.Add(upper);
-					entries.method_30(this.cutLines.Count - 1);
+					entries.Add(this.cutLines.Count - 1);
 				}
 				if (line.EndY > bottom)
 				{
 					CutLine lower = new CutLine(line.StartX, bottom, line.EndX, line.EndY);
 					line.EndY = bottom;
 					this.cutLines.Add(lower);
-					entries.method_30(this.cutLines.Count - 1);
+					entries.Add(this.cutLines.Count - 1);
 				}
 				if (line.StartY == top && line.EndY == bottom)
 				{
@@ -511,7 +511,7 @@ public sealed class PartNester : PatternMeasurer
 				this.AssignHorizontalLevel(level + 1, previousX, top, cut.StartX, bottom);
 				previousX = cut.StartX;
 			}
-			x = this.verticalLines.method_14(x + 1);
+			x = this.verticalLines.CeilingKey(x + 1);
 		}
 		if (previousX != -1 && previousX < right)
 		{

@@ -28,7 +28,7 @@ public sealed class PatternList
     {
         this.items.Clear();
         this.items.Capacity = source.GetCount();
-        this.values.method_9(source.GetValues());
+        this.values.AssignFrom(source.GetValues());
         for (int index = 0; index < source.GetCount(); index++)
         {
             // Items are added by reference, not cloned.
@@ -46,21 +46,21 @@ public sealed class PatternList
     public void AddWithValue(CuttingPattern item, double value)
     {
         this.items.Add(item);
-        this.values.method_29(value);
+        this.values.Add(value);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RemoveAt(int index)
     {
         this.items.RemoveAt(index);
-        this.values.vmethod_8(index);
+        this.values.RemoveRow(index);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Clear()
     {
         this.items.Clear();
-        this.values.method_28(0);
+        this.values.SetSize(0);
         this.groupCount = 0;
     }
 
@@ -77,8 +77,8 @@ public sealed class PatternList
         PatternList copy = new PatternList();
         copy.items.Clear();
         copy.items.Capacity = (last - first) + 1;
-        copy.values.method_13();
-        copy.values.method_26(copy.items.Capacity);
+        copy.values.ClearValues();
+        copy.values.EnsureCapacity(copy.items.Capacity);
         for (int index = first; index <= last; index++)
         {
             // Items are cloned through method_11, so the copy does not share pieces with this
@@ -86,9 +86,9 @@ public sealed class PatternList
             copy.items.Add(this.GetItem(index).CloneTree());
             // Items added through method_1 carry no value, so the values list can be shorter. The
             // copy only takes values that exist.
-            if (this.values.method_27() > index)
+            if (this.values.GetSize() > index)
             {
-                copy.values.method_29(this.values.method_32(index));
+                copy.values.Add(this.values.Get(index));
             }
         }
         // int_0 is copied as is, not recomputed.
@@ -110,7 +110,7 @@ public sealed class PatternList
         CuttingPattern[] oldItems = new CuttingPattern[this.GetCount()];
         // Values are moved only when there is exactly one per item. Otherwise they are left as
         // they are, and only the items are reordered.
-        bool hasValues = this.values.method_27() == this.GetCount();
+        bool hasValues = this.values.GetSize() == this.GetCount();
         double[] oldValues = null;
         if (hasValues)
         {
@@ -121,18 +121,18 @@ public sealed class PatternList
             oldItems[index] = this.GetItem(index);
             if (hasValues)
             {
-                oldValues[index] = this.values.method_32(index);
+                oldValues[index] = this.values.Get(index);
             }
         }
         for (int index = 0; index < this.GetCount(); index++)
         {
             // Entry index receives the old entry at sourceIndex. An order of 2,0,1 turns A,B,C
             // into C,A,B.
-            int sourceIndex = order.method_33(index);
+            int sourceIndex = order.Get(index);
             this.items[index] = oldItems[sourceIndex];
             if (hasValues)
             {
-                this.values.method_33(index, oldValues[sourceIndex]);
+                this.values.Set(index, oldValues[sourceIndex]);
             }
         }
     }
@@ -152,9 +152,9 @@ public sealed class PatternList
             this.Add(clone ? other.GetItem(index).CloneTree() : other.GetItem(index));
             // Items added through method_1 carry no value, so other can hold fewer values than
             // items; only values that exist are taken.
-            if (other.GetValues().method_27() > index)
+            if (other.GetValues().GetSize() > index)
             {
-                this.values.method_29(other.GetValues().method_32(index));
+                this.values.Add(other.GetValues().Get(index));
             }
         }
     }
@@ -165,20 +165,20 @@ public sealed class PatternList
         IntColumn order = new IntColumn();
         // The identity order 0..n-1 is sorted together with the values. The resulting permutation
         // is then applied to the items.
-        order.method_28(this.values.method_27());
-        double[] oldValues = new double[this.values.method_27()];
-        for (int index = 0; index < this.values.method_27(); index++)
+        order.SetSize(this.values.GetSize());
+        double[] oldValues = new double[this.values.GetSize()];
+        for (int index = 0; index < this.values.GetSize(); index++)
         {
-            order.method_34(index, index);
-            oldValues[index] = this.values.method_32(index);
+            order.Set(index, index);
+            oldValues[index] = this.values.Get(index);
         }
-        this.values.method_19(order, false);
-        if (this.values.method_27() == this.GetCount())
+        this.values.SortIndexList(order, false);
+        if (this.values.GetSize() == this.GetCount())
         {
             // method_8 moves the values itself, so they are put back in their old layout first.
             for (int index = 0; index < oldValues.Length; index++)
             {
-                this.values.method_33(index, oldValues[index]);
+                this.values.Set(index, oldValues[index]);
             }
         }
         this.Reorder(order);
@@ -189,16 +189,16 @@ public sealed class PatternList
     {
         IntColumn order = new IntColumn();
         IntColumn sizes = new IntColumn();
-        order.method_28(this.items.Count);
-        sizes.method_28(order.method_27());
+        order.SetSize(this.items.Count);
+        sizes.SetSize(order.GetSize());
         for (int index = 0; index < this.items.Count; index++)
         {
-            order.method_34(index, index);
+            order.Set(index, index);
             // Each size sits at its item's position, so sorting sizes together with order gives
             // the permutation for method_8.
-            sizes.method_34(index, this.items[index].CountParts());
+            sizes.Set(index, this.items[index].CountParts());
         }
-        sizes.method_19(order, descending);
+        sizes.SortIndexList(order, descending);
         this.Reorder(order);
     }
 
@@ -287,7 +287,7 @@ public sealed class PatternList
             this.items.Add(null);
         }
         // The values list is resized to the same count.
-        this.values.method_28(count);
+        this.values.SetSize(count);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -10,10 +10,10 @@ public sealed class PointColumn : ColumnBase
 {
     private FentavanGEnum4 sortMode;
 
-    public PointD[] gstruct0_0;
+    public PointD[] values;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_0(int currentSize, int newSize)
+    protected override void Reallocate(int currentSize, int newSize)
     {
         checked
         {
@@ -22,7 +22,7 @@ public sealed class PointColumn : ColumnBase
             // less discards all old values.
             if (currentSize > 0)
             {
-                int keep = gstruct0_0.Length;
+                int keep = values.Length;
                 if (newSize <= keep)
                 {
                     keep = newSize;
@@ -33,26 +33,26 @@ public sealed class PointColumn : ColumnBase
                 int i = 0;
                 while (i < keep)
                 {
-                    array[i].X = gstruct0_0[i].X;
-                    array[i].Y = gstruct0_0[i].Y;
+                    array[i].X = values[i].X;
+                    array[i].Y = values[i].Y;
                     i++;
                 }
-                gstruct0_0 = new PointD[newSize];
+                values = new PointD[newSize];
                 for (int j = 0; j < keep; j++)
                 {
-                    gstruct0_0[j].X = array[j].X;
-                    gstruct0_0[j].Y = array[j].Y;
+                    values[j].X = array[j].X;
+                    values[j].Y = array[j].Y;
                 }
             }
             else
             {
-                gstruct0_0 = new PointD[newSize];
+                values = new PointD[newSize];
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_1(ColumnBase source)
+    protected override void CopyFrom(ColumnBase source)
     {
         checked
         {
@@ -62,12 +62,12 @@ public sealed class PointColumn : ColumnBase
             {
                 IntColumn intColumn = (IntColumn)source;
                 int i = 0;
-                while (i < source.method_27())
+                while (i < source.GetSize())
                 {
-                    gstruct0_0[i].X = intColumn.int_2[i];
+                    values[i].X = intColumn.values[i];
                     // A single-valued source puts the same value in both coordinates. For example,
                     // 5 becomes (5,5).
-                    gstruct0_0[i].Y = gstruct0_0[i].X;
+                    values[i].Y = values[i].X;
                     i++;
                 }
             }
@@ -75,10 +75,10 @@ public sealed class PointColumn : ColumnBase
             {
                 FloatColumn floatColumn = (FloatColumn)source;
                 int i = 0;
-                while (i < source.method_27())
+                while (i < source.GetSize())
                 {
-                    gstruct0_0[i].X = floatColumn.Values[i];
-                    gstruct0_0[i].Y = gstruct0_0[i].X;
+                    values[i].X = floatColumn.Values[i];
+                    values[i].Y = values[i].X;
                     i++;
                 }
             }
@@ -86,10 +86,10 @@ public sealed class PointColumn : ColumnBase
             {
                 DoubleColumn doubleColumn = (DoubleColumn)source;
                 int i = 0;
-                while (i < source.method_27())
+                while (i < source.GetSize())
                 {
-                    gstruct0_0[i].X = doubleColumn.double_0[i];
-                    gstruct0_0[i].Y = gstruct0_0[i].X;
+                    values[i].X = doubleColumn.values[i];
+                    values[i].Y = values[i].X;
                     i++;
                 }
             }
@@ -97,10 +97,10 @@ public sealed class PointColumn : ColumnBase
             {
                 PointColumn pointColumn = (PointColumn)source;
                 int i = 0;
-                while (i < source.method_27())
+                while (i < source.GetSize())
                 {
-                    gstruct0_0[i].X = pointColumn.gstruct0_0[i].X;
-                    gstruct0_0[i].Y = pointColumn.gstruct0_0[i].Y;
+                    values[i].X = pointColumn.values[i].X;
+                    values[i].Y = pointColumn.values[i].Y;
                     i++;
                 }
             }
@@ -108,7 +108,7 @@ public sealed class PointColumn : ColumnBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_2(ColumnBase source, IntColumn indices)
+    protected override void GatherFrom(ColumnBase source, IntColumn indices)
     {
         checked
         {
@@ -116,12 +116,12 @@ public sealed class PointColumn : ColumnBase
             {
                 IntColumn intColumn = (IntColumn)source;
                 int i = 0;
-                while (i < source.method_27())
+                while (i < source.GetSize())
                 {
                     // indices.int_2[i] names the source row that fills row i, so it must be a
                     // valid source index.
-                    gstruct0_0[i].X = intColumn.int_2[indices.int_2[i]];
-                    gstruct0_0[i].Y = gstruct0_0[i].X;
+                    values[i].X = intColumn.values[indices.values[i]];
+                    values[i].Y = values[i].X;
                     i++;
                 }
             }
@@ -129,10 +129,10 @@ public sealed class PointColumn : ColumnBase
             {
                 FloatColumn floatColumn = (FloatColumn)source;
                 int i = 0;
-                while (i < source.method_27())
+                while (i < source.GetSize())
                 {
-                    gstruct0_0[i].X = floatColumn.Values[indices.int_2[i]];
-                    gstruct0_0[i].Y = gstruct0_0[i].X;
+                    values[i].X = floatColumn.Values[indices.values[i]];
+                    values[i].Y = values[i].X;
                     i++;
                 }
             }
@@ -140,10 +140,10 @@ public sealed class PointColumn : ColumnBase
             {
                 DoubleColumn doubleColumn = (DoubleColumn)source;
                 int i = 0;
-                while (i < source.method_27())
+                while (i < source.GetSize())
                 {
-                    gstruct0_0[i].X = doubleColumn.double_0[indices.int_2[i]];
-                    gstruct0_0[i].Y = gstruct0_0[i].X;
+                    values[i].X = doubleColumn.values[indices.values[i]];
+                    values[i].Y = values[i].X;
                     i++;
                 }
             }
@@ -151,10 +151,10 @@ public sealed class PointColumn : ColumnBase
             {
                 PointColumn pointColumn = (PointColumn)source;
                 int i = 0;
-                while (i < source.method_27())
+                while (i < source.GetSize())
                 {
-                    gstruct0_0[i].X = pointColumn.gstruct0_0[indices.int_2[i]].X;
-                    gstruct0_0[i].Y = pointColumn.gstruct0_0[indices.int_2[i]].Y;
+                    values[i].X = pointColumn.values[indices.values[i]].X;
+                    values[i].Y = pointColumn.values[indices.values[i]].Y;
                     i++;
                 }
             }
@@ -162,12 +162,12 @@ public sealed class PointColumn : ColumnBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override int vmethod_3(int first, int second)
+    protected override int CompareAt(int first, int second)
     {
         int result = 0;
-        PointD gstruct = gstruct0_0[first];
-        PointD gstruct2 = gstruct0_0[second];
-        if (method_34() == FentavanGEnum4.const_1)
+        PointD gstruct = values[first];
+        PointD gstruct2 = values[second];
+        if (GetSortMode() == FentavanGEnum4.const_1)
         {
             // Math.Sign turns the difference into -1, 0 or 1. A tie on the first value falls back
             // to the second. Math.Sign throws ArithmeticException if the difference is NaN.
@@ -177,7 +177,7 @@ public sealed class PointColumn : ColumnBase
                 result = Math.Sign(gstruct.Y - gstruct2.Y);
             }
         }
-        else if (method_34() == FentavanGEnum4.const_2)
+        else if (GetSortMode() == FentavanGEnum4.const_2)
         {
             result = Math.Sign(gstruct.Y - gstruct2.Y);
             if (result == 0)
@@ -185,21 +185,21 @@ public sealed class PointColumn : ColumnBase
                 result = Math.Sign(gstruct.X - gstruct2.X);
             }
         }
-        else if (method_34() == FentavanGEnum4.const_3)
+        else if (GetSortMode() == FentavanGEnum4.const_3)
         {
             // Product mode has no tie-break. For example, (2,3) and (1,6) both give 6 and compare
             // equal.
             result = Math.Sign(gstruct.X * gstruct.Y - gstruct2.X * gstruct2.Y);
         }
-        else if (method_34() == FentavanGEnum4.const_3)
+        else if (GetSortMode() == FentavanGEnum4.const_3)
         {
-            result = Math.Sign(method_31(gstruct) - method_31(gstruct2));
+            result = Math.Sign(ToNumber(gstruct) - ToNumber(gstruct2));
         }
         return result;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_4(int fromIndex, int toIndex, int length)
+    protected override void MoveRange(int fromIndex, int toIndex, int length)
     {
         checked
         {
@@ -214,8 +214,8 @@ public sealed class PointColumn : ColumnBase
                 int i = 0;
                 while (i < length)
                 {
-                    gstruct0_0[toIndex + i].X = gstruct0_0[fromIndex + i].X;
-                    gstruct0_0[toIndex + i].Y = gstruct0_0[fromIndex + i].Y;
+                    values[toIndex + i].X = values[fromIndex + i].X;
+                    values[toIndex + i].Y = values[fromIndex + i].Y;
                     i++;
                 }
             }
@@ -225,8 +225,8 @@ public sealed class PointColumn : ColumnBase
                 int j = length - 1;
                 while (j >= 0)
                 {
-                    gstruct0_0[toIndex + j].X = gstruct0_0[fromIndex + j].X;
-                    gstruct0_0[toIndex + j].Y = gstruct0_0[fromIndex + j].Y;
+                    values[toIndex + j].X = values[fromIndex + j].X;
+                    values[toIndex + j].Y = values[fromIndex + j].Y;
                     j--;
                 }
             }
@@ -234,7 +234,7 @@ public sealed class PointColumn : ColumnBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_5(ColumnBase source, BitArray mask)
+    protected override void FilterFrom(ColumnBase source, BitArray mask)
     {
         // The source must be this column type, or the cast throws InvalidCastException. The mask
         // must have at least as many bits as the source has rows.
@@ -242,14 +242,14 @@ public sealed class PointColumn : ColumnBase
         checked
         {
             int target = 0;
-            for (int i = 0; i < pointColumn.method_27(); i++)
+            for (int i = 0; i < pointColumn.GetSize(); i++)
             {
                 if (mask[i])
                 {
                     // Kept rows are packed from 0 in source order, so target never passes i. Rows
                     // past the last kept one keep their old values.
-                    gstruct0_0[target].X = pointColumn.gstruct0_0[i].X;
-                    gstruct0_0[target].Y = pointColumn.gstruct0_0[i].Y;
+                    values[target].X = pointColumn.values[i].X;
+                    values[target].Y = pointColumn.values[i].Y;
                     target++;
                 }
             }
@@ -257,120 +257,120 @@ public sealed class PointColumn : ColumnBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public override void vmethod_7(int first, int second)
+    public override void Swap(int first, int second)
     {
         // Both rows are copied into locals before either is written, so the swap holds even when
         // first equals second.
         PointD gstruct = default(PointD);
         PointD gstruct2 = default(PointD);
-        gstruct = gstruct0_0[first];
-        gstruct2 = gstruct0_0[second];
-        gstruct0_0[first].X = gstruct2.X;
-        gstruct0_0[second].X = gstruct.X;
-        gstruct0_0[first].Y = gstruct2.Y;
-        gstruct0_0[second].Y = gstruct.Y;
+        gstruct = values[first];
+        gstruct2 = values[second];
+        values[first].X = gstruct2.X;
+        values[second].X = gstruct.X;
+        values[first].Y = gstruct2.Y;
+        values[second].Y = gstruct.Y;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public override void vmethod_8(int index)
+    public override void RemoveRow(int index)
     {
         checked
         {
             // Later rows shift down over the removed one, and then the row count drops by one.
             // Removing the last row only shrinks the count.
-            for (int i = index + 1; i < method_27(); i++)
+            for (int i = index + 1; i < GetSize(); i++)
             {
-                gstruct0_0[i - 1].X = gstruct0_0[i].X;
-                gstruct0_0[i - 1].Y = gstruct0_0[i].Y;
+                values[i - 1].X = values[i].X;
+                values[i - 1].Y = values[i].Y;
             }
-            method_28(method_27() - 1);
+            SetSize(GetSize() - 1);
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public override void vmethod_6(IntColumn order)
+    public override void Permute(IntColumn order)
     {
         checked
         {
-            order.method_27();
+            order.GetSize();
             // The rows are copied out first because order can point at a position the loop below
             // has already overwritten. For example, order {1,0} would copy row 1 over row 0 and
             // then read that copy back.
-            PointD[] array = new PointD[method_27()];
+            PointD[] array = new PointD[GetSize()];
             int i = 0;
-            while (i < method_27())
+            while (i < GetSize())
             {
-                array[i] = gstruct0_0[i];
+                array[i] = values[i];
                 i++;
             }
             int j = 0;
-            while (j < method_27())
+            while (j < GetSize())
             {
                 // Row j takes the old row at order.int_2[j]. Order needs at least as many entries
                 // as this column has rows, each a valid old index.
-                gstruct0_0[j].X = array[order.int_2[j]].X;
-                gstruct0_0[j].Y = array[order.int_2[j]].Y;
+                values[j].X = array[order.values[j]].X;
+                values[j].Y = array[order.values[j]].Y;
                 j++;
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_29(PointD value)
+    public int Add(PointD value)
     {
         checked
         {
             // When int_0 reaches int_1, method_7 runs before the write at int_0. The return value
             // is the index the row was written at.
-            if (int_0 == int_1)
+            if (Size == Capacity)
             {
-                method_7();
+                GrowStorage();
             }
-            gstruct0_0[int_0].X = value.X;
-            gstruct0_0[int_0].Y = value.Y;
-            int index = int_0;
-            int_0 = index + 1;
+            values[Size].X = value.X;
+            values[Size].Y = value.Y;
+            int index = Size;
+            Size = index + 1;
             return index;
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_30(int index, PointD value)
+    public void Insert(int index, PointD value)
     {
         checked
         {
             // The count grows first, so the shifted last row has a slot. Then rows from index
             // onward move up by one. An index equal to the old count appends the value.
-            method_28(method_27() + 1);
-            int i = method_27() - 1;
+            SetSize(GetSize() + 1);
+            int i = GetSize() - 1;
             while (i >= index + 1)
             {
-                gstruct0_0[i].X = gstruct0_0[i - 1].X;
-                gstruct0_0[i].Y = gstruct0_0[i - 1].Y;
+                values[i].X = values[i - 1].X;
+                values[i].Y = values[i - 1].Y;
                 i--;
             }
-            gstruct0_0[index].X = value.X;
-            gstruct0_0[index].Y = value.Y;
+            values[index].X = value.X;
+            values[index].Y = value.Y;
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_31(PointD point)
+    public double ToNumber(PointD point)
     {
         // This gives the sort key for the current mode. A mode not handled here gives 0.
-        if (method_34() == FentavanGEnum4.const_1)
+        if (GetSortMode() == FentavanGEnum4.const_1)
         {
             return point.X;
         }
-        if (method_34() == FentavanGEnum4.const_2)
+        if (GetSortMode() == FentavanGEnum4.const_2)
         {
             return point.Y;
         }
-        if (method_34() == FentavanGEnum4.const_3)
+        if (GetSortMode() == FentavanGEnum4.const_3)
         {
             return point.X * point.Y;
         }
-        if (method_34() == FentavanGEnum4.const_3)
+        if (GetSortMode() == FentavanGEnum4.const_3)
         {
             return Math.Sqrt(point.X * point.X + point.Y * point.Y);
         }
@@ -378,27 +378,27 @@ public sealed class PointColumn : ColumnBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public PointD method_32(int index)
+    public PointD Get(int index)
     {
         // PointD is a value type, so callers get a copy. Changing it does not change the
         // column until it is passed to method_33.
-        return gstruct0_0[index];
+        return values[index];
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_33(int index, PointD value)
+    public void Set(int index, PointD value)
     {
-        gstruct0_0[index] = value;
+        values[index] = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanGEnum4 method_34()
+    public FentavanGEnum4 GetSortMode()
     {
         return sortMode;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_35(FentavanGEnum4 mode)
+    public void SetSortMode(FentavanGEnum4 mode)
     {
         // This sets the order vmethod_3 compares by and the key method_31 returns.
         sortMode = mode;

@@ -17,48 +17,48 @@ public sealed class RandomSubsetSelection : SubsetSelection
 
 	private void StoreBestSelection()
 	{
-		bitArray_0.SetAll(false);
-		for (int i = 0; i < selection.method_27(); i++)
+		selected.SetAll(false);
+		for (int i = 0; i < selection.GetSize(); i++)
 		{
-			bitArray_0[selection.method_33(i)] = true;
+			selected[selection.Get(i)] = true;
 		}
 	}
 
 	private void FillRandomly()
 	{
-		for (int i = 0; i < method_28(); i++)
+		for (int i = 0; i < GetItemCount(); i++)
 		{
-			int item = random.method_0(method_28() - 1);
+			int item = random.Next(GetItemCount() - 1);
 			// Items already placed in this round carry the round number and are skipped.
-			if (!method_7(item) || usedInIteration.method_33(item) >= iteration)
+			if (!IsAvailable(item) || usedInIteration.Get(item) >= iteration)
 			{
 				continue;
 			}
-			int size = gclass121_0.method_33(item);
-			if (!method_8(int_2 + size) || !vmethod_1(selection, item))
+			int size = sizes.Get(item);
+			if (!IsRestAcceptable(filledSize + size) || !CanAdd(selection, item))
 			{
 				// A random pick that does not fit ends the random phase; the pass below then tries
 				// every item in order.
 				break;
 			}
-			int_2 += size;
-			selection.method_30(item);
-			usedInIteration.method_34(item, iteration);
-			method_3(item);
+			filledSize += size;
+			selection.Add(item);
+			usedInIteration.Set(item, iteration);
+			MarkItem(item);
 		}
-		for (int item = 0; item < method_28(); item++)
+		for (int item = 0; item < GetItemCount(); item++)
 		{
-			if (!method_7(item) || usedInIteration.method_33(item) >= iteration)
+			if (!IsAvailable(item) || usedInIteration.Get(item) >= iteration)
 			{
 				continue;
 			}
-			int size = gclass121_0.method_33(item);
-			if (method_8(int_2 + size) && vmethod_1(selection, item))
+			int size = sizes.Get(item);
+			if (IsRestAcceptable(filledSize + size) && CanAdd(selection, item))
 			{
-				int_2 += size;
-				selection.method_30(item);
-				usedInIteration.method_34(item, iteration);
-				method_3(item);
+				filledSize += size;
+				selection.Add(item);
+				usedInIteration.Set(item, iteration);
+				MarkItem(item);
 			}
 		}
 	}
@@ -67,8 +67,8 @@ public sealed class RandomSubsetSelection : SubsetSelection
 	{
 		for (int index = a; index >= 0; index--)
 		{
-			int item = sortedIndices.method_33(index);
-			if (method_7(item) && usedInIteration.method_33(item) != iteration)
+			int item = sortedIndices.Get(index);
+			if (IsAvailable(item) && usedInIteration.Get(item) != iteration)
 			{
 				return index;
 			}
@@ -80,21 +80,21 @@ public sealed class RandomSubsetSelection : SubsetSelection
 	{
 		// Room left after taking out a piece of size a; e.g. capacity 10, fill 8, a 3 gives slack
 		// 5.
-		int slack = int_1 - (int_2 - a);
-		int smallest = sortedIndices.method_33(method_28() - 1);
+		int slack = capacity - (filledSize - a);
+		int smallest = sortedIndices.Get(GetItemCount() - 1);
 		// If even the smallest piece exceeds the free room left by removing the current one, no
 		// swap can fit; sortedIndices is ordered largest first, so its last entry is the smallest.
-		if (slack < gclass121_0.method_33(smallest))
+		if (slack < sizes.Get(smallest))
 		{
 			return -1;
 		}
 		// Halving search over the size-ordered indices for a size near the slack; stops early on
 		// an exact match.
-		int step = method_28() / 2;
+		int step = GetItemCount() / 2;
 		int index = step;
 		while (step > 0)
 		{
-			int candidateSize = gclass121_0.method_33(sortedIndices.method_33(index));
+			int candidateSize = sizes.Get(sortedIndices.Get(index));
 			if (candidateSize == slack)
 			{
 				break;
@@ -116,32 +116,32 @@ public sealed class RandomSubsetSelection : SubsetSelection
 			return -1;
 		}
 		// The found piece is too large, so step back to the next smaller one.
-		if (gclass121_0.method_33(sortedIndices.method_33(index)) > slack)
+		if (sizes.Get(sortedIndices.Get(index)) > slack)
 		{
 			index++;
 		}
-		int item = sortedIndices.method_33(index);
-		int itemSize = gclass121_0.method_33(item);
+		int item = sortedIndices.Get(index);
+		int itemSize = sizes.Get(item);
 		// int_4 is lowered around the method_7 check so the piece being swapped out does not count
 		// against availability.
-		int_4--;
-		bool available = method_7(item);
-		int_4++;
+		pieceCount--;
+		bool available = IsAvailable(item);
+		pieceCount++;
 		// A replacement must be strictly larger than the removed piece and still fit the slack, so
 		// every swap raises the fill.
 		if (!(itemSize > a && itemSize <= slack && available))
 		{
 			return -1;
 		}
-		if (usedInIteration.method_33(item) == iteration)
+		if (usedInIteration.Get(item) == iteration)
 		{
 			return -1;
 		}
-		if (!method_8(int_2 - a + itemSize))
+		if (!IsRestAcceptable(filledSize - a + itemSize))
 		{
 			return -1;
 		}
-		if (!vmethod_1(selection, item))
+		if (!CanAdd(selection, item))
 		{
 			return -1;
 		}
@@ -150,22 +150,22 @@ public sealed class RandomSubsetSelection : SubsetSelection
 
 	private void ImproveByReplacement()
 	{
-		for (int i = 0; i < selection.method_27(); i++)
+		for (int i = 0; i < selection.GetSize(); i++)
 		{
-			int position = random.method_0(selection.method_27() - 1);
-			int current = selection.method_33(position);
-			int replacement = FindLargerReplacement(gclass121_0.method_33(current));
+			int position = random.Next(selection.GetSize() - 1);
+			int current = selection.Get(position);
+			int replacement = FindLargerReplacement(sizes.Get(current));
 			if (replacement != -1)
 			{
-				int_2 += gclass121_0.method_33(replacement) - gclass121_0.method_33(current);
-				selection.method_34(position, replacement);
-				usedInIteration.method_34(current, -1);
-				method_4(current);
-				usedInIteration.method_34(replacement, iteration);
-				method_3(replacement);
+				filledSize += sizes.Get(replacement) - sizes.Get(current);
+				selection.Set(position, replacement);
+				usedInIteration.Set(current, -1);
+				UnmarkItem(current);
+				usedInIteration.Set(replacement, iteration);
+				MarkItem(replacement);
 			}
 			// An exact fill cannot be improved, so further swaps are skipped.
-			if (int_2 == int_1)
+			if (filledSize == capacity)
 			{
 				return;
 			}
@@ -174,69 +174,69 @@ public sealed class RandomSubsetSelection : SubsetSelection
 
 	private void ReleaseIterationItems()
 	{
-		for (int item = 0; item < usedInIteration.method_27(); item++)
+		for (int item = 0; item < usedInIteration.GetSize(); item++)
 		{
-			if (usedInIteration.method_33(item) == iteration)
+			if (usedInIteration.Get(item) == iteration)
 			{
-				method_4(item);
+				UnmarkItem(item);
 			}
 		}
 	}
 
-	protected override bool vmethod_1(IntColumn candidates, int item)
+	protected override bool CanAdd(IntColumn candidates, int item)
 	{
-		if (gclass131_0 != null)
+		if (context != null)
 		{
-			gclass131_0.method_7(candidates);
-			return gclass131_0.method_5(item);
+			context.method_7(candidates);
+			return context.method_5(item);
 		}
 		return true;
 	}
 
-	protected override void vmethod_0()
+	protected override void Search()
 	{
-		sortedIndices.method_28(method_28());
-		usedInIteration.method_28(method_28());
-		for (int i = 0; i < method_28(); i++)
+		sortedIndices.SetSize(GetItemCount());
+		usedInIteration.SetSize(GetItemCount());
+		for (int i = 0; i < GetItemCount(); i++)
 		{
-			sortedIndices.method_34(i, i);
-			usedInIteration.method_34(i, -1);
+			sortedIndices.Set(i, i);
+			usedInIteration.Set(i, -1);
 		}
-		selection.method_26(method_28());
-		selection.method_28(0);
-		gclass121_0.method_19(sortedIndices, false);
+		selection.EnsureCapacity(GetItemCount());
+		selection.SetSize(0);
+		sizes.SortIndexList(sortedIndices, false);
 		int best = 0;
 		for (iteration = 1; iteration <= iterationCount; iteration++)
 		{
-			int_2 = 0;
-			selection.method_28(0);
+			filledSize = 0;
+			selection.SetSize(0);
 			FillRandomly();
 			ImproveByReplacement();
 			ReleaseIterationItems();
-			int_4 = selection.method_27();
+			pieceCount = selection.GetSize();
 			// A larger fill wins; among exact fills only one with fewer pieces replaces the stored
 			// one.
-			if (int_2 > best)
+			if (filledSize > best)
 			{
-				best = int_2;
+				best = filledSize;
 				StoreBestSelection();
 			}
-			else if (int_2 == int_1 && selection.method_27() < int_5)
+			else if (filledSize == capacity && selection.GetSize() < bestPieceCount)
 			{
-				int_5 = selection.method_27();
+				bestPieceCount = selection.GetSize();
 				StoreBestSelection();
 			}
 		}
 		// Leaves the fill of the kept selection, not the one from the last round.
-		int_2 = best;
+		filledSize = best;
 	}
 
-	public int method_39()
+	public int GetIterationCount()
 	{
 		return iterationCount;
 	}
 
-	public void method_40(int int_9)
+	public void SetIterationCount(int int_9)
 	{
 		iterationCount = int_9;
 	}

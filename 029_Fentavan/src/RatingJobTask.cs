@@ -58,9 +58,9 @@ public sealed partial class RatingJobTask : ParallelJobTask
 			public double GetCost(SimpleLowerBound calculator)
 			{
 				BarPlan values = new BarPlan(count);
-				for (int i = 0; i < Values.method_27(); i++)
+				for (int i = 0; i < Values.GetSize(); i++)
 				{
-					values.AddPiece(Values.method_33(i));
+					values.AddPiece(Values.Get(i));
 				}
 				calculator.gclass84_0 = values;
 				calculator.SetCalcData(method_1());
@@ -75,16 +75,16 @@ public sealed partial class RatingJobTask : ParallelJobTask
 			{
 				Score = 0.0;
 				hitCount = 0;
-				if (Values.method_27() > 0)
+				if (Values.GetSize() > 0)
 				{
-					SubsetSelection solver = SubsetSelectionRunner.smethod_0(Values, count, true);
-					solver.int_6 = Limit;
+					SubsetSelection solver = SubsetSelectionRunner.Create(Values, count, true);
+					solver.minimumRest = Limit;
 					solver.SetCalcData(method_1());
-					solver.method_20();
+					solver.Run();
 					// Selected is indexed in parallel with Values and Items, as GetLogMean and
 					// CopySelection read it.
-					Selected = new BitArray(solver.method_30());
-					hitCount = solver.method_26();
+					Selected = new BitArray(solver.GetSelection());
+					hitCount = solver.GetFilledSize();
 				}
 				else
 				{
@@ -139,12 +139,12 @@ public sealed partial class RatingJobTask : ParallelJobTask
 		{
 			candidates.Clear();
 			int key;
-			int index = method_7().GetStockIndexMap().method_17(out key);
-			while (!SortedIndex<int>.smethod_2(index))
+			int index = method_7().GetStockIndexMap().LastEntry(out key);
+			while (!SortedIndex<int>.IsNotFound(index))
 			{
 				// Only slots where method_131 exceeds method_132 become candidates. The same test
 				// is repeated on every rating pass.
-				if (method_7().GetStockQuantities().method_33(key) > method_7().GetStockUsedCounts().method_33(key))
+				if (method_7().GetStockQuantities().Get(key) > method_7().GetStockUsedCounts().Get(key))
 				{
 					Candidate candidate = new Candidate(index, key, method_1());
 					candidate.Limit = method_7().GetMinimumRemnant();
@@ -152,7 +152,7 @@ public sealed partial class RatingJobTask : ParallelJobTask
 				}
 				// The walk continues from index - 1, so candidates are collected in descending
 				// index order until the sentinel test in the while condition is met.
-				index = method_7().GetStockIndexMap().method_13(index - 1, out key);
+				index = method_7().GetStockIndexMap().FloorEntry(index - 1, out key);
 			}
 		}
 
@@ -161,11 +161,11 @@ public sealed partial class RatingJobTask : ParallelJobTask
 		{
 			double selectedCount = 0.0;
 			double sum = 0.0;
-			for (int i = 0; i < candidate.Values.method_27(); i++)
+			for (int i = 0; i < candidate.Values.GetSize(); i++)
 			{
 				if (candidate.Selected[i])
 				{
-					sum += candidate.Values.method_33(i);
+					sum += candidate.Values.Get(i);
 					selectedCount++;
 				}
 			}
@@ -221,14 +221,14 @@ public sealed partial class RatingJobTask : ParallelJobTask
 				// Values and Items are refilled only while the slot's method_131 count still
 				// exceeds its method_132 count. Otherwise they are emptied, Evaluate sets Selected
 				// to null and hitCount to 0, and the candidate scores 0.
-				if (method_7().GetStockQuantities().method_33(candidate.GetSlot()) > method_7().GetStockUsedCounts().method_33(candidate.GetSlot()))
+				if (method_7().GetStockQuantities().Get(candidate.GetSlot()) > method_7().GetStockUsedCounts().Get(candidate.GetSlot()))
 				{
 					method_7().CollectFreeLengths(candidate.Values, candidate.Items, candidate.GetCount());
 				}
 				else
 				{
-					candidate.Values.method_28(0);
-					candidate.Items.method_28(0);
+					candidate.Values.SetSize(0);
+					candidate.Items.SetSize(0);
 				}
 				if (candidate.Evaluate())
 				{
@@ -243,12 +243,12 @@ public sealed partial class RatingJobTask : ParallelJobTask
 		private void CopySelection(Candidate candidate, IntColumn target)
 		{
 			// The target is cleared first, so it holds only the chosen items of this candidate.
-			target.method_28(0);
-			for (int i = 0; i < candidate.Items.method_27(); i++)
+			target.SetSize(0);
+			for (int i = 0; i < candidate.Items.GetSize(); i++)
 			{
 				if (candidate.Selected[i])
 				{
-					target.method_30(candidate.Items.method_33(i));
+					target.Add(candidate.Items.Get(i));
 				}
 			}
 		}

@@ -83,10 +83,10 @@ public sealed class ResultCollector : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int CompareIndices(int a, int b)
 	{
-		a = _order.method_33(a);
-		b = _order.method_33(b);
-		double num = patterns.GetValues().method_32(a);
-		double num2 = patterns.GetValues().method_32(b);
+		a = _order.Get(a);
+		b = _order.Get(b);
+		double num = patterns.GetValues().Get(a);
+		double num2 = patterns.GetValues().Get(b);
 		string text = _keys[a];
 		string strB = _keys[b];
 		// Entries with larger size values sort first. When the sizes match, keys compare in
@@ -97,24 +97,24 @@ public sealed class ResultCollector : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SortByKeys()
 	{
-		_order.method_28(patterns.GetCount());
-		for (int i = 0; i < _order.method_27(); i++)
+		_order.SetSize(patterns.GetCount());
+		for (int i = 0; i < _order.GetSize(); i++)
 		{
-			_order.method_34(i, i);
+			_order.Set(i, i);
 		}
-		_order.method_15(new FentavanGDelegate3(CompareIndices));
+		_order.SortByComparison(new FentavanGDelegate3(CompareIndices));
 		patterns.Reorder(_order);
 		// _keys still follows the old entry order here. It is copied first because writing the
 		// permutation in place would overwrite keys that are still needed.
-		string[] array = new string[_order.method_27()];
-		for (int i = 0; i < _order.method_27(); i++)
+		string[] array = new string[_order.GetSize()];
+		for (int i = 0; i < _order.GetSize(); i++)
 		{
 			array[i] = _keys[i];
 		}
-		for (int j = 0; j < _order.method_27(); j++)
+		for (int j = 0; j < _order.GetSize(); j++)
 		{
 			// Slot j now holds the entry that used to be at index, so its key moves with it.
-			int index = _order.method_33(j);
+			int index = _order.Get(j);
 			_keys[j] = array[index];
 		}
 	}

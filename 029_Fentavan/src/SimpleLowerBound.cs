@@ -20,7 +20,7 @@ public sealed class SimpleLowerBound : BinPackingProcedure
         int num2 = this.gclass84_0.GetFirstFree();
         while (num2 != -1)
         {
-            num1 += (double)this.gclass84_0.GetPieceLengths().method_33(num2);
+            num1 += (double)this.gclass84_0.GetPieceLengths().Get(num2);
             num2 = this.gclass84_0.GetNextFreeReloaded(num2);
         }
         double num3 = num1 / (double)this.gclass84_0.GetStockLength();
@@ -41,7 +41,7 @@ public sealed class SimpleLowerBound : BinPackingProcedure
         int num = 0;
         for (; a <= b && a != -1; a = this.gclass84_0.GetNextFreeReloaded(a))
         {
-            num += this.gclass84_0.GetPieceLengths().method_33(a);
+            num += this.gclass84_0.GetPieceLengths().Get(a);
             ++c;
         }
         return num;
@@ -50,11 +50,11 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int SumEqualSizeRun(ref int item)
     {
-        int size = this.gclass84_0.GetPieceLengths().method_33(item);
+        int size = this.gclass84_0.GetPieceLengths().Get(item);
         int total = 0;
         int next = item;
         // On return, item holds the last index of the run of equal sizes.
-        while (next != -1 && this.gclass84_0.GetPieceLengths().method_33(next) == size)
+        while (next != -1 && this.gclass84_0.GetPieceLengths().Get(next) == size)
         {
             total += size;
             item = next;
@@ -77,7 +77,7 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     private int FindLastFitting(int a, int b)
     {
         int index = a;
-        while (a != -1 && this.gclass84_0.GetPieceLengths().method_33(a) <= b)
+        while (a != -1 && this.gclass84_0.GetPieceLengths().Get(a) <= b)
         {
             index = a;
             a = this.gclass84_0.GetPreviousFree(a);
@@ -94,7 +94,7 @@ public sealed class SimpleLowerBound : BinPackingProcedure
             b = this.gclass84_0.FindFirstFittingFree(this.gclass84_0.GetPieceCount(), this.gclass84_0.GetStockLength() / 2);
         this.largeItemCount = this.gclass84_0.CountFreeBefore(b);
         this.remainingSize = this.SumSizes(b, this.gclass84_0.GetPieceCount() - 1, ref itemCount);
-        int c = this.FindLastFitting(b, this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().method_33(b));
+        int c = this.FindLastFitting(b, this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().Get(b));
         this.fittingSize = this.SumSizes(c, b - 1, ref this.fittingItemCount);
         int d = b;
         this.smallSize = this.SumEqualSizeRun(ref d);
@@ -109,10 +109,10 @@ public sealed class SimpleLowerBound : BinPackingProcedure
             this.smallSize += this.SumEqualSizeRun(ref d);
             // Grow the set of items that fit beside the current small size, walking c backward
             // while each still fits.
-            while (c >= 0 && this.gclass84_0.GetPieceLengths().method_33(c) <= this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().method_33(d))
+            while (c >= 0 && this.gclass84_0.GetPieceLengths().Get(c) <= this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().Get(d))
             {
                 ++this.fittingItemCount;
-                this.fittingSize += this.gclass84_0.GetPieceLengths().method_33(c);
+                this.fittingSize += this.gclass84_0.GetPieceLengths().Get(c);
                 c = this.gclass84_0.GetPreviousFree(c);
             }
             // Stop once the bound from all remaining sizes cannot raise the best bound found so
@@ -130,14 +130,14 @@ public sealed class SimpleLowerBound : BinPackingProcedure
         if (this.gclass84_0.GetFreeCount() == 0)
             return;
         // If the first item is at most half the capacity, only the continuous bound is used.
-        if (this.gclass84_0.GetPieceLengths().method_33(this.gclass84_0.GetFirstFree()) <= this.gclass84_0.GetStockLength() / 2)
+        if (this.gclass84_0.GetPieceLengths().Get(this.gclass84_0.GetFirstFree()) <= this.gclass84_0.GetStockLength() / 2)
         {
             this.ComputeContinuousBound();
             return;
         }
         // If even this item exceeds half the capacity, no two can share a bin, so the item count
         // is the bound.
-        if (this.gclass84_0.GetPieceLengths().method_33(this.gclass84_0.GetLastFree()) > this.gclass84_0.GetStockLength() / 2)
+        if (this.gclass84_0.GetPieceLengths().Get(this.gclass84_0.GetLastFree()) > this.gclass84_0.GetStockLength() / 2)
             this.ComputeLargeItemBound();
         else
             this.ComputeImprovedBound();

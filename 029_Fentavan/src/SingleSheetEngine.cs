@@ -14,24 +14,24 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SwapIfOrderDiffers(int first, int second, IntColumn keys, IntColumn values)
 	{
-		if (keys.method_33(first) == keys.method_33(second))
+		if (keys.Get(first) == keys.Get(second))
 		{
 			return;
 		}
-		if (keys.method_33(first) > keys.method_33(second))
+		if (keys.Get(first) > keys.Get(second))
 		{
-			if (values.method_33(first) >= values.method_33(second))
+			if (values.Get(first) >= values.Get(second))
 			{
 				return;
 			}
 		}
-		else if (values.method_33(first) <= values.method_33(second))
+		else if (values.Get(first) <= values.Get(second))
 		{
 			return;
 		}
-		int num = values.method_33(first);
-		values.method_34(first, values.method_33(second));
-		values.method_34(second, num);
+		int num = values.Get(first);
+		values.Set(first, values.Get(second));
+		values.Set(second, num);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,11 +39,11 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	{
 		// Every pair in the group is compared once, from i < j, so the cost is quadratic in the
 		// group size. Groups are small buckets of equal keys, which keeps this cheap.
-		for (int i = 0; i < group.method_27(); i++)
+		for (int i = 0; i < group.GetSize(); i++)
 		{
-			for (int j = i + 1; j < group.method_27(); j++)
+			for (int j = i + 1; j < group.GetSize(); j++)
 			{
-				this.SwapIfOrderDiffers(group.method_33(i), group.method_33(j), keys, values);
+				this.SwapIfOrderDiffers(group.Get(i), group.Get(j), keys, values);
 			}
 		}
 	}
@@ -52,22 +52,22 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private void AlignOrderByKey(IntColumn sizes, IntColumn keys, IntColumn values)
 	{
 		IntKeyIndex lookup = new IntKeyIndex();
-		for (int i = 0; i < sizes.method_27(); i++)
+		for (int i = 0; i < sizes.GetSize(); i++)
 		{
-			lookup.method_0(sizes.method_33(i), i);
+			lookup.Add(sizes.Get(i), i);
 		}
 		IntColumn group = new IntColumn();
-		int key = lookup.method_20();
+		int key = lookup.FirstKey();
 		// smethod_2 marks the end of the keys. method_14(key + 1) jumps to the next key at or
 		// above the given value, so the keys are visited in ascending order.
-		while (!SortedIndex<int>.smethod_2(key))
+		while (!SortedIndex<int>.IsNotFound(key))
 		{
-			group = lookup.method_16(key);
-			if (group.method_27() > 1)
+			group = lookup.GetValues(key);
+			if (group.GetSize() > 1)
 			{
 				this.AlignGroupOrder(group, keys, values);
 			}
-			key = lookup.method_14(key + 1);
+			key = lookup.CeilingKey(key + 1);
 		}
 	}
 
@@ -80,15 +80,15 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			size = width;
 		}
 		BarPlan strip = new BarPlan(size);
-		for (int i = 0; i < this.patternHeights.method_27(); i++)
+		for (int i = 0; i < this.patternHeights.GetSize(); i++)
 		{
 			if (!crosswise)
 			{
-				strip.AddPiece(this.patternWidths.method_33(i));
+				strip.AddPiece(this.patternWidths.Get(i));
 			}
 			else
 			{
-				strip.AddPiece(this.patternHeights.method_33(i));
+				strip.AddPiece(this.patternHeights.Get(i));
 			}
 		}
 		strip.SetMinimumRemnant(this.minimumRest);
@@ -103,10 +103,10 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return 0;
 		}
-		layout.method_28(strip.GetPieceCount());
+		layout.SetSize(strip.GetPieceCount());
 		for (int i = 0; i < strip.GetPieceCount(); i++)
 		{
-			layout.method_34(i, strip.GetPieceBin(i));
+			layout.Set(i, strip.GetPieceBin(i));
 		}
 		// Patterns with equal sizes along the strip are interchangeable, so the slots of each
 		// equal-size group are reordered to follow the ascending order of the cross sizes.
@@ -117,12 +117,12 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void UpdateFillRatios(PatternList result)
 	{
-		result.GetValues().method_28(result.GetCount());
+		result.GetValues().SetSize(result.GetCount());
 		for (int i = 0; i < result.GetCount(); i++)
 		{
 			// Each slot's ratio is the filled area divided by the full board area, so a full sheet
 			// scores 1.0.
-			result.GetValues().method_33(i, this.GetPatternPartArea(result.GetItem(i)) / this.sheetArea);
+			result.GetValues().Set(i, this.GetPatternPartArea(result.GetItem(i)) / this.sheetArea);
 		}
 	}
 
@@ -167,7 +167,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		PatternList result = new PatternList();
 		for (int i = 0; i < patterns.Count; i++)
 		{
-			int slot = slots.method_33(i);
+			int slot = slots.Get(i);
 			CuttingPattern pattern = patterns[i];
 			// The result grows on demand to cover the highest slot used. Several patterns can
 			// share one slot; they are chained onto that slot's tree in the cutting direction.
@@ -195,7 +195,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		for (int i = result.GetCount() - 1; i >= 0; i--)
 		{
-			if (result.GetValues().method_32(i) < this.minSheetFill)
+			if (result.GetValues().Get(i) < this.minSheetFill)
 			{
 				result.SetCount(result.GetCount() - 1);
 			}
@@ -220,43 +220,43 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void PrepareLookup()
 	{
-		this.areaIndex.method_5();
+		this.areaIndex.Clear();
 		// partnerIndex has int_0 + 1 entries, all starting at -1, meaning no partner. A negative
 		// value v in gclass121_13 encodes slot -1 - v; for example, -3 refers to slot 2.
-		this.partnerIndex.method_28(this.maxSlot + 1);
-		for (int i = 0; i < this.partnerIndex.method_27(); i++)
+		this.partnerIndex.SetSize(this.maxSlot + 1);
+		for (int i = 0; i < this.partnerIndex.GetSize(); i++)
 		{
-			this.partnerIndex.method_34(i, -1);
+			this.partnerIndex.Set(i, -1);
 		}
-		for (int i = 0; i < this.partIds.method_27(); i++)
+		for (int i = 0; i < this.partIds.GetSize(); i++)
 		{
-			int index = this.partIds.method_33(i);
+			int index = this.partIds.Get(i);
 			if (index < 0)
 			{
 				index = -1 - index;
 				if (this.canRotate[index])
 				{
-					this.partnerIndex.method_34(index, i);
+					this.partnerIndex.Set(index, i);
 				}
 			}
 			// Items are bucketed by area, width times length, so BuildFromLargest can walk from
 			// the largest area downward.
-			this.areaIndex.method_0(this.partLengths.method_33(i) * this.partWidths.method_33(i), i);
+			this.areaIndex.Add(this.partLengths.Get(i) * this.partWidths.Get(i), i);
 		}
 		IntColumn keys = new IntColumn();
 		int firstItem;
-		int key = this.areaIndex.method_19(out firstItem);
-		while (!SortedIndex<int>.smethod_2(key))
+		int key = this.areaIndex.FirstEntry(out firstItem);
+		while (!SortedIndex<int>.IsNotFound(key))
 		{
-			keys.method_30(key);
-			key = this.areaIndex.method_14(key + 1);
+			keys.Add(key);
+			key = this.areaIndex.CeilingKey(key + 1);
 		}
 		// With three or more distinct areas, the threshold is the area one third of the way up the
 		// ascending list. For example, with 6 distinct areas it is the key at index 2. With fewer
 		// than three, it is 0.
-		if (keys.method_27() > 2)
+		if (keys.GetSize() > 2)
 		{
-			this.thresholdArea = keys.method_33(keys.method_27() / 3);
+			this.thresholdArea = keys.Get(keys.GetSize() / 3);
 		}
 		else
 		{
@@ -407,8 +407,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private CuttingPattern BuildPatternFor(int item, int depth, int width, int length, bool crosswise, out double fill)
 	{
-		this.selectedItems.method_28(0);
-		this.selectedItems.method_30(item);
+		this.selectedItems.SetSize(0);
+		this.selectedItems.Add(item);
 		int remaining = 0;
 		return this.BuildPattern(depth, crosswise ? length : width, crosswise, false, ref remaining, out fill);
 	}
@@ -417,15 +417,15 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private void SortItemsBySize(IntColumn items, int size, bool byWidth)
 	{
 		this.SetRowsAvailable(items, false);
-		this.gclass121_1.method_28(items.method_27());
-		this.gclass121_4.method_28(items.method_27());
-		for (int i = 0; i < items.method_27(); i++)
+		this.gclass121_1.SetSize(items.GetSize());
+		this.gclass121_4.SetSize(items.GetSize());
+		for (int i = 0; i < items.GetSize(); i++)
 		{
-			this.gclass121_1.method_34(i, byWidth ? this.GetRowLength(items.method_33(i)) : this.GetRowWidth(items.method_33(i)));
-			this.gclass121_4.method_34(i, i);
+			this.gclass121_1.Set(i, byWidth ? this.GetRowLength(items.Get(i)) : this.GetRowWidth(items.Get(i)));
+			this.gclass121_4.Set(i, i);
 		}
-		this.gclass121_1.method_19(this.gclass121_4, false);
-		items.vmethod_6(this.gclass121_4);
+		this.gclass121_1.SortIndexList(this.gclass121_4, false);
+		items.Permute(this.gclass121_4);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -475,10 +475,10 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private void CollectSizes(CuttingPattern node, IntColumn sizes)
 	{
 		bool lengthwise = node.crosswise;
-		sizes.method_28(0);
+		sizes.SetSize(0);
 		while (node != null)
 		{
-			sizes.method_30(lengthwise ? this.GetPatternWidth(node, true) : this.GetPatternLength(node, true));
+			sizes.Add(lengthwise ? this.GetPatternWidth(node, true) : this.GetPatternLength(node, true));
 			node = node.GetNext();
 		}
 	}
@@ -489,19 +489,19 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		// The last strip has no followers, so its own size is returned. Otherwise int_7 is added
 		// as soon as a later strip differs in a way method_40 rejects, which leaves room for the
 		// cut between them.
-		if (index == sizes.method_27() - 1)
+		if (index == sizes.GetSize() - 1)
 		{
-			return sizes.method_33(index);
+			return sizes.Get(index);
 		}
-		for (int i = index + 1; i < sizes.method_27(); i++)
+		for (int i = index + 1; i < sizes.GetSize(); i++)
 		{
-			int difference = sizes.method_33(index) - sizes.method_33(i);
+			int difference = sizes.Get(index) - sizes.Get(i);
 			if (!this.IsValidGap(difference))
 			{
-				return sizes.method_33(index) + this.minimumRest;
+				return sizes.Get(index) + this.minimumRest;
 			}
 		}
-		return sizes.method_33(index);
+		return sizes.Get(index);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -568,17 +568,17 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		node = bestNode.GetNext();
 		for (int i = bestIndex + 1; node != null; i++)
 		{
-			sizes.method_33(i);
+			sizes.Get(i);
 			int partLength;
 			int partWidth;
 			if (lengthwise)
 			{
-				partLength = sizes.method_33(i - 1) - sizes.method_33(i);
+				partLength = sizes.Get(i - 1) - sizes.Get(i);
 				partWidth = this.GetPatternLength(node, true);
 			}
 			else
 			{
-				partWidth = sizes.method_33(i - 1) - sizes.method_33(i);
+				partWidth = sizes.Get(i - 1) - sizes.Get(i);
 				partLength = this.GetPatternWidth(node, true);
 			}
 			score = 0.0;
@@ -726,20 +726,20 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		CuttingPattern result = null;
 		int position = 0;
 		int remaining = crosswise ? width : length;
-		for (int i = 0; i < groupSizes.method_27(); i++)
+		for (int i = 0; i < groupSizes.GetSize(); i++)
 		{
-			this.selectedItems.method_28(0);
-			for (int count = groupSizes.method_33(i); count > 0; count--)
+			this.selectedItems.SetSize(0);
+			for (int count = groupSizes.Get(i); count > 0; count--)
 			{
-				this.selectedItems.method_30(items.method_33(position));
+				this.selectedItems.Add(items.Get(position));
 				position++;
 			}
 			// Only the last group is nested. When one direction is disabled, it is nested only if
 			// it is not the sole group.
-			bool nested = i == groupSizes.method_27() - 1;
+			bool nested = i == groupSizes.GetSize() - 1;
 			if (nested && (!this.bool_4 || !this.bool_3))
 			{
-				nested = groupSizes.method_27() > 1;
+				nested = groupSizes.GetSize() > 1;
 			}
 			double partFill;
 			CuttingPattern part = this.BuildPattern(depth, crosswise ? length : width, crosswise, nested, ref remaining, out partFill);
@@ -794,9 +794,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		if (item >= 0)
 		{
 			// The seed item is placed first so the first group starts from it.
-			items.method_32(0, item);
+			items.Insert(0, item);
 		}
-		if (items.method_27() <= 0)
+		if (items.GetSize() <= 0)
 		{
 			return null;
 		}
@@ -808,10 +808,10 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	{
 		IntColumn groupSizes = new IntColumn();
 		int index = 0;
-		while (index < items.method_27())
+		while (index < items.GetSize())
 		{
 			int count = 0;
-			int key = this.GetRowCrossSize(items.method_33(index), crosswise);
+			int key = this.GetRowCrossSize(items.Get(index), crosswise);
 			// At the depth limit, or when bool_7 is set, each item forms its own group. Otherwise
 			// consecutive items sharing the method_48 key are grouped, which relies on items being
 			// sorted so equal keys sit together.
@@ -822,13 +822,13 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 			else
 			{
-				while (index < items.method_27() && this.GetRowCrossSize(items.method_33(index), crosswise) == key)
+				while (index < items.GetSize() && this.GetRowCrossSize(items.Get(index), crosswise) == key)
 				{
 					count++;
 					index++;
 				}
 			}
-			groupSizes.method_30(count);
+			groupSizes.Add(count);
 		}
 		return this.CombineGroups(items, groupSizes, depth, width, length, crosswise, out fill);
 	}
@@ -879,8 +879,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CollectPatternSizes(List<CuttingPattern> patterns, int width, int length)
 	{
-		this.patternWidths.method_13();
-		this.patternHeights.method_13();
+		this.patternWidths.ClearValues();
+		this.patternHeights.ClearValues();
 		for (int i = 0; i < patterns.Count; i++)
 		{
 			CuttingPattern task = patterns[i];
@@ -895,7 +895,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				num = this.GetCutTreeSize(task, true, width, length);
 			}
-			this.patternWidths.method_30(num);
+			this.patternWidths.Add(num);
 			num = this.GetCutTreeSize(task, false, width, length);
 			if (!this.IsValidGap(width - num))
 			{
@@ -905,7 +905,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				num = this.GetCutTreeSize(task, false, width, length);
 			}
-			this.patternHeights.method_30(num);
+			this.patternHeights.Add(num);
 		}
 	}
 
@@ -983,10 +983,10 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			// The partner is tried only when the item has a slot and that slot has a registered
 			// partner. A pattern that places exactly int_1 items wins outright; otherwise the
 			// higher fill wins, with ties going to the item's own pattern.
-			int slot = this.partIds.method_33(item);
+			int slot = this.partIds.Get(item);
 			if (slot >= 0)
 			{
-				int partner = this.partnerIndex.method_33(slot);
+				int partner = this.partnerIndex.Get(slot);
 				if (partner != -1 && this.RowFitsSheet(partner, width, length, crosswise))
 				{
 					this.TryBuildPattern(partner, depth, width, length, tryBoth, crosswise, out partnerPattern, out partnerFill);
@@ -1028,21 +1028,21 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		fill = 0.0;
 		IntKeyIndex lookup = this.GetAreaIndex();
 		int item;
-		int key = lookup.method_17(out item);
+		int key = lookup.LastEntry(out item);
 		// Buckets are walked from the largest area key downward. The first usable item that fits
 		// decides the whole call, and later buckets are not tried.
-		while (!SortedIndex<int>.smethod_2(key))
+		while (!SortedIndex<int>.IsNotFound(key))
 		{
-			IntColumn bucket = lookup.method_16(key);
-			for (int i = 0; i < bucket.method_27(); i++)
+			IntColumn bucket = lookup.GetValues(key);
+			for (int i = 0; i < bucket.GetSize(); i++)
 			{
-				item = bucket.method_33(i);
+				item = bucket.Get(i);
 				if (this.IsRowAvailable(item) && this.RowFitsSheet(item, width, length, crosswise))
 				{
 					return this.BuildWithPartner(item, depth, width, length, withPartner, tryBoth, crosswise, out fill);
 				}
 			}
-			key = lookup.method_13(key - 1, out item);
+			key = lookup.FloorEntry(key - 1, out item);
 		}
 		return null;
 	}
@@ -1230,17 +1230,17 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void CollectStrips(int width, int length, bool crosswise, int key, List<CuttingPattern> patterns, double minimumFill)
 	{
-		IntColumn group = crosswise ? this.lengthIndex.method_16(key) : this.widthIndex.method_16(key);
+		IntColumn group = crosswise ? this.lengthIndex.GetValues(key) : this.widthIndex.GetValues(key);
 		BarPlan strip = new BarPlan(crosswise ? length : width);
 		strip.SetMinimumRemnant(this.minimumRest);
-		this.gclass121_1.method_28(0);
-		for (int j = 0; j < group.method_27(); j++)
+		this.gclass121_1.SetSize(0);
+		for (int j = 0; j < group.GetSize(); j++)
 		{
-			int num = group.method_33(j);
+			int num = group.Get(j);
 			if (this.IsRowAvailable(num) && this.RowFitsSheet(num, width, length, crosswise))
 			{
 				strip.AddPiece(crosswise ? this.GetRowWidth(num) : this.GetRowLength(num));
-				this.gclass121_1.method_30(num);
+				this.gclass121_1.Add(num);
 			}
 		}
 		if (strip.GetPieceCount() == 0)
@@ -1254,9 +1254,9 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		for (int j = 0; j < this.stripSolver.method_10(); j++)
 		{
 			group = this.stripSolver.gclass84_0.GetBinPieces(j);
-			for (int k = 0; k < group.method_27(); k++)
+			for (int k = 0; k < group.GetSize(); k++)
 			{
-				group.method_34(k, this.gclass121_1.method_33(group.method_33(k)));
+				group.Set(k, this.gclass121_1.Get(group.Get(k)));
 			}
 			CuttingPattern pattern = this.CreateStrip(group, crosswise);
 			// A strip is kept only if it uses at least minimumFill of the strip length. The strip
@@ -1275,11 +1275,11 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		IntColumn keys = crosswise ? this.lengthKeys : this.widthKeys;
 		if (reverse)
 		{
-			keys.method_16(false);
+			keys.SortValues(false);
 		}
-		for (int j = 0; j < keys.method_27(); j++)
+		for (int j = 0; j < keys.GetSize(); j++)
 		{
-			this.CollectStrips(width, length, crosswise, keys.method_33(j), patterns, 0.85);
+			this.CollectStrips(width, length, crosswise, keys.Get(j), patterns, 0.85);
 		}
 		this.CollectPatterns(depth, width, length, false, crosswise, patterns);
 	}
@@ -1309,14 +1309,14 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int CompareBySortKeys(int first, int second)
 	{
-		first = this.sortOrder.method_33(first);
-		second = this.sortOrder.method_33(second);
+		first = this.sortOrder.Get(first);
+		second = this.sortOrder.Get(second);
 		// The subtraction runs second minus first, so larger keys sort first, a descending order.
 		// Math.Sign folds the difference to -1, 0 or 1.
-		int num = Math.Sign(this.primarySortKeys.method_33(second) - this.primarySortKeys.method_33(first));
+		int num = Math.Sign(this.primarySortKeys.Get(second) - this.primarySortKeys.Get(first));
 		if (num == 0)
 		{
-			num = Math.Sign(this.secondarySortKeys.method_33(second) - this.secondarySortKeys.method_33(first));
+			num = Math.Sign(this.secondarySortKeys.Get(second) - this.secondarySortKeys.Get(first));
 		}
 		return num;
 	}
@@ -1327,24 +1327,24 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		// sortOrder holds positions into patterns, and the comparer reads them through sortOrder
 		// before indexing the key lists. Both key lists must therefore have one entry per pattern,
 		// in pattern order.
-		this.sortOrder.method_29(primary.method_27());
+		this.sortOrder.FillSequence(primary.GetSize());
 		this.primarySortKeys = primary;
 		this.secondarySortKeys = secondary;
-		this.sortOrder.method_15(new FentavanGDelegate3(this.CompareBySortKeys));
+		this.sortOrder.SortByComparison(new FentavanGDelegate3(this.CompareBySortKeys));
 		CuttingPattern[] array = new CuttingPattern[patterns.Count];
-		for (int i = 0; i < this.sortOrder.method_27(); i++)
+		for (int i = 0; i < this.sortOrder.GetSize(); i++)
 		{
-			array[i] = patterns[this.sortOrder.method_33(i)];
+			array[i] = patterns[this.sortOrder.Get(i)];
 		}
-		for (int i = 0; i < this.sortOrder.method_27(); i++)
+		for (int i = 0; i < this.sortOrder.GetSize(); i++)
 		{
 			patterns[i] = array[i];
 		}
 		// Both size lists are permuted by the same order as patterns, so entry i of gclass121_5
 		// and gclass121_6 keeps describing patterns[i]. BuildStripLayout and BuildResult depend on
 		// this alignment.
-		this.patternHeights.vmethod_6(this.sortOrder);
-		this.patternWidths.vmethod_6(this.sortOrder);
+		this.patternHeights.Permute(this.sortOrder);
+		this.patternWidths.Permute(this.sortOrder);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1389,19 +1389,19 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			// This returns the inverse of the last sheet's fill, so a lighter last sheet scores
 			// higher when it is compared as a tie-breaker.
-			return 1.0 / result.GetValues().method_32(result.GetCount() - 1);
+			return 1.0 / result.GetValues().Get(result.GetCount() - 1);
 		}
-		if (result.GetValues().method_27() == 1)
+		if (result.GetValues().GetSize() == 1)
 		{
-			return result.GetValues().method_32(0);
+			return result.GetValues().Get(0);
 		}
 		// Unless bool_6 is set, the last sheet is left out of the average, since it often holds
 		// the leftovers.
-		int num = this.includeLastSheet ? result.GetValues().method_27() : (result.GetValues().method_27() - 1);
+		int num = this.includeLastSheet ? result.GetValues().GetSize() : (result.GetValues().GetSize() - 1);
 		double num2 = 0.0;
 		for (int i = 0; i < num; i++)
 		{
-			num2 += result.GetValues().method_32(i);
+			num2 += result.GetValues().Get(i);
 		}
 		num2 /= num;
 		return num2;

@@ -16,62 +16,62 @@ public class SortedIndex<T> where T : IComparable<T>
 
 	/// <summary>Whether a key is the "nothing found" answer of a lookup.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static bool smethod_2(T key)
+	public static bool IsNotFound(T key)
 	{
 		return key.CompareTo(NotFound) == 0;
 	}
 
 	/// <summary>Adds a value under the key.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_0(T key, int value)
+	public void Add(T key, int value)
 	{
-		this.GetOrAdd(key).method_30(value);
+		this.GetOrAdd(key).Add(value);
 	}
 
 	/// <summary>Adds the key with no values (used as a set).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_1(T key)
+	public void AddKey(T key)
 	{
 		this.GetOrAdd(key);
 	}
 
 	/// <summary>Removes one value from the key; the key goes when it has no values left.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_3(T key, int value)
+	public void Remove(T key, int value)
 	{
 		if (!this.entries.TryGetValue(key, out IntColumn values))
 		{
 			return;
 		}
-		for (int i = 0; i < values.method_27(); i++)
+		for (int i = 0; i < values.GetSize(); i++)
 		{
-			if (values.method_33(i) == value)
+			if (values.Get(i) == value)
 			{
-				values.vmethod_8(i);
+				values.RemoveRow(i);
 				break;
 			}
 		}
-		if (values.method_27() == 0)
+		if (values.GetSize() == 0)
 		{
 			this.entries.Remove(key);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_4(T key)
+	public bool ContainsKey(T key)
 	{
 		return this.entries.ContainsKey(key);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_5()
+	public void Clear()
 	{
 		this.entries.Clear();
 	}
 
 	/// <summary>The largest key not above the given one.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public T method_12(T key)
+	public T FloorKey(T key)
 	{
 		int index = this.FloorIndex(key);
 		return index < 0 ? NotFound : this.entries.Keys[index];
@@ -79,14 +79,14 @@ public class SortedIndex<T> where T : IComparable<T>
 
 	/// <summary>The largest key not above the given one, with its first value.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public T method_13(T key, out int value)
+	public T FloorEntry(T key, out int value)
 	{
 		return this.At(this.FloorIndex(key), out value);
 	}
 
 	/// <summary>The smallest key not below the given one.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public T method_14(T key)
+	public T CeilingKey(T key)
 	{
 		int index = this.CeilingIndex(key);
 		return index >= this.entries.Count ? NotFound : this.entries.Keys[index];
@@ -94,7 +94,7 @@ public class SortedIndex<T> where T : IComparable<T>
 
 	/// <summary>The smallest key not below the given one, with its first value.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public T method_15(T key, out int value)
+	public T CeilingEntry(T key, out int value)
 	{
 		int index = this.CeilingIndex(key);
 		return this.At(index >= this.entries.Count ? -1 : index, out value);
@@ -102,54 +102,54 @@ public class SortedIndex<T> where T : IComparable<T>
 
 	/// <summary>The values under the key (an empty list when it is absent).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_16(T key)
+	public IntColumn GetValues(T key)
 	{
 		return this.entries.TryGetValue(key, out IntColumn values) ? values : new IntColumn();
 	}
 
 	/// <summary>The largest key, with its first value.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public T method_17(out int value)
+	public T LastEntry(out int value)
 	{
 		return this.At(this.entries.Count - 1, out value);
 	}
 
 	/// <summary>The largest key.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public T method_18()
+	public T LastKey()
 	{
 		return this.entries.Count == 0 ? NotFound : this.entries.Keys[this.entries.Count - 1];
 	}
 
 	/// <summary>The smallest key, with its first value.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public T method_19(out int value)
+	public T FirstEntry(out int value)
 	{
 		return this.At(this.entries.Count == 0 ? -1 : 0, out value);
 	}
 
 	/// <summary>The smallest key.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public T method_20()
+	public T FirstKey()
 	{
 		return this.entries.Count == 0 ? NotFound : this.entries.Keys[0];
 	}
 
 	/// <summary>Makes this index a copy of another.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_22(SortedIndex<T> other)
+	public void CopyFrom(SortedIndex<T> other)
 	{
 		this.entries.Clear();
 		foreach (KeyValuePair<T, IntColumn> entry in other.entries)
 		{
 			IntColumn values = new IntColumn();
-			values.method_9(entry.Value);
+			values.AssignFrom(entry.Value);
 			this.entries.Add(entry.Key, values);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_23()
+	public bool IsEmpty()
 	{
 		return this.entries.Count == 0;
 	}
@@ -172,7 +172,7 @@ public class SortedIndex<T> where T : IComparable<T>
 			return NotFound;
 		}
 		IntColumn values = this.entries.Values[index];
-		value = values.method_27() > 0 ? values.method_33(0) : int.MinValue;
+		value = values.GetSize() > 0 ? values.Get(0) : int.MinValue;
 		return this.entries.Keys[index];
 	}
 

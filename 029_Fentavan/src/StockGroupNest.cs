@@ -150,10 +150,10 @@ public sealed class StockGroupNest : TrimmedNest
 		fentavanGClass.SetExactAngles(LinearExactAngle);
 		fentavanGClass.SetConstraintLimit(LinearMaxSizePerStock);
 		fentavanGClass.SetConstraintFactor(LinearMaxSizePerStockThreshold);
-		for (int num = 0; num < groupCounts.method_27(); num++)
+		for (int num = 0; num < groupCounts.GetSize(); num++)
 		{
-			int count = groupCounts.method_33(num);
-			int start = groupStarts.method_33(num);
+			int count = groupCounts.Get(num);
+			int start = groupStarts.Get(num);
 			BindBoard(start);
 			CalcBoardSize();
 			fentavanGClass.AddStock(boardLengthSteps, count);
@@ -180,14 +180,14 @@ public sealed class StockGroupNest : TrimmedNest
 		}
 		StockLayoutSet fentavanGClass2 = new StockLayoutSet();
 		linearNester.SetSheetHeight(boardWidthSteps);
-		for (int i = 0; i < fentavanGClass.GetStockUsedCounts().method_27(); i++)
+		for (int i = 0; i < fentavanGClass.GetStockUsedCounts().GetSize(); i++)
 		{
-			int stockId = fentavanGClass.GetStockLengths().method_33(i);
+			int stockId = fentavanGClass.GetStockLengths().Get(i);
 			PatternList fentavanGClass3 = linearNester.BuildPatterns(fentavanGClass, stockId, GetRemainingItems());
 			if (fentavanGClass3 != null)
 			{
 				int group = stockToGroup[stockId];
-				int start = groupStarts.method_33(group);
+				int start = groupStarts.Get(group);
 				fentavanGClass2.method_0(start, group, fentavanGClass3, true, stockId);
 			}
 		}
@@ -200,14 +200,14 @@ public sealed class StockGroupNest : TrimmedNest
 		int used = ((placed == null) ? 0 : placed.method_10(group));
 		// Parts already taken by the placed layouts for this group are skipped, so the count is
 		// what is left; "used" is 0 when nothing has been placed yet.
-		int count = groupCounts.method_33(group) - used;
+		int count = groupCounts.Get(group) - used;
 		// With countActive, only parts whose number is above zero are counted, and the group is
 		// skipped when none remain.
 		if (count > 0 & countActive)
 		{
 			count = 0;
-			int end = groupStarts.method_33(group) + groupCounts.method_33(group);
-			for (int i = groupStarts.method_33(group) + used; i < end; i++)
+			int end = groupStarts.Get(group) + groupCounts.Get(group);
+			for (int i = groupStarts.Get(group) + used; i < end; i++)
 			{
 				if (GetPartItem().GetActivePartById(i).GetNumber() > 0)
 				{
@@ -217,7 +217,7 @@ public sealed class StockGroupNest : TrimmedNest
 		}
 		if (count > 0)
 		{
-			int start = groupStarts.method_33(group) + used;
+			int start = groupStarts.Get(group) + used;
 			result = CalcLayout(target, start, group, count, cutLevel, minimize, optionA, optionB);
 		}
 		return result;
@@ -226,7 +226,7 @@ public sealed class StockGroupNest : TrimmedNest
 	private StockLayout FindBestCandidate(int cutLevel, StockLayoutSet placed, bool minimize, bool allowFallback, bool optionA, bool optionB, bool countActive)
 	{
 		candidateLayouts.method_22();
-		for (int j = 0; j < groupCounts.method_27(); j++)
+		for (int j = 0; j < groupCounts.GetSize(); j++)
 		{
 			StockLayoutSet fentavanGClass = new StockLayoutSet();
 			CalcGroup(fentavanGClass, placed, j, cutLevel, minimize, optionA, optionB, countActive);
@@ -309,7 +309,7 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		// The shift is 0.35 times the value at index 0 of the layout's method_14 list; for
 		// example, 10 becomes 3.5.
-		layout.method_3(nestCalculator, layout.gclass140_0.GetValues().method_32(0) * 0.35);
+		layout.method_3(nestCalculator, layout.gclass140_0.GetValues().Get(0) * 0.35);
 	}
 
 	private void NudgeLayout(StockLayout layout)
@@ -331,7 +331,7 @@ public sealed class StockGroupNest : TrimmedNest
 		CalcAllOrientations(cutLevel, ShiftLayout, optionB);
 		// With a single group and layout minimization on, a second run without an adjuster is also
 		// tried, and KeepBest keeps the better of the two.
-		if (groupCounts.method_27() == 1 && GetLayoutMinimization())
+		if (groupCounts.GetSize() == 1 && GetLayoutMinimization())
 		{
 			CalcAllOrientations(cutLevel, null, optionB);
 		}
@@ -373,7 +373,7 @@ public sealed class StockGroupNest : TrimmedNest
 			for (int j = 0; j < fentavanGStruct.stockCount; j++)
 			{
 				int index = fentavanGStruct.firstStock + j;
-				obj.AddWithValue(layout.GetItem(index), layout.GetValues().method_32(index));
+				obj.AddWithValue(layout.GetItem(index), layout.GetValues().Get(index));
 			}
 			// int_0 counts the multi-stock entries copied into the new layout.
 			obj.groupCount++;
@@ -407,7 +407,7 @@ public sealed class StockGroupNest : TrimmedNest
 		// width times the height of the first part otherwise; for example, 200 × 50 gives 10000.
 		if (aIsLinear)
 		{
-			num = groupStocks.method_33(group);
+			num = groupStocks.Get(group);
 		}
 		else
 		{
@@ -490,33 +490,33 @@ public sealed class StockGroupNest : TrimmedNest
 		ResetParts();
 		GetPartItem().method_37(true);
 		IntColumn fentavanGClass = GetSizeGroupStarts();
-		groupStarts.method_28(0);
-		groupCounts.method_28(0);
+		groupStarts.SetSize(0);
+		groupCounts.SetSize(0);
 		// -1 means no boundary has been seen yet, so the first boundary does not close a group.
 		int start = -1;
-		for (int num = 0; num < fentavanGClass.method_27(); num++)
+		for (int num = 0; num < fentavanGClass.GetSize(); num++)
 		{
 			if (start > -1)
 			{
-				groupStarts.method_30(start);
-				groupCounts.method_30(fentavanGClass.method_33(num) - start);
+				groupStarts.Add(start);
+				groupCounts.Add(fentavanGClass.Get(num) - start);
 			}
-			start = fentavanGClass.method_33(num);
+			start = fentavanGClass.Get(num);
 		}
-		groupStarts.method_30(start);
-		groupCounts.method_30(GetPartItem().GetPartCount() - start);
+		groupStarts.Add(start);
+		groupCounts.Add(GetPartItem().GetPartCount() - start);
 		stockToGroup.Clear();
-		groupStocks.method_13();
-		groupOptions.method_13();
-		for (int num4 = 0; num4 < groupStarts.method_27(); num4++)
+		groupStocks.ClearValues();
+		groupOptions.ClearValues();
+		for (int num4 = 0; num4 < groupStarts.GetSize(); num4++)
 		{
-			BindBoard(groupStarts.method_33(num4));
+			BindBoard(groupStarts.Get(num4));
 			CalcBoardSize();
-			groupOptions.method_30(boardWidthSteps);
+			groupOptions.Add(boardWidthSteps);
 			// When two groups share a stock, the later group overwrites the earlier one in this
 			// map.
 			stockToGroup[boardLengthSteps] = num4;
-			groupStocks.method_30(boardLengthSteps);
+			groupStocks.Add(boardLengthSteps);
 		}
 	}
 

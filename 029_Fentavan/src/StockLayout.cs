@@ -37,10 +37,10 @@ public sealed partial class StockLayout
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_1(double double_1)
 	{
-		double threshold = gclass140_0.GetValues().method_32(0)*(1.0 - double_1);
+		double threshold = gclass140_0.GetValues().Get(0)*(1.0 - double_1);
 		for (int index = 0; index < gclass140_0.GetCount(); index++)
 		{
-			if (gclass140_0.GetValues().method_32(index) < threshold)
+			if (gclass140_0.GetValues().Get(index) < threshold)
 			{
 				gclass140_0.SetCount(index);
 				return;
@@ -82,12 +82,12 @@ public sealed partial class StockLayout
 	public void method_4(NestCalculator gclass32_0, double double_1)
 	{
 		// Threshold example: a first value of 0.9 and double_1 of 0.1 give 0.81.
-		double threshold = gclass140_0.GetValues().method_32(0)*(1.0 - double_1);
+		double threshold = gclass140_0.GetValues().Get(0)*(1.0 - double_1);
 		// The scan starts at 1, so entry 0, which sets the threshold, is never the cut point. The
 		// layout is rebuilt only when a cut happens.
 		for (int index = 1; index < gclass140_0.GetCount(); index++)
 		{
-			if (gclass140_0.GetValues().method_32(index) < threshold)
+			if (gclass140_0.GetValues().Get(index) < threshold)
 			{
 				gclass140_0.SetCount(index);
 				method_2(gclass32_0, gclass140_0);
@@ -105,14 +105,14 @@ public sealed partial class StockLayout
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double method_6(int int_2)
 	{
-		return double_0*(double)gclass140_0.GetValues().method_32(int_2);
+		return double_0*(double)gclass140_0.GetValues().Get(int_2);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double method_7()
 	{
 		double num = 0.0;
-		for (int i = 0; i < gclass140_0.GetValues().method_27(); i++)
+		for (int i = 0; i < gclass140_0.GetValues().GetSize(); i++)
 		{
 			num += method_6(i);
 		}
@@ -125,14 +125,14 @@ public sealed partial class StockLayout
 		double sum = 0.0;
 		// Example: 10 entries at 0.618 give 6. The value is clamped to at least 1, which keeps the
 		// divisor above zero; an empty list sums nothing and gives 0.
-		int count = (int)System.Math.Floor((double)gclass140_0.GetValues().method_27()*double_1);
+		int count = (int)System.Math.Floor((double)gclass140_0.GetValues().GetSize()*double_1);
 		if (count < 1)
 		{
 			count = 1;
 		}
-		for (int i = 0; i < count && i < gclass140_0.GetValues().method_27(); i++)
+		for (int i = 0; i < count && i < gclass140_0.GetValues().GetSize(); i++)
 		{
-			sum += (double)gclass140_0.GetValues().method_32(i);
+			sum += (double)gclass140_0.GetValues().Get(i);
 		}
 		return sum/(double)count;
 	}
@@ -146,7 +146,7 @@ public sealed partial class StockLayout
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double method_10(int int_2)
 	{
-		return double_0*(1.0 - (double)gclass140_0.GetValues().method_32(int_2));
+		return double_0*(1.0 - (double)gclass140_0.GetValues().Get(int_2));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -195,7 +195,7 @@ public sealed partial class StockLayout
 	{
 		// Stages other than the last are scored by the ratio method_5()/method_7(); the last stage
 		// uses the method_32 value of the final index. In both cases the lower score is preferred.
-		double result = ((!lastStage) ? ((double)solution.method_5()/solution.method_7()) : solution.gclass140_0.GetValues().method_32(solution.gclass140_0.GetCount() - 1));
+		double result = ((!lastStage) ? ((double)solution.method_5()/solution.method_7()) : solution.gclass140_0.GetValues().Get(solution.gclass140_0.GetCount() - 1));
 		return result;
 	}
 

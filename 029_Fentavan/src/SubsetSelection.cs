@@ -14,29 +14,29 @@ public abstract class SubsetSelection : CalcStepBase
 
 	private double elapsedSeconds;
 
-	protected IntColumn gclass121_0;
+	protected IntColumn sizes;
 
-	protected int int_1;
+	protected int capacity;
 
-	protected int int_2;
+	protected int filledSize;
 
-	protected BitArray bitArray_0;
+	protected BitArray selected;
 
-	protected int int_3;
+	protected int itemCount;
 
-	protected int int_4;
+	protected int pieceCount;
 
-	protected int int_5;
+	protected int bestPieceCount;
 
 	private IntKeyIndex lengthIndex;
 
 	private IntColumn searchPath;
 
-	public LinkGraph gclass134_0;
+	public LinkGraph links;
 
-	public int int_6;
+	public int minimumRest;
 
-	public FentavanGClass131 gclass131_0;
+	public FentavanGClass131 context;
 
 	/// <summary>
 	/// A selection with an empty length index and search path; the sizes and capacity are set
@@ -48,67 +48,67 @@ public abstract class SubsetSelection : CalcStepBase
 		searchPath = new IntColumn();
 	}
 
-	protected abstract void vmethod_0();
+	protected abstract void Search();
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_3(int int_7)
+	protected void MarkItem(int int_7)
 	{
-		if (gclass134_0 != null)
+		if (links != null)
 		{
-			gclass134_0.Mark(int_7);
+			links.Mark(int_7);
 		}
-		int_4++;
+		pieceCount++;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_4(int int_7)
+	protected void UnmarkItem(int int_7)
 	{
-		if (gclass134_0 != null)
+		if (links != null)
 		{
-			gclass134_0.Unmark(int_7);
+			links.Unmark(int_7);
 		}
-		int_4--;
+		pieceCount--;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected void method_5()
+	protected void UnmarkAllItems()
 	{
-		if (gclass134_0 != null)
+		if (links != null)
 		{
-			gclass134_0.UnmarkAll();
+			links.UnmarkAll();
 		}
-		int_4 = 0;
+		pieceCount = 0;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected bool method_6(int int_7, int int_8)
+	protected bool IsAvailableWith(int int_7, int int_8)
 	{
 		// Marks int_7 as taken only long enough to check int_8 against it, then unmarks it, so
 		// gclass134_0 ends unchanged.
-		if (gclass134_0 != null)
+		if (links != null)
 		{
-			gclass134_0.Mark(int_7);
-			bool result = gclass134_0.IsAvailable(int_8);
-			gclass134_0.Unmark(int_7);
+			links.Mark(int_7);
+			bool result = links.IsAvailable(int_8);
+			links.Unmark(int_7);
 			return result;
 		}
 		return true;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected bool method_7(int int_7)
+	protected bool IsAvailable(int int_7)
 	{
-		return gclass134_0 == null || gclass134_0.IsAvailable(int_7);
+		return links == null || links.IsAvailable(int_7);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected bool method_8(int int_7)
+	protected bool IsRestAcceptable(int int_7)
 	{
 		// Accepts a total only if the leftover is zero or at least int_6. For example, with target
 		// 1000 and int_6 100, totals 1000 and 900 pass, but 950 fails because a 50 leftover is too
 		// short to keep.
-		int_7 = int_1 - int_7;
-		return int_7 == 0 || int_7 >= int_6;
+		int_7 = capacity - int_7;
+		return int_7 == 0 || int_7 >= minimumRest;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -118,49 +118,49 @@ public abstract class SubsetSelection : CalcStepBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected virtual bool vmethod_1(IntColumn gclass121_2, int int_7)
+	protected virtual bool CanAdd(IntColumn gclass121_2, int int_7)
 	{
 		return true;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected bool method_10(int int_7)
+	protected bool IsImprovement(int int_7)
 	{
 		// A candidate beats the current best only if its leftover is acceptable and it fills more.
 		// On an equal total, it must use fewer pieces (int_4 < int_5).
-		if (!method_8(int_7))
+		if (!IsRestAcceptable(int_7))
 		{
 			return false;
 		}
-		if (int_7 > int_2)
+		if (int_7 > filledSize)
 		{
 			return true;
 		}
-		if (int_7 != int_2)
+		if (int_7 != filledSize)
 		{
 			return false;
 		}
-		return int_4 < int_5;
+		return pieceCount < bestPieceCount;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void ClearSelection()
 	{
-		for (int index = 0; index < int_3; index++)
+		for (int index = 0; index < itemCount; index++)
 		{
-			bitArray_0[index] = false;
+			selected[index] = false;
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void ApplySelection()
 	{
-		method_5();
-		for (int index = 0; index < int_3; index++)
+		UnmarkAllItems();
+		for (int index = 0; index < itemCount; index++)
 		{
-			if (bitArray_0[index])
+			if (selected[index])
 			{
-				method_3(index);
+				MarkItem(index);
 			}
 		}
 	}
@@ -168,12 +168,12 @@ public abstract class SubsetSelection : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void BuildLengthIndex()
 	{
-		lengthIndex.method_5();
-		for (int index = 0; index < int_3; index++)
+		lengthIndex.Clear();
+		for (int index = 0; index < itemCount; index++)
 		{
-			if (!bitArray_0[index] && method_7(index))
+			if (!selected[index] && IsAvailable(index))
 			{
-				lengthIndex.method_0(gclass121_0.method_33(index), index);
+				lengthIndex.Add(sizes.Get(index), index);
 			}
 		}
 	}
@@ -183,24 +183,24 @@ public abstract class SubsetSelection : CalcStepBase
 	{
 		// A linked partner enters or leaves lengthIndex together with the piece, so neither can be
 		// offered on its own.
-		int partner = (gclass134_0 != null) ? gclass134_0.GetFirstNeighbor(index) : -1;
+		int partner = (links != null) ? links.GetFirstNeighbor(index) : -1;
 		if (select)
 		{
-			method_3(index);
-			lengthIndex.method_3(gclass121_0.method_33(index), index);
+			MarkItem(index);
+			lengthIndex.Remove(sizes.Get(index), index);
 			if (partner != -1)
 			{
-				lengthIndex.method_3(gclass121_0.method_33(partner), partner);
+				lengthIndex.Remove(sizes.Get(partner), partner);
 			}
 		}
 		else
 		{
-			method_4(index);
-			lengthIndex.method_0(gclass121_0.method_33(index), index);
+			UnmarkItem(index);
+			lengthIndex.Add(sizes.Get(index), index);
 			if (partner != -1)
 			{
-				lengthIndex.method_0(gclass121_0.method_33(partner), partner);
-				method_4(partner);
+				lengthIndex.Add(sizes.Get(partner), partner);
+				UnmarkItem(partner);
 			}
 		}
 	}
@@ -210,7 +210,7 @@ public abstract class SubsetSelection : CalcStepBase
 	{
 		// Bounds the search: paths longer than four pieces, or more than 1000 steps in the whole
 		// run, are cut off.
-		if (path.method_27() > 4)
+		if (path.GetSize() > 4)
 		{
 			return false;
 		}
@@ -222,28 +222,28 @@ public abstract class SubsetSelection : CalcStepBase
 		// If two or more selected pieces add up to the length of one unselected piece in
 		// lengthIndex, that piece replaces them. The total stays the same and the piece count
 		// drops.
-		if (path.method_27() > 1 && lengthIndex.method_13(total, out int match) == total)
+		if (path.GetSize() > 1 && lengthIndex.FloorEntry(total, out int match) == total)
 		{
 			ToggleItem(match, true);
-			bitArray_0[match] = true;
-			for (int position = 0; position < path.method_27(); position++)
+			selected[match] = true;
+			for (int position = 0; position < path.GetSize(); position++)
 			{
-				int index = path.method_33(position);
+				int index = path.Get(position);
 				ToggleItem(index, false);
-				bitArray_0[index] = false;
+				selected[index] = false;
 			}
 			return true;
 		}
-		for (int index = start; index < int_3; index++)
+		for (int index = start; index < itemCount; index++)
 		{
-			if (bitArray_0[index])
+			if (selected[index])
 			{
-				path.method_30(index);
-				if (FindCombination(path, index + 1, total + gclass121_0.method_33(index)))
+				path.Add(index);
+				if (FindCombination(path, index + 1, total + sizes.Get(index)))
 				{
 					return true;
 				}
-				path.method_28(path.method_27() - 1);
+				path.SetSize(path.GetSize() - 1);
 			}
 		}
 		return false;
@@ -258,7 +258,7 @@ public abstract class SubsetSelection : CalcStepBase
 		// from an empty path.
 		while (searchSteps < 1000)
 		{
-			searchPath.method_28(0);
+			searchPath.SetSize(0);
 			if (!FindCombination(searchPath, 0, 0))
 			{
 				return;
@@ -270,34 +270,34 @@ public abstract class SubsetSelection : CalcStepBase
 	private void SelectBestPairOrSingle()
 	{
 		IntColumn order = new IntColumn();
-		order.method_29(gclass121_0.method_27());
-		gclass121_0.method_19(order, false);
+		order.FillSequence(sizes.GetSize());
+		sizes.SortIndexList(order, false);
 		int low = 0;
-		int high = gclass121_0.method_27() - 1;
+		int high = sizes.GetSize() - 1;
 		int firstItem = -1;
 		int secondItem = -1;
 		int restartHigh = -1;
-		method_5();
+		UnmarkAllItems();
 		// Pairs are judged as two pieces, so method_10 compares them against int_5 as a two-piece
 		// count.
-		int_4 = 2;
+		pieceCount = 2;
 		// The pointer moves assume order runs from longer items at low to shorter at high. Too
 		// long moves low inward and too short moves high.
 		while (low < high)
 		{
-			int first = order.method_33(low);
-			int second = order.method_33(high);
-			int sum = gclass121_0.method_33(first) + gclass121_0.method_33(second);
-			if (method_6(first, second) && method_10(sum))
+			int first = order.Get(low);
+			int second = order.Get(high);
+			int sum = sizes.Get(first) + sizes.Get(second);
+			if (IsAvailableWith(first, second) && IsImprovement(sum))
 			{
-				int_2 = sum;
-				int_5 = int_4;
+				filledSize = sum;
+				bestPieceCount = pieceCount;
 				firstItem = first;
 				secondItem = second;
 			}
 			// On an exact fit, high keeps moving to find other exact pairs. restartHigh remembers
 			// where it started, so the next low can be tried against the same range.
-			if (sum == int_1)
+			if (sum == capacity)
 			{
 				if (restartHigh == -1)
 				{
@@ -310,7 +310,7 @@ public abstract class SubsetSelection : CalcStepBase
 				low++;
 				high = restartHigh;
 			}
-			else if (sum > int_1)
+			else if (sum > capacity)
 			{
 				low++;
 			}
@@ -324,45 +324,45 @@ public abstract class SubsetSelection : CalcStepBase
 		if (firstItem != -1 && secondItem != -1)
 		{
 			ClearSelection();
-			bitArray_0[firstItem] = true;
-			bitArray_0[secondItem] = true;
+			selected[firstItem] = true;
+			selected[secondItem] = true;
 		}
 		// Singles are scored as one piece. The first single that improves is kept, and the rest
 		// are not checked.
-		int_4 = 1;
-		for (int position = 0; position < order.method_27(); position++)
+		pieceCount = 1;
+		for (int position = 0; position < order.GetSize(); position++)
 		{
-			int index = order.method_33(position);
-			int length = gclass121_0.method_33(index);
-			if (method_10(length))
+			int index = order.Get(position);
+			int length = sizes.Get(index);
+			if (IsImprovement(length))
 			{
-				int_2 = length;
-				int_5 = int_4;
+				filledSize = length;
+				bestPieceCount = pieceCount;
 				ClearSelection();
-				bitArray_0[index] = true;
+				selected[index] = true;
 				return;
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_20()
+	public void Run()
 	{
 		elapsedSeconds = 0.0;
-		int_2 = 0;
-		int_4 = 0;
+		filledSize = 0;
+		pieceCount = 0;
 		// Starting the best piece count at the item count lets any selection with the same total
 		// and fewer pieces win.
-		int_5 = gclass121_0.method_27();
-		int_3 = gclass121_0.method_27();
+		bestPieceCount = sizes.GetSize();
+		itemCount = sizes.GetSize();
 		DateTime now = DateTime.Now;
 		long ticks = now.Ticks;
-		bitArray_0 = new BitArray(method_28(), false);
-		vmethod_0();
+		selected = new BitArray(GetItemCount(), false);
+		Search();
 		ApplySelection();
 		// The search only runs when gclass131_0 is unset. Otherwise the result is whatever
 		// vmethod_0 selected.
-		if (gclass131_0 == null)
+		if (context == null)
 		{
 			CombineItems();
 			SelectBestPairOrSingle();
@@ -374,26 +374,26 @@ public abstract class SubsetSelection : CalcStepBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_21()
+	public bool CheckResult()
 	{
 		int total = 0;
-		for (int index = 0; index < int_3; index++)
+		for (int index = 0; index < itemCount; index++)
 		{
-			if (bitArray_0[index])
+			if (selected[index])
 			{
-				total += gclass121_0.method_33(index);
+				total += sizes.Get(index);
 			}
 		}
 		// Holds only if int_2 matches the selected lengths and no unselected allowed piece would
 		// still fit in the leftover.
-		if (int_2 != total)
+		if (filledSize != total)
 		{
 			return false;
 		}
-		int rest = int_1 - total;
-		for (int index = 0; index < int_3; index++)
+		int rest = capacity - total;
+		for (int index = 0; index < itemCount; index++)
 		{
-			if (!bitArray_0[index] && method_7(index) && gclass121_0.method_33(index) < rest)
+			if (!selected[index] && IsAvailable(index) && sizes.Get(index) < rest)
 			{
 				return false;
 			}
@@ -402,67 +402,67 @@ public abstract class SubsetSelection : CalcStepBase
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_22()
+	public IntColumn GetSizes()
 	{
-		return gclass121_0;
+		return sizes;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_23(IntColumn gclass121_2)
+	public void SetSizes(IntColumn gclass121_2)
 	{
-		gclass121_0 = gclass121_2;
+		sizes = gclass121_2;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_24()
+	public int GetCapacity()
 	{
-		return int_1;
+		return capacity;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_25(int int_7)
+	public void SetCapacity(int int_7)
 	{
-		int_1 = int_7;
+		capacity = int_7;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_26()
+	public int GetFilledSize()
 	{
-		return int_2;
+		return filledSize;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_27(int int_7)
+	public void SetFilledSize(int int_7)
 	{
-		int_2 = int_7;
+		filledSize = int_7;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_28()
+	public int GetItemCount()
 	{
-		return int_3;
+		return itemCount;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_29(int int_7)
+	public bool IsSelected(int int_7)
 	{
-		return bitArray_0[int_7];
+		return selected[int_7];
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public BitArray method_30()
+	public BitArray GetSelection()
 	{
-		return bitArray_0;
+		return selected;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_31(BitArray bitArray_1)
+	public void SetSelection(BitArray bitArray_1)
 	{
-		bitArray_0 = bitArray_1;
+		selected = bitArray_1;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_32()
+	public double GetElapsedSeconds()
 	{
 		return elapsedSeconds;
 	}

@@ -12,34 +12,34 @@ public static class SubsetSelectionRunner
 	/// exact is set, else the randomised one (RandomSubsetSelection).
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static SubsetSelection smethod_0(IntColumn sizes, int capacity, bool exact)
+	public static SubsetSelection Create(IntColumn sizes, int capacity, bool exact)
 	{
 		SubsetSelection selection = exact ? (SubsetSelection)new ExhaustiveSubsetSelection() : new RandomSubsetSelection();
-		selection.method_23(sizes);
-		selection.method_25(capacity);
+		selection.SetSizes(sizes);
+		selection.SetCapacity(capacity);
 		return selection;
 	}
 
 	/// <summary>Runs the selection; the items set in restrictions are not offered.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void smethod_2(SubsetSelection selection, BitArray restrictions)
+	public static void Run(SubsetSelection selection, BitArray restrictions)
 	{
 		if (restrictions != null)
 		{
-			if (selection.gclass134_0 == null)
+			if (selection.links == null)
 			{
-				selection.gclass134_0 = new LinkGraph();
-				selection.gclass134_0.Reset(restrictions.Length);
+				selection.links = new LinkGraph();
+				selection.links.Reset(restrictions.Length);
 			}
 			for (int i = 0; i < restrictions.Length; i++)
 			{
 				if (restrictions[i])
 				{
-					selection.gclass134_0.Mark(i);
+					selection.links.Mark(i);
 				}
 			}
 		}
-		selection.method_20();
+		selection.Run();
 	}
 }
 
@@ -51,14 +51,14 @@ public sealed class RandomNumbers
 
 	/// <summary>A random number from 0 to max, both included.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_0(int max)
+	public int Next(int max)
 	{
 		return this.random.Next(max + 1);
 	}
 
 	/// <summary>A random number from min to max, both included.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_1(int min, int max)
+	public int NextInRange(int min, int max)
 	{
 		return this.random.Next(min, max + 1);
 	}
@@ -68,9 +68,9 @@ public sealed class RandomNumbers
 [ComVisible(false)]
 public sealed class FreeArea
 {
-	public int int_0;
+	public int sizeX;
 
-	public int int_1;
+	public int sizeY;
 }
 
 /// <summary>
@@ -80,7 +80,7 @@ public sealed class FreeArea
 [ComVisible(false)]
 public sealed class FreeAreaFinder
 {
-	public FentavanGEnum3 genum3_0;
+	public FentavanGEnum3 cornerDirection;
 
 	public bool bool_3;
 
@@ -93,7 +93,7 @@ public sealed class FreeAreaFinder
 	private int minimumRest;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_35(CutTreeNode gclass87_0, int length, int width, int minimum)
+	public void SetStrip(CutTreeNode gclass87_0, int length, int width, int minimum)
 	{
 		this.strip = gclass87_0;
 		this.sheetLength = length;
@@ -103,7 +103,7 @@ public sealed class FreeAreaFinder
 
 	/// <summary>The free area below the given bottom edge from x on; offset is where it starts.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FreeArea method_36(int bottom, int x, out int offset)
+	public FreeArea GetAreaBelow(int bottom, int x, out int offset)
 	{
 		offset = bottom;
 		return this.Area(this.sheetLength - x, this.sheetWidth - bottom);
@@ -111,7 +111,7 @@ public sealed class FreeAreaFinder
 
 	/// <summary>The free area right of the given edge from y on; offset is where it starts.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FreeArea method_37(int y, int right, out int offset)
+	public FreeArea GetAreaRight(int y, int right, out int offset)
 	{
 		offset = right;
 		return this.Area(this.sheetLength - right, this.sheetWidth - y);
@@ -119,19 +119,19 @@ public sealed class FreeAreaFinder
 
 	/// <summary>The size of an area across the strip it adjoins.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_38(FreeArea area)
+	public int GetShortSide(FreeArea area)
 	{
-		return System.Math.Min(area.int_0, area.int_1);
+		return System.Math.Min(area.sizeX, area.sizeY);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_39()
+	public int GetSheetLength()
 	{
 		return this.sheetLength;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_40()
+	public int GetSheetWidth()
 	{
 		return this.sheetWidth;
 	}
@@ -143,7 +143,7 @@ public sealed class FreeAreaFinder
 		{
 			return null;
 		}
-		return new FreeArea { int_0 = sizeX, int_1 = sizeY };
+		return new FreeArea { sizeX = sizeX, sizeY = sizeY };
 	}
 }
 
@@ -197,37 +197,37 @@ public class LayerView
 	protected int extraHeight;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_11()
+	public double GetScale()
 	{
 		return this.scale;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public System.Drawing.Rectangle method_12()
+	public System.Drawing.Rectangle GetClientArea()
 	{
 		return this.clientArea;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_22()
+	public double GetOriginX()
 	{
 		return this.originX;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_23()
+	public double GetOriginY()
 	{
 		return this.originY;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_24()
+	public int GetExtraWidth()
 	{
 		return this.extraWidth;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_25()
+	public int GetExtraHeight()
 	{
 		return this.extraHeight;
 	}
@@ -245,7 +245,7 @@ public interface FentavanGInterface0
 [ComVisible(false)]
 public sealed class FentavanGClass148 : PartLayerBase
 {
-	protected override string vmethod_0()
+	protected override string GetLayerName()
 	{
 		return nameof(FentavanGClass148);
 	}

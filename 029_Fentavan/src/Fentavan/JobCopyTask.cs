@@ -30,12 +30,12 @@ public abstract class JobCopyTask : CalcStepBase {
             this.output.OpenBinOfLength(this.gclass84_0.GetStockLength());
             int num2 = num + i;
             IntColumn gclass2 = this.gclass84_0.GetBinPieces(i);
-            for (int j = 0; j < gclass2.method_27(); j++)
+            for (int j = 0; j < gclass2.GetSize(); j++)
             {
-                int num4 = gclass2.method_33(j);
+                int num4 = gclass2.Get(j);
                 // The same index selects the entry in all three source tables, which are taken
                 // together to produce the output key.
-                int num5 = this.output.FindFreePiece(this.gclass84_0.GetPieceLengths().method_33(num4), this.gclass84_0.GetPieceStartOffsets().method_33(num4), this.gclass84_0.GetPieceEndOffsets().method_33(num4));
+                int num5 = this.output.FindFreePiece(this.gclass84_0.GetPieceLengths().Get(num4), this.gclass84_0.GetPieceStartOffsets().Get(num4), this.gclass84_0.GetPieceEndOffsets().Get(num4));
                 this.output.AssignPiece(num5, num2, this.gclass84_0.GetPieceFlipped()[num4]);
             }
         }

@@ -18,9 +18,9 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
         int length = this.parts.Length;
         // Every part gets two rows, one as given and one with its two dimensions swapped. For
         // example, 3 parts give 6 rows: rows 0-2 as given and rows 3-5 swapped.
-        this.partLengths.method_28(partCount * 2);
-        partWidths.method_28(partLengths.method_27());
-        this.partIds.method_28(this.partLengths.method_27());
+        this.partLengths.SetSize(partCount * 2);
+        partWidths.SetSize(partLengths.GetSize());
+        this.partIds.SetSize(this.partLengths.GetSize());
         this.primaryFlags = new System.Collections.BitArray(length, false);
         // The extended flags are twice the part table length: the first half covers parts as
         // given, the second half (offset by length) their swapped forms.
@@ -33,10 +33,10 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
                 continue;
             }
             PartRect part = this.parts[index];
-            this.partLengths.method_34(row, part.int_2);
-            this.partWidths.method_34(row, part.int_3);
+            this.partLengths.Set(row, part.int_2);
+            this.partWidths.Set(row, part.int_3);
             // A row that keeps the orientation stores the part index as is.
-            this.partIds.method_34(row, index);
+            this.partIds.Set(row, index);
             this.primaryFlags[index] = part.method_5();
             this.extendedFlags[index] = part.bool_4;
             row++;
@@ -46,12 +46,12 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
                 continue;
             }
             PartRect part = this.parts[index];
-            this.partLengths.method_34(row, part.int_3);
-            this.partWidths.method_34(row, part.int_2);
+            this.partLengths.Set(row, part.int_3);
+            this.partWidths.Set(row, part.int_2);
             this.extendedFlags[length + index] = part.bool_4;
             // A swapped row stores -1 - index, so it is always negative and the part is recovered
             // as -1 - value. For example, part 0 maps to -1 and part 4 to -5.
-            this.partIds.method_34(row, -1 - index);
+            this.partIds.Set(row, -1 - index);
             row++;
         }
         // When smethod_31 returns true for the extended flags, they are cleared to null, and that

@@ -39,19 +39,19 @@ namespace Fentavan.CutGuionLib
         {
             // Any position outside the mapping table gives -1. Callers pass -1 on to the manager,
             // which then reports no result.
-            if (aCut < 0 || aCut >= m_Manager.method_35().method_27())
+            if (aCut < 0 || aCut >= m_Manager.method_35().GetSize())
                 return -1;
 
-            return m_Manager.method_35().method_33(aCut);
+            return m_Manager.method_35().Get(aCut);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private int LinearToUserCutIndex2(int aCut)
         {
-            if (aCut < 0 || aCut >= m_Manager.method_36().method_27())
+            if (aCut < 0 || aCut >= m_Manager.method_36().GetSize())
                 return -1;
 
-            return m_Manager.method_36().method_33(aCut);
+            return m_Manager.method_36().Get(aCut);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -233,7 +233,7 @@ namespace Fentavan.CutGuionLib
         {
             IntColumn partCount = this.m_Manager.GetPartCount(aStock);
             // An unknown stock counts as having no parts instead of failing.
-            return partCount != null ? partCount.method_27() : 0;
+            return partCount != null ? partCount.GetSize() : 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -244,14 +244,14 @@ namespace Fentavan.CutGuionLib
                 return -1;
             // Part positions on a stock are translated to result indexes. An out-of-range position
             // or an unknown stock gives -1.
-            return aPart >= 0 && aPart < partCount.method_27() ? this.LinearToUserCutIndex2(partCount.method_33(aPart)) : -1;
+            return aPart >= 0 && aPart < partCount.GetSize() ? this.LinearToUserCutIndex2(partCount.Get(aPart)) : -1;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetRemainingPartCountOnStock(int aStock)
         {
             IntColumn remainingPartCount = this.m_Manager.GetRemainingPartCount(aStock);
-            return remainingPartCount != null ? remainingPartCount.method_27() : 0;
+            return remainingPartCount != null ? remainingPartCount.GetSize() : 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -261,7 +261,7 @@ namespace Fentavan.CutGuionLib
             if (remainingPartCount == null)
                 return -1;
             // Offcut indexes are returned as stored, without any translation.
-            return aPart >= 0 && aPart < remainingPartCount.method_27() ? remainingPartCount.method_33(aPart) : -1;
+            return aPart >= 0 && aPart < remainingPartCount.GetSize() ? remainingPartCount.Get(aPart) : -1;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -475,9 +475,9 @@ namespace Fentavan.CutGuionLib
             var partItems = new LabelledPartLayer();
             // The flag is the inverse of aLinearStock, so it is set for panels and cleared for
             // bars.
-            partItems.method_43(!aLinearStock);
+            partItems.SetShowHeight(!aLinearStock);
             drawing.Add(partItems);
-            partItems.method_31(1);
+            partItems.SetIndexCount(1);
             int partCountOnStock = this.GetPartCountOnStock(aStock);
             for (int index = 0; index < partCountOnStock; ++index)
             {
@@ -514,9 +514,9 @@ namespace Fentavan.CutGuionLib
 
             // Offcuts go into a separate list, also passed to the drawing before it is filled.
             var remainingItems = new FentavanGClass150();
-            remainingItems.method_43(!aLinearStock);
+            remainingItems.SetShowHeight(!aLinearStock);
             drawing.Add(remainingItems);
-            remainingItems.method_31(1);
+            remainingItems.SetIndexCount(1);
             int remainingPartCountOnStock = this.GetRemainingPartCountOnStock(aStock);
             for (int index = 0; index < remainingPartCountOnStock; ++index)
             {

@@ -35,11 +35,11 @@ public abstract class BinPackingHeuristic : CalcStepBase
     private void CollectAffected(IntColumn added, IntColumn positions, BarPlan reduced)
     {
         IntColumn candidates = new IntColumn();
-        int level = gclass84_0.GetBinsByRemaining().method_12(lookBack - 1);
-        while (!SortedIndex<int>.smethod_2(level) && level > 0)
+        int level = gclass84_0.GetBinsByRemaining().FloorKey(lookBack - 1);
+        while (!SortedIndex<int>.IsNotFound(level) && level > 0)
         {
-            candidates.method_9(gclass84_0.GetBinsByRemaining().method_16(level));
-            for (int i = 0; i < candidates.method_27(); i++)
+            candidates.AssignFrom(gclass84_0.GetBinsByRemaining().GetValues(level));
+            for (int i = 0; i < candidates.GetSize(); i++)
             {
                 // Stops collecting as soon as method_0 reports true, leaving the lists partly
                 // filled.
@@ -48,20 +48,20 @@ public abstract class BinPackingHeuristic : CalcStepBase
                     return;
                 }
 
-                int item = candidates.method_33(i);
-                added.method_30(item);
+                int item = candidates.Get(i);
+                added.Add(item);
                 for (int position = 0; position < gclass84_0.GetPieceCount(); position++)
                 {
                     if (gclass84_0.GetPieceBin(position) == item)
                     {
                         gclass84_0.UnassignPiece(position, item);
-                        reduced.AddPiece(gclass84_0.GetPieceLengths().method_33(position));
-                        positions.method_30(position);
+                        reduced.AddPiece(gclass84_0.GetPieceLengths().Get(position));
+                        positions.Add(position);
                     }
                 }
             }
 
-            level = gclass84_0.GetBinsByRemaining().method_12(level - 1);
+            level = gclass84_0.GetBinsByRemaining().FloorKey(level - 1);
         }
     }
 
@@ -70,18 +70,18 @@ public abstract class BinPackingHeuristic : CalcStepBase
     {
         // Starts at the count already collected, so only entries the reduced solve added beyond
         // the copied ones are mapped back.
-        for (int i = added.method_27(); i < reduced.GetBinCount(); i++)
+        for (int i = added.GetSize(); i < reduced.GetBinCount(); i++)
         {
-            added.method_30(gclass84_0.OpenBin(reduced.GetBinLengths().method_33(i)));
+            added.Add(gclass84_0.OpenBin(reduced.GetBinLengths().Get(i)));
         }
 
         for (int i = 0; i < reduced.GetPieceCount(); i++)
         {
-            int position = positions.method_33(i);
+            int position = positions.Get(i);
             int item = reduced.GetPieceBin(i);
             // Translates the reduced plan's item index into the full plan's index through the
             // added list.
-            item = added.method_33(item);
+            item = added.Get(item);
             gclass84_0.AssignPiece(position, item, false);
         }
     }
@@ -103,7 +103,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
         CollectAffected(added, positions, reduced);
         // With zero or one affected position a re-solve cannot change the layout, so it is
         // skipped.
-        if (positions.method_27() <= 1)
+        if (positions.GetSize() <= 1)
         {
             return;
         }
@@ -139,9 +139,9 @@ public abstract class BinPackingHeuristic : CalcStepBase
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool HasValidSpacing()
     {
-        for (int i = 0; i < gclass84_0.GetPieceLengths().method_27(); i++)
+        for (int i = 0; i < gclass84_0.GetPieceLengths().GetSize(); i++)
         {
-            int distance = gclass84_0.GetStockLength() - gclass84_0.GetPieceLengths().method_33(i);
+            int distance = gclass84_0.GetStockLength() - gclass84_0.GetPieceLengths().Get(i);
             // A distance of 0 is allowed; any other distance below lookBack breaks the spacing.
             if (distance != 0 && distance < lookBack)
             {
@@ -200,14 +200,14 @@ public abstract class BinPackingHeuristic : CalcStepBase
     public bool method_9()
     {
         int maximum = 0;
-        for (int i = 0; i < gclass84_0.GetBinLengths().method_27(); i++)
+        for (int i = 0; i < gclass84_0.GetBinLengths().GetSize(); i++)
         {
-            maximum = System.Math.Max(maximum, gclass84_0.GetBinLengths().method_33(i));
+            maximum = System.Math.Max(maximum, gclass84_0.GetBinLengths().Get(i));
         }
 
         for (int position = 0; position < gclass84_0.GetPieceCount(); position++)
         {
-            int item = gclass84_0.GetPieceBins().method_33(position);
+            int item = gclass84_0.GetPieceBins().Get(position);
             // An unassigned position (-1) is only accepted when lookBack is positive and its value
             // lies within lookBack of the maximum.
             if (item == -1)
@@ -217,12 +217,12 @@ public abstract class BinPackingHeuristic : CalcStepBase
                     return false;
                 }
 
-                if (gclass84_0.GetPieceLengths().method_33(position) <= maximum - lookBack)
+                if (gclass84_0.GetPieceLengths().Get(position) <= maximum - lookBack)
                 {
                     return false;
                 }
             }
-            else if (gclass84_0.GetBinUsedLengths().method_33(item) > gclass84_0.GetBinLengths().method_33(item))
+            else if (gclass84_0.GetBinUsedLengths().Get(item) > gclass84_0.GetBinLengths().Get(item))
             {
                 return false;
             }
@@ -240,7 +240,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int method_11(int index)
     {
-        return gclass84_0.GetPieceBins().method_33(index);
+        return gclass84_0.GetPieceBins().Get(index);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -60,10 +60,10 @@ namespace Fentavan.DataCutting
 				{
 					return 0;
 				}
-				IntColumn cells = board.GetVerticalLines().method_16(x);
-				for (int i = 0; i < cells.method_27(); i++)
+				IntColumn cells = board.GetVerticalLines().GetValues(x);
+				for (int i = 0; i < cells.GetSize(); i++)
 				{
-					CutLine cell = board.GetCutLines()[cells.method_33(i)];
+					CutLine cell = board.GetCutLines()[cells.Get(i)];
 					if (cell.StartY <= y && cell.EndY >= y)
 					{
 						return cell.Index;
@@ -79,10 +79,10 @@ namespace Fentavan.DataCutting
 				{
 					return 0;
 				}
-				IntColumn cells = board.GetHorizontalLines().method_16(y);
-				for (int i = 0; i < cells.method_27(); i++)
+				IntColumn cells = board.GetHorizontalLines().GetValues(y);
+				for (int i = 0; i < cells.GetSize(); i++)
 				{
-					CutLine cell = board.GetCutLines()[cells.method_33(i)];
+					CutLine cell = board.GetCutLines()[cells.Get(i)];
 					if (cell.StartX <= x && cell.EndX >= x)
 					{
 						return cell.Index;
@@ -368,11 +368,11 @@ namespace Fentavan.DataCutting
 			long num = length;
 			num <<= 32;
 			num += width;
-			if (visitedSizes.method_4(num))
+			if (visitedSizes.ContainsKey(num))
 			{
 				return false;
 			}
-			visitedSizes.method_1(num);
+			visitedSizes.AddKey(num);
 			return true;
 		}
 
@@ -530,16 +530,16 @@ namespace Fentavan.DataCutting
 			CuttingPattern widthNode = null;
 			CuttingPattern lengthNode = null;
 			int offset;
-			FreeArea freeArea = layoutHelper.method_37(strip.y, strip.GetRight(), out offset);
+			FreeArea freeArea = layoutHelper.GetAreaRight(strip.y, strip.GetRight(), out offset);
 			if (freeArea != null)
 			{
-				int size = layoutHelper.method_38(freeArea);
-				if (TryRegisterSize(freeArea.int_0, freeArea.int_1))
+				int size = layoutHelper.GetShortSide(freeArea);
+				if (TryRegisterSize(freeArea.sizeX, freeArea.sizeY))
 				{
 					lengthNode = CreateNode(offset, size, strip.pattern.crosswise);
-					if (lengthNode != null && GetExtendedMode() && freeArea.int_1 < layoutHelper.method_40())
+					if (lengthNode != null && GetExtendedMode() && freeArea.sizeY < layoutHelper.GetSheetWidth())
 					{
-						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Lengthwise && freeArea.int_0 + offset == layoutHelper.method_39() && freeArea.int_1 + size == layoutHelper.method_40();
+						bool fillsCorner = layoutHelper.cornerDirection == FentavanGEnum3.Lengthwise && freeArea.sizeX + offset == layoutHelper.GetSheetLength() && freeArea.sizeY + size == layoutHelper.GetSheetWidth();
 						if (fillsCorner || CanExtendLength(strip))
 						{
 							AlignPartChain((SamePartLeaf)lengthNode.parts, strip.pattern.parts, false, strip.pattern.crosswise);
@@ -551,16 +551,16 @@ namespace Fentavan.DataCutting
 					}
 				}
 			}
-			freeArea = layoutHelper.method_36(strip.GetBottom(), strip.x, out offset);
+			freeArea = layoutHelper.GetAreaBelow(strip.GetBottom(), strip.x, out offset);
 			if (freeArea != null)
 			{
-				int size = layoutHelper.method_38(freeArea);
-				if (TryRegisterSize(freeArea.int_0, freeArea.int_1))
+				int size = layoutHelper.GetShortSide(freeArea);
+				if (TryRegisterSize(freeArea.sizeX, freeArea.sizeY))
 				{
 					widthNode = CreateNode(size, offset, strip.pattern.crosswise);
-					if (widthNode != null && GetExtendedMode() && freeArea.int_0 < layoutHelper.method_39())
+					if (widthNode != null && GetExtendedMode() && freeArea.sizeX < layoutHelper.GetSheetLength())
 					{
-						bool fillsCorner = layoutHelper.genum3_0 == FentavanGEnum3.Crosswise && freeArea.int_1 + offset == layoutHelper.method_40() && freeArea.int_0 + size == layoutHelper.method_39();
+						bool fillsCorner = layoutHelper.cornerDirection == FentavanGEnum3.Crosswise && freeArea.sizeY + offset == layoutHelper.GetSheetWidth() && freeArea.sizeX + size == layoutHelper.GetSheetLength();
 						if (fillsCorner || CanExtendWidth(strip))
 						{
 							AlignPartChain((SamePartLeaf)widthNode.parts, strip.pattern.parts, true, !strip.pattern.crosswise);
@@ -707,8 +707,8 @@ namespace Fentavan.DataCutting
 					candidate.PositionX = strip.GetBottom();
 				}
 				mergeCandidates.Add(candidate);
-				candidatesByY.method_0(candidate.PositionY, mergeCandidates.Count - 1);
-				candidatesByX.method_0(candidate.PositionX, mergeCandidates.Count - 1);
+				candidatesByY.Add(candidate.PositionY, mergeCandidates.Count - 1);
+				candidatesByX.Add(candidate.PositionX, mergeCandidates.Count - 1);
 				// The candidate ending exactly at (int_5, int_6) is kept for MergeWithNeighbour.
 				// If several reach that corner, the last one found is kept.
 				if (candidate.EndY() == sheetWidth && candidate.EndX() == sheetLength)
@@ -730,8 +730,8 @@ namespace Fentavan.DataCutting
 					candidate2.PositionX = strip.y;
 				}
 				mergeCandidates.Add(candidate2);
-				candidatesByY.method_0(candidate2.PositionY, mergeCandidates.Count - 1);
-				candidatesByX.method_0(candidate2.PositionX, mergeCandidates.Count - 1);
+				candidatesByY.Add(candidate2.PositionY, mergeCandidates.Count - 1);
+				candidatesByX.Add(candidate2.PositionX, mergeCandidates.Count - 1);
 				if (candidate2.EndY() == sheetWidth && candidate2.EndX() == sheetLength)
 				{
 					cornerCandidate = candidate2;
@@ -744,8 +744,8 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int CompareCandidates(int first, int second)
 		{
-			MergeCandidate candidate = mergeCandidates[sortedBucket.method_33(first)];
-			MergeCandidate candidate2 = mergeCandidates[sortedBucket.method_33(second)];
+			MergeCandidate candidate = mergeCandidates[sortedBucket.Get(first)];
+			MergeCandidate candidate2 = mergeCandidates[sortedBucket.Get(second)];
 			int result = Math.Sign(candidate.PositionY - candidate2.PositionY);
 			if (result != 0)
 			{
@@ -757,10 +757,10 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SortBuckets(IntKeyIndex buckets)
 		{
-			for (int num = buckets.method_20(); !SortedIndex<int>.smethod_2(num); num = buckets.method_14(num + 1))
+			for (int num = buckets.FirstKey(); !SortedIndex<int>.IsNotFound(num); num = buckets.CeilingKey(num + 1))
 			{
-				sortedBucket = buckets.method_16(num);
-				sortedBucket.method_15(new FentavanGDelegate3(CompareCandidates));
+				sortedBucket = buckets.GetValues(num);
+				sortedBucket.SortByComparison(new FentavanGDelegate3(CompareCandidates));
 			}
 		}
 
@@ -773,17 +773,17 @@ namespace Fentavan.DataCutting
 		private void MergeBucket(IntColumn bucket)
 		{
 			int position = 0;
-			while (position < bucket.method_27())
+			while (position < bucket.GetSize())
 			{
-				int index = bucket.method_33(position);
+				int index = bucket.Get(position);
 				MergeCandidate candidate = mergeCandidates[index];
 				if (candidate != null)
 				{
 					position++;
 					bool merged = false;
-					while (position < bucket.method_27())
+					while (position < bucket.GetSize())
 					{
-						int otherIndex = bucket.method_33(position);
+						int otherIndex = bucket.Get(position);
 						MergeCandidate other = mergeCandidates[otherIndex];
 						if (other != null && !candidate.TryMerge(board, other))
 						{
@@ -808,10 +808,10 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MergeBuckets(IntKeyIndex buckets)
 		{
-			for (int num = buckets.method_20(); !SortedIndex<int>.smethod_2(num); num = buckets.method_14(num + 1))
+			for (int num = buckets.FirstKey(); !SortedIndex<int>.IsNotFound(num); num = buckets.CeilingKey(num + 1))
 			{
-				IntColumn fentavanGClass = buckets.method_16(num);
-				if (fentavanGClass.method_27() > 1)
+				IntColumn fentavanGClass = buckets.GetValues(num);
+				if (fentavanGClass.GetSize() > 1)
 				{
 					MergeBucket(fentavanGClass);
 				}
@@ -827,8 +827,8 @@ namespace Fentavan.DataCutting
 		private void MergeStrips(CutTreeNode strip, bool lastPass)
 		{
 			mergeCandidates.Clear();
-			candidatesByY.method_5();
-			candidatesByX.method_5();
+			candidatesByY.Clear();
+			candidatesByX.Clear();
 			cornerCandidate = null;
 			CollectCandidates(strip);
 			// method_77 is called here only for its side effects on board; the result is not used.
@@ -862,7 +862,7 @@ namespace Fentavan.DataCutting
 				return;
 			}
 			RemoveWasteNodes(strip.pattern);
-			visitedSizes.method_5();
+			visitedSizes.Clear();
 			ExtendStrips(strip);
 			MergeStrips(strip, true);
 			if (IsComplete(strip, true))
@@ -870,7 +870,7 @@ namespace Fentavan.DataCutting
 				return;
 			}
 			RemoveWasteNodes(strip.pattern);
-			visitedSizes.method_5();
+			visitedSizes.Clear();
 			ExtendStrips(strip);
 		}
 
@@ -878,8 +878,8 @@ namespace Fentavan.DataCutting
 		private bool ResetAndCheck(CutTreeNode strip)
 		{
 			mergeCandidates.Clear();
-			candidatesByY.method_5();
-			candidatesByX.method_5();
+			candidatesByY.Clear();
+			candidatesByX.Clear();
 			cornerCandidate = null;
 			CollectCandidates(strip);
 			return string.IsNullOrEmpty(board.BuildCutLines(strip, sheetLength, sheetWidth, false));
@@ -1019,20 +1019,20 @@ namespace Fentavan.DataCutting
 			totalWidth = int_15;
 			// Size registrations from an earlier board must not suppress offcuts on this one, so
 			// the set is cleared before any extension.
-			visitedSizes.method_5();
+			visitedSizes.Clear();
 			CutTreeNode strip = cutTreeBuilder.Build(root, false, int_14, int_15, minimumRest);
 			layoutHelper.bool_3 = GetExtendedMode();
 			// With bool_8 false and both bool_4 and bool_3 set, the helper runs with
 			// FentavanGEnum3.None instead of this instance's mode.
 			if (!bool_8 && bool_4 && bool_3)
 			{
-				layoutHelper.genum3_0 = FentavanGEnum3.None;
+				layoutHelper.cornerDirection = FentavanGEnum3.None;
 			}
 			else
 			{
-				layoutHelper.genum3_0 = cutDirection;
+				layoutHelper.cornerDirection = cutDirection;
 			}
-			layoutHelper.method_35(strip, int_14, int_15, minimumRest);
+			layoutHelper.SetStrip(strip, int_14, int_15, minimumRest);
 			ExtendStrips(strip);
 			// The merge-and-retry pass runs only when method_92() and bool_7 are both false;
 			// otherwise the plan from the first extension is checked as it stands.

@@ -40,7 +40,7 @@ public sealed class CutLineDxfWriter : FentavanAbstractWriteExportFile
 
     protected override void AddContent(int int_0)
     {
-        IntColumn gClass = gclass72_0.method_16(gclass102_0.method_36());
+        IntColumn gClass = gclass72_0.GetValues(gclass102_0.method_36());
         // int_0 is zero-based, so the written number starts at 1.
         layerName = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
         // Solid text setup is written before any part so it applies to all of them.
@@ -48,9 +48,9 @@ public sealed class CutLineDxfWriter : FentavanAbstractWriteExportFile
         {
             WriteTextSolid();
         }
-        for (int i = 0; i < gClass.method_27(); i++)
+        for (int i = 0; i < gClass.GetSize(); i++)
         {
-            int key = gClass.method_33(i);
+            int key = gClass.Get(i);
             RectanglePart part = (RectanglePart)GetParts().GetParts(key);
             WritePart(part);
         }

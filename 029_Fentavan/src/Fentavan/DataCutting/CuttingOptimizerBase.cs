@@ -15,8 +15,8 @@ namespace Fentavan.DataCutting
 		{
 			// Both calls run on every list so that each group list starts empty before Prepare
 			// rebuilds it.
-			list.method_26(this.parts.Length);
-			list.method_28(0);
+			list.EnsureCapacity(this.parts.Length);
+			list.SetSize(0);
 		}
 
 		/// <summary>
@@ -49,30 +49,30 @@ namespace Fentavan.DataCutting
 					// has been opened yet.
 					if (length > 0)
 					{
-						this.groupCounts.method_30(count);
+						this.groupCounts.Add(count);
 						// plainGroupCounts receives only the unturned count, so it has one entry
 						// per size group. groupCounts also gets the turned entries.
-						this.plainGroupCounts.method_30(count);
+						this.plainGroupCounts.Add(count);
 						if (rotatableCount > 0)
 						{
 							// Adds a turned copy of the group just closed. Its count is only the
 							// rotatable parts, and its length and width are swapped.
-							this.groupCounts.method_30(rotatableCount);
-							int last = this.groupStarts.method_27() - 1;
+							this.groupCounts.Add(rotatableCount);
+							int last = this.groupStarts.GetSize() - 1;
 							// A turned group's start is stored as -start-1, so start 0 becomes -1
 							// and still reads as negative. Example: start 5 is stored as -6.
-							this.groupStarts.method_30(-this.groupStarts.method_33(last) - 1);
-							this.groupLengths.method_30(this.groupWidths.method_33(last));
-							this.groupWidths.method_30(this.groupLengths.method_33(last));
+							this.groupStarts.Add(-this.groupStarts.Get(last) - 1);
+							this.groupLengths.Add(this.groupWidths.Get(last));
+							this.groupWidths.Add(this.groupLengths.Get(last));
 						}
 					}
 					rotatableCount = 0;
 					count = 0;
 					length = part.int_2;
 					width = part.int_3;
-					this.groupStarts.method_30(i);
-					this.groupLengths.method_30(length);
-					this.groupWidths.method_30(width);
+					this.groupStarts.Add(i);
+					this.groupLengths.Add(length);
+					this.groupWidths.Add(width);
 				}
 				count++;
 				if (part.method_5())
@@ -81,15 +81,15 @@ namespace Fentavan.DataCutting
 				}
 			}
 			// This closes the last open group. With no usable parts it still appends a count of 0.
-			this.groupCounts.method_30(count);
-			this.plainGroupCounts.method_30(count);
+			this.groupCounts.Add(count);
+			this.plainGroupCounts.Add(count);
 			if (rotatableCount > 0)
 			{
-				this.groupCounts.method_30(rotatableCount);
-				int last = this.groupStarts.method_27() - 1;
-				this.groupStarts.method_30(-this.groupStarts.method_33(last) - 1);
-				this.groupLengths.method_30(this.groupWidths.method_33(last));
-				this.groupWidths.method_30(this.groupLengths.method_33(last));
+				this.groupCounts.Add(rotatableCount);
+				int last = this.groupStarts.GetSize() - 1;
+				this.groupStarts.Add(-this.groupStarts.Get(last) - 1);
+				this.groupLengths.Add(this.groupWidths.Get(last));
+				this.groupWidths.Add(this.groupLengths.Get(last));
 			}
 		}
 
@@ -116,10 +116,10 @@ namespace Fentavan.DataCutting
 		{
 			if (used)
 			{
-				this.usageMarks.method_34(index, this.markLevel);
+				this.usageMarks.Set(index, this.markLevel);
 				return;
 			}
-			this.usageMarks.method_34(index, -this.markLevel);
+			this.usageMarks.Set(index, -this.markLevel);
 		}
 
 		/// <summary>
@@ -129,11 +129,11 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ReleaseMarks(int level)
 		{
-			for (int i = 0; i < this.usageMarks.method_27(); i++)
+			for (int i = 0; i < this.usageMarks.GetSize(); i++)
 			{
-				if (this.usageMarks.method_33(i) == level)
+				if (this.usageMarks.Get(i) == level)
 				{
-					this.usageMarks.method_34(i, -level);
+					this.usageMarks.Set(i, -level);
 				}
 			}
 		}
@@ -151,10 +151,10 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ResetMarks()
 		{
-			this.usageMarks.method_28(this.parts.Length);
-			for (int i = 0; i < this.usageMarks.method_27(); i++)
+			this.usageMarks.SetSize(this.parts.Length);
+			for (int i = 0; i < this.usageMarks.GetSize(); i++)
 			{
-				this.usageMarks.method_34(i, 0);
+				this.usageMarks.Set(i, 0);
 			}
 			this.markLevel = 1;
 		}
@@ -163,7 +163,7 @@ namespace Fentavan.DataCutting
 		public bool IsPartAvailable(int index)
 		{
 			// A part counts only if bool_2 is clear and its mark is zero or negative.
-			return !this.parts[index].bool_2 && this.usageMarks.method_33(index) <= 0;
+			return !this.parts[index].bool_2 && this.usageMarks.Get(index) <= 0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

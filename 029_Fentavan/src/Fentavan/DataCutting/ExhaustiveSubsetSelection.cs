@@ -14,7 +14,7 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SearchAll(int itemIndex, int total)
 		{
-			if (itemIndex < method_28())
+			if (itemIndex < GetItemCount())
 			{
 				if (method_0())
 				{
@@ -24,30 +24,30 @@ namespace Fentavan.DataCutting
 				SearchAll(itemIndex + 1, total);
 				// The exclude branch has already been explored. The include branch runs only if
 				// method_7 permits the item, and method_3 and method_4 bracket that recursion.
-				if (!method_7(itemIndex))
+				if (!IsAvailable(itemIndex))
 				{
 					return;
 				}
-				method_3(itemIndex);
+				MarkItem(itemIndex);
 				currentMask |= bitMasks[itemIndex];
-				SearchAll(itemIndex + 1, total + gclass121_0.method_33(itemIndex));
-				method_4(itemIndex);
+				SearchAll(itemIndex + 1, total + sizes.Get(itemIndex));
+				UnmarkItem(itemIndex);
 				return;
 			}
-			if (!method_10(total))
+			if (!IsImprovement(total))
 			{
 				return;
 			}
-			int_2 = total;
-			int_5 = int_4;
+			filledSize = total;
+			bestPieceCount = pieceCount;
 			bestMask = currentMask;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeHalves()
 		{
-			halfItemCount = method_28() / 2;
-			if (method_28() % 2 != 0)
+			halfItemCount = GetItemCount() / 2;
+			if (GetItemCount() % 2 != 0)
 			{
 				halfItemCount++;
 			}
@@ -57,18 +57,18 @@ namespace Fentavan.DataCutting
 			halfCombinationCount = (int)Math.Pow(2.0, halfItemCount);
 			firstHalfMasks = new uint[halfCombinationCount];
 			secondHalfMasks = new uint[halfCombinationCount];
-			firstHalfSums.method_28(halfCombinationCount);
-			secondHalfSums.method_28(halfCombinationCount);
-			firstHalfExtras.method_28(halfCombinationCount);
-			secondHalfExtras.method_28(halfCombinationCount);
+			firstHalfSums.SetSize(halfCombinationCount);
+			secondHalfSums.SetSize(halfCombinationCount);
+			firstHalfExtras.SetSize(halfCombinationCount);
+			secondHalfExtras.SetSize(halfCombinationCount);
 			for (int i = 0; i < halfCombinationCount; i++)
 			{
 				firstHalfMasks[i] = 0u;
 				secondHalfMasks[i] = 0u;
-				firstHalfSums.method_34(i, 0);
-				secondHalfSums.method_34(i, 0);
-				firstHalfExtras.method_34(i, 0);
-				secondHalfExtras.method_34(i, 0);
+				firstHalfSums.Set(i, 0);
+				secondHalfSums.Set(i, 0);
+				firstHalfExtras.Set(i, 0);
+				secondHalfExtras.Set(i, 0);
 			}
 		}
 
@@ -80,8 +80,8 @@ namespace Fentavan.DataCutting
 				// Each leaf fills the next slot. combinationIndex cannot exceed 2^(items in the
 				// half), because pruning only removes leaves.
 				currentMasks[combinationIndex] = currentMask;
-				currentSums.method_34(combinationIndex, total);
-				currentExtras.method_34(combinationIndex, int_4);
+				currentSums.Set(combinationIndex, total);
+				currentExtras.Set(combinationIndex, pieceCount);
 				combinationIndex++;
 				return;
 			}
@@ -91,14 +91,14 @@ namespace Fentavan.DataCutting
 			}
 			currentMask &= clearMasks[itemIndex];
 			EnumerateHalf(itemIndex + 1, total);
-			if (!method_7(itemIndex))
+			if (!IsAvailable(itemIndex))
 			{
 				return;
 			}
-			method_3(itemIndex);
+			MarkItem(itemIndex);
 			currentMask |= bitMasks[itemIndex];
-			EnumerateHalf(itemIndex + 1, total + gclass121_0.method_33(itemIndex));
-			method_4(itemIndex);
+			EnumerateHalf(itemIndex + 1, total + sizes.Get(itemIndex));
+			UnmarkItem(itemIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -115,7 +115,7 @@ namespace Fentavan.DataCutting
 			// currentMask and int_4 are reset before each half so one half's state never carries
 			// into the other.
 			currentMask = 0u;
-			int_4 = 0;
+			pieceCount = 0;
 			EnumerateHalf(firstItemIndex, 0);
 
 			currentMasks = secondHalfMasks;
@@ -123,9 +123,9 @@ namespace Fentavan.DataCutting
 			currentExtras = secondHalfExtras;
 			combinationIndex = 0;
 			firstItemIndex = halfItemCount;
-			lastItemIndex = method_28() - 1;
+			lastItemIndex = GetItemCount() - 1;
 			currentMask = 0u;
-			int_4 = 0;
+			pieceCount = 0;
 			EnumerateHalf(firstItemIndex, 0);
 
 			CombineHalves();
@@ -135,24 +135,24 @@ namespace Fentavan.DataCutting
 		private bool AreMasksCompatible(uint firstMask, uint secondMask)
 		{
 			// With no constraint object, every pair of halves is allowed.
-			if (gclass134_0 == null)
+			if (links == null)
 			{
 				return true;
 			}
-			gclass134_0.UnmarkAll();
+			links.UnmarkAll();
 			uint bit = 1u;
-			for (int i = 0; i < method_28(); i++)
+			for (int i = 0; i < GetItemCount(); i++)
 			{
 				if ((firstMask & bit) > 0u)
 				{
-					gclass134_0.Mark(i);
+					links.Mark(i);
 				}
 				bit <<= 1;
 			}
 			bit = 1u;
-			for (int j = 0; j < method_28(); j++)
+			for (int j = 0; j < GetItemCount(); j++)
 			{
-				if ((secondMask & bit) > 0u && !gclass134_0.IsAvailable(j))
+				if ((secondMask & bit) > 0u && !links.IsAvailable(j))
 				{
 					return false;
 				}
@@ -166,40 +166,40 @@ namespace Fentavan.DataCutting
 		{
 			IntColumn firstOrder = new IntColumn();
 			IntColumn secondOrder = new IntColumn();
-			firstOrder.method_28(halfCombinationCount);
-			secondOrder.method_28(halfCombinationCount);
+			firstOrder.SetSize(halfCombinationCount);
+			secondOrder.SetSize(halfCombinationCount);
 			for (int i = 0; i < halfCombinationCount; i++)
 			{
-				firstOrder.method_34(i, i);
-				secondOrder.method_34(i, i);
+				firstOrder.Set(i, i);
+				secondOrder.Set(i, i);
 			}
 			// The pointer moves below treat both orders as sorted by sum. first walks upward and
 			// second walks downward from the last entry.
-			firstHalfSums.method_19(firstOrder, false);
-			secondHalfSums.method_19(secondOrder, false);
+			firstHalfSums.SortIndexList(firstOrder, false);
+			secondHalfSums.SortIndexList(secondOrder, false);
 
 			int first = 0;
 			int second = halfCombinationCount - 1;
 			int matchStart = -1;
 			while (first < halfCombinationCount && second >= 0)
 			{
-				int firstIndex = firstOrder.method_33(first);
-				int secondIndex = secondOrder.method_33(second);
-				int sum = firstHalfSums.method_33(firstIndex) + secondHalfSums.method_33(secondIndex);
-				int_4 = firstHalfExtras.method_33(firstIndex) + secondHalfExtras.method_33(secondIndex);
+				int firstIndex = firstOrder.Get(first);
+				int secondIndex = secondOrder.Get(second);
+				int sum = firstHalfSums.Get(firstIndex) + secondHalfSums.Get(secondIndex);
+				pieceCount = firstHalfExtras.Get(firstIndex) + secondHalfExtras.Get(secondIndex);
 				// A pair is recorded only when method_10 accepts the sum and the constraint check
 				// passes. Because a later accepted pair overwrites an earlier one, method_10 must
 				// reject anything that is not an improvement.
-				if (method_10(sum) && AreMasksCompatible(firstHalfMasks[firstIndex], secondHalfMasks[secondIndex]))
+				if (IsImprovement(sum) && AreMasksCompatible(firstHalfMasks[firstIndex], secondHalfMasks[secondIndex]))
 				{
-					int_2 = sum;
+					filledSize = sum;
 					bestMask = firstHalfMasks[firstIndex] | secondHalfMasks[secondIndex];
-					int_5 = int_4;
+					bestPieceCount = pieceCount;
 				}
 				// When the sum equals int_1, second keeps stepping down and matchStart remembers
 				// where that run began. The next non-matching pair then advances first and rewinds
 				// second, so each first entry is tried against every equal-sum partner.
-				if (sum == int_1)
+				if (sum == capacity)
 				{
 					if (matchStart == -1)
 					{
@@ -212,7 +212,7 @@ namespace Fentavan.DataCutting
 					first++;
 					second = matchStart;
 				}
-				else if (sum > int_1)
+				else if (sum > capacity)
 				{
 					first++;
 				}
@@ -224,11 +224,11 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_0()
+		protected override void Search()
 		{
-			bitMasks = new uint[method_28()];
-			clearMasks = new uint[method_28()];
-			for (int i = 0; i < method_28(); i++)
+			bitMasks = new uint[GetItemCount()];
+			clearMasks = new uint[GetItemCount()];
+			for (int i = 0; i < GetItemCount(); i++)
 			{
 				// Item i owns bit i of a uint. C# masks the shift count to 5 bits, so from 32
 				// items onward bits would repeat.
@@ -239,7 +239,7 @@ namespace Fentavan.DataCutting
 			// false.
 			bestMask = 0u;
 			// More than 12 items switches from full enumeration to splitting the set into halves.
-			if (gclass121_0.method_27() > 12)
+			if (sizes.GetSize() > 12)
 			{
 				SearchByHalves();
 			}
@@ -249,9 +249,9 @@ namespace Fentavan.DataCutting
 				SearchAll(0, 0);
 			}
 			currentMask = 1u;
-			for (int j = 0; j < method_28(); j++)
+			for (int j = 0; j < GetItemCount(); j++)
 			{
-				bitArray_0[j] = (bestMask & currentMask) != 0u;
+				selected[j] = (bestMask & currentMask) != 0u;
 				currentMask <<= 1;
 			}
 		}

@@ -25,7 +25,7 @@ public sealed class FentavanGClass8 : BinPackingHeuristic
             // to false.
             if (code == -1)
             {
-                code = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(index));
+                code = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(index));
                 gclass84_0.AssignPiece(index, code, false);
             }
             else
@@ -36,7 +36,7 @@ public sealed class FentavanGClass8 : BinPackingHeuristic
             // advances both code and index together.
             if (gclass84_0.GetAngleScale() > 0)
             {
-                index = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().method_33(index), index, ref code);
+                index = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().Get(index), index, ref code);
             }
             else
             {

@@ -21,29 +21,29 @@ public sealed class FentavanGClass90
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_0()
 	{
-		firstValues.method_13();
-		secondValues.method_13();
-		thirdValues.method_13();
-		fourthValues.method_13();
+		firstValues.ClearValues();
+		secondValues.ClearValues();
+		thirdValues.ClearValues();
+		fourthValues.ClearValues();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_1(double double_0, double double_1, double double_2, double double_3)
 	{
-		firstValues.method_29(double_0);
-		secondValues.method_29(double_1);
-		thirdValues.method_29(double_2);
-		fourthValues.method_29(double_3);
+		firstValues.Add(double_0);
+		secondValues.Add(double_1);
+		thirdValues.Add(double_2);
+		fourthValues.Add(double_3);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void method_2(double double_0, double double_1)
 	{
 		// Fills the third and fourth series with zero so all four keep the same length.
-		firstValues.method_29(double_0);
-		secondValues.method_29(double_1);
-		thirdValues.method_29(0.0);
-		fourthValues.method_29(0.0);
+		firstValues.Add(double_0);
+		secondValues.Add(double_1);
+		thirdValues.Add(0.0);
+		fourthValues.Add(0.0);
 	}
 
 	/// <summary>
@@ -52,7 +52,7 @@ public sealed class FentavanGClass90
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int method_3()
 	{
-		return firstValues.method_27();
+		return firstValues.GetSize();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -69,10 +69,10 @@ public sealed class FentavanGClass90
         {
             return false;
         }
-        double_0 = firstValues.method_32(int_0);
-        double_1 = secondValues.method_32(int_0);
-        double_2 = thirdValues.method_32(int_0);
-        double_3 = fourthValues.method_32(int_0);
+        double_0 = firstValues.Get(int_0);
+        double_1 = secondValues.Get(int_0);
+        double_2 = thirdValues.Get(int_0);
+        double_3 = fourthValues.Get(int_0);
         return true;
 	}
 
@@ -85,8 +85,8 @@ public sealed class FentavanGClass90
         {
             return false;
         }
-        double_0 = firstValues.method_32(int_0);
-        double_1 = secondValues.method_32(int_0);
+        double_0 = firstValues.Get(int_0);
+        double_1 = secondValues.Get(int_0);
         return true;
 	}
 

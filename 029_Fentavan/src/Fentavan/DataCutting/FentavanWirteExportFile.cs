@@ -78,15 +78,15 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void AddContent(int int_0)
         {
-            IntColumn gclass = this.gclass72_0.method_16(this.gclass102_0.method_36());
+            IntColumn gclass = this.gclass72_0.GetValues(this.gclass102_0.method_36());
             layerName = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
             // Written once per layout before any part, so every part below follows it.
             WriteTextSolid();
-            for (int i = 0; i < gclass.method_27(); i++)
+            for (int i = 0; i < gclass.GetSize(); i++)
             {
                 // Each index from the layout is resolved through GetParts, and the result is cast
                 // to RectanglePart.
-                RectanglePart part = (RectanglePart)this.GetParts().GetParts(gclass.method_33(i));
+                RectanglePart part = (RectanglePart)this.GetParts().GetParts(gclass.Get(i));
                 WritePart(part);
             }
         }

@@ -88,7 +88,7 @@ namespace Fentavan.DataCutting
 
             public void Add(int a)
             {
-                this.Items.method_30(a);
+                this.Items.Add(a);
                 this.assignedCount += a;
             }
 
@@ -144,13 +144,13 @@ namespace Fentavan.DataCutting
 
         private void ApplyPlan(BarPlan a)
         {
-            for (int num = 0; num < a.GetBinUsedLengths().method_27(); num++)
+            for (int num = 0; num < a.GetBinUsedLengths().GetSize(); num++)
             {
                 this.gclass85_0.OpenBinOfLength(a.GetStockLength());
                 IntColumn items = a.GetBinPieces(num);
-                for (int i = 0; i < items.method_27(); i++)
+                for (int i = 0; i < items.GetSize(); i++)
                 {
-                    int num2 = items.method_33(i);
+                    int num2 = items.Get(i);
                     this.gclass85_0.AssignPiece(num2, num, a.GetPieceFlipped()[num2]);
                 }
             }
@@ -180,12 +180,12 @@ namespace Fentavan.DataCutting
         {
             this.workers.Clear();
             int num;
-            int current = this.gclass85_0.GetStockIndexMap().method_17(out num);
-            while (!SortedIndex<int>.smethod_2(current))
+            int current = this.gclass85_0.GetStockIndexMap().LastEntry(out num);
+            while (!SortedIndex<int>.IsNotFound(current))
             {
                 // Outstanding demand is the required count minus the count already met; entries
                 // with none left start no worker.
-                int num2 = this.gclass85_0.GetStockQuantities().method_33(num) - this.gclass85_0.GetStockUsedCounts().method_33(num);
+                int num2 = this.gclass85_0.GetStockQuantities().Get(num) - this.gclass85_0.GetStockUsedCounts().Get(num);
                 if (num2 > 0)
                 {
                     CalculationWorker worker = new CalculationWorker(this.gclass85_0.CreatePlanForLength(current, null), num2);
@@ -196,7 +196,7 @@ namespace Fentavan.DataCutting
                         this.workers.Add(worker);
                     }
                 }
-                current = this.gclass85_0.GetStockIndexMap().method_13(current - 1, out num);
+                current = this.gclass85_0.GetStockIndexMap().FloorEntry(current - 1, out num);
             }
             int num3;
             // Workers run in batches of at most int_1 threads; for example 10 workers with int_1 =
@@ -214,17 +214,17 @@ namespace Fentavan.DataCutting
             // Group indexes in the plan are local to it, so they are offset by the number of
             // groups already collected from earlier plans.
             int num2 = this.groups.Count;
-            for (int num3 = 0; num3 < a.GetBinUsedLengths().method_27(); num3++)
+            for (int num3 = 0; num3 < a.GetBinUsedLengths().GetSize(); num3++)
             {
-                this.groups.Add(new PartGroup(a.GetBinLengths().method_33(num3)));
+                this.groups.Add(new PartGroup(a.GetBinLengths().Get(num3)));
             }
-            for (int num = 0; num < a.GetPieceBins().method_27(); num++)
+            for (int num = 0; num < a.GetPieceBins().GetSize(); num++)
             {
                 // A negative group index marks an entry that belongs to no group and is skipped.
-                if (a.GetPieceBins().method_33(num) >= 0)
+                if (a.GetPieceBins().Get(num) >= 0)
                 {
-                    int index = num2 + a.GetPieceBins().method_33(num);
-                    this.groups[index].Add(a.GetPieceLengths().method_33(num));
+                    int index = num2 + a.GetPieceBins().Get(num);
+                    this.groups[index].Add(a.GetPieceLengths().Get(num));
                 }
             }
         }
@@ -258,9 +258,9 @@ namespace Fentavan.DataCutting
                     // as well.
                     return;
                 }
-                for (int num5 = 0; num5 < group.Items.method_27(); num5++)
+                for (int num5 = 0; num5 < group.Items.GetSize(); num5++)
                 {
-                    int num4 = this.gclass85_0.FindFreePiece(group.Items.method_33(num5), 0, 0);
+                    int num4 = this.gclass85_0.FindFreePiece(group.Items.Get(num5), 0, 0);
                     if (num4 == -1)
                     {
                         // When an item is no longer available, assignment stops partway through
@@ -275,9 +275,9 @@ namespace Fentavan.DataCutting
 
         private bool AreAllAvailable(IntColumn a)
         {
-            for (int num = 0; num < a.method_27(); num++)
+            for (int num = 0; num < a.GetSize(); num++)
             {
-                if (this.gclass85_0.FindFreePiece(a.method_33(num), 0, 0) == -1)
+                if (this.gclass85_0.FindFreePiece(a.Get(num), 0, 0) == -1)
                 {
                     return false;
                 }

@@ -14,7 +14,7 @@ namespace Fentavan.DataCutting
         private bool allAtMaximum;
         private SubsetSelection singleSolver;
         private KnapsackSolver subSolver;
-        public BitArray bitArray_2;
+        public BitArray groupFlags;
 
         /// <summary>
         /// A knapsack with no ratios and no piece at the maximum yet.
@@ -29,12 +29,12 @@ namespace Fentavan.DataCutting
         private void ComputeRatios()
         {
             maximumRatio = 0.0;
-            ratios.method_26(this.method_21());
-            ratios.method_28(0);
-            for (int i = 0; i < this.method_21(); i++)
+            ratios.EnsureCapacity(this.GetItemCount());
+            ratios.SetSize(0);
+            for (int i = 0; i < this.GetItemCount(); i++)
             {
                 double ratio;
-                if (gclass121_2.method_33(i) == 0)
+                if (lengths.Get(i) == 0)
                 {
                     // A piece of zero length gets int.MaxValue as its ratio, so it always ranks at
                     // the maximum and the division below never sees a zero divisor.
@@ -44,9 +44,9 @@ namespace Fentavan.DataCutting
                 {
                     // The ratio is quantity per unit of length. For example, quantity 6 over
                     // length 3 gives 2.0.
-                    ratio = (double) gclass121_3.method_33(i) / (double) gclass121_2.method_33(i);
+                    ratio = (double) quantities.Get(i) / (double) lengths.Get(i);
                 }
-                ratios.method_33(i, ratio);
+                ratios.Set(i, ratio);
                 if (ratio > maximumRatio)
                 {
                     maximumRatio = ratio;
@@ -58,10 +58,10 @@ namespace Fentavan.DataCutting
         private void MarkMaximumRatios()
         {
             atMaximumCount = 0;
-            atMaximum.Length = this.method_21();
-            for (int i = 0; i < this.method_21(); i++)
+            atMaximum.Length = this.GetItemCount();
+            for (int i = 0; i < this.GetItemCount(); i++)
             {
-                atMaximum[i] = FentavanMathHelper.smethod_10(ratios.method_32(i), maximumRatio);
+                atMaximum[i] = FentavanMathHelper.smethod_10(ratios.Get(i), maximumRatio);
                 if (atMaximum[i])
                 {
                     atMaximumCount++;
@@ -69,7 +69,7 @@ namespace Fentavan.DataCutting
             }
             // With no pieces, the count of 0 equals method_21() of 0, so an empty set also counts
             // as all at maximum.
-            allAtMaximum = atMaximumCount == this.method_21();
+            allAtMaximum = atMaximumCount == this.GetItemCount();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -81,19 +81,19 @@ namespace Fentavan.DataCutting
             // solver over the lengths alone decides the selection.
             if (allAtMaximum)
             {
-                singleSolver = SubsetSelectionRunner.smethod_0(this.gclass121_2, this.method_17(), true);
-                singleSolver.gclass134_0 = this.gclass134_0;
-                singleSolver.method_20();
-                this.int_3 = singleSolver.method_26();
-                this.int_4 = 0;
+                singleSolver = SubsetSelectionRunner.Create(this.lengths, this.GetCapacity(), true);
+                singleSolver.links = this.links;
+                singleSolver.Run();
+                this.usedLength = singleSolver.GetFilledSize();
+                this.totalQuantity = 0;
                 // The single solver only reports which pieces it chose, so the quantity total is
                 // rebuilt here from the chosen pieces.
-                for (int i = 0; i < this.method_21(); i++)
+                for (int i = 0; i < this.GetItemCount(); i++)
                 {
-                    this.bitArray_0[i] = singleSolver.method_29(i);
-                    if (this.bitArray_0[i])
+                    this.used[i] = singleSolver.IsSelected(i);
+                    if (this.used[i])
                     {
-                        this.int_4 += this.gclass121_3.method_33(i);
+                        this.totalQuantity += this.quantities.Get(i);
                     }
                 }
                 singleSolver = null;
@@ -101,63 +101,63 @@ namespace Fentavan.DataCutting
             }
             // Without pair data the plain solver is used. With pairs, the pair-aware solver gets
             // the same pair object.
-            if (this.gclass134_0 == null)
+            if (this.links == null)
             {
                 subSolver = new FentavanGClass113();
             }
             else
             {
                 subSolver = new FentavanGClass112();
-                subSolver.gclass134_0 = this.gclass134_0;
+                subSolver.links = this.links;
             }
-            subSolver.method_14(this.gclass121_2);
-            subSolver.method_16(this.gclass121_3);
-            subSolver.method_18(this.int_2);
-            subSolver.method_5();
-            this.int_3 = subSolver.method_20();
-            this.int_4 = subSolver.method_19();
-            for (int i = 0; i < this.method_21(); i++)
+            subSolver.SetLengths(this.lengths);
+            subSolver.SetQuantities(this.quantities);
+            subSolver.SetCapacity(this.capacity);
+            subSolver.Run();
+            this.usedLength = subSolver.GetUsedLength();
+            this.totalQuantity = subSolver.GetTotalQuantity();
+            for (int i = 0; i < this.GetItemCount(); i++)
             {
-                this.bitArray_0[i] = subSolver.method_22(i);
+                this.used[i] = subSolver.IsUsed(i);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SelectGroup(bool group, IntColumn selection, IntColumn allLengths, IntColumn allQuantities, LinkGraph allPairs)
         {
-            selection.method_28(0);
+            selection.SetSize(0);
             IntColumn newIndex = new IntColumn();
-            newIndex.method_28(allLengths.method_27());
-            for (int k = 0; k < allLengths.method_27(); k++)
+            newIndex.SetSize(allLengths.GetSize());
+            for (int k = 0; k < allLengths.GetSize(); k++)
             {
-                if (bitArray_2[k] == group)
+                if (groupFlags[k] == group)
                 {
                     // newIndex maps an original index to its position inside this group, so pairs
                     // can be renumbered into group-local indices.
-                    newIndex.method_34(k, selection.method_27());
-                    selection.method_30(k);
+                    newIndex.Set(k, selection.GetSize());
+                    selection.Add(k);
                 }
             }
-            this.gclass121_2.method_28(selection.method_27());
-            this.gclass121_3.method_28(selection.method_27());
-            this.int_5 = selection.method_27();
-            for (int l = 0; l < selection.method_27(); l++)
+            this.lengths.SetSize(selection.GetSize());
+            this.quantities.SetSize(selection.GetSize());
+            this.itemCount = selection.GetSize();
+            for (int l = 0; l < selection.GetSize(); l++)
             {
-                int index = selection.method_33(l);
-                this.gclass121_2.method_34(l, allLengths.method_33(index));
-                this.gclass121_3.method_34(l, allQuantities.method_33(index));
+                int index = selection.Get(l);
+                this.lengths.Set(l, allLengths.Get(index));
+                this.quantities.Set(l, allQuantities.Get(index));
             }
             // Pairs are rebuilt per group only when pair data exists. Otherwise gclass134_0 stays
             // null and SolveCurrent takes the pairless path.
-            if (this.gclass134_0 == null)
+            if (this.links == null)
             {
                 return;
             }
-            this.gclass134_0 = new LinkGraph();
-            this.gclass134_0.Reset(selection.method_27());
+            this.links = new LinkGraph();
+            this.links.Reset(selection.GetSize());
             for (int n = 0; n < allPairs.NodeCount(); n++)
             {
-                if (bitArray_2[n] != group)
+                if (groupFlags[n] != group)
                 {
                     continue;
                 }
@@ -170,61 +170,61 @@ namespace Fentavan.DataCutting
                 }
                 // Only the first index is checked against the group, so this relies on both
                 // members of a pair carrying the same marker.
-                this.gclass134_0.Connect(newIndex.method_33(n), newIndex.method_33(partner));
+                this.links.Connect(newIndex.Get(n), newIndex.Get(partner));
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void vmethod_0()
+        protected override void Solve()
         {
             // The split needs a marker for every piece. Without one, with a length mismatch, or
             // when smethod_31 holds for the marker, the pieces are solved in one pass.
-            if (bitArray_2 == null || bitArray_2.Length != this.method_13().method_27() || FentavanMathHelper.smethod_31(bitArray_2))
+            if (groupFlags == null || groupFlags.Length != this.GetLengths().GetSize() || FentavanMathHelper.smethod_31(groupFlags))
             {
                 this.SolveCurrent();
                 return;
             }
-            int totalLength = this.method_17();
-            BitArray result = new BitArray(this.gclass121_2.method_27(), false);
+            int totalLength = this.GetCapacity();
+            BitArray result = new BitArray(this.lengths.GetSize(), false);
             IntColumn selection = new IntColumn();
-            selection.method_26(this.gclass121_2.method_27());
+            selection.EnsureCapacity(this.lengths.GetSize());
             // The full lengths, quantities and pairs are set aside because SelectGroup overwrites
             // the working fields. They are restored after both groups are solved.
-            IntColumn allLengths = this.gclass121_2;
-            this.gclass121_2 = new IntColumn();
-            this.gclass121_2.method_26(allLengths.method_27());
-            IntColumn allQuantities = this.gclass121_3;
-            this.gclass121_3 = new IntColumn();
-            this.gclass121_3.method_26(allLengths.method_27());
-            LinkGraph allPairs = this.gclass134_0;
+            IntColumn allLengths = this.lengths;
+            this.lengths = new IntColumn();
+            this.lengths.EnsureCapacity(allLengths.GetSize());
+            IntColumn allQuantities = this.quantities;
+            this.quantities = new IntColumn();
+            this.quantities.EnsureCapacity(allLengths.GetSize());
+            LinkGraph allPairs = this.links;
             this.SelectGroup(true, selection, allLengths, allQuantities, allPairs);
             this.SolveCurrent();
-            int firstResult = this.int_3;
-            int firstQuantity = this.int_4;
-            for (int l = 0; l < selection.method_27(); l++)
+            int firstResult = this.usedLength;
+            int firstQuantity = this.totalQuantity;
+            for (int l = 0; l < selection.GetSize(); l++)
             {
                 // Selection holds original indices, so each group-local choice is written back to
                 // its original position.
-                result[selection.method_33(l)] = this.bitArray_0[l];
+                result[selection.Get(l)] = this.used[l];
             }
             // The second group only gets the length the first group left. For example, with a
             // total of 100 of which 60 is used, 40 remains.
-            this.method_18(this.method_17() - this.int_3);
+            this.SetCapacity(this.GetCapacity() - this.usedLength);
             this.SelectGroup(false, selection, allLengths, allQuantities, allPairs);
             this.SolveCurrent();
-            for (int m = 0; m < selection.method_27(); m++)
+            for (int m = 0; m < selection.GetSize(); m++)
             {
-                result[selection.method_33(m)] = this.bitArray_0[m];
+                result[selection.Get(m)] = this.used[m];
             }
             // The used length and the quantity cover both groups.
-            this.int_3 += firstResult;
-            this.int_4 += firstQuantity;
+            this.usedLength += firstResult;
+            this.totalQuantity += firstQuantity;
             // The caller's total length is restored after the temporary reduction.
-            this.method_18(totalLength);
-            this.gclass121_2 = allLengths;
-            this.gclass121_3 = allQuantities;
-            this.gclass134_0 = allPairs;
-            this.bitArray_0 = result;
+            this.SetCapacity(totalLength);
+            this.lengths = allLengths;
+            this.quantities = allQuantities;
+            this.links = allPairs;
+            this.used = result;
         }
     }
 }
@@ -244,19 +244,19 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CollectCandidates(int remaining)
         {
-            this.candidateLengths.method_28(0);
-            this.candidateQuantities.method_28(0);
-            this.candidateIndices.method_28(0);
-            for (int i = 0; i < this.method_21(); i++)
+            this.candidateLengths.SetSize(0);
+            this.candidateQuantities.SetSize(0);
+            this.candidateIndices.SetSize(0);
+            for (int i = 0; i < this.GetItemCount(); i++)
             {
-                if (this.method_11(i) && this.gclass121_2.method_33(i) <= remaining)
+                if (this.IsAvailable(i) && this.lengths.Get(i) <= remaining)
                 {
-                    this.candidateLengths.method_30(this.gclass121_2.method_33(i));
-                    this.candidateQuantities.method_30(this.gclass121_3.method_33(i));
+                    this.candidateLengths.Add(this.lengths.Get(i));
+                    this.candidateQuantities.Add(this.quantities.Get(i));
                     // candidateIndices maps the inner solver's position back to the piece index,
                     // because the inner solver sees only the candidates.
-                    this.candidateIndices.method_30(i);
-                    this.gclass134_0.Mark(i);
+                    this.candidateIndices.Add(i);
+                    this.links.Mark(i);
                 }
             }
         }
@@ -264,28 +264,28 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool IsPairAllowed(int index)
         {
-            int partner = this.gclass134_0.GetFirstNeighbor(index);
+            int partner = this.links.GetFirstNeighbor(index);
             if (partner == -1 || !this.taken[partner])
             {
                 return true;
             }
             // When the partner was also picked in this step, this piece is kept only if its
             // quantity is at least the partner's.
-            return this.gclass121_3.method_33(index) >= this.gclass121_3.method_33(partner);
+            return this.quantities.Get(index) >= this.quantities.Get(partner);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void TakeSelected(IntColumn selection)
         {
-            for (int i = 0; i < selection.method_27(); i++)
+            for (int i = 0; i < selection.GetSize(); i++)
             {
-                int index = selection.method_33(i);
-                if (this.IsPairAllowed(index) && this.method_11(index))
+                int index = selection.Get(i);
+                if (this.IsPairAllowed(index) && this.IsAvailable(index))
                 {
-                    this.int_3 += this.gclass121_2.method_33(index);
-                    this.int_4 += this.gclass121_3.method_33(index);
-                    this.bitArray_0[index] = true;
-                    this.gclass134_0.Mark(index);
+                    this.usedLength += this.lengths.Get(index);
+                    this.totalQuantity += this.quantities.Get(index);
+                    this.used[index] = true;
+                    this.links.Mark(index);
                 }
             }
         }
@@ -294,41 +294,41 @@ namespace Fentavan.DataCutting
         private int FillStep(int remaining)
         {
             this.CollectCandidates(remaining);
-            if (this.candidateLengths.method_27() == 0)
+            if (this.candidateLengths.GetSize() == 0)
             {
                 return remaining;
             }
-            this.innerSolver.method_14(this.candidateLengths);
-            this.innerSolver.method_16(this.candidateQuantities);
-            this.innerSolver.method_18(remaining);
-            this.innerSolver.method_5();
-            this.selectedIndices.method_28(0);
+            this.innerSolver.SetLengths(this.candidateLengths);
+            this.innerSolver.SetQuantities(this.candidateQuantities);
+            this.innerSolver.SetCapacity(remaining);
+            this.innerSolver.Run();
+            this.selectedIndices.SetSize(0);
             // Taken is cleared each step, so the pair check only sees picks made in the current
             // step.
             this.taken.SetAll(false);
-            for (int i = 0; i < this.innerSolver.method_21(); i++)
+            for (int i = 0; i < this.innerSolver.GetItemCount(); i++)
             {
                 // Position i of the inner solver is candidate i, which is translated back to the
                 // original piece here.
-                int index = this.candidateIndices.method_33(i);
-                this.gclass134_0.Unmark(index);
-                if (this.innerSolver.method_22(i))
+                int index = this.candidateIndices.Get(i);
+                this.links.Unmark(index);
+                if (this.innerSolver.IsUsed(i))
                 {
-                    this.selectedIndices.method_30(index);
+                    this.selectedIndices.Add(index);
                     this.taken[index] = true;
                 }
             }
-            int usedBefore = this.int_3;
+            int usedBefore = this.usedLength;
             this.TakeSelected(this.selectedIndices);
             // int_3 is the running total used across all steps.
-            return remaining - (this.int_3 - usedBefore);
+            return remaining - (this.usedLength - usedBefore);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void vmethod_0()
+        protected override void Solve()
         {
-            this.taken = new BitArray(this.method_21(), false);
-            int remaining = this.method_17();
+            this.taken = new BitArray(this.GetItemCount(), false);
+            int remaining = this.GetCapacity();
             int previous = 0;
             // The loop ends once a step leaves the remaining length unchanged or nothing remains.
             // Both conditions are needed so that a step that takes nothing cannot loop forever.

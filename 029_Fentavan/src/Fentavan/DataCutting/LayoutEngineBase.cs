@@ -93,7 +93,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 	{
 		// Availability is tracked per slot, so toggling a rotated variant also changes its upright
 		// twin.
-		int slot = GetSlot(partIds.method_33(int_10));
+		int slot = GetSlot(partIds.Get(int_10));
 		// The counter int_1 changes only on a real flip, so repeated calls with the same value
 		// leave it unchanged.
 		if (bool_8 != availableSlots[slot])
@@ -117,9 +117,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void SetRowsAvailable(IntColumn gclass121_14, bool bool_8)
 	{
-		for (int i = 0; i < gclass121_14.method_27(); i++)
+		for (int i = 0; i < gclass121_14.GetSize(); i++)
 		{
-			SetRowAvailable(gclass121_14.method_33(i), bool_8);
+			SetRowAvailable(gclass121_14.Get(i), bool_8);
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -150,8 +150,8 @@ public abstract class LayoutEngineBase : CalcStepBase
 		double result = 0.0;
 		if (!gclass137_0.IsLeaf())
 		{
-			int index = slotRows.method_33(gclass137_0.GetIndex());
-			result = (double)partLengths.method_33(index) * (double)partWidths.method_33(index);
+			int index = slotRows.Get(gclass137_0.GetIndex());
+			result = (double)partLengths.Get(index) * (double)partWidths.Get(index);
 		}
 		else if (bool_10)
 		{
@@ -199,9 +199,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 			}
 			if (gclass137_0.IsRotated())
 			{
-				return partLengths.method_33(slotRows.method_33(gclass137_0.GetIndex()));
+				return partLengths.Get(slotRows.Get(gclass137_0.GetIndex()));
 			}
-			return partWidths.method_33(slotRows.method_33(gclass137_0.GetIndex()));
+			return partWidths.Get(slotRows.Get(gclass137_0.GetIndex()));
 		}
 		return 0;
 	}
@@ -216,9 +216,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 			}
 			if (gclass137_0.IsRotated())
 			{
-				return partWidths.method_33(slotRows.method_33(gclass137_0.GetIndex()));
+				return partWidths.Get(slotRows.Get(gclass137_0.GetIndex()));
 			}
-			return partLengths.method_33(slotRows.method_33(gclass137_0.GetIndex()));
+			return partLengths.Get(slotRows.Get(gclass137_0.GetIndex()));
 		}
 		return 0;
 	}
@@ -418,7 +418,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected bool CanUseRow(int int_10, bool bool_8)
 	{
-		int id = partIds.method_33(int_10);
+		int id = partIds.Get(int_10);
 		if (!IsOrientationAllowed(id))
 		{
 			return false;
@@ -433,7 +433,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool IsLargePart(int partIndex)
 	{
-		return largePartsFirst && largeParts[GetSlot(partIds.method_33(partIndex))];
+		return largePartsFirst && largeParts[GetSlot(partIds.Get(partIndex))];
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected bool IsRowAvailable(int int_10)
@@ -448,19 +448,19 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void FillIndex(IntKeyIndex index, IntColumn keys)
 	{
-		index.method_5();
-		for (int i = 0; i < keys.method_27(); i++)
+		index.Clear();
+		for (int i = 0; i < keys.GetSize(); i++)
 		{
-			index.method_0(keys.method_33(i), i);
+			index.Add(keys.Get(i), i);
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void FillIndexWithValues(IntKeyIndex index, IntColumn keys, IntColumn values)
 	{
-		index.method_5();
-		for (int i = 0; i < keys.method_27(); i++)
+		index.Clear();
+		for (int i = 0; i < keys.GetSize(); i++)
 		{
-			index.method_0(keys.method_33(i), values.method_33(i));
+			index.Add(keys.Get(i), values.Get(i));
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -468,20 +468,20 @@ public abstract class LayoutEngineBase : CalcStepBase
 	{
 		IntColumn groupSizes = new IntColumn();
 		IntColumn order = new IntColumn();
-		int key = index.method_20();
-		keys.method_28(0);
-		while (!SortedIndex<int>.smethod_2(key))
+		int key = index.FirstKey();
+		keys.SetSize(0);
+		while (!SortedIndex<int>.IsNotFound(key))
 		{
-			keys.method_30(key);
-			IntColumn group = index.method_16(key);
-			groupSizes.method_30(group.method_27());
+			keys.Add(key);
+			IntColumn group = index.GetValues(key);
+			groupSizes.Add(group.GetSize());
 			// The original positions are recorded so that keys can be reordered by group size
 			// through this index list.
-			order.method_30(order.method_27());
-			key = index.method_14(key + 1);
+			order.Add(order.GetSize());
+			key = index.CeilingKey(key + 1);
 		}
-		groupSizes.method_19(order, false);
-		keys.vmethod_6(order);
+		groupSizes.SortIndexList(order, false);
+		keys.Permute(order);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool ExceedsHalfSheet(int width, int height)
@@ -498,9 +498,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 		// slots start available and none start large.
 		maxSlot = 0;
 		totalPartArea = 0.0;
-		for (int i = 0; i < partIds.method_27(); i++)
+		for (int i = 0; i < partIds.GetSize(); i++)
 		{
-			int slot = GetSlot(partIds.method_33(i));
+			int slot = GetSlot(partIds.Get(i));
 			if (slot > maxSlot)
 			{
 				maxSlot = slot;
@@ -508,19 +508,19 @@ public abstract class LayoutEngineBase : CalcStepBase
 		}
 		availableSlots = new BitArray(maxSlot + 1, true);
 		largeParts = new BitArray(maxSlot + 1, false);
-		slotRows.method_28(maxSlot + 1);
+		slotRows.SetSize(maxSlot + 1);
 		availableCount = 0;
-		for (int j = 0; j < partIds.method_27(); j++)
+		for (int j = 0; j < partIds.GetSize(); j++)
 		{
-			int id = partIds.method_33(j);
+			int id = partIds.Get(j);
 			// Only upright entries add to the total part area and the counter, so a rotated twin
 			// is never counted twice.
 			if (id >= 0)
 			{
-				slotRows.method_34(id, j);
+				slotRows.Set(id, j);
 				availableCount++;
-				totalPartArea += (double)partLengths.method_33(j) * (double)partWidths.method_33(j);
-				largeParts[id] = ExceedsHalfSheet(partLengths.method_33(j), partWidths.method_33(j));
+				totalPartArea += (double)partLengths.Get(j) * (double)partWidths.Get(j);
+				largeParts[id] = ExceedsHalfSheet(partLengths.Get(j), partWidths.Get(j));
 			}
 		}
 	}
@@ -548,30 +548,30 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected int GetRowLength(int int_10)
 	{
-		return partLengths.method_33(int_10);
+		return partLengths.Get(int_10);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected int SumRowLengths(IntColumn gclass121_14)
 	{
 		int total = 0;
-		for (int i = 0; i < gclass121_14.method_27(); i++)
+		for (int i = 0; i < gclass121_14.GetSize(); i++)
 		{
-			total += GetRowLength(gclass121_14.method_33(i));
+			total += GetRowLength(gclass121_14.Get(i));
 		}
 		return total;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected int GetRowWidth(int int_10)
 	{
-		return partWidths.method_33(int_10);
+		return partWidths.Get(int_10);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected int SumRowWidths(IntColumn gclass121_14)
 	{
 		int total = 0;
-		for (int i = 0; i < gclass121_14.method_27(); i++)
+		for (int i = 0; i < gclass121_14.GetSize(); i++)
 		{
-			total += GetRowWidth(gclass121_14.method_33(i));
+			total += GetRowWidth(gclass121_14.Get(i));
 		}
 		return total;
 	}
@@ -588,9 +588,9 @@ public abstract class LayoutEngineBase : CalcStepBase
 	protected int SumRowSizes(IntColumn gclass121_14, bool bool_8)
 	{
 		int total = 0;
-		for (int i = 0; i < gclass121_14.method_27(); i++)
+		for (int i = 0; i < gclass121_14.GetSize(); i++)
 		{
-			total += GetRowSize(gclass121_14.method_33(i), bool_8);
+			total += GetRowSize(gclass121_14.Get(i), bool_8);
 		}
 		return total;
 	}
@@ -626,50 +626,50 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void LinkRotatedTwins(IntColumn gclass121_14)
 	{
-		linkGraph.Reset(gclass121_14.method_27());
+		linkGraph.Reset(gclass121_14.GetSize());
 		IntColumn upright = new IntColumn();
-		upright.method_28(availableSlots.Length);
+		upright.SetSize(availableSlots.Length);
 		IntColumn rotated = new IntColumn();
-		rotated.method_28(upright.method_27());
-		for (int i = 0; i < upright.method_27(); i++)
+		rotated.SetSize(upright.GetSize());
+		for (int i = 0; i < upright.GetSize(); i++)
 		{
-			upright.method_34(i, -1);
-			rotated.method_34(i, -1);
+			upright.Set(i, -1);
+			rotated.Set(i, -1);
 		}
-		for (int j = 0; j < gclass121_14.method_27(); j++)
+		for (int j = 0; j < gclass121_14.GetSize(); j++)
 		{
-			int part = gclass121_14.method_33(j);
+			int part = gclass121_14.Get(j);
 			if (part < 0)
 			{
 				continue;
 			}
-			int id = partIds.method_33(part);
+			int id = partIds.Get(part);
 			int slot = GetSlot(id);
 			if (id >= 0)
 			{
-				upright.method_34(slot, j);
+				upright.Set(slot, j);
 			}
 			else
 			{
-				rotated.method_34(slot, j);
+				rotated.Set(slot, j);
 			}
 		}
 		// Pairs each rotated entry with the upright entry for the same slot, once per slot. The
 		// rotated position is cleared after pairing so the pair is not registered twice.
-		for (int k = 0; k < gclass121_14.method_27(); k++)
+		for (int k = 0; k < gclass121_14.GetSize(); k++)
 		{
-			int part = gclass121_14.method_33(k);
+			int part = gclass121_14.Get(k);
 			if (part < 0)
 			{
 				continue;
 			}
-			int slot = GetSlot(partIds.method_33(part));
-			if (rotated.method_33(slot) == -1 || upright.method_33(slot) == -1)
+			int slot = GetSlot(partIds.Get(part));
+			if (rotated.Get(slot) == -1 || upright.Get(slot) == -1)
 			{
 				continue;
 			}
-			linkGraph.Connect(rotated.method_33(slot), upright.method_33(slot));
-			rotated.method_34(slot, -1);
+			linkGraph.Connect(rotated.Get(slot), upright.Get(slot));
+			rotated.Set(slot, -1);
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -736,15 +736,15 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void CollectFittingRows(int int_10, int int_11, bool bool_8, bool bool_9)
 	{
-		gclass121_1.method_28(0);
-		gclass121_3.method_28(0);
+		gclass121_1.SetSize(0);
+		gclass121_3.SetSize(0);
 		sizeCounts.Clear();
 		long limit = int_10;
 		limit *= int_11;
 		bool hasLargePart = false;
 		// Gathers every still-available part that fits the sheet, within the per-size area cap.
 		// Only large parts go on to the result when any large part qualifies.
-		for (int i = 0; i < partIds.method_27(); i++)
+		for (int i = 0; i < partIds.GetSize(); i++)
 		{
 			if (!IsRowAvailable(i))
 			{
@@ -760,26 +760,26 @@ public abstract class LayoutEngineBase : CalcStepBase
 			{
 				hasLargePart = true;
 			}
-			gclass121_3.method_30(i);
+			gclass121_3.Add(i);
 		}
-		for (int k = 0; k < gclass121_3.method_27(); k++)
+		for (int k = 0; k < gclass121_3.GetSize(); k++)
 		{
-			int part = gclass121_3.method_33(k);
+			int part = gclass121_3.Get(k);
 			if (!hasLargePart || IsLargePart(part))
 			{
-				gclass121_1.method_30(part);
+				gclass121_1.Add(part);
 			}
 		}
-		gclass121_3.method_28(0);
+		gclass121_3.SetSize(0);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected void GetRowSizes(IntColumn gclass121_14, bool bool_8, IntColumn gclass121_15)
 	{
-		gclass121_15.method_28(gclass121_14.method_27());
-		for (int i = 0; i < gclass121_14.method_27(); i++)
+		gclass121_15.SetSize(gclass121_14.GetSize());
+		for (int i = 0; i < gclass121_14.GetSize(); i++)
 		{
-			int part = gclass121_14.method_33(i);
-			gclass121_15.method_34(i, bool_8 ? GetRowWidth(part) : GetRowLength(part));
+			int part = gclass121_14.Get(i);
+			gclass121_15.Set(i, bool_8 ? GetRowWidth(part) : GetRowLength(part));
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -789,115 +789,115 @@ public abstract class LayoutEngineBase : CalcStepBase
 		// entry, and removes them from all three parallel lists. Every slot is made available
 		// again afterwards.
 		availableSlots.SetAll(value: false);
-		gclass121_1.method_28(0);
-		for (int i = 0; i < partLengths.method_27(); i++)
+		gclass121_1.SetSize(0);
+		for (int i = 0; i < partLengths.GetSize(); i++)
 		{
-			int slot = GetSlot(partIds.method_33(i));
-			if (availableSlots[slot] && partLengths.method_33(i) == partWidths.method_33(i))
+			int slot = GetSlot(partIds.Get(i));
+			if (availableSlots[slot] && partLengths.Get(i) == partWidths.Get(i))
 			{
-				gclass121_1.method_30(i);
+				gclass121_1.Add(i);
 			}
 			availableSlots[slot] = true;
 		}
-		partLengths.method_22(gclass121_1);
-		partWidths.method_22(gclass121_1);
-		partIds.method_22(gclass121_1);
+		partLengths.RemoveRows(gclass121_1);
+		partWidths.RemoveRows(gclass121_1);
+		partIds.RemoveRows(gclass121_1);
 		availableSlots.SetAll(value: true);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SelectByLayout(IntColumn parts, int capacity, BitArray selected)
 	{
 		LinkRotatedTwins(parts);
-		subsetSelection = SubsetSelectionRunner.smethod_0(gclass121_4, capacity, true);
-		subsetSelection.gclass134_0 = linkGraph;
-		subsetSelection.int_6 = minimumRest;
+		subsetSelection = SubsetSelectionRunner.Create(gclass121_4, capacity, true);
+		subsetSelection.links = linkGraph;
+		subsetSelection.minimumRest = minimumRest;
 		BitArray restrictions = null;
 		if (hardToFit != null)
 		{
-			restrictions = new BitArray(gclass121_4.method_27(), defaultValue: false);
+			restrictions = new BitArray(gclass121_4.GetSize(), defaultValue: false);
 			FillRestrictions(parts, null, restrictions);
 		}
-		SubsetSelectionRunner.smethod_2(subsetSelection, restrictions);
-		for (int i = 0; i < parts.method_27(); i++)
+		SubsetSelectionRunner.Run(subsetSelection, restrictions);
+		for (int i = 0; i < parts.GetSize(); i++)
 		{
-			selected[i] = subsetSelection.method_29(i);
+			selected[i] = subsetSelection.IsSelected(i);
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool CollectCandidates(IntColumn parts, int capacity, bool across, bool upright, IntColumn candidates)
 	{
-		for (int i = 0; i < parts.method_27(); i++)
+		for (int i = 0; i < parts.GetSize(); i++)
 		{
-			int part = parts.method_33(i);
+			int part = parts.Get(i);
 			int crossSize = (across ? GetRowWidth(part) : GetRowLength(part));
 			double length = (across ? GetRowLength(part) : GetRowWidth(part));
 			if (upright && length > crossSize)
 			{
 				continue;
 			}
-			candidates.method_30(i);
-			knapsackWeights.method_30(crossSize);
-			knapsackValues.method_29(length * crossSize);
+			candidates.Add(i);
+			knapsackWeights.Add(crossSize);
+			knapsackValues.Add(length * crossSize);
 		}
-		return candidates.method_27() > 0;
+		return candidates.GetSize() > 0;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void FillRestrictions(IntColumn parts, IntColumn subset, BitArray flags)
 	{
 		if (subset == null)
 		{
-			for (int i = 0; i < parts.method_27(); i++)
+			for (int i = 0; i < parts.GetSize(); i++)
 			{
-				int part = parts.method_33(i);
-				flags[i] = hardToFit[GetSlot(partIds.method_33(part))];
+				int part = parts.Get(i);
+				flags[i] = hardToFit[GetSlot(partIds.Get(part))];
 			}
 			return;
 		}
-		for (int j = 0; j < subset.method_27(); j++)
+		for (int j = 0; j < subset.GetSize(); j++)
 		{
-			int part = parts.method_33(subset.method_33(j));
-			flags[j] = hardToFit[GetSlot(partIds.method_33(part))];
+			int part = parts.Get(subset.Get(j));
+			flags[j] = hardToFit[GetSlot(partIds.Get(part))];
 		}
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SelectByKnapsack(IntColumn parts, int capacity, bool across, BitArray selected)
 	{
 		IntColumn candidates = new IntColumn();
-		knapsackWeights.method_28(0);
-		knapsackValues.method_28(0);
+		knapsackWeights.SetSize(0);
+		knapsackValues.SetSize(0);
 		// Upright-only candidates are tried first, where a part's length does not exceed its cross
 		// size. All parts are used only when none qualify.
 		if (!CollectCandidates(parts, capacity, across, true, candidates) && !CollectCandidates(parts, capacity, across, false, candidates))
 		{
 			return;
 		}
-		KnapsackSolver.smethod_0(knapsackValues, gclass121_3);
-		knapsack.method_16(gclass121_3);
-		knapsack.method_14(knapsackWeights);
-		knapsack.method_18(capacity);
+		KnapsackSolver.ScaleValues(knapsackValues, gclass121_3);
+		knapsack.SetQuantities(gclass121_3);
+		knapsack.SetLengths(knapsackWeights);
+		knapsack.SetCapacity(capacity);
 		if (hardToFit != null)
 		{
-			knapsack.bitArray_2 = new BitArray(knapsackWeights.method_27(), defaultValue: false);
-			FillRestrictions(parts, candidates, knapsack.bitArray_2);
+			knapsack.groupFlags = new BitArray(knapsackWeights.GetSize(), defaultValue: false);
+			FillRestrictions(parts, candidates, knapsack.groupFlags);
 		}
 		else
 		{
-			knapsack.bitArray_2 = null;
+			knapsack.groupFlags = null;
 		}
-		knapsack.method_5();
+		knapsack.Run();
 		// If the knapsack leaves a gap narrower than the trim distance, the run is repeated with
 		// capacity reduced by one trim distance.
-		if (!IsValidGap(capacity - knapsack.method_20()))
+		if (!IsValidGap(capacity - knapsack.GetUsedLength()))
 		{
-			knapsack.method_18(capacity - minimumRest);
-			knapsack.method_5();
+			knapsack.SetCapacity(capacity - minimumRest);
+			knapsack.Run();
 		}
 		selected.SetAll(false);
-		for (int i = 0; i < candidates.method_27(); i++)
+		for (int i = 0; i < candidates.GetSize(); i++)
 		{
-			if (knapsack.method_22(i))
+			if (knapsack.IsUsed(i))
 			{
-				selected[candidates.method_33(i)] = true;
+				selected[candidates.Get(i)] = true;
 			}
 		}
 	}
@@ -907,11 +907,11 @@ public abstract class LayoutEngineBase : CalcStepBase
 		gclass121_15 = null;
 		int_12 = 0;
 		int_11 = 0;
-		if (gclass121_14.method_27() == 0)
+		if (gclass121_14.GetSize() == 0)
 		{
 			return false;
 		}
-		BitArray bitArray = new BitArray(gclass121_14.method_27(), defaultValue: false);
+		BitArray bitArray = new BitArray(gclass121_14.GetSize(), defaultValue: false);
 		if (bool_9)
 		{
 			SelectByKnapsack(gclass121_14, int_10, bool_8, bitArray);
@@ -921,14 +921,14 @@ public abstract class LayoutEngineBase : CalcStepBase
 			SelectByLayout(gclass121_14, int_10, bitArray);
 		}
 		gclass121_15 = new IntColumn();
-		for (int i = 0; i < gclass121_14.method_27(); i++)
+		for (int i = 0; i < gclass121_14.GetSize(); i++)
 		{
 			if (!bitArray[i])
 			{
 				continue;
 			}
-			int part = gclass121_14.method_33(i);
-			gclass121_15.method_30(part);
+			int part = gclass121_14.Get(i);
+			gclass121_15.Add(part);
 			int height = GetRowWidth(part);
 			int width = GetRowLength(part);
 			if (bool_8)
@@ -942,36 +942,36 @@ public abstract class LayoutEngineBase : CalcStepBase
 				int_12 = Math.Max(int_12, height);
 			}
 		}
-		return gclass121_15.method_27() > 0;
+		return gclass121_15.GetSize() > 0;
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool TryAddStrip(int capacity, IntColumn parts, bool across, PatternList strips, IntColumn stripWidths)
 	{
-		gclass121_1.method_28(0);
-		for (int i = 0; i < parts.method_27(); i++)
+		gclass121_1.SetSize(0);
+		for (int i = 0; i < parts.GetSize(); i++)
 		{
-			int part = parts.method_33(i);
+			int part = parts.Get(i);
 			if (IsRowAvailable(part))
 			{
-				gclass121_1.method_30(part);
+				gclass121_1.Add(part);
 			}
 		}
-		if (gclass121_1.method_27() == 0)
+		if (gclass121_1.GetSize() == 0)
 		{
 			return false;
 		}
-		gclass121_4.method_28(gclass121_1.method_27());
-		for (int j = 0; j < gclass121_1.method_27(); j++)
+		gclass121_4.SetSize(gclass121_1.GetSize());
+		for (int j = 0; j < gclass121_1.GetSize(); j++)
 		{
-			int part = gclass121_1.method_33(j);
-			gclass121_4.method_34(j, across ? GetRowWidth(part) : GetRowLength(part));
+			int part = gclass121_1.Get(j);
+			gclass121_4.Set(j, across ? GetRowWidth(part) : GetRowLength(part));
 		}
 		if (!SelectStripParts(gclass121_1, capacity, across, false, out var chosen, out var width, out var height))
 		{
 			return false;
 		}
 		CuttingPattern strip = CreateStrip(chosen, across);
-		stripWidths.method_30(across ? height : width);
+		stripWidths.Add(across ? height : width);
 		strips.Add(strip);
 		SetPatternAvailable(strip, false);
 		return true;
@@ -981,12 +981,12 @@ public abstract class LayoutEngineBase : CalcStepBase
 	{
 		int best = -1;
 		double bestValue = 0.0;
-		for (int i = 0; i < chosen.method_27(); i++)
+		for (int i = 0; i < chosen.GetSize(); i++)
 		{
-			int index = chosen.method_33(i);
-			if (knapsackValues.method_32(index) > bestValue)
+			int index = chosen.Get(i);
+			if (knapsackValues.Get(index) > bestValue)
 			{
-				bestValue = knapsackValues.method_32(index);
+				bestValue = knapsackValues.Get(index);
 				best = index;
 			}
 		}
@@ -994,15 +994,15 @@ public abstract class LayoutEngineBase : CalcStepBase
 		// re-checked part by part.
 		SetPatternAvailable(strips.GetItem(best), false);
 		bool complete = true;
-		for (int j = 0; j < chosen.method_27(); j++)
+		for (int j = 0; j < chosen.GetSize(); j++)
 		{
-			int index = chosen.method_33(j);
+			int index = chosen.Get(j);
 			if (index == best)
 			{
 				continue;
 			}
 			CuttingPattern strip = strips.GetItem(index);
-			double width = knapsackWeights.method_33(index);
+			double width = knapsackWeights.Get(index);
 			SamePart previous = null;
 			for (SamePart part = strip.parts; part != null; part = part.GetSameLengthPart())
 			{
@@ -1017,13 +1017,13 @@ public abstract class LayoutEngineBase : CalcStepBase
 				int replacement = FindMatchingPart(GetPartLength(part), GetPartWidth(part), false);
 				if (replacement != -1)
 				{
-					part.SetIndex(partIds.method_33(replacement));
+					part.SetIndex(partIds.Get(replacement));
 					previous = part;
 					SetPartAvailable(part, false);
 					continue;
 				}
 				double length = (across ? GetPartWidth(part) : GetPartLength(part));
-				knapsackValues.method_33(index, knapsackValues.method_32(index) - width * length);
+				knapsackValues.Set(index, knapsackValues.Get(index) - width * length);
 				complete = false;
 				if (previous == null)
 				{
@@ -1051,30 +1051,30 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			SetPatternAvailable(strips.GetItem(i), true);
 		}
-		knapsack.method_18(capacity);
-		knapsack.method_16(gclass121_3);
-		knapsack.method_14(knapsackWeights);
+		knapsack.SetCapacity(capacity);
+		knapsack.SetQuantities(gclass121_3);
+		knapsack.SetLengths(knapsackWeights);
 		IntColumn chosen = new IntColumn();
 		BitArray selected = new BitArray(strips.GetCount(), defaultValue: false);
 		do
 		{
-			KnapsackSolver.smethod_0(knapsackValues, gclass121_3);
-			knapsack.method_5();
-			if (!IsValidGap(capacity - knapsack.method_20()))
+			KnapsackSolver.ScaleValues(knapsackValues, gclass121_3);
+			knapsack.Run();
+			if (!IsValidGap(capacity - knapsack.GetUsedLength()))
 			{
-				knapsack.method_18(capacity - minimumRest);
-				knapsack.method_5();
+				knapsack.SetCapacity(capacity - minimumRest);
+				knapsack.Run();
 			}
-			chosen.method_28(0);
+			chosen.SetSize(0);
 			for (int j = 0; j < strips.GetCount(); j++)
 			{
-				selected[j] = knapsack.method_22(j);
+				selected[j] = knapsack.IsUsed(j);
 				if (selected[j])
 				{
-					chosen.method_30(j);
+					chosen.Add(j);
 				}
 			}
-			if (chosen.method_27() == 0)
+			if (chosen.GetSize() == 0)
 			{
 				return null;
 			}
@@ -1084,7 +1084,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		CuttingPattern last = null;
 		for (int k = 0; k < strips.GetCount(); k++)
 		{
-			if (!knapsack.method_22(k) || strips.GetItem(k).parts == null)
+			if (!knapsack.IsUsed(k) || strips.GetItem(k).parts == null)
 			{
 				continue;
 			}
@@ -1106,31 +1106,31 @@ public abstract class LayoutEngineBase : CalcStepBase
 	private void AlignCloseStrips(PatternList strips, int capacity)
 	{
 		IntColumn order = new IntColumn();
-		order.method_29(knapsackValues.method_27());
-		knapsackValues.method_19(order, false);
-		BitArray open = new BitArray(order.method_27(), defaultValue: true);
-		for (int i = 0; i < order.method_27(); i++)
+		order.FillSequence(knapsackValues.GetSize());
+		knapsackValues.SortIndexList(order, false);
+		BitArray open = new BitArray(order.GetSize(), defaultValue: true);
+		for (int i = 0; i < order.GetSize(); i++)
 		{
 			if (!open[i])
 			{
 				continue;
 			}
-			int length = gclass121_4.method_33(order.method_33(i));
-			for (int j = i + 1; j < order.method_27(); j++)
+			int length = gclass121_4.Get(order.Get(i));
+			for (int j = i + 1; j < order.GetSize(); j++)
 			{
 				if (!open[j])
 				{
 					continue;
 				}
-				int other = order.method_33(j);
+				int other = order.Get(j);
 				// A strip whose length differs from an earlier one by a nonzero amount under the
 				// trim distance is given the full capacity as its width. This keeps the knapsack
 				// from picking both strips.
-				if (IsValidGap(Math.Abs(length - gclass121_4.method_33(other))))
+				if (IsValidGap(Math.Abs(length - gclass121_4.Get(other))))
 				{
 					continue;
 				}
-				knapsackWeights.method_34(other, capacity);
+				knapsackWeights.Set(other, capacity);
 				open[j] = false;
 			}
 		}
@@ -1156,19 +1156,19 @@ public abstract class LayoutEngineBase : CalcStepBase
 	private CuttingPattern BuildLayout(int width, int height, bool across, bool strict, int limit)
 	{
 		CollectFittingRows(width, height, across, strict);
-		if (gclass121_1.method_27() == 0)
+		if (gclass121_1.GetSize() == 0)
 		{
 			return null;
 		}
 		GetRowSizes(gclass121_1, !across, gclass121_4);
 		FillIndexWithValues(stripIndex, gclass121_4, gclass121_1);
 		int firstNew = 0;
-		int key = stripIndex.method_19(out int _);
+		int key = stripIndex.FirstEntry(out int _);
 		PatternList strips = new PatternList();
-		gclass121_3.method_28(0);
-		while (!SortedIndex<int>.smethod_2(key))
+		gclass121_3.SetSize(0);
+		while (!SortedIndex<int>.IsNotFound(key))
 		{
-			IntColumn group = stripIndex.method_16(key);
+			IntColumn group = stripIndex.GetValues(key);
 			if (across)
 			{
 				// Strips are cut from one size group repeatedly until no available part of that
@@ -1189,36 +1189,36 @@ public abstract class LayoutEngineBase : CalcStepBase
 				SetPatternAvailable(strips.GetItem(i), true);
 			}
 			firstNew = strips.GetCount();
-			key = stripIndex.method_14(key + 1);
+			key = stripIndex.CeilingKey(key + 1);
 			// This check lets the build be abandoned between size groups.
 			if (method_0())
 			{
 				return null;
 			}
 		}
-		if (gclass121_3.method_27() == 0)
+		if (gclass121_3.GetSize() == 0)
 		{
 			return null;
 		}
-		knapsackWeights.method_28(gclass121_3.method_27());
-		knapsackValues.method_28(gclass121_3.method_27());
-		gclass121_4.method_28(gclass121_3.method_27());
-		for (int j = 0; j < gclass121_3.method_27(); j++)
+		knapsackWeights.SetSize(gclass121_3.GetSize());
+		knapsackValues.SetSize(gclass121_3.GetSize());
+		gclass121_4.SetSize(gclass121_3.GetSize());
+		for (int j = 0; j < gclass121_3.GetSize(); j++)
 		{
 			CuttingPattern strip = strips.GetItem(j);
 			if (across)
 			{
-				knapsackWeights.method_34(j, GetChainLength(strip));
-				gclass121_4.method_34(j, GetChainWidth(strip));
+				knapsackWeights.Set(j, GetChainLength(strip));
+				gclass121_4.Set(j, GetChainWidth(strip));
 			}
 			else
 			{
-				knapsackWeights.method_34(j, GetChainWidth(strip));
-				gclass121_4.method_34(j, GetChainLength(strip));
+				knapsackWeights.Set(j, GetChainWidth(strip));
+				gclass121_4.Set(j, GetChainLength(strip));
 			}
 			// A strip's value is its width times its size across, in the area unit used by the
 			// knapsack.
-			knapsackValues.method_33(j, (double)gclass121_3.method_33(j) * (double)knapsackWeights.method_33(j));
+			knapsackValues.Set(j, (double)gclass121_3.Get(j) * (double)knapsackWeights.Get(j));
 		}
 		CuttingPattern result = BuildStripChain(across ? width : height, strips, across);
 		result = SortStrips(result, across);
@@ -1272,34 +1272,34 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected CuttingPattern CreateStrip(IntColumn gclass121_14, bool bool_8)
 	{
-		if (gclass121_14 == null || gclass121_14.method_27() == 0)
+		if (gclass121_14 == null || gclass121_14.GetSize() == 0)
 		{
 			return null;
 		}
 		CuttingPattern strip = new CuttingPattern();
 		strip.crosswise = bool_8;
-		if (gclass121_14.method_27() == 1)
+		if (gclass121_14.GetSize() == 1)
 		{
-			strip.parts = new SamePart(partIds.method_33(gclass121_14.method_33(0)));
+			strip.parts = new SamePart(partIds.Get(gclass121_14.Get(0)));
 			return strip;
 		}
 		SamePart previous = null;
 		IntColumn order = new IntColumn();
-		order.method_28(gclass121_14.method_27());
+		order.SetSize(gclass121_14.GetSize());
 		IntColumn lengths = new IntColumn();
-		lengths.method_28(gclass121_14.method_27());
-		for (int i = 0; i < gclass121_14.method_27(); i++)
+		lengths.SetSize(gclass121_14.GetSize());
+		for (int i = 0; i < gclass121_14.GetSize(); i++)
 		{
-			lengths.method_34(i, GetRowSize(gclass121_14.method_33(i), !bool_8));
-			order.method_34(i, i);
+			lengths.Set(i, GetRowSize(gclass121_14.Get(i), !bool_8));
+			order.Set(i, i);
 		}
 		// The parts are ordered by method_19 on their lengths along the strip, and they are linked
 		// in that order.
-		lengths.method_19(order, false);
-		for (int j = 0; j < gclass121_14.method_27(); j++)
+		lengths.SortIndexList(order, false);
+		for (int j = 0; j < gclass121_14.GetSize(); j++)
 		{
-			int part = gclass121_14.method_33(order.method_33(j));
-			SamePart samePart = new SamePart(partIds.method_33(part));
+			int part = gclass121_14.Get(order.Get(j));
+			SamePart samePart = new SamePart(partIds.Get(part));
 			if (previous != null)
 			{
 				previous.SetSameLengthPart(samePart);
@@ -1315,12 +1315,12 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private CuttingPattern LinkStrips(CuttingPattern[] strips, IntColumn order)
 	{
-		CuttingPattern first = strips[order.method_33(0)];
+		CuttingPattern first = strips[order.Get(0)];
 		CuttingPattern last = first;
-		for (int i = 1; i < order.method_27(); i++)
+		for (int i = 1; i < order.GetSize(); i++)
 		{
-			last.GetLastStrip().SetNext(strips[order.method_33(i)]);
-			last = strips[order.method_33(i)];
+			last.GetLastStrip().SetNext(strips[order.Get(i)]);
+			last = strips[order.Get(i)];
 		}
 		return first;
 	}
@@ -1332,10 +1332,10 @@ public abstract class LayoutEngineBase : CalcStepBase
 			return null;
 		}
 		CuttingPattern[] strips = new CuttingPattern[chain.CountStrips()];
-		secondarySizes.method_28(strips.Length);
-		primarySizes.method_28(strips.Length);
+		secondarySizes.SetSize(strips.Length);
+		primarySizes.SetSize(strips.Length);
 		IntColumn order = new IntColumn();
-		order.method_28(strips.Length);
+		order.SetSize(strips.Length);
 		CuttingPattern current = chain;
 		for (int i = 0; current != null; i++)
 		{
@@ -1344,26 +1344,26 @@ public abstract class LayoutEngineBase : CalcStepBase
 			strips[i].SetNext(null);
 			if (across)
 			{
-				primarySizes.method_34(i, GetPatternWidth(strips[i], true));
-				secondarySizes.method_34(i, GetPatternLength(strips[i], true));
+				primarySizes.Set(i, GetPatternWidth(strips[i], true));
+				secondarySizes.Set(i, GetPatternLength(strips[i], true));
 			}
 			else
 			{
-				primarySizes.method_34(i, GetPatternLength(strips[i], true));
-				secondarySizes.method_34(i, GetPatternWidth(strips[i], true));
+				primarySizes.Set(i, GetPatternLength(strips[i], true));
+				secondarySizes.Set(i, GetPatternWidth(strips[i], true));
 			}
-			order.method_34(i, i);
+			order.Set(i, i);
 		}
-		primarySizes.method_20(order, new FentavanGDelegate3(CompareStrips));
+		primarySizes.SortIndexListByComparison(order, new FentavanGDelegate3(CompareStrips));
 		return LinkStrips(strips, order);
 	}
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool AllPrefixesFit(IntColumn sizes, int limit)
 	{
 		int total = 0;
-		for (int i = 0; i < sizes.method_27(); i++)
+		for (int i = 0; i < sizes.GetSize(); i++)
 		{
-			total += sizes.method_33(i);
+			total += sizes.Get(i);
 			if (!IsValidGapOrOverrun(total - limit, true))
 			{
 				return false;
@@ -1376,10 +1376,10 @@ public abstract class LayoutEngineBase : CalcStepBase
 	{
 		// Orders the strips by descending primary size, with descending secondary size as the
 		// tie-break.
-		int result = primarySizes.method_33(second) - primarySizes.method_33(first);
+		int result = primarySizes.Get(second) - primarySizes.Get(first);
 		if (result == 0)
 		{
-			result = secondarySizes.method_33(second) - secondarySizes.method_33(first);
+			result = secondarySizes.Get(second) - secondarySizes.Get(first);
 		}
 		return result;
 	}
@@ -1387,10 +1387,10 @@ public abstract class LayoutEngineBase : CalcStepBase
 	protected void SortStripsByTreeSize(ref CuttingPattern gclass139_0, bool bool_8, int int_10)
 	{
 		CuttingPattern[] strips = new CuttingPattern[gclass139_0.CountStrips()];
-		primarySizes.method_28(strips.Length);
-		secondarySizes.method_28(strips.Length);
+		primarySizes.SetSize(strips.Length);
+		secondarySizes.SetSize(strips.Length);
 		IntColumn order = new IntColumn();
-		order.method_26(primarySizes.method_27());
+		order.EnsureCapacity(primarySizes.GetSize());
 		CuttingPattern current = gclass139_0;
 		for (int i = 0; current != null; i++)
 		{
@@ -1398,24 +1398,24 @@ public abstract class LayoutEngineBase : CalcStepBase
 			CutTreeNode side = cutTreeBuilder.Build(current, true, 0, 0, 0);
 			if (bool_8)
 			{
-				primarySizes.method_34(i, cutTreeBuilder.GetWidth(side));
-				secondarySizes.method_34(i, cutTreeBuilder.GetHeight(side));
+				primarySizes.Set(i, cutTreeBuilder.GetWidth(side));
+				secondarySizes.Set(i, cutTreeBuilder.GetHeight(side));
 			}
 			else
 			{
-				primarySizes.method_34(i, cutTreeBuilder.GetHeight(side));
-				secondarySizes.method_34(i, cutTreeBuilder.GetWidth(side));
+				primarySizes.Set(i, cutTreeBuilder.GetHeight(side));
+				secondarySizes.Set(i, cutTreeBuilder.GetWidth(side));
 			}
 			current = current.GetNext();
 			strips[i].SetNext(null);
-			order.method_30(i);
+			order.Add(i);
 		}
-		primarySizes.method_20(order, new FentavanGDelegate3(CompareStrips));
+		primarySizes.SortIndexListByComparison(order, new FentavanGDelegate3(CompareStrips));
 		// A further reorder by the secondary sizes is applied only when a trim distance is set and
 		// int_10 is positive.
 		if (minimumRest > 0 && int_10 > 0)
 		{
-			secondarySizes.vmethod_6(order);
+			secondarySizes.Permute(order);
 		}
 		gclass139_0 = LinkStrips(strips, order);
 	}
@@ -1455,7 +1455,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 			StockRange range = list_0[i];
 			// The last range is culled more aggressively when the first stock's value is under
 			// 0.75.
-			bool beWideCull = i == list_0.Count - 1 && gclass140_0.GetValues().method_32(range.firstStock) < 0.75;
+			bool beWideCull = i == list_0.Count - 1 && gclass140_0.GetValues().Get(range.firstStock) < 0.75;
 			if (!FinishRange(gclass140_0, range.firstStock, range.stockCount, int_10, int_11, beWideCull))
 			{
 				return false;
@@ -1471,15 +1471,15 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int FindMatchingPart(int length, int height, bool strict)
 	{
-		IntColumn candidates = lengthIndex.method_16(length);
-		for (int i = 0; i < candidates.method_27(); i++)
+		IntColumn candidates = lengthIndex.GetValues(length);
+		for (int i = 0; i < candidates.GetSize(); i++)
 		{
-			int part = candidates.method_33(i);
+			int part = candidates.Get(i);
 			if (part < 0)
 			{
 				continue;
 			}
-			if (partWidths.method_33(part) != height)
+			if (partWidths.Get(part) != height)
 			{
 				continue;
 			}
@@ -1509,7 +1509,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 			success = false;
 			return null;
 		}
-		SamePart part = new SamePart(partIds.method_33(match));
+		SamePart part = new SamePart(partIds.Get(match));
 		SetTreeAvailable(part, false);
 		part.SetChild(CopyPart(source.GetChild(), ref success));
 		if (success)
@@ -1564,7 +1564,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		SortKeysByGroupSize(widthIndex, widthKeys);
 		int key;
 		// int_2 holds the smaller of the first keys of the two dimension indexes.
-		minPartSize = Math.Min(widthIndex.method_19(out key), lengthIndex.method_19(out key));
+		minPartSize = Math.Min(widthIndex.FirstEntry(out key), lengthIndex.FirstEntry(out key));
 		cutTreeBuilder.SizeProvider = new FentavanGDelegate1(StripSize);
 		cutTreeBuilder.Callback = new FentavanGDelegate0(PartSize);
 	}
@@ -1573,7 +1573,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 	{
 		// Large jobs get a shallower search: depth 4 above 300 parts per sheet and 5 above 100,
 		// and never deeper than the current setting.
-		int partsPerSheet = partLengths.method_27() / (minSheetCount + 1);
+		int partsPerSheet = partLengths.GetSize() / (minSheetCount + 1);
 		int depth = 6;
 		if (partsPerSheet > 300)
 		{

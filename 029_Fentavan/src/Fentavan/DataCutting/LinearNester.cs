@@ -12,9 +12,9 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int FindLengthIndex(BarPlanJob data, int length)
 		{
-			for (int i = 0; i < data.GetBinLengths().method_27(); i++)
+			for (int i = 0; i < data.GetBinLengths().GetSize(); i++)
 			{
-				if (data.GetBinLengths().method_33(i) == length)
+				if (data.GetBinLengths().Get(i) == length)
 				{
 					return i;
 				}
@@ -86,12 +86,12 @@ namespace Fentavan.DataCutting
 			{
 				return null;
 			}
-			if (data.GetStockUsedCounts().method_33(index) == 0)
+			if (data.GetStockUsedCounts().Get(index) == 0)
 			{
 				return null;
 			}
 			PatternList result = new PatternList();
-			result.SetCount(data.GetStockUsedCounts().method_33(index));
+			result.SetCount(data.GetStockUsedCounts().Get(index));
 			// Groups for this length are read as a contiguous run starting at the first index
 			// whose method_81 entry equals the length; a -1 here would read from index -1.
 			int start = this.FindLengthIndex(data, length);
@@ -101,13 +101,13 @@ namespace Fentavan.DataCutting
 				CuttingPattern node = new CuttingPattern();
 				node.crosswise = false;
 				result.SetItem(i, node);
-				int partIndex = group.method_33(0);
+				int partIndex = group.Get(0);
 				node.parts = new SamePart(partIndex, data.GetPieceFlipped()[partIndex]);
 				SamePart last = node.parts;
 				// Parts of one pattern are chained in group order, first part on the node.
-				for (int j = 1; j < group.method_27(); j++)
+				for (int j = 1; j < group.GetSize(); j++)
 				{
-					partIndex = group.method_33(j);
+					partIndex = group.Get(j);
 					last.SetSameLengthPart(new SamePart(partIndex, data.GetPieceFlipped()[partIndex]));
 					last = last.GetSameLengthPart();
 				}
@@ -115,33 +115,33 @@ namespace Fentavan.DataCutting
 			for (int i = 0; i < result.GetCount(); i++)
 			{
 				CuttingPattern node = result.GetItem(i);
-				int rest = length - data.GetBinUsedLengths().method_33(start + i);
+				int rest = length - data.GetBinUsedLengths().Get(start + i);
 				// A pattern whose parts fill or exceed the stock length counts as fully used and
 				// gets no leftover piece.
 				if (rest <= 0)
 				{
-					result.GetValues().method_33(i, 1.0);
+					result.GetValues().Set(i, 1.0);
 					continue;
 				}
 				int lastIndex = node.parts.GetLastSameLengthPart().GetIndex();
 				// When the last part has no value in method_98, the whole method_103 amount is
 				// subtracted; otherwise that value plus half of method_103 (integer division) is
 				// subtracted.
-				if (data.GetPieceTrailingGaps().method_33(lastIndex) == 0)
+				if (data.GetPieceTrailingGaps().Get(lastIndex) == 0)
 				{
 					rest -= data.GetGapScale();
 				}
 				else
 				{
-					rest -= data.GetPieceTrailingGaps().method_33(lastIndex) + data.GetGapScale() / 2;
+					rest -= data.GetPieceTrailingGaps().Get(lastIndex) + data.GetGapScale() / 2;
 				}
 				// Usage ratio is the covered share of the stock length, capped at 1.0. Example:
 				// length 6000, rest 600 after the cut allowance gives 1 - 600/6000 = 0.9.
-				result.GetValues().method_33(i, Math.Min(1.0, 1.0 - (double)rest / (double)length));
+				result.GetValues().Set(i, Math.Min(1.0, 1.0 - (double)rest / (double)length));
 				// The leftover piece is measured after the ratio is stored, so the magnitude of
 				// the last part's value from method_96 lengthens the leftover but never raises the
 				// usage ratio.
-				rest += Math.Abs(data.GetPieceEndOffsets().method_33(lastIndex));
+				rest += Math.Abs(data.GetPieceEndOffsets().Get(lastIndex));
 				if (rest > 0)
 				{
 					SamePartLeaf remnant = new SamePartLeaf(rest, this.GetSheetHeight());
@@ -210,22 +210,22 @@ namespace Fentavan.DataCutting
 			SamePart remnant = null;
 			this.CollectNodeParts(array, node, ref count, ref remnant);
 			IntColumn lengths = new IntColumn();
-			lengths.method_28(array.Length);
-			for (int i = 0; i < lengths.method_27(); i++)
+			lengths.SetSize(array.Length);
+			for (int i = 0; i < lengths.GetSize(); i++)
 			{
-				lengths.method_34(i, this.GetLength(array[i]));
+				lengths.Set(i, this.GetLength(array[i]));
 			}
 			IntColumn order = new IntColumn();
-			order.method_29(lengths.method_27());
+			order.FillSequence(lengths.GetSize());
 			// Fills order with indices by length; the false flag is passed through as method_19
 			// defines it.
-			lengths.method_19(order, false);
+			lengths.SortIndexList(order, false);
 			node.crosswise = false;
-			node.parts = array[order.method_33(0)];
+			node.parts = array[order.Get(0)];
 			SamePart current = node.parts;
-			for (int i = 1; i < lengths.method_27(); i++)
+			for (int i = 1; i < lengths.GetSize(); i++)
 			{
-				current.SetSameLengthPart(array[order.method_33(i)]);
+				current.SetSameLengthPart(array[order.Get(i)]);
 				current = current.GetSameLengthPart();
 			}
 			// The leftover, or null, always ends the rebuilt chain.

@@ -18,26 +18,26 @@ public sealed class LinkGraph
     {
         // Edge lists are chains ending in -1. A new edge is appended at the tail, so neighbours
         // keep the order in which they were connected.
-        int num = this.firstEdges.method_33(from);
-        int newEdge = this.nextEdges.method_27();
+        int num = this.firstEdges.Get(from);
+        int newEdge = this.nextEdges.GetSize();
         if (num == -1)
         {
-            this.firstEdges.method_34(from, newEdge);
+            this.firstEdges.Set(from, newEdge);
         }
         else
         {
-            while (this.nextEdges.method_33(num) != -1)
+            while (this.nextEdges.Get(num) != -1)
             {
-                num = this.nextEdges.method_33(num);
+                num = this.nextEdges.Get(num);
             }
-            this.nextEdges.method_34(num, newEdge);
+            this.nextEdges.Set(num, newEdge);
         }
         // The slot that the new edge number refers to is grown first and then written, with -1
         // ending the chain.
-        this.nextEdges.method_28(this.nextEdges.method_27() + 1);
-        this.nextEdges.method_34(newEdge, -1);
-        this.edgeTargets.method_28(this.edgeTargets.method_27() + 1);
-        this.edgeTargets.method_34(newEdge, to);
+        this.nextEdges.SetSize(this.nextEdges.GetSize() + 1);
+        this.nextEdges.Set(newEdge, -1);
+        this.edgeTargets.SetSize(this.edgeTargets.GetSize() + 1);
+        this.edgeTargets.Set(newEdge, to);
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int DecodeIndex(int value)
@@ -57,9 +57,9 @@ public sealed class LinkGraph
         // grows with the size of the connected group.
         this.marked[node] = true;
         int num;
-        for (num = this.firstEdges.method_33(node); num != -1; num = this.nextEdges.method_33(num))
+        for (num = this.firstEdges.Get(node); num != -1; num = this.nextEdges.Get(num))
         {
-            int num2 = this.edgeTargets.method_33(num);
+            int num2 = this.edgeTargets.Get(num);
             if (!this.marked[num2])
             {
                 this.MarkConnected(num2);
@@ -76,9 +76,9 @@ public sealed class LinkGraph
     {
         this.marked[node] = false;
         int num;
-        for (num = this.firstEdges.method_33(node); num != -1; num = this.nextEdges.method_33(num))
+        for (num = this.firstEdges.Get(node); num != -1; num = this.nextEdges.Get(num))
         {
-            int num2 = this.edgeTargets.method_33(num);
+            int num2 = this.edgeTargets.Get(num);
             // Recursion only continues into marked neighbours, so unmarking stops at nodes that
             // are already unmarked.
             if (this.marked[num2])
@@ -105,7 +105,7 @@ public sealed class LinkGraph
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int NodeCount()
     {
-        return this.firstEdges.method_27();
+        return this.firstEdges.GetSize();
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Reset(int nodeCount)
@@ -114,27 +114,27 @@ public sealed class LinkGraph
         this.enabled = new BitArray(nodeCount, true);
         // The edge stores are emptied and every node's chain head is set to -1, so after Reset no
         // node has neighbours.
-        this.firstEdges.method_28(nodeCount);
-        this.edgeTargets.method_26(nodeCount);
-        this.edgeTargets.method_28(0);
-        this.nextEdges.method_26(nodeCount);
-        this.nextEdges.method_28(0);
+        this.firstEdges.SetSize(nodeCount);
+        this.edgeTargets.EnsureCapacity(nodeCount);
+        this.edgeTargets.SetSize(0);
+        this.nextEdges.EnsureCapacity(nodeCount);
+        this.nextEdges.SetSize(0);
         int a = 0;
-        while (a < this.firstEdges.method_27())
+        while (a < this.firstEdges.GetSize())
         {
-            this.firstEdges.method_34(a, -1);
+            this.firstEdges.Set(a, -1);
             a++;
         }
     }
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetFirstNeighbor(int node)
     {
-        int num = this.firstEdges.method_33(node);
+        int num = this.firstEdges.Get(node);
         if (num != -1)
         {
             // Returns the node added by the earliest Connect involving this node, or -1 if it has
             // none.
-            return this.edgeTargets.method_33(num);
+            return this.edgeTargets.Get(num);
         }
         return -1;
     }

@@ -11,12 +11,12 @@ public sealed class SortingUtilities
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string[] Reorder(string[] items, IntColumn order)
     {
-        string[] array = new string[order.method_27()];
-        for (int i = 0; i < order.method_27(); i++)
+        string[] array = new string[order.GetSize()];
+        for (int i = 0; i < order.GetSize(); i++)
         {
             // Result entry i is items[order[i]]. The output length follows order, and an index can
             // repeat.
-            array[i] = items[order.method_33(i)];
+            array[i] = items[order.Get(i)];
         }
 
         return array;
@@ -24,10 +24,10 @@ public sealed class SortingUtilities
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static void ReorderInPlace(List<string> items, IntColumn order)
     {
-        string[] array = new string[order.method_27()];
-        for (int i = 0; i < order.method_27(); i++)
+        string[] array = new string[order.GetSize()];
+        for (int i = 0; i < order.GetSize(); i++)
         {
-            array[i] = items[order.method_33(i)];
+            array[i] = items[order.Get(i)];
         }
         // All indices are read into a copy before writing back, so overwritten entries are not
         // read again. Indices must be valid for items, and order must be at least as long as

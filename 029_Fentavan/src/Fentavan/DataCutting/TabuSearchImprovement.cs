@@ -144,7 +144,7 @@ public class TabuSearchImprovement : BinPackingHeuristic
         // At the starting machine count, a fitting first assignment is marked solved here.
         if (machineCount == int_12) {
             var l = gclass84_0.GetFullestBin();
-            solved = gclass84_0.GetBinUsedLengths().method_33(l) <= gclass84_0.GetStockLength();
+            solved = gclass84_0.GetBinUsedLengths().Get(l) <= gclass84_0.GetStockLength();
         }
     }
 
@@ -158,8 +158,8 @@ public class TabuSearchImprovement : BinPackingHeuristic
             if (k == int_15) {
                 continue;
             }
-            if (gclass84_0.GetBinUsedLengths().method_33(k) > i) {
-                i = gclass84_0.GetBinUsedLengths().method_33(k);
+            if (gclass84_0.GetBinUsedLengths().Get(k) > i) {
+                i = gclass84_0.GetBinUsedLengths().Get(k);
             }
         }
         return i;
@@ -176,20 +176,20 @@ public class TabuSearchImprovement : BinPackingHeuristic
         var b = -1;
         var c = -1;
         var d = -1;
-        var best = gclass84_0.GetBinUsedLengths().method_33(a);
+        var best = gclass84_0.GetBinUsedLengths().Get(a);
         gclass84_0.GetBinCount();
         for (var e = int_10[a]; e != -1; e = int_11[e]) {
             if (!method_24(e)) {
                 continue;
             }
-            var k = gclass84_0.GetPieceLengths().method_33(e);
-            var l = gclass84_0.GetBinUsedLengths().method_33(a) - k;
+            var k = gclass84_0.GetPieceLengths().Get(e);
+            var l = gclass84_0.GetBinUsedLengths().Get(a) - k;
             for (var m = 0; m < gclass84_0.GetBinCount(); m++) {
                 if (m == a) {
                     continue;
                 }
                 method_22(a, m);
-                var n = gclass84_0.GetBinUsedLengths().method_33(m) + k;
+                var n = gclass84_0.GetBinUsedLengths().Get(m) + k;
                 var o = Math.Max(l, n);
                 if (o < best)
                 {
@@ -201,9 +201,9 @@ public class TabuSearchImprovement : BinPackingHeuristic
                 for (var p = int_10[m]; p != -1; p = int_11[p]) {
                     if (method_24(p))
                     {
-                        var r = gclass84_0.GetPieceLengths().method_33(p);
+                        var r = gclass84_0.GetPieceLengths().Get(p);
                         var s = l + r;
-                        n = gclass84_0.GetBinUsedLengths().method_33(m) + k - r;
+                        n = gclass84_0.GetBinUsedLengths().Get(m) + k - r;
                         o = Math.Max(s, n);
                         if (o < best)
                         {
@@ -272,10 +272,10 @@ public class TabuSearchImprovement : BinPackingHeuristic
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual bool vmethod_2() {
         var i = gclass84_0.GetFullestBin();
-        var j = gclass84_0.GetBinUsedLengths().method_33(i);
+        var j = gclass84_0.GetBinUsedLengths().Get(i);
         for (var k = 0; k < gclass84_0.GetBinCount(); k++)
         {
-            if (gclass84_0.GetBinUsedLengths().method_33(k) != j)
+            if (gclass84_0.GetBinUsedLengths().Get(k) != j)
             {
                 continue;
             }
@@ -291,7 +291,7 @@ public class TabuSearchImprovement : BinPackingHeuristic
     protected bool method_27()
     {
         var i = gclass84_0.GetFullestBin();
-        if (gclass84_0.GetBinUsedLengths().method_33(i) > gclass84_0.GetStockLength()) {
+        if (gclass84_0.GetBinUsedLengths().Get(i) > gclass84_0.GetStockLength()) {
             return false;
         }
         // Records the machine count that reached the limit; solved is true only if that count

@@ -27,9 +27,9 @@ namespace Fentavan.DataSign
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int CompareItems(int first, int second)
 		{
-			int firstItem = this.order.method_33(first);
-			int secondItem = this.order.method_33(second);
-			long cross = FentavanMathHelper.smethod_17(this.values.method_33(firstItem), this.weights.method_33(firstItem), this.values.method_33(secondItem), this.weights.method_33(secondItem));
+			int firstItem = this.order.Get(first);
+			int secondItem = this.order.Get(second);
+			long cross = FentavanMathHelper.smethod_17(this.values.Get(firstItem), this.weights.Get(firstItem), this.values.Get(secondItem), this.weights.Get(secondItem));
 			if (cross < 0L)
 			{
 				return -1;
@@ -40,14 +40,14 @@ namespace Fentavan.DataSign
 			}
 			// Equal ratios are ordered by weight difference, so the lighter item compares lower.
 			// With 6/3 against 4/2, the result is 3 - 2 = 1.
-			return this.weights.method_33(firstItem) - this.weights.method_33(secondItem);
+			return this.weights.Get(firstItem) - this.weights.Get(secondItem);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int CompareToPivot(int position, int pivotValue, int pivotWeight)
 		{
-			int item = this.order.method_33(position);
-			long cross = FentavanMathHelper.smethod_17(this.values.method_33(item), this.weights.method_33(item), pivotValue, pivotWeight);
+			int item = this.order.Get(position);
+			long cross = FentavanMathHelper.smethod_17(this.values.Get(item), this.weights.Get(item), pivotValue, pivotWeight);
 			if (cross < 0L)
 			{
 				return -1;
@@ -57,42 +57,42 @@ namespace Fentavan.DataSign
 				return 1;
 			}
 			// Ties with the pivot are broken by weight in the same way as in CompareItems.
-			return this.weights.method_33(item) - pivotWeight;
+			return this.weights.Get(item) - pivotWeight;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AddTakenRange(int first, int last)
 		{
-			this.takenRanges.method_30(first);
-			this.takenRanges.method_30(last);
+			this.takenRanges.Add(first);
+			this.takenRanges.Add(last);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void AddRejectedRange(int first, int last)
 		{
-			this.rejectedRanges.method_30(first);
-			this.rejectedRanges.method_30(last);
+			this.rejectedRanges.Add(first);
+			this.rejectedRanges.Add(last);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Reset()
 		{
-			this.takenRanges.method_26(this.weights.method_27());
-			this.takenRanges.method_28(0);
-			this.rejectedRanges.method_26(this.weights.method_27());
-			this.rejectedRanges.method_28(0);
-			this.order.method_28(this.weights.method_27());
+			this.takenRanges.EnsureCapacity(this.weights.GetSize());
+			this.takenRanges.SetSize(0);
+			this.rejectedRanges.EnsureCapacity(this.weights.GetSize());
+			this.rejectedRanges.SetSize(0);
+			this.order.SetSize(this.weights.GetSize());
 			// Positions start as the identity order 0..n-1 and are then rearranged by Partition.
-			for (int i = 0; i < this.order.method_27(); i++)
+			for (int i = 0; i < this.order.GetSize(); i++)
 			{
-				this.order.method_34(i, i);
+				this.order.Set(i, i);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Swap(int first, int second)
 		{
-			this.order.vmethod_7(first, second);
+			this.order.Swap(first, second);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -123,8 +123,8 @@ namespace Fentavan.DataSign
 				return;
 			}
 			int total = weightBefore;
-			int pivotValue = this.values.method_33(this.order.method_33(middle));
-			int pivotWeight = this.weights.method_33(this.order.method_33(middle));
+			int pivotValue = this.values.Get(this.order.Get(middle));
+			int pivotWeight = this.weights.Get(this.order.Get(middle));
 			int left = first;
 			int right = last;
 			// Scans from both ends around the middle item's ratio. total gains the weight of each
@@ -133,7 +133,7 @@ namespace Fentavan.DataSign
 			{
 				do
 				{
-					total += this.weights.method_33(this.order.method_33(left));
+					total += this.weights.Get(this.order.Get(left));
 					left++;
 				}
 				while (this.CompareToPivot(left, pivotValue, pivotWeight) > 0);
@@ -174,13 +174,13 @@ namespace Fentavan.DataSign
 			this.criticalStart = 0;
 			this.criticalEnd = 0;
 			// With at most one item nothing is split. That item is the borderline range, so usedWeight stays zero.
-			if (this.order.method_27() <= 1)
+			if (this.order.GetSize() <= 1)
 			{
 				this.usedWeight = 0;
 				return;
 			}
 			// The whole order is partitioned with no weight used yet.
-			this.Partition(0, this.order.method_27() - 1, 0);
+			this.Partition(0, this.order.GetSize() - 1, 0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -251,15 +251,15 @@ namespace Fentavan.DataSign
 		{
 			// Ranges are stored as flat pairs of first and last, so the count is half the stored
 			// length.
-			return this.takenRanges.method_27() / 2;
+			return this.takenRanges.GetSize() / 2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void GetTakenRange(int index, ref int first, ref int last)
 		{
 			index *= 2;
-			first = this.takenRanges.method_33(index);
-			last = this.takenRanges.method_33(index + 1);
+			first = this.takenRanges.Get(index);
+			last = this.takenRanges.Get(index + 1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -268,30 +268,30 @@ namespace Fentavan.DataSign
 			index *= 2;
 			// Removing at the same index twice drops the pair, because the second value moves into
 			// that index once the first is removed.
-			this.takenRanges.vmethod_8(index);
-			this.takenRanges.vmethod_8(index);
+			this.takenRanges.RemoveRow(index);
+			this.takenRanges.RemoveRow(index);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int GetRejectedRangeCount()
 		{
-			return this.rejectedRanges.method_27() / 2;
+			return this.rejectedRanges.GetSize() / 2;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void GetRejectedRange(int index, ref int first, ref int last)
 		{
 			index *= 2;
-			first = this.rejectedRanges.method_33(index);
-			last = this.rejectedRanges.method_33(index + 1);
+			first = this.rejectedRanges.Get(index);
+			last = this.rejectedRanges.Get(index + 1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void RemoveRejectedRange(int index)
 		{
 			index *= 2;
-			this.rejectedRanges.vmethod_8(index);
-			this.rejectedRanges.vmethod_8(index);
+			this.rejectedRanges.RemoveRow(index);
+			this.rejectedRanges.RemoveRow(index);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

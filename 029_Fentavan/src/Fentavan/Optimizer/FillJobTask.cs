@@ -14,7 +14,7 @@ public sealed partial class FillJobTask : ParallelJobTask
     this.list_0.Clear();
     // With at most one entry there is nothing to reorder, so a single strategy with a zero
     // threshold is enough.
-    if (this.gclass85_0.GetStockLengths().method_27() <= 1)
+    if (this.gclass85_0.GetStockLengths().GetSize() <= 1)
     {
       this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
       return;
@@ -53,19 +53,19 @@ public sealed partial class FillJobTask : ParallelJobTask
       this.startThreshold = startThreshold;
       this.calculator = new BinPackingCalculator();
       this.order = new IntColumn();
-      this.order.method_28(this.method_7().GetStockLengths().method_27());
+      this.order.SetSize(this.method_7().GetStockLengths().GetSize());
       this.buffer = new IntColumn();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool TryPlace(int a)
     {
-      int itemIndex = this.method_7().GetStockLengths().method_33(a);
-      int quantity = this.method_7().GetStockQuantities().method_33(a) - this.method_7().GetStockUsedCounts().method_33(a);
+      int itemIndex = this.method_7().GetStockLengths().Get(a);
+      int quantity = this.method_7().GetStockQuantities().Get(a) - this.method_7().GetStockUsedCounts().Get(a);
       // Nothing is left to place for this entry.
       if (quantity == 0)
         return false;
-      this.buffer.method_28(0);
+      this.buffer.SetSize(0);
       this.gclass84_0 = this.method_7().CreatePlanForLength(itemIndex, this.buffer);
       if (this.gclass84_0.GetFreeCount() == 0)
         return false;
@@ -98,12 +98,12 @@ public sealed partial class FillJobTask : ParallelJobTask
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void TrimBelowRatio(double a)
     {
-      for (int index = 0; index < this.gclass84_0.GetBinUsedLengths().method_27(); ++index)
+      for (int index = 0; index < this.gclass84_0.GetBinUsedLengths().GetSize(); ++index)
       {
         // Both values are cast to double so the ratio is not truncated by integer division. The
         // first index whose ratio falls below the threshold triggers the cut, and the scan stops
         // there.
-        if ((double) this.gclass84_0.GetBinUsedLengths().method_33(index) / (double) this.gclass84_0.GetStockLength() < a)
+        if ((double) this.gclass84_0.GetBinUsedLengths().Get(index) / (double) this.gclass84_0.GetStockLength() < a)
         {
           this.gclass84_0.DropLastBins(this.gclass84_0.GetBinCount() - index);
           break;
@@ -114,9 +114,9 @@ public sealed partial class FillJobTask : ParallelJobTask
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void PlaceAll(double a)
     {
-      for (int index = 0; index < this.order.method_27(); ++index)
+      for (int index = 0; index < this.order.GetSize(); ++index)
       {
-        if (this.TryPlace(this.order.method_33(index)))
+        if (this.TryPlace(this.order.Get(index)))
         {
           this.TrimBelowRatio(a);
           // The layout is committed only when at least one repetition survives the trim.
@@ -150,21 +150,21 @@ public sealed partial class FillJobTask : ParallelJobTask
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void vmethod_0()
     {
-      this.order.method_29(this.order.method_27());
-      this.order.method_16(false);
+      this.order.FillSequence(this.order.GetSize());
+      this.order.SortValues(false);
       this.RunPasses();
       // The second ordering is run only when there is more than one entry.
-      if (this.method_7().GetStockLengths().method_27() > 1)
+      if (this.method_7().GetStockLengths().GetSize() > 1)
       {
-        this.order.method_16(true);
+        this.order.SortValues(true);
         this.RunPasses();
         // A random order is tried only with more than two entries. The draws start from 1, and
         // index 0 is the first argument of every call.
-        if (this.order.method_27() > 2)
+        if (this.order.GetSize() > 2)
         {
           RandomNumbers fentavanGclass106_0 = new RandomNumbers();
-          for (int index = 1; index < this.order.method_27(); ++index)
-            this.order.vmethod_7(0, fentavanGclass106_0.method_1(1, this.order.method_27() - 1));
+          for (int index = 1; index < this.order.GetSize(); ++index)
+            this.order.Swap(0, fentavanGclass106_0.NextInRange(1, this.order.GetSize() - 1));
           this.RunPasses();
         }
       }

@@ -185,7 +185,7 @@ namespace DataCutting.Optimize.Nest
 				{
 					lastWidth = activePartById.GetPartWidth();
 					lastHeight = activePartById.GetPartHeight();
-					hClass121.method_30(index);
+					hClass121.Add(index);
 				}
 			}
 			return hClass121;
@@ -247,12 +247,12 @@ namespace DataCutting.Optimize.Nest
 			double num = 0.0;
 			// Groups are given by start indices; a group runs to the next start or to the end of
 			// the area list.
-			for (int index = 0; index < groups.method_27(); ++index)
+			for (int index = 0; index < groups.GetSize(); ++index)
 			{
-				int first = groups.method_33(index);
+				int first = groups.Get(index);
 				int count;
-				if (index < groups.method_27() - 1)
-					count = groups.method_33(index + 1) - first;
+				if (index < groups.GetSize() - 1)
+					count = groups.Get(index + 1) - first;
 				else
 					count = GetPartItem().GetPartCount() - first;
 				FentavanActivePart activePartById = GetPartItem().GetActivePartById(first);
@@ -309,7 +309,7 @@ namespace DataCutting.Optimize.Nest
 		{
 		    IntColumn hClass121 = GetSizeGroupStarts();
 		    // With one or no size group every part fits the same areas, so nothing is flagged.
-		    if (hClass121.method_27() <= 1)
+		    if (hClass121.GetSize() <= 1)
 		        return;
 		    Dictionary<Int64, int> counts = new Dictionary<long, int>();
 		    Dictionary<Int64, double> areas = new Dictionary<long, double>();

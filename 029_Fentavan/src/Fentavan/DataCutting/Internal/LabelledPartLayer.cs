@@ -49,7 +49,7 @@ namespace Fentavan.DataCutting.Internal
             {
                 // Only this font gets 900 where the others pass 0. Its measured height is later
                 // used as the thickness of the vertical height text.
-                this.verticalFont = new GdiFont(hdc, this.method_36(), (float) this.method_38(), 900);
+                this.verticalFont = new GdiFont(hdc, this.GetFontName(), (float) this.GetFontSize(), 900);
                 IntPtr oldFont = GdiNative.SelectObject(hdc, this.verticalFont.method_1());
                 this.verticalTextHeight = GdiText.smethod_2(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x6c4));
@@ -57,7 +57,7 @@ namespace Fentavan.DataCutting.Internal
             }
             if (this.textFont == null)
             {
-                this.textFont = new GdiFont(hdc, this.method_36(), (float) this.method_38(), 0);
+                this.textFont = new GdiFont(hdc, this.GetFontName(), (float) this.GetFontSize(), 0);
                 IntPtr oldFont = GdiNative.SelectObject(hdc, this.textFont.method_1());
                 this.textHeight = GdiText.smethod_2(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x174c));
@@ -68,7 +68,7 @@ namespace Fentavan.DataCutting.Internal
             }
             if (this.idFont == null)
             {
-                this.idFont = new GdiFont(hdc, this.method_36(), (float) this.method_40(), 0, true, false, false,
+                this.idFont = new GdiFont(hdc, this.GetFontName(), (float) this.GetIdFontSize(), 0, true, false, false,
                     false);
                 IntPtr oldFont = GdiNative.SelectObject(hdc, this.idFont.method_1());
                 this.idTextHeight = GdiText.smethod_2(hdc,
@@ -79,7 +79,7 @@ namespace Fentavan.DataCutting.Internal
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override string vmethod_0()
+        protected override string GetLayerName()
         {
             return ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x1754);
         }
@@ -203,7 +203,7 @@ namespace Fentavan.DataCutting.Internal
             // true to method_25. The part matching the current plan gets false.
             foreach (RectanglePart part in this.parts.Values)
             {
-                part.SetHidden(!(part.method_36() == this.method_28()));
+                part.SetHidden(!(part.method_36() == this.GetCurrentIndex()));
             }
         }
 
@@ -213,12 +213,12 @@ namespace Fentavan.DataCutting.Internal
         {
             // The badge appears only with more than one plan. It also needs idFont, which exists
             // only after CreateFonts has run.
-            if ((this.showIndex && (this.idFont != null)) && (this.method_30() > 1))
+            if ((this.showIndex && (this.idFont != null)) && (this.GetIndexCount() > 1))
             {
                 // The badge fills the corner margin from (1,1) to the plot area's left and top
                 // edges.
                 GdiNative.NativeRect gStruct = new GdiNative.NativeRect(1, 1,
-                    this.GetView().method_12().Left, this.GetView().method_12().Top);
+                    this.GetView().GetClientArea().Left, this.GetView().GetClientArea().Top);
                 IntPtr ptr = GdiNative.CreateSolidBrush(
                     GdiNative.ToColorRef(Color.LightGoldenrodYellow));
                 ptr = GdiNative.SelectObject(hdc, ptr);
@@ -230,7 +230,7 @@ namespace Fentavan.DataCutting.Internal
                 IntPtr obj = GdiNative.SelectObject(hdc, this.textFont.method_1());
                 // The badge shows the plan number counting from 1, while currentIndex counts from
                 // 0.
-                int index = this.method_28() + 1;
+                int index = this.GetCurrentIndex() + 1;
                 string s = index.ToString();
                 int length = this.textMeasurer.method_3(s);
                 GdiNative.SetBkMode(hdc, GdiNative.BackgroundMode.TRANSPARENT);
@@ -249,9 +249,9 @@ namespace Fentavan.DataCutting.Internal
             // Builds the part's screen box in device pixels. Plan coordinates are shifted by the
             // plot area's top-left corner and by the scroll offsets int_14/int_15. The right and
             // bottom edges get +1 so the box covers the last pixel of the part.
-            Rectangle rectangle = this.GetView().method_12();
+            Rectangle rectangle = this.GetView().GetClientArea();
             int rectangleLeft = rectangle.X;
-            rectangle = this.GetView().method_12();
+            rectangle = this.GetView().GetClientArea();
             int rectangleTop = rectangle.Y;
             GdiNative.NativeRect gStruct = new GdiNative.NativeRect(
                 (rectangleLeft + gclass100_0.GetPartStruct().PartX) - int_14,
@@ -347,13 +347,13 @@ namespace Fentavan.DataCutting.Internal
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int method_28()
+        public int GetCurrentIndex()
         {
             return this.currentIndex;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_29(int int_14)
+        public void SetCurrentIndex(int int_14)
         {
             // The index must be stored before UpdatePartStates, which compares each part against
             // it.
@@ -362,121 +362,121 @@ namespace Fentavan.DataCutting.Internal
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int method_30()
+        public int GetIndexCount()
         {
             return this.indexCount;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_31(int int_14)
+        public void SetIndexCount(int int_14)
         {
             this.indexCount = int_14;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public Color method_32()
+        public Color GetFillColor()
         {
             return this.fillColor;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_33(Color color_2)
+        public void SetFillColor(Color color_2)
         {
             this.fillColor = color_2;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public Color method_34()
+        public Color GetLineColor()
         {
             return this.lineColor;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_35(Color color_2)
+        public void SetLineColor(Color color_2)
         {
             this.lineColor = color_2;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string method_36()
+        public string GetFontName()
         {
             return this.fontName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_37(string string_3)
+        public void SetFontName(string string_3)
         {
             this.fontName = string_3;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int method_38()
+        public int GetFontSize()
         {
             return this.fontSize;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_39(int int_14)
+        public void SetFontSize(int int_14)
         {
             this.fontSize = int_14;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int method_40()
+        public int GetIdFontSize()
         {
             return this.idFontSize;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_41(int int_14)
+        public void SetIdFontSize(int int_14)
         {
             this.idFontSize = int_14;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_42()
+        public bool GetShowHeight()
         {
             return this.showHeight;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_43(bool bool_7)
+        public void SetShowHeight(bool bool_7)
         {
             this.showHeight = bool_7;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_44()
+        public bool GetShowWidth()
         {
             return this.showWidth;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_45(bool bool_7)
+        public void SetShowWidth(bool bool_7)
         {
             this.showWidth = bool_7;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_46()
+        public bool GetShowPartId()
         {
             return this.showPartId;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_47(bool bool_7)
+        public void SetShowPartId(bool bool_7)
         {
             this.showPartId = bool_7;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool method_48()
+        public bool GetShowIndex()
         {
             return this.showIndex;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void method_49(bool bool_7)
+        public void SetShowIndex(bool bool_7)
         {
             this.showIndex = bool_7;
         }

@@ -18,12 +18,12 @@ namespace Fentavan.DataCutting.Hardware.Base
 			while (current != -1)
 			{
 				bool flag;
-				int target = gclass84_0.FindBestFitBin(gclass84_0.GetPieceLengths().method_33(current), out flag);
+				int target = gclass84_0.FindBestFitBin(gclass84_0.GetPieceLengths().Get(current), out flag);
 				if (target == -1)
 				{
 					// With no target found, falls back to a target derived from the segment and
 					// never marks it curved.
-					gclass84_0.AssignPiece(current, gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(current)), false);
+					gclass84_0.AssignPiece(current, gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(current)), false);
 				}
 				else
 				{

@@ -78,7 +78,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 				}
 				else
 				{
-					target = gclass84_0.FindBestFitBinForLength(gclass84_0.GetPieceLengths().method_33(current));
+					target = gclass84_0.FindBestFitBinForLength(gclass84_0.GetPieceLengths().Get(current));
 				}
 				if (target != -1)
 				{
@@ -111,7 +111,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 				// Reached only when no target exists; links to the derived target, not curved.
 				if (!connected)
 				{
-					target = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(current));
+					target = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(current));
 					gclass84_0.AssignPiece(current, target, false);
 					gclass84_0.AdvanceCandidateReloaded(ref target, ref current);
 				}

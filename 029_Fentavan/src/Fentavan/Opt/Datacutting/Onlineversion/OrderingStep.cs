@@ -32,8 +32,8 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 				// itself.
 				if (index == -1)
 				{
-					index = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(current));
-					difference = gclass84_0.GetBinLengths().method_33(index) - gclass84_0.GetPieceLengths().method_33(current);
+					index = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(current));
+					difference = gclass84_0.GetBinLengths().Get(index) - gclass84_0.GetPieceLengths().Get(current);
 				}
 				else
 				{
@@ -52,12 +52,12 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 				}
 				else
 				{
-					index = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().method_33(current));
+					index = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(current));
 					gclass84_0.AssignPiece(current, index, isLine);
 				}
 				if (gclass84_0.GetAngleScale() > 0)
 				{
-					current = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().method_33(current), current, ref index);
+					current = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().Get(current), current, ref index);
 				}
 				else
 				{

@@ -21,9 +21,9 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private bool IsMissing(int value, global::IntColumn list)
 		{
-			for (int i = 0; i < list.method_27(); i++)
+			for (int i = 0; i < list.GetSize(); i++)
 			{
-				if (list.method_33(i) == value)
+				if (list.Get(i) == value)
 				{
 					return false;
 				}
@@ -42,7 +42,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			// Duplicate values are ignored.
 			if (this.IsMissing(int_0, this.values))
 			{
-				this.values.method_30(int_0);
+				this.values.Add(int_0);
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		{
 			if (this.IsMissing(int_0, this.divisors))
 			{
-				this.divisors.method_30(int_0);
+				this.divisors.Add(int_0);
 			}
 		}
 
@@ -61,12 +61,12 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			// With fewer than two values and no divisors the result stays int.MaxValue.
 			int result = int.MaxValue;
 			// Divisors from earlier calls are cleared before the search.
-			this.divisors.method_13();
-			for (int i = 0; i < this.values.method_27(); i++)
+			this.divisors.ClearValues();
+			for (int i = 0; i < this.values.GetSize(); i++)
 			{
-				for (int j = i + 1; j < this.values.method_27(); j++)
+				for (int j = i + 1; j < this.values.GetSize(); j++)
 				{
-					int divisor = global::FentavanMathHelper.smethod_15(this.values.method_33(i), this.values.method_33(j));
+					int divisor = global::FentavanMathHelper.smethod_15(this.values.Get(i), this.values.Get(j));
 					if (divisor < result)
 					{
 						// Each new smallest pairwise result is recorded so the second pass can
@@ -83,11 +83,11 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			}
 			// Second pass checks each value against the recorded divisors, which can lower the
 			// result further.
-			for (int i = 0; i < this.values.method_27(); i++)
+			for (int i = 0; i < this.values.GetSize(); i++)
 			{
-				for (int k = 0; k < this.divisors.method_27(); k++)
+				for (int k = 0; k < this.divisors.GetSize(); k++)
 				{
-					int divisor = global::FentavanMathHelper.smethod_15(this.values.method_33(i), this.divisors.method_33(k));
+					int divisor = global::FentavanMathHelper.smethod_15(this.values.Get(i), this.divisors.Get(k));
 					if (divisor < result)
 					{
 						result = divisor;

@@ -27,13 +27,13 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private long GetSizeKey(int part)
 		{
-			int parent = this.partIds.method_33(part);
+			int parent = this.partIds.Get(part);
 			if (parent < 0)
 			{
 				// A negative entry is resolved through its group to a representative part, whose
 				// size is then used for the key.
 				parent = this.GetSlot(parent);
-				part = this.slotRows.method_33(parent);
+				part = this.slotRows.Get(parent);
 			}
 			int first = this.GetRowLength(part);
 			int second = this.GetRowWidth(part);
@@ -58,33 +58,33 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		private void CollectSizes()
 		{
 			this.sizeIndexByKey.Clear();
-			this.sizeCounts.method_28(0);
-			this.sizeAreas.method_28(0);
+			this.sizeCounts.SetSize(0);
+			this.sizeAreas.SetSize(0);
 			this.allowedParts = new global::System.Collections.BitArray(this.availableSlots.Length, false);
-			for (int i = 0; i < this.partIds.method_27(); i++)
+			for (int i = 0; i < this.partIds.GetSize(); i++)
 			{
 				// Only parts with a non-negative entry that fit the sheet in at least one allowed
 				// orientation get a size slot.
-				if (this.partIds.method_33(i) >= 0 && this.FitsSheet(i))
+				if (this.partIds.Get(i) >= 0 && this.FitsSheet(i))
 				{
 					long key = this.GetSizeKey(i);
 					int index;
 					if (this.sizeIndexByKey.TryGetValue(key, out index))
 					{
-						this.sizeCounts.method_34(index, this.sizeCounts.method_33(index) + 1);
+						this.sizeCounts.Set(index, this.sizeCounts.Get(index) + 1);
 					}
 					else
 					{
 						// A new size starts with a count of 1 and stores its area at the same
 						// index, keeping both lists aligned with the key map.
-						index = this.sizeCounts.method_30(1);
-						this.sizeAreas.method_29((double)this.GetRowWidth(i) * (double)this.GetRowLength(i));
+						index = this.sizeCounts.Add(1);
+						this.sizeAreas.Add((double)this.GetRowWidth(i) * (double)this.GetRowLength(i));
 						this.sizeIndexByKey[key] = index;
 					}
 				}
 			}
 			// Sized to the number of distinct sizes so each has an assigned counter.
-			this.assignedCounts.method_28(this.sizeCounts.method_27());
+			this.assignedCounts.SetSize(this.sizeCounts.GetSize());
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -108,7 +108,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			{
 				return true;
 			}
-			int group = this.GetSlot(this.partIds.method_33(int_14));
+			int group = this.GetSlot(this.partIds.Get(int_14));
 			return this.allowedParts[group];
 		}
 
@@ -116,22 +116,22 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		private void RecountSizes()
 		{
 			// No sizes were collected, so there is nothing to recount.
-			if (this.sizeCounts.method_27() == 0)
+			if (this.sizeCounts.GetSize() == 0)
 			{
 				return;
 			}
-			for (int i = 0; i < this.sizeCounts.method_27(); i++)
+			for (int i = 0; i < this.sizeCounts.GetSize(); i++)
 			{
-				this.sizeCounts.method_34(i, 0);
+				this.sizeCounts.Set(i, 0);
 			}
-			for (int i = 0; i < this.partIds.method_27(); i++)
+			for (int i = 0; i < this.partIds.GetSize(); i++)
 			{
-				if (this.CanUseRow(i, true) && this.partIds.method_33(i) >= 0)
+				if (this.CanUseRow(i, true) && this.partIds.Get(i) >= 0)
 				{
 					int index = this.GetSizeIndex(i);
 					if (index != -1)
 					{
-						this.sizeCounts.method_34(index, this.sizeCounts.method_33(index) + 1);
+						this.sizeCounts.Set(index, this.sizeCounts.Get(index) + 1);
 					}
 				}
 			}
@@ -142,7 +142,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		{
 			// The count is divided by sheets as integers before scaling by area, so a remainder is
 			// dropped: 7 parts of area 2.5 over 3 sheets give 2.5 * 2 = 5.0.
-			return this.sizeAreas.method_32(index) * (this.sizeCounts.method_33(index) / sheets);
+			return this.sizeAreas.Get(index) * (this.sizeCounts.Get(index) / sheets);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -152,13 +152,13 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			int item;
 			// Only sizes with at least as many parts as sheets are summed, since a smaller count
 			// would give each sheet a zero share.
-			for (int count = this.countQueue.method_17(out item); !SortedIndex<int>.smethod_2(count) && count >= sheets; count = this.countQueue.method_12(count - 1))
+			for (int count = this.countQueue.LastEntry(out item); !SortedIndex<int>.IsNotFound(count) && count >= sheets; count = this.countQueue.FloorKey(count - 1))
 			{
-				global::IntColumn indices = this.countQueue.method_16(count);
+				global::IntColumn indices = this.countQueue.GetValues(count);
 				item = 0;
-				while (item < indices.method_27())
+				while (item < indices.GetSize())
 				{
-					total += this.GetAreaShare(indices.method_33(item), sheets);
+					total += this.GetAreaShare(indices.Get(item), sheets);
 					item++;
 				}
 			}
@@ -168,7 +168,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DetermineSheetCount()
 		{
-			int count = this.countQueue.method_18();
+			int count = this.countQueue.LastKey();
 			this.sheetCount = 1;
 			// A positive limit caps the candidate sheet count; zero or below means no cap.
 			if (this.maxPatternCopies > 0)
@@ -206,25 +206,25 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		{
 			// Assigned counts are cleared first because each pass recounts from zero over the
 			// current parts.
-			for (int i = 0; i < this.assignedCounts.method_27(); i++)
+			for (int i = 0; i < this.assignedCounts.GetSize(); i++)
 			{
-				this.assignedCounts.method_34(i, 0);
+				this.assignedCounts.Set(i, 0);
 			}
-			for (int i = 0; i < this.partIds.method_27(); i++)
+			for (int i = 0; i < this.partIds.GetSize(); i++)
 			{
-				if (this.partIds.method_33(i) >= 0 && this.CanUseRow(i, true))
+				if (this.partIds.Get(i) >= 0 && this.CanUseRow(i, true))
 				{
 					int index = this.GetSizeIndex(i);
 					if (index != -1)
 					{
 						// Integer share per sheet; with 7 parts and 3 sheets each size allows 2,
 						// so the third and later parts of that size are marked not allowed.
-						int share = this.sizeCounts.method_33(index) / this.sheetCount;
-						int group = this.GetSlot(this.partIds.method_33(i));
+						int share = this.sizeCounts.Get(index) / this.sheetCount;
+						int group = this.GetSlot(this.partIds.Get(i));
 						// Parts are visited in index order, so the earliest parts of each size
 						// take the allowed slots.
-						this.allowedParts[group] = (this.assignedCounts.method_33(index) < share);
-						this.assignedCounts.method_34(index, this.assignedCounts.method_33(index) + 1);
+						this.allowedParts[group] = (this.assignedCounts.Get(index) < share);
+						this.assignedCounts.Set(index, this.assignedCounts.Get(index) + 1);
 					}
 				}
 			}
@@ -236,10 +236,10 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			// Counts must be refreshed before the queue is rebuilt, since the queue is keyed by
 			// current counts.
 			this.RecountSizes();
-			this.countQueue.method_5();
-			for (int i = 0; i < this.sizeCounts.method_27(); i++)
+			this.countQueue.Clear();
+			for (int i = 0; i < this.sizeCounts.GetSize(); i++)
 			{
-				this.countQueue.method_0(this.sizeCounts.method_33(i), i);
+				this.countQueue.Add(this.sizeCounts.Get(i), i);
 			}
 			this.DetermineSheetCount();
 			// Parts are only distributed when more than one sheet is used; otherwise the allowed
