@@ -175,7 +175,7 @@ public partial class BarPlan
         {
             return true;
         }
-        return binConstraint.method_5(candidate);
+        return binConstraint.Accepts(candidate);
     }
 
     /// <summary>
@@ -198,7 +198,7 @@ public partial class BarPlan
         {
             SelectConstraintBin(bin);
         }
-        return binConstraint.method_5(piece);
+        return binConstraint.Accepts(piece);
     }
 
     /// <summary>
@@ -213,7 +213,7 @@ public partial class BarPlan
             if (bin != -1)
             {
                 SelectConstraintBin(bin);
-                return binConstraint.method_6(length);
+                return binConstraint.AcceptsValue(length);
             }
             return true;
         }
@@ -236,15 +236,15 @@ public partial class BarPlan
             return;
         }
         binConstraint = new FentavanGClass131();
-        binConstraint.int_1 = stockLength;
-        binConstraint.int_2 = constraintLimit;
-        binConstraint.double_1 = constraintFactor;
+        binConstraint.stockLength = stockLength;
+        binConstraint.maxDistinctValues = constraintLimit;
+        binConstraint.maxAverage = constraintFactor;
         // The constraint receives the live piece lists, not copies made here, so later assignments
         // are seen through the same references.
-        binConstraint.gclass121_6 = pieceBins;
-        binConstraint.method_9(pieceLengths);
-        binConstraint.gclass121_4 = pieceStartOffsets;
-        binConstraint.gclass121_5 = pieceEndOffsets;
+        binConstraint.pieceBins = pieceBins;
+        binConstraint.SetBaseValues(pieceLengths);
+        binConstraint.startOffsets = pieceStartOffsets;
+        binConstraint.endOffsets = pieceEndOffsets;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -273,7 +273,7 @@ public partial class BarPlan
         {
             pieces = null;
         }
-        binConstraint.method_7(pieces);
+        binConstraint.SetSelection(pieces);
     }
 
     /// <summary>
@@ -455,7 +455,7 @@ public partial class BarPlan
         {
             RebuildFreeList(false);
         }
-        int index = BinPackingProcedure.smethod_1(low, high, pieceLengths, length);
+        int index = BinPackingProcedure.FindLastAboveInRange(low, high, pieceLengths, length);
         if (index >= pieceBins.GetSize() || index <= -1)
         {
             return index;
@@ -486,7 +486,7 @@ public partial class BarPlan
         {
             RebuildFreeList(false);
         }
-        int index = BinPackingProcedure.smethod_3(low, high, pieceLengths, length);
+        int index = BinPackingProcedure.FindFirstNotAboveInRange(low, high, pieceLengths, length);
         if (index >= pieceBins.GetSize() || index <= -1)
         {
             return index;
@@ -923,7 +923,7 @@ public partial class BarPlan
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void AddAngledPiece(int length, double startAngle, double endAngle)
     {
-        AddPieceWithOffsets(length, FentavanMathHelper.smethod_27(startAngle, angleScale), FentavanMathHelper.smethod_27(endAngle, angleScale), FentavanMathHelper.smethod_26(startAngle, gapScale), FentavanMathHelper.smethod_26(endAngle, gapScale));
+        AddPieceWithOffsets(length, FentavanMathHelper.GetRoundedCotangentOffset(startAngle, angleScale), FentavanMathHelper.GetRoundedCotangentOffset(endAngle, angleScale), FentavanMathHelper.GetSlantExtraLength(startAngle, gapScale), FentavanMathHelper.GetSlantExtraLength(endAngle, gapScale));
     }
 
     /// <summary>
@@ -1144,11 +1144,11 @@ public partial class BarPlan
         if (binConstraint != null)
         {
             SelectConstraintBin(bin);
-            if (!binConstraint.method_5(firstPiece))
+            if (!binConstraint.Accepts(firstPiece))
             {
                 return false;
             }
-            return binConstraint.method_5(secondPiece);
+            return binConstraint.Accepts(secondPiece);
         }
         return true;
     }

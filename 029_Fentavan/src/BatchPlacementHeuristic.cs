@@ -21,9 +21,9 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 		_sourceIds.SetSize(0);
 		_indices.SetSize(0);
 		// Rebuilt per batch so list position i in both lists refers to the same unplaced item.
-		for (int index = gclass84_0.GetFirstFree(); index != -1; index = gclass84_0.GetNextFreeReloaded(index))
+		for (int index = plan.GetFirstFree(); index != -1; index = plan.GetNextFreeReloaded(index))
 		{
-			_sourceIds.Add(gclass84_0.GetPieceLengths().Get(index));
+			_sourceIds.Add(plan.GetPieceLengths().Get(index));
 			_indices.Add(index);
 		}
 	}
@@ -34,44 +34,44 @@ public sealed class BatchPlacementHeuristic : BinPackingHeuristic
 		FillIndexLists();
 		// The last argument is true only when no context was built, so the search runs without
 		// one.
-		SubsetSelection selection = SubsetSelectionRunner.Create(_sourceIds, gclass84_0.GetStockLength(), gclass84_0.GetConstraintLimit() == 0);
-		selection.minimumRest = gclass84_0.GetMinimumRemnant();
+		SubsetSelection selection = SubsetSelectionRunner.Create(_sourceIds, plan.GetStockLength(), plan.GetConstraintLimit() == 0);
+		selection.minimumRest = plan.GetMinimumRemnant();
 		selection.context = _context;
 		selection.Run();
-		int target = gclass84_0.OpenBin(0);
+		int target = plan.OpenBin(0);
 		for (int i = 0; i < selection.GetItemCount(); i++)
 		{
 			if (selection.IsSelected(i))
 			{
 				// Selection results are positional, so position i maps back through the saved
 				// indices.
-				gclass84_0.AssignPieceUnflipped(_indices.Get(i), target);
+				plan.AssignPieceUnflipped(_indices.Get(i), target);
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0()
+	protected override void Solve()
 	{
 		bool_0 = false;
-		_sourceIds.EnsureCapacity(gclass84_0.GetPieceCount());
-		_indices.EnsureCapacity(gclass84_0.GetPieceCount());
-		if (gclass84_0.GetConstraintLimit() > 0)
+		_sourceIds.EnsureCapacity(plan.GetPieceCount());
+		_indices.EnsureCapacity(plan.GetPieceCount());
+		if (plan.GetConstraintLimit() > 0)
 		{
 			_context = new FentavanGClass131();
-			_context.method_9(gclass84_0.GetPieceLengths());
-			_context.int_1 = gclass84_0.GetStockLength();
-			_context.int_2 = gclass84_0.GetConstraintLimit();
-			_context.double_1 = gclass84_0.GetConstraintFactor();
-			_context.gclass121_6 = gclass84_0.GetPieceBins();
-			_context.method_11(_indices);
+			_context.SetBaseValues(plan.GetPieceLengths());
+			_context.stockLength = plan.GetStockLength();
+			_context.maxDistinctValues = plan.GetConstraintLimit();
+			_context.maxAverage = plan.GetConstraintFactor();
+			_context.pieceBins = plan.GetPieceBins();
+			_context.SetIndexMap(_indices);
 		}
 		else
 		{
 			_context = null;
 		}
 		// Loops until no items remain; if a batch selects nothing, this never ends.
-		while (gclass84_0.GetFreeCount() > 0)
+		while (plan.GetFreeCount() > 0)
 		{
 			AssignSelected();
 		}

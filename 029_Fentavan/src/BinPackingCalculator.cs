@@ -193,24 +193,24 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void InitializeProcedures()
 	{
-		initialHeuristic.gclass84_0 = gclass84_0;
-		reduction.gclass84_0 = gclass84_0;
-		simpleBound.gclass84_0 = gclass84_0;
-		improvedBound.gclass84_0 = gclass84_0;
-		improvedBound.gclass38_0 = simpleBound;
-		improvedBound.gclass37_0 = reduction;
-		firstImprovement.gclass84_0 = gclass84_0;
-		secondImprovement.gclass84_0 = gclass84_0;
-		initialHeuristic.SetCalcData(method_1());
-		reduction.SetCalcData(method_1());
-		simpleBound.SetCalcData(method_1());
-		improvedBound.SetCalcData(method_1());
+		initialHeuristic.plan = plan;
+		reduction.plan = plan;
+		simpleBound.plan = plan;
+		improvedBound.plan = plan;
+		improvedBound.lowerBound = simpleBound;
+		improvedBound.reduction = reduction;
+		firstImprovement.plan = plan;
+		secondImprovement.plan = plan;
+		initialHeuristic.SetCalcData(GetCalcData());
+		reduction.SetCalcData(GetCalcData());
+		simpleBound.SetCalcData(GetCalcData());
+		improvedBound.SetCalcData(GetCalcData());
 		// improvedBound receives the same calculation data three times in a row; each call is
 		// shown as written.
-		improvedBound.SetCalcData(method_1());
-		improvedBound.SetCalcData(method_1());
-		firstImprovement.SetCalcData(method_1());
-		secondImprovement.SetCalcData(method_1());
+		improvedBound.SetCalcData(GetCalcData());
+		improvedBound.SetCalcData(GetCalcData());
+		firstImprovement.SetCalcData(GetCalcData());
+		secondImprovement.SetCalcData(GetCalcData());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -225,27 +225,27 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		for (int i = 0; i < pattern.GetSize(); i++)
 		{
 			int item = pattern.Get(i);
-			gclass84_0.AssignPieceUnflipped(item, bin);
+			plan.AssignPieceUnflipped(item, bin);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool BuildSizeClasses()
 	{
-		sizeClassOfItem.SetSize(gclass84_0.GetPieceCount());
+		sizeClassOfItem.SetSize(plan.GetPieceCount());
 		int sameSizeCount = 0;
-		int item = gclass84_0.GetFirstFree();
+		int item = plan.GetFirstFree();
 		int lastSize = -1;
 		int sizeClass = -1;
 		while (item != -1)
 		{
-			if (gclass84_0.GetPieceLengths().Get(item) == lastSize)
+			if (plan.GetPieceLengths().Get(item) == lastSize)
 			{
 				sameSizeCount++;
 			}
 			else
 			{
-				lastSize = gclass84_0.GetPieceLengths().Get(item);
+				lastSize = plan.GetPieceLengths().Get(item);
 				sizeClass++;
 				// The run length is checked only when a new size begins, so a run of equal sizes
 				// that ends the list is never checked against 255.
@@ -259,7 +259,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			// changes, so equal sizes must be adjacent in that order for each size to get a single
 			// class.
 			sizeClassOfItem.Set(item, sizeClass);
-			item = gclass84_0.GetNextFreeReloaded(item);
+			item = plan.GetNextFreeReloaded(item);
 		}
 		return true;
 	}
@@ -268,13 +268,13 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private int CollectCandidateItems()
 	{
 		candidateItems.SetSize(0);
-		int item = gclass84_0.GetFirstFree();
+		int item = plan.GetFirstFree();
 		int total = 0;
 		while (item != -1)
 		{
-			total += gclass84_0.GetPieceLengths().Get(item);
+			total += plan.GetPieceLengths().Get(item);
 			candidateItems.Add(item);
-			item = gclass84_0.GetNextFreeReloaded(item);
+			item = plan.GetNextFreeReloaded(item);
 		}
 		return total;
 	}
@@ -288,15 +288,15 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		}
 		// Patterns are assumed sorted by decreasing size, so the last two entries are the two
 		// smallest items; for sizes 50, 30, 20 this sum is 50.
-		int twoSmallest = gclass84_0.GetPieceLengths().Get(pattern.Get(pattern.GetSize() - 1)) + gclass84_0.GetPieceLengths().Get(pattern.Get(pattern.GetSize() - 2));
-		for (int item = gclass84_0.GetFirstFree(); item != -1; item = gclass84_0.GetNextFreeReloaded(item))
+		int twoSmallest = plan.GetPieceLengths().Get(pattern.Get(pattern.GetSize() - 1)) + plan.GetPieceLengths().Get(pattern.Get(pattern.GetSize() - 2));
+		for (int item = plan.GetFirstFree(); item != -1; item = plan.GetNextFreeReloaded(item))
 		{
 			// An item whose mark is below the current stamp belongs to no kept pattern.
 			if (itemMarks.Get(item) < markStamp)
 			{
 				// This compares the size of the first item in the list, not the unmarked item that
 				// was found.
-				return gclass84_0.GetPieceLengths().Get(gclass84_0.GetFirstFree()) >= twoSmallest;
+				return plan.GetPieceLengths().Get(plan.GetFirstFree()) >= twoSmallest;
 			}
 		}
 		return false;
@@ -324,14 +324,14 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		{
 			itemMarks.Set(b.Get(i), markStamp);
 		}
-		int twoSmallest = gclass84_0.GetPieceLengths().Get(b.Get(b.GetSize() - 1)) + gclass84_0.GetPieceLengths().Get(b.Get(b.GetSize() - 2));
+		int twoSmallest = plan.GetPieceLengths().Get(b.Get(b.GetSize() - 1)) + plan.GetPieceLengths().Get(b.Get(b.GetSize() - 2));
 		for (int j = 0; j < a.GetSize(); j++)
 		{
 			if (itemMarks.Get(a.Get(j)) != markStamp)
 			{
 				// Only the first item of a that is not in b decides: a dominates b when that item
 				// alone is at least as large as b's two smallest items together.
-				return gclass84_0.GetPieceLengths().Get(a.Get(j)) >= twoSmallest;
+				return plan.GetPieceLengths().Get(a.Get(j)) >= twoSmallest;
 			}
 		}
 		return false;
@@ -422,14 +422,14 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		// the first mismatch is the smallest item not in the pattern. Returns 0 when every
 		// compared item is in the pattern, which then blocks recording it.
 		int index = pattern.GetSize() - 1;
-		int item = gclass84_0.GetLastFree();
+		int item = plan.GetLastFree();
 		while (item != -1 && index >= 0)
 		{
 			if (item != pattern.Get(index))
 			{
-				return gclass84_0.GetPieceLengths().Get(item);
+				return plan.GetPieceLengths().Get(item);
 			}
-			item = gclass84_0.GetPreviousFree(item);
+			item = plan.GetPreviousFree(item);
 			index--;
 		}
 		return 0;
@@ -454,11 +454,11 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		for (; d < candidateItems.GetSize() && a.Count < 100000; d++)
 		{
 			int num3 = candidateItems.Get(d);
-			if (gclass84_0.GetPieceLengths().Get(num3) <= c)
+			if (plan.GetPieceLengths().Get(num3) <= c)
 			{
 				int count = b.GetSize();
 				b.Add(num3);
-				int num4 = gclass84_0.GetPieceLengths().Get(num3);
+				int num4 = plan.GetPieceLengths().Get(num3);
 				EnumeratePatterns(a, b, c - num4, d + 1);
 				// Truncating back to the previous length undoes the item added for this branch
 				// before trying the next candidate.
@@ -486,9 +486,9 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		IntColumn fentavanGClass = new IntColumn();
 		// If everything left fits in one unit, the single pattern of all remaining items is the
 		// only one needed.
-		if (num <= gclass84_0.GetStockLength())
+		if (num <= plan.GetStockLength())
 		{
-			for (int num2 = gclass84_0.GetFirstFree(); num2 != -1; num2 = gclass84_0.GetNextFreeReloaded(num2))
+			for (int num2 = plan.GetFirstFree(); num2 != -1; num2 = plan.GetNextFreeReloaded(num2))
 			{
 				fentavanGClass.Add(num2);
 			}
@@ -499,7 +499,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			// Every pattern contains the first candidate item, which removes symmetric choices of
 			// which unit that item goes into.
 			fentavanGClass.Add(candidateItems.Get(0));
-			int num3 = gclass84_0.GetStockLength() - GetPatternSize(fentavanGClass);
+			int num3 = plan.GetStockLength() - GetPatternSize(fentavanGClass);
 			// Enumeration starts at candidate index 1 because index 0 is already placed.
 			EnumeratePatterns(list, fentavanGClass, num3, 1);
 			list = FilterPatterns(list);
@@ -511,18 +511,18 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private void UpdateBestSolution()
 	{
 		// The solution is copied only when the check on the current state succeeds.
-		if (gclass84_0.IsBetterThanSaved())
+		if (plan.IsBetterThanSaved())
 		{
-			gclass84_0.SavePlan();
+			plan.SavePlan();
 		}
 		// Reaching the lower bound proves the solution optimal.
-		if (gclass84_0.GetBinCount() <= lowerBound)
+		if (plan.GetBinCount() <= lowerBound)
 		{
 			optimumReached = true;
 		}
-		if (gclass84_0.GetBinCount() < upperBound)
+		if (plan.GetBinCount() < upperBound)
 		{
-			upperBound = gclass84_0.GetBinCount();
+			upperBound = plan.GetBinCount();
 		}
 	}
 
@@ -532,7 +532,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		int size = 0;
 		for (int i = 0; i < pattern.GetSize(); i++)
 		{
-			size += gclass84_0.GetPieceLengths().Get(pattern.Get(i));
+			size += plan.GetPieceLengths().Get(pattern.Get(i));
 		}
 		return size;
 	}
@@ -541,9 +541,9 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private int GetTotalFreeSpace()
 	{
 		int free = 0;
-		for (int i = 0; i < gclass84_0.GetBinUsedLengths().GetSize(); i++)
+		for (int i = 0; i < plan.GetBinUsedLengths().GetSize(); i++)
 		{
-			free += gclass84_0.GetStockLength() - gclass84_0.GetBinUsedLengths().Get(i);
+			free += plan.GetStockLength() - plan.GetBinUsedLengths().Get(i);
 		}
 		return free;
 	}
@@ -552,44 +552,44 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private int GetRemainingBinBound()
 	{
 		double value = 0.0;
-		for (int item = gclass84_0.GetFirstFree(); item != -1; item = gclass84_0.GetNextFreeReloaded(item))
+		for (int item = plan.GetFirstFree(); item != -1; item = plan.GetNextFreeReloaded(item))
 		{
-			value += (double)gclass84_0.GetPieceLengths().Get(item);
+			value += (double)plan.GetPieceLengths().Get(item);
 		}
 		// Rounds up so any fractional remainder needs a whole unit; total 250 with capacity 100
 		// gives 3.
-		value = Math.Ceiling(value / (double)gclass84_0.GetStockLength());
+		value = Math.Ceiling(value / (double)plan.GetStockLength());
 		return (int)value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void BranchOnPattern(IntColumn a, int b)
 	{
-		aborted = aborted || method_3();
+		aborted = aborted || IsTimeLimitExceeded();
 		if (aborted)
 		{
 			return;
 		}
-		if (method_0())
+		if (IsAborted())
 		{
 			return;
 		}
 		// The state is saved so the assignment and reduction below can be rolled back on every
 		// return path that does not stop the search.
-		int state = gclass84_0.GetCurrentStage();
-		gclass84_0.BeginStage();
-		AssignPatternToBin(a, gclass84_0.OpenBin(0));
-		reduction.method_5();
-		if (gclass84_0.GetFreeCount() == 0)
+		int state = plan.GetCurrentStage();
+		plan.BeginStage();
+		AssignPatternToBin(a, plan.OpenBin(0));
+		reduction.Run();
+		if (plan.GetFreeCount() == 0)
 		{
 			UpdateBestSolution();
-			gclass84_0.RollBackToStage(state);
+			plan.RollBackToStage(state);
 			return;
 		}
 		// Prune when units used plus the bound for what remains cannot beat the best known count.
-		if (gclass84_0.GetBinCount() + GetRemainingBinBound() >= upperBound)
+		if (plan.GetBinCount() + GetRemainingBinBound() >= upperBound)
 		{
-			gclass84_0.RollBackToStage(state);
+			plan.RollBackToStage(state);
 			return;
 		}
 		List<IntColumn> d = GeneratePatterns();
@@ -600,7 +600,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 			array[i] = GetPatternSize(d[i]);
 			// Patterns whose waste fits within the current free space are tried first; the rest
 			// follow in the second loop.
-			if (gclass84_0.GetStockLength() - array[i] <= freeSpace)
+			if (plan.GetStockLength() - array[i] <= freeSpace)
 			{
 				BranchOnPattern(d[i], b + 1);
 				if (aborted || optimumReached)
@@ -611,7 +611,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		}
 		for (int j = 0; j < d.Count; j++)
 		{
-			if (gclass84_0.GetStockLength() - array[j] > freeSpace)
+			if (plan.GetStockLength() - array[j] > freeSpace)
 			{
 				BranchOnPattern(d[j], b + 1);
 				if (aborted || optimumReached)
@@ -623,7 +623,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		// When the optimum was found the state is left as is, keeping the optimal assignment.
 		if (!optimumReached)
 		{
-			gclass84_0.RollBackToStage(state);
+			plan.RollBackToStage(state);
 		}
 	}
 
@@ -632,13 +632,13 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	{
 		// Waste allowed if the lower bound is to be met; capacity 100, bound 3, total 270 gives
 		// 30.
-		allowedWaste = lowerBound * gclass84_0.GetStockLength() - totalSize;
+		allowedWaste = lowerBound * plan.GetStockLength() - totalSize;
 		List<IntColumn> list = GeneratePatterns();
 		int[] array = new int[list.Count];
 		for (int i = 0; i < list.Count; i++)
 		{
 			array[i] = GetPatternSize(list[i]);
-			if (gclass84_0.GetStockLength() - array[i] <= allowedWaste)
+			if (plan.GetStockLength() - array[i] <= allowedWaste)
 			{
 				BranchOnPattern(list[i], 1);
 				if (aborted || optimumReached)
@@ -652,7 +652,7 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 		lowerBound++;
 		for (int j = 0; j < list.Count; j++)
 		{
-			if (gclass84_0.GetStockLength() - array[j] > allowedWaste)
+			if (plan.GetStockLength() - array[j] > allowedWaste)
 			{
 				BranchOnPattern(list[j], 1);
 				if (aborted || optimumReached)
@@ -667,123 +667,123 @@ public sealed partial class BinPackingCalculator : BinPackingHeuristic
 	private void ComputeTotalSize()
 	{
 		totalSize = 0;
-		for (int i = 0; i < gclass84_0.GetPieceLengths().GetSize(); i++)
+		for (int i = 0; i < plan.GetPieceLengths().GetSize(); i++)
 		{
 			// Each item contributes its size minus the value at the same index of the second list.
-			totalSize += gclass84_0.GetPieceLengths().Get(i) - gclass84_0.GetPieceStartOffsets().Get(i);
+			totalSize += plan.GetPieceLengths().Get(i) - plan.GetPieceStartOffsets().Get(i);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0()
+	protected override void Solve()
 	{
 		bool_0 = true;
-		method_15(20000);
+		SetTimeLimit(20000);
 		InitializeProcedures();
 		ComputeTotalSize();
 		// Set first so every early return below reports the result as proven optimal; only this
 		// method and UpdateBestSolution set it.
 		optimumReached = true;
-		if (gclass84_0.GetAngleScale() == 0 && gclass84_0.GetConstraintLimit() == 0)
+		if (plan.GetAngleScale() == 0 && plan.GetConstraintLimit() == 0)
 		{
-			reduction.method_5();
-			if (gclass84_0.GetFreeCount() == 0)
+			reduction.Run();
+			if (plan.GetFreeCount() == 0)
 			{
 				return;
 			}
 		}
-		if (method_0())
+		if (IsAborted())
 		{
 			return;
 		}
 		// Rounded-up total size divided by capacity is a valid lower bound on units.
-		lowerBound = (int)Math.Ceiling((double)totalSize / (double)gclass84_0.GetStockLength());
-		simpleBound.method_5();
-		lowerBound = Math.Max(lowerBound, simpleBound.method_13());
-		if (method_0())
+		lowerBound = (int)Math.Ceiling((double)totalSize / (double)plan.GetStockLength());
+		simpleBound.Run();
+		lowerBound = Math.Max(lowerBound, simpleBound.GetLowerBound());
+		if (IsAborted())
 		{
 			return;
 		}
-		initialHeuristic.method_8();
-		upperBound = gclass84_0.GetBinCount();
+		initialHeuristic.Run();
+		upperBound = plan.GetBinCount();
 		// The heuristic already meets the lower bound, so its solution is optimal.
 		if (upperBound <= lowerBound)
 		{
 			return;
 		}
-		if (gclass84_0.GetAngleScale() > 0)
+		if (plan.GetAngleScale() > 0)
 		{
 			return;
 		}
-		if (gclass84_0.GetConstraintLimit() > 0)
+		if (plan.GetConstraintLimit() > 0)
 		{
 			return;
 		}
-		if (method_0())
+		if (IsAborted())
 		{
 			return;
 		}
 		// This call comes before the improved bound procedure, which then runs on its result.
-		gclass84_0.ResetPlan();
-		improvedBound.method_5();
-		if (improvedBound.method_8())
+		plan.ResetPlan();
+		improvedBound.Run();
+		if (improvedBound.IsStalled())
 		{
 			return;
 		}
-		if (method_0())
+		if (IsAborted())
 		{
 			return;
 		}
-		lowerBound = Math.Max(lowerBound, improvedBound.method_7());
+		lowerBound = Math.Max(lowerBound, improvedBound.GetBinEstimate());
 		if (upperBound <= lowerBound)
 		{
-			gclass84_0.RestoreSavedPlan();
+			plan.RestoreSavedPlan();
 			return;
 		}
-		firstImprovement.int_12 = lowerBound;
-		firstImprovement.int_13 = upperBound;
-		firstImprovement.method_8();
-		if (firstImprovement.method_28())
+		firstImprovement.lowerBound = lowerBound;
+		firstImprovement.upperBound = upperBound;
+		firstImprovement.Run();
+		if (firstImprovement.IsSolved())
 		{
 			return;
 		}
-		if (method_0())
+		if (IsAborted())
 		{
 			return;
 		}
 		// An improvement procedure may lower the upper bound; the better solution is kept before
 		// the next procedure starts.
-		if (firstImprovement.int_13 < upperBound)
+		if (firstImprovement.upperBound < upperBound)
 		{
-			gclass84_0.SavePlan();
-			upperBound = firstImprovement.int_13;
+			plan.SavePlan();
+			upperBound = firstImprovement.upperBound;
 		}
-		secondImprovement.int_12 = lowerBound;
-		secondImprovement.int_13 = upperBound;
-		secondImprovement.method_8();
-		if (secondImprovement.method_28())
+		secondImprovement.lowerBound = lowerBound;
+		secondImprovement.upperBound = upperBound;
+		secondImprovement.Run();
+		if (secondImprovement.IsSolved())
 		{
 			return;
 		}
-		if (method_0())
+		if (IsAborted())
 		{
 			return;
 		}
-		if (secondImprovement.int_13 < upperBound)
+		if (secondImprovement.upperBound < upperBound)
 		{
-			gclass84_0.SavePlan();
-			upperBound = secondImprovement.int_13;
+			plan.SavePlan();
+			upperBound = secondImprovement.upperBound;
 		}
 		optimumReached = upperBound <= lowerBound;
 		if (IsExactSearchEnabled())
 		{
 			RunExactSearch();
 		}
-		gclass84_0.RestoreSavedPlan();
+		plan.RestoreSavedPlan();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_36()
+	public bool IsOptimumReached()
 	{
 		return optimumReached;
 	}

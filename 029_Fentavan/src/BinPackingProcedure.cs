@@ -7,21 +7,21 @@ using Fentavan.DataCutting;
 [ComVisible(false)]
 public abstract class BinPackingProcedure : CalcStepBase
 {
-    public BarPlan gclass84_0;
+    public BarPlan plan;
 
-    protected abstract void vmethod_0();
+    protected abstract void Execute();
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static int smethod_0(
+    public static int FindLastAbove(
         int int_0,
         IntColumn gclass121_0,
         double double_0)
     {
-        return BinPackingProcedure.smethod_1(0, int_0, gclass121_0, double_0);
+        return BinPackingProcedure.FindLastAboveInRange(0, int_0, gclass121_0, double_0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static int smethod_1(
+    public static int FindLastAboveInRange(
         int int_0,
         int int_1,
         IntColumn gclass121_0,
@@ -46,16 +46,16 @@ public abstract class BinPackingProcedure : CalcStepBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static int smethod_2(
+    public static int FindFirstNotAbove(
         int int_0,
         IntColumn gclass121_0,
         double double_0)
     {
-        return BinPackingProcedure.smethod_3(0, int_0, gclass121_0, double_0);
+        return BinPackingProcedure.FindFirstNotAboveInRange(0, int_0, gclass121_0, double_0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static int smethod_3(
+    public static int FindFirstNotAboveInRange(
         int int_0,
         int int_1,
         IntColumn gclass121_0,
@@ -80,7 +80,7 @@ public abstract class BinPackingProcedure : CalcStepBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static void smethod_4(IntColumn gclass121_0)
+    public static void MarkAllUnassigned(IntColumn gclass121_0)
     {
         // -1 marks a part as unassigned, which is the value method_4 tests.
         for (int index = 0; index < gclass121_0.GetSize(); ++index)
@@ -88,21 +88,21 @@ public abstract class BinPackingProcedure : CalcStepBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected void method_3(IntColumn gclass121_0)
+    protected void CollectUnassignedLengths(IntColumn gclass121_0)
     {
         // Copies only the sizes of parts that are still unassigned, in their original order.
-        gclass121_0.EnsureCapacity(gclass84_0.GetPieceLengths().GetAllocatedSize());
+        gclass121_0.EnsureCapacity(plan.GetPieceLengths().GetAllocatedSize());
         gclass121_0.SetSize(0);
-        for (int index = 0; index < gclass84_0.GetPieceLengths().GetSize(); ++index)
+        for (int index = 0; index < plan.GetPieceLengths().GetSize(); ++index)
         {
-            if (method_4(index))
-                gclass121_0.Add(gclass84_0.GetPieceLengths().Get(index));
+            if (IsUnassigned(index))
+                gclass121_0.Add(plan.GetPieceLengths().Get(index));
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected bool method_4(int int_0) => gclass84_0.GetPieceBins().Get(int_0) == -1;
+    protected bool IsUnassigned(int int_0) => plan.GetPieceBins().Get(int_0) == -1;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_5() => this.vmethod_0();
+    public void Run() => this.Execute();
 }

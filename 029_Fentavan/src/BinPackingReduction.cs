@@ -21,13 +21,13 @@ public sealed class BinPackingReduction : BinPackingProcedure
         int count = 0;
         // Stops once capacity is used up; an item that overshoots still reduces capacity but is
         // not counted, so the count can lag after an overshoot.
-        for (int item = this.gclass84_0.GetLastFree(); item != -1; item = this.gclass84_0.GetPreviousFree(item))
+        for (int item = this.plan.GetLastFree(); item != -1; item = this.plan.GetPreviousFree(item))
         {
             if (capacity <= 0)
                 break;
             if (item != excludedItem)
             {
-                capacity -= this.gclass84_0.GetPieceLengths().Get(item);
+                capacity -= this.plan.GetPieceLengths().Get(item);
                 if (capacity >= 0)
                     ++count;
             }
@@ -42,14 +42,14 @@ public sealed class BinPackingReduction : BinPackingProcedure
         int front = first;
         int back = second;
         if (front == excludedItem)
-            front = this.gclass84_0.GetNextFreeReloaded(front);
+            front = this.plan.GetNextFreeReloaded(front);
         if (back == excludedItem)
-            back = this.gclass84_0.GetPreviousFree(back);
+            back = this.plan.GetPreviousFree(back);
         // Two-pointer search from both ends; the loop stops early on an exact fill, otherwise
         // first and second keep the largest sum not above capacity.
         while (front < back)
         {
-            int sum = this.gclass84_0.GetPieceLengths().Get(front) + this.gclass84_0.GetPieceLengths().Get(back);
+            int sum = this.plan.GetPieceLengths().Get(front) + this.plan.GetPieceLengths().Get(back);
             if (sum == capacity)
             {
                 first = front;
@@ -58,9 +58,9 @@ public sealed class BinPackingReduction : BinPackingProcedure
             }
             if (sum > capacity)
             {
-                front = this.gclass84_0.GetNextFreeReloaded(front);
+                front = this.plan.GetNextFreeReloaded(front);
                 if (front == excludedItem)
-                    front = this.gclass84_0.GetNextFreeReloaded(front);
+                    front = this.plan.GetNextFreeReloaded(front);
             }
             else
             {
@@ -70,26 +70,26 @@ public sealed class BinPackingReduction : BinPackingProcedure
                     first = front;
                     second = back;
                 }
-                back = this.gclass84_0.GetPreviousFree(back);
+                back = this.plan.GetPreviousFree(back);
                 if (back == excludedItem)
-                    back = this.gclass84_0.GetPreviousFree(back);
+                    back = this.plan.GetPreviousFree(back);
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_0()
+    protected override void Execute()
     {
         this.selectedItems.EnsureCapacity(3);
         this.binCount = 0;
-        int current = this.gclass84_0.GetFirstFree();
-        this.gclass84_0.BeginStage();
+        int current = this.plan.GetFirstFree();
+        this.plan.BeginStage();
         while (current != -1)
         {
             bool currentPacked = false;
             this.selectedItems.SetSize(0);
             int item = current;
-            int residual = this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().Get(item);
+            int residual = this.plan.GetStockLength() - this.plan.GetPieceLengths().Get(item);
             int fitCount = this.CountFittingItems(residual, item);
             if (fitCount <= 0)
             {
@@ -100,31 +100,31 @@ public sealed class BinPackingReduction : BinPackingProcedure
             {
                 // The partner is searched among indices below method_92 with the residual as
                 // limit; if it returns the current item, the next item after it is used.
-                int partner = this.gclass84_0.FindFirstFittingFreeInRange(0, this.gclass84_0.GetPieceCount(), residual);
+                int partner = this.plan.FindFirstFittingFreeInRange(0, this.plan.GetPieceCount(), residual);
                 if (item == partner)
-                    partner = this.gclass84_0.GetNextFreeReloaded(item);
+                    partner = this.plan.GetNextFreeReloaded(item);
                 // With a single fitting item, or when item and partner fill the capacity exactly,
                 // no other choice can do better, so the pair is packed at once.
-                if (fitCount == 1 || this.gclass84_0.GetPieceLengths().Get(item) + this.gclass84_0.GetPieceLengths().Get(partner) == this.gclass84_0.GetStockLength())
+                if (fitCount == 1 || this.plan.GetPieceLengths().Get(item) + this.plan.GetPieceLengths().Get(partner) == this.plan.GetStockLength())
                 {
                     this.selectedItems.Add(item);
                     this.selectedItems.Add(partner);
                 }
                 else if (fitCount == 2)
                 {
-                    int first = this.gclass84_0.GetFirstFree();
-                    int second = this.gclass84_0.GetLastFree();
+                    int first = this.plan.GetFirstFree();
+                    int second = this.plan.GetLastFree();
                     this.FindBestPair(residual, item, ref first, ref second);
                     // Only replace the partner with the best pair when that pair fills more of the
                     // residual than the partner alone.
-                    if (this.gclass84_0.GetPieceLengths().Get(partner) < this.gclass84_0.GetPieceLengths().Get(first) + this.gclass84_0.GetPieceLengths().Get(second))
+                    if (this.plan.GetPieceLengths().Get(partner) < this.plan.GetPieceLengths().Get(first) + this.plan.GetPieceLengths().Get(second))
                     {
-                        int third = this.gclass84_0.GetPreviousFree(second);
-                        int fourth = this.gclass84_0.GetPreviousFree(third);
+                        int third = this.plan.GetPreviousFree(second);
+                        int fourth = this.plan.GetPreviousFree(third);
                         // The pair is taken only if its larger member equals the partner and no
                         // third item could join the current one instead.
-                        if (this.gclass84_0.GetPieceLengths().Get(partner) == this.gclass84_0.GetPieceLengths().Get(first)
-                            && (fourth <= first || this.gclass84_0.GetPieceLengths().Get(item) + this.gclass84_0.GetPieceLengths().Get(third) + this.gclass84_0.GetPieceLengths().Get(fourth) > this.gclass84_0.GetStockLength()))
+                        if (this.plan.GetPieceLengths().Get(partner) == this.plan.GetPieceLengths().Get(first)
+                            && (fourth <= first || this.plan.GetPieceLengths().Get(item) + this.plan.GetPieceLengths().Get(third) + this.plan.GetPieceLengths().Get(fourth) > this.plan.GetStockLength()))
                         {
                             this.selectedItems.Add(item);
                             this.selectedItems.Add(first);
@@ -140,7 +140,7 @@ public sealed class BinPackingReduction : BinPackingProcedure
             }
             if (this.selectedItems.GetSize() > 0)
             {
-                int bin = this.gclass84_0.OpenBin(0);
+                int bin = this.plan.OpenBin(0);
                 ++this.binCount;
                 for (int p = 0; p < this.selectedItems.GetSize(); ++p)
                 {
@@ -148,21 +148,21 @@ public sealed class BinPackingReduction : BinPackingProcedure
                     // bin, so the outer loop still has a valid next item.
                     if (this.selectedItems.Get(p) == current)
                     {
-                        current = this.gclass84_0.GetNextFreeReloaded(current);
+                        current = this.plan.GetNextFreeReloaded(current);
                         currentPacked = true;
                     }
-                    this.gclass84_0.AssignPieceUnflipped(this.selectedItems.Get(p), bin);
+                    this.plan.AssignPieceUnflipped(this.selectedItems.Get(p), bin);
                 }
             }
             // If nothing holding current was packed, current is skipped over here so the loop
             // always advances and ends at -1.
             if (!currentPacked)
-                current = this.gclass84_0.GetNextFreeReloaded(current);
+                current = this.plan.GetNextFreeReloaded(current);
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_8()
+    public int GetBinCount()
     {
         return this.binCount;
     }

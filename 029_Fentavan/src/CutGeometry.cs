@@ -49,7 +49,7 @@ public sealed class CutGeometry
 		{
 			return false;
 		}
-		_groups[group].method_1(x1, y1, x2, y2);
+		_groups[group].Add(x1, y1, x2, y2);
 		// The count for the group and the total are both raised by one on every add, so the
 		// running numbers stay consistent with ResolveIndex.
 		_groupSizes.Set(group, _groupSizes.Get(group) + 1);
@@ -64,7 +64,7 @@ public sealed class CutGeometry
 		{
 			return false;
 		}
-		_groups[group].method_2(x, y);
+		_groups[group].AddPair(x, y);
 		_groupSizes.Set(group, _groupSizes.Get(group) + 1);
 		_totalCount++;
 		return true;
@@ -77,7 +77,7 @@ public sealed class CutGeometry
 		// An out-of-range group reports zero elements rather than failing.
 		if (group < GetGroupCount() && group >= 0)
 		{
-			return _groups[group].method_3();
+			return _groups[group].GetCount();
 		}
 		return result;
 	}
@@ -91,7 +91,7 @@ public sealed class CutGeometry
 		y2 = 0.0;
 		if (group < GetGroupCount() && group >= 0)
 		{
-			return _groups[group].method_4(index, out x1, out y1, out x2, out y2);
+			return _groups[group].TryGet(index, out x1, out y1, out x2, out y2);
 		}
 		return false;
 	}
@@ -103,7 +103,7 @@ public sealed class CutGeometry
 		y = 0.0;
 		if (group < GetGroupCount() && group >= 0)
 		{
-			return _groups[group].method_5(index, out x, out y);
+			return _groups[group].TryGetPair(index, out x, out y);
 		}
 		return false;
 	}
@@ -124,7 +124,7 @@ public sealed class CutGeometry
 		}
 		int localIndex = 0;
 		ResolveIndex(index, out group, out localIndex);
-		return _groups[group].method_4(localIndex, out x1, out y1, out x2, out y2);
+		return _groups[group].TryGet(localIndex, out x1, out y1, out x2, out y2);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -139,7 +139,7 @@ public sealed class CutGeometry
 		}
 		int localIndex = 0;
 		ResolveIndex(index, out group, out localIndex);
-		return _groups[group].method_5(localIndex, out x, out y);
+		return _groups[group].TryGetPair(localIndex, out x, out y);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -127,11 +127,11 @@ public sealed partial class CutLineNode
 				}
 				// Which limit is checked depends on smethod_10 over the two X values; the other
 				// branch checks Y.
-				if (FentavanMathHelper.smethod_10(this.start.X, this.end.X))
+				if (FentavanMathHelper.AreEqual(this.start.X, this.end.X))
 				{
 					// A node whose edge plus spacing meets the limit within 1e-8 is deactivated,
 					// so later shifts no longer move it.
-					if (FentavanMathHelper.smethod_11(this.start.X + spacing, limitX, 1E-08))
+					if (FentavanMathHelper.AreClose(this.start.X + spacing, limitX, 1E-08))
 					{
 						this.active = false;
 					}
@@ -142,7 +142,7 @@ public sealed partial class CutLineNode
 				}
 				else
 				{
-					if (FentavanMathHelper.smethod_11(this.start.Y + spacing, limitY, 1E-08))
+					if (FentavanMathHelper.AreClose(this.start.Y + spacing, limitY, 1E-08))
 					{
 						this.active = false;
 					}

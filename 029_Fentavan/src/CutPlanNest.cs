@@ -146,7 +146,7 @@ public class CutPlanNest : ScaledNest
 			double partHeight = GetCurrentBoard().GetPartHeight();
 			// When the part item's method_46 is positive, its height replaces the height from
 			// GetCurrentBoard as the bottom border.
-			if (GetPartItem().method_46() > 0)
+			if (GetPartItem().GetActivePartCount() > 0)
 			{
 				partHeight = GetPartItem().GetPartHeight();
 			}
@@ -173,7 +173,7 @@ public class CutPlanNest : ScaledNest
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool CheckPartCuts(int index, RectanglePart part, CutGeometry cutPlan, string caption, string detail)
 	{
-		int cutCount = cutPlan.GetGroupItemCount(part.method_36());
+		int cutCount = cutPlan.GetGroupItemCount(part.GetStockIndex());
 		string partName = part.GetPartId();
 		if (string.IsNullOrEmpty(partName))
 		{
@@ -181,14 +181,14 @@ public class CutPlanNest : ScaledNest
 		}
 		for (int i = 0; i < cutCount; i++)
 		{
-			cutPlan.GetLine(part.method_36(), i, out var pdX, out var pdY, out var pdX2, out var pdY2);
+			cutPlan.GetLine(part.GetStockIndex(), i, out var pdX, out var pdY, out var pdX2, out var pdY2);
 			// The first cut for which PartOverlapsArea returns true stops the check and is reported with
 			// its part, cut index and coordinates.
-			if (!PartOverlapsArea(part, part.method_36(), pdX, pdY, pdX2, pdY2))
+			if (!PartOverlapsArea(part, part.GetStockIndex(), pdX, pdY, pdX2, pdY2))
 			{
 				continue;
 			}
-			errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6742), caption, partName, part.method_36(), i, detail, pdX, pdY, pdX2, pdY2);
+			errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(6742), caption, partName, part.GetStockIndex(), i, detail, pdX, pdY, pdX2, pdY2);
 			return false;
 		}
 		return true;
@@ -209,7 +209,7 @@ public class CutPlanNest : ScaledNest
 		for (int num = 0; num < GetRemainingItems().GetPartCount(); num++)
 		{
 			RectanglePart fentavanGClass = (RectanglePart)(object)GetRemainingItems().GetParts(num);
-			if (fentavanGClass.method_42() && !CheckPartCuts(num, fentavanGClass, GetCutResult().GetGeometry(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7040), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
+			if (fentavanGClass.IsPlaced() && !CheckPartCuts(num, fentavanGClass, GetCutResult().GetGeometry(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7040), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7056)))
 			{
 				return false;
 			}
@@ -231,29 +231,29 @@ public class CutPlanNest : ScaledNest
 		for (int i = 0; i < GetRemainingItems().GetPartCount(); i++)
 		{
 			RectanglePart fentavanGClass2 = (RectanglePart)(object)GetRemainingItems().GetParts(i);
-			if (!fentavanGClass2.method_42())
+			if (!fentavanGClass2.IsPlaced())
 			{
 				continue;
 			}
 			// With a positive part-item method_46, the part binding must be initialised before BindBoard, so
 			// that BindBoard receives the bound index from method_40 rather than the raw part
 			// index.
-			if (GetPartItem().method_46() > 0)
+			if (GetPartItem().GetActivePartCount() > 0)
 			{
-				GetPartItem().InitPartBind(fentavanGClass2.method_36());
-				BindBoard(GetPartItem().method_40());
+				GetPartItem().InitPartBind(fentavanGClass2.GetStockIndex());
+				BindBoard(GetPartItem().GetBoundPartIndex());
 			}
 			else
 			{
-				BindBoard(fentavanGClass2.method_36());
+				BindBoard(fentavanGClass2.GetStockIndex());
 			}
 			// All four outline edges (left, bottom, right, top in y-up terms) must lie on cut
 			// lines or board borders. The && operator stops at the first failing edge, which
 			// leaves that edge's message in errorMessage.
-			if (CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7092))
-				&& CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7104))
-				&& CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7114))
-				&& CheckPartEdge(fentavanGClass2.method_36(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7128)))
+			if (CheckPartEdge(fentavanGClass2.GetStockIndex(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7092))
+				&& CheckPartEdge(fentavanGClass2.GetStockIndex(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7104))
+				&& CheckPartEdge(fentavanGClass2.GetStockIndex(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY() + fentavanGClass2.GetPartHeight(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7114))
+				&& CheckPartEdge(fentavanGClass2.GetStockIndex(), fentavanGClass2.GetPartX(), fentavanGClass2.GetPartY(), fentavanGClass2.GetPartX() + fentavanGClass2.GetPartWidth(), fentavanGClass2.GetPartY(), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7128)))
 			{
 				continue;
 			}
@@ -265,7 +265,7 @@ public class CutPlanNest : ScaledNest
 			{
 				text = fentavanGClass2.GetPartId();
 			}
-			errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7144), text, fentavanGClass2.method_36(), errorMessage, tolerance);
+			errorMessage = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(7144), text, fentavanGClass2.GetStockIndex(), errorMessage, tolerance);
 			return false;
 		}
 		return true;

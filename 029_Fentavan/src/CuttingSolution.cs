@@ -23,9 +23,9 @@ public sealed class CuttingSolution
 		for (int i = 0; i < this.Items.Count; i++)
 		{
 			StockLayout item = this.Items[i];
-			if (item.int_1 == key)
+			if (item.group == key)
 			{
-				item.gclass140_0.Append(patterns, copy);
+				item.patterns.Append(patterns, copy);
 				return;
 			}
 		}
@@ -47,7 +47,7 @@ public sealed class CuttingSolution
 		if (item != null)
 		{
 			// The incoming pattern instance itself is passed only when copy is false.
-			this.AddOrMerge(item.int_0, item.int_1, copy ? item.gclass140_0.Clone() : item.gclass140_0, copy, item.double_0);
+			this.AddOrMerge(item.firstPart, item.group, copy ? item.patterns.Clone() : item.patterns, copy, item.score);
 		}
 	}
 
@@ -61,11 +61,11 @@ public sealed class CuttingSolution
 		for (int i = 0; i < this.Items.Count; i++)
 		{
 			StockLayout item = this.Items[i];
-			if (item.int_1 == key)
+			if (item.group == key)
 			{
-				PatternList patterns = item.gclass140_0;
+				PatternList patterns = item.patterns;
 				patterns.SetCount(patterns.GetCount() - amount);
-				if (item.gclass140_0.GetCount() != 0)
+				if (item.patterns.GetCount() != 0)
 				{
 					return;
 				}
@@ -80,7 +80,7 @@ public sealed class CuttingSolution
 	{
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			this.Items[i].gclass140_0.SortByValue();
+			this.Items[i].patterns.SortByValue();
 		}
 	}
 
@@ -112,7 +112,7 @@ public sealed class CuttingSolution
 		keys.SetSize(this.Items.Count);
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			keys.Set(i, this.Items[i].method_9());
+			keys.Set(i, this.Items[i].GetGoldenSectionAverage());
 		}
 		IntColumn order = new IntColumn();
 		order.FillSequence(this.Items.Count);
@@ -137,7 +137,7 @@ public sealed class CuttingSolution
 		double num = 0.0;
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			num += this.Items[i].method_5();
+			num += this.Items[i].GetWeightedCount();
 		}
 		return num;
 	}
@@ -148,7 +148,7 @@ public sealed class CuttingSolution
 		double num = 0.0;
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			num += this.Items[i].method_7();
+			num += this.Items[i].GetWeightedValueSum();
 		}
 		return num;
 	}
@@ -159,7 +159,7 @@ public sealed class CuttingSolution
 		StockLayout item = this.Find(key);
 		if (item != null)
 		{
-			return item.gclass140_0.GetCount();
+			return item.patterns.GetCount();
 		}
 		return 0;
 	}
@@ -170,7 +170,7 @@ public sealed class CuttingSolution
 		for (int i = 0; i < this.Items.Count; i++)
 		{
 			StockLayout item = this.Items[i];
-			if (item.int_1 == key)
+			if (item.group == key)
 			{
 				return item;
 			}
@@ -184,7 +184,7 @@ public sealed class CuttingSolution
 		int num = 0;
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			num += this.Items[i].gclass140_0.CountParts();
+			num += this.Items[i].patterns.CountParts();
 		}
 		return num;
 	}
@@ -195,7 +195,7 @@ public sealed class CuttingSolution
 		int num = 0;
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			num += this.Items[i].gclass140_0.GetCount();
+			num += this.Items[i].patterns.GetCount();
 		}
 		return num;
 	}
@@ -206,7 +206,7 @@ public sealed class CuttingSolution
 		int num = 0;
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			num += this.Items[i].gclass140_0.groupCount;
+			num += this.Items[i].patterns.groupCount;
 		}
 		return num;
 	}
@@ -216,7 +216,7 @@ public sealed class CuttingSolution
 	{
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			this.Items[i].method_13(settings);
+			this.Items[i].AccumulatePartWeights(settings);
 		}
 	}
 
@@ -232,7 +232,7 @@ public sealed class CuttingSolution
 			return 0.0;
 		}
 		long key = RunningAverageTable.MakeKey(settings.GetLength(part), settings.GetWidth(part));
-		double value = item.gclass54_0.GetAverage(key);
+		double value = item.weightAverages.GetAverage(key);
 		if (value < 0.0)
 		{
 			valid = false;
@@ -266,7 +266,7 @@ public sealed class CuttingSolution
 		double best = -1.0;
 		for (int i = 0; i < this.Items.Count; i++)
 		{
-			if (this.Items[i].int_1 == key)
+			if (this.Items[i].group == key)
 			{
 				continue;
 			}
@@ -297,12 +297,12 @@ public sealed class CuttingSolution
 		ResultCollector fentavanGClass = new ResultCollector();
 		List<StockRange> list = new List<StockRange>();
 		fentavanGClass.SetCalculator(context);
-		fentavanGClass.patterns = item.gclass140_0;
+		fentavanGClass.patterns = item.patterns;
 		fentavanGClass.parts = context.GetCalculator().parts;
 		fentavanGClass.SetGroups(list);
 		fentavanGClass.maxGroupSize = context.GetCalculator().GetMaxLayoutSize();
-		fentavanGClass.GroupPatterns(item.int_0);
-		item.gclass140_0.groupCount = list.Count;
+		fentavanGClass.GroupPatterns(item.firstPart);
+		item.patterns.groupCount = list.Count;
 	}
 
 	/// <summary>
@@ -316,23 +316,23 @@ public sealed class CuttingSolution
 		// This runs before the value lookups below and uses the same settings they read.
 		this.PrepareItems(context.GetCalculator().GetMeasurer());
 		DoubleColumn values = new DoubleColumn();
-		values.SetSize(item.gclass140_0.GetCount());
-		for (int i = 0; i < item.gclass140_0.GetCount(); i++)
+		values.SetSize(item.patterns.GetCount());
+		for (int i = 0; i < item.patterns.GetCount(); i++)
 		{
-			values.Set(i, this.GetBestAlternativeValue(item.int_1, item.gclass140_0.GetItem(i), context.GetCalculator().GetMeasurer()));
+			values.Set(i, this.GetBestAlternativeValue(item.group, item.patterns.GetItem(i), context.GetCalculator().GetMeasurer()));
 			// A negative best alternative means no other item could price the pattern, so it is
 			// kept.
 			if (values.Get(i) >= 0.0)
 			{
-				values.Set(i, values.Get(i) - item.method_10(i));
+				values.Set(i, values.Get(i) - item.GetWeightedWaste(i));
 				if (values.Get(i) < 0.0)
 				{
-					item.gclass140_0.SetItem(i, null);
+					item.patterns.SetItem(i, null);
 				}
 			}
 		}
 		// Nulled slots are handled only after the loop, so indexes stay stable while it runs.
-		item.gclass140_0.RemoveNulls();
+		item.patterns.RemoveNulls();
 		// The cut count is recomputed because the pattern set may have shrunk.
 		this.UpdateCutCount(context, item);
 	}
@@ -347,7 +347,7 @@ public sealed class CuttingSolution
 		double result = 1.0;
 		foreach (StockLayout item in solution.Items)
 		{
-			PatternList patterns = item.gclass140_0;
+			PatternList patterns = item.patterns;
 			double value = patterns.GetValues().Get(patterns.GetCount() - 1);
 			if (value < result)
 			{
@@ -362,7 +362,7 @@ public sealed class CuttingSolution
 	{
 		foreach (StockLayout item in solution.Items)
 		{
-			if (item.gclass140_0.HasChanged())
+			if (item.patterns.HasChanged())
 			{
 				return true;
 			}
@@ -376,7 +376,7 @@ public sealed class CuttingSolution
 		double num = 0.0;
 		foreach (StockLayout item in solution.Items)
 		{
-			num += StockLayout.smethod_6(item);
+			num += StockLayout.GetInverseMaxFlaggedArea(item);
 		}
 		return num;
 	}
@@ -387,7 +387,7 @@ public sealed class CuttingSolution
 		double num = 0.0;
 		foreach (StockLayout item in solution.Items)
 		{
-			num += StockLayout.smethod_9(item);
+			num += StockLayout.CountLastPatternParts(item);
 		}
 		return num;
 	}
@@ -479,15 +479,15 @@ public sealed class CuttingSolution
 		double num = CuttingSolution.GetQuality(first, false);
 		double num2 = CuttingSolution.GetQuality(second, false);
 		// A later score is only used when the earlier pair is judged equal by smethod_10.
-		if (FentavanMathHelper.smethod_10(num, num2))
+		if (FentavanMathHelper.AreEqual(num, num2))
 		{
 			num = CuttingSolution.GetQuality(first, true);
 			num2 = CuttingSolution.GetQuality(second, true);
-			if (FentavanMathHelper.smethod_10(num, num2))
+			if (FentavanMathHelper.AreEqual(num, num2))
 			{
 				num = CuttingSolution.GetSecondaryScore(first);
 				num2 = CuttingSolution.GetSecondaryScore(second);
-				if (FentavanMathHelper.smethod_10(num, num2))
+				if (FentavanMathHelper.AreEqual(num, num2))
 				{
 					num = CuttingSolution.GetTertiaryScore(first);
 					num2 = CuttingSolution.GetTertiaryScore(second);
@@ -511,7 +511,7 @@ public sealed class CuttingSolution
 		StockLayout best = null;
 		foreach (StockLayout current in this.Items)
 		{
-			best = StockLayout.smethod_10(best, current, minPartCount, checkMinPartCount, preferFewerCuts, useLastPattern);
+			best = StockLayout.ChooseBetter(best, current, minPartCount, checkMinPartCount, preferFewerCuts, useLastPattern);
 		}
 		return best;
 	}

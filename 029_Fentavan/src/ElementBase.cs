@@ -16,13 +16,13 @@ public abstract class ElementBase : FentavanGInterface0
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string imethod_0()
+	public string GetKey()
 	{
 		return GetName();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void imethod_1(int int_0, object object_0)
+	public void HandleMessage(int int_0, object object_0)
 	{
 		OnNotify(int_0, object_0);
 	}
@@ -42,7 +42,7 @@ public abstract class ElementBase : FentavanGInterface0
 		{
 			return false;
 		}
-		handler.method_4(string_0, int_0, object_0);
+		handler.Notify(string_0, int_0, object_0);
 		return true;
 	}
 

@@ -23,19 +23,19 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 	{
 		IntColumn parts = groupParts[group];
 		parts.SetSize(0);
-		int part = int_10[group];
+		int part = machineHeads[group];
 		while (part != -1)
 		{
 			parts.Add(part);
-			part = int_11[part];
+			part = nextInMachine[part];
 		}
-		gclass84_0.GetPieceLengths().SortIndexList(parts, true);
+		plan.GetPieceLengths().SortIndexList(parts, true);
 	}
 
 	private void RebuildAllGroups()
 	{
 		groupParts.Clear();
-		for (int group = 0; group < gclass84_0.GetBinCount(); group++)
+		for (int group = 0; group < plan.GetBinCount(); group++)
 		{
 			groupParts.Add(new IntColumn());
 			RebuildGroup(group);
@@ -51,7 +51,7 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 		for (int index = startIndex; index < parts.GetSize(); index++)
 		{
 			int part = parts.Get(index);
-			int newSum = sum + gclass84_0.GetPieceLengths().Get(part);
+			int newSum = sum + plan.GetPieceLengths().Get(part);
 			// Sums over target are skipped rather than ending the loop, since the list order is
 			// not known to be ascending by size.
 			if (newSum > target)
@@ -71,7 +71,7 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 			}
 			// Takes the part just added off again so that current matches sum for the next index.
 			current.SetSize(current.GetSize() - 1);
-			if (!method_17())
+			if (!ConsumeSwapCheck())
 			{
 				return;
 			}
@@ -85,14 +85,14 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 		currentParts.SetSize(0);
 		result.SetSize(0);
 		remaining = space;
-		for (int group = 0; group < gclass84_0.GetBinCount(); group++)
+		for (int group = 0; group < plan.GetBinCount(); group++)
 		{
 			if (group == excludedGroup)
 			{
 				continue;
 			}
-			int groupLevel = gclass84_0.GetBinUsedLengths().Get(group);
-			int groupCapacity = gclass84_0.GetBinLengths().Get(group);
+			int groupLevel = plan.GetBinUsedLengths().Get(group);
+			int groupCapacity = plan.GetBinLengths().Get(group);
 			// Groups that are exactly full are never drawn from.
 			if (groupLevel == groupCapacity)
 			{
@@ -112,7 +112,7 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 				bestGroup = group;
 				remaining = space - bestSum;
 			}
-			if (!method_17())
+			if (!ConsumeSwapCheck())
 			{
 				return false;
 			}
@@ -122,14 +122,14 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 
 	private bool TryImprove(bool exactFit)
 	{
-		for (int group = 0; group < gclass84_0.GetBinCount(); group++)
+		for (int group = 0; group < plan.GetBinCount(); group++)
 		{
-			int level = gclass84_0.GetBinUsedLengths().Get(group);
-			if (level >= gclass84_0.GetBinLengths().Get(group))
+			int level = plan.GetBinUsedLengths().Get(group);
+			if (level >= plan.GetBinLengths().Get(group))
 			{
 				continue;
 			}
-			int free = gclass84_0.GetBinLengths().Get(group) - level;
+			int free = plan.GetBinLengths().Get(group) - level;
 			int bestRemaining = free;
 			IntColumn parts = groupParts[group];
 			bestParts.SetSize(0);
@@ -140,7 +140,7 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 			for (int index = parts.GetSize() - 1; index >= 0; index--)
 			{
 				int part = parts.Get(index);
-				int space = free + gclass84_0.GetPieceLengths().Get(part);
+				int space = free + plan.GetPieceLengths().Get(part);
 				// Non-exact mode uses the free space as tolerance, so any fill must leave less
 				// offcut than now.
 				if (FindBestFit(level, space, group, exactFit ? 0 : free, candidateParts, out int otherGroup, out int remaining) && remaining < bestRemaining)
@@ -150,7 +150,7 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 					bestPart = part;
 					bestRemaining = remaining;
 				}
-				if (!method_17())
+				if (!ConsumeSwapCheck())
 				{
 					return false;
 				}
@@ -159,10 +159,10 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 			{
 				// The first chosen part is exchanged with the part given away, and the rest are
 				// moved into this group; both part lists must then be rebuilt.
-				method_26(bestPart, bestParts.Get(0), group, bestGroup);
+				SwapParts(bestPart, bestParts.Get(0), group, bestGroup);
 				for (int i = 1; i < bestParts.GetSize(); i++)
 				{
-					method_25(bestParts.Get(i), bestGroup, group);
+					MovePart(bestParts.Get(i), bestGroup, group);
 				}
 				RebuildGroup(group);
 				RebuildGroup(bestGroup);
@@ -172,13 +172,13 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 		return false;
 	}
 
-	protected override void vmethod_1()
+	protected override void BuildMachineLists()
 	{
-		base.vmethod_1();
+		base.BuildMachineLists();
 		RebuildAllGroups();
 	}
 
-	protected override bool vmethod_2()
+	protected override bool ImproveMostLoaded()
 	{
 		return TryImprove(false);
 	}

@@ -137,7 +137,7 @@ public sealed class FeetInchFraction : IComparable
     {
         // Conversion from a decimal is bounded by the current precision and maximum denominator,
         // so SetPrecision should be called first.
-        FractionNumber.smethod_2(value, precision, GetMaxDenominator(), ref numerator, ref denominator);
+        FractionNumber.Approximate(value, precision, GetMaxDenominator(), ref numerator, ref denominator);
     }
     /// <summary>
     /// The position of the first feet mark in text: an apostrophe, a right single quote or a
@@ -378,7 +378,7 @@ public sealed class FeetInchFraction : IComparable
             numerator = 1;
             return;
         }
-        int divisor = FentavanMathHelper.smethod_15(denominator, numerator);
+        int divisor = FentavanMathHelper.Gcd(denominator, numerator);
         denominator /= divisor;
         numerator /= divisor;
     }

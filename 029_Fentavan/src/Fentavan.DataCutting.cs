@@ -8,46 +8,46 @@ using Fentavan.DataCutting;
 public sealed class FentavanGClass12 : BinPackingHeuristic
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0()
+	protected override void Solve()
 	{
 		bool_0 = false;
-		int position = gclass84_0.GetFirstFree();
-		if (gclass84_0.GetAngleScale() > 0)
+		int position = plan.GetFirstFree();
+		if (plan.GetAngleScale() > 0)
 		{
-			position = gclass84_0.FindByStartAngle(0);
+			position = plan.FindByStartAngle(0);
 		}
 		bool flag = false;
 		while (position != -1)
 		{
 			int counterpart;
-			if (gclass84_0.GetAngleScale() > 0)
+			if (plan.GetAngleScale() > 0)
 			{
 				// With a nonzero count, the lookup also reports a flag that is passed on when the
 				// pair is linked.
-				counterpart = gclass84_0.FindBestFitBin(position, out flag);
+				counterpart = plan.FindBestFitBin(position, out flag);
 			}
 			else
 			{
-				counterpart = gclass84_0.FindBestFitBinForLength(gclass84_0.GetPieceLengths().Get(position));
+				counterpart = plan.FindBestFitBinForLength(plan.GetPieceLengths().Get(position));
 			}
 			if (counterpart == -1)
 			{
 				// When no counterpart is found, a new one is created and linked with the flag
 				// false.
-				counterpart = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(position));
-				gclass84_0.AssignPiece(position, counterpart, false);
+				counterpart = plan.OpenBin(plan.GetPieceLengths().Get(position));
+				plan.AssignPiece(position, counterpart, false);
 			}
 			else
 			{
-				gclass84_0.AssignPiece(position, counterpart, flag);
+				plan.AssignPiece(position, counterpart, flag);
 			}
-			if (gclass84_0.GetAngleScale() > 0)
+			if (plan.GetAngleScale() > 0)
 			{
-				position = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().Get(position), position, ref counterpart);
+				position = plan.FindByStartAngleExcluding(plan.GetPieceEndOffsets().Get(position), position, ref counterpart);
 			}
 			else
 			{
-				gclass84_0.AdvanceCandidateReloaded(ref counterpart, ref position);
+				plan.AdvanceCandidateReloaded(ref counterpart, ref position);
 			}
 		}
 	}

@@ -6,14 +6,14 @@ using Fentavan.DataCutting;
 [ComVisible(false)]
 public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
 {
-    protected IntKeyIndex gclass72_0;
+    protected IntKeyIndex partPositionsByStock;
     protected FentavanRemainingItemList _parts;
-    protected RectanglePart gclass102_0;
+    protected RectanglePart currentPart;
     /// <summary>
     /// The invariant culture-independent en-US format keeps decimal separators as "." regardless of
     /// the machine's current culture; useFUserOverride false ignores local user overrides.
     /// </summary>
-    protected static NumberFormatInfo numberFormatInfo_0 = new CultureInfo("en-US", false).NumberFormat;
+    protected static NumberFormatInfo numberFormat = new CultureInfo("en-US", false).NumberFormat;
 
     /// <summary>
     /// Writes the given parts: they become the part list of the writer (GetParts) and the list
@@ -23,7 +23,7 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
     {
         this.SetParts(parts);
         this._parts = parts;
-        this.gclass72_0 = new IntKeyIndex();
+        this.partPositionsByStock = new IntKeyIndex();
     }
 
     protected abstract void AddContent(int partId);
@@ -31,7 +31,7 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void IndexParts()
     {
-        this.gclass72_0.Clear();
+        this.partPositionsByStock.Clear();
         int num = 0;
         while (true)
         {
@@ -40,7 +40,7 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
             {
                 return;
             }
-            this.gclass72_0.Add(((RectanglePart) GetParts().GetParts(num)).method_36(), num);
+            this.partPositionsByStock.Add(((RectanglePart) GetParts().GetParts(num)).GetStockIndex(), num);
             num++;
         }
     }
@@ -66,8 +66,8 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
         {
             // gclass102_0 is set before AddContent so overrides can read the current part through
             // the field, not only through the id passed in.
-            this.gclass102_0 = (RectanglePart) this._parts.GetParts(i);
-            this.AddContent(this.gclass102_0.method_36());
+            this.currentPart = (RectanglePart) this._parts.GetParts(i);
+            this.AddContent(this.currentPart.GetStockIndex());
             i++;
         }
         this.WriteEOF();

@@ -30,16 +30,16 @@ public class FentavanBasePartXmlConfig : FentavanBaseXmlConfig
 		// A missing attribute comes back as an empty string, so stockId is never null after a
 		// read.
 		stockId = GetAttribute("stockid");
-		xValue.method_4(GetAttribute("X"));
-		yValue.method_4(GetAttribute("Y"));
+		xValue.ParseRaw(GetAttribute("X"));
+		yValue.ParseRaw(GetAttribute("Y"));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void WirteXmlConfigInfo()
 	{
 		WriteAttribute("stockid", stockId);
-		WriteAttribute("X", xValue.method_3());
-		WriteAttribute("Y", yValue.method_3());
+		WriteAttribute("X", xValue.ToRawString());
+		WriteAttribute("Y", yValue.ToRawString());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ public class FentavanBasePartXmlConfig : FentavanBaseXmlConfig
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void SetX(double x)
 	{
-		xValue.method_10(x);
+		xValue.SetNumberData(x);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -63,7 +63,7 @@ public class FentavanBasePartXmlConfig : FentavanBaseXmlConfig
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void SetY(double y)
 	{
-		yValue.method_10(y);
+		yValue.SetNumberData(y);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

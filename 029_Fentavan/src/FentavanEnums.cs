@@ -12,10 +12,10 @@ public enum HomgGEnum1
 /// <summary>Sort key of a point column (PointColumn): none, X, Y or X times Y.</summary>
 public enum FentavanGEnum4
 {
-	const_0,
-	const_1,
-	const_2,
-	const_3
+	None,
+	XThenY,
+	YThenX,
+	XTimesY
 }
 
 /// <summary>Kind of a board item: const_1 an ordinary board, const_3 one whose layout is kept.</summary>

@@ -24,12 +24,12 @@ public sealed class FentavanExportCsvFile : FentavanAbstractExportFile
 		for (int index = 0; index < GetParts().GetPartCount(); index++)
 		{
 			RectanglePart part = (RectanglePart)GetParts().GetParts(index);
-			if (part.method_36() == sheetId)
+			if (part.GetStockIndex() == sheetId)
 			{
 				// The sheet number is written one-based, so sheetId 0 shows as 1. Numbers use the
 				// export's shared format, and the bool is written as the literal "True" or
 				// "False".
-				streamWriter.WriteLine(string.Format("{0};{1};{2};{3};{4};{5};{6}", sheetId + 1, part.GetPartId(), part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0), part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0), part.GetPartWidth().ToString(FentavanAbstractExportFile.numberFormatInfo_0), part.GetPartHeight().ToString(FentavanAbstractExportFile.numberFormatInfo_0), part.GetRotated() ? "True" : "False"));
+				streamWriter.WriteLine(string.Format("{0};{1};{2};{3};{4};{5};{6}", sheetId + 1, part.GetPartId(), part.GetPartX().ToString(FentavanAbstractExportFile.numberFormat), part.GetPartY().ToString(FentavanAbstractExportFile.numberFormat), part.GetPartWidth().ToString(FentavanAbstractExportFile.numberFormat), part.GetPartHeight().ToString(FentavanAbstractExportFile.numberFormat), part.GetRotated() ? "True" : "False"));
 			}
 		}
 	}

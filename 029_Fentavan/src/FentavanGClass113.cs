@@ -180,7 +180,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			while (first <= last && target < GetItemCount())
 			{
 				int piece = plan.GetOrder().Get(first);
-				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth - quantities.Get(piece), remainingLength - lengths.Get(piece), refWidth, refLength) <= 0)
+				if (FentavanMathHelper.CompareFractions(bestWidth + 1 - baseWidth - quantities.Get(piece), remainingLength - lengths.Get(piece), refWidth, refLength) <= 0)
 				{
 					plan.GetOrder().Swap(first, target);
 					first++;
@@ -209,7 +209,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			while (first <= last && target >= 0)
 			{
 				int piece = plan.GetOrder().Get(last);
-				if (FentavanMathHelper.smethod_17(bestWidth + 1 - baseWidth + quantities.Get(piece), remainingLength + lengths.Get(piece), refWidth, refLength) <= 0)
+				if (FentavanMathHelper.CompareFractions(bestWidth + 1 - baseWidth + quantities.Get(piece), remainingLength + lengths.Get(piece), refWidth, refLength) <= 0)
 				{
 					plan.GetOrder().Swap(last, target);
 					last--;
@@ -328,7 +328,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			// right edge. When the loaded range runs out, NextRange(true) pulls in the next stored
 			// range before the loop gives up.
 			while ((addIndex <= maxEnd || NextRange(true) || addIndex <= GetItemCount())
-				&& FentavanMathHelper.smethod_17(width - bestWidth - 1, length - GetCapacity(), GetWidthAt(addIndex), GetLengthAt(addIndex)) >= 0)
+				&& FentavanMathHelper.CompareFractions(width - bestWidth - 1, length - GetCapacity(), GetWidthAt(addIndex), GetLengthAt(addIndex)) >= 0)
 			{
 				if (Search(width + GetWidthAt(addIndex), length + GetLengthAt(addIndex), removeIndex, addIndex + 1))
 				{
@@ -346,7 +346,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			// Remove phase: the length is over the limit, so it drops fitted pieces leftwards from
 			// removeIndex. Once below minStart, NextRange(false) widens the range to the left.
 			while ((removeIndex >= minStart || NextRange(false) || removeIndex >= 0)
-				&& FentavanMathHelper.smethod_17(width - bestWidth - 1, length - GetCapacity(), GetWidthAt(removeIndex), GetLengthAt(removeIndex)) >= 0)
+				&& FentavanMathHelper.CompareFractions(width - bestWidth - 1, length - GetCapacity(), GetWidthAt(removeIndex), GetLengthAt(removeIndex)) >= 0)
 			{
 				if (Search(width - GetWidthAt(removeIndex), length - GetLengthAt(removeIndex), removeIndex - 1, addIndex))
 				{

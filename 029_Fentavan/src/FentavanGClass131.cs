@@ -23,19 +23,19 @@ public sealed class FentavanGClass131
 
 	private double averageValue;
 
-	public IntColumn gclass121_4;
+	public IntColumn startOffsets;
 
-	public IntColumn gclass121_5;
+	public IntColumn endOffsets;
 
-	public int int_1;
+	public int stockLength;
 
-	public int int_2;
+	public int maxDistinctValues;
 
-	public double double_1;
+	public double maxAverage;
 
-	public IntColumn gclass121_6;
+	public IntColumn pieceBins;
 
-	public IntColumn gclass121_7;
+	public IntColumn mappedPieceBins;
 
 	/// <summary>
 	/// Sized to the base value count; entry at indexMap[i] holds i, so it maps a mapped index back
@@ -72,7 +72,7 @@ public sealed class FentavanGClass131
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int GetCombinedValue(int index)
 	{
-		return this.baseValues.Get(index) + ((this.gclass121_4 != null) ? this.gclass121_4.Get(index) : 0) + ((this.gclass121_5 != null) ? this.gclass121_5.Get(index) : 0);
+		return this.baseValues.Get(index) + ((this.startOffsets != null) ? this.startOffsets.Get(index) : 0) + ((this.endOffsets != null) ? this.endOffsets.Get(index) : 0);
 	}
 
 	/// <summary>
@@ -107,22 +107,22 @@ public sealed class FentavanGClass131
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int MapIndex(int index)
 	{
-		if (this.method_10() == null)
+		if (this.GetIndexMap() == null)
 		{
 			return index;
 		}
-		return this.method_10().Get(index);
+		return this.GetIndexMap().Get(index);
 	}
 
 	/// <summary>
 	/// Maps the index through indexMap when one is set before looking up its combined value.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_5(int index)
+	public bool Accepts(int index)
 	{
 		int mappedIndex = this.MapIndex(index);
 		int value = this.GetCombinedValue(mappedIndex);
-		return this.method_6(value);
+		return this.AcceptsValue(value);
 	}
 
 	/// <summary>
@@ -130,18 +130,18 @@ public sealed class FentavanGClass131
 	/// accepted.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_6(int value)
+	public bool AcceptsValue(int value)
 	{
 		if (this.valueCounts.ContainsKey(value))
 		{
 			return true;
 		}
-		if (this.valueCounts.Count < this.int_2)
+		if (this.valueCounts.Count < this.maxDistinctValues)
 		{
 			return true;
 		}
 		// Past the distinct-value limit, an average above double_1 rejects the value.
-		if (this.averageValue > this.double_1)
+		if (this.averageValue > this.maxAverage)
 		{
 			return false;
 		}
@@ -154,16 +154,16 @@ public sealed class FentavanGClass131
 			for (int i = 0; i < group.GetSize(); i++)
 			{
 				int index = group.Get(i);
-				if (this.gclass121_6.Get(index) >= 0)
+				if (this.pieceBins.Get(index) >= 0)
 				{
 					matched++;
 				}
-				else if (this.gclass121_7 != null)
+				else if (this.mappedPieceBins != null)
 				{
 					// gclass121_7 is addressed by indexMap position, so the index is translated
 					// back first.
 					index = this.inverseIndexMap.Get(index);
-					if (this.gclass121_7.Get(index) >= 0)
+					if (this.mappedPieceBins.Get(index) >= 0)
 					{
 						matched++;
 					}
@@ -178,7 +178,7 @@ public sealed class FentavanGClass131
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_7(IntColumn items)
+	public void SetSelection(IntColumn items)
 	{
 		// Groups are rebuilt only when method_23 reports it; this must come before counting uses
 		// them.
@@ -190,23 +190,23 @@ public sealed class FentavanGClass131
 		this.CountValues(items);
 		// The total is divided by int_1 as a double, so int_1 of zero gives infinity or NaN rather
 		// than an exception.
-		this.averageValue = this.valueTotal / (double)this.int_1;
+		this.averageValue = this.valueTotal / (double)this.stockLength;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_8()
+	public IntColumn GetBaseValues()
 	{
 		return this.baseValues;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_9(IntColumn values)
+	public void SetBaseValues(IntColumn values)
 	{
 		this.baseValues = values;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public IntColumn method_10()
+	public IntColumn GetIndexMap()
 	{
 		return this.indexMap;
 	}
@@ -216,7 +216,7 @@ public sealed class FentavanGClass131
 	/// inverse.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_11(IntColumn map)
+	public void SetIndexMap(IntColumn map)
 	{
 		this.indexMap = map;
 		if (this.indexMap != null)

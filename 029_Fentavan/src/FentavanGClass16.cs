@@ -10,65 +10,65 @@ public sealed class FentavanGClass16 : BinPackingHeuristic
 
 	private int _savedState;
 
-	public int int_4;
+	public int maxPasses;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool RunPasses(int passes)
 	{
 		// Each call restores the saved state, so pass counts are tried independently rather than
 		// cumulatively.
-		gclass84_0.RollBackToStage(_savedState);
+		plan.RollBackToStage(_savedState);
 		while (passes > 0)
 		{
-			int item = gclass84_0.GetFirstFree();
+			int item = plan.GetFirstFree();
 			if (item == -1)
 			{
 				// Nothing left to place means this pass count needs no further work.
 				return false;
 			}
 			bool flag;
-			int target = gclass84_0.FindBestFitBin(item, out flag);
+			int target = plan.FindBestFitBin(item, out flag);
 			if (target == -1)
 			{
 				// With no existing target, one is chosen from the item's source id.
-				target = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(item));
+				target = plan.OpenBin(plan.GetPieceLengths().Get(item));
 			}
 			while (item != -1)
 			{
-				int position = gclass84_0.GetRemainingAfter(target, item, true, ref flag);
+				int position = plan.GetRemainingAfter(target, item, true, ref flag);
 				// Moves only when a valid position exists and both checks on that position and
 				// target pass.
-				if (position >= 0 && gclass84_0.IsAcceptableRemnant(position) && gclass84_0.CanAddToBin(target, item, true))
+				if (position >= 0 && plan.IsAcceptableRemnant(position) && plan.CanAddToBin(target, item, true))
 				{
-					gclass84_0.AssignPiece(item, target, flag);
+					plan.AssignPiece(item, target, flag);
 				}
-				item = gclass84_0.GetNextFreeReloaded(item);
+				item = plan.GetNextFreeReloaded(item);
 			}
 			passes--;
 		}
 		// True means items are still unplaced after all passes.
-		return gclass84_0.GetFirstFree() != -1;
+		return plan.GetFirstFree() != -1;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0()
+	protected override void Solve()
 	{
 		bool_0 = false;
-		_savedState = gclass84_0.GetCurrentStage();
-		_innerStep.gclass84_0 = gclass84_0;
-		_innerStep.SetCalcData(method_1());
+		_savedState = plan.GetCurrentStage();
+		_innerStep.plan = plan;
+		_innerStep.SetCalcData(GetCalcData());
 		// Tries 1 to int_4 passes; when int_4 is zero or less, nothing runs before the final call.
-		for (int num = 1; num <= int_4; num++)
+		for (int num = 1; num <= maxPasses; num++)
 		{
 			if (RunPasses(num))
 			{
-				_innerStep.method_8();
-				if (gclass84_0.IsBetterThanSaved())
+				_innerStep.Run();
+				if (plan.IsBetterThanSaved())
 				{
-					gclass84_0.SavePlan();
+					plan.SavePlan();
 				}
 			}
 		}
-		gclass84_0.RestoreSavedPlan();
+		plan.RestoreSavedPlan();
 	}
 }

@@ -49,7 +49,7 @@ public sealed class FentavanManager
         // This runs before the nest data is built, so the minimum waste size is checked against
         // the current settings before they are copied into it.
         this.GetXmlConfigOperation().CheckWasterSizeMinToSum();
-        FentavanOptimizeNest fentavanOptimzeNest = FentavanOptimizeCutUility.InitOptimizeData(aIsLinear, this.GetXmlConfigOperation().GetMaxCutLevel(), this.method_25(), this.GetRemainingItemList(), this.GetLayoutInfo(), this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetTrimRight(), this.GetXmlConfigOperation().GetTrimBottom(), this.GetXmlConfigOperation().GetWasteSizeMin(), this.GetXmlConfigOperation().GetUseLayoutMinimization(), this.GetXmlConfigOperation().GetMaxLayoutSize(), this.GetXmlConfigOperation().MaxDecimalPoint, this.GetXmlConfigOperation().GetCrossSection(), this.GetXmlConfigOperation().GetSawWidth(), this.GetXmlConfigOperation().GetLinearAllowRotate(), this.GetXmlConfigOperation().GetLinearExactAngle(), this.GetXmlConfigOperation().GetMinimizeSheetRotation(), this.GetXmlConfigOperation().GetLinearMaxSizePerStock(), this.GetXmlConfigOperation().GetLinearMaxSizePerStockThreshold());
+        FentavanOptimizeNest fentavanOptimzeNest = FentavanOptimizeCutUility.InitOptimizeData(aIsLinear, this.GetXmlConfigOperation().GetMaxCutLevel(), this.GetCutResult(), this.GetRemainingItemList(), this.GetLayoutInfo(), this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetTrimRight(), this.GetXmlConfigOperation().GetTrimBottom(), this.GetXmlConfigOperation().GetWasteSizeMin(), this.GetXmlConfigOperation().GetUseLayoutMinimization(), this.GetXmlConfigOperation().GetMaxLayoutSize(), this.GetXmlConfigOperation().MaxDecimalPoint, this.GetXmlConfigOperation().GetCrossSection(), this.GetXmlConfigOperation().GetSawWidth(), this.GetXmlConfigOperation().GetLinearAllowRotate(), this.GetXmlConfigOperation().GetLinearExactAngle(), this.GetXmlConfigOperation().GetMinimizeSheetRotation(), this.GetXmlConfigOperation().GetLinearMaxSizePerStock(), this.GetXmlConfigOperation().GetLinearMaxSizePerStockThreshold());
         fentavanOptimzeNest.SetCompleteMode(this.GetXmlConfigOperation().GetCompleteMode());
         // Remnants and placed parts from an earlier run are cleared here, so each call starts from
         // the current part and stock lists only.
@@ -88,7 +88,7 @@ public sealed class FentavanManager
         this.GetXmlConfigOperation().CheckWasterSizeToReduce();
         this.GetXmlConfigOperation().InitPartXAndY(this.GetPartItemList(), aIsLinear, false);
         this.GetXmlConfigOperation().InitPartXAndY(this.GetRemainingItemList(), aIsLinear, true);
-        this.GetXmlConfigOperation().method_39(fentavanOptimzeNest.GetPartItem());
+        this.GetXmlConfigOperation().RestoreStockSizes(fentavanOptimzeNest.GetPartItem());
         this.cutResult.OffsetItems(this.GetXmlConfigOperation().GetTrimLeft(), this.GetXmlConfigOperation().GetTrimTop(), this.GetXmlConfigOperation().GetSawWidth(), fentavanOptimzeNest.GetPartItem());
         bool flag12 = fentavanOptimzeNest.GetBoardOptimizer() != null;
         if (flag12)
@@ -99,17 +99,17 @@ public sealed class FentavanManager
         bool flag9 = fentavanOptimzeNest.GetCurrentBoard() != null;
         if (flag9)
         {
-            this.GetXmlConfigOperation().method_46().SetY(fentavanOptimzeNest.GetCurrentBoard().GetPartHeight());
+            this.GetXmlConfigOperation().GetDefaultStock().SetY(fentavanOptimzeNest.GetCurrentBoard().GetPartHeight());
         }
         else
         {
-            this.GetXmlConfigOperation().method_46().SetY(0.0);
+            this.GetXmlConfigOperation().GetDefaultStock().SetY(0.0);
         }
 
-        this.GetXmlConfigOperation().method_46().SetCount(fentavanOptimzeNest.GetAccuracy());
-        this.GetXmlConfigOperation().method_76(fentavanOptimzeNest.GetWasteRatio());
+        this.GetXmlConfigOperation().GetDefaultStock().SetCount(fentavanOptimzeNest.GetAccuracy());
+        this.GetXmlConfigOperation().SetFactor(fentavanOptimzeNest.GetWasteRatio());
         this.boardLayout = fentavanOptimzeNest.GetBoardOptimizer();
-        this.GetXmlConfigOperation().method_35(fentavanOptimzeNest.GetPartItem(), this.method_26(), this.GetXmlConfigOperation().GetSawWidth(), this.GetXmlConfigOperation().GetOrientation() == OrientationEnum.VerticalCut);
+        this.GetXmlConfigOperation().BuildTrimLines(fentavanOptimzeNest.GetPartItem(), this.GetResultSummary(), this.GetXmlConfigOperation().GetSawWidth(), this.GetXmlConfigOperation().GetOrientation() == OrientationEnum.VerticalCut);
         now = DateTime.Now;
         num = now.Ticks - num;
         // DateTime ticks are 100 ns, so dividing by 10,000,000 gives seconds. For example,
@@ -140,13 +140,13 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_38(int value)
+    public void SetMaxPartSizes(int value)
     {
         this.maxPartSizes = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_40(int value)
+    public void SetMaxStockSizes(int value)
     {
         this.maxStockSizes = value;
     }
@@ -158,8 +158,8 @@ public sealed class FentavanManager
         remainingItemList.ClearRemainingItem();
         partItemList.ClearRemainingItem();
         cutResult.Init();
-        method_26().Init();
-        partItem.method_32();
+        GetResultSummary().Init();
+        partItem.ClearParts();
         GetLayoutInfo().Clear();
         partSizeKeys.Clear();
         stockSizeKeys.Clear();
@@ -198,7 +198,7 @@ public sealed class FentavanManager
             return false;
         }
 
-        this.GetXmlConfigOperation().method_33(width, height, count, id, extraInfo1, extraInfo2, ratateEnable);
+        this.GetXmlConfigOperation().AddRectangleParts(width, height, count, id, extraInfo1, extraInfo2, ratateEnable);
         return true;
     }
 
@@ -224,7 +224,7 @@ public sealed class FentavanManager
             return false;
         }
 
-        this.GetXmlConfigOperation().method_34(length, count, extraValue1, extraValue2, id, extraInfo1, extraInfo2);
+        this.GetXmlConfigOperation().AddLinearParts(length, count, extraValue1, extraValue2, id, extraInfo1, extraInfo2);
         return true;
     }
 
@@ -293,7 +293,7 @@ public sealed class FentavanManager
         if (isPlaced)
         {
             rotated = part.GetRotated();
-            stockIndex = part.method_36();
+            stockIndex = part.GetStockIndex();
             x = part.GetPartX();
             y = part.GetPartY();
             id = part.GetPartId();
@@ -316,7 +316,7 @@ public sealed class FentavanManager
             height = part.GetPartHeight();
             width = part.GetPartWidth();
             // For an unplaced part, rotated reports the part's own flag, not a placement.
-            rotated = part.method_38();
+            rotated = part.CanRotate();
         }
 
         return isPlaced;
@@ -355,20 +355,20 @@ public sealed class FentavanManager
         RectanglePart part = (RectanglePart)this.partItemList.GetParts(index);
         if (isPlaced)
         {
-            stockIndex = part.method_36();
+            stockIndex = part.GetStockIndex();
             position = part.GetPartX();
             id = part.GetPartId();
             length = part.GetPartWidth();
-            extraValue1 = part.double_6;
-            extraValue2 = part.double_7;
-            flagValue = part.bool_8;
+            extraValue1 = part.startAngle;
+            extraValue2 = part.endAngle;
+            flagValue = part.flipped;
         }
         else
         {
             id = part.GetPartId();
             length = part.GetPartWidth();
-            extraValue1 = part.double_6;
-            extraValue2 = part.double_7;
+            extraValue1 = part.startAngle;
+            extraValue2 = part.endAngle;
         }
 
         return isPlaced;
@@ -381,7 +381,7 @@ public sealed class FentavanManager
     /// is not range-checked here.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_14(int stockIndex)
+    public double GetStockUsage(int stockIndex)
     {
         var gclass = this.stockRemainingLists[stockIndex];
         double l = 0.0;
@@ -399,12 +399,12 @@ public sealed class FentavanManager
         }
 
         var gclass2 = new IntColumn();
-        this.method_17(stockIndex, gclass2);
+        this.CopyStockParts(stockIndex, gclass2);
         var num = 0.0;
         for (var i = 0; i < gclass2.GetSize(); i++)
         {
             var gstruct = (RectanglePart)this.partItemList.GetParts(gclass2.Get(i));
-            num += gstruct.method_48();
+            num += gstruct.GetCutArea();
         }
 
         return num / (stockWidth * this.xmlConfigOperation.GetCrossSection());
@@ -431,11 +431,11 @@ public sealed class FentavanManager
         }
 
         RectanglePart part = (RectanglePart)this.remainingItemList.GetParts(index);
-        stockIndex = part.method_36();
+        stockIndex = part.GetStockIndex();
         position = part.GetPartX();
         id = part.GetPartId();
         length = part.GetPartWidth();
-        extraValue1 = part.double_6;
+        extraValue1 = part.startAngle;
         return true;
     }
 
@@ -461,7 +461,7 @@ public sealed class FentavanManager
         }
 
         RectanglePart part = (RectanglePart)this.remainingItemList.GetParts(index);
-        stockIndex = part.method_36();
+        stockIndex = part.GetStockIndex();
         x = part.GetPartX();
         y = part.GetPartY();
         id = part.GetPartId();
@@ -475,7 +475,7 @@ public sealed class FentavanManager
     /// index is out of range.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_17(int stockIndex, IntColumn target)
+    public void CopyStockParts(int stockIndex, IntColumn target)
     {
         bool flag = stockIndex >= 0 && stockIndex < this.stockPartLists.Count;
         if (flag)
@@ -492,7 +492,7 @@ public sealed class FentavanManager
     /// This works the same way for remnant indexes of a stock.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_18(int stockIndex, IntColumn target)
+    public void CopyStockRemnants(int stockIndex, IntColumn target)
     {
         bool flag = stockIndex >= 0 && stockIndex < this.stockRemainingLists.Count;
         if (flag)
@@ -542,7 +542,7 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_21(int stockIndex)
+    public int GetStockPartCount(int stockIndex)
     {
         bool flag = stockIndex >= 0 && stockIndex < this.stockPartLists.Count;
         int result;
@@ -562,7 +562,7 @@ public sealed class FentavanManager
     /// -1 when either index is out of range.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_22(int stockIndex, int position)
+    public int GetStockPart(int stockIndex, int position)
     {
         int num = -1;
         bool flag = stockIndex >= 0;
@@ -599,17 +599,17 @@ public sealed class FentavanManager
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetUserdStockCount()
     {
-        return this.partItem.method_46();
+        return this.partItem.GetActivePartCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public CutResult method_25()
+    public CutResult GetCutResult()
     {
         return this.cutResult;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public CutGeometry method_26()
+    public CutGeometry GetResultSummary()
     {
         return this.resultSummary;
     }
@@ -651,7 +651,7 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public BoardOptimizer method_33()
+    public BoardOptimizer GetBoardOptimizer()
     {
         return this.boardLayout;
     }
@@ -663,13 +663,13 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_35()
+    public IntColumn GetPartIndexMap()
     {
         return this.partIndexMap;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IntColumn method_36()
+    public IntColumn GetPartOrderMap()
     {
         return this.partOrderMap;
     }
@@ -693,7 +693,7 @@ public sealed class FentavanManager
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_42()
+    public double GetResultRatio()
     {
         return this.resultRatio;
     }
@@ -711,7 +711,7 @@ public sealed class FentavanManager
         {
             var gclass = (RectanglePart)this.partItemList.GetParts(i);
             int num = (int)gclass.GetPartObjectNumber();
-            bool isPlaced = gclass.method_42();
+            bool isPlaced = gclass.IsPlaced();
             if (isPlaced)
             {
                 this.partIndexMap.values[num] = i;
@@ -744,7 +744,7 @@ public sealed class FentavanManager
             for (int i = 0; i < gclass.GetSize(); i++)
             {
                 var gstruct = (RectanglePart)this.partItemList.GetParts(gclass.Get(i));
-                if (gstruct.method_42())
+                if (gstruct.IsPlaced())
                 {
                     array[count] = gstruct;
                     count++;
@@ -758,8 +758,8 @@ public sealed class FentavanManager
             for (int m = 0; m < this.placedPartCount; m++)
             {
                 var other = array[m];
-                bool flag = FentavanMathHelper.smethod_10(aBoard.GetPartWidth(), other.GetPartWidth()) && FentavanMathHelper.smethod_10(aBoard.double_6, other.double_6) && FentavanMathHelper.smethod_10(aBoard.double_7, other.double_7);
-                if (!flag || aBoard.bool_8 != other.bool_8)
+                bool flag = FentavanMathHelper.AreEqual(aBoard.GetPartWidth(), other.GetPartWidth()) && FentavanMathHelper.AreEqual(aBoard.startAngle, other.startAngle) && FentavanMathHelper.AreEqual(aBoard.endAngle, other.endAngle);
+                if (!flag || aBoard.flipped != other.flipped)
                 {
                     continue;
                 }
@@ -774,9 +774,9 @@ public sealed class FentavanManager
                 // exchanged.
                 swapBuffer.InitPartBind((FentavanPart)aBoard);
                 aBoard.SetPartXPlusTrimLeft(other.GetPartX());
-                aBoard.method_37(other.method_36());
+                aBoard.SetStockIndex(other.GetStockIndex());
                 other.SetPartXPlusTrimLeft(swapBuffer.GetPartX());
-                other.method_37(swapBuffer.method_36());
+                other.SetStockIndex(swapBuffer.GetStockIndex());
                 array[m] = aBoard;
                 aBoard = other;
                 array[l] = aBoard;
@@ -802,18 +802,18 @@ public sealed class FentavanManager
         for (int b = 0; b < this.partItemList.GetPartCount(); b++)
         {
             var gclass = (RectanglePart)this.partItemList.GetParts(b);
-            if (gclass.method_42())
+            if (gclass.IsPlaced())
             {
-                this.stockPartLists[gclass.method_36()].Add(b);
+                this.stockPartLists[gclass.GetStockIndex()].Add(b);
             }
         }
 
         for (int d = 0; d < this.remainingItemList.GetPartCount(); d++)
         {
             var gclass2 = (RectanglePart)this.remainingItemList.GetParts(d);
-            if (gclass2.method_42())
+            if (gclass2.IsPlaced())
             {
-                this.stockRemainingLists[gclass2.method_36()].Add(d);
+                this.stockRemainingLists[gclass2.GetStockIndex()].Add(d);
             }
         }
     }

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 public sealed class FentavanMathHelper
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static double smethod_0(double value)
+	public static double Log2(double value)
 	{
 		// Base-2 logarithm via change of base; zero gives negative infinity and negatives give
 		// NaN.
@@ -14,13 +14,13 @@ public sealed class FentavanMathHelper
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static bool smethod_10(double first, double second)
+	public static bool AreEqual(double first, double second)
 	{
-		return smethod_11(first, second, 1E-15);
+		return AreClose(first, second, 1E-15);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static bool smethod_11(double first, double second, double tolerance)
+	public static bool AreClose(double first, double second, double tolerance)
 	{
 		return Math.Abs(first - second) < tolerance;
 	}
@@ -32,7 +32,7 @@ public sealed class FentavanMathHelper
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static int smethod_15(int first, int second)
+	public static int Gcd(int first, int second)
 	{
 		if (second == 0)
 		{
@@ -40,22 +40,22 @@ public sealed class FentavanMathHelper
 		}
 		// Euclid's gcd; a zero second argument returns the first as is, and signs follow the %
 		// operator.
-		return FentavanMathHelper.smethod_15(second, first % second);
+		return FentavanMathHelper.Gcd(second, first % second);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static int smethod_16(long first, long second)
+	public static int GcdOfLongs(long first, long second)
 	{
 		if (second == 0L)
 		{
 			// Narrowing cast truncates a gcd larger than int range.
 			return (int)first;
 		}
-		return FentavanMathHelper.smethod_16(second, first % second);
+		return FentavanMathHelper.GcdOfLongs(second, first % second);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static long smethod_17(int a1, int b1, int a2, int b2)
+	public static long CompareFractions(int a1, int b1, int a2, int b2)
 	{
 		// Cross product of a1/b1 and a2/b2, widened to long so the products cannot overflow; the
 		// sign orders the two fractions.
@@ -63,7 +63,7 @@ public sealed class FentavanMathHelper
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static bool smethod_23(double value, out bool isShortFormat, out int part0, out int part1, out int part2, out int part3)
+	public static bool TryUnpackImperialLength(double value, out bool isShortFormat, out int part0, out int part1, out int part2, out int part3)
 	{
 		isShortFormat = false;
 		part0 = 0;
@@ -100,7 +100,7 @@ public sealed class FentavanMathHelper
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static double smethod_25(double angle, double thickness)
+	public static double GetTangentOffset(double angle, double thickness)
 	{
 		double result;
 		// Also catches NaN thickness, since the comparison is false for NaN.
@@ -122,10 +122,10 @@ public sealed class FentavanMathHelper
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static int smethod_26(double angle, double thickness)
+	public static int GetSlantExtraLength(double angle, double thickness)
 	{
 		int result;
-		if (FentavanMathHelper.smethod_28(angle))
+		if (FentavanMathHelper.IsSlantedAngle(angle))
 		{
 			// Extra length of a slanted cut over a square one: for 30 degrees and thickness 10,
 			// 10/0.5 - 10 = 10.
@@ -139,13 +139,13 @@ public sealed class FentavanMathHelper
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static int smethod_27(double angle, double thickness)
+	public static int GetRoundedCotangentOffset(double angle, double thickness)
 	{
-		return FentavanMathHelper.smethod_29(angle, thickness, 1.0, false);
+		return FentavanMathHelper.GetScaledCotangentOffset(angle, thickness, 1.0, false);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static bool smethod_28(double angle)
+	public static bool IsSlantedAngle(double angle)
 	{
 		// Accepts 10..170 degrees but rejects a narrow band around 90, where the cotangent offset
 		// would be near zero and rounding noise.
@@ -153,10 +153,10 @@ public sealed class FentavanMathHelper
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static int smethod_29(double angle, double thickness, double factor, bool negate)
+	public static int GetScaledCotangentOffset(double angle, double thickness, double factor, bool negate)
 	{
 		int result;
-		if (thickness > 1E-06 && FentavanMathHelper.smethod_28(angle))
+		if (thickness > 1E-06 && FentavanMathHelper.IsSlantedAngle(angle))
 		{
 			// Cotangent offset scaled by factor; at 45 degrees and thickness 10 with factor 1 this
 			// rounds to 10.
@@ -175,10 +175,10 @@ public sealed class FentavanMathHelper
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static double smethod_30(double angle, double thickness)
+	public static double GetCotangentOffset(double angle, double thickness)
 	{
 		double result;
-		if (thickness > 1E-06 && FentavanMathHelper.smethod_28(angle))
+		if (thickness > 1E-06 && FentavanMathHelper.IsSlantedAngle(angle))
 		{
 			result = thickness / Math.Tan(angle * 3.1415926535897931 / 180.0);
 		}
@@ -190,7 +190,7 @@ public sealed class FentavanMathHelper
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static bool smethod_31(System.Collections.BitArray bits)
+	public static bool AllBitsEqual(System.Collections.BitArray bits)
 	{
 		// An empty bit set counts as uniform.
 		if (bits.Length == 0)

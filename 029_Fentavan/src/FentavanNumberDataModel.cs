@@ -34,7 +34,7 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static bool smethod_0(string text)
+	public static bool IsCompoundText(string text)
 	{
 		bool result = false;
 		for (int num = 0; num < text.Length; num++)
@@ -62,7 +62,7 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static bool smethod_1(string text)
+	public static bool IsFractionText(string text)
 	{
 		return text.IndexOf('/') != -1;
 	}
@@ -81,13 +81,13 @@ public sealed class FentavanNumberDataModel
 		{
 			num = num2 - num - 1;
 		}
-		fraction.method_21(num);
+		fraction.SetPrecision(num);
 		compound.SetPrecision(num);
 	}
 
 	private void Reset()
 	{
-		fraction.method_3();
+		fraction.Clear();
 		numberValue = 0.0;
 		isEmpty = true;
 	}
@@ -107,7 +107,7 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_3()
+	public string ToRawString()
 	{
 		if (isEmpty)
 		{
@@ -117,7 +117,7 @@ public sealed class FentavanNumberDataModel
 		switch (kind)
 		{
 		case HomgGEnum1.Fraction:
-			result = fraction.method_4();
+			result = fraction.ToRawString();
 			break;
 		case HomgGEnum1.Compound:
 			result = compound.ToRawString();
@@ -130,7 +130,7 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_4(string text)
+	public void ParseRaw(string text)
 	{
 		// Both the sentinel text and an empty string clear the value.
 		if (!(text != HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(10498)) || text == string.Empty)
@@ -140,19 +140,19 @@ public sealed class FentavanNumberDataModel
 		else
 		{
 			isEmpty = false;
-			if (FentavanNumberDataModel.smethod_0(text))
+			if (FentavanNumberDataModel.IsCompoundText(text))
 			{
-				method_12(HomgGEnum1.Compound);
+				SetKind(HomgGEnum1.Compound);
 				compound.ParseRaw(text);
 			}
-			else if (FentavanNumberDataModel.smethod_1(text))
+			else if (FentavanNumberDataModel.IsFractionText(text))
 			{
-				method_12(HomgGEnum1.Fraction);
-				fraction.method_5(text);
+				SetKind(HomgGEnum1.Fraction);
+				fraction.ParseRaw(text);
 			}
 			else
 			{
-				method_12(HomgGEnum1.Decimal);
+				SetKind(HomgGEnum1.Decimal);
 				// Decimal text is parsed with the current culture and throws on bad input.
 				numberValue = double.Parse(text);
 			}
@@ -160,7 +160,7 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_5()
+	public string GetText()
 	{
 		if (isEmpty)
 		{
@@ -169,7 +169,7 @@ public sealed class FentavanNumberDataModel
 		switch (kind)
 		{
 		case HomgGEnum1.Fraction:
-			return fraction.method_6();
+			return fraction.GetText();
 		case HomgGEnum1.Compound:
 			return compound.GetText();
 		}
@@ -196,7 +196,7 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_6(string text)
+	public void SetText(string text)
 	{
 		if (text == string.Empty)
 		{
@@ -205,19 +205,19 @@ public sealed class FentavanNumberDataModel
 		else
 		{
 			isEmpty = false;
-			if (FentavanNumberDataModel.smethod_0(text))
+			if (FentavanNumberDataModel.IsCompoundText(text))
 			{
-				method_12(HomgGEnum1.Compound);
+				SetKind(HomgGEnum1.Compound);
 				compound.SetText(text);
 			}
-			else if (FentavanNumberDataModel.smethod_1(text))
+			else if (FentavanNumberDataModel.IsFractionText(text))
 			{
-				method_12(HomgGEnum1.Fraction);
-				fraction.method_7(text);
+				SetKind(HomgGEnum1.Fraction);
+				fraction.SetText(text);
 			}
 			else
 			{
-				method_12(HomgGEnum1.Decimal);
+				SetKind(HomgGEnum1.Decimal);
 				// Unlike method_4, characters outside the allowed set and the culture's decimal
 				// separator are stripped before parsing.
 				numberValue = double.Parse(this.FilterNumericChars(text));
@@ -226,31 +226,31 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FractionNumber method_7()
+	public FractionNumber GetFraction()
 	{
 		return fraction;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_8(FractionNumber newFraction)
+	public void SetFraction(FractionNumber newFraction)
 	{
 		// The decimal value is taken from the new fraction; the kind is not changed.
 		fraction = newFraction;
-		numberValue = fraction.method_11();
+		numberValue = fraction.ToDouble();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double GetNumberData()
 	{
 		// An empty value reads as zero whatever the kind.
-		if (this.method_13())
+		if (this.IsEmpty())
 		{
 			return 0.0;
 		}
 		switch (kind)
 		{
 		case HomgGEnum1.Fraction:
-			return fraction.method_11();
+			return fraction.ToDouble();
 		case HomgGEnum1.Compound:
 			return compound.ToDouble();
 		}
@@ -258,14 +258,14 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_10(double newValue)
+	public void SetNumberData(double newValue)
 	{
 		// NaN marks the value empty and leaves the stored parts untouched.
 		isEmpty = double.IsNaN(newValue);
 		if (!isEmpty)
 		{
 			numberValue = newValue;
-			fraction.method_12(newValue);
+			fraction.SetValue(newValue);
 			// The compound part is kept in step only when the flag is set.
 			if (syncCompound)
 			{
@@ -275,83 +275,83 @@ public sealed class FentavanNumberDataModel
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public HomgGEnum1 method_11()
+	public HomgGEnum1 GetKind()
 	{
 		return kind;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_12(HomgGEnum1 newKind)
+	public void SetKind(HomgGEnum1 newKind)
 	{
 		kind = newKind;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_13()
+	public bool IsEmpty()
 	{
 		return isEmpty;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_14()
+	public bool GetSyncCompound()
 	{
 		return syncCompound;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_15(bool enabled)
+	public void SetSyncCompound(bool enabled)
 	{
 		syncCompound = enabled;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_16()
+	public int GetMaxDenominator()
 	{
-		return fraction.method_18();
+		return fraction.GetMaxDenominator();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_17(int precision)
+	public void SetMaxDenominator(int precision)
 	{
-		fraction.method_19(precision);
+		fraction.SetMaxDenominator(precision);
 		compound.SetMaxDenominator(precision);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_18()
+	public string GetFormat()
 	{
 		return format;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_19(string newFormat)
+	public void SetFormat(string newFormat)
 	{
 		format = newFormat.Trim();
 		// A format with no slash forces decimal display; otherwise precision comes from the format
 		// before the kind is chosen.
-		if (!FentavanNumberDataModel.smethod_1(format))
+		if (!FentavanNumberDataModel.IsFractionText(format))
 		{
-			method_12(HomgGEnum1.Decimal);
+			SetKind(HomgGEnum1.Decimal);
 			return;
 		}
 		this.ApplyPrecision(format);
-		if (FentavanNumberDataModel.smethod_0(format))
+		if (FentavanNumberDataModel.IsCompoundText(format))
 		{
-			method_12(HomgGEnum1.Compound);
+			SetKind(HomgGEnum1.Compound);
 		}
 		else
 		{
-			method_12(HomgGEnum1.Fraction);
+			SetKind(HomgGEnum1.Fraction);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_20()
+	public int GetPrecision()
 	{
-		if (this.method_11() == HomgGEnum1.Compound)
+		if (this.GetKind() == HomgGEnum1.Compound)
 		{
 			return compound.GetPrecision();
 		}
-		return fraction.method_20();
+		return fraction.GetPrecision();
 	}
 }

@@ -32,9 +32,9 @@ public sealed class FentavanPartXYXml : FentavanPartXmlConfig
 	/// Copies the base data from any part config, but sheet and position only when the source is
 	/// also an XY config; otherwise the current values stay.
 	/// </summary>
-	public override void vmethod_4(FentavanPartXmlConfig source)
+	public override void CopyFrom(FentavanPartXmlConfig source)
 	{
-		base.vmethod_4(source);
+		base.CopyFrom(source);
 		if (source is FentavanPartXYXml)
 		{
 			FentavanPartXYXml fentavanPartXYXml = (FentavanPartXYXml)source;

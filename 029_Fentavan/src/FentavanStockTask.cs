@@ -8,7 +8,7 @@ using System.Xml;
 [ComVisible(false)]
 public sealed class FentavanStockTask : FentavanXmlConfigOperation
 {
-	protected override XmlReader vmethod_4(string path)
+	protected override XmlReader CreateReader(string path)
 	{
 		return new XmlTextReader(path)
 		{
@@ -17,7 +17,7 @@ public sealed class FentavanStockTask : FentavanXmlConfigOperation
 		};
 	}
 
-	protected override XmlWriter vmethod_5(string path)
+	protected override XmlWriter CreateWriter(string path)
 	{
 		return new XmlTextWriter(path, null);
 	}

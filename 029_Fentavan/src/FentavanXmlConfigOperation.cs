@@ -71,24 +71,24 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void ReadXmlConfigInfo()
     {
-      this._sawWidth.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11938)));
+      this._sawWidth.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11938)));
       this._optimizationMode = this.GetIntAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11958));
       // This goes through SetUnit so that the unit symbol is refreshed. Reading a different unit
       // therefore sets the modified flag, which method_26 then clears.
       this.SetUnit(this.GetIntAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11974)));
       this._configName = this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11988));
-      this._trimLeft.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12002)));
-      this._trimTop.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12022)));
-      this._trimRight.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12040)));
-      this._trimBottom.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12062)));
-      this._optionValue1.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12086)));
-      this._optionValue2.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12118)));
+      this._trimLeft.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12002)));
+      this._trimTop.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12022)));
+      this._trimRight.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12040)));
+      this._trimBottom.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12062)));
+      this._optionValue1.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12086)));
+      this._optionValue2.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12118)));
       // The default of 1 is read when the attribute is missing. It is cast directly to
       // FentavanWastePartControlEnum.
       this._wastePartControl = (FentavanWastePartControlEnum) this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12146), 1);
-      this._wasteSizeMin.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12182)));
+      this._wasteSizeMin.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12182)));
       this._maxLayoutSize = this.GetIntAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12210));
-      this._useLayoutMinimization.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12242)));
+      this._useLayoutMinimization.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12242)));
       this._optionFlag = this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12270), false);
       this._completeMode = this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12304), true);
       // The default of 3 is read when the attribute is missing. It is cast directly to
@@ -97,12 +97,12 @@ using Fentavan.DataCutting.Items;
       // A missing attribute means no cut level limit, which is int.MaxValue and matches
       // InitXmlConfigData.
       this._maxCutLevel = this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12358), int.MaxValue);
-      this._crossSection.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12384)));
+      this._crossSection.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12384)));
       this._linearAllowRotate = this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12412), false);
       this._linearExactAngle = this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12450), true);
       this._rollMode = this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12486), false);
       this._linearMaxSizePerStock = this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12506), 0);
-      this._linearMaxSizePerStockThreshold.method_4(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12552)));
+      this._linearMaxSizePerStockThreshold.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12552)));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -118,30 +118,30 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void WirteXmlConfigInfo()
     {
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11938), this._sawWidth.method_3());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11938), this._sawWidth.ToRawString());
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11958), this._optimizationMode);
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11974), this._unit);
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11988), this._configName);
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12002), this._trimLeft.method_3());
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12022), this._trimTop.method_3());
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12040), this._trimRight.method_3());
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12062), this._trimBottom.method_3());
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12086), this._optionValue1.method_3());
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12118), this._optionValue2.method_3());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12002), this._trimLeft.ToRawString());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12022), this._trimTop.ToRawString());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12040), this._trimRight.ToRawString());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12062), this._trimBottom.ToRawString());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12086), this._optionValue1.ToRawString());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12118), this._optionValue2.ToRawString());
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12146), (int) this._wastePartControl);
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12182), this._wasteSizeMin.method_3());
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12242), this._useLayoutMinimization.method_3());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12182), this._wasteSizeMin.ToRawString());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12242), this._useLayoutMinimization.ToRawString());
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12210), this._maxLayoutSize);
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12270), this._optionFlag);
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12304), this._completeMode);
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12332), (int) this._orientation);
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12358), this._maxCutLevel);
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12384), this._crossSection.method_3());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12384), this._crossSection.ToRawString());
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12412), this._linearAllowRotate);
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12450), this._linearExactAngle);
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12486), this._rollMode);
       this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12506), this._linearMaxSizePerStock);
-      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12552), this._linearMaxSizePerStockThreshold.method_3());
+      this.WriteAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12552), this._linearMaxSizePerStockThreshold.ToRawString());
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -158,54 +158,54 @@ using Fentavan.DataCutting.Items;
     {
       this._defaultStock.SetX(0.0);
       this._defaultStock.SetY(0.0);
-      this._sawWidth.method_10(0.0);
-      this._trimLeft.method_10(0.0);
-      this._trimTop.method_10(0.0);
-      this._trimRight.method_10(0.0);
-      this._trimBottom.method_10(0.0);
-      this._optionValue1.method_10(0.0);
-      this._optionValue2.method_10(0.0);
+      this._sawWidth.SetNumberData(0.0);
+      this._trimLeft.SetNumberData(0.0);
+      this._trimTop.SetNumberData(0.0);
+      this._trimRight.SetNumberData(0.0);
+      this._trimBottom.SetNumberData(0.0);
+      this._optionValue1.SetNumberData(0.0);
+      this._optionValue2.SetNumberData(0.0);
       this._wastePartControl = FentavanWastePartControlEnum.Yes;
-      this._wasteSizeMin.method_10(0.0);
-      this._useLayoutMinimization.method_10(0.0);
+      this._wasteSizeMin.SetNumberData(0.0);
+      this._useLayoutMinimization.SetNumberData(0.0);
       this._completeMode = true;
       this._optionFlag = false;
       this._maxLayoutSize = 0;
       this._orientation = OrientationEnum.AutoCut;
       this._maxCutLevel = int.MaxValue;
-      this._crossSection.method_10(0.0);
+      this._crossSection.SetNumberData(0.0);
       this._linearAllowRotate = false;
       this._linearExactAngle = true;
       this._minimizeSheetRotation = false;
       this._rollMode = false;
       this._linearMaxSizePerStock = 0;
       // This threshold is the only numeric default that is not zero.
-      this._linearMaxSizePerStockThreshold.method_10(0.5);
+      this._linearMaxSizePerStockThreshold.SetNumberData(0.5);
       // Mode 3 is not in the method_51 set, so new settings use stock-list sheets.
       this._optimizationMode = 3;
-      this._allPartList.vmethod_5();
-      this._partLayoutList.vmethod_5();
-      this._stockList.vmethod_5();
+      this._allPartList.ClearBoards();
+      this._partLayoutList.ClearBoards();
+      this._stockList.ClearBoards();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual XmlReader vmethod_4(string fileName)
+    protected virtual XmlReader CreateReader(string fileName)
     {
       return (XmlReader) null;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_26(string fileName)
+    public void LoadFromFile(string fileName)
     {
       // The base class returns null, so loading does nothing unless a subclass provides a reader.
-      XmlReader xmlReader = this.vmethod_4(fileName);
+      XmlReader xmlReader = this.CreateReader(fileName);
       if (xmlReader != null)
       {
         try
         {
           this.ReadElement(xmlReader, HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12674));
           // A freshly loaded file starts unmodified, even if SetUnit flagged it while reading.
-          this.method_48(false);
+          this.SetModified(false);
         }
         finally
         {
@@ -216,16 +216,16 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual XmlWriter vmethod_5(string fileName)
+    protected virtual XmlWriter CreateWriter(string fileName)
     {
       return (XmlWriter) null;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_27(string fileName)
+    public void SaveToFile(string fileName)
     {
       // The base class returns null, so saving does nothing unless a subclass provides a writer.
-      XmlWriter xmlWriter = this.vmethod_5(fileName);
+      XmlWriter xmlWriter = this.CreateWriter(fileName);
       if (xmlWriter != null)
       {
         try
@@ -241,7 +241,7 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_28(
+    public void AddPartsFromConfig(
       FentavanXmlConfigEntity xmlConfigEntity,
       FentavanRemainingItemList remainingItems)
     {
@@ -261,14 +261,14 @@ using Fentavan.DataCutting.Items;
             // placed as 304 x 204, and InitPartXAndY takes the kerf off again afterwards.
             RectanglePart part = new RectanglePart(Math.Round(config.GetX(), this.MaxDecimalPoint) + sawWidth, Math.Round(config.GetY(), this.MaxDecimalPoint) + sawWidth);
             part.SetPartId(config.GetStockId());
-            part.method_39(config.GetRotatable());
-            part.string_2 = config.string_1;
-            part.string_3 = config.string_2;
+            part.SetCanRotate(config.GetRotatable());
+            part.widthText = config.widthText;
+            part.heightText = config.heightText;
             part.SetPartObjectNumber(config.GetTag());
-            part.double_6 = config.angleStart;
-            part.double_7 = config.angleEnd;
+            part.startAngle = config.angleStart;
+            part.endAngle = config.angleEnd;
             // Every part carries the same global cross-section value.
-            part.double_8 = this.GetCrossSection();
+            part.crossSection = this.GetCrossSection();
             remainingItems.AddPartToRemainingItem(part);
           }
         }
@@ -278,7 +278,7 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void AddCurentPartsList(FentavanRemainingItemList remainingItems)
     {
-      this.method_28(this.GetAllPartList(), remainingItems);
+      this.AddPartsFromConfig(this.GetAllPartList(), remainingItems);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -298,9 +298,9 @@ using Fentavan.DataCutting.Items;
       // used to match saved layout entries.
       int sheetNo = partItem.GetPartCount() - 1;
       // Every saved layout entry is checked against this sheet number.
-      for (int index = 0; index < this.method_41().GetDicBoardsCount(); ++index)
+      for (int index = 0; index < this.GetPartLayoutList().GetDicBoardsCount(); ++index)
       {
-        FentavanPartXYXml fentavanPartXyXml = this.method_41().method_39(index);
+        FentavanPartXYXml fentavanPartXyXml = this.GetPartLayoutList().GetPartXY(index);
         // Saved positions are in full-sheet coordinates, so the left and top trims are subtracted
         // to bring them into the trimmed sheet's frame.
         if (fentavanPartXyXml.GetSheetNo() == sheetNo)
@@ -313,14 +313,14 @@ using Fentavan.DataCutting.Items;
     {
       // Any existing sheets are reset before they are rebuilt. The detection flag is reset at the
       // same time.
-      _partItem.method_32();
+      _partItem.ClearParts();
       this._isDetection = false;
-      if (this.method_51())
+      if (this.IsStripMode())
       {
         // In these modes there is one strip of the default stock length. Its height is 1 plus the
         // top and bottom trims, so that after AddActivePart subtracts the trims the usable height
         // is exactly 1 plus the kerf.
-        this.AddActivePart(_partItem, Math.Round(this.method_46().GetX(), this.MaxDecimalPoint), 1.0 + this.GetTrimTop() + this.GetTrimBottom(), 0, string.Empty);
+        this.AddActivePart(_partItem, Math.Round(this.GetDefaultStock().GetX(), this.MaxDecimalPoint), 1.0 + this.GetTrimTop() + this.GetTrimBottom(), 0, string.Empty);
         return;
       }
       if (this._stockList.GetDicBoardsCount() > 0)
@@ -346,7 +346,7 @@ using Fentavan.DataCutting.Items;
       // index as a string, "0" to "499".
       this._isDetection = true;
       for (int sheetIndex = 0; sheetIndex < 500; ++sheetIndex)
-        this.AddActivePart(_partItem, Math.Round(this.method_46().GetX(), this.MaxDecimalPoint), Math.Round(this.method_46().GetY(), this.MaxDecimalPoint), 0, sheetIndex.ToString());
+        this.AddActivePart(_partItem, Math.Round(this.GetDefaultStock().GetX(), this.MaxDecimalPoint), Math.Round(this.GetDefaultStock().GetY(), this.MaxDecimalPoint), 0, sheetIndex.ToString());
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -384,7 +384,7 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_33(
+    public void AddRectangleParts(
       double width,
       double height,
       int count,
@@ -402,8 +402,8 @@ using Fentavan.DataCutting.Items;
         // index.
         config.SetTag(this.GetAllPartList().GetDicBoardsCount());
         config.SetStockId(stockId);
-        config.string_1 = partName;
-        config.string_2 = partInfo;
+        config.widthText = partName;
+        config.heightText = partInfo;
         config.SetCount(1);
         config.SetActive(true);
         config.SetRotatable(rotateEnable);
@@ -412,7 +412,7 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_34(
+    public void AddLinearParts(
       double length,
       int count,
       double angleStart,
@@ -430,10 +430,10 @@ using Fentavan.DataCutting.Items;
         config.SetY(1.0);
         config.SetTag(this.GetAllPartList().GetDicBoardsCount());
         config.SetStockId(stockId);
-        config.string_1 = partName;
+        config.widthText = partName;
         config.angleStart = angleStart;
         config.angleEnd = angleEnd;
-        config.string_2 = partInfo;
+        config.heightText = partInfo;
         config.SetCount(1);
         config.SetActive(true);
         config.SetRotatable(false);
@@ -442,7 +442,7 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_35(
+    public void BuildTrimLines(
       FentavanPartItem partModel,
       CutGeometry cutLines,
       double lineWidth,
@@ -450,7 +450,7 @@ using Fentavan.DataCutting.Items;
     {
       // The lines are always cleared first, so these modes return with no trim lines at all.
       cutLines.Init();
-      if (this.method_51())
+      if (this.IsStripMode())
         return;
       cutLines.SetGroupCount(partModel.GetPartCount());
       // Each trim line is drawn half a line width outside the trimmed area, so the stroke sits on
@@ -543,7 +543,7 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_39(FentavanPartItem partModel)
+    public void RestoreStockSizes(FentavanPartItem partModel)
     {
       // This undoes the sizing in AddActivePart by adding both trims back and removing the kerf.
       // For example, a 2784 usable width with 10 trims and a 4 kerf returns to 2800.
@@ -576,7 +576,7 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public PartXYXmlConfigEntity method_41()
+    public PartXYXmlConfigEntity GetPartLayoutList()
     {
       return this._partLayoutList;
     }
@@ -598,33 +598,33 @@ using Fentavan.DataCutting.Items;
     {
       // Stored values are rounded to MaxDecimalPoint. Changing MaxDecimalPoint later does not
       // re-round values already stored.
-      this._sawWidth.method_10(Math.Round(value, this.MaxDecimalPoint));
+      this._sawWidth.SetNumberData(Math.Round(value, this.MaxDecimalPoint));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FentavanPriorityPartXmlConfig method_46()
+    public FentavanPriorityPartXmlConfig GetDefaultStock()
     {
       return this._defaultStock;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_48(bool value)
+    public void SetModified(bool value)
     {
       this._isModified = value;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_49()
+    public int GetOptimizationMode()
     {
       return this._optimizationMode;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_51()
+    public bool IsStripMode()
     {
       // These optimization modes are handled as one-dimensional strip modes. They skip stock-list
       // sheets and trim lines.
-      return this.method_49() == 2 || this.method_49() == 0 || this.method_49() == 4 || this.method_49() == 9 || this.method_49() == 10 || this.method_49() == 6;
+      return this.GetOptimizationMode() == 2 || this.GetOptimizationMode() == 0 || this.GetOptimizationMode() == 4 || this.GetOptimizationMode() == 9 || this.GetOptimizationMode() == 10 || this.GetOptimizationMode() == 6;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -636,7 +636,7 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetTrimLeft(double value)
     {
-      this._trimLeft.method_10(Math.Round(value, this.MaxDecimalPoint));
+      this._trimLeft.SetNumberData(Math.Round(value, this.MaxDecimalPoint));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -648,7 +648,7 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetTrimTop(double value)
     {
-      this._trimTop.method_10(Math.Round(value, this.MaxDecimalPoint));
+      this._trimTop.SetNumberData(Math.Round(value, this.MaxDecimalPoint));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -660,7 +660,7 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetTrimRight(double value)
     {
-      this._trimRight.method_10(Math.Round(value, this.MaxDecimalPoint));
+      this._trimRight.SetNumberData(Math.Round(value, this.MaxDecimalPoint));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -672,7 +672,7 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetTrimBottom(double value)
     {
-      this._trimBottom.method_10(Math.Round(value, this.MaxDecimalPoint));
+      this._trimBottom.SetNumberData(Math.Round(value, this.MaxDecimalPoint));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -688,7 +688,7 @@ using Fentavan.DataCutting.Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_76(double value)
+    public void SetFactor(double value)
     {
       this._factor = value;
     }
@@ -698,7 +698,7 @@ using Fentavan.DataCutting.Items;
     {
       // A unit change marks the settings as modified. Setting the same unit again does not.
       if (this._unit != unit)
-        this.method_48(true);
+        this.SetModified(true);
       this._unit = unit;
       if (this._unit == 2)
         this._unitSymbol = HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12686);
@@ -727,7 +727,7 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetWasteSizeMin(double value)
     {
-      this._wasteSizeMin.method_10(Math.Round(value, this.MaxDecimalPoint));
+      this._wasteSizeMin.SetNumberData(Math.Round(value, this.MaxDecimalPoint));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -739,7 +739,7 @@ using Fentavan.DataCutting.Items;
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetCrossSection(double value)
     {
-      this._crossSection.method_10(Math.Round(value, this.MaxDecimalPoint));
+      this._crossSection.SetNumberData(Math.Round(value, this.MaxDecimalPoint));
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -788,7 +788,7 @@ using Fentavan.DataCutting.Items;
     public void SetUseLayoutMinimization(double value)
     {
       // Unlike the length setters, this value is stored without rounding.
-      this._useLayoutMinimization.method_10(value);
+      this._useLayoutMinimization.SetNumberData(value);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -852,6 +852,6 @@ using Fentavan.DataCutting.Items;
     public void SetLinearMaxSizePerStockThreshold(double value)
     {
       // This value is stored unrounded and defaults to 0.5 in InitXmlConfigData.
-      this._linearMaxSizePerStockThreshold.method_10(value);
+      this._linearMaxSizePerStockThreshold.SetNumberData(value);
     }
   }

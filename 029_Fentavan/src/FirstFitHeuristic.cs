@@ -11,20 +11,20 @@ using Fentavan.DataCutting;
 public sealed class FirstFitHeuristic : BinPackingHeuristic
 {
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_0()
+	protected override void Solve()
 	{
 		bool_0 = false;
-		int position = gclass84_0.GetFirstFree();
+		int position = plan.GetFirstFree();
 		while (position != -1)
 		{
-			int size = gclass84_0.GetPieceLengths().Get(position);
-			int bin = gclass84_0.FindBestFitBinForLength(size);
+			int size = plan.GetPieceLengths().Get(position);
+			int bin = plan.FindBestFitBinForLength(size);
 			if (bin == -1)
 			{
-				bin = gclass84_0.OpenBin(size);
+				bin = plan.OpenBin(size);
 			}
-			gclass84_0.AssignPiece(position, bin, false);
-			gclass84_0.AdvanceCandidateReloaded(ref bin, ref position);
+			plan.AssignPiece(position, bin, false);
+			plan.AdvanceCandidateReloaded(ref bin, ref position);
 		}
 	}
 }

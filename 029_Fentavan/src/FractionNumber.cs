@@ -23,7 +23,7 @@ public sealed class FractionNumber
 	/// when none is set), by continued fractions.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static void smethod_2(double value, int precision, int maxDenominator, ref int numerator, ref int denominator)
+	public static void Approximate(double value, int precision, int maxDenominator, ref int numerator, ref int denominator)
 	{
 		int limit = maxDenominator > 0 ? maxDenominator : (int)Math.Pow(10.0, Math.Max(0, precision));
 		if (limit < 1)
@@ -93,38 +93,38 @@ public sealed class FractionNumber
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override string ToString()
 	{
-		if (this.method_13())
+		if (this.IsEmpty())
 		{
 			return string.Empty;
 		}
-		int whole = this.method_8();
-		int fractionNumerator = this.method_9();
+		int whole = this.GetWhole();
+		int fractionNumerator = this.GetFractionNumerator();
 		if (fractionNumerator == 0)
 		{
 			return whole.ToString(CultureInfo.InvariantCulture);
 		}
 		if (whole == 0)
 		{
-			return string.Format(CultureInfo.InvariantCulture, "{0}/{1}", this.numerator < 0 ? -fractionNumerator : fractionNumerator, this.method_10());
+			return string.Format(CultureInfo.InvariantCulture, "{0}/{1}", this.numerator < 0 ? -fractionNumerator : fractionNumerator, this.GetDenominator());
 		}
-		return string.Format(CultureInfo.InvariantCulture, "{0} {1}/{2}", whole, fractionNumerator, this.method_10());
+		return string.Format(CultureInfo.InvariantCulture, "{0} {1}/{2}", whole, fractionNumerator, this.GetDenominator());
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_3()
+	public void Clear()
 	{
 		this.numerator = 0;
 		this.denominator = 0;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_4()
+	public string ToRawString()
 	{
 		return this.numerator.ToString(CultureInfo.InvariantCulture) + "/" + this.denominator.ToString(CultureInfo.InvariantCulture);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_5(string text)
+	public void ParseRaw(string text)
 	{
 		int index = text.IndexOf('/');
 		this.numerator = int.Parse(text.Substring(0, index), CultureInfo.InvariantCulture);
@@ -132,76 +132,76 @@ public sealed class FractionNumber
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_6()
+	public string GetText()
 	{
 		return this.ToString();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_7(string text)
+	public void SetText(string text)
 	{
 		this.Parse(text);
 	}
 
 	/// <summary>The whole part.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_8()
+	public int GetWhole()
 	{
 		return this.denominator != 0 ? this.numerator / this.denominator : 0;
 	}
 
 	/// <summary>The numerator of the part after the whole.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_9()
+	public int GetFractionNumerator()
 	{
 		return this.denominator != 0 ? Math.Abs(this.numerator) % this.denominator : 0;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_10()
+	public int GetDenominator()
 	{
 		return Math.Abs(this.denominator);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_11()
+	public double ToDouble()
 	{
-		return this.method_13() ? 0.0 : (double)this.numerator / this.denominator;
+		return this.IsEmpty() ? 0.0 : (double)this.numerator / this.denominator;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_12(double value)
+	public void SetValue(double value)
 	{
-		smethod_2(value, this.precision, this.maxDenominator, ref this.numerator, ref this.denominator);
+		Approximate(value, this.precision, this.maxDenominator, ref this.numerator, ref this.denominator);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_13()
+	public bool IsEmpty()
 	{
 		return this.denominator == 0;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_18()
+	public int GetMaxDenominator()
 	{
 		return this.maxDenominator;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_19(int value)
+	public void SetMaxDenominator(int value)
 	{
 		this.maxDenominator = value;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_20()
+	public int GetPrecision()
 	{
 		return this.precision;
 	}
 
 	/// <summary>Sets the precision in digits; the largest denominator follows (at most 500).</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_21(int value)
+	public void SetPrecision(int value)
 	{
 		this.precision = value;
 		this.maxDenominator = Math.Min((int)Math.Pow(10.0, value) - 1, 500);

@@ -164,7 +164,7 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 		ClearColumns();
 		for (int i = 0; i < remainingItems.GetPartCount(); i++)
 		{
-			if (((RectanglePart)remainingItems.GetParts(i)).method_42())
+			if (((RectanglePart)remainingItems.GetParts(i)).IsPlaced())
 			{
 				currentPart = placedParts[i];
 				if (currentPart.PartIndex == partIndex)
@@ -245,7 +245,7 @@ public sealed class GridBoardOptimizer : BoardOptimizer
 				XCoordinates = new IntColumn(),
 				YCoordinates = new IntColumn(),
 				Name = part.GetPartId(),
-				PartIndex = part.method_36(),
+				PartIndex = part.GetStockIndex(),
 				Left = (int)Math.Round(part.GetPartX() / cellSize),
 				Bottom = (int)Math.Round(part.GetPartY() / cellSize),
 				Right = (int)Math.Round((part.GetPartX() + partWidth) / cellSize) - 1,

@@ -150,7 +150,7 @@ public sealed class ImperialLengthFormatter
 		int inches;
 		int numerator;
 		int denominator;
-		if (!FentavanMathHelper.smethod_23(value, out withFeet, out feet, out inches, out numerator, out denominator))
+		if (!FentavanMathHelper.TryUnpackImperialLength(value, out withFeet, out feet, out inches, out numerator, out denominator))
 		{
 			return value.ToString(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x244E));
 		}
@@ -194,7 +194,7 @@ public sealed class ImperialLengthFormatter
 		value -= (double)inches;
 		numerator = 0;
 		denominator = 0;
-		FractionNumber.smethod_2(value, 2, 100, ref numerator, ref denominator);
+		FractionNumber.Approximate(value, 2, 100, ref numerator, ref denominator);
 	}
 
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -204,6 +204,6 @@ public sealed class ImperialLengthFormatter
 		value -= (double)inches;
 		numerator = 0;
 		denominator = 0;
-		FractionNumber.smethod_2(value, 2, 100, ref numerator, ref denominator);
+		FractionNumber.Approximate(value, 2, 100, ref numerator, ref denominator);
 	}
 }

@@ -17,70 +17,70 @@ public sealed class ImprovedBound : BinPackingProcedure
 
     private bool stalled;
 
-    public BinPackingReduction gclass37_0;
+    public BinPackingReduction reduction;
 
-    public SimpleLowerBound gclass38_0;
+    public SimpleLowerBound lowerBound;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunFallbackSolver()
     {
-        if (gclass84_0.GetFreeCount() == 0)
+        if (plan.GetFreeCount() == 0)
             return;
         // The id is restored only if the fallback advanced method_78. Otherwise the result is
         // marked stalled and left as it stands.
-        int newLaId = gclass84_0.GetCurrentStage();
-        gclass84_0.BeginStage();
-        int dataGoalNumber = gclass84_0.GetBinCount();
-        fallbackSolver.gclass84_0 = gclass84_0;
-        fallbackSolver.SetCalcData(method_1());
-        fallbackSolver.method_8();
-        if (dataGoalNumber >= gclass84_0.GetBinCount())
+        int newLaId = plan.GetCurrentStage();
+        plan.BeginStage();
+        int dataGoalNumber = plan.GetBinCount();
+        fallbackSolver.plan = plan;
+        fallbackSolver.SetCalcData(GetCalcData());
+        fallbackSolver.Run();
+        if (dataGoalNumber >= plan.GetBinCount())
         {
             stalled = true;
             return;
         }
-        gclass84_0.RollBackToStage(newLaId);
+        plan.RollBackToStage(newLaId);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_0()
+    protected override void Execute()
     {
-        gclass37_0.gclass84_0 = gclass84_0;
-        gclass37_0.SetCalcData(method_1());
-        gclass38_0.gclass84_0 = gclass84_0;
+        reduction.plan = plan;
+        reduction.SetCalcData(GetCalcData());
+        lowerBound.plan = plan;
         binEstimate = 0;
         stalled = false;
         int num = 0;
         int index = 0;
         // Stops when no parts remain or after 10 passes in a row that placed nothing. Any progress
         // resets the counter.
-        while (gclass84_0.GetFreeCount() > 0 && index < 10)
+        while (plan.GetFreeCount() > 0 && index < 10)
         {
-            gclass37_0.method_5();
-            num += gclass37_0.method_8();
-            if (gclass37_0.method_8() != 0)
+            reduction.Run();
+            num += reduction.GetBinCount();
+            if (reduction.GetBinCount() != 0)
                 index = 0;
             else
                 ++index;
             int a1 = 0;
-            if (gclass84_0.GetFreeCount() > 0)
+            if (plan.GetFreeCount() > 0)
             {
-                gclass38_0.method_5();
+                lowerBound.Run();
                 // Boards the second heuristic would add for the rest, counted beyond method_78.
                 // Its work is then undone so the next pass starts from the same state.
-                a1 = gclass38_0.method_13() - gclass84_0.GetBinCount();
-                gclass84_0.ExcludePiece(gclass84_0.GetLastFree());
+                a1 = lowerBound.GetLowerBound() - plan.GetBinCount();
+                plan.ExcludePiece(plan.GetLastFree());
             }
             // The estimate is the worst total seen across passes, never lowered.
             binEstimate = Math.Max(binEstimate, num + a1);
         }
-        gclass84_0.ReleaseExcludedPieces();
+        plan.ReleaseExcludedPieces();
         RunFallbackSolver();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_7() => binEstimate;
+    public int GetBinEstimate() => binEstimate;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_8() => stalled;
+    public bool IsStalled() => stalled;
 }

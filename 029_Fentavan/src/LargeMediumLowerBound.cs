@@ -30,9 +30,9 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
     {
         // Example: stock 100 gives large above 50 and medium above 33.33. Two large parts can
         // never share a board.
-        double num1 = gclass84_0.GetStockLength() * 0.5;
-        double num2 = gclass84_0.GetStockLength() / 3.0;
-        int dimension = gclass84_0.GetFirstFree();
+        double num1 = plan.GetStockLength() * 0.5;
+        double num2 = plan.GetStockLength() / 3.0;
+        int dimension = plan.GetFirstFree();
         largeItemCount = 0.0;
         mediumItemCount = 0.0;
         lastLargeItem = -1;
@@ -42,18 +42,18 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
         // mark where each group ends for the later passes.
         while (dimension != -1)
         {
-            if (gclass84_0.GetPieceLengths().Get(dimension) > num1)
+            if (plan.GetPieceLengths().Get(dimension) > num1)
             {
                 ++largeItemCount;
                 lastLargeItem = dimension;
             }
-            else if (gclass84_0.GetPieceLengths().Get(dimension) > num2)
+            else if (plan.GetPieceLengths().Get(dimension) > num2)
             {
                 ++mediumItemCount;
-                mediumItemTotal += gclass84_0.GetPieceLengths().Get(dimension);
+                mediumItemTotal += plan.GetPieceLengths().Get(dimension);
                 lastMediumItem = dimension;
             }
-            dimension = gclass84_0.GetNextFreeReloaded(dimension);
+            dimension = plan.GetNextFreeReloaded(dimension);
         }
         // With no large or no medium parts the estimate is not built, and vmethod_0 leaves
         // binCount at 0.
@@ -69,15 +69,15 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
         // after it. Each medium part that fits beside the current large part is paired and moves
         // on to the previous large part.
         int dimension1 = lastLargeItem;
-        int dimension2 = gclass84_0.GetNextFreeReloaded(lastLargeItem);
+        int dimension2 = plan.GetNextFreeReloaded(lastLargeItem);
         while (dimension1 != -1 && dimension2 <= lastMediumItem)
         {
-            if (gclass84_0.GetPieceLengths().Get(dimension1) + gclass84_0.GetPieceLengths().Get(dimension2) <= gclass84_0.GetStockLength())
+            if (plan.GetPieceLengths().Get(dimension1) + plan.GetPieceLengths().Get(dimension2) <= plan.GetStockLength())
             {
                 --mediumItemCount;
-                dimension1 = gclass84_0.GetPreviousFree(dimension1);
+                dimension1 = plan.GetPreviousFree(dimension1);
             }
-            dimension2 = gclass84_0.GetNextFreeReloaded(dimension2);
+            dimension2 = plan.GetNextFreeReloaded(dimension2);
         }
         // Two medium parts each at most half the stock fit together, so the unpaired ones need
         // half a board each. Example: 5 medium with 2 paired gives 1.5.
@@ -93,32 +93,32 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
         int dimension1 = lastLargeItem;
         // Scans the parts after the last medium one. It adds the length of those that cannot go
         // with a large part to the paired total, less the boards already counted.
-        int dimension2 = gclass84_0.GetNextFreeReloaded(lastMediumItem);
+        int dimension2 = plan.GetNextFreeReloaded(lastMediumItem);
         additionalBins = 0.0;
         while (dimension1 != -1 && dimension2 != -1)
         {
-            int num4 = gclass84_0.GetPieceLengths().Get(dimension2);
-            if (gclass84_0.GetPieceLengths().Get(dimension1) <= gclass84_0.GetStockLength() - num4)
+            int num4 = plan.GetPieceLengths().Get(dimension2);
+            if (plan.GetPieceLengths().Get(dimension1) <= plan.GetStockLength() - num4)
             {
-                num1 += gclass84_0.GetPieceLengths().Get(dimension1);
+                num1 += plan.GetPieceLengths().Get(dimension1);
                 ++num3;
-                dimension1 = gclass84_0.GetPreviousFree(dimension1);
+                dimension1 = plan.GetPreviousFree(dimension1);
             }
             num2 += num4;
-            dimension2 = gclass84_0.GetNextFreeReloaded(dimension2);
+            dimension2 = plan.GetNextFreeReloaded(dimension2);
             // Keeps the largest shortfall over all prefixes, because any prefix alone already
             // forces this many extra boards.
-            double val2 = (double)(num1 + num2) / gclass84_0.GetStockLength() - num3 - mediumItemCount;
+            double val2 = (double)(num1 + num2) / plan.GetStockLength() - num3 - mediumItemCount;
             if (val2 > additionalBins)
                 additionalBins = val2;
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_0()
+    protected override void Execute()
     {
         binCount = 0;
-        if (gclass84_0.GetFreeCount() == 0)
+        if (plan.GetFreeCount() == 0)
             return;
         if (!ClassifyItems())
             return;
@@ -129,5 +129,5 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_9() => binCount;
+    public int GetBinCount() => binCount;
 }

@@ -66,7 +66,7 @@ public sealed class LayerCollection : ElementBase
 		gclass147_0.SetLayerId(Count());
 		gclass147_0.SetView(GetOwner());
 		gclass147_0.SetHandlers(GetHandlers());
-		itemsByName.Add(gclass147_0.imethod_0(), gclass147_0);
+		itemsByName.Add(gclass147_0.GetKey(), gclass147_0);
 		items.Add(gclass147_0);
 	}
 

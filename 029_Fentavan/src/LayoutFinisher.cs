@@ -33,11 +33,11 @@ public sealed class LayoutFinisher : PatternMeasurer
 	private void UpdateRemainingCounts()
 	{
 		remainingCounts.SetSize(groupCounts.GetSize());
-		foreach (StockLayout item in layouts.list_0)
+		foreach (StockLayout item in layouts.layouts)
 		{
 			// Can go negative when a group already holds more patterns than requested.
-			int num = groupCounts.Get(item.int_1) - item.gclass140_0.GetCount();
-			remainingCounts.Set(item.int_1, num);
+			int num = groupCounts.Get(item.group) - item.patterns.GetCount();
+			remainingCounts.Set(item.group, num);
 		}
 	}
 
@@ -49,7 +49,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 		for (int index = 0; index < groupCounts.GetSize(); index++)
 		{
 			int id = groupStarts.Get(index);
-			StockLayout group = layouts.method_11(index);
+			StockLayout group = layouts.FindGroupLayout(index);
 			if (group == null)
 			{
 				// Board area is length times width for this index, e.g. 2440 by 1220 gives
@@ -58,7 +58,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 				group = new StockLayout(id, index, new PatternList(), area);
 			}
 			groups.Add(group);
-			int remaining = groupCounts.Get(index) - group.gclass140_0.GetCount();
+			int remaining = groupCounts.Get(index) - group.patterns.GetCount();
 			remainingCounts.Set(index, remaining);
 		}
 	}
@@ -219,10 +219,10 @@ public sealed class LayoutFinisher : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void RefreshSolution()
 	{
-		layouts.method_4();
-		foreach (StockLayout group in layouts.list_0)
+		layouts.SortByFirstPart();
+		foreach (StockLayout group in layouts.layouts)
 		{
-			layouts.method_19(nestCalculator, group);
+			layouts.RecountGroupLayout(nestCalculator, group);
 		}
 	}
 
@@ -297,7 +297,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 			// Target must be strictly smaller in one dimension and no larger in the other.
 			if ((length > groupLengths.Get(index) && width >= groupWidths.Get(index)) || (length == groupLengths.Get(index) && width > groupWidths.Get(index)))
 			{
-				MovePatterns(group.gclass140_0, target.gclass140_0, groupIndex, index);
+				MovePatterns(group.patterns, target.patterns, groupIndex, index);
 			}
 		}
 	}
@@ -318,14 +318,14 @@ public sealed class LayoutFinisher : PatternMeasurer
 			StockLayout group = groups[index];
 			MoveToSmallerBoards(group, index);
 		}
-		layouts.method_22();
+		layouts.Clear();
 		for (int index = groupCounts.GetSize() - 1; index >= 0; index--)
 		{
 			StockLayout group = groups[index];
 			// Groups left with no patterns are not added back.
-			if (group.gclass140_0.GetCount() > 0)
+			if (group.patterns.GetCount() > 0)
 			{
-				layouts.method_2(group, false);
+				layouts.Add(group, false);
 			}
 		}
 		RefreshSolution();

@@ -15,9 +15,9 @@ public sealed class LinearCalculator : JobTask {
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunSinglePass() {
-        int sourceIndex = gclass85_0.GetStockLengths().Get(0);
+        int sourceIndex = job.GetStockLengths().Get(0);
         IntColumn indexMap = new IntColumn();
-        BarPlan measurement = gclass85_0.CreatePlanForLength(sourceIndex, indexMap);
+        BarPlan measurement = job.CreatePlanForLength(sourceIndex, indexMap);
         // An empty result from method_77 means there is nothing to pack, so the plan is left
         // untouched and method_124 still runs afterwards.
         if (measurement.GetPieceLengths().GetSize() == 0) {
@@ -25,7 +25,7 @@ public sealed class LinearCalculator : JobTask {
         }
 
         BinPackingHeuristic calculation;
-        if (gclass85_0.GetAngleScale() > 0) {
+        if (job.GetAngleScale() > 0) {
             calculation = new BinPackingCalculator();
         } else {
             calculation = new BatchPlacementHeuristic();
@@ -35,77 +35,77 @@ public sealed class LinearCalculator : JobTask {
         // calculation. It is restored below, so these two blocks must stay paired.
         IntColumn savedList = null;
         if (measurement.GetBinConstraint() != null) {
-            savedList = measurement.GetBinConstraint().method_10();
-            measurement.GetBinConstraint().method_11(indexMap);
-            measurement.GetBinConstraint().gclass121_7 = measurement.GetPieceBins();
+            savedList = measurement.GetBinConstraint().GetIndexMap();
+            measurement.GetBinConstraint().SetIndexMap(indexMap);
+            measurement.GetBinConstraint().mappedPieceBins = measurement.GetPieceBins();
         }
 
-        calculation.gclass84_0 = measurement;
-        calculation.SetCalcData(method_1());
-        calculation.method_8();
+        calculation.plan = measurement;
+        calculation.SetCalcData(GetCalcData());
+        calculation.Run();
 
         if (measurement.GetBinConstraint() != null) {
-            measurement.GetBinConstraint().method_11(savedList);
-            measurement.GetBinConstraint().gclass121_7 = null;
+            measurement.GetBinConstraint().SetIndexMap(savedList);
+            measurement.GetBinConstraint().mappedPieceBins = null;
         }
 
         // Both the measurement's pattern count and the plan's limit cap the loop, so any patterns
         // beyond the plan's limit are dropped.
-        int count = Math.Min(measurement.GetBinCount(), gclass85_0.GetStockQuantities().Get(0));
+        int count = Math.Min(measurement.GetBinCount(), job.GetStockQuantities().Get(0));
         for (int i = 0; i < count; i++) {
-            gclass85_0.OpenBinOfLength(sourceIndex);
+            job.OpenBinOfLength(sourceIndex);
             IntColumn items = measurement.GetBinPieces(i);
             for (int j = 0; j < items.GetSize(); j++) {
                 int index = items.Get(j);
                 // Item indices are local to the measurement. indexMap, filled by method_127, maps
                 // each one back to its plan index.
                 int mappedIndex = indexMap.Get(index);
-                gclass85_0.AssignPiece(mappedIndex, i, measurement.GetPieceFlipped()[index]);
+                job.AssignPiece(mappedIndex, i, measurement.GetPieceFlipped()[index]);
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_0() {
-        gclass85_0.SortStock();
-        gclass85_0.ResetPlan();
+    protected override void Execute() {
+        job.SortStock();
+        job.ResetPlan();
 
         // This also covers a plan with zero sources.
-        if (gclass85_0.GetStockLengths().GetSize() <= 1) {
+        if (job.GetStockLengths().GetSize() <= 1) {
             RunSinglePass();
         } else {
             primaryStep = new FillJobTask();
-            primaryStep.gclass85_0 = gclass85_0;
-            primaryStep.SetCalcData(method_1());
-            primaryStep.method_4();
-            if (method_0()) {
+            primaryStep.job = job;
+            primaryStep.SetCalcData(GetCalcData());
+            primaryStep.Run();
+            if (IsAborted()) {
                 return;
             }
 
             // Larger plans run fewer stages. For example, 3 sources × 5000 gives 15000, which
             // qualifies for the second stage but not the third (below 10000). The second stage
             // also requires method_101 and method_110 both to be zero.
-            int num = gclass85_0.GetStockLengths().GetSize() * gclass85_0.GetPieceCount();
-            if (num < 20000 && gclass85_0.GetAngleScale() == 0 && gclass85_0.GetConstraintLimit() == 0) {
+            int num = job.GetStockLengths().GetSize() * job.GetPieceCount();
+            if (num < 20000 && job.GetAngleScale() == 0 && job.GetConstraintLimit() == 0) {
                 secondaryStep = new GroupCalculationJobTask();
-                secondaryStep.gclass85_0 = gclass85_0;
-                secondaryStep.SetCalcData(method_1());
-                secondaryStep.method_4();
-                if (method_0()) {
+                secondaryStep.job = job;
+                secondaryStep.SetCalcData(GetCalcData());
+                secondaryStep.Run();
+                if (IsAborted()) {
                     return;
                 }
 
                 if (num < 10000) {
                     tertiaryStep = new RatingJobTask();
-                    tertiaryStep.gclass85_0 = gclass85_0;
-                    tertiaryStep.SetCalcData(method_1());
-                    tertiaryStep.method_4();
+                    tertiaryStep.job = job;
+                    tertiaryStep.SetCalcData(GetCalcData());
+                    tertiaryStep.Run();
                 }
             }
         }
 
-        if (!method_0()) {
-            gclass85_0.SortBinsByStockLength();
+        if (!IsAborted()) {
+            job.SortBinsByStockLength();
         }
     }
 

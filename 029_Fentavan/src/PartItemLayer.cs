@@ -86,7 +86,7 @@ public sealed class PartItemLayer : PartLayerBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int GetPartBind()
 	{
-		return this.GetPartItem().method_40();
+		return this.GetPartItem().GetBoundPartIndex();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]

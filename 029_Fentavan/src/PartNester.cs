@@ -25,7 +25,7 @@ public sealed class PartNester : PatternMeasurer
 			}
 			else
 			{
-				result = this.parts[gclass137_0.GetIndex()].int_3;
+				result = this.parts[gclass137_0.GetIndex()].height;
 			}
 		}
 		return result;
@@ -47,7 +47,7 @@ public sealed class PartNester : PatternMeasurer
 			}
 			else
 			{
-				result = this.parts[gclass137_0.GetIndex()].int_2;
+				result = this.parts[gclass137_0.GetIndex()].width;
 			}
 		}
 		return result;
@@ -158,8 +158,8 @@ public sealed class PartNester : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AddAngledPartLines(int x, int shift, PartRect part, bool mirrored)
 	{
-		int startOffset = FentavanMathHelper.smethod_27(part.double_0, this.crossSectionSteps);
-		int endOffset = FentavanMathHelper.smethod_27(part.double_1, this.crossSectionSteps);
+		int startOffset = FentavanMathHelper.GetRoundedCotangentOffset(part.startAngle, this.crossSectionSteps);
+		int endOffset = FentavanMathHelper.GetRoundedCotangentOffset(part.endAngle, this.crossSectionSteps);
 		if (mirrored)
 		{
 			startOffset = -startOffset;
@@ -168,7 +168,7 @@ public sealed class PartNester : PatternMeasurer
 		// Saw shift for the start edge less the shift already taken off x by the caller. When a
 		// positive remainder is left and the caller took nothing off, the sign is flipped so the
 		// line moves left and not into the part.
-		int kerf = this.GetSawKerfShift(part.double_0, this.SawRadius) - shift;
+		int kerf = this.GetSawKerfShift(part.startAngle, this.SawRadius) - shift;
 		if (kerf > 0)
 		{
 			if (shift == 0)
@@ -180,23 +180,23 @@ public sealed class PartNester : PatternMeasurer
 		// size to keep the angled cut inside the part width.
 		if (startOffset >= 0)
 		{
-			this.AddAngleLine(x + kerf, mirrored ? (180.0 - part.double_0) : part.double_0);
+			this.AddAngleLine(x + kerf, mirrored ? (180.0 - part.startAngle) : part.startAngle);
 		}
 		else
 		{
-			this.AddAngleLine(x - startOffset + kerf, mirrored ? (180.0 - part.double_0) : part.double_0);
+			this.AddAngleLine(x - startOffset + kerf, mirrored ? (180.0 - part.startAngle) : part.startAngle);
 		}
 		// The end edge gets its full kerf shift; the start shift is not taken off it, because it
 		// applies only to the first edge.
-		kerf = this.GetSawKerfShift(part.double_1, this.SawRadius);
-		int endX = x + part.int_2 + kerf;
+		kerf = this.GetSawKerfShift(part.endAngle, this.SawRadius);
+		int endX = x + part.width + kerf;
 		if (endOffset >= 0)
 		{
-			this.AddAngleLine(endX - endOffset, mirrored ? (180.0 - part.double_1) : part.double_1);
+			this.AddAngleLine(endX - endOffset, mirrored ? (180.0 - part.endAngle) : part.endAngle);
 		}
 		else
 		{
-			this.AddAngleLine(endX, mirrored ? (180.0 - part.double_1) : part.double_1);
+			this.AddAngleLine(endX, mirrored ? (180.0 - part.endAngle) : part.endAngle);
 		}
 	}
 
@@ -633,12 +633,12 @@ public sealed class PartNester : PatternMeasurer
 			return 0;
 		}
 		PartRect info = this.parts[part.GetIndex()];
-		int partShift = FentavanMathHelper.smethod_27(info.double_1, this.crossSectionSteps);
-		if (info.bool_3)
+		int partShift = FentavanMathHelper.GetRoundedCotangentOffset(info.endAngle, this.crossSectionSteps);
+		if (info.flipped)
 		{
 			partShift = -partShift;
 		}
-		int angleShift = FentavanMathHelper.smethod_27(angle, this.crossSectionSteps);
+		int angleShift = FentavanMathHelper.GetRoundedCotangentOffset(angle, this.crossSectionSteps);
 		if (mirrored)
 		{
 			angleShift = -angleShift;
@@ -670,13 +670,13 @@ public sealed class PartNester : PatternMeasurer
 			return 0;
 		}
 		double partAngle;
-		if (info.double_1 > 90.0)
+		if (info.endAngle > 90.0)
 		{
-			partAngle = 180.0 - info.double_1;
+			partAngle = 180.0 - info.endAngle;
 		}
 		else
 		{
-			partAngle = info.double_1;
+			partAngle = info.endAngle;
 		}
 		double cutAngle;
 		if (angle > 90.0)
@@ -690,15 +690,15 @@ public sealed class PartNester : PatternMeasurer
 		// When only one of the two folded angles passes smethod_28, that one is used; when both
 		// pass, the smaller one is used, since it has the smaller sine and so the larger shift;
 		// when neither passes there is no shift.
-		if (!FentavanMathHelper.smethod_28(partAngle))
+		if (!FentavanMathHelper.IsSlantedAngle(partAngle))
 		{
-			if (!FentavanMathHelper.smethod_28(cutAngle))
+			if (!FentavanMathHelper.IsSlantedAngle(cutAngle))
 			{
 				return 0;
 			}
 			partAngle = cutAngle;
 		}
-		else if (FentavanMathHelper.smethod_28(cutAngle))
+		else if (FentavanMathHelper.IsSlantedAngle(cutAngle))
 		{
 			partAngle = Math.Min(partAngle, cutAngle);
 		}
@@ -715,7 +715,7 @@ public sealed class PartNester : PatternMeasurer
 		{
 			return 0;
 		}
-		if (!FentavanMathHelper.smethod_28(angle))
+		if (!FentavanMathHelper.IsSlantedAngle(angle))
 		{
 			return 0;
 		}
@@ -766,7 +766,7 @@ public sealed class PartNester : PatternMeasurer
 		RectanglePart placed = (RectanglePart)this.remainingItems.GetParts(partIndex);
 		if (this.isLinear)
 		{
-			placed.bool_8 = part.IsRotated();
+			placed.flipped = part.IsRotated();
 		}
 		else
 		{
@@ -781,37 +781,37 @@ public sealed class PartNester : PatternMeasurer
 				placed.WidthAndHeightSwap();
 			}
 		}
-		int sawShift = this.GetSawAngleShift(parent, placed.double_6, this.SawRadius);
-		int angleShift = this.GetAngleShift(parent, placed.double_6, part.IsRotated()) - sawShift;
+		int sawShift = this.GetSawAngleShift(parent, placed.startAngle, this.SawRadius);
+		int angleShift = this.GetAngleShift(parent, placed.startAngle, part.IsRotated()) - sawShift;
 		placed.SetPartXPlusTrimLeft((double)(x - angleShift) * this.Multiple);
 		placed.SetPartYPlusTrimTop((double)y * this.Multiple);
 		// If the shifted x comes out negative, the shifts are worked out again and x is set once
 		// more.
 		if (placed.GetPartX() < 0.0)
 		{
-			sawShift = this.GetSawAngleShift(parent, placed.double_6, this.SawRadius);
-			angleShift = this.GetAngleShift(parent, placed.double_6, part.IsRotated()) - sawShift;
+			sawShift = this.GetSawAngleShift(parent, placed.startAngle, this.SawRadius);
+			angleShift = this.GetAngleShift(parent, placed.startAngle, part.IsRotated()) - sawShift;
 			placed.SetPartXPlusTrimLeft((double)(x - angleShift) * this.Multiple);
 		}
-		placed.method_37(this.layoutIndex + this.firstLayoutIndex);
-		placed.int_5 = partNumber;
+		placed.SetStockIndex(this.layoutIndex + this.firstLayoutIndex);
+		placed.placementNumber = partNumber;
 		// partNumber counts the placements inside one layout. Strips start their children from a
 		// separate counter at 0.
 		partNumber = partNumber + 1;
-		info.bool_2 = true;
-		placed.method_43(true);
+		info.placed = true;
+		placed.SetPlaced(true);
 		this.placedPartCount++;
 		if (this.crossSectionSteps <= 0)
 		{
 			// With int_8 at 0 or below, parts get plain rectangle edges. Otherwise the two angled
 			// edges are added.
-			this.AddRectangleLines(x, y, info.int_2 - angleShift, info.int_3);
+			this.AddRectangleLines(x, y, info.width - angleShift, info.height);
 		}
 		else
 		{
 			this.AddAngledPartLines(x - angleShift, sawShift, info, part.IsRotated());
 		}
-		this.PlaceNeighbours(part, x, y, info.int_2 - angleShift, info.int_3, vertical, ref partNumber);
+		this.PlaceNeighbours(part, x, y, info.width - angleShift, info.height, vertical, ref partNumber);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -834,15 +834,15 @@ public sealed class PartNester : PatternMeasurer
 			RectanglePart offcut = new RectanglePart(strip.GetLength() * this.Multiple, strip.GetWidth() * this.Multiple);
 			offcut.SetPartXPlusTrimLeft((double)x * this.Multiple);
 			offcut.SetPartYPlusTrimTop((double)y * this.Multiple);
-			offcut.method_37(this.layoutIndex + this.firstLayoutIndex);
-			offcut.method_43(true);
-			offcut.double_6 = strip.Value;
-			offcut.double_8 = (double)this.crossSectionSteps * this.Multiple;
+			offcut.SetStockIndex(this.layoutIndex + this.firstLayoutIndex);
+			offcut.SetPlaced(true);
+			offcut.startAngle = strip.Value;
+			offcut.crossSection = (double)this.crossSectionSteps * this.Multiple;
 			if (this.crossSectionSteps > 0)
 			{
 				// With int_8 above zero, the offcut is moved left by its slant offset so it lines
 				// up with the angled cut.
-				offcut.SetPartXPlusTrimLeft(offcut.GetPartX() - Math.Abs(FentavanMathHelper.smethod_27(offcut.double_6, this.crossSectionSteps)) * this.Multiple);
+				offcut.SetPartXPlusTrimLeft(offcut.GetPartX() - Math.Abs(FentavanMathHelper.GetRoundedCotangentOffset(offcut.startAngle, this.crossSectionSteps)) * this.Multiple);
 			}
 			this.offcutItems.AddPartToRemainingItem(offcut);
 			offcut.SetPartId(this.offcutItems.GetPartCount().ToString());
@@ -892,11 +892,11 @@ public sealed class PartNester : PatternMeasurer
 		PartRect info = this.parts[part.GetIndex()];
 		if (this.isLinear)
 		{
-			info.bool_3 = part.IsRotated();
+			info.flipped = part.IsRotated();
 		}
-		else if (info.method_3() != part.IsRotated())
+		else if (info.IsRotated() != part.IsRotated())
 		{
-			info.method_1();
+			info.Rotate();
 		}
 		this.SyncPartRotation(part.GetChild());
 		this.SyncPartRotation(part.GetSameLengthPart());

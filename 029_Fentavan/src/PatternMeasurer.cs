@@ -34,9 +34,9 @@ public class PatternMeasurer
 		}
 		if (part.IsRotated())
 		{
-			return parts[part.GetIndex()].int_2;
+			return parts[part.GetIndex()].width;
 		}
-		return parts[part.GetIndex()].int_3;
+		return parts[part.GetIndex()].height;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -54,9 +54,9 @@ public class PatternMeasurer
 		int index = part.GetIndex();
 		if (part.IsRotated())
 		{
-			return 180.0 - parts[index].double_0;
+			return 180.0 - parts[index].startAngle;
 		}
-		return parts[index].double_0;
+		return parts[index].startAngle;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -73,9 +73,9 @@ public class PatternMeasurer
 		int index = part.GetIndex();
 		if (part.IsRotated())
 		{
-			return 180.0 - parts[index].double_1;
+			return 180.0 - parts[index].endAngle;
 		}
-		return parts[index].double_1;
+		return parts[index].endAngle;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -101,9 +101,9 @@ public class PatternMeasurer
 		}
 		if (part.IsRotated())
 		{
-			return parts[part.GetIndex()].int_3;
+			return parts[part.GetIndex()].height;
 		}
-		return parts[part.GetIndex()].int_2;
+		return parts[part.GetIndex()].width;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -296,7 +296,7 @@ public class PatternMeasurer
 		double total = 0.0;
 		if (!part.IsLeaf())
 		{
-			total = parts[part.GetIndex()].method_4();
+			total = parts[part.GetIndex()].GetArea();
 		}
 		for (part = part.GetChild(); part != null; part = part.GetSameLengthPart())
 		{
@@ -455,7 +455,7 @@ public class PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public bool TryRotate(SamePart part)
 	{
-		if (!part.IsLeaf() && !parts[part.GetIndex()].method_5())
+		if (!part.IsLeaf() && !parts[part.GetIndex()].IsMarked())
 		{
 			return false;
 		}

@@ -167,7 +167,7 @@ public sealed class PointColumn : ColumnBase
         int result = 0;
         PointD gstruct = values[first];
         PointD gstruct2 = values[second];
-        if (GetSortMode() == FentavanGEnum4.const_1)
+        if (GetSortMode() == FentavanGEnum4.XThenY)
         {
             // Math.Sign turns the difference into -1, 0 or 1. A tie on the first value falls back
             // to the second. Math.Sign throws ArithmeticException if the difference is NaN.
@@ -177,7 +177,7 @@ public sealed class PointColumn : ColumnBase
                 result = Math.Sign(gstruct.Y - gstruct2.Y);
             }
         }
-        else if (GetSortMode() == FentavanGEnum4.const_2)
+        else if (GetSortMode() == FentavanGEnum4.YThenX)
         {
             result = Math.Sign(gstruct.Y - gstruct2.Y);
             if (result == 0)
@@ -185,13 +185,13 @@ public sealed class PointColumn : ColumnBase
                 result = Math.Sign(gstruct.X - gstruct2.X);
             }
         }
-        else if (GetSortMode() == FentavanGEnum4.const_3)
+        else if (GetSortMode() == FentavanGEnum4.XTimesY)
         {
             // Product mode has no tie-break. For example, (2,3) and (1,6) both give 6 and compare
             // equal.
             result = Math.Sign(gstruct.X * gstruct.Y - gstruct2.X * gstruct2.Y);
         }
-        else if (GetSortMode() == FentavanGEnum4.const_3)
+        else if (GetSortMode() == FentavanGEnum4.XTimesY)
         {
             result = Math.Sign(ToNumber(gstruct) - ToNumber(gstruct2));
         }
@@ -358,19 +358,19 @@ public sealed class PointColumn : ColumnBase
     public double ToNumber(PointD point)
     {
         // This gives the sort key for the current mode. A mode not handled here gives 0.
-        if (GetSortMode() == FentavanGEnum4.const_1)
+        if (GetSortMode() == FentavanGEnum4.XThenY)
         {
             return point.X;
         }
-        if (GetSortMode() == FentavanGEnum4.const_2)
+        if (GetSortMode() == FentavanGEnum4.YThenX)
         {
             return point.Y;
         }
-        if (GetSortMode() == FentavanGEnum4.const_3)
+        if (GetSortMode() == FentavanGEnum4.XTimesY)
         {
             return point.X * point.Y;
         }
-        if (GetSortMode() == FentavanGEnum4.const_3)
+        if (GetSortMode() == FentavanGEnum4.XTimesY)
         {
             return Math.Sqrt(point.X * point.X + point.Y * point.Y);
         }

@@ -187,8 +187,8 @@ public sealed class RandomSubsetSelection : SubsetSelection
 	{
 		if (context != null)
 		{
-			context.method_7(candidates);
-			return context.method_5(item);
+			context.SetSelection(candidates);
+			return context.Accepts(item);
 		}
 		return true;
 	}

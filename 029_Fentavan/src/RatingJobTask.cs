@@ -62,12 +62,12 @@ public sealed partial class RatingJobTask : ParallelJobTask
 				{
 					values.AddPiece(Values.Get(i));
 				}
-				calculator.gclass84_0 = values;
-				calculator.SetCalcData(method_1());
-				calculator.method_5();
+				calculator.plan = values;
+				calculator.SetCalcData(GetCalcData());
+				calculator.Run();
 				// The cost from the calculator is scaled by count, so larger groups cost
 				// proportionally more.
-				return calculator.method_13() * count;
+				return calculator.GetLowerBound() * count;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -79,7 +79,7 @@ public sealed partial class RatingJobTask : ParallelJobTask
 				{
 					SubsetSelection solver = SubsetSelectionRunner.Create(Values, count, true);
 					solver.minimumRest = Limit;
-					solver.SetCalcData(method_1());
+					solver.SetCalcData(GetCalcData());
 					solver.Run();
 					// Selected is indexed in parallel with Values and Items, as GetLogMean and
 					// CopySelection read it.
@@ -139,20 +139,20 @@ public sealed partial class RatingJobTask : ParallelJobTask
 		{
 			candidates.Clear();
 			int key;
-			int index = method_7().GetStockIndexMap().LastEntry(out key);
+			int index = GetOutput().GetStockIndexMap().LastEntry(out key);
 			while (!SortedIndex<int>.IsNotFound(index))
 			{
 				// Only slots where method_131 exceeds method_132 become candidates. The same test
 				// is repeated on every rating pass.
-				if (method_7().GetStockQuantities().Get(key) > method_7().GetStockUsedCounts().Get(key))
+				if (GetOutput().GetStockQuantities().Get(key) > GetOutput().GetStockUsedCounts().Get(key))
 				{
-					Candidate candidate = new Candidate(index, key, method_1());
-					candidate.Limit = method_7().GetMinimumRemnant();
+					Candidate candidate = new Candidate(index, key, GetCalcData());
+					candidate.Limit = GetOutput().GetMinimumRemnant();
 					candidates.Add(candidate);
 				}
 				// The walk continues from index - 1, so candidates are collected in descending
 				// index order until the sentinel test in the while condition is met.
-				index = method_7().GetStockIndexMap().FloorEntry(index - 1, out key);
+				index = GetOutput().GetStockIndexMap().FloorEntry(index - 1, out key);
 			}
 		}
 
@@ -221,9 +221,9 @@ public sealed partial class RatingJobTask : ParallelJobTask
 				// Values and Items are refilled only while the slot's method_131 count still
 				// exceeds its method_132 count. Otherwise they are emptied, Evaluate sets Selected
 				// to null and hitCount to 0, and the candidate scores 0.
-				if (method_7().GetStockQuantities().Get(candidate.GetSlot()) > method_7().GetStockUsedCounts().Get(candidate.GetSlot()))
+				if (GetOutput().GetStockQuantities().Get(candidate.GetSlot()) > GetOutput().GetStockUsedCounts().Get(candidate.GetSlot()))
 				{
-					method_7().CollectFreeLengths(candidate.Values, candidate.Items, candidate.GetCount());
+					GetOutput().CollectFreeLengths(candidate.Values, candidate.Items, candidate.GetCount());
 				}
 				else
 				{
@@ -273,49 +273,49 @@ public sealed partial class RatingJobTask : ParallelJobTask
 			if (best != null)
 			{
 				CopySelection(best, selection);
-				method_7().AssignPieces(selection, method_7().OpenBinOfLength(best.GetCount()));
+				GetOutput().AssignPieces(selection, GetOutput().OpenBinOfLength(best.GetCount()));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_0()
+		protected override void Execute()
 		{
-			method_7().ResetPlan();
+			GetOutput().ResetPlan();
 			CollectCandidates();
-			int lastValue = method_7().GetFreeCount();
-			costCalculator.SetCalcData(method_1());
-			while (method_7().GetFreeCount() > 0 && method_7().GetBinCount() < method_7().GetMaxBinCount() && RateCandidates(mode))
+			int lastValue = GetOutput().GetFreeCount();
+			costCalculator.SetCalcData(GetCalcData());
+			while (GetOutput().GetFreeCount() > 0 && GetOutput().GetBinCount() < GetOutput().GetMaxBinCount() && RateCandidates(mode))
 			{
 				ApplyBestCandidate();
 				// The loop stops as soon as applying the best candidate leaves method_60
 				// unchanged. Without this check, a pass that rates candidates but changes nothing
 				// would repeat forever.
-				if (lastValue == method_7().GetFreeCount())
+				if (lastValue == GetOutput().GetFreeCount())
 				{
 					break;
 				}
-				lastValue = method_7().GetFreeCount();
+				lastValue = GetOutput().GetFreeCount();
 			}
 			// The method_74 step runs after the loop whether it ended by a limit, by stalling, or
 			// by finding no candidate.
-			if (method_7().IsBetterThanSaved())
+			if (GetOutput().IsBetterThanSaved())
 			{
-				method_7().SavePlan();
+				GetOutput().SavePlan();
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	protected override void vmethod_1()
+	protected override void CreateTasks()
 	{
 		// One run is built per rating mode, so all six strategies are tried from the same
 		// gclass85_0.
-		list_0.Clear();
-		list_0.Add(new RatingRun(gclass85_0, RatingMode.Coverage, method_1()));
-		list_0.Add(new RatingRun(gclass85_0, RatingMode.CoverageAndInverseCost, method_1()));
-		list_0.Add(new RatingRun(gclass85_0, RatingMode.LogMean, method_1()));
-		list_0.Add(new RatingRun(gclass85_0, RatingMode.LogMeanAndInverseCost, method_1()));
-		list_0.Add(new RatingRun(gclass85_0, RatingMode.CoverageAndLogMean, method_1()));
-		list_0.Add(new RatingRun(gclass85_0, RatingMode.Combined, method_1()));
+		tasks.Clear();
+		tasks.Add(new RatingRun(job, RatingMode.Coverage, GetCalcData()));
+		tasks.Add(new RatingRun(job, RatingMode.CoverageAndInverseCost, GetCalcData()));
+		tasks.Add(new RatingRun(job, RatingMode.LogMean, GetCalcData()));
+		tasks.Add(new RatingRun(job, RatingMode.LogMeanAndInverseCost, GetCalcData()));
+		tasks.Add(new RatingRun(job, RatingMode.CoverageAndLogMean, GetCalcData()));
+		tasks.Add(new RatingRun(job, RatingMode.Combined, GetCalcData()));
 	}
 }

@@ -21,21 +21,21 @@ public sealed partial class RectanglePart : FentavanPart
 
 	private int _endOffset;
 
-	public string string_2;
+	public string widthText;
 
-	public string string_3;
+	public string heightText;
 
-	public double double_6;
+	public double startAngle;
 
-	public double double_7;
+	public double endAngle;
 
-	public double double_8;
+	public double crossSection;
 
 	public double double_9;
 
-	public int int_5;
+	public int placementNumber;
 
-	public bool bool_8;
+	public bool flipped;
 
 	public RectanglePart(double width, double height) : base(width, height)
 	{
@@ -52,14 +52,14 @@ public sealed partial class RectanglePart : FentavanPart
 		_number = source._number;
 		_markerFlag = source._markerFlag;
 		_label = source._label;
-		method_43(source.method_42());
-		string_3 = source.string_3;
-		string_2 = source.string_2;
-		double_6 = source.double_6;
-		double_7 = source.double_7;
-		double_8 = source.double_8;
+		SetPlaced(source.IsPlaced());
+		heightText = source.heightText;
+		widthText = source.widthText;
+		startAngle = source.startAngle;
+		endAngle = source.endAngle;
+		crossSection = source.crossSection;
 		double_9 = source.double_9;
-		bool_8 = source.bool_8;
+		flipped = source.flipped;
 		// The base copy runs last, after every field of this type has been taken from the source;
 		// the source must be a RectanglePart or the cast throws.
 		base.InitPartBind(gclass100_0);
@@ -129,17 +129,17 @@ public sealed partial class RectanglePart : FentavanPart
 		base.SetPartStruct(double_10);
 		// A non-positive angle means a square end, so the offset is forced to zero rather than
 		// left from a previous call.
-		if (double_6 > 0.0)
+		if (startAngle > 0.0)
 		{
-			_startOffset = FentavanMathHelper.smethod_29(double_6, double_8, double_10, bool_8);
+			_startOffset = FentavanMathHelper.GetScaledCotangentOffset(startAngle, crossSection, double_10, flipped);
 		}
 		else
 		{
 			_startOffset = 0;
 		}
-		if (double_7 > 0.0)
+		if (endAngle > 0.0)
 		{
-			_endOffset = FentavanMathHelper.smethod_29(double_7, double_8, double_10, bool_8);
+			_endOffset = FentavanMathHelper.GetScaledCotangentOffset(endAngle, crossSection, double_10, flipped);
 		}
 		else
 		{
@@ -148,7 +148,7 @@ public sealed partial class RectanglePart : FentavanPart
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public GdiNative.NativeRect method_28(GdiNative.NativeRect gstruct7_0)
+	public GdiNative.NativeRect GetWidthTextRect(GdiNative.NativeRect gstruct7_0)
 	{
 		GdiNative.NativeRect rect = gstruct7_0;
 		if (_startOffset > 0)
@@ -163,7 +163,7 @@ public sealed partial class RectanglePart : FentavanPart
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public GdiNative.NativeRect method_29(GdiNative.NativeRect gstruct7_0)
+	public GdiNative.NativeRect GetIdTextRect(GdiNative.NativeRect gstruct7_0)
 	{
 		GdiNative.NativeRect rect = gstruct7_0;
 		if (_startOffset > 0)
@@ -180,7 +180,7 @@ public sealed partial class RectanglePart : FentavanPart
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public GdiNative.NativeRect method_30(GdiNative.NativeRect gstruct7_0, int int_6, int int_7)
+	public GdiNative.NativeRect InsetAngleTextStart(GdiNative.NativeRect gstruct7_0, int int_6, int int_7)
 	{
 		GdiNative.NativeRect rect = gstruct7_0;
 		if (_startOffset > 0)
@@ -200,7 +200,7 @@ public sealed partial class RectanglePart : FentavanPart
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public GdiNative.NativeRect method_31(GdiNative.NativeRect gstruct7_0, int int_6, int int_7)
+	public GdiNative.NativeRect InsetAngleTextEnd(GdiNative.NativeRect gstruct7_0, int int_6, int int_7)
 	{
 		GdiNative.NativeRect rect = gstruct7_0;
 		if (_endOffset < 0)
@@ -246,99 +246,99 @@ public sealed partial class RectanglePart : FentavanPart
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_36()
+	public int GetStockIndex()
 	{
 		return _number;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_37(int int_6)
+	public void SetStockIndex(int int_6)
 	{
 		_number = int_6;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_38()
+	public bool CanRotate()
 	{
 		return _markerFlag;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_39(bool bool_9)
+	public void SetCanRotate(bool bool_9)
 	{
 		_markerFlag = bool_9;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_40()
+	public string GetLabel()
 	{
 		return _label;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_41(string string_4)
+	public void SetLabel(string string_4)
 	{
 		_label = string_4;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_42()
+	public bool IsPlaced()
 	{
 		return _optionFlag;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_43(bool bool_9)
+	public void SetPlaced(bool bool_9)
 	{
 		_optionFlag = bool_9;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_44()
+	public int GetStartOffset()
 	{
 		return _startOffset;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_45()
+	public int GetEndOffset()
 	{
 		return _endOffset;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_46()
+	public string GetStartAngleText()
 	{
-		if (bool_8)
+		if (flipped)
 		{
-			return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(2030), 180.0 - double_6);
+			return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(2030), 180.0 - startAngle);
 		}
-		return double_6.ToString(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(2052));
+		return startAngle.ToString(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(2052));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public string method_47()
+	public string GetEndAngleText()
 	{
-		if (bool_8)
+		if (flipped)
 		{
-			return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(2030), 180.0 - double_7);
+			return string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(2030), 180.0 - endAngle);
 		}
-		return double_7.ToString(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(2052));
+		return endAngle.ToString(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(2052));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_48()
+	public double GetCutArea()
 	{
 		// With a near-zero value the part is treated as a plain rectangle and no end cuts are
 		// subtracted.
-		if (double_8 < 1E-06)
+		if (crossSection < 1E-06)
 		{
 			return _partWidth * _partHeight;
 		}
-		double area = _partWidth * double_8;
-		double cut = FentavanMathHelper.smethod_25(double_6, double_8);
+		double area = _partWidth * crossSection;
+		double cut = FentavanMathHelper.GetTangentOffset(startAngle, crossSection);
 		// Each angled end removes a triangle of area cut × double_8 / 2 from the full strip.
-		double reduced = area - cut * double_8 * 0.5;
-		cut = FentavanMathHelper.smethod_25(double_7, double_8);
-		return reduced - cut * double_8 * 0.5;
+		double reduced = area - cut * crossSection * 0.5;
+		cut = FentavanMathHelper.GetTangentOffset(endAngle, crossSection);
+		return reduced - cut * crossSection * 0.5;
 	}
 }

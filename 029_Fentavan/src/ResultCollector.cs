@@ -91,7 +91,7 @@ public sealed class ResultCollector : PatternMeasurer
 		string strB = _keys[b];
 		// Entries with larger size values sort first. When the sizes match, keys compare in
 		// reverse order, so equal keys end up next to each other.
-		return FentavanMathHelper.smethod_10(num, num2) ? strB.CompareTo(text) : Math.Sign(num2 - num);
+		return FentavanMathHelper.AreEqual(num, num2) ? strB.CompareTo(text) : Math.Sign(num2 - num);
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,21 +17,21 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     private void ComputeContinuousBound()
     {
         double num1 = 0.0;
-        int num2 = this.gclass84_0.GetFirstFree();
+        int num2 = this.plan.GetFirstFree();
         while (num2 != -1)
         {
-            num1 += (double)this.gclass84_0.GetPieceLengths().Get(num2);
-            num2 = this.gclass84_0.GetNextFreeReloaded(num2);
+            num1 += (double)this.plan.GetPieceLengths().Get(num2);
+            num2 = this.plan.GetNextFreeReloaded(num2);
         }
-        double num3 = num1 / (double)this.gclass84_0.GetStockLength();
+        double num3 = num1 / (double)this.plan.GetStockLength();
         // Ceiling of total size over capacity, for example 250 over 100 gives 3, plus method_78.
-        this.lowerBound = (int)Math.Ceiling(num3) + this.gclass84_0.GetBinCount();
+        this.lowerBound = (int)Math.Ceiling(num3) + this.plan.GetBinCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ComputeLargeItemBound()
     {
-        this.lowerBound = this.gclass84_0.GetFreeCount() + this.gclass84_0.GetBinCount();
+        this.lowerBound = this.plan.GetFreeCount() + this.plan.GetBinCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,9 +39,9 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     {
         c = 0;
         int num = 0;
-        for (; a <= b && a != -1; a = this.gclass84_0.GetNextFreeReloaded(a))
+        for (; a <= b && a != -1; a = this.plan.GetNextFreeReloaded(a))
         {
-            num += this.gclass84_0.GetPieceLengths().Get(a);
+            num += this.plan.GetPieceLengths().Get(a);
             ++c;
         }
         return num;
@@ -50,15 +50,15 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int SumEqualSizeRun(ref int item)
     {
-        int size = this.gclass84_0.GetPieceLengths().Get(item);
+        int size = this.plan.GetPieceLengths().Get(item);
         int total = 0;
         int next = item;
         // On return, item holds the last index of the run of equal sizes.
-        while (next != -1 && this.gclass84_0.GetPieceLengths().Get(next) == size)
+        while (next != -1 && this.plan.GetPieceLengths().Get(next) == size)
         {
             total += size;
             item = next;
-            next = this.gclass84_0.GetNextFreeReloaded(next);
+            next = this.plan.GetNextFreeReloaded(next);
         }
         return total;
     }
@@ -68,7 +68,7 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     {
         // Example: sizes totalling 250 with capacity 100 and 1 fitting item give ceil(2.5 - 1) = 2
         // bins, added to the large-item count.
-        double num = ((double)(a + this.fittingSize) / (double)this.gclass84_0.GetStockLength() - (double)this.fittingItemCount);
+        double num = ((double)(a + this.fittingSize) / (double)this.plan.GetStockLength() - (double)this.fittingItemCount);
         double a1 = Math.Ceiling(num);
         return this.largeItemCount + (int)a1;
     }
@@ -77,10 +77,10 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     private int FindLastFitting(int a, int b)
     {
         int index = a;
-        while (a != -1 && this.gclass84_0.GetPieceLengths().Get(a) <= b)
+        while (a != -1 && this.plan.GetPieceLengths().Get(a) <= b)
         {
             index = a;
-            a = this.gclass84_0.GetPreviousFree(a);
+            a = this.plan.GetPreviousFree(a);
         }
         return index;
     }
@@ -89,62 +89,62 @@ public sealed class SimpleLowerBound : BinPackingProcedure
     private void ComputeImprovedBound()
     {
         int itemCount = 0;
-        int b = this.gclass84_0.FindFirstFittingFree(this.gclass84_0.GetPieceCount(), this.gclass84_0.GetStockLength() / 2);
+        int b = this.plan.FindFirstFittingFree(this.plan.GetPieceCount(), this.plan.GetStockLength() / 2);
         if (b == -1)
-            b = this.gclass84_0.FindFirstFittingFree(this.gclass84_0.GetPieceCount(), this.gclass84_0.GetStockLength() / 2);
-        this.largeItemCount = this.gclass84_0.CountFreeBefore(b);
-        this.remainingSize = this.SumSizes(b, this.gclass84_0.GetPieceCount() - 1, ref itemCount);
-        int c = this.FindLastFitting(b, this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().Get(b));
+            b = this.plan.FindFirstFittingFree(this.plan.GetPieceCount(), this.plan.GetStockLength() / 2);
+        this.largeItemCount = this.plan.CountFreeBefore(b);
+        this.remainingSize = this.SumSizes(b, this.plan.GetPieceCount() - 1, ref itemCount);
+        int c = this.FindLastFitting(b, this.plan.GetStockLength() - this.plan.GetPieceLengths().Get(b));
         this.fittingSize = this.SumSizes(c, b - 1, ref this.fittingItemCount);
         int d = b;
         this.smallSize = this.SumEqualSizeRun(ref d);
         int bound = this.largeItemCount;
-        c = this.gclass84_0.GetPreviousFree(c);
+        c = this.plan.GetPreviousFree(c);
         while (d != -1)
         {
             bound = Math.Max(bound, this.EstimateBins(this.smallSize));
-            d = this.gclass84_0.GetNextFreeReloaded(d);
+            d = this.plan.GetNextFreeReloaded(d);
             if (d == -1)
                 break;
             this.smallSize += this.SumEqualSizeRun(ref d);
             // Grow the set of items that fit beside the current small size, walking c backward
             // while each still fits.
-            while (c >= 0 && this.gclass84_0.GetPieceLengths().Get(c) <= this.gclass84_0.GetStockLength() - this.gclass84_0.GetPieceLengths().Get(d))
+            while (c >= 0 && this.plan.GetPieceLengths().Get(c) <= this.plan.GetStockLength() - this.plan.GetPieceLengths().Get(d))
             {
                 ++this.fittingItemCount;
-                this.fittingSize += this.gclass84_0.GetPieceLengths().Get(c);
-                c = this.gclass84_0.GetPreviousFree(c);
+                this.fittingSize += this.plan.GetPieceLengths().Get(c);
+                c = this.plan.GetPreviousFree(c);
             }
             // Stop once the bound from all remaining sizes cannot raise the best bound found so
             // far.
             if (this.EstimateBins(this.remainingSize) <= bound)
                 break;
         }
-        this.lowerBound = bound + this.gclass84_0.GetBinCount();
+        this.lowerBound = bound + this.plan.GetBinCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_0()
+    protected override void Execute()
     {
         this.lowerBound = 0;
-        if (this.gclass84_0.GetFreeCount() == 0)
+        if (this.plan.GetFreeCount() == 0)
             return;
         // If the first item is at most half the capacity, only the continuous bound is used.
-        if (this.gclass84_0.GetPieceLengths().Get(this.gclass84_0.GetFirstFree()) <= this.gclass84_0.GetStockLength() / 2)
+        if (this.plan.GetPieceLengths().Get(this.plan.GetFirstFree()) <= this.plan.GetStockLength() / 2)
         {
             this.ComputeContinuousBound();
             return;
         }
         // If even this item exceeds half the capacity, no two can share a bin, so the item count
         // is the bound.
-        if (this.gclass84_0.GetPieceLengths().Get(this.gclass84_0.GetLastFree()) > this.gclass84_0.GetStockLength() / 2)
+        if (this.plan.GetPieceLengths().Get(this.plan.GetLastFree()) > this.plan.GetStockLength() / 2)
             this.ComputeLargeItemBound();
         else
             this.ComputeImprovedBound();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_13()
+    public int GetLowerBound()
     {
         return this.lowerBound;
     }

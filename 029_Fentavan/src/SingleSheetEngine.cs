@@ -92,14 +92,14 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			}
 		}
 		strip.SetMinimumRemnant(this.minimumRest);
-		this.stripSolver.gclass84_0 = strip;
-		this.stripSolver.SetCalcData(this.method_1());
+		this.stripSolver.plan = strip;
+		this.stripSolver.SetCalcData(this.GetCalcData());
 		strip.SortPiecesByLength();
-		this.stripSolver.method_8();
+		this.stripSolver.Run();
 		strip.RestorePieceOrder();
 		// method_0 reports a stop request. Returning 0 makes the caller treat the layout as
 		// failed, and layout is left untouched.
-		if (this.method_0())
+		if (this.IsAborted())
 		{
 			return 0;
 		}
@@ -283,7 +283,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		// smethod_10 is taken as a near-equality test on the fills. On a tie, the pattern with the
 		// smaller method_21 wins, and first wins when those are also equal.
-		if (FentavanMathHelper.smethod_10(firstFill, secondFill))
+		if (FentavanMathHelper.AreEqual(firstFill, secondFill))
 		{
 			if (first.CountNodes() > second.CountNodes())
 			{
@@ -443,7 +443,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		// When the two fills tie and exceed the running score, the part with the smaller method_21
 		// is chosen, the same rule as SelectBetter. The result stays null unless one fill beats
 		// score.
-		if (FentavanMathHelper.smethod_10(crossFill, lengthFill) && crossFill > score)
+		if (FentavanMathHelper.AreEqual(crossFill, lengthFill) && crossFill > score)
 		{
 			if (crossPart.CountNodes() > lengthPart.CountNodes())
 			{
@@ -846,14 +846,14 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			double singleFill;
 			CuttingPattern single = this.BuildFromItem(item, depth, width, length, crosswise, false, out singleFill);
-			if (this.method_0())
+			if (this.IsAborted())
 			{
 				return false;
 			}
 			this.SetPatternAvailable(single, true);
 			double multipleFill;
 			CuttingPattern multiple = this.BuildFromItem(item, depth, width, length, crosswise, true, out multipleFill);
-			if (this.method_0())
+			if (this.IsAborted())
 			{
 				return false;
 			}
@@ -863,7 +863,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			// this because both candidates can be null or tie.
 			fill = object.ReferenceEquals(pattern, single) ? singleFill : multipleFill;
 		}
-		if (this.method_0())
+		if (this.IsAborted())
 		{
 			return false;
 		}
@@ -974,7 +974,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			tryBoth = true;
 		}
 		this.TryBuildPattern(item, depth, width, length, tryBoth, crosswise, out pattern, out patternFill);
-		if (this.method_0())
+		if (this.IsAborted())
 		{
 			return null;
 		}
@@ -991,7 +991,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				{
 					this.TryBuildPattern(partner, depth, width, length, tryBoth, crosswise, out partnerPattern, out partnerFill);
 				}
-				if (this.method_0())
+				if (this.IsAborted())
 				{
 					return null;
 				}
@@ -1190,7 +1190,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				return found;
 			}
-			if (this.method_0())
+			if (this.IsAborted())
 			{
 				return 0;
 			}
@@ -1247,13 +1247,13 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return;
 		}
-		this.stripSolver.gclass84_0 = strip;
+		this.stripSolver.plan = strip;
 		strip.SortPiecesByLength();
-		this.stripSolver.method_8();
+		this.stripSolver.Run();
 		strip.RestorePieceOrder();
-		for (int j = 0; j < this.stripSolver.method_10(); j++)
+		for (int j = 0; j < this.stripSolver.GetBinCount(); j++)
 		{
-			group = this.stripSolver.gclass84_0.GetBinPieces(j);
+			group = this.stripSolver.plan.GetBinPieces(j);
 			for (int k = 0; k < group.GetSize(); k++)
 			{
 				group.Set(k, this.gclass121_1.Get(group.Get(k)));
@@ -1567,15 +1567,15 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		double num = this.GetAverageFill(first, false);
 		double num2 = this.GetAverageFill(second, false);
-		if (FentavanMathHelper.smethod_10(num, num2))
+		if (FentavanMathHelper.AreEqual(num, num2))
 		{
 			num = this.GetAverageFill(first, true);
 			num2 = this.GetAverageFill(second, true);
-			if (FentavanMathHelper.smethod_10(num, num2))
+			if (FentavanMathHelper.AreEqual(num, num2))
 			{
 				num = this.GetMaximumLength(first);
 				num2 = this.GetMaximumLength(second);
-				if (FentavanMathHelper.smethod_10(num, num2))
+				if (FentavanMathHelper.AreEqual(num, num2))
 				{
 					num = this.GetInversePartCount(first);
 					num2 = this.GetInversePartCount(second);
@@ -1606,7 +1606,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				exclusiveResult = this.BuildResult(exclusivePatterns, exclusiveLayout, crosswise);
 			}
-			if (this.method_0())
+			if (this.IsAborted())
 			{
 				return null;
 			}
@@ -1616,7 +1616,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 				{
 					sharedResult = this.BuildResult(sharedPatterns, sharedLayout, crosswise);
 				}
-				if (this.method_0())
+				if (this.IsAborted())
 				{
 					return null;
 				}
@@ -1631,7 +1631,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				stripResult = this.BuildResult(singlePatterns, singleLayout, crosswise);
 			}
-			if (this.method_0())
+			if (this.IsAborted())
 			{
 				return null;
 			}
@@ -1642,7 +1642,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				forwardResult = this.BuildResult(forwardPatterns, forwardLayout, crosswise);
 			}
-			if (this.method_0())
+			if (this.IsAborted())
 			{
 				return null;
 			}
@@ -1653,7 +1653,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			{
 				reverseResult = this.BuildResult(reversePatterns, reverseLayout, crosswise);
 			}
-			if (this.method_0())
+			if (this.IsAborted())
 			{
 				return null;
 			}

@@ -77,7 +77,7 @@ public sealed class StockGroupNest : TrimmedNest
 		}
 		calculator.GetCalculator().SetWasteControl(GetCompleteMode());
 		calculator.GetCalculator().bool_9 = GetExtendedMode();
-		calculator.SetCalcData(method_1());
+		calculator.SetCalcData(GetCalcData());
 	}
 
 	private void ConfigureNesters()
@@ -137,7 +137,7 @@ public sealed class StockGroupNest : TrimmedNest
 
 	private StockLayoutSet SelectBetter(StockLayoutSet first, StockLayoutSet second)
 	{
-		return StockLayoutSet.smethod_6(first, second, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation());
+		return StockLayoutSet.ChooseBetter(first, second, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation());
 	}
 
 	private BarPlanJob CreateLinearJob()
@@ -161,7 +161,7 @@ public sealed class StockGroupNest : TrimmedNest
 		for (int i = 0; i < parts.Length; i++)
 		{
 			PartRect fentavanGClass2 = parts[i];
-			fentavanGClass.AddAngledPiece(fentavanGClass2.int_2, fentavanGClass2.double_0, fentavanGClass2.double_1);
+			fentavanGClass.AddAngledPiece(fentavanGClass2.width, fentavanGClass2.startAngle, fentavanGClass2.endAngle);
 		}
 		return fentavanGClass;
 	}
@@ -170,11 +170,11 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		BarPlanJob fentavanGClass = CreateLinearJob();
 		fentavanGClass.SortPiecesByLength();
-		linearCalculator.gclass85_0 = fentavanGClass;
-		linearCalculator.SetCalcData(method_1());
-		linearCalculator.method_4();
+		linearCalculator.job = fentavanGClass;
+		linearCalculator.SetCalcData(GetCalcData());
+		linearCalculator.Run();
 		fentavanGClass.RestorePieceOrder();
-		if (method_0())
+		if (IsAborted())
 		{
 			return;
 		}
@@ -188,7 +188,7 @@ public sealed class StockGroupNest : TrimmedNest
 			{
 				int group = stockToGroup[stockId];
 				int start = groupStarts.Get(group);
-				fentavanGClass2.method_0(start, group, fentavanGClass3, true, stockId);
+				fentavanGClass2.AddLayout(start, group, fentavanGClass3, true, stockId);
 			}
 		}
 		KeepBest(fentavanGClass2);
@@ -197,7 +197,7 @@ public sealed class StockGroupNest : TrimmedNest
 	private PatternList CalcGroup(StockLayoutSet target, StockLayoutSet placed, int group, int cutLevel, bool minimize, bool optionA, bool optionB, bool countActive)
 	{
 		PatternList result = null;
-		int used = ((placed == null) ? 0 : placed.method_10(group));
+		int used = ((placed == null) ? 0 : placed.CountGroupParts(group));
 		// Parts already taken by the placed layouts for this group are skipped, so the count is
 		// what is left; "used" is 0 when nothing has been placed yet.
 		int count = groupCounts.Get(group) - used;
@@ -225,26 +225,26 @@ public sealed class StockGroupNest : TrimmedNest
 
 	private StockLayout FindBestCandidate(int cutLevel, StockLayoutSet placed, bool minimize, bool allowFallback, bool optionA, bool optionB, bool countActive)
 	{
-		candidateLayouts.method_22();
+		candidateLayouts.Clear();
 		for (int j = 0; j < groupCounts.GetSize(); j++)
 		{
 			StockLayoutSet fentavanGClass = new StockLayoutSet();
 			CalcGroup(fentavanGClass, placed, j, cutLevel, minimize, optionA, optionB, countActive);
-			candidateLayouts.method_1(fentavanGClass, false);
+			candidateLayouts.AddAll(fentavanGClass, false);
 			MarkLayouts(fentavanGClass, false);
 		}
 		// The first pick asks for a layout with a nonzero method_17 count; the fallback pick runs
 		// only when allowFallback is set.
-		StockLayout fentavanGClass2 = candidateLayouts.method_21(unplacedPartCount, GetCompleteMode() & allowFallback, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
-		if (fentavanGClass2 != null && fentavanGClass2.gclass140_0.CountParts() != 0)
+		StockLayout fentavanGClass2 = candidateLayouts.GetBest(unplacedPartCount, GetCompleteMode() & allowFallback, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
+		if (fentavanGClass2 != null && fentavanGClass2.patterns.CountParts() != 0)
 		{
 			return fentavanGClass2;
 		}
 		// Only the first search of a pass may fall back to any candidate, so a pass keeps at least
 		// one layout when one exists.
-		if (candidateLayouts.list_0.Count > 0 & allowFallback)
+		if (candidateLayouts.layouts.Count > 0 & allowFallback)
 		{
-			return candidateLayouts.method_21(unplacedPartCount, false, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
+			return candidateLayouts.GetBest(unplacedPartCount, false, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
 		}
 		return null;
 	}
@@ -261,7 +261,7 @@ public sealed class StockGroupNest : TrimmedNest
 				break;
 			}
 			MarkLayout(fentavanGClass, true);
-			layouts.method_2(fentavanGClass, true);
+			layouts.Add(fentavanGClass, true);
 		}
 	}
 
@@ -284,7 +284,7 @@ public sealed class StockGroupNest : TrimmedNest
 			// candidates that pass the first check.
 			allowFallback = false;
 			MarkLayout(fentavanGClass2, true);
-			fentavanGClass.method_2(fentavanGClass2, true);
+			fentavanGClass.Add(fentavanGClass2, true);
 			// The best result is saved before the adjuster runs, so a worse adjusted layout cannot
 			// replace a good one already kept.
 			KeepBest(fentavanGClass);
@@ -293,12 +293,12 @@ public sealed class StockGroupNest : TrimmedNest
 				// The layout is unmarked and taken out of the set before it is changed, then
 				// marked and added again, so the used parts match the adjusted layout.
 				MarkLayout(fentavanGClass2, false);
-				fentavanGClass.method_3(fentavanGClass2.int_1, fentavanGClass2.gclass140_0.GetCount());
+				fentavanGClass.RemoveLastOfGroup(fentavanGClass2.group, fentavanGClass2.patterns.GetCount());
 				adjust(fentavanGClass2);
 				MarkLayout(fentavanGClass2, true);
-				fentavanGClass.method_2(fentavanGClass2, false);
+				fentavanGClass.Add(fentavanGClass2, false);
 			}
-			if (method_0())
+			if (IsAborted())
 			{
 				return;
 			}
@@ -309,20 +309,20 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		// The shift is 0.35 times the value at index 0 of the layout's method_14 list; for
 		// example, 10 becomes 3.5.
-		layout.method_3(nestCalculator, layout.gclass140_0.GetValues().Get(0) * 0.35);
+		layout.KeepFractionAndCountGroups(nestCalculator, layout.patterns.GetValues().Get(0) * 0.35);
 	}
 
 	private void NudgeLayout(StockLayout layout)
 	{
 		double dx = 0.01;
-		layout.method_4(nestCalculator, dx);
+		layout.TruncateAtValueDropAndCountGroups(nestCalculator, dx);
 	}
 
 	private void AlignLayout(StockLayout layout)
 	{
 		if (layout != null)
 		{
-			candidateLayouts.method_20(layout, nestCalculator);
+			candidateLayouts.RecountLayout(layout, nestCalculator);
 		}
 	}
 
@@ -339,7 +339,7 @@ public sealed class StockGroupNest : TrimmedNest
 		{
 			return false;
 		}
-		bestLayouts.method_4();
+		bestLayouts.SortByFirstPart();
 		return true;
 	}
 
@@ -421,7 +421,7 @@ public sealed class StockGroupNest : TrimmedNest
 			KeepMultiStockLayouts(ref fentavanGClass, auxCount);
 		}
 		MarkPatterns(fentavanGClass, true);
-		target.method_0(firstPart, group, fentavanGClass, false, num);
+		target.AddLayout(firstPart, group, fentavanGClass, false, num);
 		return fentavanGClass;
 	}
 
@@ -450,10 +450,10 @@ public sealed class StockGroupNest : TrimmedNest
 		// unplacedPartCount is reset to the full remaining part count before the layouts are applied, and
 		// ApplyLayout then takes off what each layout places.
 		unplacedPartCount = GetRemainingItems().GetPartCount();
-		for (int i = 0; i < layouts.list_0.Count; i++)
+		for (int i = 0; i < layouts.layouts.Count; i++)
 		{
-			StockLayout fentavanGClass = layouts.list_0[i];
-			ApplyLayout(fentavanGClass.gclass140_0, fentavanGClass.int_0);
+			StockLayout fentavanGClass = layouts.layouts[i];
+			ApplyLayout(fentavanGClass.patterns, fentavanGClass.firstPart);
 			// Applying stops at the first layout that returns an error, and layouts after it are
 			// not applied.
 			if (!string.IsNullOrEmpty(errorMessage))
@@ -469,9 +469,9 @@ public sealed class StockGroupNest : TrimmedNest
 		{
 			return;
 		}
-		for (int i = 0; i < layouts.list_0.Count; i++)
+		for (int i = 0; i < layouts.layouts.Count; i++)
 		{
-			MarkLayout(layouts.list_0[i], used);
+			MarkLayout(layouts.layouts[i], used);
 		}
 	}
 
@@ -479,7 +479,7 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		if (layout != null)
 		{
-			MarkPatterns(layout.gclass140_0, used);
+			MarkPatterns(layout.patterns, used);
 		}
 	}
 
@@ -488,7 +488,7 @@ public sealed class StockGroupNest : TrimmedNest
 		// Groups are runs of parts between the boundaries in method_58: each boundary opens a
 		// group that ends at the next boundary, and the last group runs to the part count.
 		ResetParts();
-		GetPartItem().method_37(true);
+		GetPartItem().SortByArea(true);
 		IntColumn fentavanGClass = GetSizeGroupStarts();
 		groupStarts.SetSize(0);
 		groupCounts.SetSize(0);
@@ -537,10 +537,10 @@ public sealed class StockGroupNest : TrimmedNest
 	{
 		// The new set replaces the best one only when smethod_6 returns it; the best set is
 		// cleared first and then filled.
-		if (StockLayoutSet.smethod_6(bestLayouts, layouts, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation()) == layouts)
+		if (StockLayoutSet.ChooseBetter(bestLayouts, layouts, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation()) == layouts)
 		{
-			bestLayouts.method_22();
-			bestLayouts.method_1(layouts, true);
+			bestLayouts.Clear();
+			bestLayouts.AddAll(layouts, true);
 		}
 	}
 
@@ -549,16 +549,16 @@ public sealed class StockGroupNest : TrimmedNest
 		// Four passes run in order, covering both minimization settings with optionA on and then
 		// off; method_0 is checked between passes and stops the rest when it returns true.
 		CalcPass(cutLevel, adjust, false, true, optionB);
-		if (!method_0())
+		if (!IsAborted())
 		{
 			CalcPass(cutLevel, adjust, false, false, optionB);
-			if (!method_0())
+			if (!IsAborted())
 			{
 				CalcPass(cutLevel, adjust, true, true, optionB);
-				if (!method_0())
+				if (!IsAborted())
 				{
 					CalcPass(cutLevel, adjust, true, false, optionB);
-					method_0();
+					IsAborted();
 				}
 			}
 		}
@@ -573,7 +573,7 @@ public sealed class StockGroupNest : TrimmedNest
 			// LinearMaxSizePerStock is 0.
 			bool isLim = crossSectionSteps == 0 && LinearMaxSizePerStock == 0;
 			CalcLinear();
-			if (method_0() || !isLim)
+			if (IsAborted() || !isLim)
 			{
 				return;
 			}
@@ -583,12 +583,12 @@ public sealed class StockGroupNest : TrimmedNest
 			fillRatio = 0.65;
 			nestCalculator.GetCalculator().SetFillRatio(fillRatio);
 			TryCutLevel(3, false);
-			if (method_0())
+			if (IsAborted())
 			{
 				return;
 			}
 			TryCutLevel(3, true);
-			if (method_0())
+			if (IsAborted())
 			{
 				return;
 			}
@@ -597,12 +597,12 @@ public sealed class StockGroupNest : TrimmedNest
 				fillRatio = 0.9;
 				nestCalculator.GetCalculator().SetFillRatio(fillRatio);
 				TryCutLevel(3, false);
-				if (method_0())
+				if (IsAborted())
 				{
 					return;
 				}
 				TryCutLevel(3, true);
-				if (method_0())
+				if (IsAborted())
 				{
 					return;
 				}
@@ -616,23 +616,23 @@ public sealed class StockGroupNest : TrimmedNest
 		if (GetMaxCutLevel() > 2)
 		{
 			TryCutLevel(2, false);
-			if (method_0())
+			if (IsAborted())
 			{
 				return;
 			}
 			TryCutLevel(2, true);
-			if (method_0())
+			if (IsAborted())
 			{
 				return;
 			}
 		}
 		TryCutLevel(GetMaxCutLevel(), false);
-		if (method_0())
+		if (IsAborted())
 		{
 			return;
 		}
 		TryCutLevel(GetMaxCutLevel(), true);
-		method_0();
+		IsAborted();
 	}
 
 	protected override bool CalcNestData()
@@ -649,13 +649,13 @@ public sealed class StockGroupNest : TrimmedNest
 			GetRemainingItemList().ClearRemainingItem();
 		}
 		GetLayoutInfo().Clear();
-		bestLayouts.method_22();
+		bestLayouts.Clear();
 		GetCutResult().Init();
 		GetCutResult().InitItems(GetPartItem().GetPartCount());
 		CalcNest();
 		// When no layout is found and GetCompleteMode is true, error "0710" is set only under waste-part
 		// control; otherwise the error string is cleared.
-		if (bestLayouts.method_12() == 0 && GetCompleteMode())
+		if (bestLayouts.CountParts() == 0 && GetCompleteMode())
 		{
 			if (GetWastePartControl() == FentavanWastePartControlEnum.Yes)
 			{

@@ -8,48 +8,48 @@ using Fentavan.DataCutting;
 [ComVisible(false)]
 public sealed partial class StockLayout
 {
-	public int int_0;
+	public int firstPart;
 
-	public int int_1;
+	public int group;
 
-	public PatternList gclass140_0;
+	public PatternList patterns;
 
-	public double double_0;
+	public double score;
 
-	public RunningAverageTable gclass54_0;
+	public RunningAverageTable weightAverages;
 
 	/// <summary>The layout of a group's parts from firstPart on, with its score.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public StockLayout(int firstPart, int group, PatternList layout, double score)
 	{
-		int_0 = firstPart;
-		int_1 = group;
-		gclass140_0 = layout;
-		double_0 = score;
+		this.firstPart = firstPart;
+		this.group = group;
+		patterns = layout;
+		this.score = score;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public StockLayout method_0()
+	public StockLayout Clone()
 	{
-		return new StockLayout(int_0, int_1, gclass140_0.Clone(), double_0);
+		return new StockLayout(firstPart, group, patterns.Clone(), score);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_1(double double_1)
+	public void TruncateAtValueDrop(double double_1)
 	{
-		double threshold = gclass140_0.GetValues().Get(0)*(1.0 - double_1);
-		for (int index = 0; index < gclass140_0.GetCount(); index++)
+		double threshold = patterns.GetValues().Get(0)*(1.0 - double_1);
+		for (int index = 0; index < patterns.GetCount(); index++)
 		{
-			if (gclass140_0.GetValues().Get(index) < threshold)
+			if (patterns.GetValues().Get(index) < threshold)
 			{
-				gclass140_0.SetCount(index);
+				patterns.SetCount(index);
 				return;
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_2(NestCalculator gclass32_0, PatternList gclass140_1)
+	public void CountPatternGroups(NestCalculator gclass32_0, PatternList gclass140_1)
 	{
 		ResultCollector layout = new ResultCollector();
 		List<StockRange> list = new List<StockRange>();
@@ -65,88 +65,88 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_3(NestCalculator gclass32_0, double double_1)
+	public void KeepFractionAndCountGroups(NestCalculator gclass32_0, double double_1)
 	{
 		// Example: 10 entries with double_1 = 0.5 give 5. The value is clamped so at least one
 		// entry is passed to method_21.
-		int count = (int)System.Math.Floor((double)gclass140_0.GetCount()*double_1);
+		int count = (int)System.Math.Floor((double)patterns.GetCount()*double_1);
 		if (count < 1)
 		{
 			count = 1;
 		}
-		gclass140_0.SetCount(count);
-		method_2(gclass32_0, gclass140_0);
+		patterns.SetCount(count);
+		CountPatternGroups(gclass32_0, patterns);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_4(NestCalculator gclass32_0, double double_1)
+	public void TruncateAtValueDropAndCountGroups(NestCalculator gclass32_0, double double_1)
 	{
 		// Threshold example: a first value of 0.9 and double_1 of 0.1 give 0.81.
-		double threshold = gclass140_0.GetValues().Get(0)*(1.0 - double_1);
+		double threshold = patterns.GetValues().Get(0)*(1.0 - double_1);
 		// The scan starts at 1, so entry 0, which sets the threshold, is never the cut point. The
 		// layout is rebuilt only when a cut happens.
-		for (int index = 1; index < gclass140_0.GetCount(); index++)
+		for (int index = 1; index < patterns.GetCount(); index++)
 		{
-			if (gclass140_0.GetValues().Get(index) < threshold)
+			if (patterns.GetValues().Get(index) < threshold)
 			{
-				gclass140_0.SetCount(index);
-				method_2(gclass32_0, gclass140_0);
+				patterns.SetCount(index);
+				CountPatternGroups(gclass32_0, patterns);
 				return;
 			}
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_5()
+	public double GetWeightedCount()
 	{
-		return double_0*(double)gclass140_0.GetCount();
+		return score*(double)patterns.GetCount();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_6(int int_2)
+	public double GetWeightedValue(int int_2)
 	{
-		return double_0*(double)gclass140_0.GetValues().Get(int_2);
+		return score*(double)patterns.GetValues().Get(int_2);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_7()
+	public double GetWeightedValueSum()
 	{
 		double num = 0.0;
-		for (int i = 0; i < gclass140_0.GetValues().GetSize(); i++)
+		for (int i = 0; i < patterns.GetValues().GetSize(); i++)
 		{
-			num += method_6(i);
+			num += GetWeightedValue(i);
 		}
 		return num;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_8(double double_1)
+	public double GetTopAverage(double double_1)
 	{
 		double sum = 0.0;
 		// Example: 10 entries at 0.618 give 6. The value is clamped to at least 1, which keeps the
 		// divisor above zero; an empty list sums nothing and gives 0.
-		int count = (int)System.Math.Floor((double)gclass140_0.GetValues().GetSize()*double_1);
+		int count = (int)System.Math.Floor((double)patterns.GetValues().GetSize()*double_1);
 		if (count < 1)
 		{
 			count = 1;
 		}
-		for (int i = 0; i < count && i < gclass140_0.GetValues().GetSize(); i++)
+		for (int i = 0; i < count && i < patterns.GetValues().GetSize(); i++)
 		{
-			sum += (double)gclass140_0.GetValues().Get(i);
+			sum += (double)patterns.GetValues().Get(i);
 		}
 		return sum/(double)count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_9()
+	public double GetGoldenSectionAverage()
 	{
-		return method_8(0.618);
+		return GetTopAverage(0.618);
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public double method_10(int int_2)
+	public double GetWeightedWaste(int int_2)
 	{
-		return double_0*(1.0 - (double)gclass140_0.GetValues().Get(int_2));
+		return score*(1.0 - (double)patterns.GetValues().Get(int_2));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -161,7 +161,7 @@ public sealed partial class StockLayout
 		// The key is built from the evaluator's vmethod_1 and vmethod_0 values, so parts with
 		// equal values share one accumulated weight.
 		long key = RunningAverageTable.MakeKey(evaluator.GetLength(part), evaluator.GetWidth(part));
-		gclass54_0.Add(key, weight);
+		weightAverages.Add(key, weight);
 		AccumulatePart(part.GetChild(), weight, evaluator);
 		AccumulatePart(part.GetSameLengthPart(), weight, evaluator);
 	}
@@ -179,14 +179,14 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_13(PatternMeasurer gclass49_0)
+	public void AccumulatePartWeights(PatternMeasurer gclass49_0)
 	{
 		// The accumulator is cleared first, so repeated calls do not add weights twice.
-		gclass54_0.Clear();
-		for (int index = 0; index < gclass140_0.GetCount(); index++)
+		weightAverages.Clear();
+		for (int index = 0; index < patterns.GetCount(); index++)
 		{
 			// Each entry is weighted by method_10, which is double_0 * (1 - method_32(index)).
-			AccumulateNode(gclass140_0.GetItem(index), method_10(index), gclass49_0);
+			AccumulateNode(patterns.GetItem(index), GetWeightedWaste(index), gclass49_0);
 		}
 	}
 
@@ -195,7 +195,7 @@ public sealed partial class StockLayout
 	{
 		// Stages other than the last are scored by the ratio method_5()/method_7(); the last stage
 		// uses the method_32 value of the final index. In both cases the lower score is preferred.
-		double result = ((!lastStage) ? ((double)solution.method_5()/solution.method_7()) : solution.gclass140_0.GetValues().Get(solution.gclass140_0.GetCount() - 1));
+		double result = ((!lastStage) ? ((double)solution.GetWeightedCount()/solution.GetWeightedValueSum()) : solution.patterns.GetValues().Get(solution.patterns.GetCount() - 1));
 		return result;
 	}
 
@@ -232,13 +232,13 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static double smethod_3(StockLayout gclass55_0)
+	public static double GetMaxAspectRatio(StockLayout gclass55_0)
 	{
 		// The start value is returned as 1e-10 when the last node holds no pieces. Each ratio is
 		// at most 1, so the result is at least 1: a 200 by 400 piece gives ratio 0.5 and a result
 		// of 2.
 		double minimum = 10000000000.0;
-		PatternList plan = gclass55_0.gclass140_0;
+		PatternList plan = gclass55_0.patterns;
 		// Only the node at the last index (method_20() - 1) is inspected.
 		FindMinAspectNode(plan.GetItem(plan.GetCount() - 1), ref minimum);
 		return 1.0/minimum;
@@ -276,10 +276,10 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static double smethod_6(StockLayout gclass55_0)
+	public static double GetInverseMaxFlaggedArea(StockLayout gclass55_0)
 	{
 		double maximum = 0.0;
-		PatternList plan = gclass55_0.gclass140_0;
+		PatternList plan = gclass55_0.patterns;
 		FindMaxValueNode(plan.GetItem(plan.GetCount() - 1), ref maximum);
 		// With no flagged piece the maximum stays 0. The large constant then makes such plans lose
 		// the smethod_6 comparison.
@@ -318,16 +318,16 @@ public sealed partial class StockLayout
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static double smethod_9(StockLayout gclass55_0)
+	public static double CountLastPatternParts(StockLayout gclass55_0)
 	{
 		double count = 0.0;
-		PatternList plan = gclass55_0.gclass140_0;
+		PatternList plan = gclass55_0.patterns;
 		CountPartsInNode(plan.GetItem(plan.GetCount() - 1), ref count);
 		return count;
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static StockLayout smethod_10(StockLayout gclass55_0, StockLayout gclass55_1, int int_2, bool bool_0, bool bool_1, bool bool_2)
+	public static StockLayout ChooseBetter(StockLayout gclass55_0, StockLayout gclass55_1, int int_2, bool bool_0, bool bool_1, bool bool_2)
 	{
 		// The checks run in a fixed order. Null plans and plans whose method_17() is zero are
 		// dropped first, so method_25 is only asked of two non-empty plans.
@@ -339,7 +339,7 @@ public sealed partial class StockLayout
 		{
 			return gclass55_1;
 		}
-		if (gclass55_0.gclass140_0.CountParts() == 0)
+		if (gclass55_0.patterns.CountParts() == 0)
 		{
 			return gclass55_1;
 		}
@@ -347,22 +347,22 @@ public sealed partial class StockLayout
 		{
 			return gclass55_0;
 		}
-		if (gclass55_1.gclass140_0.CountParts() == 0)
+		if (gclass55_1.patterns.CountParts() == 0)
 		{
 			return gclass55_0;
 		}
-		if (gclass55_0.gclass140_0.HasChanged())
+		if (gclass55_0.patterns.HasChanged())
 		{
 			return gclass55_0;
 		}
-		if (gclass55_1.gclass140_0.HasChanged())
+		if (gclass55_1.patterns.HasChanged())
 		{
 			return gclass55_1;
 		}
 		if (bool_0)
 		{
-			bool firstReached = gclass55_0.gclass140_0.CountParts() >= int_2;
-			bool secondReached = gclass55_1.gclass140_0.CountParts() >= int_2;
+			bool firstReached = gclass55_0.patterns.CountParts() >= int_2;
+			bool secondReached = gclass55_1.patterns.CountParts() >= int_2;
 			// When bool_0 is set and neither plan reaches int_2, the result is null even though
 			// both plans exist.
 			if (!firstReached && !secondReached)
@@ -382,11 +382,11 @@ public sealed partial class StockLayout
 		{
 			// With bool_1, the plan with the smaller int_0 (the list count stored by method_2)
 			// wins before any score is compared.
-			if (gclass55_0.gclass140_0.groupCount < gclass55_1.gclass140_0.groupCount)
+			if (gclass55_0.patterns.groupCount < gclass55_1.patterns.groupCount)
 			{
 				return gclass55_0;
 			}
-			if (gclass55_0.gclass140_0.groupCount > gclass55_1.gclass140_0.groupCount)
+			if (gclass55_0.patterns.groupCount > gclass55_1.patterns.groupCount)
 			{
 				return gclass55_1;
 			}
@@ -395,7 +395,7 @@ public sealed partial class StockLayout
 		double second = GetScore(gclass55_1, false);
 		// A score decides only when smethod_10 rejects the pair. Otherwise the next criterion is
 		// tried.
-		if (!FentavanMathHelper.smethod_10(first, second))
+		if (!FentavanMathHelper.AreEqual(first, second))
 		{
 			if (first < second)
 			{
@@ -405,7 +405,7 @@ public sealed partial class StockLayout
 		}
 		first = GetScore(gclass55_0, true);
 		second = GetScore(gclass55_1, true);
-		if (!FentavanMathHelper.smethod_10(first, second))
+		if (!FentavanMathHelper.AreEqual(first, second))
 		{
 			if (first < second)
 			{
@@ -417,9 +417,9 @@ public sealed partial class StockLayout
 		// Otherwise smethod_9 is compared, then smethod_3.
 		if (bool_2)
 		{
-			first = smethod_6(gclass55_0);
-			second = smethod_6(gclass55_1);
-			if (!FentavanMathHelper.smethod_10(first, second))
+			first = GetInverseMaxFlaggedArea(gclass55_0);
+			second = GetInverseMaxFlaggedArea(gclass55_1);
+			if (!FentavanMathHelper.AreEqual(first, second))
 			{
 				if (first < second)
 				{
@@ -427,14 +427,14 @@ public sealed partial class StockLayout
 				}
 				return gclass55_1;
 			}
-			first = smethod_9(gclass55_0);
-			second = smethod_9(gclass55_1);
+			first = CountLastPatternParts(gclass55_0);
+			second = CountLastPatternParts(gclass55_1);
 		}
 		else
 		{
-			first = smethod_9(gclass55_0);
-			second = smethod_9(gclass55_1);
-			if (!FentavanMathHelper.smethod_10(first, second))
+			first = CountLastPatternParts(gclass55_0);
+			second = CountLastPatternParts(gclass55_1);
+			if (!FentavanMathHelper.AreEqual(first, second))
 			{
 				if (first < second)
 				{
@@ -442,8 +442,8 @@ public sealed partial class StockLayout
 				}
 				return gclass55_1;
 			}
-			first = smethod_3(gclass55_0);
-			second = smethod_3(gclass55_1);
+			first = GetMaxAspectRatio(gclass55_0);
+			second = GetMaxAspectRatio(gclass55_1);
 		}
 		// The final comparison has no tolerance. Equal values return the second plan.
 		if (first < second)

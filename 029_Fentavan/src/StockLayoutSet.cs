@@ -11,40 +11,40 @@ using Fentavan;
 [ComVisible(false)]
 public sealed class StockLayoutSet
 {
-	public List<StockLayout> list_0 = new List<StockLayout>();
+	public List<StockLayout> layouts = new List<StockLayout>();
 
 	/// <summary>Adds the layout of the parts of a group starting at firstPart, with its score.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_0(int firstPart, int group, PatternList layout, bool linear, double score)
+	public void AddLayout(int firstPart, int group, PatternList layout, bool linear, double score)
 	{
-		this.list_0.Add(new StockLayout(firstPart, group, layout, score));
+		this.layouts.Add(new StockLayout(firstPart, group, layout, score));
 	}
 
 	/// <summary>Adds the layouts of another set, as copies when clone is set.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_1(StockLayoutSet other, bool clone)
+	public void AddAll(StockLayoutSet other, bool clone)
 	{
-		foreach (StockLayout item in other.list_0)
+		foreach (StockLayout item in other.layouts)
 		{
-			this.method_2(item, clone);
+			this.Add(item, clone);
 		}
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_2(StockLayout item, bool clone)
+	public void Add(StockLayout item, bool clone)
 	{
-		this.list_0.Add(clone ? item.method_0() : item);
+		this.layouts.Add(clone ? item.Clone() : item);
 	}
 
 	/// <summary>Removes the last layout of the group that lays the given number of patterns.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_3(int group, int patternCount)
+	public void RemoveLastOfGroup(int group, int patternCount)
 	{
-		for (int i = this.list_0.Count - 1; i >= 0; i--)
+		for (int i = this.layouts.Count - 1; i >= 0; i--)
 		{
-			if (this.list_0[i].int_1 == group && this.list_0[i].gclass140_0.GetCount() == patternCount)
+			if (this.layouts[i].group == group && this.layouts[i].patterns.GetCount() == patternCount)
 			{
-				this.list_0.RemoveAt(i);
+				this.layouts.RemoveAt(i);
 				return;
 			}
 		}
@@ -52,44 +52,44 @@ public sealed class StockLayoutSet
 
 	/// <summary>Puts the layouts in part order.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_4()
+	public void SortByFirstPart()
 	{
-		this.list_0 = this.list_0.OrderBy(item => item.int_0).ToList();
+		this.layouts = this.layouts.OrderBy(item => item.firstPart).ToList();
 	}
 
 	/// <summary>Parts of the group laid by these layouts.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_10(int group)
+	public int CountGroupParts(int group)
 	{
-		return this.list_0.Where(item => item.int_1 == group).Sum(item => item.gclass140_0.CountParts());
+		return this.layouts.Where(item => item.group == group).Sum(item => item.patterns.CountParts());
 	}
 
 	/// <summary>The layout of the group, or null when none lays it.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public StockLayout method_11(int group)
+	public StockLayout FindGroupLayout(int group)
 	{
-		return this.list_0.FirstOrDefault(item => item.int_1 == group);
+		return this.layouts.FirstOrDefault(item => item.group == group);
 	}
 
 	/// <summary>Parts laid by all layouts.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_12()
+	public int CountParts()
 	{
-		return this.list_0.Sum(item => item.gclass140_0.CountParts());
+		return this.layouts.Sum(item => item.patterns.CountParts());
 	}
 
 	/// <summary>Lays a group's layout again with the calculator.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_19(NestCalculator calculator, StockLayout item)
+	public void RecountGroupLayout(NestCalculator calculator, StockLayout item)
 	{
-		item.method_2(calculator, item.gclass140_0);
+		item.CountPatternGroups(calculator, item.patterns);
 	}
 
 	/// <summary>Lays a layout again with the calculator.</summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_20(StockLayout item, NestCalculator calculator)
+	public void RecountLayout(StockLayout item, NestCalculator calculator)
 	{
-		item.method_2(calculator, item.gclass140_0);
+		item.CountPatternGroups(calculator, item.patterns);
 	}
 
 	/// <summary>
@@ -97,26 +97,26 @@ public sealed class StockLayoutSet
 	/// fallback is set and none does); ties go to the layout that lays more parts.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public StockLayout method_21(int cutLevel, bool fallback, bool minimize, bool anyOrientation)
+	public StockLayout GetBest(int cutLevel, bool fallback, bool minimize, bool anyOrientation)
 	{
-		IEnumerable<StockLayout> candidates = this.list_0.Where(item => item.gclass140_0 != null && item.gclass140_0.CountParts() > 0);
+		IEnumerable<StockLayout> candidates = this.layouts.Where(item => item.patterns != null && item.patterns.CountParts() > 0);
 		if (!candidates.Any() && fallback)
 		{
-			candidates = this.list_0.Where(item => item.gclass140_0 != null);
+			candidates = this.layouts.Where(item => item.patterns != null);
 		}
-		return candidates.OrderByDescending(item => item.double_0).ThenByDescending(item => item.gclass140_0.CountParts()).FirstOrDefault();
+		return candidates.OrderByDescending(item => item.score).ThenByDescending(item => item.patterns.CountParts()).FirstOrDefault();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_22()
+	public void Clear()
 	{
-		this.list_0.Clear();
+		this.layouts.Clear();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public StockLayout method_23(int index)
+	public StockLayout GetLayout(int index)
 	{
-		return this.list_0[index];
+		return this.layouts[index];
 	}
 
 	/// <summary>
@@ -124,7 +124,7 @@ public sealed class StockLayoutSet
 	/// (stock pieces); the first wins a tie. A missing set loses.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public static StockLayoutSet smethod_6(StockLayoutSet first, StockLayoutSet second, int cutLevel, bool fallback, bool minimize, bool anyOrientation)
+	public static StockLayoutSet ChooseBetter(StockLayoutSet first, StockLayoutSet second, int cutLevel, bool fallback, bool minimize, bool anyOrientation)
 	{
 		if (first == null)
 		{
@@ -134,12 +134,12 @@ public sealed class StockLayoutSet
 		{
 			return first;
 		}
-		int firstParts = first.method_12();
-		int secondParts = second.method_12();
+		int firstParts = first.CountParts();
+		int secondParts = second.CountParts();
 		if (firstParts != secondParts)
 		{
 			return firstParts > secondParts ? first : second;
 		}
-		return second.list_0.Count < first.list_0.Count ? second : first;
+		return second.layouts.Count < first.layouts.Count ? second : first;
 	}
 }

@@ -171,7 +171,7 @@ public sealed class GdiFont
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public System.IntPtr method_1()
+	public System.IntPtr GetHandle()
 	{
 		return this.handle;
 	}
@@ -236,9 +236,9 @@ public class LayerView
 /// <summary>A drawn element that can be named and notified (see ElementBase).</summary>
 public interface FentavanGInterface0
 {
-	string imethod_0();
+	string GetKey();
 
-	void imethod_1(int message, object data);
+	void HandleMessage(int message, object data);
 }
 
 /// <summary>The stock layer of the layout drawing: the boards (stock parts) drawn under the parts.</summary>

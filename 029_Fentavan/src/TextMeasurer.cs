@@ -62,7 +62,7 @@ public sealed class TextMeasurer
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	[SecuritySafeCritical]
-	public void method_2(IntPtr intptr_0, IntPtr intptr_1)
+	public void MeasureCharWidths(IntPtr intptr_0, IntPtr intptr_1)
 	{
 		GdiNative.NativeRect rect = new GdiNative.NativeRect(0, 0, 0, 0);
 		// The previous object is restored in the finally block even if a measurement throws, so
@@ -95,7 +95,7 @@ public sealed class TextMeasurer
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_3(string string_0)
+	public int MeasureWidth(string string_0)
 	{
 		int width = 0;
 		int length = string_0.Length;

@@ -119,7 +119,7 @@ public class TrimmedNest : CutPlanNest
 					flag = true;
 					break;
 				}
-				if (fentavanGClass.method_38() && fentavanGClass.GetPartWidth() <= activePartById.GetPartHeight() && fentavanGClass.GetPartHeight() <= activePartById.GetPartWidth())
+				if (fentavanGClass.CanRotate() && fentavanGClass.GetPartWidth() <= activePartById.GetPartHeight() && fentavanGClass.GetPartHeight() <= activePartById.GetPartWidth())
 				{
 					flag = true;
 					break;

@@ -33,7 +33,7 @@ public sealed class UnitConversions
     {
         // The category is stored before its units are added, so it can be reached through its id
         // while it is being filled.
-        method_11(category);
+        RegisterCategory(category);
         // The base unit has factor 1.0. Every other factor is the number of base units in one of
         // that unit. With 0.0254, for example, 2 of that unit give 0.0508 base units.
         category.SetValue(4096, "qDaR44wfiTUXIg5yN8F", "WbIhy6PrB3lm9BTuhcx", 1.0);
@@ -74,7 +74,7 @@ public sealed class UnitConversions
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void AddAreaUnits(DatObjectList category)
     {
-        method_11(category);
+        RegisterCategory(category);
         // The area family follows the same rule: its base unit has factor 1.0, and each other
         // factor is the size of that unit in base units.
         category.SetValue(8192, "gNV63nyHjg48LLRJGRV", "FMhxnQHRn8uogZ68S86", 1.0);
@@ -98,7 +98,7 @@ public sealed class UnitConversions
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void AddVolumeUnits(DatObjectList category)
     {
-        method_11(category);
+        RegisterCategory(category);
         category.SetValue(12288, "H41KTyVGFjFAIipg0Tx", "sfVF695Vbq67qvd0ESO", 1.0);
         category.SetValue(12289, "ZgZt9MwPwq5QW1n9YFn", "GcOc1LCcGWMQlThbsFU", 1E-06);
         category.SetValue(12292, "VisvYK9pIh6kBnAUOEi", "FqmXXLbU4GV0DgR5LDH", 1.6387064E-05);
@@ -152,7 +152,7 @@ public sealed class UnitConversions
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void AddMassUnits(DatObjectList category)
     {
-        method_11(category);
+        RegisterCategory(category);
         category.SetValue(16384, "bPH3UlH2CNCxtQkG0qu", "Aj0h92JeOygdFFSN0yx", 1.0);
         category.SetValue(16385, "qd2t2cGw2MiKBqugQkK", "ImJwYleeYyYgcXoj0US", 1E-09);
         category.SetValue(16386, "dCGSfIsaK1ORkgYFskU", "UK64niz1aONBuRR50Rt", 1E-06);
@@ -174,7 +174,7 @@ public sealed class UnitConversions
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void AddTemperatureUnits(DatObjectList category)
     {
-        method_11(category);
+        RegisterCategory(category);
         // Only the base temperature unit uses a factor, and that factor is 1.0.
         category.SetValue(20480, "RfNJGwzCXR4rK3FCAFn", "vmDa1c0uS53PPLoYYxE", 1.0);
         // Temperature scales are not plain multiples of the base unit, so these ids get converter
@@ -198,13 +198,13 @@ public sealed class UnitConversions
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static UnitConversions smethod_0()
+    public static UnitConversions GetInstance()
     {
         return InstanceHolder.Instance;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_8(double double_0, ushort ushort_0, ushort ushort_1)
+    public double Convert(double double_0, ushort ushort_0, ushort ushort_1)
     {
         // Equal ids return the input untouched with no lookup, so even an id that was never
         // registered comes back as given.
@@ -225,7 +225,7 @@ public sealed class UnitConversions
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_9(double double_0, ushort ushort_0)
+    public double ToBaseUnit(double double_0, ushort ushort_0)
     {
         // An unregistered id whose slot is empty or padded makes the lookup run on a null
         // category.
@@ -234,7 +234,7 @@ public sealed class UnitConversions
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public double method_10(double double_0, ushort ushort_0)
+    public double FromBaseUnit(double double_0, ushort ushort_0)
     {
         // This conversion runs in the opposite direction to method_9 and uses vmethod_1 of the
         // same unit.
@@ -243,7 +243,7 @@ public sealed class UnitConversions
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_11(DatObjectList gclass126_0)
+    public void RegisterCategory(DatObjectList gclass126_0)
     {
         // The category's own id decides its slot. Registering a second category with the same
         // index replaces the first.
@@ -260,7 +260,7 @@ public sealed class UnitConversions
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public DatObjectList method_12(ushort ushort_0)
+    public DatObjectList GetCategory(ushort ushort_0)
     {
         int num = GetCategoryIndex(ushort_0);
         return _categories[num];

@@ -6,7 +6,7 @@ using System.Threading;
 [ComVisible(false)]
 public abstract class JobCopyTask : CalcStepBase {
     private Thread workerThread;
-    protected BarPlan gclass84_0;
+    protected BarPlan plan;
     private BarPlanJob output;
 
     /// <summary>
@@ -21,46 +21,46 @@ public abstract class JobCopyTask : CalcStepBase {
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected void method_3() {
+    protected void AppendPlanToOutput() {
         // Rows added for this batch are numbered after the output's existing count, so merging
         // several batches keeps earlier rows in place.
         int num = this.output.GetBinCount();
-        for (int i = 0; i < this.gclass84_0.GetBinCount(); i++)
+        for (int i = 0; i < this.plan.GetBinCount(); i++)
         {
-            this.output.OpenBinOfLength(this.gclass84_0.GetStockLength());
+            this.output.OpenBinOfLength(this.plan.GetStockLength());
             int num2 = num + i;
-            IntColumn gclass2 = this.gclass84_0.GetBinPieces(i);
+            IntColumn gclass2 = this.plan.GetBinPieces(i);
             for (int j = 0; j < gclass2.GetSize(); j++)
             {
                 int num4 = gclass2.Get(j);
                 // The same index selects the entry in all three source tables, which are taken
                 // together to produce the output key.
-                int num5 = this.output.FindFreePiece(this.gclass84_0.GetPieceLengths().Get(num4), this.gclass84_0.GetPieceStartOffsets().Get(num4), this.gclass84_0.GetPieceEndOffsets().Get(num4));
-                this.output.AssignPiece(num5, num2, this.gclass84_0.GetPieceFlipped()[num4]);
+                int num5 = this.output.FindFreePiece(this.plan.GetPieceLengths().Get(num4), this.plan.GetPieceStartOffsets().Get(num4), this.plan.GetPieceEndOffsets().Get(num4));
+                this.output.AssignPiece(num5, num2, this.plan.GetPieceFlipped()[num4]);
             }
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_4()
+    public void RunInline()
     {
         // Running inline drops any earlier thread reference, so method_6 reports completion at
         // once.
         this.workerThread = null;
-        this.vmethod_0();
+        this.Execute();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_5()
+    public void StartThread()
     {
         this.workerThread = null;
         // method_5 starts a new thread without waiting for an earlier one.
-        this.workerThread = new Thread(new ThreadStart(this.vmethod_0));
+        this.workerThread = new Thread(new ThreadStart(this.Execute));
         this.workerThread.Start();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_6()
+    public bool IsFinished()
     {
         // With no worker thread (inline run or never started) the work counts as finished.
         if (this.workerThread == null)
@@ -73,11 +73,11 @@ public abstract class JobCopyTask : CalcStepBase {
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public BarPlanJob method_7()
+    public BarPlanJob GetOutput()
     {
         return this.output;
     }
 
-    protected abstract void vmethod_0();
+    protected abstract void Execute();
 }
 }

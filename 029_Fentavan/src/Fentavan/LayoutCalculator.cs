@@ -33,12 +33,12 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
                 continue;
             }
             PartRect part = this.parts[index];
-            this.partLengths.Set(row, part.int_2);
-            this.partWidths.Set(row, part.int_3);
+            this.partLengths.Set(row, part.width);
+            this.partWidths.Set(row, part.height);
             // A row that keeps the orientation stores the part index as is.
             this.partIds.Set(row, index);
-            this.primaryFlags[index] = part.method_5();
-            this.extendedFlags[index] = part.bool_4;
+            this.primaryFlags[index] = part.IsMarked();
+            this.extendedFlags[index] = part.belowMinArea;
             row++;
         }
         for (int index = 0; index < this.parts.Length; index++) {
@@ -46,9 +46,9 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
                 continue;
             }
             PartRect part = this.parts[index];
-            this.partLengths.Set(row, part.int_3);
-            this.partWidths.Set(row, part.int_2);
-            this.extendedFlags[length + index] = part.bool_4;
+            this.partLengths.Set(row, part.height);
+            this.partWidths.Set(row, part.width);
+            this.extendedFlags[length + index] = part.belowMinArea;
             // A swapped row stores -1 - index, so it is always negative and the part is recovered
             // as -1 - value. For example, part 0 maps to -1 and part 4 to -5.
             this.partIds.Set(row, -1 - index);
@@ -56,7 +56,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
         }
         // When smethod_31 returns true for the extended flags, they are cleared to null, and that
         // null reaches the solver.
-        if (FentavanMathHelper.smethod_31(this.extendedFlags)) {
+        if (FentavanMathHelper.AllBitsEqual(this.extendedFlags)) {
             this.extendedFlags = null;
         }
         return true;
@@ -94,7 +94,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
         target.FirstFlag = this.GetWasteControl();
         target.SecondFlag = this.bool_9;
         // Every setting is copied before the run, since Run starts the solver right away.
-        target.SetCalcData(this.method_1());
+        target.SetCalcData(this.GetCalcData());
         target.Run();
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -169,7 +169,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
             // double_2 is reset to zero before each run so nothing carries over from an earlier
             // one.
             this.engine.minSheetFill = 0.0;
-            this.engine.SetCalcData(this.method_1());
+            this.engine.SetCalcData(this.GetCalcData());
             try {
                 this.engine.Calculate(this.FirstValue, this.SecondValue, this.ThirdOption, this.FourthOption, this.FirstOption, this.SecondOption);
             } catch (System.Exception ex) {

@@ -78,7 +78,7 @@ namespace Fentavan
         {
             foreach (PartRect part in this.parts)
             {
-                part.method_0();
+                part.Reset();
             }
         }
 
@@ -86,7 +86,7 @@ namespace Fentavan
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool IsPartUnplaced(int index)
         {
-            return !this.parts[index].bool_2;
+            return !this.parts[index].placed;
         }
 
         /// <summary>Runs the calculation.</summary>
@@ -125,7 +125,7 @@ namespace Fentavan
                 int index = part.GetIndex();
                 if (index >= 0 && index < this.parts.Length)
                 {
-                    this.parts[index].bool_2 = placed;
+                    this.parts[index].placed = placed;
                 }
             }
             this.MarkPart(part.GetChild(), placed);

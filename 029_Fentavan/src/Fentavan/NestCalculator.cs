@@ -21,7 +21,7 @@ public sealed class NestCalculator : CalcStepBase {
         this.calculator.SetFirstOption(firstOption);
         this.calculator.SetSecondOption(secondOption);
         // Calculation data is handed over last, after every setting has been applied.
-        this.calculator.SetCalcData(this.method_1());
+        this.calculator.SetCalcData(this.GetCalcData());
         if (this.calculator.Calculate()) {
             // Success needs both a finished run and a result holding at least one entry; a run
             // that finishes with an empty result still counts as failure.

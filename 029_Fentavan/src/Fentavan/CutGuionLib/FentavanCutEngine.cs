@@ -39,19 +39,19 @@ namespace Fentavan.CutGuionLib
         {
             // Any position outside the mapping table gives -1. Callers pass -1 on to the manager,
             // which then reports no result.
-            if (aCut < 0 || aCut >= m_Manager.method_35().GetSize())
+            if (aCut < 0 || aCut >= m_Manager.GetPartIndexMap().GetSize())
                 return -1;
 
-            return m_Manager.method_35().Get(aCut);
+            return m_Manager.GetPartIndexMap().Get(aCut);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private int LinearToUserCutIndex2(int aCut)
         {
-            if (aCut < 0 || aCut >= m_Manager.method_36().GetSize())
+            if (aCut < 0 || aCut >= m_Manager.GetPartOrderMap().GetSize())
                 return -1;
 
-            return m_Manager.method_36().Get(aCut);
+            return m_Manager.GetPartOrderMap().Get(aCut);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -202,7 +202,7 @@ namespace Fentavan.CutGuionLib
                     return 1.0;
                 int remainingPartIndex = this.GetRemainingPartIndexOnStock(layout.firstStock, 0);
                 this.GetRemainingLinearPart(remainingPartIndex, out int _, out double remainingLength, out double _, out double remainingAngle);
-                remainingLength -= Math.Abs(FentavanMathHelper.smethod_30(remainingAngle, this.m_Manager.GetXmlConfigOperation().GetCrossSection()));
+                remainingLength -= Math.Abs(FentavanMathHelper.GetCotangentOffset(remainingAngle, this.m_Manager.GetXmlConfigOperation().GetCrossSection()));
                 // For example, with stock length 6000, a remaining piece of 1500 and a zero angle
                 // correction, the fill is (6000 - 1500) / 6000 = 0.75.
                 return (width - remainingLength) / width;
@@ -265,7 +265,7 @@ namespace Fentavan.CutGuionLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int GetLinearCutsCount() => this.m_Manager.method_25().GetGeometry().GetTotalCount();
+        public int GetLinearCutsCount() => this.m_Manager.GetCutResult().GetGeometry().GetTotalCount();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetLinearCut(int aCut, out int aStock, out double aLocation)
@@ -275,7 +275,7 @@ namespace Fentavan.CutGuionLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool GetLinearCut(int aCut, out int aStock, out double aLocation, out double aAngle) => this.m_Manager.method_25().GetGeometry().GetPointAt(aCut, out aStock, out aLocation, out aAngle);
+        public bool GetLinearCut(int aCut, out int aStock, out double aLocation, out double aAngle) => this.m_Manager.GetCutResult().GetGeometry().GetPointAt(aCut, out aStock, out aLocation, out aAngle);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetLinearStockCut(int aStock, int aCut, out double aLocation)
@@ -285,7 +285,7 @@ namespace Fentavan.CutGuionLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool GetLinearStockCut(int aStock, int aCut, out double aLocation, out double aAngle) => this.m_Manager.method_25().GetGeometry().GetPoint(aStock, aCut, out aLocation, out aAngle);
+        public bool GetLinearStockCut(int aStock, int aCut, out double aLocation, out double aAngle) => this.m_Manager.GetCutResult().GetGeometry().GetPoint(aStock, aCut, out aLocation, out aAngle);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetResultLinearPart(int aPart, out int aStock, out double aLength, out double aLocation)
@@ -491,10 +491,10 @@ namespace Fentavan.CutGuionLib
                     // Parts without an ID are labelled by their 1-based result index, so index 0
                     // shows as "1".
                     rectangleAdv.SetPartId(string.IsNullOrEmpty(aID) ? (partIndexOnStock + 1).ToString() : aID);
-                    rectangleAdv.bool_8 = rotated;
-                    rectangleAdv.double_8 = this.CrossSection;
-                    rectangleAdv.double_6 = angleStart;
-                    rectangleAdv.double_7 = angleEnd;
+                    rectangleAdv.flipped = rotated;
+                    rectangleAdv.crossSection = this.CrossSection;
+                    rectangleAdv.startAngle = angleStart;
+                    rectangleAdv.endAngle = angleEnd;
                 }
                 else
                 {
@@ -508,7 +508,7 @@ namespace Fentavan.CutGuionLib
                     if (rotated)
                         rectangleAdv.WidthAndHeightSwap();
                 }
-                rectangleAdv.method_37(0);
+                rectangleAdv.SetStockIndex(0);
                 partItems.AddPart(rectangleAdv);
             }
 
@@ -530,8 +530,8 @@ namespace Fentavan.CutGuionLib
                     // for them.
                     remainingAdv.SetPartId((remainingPartIndexOnStock + 1).ToString());
                     remainingAdv.SetPartXPlusTrimLeft(location);
-                    remainingAdv.double_6 = angle;
-                    remainingAdv.double_8 = this.CrossSection;
+                    remainingAdv.startAngle = angle;
+                    remainingAdv.crossSection = this.CrossSection;
                 }
                 else
                 {
@@ -541,7 +541,7 @@ namespace Fentavan.CutGuionLib
                     remainingAdv.SetPartXPlusTrimLeft(x);
                     remainingAdv.SetPartYPlusTrimTop(y);
                 }
-                remainingAdv.method_37(0);
+                remainingAdv.SetStockIndex(0);
                 remainingItems.AddPart(remainingAdv);
             }
 
@@ -594,7 +594,7 @@ namespace Fentavan.CutGuionLib
                     if (!aActive)
                         continue;
                     var stockAdv = new RectanglePart(aStockWidth, aStockHeight);
-                    stockAdv.method_37(stockIndex);
+                    stockAdv.SetStockIndex(stockIndex);
                     stockList.AddPartToRemainingItem(stockAdv);
 
                     int partCountOnStock = this.GetPartCountOnStock(stockIndex);
@@ -613,10 +613,10 @@ namespace Fentavan.CutGuionLib
                         if (string.IsNullOrEmpty(aID))
                             aID = (partIndexOnStock + 1).ToString();
                         rectangleAdv.SetPartId(aIncludePartIDs ? aID : string.Empty);
-                        rectangleAdv.method_39(true);
+                        rectangleAdv.SetCanRotate(true);
                         // Every part carries its stock index, so the export can match it to its
                         // stock.
-                        rectangleAdv.method_37(stockIndex);
+                        rectangleAdv.SetStockIndex(stockIndex);
                         if (aRotated)
                             rectangleAdv.WidthAndHeightSwap();
                         partList.AddPartToRemainingItem(rectangleAdv);
@@ -640,7 +640,7 @@ namespace Fentavan.CutGuionLib
                     if (!aActive)
                         continue;
                     var stockAdv = new RectanglePart(aStockWidth, aStockHeight);
-                    stockAdv.method_37(stockIndex);
+                    stockAdv.SetStockIndex(stockIndex);
                     stockList.AddPartToRemainingItem(stockAdv);
 
                     // Numbering restarts at 1 for each stock and runs through the trim cuts first,
@@ -659,7 +659,7 @@ namespace Fentavan.CutGuionLib
                         rectangleAdv.SetPartXPlusTrimLeft(left);
                         rectangleAdv.SetPartYPlusTrimTop(top);
                         rectangleAdv.SetPartId(aIncludeCutNumbers ? cutNumber.ToString() : string.Empty);
-                        rectangleAdv.method_37(stockIndex);
+                        rectangleAdv.SetStockIndex(stockIndex);
                         cutList.AddPartToRemainingItem(rectangleAdv);
                         ++cutNumber;
                     }
@@ -673,7 +673,7 @@ namespace Fentavan.CutGuionLib
                         rectangleAdv.SetPartXPlusTrimLeft(left);
                         rectangleAdv.SetPartYPlusTrimTop(top);
                         rectangleAdv.SetPartId(aIncludeCutNumbers ? cutNumber.ToString() : string.Empty);
-                        rectangleAdv.method_37(stockIndex);
+                        rectangleAdv.SetStockIndex(stockIndex);
                         cutList.AddPartToRemainingItem(rectangleAdv);
                         ++cutNumber;
                     }
@@ -735,9 +735,9 @@ namespace Fentavan.CutGuionLib
         {
             int userCutIndex = this.LinearToUserCutIndex(aPart);
             // A missing cut table or an unmapped part gives 0 cuts.
-            if (this.m_Manager.method_33() == null || userCutIndex < 0 || userCutIndex >= this.m_Manager.method_33().GetPartCount())
+            if (this.m_Manager.GetBoardOptimizer() == null || userCutIndex < 0 || userCutIndex >= this.m_Manager.GetBoardOptimizer().GetPartCount())
                 return 0;
-            return this.m_Manager.method_33().GetCutCount(userCutIndex);
+            return this.m_Manager.GetBoardOptimizer().GetCutCount(userCutIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -751,16 +751,16 @@ namespace Fentavan.CutGuionLib
             aEnd_X = 0.0;
             aEnd_Y = 0.0;
             int userCutIndex = this.LinearToUserCutIndex(aPart);
-            if (userCutIndex < 0 || userCutIndex >= this.m_Manager.method_33().GetPartCount())
+            if (userCutIndex < 0 || userCutIndex >= this.m_Manager.GetBoardOptimizer().GetPartCount())
                 return false;
             // The cut index is checked against the part's cut count before the table is read.
             if (aCut >= this.GetPartCutsCount(aPart))
                 return false;
-            aStock = this.m_Manager.method_33().GetPartIndex(userCutIndex);
+            aStock = this.m_Manager.GetBoardOptimizer().GetPartIndex(userCutIndex);
 
             var start = new PointD(0.0, 0.0);
             var end = new PointD(0.0, 0.0);
-            this.m_Manager.method_33().GetCut(userCutIndex, aCut, ref start, ref end);
+            this.m_Manager.GetBoardOptimizer().GetCut(userCutIndex, aCut, ref start, ref end);
 
             aStart_X = start.X;
             aStart_Y = start.Y;
@@ -773,7 +773,7 @@ namespace Fentavan.CutGuionLib
         /// This returns the same count as GetLinearCutsCount; both read the same cut table.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int GetCutsCount() => this.m_Manager.method_25().GetGeometry().GetTotalCount();
+        public int GetCutsCount() => this.m_Manager.GetCutResult().GetGeometry().GetTotalCount();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetCut(
@@ -784,11 +784,11 @@ namespace Fentavan.CutGuionLib
           out double aEnd_X,
           out double aEnd_Y)
         {
-            return m_Manager.method_25().GetGeometry().GetLineAt(aCut, out aStock, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
+            return m_Manager.GetCutResult().GetGeometry().GetLineAt(aCut, out aStock, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int GetStockCutCount(int aStock) => m_Manager.method_25().GetGeometry().GetGroupItemCount(aStock);
+        public int GetStockCutCount(int aStock) => m_Manager.GetCutResult().GetGeometry().GetGroupItemCount(aStock);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetStockCut(
@@ -799,14 +799,14 @@ namespace Fentavan.CutGuionLib
           out double aEnd_X,
           out double aEnd_Y)
         {
-            return m_Manager.method_25().GetGeometry().GetLine(aStock, aCut, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
+            return m_Manager.GetCutResult().GetGeometry().GetLine(aStock, aCut, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
         }
 
         /// <summary>
         /// Trim cuts are kept in a table separate from the ordinary cuts.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int GetStockTrimCutCount(int aStock) => m_Manager.method_26().GetGroupItemCount(aStock);
+        public int GetStockTrimCutCount(int aStock) => m_Manager.GetResultSummary().GetGroupItemCount(aStock);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool GetStockTrimCut(
@@ -817,7 +817,7 @@ namespace Fentavan.CutGuionLib
           out double aEnd_X,
           out double aEnd_Y)
         {           
-            return m_Manager.method_26().GetLine(aStock, aCut, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
+            return m_Manager.GetResultSummary().GetLine(aStock, aCut, out aStart_X, out aStart_Y, out aEnd_X, out aEnd_Y);
         }
 
         public double SawWidth

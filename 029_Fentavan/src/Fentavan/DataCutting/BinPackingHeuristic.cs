@@ -19,12 +19,12 @@ public abstract class BinPackingHeuristic : CalcStepBase
 
     protected bool bool_0;
 
-    public BarPlan gclass84_0;
+    public BarPlan plan;
 
-    protected abstract void vmethod_0();
+    protected abstract void Solve();
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected bool method_3()
+    protected bool IsTimeLimitExceeded()
     {
         // Ticks are 100 ns units, so dividing by 10000 gives milliseconds. The check is strict, so
         // a run exactly at the limit has not yet timed out.
@@ -35,33 +35,33 @@ public abstract class BinPackingHeuristic : CalcStepBase
     private void CollectAffected(IntColumn added, IntColumn positions, BarPlan reduced)
     {
         IntColumn candidates = new IntColumn();
-        int level = gclass84_0.GetBinsByRemaining().FloorKey(lookBack - 1);
+        int level = plan.GetBinsByRemaining().FloorKey(lookBack - 1);
         while (!SortedIndex<int>.IsNotFound(level) && level > 0)
         {
-            candidates.AssignFrom(gclass84_0.GetBinsByRemaining().GetValues(level));
+            candidates.AssignFrom(plan.GetBinsByRemaining().GetValues(level));
             for (int i = 0; i < candidates.GetSize(); i++)
             {
                 // Stops collecting as soon as method_0 reports true, leaving the lists partly
                 // filled.
-                if (method_0())
+                if (IsAborted())
                 {
                     return;
                 }
 
                 int item = candidates.Get(i);
                 added.Add(item);
-                for (int position = 0; position < gclass84_0.GetPieceCount(); position++)
+                for (int position = 0; position < plan.GetPieceCount(); position++)
                 {
-                    if (gclass84_0.GetPieceBin(position) == item)
+                    if (plan.GetPieceBin(position) == item)
                     {
-                        gclass84_0.UnassignPiece(position, item);
-                        reduced.AddPiece(gclass84_0.GetPieceLengths().Get(position));
+                        plan.UnassignPiece(position, item);
+                        reduced.AddPiece(plan.GetPieceLengths().Get(position));
                         positions.Add(position);
                     }
                 }
             }
 
-            level = gclass84_0.GetBinsByRemaining().FloorKey(level - 1);
+            level = plan.GetBinsByRemaining().FloorKey(level - 1);
         }
     }
 
@@ -72,7 +72,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
         // the copied ones are mapped back.
         for (int i = added.GetSize(); i < reduced.GetBinCount(); i++)
         {
-            added.Add(gclass84_0.OpenBin(reduced.GetBinLengths().Get(i)));
+            added.Add(plan.OpenBin(reduced.GetBinLengths().Get(i)));
         }
 
         for (int i = 0; i < reduced.GetPieceCount(); i++)
@@ -82,7 +82,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
             // Translates the reduced plan's item index into the full plan's index through the
             // added list.
             item = added.Get(item);
-            gclass84_0.AssignPiece(position, item, false);
+            plan.AssignPiece(position, item, false);
         }
     }
 
@@ -90,7 +90,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
     private void Refine()
     {
         // BarPlanJob plans are never refined.
-        if (gclass84_0 is BarPlanJob)
+        if (plan is BarPlanJob)
         {
             return;
         }
@@ -99,7 +99,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
         IntColumn positions = new IntColumn();
         // The reduced plan's size is method_79 shortened by lookBack, e.g. 100 with a lookBack of
         // 10 gives 90.
-        BarPlan reduced = new BarPlan(gclass84_0.GetStockLength() - lookBack);
+        BarPlan reduced = new BarPlan(plan.GetStockLength() - lookBack);
         CollectAffected(added, positions, reduced);
         // With zero or one affected position a re-solve cannot change the layout, so it is
         // skipped.
@@ -108,40 +108,40 @@ public abstract class BinPackingHeuristic : CalcStepBase
             return;
         }
 
-        BarPlan original = gclass84_0;
+        BarPlan original = plan;
         try
         {
             reduced.SortPiecesByLength();
-            gclass84_0 = reduced;
-            vmethod_0();
+            plan = reduced;
+            Solve();
             // On abort, the finally restores the original plan and the merge is skipped, keeping
             // the first solve's result.
-            if (method_0())
+            if (IsAborted())
             {
                 return;
             }
 
-            gclass84_0.TryEmptyLastBin();
+            plan.TryEmptyLastBin();
             reduced.RestorePieceOrder();
         }
         finally
         {
             // Restored in finally so an abort or exception inside vmethod_0 never leaves the
             // reduced plan installed in place of the full one.
-            gclass84_0 = original;
+            plan = original;
         }
 
         MergeResults(added, positions, reduced);
-        gclass84_0.SetMinimumRemnant(lookBack);
-        gclass84_0.TryEmptyLastBin();
+        plan.SetMinimumRemnant(lookBack);
+        plan.TryEmptyLastBin();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool HasValidSpacing()
     {
-        for (int i = 0; i < gclass84_0.GetPieceLengths().GetSize(); i++)
+        for (int i = 0; i < plan.GetPieceLengths().GetSize(); i++)
         {
-            int distance = gclass84_0.GetStockLength() - gclass84_0.GetPieceLengths().Get(i);
+            int distance = plan.GetStockLength() - plan.GetPieceLengths().Get(i);
             // A distance of 0 is allowed; any other distance below lookBack breaks the spacing.
             if (distance != 0 && distance < lookBack)
             {
@@ -153,31 +153,31 @@ public abstract class BinPackingHeuristic : CalcStepBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_8()
+    public void Run()
     {
         elapsedMilliseconds = 0;
         startTicks = DateTime.Now.Ticks;
-        lookBack = gclass84_0.GetMinimumRemnant();
+        lookBack = plan.GetMinimumRemnant();
         // Zeroed so the first solve runs without the look-back setting; Refine and the finally
         // block restore it.
-        gclass84_0.SetMinimumRemnant(0);
+        plan.SetMinimumRemnant(0);
         try
         {
             // With a single position the solver is skipped and that position is filled directly,
             // so elapsedMilliseconds stays 0.
-            if (gclass84_0.GetPieceCount() == 1)
+            if (plan.GetPieceCount() == 1)
             {
-                gclass84_0.AssignPieceUnflipped(0, gclass84_0.OpenBin(gclass84_0.GetStockLength()));
+                plan.AssignPieceUnflipped(0, plan.OpenBin(plan.GetStockLength()));
                 return;
             }
 
-            vmethod_0();
-            if (method_0())
+            Solve();
+            if (IsAborted())
             {
                 return;
             }
 
-            gclass84_0.TryEmptyLastBin();
+            plan.TryEmptyLastBin();
             if (lookBack > 0)
             {
                 Refine();
@@ -192,22 +192,22 @@ public abstract class BinPackingHeuristic : CalcStepBase
         {
             // Runs even on early return or exception, so the lookBack value read on entry is
             // always put back after being zeroed for the main solve.
-            gclass84_0.SetMinimumRemnant(lookBack);
+            plan.SetMinimumRemnant(lookBack);
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_9()
+    public bool IsFeasible()
     {
         int maximum = 0;
-        for (int i = 0; i < gclass84_0.GetBinLengths().GetSize(); i++)
+        for (int i = 0; i < plan.GetBinLengths().GetSize(); i++)
         {
-            maximum = System.Math.Max(maximum, gclass84_0.GetBinLengths().Get(i));
+            maximum = System.Math.Max(maximum, plan.GetBinLengths().Get(i));
         }
 
-        for (int position = 0; position < gclass84_0.GetPieceCount(); position++)
+        for (int position = 0; position < plan.GetPieceCount(); position++)
         {
-            int item = gclass84_0.GetPieceBins().Get(position);
+            int item = plan.GetPieceBins().Get(position);
             // An unassigned position (-1) is only accepted when lookBack is positive and its value
             // lies within lookBack of the maximum.
             if (item == -1)
@@ -217,12 +217,12 @@ public abstract class BinPackingHeuristic : CalcStepBase
                     return false;
                 }
 
-                if (gclass84_0.GetPieceLengths().Get(position) <= maximum - lookBack)
+                if (plan.GetPieceLengths().Get(position) <= maximum - lookBack)
                 {
                     return false;
                 }
             }
-            else if (gclass84_0.GetBinUsedLengths().Get(item) > gclass84_0.GetBinLengths().Get(item))
+            else if (plan.GetBinUsedLengths().Get(item) > plan.GetBinLengths().Get(item))
             {
                 return false;
             }
@@ -232,37 +232,37 @@ public abstract class BinPackingHeuristic : CalcStepBase
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_10()
+    public int GetBinCount()
     {
-        return gclass84_0.GetBinCount();
+        return plan.GetBinCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_11(int index)
+    public int GetPieceBin(int index)
     {
-        return gclass84_0.GetPieceBins().Get(index);
+        return plan.GetPieceBins().Get(index);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_12()
+    public int GetPieceCount()
     {
-        return gclass84_0.GetPieceCount();
+        return plan.GetPieceCount();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_13()
+    public int GetElapsedMilliseconds()
     {
         return elapsedMilliseconds;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int method_14()
+    public int GetTimeLimit()
     {
         return timeLimitMilliseconds;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void method_15(int value)
+    public void SetTimeLimit(int value)
     {
         timeLimitMilliseconds = value;
     }

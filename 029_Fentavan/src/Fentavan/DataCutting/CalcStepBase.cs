@@ -15,7 +15,7 @@ namespace Fentavan.DataCutting
 		private FentavanCalcUtility calcUtility;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected bool method_0()
+		protected bool IsAborted()
 		{
 			if (calcUtility != null)
 			{
@@ -57,7 +57,7 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanCalcUtility method_1()
+		public FentavanCalcUtility GetCalcData()
 		{
 			return calcUtility;
 		}

@@ -22,17 +22,17 @@ public sealed class CutLineDxfWriter : FentavanAbstractWriteExportFile
     /// </summary>
     private void WritePart(RectanglePart part)
     {
-        text2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
-        text3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+        text2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormat);
+        text3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormat);
         if (part.GetPartWidth() > 0.0)
         {
-            text4 = (part.GetPartX() + part.GetPartWidth()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text4 = (part.GetPartX() + part.GetPartWidth()).ToString(FentavanAbstractExportFile.numberFormat);
             text5 = text3;
         }
         else
         {
             text4 = text2;
-            text5 = (part.GetPartY() + part.GetPartHeight()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text5 = (part.GetPartY() + part.GetPartHeight()).ToString(FentavanAbstractExportFile.numberFormat);
         }
         WirteTextLine(text2, text3, text4, text5);
         WriteText(part.GetPartX(), part.GetPartY(), part.GetPartX() + part.GetPartWidth(), part.GetPartY() + part.GetPartHeight(), part.GetPartId());
@@ -40,7 +40,7 @@ public sealed class CutLineDxfWriter : FentavanAbstractWriteExportFile
 
     protected override void AddContent(int int_0)
     {
-        IntColumn gClass = gclass72_0.GetValues(gclass102_0.method_36());
+        IntColumn gClass = partPositionsByStock.GetValues(currentPart.GetStockIndex());
         // int_0 is zero-based, so the written number starts at 1.
         layerName = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
         // Solid text setup is written before any part so it applies to all of them.

@@ -39,11 +39,11 @@ namespace Fentavan.DataCutting
 			for (int i = 0; i < this.parts.Length; i++)
 			{
 				PartRect part = this.parts[i];
-				if (part.bool_2)
+				if (part.placed)
 				{
 					continue;
 				}
-				if (part.int_2 != length || part.int_3 != width)
+				if (part.width != length || part.height != width)
 				{
 					// The first part meets length 0 and must not close a group, because no group
 					// has been opened yet.
@@ -68,14 +68,14 @@ namespace Fentavan.DataCutting
 					}
 					rotatableCount = 0;
 					count = 0;
-					length = part.int_2;
-					width = part.int_3;
+					length = part.width;
+					width = part.height;
 					this.groupStarts.Add(i);
 					this.groupLengths.Add(length);
 					this.groupWidths.Add(width);
 				}
 				count++;
-				if (part.method_5())
+				if (part.IsMarked())
 				{
 					rotatableCount++;
 				}
@@ -163,7 +163,7 @@ namespace Fentavan.DataCutting
 		public bool IsPartAvailable(int index)
 		{
 			// A part counts only if bool_2 is clear and its mark is zero or negative.
-			return !this.parts[index].bool_2 && this.usageMarks.Get(index) <= 0;
+			return !this.parts[index].placed && this.usageMarks.Get(index) <= 0;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -16,7 +16,7 @@ namespace Fentavan.DataCutting
 		{
 			if (itemIndex < GetItemCount())
 			{
-				if (method_0())
+				if (IsAborted())
 				{
 					return;
 				}
@@ -85,7 +85,7 @@ namespace Fentavan.DataCutting
 				combinationIndex++;
 				return;
 			}
-			if (method_0())
+			if (IsAborted())
 			{
 				return;
 			}

@@ -87,15 +87,15 @@ public abstract class FentavanAbstractWriteExportFile : FentavanAbstractExportFi
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1278));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1288));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1306));
-		streamWriter.WriteLine(partX.ToString(numberFormatInfo_0));
+		streamWriter.WriteLine(partX.ToString(numberFormat));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1316));
-		streamWriter.WriteLine(partY.ToString(numberFormatInfo_0));
+		streamWriter.WriteLine(partY.ToString(numberFormat));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1278));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1326));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1306));
-		streamWriter.WriteLine(partXPlusPartWidth.ToString(numberFormatInfo_0));
+		streamWriter.WriteLine(partXPlusPartWidth.ToString(numberFormat));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1316));
-		streamWriter.WriteLine(partYPlusPartHeight.ToString(numberFormatInfo_0));
+		streamWriter.WriteLine(partYPlusPartHeight.ToString(numberFormat));
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -175,24 +175,24 @@ public abstract class FentavanAbstractWriteExportFile : FentavanAbstractExportFi
 			// The label is anchored at the midpoint of the given box, e.g. x1 = 0 and x2 = 600
 			// give 300; the same point is written twice, once as each of the two coordinate pairs.
 			double num = (x1 + x2) / 2.0;
-			streamWriter.WriteLine(num.ToString(numberFormatInfo_0));
+			streamWriter.WriteLine(num.ToString(numberFormat));
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1316));
 			num = (y1 + y2) / 2.0;
-			streamWriter.WriteLine(num.ToString(numberFormatInfo_0));
+			streamWriter.WriteLine(num.ToString(numberFormat));
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1642));
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1652));
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1662));
 			num = (x1 + x2) / 2.0;
-			streamWriter.WriteLine(num.ToString(numberFormatInfo_0));
+			streamWriter.WriteLine(num.ToString(numberFormat));
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1672));
 			num = (y1 + y2) / 2.0;
-			streamWriter.WriteLine(num.ToString(numberFormatInfo_0));
+			streamWriter.WriteLine(num.ToString(numberFormat));
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1682));
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1652));
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1692));
 			// Text height is the partSize value from the last GetPartXY call, so every label has
 			// the same height whatever the size of its own part.
-			streamWriter.WriteLine(partSize.ToString(numberFormatInfo_0));
+			streamWriter.WriteLine(partSize.ToString(numberFormat));
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1492));
 			streamWriter.WriteLine(text);
 			streamWriter.WriteLine(EncodedStrings.Default.Get(1702));
@@ -218,7 +218,7 @@ public abstract class FentavanAbstractWriteExportFile : FentavanAbstractExportFi
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1662));
 		// Takes the fill size from gclass102_0 with fixed values for the other corner, so
 		// gclass102_0 must be set before this call.
-		streamWriter.WriteLine(gclass102_0.GetPartWidth().ToString(numberFormatInfo_0));
+		streamWriter.WriteLine(currentPart.GetPartWidth().ToString(numberFormat));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1672));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1652));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1682));
@@ -226,13 +226,13 @@ public abstract class FentavanAbstractWriteExportFile : FentavanAbstractExportFi
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1738));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1652));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1748));
-		streamWriter.WriteLine(gclass102_0.GetPartHeight().ToString(numberFormatInfo_0));
+		streamWriter.WriteLine(currentPart.GetPartHeight().ToString(numberFormat));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1758));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1652));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1768));
-		streamWriter.WriteLine(gclass102_0.GetPartWidth().ToString(numberFormatInfo_0));
+		streamWriter.WriteLine(currentPart.GetPartWidth().ToString(numberFormat));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1778));
-		streamWriter.WriteLine(gclass102_0.GetPartHeight().ToString(numberFormatInfo_0));
+		streamWriter.WriteLine(currentPart.GetPartHeight().ToString(numberFormat));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1788));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1652));
 	}

@@ -14,18 +14,18 @@ namespace Fentavan.DataCutting
 		private readonly Hashtable listeners = new Hashtable();
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_0()
+		public void Clear()
 		{
 			listeners.Clear();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_1(object object_0)
+		public void AddListener(object object_0)
 		{
 			// Objects not implementing FentavanGInterface0 are silently ignored.
 			if (object_0 is FentavanGInterface0 listener)
 			{
-				string key = listener.imethod_0();
+				string key = listener.GetKey();
 				if (!listeners.ContainsKey(key))
 				{
 					listeners.Add(key, object_0);
@@ -34,13 +34,13 @@ namespace Fentavan.DataCutting
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_2(string string_0)
+		public void RemoveListener(string string_0)
 		{
 			listeners.Remove(string_0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_3(int int_0, object object_0)
+		public void NotifyAll(int int_0, object object_0)
 		{
 			IEnumerator enumerator = listeners.Values.GetEnumerator();
 			// A listener adding or removing itself during this loop makes the enumerator throw
@@ -48,24 +48,24 @@ namespace Fentavan.DataCutting
 			while (enumerator.MoveNext())
 			{
 				object current = enumerator.Current;
-				((FentavanGInterface0)current).imethod_1(int_0, object_0);
+				((FentavanGInterface0)current).HandleMessage(int_0, object_0);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_4(string string_0, int int_0, object object_0)
+		public void Notify(string string_0, int int_0, object object_0)
 		{
 			// An empty key broadcasts to every listener; an unknown key notifies nobody.
 			if (string_0 == string.Empty)
 			{
-				method_3(int_0, object_0);
+				NotifyAll(int_0, object_0);
 				return;
 			}
 
 			FentavanGInterface0 listener = (FentavanGInterface0)listeners[string_0];
 			if (listener != null)
 			{
-				listener.imethod_1(int_0, object_0);
+				listener.HandleMessage(int_0, object_0);
 			}
 		}
 	}

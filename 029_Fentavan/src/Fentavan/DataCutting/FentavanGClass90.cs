@@ -19,7 +19,7 @@ public sealed class FentavanGClass90
 	private DoubleColumn fourthValues;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_0()
+	public void Clear()
 	{
 		firstValues.ClearValues();
 		secondValues.ClearValues();
@@ -28,7 +28,7 @@ public sealed class FentavanGClass90
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_1(double double_0, double double_1, double double_2, double double_3)
+	public void Add(double double_0, double double_1, double double_2, double double_3)
 	{
 		firstValues.Add(double_0);
 		secondValues.Add(double_1);
@@ -37,7 +37,7 @@ public sealed class FentavanGClass90
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void method_2(double double_0, double double_1)
+	public void AddPair(double double_0, double double_1)
 	{
 		// Fills the third and fourth series with zero so all four keep the same length.
 		firstValues.Add(double_0);
@@ -50,13 +50,13 @@ public sealed class FentavanGClass90
 	/// The count comes from the first series alone and relies on all four being the same length.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public int method_3()
+	public int GetCount()
 	{
 		return firstValues.GetSize();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_4(int int_0, out double double_0, out double double_1, out double double_2, out double double_3)
+	public bool TryGet(int int_0, out double double_0, out double double_1, out double double_2, out double double_3)
 	{
         // Outputs are set to zero before the range check, so they hold zeros whenever false is
         // returned.
@@ -65,7 +65,7 @@ public sealed class FentavanGClass90
         double_2 = 0.0;
         double_3 = 0.0;
         // Only the upper bound is checked; a negative index is passed on unchanged.
-        if (int_0 >= method_3())
+        if (int_0 >= GetCount())
         {
             return false;
         }
@@ -77,11 +77,11 @@ public sealed class FentavanGClass90
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public bool method_5(int int_0, out double double_0, out double double_1)
+	public bool TryGetPair(int int_0, out double double_0, out double double_1)
 	{
         double_0 = 0.0;
         double_1 = 0.0;
-        if (int_0 >= method_3())
+        if (int_0 >= GetCount())
         {
             return false;
         }

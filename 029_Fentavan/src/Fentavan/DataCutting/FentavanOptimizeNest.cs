@@ -88,7 +88,7 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected bool IsEqual(double value1, double value2)
         {
-            return FentavanMathHelper.smethod_11(value1, value2, this.tolerance);
+            return FentavanMathHelper.AreClose(value1, value2, this.tolerance);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -106,7 +106,7 @@ namespace Fentavan.DataCutting
         protected void CalcWasteRatio()
         {
             double totalArea = 1.0;
-            if (this.GetPartItem().method_46() != 0)
+            if (this.GetPartItem().GetActivePartCount() != 0)
             {
                 totalArea = this.GetPartItem().GetPartAreaSum();
             }
@@ -114,7 +114,7 @@ namespace Fentavan.DataCutting
             {
                 totalArea = this.currentBoard.GetArea();
             }
-            double usedArea = this.GetPartItem().method_44();
+            double usedArea = this.GetPartItem().GetActiveAmount();
             this.wasteRatio = 1.0 - usedArea / totalArea;
         }
 
@@ -184,7 +184,7 @@ namespace Fentavan.DataCutting
         protected void BindBoard(int boardIndex)
         {
             this.partItem.InitPartBind(boardIndex);
-            this.currentBoardIndex = this.partItem.method_40();
+            this.currentBoardIndex = this.partItem.GetBoundPartIndex();
             this.currentBoard = this.partItem.GetActivePartById(this.currentBoardIndex);
             this.PrepareBoard();
         }
@@ -267,7 +267,7 @@ namespace Fentavan.DataCutting
             {
                 RectanglePart part = (RectanglePart)this.GetRemainingItems().GetParts(i);
                 bool tooLarge;
-                if (part.method_38())
+                if (part.CanRotate())
                 {
                     tooLarge = part.GetPartWidth() > width && part.GetPartHeight() > width;
                 }
@@ -412,7 +412,7 @@ namespace Fentavan.DataCutting
         {
             RectanglePart firstPart = (RectanglePart)this.GetRemainingItems().GetParts(first);
             RectanglePart secondPart = (RectanglePart)this.GetRemainingItems().GetParts(second);
-            if (!firstPart.method_42() || !secondPart.method_42() || firstPart.method_36() != secondPart.method_36())
+            if (!firstPart.IsPlaced() || !secondPart.IsPlaced() || firstPart.GetStockIndex() != secondPart.GetStockIndex())
             {
                 return false;
             }
@@ -436,7 +436,7 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected bool PartOverlapsArea(RectanglePart part, int boardIndex, double left, double top, double right, double bottom)
         {
-            return part.method_42() && part.method_36() == boardIndex && (part.GetPartX() + this.tolerance < right && part.GetPartX() + part.GetPartWidth() > left + this.tolerance && part.GetPartY() + this.tolerance < bottom && part.GetPartY() + part.GetPartHeight() > top + this.tolerance);
+            return part.IsPlaced() && part.GetStockIndex() == boardIndex && (part.GetPartX() + this.tolerance < right && part.GetPartX() + part.GetPartWidth() > left + this.tolerance && part.GetPartY() + this.tolerance < bottom && part.GetPartY() + part.GetPartHeight() > top + this.tolerance);
         }
 
         /// <summary>
@@ -468,7 +468,7 @@ namespace Fentavan.DataCutting
                         {
                             secondPart.SetPartId(j.ToString());
                         }
-                        this.errorMessage = string.Format(Lang.HattatA(11258), firstPart.method_36(), firstPart.GetPartId(), secondPart.GetPartId());
+                        this.errorMessage = string.Format(Lang.HattatA(11258), firstPart.GetStockIndex(), firstPart.GetPartId(), secondPart.GetPartId());
                         return false;
                     }
                 }
@@ -496,7 +496,7 @@ namespace Fentavan.DataCutting
             PointD bottomRight = new PointD(0.0, 0.0);
             for (int i = 0; i < this.GetRemainingItems().GetPartCount(); i++)
             {
-                if (!((RectanglePart)this.GetRemainingItems().GetParts(i)).method_42())
+                if (!((RectanglePart)this.GetRemainingItems().GetParts(i)).IsPlaced())
                 {
                     continue;
                 }
@@ -636,7 +636,7 @@ namespace Fentavan.DataCutting
             }
             // Cancellation overrides a true result from the solver, and its message replaces any
             // exception message.
-            if (this.method_0())
+            if (this.IsAborted())
             {
                 this.errorMessage = Lang.HattatA(11616);
                 flag = false;
@@ -867,9 +867,9 @@ namespace Fentavan.DataCutting
             {
                 RectanglePart first = (RectanglePart)a;
                 RectanglePart second = (RectanglePart)b;
-                if (first.method_42() != second.method_42())
+                if (first.IsPlaced() != second.IsPlaced())
                 {
-                    if (first.method_42())
+                    if (first.IsPlaced())
                     {
                         return -1;
                     }
@@ -879,7 +879,7 @@ namespace Fentavan.DataCutting
                 {
                     // Math.Sign reduces the difference to -1, 0 or 1. For the double coordinates
                     // below, a gap of 0.3 gives 1 rather than being truncated to 0.
-                    int result = Math.Sign(first.method_36() - second.method_36());
+                    int result = Math.Sign(first.GetStockIndex() - second.GetStockIndex());
                     if (result != 0)
                     {
                         return result;

@@ -63,12 +63,12 @@ namespace Fentavan.DataCutting
         {
             // Corners are formatted once with the shared number format, so the polyline and the
             // edge lines get identical text for each coordinate.
-            text2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
-            text3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text2 = part.GetPartX().ToString(FentavanAbstractExportFile.numberFormat);
+            text3 = part.GetPartY().ToString(FentavanAbstractExportFile.numberFormat);
             // Right and top edges are the origin plus size; a part at x 100 with width 250 ends at
             // 350.
-            text4 = (part.GetPartX() + part.GetPartWidth()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
-            text5 = (part.GetPartY() + part.GetPartHeight()).ToString(FentavanAbstractExportFile.numberFormatInfo_0);
+            text4 = (part.GetPartX() + part.GetPartWidth()).ToString(FentavanAbstractExportFile.numberFormat);
+            text5 = (part.GetPartY() + part.GetPartHeight()).ToString(FentavanAbstractExportFile.numberFormat);
             // Outline, then edges, then label: the output order for each part.
             WritePartPolyline(part);
             WritePartLines(part);
@@ -78,7 +78,7 @@ namespace Fentavan.DataCutting
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void AddContent(int int_0)
         {
-            IntColumn gclass = this.gclass72_0.GetValues(this.gclass102_0.method_36());
+            IntColumn gclass = this.partPositionsByStock.GetValues(this.currentPart.GetStockIndex());
             layerName = string.Format(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1358), HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1374), int_0 + 1);
             // Written once per layout before any part, so every part below follows it.
             WriteTextSolid();

@@ -26,7 +26,7 @@ namespace Fentavan.DataCutting
 			// Clearing first means the resize adds only new default boards, so no settings carry
 			// over from an earlier load.
 			this._BoardsList.Clear();
-			this.method_36(base.GetIntAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11742)));
+			this.SetBoardCount(base.GetIntAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11742)));
 			this._isDetection = base.GetBoolAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11898));
 		}
 		
@@ -68,13 +68,13 @@ namespace Fentavan.DataCutting
 		/// board type.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual FentavanPartXmlConfig vmethod_4()
+		protected virtual FentavanPartXmlConfig CreateBoard()
 		{
 			return new FentavanPartXmlConfig();
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual void vmethod_5()
+		public virtual void ClearBoards()
 		{
 			this._BoardsList.Clear();
 			this._isDetection = false;
@@ -101,7 +101,7 @@ namespace Fentavan.DataCutting
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_36(int int_0)
+		public void SetBoardCount(int int_0)
 		{
 			int excess = this._BoardsList.Count - int_0;
 			if (excess > 0)
@@ -110,7 +110,7 @@ namespace Fentavan.DataCutting
 			}
 			for (int num = this._BoardsList.Count; num < int_0; num++)
 			{
-				this._BoardsList.Add(this.vmethod_4());
+				this._BoardsList.Add(this.CreateBoard());
 			}
 		}
 		

@@ -13,7 +13,7 @@ public sealed class GdiText
     public static extern int ExtTextOut(nint intptr_0, int int_0, int int_1, int int_2, nint intptr_1, string string_0, int int_3, nint intptr_2);
 
     [SecuritySafeCritical]
-    public static void smethod_0(nint intptr_0, string string_0, ref int int_0, ref int int_1)
+    public static void MeasureText(nint intptr_0, string string_0, ref int int_0, ref int int_1)
     {
         // The rectangle starts at 0,0, so its right and bottom edges equal the text width and
         // height.
@@ -26,7 +26,7 @@ public sealed class GdiText
     }
 
     [SecuritySafeCritical]
-    public static int smethod_1(nint intptr_0, string string_0)
+    public static int GetTextWidth(nint intptr_0, string string_0)
     {
         GdiNative.NativeRect gstruct = new GdiNative.NativeRect(0, 0, 0, 0);
         DrawText(intptr_0, string_0, string_0.Length, ref gstruct, 1056u);
@@ -34,7 +34,7 @@ public sealed class GdiText
     }
 
     [SecuritySafeCritical]
-    public static int smethod_2(nint intptr_0, string string_0)
+    public static int GetTextHeight(nint intptr_0, string string_0)
     {
         GdiNative.NativeRect gstruct = new GdiNative.NativeRect(0, 0, 0, 0);
         DrawText(intptr_0, string_0, string_0.Length, ref gstruct, 1056u);

@@ -36,9 +36,9 @@ namespace Fentavan.DataCutting
             /// </summary>
             private void Run()
             {
-                this.calculator.SetCalcData(base.method_1());
-                this.calculator.gclass84_0 = this.Plan;
-                this.calculator.method_8();
+                this.calculator.SetCalcData(base.GetCalcData());
+                this.calculator.plan = this.Plan;
+                this.calculator.Run();
             }
 
             public void RunSynchronously()
@@ -146,19 +146,19 @@ namespace Fentavan.DataCutting
         {
             for (int num = 0; num < a.GetBinUsedLengths().GetSize(); num++)
             {
-                this.gclass85_0.OpenBinOfLength(a.GetStockLength());
+                this.job.OpenBinOfLength(a.GetStockLength());
                 IntColumn items = a.GetBinPieces(num);
                 for (int i = 0; i < items.GetSize(); i++)
                 {
                     int num2 = items.Get(i);
-                    this.gclass85_0.AssignPiece(num2, num, a.GetPieceFlipped()[num2]);
+                    this.job.AssignPiece(num2, num, a.GetPieceFlipped()[num2]);
                 }
             }
         }
 
         private void ApplyInitialPlans()
         {
-            int level = this.gclass85_0.GetFreeCount();
+            int level = this.job.GetFreeCount();
             for (int num = 0; num < this.workers.Count; num++)
             {
                 BarPlan a = this.workers[num].Plan;
@@ -166,11 +166,11 @@ namespace Fentavan.DataCutting
                 // count and the worker's demand covers its quantity.
                 if (a.GetPieceCount() == level && a.GetFreeCount() == 0 && this.workers[num].Demand >= a.GetBinCount())
                 {
-                    this.gclass85_0.ResetPlan();
+                    this.job.ResetPlan();
                     this.ApplyPlan(a);
-                    if (this.gclass85_0.IsBetterThanSaved())
+                    if (this.job.IsBetterThanSaved())
                     {
-                        this.gclass85_0.SavePlan();
+                        this.job.SavePlan();
                     }
                 }
             }
@@ -180,15 +180,15 @@ namespace Fentavan.DataCutting
         {
             this.workers.Clear();
             int num;
-            int current = this.gclass85_0.GetStockIndexMap().LastEntry(out num);
+            int current = this.job.GetStockIndexMap().LastEntry(out num);
             while (!SortedIndex<int>.IsNotFound(current))
             {
                 // Outstanding demand is the required count minus the count already met; entries
                 // with none left start no worker.
-                int num2 = this.gclass85_0.GetStockQuantities().Get(num) - this.gclass85_0.GetStockUsedCounts().Get(num);
+                int num2 = this.job.GetStockQuantities().Get(num) - this.job.GetStockUsedCounts().Get(num);
                 if (num2 > 0)
                 {
-                    CalculationWorker worker = new CalculationWorker(this.gclass85_0.CreatePlanForLength(current, null), num2);
+                    CalculationWorker worker = new CalculationWorker(this.job.CreatePlanForLength(current, null), num2);
                     // Plans that report nothing from method_60 are dropped, so an empty workers
                     // list means no candidates remain.
                     if (worker.Plan.GetFreeCount() > 0)
@@ -196,14 +196,14 @@ namespace Fentavan.DataCutting
                         this.workers.Add(worker);
                     }
                 }
-                current = this.gclass85_0.GetStockIndexMap().FloorEntry(current - 1, out num);
+                current = this.job.GetStockIndexMap().FloorEntry(current - 1, out num);
             }
             int num3;
             // Workers run in batches of at most int_1 threads; for example 10 workers with int_1 =
             // 4 run as 4, 4, then 2.
             for (int i = 0; i < this.workers.Count; i += num3)
             {
-                num3 = Math.Min(this.workers.Count - i, this.int_1);
+                num3 = Math.Min(this.workers.Count - i, this.processorCount);
                 this.StartWorkers(i, i + num3);
                 this.WaitForWorkers(i, i + num3);
             }
@@ -251,7 +251,7 @@ namespace Fentavan.DataCutting
             for (int num = 0; num < this.groups.Count; num++)
             {
                 PartGroup group = this.groups[num];
-                int num2 = this.gclass85_0.OpenBin(group.GetRequiredCount());
+                int num2 = this.job.OpenBin(group.GetRequiredCount());
                 if (num2 == -1)
                 {
                     // With no slot left for this group, assignment stops for every remaining group
@@ -260,15 +260,15 @@ namespace Fentavan.DataCutting
                 }
                 for (int num5 = 0; num5 < group.Items.GetSize(); num5++)
                 {
-                    int num4 = this.gclass85_0.FindFreePiece(group.Items.Get(num5), 0, 0);
+                    int num4 = this.job.FindFreePiece(group.Items.Get(num5), 0, 0);
                     if (num4 == -1)
                     {
                         // When an item is no longer available, assignment stops partway through
                         // the group; earlier items stay assigned.
-                        this.gclass85_0.DropLastBins(1);
+                        this.job.DropLastBins(1);
                         return;
                     }
-                    this.gclass85_0.AssignPiece(num4, num2, this.gclass85_0.GetPieceFlipped()[num4]);
+                    this.job.AssignPiece(num4, num2, this.job.GetPieceFlipped()[num4]);
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace Fentavan.DataCutting
         {
             for (int num = 0; num < a.GetSize(); num++)
             {
-                if (this.gclass85_0.FindFreePiece(a.Get(num), 0, 0) == -1)
+                if (this.job.FindFreePiece(a.Get(num), 0, 0) == -1)
                 {
                     return false;
                 }
@@ -285,12 +285,12 @@ namespace Fentavan.DataCutting
             return true;
         }
 
-        protected override void vmethod_0()
+        protected override void Execute()
         {
             bool initialPlansApplied = false;
             // Loops while something is outstanding and the met total is below the target; each
             // pass recalculates candidates against the updated state.
-            while (this.gclass85_0.GetFreeCount() > 0 && this.gclass85_0.GetBinCount() < this.gclass85_0.GetMaxBinCount())
+            while (this.job.GetFreeCount() > 0 && this.job.GetBinCount() < this.job.GetMaxBinCount())
             {
                 this.CalculateCandidates();
                 // Initial plans are adopted only once, after the first batch of candidates has
@@ -299,7 +299,7 @@ namespace Fentavan.DataCutting
                 {
                     this.ApplyInitialPlans();
                     initialPlansApplied = true;
-                    this.gclass85_0.ResetPlan();
+                    this.job.ResetPlan();
                 }
                 if (this.workers.Count == 0)
                 {
@@ -309,11 +309,11 @@ namespace Fentavan.DataCutting
                 this.BuildGroups();
                 this.AssignGroups();
             }
-            if (this.gclass85_0.IsBetterThanSaved())
+            if (this.job.IsBetterThanSaved())
             {
-                this.gclass85_0.SavePlan();
+                this.job.SavePlan();
             }
-            this.gclass85_0.RestoreSavedPlan();
+            this.job.RestoreSavedPlan();
         }
     }
 }

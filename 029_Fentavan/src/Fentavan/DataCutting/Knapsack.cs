@@ -61,7 +61,7 @@ namespace Fentavan.DataCutting
             atMaximum.Length = this.GetItemCount();
             for (int i = 0; i < this.GetItemCount(); i++)
             {
-                atMaximum[i] = FentavanMathHelper.smethod_10(ratios.Get(i), maximumRatio);
+                atMaximum[i] = FentavanMathHelper.AreEqual(ratios.Get(i), maximumRatio);
                 if (atMaximum[i])
                 {
                     atMaximumCount++;
@@ -179,7 +179,7 @@ namespace Fentavan.DataCutting
         {
             // The split needs a marker for every piece. Without one, with a length mismatch, or
             // when smethod_31 holds for the marker, the pieces are solved in one pass.
-            if (groupFlags == null || groupFlags.Length != this.GetLengths().GetSize() || FentavanMathHelper.smethod_31(groupFlags))
+            if (groupFlags == null || groupFlags.Length != this.GetLengths().GetSize() || FentavanMathHelper.AllBitsEqual(groupFlags))
             {
                 this.SolveCurrent();
                 return;

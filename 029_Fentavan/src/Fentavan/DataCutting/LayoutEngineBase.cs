@@ -1191,7 +1191,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 			firstNew = strips.GetCount();
 			key = stripIndex.CeilingKey(key + 1);
 			// This check lets the build be abandoned between size groups.
-			if (method_0())
+			if (IsAborted())
 			{
 				return null;
 			}

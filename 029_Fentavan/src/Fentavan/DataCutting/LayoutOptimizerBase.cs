@@ -118,8 +118,8 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected int GetFitDimension(PartRect part, int length, int width, bool useWidth)
 		{
-			bool fits = part.int_2 <= length && part.int_3 <= width;
-			bool fitsRotated = part.method_5() && part.int_2 <= width && part.int_3 <= length;
+			bool fits = part.width <= length && part.height <= width;
+			bool fitsRotated = part.IsMarked() && part.width <= width && part.height <= length;
 			if (!fits && !fitsRotated)
 			{
 				return int.MaxValue;
@@ -129,18 +129,18 @@ namespace Fentavan.DataCutting
 			// 400 either way, while a fixed one gives 400 for width and 600 for length.
 			if (useWidth)
 			{
-				result = part.int_3;
-				if (part.method_5() && part.int_2 < result)
+				result = part.height;
+				if (part.IsMarked() && part.width < result)
 				{
-					result = part.int_2;
+					result = part.width;
 				}
 			}
 			else
 			{
-				result = part.int_2;
-				if (part.method_5() && part.int_3 < result)
+				result = part.width;
+				if (part.IsMarked() && part.height < result)
 				{
-					result = part.int_3;
+					result = part.height;
 				}
 			}
 			return result;

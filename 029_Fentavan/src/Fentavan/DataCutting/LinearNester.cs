@@ -147,7 +147,7 @@ namespace Fentavan.DataCutting
 					SamePartLeaf remnant = new SamePartLeaf(rest, this.GetSheetHeight());
 					if (data.GetAngleScale() > 0)
 					{
-						remnant.Value = ((RectanglePart)((object)remainingItems.GetParts(lastIndex))).double_7;
+						remnant.Value = ((RectanglePart)((object)remainingItems.GetParts(lastIndex))).endAngle;
 						// For parts flagged in method_109 the leftover angle is mirrored, so 30
 						// becomes 150.
 						if (data.GetPieceFlipped()[lastIndex])
@@ -235,15 +235,15 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SortLayoutParts(StockLayoutSet results)
 		{
-			for (int i = 0; i < results.list_0.Count; i++)
+			for (int i = 0; i < results.layouts.Count; i++)
 			{
-				StockLayout item = results.method_23(i);
-				for (int j = 0; j < item.gclass140_0.GetCount(); j++)
+				StockLayout item = results.GetLayout(i);
+				for (int j = 0; j < item.patterns.GetCount(); j++)
 				{
-					this.SortNodeParts(item.gclass140_0.GetItem(j));
+					this.SortNodeParts(item.patterns.GetItem(j));
 				}
 				// Sorting can make patterns identical, so the distinct count is refreshed.
-				item.gclass140_0.groupCount = this.CountDistinctPatterns(item.gclass140_0);
+				item.patterns.groupCount = this.CountDistinctPatterns(item.patterns);
 			}
 		}
 
@@ -280,12 +280,12 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ShortenLayoutRemnants(StockLayoutSet results, int amount)
 		{
-			for (int i = 0; i < results.list_0.Count; i++)
+			for (int i = 0; i < results.layouts.Count; i++)
 			{
-				StockLayout item = results.method_23(i);
-				for (int j = 0; j < item.gclass140_0.GetCount(); j++)
+				StockLayout item = results.GetLayout(i);
+				for (int j = 0; j < item.patterns.GetCount(); j++)
 				{
-					this.ShortenNodeRemnants(item.gclass140_0.GetItem(j), amount);
+					this.ShortenNodeRemnants(item.patterns.GetItem(j), amount);
 				}
 			}
 		}

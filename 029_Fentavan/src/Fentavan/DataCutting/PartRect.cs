@@ -13,94 +13,94 @@ public sealed class PartRect
 
     private bool marked;
 
-    public int int_0;
+    public int x;
 
-    public int int_1;
+    public int y;
 
-    public int int_2;
+    public int width;
 
-    public int int_3;
+    public int height;
 
-    public bool bool_2;
+    public bool placed;
 
-    public double double_0;
+    public double startAngle;
 
-    public double double_1;
+    public double endAngle;
 
-    public bool bool_3;
+    public bool flipped;
 
-    public bool bool_4;
+    public bool belowMinArea;
 
     /// <summary>
     /// An unplaced, unrotated part of the given size in grid cells, at the origin.
     /// </summary>
     public PartRect(int width, int height)
     {
-        int_2 = width;
-        int_3 = height;
+        this.width = width;
+        this.height = height;
     }
 
     /// <summary>
     /// Puts the part back at the origin and, if rotated, swaps the size back, so it always ends
     /// unrotated.
     /// </summary>
-    public void method_0()
+    public void Reset()
     {
-        int_0 = 0;
-        int_1 = 0;
-        bool_2 = false;
+        x = 0;
+        y = 0;
+        placed = false;
         if (rotated)
         {
-            method_1();
+            Rotate();
         }
     }
 
     /// <summary>
     /// Swaps width and height and flips rotated. Two calls restore the original size and flag.
     /// </summary>
-    public void method_1()
+    public void Rotate()
     {
-        int num = int_2;
-        int_2 = int_3;
-        int_3 = num;
+        int num = width;
+        width = height;
+        height = num;
         rotated = !rotated;
     }
 
-    public void method_2(PartRect gclass74_0)
+    public void CopyFrom(PartRect gclass74_0)
     {
-        int_0 = gclass74_0.int_0;
-        int_1 = gclass74_0.int_1;
-        int_2 = gclass74_0.int_2;
-        int_3 = gclass74_0.int_3;
-        bool_2 = gclass74_0.bool_2;
-        double_0 = gclass74_0.double_0;
-        double_1 = gclass74_0.double_1;
-        bool_3 = gclass74_0.bool_3;
-        bool_4 = gclass74_0.bool_4;
+        x = gclass74_0.x;
+        y = gclass74_0.y;
+        width = gclass74_0.width;
+        height = gclass74_0.height;
+        placed = gclass74_0.placed;
+        startAngle = gclass74_0.startAngle;
+        endAngle = gclass74_0.endAngle;
+        flipped = gclass74_0.flipped;
+        belowMinArea = gclass74_0.belowMinArea;
         // The private flags are read through their getters so the copy keeps the same rotation and
         // mark state.
-        rotated = gclass74_0.method_3();
-        marked = gclass74_0.method_5();
+        rotated = gclass74_0.IsRotated();
+        marked = gclass74_0.IsMarked();
     }
 
-    public bool method_3()
+    public bool IsRotated()
     {
         return rotated;
     }
 
-    public long method_4()
+    public long GetArea()
     {
         // Widening to long before multiplying keeps large areas exact. For example, 50000 * 50000
         // = 2,500,000,000, which is past int.MaxValue.
-        return (long)int_2 * int_3;
+        return (long)width * height;
     }
 
-    public bool method_5()
+    public bool IsMarked()
     {
         return marked;
     }
 
-    public void method_6(bool bool_5)
+    public void SetMarked(bool bool_5)
     {
         marked = bool_5;
     }
@@ -108,13 +108,13 @@ public sealed class PartRect
     /// <summary>
     /// Far edge, position plus size. This stays int, so very large values wrap.
     /// </summary>
-    public int method_7()
+    public int GetRight()
     {
-        return int_0 + int_2;
+        return x + width;
     }
 
-    public int method_8()
+    public int GetBottom()
     {
-        return int_1 + int_3;
+        return y + height;
     }
 }

@@ -13,7 +13,7 @@ namespace Fentavan.DataCutting
 	public sealed class PartXYXmlConfigEntity : FentavanXmlConfigEntity
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override FentavanPartXmlConfig vmethod_4()
+		protected override FentavanPartXmlConfig CreateBoard()
 		{
 			return new FentavanPartXYXml();
 		}
@@ -23,7 +23,7 @@ namespace Fentavan.DataCutting
 		/// index throws as the list does.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FentavanPartXYXml method_39(int int_0)
+		public FentavanPartXYXml GetPartXY(int int_0)
 		{
 			return (FentavanPartXYXml)_BoardsList[int_0];
 		}

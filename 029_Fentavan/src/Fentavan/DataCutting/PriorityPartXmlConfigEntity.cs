@@ -11,7 +11,7 @@ namespace Fentavan.DataCutting
 	public sealed class PriorityPartXmlConfigEntity : FentavanXmlConfigEntity
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override FentavanPartXmlConfig vmethod_4()
+		protected override FentavanPartXmlConfig CreateBoard()
 		{
 			return new FentavanPriorityPartXmlConfig();
 		}

@@ -31,57 +31,57 @@ public class TabuSearchImprovement : BinPackingHeuristic
     /// <summary>
     /// Head of each machine's part list, indexed by machine; -1 marks an empty list.
     /// </summary>
-    protected int[] int_10;
+    protected int[] machineHeads;
 
     /// <summary>
     /// Next part in the same machine's list, indexed by part; -1 ends the list.
     /// </summary>
-    protected int[] int_11;
+    protected int[] nextInMachine;
 
-    public int int_12;
+    public int lowerBound;
 
-    public int int_13;
+    public int upperBound;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ResetTabu()
     {
         iteration = 1;
-        lastMoveIteration = new int[gclass84_0.GetPieceCount()];
-        for (var i = 0; i < gclass84_0.GetPieceCount(); i++) {
+        lastMoveIteration = new int[plan.GetPieceCount()];
+        for (var i = 0; i < plan.GetPieceCount(); i++) {
             lastMoveIteration[i] = 0;
         }
         // Tenure is one twentieth of the part count, so with fewer than 20 parts it is zero and a
         // part is blocked only in the iteration that moved it.
-        tabuTenure = gclass84_0.GetPieceCount() / 20;
+        tabuTenure = plan.GetPieceCount() / 20;
         // Example: 200 parts gives a cap of 5 * 200 + 1000 = 2000 iterations.
-        maxIterations = 5 * gclass84_0.GetPieceCount() + 1000;
+        maxIterations = 5 * plan.GetPieceCount() + 1000;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected bool method_17()
+    protected bool ConsumeSwapCheck()
     {
         swapCheckCount++;
         return swapCheckCount < maxSwapChecks;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual void vmethod_1() {
-        int_10 = new int[gclass84_0.GetBinCount()];
-        for (var i = 0; i < int_10.Length; i++) {
-            int_10[i] = -1;
+    protected virtual void BuildMachineLists() {
+        machineHeads = new int[plan.GetBinCount()];
+        for (var i = 0; i < machineHeads.Length; i++) {
+            machineHeads[i] = -1;
         }
         // Walking parts from last to first and pushing each onto its machine's head leaves every
         // list in ascending part order.
-        var j = gclass84_0.GetPieceCount() - 1;
+        var j = plan.GetPieceCount() - 1;
         while (j >= 0) {
-            var num = gclass84_0.GetPieceBin(j);
-            if (int_10[num] == -1) {
-                int_11[j] = -1;
+            var num = plan.GetPieceBin(j);
+            if (machineHeads[num] == -1) {
+                nextInMachine[j] = -1;
             }
             else {
-                int_11[j] = int_10[num];
+                nextInMachine[j] = machineHeads[num];
             }
-            int_10[num] = j;
+            machineHeads[num] = j;
             j--;
         }
     }
@@ -93,7 +93,7 @@ public class TabuSearchImprovement : BinPackingHeuristic
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int FindPredecessor(int a, int b) {
         var result = -1;
-        for (var num2 = int_10[b]; num2 != a; num2 = int_11[num2]) {
+        for (var num2 = machineHeads[b]; num2 != a; num2 = nextInMachine[num2]) {
             result = num2;
         }
         return result;
@@ -106,18 +106,18 @@ public class TabuSearchImprovement : BinPackingHeuristic
     private void MoveInList(int a, int b, int c) {
         var num = FindPredecessor(a, b);
         if (num == -1) {
-            int_10[b] = int_11[a];
+            machineHeads[b] = nextInMachine[a];
         }
         else {
-            int_11[num] = int_11[a];
+            nextInMachine[num] = nextInMachine[a];
         }
-        if (int_10[c] == -1) {
-            int_11[a] = -1;
+        if (machineHeads[c] == -1) {
+            nextInMachine[a] = -1;
         }
         else {
-            int_11[a] = int_10[c];
+            nextInMachine[a] = machineHeads[c];
         }
-        int_10[c] = a;
+        machineHeads[c] = a;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,35 +131,35 @@ public class TabuSearchImprovement : BinPackingHeuristic
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void BuildInitialSolution() {
-        gclass84_0.ResetPlan();
+        plan.ResetPlan();
         for (var i = 0; i < machineCount; i++) {
-            gclass84_0.OpenBin(0);
+            plan.OpenBin(0);
         }
-        var j = gclass84_0.GetFirstFree();
+        var j = plan.GetFirstFree();
         while (j != -1) {
-            var k = gclass84_0.GetRoomiestBin();
-            gclass84_0.AssignPieceUnflipped(j, k);
-            j = gclass84_0.GetNextFreeReloaded(j);
+            var k = plan.GetRoomiestBin();
+            plan.AssignPieceUnflipped(j, k);
+            j = plan.GetNextFreeReloaded(j);
         }
         // At the starting machine count, a fitting first assignment is marked solved here.
-        if (machineCount == int_12) {
-            var l = gclass84_0.GetFullestBin();
-            solved = gclass84_0.GetBinUsedLengths().Get(l) <= gclass84_0.GetStockLength();
+        if (machineCount == lowerBound) {
+            var l = plan.GetFullestBin();
+            solved = plan.GetBinUsedLengths().Get(l) <= plan.GetStockLength();
         }
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected int method_22(int int_14, int int_15) {
+    protected int GetMaxLoadExcept(int int_14, int int_15) {
         var i = 0;
-        for (var k = 0; k < gclass84_0.GetBinCount(); k++) {
+        for (var k = 0; k < plan.GetBinCount(); k++) {
             if (k == int_14) {
                 continue;
             }
             if (k == int_15) {
                 continue;
             }
-            if (gclass84_0.GetBinUsedLengths().Get(k) > i) {
-                i = gclass84_0.GetBinUsedLengths().Get(k);
+            if (plan.GetBinUsedLengths().Get(k) > i) {
+                i = plan.GetBinUsedLengths().Get(k);
             }
         }
         return i;
@@ -176,20 +176,20 @@ public class TabuSearchImprovement : BinPackingHeuristic
         var b = -1;
         var c = -1;
         var d = -1;
-        var best = gclass84_0.GetBinUsedLengths().Get(a);
-        gclass84_0.GetBinCount();
-        for (var e = int_10[a]; e != -1; e = int_11[e]) {
-            if (!method_24(e)) {
+        var best = plan.GetBinUsedLengths().Get(a);
+        plan.GetBinCount();
+        for (var e = machineHeads[a]; e != -1; e = nextInMachine[e]) {
+            if (!IsFreeToMove(e)) {
                 continue;
             }
-            var k = gclass84_0.GetPieceLengths().Get(e);
-            var l = gclass84_0.GetBinUsedLengths().Get(a) - k;
-            for (var m = 0; m < gclass84_0.GetBinCount(); m++) {
+            var k = plan.GetPieceLengths().Get(e);
+            var l = plan.GetBinUsedLengths().Get(a) - k;
+            for (var m = 0; m < plan.GetBinCount(); m++) {
                 if (m == a) {
                     continue;
                 }
-                method_22(a, m);
-                var n = gclass84_0.GetBinUsedLengths().Get(m) + k;
+                GetMaxLoadExcept(a, m);
+                var n = plan.GetBinUsedLengths().Get(m) + k;
                 var o = Math.Max(l, n);
                 if (o < best)
                 {
@@ -198,12 +198,12 @@ public class TabuSearchImprovement : BinPackingHeuristic
                     c = -1;
                     d = m;
                 }
-                for (var p = int_10[m]; p != -1; p = int_11[p]) {
-                    if (method_24(p))
+                for (var p = machineHeads[m]; p != -1; p = nextInMachine[p]) {
+                    if (IsFreeToMove(p))
                     {
-                        var r = gclass84_0.GetPieceLengths().Get(p);
+                        var r = plan.GetPieceLengths().Get(p);
                         var s = l + r;
-                        n = gclass84_0.GetBinUsedLengths().Get(m) + k - r;
+                        n = plan.GetBinUsedLengths().Get(m) + k - r;
                         o = Math.Max(s, n);
                         if (o < best)
                         {
@@ -215,7 +215,7 @@ public class TabuSearchImprovement : BinPackingHeuristic
                     }
                     // The swap-check budget is shared across calls, so running out stops the
                     // search in the middle and no move is made.
-                    if (!method_17())
+                    if (!ConsumeSwapCheck())
                     {
                         return false;
                     }
@@ -226,16 +226,16 @@ public class TabuSearchImprovement : BinPackingHeuristic
             return false;
         }
         if (c == -1) {
-            method_25(b, a, d);
+            MovePart(b, a, d);
         }
         else {
-            method_26(b, c, a, d);
+            SwapParts(b, c, a, d);
         }
         return true;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected bool method_24(int int_14) {
+    protected bool IsFreeToMove(int int_14) {
         if (lastMoveIteration[int_14] == 0) {
             return true;
         }
@@ -248,9 +248,9 @@ public class TabuSearchImprovement : BinPackingHeuristic
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected void method_25(int int_14, int int_15, int int_16) {
-        gclass84_0.UnassignPiece(int_14, int_15);
-        gclass84_0.AssignPieceUnflipped(int_14, int_16);
+    protected void MovePart(int int_14, int int_15, int int_16) {
+        plan.UnassignPiece(int_14, int_15);
+        plan.AssignPieceUnflipped(int_14, int_16);
         MoveInList(int_14, int_15, int_16);
         MarkMoved(int_14);
     }
@@ -260,9 +260,9 @@ public class TabuSearchImprovement : BinPackingHeuristic
     /// back the other way. The second move is tabu-marked too.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected void method_26(int int_14, int int_15, int int_16, int int_17) {
-        method_25(int_14, int_16, int_17);
-        method_25(int_15, int_17, int_16);
+    protected void SwapParts(int int_14, int int_15, int int_16, int int_17) {
+        MovePart(int_14, int_16, int_17);
+        MovePart(int_15, int_17, int_16);
     }
 
     /// <summary>
@@ -270,12 +270,12 @@ public class TabuSearchImprovement : BinPackingHeuristic
     /// that improves.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected virtual bool vmethod_2() {
-        var i = gclass84_0.GetFullestBin();
-        var j = gclass84_0.GetBinUsedLengths().Get(i);
-        for (var k = 0; k < gclass84_0.GetBinCount(); k++)
+    protected virtual bool ImproveMostLoaded() {
+        var i = plan.GetFullestBin();
+        var j = plan.GetBinUsedLengths().Get(i);
+        for (var k = 0; k < plan.GetBinCount(); k++)
         {
-            if (gclass84_0.GetBinUsedLengths().Get(k) != j)
+            if (plan.GetBinUsedLengths().Get(k) != j)
             {
                 continue;
             }
@@ -288,16 +288,16 @@ public class TabuSearchImprovement : BinPackingHeuristic
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected bool method_27()
+    protected bool RecordIfFits()
     {
-        var i = gclass84_0.GetFullestBin();
-        if (gclass84_0.GetBinUsedLengths().Get(i) > gclass84_0.GetStockLength()) {
+        var i = plan.GetFullestBin();
+        if (plan.GetBinUsedLengths().Get(i) > plan.GetStockLength()) {
             return false;
         }
         // Records the machine count that reached the limit; solved is true only if that count
         // matches int_12.
-        int_13 = gclass84_0.GetBinCount();
-        solved = (int_12 == int_13);
+        upperBound = plan.GetBinCount();
+        solved = (lowerBound == upperBound);
         return true;
     }
 
@@ -306,23 +306,23 @@ public class TabuSearchImprovement : BinPackingHeuristic
     /// count until the maximum load fits the limit.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_0() {
+    protected override void Solve() {
         bool_0 = false;
-        machineCount = int_12;
-        int_11 = new int[gclass84_0.GetPieceCount()];
-        while (machineCount < int_13) {
+        machineCount = lowerBound;
+        nextInMachine = new int[plan.GetPieceCount()];
+        while (machineCount < upperBound) {
             BuildInitialSolution();
-            if (solved || method_27()) {
+            if (solved || RecordIfFits()) {
                 return;
             }
             ResetTabu();
-            vmethod_1();
+            BuildMachineLists();
             // The inner loop also stops when no machine at the maximum load can improve.
-            while (iteration < maxIterations && vmethod_2()) {
-                if (method_27()) {
+            while (iteration < maxIterations && ImproveMostLoaded()) {
+                if (RecordIfFits()) {
                     return;
                 }
-                if (method_0()) {
+                if (IsAborted()) {
                     return;
                 }
                 iteration++;
@@ -335,7 +335,7 @@ public class TabuSearchImprovement : BinPackingHeuristic
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool method_28()
+    public bool IsSolved()
     {
         return solved;
     }

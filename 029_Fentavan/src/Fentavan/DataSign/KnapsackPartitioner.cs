@@ -29,7 +29,7 @@ namespace Fentavan.DataSign
 		{
 			int firstItem = this.order.Get(first);
 			int secondItem = this.order.Get(second);
-			long cross = FentavanMathHelper.smethod_17(this.values.Get(firstItem), this.weights.Get(firstItem), this.values.Get(secondItem), this.weights.Get(secondItem));
+			long cross = FentavanMathHelper.CompareFractions(this.values.Get(firstItem), this.weights.Get(firstItem), this.values.Get(secondItem), this.weights.Get(secondItem));
 			if (cross < 0L)
 			{
 				return -1;
@@ -47,7 +47,7 @@ namespace Fentavan.DataSign
 		private int CompareToPivot(int position, int pivotValue, int pivotWeight)
 		{
 			int item = this.order.Get(position);
-			long cross = FentavanMathHelper.smethod_17(this.values.Get(item), this.weights.Get(item), pivotValue, pivotWeight);
+			long cross = FentavanMathHelper.CompareFractions(this.values.Get(item), this.weights.Get(item), pivotValue, pivotWeight);
 			if (cross < 0L)
 			{
 				return -1;

@@ -9,26 +9,26 @@ namespace Fentavan.Optimizer;
 public sealed partial class FillJobTask : ParallelJobTask
 {
   [MethodImpl(MethodImplOptions.NoInlining)]
-  protected override void vmethod_1()
+  protected override void CreateTasks()
   {
-    this.list_0.Clear();
+    this.tasks.Clear();
     // With at most one entry there is nothing to reorder, so a single strategy with a zero
     // threshold is enough.
-    if (this.gclass85_0.GetStockLengths().GetSize() <= 1)
+    if (this.job.GetStockLengths().GetSize() <= 1)
     {
-      this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
+      this.tasks.Add(new FillJobTask.FillStrategy(this.job, 0.0, this.GetCalcData()));
       return;
     }
     // Thresholds run from strict to permissive, so each strategy trades fill ratio against
     // reaching the quantity differently.
-    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.99, this.method_1()));
-    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.97, this.method_1()));
-    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.95, this.method_1()));
-    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.92, this.method_1()));
-    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.9, this.method_1()));
-    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.5, this.method_1()));
-    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.2, this.method_1()));
-    this.list_0.Add(new FillJobTask.FillStrategy(this.gclass85_0, 0.0, this.method_1()));
+    this.tasks.Add(new FillJobTask.FillStrategy(this.job, 0.99, this.GetCalcData()));
+    this.tasks.Add(new FillJobTask.FillStrategy(this.job, 0.97, this.GetCalcData()));
+    this.tasks.Add(new FillJobTask.FillStrategy(this.job, 0.95, this.GetCalcData()));
+    this.tasks.Add(new FillJobTask.FillStrategy(this.job, 0.92, this.GetCalcData()));
+    this.tasks.Add(new FillJobTask.FillStrategy(this.job, 0.9, this.GetCalcData()));
+    this.tasks.Add(new FillJobTask.FillStrategy(this.job, 0.5, this.GetCalcData()));
+    this.tasks.Add(new FillJobTask.FillStrategy(this.job, 0.2, this.GetCalcData()));
+    this.tasks.Add(new FillJobTask.FillStrategy(this.job, 0.0, this.GetCalcData()));
   }
 
   [MethodImpl(MethodImplOptions.NoInlining)]
@@ -53,59 +53,59 @@ public sealed partial class FillJobTask : ParallelJobTask
       this.startThreshold = startThreshold;
       this.calculator = new BinPackingCalculator();
       this.order = new IntColumn();
-      this.order.SetSize(this.method_7().GetStockLengths().GetSize());
+      this.order.SetSize(this.GetOutput().GetStockLengths().GetSize());
       this.buffer = new IntColumn();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private bool TryPlace(int a)
     {
-      int itemIndex = this.method_7().GetStockLengths().Get(a);
-      int quantity = this.method_7().GetStockQuantities().Get(a) - this.method_7().GetStockUsedCounts().Get(a);
+      int itemIndex = this.GetOutput().GetStockLengths().Get(a);
+      int quantity = this.GetOutput().GetStockQuantities().Get(a) - this.GetOutput().GetStockUsedCounts().Get(a);
       // Nothing is left to place for this entry.
       if (quantity == 0)
         return false;
       this.buffer.SetSize(0);
-      this.gclass84_0 = this.method_7().CreatePlanForLength(itemIndex, this.buffer);
-      if (this.gclass84_0.GetFreeCount() == 0)
+      this.plan = this.GetOutput().CreatePlanForLength(itemIndex, this.buffer);
+      if (this.plan.GetFreeCount() == 0)
         return false;
       IntColumn savedList = null;
-      if (this.gclass84_0.GetBinConstraint() != null)
+      if (this.plan.GetBinConstraint() != null)
       {
-        savedList = this.gclass84_0.GetBinConstraint().method_10();
-        this.gclass84_0.GetBinConstraint().method_11(this.buffer);
-        this.gclass84_0.GetBinConstraint().gclass121_7 = this.gclass84_0.GetPieceBins();
-        this.gclass84_0.GetBinConstraint().int_1 = itemIndex;
+        savedList = this.plan.GetBinConstraint().GetIndexMap();
+        this.plan.GetBinConstraint().SetIndexMap(this.buffer);
+        this.plan.GetBinConstraint().mappedPieceBins = this.plan.GetPieceBins();
+        this.plan.GetBinConstraint().stockLength = itemIndex;
       }
-      this.calculator.gclass84_0 = this.gclass84_0;
-      this.calculator.SetCalcData(this.method_1());
-      this.calculator.method_8();
-      if (this.method_0())
+      this.calculator.plan = this.plan;
+      this.calculator.SetCalcData(this.GetCalcData());
+      this.calculator.Run();
+      if (this.IsAborted())
         return false;
-      if (this.gclass84_0.GetBinConstraint() != null)
+      if (this.plan.GetBinConstraint() != null)
       {
-        this.gclass84_0.GetBinConstraint().method_11(savedList);
-        this.gclass84_0.GetBinConstraint().gclass121_7 = null;
+        this.plan.GetBinConstraint().SetIndexMap(savedList);
+        this.plan.GetBinConstraint().mappedPieceBins = null;
       }
-      this.gclass84_0.SortBinsBy(null);
+      this.plan.SortBinsBy(null);
       // The layout is capped at the remaining quantity. For example, 5 layouts against 3 still
       // needed drops 2.
-      if (this.gclass84_0.GetBinCount() > quantity)
-        this.gclass84_0.DropLastBins(this.gclass84_0.GetBinCount() - quantity);
+      if (this.plan.GetBinCount() > quantity)
+        this.plan.DropLastBins(this.plan.GetBinCount() - quantity);
       return true;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void TrimBelowRatio(double a)
     {
-      for (int index = 0; index < this.gclass84_0.GetBinUsedLengths().GetSize(); ++index)
+      for (int index = 0; index < this.plan.GetBinUsedLengths().GetSize(); ++index)
       {
         // Both values are cast to double so the ratio is not truncated by integer division. The
         // first index whose ratio falls below the threshold triggers the cut, and the scan stops
         // there.
-        if ((double) this.gclass84_0.GetBinUsedLengths().Get(index) / (double) this.gclass84_0.GetStockLength() < a)
+        if ((double) this.plan.GetBinUsedLengths().Get(index) / (double) this.plan.GetStockLength() < a)
         {
-          this.gclass84_0.DropLastBins(this.gclass84_0.GetBinCount() - index);
+          this.plan.DropLastBins(this.plan.GetBinCount() - index);
           break;
         }
       }
@@ -120,8 +120,8 @@ public sealed partial class FillJobTask : ParallelJobTask
         {
           this.TrimBelowRatio(a);
           // The layout is committed only when at least one repetition survives the trim.
-          if (this.gclass84_0.GetBinCount() > 0)
-            this.method_3();
+          if (this.plan.GetBinCount() > 0)
+            this.AppendPlanToOutput();
         }
       }
     }
@@ -129,12 +129,12 @@ public sealed partial class FillJobTask : ParallelJobTask
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunPasses()
     {
-      this.method_7().ResetPlan();
+      this.GetOutput().ResetPlan();
       double threshold = this.startThreshold;
-      while (this.method_7().GetFreeCount() > 0 && this.method_7().GetBinCount() < this.method_7().GetMaxBinCount())
+      while (this.GetOutput().GetFreeCount() > 0 && this.GetOutput().GetBinCount() < this.GetOutput().GetMaxBinCount())
       {
         // Cancellation is checked before every pass.
-        if (this.method_0())
+        if (this.IsAborted())
           return;
         this.PlaceAll(threshold);
         // The threshold shrinks by 3% per pass. From 0.99 it takes 76 passes to fall below 0.1;
@@ -143,18 +143,18 @@ public sealed partial class FillJobTask : ParallelJobTask
         if (threshold < 0.1)
           break;
       }
-      if (this.method_7().IsBetterThanSaved())
-        this.method_7().SavePlan();
+      if (this.GetOutput().IsBetterThanSaved())
+        this.GetOutput().SavePlan();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected override void vmethod_0()
+    protected override void Execute()
     {
       this.order.FillSequence(this.order.GetSize());
       this.order.SortValues(false);
       this.RunPasses();
       // The second ordering is run only when there is more than one entry.
-      if (this.method_7().GetStockLengths().GetSize() > 1)
+      if (this.GetOutput().GetStockLengths().GetSize() > 1)
       {
         this.order.SortValues(true);
         this.RunPasses();
@@ -168,7 +168,7 @@ public sealed partial class FillJobTask : ParallelJobTask
           this.RunPasses();
         }
       }
-      this.method_7().RestoreSavedPlan();
+      this.GetOutput().RestoreSavedPlan();
     }
   }
 }

@@ -41,11 +41,11 @@ namespace DataCutting.Optimize.Nest
 			{
 				RectanglePart part =
 				    (RectanglePart) GetRemainingItems().GetParts(index);
-				part.method_43(false);
+				part.SetPlaced(false);
 				// Parts that may be rotated are turned to lie wide, height not exceeding width,
 				// before sorting.
 				if (part.GetPartHeight() > part.GetPartWidth() &&
-				    part.method_38())
+				    part.CanRotate())
 					part.WidthAndHeightSwap();
 			}
 			// Order: non-rotatable parts first, then by width, height and part number, each
@@ -65,7 +65,7 @@ namespace DataCutting.Optimize.Nest
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ActivatePartItems()
 		{
-			GetPartItem().method_37(true);
+			GetPartItem().SortByArea(true);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -180,8 +180,8 @@ namespace DataCutting.Optimize.Nest
 					GetPartItem().GetActivePartById(index);
 				// Starts a new group whenever the size differs from the previous area; only
 				// consecutive equal sizes merge, so areas should already be grouped by size.
-				if (!FentavanMathHelper.smethod_10(activePartById.GetPartWidth(), lastWidth) ||
-				    !FentavanMathHelper.smethod_10(activePartById.GetPartHeight(), lastHeight))
+				if (!FentavanMathHelper.AreEqual(activePartById.GetPartWidth(), lastWidth) ||
+				    !FentavanMathHelper.AreEqual(activePartById.GetPartHeight(), lastHeight))
 				{
 					lastWidth = activePartById.GetPartWidth();
 					lastHeight = activePartById.GetPartHeight();
@@ -228,12 +228,12 @@ namespace DataCutting.Optimize.Nest
 			{
 				RectanglePart part =
 					(RectanglePart) GetRemainingItems().GetParts(index);
-				part.method_43(false);
+				part.SetPlaced(false);
 				// Sizes are converted to whole grid cells using double_8 from DetermineScale.
 				PartRect hClass74 = new PartRect((int) Math.Round(part.GetPartWidth() / gridStep), (int) Math.Round(part.GetPartHeight() / gridStep));
-				hClass74.method_6(part.method_38());
-				hClass74.double_0 = part.double_6;
-				hClass74.double_1 = part.double_7;
+				hClass74.SetMarked(part.CanRotate());
+				hClass74.startAngle = part.startAngle;
+				hClass74.endAngle = part.endAngle;
 				parts[index] = hClass74;
 			}
 			// Saw width and border cut are converted to the same grid cells as the parts.
@@ -270,8 +270,8 @@ namespace DataCutting.Optimize.Nest
 		{
 			// Packs scaled width into the high 32 bits and height into the low ones, so equal grid
 			// sizes share one key.
-			Int64 num = (long) item.int_2;
-			return (num << 32) + item.int_3;
+			Int64 num = (long) item.width;
+			return (num << 32) + item.height;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -294,7 +294,7 @@ namespace DataCutting.Optimize.Nest
         {
           counts.Add(key, 1);
           RectanglePart part = (RectanglePart) GetRemainingItems().GetParts(index);
-          double area = SumFittingArea(groups, part.GetPartWidth(), part.GetPartHeight(), part.method_38());
+          double area = SumFittingArea(groups, part.GetPartWidth(), part.GetPartHeight(), part.CanRotate());
           areas.Add(key, area);
           // Zero is treated as unset, so a size that fits nowhere does not become the minimum, and
           // a later size replaces a zero minimum.
@@ -322,7 +322,7 @@ namespace DataCutting.Optimize.Nest
             {
                 Int64 key = GetSizeKey(parts[index]);
                 double num = areas[key];
-                parts[index].bool_4 = num < minArea;
+                parts[index].belowMinArea = num < minArea;
             }
 		}
 
@@ -330,7 +330,7 @@ namespace DataCutting.Optimize.Nest
 		protected void StorePlacedFlags()
 		{
 			for (int index = 0; index < GetRemainingItems().GetPartCount(); ++index)
-				((RectanglePart) GetRemainingItems().GetParts(index)).method_43(parts[index].bool_2);
+				((RectanglePart) GetRemainingItems().GetParts(index)).SetPlaced(parts[index].placed);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -351,9 +351,9 @@ namespace DataCutting.Optimize.Nest
 			// Parts must be oriented and sorted before scaling, since gclass74_0 and bitArray_0
 			// follow that order.
 			PrepareRemainingParts();
-			GetPartItem().method_29();
+			GetPartItem().ResetParts();
 			ActivatePartItems();
-			currentBoard = GetPartItem().GetActivePartById(GetPartItem().method_39(false));
+			currentBoard = GetPartItem().GetActivePartById(GetPartItem().FindWidestPart(false));
 			// Scaling is checked before parts are converted, so no grid sizes are built for a
 			// failed job.
 			if (!TryScaleBoard())
@@ -368,7 +368,7 @@ namespace DataCutting.Optimize.Nest
 		{
 			unplacedPartCount = parts.Length;
 			for (int index = 0; index < parts.Length; ++index)
-				parts[index].method_0();
+				parts[index].Reset();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -389,7 +389,7 @@ namespace DataCutting.Optimize.Nest
 		    int num = 0;
 			for (int index = 0; index < parts.Length; ++index)
 			{
-				if (!parts[index].bool_2)
+				if (!parts[index].placed)
 					++num;
 			}
 			return num;
@@ -408,8 +408,8 @@ namespace DataCutting.Optimize.Nest
 			{
 				RectanglePart hClass102_1 = (RectanglePart) a;
 				RectanglePart hClass102_2 = (RectanglePart) b;
-				if (hClass102_1.method_38() != hClass102_2.method_38())
-					return hClass102_1.method_38() ? 1 : -1;
+				if (hClass102_1.CanRotate() != hClass102_2.CanRotate())
+					return hClass102_1.CanRotate() ? 1 : -1;
 				// Descending order: b minus a, so wider parts come first.
 				int num = Math.Sign(hClass102_2.GetPartWidth() - hClass102_1.GetPartWidth());
 				if (num != 0)

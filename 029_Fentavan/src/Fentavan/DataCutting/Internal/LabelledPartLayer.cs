@@ -50,31 +50,31 @@ namespace Fentavan.DataCutting.Internal
                 // Only this font gets 900 where the others pass 0. Its measured height is later
                 // used as the thickness of the vertical height text.
                 this.verticalFont = new GdiFont(hdc, this.GetFontName(), (float) this.GetFontSize(), 900);
-                IntPtr oldFont = GdiNative.SelectObject(hdc, this.verticalFont.method_1());
-                this.verticalTextHeight = GdiText.smethod_2(hdc,
+                IntPtr oldFont = GdiNative.SelectObject(hdc, this.verticalFont.GetHandle());
+                this.verticalTextHeight = GdiText.GetTextHeight(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x6c4));
                 GdiNative.SelectObject(hdc, oldFont);
             }
             if (this.textFont == null)
             {
                 this.textFont = new GdiFont(hdc, this.GetFontName(), (float) this.GetFontSize(), 0);
-                IntPtr oldFont = GdiNative.SelectObject(hdc, this.textFont.method_1());
-                this.textHeight = GdiText.smethod_2(hdc,
+                IntPtr oldFont = GdiNative.SelectObject(hdc, this.textFont.GetHandle());
+                this.textHeight = GdiText.GetTextHeight(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x174c));
                 GdiNative.SelectObject(hdc, oldFont);
                 // The measurers are bound to the font that is also used for drawing, so measured
                 // widths match the drawn text.
-                this.textMeasurer.method_2(hdc, this.textFont.method_1());
+                this.textMeasurer.MeasureCharWidths(hdc, this.textFont.GetHandle());
             }
             if (this.idFont == null)
             {
                 this.idFont = new GdiFont(hdc, this.GetFontName(), (float) this.GetIdFontSize(), 0, true, false, false,
                     false);
-                IntPtr oldFont = GdiNative.SelectObject(hdc, this.idFont.method_1());
-                this.idTextHeight = GdiText.smethod_2(hdc,
+                IntPtr oldFont = GdiNative.SelectObject(hdc, this.idFont.GetHandle());
+                this.idTextHeight = GdiText.GetTextHeight(hdc,
                     ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(0x174c));
                 GdiNative.SelectObject(hdc, oldFont);
-                this.idMeasurer.method_2(hdc, this.idFont.method_1());
+                this.idMeasurer.MeasureCharWidths(hdc, this.idFont.GetHandle());
             }
         }
 
@@ -105,7 +105,7 @@ namespace Fentavan.DataCutting.Internal
                     this.partIdWidth = 0;
                     return;
                 }
-                IntPtr ptr = GdiNative.SelectObject(hdc, this.idFont.method_1());
+                IntPtr ptr = GdiNative.SelectObject(hdc, this.idFont.GetHandle());
                 // The ID is centred in the area left after removing heightTextWidth on the left
                 // and widthTextHeight at the top. The vertical start is shifted by half of
                 // widthTextHeight.
@@ -125,7 +125,7 @@ namespace Fentavan.DataCutting.Internal
             {
                 return;
             }
-            this.widthTextWidth = this.textMeasurer.method_3(text);
+            this.widthTextWidth = this.textMeasurer.MeasureWidth(text);
             this.widthTextHeight = this.textHeight;
             // The width text needs a horizontal margin of one text height on each side and three
             // text heights of vertical room. For example, with textHeight 12 and a text 40 px
@@ -139,7 +139,7 @@ namespace Fentavan.DataCutting.Internal
             }
             else
             {
-                IntPtr ptr = GdiNative.SelectObject(hdc, this.textFont.method_1());
+                IntPtr ptr = GdiNative.SelectObject(hdc, this.textFont.GetHandle());
                 GdiText.ExtTextOut(hdc, area.Left + ((area.GetWidth() - this.widthTextWidth)/2), area.Top, 0, IntPtr.Zero, text,
                     text.Length, IntPtr.Zero);
                 GdiNative.SelectObject(hdc, ptr);
@@ -160,8 +160,8 @@ namespace Fentavan.DataCutting.Internal
                 return;
             }
             // Right alignment places the text so that it ends at the strip's right edge.
-            int num2 = alignRight ? (area.Right - this.textMeasurer.method_3(text)) : area.Left;
-            IntPtr ptr = GdiNative.SelectObject(hdc, this.textFont.method_1());
+            int num2 = alignRight ? (area.Right - this.textMeasurer.MeasureWidth(text)) : area.Left;
+            IntPtr ptr = GdiNative.SelectObject(hdc, this.textFont.GetHandle());
             GdiText.ExtTextOut(hdc, num2, area.Top, 0, IntPtr.Zero, text, text.Length, IntPtr.Zero);
             GdiNative.SelectObject(hdc, ptr);
         }
@@ -174,7 +174,7 @@ namespace Fentavan.DataCutting.Internal
             {
                 return;
             }
-            this.heightTextLength = this.textMeasurer.method_3(text);
+            this.heightTextLength = this.textMeasurer.MeasureWidth(text);
             this.heightTextWidth = this.verticalTextHeight;
             // The vertical text's font height is its horizontal thickness and its measured length
             // runs vertically. The area must hold two thicknesses plus the ID width across, and
@@ -187,7 +187,7 @@ namespace Fentavan.DataCutting.Internal
                 this.heightTextWidth = 0;
                 return;
             }
-            IntPtr ptr2 = GdiNative.SelectObject(hdc, this.verticalFont.method_1());
+            IntPtr ptr2 = GdiNative.SelectObject(hdc, this.verticalFont.GetHandle());
             // Vertical text grows upward from its start point, so the start is the lower end. For
             // example, with area height 100 and length 40, y = top + 70, and the text spans top+30
             // to top+70, centred.
@@ -203,7 +203,7 @@ namespace Fentavan.DataCutting.Internal
             // true to method_25. The part matching the current plan gets false.
             foreach (RectanglePart part in this.parts.Values)
             {
-                part.SetHidden(!(part.method_36() == this.GetCurrentIndex()));
+                part.SetHidden(!(part.GetStockIndex() == this.GetCurrentIndex()));
             }
         }
 
@@ -227,12 +227,12 @@ namespace Fentavan.DataCutting.Internal
                 GdiNative.DrawRectangle(hdc, gStruct);
                 GdiNative.DeleteObject(GdiNative.SelectObject(hdc, ptr3));
                 GdiNative.DeleteObject(GdiNative.SelectObject(hdc, ptr));
-                IntPtr obj = GdiNative.SelectObject(hdc, this.textFont.method_1());
+                IntPtr obj = GdiNative.SelectObject(hdc, this.textFont.GetHandle());
                 // The badge shows the plan number counting from 1, while currentIndex counts from
                 // 0.
                 int index = this.GetCurrentIndex() + 1;
                 string s = index.ToString();
-                int length = this.textMeasurer.method_3(s);
+                int length = this.textMeasurer.MeasureWidth(s);
                 GdiNative.SetBkMode(hdc, GdiNative.BackgroundMode.TRANSPARENT);
                 GdiNative.SetTextColor(hdc, GdiNative.ToColorRef(Color.Navy));
                 // The number is centred across the badge width, 2 px from the top.
@@ -305,33 +305,33 @@ namespace Fentavan.DataCutting.Internal
                 // partIdWidth. DrawPartId runs last because it centres the ID in the space left
                 // after the width and height texts. If this order changes, those texts overlap.
                 this.partId = part.GetPartId();
-                this.partIdWidth = this.idMeasurer.method_3(this.partId);
+                this.partIdWidth = this.idMeasurer.MeasureWidth(this.partId);
                 this.partIdHeight = this.idTextHeight;
                 this.DrawWidthText(intptr_0,
-                    string.IsNullOrEmpty(part.string_2) ? part.GetPartWidth().ToString() : part.string_2,
-                    part.method_28(gStruct));
+                    string.IsNullOrEmpty(part.widthText) ? part.GetPartWidth().ToString() : part.widthText,
+                    part.GetWidthTextRect(gStruct));
                 this.DrawHeightText(intptr_0,
-                    string.IsNullOrEmpty(part.string_3) ? gclass100_0.GetPartHeight().ToString() : part.string_3, gStruct);
+                    string.IsNullOrEmpty(part.heightText) ? gclass100_0.GetPartHeight().ToString() : part.heightText, gStruct);
                 // Partial-size texts are drawn only when both double_6 and double_7 are positive.
-                if ((part.double_6 > 0.0) && (part.double_7 > 0.0))
+                if ((part.startAngle > 0.0) && (part.endAngle > 0.0))
                 {
                     int height = gStruct.GetHeight();
-                    GdiNative.NativeRect partialSize = part.method_30(gStruct, height, this.textHeight);
-                    partialSize = part.method_31(partialSize, height, this.textHeight);
+                    GdiNative.NativeRect partialSize = part.InsetAngleTextStart(gStruct, height, this.textHeight);
+                    partialSize = part.InsetAngleTextEnd(partialSize, height, this.textHeight);
                     // Both partial texts share one strip, one flush left and one flush right. They
                     // are drawn only if their combined width is strictly less than the strip
                     // width, so they can never touch.
-                    if ((this.textMeasurer.method_3(part.method_46()) + this.textMeasurer.method_3(part.method_47())) <
+                    if ((this.textMeasurer.MeasureWidth(part.GetStartAngleText()) + this.textMeasurer.MeasureWidth(part.GetEndAngleText())) <
                         partialSize.GetWidth())
                     {
-                        this.DrawPartialSizeText(intptr_0, part.method_46(), partialSize, false);
-                        this.DrawPartialSizeText(intptr_0, part.method_47(), partialSize, true);
+                        this.DrawPartialSizeText(intptr_0, part.GetStartAngleText(), partialSize, false);
+                        this.DrawPartialSizeText(intptr_0, part.GetEndAngleText(), partialSize, true);
                     }
                 }
                 // The ID is drawn in the outline colour. The width, height and partial texts above
                 // use black.
                 GdiNative.SetTextColor(intptr_0, GdiNative.ToColorRef(this.lineColor));
-                this.DrawPartId(intptr_0, part.method_29(gStruct));
+                this.DrawPartId(intptr_0, part.GetIdTextRect(gStruct));
             }
         }
 

@@ -32,7 +32,7 @@ namespace Fentavan.DataCutting.Items
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void method_29()
+        public void ResetParts()
         {
             // Every part in the group is reset whatever its current state: it becomes inactive,
             // its string value is set to empty and its numeric value to 0.0.
@@ -46,7 +46,7 @@ namespace Fentavan.DataCutting.Items
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void method_32()
+        public void ClearParts()
         {
             // -1 means no part is bound, matching the -1 that method_39 returns when nothing
             // qualifies. The group size is then reset to zero, because the size only grows as
@@ -88,7 +88,7 @@ namespace Fentavan.DataCutting.Items
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void method_37(bool reverse)
+        public void SortByArea(bool reverse)
         {
             // A true value for reverse flips the usual order, which puts the largest area first,
             // then the wider part, then the higher number.
@@ -108,7 +108,7 @@ namespace Fentavan.DataCutting.Items
 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public int method_39(bool onlyActive)
+        public int FindWidestPart(bool onlyActive)
         {
             // The comparison is strictly greater-than, so the first of several equally wide parts
             // wins. A part of zero width is never picked, and -1 comes back when the group is
@@ -127,7 +127,7 @@ namespace Fentavan.DataCutting.Items
             return result;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public int method_40()
+        public int GetBoundPartIndex()
         {
             return this.boundPartIndex;
         }
@@ -160,7 +160,7 @@ namespace Fentavan.DataCutting.Items
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public double method_44()
+        public double GetActiveAmount()
         {
             double sum = 0.0;
             for (int index = 0; index < this.GetPartCount(); index++)
@@ -179,7 +179,7 @@ namespace Fentavan.DataCutting.Items
             return this.remainingItems.GetPartCount();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public int method_46()
+        public int GetActivePartCount()
         {
             int activeCount = 0;
             for (int index = 0; index < this.GetPartCount(); index++)

@@ -44,7 +44,7 @@ namespace Fentavan.DataCutting.Items
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void vmethod_4(FentavanPartXmlConfig source)
+		public virtual void CopyFrom(FentavanPartXmlConfig source)
 		{
 			// Copies every setting from source, including the public string and angle fields.
 			// Whether the values from the base accessors are shared or copied depends on what
@@ -55,8 +55,8 @@ namespace Fentavan.DataCutting.Items
 			this.count = source.GetCount();
 			this.active = source.GetActive();
 			this.rotatable = source.GetRotatable();
-			this.string_2 = source.string_2;
-			this.string_1 = source.string_1;
+			this.heightText = source.heightText;
+			this.widthText = source.widthText;
 			this.angleStart = source.angleStart;
 			this.angleEnd = source.angleEnd;
 			base.SetTag(source.GetTag());
@@ -95,8 +95,8 @@ namespace Fentavan.DataCutting.Items
         private int count;
         private bool active;
         private bool rotatable;
-        public string string_1;
-        public string string_2;
+        public string widthText;
+        public string heightText;
         public double angleStart;
 
         public double angleEnd;

@@ -11,25 +11,25 @@ namespace Fentavan.DataCutting.Hardware.Base
 	public sealed class FentavanGClass18 : BinPackingHeuristic
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_0()
+		protected override void Solve()
 		{
 			bool_0 = false;
-			int current = gclass84_0.GetFirstFree();
+			int current = plan.GetFirstFree();
 			while (current != -1)
 			{
 				bool flag;
-				int target = gclass84_0.FindBestFitBin(gclass84_0.GetPieceLengths().Get(current), out flag);
+				int target = plan.FindBestFitBin(plan.GetPieceLengths().Get(current), out flag);
 				if (target == -1)
 				{
 					// With no target found, falls back to a target derived from the segment and
 					// never marks it curved.
-					gclass84_0.AssignPiece(current, gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(current)), false);
+					plan.AssignPiece(current, plan.OpenBin(plan.GetPieceLengths().Get(current)), false);
 				}
 				else
 				{
-					gclass84_0.AssignPiece(current, target, flag);
+					plan.AssignPiece(current, target, flag);
 				}
-				gclass84_0.AdvanceCandidateReloaded(ref target, ref current);
+				plan.AdvanceCandidateReloaded(ref target, ref current);
 			}
 		}
 	}

@@ -11,34 +11,34 @@ namespace Fentavan.DataCutting.Hardware.Base
 
 		private long elapsedTicks;
 
-		protected int int_1;
+		protected int processorCount;
 
-		public BarPlanJob gclass85_0;
+		public BarPlanJob job;
 
-		protected abstract void vmethod_0();
+		protected abstract void Execute();
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateProcessorCount()
 		{
 			// Read on every run so the batch size follows the current processor count.
-			int_1 = Environment.ProcessorCount;
+			processorCount = Environment.ProcessorCount;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void method_4()
+		public void Run()
 		{
 			UpdateProcessorCount();
 			elapsedMilliseconds = 0;
 			// Wall-clock time via DateTime.Now, so clock changes during a run skew the result.
 			elapsedTicks = DateTime.Now.Ticks;
-			vmethod_0();
+			Execute();
 			elapsedTicks = DateTime.Now.Ticks - elapsedTicks;
 			// A tick is 100 ns, so 10000 ticks make one millisecond; 25000 ticks give 2.
 			elapsedMilliseconds = (int)(elapsedTicks / 10000);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public int method_5()
+		public int GetElapsedMilliseconds()
 		{
 			return elapsedMilliseconds;
 		}

@@ -11,16 +11,16 @@ namespace Fentavan.DataCutting.Hardware.Base
 	[ComVisible(false)]
 	public abstract class ParallelJobTask : JobTask
 	{
-		protected List<JobCopyTask> list_0;
+		protected List<JobCopyTask> tasks;
 
-		protected abstract void vmethod_1();
+		protected abstract void CreateTasks();
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void StartTasks(int start, int end)
 		{
 			for (int i = start; i < end; i++)
 			{
-				list_0[i].method_5();
+				tasks[i].StartThread();
 			}
 		}
 
@@ -34,7 +34,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 				done = true;
 				for (int i = start; i < end; i++)
 				{
-					if (!list_0[i].method_6())
+					if (!tasks[i].IsFinished())
 					{
 						done = false;
 					}
@@ -43,14 +43,14 @@ namespace Fentavan.DataCutting.Hardware.Base
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected void method_8()
+		protected void RunTasks()
 		{
 			int start = 0;
-			while (start < list_0.Count)
+			while (start < tasks.Count)
 			{
 				// Groups hold at most int_1 tasks; with 10 tasks and 4 processors they run as 4, 4
 				// and 2.
-				int count = Math.Min(list_0.Count - start, int_1);
+				int count = Math.Min(tasks.Count - start, processorCount);
 				StartTasks(start, start + count);
 				WaitForTasks(start, start + count);
 				start += count;
@@ -60,26 +60,26 @@ namespace Fentavan.DataCutting.Hardware.Base
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CollectResults()
 		{
-			for (int i = 0; i < list_0.Count; i++)
+			for (int i = 0; i < tasks.Count; i++)
 			{
-				BarPlanJob fentavanGClass = list_0[i].method_7();
+				BarPlanJob fentavanGClass = tasks[i].GetOutput();
 				// Only results passing method_73 against gclass85_0's values are merged into it.
-				if (fentavanGClass.IsBetterThan(gclass85_0.GetBinCount(), gclass85_0.GetFreeCount(), gclass85_0.GetUtilization()))
+				if (fentavanGClass.IsBetterThan(job.GetBinCount(), job.GetFreeCount(), job.GetUtilization()))
 				{
-					gclass85_0.CopyJobFrom(fentavanGClass);
+					job.CopyJobFrom(fentavanGClass);
 				}
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_0()
+		protected override void Execute()
 		{
 			// Tasks must be built by vmethod_1 before they run, and all finish before results are
 			// collected.
-			vmethod_1();
-			method_8();
+			CreateTasks();
+			RunTasks();
 			CollectResults();
-			gclass85_0.SavePlan();
+			job.SavePlan();
 		}
 	}
 }

@@ -14,15 +14,15 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 	public sealed class OrderingStep : BinPackingHeuristic
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void vmethod_0()
+		protected override void Solve()
 		{
 			bool_0 = false;
-			int current = gclass84_0.GetFirstFree();
-			if (gclass84_0.GetAngleScale() > 0)
+			int current = plan.GetFirstFree();
+			if (plan.GetAngleScale() > 0)
 			{
-				current = gclass84_0.FindByStartAngle(0);
+				current = plan.FindByStartAngle(0);
 			}
-			int index = gclass84_0.GetBinCount() - 1;
+			int index = plan.GetBinCount() - 1;
 			// Runs until the next element lookup yields -1.
 			while (current != -1)
 			{
@@ -32,36 +32,36 @@ namespace Fentavan.Opt.Datacutting.Onlineversion
 				// itself.
 				if (index == -1)
 				{
-					index = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(current));
-					difference = gclass84_0.GetBinLengths().Get(index) - gclass84_0.GetPieceLengths().Get(current);
+					index = plan.OpenBin(plan.GetPieceLengths().Get(current));
+					difference = plan.GetBinLengths().Get(index) - plan.GetPieceLengths().Get(current);
 				}
 				else
 				{
-					difference = gclass84_0.GetRemainingAfter(index, current, true, ref isLine);
+					difference = plan.GetRemainingAfter(index, current, true, ref isLine);
 				}
 				// A zero difference places the element and resets the index, forcing a fresh
 				// lookup next pass.
 				if (difference == 0)
 				{
-					gclass84_0.AssignPiece(current, index, isLine);
+					plan.AssignPiece(current, index, isLine);
 					index = -1;
 				}
 				else if (difference > 0)
 				{
-					gclass84_0.AssignPiece(current, index, isLine);
+					plan.AssignPiece(current, index, isLine);
 				}
 				else
 				{
-					index = gclass84_0.OpenBin(gclass84_0.GetPieceLengths().Get(current));
-					gclass84_0.AssignPiece(current, index, isLine);
+					index = plan.OpenBin(plan.GetPieceLengths().Get(current));
+					plan.AssignPiece(current, index, isLine);
 				}
-				if (gclass84_0.GetAngleScale() > 0)
+				if (plan.GetAngleScale() > 0)
 				{
-					current = gclass84_0.FindByStartAngleExcluding(gclass84_0.GetPieceEndOffsets().Get(current), current, ref index);
+					current = plan.FindByStartAngleExcluding(plan.GetPieceEndOffsets().Get(current), current, ref index);
 				}
 				else
 				{
-					gclass84_0.AdvanceCandidateReloaded(ref index, ref current);
+					plan.AdvanceCandidateReloaded(ref index, ref current);
 				}
 			}
 		}

@@ -66,7 +66,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			{
 				for (int j = i + 1; j < this.values.GetSize(); j++)
 				{
-					int divisor = global::FentavanMathHelper.smethod_15(this.values.Get(i), this.values.Get(j));
+					int divisor = global::FentavanMathHelper.Gcd(this.values.Get(i), this.values.Get(j));
 					if (divisor < result)
 					{
 						// Each new smallest pairwise result is recorded so the second pass can
@@ -87,7 +87,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 			{
 				for (int k = 0; k < this.divisors.GetSize(); k++)
 				{
-					int divisor = global::FentavanMathHelper.smethod_15(this.values.Get(i), this.divisors.Get(k));
+					int divisor = global::FentavanMathHelper.Gcd(this.values.Get(i), this.divisors.Get(k));
 					if (divisor < result)
 					{
 						result = divisor;
