@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// The piece plan of a linear (bar) layout: the pieces' lengths and widths, the bar length, the
-/// order the pieces are tried in (longest first), the span of pieces in play (method_16 to
-/// method_17) and two stacks of piece ranges still to be swapped in: ranges before the fitted
-/// pieces (method_8 with 0) and ranges after them.
+/// order the pieces are tried in (longest first), the span of pieces in play (GetFirst to
+/// GetLast) and two stacks of piece ranges still to be swapped in: ranges before the fitted
+/// pieces (PushRange with 0) and ranges after them.
 /// </summary>
 [ComVisible(false)]
 public sealed class BarPiecePlan

@@ -94,7 +94,7 @@ public partial class BarPlan
     }
 
     /// <summary>
-    /// An empty plan for stock bars of the given length (int_9, in the plan's integer units): no
+    /// An empty plan for stock bars of the given length (stockLength, in the plan's integer units): no
     /// pieces, no bins, the free list empty (first and last free are -1), no bin constraint.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -431,7 +431,7 @@ public partial class BarPlan
             nextFree.Set(previous, -1);
             lastFree = previous;
         }
-        // Clears the deferred-rebuild flag that vmethod_2 sets; every public query checks it
+        // Clears the deferred-rebuild flag that ResetPlan sets; every public query checks it
         // before trusting the list.
         needsRebuild = false;
         EnsureFlagArrays();
@@ -476,7 +476,7 @@ public partial class BarPlan
     }
 
     /// <summary>
-    /// Like method_13 but steps upward to the nearest free piece; returns -1 when the scan runs off
+    /// Like FindLastLongerFreeInRange but steps upward to the nearest free piece; returns -1 when the scan runs off
     /// the end.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -522,7 +522,7 @@ public partial class BarPlan
         }
         int remaining = binLengths.Get(bin) - binUsedLengths.Get(bin);
         binsByRemaining.Remove(remaining, bin);
-        // With angles, the cost comes from method_46 and may be reduced by a shared cut with the
+        // With angles, the cost comes from GetRemainingAfter and may be reduced by a shared cut with the
         // bin's last piece. For example, bin 6000, used 2000, piece needing 480 leaves 3520, and
         // used becomes 2480.
         if (angleScale > 0)
@@ -700,7 +700,7 @@ public partial class BarPlan
 
     /// <summary>
     /// Marks a free piece as removed (-2) and unlinks it. It stays out of every search until
-    /// method_24 or ClearAssignments releases it.
+    /// ReleaseExcludedPieces or ClearAssignments releases it.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void ExcludePiece(int piece)
@@ -731,7 +731,7 @@ public partial class BarPlan
     }
 
     /// <summary>
-    /// Sorts pieces by length and records the permutation in pieceOrder so method_27 can undo it.
+    /// Sorts pieces by length and records the permutation in pieceOrder so RestorePieceOrder can undo it.
     /// It does nothing when a permutation of the current size already exists. pieceBins is not
     /// permuted, so this should run before any piece is assigned.
     /// </summary>
@@ -757,7 +757,7 @@ public partial class BarPlan
     }
 
     /// <summary>
-    /// Undoes method_26 by building the inverse permutation: workList[original] = sorted position.
+    /// Undoes SortPiecesByLength by building the inverse permutation: workList[original] = sorted position.
     /// It then reorders every piece array, the bin contents and the flip bits back.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -814,8 +814,8 @@ public partial class BarPlan
         binsByRemaining.Clear();
         for (int i = 0; i < binUsedLengths.GetSize(); i++)
         {
-            // Remaining is rebuilt as int_9 minus used, not from each bin's own length, so this is
-            // only exact when every bin has length int_9.
+            // Remaining is rebuilt as stockLength minus used, not from each bin's own length, so this is
+            // only exact when every bin has length stockLength.
             binsByRemaining.Add(GetStockLength() - binUsedLengths.Get(i), i);
         }
         IntColumn newIndex = new IntColumn();
@@ -1114,7 +1114,7 @@ public partial class BarPlan
 
     /// <summary>
     /// Remaining length of the bin after the piece would be added. A negative result from
-    /// method_50, meaning the piece cannot follow, is passed through unchanged.
+    /// GetAddedLength, meaning the piece cannot follow, is passed through unchanged.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetRemainingAfter(int bin, int piece, bool tryFlip, ref bool flipped)
@@ -1231,7 +1231,7 @@ public partial class BarPlan
 
     /// <summary>
     /// Returns the bin under the first key of the index when its remaining is negative or at least
-    /// limit. With limit -1 every key passes, so method_54 returns that bin whenever one exists.
+    /// limit. With limit -1 every key passes, so GetRoomiestBin returns that bin whenever one exists.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int GetRoomiestBinAtLeast(int limit)
@@ -1420,7 +1420,7 @@ public partial class BarPlan
     }
 
     /// <summary>
-    /// Next free piece the constraint allows in the given bin; falls back like method_64.
+    /// Next free piece the constraint allows in the given bin; falls back like AdvanceCandidate.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void NextCandidate(bool loadConstraint, ref int bin, ref int piece)
@@ -1458,7 +1458,7 @@ public partial class BarPlan
 
     /// <summary>
     /// How far a piece's angle is from the target. When flipping is allowed only magnitudes are
-    /// compared. With exactAngles any difference returns int_9 as a large penalty.
+    /// compared. With exactAngles any difference returns stockLength as a large penalty.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private int AngleDistance(int piece, int angle, bool atStart)
@@ -1582,7 +1582,7 @@ public partial class BarPlan
 
     /// <summary>
     /// Rolls back to a stage: newer bins are popped first, then pieces placed after the stage are
-    /// taken out of their remaining bins. Popping first keeps method_21 from touching bins that no
+    /// taken out of their remaining bins. Popping first keeps UnassignPiece from touching bins that no
     /// longer exist.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]

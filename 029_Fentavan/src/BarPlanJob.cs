@@ -64,14 +64,14 @@ public sealed class BarPlanJob : BarPlan
 		while (true)
 		{
 			// The lookup returns the position it landed on, which becomes the next starting point;
-			// a null index from smethod_2 ends the search with 0.
+			// a null index from IsNotFound ends the search with 0.
 			position = _keyIndexMap.CeilingEntry(position, out int index);
 			if (SortedIndex<int>.IsNotFound(index))
 			{
 				return 0;
 			}
 			// A position qualifies only while its part still has unmet demand (used below
-			// required) and method_85 accepts the distance from start.
+			// required) and IsAcceptableRemnant accepts the distance from start.
 			if (_usedCounts.Get(index) < _requiredCounts.Get(index) && IsAcceptableRemnant(position - start))
 			{
 				return position;
@@ -109,7 +109,7 @@ public sealed class BarPlanJob : BarPlan
 			_requiredCounts.Set(index, _requiredCounts.Get(index) + count);
 			return;
 		}
-		// The first key ever added is also stored in int_9.
+		// The first key ever added is also stored in stockLength.
 		if (_keys.GetSize() == 0)
 		{
 			stockLength = key;
@@ -126,8 +126,8 @@ public sealed class BarPlanJob : BarPlan
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int FindFreePiece(int value, int first, int second)
 	{
-		// The value-to-index map is built lazily from method_77 on first use; later changes to
-		// method_77 are not reflected until it is rebuilt.
+		// The value-to-index map is built lazily from GetPieceLengths on first use; later changes to
+		// GetPieceLengths are not reflected until it is rebuilt.
 		if (_valueIndexMap.IsEmpty())
 		{
 			for (int i = 0; i < GetPieceLengths().GetSize(); i++)
@@ -143,7 +143,7 @@ public sealed class BarPlanJob : BarPlan
 		for (int i = 0; i < candidates.GetSize(); i++)
 		{
 			int index = candidates.Get(i);
-			// Only entries whose method_89 value is -1 and whose method_95 and method_96 match
+			// Only entries whose GetPieceBins value is -1 and whose GetPieceStartOffsets and GetPieceEndOffsets match
 			// both given values are returned.
 			if (GetPieceBins().Get(index) == -1 && GetPieceStartOffsets().Get(index) == first && GetPieceEndOffsets().Get(index) == second)
 			{
@@ -176,7 +176,7 @@ public sealed class BarPlanJob : BarPlan
 	{
 		int indexA = GetStockIndex(GetBinLengths().Get(a), false);
 		int indexB = GetStockIndex(GetBinLengths().Get(b), false);
-		// Compares b against a so larger keys sort first; ties fall back to method_80, also
+		// Compares b against a so larger keys sort first; ties fall back to GetBinUsedLengths, also
 		// descending.
 		int result = _keys.Get(indexB) - _keys.Get(indexA);
 		if (result == 0)
@@ -223,7 +223,7 @@ public sealed class BarPlanJob : BarPlan
 		result.SetMinimumRemnant(GetMinimumRemnant());
 		result.SetConstraintLimit(GetConstraintLimit());
 		result.SetConstraintFactor(GetConstraintFactor());
-		// method_4 is called first so that method_114 is filled in before it is copied into the
+		// EnsureConstraint is called first so that GetBinConstraint is filled in before it is copied into the
 		// result.
 		if (GetConstraintLimit() > 0 && GetBinConstraint() == null)
 		{
@@ -276,7 +276,7 @@ public sealed class BarPlanJob : BarPlan
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void CollectAllFreeLengths(IntColumn values)
 	{
-		// int.MaxValue as the limit means no value is excluded, so only method_84 filters.
+		// int.MaxValue as the limit means no value is excluded, so only IsFree filters.
 		CollectFreeLengths(values, null, int.MaxValue);
 	}
 

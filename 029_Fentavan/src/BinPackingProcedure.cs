@@ -82,7 +82,7 @@ public abstract class BinPackingProcedure : CalcStepBase
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static void MarkAllUnassigned(IntColumn gclass121_0)
     {
-        // -1 marks a part as unassigned, which is the value method_4 tests.
+        // -1 marks a part as unassigned, which is the value IsUnassigned tests.
         for (int index = 0; index < gclass121_0.GetSize(); ++index)
             gclass121_0.Set(index, -1);
     }

@@ -98,7 +98,7 @@ public sealed class BinPackingReduction : BinPackingProcedure
             }
             else
             {
-                // The partner is searched among indices below method_92 with the residual as
+                // The partner is searched among indices below GetPieceCount with the residual as
                 // limit; if it returns the current item, the next item after it is used.
                 int partner = this.plan.FindFirstFittingFreeInRange(0, this.plan.GetPieceCount(), residual);
                 if (item == partner)

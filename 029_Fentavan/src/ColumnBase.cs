@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// The engine's typed column base under the names its columns and their callers use; the storage,
 /// counting, sorting and moving logic is ListBase's, whose members these names stand for in the
-/// same order (method_7 is Grow, method_26 SetCapacity, method_27 GetCount, method_28 SetCount).
+/// same order (GrowStorage is Grow, EnsureCapacity SetCapacity, GetSize GetCount, SetSize SetCount).
 /// </summary>
 [ComVisible(false)]
 public abstract class ColumnBase : ListBase

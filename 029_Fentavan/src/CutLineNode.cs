@@ -26,7 +26,7 @@ public sealed partial class CutLineNode
 
 	/// <summary>
 	/// A cut line from (x1, y1) to (x2, y2) of the given kind, with no children. It starts active
-	/// (bool_0), so method_2 shifts it until it meets a limit.
+	/// (active), so Shift shifts it until it meets a limit.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public CutLineNode(double x1, double y1, double x2, double y2, FentavanGEnum5 kind)
@@ -46,7 +46,7 @@ public sealed partial class CutLineNode
 	}
 
 	/// <summary>
-	/// Deep copy: method_4 copies the scalar fields and shares the child references, then both
+	/// Deep copy: CopyFrom copies the scalar fields and shares the child references, then both
 	/// children are replaced by recursive copies so the new tree shares no nodes with this one.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -74,7 +74,7 @@ public sealed partial class CutLineNode
 	}
 
 	/// <summary>
-	/// Resets this node's fields and detaches both children; bool_0 and the overflow lists keep
+	/// Resets this node's fields and detaches both children; active and the overflow lists keep
 	/// their values.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,7 +91,7 @@ public sealed partial class CutLineNode
 	}
 
 	/// <summary>
-	/// Shifts every active node (bool_0 true) by spacing plus the offset, then recurses into both
+	/// Shifts every active node (active true) by spacing plus the offset, then recurses into both
 	/// children whether or not this node moved.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -125,7 +125,7 @@ public sealed partial class CutLineNode
 				{
 					this.end.Y = 0.0;
 				}
-				// Which limit is checked depends on smethod_10 over the two X values; the other
+				// Which limit is checked depends on AreEqual over the two X values; the other
 				// branch checks Y.
 				if (FentavanMathHelper.AreEqual(this.start.X, this.end.X))
 				{
@@ -191,7 +191,7 @@ public sealed partial class CutLineNode
 		this.end.X = source.end.X;
 		this.end.Y = source.end.Y;
 		this.int_0 = source.int_0;
-		// Children are shared with source, not copied; method_0 replaces them afterwards.
+		// Children are shared with source, not copied; CloneTree replaces them afterwards.
 		this.firstChild = source.GetFirstChild();
 		this.secondChild = source.GetSecondChild();
 	}

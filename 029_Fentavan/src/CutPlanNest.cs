@@ -25,7 +25,7 @@ public class CutPlanNest : ScaledNest
 	{
 		if (GetWastePartControl() != FentavanWastePartControlEnum.Yes)
 		{
-			// Converts the minimum waste size into whole grid steps of double_8, rounded to
+			// Converts the minimum waste size into whole grid steps of gridStep, rounded to
 			// nearest. For example, 30 / 5 gives 6 steps and 32 / 5 rounds to 6 as well.
 			wasteSizeMinSteps = (int)Math.Round(GetWasteSizeMin() / gridStep);
 			spacingSteps = (int)Math.Round(GetSpacing() / gridStep);
@@ -42,7 +42,7 @@ public class CutPlanNest : ScaledNest
 	protected bool CalcNestDataWithWasteSteps()
 	{
 		// The waste steps are derived only after the base nest data succeeds, because they divide
-		// by double_8, which that call is expected to have set.
+		// by gridStep, which that call is expected to have set.
 		if (base.CalcNestData())
 		{
 			CalcWasteSizeSteps();
@@ -144,7 +144,7 @@ public class CutPlanNest : ScaledNest
 		else
 		{
 			double partHeight = GetCurrentBoard().GetPartHeight();
-			// When the part item's method_46 is positive, its height replaces the height from
+			// When the part item's GetActivePartCount is positive, its height replaces the height from
 			// GetCurrentBoard as the bottom border.
 			if (GetPartItem().GetActivePartCount() > 0)
 			{
@@ -214,7 +214,7 @@ public class CutPlanNest : ScaledNest
 				return false;
 			}
 		}
-		// Parts in the optional remaining item list are always checked, without the method_42
+		// Parts in the optional remaining item list are always checked, without the IsPlaced
 		// filter that applies to the main items.
 		if (GetRemainingItemList() != null)
 		{
@@ -235,8 +235,8 @@ public class CutPlanNest : ScaledNest
 			{
 				continue;
 			}
-			// With a positive part-item method_46, the part binding must be initialised before BindBoard, so
-			// that BindBoard receives the bound index from method_40 rather than the raw part
+			// With a positive part-item GetActivePartCount, the part binding must be initialised before BindBoard, so
+			// that BindBoard receives the bound index from GetBoundPartIndex rather than the raw part
 			// index.
 			if (GetPartItem().GetActivePartCount() > 0)
 			{

@@ -62,7 +62,7 @@ public sealed class CutResult
   {
     if (item == null)
       return;
-    // Elements for which method_6 is true are left out while skipMarked is on, which Init makes
+    // Elements for which IsLeaf is true are left out while skipMarked is on, which Init makes
     // the default.
     if (item.IsLeaf() && this.GetSkipMarked())
       return;
@@ -74,7 +74,7 @@ public sealed class CutResult
       else if (kind == FentavanGEnum5.const_3)
         this.geometry.AddPoint(this.currentIndex, item.start.X, item.start.Y);
     }
-    // Walks the elements reached through method_10 and method_7, each under the same part index; a
+    // Walks the elements reached through GetSecondChild and GetFirstChild, each under the same part index; a
     // cycle among them would recurse without end.
     if (item.GetSecondChild() != null)
       this.AddToGeometry(item.GetSecondChild());
@@ -90,7 +90,7 @@ public sealed class CutResult
     for (int i = 0; i < this.GetItemCount(); ++i)
     {
       this.currentIndex = i;
-      // int_1 is set as well as currentIndex, so method_0 and method_1 read the offsets of the
+      // partIndex is set as well as currentIndex, so GetCurrentPartWidth and GetCurrentPartHeight read the offsets of the
       // part being added.
       this.partIndex = i;
       this.AddToGeometry(this.GetItem(i));
@@ -130,7 +130,7 @@ public sealed class CutResult
     this.partWidths.ClearValues();
     this.partHeights.ClearValues();
     this.currentIndex = 0;
-    // int_1 set to -1 means no element is current, so both offset getters return 0.0.
+    // partIndex set to -1 means no element is current, so both offset getters return 0.0.
     this.partIndex = -1;
     this.skipMarked = true;
   }
@@ -172,7 +172,7 @@ public sealed class CutResult
       this.GetItem(i).ClearOverflowNodes();
     }
     // Moving the elements leaves the drawing stale, so it is cleared and rebuilt on the next
-    // method_17 call.
+    // GetGeometry call.
     this.ResetGeometry();
   }
 

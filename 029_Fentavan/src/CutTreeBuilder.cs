@@ -177,7 +177,7 @@ public sealed class CutTreeBuilder
                     bool changed = node.parent.method_18(node, _limitX, space, _minimumRest);
                     if (node.parent.method_23(_minimumRest, _limitY, out CutTreeNode aligned))
                     {
-                        // Moves the aligned node by the difference between the parent's method_1
+                        // Moves the aligned node by the difference between the parent's GetBottom
                         // and its own Y.
                         aligned.MoveBy(aligned.parent.GetBottom() - aligned.y, 0);
                         changed = true;
@@ -281,7 +281,7 @@ public sealed class CutTreeBuilder
     private bool MergeSecondChain(CutTreeNode node)
     {
         // Runs of identical pieces along the second slot are folded into this node's part list
-        // while each has the same int_0 and no first child.
+        // while each has the same width and no first child.
         if (node.beside == null)
             return false;
 
@@ -297,7 +297,7 @@ public sealed class CutTreeBuilder
                 return false;
         }
 
-        // method_6 is called when the flag is clear, before the parts are merged.
+        // TurnOver is called when the flag is clear, before the parts are merged.
         if (!pattern.crosswise)
             pattern.TurnOver();
 
@@ -308,7 +308,7 @@ public sealed class CutTreeBuilder
         while (next != null && next.below == null && next.width == node.width)
         {
             CuttingPattern nextPattern = next.pattern;
-            // A flagged following pattern with its own method_2 result stops the chain and is left
+            // A flagged following pattern with its own GetCross result stops the chain and is left
             // unmerged.
             if (nextPattern.crosswise && nextPattern.GetCross() != null)
                 break;
@@ -329,7 +329,7 @@ public sealed class CutTreeBuilder
 
     private bool MergeFirstChain(CutTreeNode node)
     {
-        // The same as MergeSecondChain along the first slot, comparing int_1 and with the flag
+        // The same as MergeSecondChain along the first slot, comparing height and with the flag
         // tests inverted.
         if (node.below == null)
             return false;

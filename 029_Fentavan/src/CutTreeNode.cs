@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// A node of the cut tree built from a pattern (see CutTreeBuilder): the pattern it lays, its
-/// parent, the piece below it (first slot, gclass87_1) and the piece beside it (second slot,
-/// gclass87_2), its size (int_0 along X, int_1 along Y) and its place (int_3 X, int_2 Y).
-/// bool_0 and bool_1 tell whether its length and width side may still take free area.
+/// parent, the piece below it (first slot, below) and the piece beside it (second slot,
+/// beside), its size (width along X, height along Y) and its place (x X, y Y).
+/// canExtendLength and canExtendWidth tell whether its length and width side may still take free area.
 /// </summary>
 [ComVisible(false)]
 public sealed class CutTreeNode

@@ -3,9 +3,9 @@ using System.Runtime.InteropServices;
 using Sharpnest;
 
 /// <summary>
-/// A cutting pattern node: the parts it lays (gclass137_0, linked as SamePart trees), whether it
-/// runs crosswise (bool_0), the next strip of its chain (method_0/method_1) and the pattern laid
-/// across it (method_2/method_3). int_0 and int_1 fix its X and Y when not -1.
+/// A cutting pattern node: the parts it lays (parts, linked as SamePart trees), whether it
+/// runs crosswise (crosswise), the next strip of its chain (GetNext/SetNext) and the pattern laid
+/// across it (GetCross/SetCross). fixedX and fixedY fix its X and Y when not -1.
 /// </summary>
 [ComVisible(false)]
 public sealed class CuttingPattern
@@ -14,7 +14,7 @@ public sealed class CuttingPattern
 
 	public bool crosswise;
 
-	/// <summary>Marked as changed since the last reset (method_5).</summary>
+	/// <summary>Marked as changed since the last reset (ClearChanged).</summary>
 	public bool changed;
 
 	public int fixedX = -1;

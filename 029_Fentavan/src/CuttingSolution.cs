@@ -85,7 +85,7 @@ public sealed class CuttingSolution
 	}
 
 	/// <summary>
-	/// order.method_33(j) gives the source index for slot j, so order must hold a permutation of
+	/// order.Get(j) gives the source index for slot j, so order must hold a permutation of
 	/// 0..Count-1.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -116,7 +116,7 @@ public sealed class CuttingSolution
 		}
 		IntColumn order = new IntColumn();
 		order.FillSequence(this.Items.Count);
-		// The ordering is built from each item's method_9() value and then applied through
+		// The ordering is built from each item's GetGoldenSectionAverage() value and then applied through
 		// Reorder.
 		keys.SortIndexList(order, false);
 		this.Reorder(order);
@@ -289,7 +289,7 @@ public sealed class CuttingSolution
 	}
 
 	/// <summary>
-	/// Stores the length of the list produced by method_47 as the item's cut count.
+	/// Stores the length of the list given to SetGroups as the item's cut count.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void UpdateCutCount(NestCalculator context, StockLayout item)
@@ -478,7 +478,7 @@ public sealed class CuttingSolution
 		}
 		double num = CuttingSolution.GetQuality(first, false);
 		double num2 = CuttingSolution.GetQuality(second, false);
-		// A later score is only used when the earlier pair is judged equal by smethod_10.
+		// A later score is only used when the earlier pair is judged equal by AreEqual.
 		if (FentavanMathHelper.AreEqual(num, num2))
 		{
 			num = CuttingSolution.GetQuality(first, true);
@@ -503,7 +503,7 @@ public sealed class CuttingSolution
 	}
 
 	/// <summary>
-	/// Folds the items pairwise through smethod_10. The result is null for an empty list.
+	/// Folds the items pairwise through ChooseBetter. The result is null for an empty list.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public StockLayout SelectBestItem(int minPartCount, bool checkMinPartCount, bool preferFewerCuts, bool useLastPattern)

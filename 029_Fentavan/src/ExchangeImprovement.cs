@@ -16,8 +16,8 @@ public sealed class ExchangeImprovement : TabuSearchImprovement
 	private int maxDepth;
 
 	/// <summary>
-	/// Refills a group's list by walking its linked chain: int_10 holds the first part of each
-	/// group, int_11 the next part, and -1 ends the chain.
+	/// Refills a group's list by walking its linked chain: machineHeads holds the first part of each
+	/// group, nextInMachine the next part, and -1 ends the chain.
 	/// </summary>
 	private void RebuildGroup(int group)
 	{

@@ -41,7 +41,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
             candidates.AssignFrom(plan.GetBinsByRemaining().GetValues(level));
             for (int i = 0; i < candidates.GetSize(); i++)
             {
-                // Stops collecting as soon as method_0 reports true, leaving the lists partly
+                // Stops collecting as soon as IsAborted reports true, leaving the lists partly
                 // filled.
                 if (IsAborted())
                 {
@@ -97,7 +97,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
 
         IntColumn added = new IntColumn();
         IntColumn positions = new IntColumn();
-        // The reduced plan's size is method_79 shortened by lookBack, e.g. 100 with a lookBack of
+        // The reduced plan's size is GetStockLength shortened by lookBack, e.g. 100 with a lookBack of
         // 10 gives 90.
         BarPlan reduced = new BarPlan(plan.GetStockLength() - lookBack);
         CollectAffected(added, positions, reduced);
@@ -126,7 +126,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
         }
         finally
         {
-            // Restored in finally so an abort or exception inside vmethod_0 never leaves the
+            // Restored in finally so an abort or exception inside Solve never leaves the
             // reduced plan installed in place of the full one.
             plan = original;
         }
@@ -183,7 +183,7 @@ public abstract class BinPackingHeuristic : CalcStepBase
                 Refine();
             }
 
-            // startTicks is reused to hold the elapsed ticks, so method_3 must not be called after
+            // startTicks is reused to hold the elapsed ticks, so IsTimeLimitExceeded must not be called after
             // this point in the same run.
             startTicks = DateTime.Now.Ticks - startTicks;
             elapsedMilliseconds = (int)(startTicks / 10000);

@@ -7,7 +7,7 @@ namespace Fentavan.DataCutting
 {
 	/// <summary>
 	/// Reports whether the attached calculation has finished, re-polling its state callback only
-	/// when calcUtility.method_0 says a refresh is due for the current tick count.
+	/// when calcUtility.IsUpdateDue says a refresh is due for the current tick count.
 	/// </summary>
 	[ComVisible(false)]
 	public class CalcStepBase
@@ -33,7 +33,7 @@ namespace Fentavan.DataCutting
 						bool lockTaken = false;
 						try
 						{
-							// The callback writes bool_0 by ref, so the timestamp update and the
+							// The callback writes Enabled by ref, so the timestamp update and the
 							// callback run together under the utility's own lock.
 							Monitor.Enter(lockTarget, ref lockTaken);
 							calcUtility.LastTime = ticks;

@@ -50,8 +50,8 @@ namespace Fentavan.DataCutting
 			}
 
 			/// <summary>
-			/// Returns the int_4 of the board cell at column x that spans y. The board edges (0 and
-			/// method_35()) always give 0, and -1 means no cell covers y.
+			/// Returns the Index of the board cell at column x that spans y. The board edges (0 and
+			/// GetSheetWidth()) always give 0, and -1 means no cell covers y.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private int LookupColumn(PartNester board, int x, int y)
@@ -123,8 +123,8 @@ namespace Fentavan.DataCutting
 
 			/// <summary>
 			/// Joins other into this candidate when the two are adjacent. They count as adjacent
-			/// when they share a Y, have equal method_16 sizes and this one ends where other starts
-			/// in X; or when they share an X, have equal method_18 sizes and touch in Y. The
+			/// when they share a Y, have equal GetWidth sizes and this one ends where other starts
+			/// in X; or when they share an X, have equal GetLength sizes and touch in Y. The
 			/// board's cell order must also allow it. On success the size is grown and other's part
 			/// is unlinked from its node; the caller then nulls other.
 			/// </summary>
@@ -228,7 +228,7 @@ namespace Fentavan.DataCutting
 				int rowValue = LookupRow(board, Strip.GetBottom() + 1, Strip.GetRight());
 				int columnValue = LookupColumn(board, Strip.GetBottom(), Strip.GetRight() + 1);
 				// A row value below the column value means the row is cut first, so the extra goes
-				// along method_18. Either value being -1 means the cell was not found, and nothing
+				// along GetLength. Either value being -1 means the cell was not found, and nothing
 				// is moved.
 				if (rowValue != -1 && rowValue < columnValue)
 				{
@@ -380,9 +380,9 @@ namespace Fentavan.DataCutting
 		private void AddLengthRemainder(CuttingPattern node, int offset)
 		{
 			SamePartLeaf fentavanGClass138 = (SamePartLeaf)node.parts;
-			// Remainder left on the board after offset and this part, for example int_5 = 2800,
+			// Remainder left on the board after offset and this part, for example sheetLength = 2800,
 			// offset = 1000 and length 1500 give 300. Zero, negative and sizes rejected by
-			// method_40 add nothing.
+			// IsValidGap add nothing.
 			int num = sheetLength - (offset + fentavanGClass138.GetLength());
 			if (num > 0 && IsValidGap(num))
 			{
@@ -620,7 +620,7 @@ namespace Fentavan.DataCutting
 		}
 
 		/// <summary>
-		/// Removes every waste part (method_0 true) whose successor is also waste by linking past
+		/// Removes every waste part (IsLeaf true) whose successor is also waste by linking past
 		/// it, then recurses. Only one level is skipped per call, so waste runs longer than that
 		/// are left in place.
 		/// </summary>
@@ -709,7 +709,7 @@ namespace Fentavan.DataCutting
 				mergeCandidates.Add(candidate);
 				candidatesByY.Add(candidate.PositionY, mergeCandidates.Count - 1);
 				candidatesByX.Add(candidate.PositionX, mergeCandidates.Count - 1);
-				// The candidate ending exactly at (int_5, int_6) is kept for MergeWithNeighbour.
+				// The candidate ending exactly at (sheetLength, sheetWidth) is kept for MergeWithNeighbour.
 				// If several reach that corner, the last one found is kept.
 				if (candidate.EndY() == sheetWidth && candidate.EndX() == sheetLength)
 				{
@@ -831,7 +831,7 @@ namespace Fentavan.DataCutting
 			candidatesByX.Clear();
 			cornerCandidate = null;
 			CollectCandidates(strip);
-			// method_77 is called here only for its side effects on board; the result is not used.
+			// BuildCutLines is called here only for its side effects on board; the result is not used.
 			board.BuildCutLines(strip, sheetLength, sheetWidth, lastPass);
 			if (lastPass && cornerCandidate != null)
 			{
@@ -851,7 +851,7 @@ namespace Fentavan.DataCutting
 
 		/// <summary>
 		/// Up to two rounds of merging, clearing waste and extending again. Each round stops early
-		/// once method_77 returns an empty result. Only the second round passes lastPass = true.
+		/// once BuildCutLines returns an empty result. Only the second round passes lastPass = true.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Optimize(CutTreeNode strip)
@@ -1034,7 +1034,7 @@ namespace Fentavan.DataCutting
 			}
 			layoutHelper.SetStrip(strip, int_14, int_15, minimumRest);
 			ExtendStrips(strip);
-			// The merge-and-retry pass runs only when method_92() and bool_7 are both false;
+			// The merge-and-retry pass runs only when GetExtendedMode() and bool_7 are both false;
 			// otherwise the plan from the first extension is checked as it stands.
 			if (!GetExtendedMode() && !bool_7)
 			{
@@ -1053,7 +1053,7 @@ namespace Fentavan.DataCutting
 				throw new Exception(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(8124));
 			}
 			// Offsets must be stored on the nodes before CopyNode runs, since CopyNode copies
-			// int_0 and int_1 from the source nodes.
+			// fixedX and fixedY from the source nodes.
 			CopyStripOffsets(strip);
 			FentavanGEnum3 mode = cutDirection;
 			// In Length mode a length of 0 never matches, so only pieces as wide as int_15 are

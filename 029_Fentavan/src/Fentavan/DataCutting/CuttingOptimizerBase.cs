@@ -20,8 +20,8 @@ namespace Fentavan.DataCutting
 		}
 
 		/// <summary>
-		/// Builds the group lists from runs of consecutive parts that share int_2 and int_3. Equal
-		/// sizes that are not adjacent form separate groups. Parts with bool_2 set are skipped
+		/// Builds the group lists from runs of consecutive parts that share width and height. Equal
+		/// sizes that are not adjacent form separate groups. Parts with placed set are skipped
 		/// entirely.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -162,7 +162,7 @@ namespace Fentavan.DataCutting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool IsPartAvailable(int index)
 		{
-			// A part counts only if bool_2 is clear and its mark is zero or negative.
+			// A part counts only if placed is clear and its mark is zero or negative.
 			return !this.parts[index].placed && this.usageMarks.Get(index) <= 0;
 		}
 

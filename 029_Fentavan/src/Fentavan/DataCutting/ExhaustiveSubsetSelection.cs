@@ -23,7 +23,7 @@ namespace Fentavan.DataCutting
 				currentMask &= clearMasks[itemIndex];
 				SearchAll(itemIndex + 1, total);
 				// The exclude branch has already been explored. The include branch runs only if
-				// method_7 permits the item, and method_3 and method_4 bracket that recursion.
+				// IsAvailable permits the item, and MarkItem and UnmarkItem bracket that recursion.
 				if (!IsAvailable(itemIndex))
 				{
 					return;
@@ -112,7 +112,7 @@ namespace Fentavan.DataCutting
 			combinationIndex = 0;
 			firstItemIndex = 0;
 			lastItemIndex = halfItemCount - 1;
-			// currentMask and int_4 are reset before each half so one half's state never carries
+			// currentMask and pieceCount are reset before each half so one half's state never carries
 			// into the other.
 			currentMask = 0u;
 			pieceCount = 0;
@@ -187,8 +187,8 @@ namespace Fentavan.DataCutting
 				int secondIndex = secondOrder.Get(second);
 				int sum = firstHalfSums.Get(firstIndex) + secondHalfSums.Get(secondIndex);
 				pieceCount = firstHalfExtras.Get(firstIndex) + secondHalfExtras.Get(secondIndex);
-				// A pair is recorded only when method_10 accepts the sum and the constraint check
-				// passes. Because a later accepted pair overwrites an earlier one, method_10 must
+				// A pair is recorded only when IsImprovement accepts the sum and the constraint check
+				// passes. Because a later accepted pair overwrites an earlier one, IsImprovement must
 				// reject anything that is not an improvement.
 				if (IsImprovement(sum) && AreMasksCompatible(firstHalfMasks[firstIndex], secondHalfMasks[secondIndex]))
 				{
@@ -196,7 +196,7 @@ namespace Fentavan.DataCutting
 					bestMask = firstHalfMasks[firstIndex] | secondHalfMasks[secondIndex];
 					bestPieceCount = pieceCount;
 				}
-				// When the sum equals int_1, second keeps stepping down and matchStart remembers
+				// When the sum equals capacity, second keeps stepping down and matchStart remembers
 				// where that run began. The next non-matching pair then advances first and rewinds
 				// second, so each first entry is tried against every equal-sum partner.
 				if (sum == capacity)
@@ -235,7 +235,7 @@ namespace Fentavan.DataCutting
 				bitMasks[i] = 1u << i;
 				clearMasks[i] = ~bitMasks[i];
 			}
-			// If no candidate is accepted, bestMask stays zero and every bit in bitArray_0 ends up
+			// If no candidate is accepted, bestMask stays zero and every bit in selected ends up
 			// false.
 			bestMask = 0u;
 			// More than 12 items switches from full enumeration to splitting the set into halves.

@@ -216,8 +216,8 @@ public abstract class FentavanAbstractWriteExportFile : FentavanAbstractExportFi
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1642));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1652));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1662));
-		// Takes the fill size from gclass102_0 with fixed values for the other corner, so
-		// gclass102_0 must be set before this call.
+		// Takes the fill size from currentPart with fixed values for the other corner, so
+		// currentPart must be set before this call.
 		streamWriter.WriteLine(currentPart.GetPartWidth().ToString(numberFormat));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1672));
 		streamWriter.WriteLine(EncodedStrings.Default.Get(1652));

@@ -21,7 +21,7 @@ public sealed class FentavanGClass8 : BinPackingHeuristic
         while (index != -1)
         {
             code = plan.ChooseAmongRoomiestBins(index, out bool flag);
-            // With no stored code, one is computed from method_77's entry and the flag is forced
+            // With no stored code, one is computed from GetPieceLengths's entry and the flag is forced
             // to false.
             if (code == -1)
             {
@@ -32,7 +32,7 @@ public sealed class FentavanGClass8 : BinPackingHeuristic
             {
                 plan.AssignPiece(index, code, flag);
             }
-            // The step follows method_69 while method_101 is positive. Otherwise method_63
+            // The step follows FindByStartAngleExcluding while GetAngleScale is positive. Otherwise AdvanceCandidateReloaded
             // advances both code and index together.
             if (plan.GetAngleScale() > 0)
             {

@@ -17,7 +17,7 @@ namespace Fentavan.DataCutting
 		protected List<FentavanPartXmlConfig> _BoardsList = new List<FentavanPartXmlConfig>();
 
 		/// <summary>
-		/// Reading resizes the board list to the stored count before vmethod_1 reads each board's
+		/// Reading resizes the board list to the stored count before ReadXmlStream reads each board's
 		/// own element.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -64,7 +64,7 @@ namespace Fentavan.DataCutting
 		}
 		
 		/// <summary>
-		/// Factory for boards added by method_36; a subclass can override it to supply its own
+		/// Factory for boards added by SetBoardCount; a subclass can override it to supply its own
 		/// board type.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]

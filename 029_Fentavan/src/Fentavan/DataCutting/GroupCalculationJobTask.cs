@@ -189,7 +189,7 @@ namespace Fentavan.DataCutting
                 if (num2 > 0)
                 {
                     CalculationWorker worker = new CalculationWorker(this.job.CreatePlanForLength(current, null), num2);
-                    // Plans that report nothing from method_60 are dropped, so an empty workers
+                    // Plans that report nothing from GetFreeCount are dropped, so an empty workers
                     // list means no candidates remain.
                     if (worker.Plan.GetFreeCount() > 0)
                     {
@@ -199,7 +199,7 @@ namespace Fentavan.DataCutting
                 current = this.job.GetStockIndexMap().FloorEntry(current - 1, out num);
             }
             int num3;
-            // Workers run in batches of at most int_1 threads; for example 10 workers with int_1 =
+            // Workers run in batches of at most processorCount threads; for example 10 workers with processorCount =
             // 4 run as 4, 4, then 2.
             for (int i = 0; i < this.workers.Count; i += num3)
             {

@@ -67,7 +67,7 @@ namespace Fentavan.DataCutting
                     atMaximumCount++;
                 }
             }
-            // With no pieces, the count of 0 equals method_21() of 0, so an empty set also counts
+            // With no pieces, the count of 0 equals GetItemCount() of 0, so an empty set also counts
             // as all at maximum.
             allAtMaximum = atMaximumCount == this.GetItemCount();
         }
@@ -147,7 +147,7 @@ namespace Fentavan.DataCutting
                 this.lengths.Set(l, allLengths.Get(index));
                 this.quantities.Set(l, allQuantities.Get(index));
             }
-            // Pairs are rebuilt per group only when pair data exists. Otherwise gclass134_0 stays
+            // Pairs are rebuilt per group only when pair data exists. Otherwise links stays
             // null and SolveCurrent takes the pairless path.
             if (this.links == null)
             {
@@ -178,7 +178,7 @@ namespace Fentavan.DataCutting
         protected override void Solve()
         {
             // The split needs a marker for every piece. Without one, with a length mismatch, or
-            // when smethod_31 holds for the marker, the pieces are solved in one pass.
+            // when AllBitsEqual holds for the marker, the pieces are solved in one pass.
             if (groupFlags == null || groupFlags.Length != this.GetLengths().GetSize() || FentavanMathHelper.AllBitsEqual(groupFlags))
             {
                 this.SolveCurrent();
@@ -320,7 +320,7 @@ namespace Fentavan.DataCutting
             }
             int usedBefore = this.usedLength;
             this.TakeSelected(this.selectedIndices);
-            // int_3 is the running total used across all steps.
+            // usedLength is the running total used across all steps.
             return remaining - (this.usedLength - usedBefore);
         }
 

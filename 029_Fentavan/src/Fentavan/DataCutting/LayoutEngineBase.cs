@@ -94,7 +94,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		// Availability is tracked per slot, so toggling a rotated variant also changes its upright
 		// twin.
 		int slot = GetSlot(partIds.Get(int_10));
-		// The counter int_1 changes only on a real flip, so repeated calls with the same value
+		// The counter availableCount changes only on a real flip, so repeated calls with the same value
 		// leave it unchanged.
 		if (bool_8 != availableSlots[slot])
 		{
@@ -410,8 +410,8 @@ public abstract class LayoutEngineBase : CalcStepBase
 		{
 			return true;
 		}
-		// A negative id marks a rotated variant. Whether it may be used is read from bitArray_2 at
-		// the same slot that method_50 produces.
+		// A negative id marks a rotated variant. Whether it may be used is read from canRotate at
+		// the same slot that GetSlot produces.
 		int slot = -1 - int_10;
 		return canRotate[slot];
 	}
@@ -494,7 +494,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void InitializePartState()
 	{
-		// int_0 ends as the highest slot index, so both bit arrays get int_0 + 1 entries. All
+		// maxSlot ends as the highest slot index, so both bit arrays get maxSlot + 1 entries. All
 		// slots start available and none start large.
 		maxSlot = 0;
 		totalPartArea = 0.0;
@@ -1293,7 +1293,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 			lengths.Set(i, GetRowSize(gclass121_14.Get(i), !bool_8));
 			order.Set(i, i);
 		}
-		// The parts are ordered by method_19 on their lengths along the strip, and they are linked
+		// The parts are ordered by SortIndexList on their lengths along the strip, and they are linked
 		// in that order.
 		lengths.SortIndexList(order, false);
 		for (int j = 0; j < gclass121_14.GetSize(); j++)
@@ -1563,7 +1563,7 @@ public abstract class LayoutEngineBase : CalcStepBase
 		SortKeysByGroupSize(lengthIndex, lengthKeys);
 		SortKeysByGroupSize(widthIndex, widthKeys);
 		int key;
-		// int_2 holds the smaller of the first keys of the two dimension indexes.
+		// minPartSize holds the smaller of the first keys of the two dimension indexes.
 		minPartSize = Math.Min(widthIndex.FirstEntry(out key), lengthIndex.FirstEntry(out key));
 		cutTreeBuilder.SizeProvider = new FentavanGDelegate1(StripSize);
 		cutTreeBuilder.Callback = new FentavanGDelegate0(PartSize);

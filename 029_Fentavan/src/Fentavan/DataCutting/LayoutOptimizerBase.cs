@@ -33,8 +33,8 @@ namespace Fentavan.DataCutting
 		}
 
 		/// <summary>
-		/// Nodes where method_0 is true are not marked and do not change remainingParts. The
-		/// method_3 branch always follows same-length links, and only the top level can skip them.
+		/// Nodes where IsLeaf is true are not marked and do not change remainingParts. The
+		/// GetChild branch always follows same-length links, and only the top level can skip them.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void MarkSamePartTree(SamePart part, bool used, bool includeSameLength)

@@ -93,7 +93,7 @@ namespace Fentavan.DataCutting
 			PatternList result = new PatternList();
 			result.SetCount(data.GetStockUsedCounts().Get(index));
 			// Groups for this length are read as a contiguous run starting at the first index
-			// whose method_81 entry equals the length; a -1 here would read from index -1.
+			// whose GetBinLengths entry equals the length; a -1 here would read from index -1.
 			int start = this.FindLengthIndex(data, length);
 			for (int i = 0; i < result.GetCount(); i++)
 			{
@@ -124,8 +124,8 @@ namespace Fentavan.DataCutting
 					continue;
 				}
 				int lastIndex = node.parts.GetLastSameLengthPart().GetIndex();
-				// When the last part has no value in method_98, the whole method_103 amount is
-				// subtracted; otherwise that value plus half of method_103 (integer division) is
+				// When the last part has no value in GetPieceTrailingGaps, the whole GetGapScale amount is
+				// subtracted; otherwise that value plus half of GetGapScale (integer division) is
 				// subtracted.
 				if (data.GetPieceTrailingGaps().Get(lastIndex) == 0)
 				{
@@ -139,7 +139,7 @@ namespace Fentavan.DataCutting
 				// length 6000, rest 600 after the cut allowance gives 1 - 600/6000 = 0.9.
 				result.GetValues().Set(i, Math.Min(1.0, 1.0 - (double)rest / (double)length));
 				// The leftover piece is measured after the ratio is stored, so the magnitude of
-				// the last part's value from method_96 lengthens the leftover but never raises the
+				// the last part's value from GetPieceEndOffsets lengthens the leftover but never raises the
 				// usage ratio.
 				rest += Math.Abs(data.GetPieceEndOffsets().Get(lastIndex));
 				if (rest > 0)
@@ -148,7 +148,7 @@ namespace Fentavan.DataCutting
 					if (data.GetAngleScale() > 0)
 					{
 						remnant.Value = ((RectanglePart)((object)remainingItems.GetParts(lastIndex))).endAngle;
-						// For parts flagged in method_109 the leftover angle is mirrored, so 30
+						// For parts flagged in GetPieceFlipped the leftover angle is mirrored, so 30
 						// becomes 150.
 						if (data.GetPieceFlipped()[lastIndex])
 						{
@@ -177,7 +177,7 @@ namespace Fentavan.DataCutting
 				remnant = part;
 				return;
 			}
-			// The array must hold every non-leftover part; its size comes from node.method_20().
+			// The array must hold every non-leftover part; its size comes from node.CountParts().
 			parts[count] = part;
 			count++;
 			this.CollectParts(parts, part.GetChild(), ref count, ref remnant);
@@ -217,7 +217,7 @@ namespace Fentavan.DataCutting
 			}
 			IntColumn order = new IntColumn();
 			order.FillSequence(lengths.GetSize());
-			// Fills order with indices by length; the false flag is passed through as method_19
+			// Fills order with indices by length; the false flag is passed through as SortIndexList
 			// defines it.
 			lengths.SortIndexList(order, false);
 			node.crosswise = false;

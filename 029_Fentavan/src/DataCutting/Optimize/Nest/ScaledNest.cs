@@ -154,7 +154,7 @@ namespace DataCutting.Optimize.Nest
 		private void DetermineScale()
 		{
 			// Retry with coarser rounding until the grid fits; stops at one decimal place even if
-			// the check still fails, leaving double_8 from the last attempt.
+			// the check still fails, leaving gridStep from the last attempt.
 			while (!TryRoundDimensions())
 			{
 				if (maxDecimalPoint <= 1)
@@ -229,7 +229,7 @@ namespace DataCutting.Optimize.Nest
 				RectanglePart part =
 					(RectanglePart) GetRemainingItems().GetParts(index);
 				part.SetPlaced(false);
-				// Sizes are converted to whole grid cells using double_8 from DetermineScale.
+				// Sizes are converted to whole grid cells using gridStep from DetermineScale.
 				PartRect hClass74 = new PartRect((int) Math.Round(part.GetPartWidth() / gridStep), (int) Math.Round(part.GetPartHeight() / gridStep));
 				hClass74.SetMarked(part.CanRotate());
 				hClass74.startAngle = part.startAngle;
@@ -348,7 +348,7 @@ namespace DataCutting.Optimize.Nest
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool CalcNestData()
 		{
-			// Parts must be oriented and sorted before scaling, since gclass74_0 and bitArray_0
+			// Parts must be oriented and sorted before scaling, since parts and rotatedParts
 			// follow that order.
 			PrepareRemainingParts();
 			GetPartItem().ResetParts();

@@ -199,8 +199,8 @@ namespace Fentavan.DataCutting.Internal
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdatePartStates()
         {
-            // Marks every part whose method_36 differs from the current plan number by passing
-            // true to method_25. The part matching the current plan gets false.
+            // Marks every part whose GetStockIndex differs from the current plan number by passing
+            // true to SetHidden. The part matching the current plan gets false.
             foreach (RectanglePart part in this.parts.Values)
             {
                 part.SetHidden(!(part.GetStockIndex() == this.GetCurrentIndex()));
@@ -312,7 +312,7 @@ namespace Fentavan.DataCutting.Internal
                     part.GetWidthTextRect(gStruct));
                 this.DrawHeightText(intptr_0,
                     string.IsNullOrEmpty(part.heightText) ? gclass100_0.GetPartHeight().ToString() : part.heightText, gStruct);
-                // Partial-size texts are drawn only when both double_6 and double_7 are positive.
+                // Partial-size texts are drawn only when both startAngle and endAngle are positive.
                 if ((part.startAngle > 0.0) && (part.endAngle > 0.0))
                 {
                     int height = gStruct.GetHeight();

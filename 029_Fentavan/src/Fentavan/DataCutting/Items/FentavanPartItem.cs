@@ -48,7 +48,7 @@ namespace Fentavan.DataCutting.Items
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ClearParts()
         {
-            // -1 means no part is bound, matching the -1 that method_39 returns when nothing
+            // -1 means no part is bound, matching the -1 that FindWidestPart returns when nothing
             // qualifies. The group size is then reset to zero, because the size only grows as
             // parts are added.
             this.boundPartIndex = -1;
@@ -62,7 +62,7 @@ namespace Fentavan.DataCutting.Items
         public FentavanActivePart CreateActivePart(double width, double height)
         {
             // The default name is the part's index in the group before it is added, so the first
-            // part gets "0", the next "1", and so on. Names can repeat after method_32 clears the
+            // part gets "0", the next "1", and so on. Names can repeat after ClearParts clears the
             // group.
             return this.CreateActivePart(width, height, false, 0, this.remainingItems.GetPartCount().ToString());
         }
@@ -153,7 +153,7 @@ namespace Fentavan.DataCutting.Items
             double areaSum = 0.0;
             for (int index = 0; index < this.remainingItems.GetPartCount(); index++)
             {
-                // Inactive parts are counted here, unlike in method_44.
+                // Inactive parts are counted here, unlike in GetActiveAmount.
                 areaSum += this.remainingItems.GetParts(index).GetArea();
             }
             return areaSum;
@@ -203,7 +203,7 @@ namespace Fentavan.DataCutting.Items
                 FentavanActivePart fentavanActivePart = (FentavanActivePart)x;
                 FentavanActivePart fentavanActivePart2 = (FentavanActivePart)y;
                 // Parts with a higher number come first. Ties are broken by a higher ratio of
-                // method_33 to area, and then by method_31 in descending order. A zero area gives
+                // GetAmount to area, and then by GetDescription in descending order. A zero area gives
                 // NaN or infinity in that ratio, and Math.Sign throws on NaN.
                 int num = fentavanActivePart2.GetNumber() - fentavanActivePart.GetNumber();
                 if (num == 0)

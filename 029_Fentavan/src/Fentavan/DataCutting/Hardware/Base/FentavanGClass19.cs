@@ -24,7 +24,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 					bool closing;
 					bool outside;
 					int distance = plan.GetRemainingAfterPair(source, node, target, out closing, out outside);
-					// A negative distance or one rejected by method_85 is skipped without
+					// A negative distance or one rejected by IsAcceptableRemnant is skipped without
 					// advancing target.
 					if (distance < 0 || !plan.IsAcceptableRemnant(distance))
 					{
@@ -54,7 +54,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Solve()
 		{
-			// Returns before touching bool_0 when method_59 gives -1.
+			// Returns before touching bool_0 when GetLastFree gives -1.
 			if (plan.GetLastFree() == -1)
 			{
 				return;
@@ -70,8 +70,8 @@ namespace Fentavan.DataCutting.Hardware.Base
 			{
 				bool connected = false;
 				int target;
-				// Uses method_52 only when method_101 is positive; otherwise the target comes from
-				// method_41.
+				// Uses FindBestFitBin only when GetAngleScale is positive; otherwise the target comes from
+				// FindBestFitBinForLength.
 				if (plan.GetAngleScale() > 0)
 				{
 					target = plan.FindBestFitBin(current, out isClosingPartOfCurvedEdge);

@@ -48,7 +48,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 			int start = 0;
 			while (start < tasks.Count)
 			{
-				// Groups hold at most int_1 tasks; with 10 tasks and 4 processors they run as 4, 4
+				// Groups hold at most processorCount tasks; with 10 tasks and 4 processors they run as 4, 4
 				// and 2.
 				int count = Math.Min(tasks.Count - start, processorCount);
 				StartTasks(start, start + count);
@@ -63,7 +63,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 			for (int i = 0; i < tasks.Count; i++)
 			{
 				BarPlanJob fentavanGClass = tasks[i].GetOutput();
-				// Only results passing method_73 against gclass85_0's values are merged into it.
+				// Only results passing IsBetterThan against job's values are merged into it.
 				if (fentavanGClass.IsBetterThan(job.GetBinCount(), job.GetFreeCount(), job.GetUtilization()))
 				{
 					job.CopyJobFrom(fentavanGClass);
@@ -74,7 +74,7 @@ namespace Fentavan.DataCutting.Hardware.Base
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Execute()
 		{
-			// Tasks must be built by vmethod_1 before they run, and all finish before results are
+			// Tasks must be built by CreateTasks before they run, and all finish before results are
 			// collected.
 			CreateTasks();
 			RunTasks();

@@ -10,7 +10,7 @@ namespace Fentavan.DataCutting.Optimization.LastStage.ManySheetsHelper
 		private global::IntColumn divisors;
 
 		/// <summary>
-		/// No values and no divisors yet: method_1 adds the values whose common divisor method_3 finds.
+		/// No values and no divisors yet: AddValue adds the values whose common divisor GetCommonDivisor finds.
 		/// </summary>
 		public DivisorSet()
 		{
