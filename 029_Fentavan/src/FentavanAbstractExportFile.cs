@@ -64,7 +64,7 @@ public abstract class FentavanAbstractExportFile : FentavanAbstractPartWriteFile
         int i = 0;
         while (i < this._parts.GetPartCount())
         {
-            // gclass102_0 is set before AddContent so overrides can read the current part through
+            // currentPart is set before AddContent so overrides can read the current part through
             // the field, not only through the id passed in.
             this.currentPart = (RectanglePart) this._parts.GetParts(i);
             this.AddContent(this.currentPart.GetStockIndex());

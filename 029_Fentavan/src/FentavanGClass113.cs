@@ -147,7 +147,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	private void UpdateRange(int first, int last)
 	{
 		// Ranges entirely below fittedCount are stored with 0. Later ranges are stored with the
-		// length limit from method_17.
+		// length limit from GetCapacity.
 		if (last < fittedCount)
 		{
 			plan.PushRange(first, last, 0);
@@ -170,7 +170,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 	private void Partition(ref int first, ref int last)
 	{
 		// The first unfitted piece is the reference ratio. Pieces that cannot beat bestWidth by at
-		// least 1 against this ratio are moved out of the searched range, and their bitArray_0
+		// least 1 against this ratio are moved out of the searched range, and their used
 		// flag is set to match.
 		int refWidth = quantities.Get(plan.GetOrder().Get(fittedCount));
 		int refLength = lengths.Get(plan.GetOrder().Get(fittedCount));
@@ -278,7 +278,7 @@ public sealed class FentavanGClass113 : KnapsackSolver
 		if (index < 0)
 		{
 			// Sentinels for the search bounds. Before index 0, width 1 and length 0 are returned;
-			// past the end, width 0 and length 1. This keeps the smethod_17 test well-defined at
+			// past the end, width 0 and length 1. This keeps the CompareFractions test well-defined at
 			// both edges.
 			return 1;
 		}
@@ -403,8 +403,8 @@ public sealed class FentavanGClass113 : KnapsackSolver
 			minimumWidth = quantities.Get(quantities.IndexOfSmallest());
 			Search(totalQuantity, usedLength, fittedCount - 1, fittedCount);
 			// The selection lists pieces whose fitted state differs from the greedy plan, so
-			// flipping each one gives the best plan. RecalculateTotals then rebuilds int_3 and
-			// int_4 from the flags.
+			// flipping each one gives the best plan. RecalculateTotals then rebuilds usedLength and
+			// totalQuantity from the flags.
 			ToggleSelection();
 		}
 		RecalculateTotals();

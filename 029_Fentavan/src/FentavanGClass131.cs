@@ -126,7 +126,7 @@ public sealed class FentavanGClass131
 	}
 
 	/// <summary>
-	/// A value already counted, or any value while fewer than int_2 distinct values exist, is
+	/// A value already counted, or any value while fewer than maxDistinctValues distinct values exist, is
 	/// accepted.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -140,13 +140,13 @@ public sealed class FentavanGClass131
 		{
 			return true;
 		}
-		// Past the distinct-value limit, an average above double_1 rejects the value.
+		// Past the distinct-value limit, an average above maxAverage rejects the value.
 		if (this.averageValue > this.maxAverage)
 		{
 			return false;
 		}
 		// Otherwise every counted value must have each index in its group already marked in
-		// gclass121_6 or, through the inverse map, in gclass121_7.
+		// pieceBins or, through the inverse map, in mappedPieceBins.
 		foreach (int key in this.valueCounts.Keys)
 		{
 			int matched = this.valueCounts[key];
@@ -160,7 +160,7 @@ public sealed class FentavanGClass131
 				}
 				else if (this.mappedPieceBins != null)
 				{
-					// gclass121_7 is addressed by indexMap position, so the index is translated
+					// mappedPieceBins is addressed by indexMap position, so the index is translated
 					// back first.
 					index = this.inverseIndexMap.Get(index);
 					if (this.mappedPieceBins.Get(index) >= 0)
@@ -180,7 +180,7 @@ public sealed class FentavanGClass131
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void SetSelection(IntColumn items)
 	{
-		// Groups are rebuilt only when method_23 reports it; this must come before counting uses
+		// Groups are rebuilt only when IsEmpty reports it; this must come before counting uses
 		// them.
 		if (this.indexGroups.IsEmpty())
 		{
@@ -188,7 +188,7 @@ public sealed class FentavanGClass131
 		}
 		this.selection = items;
 		this.CountValues(items);
-		// The total is divided by int_1 as a double, so int_1 of zero gives infinity or NaN rather
+		// The total is divided by stockLength as a double, so stockLength of zero gives infinity or NaN rather
 		// than an exception.
 		this.averageValue = this.valueTotal / (double)this.stockLength;
 	}

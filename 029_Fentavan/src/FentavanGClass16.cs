@@ -57,7 +57,7 @@ public sealed class FentavanGClass16 : BinPackingHeuristic
 		_savedState = plan.GetCurrentStage();
 		_innerStep.plan = plan;
 		_innerStep.SetCalcData(GetCalcData());
-		// Tries 1 to int_4 passes; when int_4 is zero or less, nothing runs before the final call.
+		// Tries 1 to maxPasses passes; when maxPasses is zero or less, nothing runs before the final call.
 		for (int num = 1; num <= maxPasses; num++)
 		{
 			if (RunPasses(num))

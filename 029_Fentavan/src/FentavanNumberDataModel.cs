@@ -218,7 +218,7 @@ public sealed class FentavanNumberDataModel
 			else
 			{
 				SetKind(HomgGEnum1.Decimal);
-				// Unlike method_4, characters outside the allowed set and the culture's decimal
+				// Unlike ParseRaw, characters outside the allowed set and the culture's decimal
 				// separator are stripped before parsing.
 				numberValue = double.Parse(this.FilterNumericChars(text));
 			}

@@ -12,7 +12,7 @@ public sealed class FentavanOptimizeCutUility
 	public static FentavanOptimizeNest InitOptimizeData(bool aIsLinear, int maxCutLevel, CutResult gclass129_0, FentavanRemainingItemList remainingItemList, List<StockRange> layoutInfo, double trimLeft, double trimTop, double trimRight, double trimBottom, double wasteSizeMin, double useLayoutMinimization, int maxLayoutSize, int maxDecimalPoint, double crossSection, double sawWidth, bool linearAllowRotate, bool linearExactAngle, bool minimizeSheetRotation, int linearMaxSizePerStock, double linearMaxSizePerStockThreshold)
 	{
 		TrimmedNest fentavanGNestWasteRemain = new StockGroupNest();
-		// A positive minimum waste size selects No for method_35 and records that size; zero or
+		// A positive minimum waste size selects No for SetWastePartControl and records that size; zero or
 		// negative selects Yes and stores 0.0 in place of the given value.
 		if (wasteSizeMin > 0.0)
 		{

@@ -74,7 +74,7 @@ using Fentavan.DataCutting.Items;
       this._sawWidth.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11938)));
       this._optimizationMode = this.GetIntAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11958));
       // This goes through SetUnit so that the unit symbol is refreshed. Reading a different unit
-      // therefore sets the modified flag, which method_26 then clears.
+      // therefore sets the modified flag, which LoadFromFile then clears.
       this.SetUnit(this.GetIntAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11974)));
       this._configName = this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(11988));
       this._trimLeft.ParseRaw(this.GetAttribute(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(12002)));
@@ -181,7 +181,7 @@ using Fentavan.DataCutting.Items;
       this._linearMaxSizePerStock = 0;
       // This threshold is the only numeric default that is not zero.
       this._linearMaxSizePerStockThreshold.SetNumberData(0.5);
-      // Mode 3 is not in the method_51 set, so new settings use stock-list sheets.
+      // Mode 3 is not in the IsStripMode set, so new settings use stock-list sheets.
       this._optimizationMode = 3;
       this._allPartList.ClearBoards();
       this._partLayoutList.ClearBoards();
@@ -505,7 +505,7 @@ using Fentavan.DataCutting.Items;
       for (int index = partList.GetPartCount() - 1; index >= 0; --index)
       {
         FentavanPart part = partList.GetParts(index);
-        // The kerf added in method_28 is removed here. For linear parts with keepLinearWidth set,
+        // The kerf added in AddPartsFromConfig is removed here. For linear parts with keepLinearWidth set,
         // the width keeps its kerf, and linear heights are never changed.
         if (!(keepLinearWidth && aIsLinear))
           part.SetPartWidthReduceSawWidth(part.GetPartWidth() - this.GetSawWidth());

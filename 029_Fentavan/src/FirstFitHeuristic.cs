@@ -4,7 +4,7 @@ using Fentavan.DataCutting;
 
 /// <summary>
 /// The bin packing's first heuristic: each item, in the model's order, goes into the first bin
-/// it fits (method_41), or into a new bin (method_30) when none has room; the same steps as the
+/// it fits (FindBestFitBinForLength), or into a new bin (OpenBin) when none has room; the same steps as the
 /// first-fit branch of FentavanGClass12, without its look-ahead.
 /// </summary>
 [ComVisible(false)]

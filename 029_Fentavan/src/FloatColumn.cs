@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Column of floats; the base class tracks the used count, and only the first method_27() slots of
+/// Column of floats; the base class tracks the used count, and only the first GetSize() slots of
 /// Values hold entries.
 /// </summary>
 [ComVisible(false)]
@@ -72,7 +72,7 @@ public sealed class FloatColumn : ColumnBase
 			PointColumn lookupColumn = (PointColumn)source;
 			for (int i = 0; i < source.GetSize(); i++)
 			{
-				// Lookup columns store keys in gstruct0_0; method_31 maps a key to its value
+				// Lookup columns store keys in values; ToNumber maps a key to its value
 				// before the narrowing cast.
 				Values[i] = (float)lookupColumn.ToNumber(lookupColumn.values[i]);
 			}
@@ -88,7 +88,7 @@ public sealed class FloatColumn : ColumnBase
 			for (int i = 0; i < source.GetSize(); i++)
 			{
 				// Row i takes the source row named by indices; indices must hold at least
-				// method_27() valid positions.
+				// GetSize() valid positions.
 				Values[i] = intColumn.values[indices.values[i]];
 			}
 		}
@@ -178,7 +178,7 @@ public sealed class FloatColumn : ColumnBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public int Add(float value)
 	{
-		// When the count reaches int_1, method_7 is called before the write so the slot at int_0
+		// When the count reaches Capacity, GrowStorage is called before the write so the slot at Size
 		// exists.
 		if (Size == Capacity)
 		{

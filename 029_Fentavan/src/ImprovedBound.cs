@@ -26,7 +26,7 @@ public sealed class ImprovedBound : BinPackingProcedure
     {
         if (plan.GetFreeCount() == 0)
             return;
-        // The id is restored only if the fallback advanced method_78. Otherwise the result is
+        // The id is restored only if the fallback advanced GetBinCount. Otherwise the result is
         // marked stalled and left as it stands.
         int newLaId = plan.GetCurrentStage();
         plan.BeginStage();
@@ -66,7 +66,7 @@ public sealed class ImprovedBound : BinPackingProcedure
             if (plan.GetFreeCount() > 0)
             {
                 lowerBound.Run();
-                // Boards the second heuristic would add for the rest, counted beyond method_78.
+                // Boards the second heuristic would add for the rest, counted beyond GetBinCount.
                 // Its work is then undone so the next pass starts from the same state.
                 a1 = lowerBound.GetLowerBound() - plan.GetBinCount();
                 plan.ExcludePiece(plan.GetLastFree());

@@ -5,8 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Column of ints (also the engine's index and order lists); only the first method_27() slots of
-/// int_2 hold entries.
+/// Column of ints (also the engine's index and order lists); only the first GetSize() slots of
+/// values hold entries.
 /// </summary>
 [ComVisible(false)]
 [DefaultMember("Item")]

@@ -55,7 +55,7 @@ public abstract class KnapsackSolver
 		itemCount = lengths.GetSize();
 		DateTime now = DateTime.Now;
 		long num = now.Ticks;
-		// bitArray_0 marks used pieces by index and must be sized before vmethod_0 writes to it.
+		// used marks used pieces by index and must be sized before Solve writes to it.
 		used = new BitArray(itemCount);
 		this.Solve();
 		this.Improve();
@@ -238,7 +238,7 @@ public abstract class KnapsackSolver
 			}
 		}
 		// The used length recomputed from the flags must equal the total the subclass recorded in
-		// int_3.
+		// usedLength.
 		if (this.GetUsedLength() != usedLength)
 		{
 			return false;

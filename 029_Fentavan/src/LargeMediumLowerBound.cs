@@ -38,7 +38,7 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
         lastLargeItem = -1;
         lastMediumItem = -1;
         mediumItemTotal = 0;
-        // Walks the list from method_58 through method_62. The last large and medium parts seen
+        // Walks the list from GetFirstFree through GetNextFreeReloaded. The last large and medium parts seen
         // mark where each group ends for the later passes.
         while (dimension != -1)
         {
@@ -55,7 +55,7 @@ public sealed class LargeMediumLowerBound : BinPackingProcedure
             }
             dimension = plan.GetNextFreeReloaded(dimension);
         }
-        // With no large or no medium parts the estimate is not built, and vmethod_0 leaves
+        // With no large or no medium parts the estimate is not built, and Execute leaves
         // binCount at 0.
         if (lastLargeItem == -1)
             return false;

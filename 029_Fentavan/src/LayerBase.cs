@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Base of the drawn layers: an ElementBase whose name comes from vmethod_0, the name its layers
+/// Base of the drawn layers: an ElementBase whose name comes from GetLayerName, the name its layers
 /// override.
 /// </summary>
 [ComVisible(false)]

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 public sealed class LayerCollection : ElementBase
 {
 	/// <summary>
-	/// Sorts elements ascending by their method_12 order value, so the lowest order comes first in
+	/// Sorts elements ascending by their GetLayerId order value, so the lowest order comes first in
 	/// the list.
 	/// </summary>
 	private sealed class OrderComparer : IComparer

@@ -115,7 +115,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 		};
 		fentavanGClass139.SetNext(CopyWithoutWaste(source.GetNext()));
 		fentavanGClass139.SetCross(CopyWithoutWaste(source.GetCross()));
-		// The node's own part is copied through vmethod_3 rather than shared with the source.
+		// The node's own part is copied through Clone rather than shared with the source.
 		fentavanGClass139.parts = source.parts.Clone();
 		return fentavanGClass139;
 	}
@@ -132,7 +132,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private bool IsValidWasteSize(int size)
 	{
-		// A trimmed offcut must either vanish or stay at least the minimum size from method_31;
+		// A trimmed offcut must either vanish or stay at least the minimum size from GetMinimumRest;
 		// sizes in between are rejected.
 		return size == 0 || size >= GetMinimumRest();
 	}
@@ -209,7 +209,7 @@ public sealed class LayoutFinisher : PatternMeasurer
 			return false;
 		}
 		pattern = candidate;
-		// Ratio is target board area over the pattern's method_19 value, e.g. 6000000 over 5000000
+		// Ratio is target board area over the pattern's GetPatternPartArea value, e.g. 6000000 over 5000000
 		// gives 1.2.
 		ratio = (double)maxLength * (double)maxWidth;
 		ratio = ratio / GetPatternPartArea(pattern);

@@ -18,8 +18,8 @@ public sealed class LinearCalculator : JobTask {
         int sourceIndex = job.GetStockLengths().Get(0);
         IntColumn indexMap = new IntColumn();
         BarPlan measurement = job.CreatePlanForLength(sourceIndex, indexMap);
-        // An empty result from method_77 means there is nothing to pack, so the plan is left
-        // untouched and method_124 still runs afterwards.
+        // An empty result from GetPieceLengths means there is nothing to pack, so the plan is left
+        // untouched and SortBinsByStockLength still runs afterwards.
         if (measurement.GetPieceLengths().GetSize() == 0) {
             return;
         }
@@ -31,7 +31,7 @@ public sealed class LinearCalculator : JobTask {
             calculation = new BatchPlacementHeuristic();
         }
 
-        // The list from method_114 is swapped for indexMap only for the duration of the
+        // The list from GetBinConstraint is swapped for indexMap only for the duration of the
         // calculation. It is restored below, so these two blocks must stay paired.
         IntColumn savedList = null;
         if (measurement.GetBinConstraint() != null) {
@@ -57,7 +57,7 @@ public sealed class LinearCalculator : JobTask {
             IntColumn items = measurement.GetBinPieces(i);
             for (int j = 0; j < items.GetSize(); j++) {
                 int index = items.Get(j);
-                // Item indices are local to the measurement. indexMap, filled by method_127, maps
+                // Item indices are local to the measurement. indexMap, filled by CreatePlanForLength, maps
                 // each one back to its plan index.
                 int mappedIndex = indexMap.Get(index);
                 job.AssignPiece(mappedIndex, i, measurement.GetPieceFlipped()[index]);
@@ -84,7 +84,7 @@ public sealed class LinearCalculator : JobTask {
 
             // Larger plans run fewer stages. For example, 3 sources × 5000 gives 15000, which
             // qualifies for the second stage but not the third (below 10000). The second stage
-            // also requires method_101 and method_110 both to be zero.
+            // also requires GetAngleScale and GetConstraintLimit both to be zero.
             int num = job.GetStockLengths().GetSize() * job.GetPieceCount();
             if (num < 20000 && job.GetAngleScale() == 0 && job.GetConstraintLimit() == 0) {
                 secondaryStep = new GroupCalculationJobTask();

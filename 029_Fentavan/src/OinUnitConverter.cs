@@ -11,7 +11,7 @@ public sealed class OinUnitConverter : FentavanUnitType
     /// </summary>
     public override double ConvertValue(double value)
     {
-        // Multiplies before dividing, so 8 becomes 10; vmethod_1 maps 10 back to 8.
+        // Multiplies before dividing, so 8 becomes 10; ConvertValueBack maps 10 back to 8.
         return value * 5d / 4d;
     }
 
@@ -20,7 +20,7 @@ public sealed class OinUnitConverter : FentavanUnitType
     /// </summary>
     public override double ConvertValueBack(double value)
     {
-        // Inverse of vmethod_0: 10 becomes 8, up to double rounding.
+        // Inverse of ConvertValue: 10 becomes 8, up to double rounding.
         return value * 4d / 5d;
     }
 }

@@ -35,7 +35,7 @@ public abstract class PartLayerBase : LayerBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void ApplyScale()
 	{
-		// Every part gets the view's current method_11 value, so call this again after that value
+		// Every part gets the view's current GetScale value, so call this again after that value
 		// changes.
 		foreach (FentavanPart part in this.parts.Values)
 		{
@@ -52,7 +52,7 @@ public abstract class PartLayerBase : LayerBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void PositionParts()
 	{
-		// The view offset is multiplied by method_11 and rounded to whole pixels; for example 12.4
+		// The view offset is multiplied by GetScale and rounded to whole pixels; for example 12.4
 		// * 2.0 = 24.8 becomes 25.
 		int x = (int)Math.Round(GetView().GetOriginX() * GetView().GetScale());
 		int y = (int)Math.Round(GetView().GetOriginY() * GetView().GetScale());
@@ -87,8 +87,8 @@ public abstract class PartLayerBase : LayerBase
 			int x = (int)Math.Round(GetView().GetOriginX() * GetView().GetScale());
 			int y = (int)Math.Round(GetView().GetOriginY() * GetView().GetScale());
 			Rectangle rectangle = GetView().GetClientArea();
-			// The draw area is the view rectangle widened by method_24 and heightened by
-			// method_25, unlike PositionParts, which passes the bare rectangle size.
+			// The draw area is the view rectangle widened by GetExtraWidth and heightened by
+			// GetExtraHeight, unlike PositionParts, which passes the bare rectangle size.
 			int width = rectangle.Width + GetView().GetExtraWidth();
 			rectangle = GetView().GetClientArea();
 			int height = rectangle.Height + GetView().GetExtraHeight();
@@ -118,8 +118,8 @@ public abstract class PartLayerBase : LayerBase
 			{
 				this.bounds.Y = part.GetPartY();
 			}
-			// double_2 and double_3 hold the extent from the running minimum, not an absolute
-			// edge, so each right or bottom edge is compared through method_0 and method_1.
+			// Width and Height hold the extent from the running minimum, not an absolute
+			// edge, so each right or bottom edge is compared through GetRight and GetBottom.
 			if (part.GetPartXPlusWidth() > this.bounds.GetRight())
 			{
 				this.bounds.Width = part.GetPartXPlusWidth() - this.bounds.X;
@@ -223,7 +223,7 @@ public abstract class PartLayerBase : LayerBase
 		{
 			foreach (FentavanPart part in this.parts.Values)
 			{
-				// Parts for which method_24 is true are skipped. The first match in dictionary
+				// Parts for which IsHidden is true are skipped. The first match in dictionary
 				// order wins, so overlapping parts have no defined priority.
 				if (!part.IsHidden() && part.Contains(x, y))
 				{

@@ -69,7 +69,7 @@ public sealed class PartNester : PatternMeasurer
 	private void AddLine(int x1, int y1, int x2, int y2)
 	{
 		// Lines lying on one of the four sheet borders are dropped: a border needs no saw cut.
-		// method_35 is the sheet width and method_33 the sheet height, as used across this class.
+		// GetSheetWidth is the sheet width and GetSheetHeight the sheet height, as used across this class.
 		if (x1 == 0)
 		{
 			if (x2 == 0)
@@ -287,7 +287,7 @@ public sealed class PartNester : PatternMeasurer
 		List<CutLine> bucket = new List<CutLine>();
 		// Goes through the index keys in rising order, x for vertical lines and y for horizontal
 		// ones, until the end marker is reached. Inside each key the lines are sorted by position
-		// so that method_0 can fold touching or overlapping pieces into the current one. Each key
+		// so that TryExtend can fold touching or overlapping pieces into the current one. Each key
 		// that is reached holds at least one line, so bucket[0] is there.
 		while (!SortedIndex<int>.IsNotFound(key))
 		{
@@ -366,7 +366,7 @@ public sealed class PartNester : PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void SplitAllCrossings()
 	{
-		// The first pass only splits lines that method_1 marks, those that reach across the sheet,
+		// The first pass only splits lines that SpansFull marks, those that reach across the sheet,
 		// at lines that do not reach across. The second pass then splits every line. In both
 		// passes a line is checked only against lines that come before it in the list.
 		for (int i = 0; i < this.cutLines.Count; i++)
@@ -563,7 +563,7 @@ public sealed class PartNester : PatternMeasurer
 		// The index is built again over the merged list, because the level pass looks lines up by
 		// their place in cutLines and not in rawLines.
 		this.IndexLines(this.cutLines);
-		// The first line in cutLines that method_1 marks decides whether level 0 uses vertical or
+		// The first line in cutLines that SpansFull marks decides whether level 0 uses vertical or
 		// horizontal cuts.
 		if (this.StartsWithVerticalCut())
 		{
@@ -687,7 +687,7 @@ public sealed class PartNester : PatternMeasurer
 		{
 			cutAngle = angle;
 		}
-		// When only one of the two folded angles passes smethod_28, that one is used; when both
+		// When only one of the two folded angles passes IsSlantedAngle, that one is used; when both
 		// pass, the smaller one is used, since it has the smaller sine and so the larger shift;
 		// when neither passes there is no shift.
 		if (!FentavanMathHelper.IsSlantedAngle(partAngle))
@@ -770,7 +770,7 @@ public sealed class PartNester : PatternMeasurer
 		}
 		else
 		{
-			// The stored rotation is brought in line with bitArray_0, and then swapped again if
+			// The stored rotation is brought in line with rotatedParts, and then swapped again if
 			// this placement is rotated.
 			if (this.rotatedParts[partIndex] != placed.GetRotated())
 			{
@@ -803,7 +803,7 @@ public sealed class PartNester : PatternMeasurer
 		this.placedPartCount++;
 		if (this.crossSectionSteps <= 0)
 		{
-			// With int_8 at 0 or below, parts get plain rectangle edges. Otherwise the two angled
+			// With crossSectionSteps at 0 or below, parts get plain rectangle edges. Otherwise the two angled
 			// edges are added.
 			this.AddRectangleLines(x, y, info.width - angleShift, info.height);
 		}
@@ -840,7 +840,7 @@ public sealed class PartNester : PatternMeasurer
 			offcut.crossSection = (double)this.crossSectionSteps * this.Multiple;
 			if (this.crossSectionSteps > 0)
 			{
-				// With int_8 above zero, the offcut is moved left by its slant offset so it lines
+				// With crossSectionSteps above zero, the offcut is moved left by its slant offset so it lines
 				// up with the angled cut.
 				offcut.SetPartXPlusTrimLeft(offcut.GetPartX() - Math.Abs(FentavanMathHelper.GetRoundedCotangentOffset(offcut.startAngle, this.crossSectionSteps)) * this.Multiple);
 			}
@@ -1163,7 +1163,7 @@ public sealed class PartNester : PatternMeasurer
 		this.AddStripLines(gclass87_0, bool_1);
 		this.BuildCutSequence();
 		// The index is built again because the level pass added split lines to cutLines. Callers
-		// read the index through method_80 and method_81.
+		// read the index through GetHorizontalLines and GetVerticalLines.
 		this.IndexLines(this.cutLines);
 		return this.errorMessage;
 	}

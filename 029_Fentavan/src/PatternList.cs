@@ -67,7 +67,7 @@ public sealed class PatternList
     [MethodImpl(MethodImplOptions.NoInlining)]
     public PatternList Clone()
     {
-        // On an empty list this is method_6(0, -1), which returns an empty copy with capacity 0.
+        // On an empty list this is CloneRange(0, -1), which returns an empty copy with capacity 0.
         return this.CloneRange(0, this.items.Count - 1);
     }
 
@@ -81,17 +81,17 @@ public sealed class PatternList
         copy.values.EnsureCapacity(copy.items.Capacity);
         for (int index = first; index <= last; index++)
         {
-            // Items are cloned through method_11, so the copy does not share pieces with this
+            // Items are cloned through CloneTree, so the copy does not share pieces with this
             // list.
             copy.items.Add(this.GetItem(index).CloneTree());
-            // Items added through method_1 carry no value, so the values list can be shorter. The
+            // Items added through Add carry no value, so the values list can be shorter. The
             // copy only takes values that exist.
             if (this.values.GetSize() > index)
             {
                 copy.values.Add(this.values.Get(index));
             }
         }
-        // int_0 is copied as is, not recomputed.
+        // groupCount is copied as is, not recomputed.
         copy.groupCount = this.groupCount;
         return copy;
     }
@@ -150,7 +150,7 @@ public sealed class PatternList
         {
             // With clone false, both lists hold the same piece objects.
             this.Add(clone ? other.GetItem(index).CloneTree() : other.GetItem(index));
-            // Items added through method_1 carry no value, so other can hold fewer values than
+            // Items added through Add carry no value, so other can hold fewer values than
             // items; only values that exist are taken.
             if (other.GetValues().GetSize() > index)
             {
@@ -175,7 +175,7 @@ public sealed class PatternList
         this.values.SortIndexList(order, false);
         if (this.values.GetSize() == this.GetCount())
         {
-            // method_8 moves the values itself, so they are put back in their old layout first.
+            // Reorder moves the values itself, so they are put back in their old layout first.
             for (int index = 0; index < oldValues.Length; index++)
             {
                 this.values.Set(index, oldValues[index]);
@@ -195,7 +195,7 @@ public sealed class PatternList
         {
             order.Set(index, index);
             // Each size sits at its item's position, so sorting sizes together with order gives
-            // the permutation for method_8.
+            // the permutation for Reorder.
             sizes.Set(index, this.items[index].CountParts());
         }
         sizes.SortIndexList(order, descending);
@@ -249,7 +249,7 @@ public sealed class PatternList
         int total = 0;
         for (int index = 0; index < this.items.Count; index++)
         {
-            // Same total as method_22. Null items throw here too.
+            // Same total as GetPartCount. Null items throw here too.
             total += this.GetItem(index).CountParts();
         }
         return total;
@@ -278,7 +278,7 @@ public sealed class PatternList
     {
         if (count < this.items.Count)
         {
-            // Shrinking drops entries from the end. Growing pads with null items, which method_13
+            // Shrinking drops entries from the end. Growing pads with null items, which RemoveNulls
             // can later remove.
             this.items.RemoveRange(count, this.items.Count - count);
         }
@@ -296,7 +296,7 @@ public sealed class PatternList
         int total = 0;
         for (int index = 0; index < this.items.Count; index++)
         {
-            // Throws on a null item, for example padding left by method_21.
+            // Throws on a null item, for example padding left by SetCount.
             total += this.items[index].CountParts();
         }
         return total;
@@ -319,7 +319,7 @@ public sealed class PatternList
     {
         for (int index = 0; index < this.items.Count; index++)
         {
-            // Returns at the first item whose bool_1 is set. An empty list gives false.
+            // Returns at the first item whose changed is set. An empty list gives false.
             if (this.items[index].changed)
             {
                 return true;

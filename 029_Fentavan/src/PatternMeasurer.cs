@@ -291,7 +291,7 @@ public class PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double GetPartArea(SamePart part)
 	{
-		// Only parts that are not SamePartLeaf contribute a gclass74_0 entry. Pieces add only
+		// Only parts that are not SamePartLeaf contribute a parts entry. Pieces add only
 		// what their children contribute.
 		double total = 0.0;
 		if (!part.IsLeaf())
@@ -341,7 +341,7 @@ public class PatternMeasurer
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public double GetPatternPartArea(CuttingPattern node)
 	{
-		// Walks the node chain through method_0 and recurses into each method_2 branch, so every
+		// Walks the node chain through GetNext and recurses into each GetCross branch, so every
 		// node reachable either way is counted once.
 		double total = 0.0;
 		for (; node != null; node = node.GetNext())
@@ -389,7 +389,7 @@ public class PatternMeasurer
 	public double GetTotalPartArea()
 	{
 		double total = 0.0;
-		// Covers every entry of gclass140_0, from index 0 up to method_20().
+		// Covers every entry of patterns, from index 0 up to GetCount().
 		for (int index = 0; index < patterns.GetCount(); index++)
 		{
 			total += GetPatternPartArea(patterns.GetItem(index));

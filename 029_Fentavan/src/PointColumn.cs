@@ -17,7 +17,7 @@ public sealed class PointColumn : ColumnBase
     {
         checked
         {
-            // Only min(gstruct0_0.Length, newSize) rows survive. For example, growing 4 to 10
+            // Only min(values.Length, newSize) rows survive. For example, growing 4 to 10
             // keeps 4 and zero-fills 6, while shrinking 4 to 2 keeps 2. A currentSize of zero or
             // less discards all old values.
             if (currentSize > 0)
@@ -27,7 +27,7 @@ public sealed class PointColumn : ColumnBase
                 {
                     keep = newSize;
                 }
-                // The old rows are copied to a temporary array because gstruct0_0 is replaced
+                // The old rows are copied to a temporary array because values is replaced
                 // before they are restored.
                 PointD[] array = new PointD[keep];
                 int i = 0;
@@ -118,7 +118,7 @@ public sealed class PointColumn : ColumnBase
                 int i = 0;
                 while (i < source.GetSize())
                 {
-                    // indices.int_2[i] names the source row that fills row i, so it must be a
+                    // indices.values[i] names the source row that fills row i, so it must be a
                     // valid source index.
                     values[i].X = intColumn.values[indices.values[i]];
                     values[i].Y = values[i].X;
@@ -306,7 +306,7 @@ public sealed class PointColumn : ColumnBase
             int j = 0;
             while (j < GetSize())
             {
-                // Row j takes the old row at order.int_2[j]. Order needs at least as many entries
+                // Row j takes the old row at order.values[j]. Order needs at least as many entries
                 // as this column has rows, each a valid old index.
                 values[j].X = array[order.values[j]].X;
                 values[j].Y = array[order.values[j]].Y;
@@ -320,7 +320,7 @@ public sealed class PointColumn : ColumnBase
     {
         checked
         {
-            // When int_0 reaches int_1, method_7 runs before the write at int_0. The return value
+            // When Size reaches Capacity, GrowStorage runs before the write at Size. The return value
             // is the index the row was written at.
             if (Size == Capacity)
             {
@@ -381,7 +381,7 @@ public sealed class PointColumn : ColumnBase
     public PointD Get(int index)
     {
         // PointD is a value type, so callers get a copy. Changing it does not change the
-        // column until it is passed to method_33.
+        // column until it is passed to Set.
         return values[index];
     }
 
@@ -400,7 +400,7 @@ public sealed class PointColumn : ColumnBase
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void SetSortMode(FentavanGEnum4 mode)
     {
-        // This sets the order vmethod_3 compares by and the key method_31 returns.
+        // This sets the order CompareAt compares by and the key ToNumber returns.
         sortMode = mode;
     }
 

@@ -122,7 +122,7 @@ public sealed class RandomSubsetSelection : SubsetSelection
 		}
 		int item = sortedIndices.Get(index);
 		int itemSize = sizes.Get(item);
-		// int_4 is lowered around the method_7 check so the piece being swapped out does not count
+		// pieceCount is lowered around the IsAvailable check so the piece being swapped out does not count
 		// against availability.
 		pieceCount--;
 		bool available = IsAvailable(item);

@@ -142,7 +142,7 @@ public sealed partial class RatingJobTask : ParallelJobTask
 			int index = GetOutput().GetStockIndexMap().LastEntry(out key);
 			while (!SortedIndex<int>.IsNotFound(index))
 			{
-				// Only slots where method_131 exceeds method_132 become candidates. The same test
+				// Only slots where GetStockQuantities exceeds GetStockUsedCounts become candidates. The same test
 				// is repeated on every rating pass.
 				if (GetOutput().GetStockQuantities().Get(key) > GetOutput().GetStockUsedCounts().Get(key))
 				{
@@ -218,8 +218,8 @@ public sealed partial class RatingJobTask : ParallelJobTask
 			for (int i = 0; i < candidates.Count; i++)
 			{
 				Candidate candidate = candidates[i];
-				// Values and Items are refilled only while the slot's method_131 count still
-				// exceeds its method_132 count. Otherwise they are emptied, Evaluate sets Selected
+				// Values and Items are refilled only while the slot's GetStockQuantities count still
+				// exceeds its GetStockUsedCounts count. Otherwise they are emptied, Evaluate sets Selected
 				// to null and hitCount to 0, and the candidate scores 0.
 				if (GetOutput().GetStockQuantities().Get(candidate.GetSlot()) > GetOutput().GetStockUsedCounts().Get(candidate.GetSlot()))
 				{
@@ -287,7 +287,7 @@ public sealed partial class RatingJobTask : ParallelJobTask
 			while (GetOutput().GetFreeCount() > 0 && GetOutput().GetBinCount() < GetOutput().GetMaxBinCount() && RateCandidates(mode))
 			{
 				ApplyBestCandidate();
-				// The loop stops as soon as applying the best candidate leaves method_60
+				// The loop stops as soon as applying the best candidate leaves GetFreeCount
 				// unchanged. Without this check, a pass that rates candidates but changes nothing
 				// would repeat forever.
 				if (lastValue == GetOutput().GetFreeCount())
@@ -296,7 +296,7 @@ public sealed partial class RatingJobTask : ParallelJobTask
 				}
 				lastValue = GetOutput().GetFreeCount();
 			}
-			// The method_74 step runs after the loop whether it ended by a limit, by stalling, or
+			// The SavePlan step runs after the loop whether it ended by a limit, by stalling, or
 			// by finding no candidate.
 			if (GetOutput().IsBetterThanSaved())
 			{
@@ -309,7 +309,7 @@ public sealed partial class RatingJobTask : ParallelJobTask
 	protected override void CreateTasks()
 	{
 		// One run is built per rating mode, so all six strategies are tried from the same
-		// gclass85_0.
+		// job.
 		tasks.Clear();
 		tasks.Add(new RatingRun(job, RatingMode.Coverage, GetCalcData()));
 		tasks.Add(new RatingRun(job, RatingMode.CoverageAndInverseCost, GetCalcData()));

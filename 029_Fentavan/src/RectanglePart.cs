@@ -168,7 +168,7 @@ public sealed partial class RectanglePart : FentavanPart
 		GdiNative.NativeRect rect = gstruct7_0;
 		if (_startOffset > 0)
 		{
-			// Same rule as method_28 but with half the offset, using integer division, so an
+			// Same rule as GetWidthTextRect but with half the offset, using integer division, so an
 			// offset of 7 moves the edge by 3.
 			rect.Left += _startOffset / 2;
 		}
@@ -336,7 +336,7 @@ public sealed partial class RectanglePart : FentavanPart
 		}
 		double area = _partWidth * crossSection;
 		double cut = FentavanMathHelper.GetTangentOffset(startAngle, crossSection);
-		// Each angled end removes a triangle of area cut × double_8 / 2 from the full strip.
+		// Each angled end removes a triangle of area cut × crossSection / 2 from the full strip.
 		double reduced = area - cut * crossSection * 0.5;
 		cut = FentavanMathHelper.GetTangentOffset(endAngle, crossSection);
 		return reduced - cut * crossSection * 0.5;

@@ -138,7 +138,7 @@ public sealed class ResultCollector : PatternMeasurer
 				start = i;
 			}
 			int count = i - start;
-			// This caps a batch at int_5 entries. For example, with int_5 = 3, seven equal keys
+			// This caps a batch at maxGroupSize entries. For example, with maxGroupSize = 3, seven equal keys
 			// give batches of 3, 3 and 1.
 			if (maxGroupSize > 0 && count == maxGroupSize)
 			{

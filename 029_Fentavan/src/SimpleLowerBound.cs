@@ -24,7 +24,7 @@ public sealed class SimpleLowerBound : BinPackingProcedure
             num2 = this.plan.GetNextFreeReloaded(num2);
         }
         double num3 = num1 / (double)this.plan.GetStockLength();
-        // Ceiling of total size over capacity, for example 250 over 100 gives 3, plus method_78.
+        // Ceiling of total size over capacity, for example 250 over 100 gives 3, plus GetBinCount.
         this.lowerBound = (int)Math.Ceiling(num3) + this.plan.GetBinCount();
     }
 

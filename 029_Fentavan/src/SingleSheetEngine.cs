@@ -58,7 +58,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		IntColumn group = new IntColumn();
 		int key = lookup.FirstKey();
-		// smethod_2 marks the end of the keys. method_14(key + 1) jumps to the next key at or
+		// IsNotFound marks the end of the keys. CeilingKey(key + 1) jumps to the next key at or
 		// above the given value, so the keys are visited in ascending order.
 		while (!SortedIndex<int>.IsNotFound(key))
 		{
@@ -97,7 +97,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		strip.SortPiecesByLength();
 		this.stripSolver.Run();
 		strip.RestorePieceOrder();
-		// method_0 reports a stop request. Returning 0 makes the caller treat the layout as
+		// IsAborted reports a stop request. Returning 0 makes the caller treat the layout as
 		// failed, and layout is left untouched.
 		if (this.IsAborted())
 		{
@@ -186,8 +186,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		}
 		this.UpdateFillRatios(result);
 		result.SortByValue();
-		// The sheet count is capped at int_8. Then, walking from the end, each slot whose fill is
-		// under double_2 removes the last slot. This assumes method_10 ordered the slots so that
+		// The sheet count is capped at maxSheetCount. Then, walking from the end, each slot whose fill is
+		// under minSheetFill removes the last slot. This assumes SortByValue ordered the slots so that
 		// weak ones end up last.
 		if (result.GetCount() > this.maxSheetCount)
 		{
@@ -203,11 +203,11 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		result.groupCount = this.RegisterResult(result);
 		if (this.cutDirection == FentavanGEnum3.None)
 		{
-			// genum3_0 is only set here while still None, so a direction already chosen by
+			// cutDirection is only set here while still None, so a direction already chosen by
 			// TryShrink takes precedence.
 			this.cutDirection = (crosswise ? FentavanGEnum3.Lengthwise : FentavanGEnum3.Crosswise);
 		}
-		// The result is returned only when method_81 accepts it against int_5, int_6 and the
+		// The result is returned only when FinishRanges accepts it against sheetLength, sheetWidth and the
 		// collected items. Otherwise null is returned, and the caller treats that the same as a
 		// failed build.
 		if (this.FinishRanges(result, this.sheetLength, this.sheetWidth, this.collectedItems))
@@ -221,8 +221,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private void PrepareLookup()
 	{
 		this.areaIndex.Clear();
-		// partnerIndex has int_0 + 1 entries, all starting at -1, meaning no partner. A negative
-		// value v in gclass121_13 encodes slot -1 - v; for example, -3 refers to slot 2.
+		// partnerIndex has maxSlot + 1 entries, all starting at -1, meaning no partner. A negative
+		// value v in partIds encodes slot -1 - v; for example, -3 refers to slot 2.
 		this.partnerIndex.SetSize(this.maxSlot + 1);
 		for (int i = 0; i < this.partnerIndex.GetSize(); i++)
 		{
@@ -281,8 +281,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return first;
 		}
-		// smethod_10 is taken as a near-equality test on the fills. On a tie, the pattern with the
-		// smaller method_21 wins, and first wins when those are also equal.
+		// AreEqual is taken as a near-equality test on the fills. On a tie, the pattern with the
+		// smaller CountNodes wins, and first wins when those are also equal.
 		if (FentavanMathHelper.AreEqual(firstFill, secondFill))
 		{
 			if (first.CountNodes() > second.CountNodes())
@@ -312,7 +312,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	private CuttingPattern BuildPattern(int depth, int length, bool crosswise, bool nested, ref int remaining, out double fill)
 	{
 		fill = 0.0;
-		// Recursion stops once depth passes method_88, which bounds the nesting of sub-patterns.
+		// Recursion stops once depth passes GetSearchDepth, which bounds the nesting of sub-patterns.
 		if (depth > this.GetSearchDepth())
 		{
 			return null;
@@ -365,7 +365,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			if (this.bool_4)
 			{
-				// method_29(pattern, false) is called again after the cross attempt so the
+				// SetPatternAvailable(pattern, false) is called again after the cross attempt so the
 				// lengthwise attempt starts from the same item state. The lengthwise fill does not
 				// reset it afterward.
 				crossPart = this.FillArea(pattern.CloneTree(), depth + 1, width, height, true, out crossFill);
@@ -440,7 +440,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		CuttingPattern crossPart = this.FillArea(null, depth, width, length, true, out crossFill);
 		double lengthFill;
 		CuttingPattern lengthPart = this.FillArea(null, depth, width, length, false, out lengthFill);
-		// When the two fills tie and exceed the running score, the part with the smaller method_21
+		// When the two fills tie and exceed the running score, the part with the smaller CountNodes
 		// is chosen, the same rule as SelectBetter. The result stays null unless one fill beats
 		// score.
 		if (FentavanMathHelper.AreEqual(crossFill, lengthFill) && crossFill > score)
@@ -486,8 +486,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private int GetEffectiveSize(IntColumn sizes, int index)
 	{
-		// The last strip has no followers, so its own size is returned. Otherwise int_7 is added
-		// as soon as a later strip differs in a way method_40 rejects, which leaves room for the
+		// The last strip has no followers, so its own size is returned. Otherwise minimumRest is added
+		// as soon as a later strip differs in a way IsValidGap rejects, which leaves room for the
 		// cut between them.
 		if (index == sizes.GetSize() - 1)
 		{
@@ -507,7 +507,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void FillRemainders(CuttingPattern parent, int depth, int width, int length)
 	{
-		// Areas narrower or shorter than int_2 are skipped, since no part is expected to fit them.
+		// Areas narrower or shorter than minPartSize are skipped, since no part is expected to fit them.
 		if (depth > this.GetSearchDepth() || width < this.minPartSize || length < this.minPartSize)
 		{
 			return;
@@ -662,7 +662,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 					result.GetNext().GetLastStrip().SetNext(parent);
 				}
 			}
-			// method_77 may reject the layout by setting result to null. The items taken by the
+			// SortStripsByTreeSize may reject the layout by setting result to null. The items taken by the
 			// discarded layout are then released through previous, and the parent is kept.
 			this.SortStripsByTreeSize(ref result, lengthwise, extent);
 			if (result == null)
@@ -706,7 +706,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			if (this.availableCount > 0)
 			{
-				// Only the added area counts toward the fill. When int_1 is 0 there is nothing
+				// Only the added area counts toward the fill. When availableCount is 0 there is nothing
 				// left to place, so fill is reported as 1.0.
 				fill = (this.GetPatternPartArea(result) - baseArea) / ((double)width * (double)length);
 			}
@@ -813,7 +813,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 			int count = 0;
 			int key = this.GetRowCrossSize(items.Get(index), crosswise);
 			// At the depth limit, or when bool_7 is set, each item forms its own group. Otherwise
-			// consecutive items sharing the method_48 key are grouped, which relies on items being
+			// consecutive items sharing the GetRowCrossSize key are grouped, which relies on items being
 			// sorted so equal keys sit together.
 			if (depth >= this.GetSearchDepth() || this.bool_7)
 			{
@@ -885,7 +885,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			CuttingPattern task = patterns[i];
 			int num = this.GetCutTreeSize(task, true, width, length);
-			// method_40 rejects a pattern whose measured size breaks the length or width
+			// IsValidGap rejects a pattern whose measured size breaks the length or width
 			// allowance, and such a pattern aborts the whole build with an exception.
 			if (!this.IsValidGap(length - num))
 			{
@@ -938,7 +938,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			if (collect)
 			{
-				// When int_9 is positive, it caps how many copies of one pattern are collected.
+				// When maxPatternCopies is positive, it caps how many copies of one pattern are collected.
 				if (this.maxPatternCopies > 0 && count >= this.maxPatternCopies)
 				{
 					break;
@@ -981,7 +981,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		if (withPartner)
 		{
 			// The partner is tried only when the item has a slot and that slot has a registered
-			// partner. A pattern that places exactly int_1 items wins outright; otherwise the
+			// partner. A pattern that places exactly availableCount items wins outright; otherwise the
 			// higher fill wins, with ties going to the item's own pattern.
 			int slot = this.partIds.Get(item);
 			if (slot >= 0)
@@ -1172,7 +1172,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	{
 		double fill = 0.0;
 		int found = 0;
-		// Collection stops after int_8 + 5 sheets, counted as whole boards of area or as patterns,
+		// Collection stops after maxSheetCount + 5 sheets, counted as whole boards of area or as patterns,
 		// leaving spare sheets beyond the cap applied in BuildResult.
 		int limit = this.maxSheetCount + 5;
 		while (this.availableCount > 0)
@@ -1340,8 +1340,8 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			patterns[i] = array[i];
 		}
-		// Both size lists are permuted by the same order as patterns, so entry i of gclass121_5
-		// and gclass121_6 keeps describing patterns[i]. BuildStripLayout and BuildResult depend on
+		// Both size lists are permuted by the same order as patterns, so entry i of patternHeights
+		// and patternWidths keeps describing patterns[i]. BuildStripLayout and BuildResult depend on
 		// this alignment.
 		this.patternHeights.Permute(this.sortOrder);
 		this.patternWidths.Permute(this.sortOrder);
@@ -1360,7 +1360,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		this.CollectPatternSizes(patterns, width, length);
 		this.SortPatterns(patterns, crosswise ? this.patternWidths : this.patternHeights, crosswise ? this.patternHeights : this.patternWidths);
 		this.ApplyAll(patterns, true);
-		// The patterns are marked with method_29(true) before the strip layout runs.
+		// The patterns are marked with SetPatternAvailable(true) before the strip layout runs.
 		// BuildStripLayout reads the per-pattern sizes that CollectPatternSizes filled, so the
 		// steps must keep this order.
 		return this.BuildStripLayout(width, length, crosswise, layout) > 0;
@@ -1395,7 +1395,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return result.GetValues().Get(0);
 		}
-		// Unless bool_6 is set, the last sheet is left out of the average, since it often holds
+		// Unless includeLastSheet is set, the last sheet is left out of the average, since it often holds
 		// the leftovers.
 		int num = this.includeLastSheet ? result.GetValues().GetSize() : (result.GetValues().GetSize() - 1);
 		double num2 = 0.0;
@@ -1546,7 +1546,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		{
 			return first;
 		}
-		// A result flagged by method_25 wins outright. When vmethod_3 is set, the lower collected
+		// A result flagged by HasChanged wins outright. When IsManySheets is set, the lower collected
 		// item count wins. Otherwise the comparison falls through a chain of tie-breakers: average
 		// fill, last-sheet fill, the longest piece, then fewer parts.
 		if (first.HasChanged())
@@ -1598,7 +1598,7 @@ public class SingleSheetEngine : CompactingLayoutEngine
 		IntColumn sharedLayout = new IntColumn();
 		PatternList exclusiveResult = null;
 		PatternList sharedResult = null;
-		// Combined patterns are only tried when nesting deeper than two is allowed. method_90
+		// Combined patterns are only tried when nesting deeper than two is allowed. GetSecondPass
 		// skips every attempt except the exclusive one.
 		if (this.GetSearchDepth() > 2)
 		{
@@ -1685,14 +1685,14 @@ public class SingleSheetEngine : CompactingLayoutEngine
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void BuildLayouts(int width, int length)
 	{
-		// double_3 holds the full board area, the denominator of every sheet fill ratio; it must
+		// sheetArea holds the full board area, the denominator of every sheet fill ratio; it must
 		// be set before PrepareLookup and any pattern build reads it. Multiplying as doubles keeps
 		// a large board, such as 50000 by 50000, from overflowing int.
 		this.sheetArea = (double)width * (double)length;
 		this.PrepareLookup();
 		this.resultList.Clear();
 		// A direction only counts as usable when it is enabled and the board is wider or longer
-		// than int_7. With both usable, bool_2 picks the direction; otherwise the one usable flag
+		// than minimumRest. With both usable, bool_2 picks the direction; otherwise the one usable flag
 		// is passed, so crosswise is false when neither fits.
 		bool fitsWidth = this.bool_3 && this.minimumRest < width;
 		bool fitsLength = this.bool_4 && this.minimumRest < length;

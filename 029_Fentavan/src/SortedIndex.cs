@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// A sorted index from keys to lists of int values (IntKeyIndex for int keys, 71 for long
-/// keys). Lookups that find nothing answer the key type's smallest value, which smethod_2 tells.
+/// keys). Lookups that find nothing answer the key type's smallest value, which IsNotFound tells.
 /// </summary>
 [ComVisible(false)]
 public class SortedIndex<T> where T : IComparable<T>

@@ -57,7 +57,7 @@ public sealed class StockGroupNest : TrimmedNest
 		calculator.GetCalculator().GetMeasurer().parts = parts;
 		if (GetWastePartControl() == FentavanWastePartControlEnum.Yes)
 		{
-			// With waste-part control on, the calculator's int_2 is set to 0 instead of int_15.
+			// With waste-part control on, the calculator's minimumRest is set to 0 instead of wasteSizeMinSteps.
 			calculator.GetCalculator().minimumRest = 0;
 		}
 		else
@@ -118,7 +118,7 @@ public sealed class StockGroupNest : TrimmedNest
 		}
 		unplacedPartCount -= partNester.GetPlacedPartCount();
 		accuracy += partNester.patterns.GetCount();
-		// Parts from firstPart up to the layout's method_20 count are set active.
+		// Parts from firstPart up to the layout's GetCount count are set active.
 		for (int i = firstPart; i < firstPart + partNester.patterns.GetCount(); i++)
 		{
 			GetPartItem().GetActivePartById(i).SetActive(true);
@@ -233,7 +233,7 @@ public sealed class StockGroupNest : TrimmedNest
 			candidateLayouts.AddAll(fentavanGClass, false);
 			MarkLayouts(fentavanGClass, false);
 		}
-		// The first pick asks for a layout with a nonzero method_17 count; the fallback pick runs
+		// The first pick asks for a layout with a nonzero CountParts count; the fallback pick runs
 		// only when allowFallback is set.
 		StockLayout fentavanGClass2 = candidateLayouts.GetBest(unplacedPartCount, GetCompleteMode() & allowFallback, minimize, !IsHorizontalOrientation() || !IsVriticalOrientation());
 		if (fentavanGClass2 != null && fentavanGClass2.patterns.CountParts() != 0)
@@ -307,7 +307,7 @@ public sealed class StockGroupNest : TrimmedNest
 
 	private void ShiftLayout(StockLayout layout)
 	{
-		// The shift is 0.35 times the value at index 0 of the layout's method_14 list; for
+		// The shift is 0.35 times the value at index 0 of the layout's GetValues list; for
 		// example, 10 becomes 3.5.
 		layout.KeepFractionAndCountGroups(nestCalculator, layout.patterns.GetValues().Get(0) * 0.35);
 	}
@@ -375,7 +375,7 @@ public sealed class StockGroupNest : TrimmedNest
 				int index = fentavanGStruct.firstStock + j;
 				obj.AddWithValue(layout.GetItem(index), layout.GetValues().Get(index));
 			}
-			// int_0 counts the multi-stock entries copied into the new layout.
+			// groupCount counts the multi-stock entries copied into the new layout.
 			obj.groupCount++;
 		}
 		layout = obj;
@@ -485,7 +485,7 @@ public sealed class StockGroupNest : TrimmedNest
 
 	private void BuildGroups()
 	{
-		// Groups are runs of parts between the boundaries in method_58: each boundary opens a
+		// Groups are runs of parts between the boundaries in GetSizeGroupStarts: each boundary opens a
 		// group that ends at the next boundary, and the last group runs to the part count.
 		ResetParts();
 		GetPartItem().SortByArea(true);
@@ -535,7 +535,7 @@ public sealed class StockGroupNest : TrimmedNest
 
 	private void KeepBest(StockLayoutSet layouts)
 	{
-		// The new set replaces the best one only when smethod_6 returns it; the best set is
+		// The new set replaces the best one only when ChooseBetter returns it; the best set is
 		// cleared first and then filled.
 		if (StockLayoutSet.ChooseBetter(bestLayouts, layouts, unplacedPartCount, GetCompleteMode(), GetLayoutMinimization(), !IsVriticalOrientation() || !IsHorizontalOrientation()) == layouts)
 		{
@@ -547,7 +547,7 @@ public sealed class StockGroupNest : TrimmedNest
 	private void CalcAllOrientations(int cutLevel, LayoutAdjuster adjust, bool optionB)
 	{
 		// Four passes run in order, covering both minimization settings with optionA on and then
-		// off; method_0 is checked between passes and stops the rest when it returns true.
+		// off; IsAborted is checked between passes and stops the rest when it returns true.
 		CalcPass(cutLevel, adjust, false, true, optionB);
 		if (!IsAborted())
 		{
@@ -569,7 +569,7 @@ public sealed class StockGroupNest : TrimmedNest
 		accuracy = 0;
 		if (aIsLinear)
 		{
-			// The sheet-style fallback runs after the linear calculation only when int_10 is 0 and
+			// The sheet-style fallback runs after the linear calculation only when crossSectionSteps is 0 and
 			// LinearMaxSizePerStock is 0.
 			bool isLim = crossSectionSteps == 0 && LinearMaxSizePerStock == 0;
 			CalcLinear();
@@ -612,7 +612,7 @@ public sealed class StockGroupNest : TrimmedNest
 			return;
 		}
 		// When the maximum cut level is above 2, cut level 2 is tried first, and the full level
-		// still runs after it unless method_0 returns true.
+		// still runs after it unless IsAborted returns true.
 		if (GetMaxCutLevel() > 2)
 		{
 			TryCutLevel(2, false);

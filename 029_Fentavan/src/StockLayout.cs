@@ -54,8 +54,8 @@ public sealed partial class StockLayout
 		ResultCollector layout = new ResultCollector();
 		List<StockRange> list = new List<StockRange>();
 		layout.SetCalculator(gclass32_0);
-		// The plan and gclass74_0 are assigned before method_47 fills the list, and the list's
-		// count is stored afterwards in int_0.
+		// The plan and parts are assigned before the list given to SetGroups is filled, and the list's
+		// count is stored afterwards in groupCount.
 		layout.patterns = gclass140_1;
 		layout.parts = gclass32_0.GetCalculator().parts;
 		layout.SetGroups(list);
@@ -68,7 +68,7 @@ public sealed partial class StockLayout
 	public void KeepFractionAndCountGroups(NestCalculator gclass32_0, double double_1)
 	{
 		// Example: 10 entries with double_1 = 0.5 give 5. The value is clamped so at least one
-		// entry is passed to method_21.
+		// entry is passed to SetCount.
 		int count = (int)System.Math.Floor((double)patterns.GetCount()*double_1);
 		if (count < 1)
 		{
@@ -152,13 +152,13 @@ public sealed partial class StockLayout
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void AccumulatePart(SamePart part, double weight, PatternMeasurer evaluator)
 	{
-		// Parts for which method_0() is true are skipped here, while the other walks count or
+		// Parts for which IsLeaf() is true are skipped here, while the other walks count or
 		// inspect only those parts.
 		if (part == null || part.IsLeaf())
 		{
 			return;
 		}
-		// The key is built from the evaluator's vmethod_1 and vmethod_0 values, so parts with
+		// The key is built from the evaluator's GetLength and GetWidth values, so parts with
 		// equal values share one accumulated weight.
 		long key = RunningAverageTable.MakeKey(evaluator.GetLength(part), evaluator.GetWidth(part));
 		weightAverages.Add(key, weight);
@@ -185,7 +185,7 @@ public sealed partial class StockLayout
 		weightAverages.Clear();
 		for (int index = 0; index < patterns.GetCount(); index++)
 		{
-			// Each entry is weighted by method_10, which is double_0 * (1 - method_32(index)).
+			// Each entry is weighted by GetWeightedWaste, which is score * (1 - Get(index)).
 			AccumulateNode(patterns.GetItem(index), GetWeightedWaste(index), gclass49_0);
 		}
 	}
@@ -193,8 +193,8 @@ public sealed partial class StockLayout
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	private static double GetScore(StockLayout solution, bool lastStage)
 	{
-		// Stages other than the last are scored by the ratio method_5()/method_7(); the last stage
-		// uses the method_32 value of the final index. In both cases the lower score is preferred.
+		// Stages other than the last are scored by the ratio GetWeightedCount()/GetWeightedValueSum(); the last stage
+		// uses the Get value of the final index. In both cases the lower score is preferred.
 		double result = ((!lastStage) ? ((double)solution.GetWeightedCount()/solution.GetWeightedValueSum()) : solution.patterns.GetValues().Get(solution.patterns.GetCount() - 1));
 		return result;
 	}
@@ -239,7 +239,7 @@ public sealed partial class StockLayout
 		// of 2.
 		double minimum = 10000000000.0;
 		PatternList plan = gclass55_0.patterns;
-		// Only the node at the last index (method_20() - 1) is inspected.
+		// Only the node at the last index (GetCount() - 1) is inspected.
 		FindMinAspectNode(plan.GetItem(plan.GetCount() - 1), ref minimum);
 		return 1.0/minimum;
 	}
@@ -282,7 +282,7 @@ public sealed partial class StockLayout
 		PatternList plan = gclass55_0.patterns;
 		FindMaxValueNode(plan.GetItem(plan.GetCount() - 1), ref maximum);
 		// With no flagged piece the maximum stays 0. The large constant then makes such plans lose
-		// the smethod_6 comparison.
+		// the GetInverseMaxFlaggedArea comparison.
 		if (maximum > 0.0)
 		{
 			return 1.0/maximum;
@@ -329,8 +329,8 @@ public sealed partial class StockLayout
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public static StockLayout ChooseBetter(StockLayout gclass55_0, StockLayout gclass55_1, int int_2, bool bool_0, bool bool_1, bool bool_2)
 	{
-		// The checks run in a fixed order. Null plans and plans whose method_17() is zero are
-		// dropped first, so method_25 is only asked of two non-empty plans.
+		// The checks run in a fixed order. Null plans and plans whose CountParts() is zero are
+		// dropped first, so HasChanged is only asked of two non-empty plans.
 		if (gclass55_0 == null && gclass55_1 == null)
 		{
 			return null;
@@ -380,7 +380,7 @@ public sealed partial class StockLayout
 		}
 		if (bool_1)
 		{
-			// With bool_1, the plan with the smaller int_0 (the list count stored by method_2)
+			// With bool_1, the plan with the smaller groupCount (the list count stored by CountPatternGroups)
 			// wins before any score is compared.
 			if (gclass55_0.patterns.groupCount < gclass55_1.patterns.groupCount)
 			{
@@ -393,7 +393,7 @@ public sealed partial class StockLayout
 		}
 		double first = GetScore(gclass55_0, false);
 		double second = GetScore(gclass55_1, false);
-		// A score decides only when smethod_10 rejects the pair. Otherwise the next criterion is
+		// A score decides only when AreEqual rejects the pair. Otherwise the next criterion is
 		// tried.
 		if (!FentavanMathHelper.AreEqual(first, second))
 		{
@@ -413,8 +413,8 @@ public sealed partial class StockLayout
 			}
 			return gclass55_1;
 		}
-		// bool_2 picks the tie-break chain. When set, smethod_6 is compared, then smethod_9.
-		// Otherwise smethod_9 is compared, then smethod_3.
+		// bool_2 picks the tie-break chain. When set, GetInverseMaxFlaggedArea is compared, then CountLastPatternParts.
+		// Otherwise CountLastPatternParts is compared, then GetMaxAspectRatio.
 		if (bool_2)
 		{
 			first = GetInverseMaxFlaggedArea(gclass55_0);

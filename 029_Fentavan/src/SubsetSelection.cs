@@ -84,7 +84,7 @@ public abstract class SubsetSelection : CalcStepBase
 	protected bool IsAvailableWith(int int_7, int int_8)
 	{
 		// Marks int_7 as taken only long enough to check int_8 against it, then unmarks it, so
-		// gclass134_0 ends unchanged.
+		// links ends unchanged.
 		if (links != null)
 		{
 			links.Mark(int_7);
@@ -104,8 +104,8 @@ public abstract class SubsetSelection : CalcStepBase
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected bool IsRestAcceptable(int int_7)
 	{
-		// Accepts a total only if the leftover is zero or at least int_6. For example, with target
-		// 1000 and int_6 100, totals 1000 and 900 pass, but 950 fails because a 50 leftover is too
+		// Accepts a total only if the leftover is zero or at least minimumRest. For example, with target
+		// 1000 and minimumRest 100, totals 1000 and 900 pass, but 950 fails because a 50 leftover is too
 		// short to keep.
 		int_7 = capacity - int_7;
 		return int_7 == 0 || int_7 >= minimumRest;
@@ -127,7 +127,7 @@ public abstract class SubsetSelection : CalcStepBase
 	protected bool IsImprovement(int int_7)
 	{
 		// A candidate beats the current best only if its leftover is acceptable and it fills more.
-		// On an equal total, it must use fewer pieces (int_4 < int_5).
+		// On an equal total, it must use fewer pieces (pieceCount < bestPieceCount).
 		if (!IsRestAcceptable(int_7))
 		{
 			return false;
@@ -278,7 +278,7 @@ public abstract class SubsetSelection : CalcStepBase
 		int secondItem = -1;
 		int restartHigh = -1;
 		UnmarkAllItems();
-		// Pairs are judged as two pieces, so method_10 compares them against int_5 as a two-piece
+		// Pairs are judged as two pieces, so IsImprovement compares them against bestPieceCount as a two-piece
 		// count.
 		pieceCount = 2;
 		// The pointer moves assume order runs from longer items at low to shorter at high. Too
@@ -319,7 +319,7 @@ public abstract class SubsetSelection : CalcStepBase
 				high--;
 			}
 		}
-		// A pair replaces the combined selection only if it improved on int_2. A single piece
+		// A pair replaces the combined selection only if it improved on filledSize. A single piece
 		// found below can still replace the pair.
 		if (firstItem != -1 && secondItem != -1)
 		{
@@ -360,8 +360,8 @@ public abstract class SubsetSelection : CalcStepBase
 		selected = new BitArray(GetItemCount(), false);
 		Search();
 		ApplySelection();
-		// The search only runs when gclass131_0 is unset. Otherwise the result is whatever
-		// vmethod_0 selected.
+		// The search only runs when context is unset. Otherwise the result is whatever
+		// Search selected.
 		if (context == null)
 		{
 			CombineItems();
@@ -384,7 +384,7 @@ public abstract class SubsetSelection : CalcStepBase
 				total += sizes.Get(index);
 			}
 		}
-		// Holds only if int_2 matches the selected lengths and no unselected allowed piece would
+		// Holds only if filledSize matches the selected lengths and no unselected allowed piece would
 		// still fit in the leftover.
 		if (filledSize != total)
 		{

@@ -64,7 +64,7 @@ public sealed class RandomNumbers
 	}
 }
 
-/// <summary>A free area beside or below a strip: its size along X (int_0) and Y (int_1).</summary>
+/// <summary>A free area beside or below a strip: its size along X (sizeX) and Y (sizeY).</summary>
 [ComVisible(false)]
 public sealed class FreeArea
 {
@@ -74,8 +74,8 @@ public sealed class FreeArea
 }
 
 /// <summary>
-/// Finds the free areas left beside and below a strip on the sheet (method_35 sets the strip and
-/// the sheet), for the layout to fill; genum3_0 is the side a corner area is given to.
+/// Finds the free areas left beside and below a strip on the sheet (SetStrip sets the strip and
+/// the sheet), for the layout to fill; cornerDirection is the side a corner area is given to.
 /// </summary>
 [ComVisible(false)]
 public sealed class FreeAreaFinder

@@ -71,7 +71,7 @@ public sealed class TextMeasurer
 		try
 		{
 			// Entries 0 to 14 must be filled in the same order as the indices returned by
-			// GetCharIndex, because method_3 reads them by that index.
+			// GetCharIndex, because MeasureWidth reads them by that index.
 			_charWidths[0] = MeasureCharWidth(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1400), intptr_0, rect);
 			_charWidths[1] = MeasureCharWidth(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(1848), intptr_0, rect);
 			_charWidths[2] = MeasureCharWidth(HKjoW4krm6ArEvFAZLA.ci9tLUkaEW3sWcL5xRJ.WofbSNSLgdu(2060), intptr_0, rect);
@@ -101,7 +101,7 @@ public sealed class TextMeasurer
 		int length = string_0.Length;
 		for (int i = 0; i < length; i++)
 		{
-			// The width is the plain sum of per-character widths, with no kerning; method_2 must
+			// The width is the plain sum of per-character widths, with no kerning; MeasureCharWidths must
 			// have filled the table before this is called.
 			width += _charWidths[GetCharIndex(string_0[i])];
 		}

@@ -31,7 +31,7 @@ public class TrimmedNest : CutPlanNest
 	protected void CalcBoardSize()
 	{
 		boardWidthSteps = (int)Math.Round(GetCurrentBoard().GetPartHeight() / gridStep);
-		// double_9 is the board height in whole steps times int_8. For example, a height of 2070
+		// boardCells is the board height in whole steps times boardLengthSteps. For example, a height of 2070
 		// with a step of 10 gives 207 steps.
 		boardCells = (double)boardWidthSteps * boardLengthSteps;
 	}
@@ -40,8 +40,8 @@ public class TrimmedNest : CutPlanNest
 	private bool CheckStripSetup()
 	{
 		CalcBoardSize();
-		// An empty gclass74_0 array fails the setup check and leaves a message in errorMessage.
-		// method_79 still runs first.
+		// An empty parts array fails the setup check and leaves a message in errorMessage.
+		// CalcBoardSize still runs first.
 		if (parts.Length != 0)
 		{
 			return true;
@@ -59,7 +59,7 @@ public class TrimmedNest : CutPlanNest
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void ResetExtraSizes()
 	{
-		// Resets the sequence used by vmethod_13, so the next trim read is the left one.
+		// Resets the sequence used by TryGetExtraSize, so the next trim read is the left one.
 		trimIndex = 0;
 	}
 
@@ -95,7 +95,7 @@ public class TrimmedNest : CutPlanNest
 	{
 		base.BeforeCalc();
 		// Trims are converted into grid steps only after the base setup, because they use
-		// double_8.
+		// gridStep.
 		trimLeftSteps = (int)Math.Round(trimLeft / gridStep);
 		trimTopSteps = (int)Math.Round(trimTop / gridStep);
 		trimRightSteps = (int)Math.Round(trimRight / gridStep);
@@ -112,7 +112,7 @@ public class TrimmedNest : CutPlanNest
 			for (int num2 = 0; num2 < GetPartItem().GetPartCount(); num2++)
 			{
 				FentavanActivePart activePartById = GetPartItem().GetActivePartById(num2);
-				// A part fits if its width and height each fit some board. If the part's CanRotate (method_38) allows it,
+				// A part fits if its width and height each fit some board. If the part's CanRotate allows it,
 				// the part is also tried rotated 90 degrees. The trims are not subtracted here.
 				if (fentavanGClass.GetPartWidth() <= activePartById.GetPartWidth() && fentavanGClass.GetPartHeight() <= activePartById.GetPartHeight())
 				{

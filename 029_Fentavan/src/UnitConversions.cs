@@ -218,7 +218,7 @@ public sealed class UnitConversions
         int num = GetCategoryIndex(ushort_1);
         DatObjectList fentavanGClass = _categories[num];
         FentavanUnitType fentavanGClass2 = fentavanGClass.Get(ushort_0);
-        // The source unit's vmethod_0 runs first and the target's vmethod_1 second, so the value
+        // The source unit's ConvertValue runs first and the target's ConvertValueBack second, so the value
         // passes through the family's base unit. Only the target id picks the category, and both
         // ids are looked up in it.
         return fentavanGClass.Get(ushort_1).ConvertValueBack(fentavanGClass2.ConvertValue(double_0));
@@ -236,7 +236,7 @@ public sealed class UnitConversions
     [MethodImpl(MethodImplOptions.NoInlining)]
     public double FromBaseUnit(double double_0, ushort ushort_0)
     {
-        // This conversion runs in the opposite direction to method_9 and uses vmethod_1 of the
+        // This conversion runs in the opposite direction to ToBaseUnit and uses ConvertValueBack of the
         // same unit.
         int num = GetCategoryIndex(ushort_0);
         return _categories[num].Get(ushort_0).ConvertValueBack(double_0);

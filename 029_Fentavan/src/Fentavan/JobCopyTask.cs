@@ -44,7 +44,7 @@ public abstract class JobCopyTask : CalcStepBase {
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void RunInline()
     {
-        // Running inline drops any earlier thread reference, so method_6 reports completion at
+        // Running inline drops any earlier thread reference, so IsFinished reports completion at
         // once.
         this.workerThread = null;
         this.Execute();
@@ -54,7 +54,7 @@ public abstract class JobCopyTask : CalcStepBase {
     public void StartThread()
     {
         this.workerThread = null;
-        // method_5 starts a new thread without waiting for an earlier one.
+        // StartThread starts a new thread without waiting for an earlier one.
         this.workerThread = new Thread(new ThreadStart(this.Execute));
         this.workerThread.Start();
     }

@@ -54,7 +54,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
             this.partIds.Set(row, -1 - index);
             row++;
         }
-        // When smethod_31 returns true for the extended flags, they are cleared to null, and that
+        // When AllBitsEqual returns true for the extended flags, they are cleared to null, and that
         // null reaches the solver.
         if (FentavanMathHelper.AllBitsEqual(this.extendedFlags)) {
             this.extendedFlags = null;
@@ -63,7 +63,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     protected override void PrepareCalculation() {
-        // The runner and the matching optimizer are both chosen by the same method_31 mode.
+        // The runner and the matching optimizer are both chosen by the same IsVerticalOnly mode.
         this.runner = new CalculationRunner(this.IsVerticalOnly());
         if (this.IsVerticalOnly()) {
             this.optimizer = new ManySheetsEngine();
@@ -166,7 +166,7 @@ public sealed partial class LayoutCalculator : LayoutCalculatorBase {
             this.engine.SetFillRatio(this.Factor);
             this.engine.includeLastSheet = this.FirstFlag;
             this.engine.bool_7 = this.SecondFlag;
-            // double_2 is reset to zero before each run so nothing carries over from an earlier
+            // minSheetFill is reset to zero before each run so nothing carries over from an earlier
             // one.
             this.engine.minSheetFill = 0.0;
             this.engine.SetCalcData(this.GetCalcData());

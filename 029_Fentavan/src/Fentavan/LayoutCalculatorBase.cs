@@ -6,9 +6,9 @@ using Sharpnest;
 namespace Fentavan
 {
     /// <summary>
-    /// Base of the layout calculator (LayoutCalculator): the parts to lay (gclass74_0), the sheet
-    /// size (int_0, int_1), the layout settings as get/set pairs, the parts' size tables, the
-    /// resulting patterns (method_44) and the marking of the parts a pattern lays.
+    /// Base of the layout calculator (LayoutCalculator): the parts to lay (parts), the sheet
+    /// size (sheetLength, sheetWidth), the layout settings as get/set pairs, the parts' size tables, the
+    /// resulting patterns (GetPatterns) and the marking of the parts a pattern lays.
     /// </summary>
     [ComVisible(false)]
     public abstract class LayoutCalculatorBase : CalcStepBase

@@ -56,7 +56,7 @@ public sealed class NestCalculator : CalcStepBase {
                 this.calculator.MarkPattern(gclass140_0.GetItem(index), false);
             }
             // Entries from the start index onward are first handed to the calculator, then passed
-            // to method_21 with the same index.
+            // to SetCount with the same index.
             gclass140_0.SetCount(int_0);
         }
     }

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Fentavan.DataCutting;
 
 /// <summary>
-/// Part rectangle: int_0/int_1 are the position and int_2/int_3 the size. rotated tracks whether
+/// Part rectangle: x/y are the position and width/height the size. rotated tracks whether
 /// the size is currently swapped.
 /// </summary>
 [ComVisible(false)]

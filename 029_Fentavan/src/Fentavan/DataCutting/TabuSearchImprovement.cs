@@ -295,14 +295,14 @@ public class TabuSearchImprovement : BinPackingHeuristic
             return false;
         }
         // Records the machine count that reached the limit; solved is true only if that count
-        // matches int_12.
+        // matches lowerBound.
         upperBound = plan.GetBinCount();
         solved = (lowerBound == upperBound);
         return true;
     }
 
     /// <summary>
-    /// Tries machine counts from int_12 up to one below int_13, running a fresh search for each
+    /// Tries machine counts from lowerBound up to one below upperBound, running a fresh search for each
     /// count until the maximum load fits the limit.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
