@@ -146,6 +146,18 @@ namespace Fentavan.Tests.PelvoVan
         }
 
         [Fact]
+        public void A_layout_read_on_its_own_keeps_its_sheet_material_and_blocks()
+        {
+            var xml = Layout.Substring(Layout.IndexOf("<Layout>"), Layout.IndexOf("</Layout>") + "</Layout>".Length - Layout.IndexOf("<Layout>"));
+
+            var layout = (pelvoVan.Application.Models.Response.Layout)new System.Xml.Serialization.XmlSerializer(typeof(pelvoVan.Application.Models.Response.Layout)).Deserialize(new StringReader(xml));
+
+            Assert.Equal(new[] { "L1", "B1", "M1" }, new[] { layout.Id, layout.SheetId, layout.MaterialId });
+            Assert.Equal(1, layout.NumSheets);
+            Assert.Equal(2, layout.Block.Childs.Count);
+        }
+
+        [Fact]
         public void An_optimizer_error_or_a_missing_optimizer_fails_the_run()
         {
             var run = CreateRun(Layout.Replace("<Run><Name>R1</Name><ExitCode>0</ExitCode></Run>",

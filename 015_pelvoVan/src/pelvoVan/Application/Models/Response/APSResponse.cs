@@ -142,8 +142,17 @@ namespace pelvoVan.Application.Models.Response
       Reader.MoveToContent();
       using (XmlReader subReader = Reader.ReadSubtree())
       {
-        // The first Read positions the subtree on the Layout element, and the loop then visits
-        // only its descendants.
+        Layout layout = Helpers.SerializationHelper.ReadLayout(subReader);
+        if (layout != null)
+        {
+          Block = layout.Block;
+          SheetId = layout.SheetId;
+          Id = layout.Id;
+          MaterialId = layout.MaterialId;
+          NumSheets = layout.NumSheets;
+        }
+
+        // The helper has read the whole subtree, so the loop below finds nothing left to visit.
         subReader.Read();
         while (subReader.Read())
         {
