@@ -185,6 +185,16 @@ namespace ELTATO.DataTransform.Services
                 }
             }
             #endregion
+            // The dark-handle value is read before the door-panel call, so that call and the loop
+            // below both receive it as installationCode1.
+            if (model.constParameters != null)
+            {
+                var customPara = model.constParameters.Where(obj => "cabinetdarkhandle".Equals(obj.name.ToLower())).FirstOrDefault();
+                if (customPara != null)
+                {
+                    installationCode1 = customPara.value;
+                }
+            }
             #region 门板
             // The door-panel path only applies to category 2171. It uses only the first sub-model,
             // and it still runs when the model has no brand code and no own entry.
@@ -194,16 +204,6 @@ namespace ELTATO.DataTransform.Services
                     model.remark, string.Empty, XString.  SXT.Value.FormatWith(seq), string.Empty, string.Empty, model.installationCode, installationCode1, isGroup, string.Empty, resource, isEditedParent, isInstall, model.modelProductNumber, model.customCode, model.modelNumber,isRequiredStdCodeParent, model);
             }
             #endregion
-            // The dark-handle value is read after the door-panel call, so that call always
-            // receives an empty installationCode1. Only the loop below sees the value.
-            if (model.constParameters != null)
-            {
-                var customPara = model.constParameters.Where(obj => "cabinetdarkhandle".Equals(obj.name.ToLower())).FirstOrDefault();
-                if (customPara != null)
-                {
-                    installationCode1 = customPara.value;
-                }
-            }
             if (model.subModels != null)
             {
 
