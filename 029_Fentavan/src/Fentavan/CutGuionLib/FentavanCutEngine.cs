@@ -751,7 +751,7 @@ namespace Fentavan.CutGuionLib
             aEnd_X = 0.0;
             aEnd_Y = 0.0;
             int userCutIndex = this.LinearToUserCutIndex(aPart);
-            if (userCutIndex < 0 || userCutIndex >= this.m_Manager.GetBoardOptimizer().GetPartCount())
+            if (this.m_Manager.GetBoardOptimizer() == null || userCutIndex < 0 || userCutIndex >= this.m_Manager.GetBoardOptimizer().GetPartCount())
                 return false;
             // The cut index is checked against the part's cut count before the table is read.
             if (aCut >= this.GetPartCutsCount(aPart))
