@@ -121,14 +121,14 @@ namespace Fentavan.DataCutting.DataCutting.Entity.DataModel.SawModels
 				while (stack.Any())
 				{
 					var node = stack.Pop();
-					// A node with Parts is treated as a leaf: its ChildNodes are not visited.
+					// ChildNodes are visited whether or not the node has Parts, as in GetParts.
+					foreach (var childNode in node.ChildNodes)
+					{
+						stack.Push(childNode);
+					}
+
 					if (node.Parts == null)
 					{
-						foreach (var childNode in node.ChildNodes)
-						{
-							stack.Push(childNode);
-						}
-
 						continue;
 					}
 
