@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using Fentavan.DataCutting;
 using Fentavan.DataCutting.DataCutting.Entity.DataModel.SawModels;
 using Fentavan.DataCutting.iCuttingNestSaw.Model;
+using Fentavan.DataCutting.Items;
 using Xunit;
 
 namespace Fentavan.Tests.Cutting
@@ -25,4 +27,39 @@ namespace Fentavan.Tests.Cutting
         }
     }
 
+    /// <summary>
+    /// Part 029's nest (FentavanOptimizeNest) splitting its parts into layout ranges.
+    /// </summary>
+    public class NestLayoutRangeTests
+    {
+        private sealed class Nest : FentavanOptimizeNest
+        {
+            protected override bool CalcNestData() => true;
+
+            protected override void FinishLayout()
+            {
+            }
+
+            public void Build() => BuildLayoutRanges();
+        }
+
+        [Fact]
+        public void Active_parts_without_a_group_key_form_ranges()
+        {
+            // Parts: active, active, inactive, active; none has a group key.
+            var parts = new FentavanPartItem(0.0, 0.0);
+            parts.CreateActivePart(400, 300, true, 0, "A");
+            parts.CreateActivePart(400, 300, true, 0, "B");
+            parts.CreateActivePart(400, 300, false, 0, "C");
+            parts.CreateActivePart(400, 300, true, 0, "D");
+            var ranges = new List<StockRange>();
+            var nest = new Nest();
+            nest.InitPartItem(parts);
+            nest.SetLayoutInfo(ranges);
+
+            nest.Build();
+
+            Assert.Equal(new[] { (0, 2), (3, 1) }, ranges.ConvertAll(r => (r.firstStock, r.stockCount)));
+        }
+    }
 }

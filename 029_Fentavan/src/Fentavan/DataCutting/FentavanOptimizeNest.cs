@@ -571,7 +571,7 @@ namespace Fentavan.DataCutting
                     }
                     start = -1;
                 }
-                else if (activePart.GetDescription() != groupKey || i - start == maxGroupSize)
+                else if (start == -1 || activePart.GetDescription() != groupKey || i - start == maxGroupSize)
                 {
                     groupKey = activePart.GetDescription();
                     if (start != -1)
