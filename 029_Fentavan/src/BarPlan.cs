@@ -827,7 +827,7 @@ public partial class BarPlan
         for (int k = 0; k < pieceBins.GetSize(); k++)
         {
             int bin = pieceBins.Get(k);
-            if (bin != -1)
+            if (bin >= 0)
             {
                 pieceBins.Set(k, newIndex.Get(bin));
             }
