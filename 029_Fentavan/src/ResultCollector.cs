@@ -12,7 +12,7 @@ public sealed class ResultCollector : PatternMeasurer
 	
 	private int _startIndex;
 	
-	private IntColumn _order;
+	private IntColumn _order = new IntColumn();
 	
 	private List<StockRange> _groups;
 	

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+using Sharpnest;
 using Xunit;
 
 namespace Fentavan.Tests.Cutting
@@ -25,6 +28,36 @@ namespace Fentavan.Tests.Cutting
             Assert.Equal(-2, plan.GetPieceBin(2));
             Assert.Equal(0, plan.GetBinPieces(plan.GetPieceBin(0)).Get(0));
             Assert.Equal(1, plan.GetBinPieces(plan.GetPieceBin(1)).Get(0));
+        }
+    }
+
+    /// <summary>Part 029's result collector: equal cutting patterns grouped into runs.</summary>
+    public class ResultCollectorTests
+    {
+        private static List<StockRange> Group(int startIndex, params string[] keys)
+        {
+            var patterns = new PatternList();
+            var texts = new Dictionary<SamePart, string>();
+            foreach (string key in keys)
+            {
+                var part = new SamePart(0);
+                texts[part] = key;
+                patterns.AddWithValue(new CuttingPattern { parts = part }, 1.0);
+            }
+            var groups = new List<StockRange>();
+            var collector = new ResultCollector { patterns = patterns, describePart = p => texts[p] };
+            collector.SetGroups(groups);
+            collector.GroupPatterns(startIndex);
+            return groups;
+        }
+
+        [Fact]
+        public void Equal_patterns_are_grouped_into_one_run()
+        {
+            var groups = Group(10, "A", "B", "A");
+
+            // Equal values: keys sort in reverse, so B's run (10, one) comes before A's (11, two).
+            Assert.Equal(new[] { (10, 1), (11, 2) }, groups.Select(g => (g.firstStock, g.stockCount)));
         }
     }
 }
