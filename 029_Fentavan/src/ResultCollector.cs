@@ -146,8 +146,12 @@ public sealed class ResultCollector : PatternMeasurer
 				start = i;
 			}
 		}
-		// This closes the last run, which the loop never ends on its own.
-		_groups.Add(new StockRange(_startIndex + start, patterns.GetCount() - start));
+		// This closes the last run, which the loop never ends on its own; with no entries there is
+		// no run to close.
+		if (start != -1)
+		{
+			_groups.Add(new StockRange(_startIndex + start, patterns.GetCount() - start));
+		}
 	}
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]

@@ -59,5 +59,11 @@ namespace Fentavan.Tests.Cutting
             // Equal values: keys sort in reverse, so B's run (10, one) comes before A's (11, two).
             Assert.Equal(new[] { (10, 1), (11, 2) }, groups.Select(g => (g.firstStock, g.stockCount)));
         }
+
+        [Fact]
+        public void No_patterns_give_no_group()
+        {
+            Assert.Empty(Group(10));
+        }
     }
 }
