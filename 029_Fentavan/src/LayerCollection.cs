@@ -29,9 +29,9 @@ public sealed class LayerCollection : ElementBase
 		}
 	}
 
-	private ArrayList items;
+	private ArrayList items = new ArrayList();
 
-	private Hashtable itemsByName;
+	private Hashtable itemsByName = new Hashtable();
 
 	private LayerView owner;
 

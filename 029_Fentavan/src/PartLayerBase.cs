@@ -279,7 +279,7 @@ public abstract class PartLayerBase : LayerBase
 
 	private int layerId;
 
-	protected Dictionary<int, FentavanPart> parts;
+	protected Dictionary<int, FentavanPart> parts = new Dictionary<int, FentavanPart>();
 
 	protected RectangleD bounds;
 }

@@ -66,4 +66,65 @@ namespace Fentavan.Tests.Cutting
             Assert.Empty(Group(10));
         }
     }
+
+    /// <summary>Part 029's layout drawing: a collection of layers and the union of their bounds.</summary>
+    public class LayerCollectionTests
+    {
+        /// <summary>A named layer whose bounds are given, not computed from parts.</summary>
+        private sealed class BoxLayer : PartLayerBase
+        {
+            private readonly string name;
+
+            public BoxLayer(string name, double x, double y, double width, double height)
+            {
+                this.name = name;
+                bounds = new RectangleD(x, y, width, height);
+            }
+
+            protected override string GetLayerName() => name;
+
+            public override void CalculateBounds()
+            {
+            }
+        }
+
+        private static RectangleD Bounds(params PartLayerBase[] layers)
+        {
+            var drawing = new LayerCollection();
+            foreach (var layer in layers)
+            {
+                drawing.Add(layer);
+            }
+            drawing.UpdateBounds();
+            return drawing.GetBounds();
+        }
+
+        [Fact]
+        public void The_bounds_cover_every_layer()
+        {
+            Assert.Equal(new RectangleD(0, 0, 300, 150), Bounds(new BoxLayer("a", 0, 0, 10, 10), new BoxLayer("b", 100, 100, 200, 50)));
+        }
+    }
+
+    /// <summary>Part 029's part layer of the layout drawing and the bounds of its parts.</summary>
+    public class PartLayerTests
+    {
+        private static RectangleD Bounds(params FentavanPart[] parts)
+        {
+            var layer = new FentavanGClass148();
+            for (int i = 0; i < parts.Length; i++)
+            {
+                parts[i].SetPartNumber(i + 1);
+                layer.AddPart(parts[i]);
+            }
+            layer.CalculateBounds();
+            return layer.GetBounds();
+        }
+
+        [Fact]
+        public void The_bounds_cover_every_part()
+        {
+            Assert.Equal(new RectangleD(0, 0, 300, 150), Bounds(new FentavanPart(10, 10, 0, 0), new FentavanPart(200, 50, 100, 100)));
+        }
+    }
 }
