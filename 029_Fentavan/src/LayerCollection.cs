@@ -227,12 +227,22 @@ public sealed class LayerCollection : ElementBase
 				// Each element refreshes its own bounds before they are read.
 				fentavanGClass.CalculateBounds();
 				RectangleD fentavanGStruct = fentavanGClass.GetBounds();
+				// Width and Height run from the minimum corner, so once an element has set it, a lower
+				// minimum widens them by as much to keep the far edges found so far.
 				if (fentavanGStruct.X < bounds.X)
 				{
+					if (bounds.X < 1E+10)
+					{
+						bounds.Width += bounds.X - fentavanGStruct.X;
+					}
 					bounds.X = fentavanGStruct.X;
 				}
 				if (fentavanGStruct.Y < bounds.Y)
 				{
+					if (bounds.Y < 1E+10)
+					{
+						bounds.Height += bounds.Y - fentavanGStruct.Y;
+					}
 					bounds.Y = fentavanGStruct.Y;
 				}
 				if (fentavanGStruct.GetRight() > bounds.GetRight())

@@ -88,7 +88,7 @@ namespace Fentavan.Tests.Cutting
             }
         }
 
-        private static RectangleD Bounds(params PartLayerBase[] layers)
+        private static (double, double, double, double) Bounds(params PartLayerBase[] layers)
         {
             var drawing = new LayerCollection();
             foreach (var layer in layers)
@@ -96,20 +96,27 @@ namespace Fentavan.Tests.Cutting
                 drawing.Add(layer);
             }
             drawing.UpdateBounds();
-            return drawing.GetBounds();
+            var bounds = drawing.GetBounds();
+            return (bounds.X, bounds.Y, bounds.Width, bounds.Height);
         }
 
         [Fact]
         public void The_bounds_cover_every_layer()
         {
-            Assert.Equal(new RectangleD(0, 0, 300, 150), Bounds(new BoxLayer("a", 0, 0, 10, 10), new BoxLayer("b", 100, 100, 200, 50)));
+            Assert.Equal((0.0, 0.0, 300.0, 150.0), Bounds(new BoxLayer("a", 0, 0, 10, 10), new BoxLayer("b", 100, 100, 200, 50)));
+        }
+
+        [Fact]
+        public void A_later_layer_further_left_and_up_keeps_the_far_edges_of_the_earlier_ones()
+        {
+            Assert.Equal((0.0, 0.0, 300.0, 150.0), Bounds(new BoxLayer("b", 100, 100, 200, 50), new BoxLayer("a", 0, 0, 10, 10)));
         }
     }
 
     /// <summary>Part 029's part layer of the layout drawing and the bounds of its parts.</summary>
     public class PartLayerTests
     {
-        private static RectangleD Bounds(params FentavanPart[] parts)
+        private static (double, double, double, double) Bounds(params FentavanPart[] parts)
         {
             var layer = new FentavanGClass148();
             for (int i = 0; i < parts.Length; i++)
@@ -118,13 +125,14 @@ namespace Fentavan.Tests.Cutting
                 layer.AddPart(parts[i]);
             }
             layer.CalculateBounds();
-            return layer.GetBounds();
+            var bounds = layer.GetBounds();
+            return (bounds.X, bounds.Y, bounds.Width, bounds.Height);
         }
 
         [Fact]
         public void The_bounds_cover_every_part()
         {
-            Assert.Equal(new RectangleD(0, 0, 300, 150), Bounds(new FentavanPart(10, 10, 0, 0), new FentavanPart(200, 50, 100, 100)));
+            Assert.Equal((0.0, 0.0, 300.0, 150.0), Bounds(new FentavanPart(10, 10, 0, 0), new FentavanPart(200, 50, 100, 100)));
         }
     }
 }
