@@ -110,12 +110,22 @@ public abstract class PartLayerBase : LayerBase
 		this.bounds.Height = 0.0;
 		foreach (FentavanPart part in this.parts.Values)
 		{
+			// Once a part has set the minimum, a lower one widens the extent by as much, so the
+			// far edges found so far are kept.
 			if (part.GetPartX() < this.bounds.X)
 			{
+				if (this.bounds.X < 1E+10)
+				{
+					this.bounds.Width += this.bounds.X - part.GetPartX();
+				}
 				this.bounds.X = part.GetPartX();
 			}
 			if (part.GetPartY() < this.bounds.Y)
 			{
+				if (this.bounds.Y < 1E+10)
+				{
+					this.bounds.Height += this.bounds.Y - part.GetPartY();
+				}
 				this.bounds.Y = part.GetPartY();
 			}
 			// Width and Height hold the extent from the running minimum, not an absolute

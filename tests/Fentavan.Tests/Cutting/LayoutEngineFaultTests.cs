@@ -134,5 +134,11 @@ namespace Fentavan.Tests.Cutting
         {
             Assert.Equal((0.0, 0.0, 300.0, 150.0), Bounds(new FentavanPart(10, 10, 0, 0), new FentavanPart(200, 50, 100, 100)));
         }
+
+        [Fact]
+        public void A_later_part_further_left_and_up_keeps_the_far_edges_of_the_earlier_ones()
+        {
+            Assert.Equal((0.0, 0.0, 300.0, 150.0), Bounds(new FentavanPart(200, 50, 100, 100), new FentavanPart(10, 10, 0, 0)));
+        }
     }
 }
