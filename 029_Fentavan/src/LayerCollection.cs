@@ -215,8 +215,8 @@ public sealed class LayerCollection : ElementBase
 		// SetBounds stay unchanged.
 		if (updateCount == 0 && !IsBoundsFixed())
 		{
-			// The minimum corner starts at 1E+10 and the size at zero. With no elements, these
-			// start values remain as the bounds.
+			// The minimum corner starts at 1E+10 and the size at zero. With no elements, or none
+			// holding parts, these start values remain as the bounds.
 			bounds.Y = 1E+10;
 			bounds.X = 1E+10;
 			bounds.Width = 0.0;
@@ -227,6 +227,11 @@ public sealed class LayerCollection : ElementBase
 				// Each element refreshes its own bounds before they are read.
 				fentavanGClass.CalculateBounds();
 				RectangleD fentavanGStruct = fentavanGClass.GetBounds();
+				// An element without parts keeps its start values (1E+10, zero size) and adds nothing.
+				if (fentavanGStruct.X >= 1E+10)
+				{
+					continue;
+				}
 				// Width and Height run from the minimum corner, so once an element has set it, a lower
 				// minimum widens them by as much to keep the far edges found so far.
 				if (fentavanGStruct.X < bounds.X)

@@ -111,6 +111,12 @@ namespace Fentavan.Tests.Cutting
         {
             Assert.Equal((0.0, 0.0, 300.0, 150.0), Bounds(new BoxLayer("b", 100, 100, 200, 50), new BoxLayer("a", 0, 0, 10, 10)));
         }
+
+        [Fact]
+        public void A_layer_without_parts_adds_nothing()
+        {
+            Assert.Equal((100.0, 100.0, 200.0, 50.0), Bounds(new BoxLayer("b", 100, 100, 200, 50), new FentavanGClass148()));
+        }
     }
 
     /// <summary>Part 029's part layer of the layout drawing and the bounds of its parts.</summary>
