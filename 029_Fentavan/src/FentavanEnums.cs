@@ -9,13 +9,14 @@ public enum HomgGEnum1
 	Compound
 }
 
-/// <summary>Sort key of a point column (PointColumn): none, X, Y or X times Y.</summary>
+/// <summary>Sort key of a point column (PointColumn): none, X, Y, X times Y or distance from the origin.</summary>
 public enum FentavanGEnum4
 {
 	None,
 	XThenY,
 	YThenX,
-	XTimesY
+	XTimesY,
+	Distance
 }
 
 /// <summary>Kind of a board item: const_1 an ordinary board, const_3 one whose layout is kept.</summary>

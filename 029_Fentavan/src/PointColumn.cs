@@ -191,7 +191,7 @@ public sealed class PointColumn : ColumnBase
             // equal.
             result = Math.Sign(gstruct.X * gstruct.Y - gstruct2.X * gstruct2.Y);
         }
-        else if (GetSortMode() == FentavanGEnum4.XTimesY)
+        else if (GetSortMode() == FentavanGEnum4.Distance)
         {
             result = Math.Sign(ToNumber(gstruct) - ToNumber(gstruct2));
         }
@@ -370,7 +370,7 @@ public sealed class PointColumn : ColumnBase
         {
             return point.X * point.Y;
         }
-        if (GetSortMode() == FentavanGEnum4.XTimesY)
+        if (GetSortMode() == FentavanGEnum4.Distance)
         {
             return Math.Sqrt(point.X * point.X + point.Y * point.Y);
         }

@@ -147,4 +147,23 @@ namespace Fentavan.Tests.Cutting
             Assert.Equal((0.0, 0.0, 300.0, 150.0), Bounds(new FentavanPart(200, 50, 100, 100), new FentavanPart(10, 10, 0, 0)));
         }
     }
+
+    /// <summary>Part 029's column of points and the orders it sorts by.</summary>
+    public class PointColumnTests
+    {
+        [Fact]
+        public void Sorting_by_distance_puts_the_nearest_point_first()
+        {
+            var column = new PointColumn();
+            column.SetSortMode(FentavanGEnum4.Distance);
+            column.Add(new PointD(3, 4));
+            column.Add(new PointD(1, 1));
+            column.Add(new PointD(0, 6));
+
+            column.SortAscending();
+
+            Assert.Equal(new[] { (1.0, 1.0), (3.0, 4.0), (0.0, 6.0) }, Enumerable.Range(0, 3).Select(i => (column.Get(i).X, column.Get(i).Y)));
+            Assert.Equal(5.0, column.ToNumber(new PointD(3, 4)));
+        }
+    }
 }
