@@ -133,7 +133,7 @@ namespace CuttingNest
 
 										CThk = item.Key.CThk,
 										Grain = item.Key.Grain,
-										Qty = item.Count(),
+										Qty = count,
 										prority = 2,
 										UID = Guid.NewGuid().ToString().Replace("-", ""),
 										OverLayUID = Guid.NewGuid().ToString().Replace("-", ""),
