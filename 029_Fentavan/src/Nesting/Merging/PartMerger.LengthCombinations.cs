@@ -204,7 +204,7 @@ namespace Nesting.Merging
                             remainingHeight -= current.Row.VerticalValue;
                             next = new PointF(
                                     node.Postition.X,
-                                    node.Postition.Y + (float)node.VerticalValue + (float)sawKerf
+                                    node.Postition.Y + (float)current.Row.VerticalValue + (float)sawKerf
                                 );
                             // A block whose width equals the full width is placed as the whole
                             // row. Any other case builds a sub-tree of width combinations inside
