@@ -206,10 +206,10 @@ namespace Nesting.Merging
                                     node.Postition.X,
                                     node.Postition.Y + (float)current.Row.VerticalValue + (float)sawKerf
                                 );
-                            // A block whose width equals the full width is placed as the whole
+                            // A block whose width equals the row's width is placed as the whole
                             // row. Any other case builds a sub-tree of width combinations inside
-                            // the row height.
-                            if ((width - widest.Width) == 0)
+                            // the row's width and height.
+                            if ((current.Row.HorizontalValue - widest.Width) == 0)
                             {
                                 node.bolckSize = widest;
                                 node.VerticalValue = current.Row.VerticalValue;
@@ -226,10 +226,10 @@ namespace Nesting.Merging
                                 var fittingBlocks = available.Where((size) => current.IsSameHeightWithinWidth(size)).ToList();
                                 var fittingRects = available.Where((size) => current.IsLowerWithinWidth(size)).ToList().Select((size) => size.Rect).ToList();
                                 var remainingBlocks = available.Where((size) => current.FitsBlock(size)).ToList();
-                                List<List<decimal>> widthCombinations = GetWidthCombinations(fittingRects, width, fittingBlocks);
+                                List<List<decimal>> widthCombinations = GetWidthCombinations(fittingRects, current.Row.HorizontalValue, fittingBlocks);
 
                                 List<List<SawTreeBlockResult>> candidates = SplitToHorizontalCuts(start, current.Row.VerticalValue, widthCombinations);
-                                List<SawTreeBlockResult> best = SelectBestLayout(candidates, remainingBlocks, width, current.Row.VerticalValue);
+                                List<SawTreeBlockResult> best = SelectBestLayout(candidates, remainingBlocks, current.Row.HorizontalValue, current.Row.VerticalValue);
                                 List<NestingLibPort.RectUtil.Model.BolckSize> used = CollectBlocks(best);
                                 // Blocks used by the sub-tree leave the pool before the next row
                                 // is handled.

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using Xunit;
+using BolckSize = NestingLibPort.RectUtil.Model.BolckSize;
+using BoardEntity = NestingLibPort.Model.BoardEntity;
+using NestingLibPortConfig = NestingLibPort.Util.NestingLibPortConfig;
+using NestPath = NestingLibPort.Data.NestPath;
+using RenderSettings = NestingLibPort.Model.RenderSettings;
+using SawTreeBlockResult = NestingLibPort.Model.SawTreeBlockResult;
+
+namespace Fentavan.Tests.Nesting
+{
+    /// <summary>
+    /// Part 029's board merger (Nesting.Merging.PartMerger, internal): its row layout on a
+    /// 1200x500 MDF board with a 4 mm kerf and no offcuts kept.
+    /// </summary>
+    public class PartMergerTests
+    {
+        private static object Merger()
+        {
+            var bin = new NestPath(new BolckSize { Width = 1200, Height = 500 });
+            var config = new NestingLibPortConfig(4, 0, 1, 0.03, 10, 0, 1, false, false, 0, 0, 0, 0);
+            var board = new BoardEntity { MatName = "MDF", Length = 1200, Width = 500, Thick = 18, Grain = "None" };
+            var type = typeof(NestPath).Assembly.GetType("Nesting.Merging.PartMerger");
+            return Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { bin, new List<NestPath>(), config, board, new RenderSettings() }, null);
+        }
+
+        [Fact]
+        public void A_row_narrower_blocks_fill_is_split_into_pieces_of_the_row_width()
+        {
+            // A 300 high row across the board, a 500x300 block and a lower 600x200 one: the row
+            // splits into a piece for the lower block and one for the 500 block; the first takes
+            // the 500 block, which the second then misses.
+            var row = new SawTreeBlockResult { Postition = new PointF(0, 0), HorizontalValue = 1200, VerticalValue = 300 };
+            var block = new BolckSize { Width = 500, Height = 300 };
+            var lower = new BolckSize { Width = 600, Height = 200 };
+            var merger = Merger();
+            var layout = (List<SawTreeBlockResult>)merger.GetType().GetMethod("SelectBestLayout", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(merger, new object[] { new List<List<SawTreeBlockResult>> { new List<SawTreeBlockResult> { row } }, new List<BolckSize> { block, lower }, 1200m, 500m });
+
+            var rowNode = Assert.Single(layout);
+            Assert.Equal(300m, rowNode.VerticalValue);
+            var piece = Assert.Single(rowNode.sawTreeBlockResults);
+            Assert.Equal(300m, piece.VerticalValue);
+            Assert.Same(block, Assert.Single(piece.sawTreeBlockResults).bolckSize);
+        }
+    }
+}
