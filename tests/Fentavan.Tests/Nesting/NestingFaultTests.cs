@@ -9,6 +9,7 @@ using NestingLibPortConfig = NestingLibPort.Util.NestingLibPortConfig;
 using NestPath = NestingLibPort.Data.NestPath;
 using RenderSettings = NestingLibPort.Model.RenderSettings;
 using SawTreeBlockResult = NestingLibPort.Model.SawTreeBlockResult;
+using ScaledNest = DataCutting.Optimize.Nest.ScaledNest;
 
 namespace Fentavan.Tests.Nesting
 {
@@ -44,6 +45,35 @@ namespace Fentavan.Tests.Nesting
             var piece = Assert.Single(rowNode.sawTreeBlockResults);
             Assert.Equal(300m, piece.VerticalValue);
             Assert.Same(block, Assert.Single(piece.sawTreeBlockResults).bolckSize);
+        }
+    }
+
+    /// <summary>
+    /// Part 029's grid nest (ScaledNest): the board is measured in grid cells of at most 1E+07
+    /// across.
+    /// </summary>
+    public class ScaledNestTests
+    {
+        private sealed class BoardScale : ScaledNest
+        {
+            public int CellsAcross(double boardWidth)
+            {
+                currentBoard = new FentavanActivePart(boardWidth, 2070, 0, "B1");
+                // The cell DetermineScale leaves with a border cut.
+                gridStep = 0.001;
+                Assert.True(TryScaleBoard());
+                return GetScaledLength();
+            }
+        }
+
+        [Fact]
+        public void A_board_too_wide_for_the_grid_is_measured_in_the_widened_cells()
+        {
+            // A 12 m board with a 10 mm border cut: 1.2E+07 cells of 0.001 are too many, so the
+            // cell widens to 0.0012 and the board is 1E+07 of them across.
+            var nest = new BoardScale { CrossSection = 10 };
+            Assert.Equal(10000000, nest.CellsAcross(12000));
+            Assert.Equal(0.0012, nest.GetGridStep(), 12);
         }
     }
 }

@@ -211,10 +211,10 @@ namespace DataCutting.Optimize.Nest
 				    errorMessage = string.Format("ERROR: Branchschnitt/Schnittfuge (CrossSection/SawWidth) zu hoch {0}!", num);
 				    return false;
 				}
-				// With a border cut the cell is widened so the width is exactly 1E+07 cells; num
-				// keeps the old count.
+				// With a border cut the cell is widened so the width is exactly 1E+07 cells.
 				gridStep = GetCurrentBoard().GetPartWidth() / 1E+07;
 				tolerance = gridStep * 0.1;
+				num = 1E+07;
 			}
 			SetScaledLength((int) Math.Round(num));
 			return true;
