@@ -116,12 +116,13 @@ namespace CuttingNest
 								PartEntity tempPart = part.DeepClone();
 
 								tempPartList.Add(tempPart);
-								// A block is emitted once the running Qty reaches count. Any part
-								// that crosses the boundary is cloned in full into the block, and
-								// only num carries the overflow forward. Leftover parts after the
-								// last full block are dropped.
+								// A block is emitted once the running Qty reaches count. A part
+								// that crosses the boundary gives the block only what fills it, and
+								// its overflow starts the next block. Leftover parts after the last
+								// full block are dropped.
 								if (num >= count)
 								{
+									tempPart.Qty -= num - count;
 									timePartList.Add(new PartEntity()
 									{
 										DetailName = "拼图非实零件",
@@ -144,6 +145,12 @@ namespace CuttingNest
 									// block.
 									num -= count;
 									tempPartList = new List<PartEntity>();
+									if (num > 0)
+									{
+										PartEntity restPart = part.DeepClone();
+										restPart.Qty = num;
+										tempPartList.Add(restPart);
+									}
 								}
 
 							}
