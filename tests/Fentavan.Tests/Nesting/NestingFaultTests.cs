@@ -46,6 +46,24 @@ namespace Fentavan.Tests.Nesting
             Assert.Equal(300m, piece.VerticalValue);
             Assert.Same(block, Assert.Single(piece.sawTreeBlockResults).bolckSize);
         }
+
+        [Fact]
+        public void A_column_shorter_blocks_fill_is_stacked_into_pieces_of_their_own_length()
+        {
+            // A 400 wide column down the 500 board, with a 400x300 and a 400x150 block: the column
+            // stacks a 150 piece and a 300 piece, and each takes its own block.
+            var column = new SawTreeBlockResult { Postition = new PointF(0, 0), HorizontalValue = 400, VerticalValue = 500 };
+            var tall = new BolckSize { Width = 400, Height = 300 };
+            var low = new BolckSize { Width = 400, Height = 150 };
+            var merger = Merger();
+            var layout = (List<SawTreeBlockResult>)merger.GetType().GetMethod("SelectBestColumns", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(merger, new object[] { new List<List<SawTreeBlockResult>> { new List<SawTreeBlockResult> { column } }, new List<BolckSize> { tall, low }, 400m, 500m });
+
+            var columnNode = Assert.Single(layout);
+            Assert.Equal(400m, columnNode.HorizontalValue);
+            Assert.Collection(columnNode.sawTreeBlockResults,
+                piece => Assert.Same(low, piece.bolckSize),
+                piece => Assert.Same(tall, piece.bolckSize));
+        }
     }
 
     /// <summary>

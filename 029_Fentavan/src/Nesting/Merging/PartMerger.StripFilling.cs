@@ -266,10 +266,10 @@ namespace Nesting.Merging
                 var childDrawPosition = new PointF(0, 0);
                 foreach (var childItem in item)
                 {
-                    var matchList = cSourceList1.Where(j => j.Width == childItem.HorizontalValue);
+                    var matchList = cSourceList1.Where(j => j.Width == childItem.HorizontalValue && j.Height <= childItem.VerticalValue);
                     if (matchList != null && matchList.Count() > 0)
                     {
-                        var matchBlock = cSourceList1.Where(j => j.Width == childItem.HorizontalValue).OrderByDescending(j => j.Height).First();
+                        var matchBlock = cSourceList1.Where(j => j.Width == childItem.HorizontalValue && j.Height <= childItem.VerticalValue).OrderByDescending(j => j.Height).First();
                         var childResult = new SawTreeBlockResult
                         {
                             Postition = new PointF(childItem.Postition.X + offsetX, childItem.Postition.Y + offsetY),
@@ -283,9 +283,10 @@ namespace Nesting.Merging
                         // matched column.
                         cNowHSize = cNowHSize - childItem.HorizontalValue;
 
-                        // A part whose height equals the frame length fills the column by itself;
-                        // otherwise the column is split into a vertical stack.
-                        if (framCutLineLength - matchBlock.Height == 0)
+                        // The tallest part of the column's width within its length is matched. A
+                        // part whose height equals the column's length fills the column by itself;
+                        // otherwise the column is split into a vertical stack of its own length.
+                        if (childItem.VerticalValue - matchBlock.Height == 0)
                         {
                             childResult.bolckSize = matchBlock;
                             childResult.HorizontalValue = childItem.HorizontalValue;
@@ -298,12 +299,12 @@ namespace Nesting.Merging
                             var blockRectangles = cSourceList1.Where(j => j.Width >= childItem.HorizontalValue).ToList().Select(j => new RectangleF(0, 0, (float)j.Width, (float)j.Height)).ToList();
                             var candidateList = cSourceList1.Where(j => j.Width >= childItem.HorizontalValue).ToList();
 
-                            var allExtendList = GetHeightCombinations(blockRectangles, framCutLineLength, allGreaterWidth);
+                            var allExtendList = GetHeightCombinations(blockRectangles, childItem.VerticalValue, allGreaterWidth);
                             var verticalCutList = SplitToVerticalCuts(drawPosition, childItem.HorizontalValue, allExtendList);
                             // Only the first ten stackings are scored, which bounds the work per
                             // column.
                             verticalCutList = verticalCutList.Take(10).ToList();
-                            var verticalCutResult = SelectBestColumns(verticalCutList, candidateList, childItem.HorizontalValue, framCutLineLength);
+                            var verticalCutResult = SelectBestColumns(verticalCutList, candidateList, childItem.HorizontalValue, childItem.VerticalValue);
 
                             var usedBlocks = CollectBlocks(verticalCutResult);
                             cSourceList1 = cSourceList1.Except(usedBlocks).ToList();
