@@ -360,6 +360,24 @@ namespace Fentavan.Tests.Shell
             }
         });
 
+        // The password typed for a sign-in that the server refuses is not left in the program's settings file.
+        [Fact]
+        public void A_refused_sign_in_leaves_the_typed_password_out_of_the_settings_file() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            {
+                Type(program, StandInServer.UserName, "wrong");
+                var refused = false;
+                ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { refused = true; f.Close(); });
+                program.Control<SimpleButton>("btnOK").PerformClick();
+                ProgramUnderTest.PumpUntil(() => refused && program.Control<SimpleButton>("btnOK").Enabled);
+
+                // The file as the program names it when it writes the login back (the name differs in case).
+                var settings = Newtonsoft.Json.Linq.JObject.Parse(System.IO.File.ReadAllText(System.IO.Path.Combine(AppContext.BaseDirectory, "appSettings.json")));
+                Assert.Equal("", (string)settings["IdentityClients"]["Default"]["UserPassword"]);
+            }
+        });
+
         [Fact]
         public void Changing_the_language_at_login_switches_the_culture_and_is_kept_in_the_profile() => ProgramUnderTest.OnGuiThread(() =>
         {

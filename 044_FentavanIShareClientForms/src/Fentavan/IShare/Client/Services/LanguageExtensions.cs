@@ -340,7 +340,7 @@ namespace Fentavan.iShare.Client.Services
             jsonObj["RemoteServices"]["Default"]["BaseUrl"] = userLoginViewModel.BaseUrl;
             jsonObj["IdentityClients"]["Default"]["Authority"] = userLoginViewModel.RequireHttps? userLoginViewModel.Authority : userLoginViewModel.Authority.ToLower().Replace("https://", "http://");
             jsonObj["IdentityClients"]["Default"]["UserName"] = userLoginViewModel.UserName;
-            jsonObj["IdentityClients"]["Default"]["UserPassword"] = userLoginViewModel.Password;
+            jsonObj["IdentityClients"]["Default"]["UserPassword"] = string.Empty;//the password stays out of the file: each sign-in hands it to the identity client
             jsonObj["IdentityClients"]["Default"]["GrantType"] = userLoginViewModel.GrantType;
             jsonObj["IdentityClients"]["Default"]["ClientId"] = userLoginViewModel.ClientId;
             jsonObj["IdentityClients"]["Default"]["ClientSecret"] = userLoginViewModel.ClientSecret;
