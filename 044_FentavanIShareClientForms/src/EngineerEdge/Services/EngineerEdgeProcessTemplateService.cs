@@ -191,13 +191,14 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge.Services
 
             try
             {
-                rgbIV = Encoding.UTF8.GetBytes(encryptKey.Substring(0, encryptKey.Length));
-                DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-                des.Mode = CipherMode.ECB;
+                Aes des = Aes.Create();
+                rgbIV = des.IV;
+                key = new Rfc2898DeriveBytes(encryptKey, rgbIV, 10000).GetBytes(32);
 
                 byte[] inputByteArray = Encoding.UTF8.GetBytes(strText);
                 MemoryStream ms = new MemoryStream();
-                CryptoStream cs = new CryptoStream(ms, des.CreateEncryptor(rgbIV, key), CryptoStreamMode.Write);
+                ms.Write(rgbIV, 0, rgbIV.Length);
+                CryptoStream cs = new CryptoStream(ms, des.CreateEncryptor(key, rgbIV), CryptoStreamMode.Write);
                 cs.Write(inputByteArray, 0, inputByteArray.Length);
                 cs.FlushFinalBlock();
                 result = Convert.ToBase64String(ms.ToArray());
@@ -211,7 +212,7 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge.Services
         }
 
         /// <summary>
-        /// DES解密
+        /// AES解密: MD5Encrypt writes a random IV, then the text under a key derived from the key string and that IV
         /// </summary>
         /// <param name="strText"></param>
         /// <param name="decryptKey"></param>
@@ -224,13 +225,13 @@ namespace Fentavan.iShare.Client.Forms.EngineerEdge.Services
             byte[] byteTemp = new byte[strText.Length];
             try
             {
-                rgbIV = Encoding.UTF8.GetBytes(decryptKey.Substring(0, decryptKey.Length));
-                DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-                des.Mode = CipherMode.ECB;
                 byteTemp = Convert.FromBase64String(strText);
+                Aes des = Aes.Create();
+                rgbIV = byteTemp.Take(des.IV.Length).ToArray();
+                key = new Rfc2898DeriveBytes(decryptKey, rgbIV, 10000).GetBytes(32);
                 MemoryStream ms = new MemoryStream();
-                CryptoStream cs = new CryptoStream(ms, des.CreateDecryptor(rgbIV, key), CryptoStreamMode.Write);
-                cs.Write(byteTemp, 0, byteTemp.Length);
+                CryptoStream cs = new CryptoStream(ms, des.CreateDecryptor(key, rgbIV), CryptoStreamMode.Write);
+                cs.Write(byteTemp, rgbIV.Length, byteTemp.Length - rgbIV.Length);
                 cs.FlushFinalBlock();
                 result = new UTF8Encoding().GetString(ms.ToArray());
             }
