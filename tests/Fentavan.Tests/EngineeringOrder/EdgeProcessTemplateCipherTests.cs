@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Fentavan.iShare.Client.Forms.EngineerEdge.Services;
+using Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Services;
 using Xunit;
 
 namespace Fentavan.Tests.EngineeringOrder
@@ -15,6 +16,8 @@ namespace Fentavan.Tests.EngineeringOrder
         {
             var engineering = new EngineerEdgeProcessTemplateService(null, null, null, null);
             yield return new object[] { "EngineerEdge", new Func<string, string, string>(engineering.MD5Encrypt), new Func<string, string, string>(engineering.MD5Decrypt) };
+            var splitOrder = new EdgeProcessTemplateService(null, null, null, null);
+            yield return new object[] { "SplitOrder", new Func<string, string, string>(splitOrder.MD5Encrypt), new Func<string, string, string>(splitOrder.MD5Decrypt) };
         }
 
         // The same text encrypted twice under one key gives two different texts, each of which reads back.

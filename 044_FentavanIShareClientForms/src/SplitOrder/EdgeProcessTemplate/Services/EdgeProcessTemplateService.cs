@@ -185,18 +185,18 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Services
 
             try
             {
-                byIV = System.Text.Encoding.UTF8.GetBytes(encryptKey.Substring(0, encryptKey.Length));
+                var DCSP = System.Security.Cryptography.Aes.Create();
 
-                var DCSP = new System.Security.Cryptography.DESCryptoServiceProvider();
+                byIV = DCSP.IV;
 
-                DCSP.Mode = System.Security.Cryptography.CipherMode.ECB;
+                ByKey = new System.Security.Cryptography.Rfc2898DeriveBytes(encryptKey, byIV, 10000).GetBytes(32);
 
 
                 byte[] inputByteArray = System.Text.Encoding.UTF8.GetBytes(strText);
                 using (MemoryStream mStream = new MemoryStream())
                 {
-
-                    using (System.Security.Cryptography.CryptoStream cStream = new System.Security.Cryptography.CryptoStream(mStream, DCSP.CreateEncryptor(byIV, ByKey), System.Security.Cryptography.CryptoStreamMode.Write))
+                    mStream.Write(byIV, 0, byIV.Length);
+                    using (System.Security.Cryptography.CryptoStream cStream = new System.Security.Cryptography.CryptoStream(mStream, DCSP.CreateEncryptor(ByKey, byIV), System.Security.Cryptography.CryptoStreamMode.Write))
                     {
                         cStream.Write(inputByteArray, 0, inputByteArray.Length);
                         cStream.FlushFinalBlock();
@@ -212,7 +212,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Services
             return strEncrypt;
         }
 
-      //  解密
+      //  解密 (AES): MD5Encrypt writes a random IV, then the text under a key derived from the key string and that IV
         public string MD5Decrypt(string strText, string decryptKey)
         {
             string sDecrypt = "";
@@ -221,20 +221,20 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeProcessTemplate.Services
             byte[] inputByteArray = new byte[strText.Length];
             try
             {
-                byIV = System.Text.Encoding.UTF8.GetBytes(decryptKey.Substring(0, decryptKey.Length));
-
-                var DCSP = new System.Security.Cryptography.DESCryptoServiceProvider();
-
-                DCSP.Mode = System.Security.Cryptography.CipherMode.ECB;
-
                 inputByteArray = Convert.FromBase64String(strText);
+
+                var DCSP = System.Security.Cryptography.Aes.Create();
+
+                byIV = inputByteArray.Take(DCSP.IV.Length).ToArray();
+
+                ByKey = new System.Security.Cryptography.Rfc2898DeriveBytes(decryptKey, byIV, 10000).GetBytes(32);
                 using (MemoryStream mStream = new MemoryStream())
                 {
 
 
-                    using (System.Security.Cryptography.CryptoStream cStream = new System.Security.Cryptography.CryptoStream(mStream, DCSP.CreateDecryptor(byIV, ByKey), System.Security.Cryptography.CryptoStreamMode.Write))
+                    using (System.Security.Cryptography.CryptoStream cStream = new System.Security.Cryptography.CryptoStream(mStream, DCSP.CreateDecryptor(ByKey, byIV), System.Security.Cryptography.CryptoStreamMode.Write))
                     {
-                        cStream.Write(inputByteArray, 0, inputByteArray.Length);
+                        cStream.Write(inputByteArray, byIV.Length, inputByteArray.Length - byIV.Length);
                         cStream.FlushFinalBlock();
                         sDecrypt = new System.Text.UTF8Encoding().GetString(mStream.ToArray());
                     }
