@@ -203,6 +203,33 @@ namespace Fentavan.Tests.Optimization
             }
         });
 
+        // A user without the keep-all-results policy does not get the keep-all-results switch on the engine
+        // queue, whatever algorithm this machine's engine uses (here APS).
+        [Fact]
+        public void The_engine_queue_keeps_the_keep_all_results_switch_from_a_user_without_its_policy() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+            {
+                Service<IEngineSettingsAppService>(client).UpdateOptimizationEngineSettingAsync("127.0.0.1", new OptimizationEngineSettingDto
+                {
+                    engineSetting = new EngineSettingDto { IpAddress = "127.0.0.1", IsStandard = true, AlgorithmSelection = AlgorithmType.Aps, RefreshInterval = 30 },
+                    engineFillSettingDto = new EngineFillSettingDto()
+                }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    // The signed-in user's granted policies, as the server sent them, without this one.
+                    var configuration = (Volo.Abp.AspNetCore.Mvc.ApplicationConfigurations.ApplicationConfigurationDto)typeof(Fentavan.IShare.Client.Core.ApplicationConfigurations.ApplicationConfigurationProvider)
+                        .GetField("_applicationConfigurationDto", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+                    configuration.Auth.GrantedPolicies["Optimization.KeepAllResults"] = false;
+                    var screen = Open<OptimizeEngineQueueView>(shell, "Optimization.OptimizeEngineQueues");
+                    ProgramUnderTest.PumpUntil(() => (Field<BarEditItem>(screen, "barWorkstation").EditValue as string) == "127.0.0.1");
+                    Assert.Equal(BarItemVisibility.Never, Field<BarEditItem>(screen, "IgnoreOptimization").Visibility);
+                });
+            }
+        });
+
         // A new parameter set is stored under the group entered in its name dialog, beside its name.
         [Fact]
         public void The_APS_parameter_screen_stores_a_new_set_under_the_group_entered_in_its_name_dialog() => ProgramUnderTest.OnGuiThread(() =>

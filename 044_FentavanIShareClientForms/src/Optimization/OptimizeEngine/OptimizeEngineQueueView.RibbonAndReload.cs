@@ -141,15 +141,15 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 repositoryItemComboBox1.Items.Add(_ip);
             }
 
-            // Keeping all results is hidden for the GA algorithm whatever the policy check above
-            // decided, so this overrides the permission-based visibility.
+            // Keeping all results is hidden for the GA algorithm; for the others it is shown only
+            // when the Optimization.KeepAllResults policy is granted.
             if (_optimizationEngineSettingDto.engineSetting.AlgorithmSelection == Fentavan.Optimization.EngineSettings.Enums.AlgorithmType.Genetic)
             {
                 IgnoreOptimization.Visibility = BarItemVisibility.Never;
             }
             else
             {
-                IgnoreOptimization.Visibility = BarItemVisibility.Always;
+                IgnoreOptimization.Visibility = await _applicationConfigurationProvider.IsGrantedPolicyAsync("Optimization.KeepAllResults") ? BarItemVisibility.Always : BarItemVisibility.Never;
             }
 
             var engineOptimizationDockingSettingDto = await _engineOptimizationDockingSettingsAppService.GetListAsync(new GetEngineOptimizationDockingSettingsInput());
