@@ -82,8 +82,8 @@ namespace Fentavan.Drawing.Core.Loaders
 
             // Each test is a substring match with IndexOf, not an exact match. One line can
             // therefore satisfy several tests; for example, a line holding "<Workgroup_Vert" also
-            // contains "<Workgroup". Every test is a separate if, so all matching readers run for
-            // that line.
+            // contains "<Workgroup", so the plain test leaves such lines out. Every test is a
+            // separate if, so all matching readers run for that line.
             for (int i = 0; i < lines.Length; i++)
             {
                 //板件属性
@@ -91,7 +91,7 @@ namespace Fentavan.Drawing.Core.Loaders
                 {
                     Get_Partdefine(i, lines, home);
                 }
-                if (lines[i].IndexOf(@"<Workgroup") >= 0)
+                if (lines[i].IndexOf(@"<Workgroup") >= 0 && lines[i].IndexOf(@"<Workgroup_Vert") < 0)
                 {
                     Get_workgroup(i, lines, s_WGOBJ);
                 }
