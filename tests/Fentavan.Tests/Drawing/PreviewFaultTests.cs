@@ -42,5 +42,22 @@ namespace Fentavan.Tests.Drawing
 
             Assert.Single(part.WORKGROUPS);
         }
+
+        [Fact]
+        public void A_bottom_x_groove_is_drawn_in_the_same_colours_as_a_bottom_y_groove()
+        {
+            // A bottom X groove along y = 100 and a bottom Y groove along x = 300, both 8 wide.
+            var svg = Draw(Part(600, 400, new PARTMACHININGITEMS
+            {
+                GRCUT_VXB = new[] { new PARTMACHININGITEMSGRCUT_VXB { SP = new PARTMACHININGITEMSGRCUT_VXBSP { X = 50, Y = 100 }, EP = new PARTMACHININGITEMSGRCUT_VXBEP { X = 550, Y = 100 }, WI = 8, DE = 5, TOOL = new PARTMACHININGITEMSGRCUT_VXBTOOL { RK = 2 } } },
+                GRCUT_VYB = new[] { new PARTMACHININGITEMSGRCUT_VYB { SP = new PARTMACHININGITEMSGRCUT_VYBSP { X = 300, Y = 150 }, EP = new PARTMACHININGITEMSGRCUT_VYBEP { X = 300, Y = 350 }, WI = 8, DE = 5, TOOL = new PARTMACHININGITEMSGRCUT_VYBTOOL { RK = 2 } } },
+            }));
+
+            var grooves = svg.Descendants().OfType<SvgPolygon>().Where(p => p.Points.Count == 8).ToList();
+            var xGroove = Assert.Single(grooves, p => p.Points[0].Value == 550);
+            var yGroove = Assert.Single(grooves, p => p.Points[0].Value != 550);
+            Assert.Equal(((SvgColourServer)yGroove.Fill).Colour, ((SvgColourServer)xGroove.Fill).Colour);
+            Assert.Equal(((SvgColourServer)yGroove.Stroke).Colour, ((SvgColourServer)xGroove.Stroke).Colour);
+        }
     }
 }

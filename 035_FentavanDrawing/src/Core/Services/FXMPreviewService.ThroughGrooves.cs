@@ -190,8 +190,8 @@ namespace Fentavan.Drawing.Core.Services
             _partGroup.Children.Add(new SvgPolygon
             {
                 Points = commander,
-                Stroke = isExist ? _alertColor : _drawingColor.FrontSlotStrokeNColor,
-                Fill = isExist ? _alertColor : _drawingColor.FrontSlotFilllColor
+                Stroke = isExist ? _alertColor : _drawingColor.BackSlotStrokeNColor,
+                Fill = isExist ? _alertColor : _drawingColor.BackSlotFilllColor
             });
 
             _partGroup.Children.Add(new SvgLine()
@@ -201,8 +201,8 @@ namespace Fentavan.Drawing.Core.Services
                 EndX = endX,
                 EndY = endY,
                 StrokeWidth = 3,
-                Stroke = isExist ? _alertColor : _drawingColor.FrontSlotStrokeNColor,
-                Fill = isExist ? _alertColor : _drawingColor.FrontSlotFilllColor
+                Stroke = isExist ? _alertColor : _drawingColor.BackSlotStrokeNColor,
+                Fill = isExist ? _alertColor : _drawingColor.BackSlotFilllColor
             });
             // The record does not depend on highlighting, so selected and unselected grooves feed
             // the later checks the same way.
