@@ -59,5 +59,20 @@ namespace Fentavan.Tests.Drawing
             Assert.Equal(((SvgColourServer)yGroove.Fill).Colour, ((SvgColourServer)xGroove.Fill).Colour);
             Assert.Equal(((SvgColourServer)yGroove.Stroke).Colour, ((SvgColourServer)xGroove.Stroke).Colour);
         }
+
+        [Fact]
+        public void A_label_placed_on_the_second_search_keeps_the_hole_it_was_placed_for()
+        {
+            // A 200 mm wide part is too narrow for the first search. On the second search the
+            // label fits beside the hole at x 70 but not beside the one at x 90, listed first.
+            var svg = Draw(Part(200, 400, new PARTMACHININGITEMS
+            {
+                DRILL_VT = new[] { 90f, 70f }.Select(x => new PARTMACHININGITEMSDRILL_VT { IP = new PARTMACHININGITEMSDRILL_VTIP { X = x, Y = 100, Z = 18 }, DIA = 8, DE = 12, TOOL = new PARTMACHININGITEMSDRILL_VTTOOL() }).ToArray(),
+            }));
+
+            Assert.Contains("(2) Positive Ø8 DE12", svg.Descendants().OfType<SvgText>().Select(t => t.Text));
+            var leader = Assert.Single(svg.Descendants().OfType<SvgPath>(), p => p.PathData.Count == 3 && p.PathData[0] is SvgMoveToSegment);
+            Assert.Equal(70, leader.PathData[0].End.X);
+        }
     }
 }

@@ -359,10 +359,12 @@ namespace Fentavan.Drawing.Core.Services {
           // No candidate in the second pass fitted, so the label falls back to the first candidate
           // tried in that pass (the num4 == 0 snapshot). The label may then overlap or extend past
           // the outline.
-          item.pos = drillDescribe.pos;
-          item.point1 = drillDescribe.point1;
-          item.point2 = drillDescribe.point2;
-          item.point3 = drillDescribe.point3;
+          if (!flag) {
+            item.pos = drillDescribe.pos;
+            item.point1 = drillDescribe.point1;
+            item.point2 = drillDescribe.point2;
+            item.point3 = drillDescribe.point3;
+          }
         }
 
         list.Add(item);
