@@ -253,13 +253,13 @@ public partial class FXMPreviewService
         };
         var definitionList = new SvgDefinitionList();
         var service = this;
-        // The hatch is rotated 45 degrees and sized 10 by 10 in object-bounding-box units, so it
-        // scales with each shape it fills.
+        // The hatch is rotated 45 degrees and tiles 10 by 10 in user-space units, so it repeats
+        // across each shape it fills.
         var patternServer = new SvgPatternServer()
         {
             ID = StringTable.Get(4462),
             PatternTransform = svgTransformCollection,
-            PatternUnits = SvgCoordinateUnits.ObjectBoundingBox,
+            PatternUnits = SvgCoordinateUnits.UserSpaceOnUse,
             Width = 10,
             Height = 10,
             X = 0,
