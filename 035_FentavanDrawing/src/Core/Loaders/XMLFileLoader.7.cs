@@ -153,6 +153,8 @@ namespace Fentavan.Drawing.Core.Loaders
                    .attributes.Where(a => a.name == "X" || a.name == "Y" || a.name == "Z");
 
 
+                this.PartContour = new PartContour();
+
                 this.PartContour.Point = new Point()
 
                 {
