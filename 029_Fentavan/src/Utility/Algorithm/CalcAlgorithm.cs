@@ -32,14 +32,14 @@ namespace Utility.Algorithm
         }
 
         /// <summary>
-        /// Only strings containing "E" are parsed, as float notation. Any other input returns 0.
+        /// Numbers in plain or float notation ("15816", "1.5816E4") are parsed. Any other input returns 0.
         /// </summary>
         private static decimal AppToData(string a)
         {
             decimal rtnA = 0.0m;
-            if (a.Contains("E"))
+            if (decimal.TryParse(a, System.Globalization.NumberStyles.Float, null, out decimal parsed))
             {
-                rtnA = Convert.ToDecimal(decimal.Parse(a.ToString(), System.Globalization.NumberStyles.Float));
+                rtnA = parsed;
             }
             return rtnA;
         }
