@@ -62,12 +62,16 @@ namespace DataCutting.OptimiseMain
                             }
                         }
                     }
-                    // FirstOrDefault gives null when no variant passes the filter. The next line
-                    // then throws NullReferenceException.
+                    // FirstOrDefault gives null when no variant lays a part on this board. The
+                    // stock phase then ends and the parts go on to the later phases.
                     nester = (from c2 in nesters
                               where c2.BestMergeLaysParts()
                               orderby c2.BestMergeUtilization() descending, c2.BestMergeSawCount(), c2.BestMergeSawLength(), c2.BestMergeRemnantArea() descending
                               select c2).FirstOrDefault<BoardNester>();
+                    if (nester == null)
+                    {
+                        break;
+                    }
                     PartMerge partMerge = nester.BestMerge();
                     headers.AddRange(nester.CuttingHeaders());
                     nester.KeepPlacedHeaders();
@@ -117,6 +121,10 @@ namespace DataCutting.OptimiseMain
                                    where c4.HasMergedParts()
                                    orderby c4.MergedBoardCount(), c4.MergedSawCount(), c4.MergedSawLength(), c4.MergedRemnantArea() descending
                                    select c4).FirstOrDefault<BoardNester>();
+                    if (boardNester == null)
+                    {
+                        break;
+                    }
                     List<PartMerge> merges = boardNester.MergedParts();
                     // The nester may lay out more boards than remain in stock. Only the first
                     // boardNumber are kept. For example, 5 layouts with 3 boards left keeps 3. The
@@ -181,9 +189,10 @@ namespace DataCutting.OptimiseMain
                         restNester = (from c6 in restNesters
                                       where c6.HasMergedParts()
                                       orderby c6.MergedBoardCount(), c6.MergedSawCount(), c6.MergedSawLength(), c6.MergedRemnantArea() descending
-                                      select c6).FirstOrDefault<BoardNester>();
+                                      select c6).FirstOrDefault<BoardNester>() ?? restNester;
                         // No cap on count here, unlike the stock loop. Every layout the nester
-                        // makes becomes a result.
+                        // makes becomes a result. When no variant lays a board, the last one tried
+                        // gives no layouts and the parts stay unplaced.
                         List<PartMerge> restMerges = restNester.MergedParts();
                         restNester.KeepPlacedHeaders();
                         restNester.RemoveDuplicateHeaders();
