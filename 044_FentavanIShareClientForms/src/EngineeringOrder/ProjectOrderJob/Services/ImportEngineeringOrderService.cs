@@ -368,6 +368,8 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob.Services
                             if (designateImportOrderLogStatus == StandardOrderImportOrderLogStatus.Failed)
                             {
                                 warningMsg.Add(L["SplitOrder::ImportOrder:OrderItemIsNull"].ToString().FormatWith(proadminViewModel.NAME));
+                                standardOrderCreateDtos.Clear();
+                                count = 0;
                                 continue;
                             }
 
