@@ -122,8 +122,9 @@ namespace Fentavan.iShare.Client.Forms.EngineeringOrder.ProjectOrderJob
                         }
                         else
                         {
-                            // Every other field is stored as its text form.
-                            value = value.ToString();
+                            // Every other field is stored as its text form; a column the file
+                            // lacks is stored as empty text.
+                            value = value?.ToString() ?? string.Empty;
                         }
                         houseTypeType.GetProperty(propertyName).SetValue(houseType, value);
                     }
