@@ -104,8 +104,9 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingOrderRebateHistory
                 gv_Main.ShowLoadingPanel();
                 // Only the current page's items are bound, so the row count never exceeds the page
                 // size held in _page.
-                gc_Main.DataSource =
-                    (await _marketingOrderRebateResultsAppService.GetListAsync(new GetMarketingOrderRebateResultsInput().Paged(_page))).Items;
+                var result = await _marketingOrderRebateResultsAppService.GetListAsync(new GetMarketingOrderRebateResultsInput().Paged(_page));
+                gc_Main.DataSource = result.Items;
+                gc_Main.EmbeddedNavigator.TextStringFormat = (string)L[_page.ToString((string)L["iShare::Record {0} of {1}"], result.TotalCount)];
                 // The saved layout is applied only on the first successful load, so refreshes and
                 // page changes keep column changes made during the session. If the fetch throws,
                 // mainLoaded stays false and the next load tries the layout again.
