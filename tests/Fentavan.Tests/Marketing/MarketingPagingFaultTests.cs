@@ -59,5 +59,32 @@ namespace Fentavan.Tests.Marketing
                 });
             }
         });
+
+        [Fact]
+        public void The_rebate_setting_screen_pages_on_to_the_campaigns_after_the_first_page() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                var campaigns = client.ServiceProvider.GetRequiredService<IMarketingRebatesAppService>();
+                for (var i = 1; i <= 25; i++)
+                {
+                    campaigns.CreateAsync(new MarketingRebateCreateDto { MarketingName = "Campaign " + i }).GetAwaiter().GetResult();
+                }
+
+                InShell(program, shell =>
+                {
+                    using (var form = new Form())
+                    {
+                        var screen = Services(program).GetRequiredService<MarketingRebateSettingView>();
+                        screen.Dock = DockStyle.Fill;
+                        form.Controls.Add(screen);
+                        form.Show(shell);
+                        Assert.Equal(5, NextPage(screen).Count);
+                        form.Close();
+                    }
+                });
+            }
+        });
     }
 }

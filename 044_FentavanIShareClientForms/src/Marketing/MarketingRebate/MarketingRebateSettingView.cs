@@ -143,7 +143,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                 btnRefresh.Enabled = false;
 
                 gv_Main.ShowLoadingPanel();
-                var result = await _marketingRebatesAppService.GetListAsync(new GetMarketingRebatesInput());
+                var result = await _marketingRebatesAppService.GetListAsync(new GetMarketingRebatesInput().Paged(_page));
                 gc_Main.DataSource = result.Items;
                 // The navigator text is built from the paging state and the server's total count.
                 gc_Main.EmbeddedNavigator.TextStringFormat = L[_page.ToString(L["iShare::Record {0} of {1}"], result.TotalCount)];
