@@ -86,5 +86,30 @@ namespace Fentavan.Tests.Marketing
                 });
             }
         });
+
+        [Fact]
+        public void The_rebate_selection_dialog_pages_on_to_the_campaigns_after_the_first_page() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<SplitOrderClientTestModule>(program.Server))
+            {
+                var campaigns = client.ServiceProvider.GetRequiredService<IMarketingRebatesAppService>();
+                for (var i = 1; i <= 25; i++)
+                {
+                    campaigns.CreateAsync(new MarketingRebateCreateDto { MarketingName = "Campaign " + i }).GetAwaiter().GetResult();
+                }
+
+                InShell(program, shell =>
+                {
+                    using (var dialog = Services(program).GetRequiredService<SelectMarketingRebateDialog>())
+                    {
+                        dialog.InitData(null, new List<Guid>());
+                        dialog.Show(shell);
+                        Assert.Equal(5, NextPage(dialog).Count);
+                        dialog.Close();
+                    }
+                });
+            }
+        });
     }
 }

@@ -110,7 +110,7 @@ namespace Fentavan.iShare.Client.Forms.Marketing.MarketingRebate
                 _marketingNames.Clear();
                 // The excluded campaign is filtered by the service, so it never appears as a row
                 // and cannot be selected.
-                var list = await _marketingRebatesAppService.GetListAsync(new GetMarketingRebatesInput() { ExcludeId = _excludeId });
+                var list = await _marketingRebatesAppService.GetListAsync(new GetMarketingRebatesInput() { ExcludeId = _excludeId }.Paged(_page));
 
                 gc_Main.DataSource = list.Items;
                 gc_Main.EmbeddedNavigator.TextStringFormat = (string)L[_page.ToString((string)L["iShare::Record {0} of {1}"], list.TotalCount)];
