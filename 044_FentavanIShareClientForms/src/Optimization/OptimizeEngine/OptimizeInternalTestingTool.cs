@@ -602,9 +602,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                             while ((line = reader.ReadLine()) != null)
                             {
                                 // Any line with a comma is checked, whatever its record type.
-                                // Field 14 equal to "0" puts the price in field 6, and a comma
-                                // line with fewer than 15 fields throws.
-                                if (line.Contains(",") && line.Split(',')[14].Trim() == "0")
+                                // Field 14 equal to "0" puts the price in field 6. A comma line
+                                // with fewer than 15 fields, such as a header, is left as it is.
+                                if (line.Contains(",") && line.Split(',').Length > 14 && line.Split(',')[14].Trim() == "0")
                                 {
                                     string[] fields = line.Split(',');
                                     fields[6] = textEdit31.Text;
