@@ -248,6 +248,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
                     File.Delete(Path.Combine(_yaml["ImportSawPath"], sawOffcutConvertsQueue.SawFileName + ".saw"));
                 }
                 sawOffcutConvertsQueue.ConvertStatus = ConvertStatus.ConvertFailed;
+                var sawOffcutConvertUpdateDto = _objectMapper.Map<SawOffcutConvertDto, SawOffcutConvertUpdateDto>(sawOffcutConvertsQueue);
+                await _sawOffcutConvertsAppService.UpdateAsync(sawOffcutConvertsQueue.Id, sawOffcutConvertUpdateDto);
                 exceptionMsg = ex.Message;
             }
             // Runs on both paths; the log entry carries either the success text or the exception
