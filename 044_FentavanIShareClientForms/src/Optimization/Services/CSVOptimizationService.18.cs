@@ -372,6 +372,7 @@ public partial class CSVOptimizationService : ICSVOptimizationService, ITransien
         {
             //解析套料结果
             await GetNestSolutionsFromJson(resultosCut.Data);
+            resultos = resultosCut.Data.ToList();
             dicState = resultosCut.ToDIC();
         }
 
