@@ -1,11 +1,19 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Castle.DynamicProxy;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine;
+using Fentavan.iShare.Client.Forms.Optimization.SplitSaw;
+using Fentavan.Optimization.Settings;
+using Fentavan.Optimization.SplitSawQueues;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
@@ -17,6 +25,8 @@ namespace Fentavan.Tests.Optimization
     /// </summary>
     public class OptimizationFaultTests
     {
+        private static readonly string ProgramFolder = AppDomain.CurrentDomain.BaseDirectory;
+
         // The internal testing tool's BDX price change skips a comma line too short to hold the price flag (the
         // file's header) and puts the price into each line whose flag is 0.
         [Fact]
@@ -57,6 +67,71 @@ namespace Fentavan.Tests.Optimization
             finally
             {
                 File.Delete(file);
+            }
+        });
+
+        // The plan numbers that the split-saw queue sends to be queued on the server.
+        private sealed class SentPlanNos : IInterceptor
+        {
+            public readonly ConcurrentQueue<string> PlanNos = new ConcurrentQueue<string>();
+
+            public void Intercept(IInvocation invocation)
+            {
+                if (invocation.Method.Name == nameof(ISplitSawQueuesAppService.LoadSplitSawQueueAsync))
+                {
+                    foreach (var planNo in ((LoadSplitSawQueueDto)invocation.Arguments[0]).planNos)
+                    {
+                        PlanNos.Enqueue(planNo);
+                    }
+                }
+                invocation.Proceed();
+            }
+        }
+
+        // A saw file of the import folder that cannot be backed up (a backup of its name is there already) stays in
+        // the import folder, and the files moved to the backup folder before it in the same pass are still queued.
+        [Fact]
+        public void The_split_saw_queue_queues_the_files_it_moved_before_a_file_it_could_not_back_up() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var import = Path.Combine(Path.GetTempPath(), "split91-" + Guid.NewGuid().ToString("N"));
+            var backups = Path.Combine(ProgramFolder, "BackUpsAutoSplitSawQueueCsvFile");
+            Directory.CreateDirectory(import);
+            Directory.CreateDirectory(backups);
+            File.WriteAllLines(Path.Combine(import, "P91A.saw"), new[] { "BRD1,P91A" });
+            File.WriteAllLines(Path.Combine(import, "P91B.saw"), new[] { "BRD1,P91B" });
+            // The folder lists its files in an order of its own; the last one listed is the one already backed up.
+            var listed = Directory.GetFiles(import, "*.saw").Select(Path.GetFileNameWithoutExtension).ToList();
+            var moved = listed[0];
+            var blocked = listed[1];
+            File.WriteAllLines(Path.Combine(backups, blocked + ".saw"), new[] { "BRD1,OLD" });
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+                {
+                    client.ServiceProvider.GetRequiredService<IOptimizationSettingsAppService>().UpdateSplitSawSettingAsync(new SplitSawSettingDto { ImportSawPath = import }).GetAwaiter().GetResult();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<SplitSawQueueView>(shell, "Optimization.SplitSawQueues");
+                        var sent = new SentPlanNos();
+                        var field = typeof(SplitSawQueueView).GetField("_splitSawQueuesAppService", BindingFlags.Instance | BindingFlags.NonPublic);
+                        field.SetValue(screen, new ProxyGenerator().CreateInterfaceProxyWithTarget((ISplitSawQueuesAppService)field.GetValue(screen), sent));
+                        Field<BarButtonItem>(screen, "btnStartOptimize").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => sent.PlanNos.Contains(moved));
+                        Field<BarButtonItem>(screen, "barStopOptimize").PerformClick();
+                        Assert.DoesNotContain(blocked, sent.PlanNos);
+                    });
+
+                    Assert.True(File.Exists(Path.Combine(backups, moved + ".saw")));
+                    Assert.True(File.Exists(Path.Combine(import, blocked + ".saw")));
+                }
+            }
+            finally
+            {
+                Directory.Delete(import, true);
+                File.Delete(Path.Combine(backups, "P91A.saw"));
+                File.Delete(Path.Combine(backups, "P91B.saw"));
             }
         });
     }

@@ -208,23 +208,35 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
         private void WriteSplitSawQueue(Fentavan.Optimization.Settings.SplitSawSettingDto splitSawSetting, string[] files)
         {
             List<string> planNos = new List<string>();
-            foreach (var file in files)
+            try
             {
-                var fileNameWithoutExtension = Path.GetFileNameWithoutExtension(file);
-                planNos.Add(fileNameWithoutExtension);
-                var backupsFilePath = Path.Combine(backupsAutoSplitSawQueueCsvFileDir, fileNameWithoutExtension + ".saw");
-                // The source path is rebuilt from ImportSawPath plus the bare name and ".saw", so
-                // it points at the same file that Directory.GetFiles returned.
-                Fentavan.Utility.IO.FileHelper.CopyFile(Path.Combine(splitSawSetting.ImportSawPath, fileNameWithoutExtension + ".saw"), backupsFilePath, false);
-                // The copy's attributes are set back to Normal so that a read-only source does not
-                // leave a read-only backup.
-                File.SetAttributes(backupsFilePath, FileAttributes.Normal);
-                Fentavan.Utility.IO.FileHelper.DeleteFile(file, false);
+                foreach (var file in files)
+                {
+                    var fileNameWithoutExtension = Path.GetFileNameWithoutExtension(file);
+                    planNos.Add(fileNameWithoutExtension);
+                    var backupsFilePath = Path.Combine(backupsAutoSplitSawQueueCsvFileDir, fileNameWithoutExtension + ".saw");
+                    // The source path is rebuilt from ImportSawPath plus the bare name and ".saw", so
+                    // it points at the same file that Directory.GetFiles returned.
+                    Fentavan.Utility.IO.FileHelper.CopyFile(Path.Combine(splitSawSetting.ImportSawPath, fileNameWithoutExtension + ".saw"), backupsFilePath, false);
+                    // The copy's attributes are set back to Normal so that a read-only source does not
+                    // leave a read-only backup.
+                    File.SetAttributes(backupsFilePath, FileAttributes.Normal);
+                    Fentavan.Utility.IO.FileHelper.DeleteFile(file, false);
+                }
             }
-
-            // The call is started with the full list of plan numbers from this pass. An empty
-            // folder sends an empty list.
-            _splitSawQueuesAppService.LoadSplitSawQueueAsync(new LoadSplitSawQueueDto() { planNos = planNos });
+            catch
+            {
+                // The file that failed stays in the import folder for a later pass, so its plan
+                // number is not sent with the files already moved.
+                planNos.RemoveAt(planNos.Count - 1);
+                throw;
+            }
+            finally
+            {
+                // The call is started with the plan numbers of the files moved in this pass, also
+                // when a later file fails. An empty folder sends an empty list.
+                _splitSawQueuesAppService.LoadSplitSawQueueAsync(new LoadSplitSawQueueDto() { planNos = planNos });
+            }
         }
         public async Task BindSplitSawQueue()
         {
