@@ -215,9 +215,9 @@ namespace Fentavan.iShare.Client.Forms.CatalogManagentment.Catalogs
             if (this.txtProductCode.EditValue != null)
             {
                 _editRoutingDialog.orderId = this.txtProductCode.EditValue.ToString();
-                // The material list is reloaded only when the routing dialog closes with a result
-                // other than OK.
-                if (_editRoutingDialog.ShowDialog() != DialogResult.OK)
+                // The material list is reloaded once the routing dialog has saved (OK); a cancelled
+                // dialog changed nothing.
+                if (_editRoutingDialog.ShowDialog() == DialogResult.OK)
                 {
                     await Reload(productList.FirstOrDefault()?.ProductCode ?? _editRoutingDialog.orderId);
                 }
