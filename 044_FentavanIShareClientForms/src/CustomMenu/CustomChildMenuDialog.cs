@@ -39,10 +39,14 @@ namespace Fentavan.iShare.Client.Forms.CustomMenu
 
         protected override void OnLoad(EventArgs e)
         {
-            // These defaults are set on every load and overwrite whatever the caller bound before
-            // showing the dialog. base.OnLoad is not called, so Load event handlers do not run.
-            RequiredPolicyLookUpEdit.EditValue = "Reports.Stimulsoft.Viewer";
-            ddlMenuStyle.EditValue = MenuPageStyle.MinPage.ToString();
+            base.OnLoad(e);
+            // A new menu (no policy bound yet) opens with these defaults; a menu being edited keeps
+            // the policy and style the caller bound.
+            if (string.IsNullOrEmpty(RequiredPolicyLookUpEdit.EditValue as string))
+            {
+                RequiredPolicyLookUpEdit.EditValue = "Reports.Stimulsoft.Viewer";
+                ddlMenuStyle.EditValue = MenuPageStyle.MinPage.ToString();
+            }
         }
 
         /// <summary>
