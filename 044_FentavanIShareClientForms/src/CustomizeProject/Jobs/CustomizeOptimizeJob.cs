@@ -122,6 +122,7 @@ namespace Fentavan.iShare.Client.Forms.CustomizeProject.Jobs
                             }
                             else
                             {
+                                optimizeQueue.OptimizeStatus = OptimizeStatus.OptimizeSuccess;
                                 optimizeQueue.UpdateStatus = "优化成功"; 
                             }
 
