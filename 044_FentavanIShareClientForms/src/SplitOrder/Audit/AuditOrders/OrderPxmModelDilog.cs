@@ -56,6 +56,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         private System.Windows.Media.Media3D.Model3DGroup PartModels { get => (System.Windows.Media.Media3D.Model3DGroup)_partModels; set => _partModels = value; }
         // The 3D objects are held untyped: under Mono, which has no WPF, a field of a WPF type stops the form from loading (WpfRuntime).
         private object _visual3D, _partModels;
+        // The failure of a part's worker thread, which ShowOrder3D throws to its catch once every worker is done.
+        private Exception _partFailure;
         public OrderPxmModelDilog( ILocalizationConfiguration l,
                              IOrderAppService orderAppService,
                              IObjectMapper objectMapper,
@@ -145,6 +147,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
 
                     var items = new List<List<OrderItemDetailVisual3D>>();
                     var cnt = 0;
+                    _partFailure = null;
                     // Items are sorted by article Z and then part Z, both descending. This
                     // fixes the order in which parts are added to the view.
                     foreach (var item in detail.Items.OrderByDescending(i => i.ArticleZ).ThenByDescending(i => i.Z))
@@ -180,6 +183,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     // This waits for every worker to finish before reading the lists, because
                     // the workers fill them from other threads.
                     SleepNewThread(_threadList);
+                    if (_partFailure != null) throw _partFailure;
                     foreach (var itemlist in items)
                     {
                         foreach (var detaill in itemlist)
@@ -264,7 +268,15 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
         private void Getdetail3D(object arguments)
         {
             var a = (object[])arguments;
-            Getdetail3D((List<OrderItemDetailVisual3D>)a[0], null, (ItemDetailTransformDto)a[1], (System.Windows.Media.Media3D.Vector3D)a[2], (bool)a[3], (OrderItemDetailVisual3D)a[4]);
+            // An exception left on this worker thread would end the process: it is kept for ShowOrder3D instead.
+            try
+            {
+                Getdetail3D((List<OrderItemDetailVisual3D>)a[0], null, (ItemDetailTransformDto)a[1], (System.Windows.Media.Media3D.Vector3D)a[2], (bool)a[3], (OrderItemDetailVisual3D)a[4]);
+            }
+            catch (Exception e)
+            {
+                _partFailure = e;
+            }
         }
         private void Getdetail3D(List<OrderItemDetailVisual3D> item, ItemViewModel itemView, ItemDetailTransformDto part, System.Windows.Media.Media3D.Vector3D center, bool front, OrderItemDetailVisual3D detail)
         {     
