@@ -135,10 +135,10 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
         {
             var workLows = (await _salesOrderAppService.GetClientPreviousNodesAsync(SalesOrderId)).ToArray();
             NodeIdLookUpEdit.Properties.DataSource = workLows;
-            // Preselects the first returned node.
-            NodeIdLookUpEdit.ItemIndex = 0;
             NodeIdLookUpEdit.Properties.DisplayMember = nameof(WorkflowDetailDto.NodeName);
             NodeIdLookUpEdit.Properties.ValueMember = nameof(WorkflowDetailDto.ActivityId);
+            // Preselects the first returned node, once ValueMember makes its ActivityId the value.
+            NodeIdLookUpEdit.ItemIndex = 0;
             this.SalesOrderIdTextEdit.Enabled = false;
             this.SalesOrderIdTextEdit.EditValue = SalesOrderNo;
         }
