@@ -313,7 +313,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
                 }
 
                 // The outcome is posted to the callback with a timeout argument of 5; the reply's
-                // success and message are copied onto the result object.
+                // success and message are copied onto the result object and saved with it.
                 if (!string.IsNullOrEmpty(param.CallbackApiUrl))
                 {
                     JObject callbackRequest = new JObject();
@@ -345,6 +345,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.Services
                     cache.InterfaceSuccess = ((object)result["success"]).ToString();
                     // Falls back to the reply's "result" field when it has no "message".
                     cache.InterfaceMsg = result["message"] == null ? ((object)result["result"]).ToString() : ((object)result["message"]).ToString();
+                    await _jsonCheckResultsAppService.UpdateAsync(cache.Id, JsonConvert.DeserializeObject<JsonCheckResultUpdateDto>(JsonConvert.SerializeObject(cache)));
                 }
 
                 // Reports success even when the audit itself failed; the check outcome is conveyed
