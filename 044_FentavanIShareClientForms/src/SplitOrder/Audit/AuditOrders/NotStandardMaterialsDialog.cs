@@ -710,12 +710,14 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.Audit.AuditOrders
                     if (file != null)
                     {
                         // The server delete runs only for a record with a non-empty Id. The entry
-                        // is removed from the local list and the panel redrawn either way.
+                        // is removed from the local list and the panel cleared and redrawn either
+                        // way, so the last drawing deleted leaves it empty.
                         if (!string.IsNullOrEmpty(file.Id.ToString()) && file.Id != Guid.Empty)
                         {
                             await _orderItemDetailUploadPicsAppService.DeleteAsync(file.Id);
                         }
                         orderItemDetailUploadPicDtos.Remove(file);
+                        panel1.Controls.Clear();
                         BindFileView(orderItemDetailUploadPicDtos);
                     }
                 }
