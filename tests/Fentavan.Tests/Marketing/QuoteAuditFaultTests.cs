@@ -2,8 +2,12 @@ using System;
 using System.Net.Http;
 using System.Text;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Fentavan.Dictionary.PageConfigurations;
 using Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit;
 using Fentavan.SalesOrder.SalesOrders;
+using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Dictionary;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
@@ -23,6 +27,32 @@ namespace Fentavan.Tests.Marketing
         /// <summary>The services of the program's own ABP application (the one its login form builds).</summary>
         private static IServiceProvider Services(ProgramUnderTest program) =>
             Field<IAbpApplicationWithInternalServiceProvider>(program.Login, "application").ServiceProvider;
+
+        // The claim dialog's grid opens with the layout saved with its layout button.
+        [Fact]
+        public void The_quote_claim_dialog_opens_with_the_grid_layout_saved_for_it() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<DictionaryClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IPageConfigurationAppService>().SavePageConfigAsync(new PageConfigurationCreateOrUpdateDto
+                {
+                    RouteKey = "QuoteType.QuoteAudits.QuoteDataAudit",
+                    Config = "<Layout><Column FieldName=\"Handler\" Name=\"\" VisibleIndex=\"-1\" Width=\"100\" /></Layout>"
+                }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    using (var dialog = Services(program).GetRequiredService<QuoteClaimDialog>())
+                    {
+                        dialog.Show(shell);
+                        var view = Field<GridView>(dialog, "gridView3");
+                        ProgramUnderTest.PumpUntil(() => view.Columns.ColumnByFieldName("Handler")?.Visible == false);
+                        dialog.Close();
+                    }
+                });
+            }
+        });
 
         // The reject dialog preselects the first previous node by its activity id, the node id that the rejection sends.
         [Fact]

@@ -94,7 +94,7 @@ namespace Fentavan.iShare.Client.Forms.QuoteType.QuoteAudit
             // claim makes no server calls for any order.
             _currentUser = await _applicationConfigurationProvider.GetCurrentUserDtoAsync();
             await ReloadAsync();
-            gridView3.LoadLayoutString("");
+            gridView3.LoadLayoutString((await _pageConfigurationAppService.GetPageConfigAsync("QuoteType.QuoteAudits.QuoteDataAudit"))?.Config);
         }
 
         /// <summary>
