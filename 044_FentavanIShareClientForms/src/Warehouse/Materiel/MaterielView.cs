@@ -304,10 +304,10 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.Materiel
             {
                 var model_update = _objectMapper.Map<MaterielSmallKindViewModel, MaterielSmallKindUpdateDto>(model);
                 await _materielSmallKindAppService.UpdateAsync(model.Id, model_update);
-                // Reloading the list from the service replaces the row objects, so any edits that
-                // were applied directly to the rows and then cancelled are thrown away.
-                await this.LoadMaterielSmallKind();
             }
+            // Reloading the list from the service replaces the row objects, so any edits that
+            // were applied directly to the rows and then cancelled are thrown away.
+            await this.LoadMaterielSmallKind();
         }
 
         private async void btnLayout_ItemClick(object sender, ItemClickEventArgs e)
