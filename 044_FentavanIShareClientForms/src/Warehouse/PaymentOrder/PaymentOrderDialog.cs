@@ -229,6 +229,8 @@ namespace Fentavan.iShare.Client.Forms.Warehouse.PaymentOrder
             textEdit6.EditValue = 0;
             dateEdit1.EditValue = DateTime.Now;
             panel1.Controls.Clear();
+            _attchmentFileStr = string.Empty;
+            _uploadAttachmentInvoiceFileStr = string.Empty;
 
             if (!_IsEdit)
             {
