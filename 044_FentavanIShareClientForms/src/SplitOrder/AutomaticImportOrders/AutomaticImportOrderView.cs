@@ -160,18 +160,16 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.AutomaticImportOrders
             // The user name is shortened to 30 characters before it is recorded as the handler.
             _handler = currentUserDto.UserName.GetSubStringLength(30);
             _ipAddress = IPScanner.GetIpAddress();
+            // Settings without an automatic import section name no import folder either.
+            if (_settingDto.AutomaticSplitOrderSettingDto == null || _settingDto.AutomaticSplitOrderSettingDto.AutomaticImportOrderPath.IsNullOrEmpty() || !Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(_settingDto.AutomaticSplitOrderSettingDto.AutomaticImportOrderPath))
+            {
+                ToastNotificationsHelper.ShowNotification(L["SplitOrder::AutomaticImportOrderPathIsNotExistMsg"], L["iShare::Notification"]);
+                // Returning here leaves Start disabled, so nothing can be scheduled until the
+                // import folder exists and the screen is reloaded.
+                return;
+            }
             // Interval is in milliseconds, so a TimeInterval of 10 seconds gives 10000.
             timer.Interval = _settingDto.AutomaticSplitOrderSettingDto.TimeInterval * 1000;
-            if (_settingDto.AutomaticSplitOrderSettingDto != null)
-            {
-                if (_settingDto.AutomaticSplitOrderSettingDto.AutomaticImportOrderPath.IsNullOrEmpty() || !Fentavan.Utility.IO.DirectoryHelper.IsExistDirectory(_settingDto.AutomaticSplitOrderSettingDto.AutomaticImportOrderPath))
-                {
-                    ToastNotificationsHelper.ShowNotification(L["SplitOrder::AutomaticImportOrderPathIsNotExistMsg"], L["iShare::Notification"]);
-                    // Returning here leaves Start disabled, so nothing can be scheduled until the
-                    // import folder exists and the screen is reloaded.
-                    return;
-                }
-            }
             _currentPath = Path.Combine(_settingDto.AutomaticSplitOrderSettingDto.AutomaticImportOrderPath, "Current");
             DirectoryHelper.CreateDirectory(_currentPath);
             // The date folder is fixed when the screen loads. A job that runs past midnight keeps
