@@ -72,6 +72,12 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DALLEREL
 
         private async void Save_Click(object sender, System.EventArgs e)
         {
+            // A cleared work time has no number to save.
+            if (string.IsNullOrWhiteSpace(txt_WorkStartTime.Text) || string.IsNullOrWhiteSpace(txt_WorkEndTime.Text))
+            {
+                XtraMessageBox.Show((string.IsNullOrWhiteSpace(txt_WorkStartTime.Text) ? item_WorkStartTime.Text : item_WorkEndTime.Text) + " " + L["SplitOrder::IsRequired"]);
+                return;
+            }
             // The overlay blocks input while the await runs; the finally block always removes it.
             var handle = SplashScreenManager.ShowOverlayForm(this);
             try
