@@ -327,8 +327,8 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DALLEREL
                             if (File.Exists(tempXmlFile))
                             {
                                 // The xml goes to the station's JsonPath, overwriting any file of
-                                // the same name. The json is copied, not moved, into a Backup
-                                // subfolder of the source path.
+                                // the same name. The json is moved into a Backup subfolder of the
+                                // source path, so a later tick does not deliver it again.
                                 Fentavan.Utility.IO.FileHelper.CopyFile(tempXmlFile, Path.Combine(wccStationDto.JsonPath, tempXmluri), true);
                                 string folderBackupPath = path + "\\Backup";
                                 if (!Directory.Exists(folderBackupPath))
@@ -336,6 +336,7 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.DALLEREL
                                     Directory.CreateDirectory(folderBackupPath);
                                 }
                                 FileHelper.CopyFile(jsonFile, Path.Combine(folderBackupPath, Path.GetFileName(jsonFile)), true);
+                                FileHelper.DeleteFile(jsonFile, false);
                             }
                             else
                             {
