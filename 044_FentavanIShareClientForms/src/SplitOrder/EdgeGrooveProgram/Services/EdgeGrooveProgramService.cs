@@ -117,9 +117,9 @@ namespace Fentavan.iShare.Client.Forms.SplitOrder.EdgeGrooveProgram.Services
         /// </summary>
         public async Task<OperationResult> ExcelImportAsync<T>(T viewModel, string InitialDirectory, string fileName, string localization)
         {
-            // Starts as Error and only gains Data on success; the caller decides what to do with
-            // the type.
-            var opRes = new OperationResult(OperationResultType.Error);
+            // Starts as Success and gains Data once the sheet is read; a failure turns it into
+            // an Exception result.
+            var opRes = new OperationResult(OperationResultType.Success);
             string physicalPath = Path.Combine(InitialDirectory, fileName);
             HSSFWorkbook hssfWorkbook = null;
             XSSFWorkbook xssfWorkbook = null;
