@@ -954,12 +954,12 @@ public partial class OrderAssignView : XtraUserControl, ITransientDependency
         List<string> ProjectNames = new List<string>();
         if (XtraMessageBox.Show(L["iShare::IsExportReport"], L["iShare::Confirm"], MessageBoxButtons.YesNo) == DialogResult.Yes)
         {
-            // Grid rows are ProadminViewModel in every other handler, so this cast to
-            // TreeNodeViewModel yields null for them.
+            // Grid rows are orders (ProadminViewModel); the report is exported once per order
+            // id, which is the order's NAME.
             foreach (int rowHandle in rowHandles)
             {
-                TreeNodeViewModel nowData = gridView.GetRow(rowHandle) as TreeNodeViewModel;
-                ProjectNames.AddIfNotContains(nowData.ProjectName);
+                ProadminViewModel nowData = gridView.GetRow(rowHandle) as ProadminViewModel;
+                ProjectNames.AddIfNotContains(nowData.NAME);
             }
             foreach (string ProjectName in ProjectNames)
             {
