@@ -17,9 +17,12 @@ namespace Fentavan.SplitOrder.Drawrefs
         public string PartTyp { get; set; }
 
         /// <summary>
-        /// PartId here is an int, while the create DTO's PartId is a string.
+        /// The part id as the create DTO takes it (text of up to 80 characters); PARTS_ID is the
+        /// integer part key kept beside it.
         /// </summary>
-        public int PartId { get; set; }
+        public string PartId { get; set; }
+
+        public int PARTS_ID { get; set; }
 
         public Guid? OrderItemDetailId { get; set; }
     }

@@ -1,11 +1,14 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Fentavan.iShare.Client.Forms.SplitOrder.DALLEREL;
+using Fentavan.SplitOrder.Drawrefs;
 using Fentavan.SplitOrder.Settings;
 using Fentavan.Tests.CustomMenu;
+using Fentavan.Tests.Http;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
@@ -57,5 +60,21 @@ namespace Fentavan.Tests.SplitOrder
                 Assert.Equal(8, settings.GetAsync().GetAwaiter().GetResult().DallerelOdSettingDto.WorkStartTime);
             }
         });
+
+        // A drawing reference keeps the text part id and the number part key it was created with.
+        [Fact]
+        public async Task A_drawing_reference_reads_back_its_text_part_id_and_its_part_key()
+        {
+            using (var server = new StandInServer())
+            using (var application = ModuleClient.Start<SplitOrderClientTestModule>(server))
+            {
+                var drawrefs = application.ServiceProvider.GetRequiredService<IDrawrefAppService>();
+
+                var created = await drawrefs.CreateAsync(new DrawrefCreateDto { OrderId = "SO-75", DrawName = "door.dwg", PartId = "P-75-DOOR", PARTS_ID = 12 });
+                var read = await drawrefs.GetAsync(created.Id);
+
+                Assert.Equal(("P-75-DOOR", 12), (read.PartId, read.PARTS_ID));
+            }
+        }
     }
 }
