@@ -359,7 +359,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                         if (items_metal_Details != null && items_metal_Details.Count > 0)
                                         {
                                             var itemMetalDetailDto = new MaterialCalculationDetailDto();
-                                            if (queueDetails != null && queueDetails.Count > 0)
+                                            if (queueDetails != null && queueDetails.Any(c => c.BoardCode == mapField_metalItem.Key && c.DetailType == ItemType.SPP))
                                             {
                                                 var queueDetailDto_Bar = queueDetails
                                                     .FirstOrDefault(c => c.BoardCode == mapField_metalItem.Key && c.DetailType == ItemType.SPP);
@@ -384,9 +384,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                             }
                                             else
                                             {
-                                                // Without queue details there is no stock length.
-                                                // Cnt stays at a flat 1 and only Total carries the
-                                                // quantity, left unrounded.
+                                                // Without a queue detail of this code there is no
+                                                // stock length. Cnt stays at a flat 1 and only Total
+                                                // carries the quantity, left unrounded.
                                                 var itemDisplayKeyMetal = items_metal_Details.FirstOrDefault().Key;
                                                 itemMetalDetailDto.ItemCode = mapField_metalItem.Key;
                                                 itemMetalDetailDto.ItemName = itemDisplayKeyMetal;
@@ -412,7 +412,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                     .ForEach(item =>
                                     {
                                         var itemMetalDetailDto = new MaterialCalculationDetailDto();
-                                        if (queueDetails != null && queueDetails.Count > 0)
+                                        if (queueDetails != null && queueDetails.Any(c => c.BoardCode == item.Key && c.DetailType == ItemType.SPP))
                                         {
                                             var queueDetailDto_Bar = queueDetails
                                                 .FirstOrDefault(c => c.BoardCode == item.Key && c.DetailType == ItemType.SPP);
@@ -449,7 +449,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                .ForEach(item =>
                                {
                                    var itemMetalDetailDto = new MaterialCalculationDetailDto();
-                                   if (queueDetails != null && queueDetails.Count > 0)
+                                   if (queueDetails != null && queueDetails.Any(c => c.BoardCode == item.Key && c.DetailType == ItemType.SPP))
                                    {
                                        var queueDetailDto_Bar = queueDetails
                                            .FirstOrDefault(c => c.BoardCode == item.Key && c.DetailType == ItemType.SPP);
