@@ -80,5 +80,20 @@ namespace Fentavan.Tests.ProductionScheduling
                 Assert.True(result.IsScucess, result.Msg);
             }
         });
+
+        // The same for an order's edge banding whose code the queue holds no stock roll of.
+        [Fact]
+        public void The_material_calculation_succeeds_when_the_queue_holds_no_stock_roll_of_an_orders_edge_code() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<Fentavan.Tests.SplitOrder.SplitOrderClientTestModule>(program.Server))
+            {
+                var result = Calculate(program, client.ServiceProvider,
+                    new OrderItemDetailCreateDto[0],
+                    new[] { new EdgeCreateDto { OrderId = "O57", Prfid = "EDGE1MM", Prflen = 1800, Prfthk = 1 } });
+
+                Assert.True(result.IsScucess, result.Msg);
+            }
+        });
     }
 }

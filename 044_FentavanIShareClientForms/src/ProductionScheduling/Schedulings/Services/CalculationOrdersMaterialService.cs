@@ -500,7 +500,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                                              .GroupBy(d => GetPropertyStrValue(d, mapping.MapFieldDisplayName))
                                                              .Where(c => !string.IsNullOrWhiteSpace(c.Key))
                                                              .ToList();
-                                    if (queueDetails != null && queueDetails.Count > 0)
+                                    if (queueDetails != null && queueDetails.Any(c => c.BoardCode == item_group.Key && c.DetailType == ItemType.Edge))
                                     {
                                         // Among the edge stock rows, the candidates are sorted by
                                         // Length descending, so when several stock sizes share a
@@ -541,7 +541,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                 else
                                 {
                                     var itemEdgeDto = new MaterialCalculationDetailDto();
-                                    if (queueDetails != null && queueDetails.Count > 0)
+                                    if (queueDetails != null && queueDetails.Any(c => c.BoardCode == item_group.Key && c.DetailType == ItemType.Edge))
                                     {
                                         var queueDetailDto = queueDetails
                                                .Where(c => c.DetailType == ItemType.Edge)
@@ -590,7 +590,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                     edgeKey = itemEdge.Key.PRFBESTELLUNG;
                                 }
                                 var itemEdgeDto = new MaterialCalculationDetailDto();
-                                if (queueDetails != null && queueDetails.Count > 0)
+                                if (queueDetails != null && queueDetails.Any(c => c.BoardCode == edgeKey && c.DetailType == ItemType.Edge))
                                 {
                                     var queueDetailDto = queueDetails
                                             .Where(c => c.DetailType == ItemType.Edge)
@@ -608,8 +608,8 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings.Services
                                 else
                                 {
                                     itemEdgeDto.ItemCode = edgeKey;
-                                    // Without queue details the name stays the profile id even
-                                    // when the code came from PRFBESTELLUNG.
+                                    // Without a queue detail of this code the name stays the
+                                    // profile id even when the code came from PRFBESTELLUNG.
                                     itemEdgeDto.ItemName = itemEdge.Key.Prfid;
                                     itemEdgeDto.Total = itemEdge.ToList().Sum(b => b.Prflen) / 1000;
                                     itemEdgeDto.Cnt = 1;
