@@ -95,5 +95,33 @@ namespace Fentavan.Tests.ProductionScheduling
                 Assert.True(result.IsScucess, result.Msg);
             }
         });
+
+        // An interval of 0 seconds is refused as a non-numeric one is: acquisition does not start, and start stays
+        // the button to press.
+        [Fact]
+        public void The_machine_collection_screen_does_not_start_acquisition_at_an_interval_of_zero_seconds() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IMachineMonitorAppService>().CreateAsync(new MachineMonitorCreateDto { MDCode = "SAW01", MachineFeedbackType = MachineFeedbackType.Feedback, TableName = "SawFeedback" }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<MachineCollectionsView>(shell, "Machine.MachineCollections");
+                    ProgramUnderTest.PumpUntil(() => Rows(screen)?.Count == 1);
+                    var start = Field<BarButtonItem>(screen, "StartAcquisition");
+                    Field<BarEditItem>(screen, "TimeInterval").EditValue = 0;
+                    start.PerformClick();
+                    // The screen shows nothing when it refuses, so the test gives it the time its server call takes.
+                    var clicked = DateTime.Now;
+                    ProgramUnderTest.PumpUntil(() => !start.Enabled || DateTime.Now - clicked > TimeSpan.FromSeconds(5));
+
+                    Assert.True(start.Enabled);
+                    Assert.False(Field<BarButtonItem>(screen, "StopAcquisition").Enabled);
+                    Assert.False(Field<System.Windows.Forms.Timer>(screen, "timer1").Enabled);
+                });
+            }
+        });
     }
 }

@@ -375,8 +375,9 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.EquipmentFeedback
             if (machine.Items.Count > 0)
             {
                 int timeInterval = 6;
-                // A non-numeric interval returns silently with the buttons left unchanged.
-                if (!int.TryParse(TimeInterval.EditValue.ToString(), out timeInterval))
+                // A non-numeric interval, or one below 1, returns silently with the buttons left
+                // unchanged.
+                if (!int.TryParse(TimeInterval.EditValue.ToString(), out timeInterval) || timeInterval < 1)
                 {
                     return;
                 }
@@ -404,8 +405,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.EquipmentFeedback
                     }
 
                 }
-                // The WinForms timer needs an interval of at least 1 ms, so an entered value of 0
-                // or less throws here. For example, 6 gives 6000 ms.
+                // The entered seconds become the timer's milliseconds. For example, 6 gives 6000 ms.
                 timer1.Start();
                 timer1.Interval = timeInterval * 1000;
             }
