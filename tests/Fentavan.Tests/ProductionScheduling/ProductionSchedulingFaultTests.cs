@@ -123,5 +123,31 @@ namespace Fentavan.Tests.ProductionScheduling
                 });
             }
         });
+
+        // Stored settings that reject only the chosen details and the chosen solutions show those modes, not the
+        // single-order and single-solution modes that come after them in the lists.
+        [Fact]
+        public void The_production_solution_settings_screen_shows_the_stored_reject_chosen_modes_under_their_own_names() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<ProductionSchedulingClientTestModule>(program.Server))
+            {
+                client.ServiceProvider.GetRequiredService<IProductionSchedulingSettingAppService>().UpdateAsync(new ProductionSchedulingSettingDto
+                {
+                    BatchSettingDto = new BatchSettingDto(),
+                    SolutionSettingDto = new SolutionSettingDto { VerificationSolution = true, RejectProductionSolutionDetails = "RejectConsumerProductionSolutionDetailsSelect", RejectProductionSolutions = "RejectConsumerProductionSolutionsSelect" },
+                }).GetAwaiter().GetResult();
+
+                InShell(program, shell =>
+                {
+                    var screen = Open<SchdeulingSettingView>(shell, "ProductionScheduling.ProductionBatchSettings");
+                    var binding = Field<System.Windows.Forms.BindingSource>(screen, "bindingSource1");
+                    ProgramUnderTest.PumpUntil(() => binding.DataSource is ProductionSolutionSettingViewModel && Field<CheckEdit>(screen, "VerificationSolutionCheckEdit").Checked);
+
+                    Assert.Contains("RejectConsumerProductionSolutionDetailsSelect", Field<ImageComboBoxEdit>(screen, "rejectProductionSolutionDetailsStatusImageComboBoxEdit").Text);
+                    Assert.Contains("RejectConsumerProductionSolutionsSelect", Field<ImageComboBoxEdit>(screen, "rejectProductionSolutionStatusImageComboBoxEdit").Text);
+                });
+            }
+        });
     }
 }

@@ -364,7 +364,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             this.rejectProductionSolutionDetailsStatusImageComboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.rejectProductionSolutionDetailsStatusImageComboBoxEdit.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectSingleProductionSolutionOrder", Fentavan.ProductionScheduling.ProductionSolutions.RejectProductionSolutionDetailsStatus.RejectConsumerProductionSolutionDetailsSelect, 0),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectConsumerProductionSolutionDetailsSelect", Fentavan.ProductionScheduling.ProductionSolutions.RejectProductionSolutionDetailsStatus.RejectConsumerProductionSolutionDetailsSelect, 0),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectSingleProductionSolutionOrder", Fentavan.ProductionScheduling.ProductionSolutions.RejectProductionSolutionDetailsStatus.RejectSingleProductionSolutionOrder, 1),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectAllproductionSolutionOrder", Fentavan.ProductionScheduling.ProductionSolutions.RejectProductionSolutionDetailsStatus.RejectAllproductionSolutionOrder, 2)});
             this.rejectProductionSolutionDetailsStatusImageComboBoxEdit.Properties.UseCtrlScroll = true;
@@ -386,7 +386,7 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling.Schedulings
             this.rejectProductionSolutionStatusImageComboBoxEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.rejectProductionSolutionStatusImageComboBoxEdit.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectProductionSolutionSingle", Fentavan.ProductionScheduling.ProductionSolutions.RejectProductionSolutionStatus.RejectConsumerProductionSolutionsSelect, 0),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectConsumerProductionSolutionsSelect", Fentavan.ProductionScheduling.ProductionSolutions.RejectProductionSolutionStatus.RejectConsumerProductionSolutionsSelect, 0),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectProductionSolutionSingle", Fentavan.ProductionScheduling.ProductionSolutions.RejectProductionSolutionStatus.RejectProductionSolutionSingle, 1),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("RejectProductionSolutionMultiple", Fentavan.ProductionScheduling.ProductionSolutions.RejectProductionSolutionStatus.RejectProductionSolutionMultiple, 2)});
             this.rejectProductionSolutionStatusImageComboBoxEdit.Properties.UseCtrlScroll = true;
