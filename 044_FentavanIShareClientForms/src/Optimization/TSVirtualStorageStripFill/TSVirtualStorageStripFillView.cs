@@ -278,14 +278,15 @@ namespace Fentavan.iShare.Client.Forms.Optimization.TSVirtualStorageStripFill
                 {
                     optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                     optimizeQueueEntity.ErrorMsg += "【虚拟料仓】：配置不正确！";
-                    await Task.CompletedTask;
+                    return;
                 }
                 // Reads from the folder containing filePath and uses Runs to select the file.
                 FongResult fongResult = await _elneLioBLL.ImportSawFile(Path.GetDirectoryName(filePath), optimizeQueueEntity.Runs, Convert.ToInt32(_virtualStorageBuildForm._maxHeight), _virtualStorageBuildForm._dllOptimizetype);
                 if (!fongResult.Success)
                 {
+                    optimizeQueueEntity.OptimizeStatus = OptimizeStatus.OptimizeFailure;
                     optimizeQueueEntity.ErrorMsg += "【虚拟料仓】：" + fongResult.Msg;
-                    await Task.CompletedTask;
+                    return;
                 }
                 optimizeQueueEntity.IsVirtualStorage = true;
             }
