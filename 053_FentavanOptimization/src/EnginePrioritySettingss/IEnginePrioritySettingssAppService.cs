@@ -14,11 +14,7 @@ namespace Fentavan.Optimization.EnginePrioritySettingss
 
         Task<EnginePrioritySettingsDto> GetAsync(Guid id);
 
-        /// <summary>
-        /// Takes no id, unlike the other delete methods in these contracts, so the call does not
-        /// target a single record by identity.
-        /// </summary>
-        Task DeleteAsync();
+        Task DeleteAsync(Guid id);
 
         Task<EnginePrioritySettingsDto> CreateAsync(EnginePrioritySettingsCreateDto input);
 
