@@ -617,11 +617,12 @@ namespace Fentavan.iShare.Client.Forms.ProductionScheduling
 
             CreateMap<AbnormalPartDetailDto, AbnormalPartDetailCreateDto>();
             CreateMap<AbnormalPartDetailDto, Fentavan.DataCutting.Application.Contracts.ImportFileDetailDto>()
-                .ForMember(dest => dest.Material, opt => opt.MapFrom(s => s.Matid))
                 .ForMember(dest => dest.Material, opt => opt.MapFrom(s => s.Matname))
                 .ForMember(dest => dest.Material, opt => opt.MapFrom(s => s.MatOrderId))
                 .ForMember(dest => dest.Material, opt => opt.MapFrom(s => s.MatComment))
                 .ForMember(dest => dest.Material, opt => opt.MapFrom(s => s.MatBestellung))
+                // The last mapping of Material wins: it is the material id.
+                .ForMember(dest => dest.Material, opt => opt.MapFrom(s => s.Matid))
                 .ForMember(dest => dest.Grain, opt => opt.MapFrom(s => s.Matgrid))
                 .ForMember(dest => dest.CuttingWidth, opt => opt.MapFrom(s => s.CWidth))
                 .ForMember(dest => dest.PartFamily, opt => opt.MapFrom(s => s.DetailName))
