@@ -12,7 +12,6 @@ using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Volo.Abp;
 using Volo.Abp.Http;
 using Volo.Abp.Http.Client;
 using Volo.Abp.Http.Client.Authentication;
@@ -24,10 +23,6 @@ namespace Fentavan.Tests.Marketing
     /// <summary>The quote audit area's claim and reject dialogs, opened as the quote audit screen opens them.</summary>
     public class QuoteAuditFaultTests
     {
-        /// <summary>The services of the program's own ABP application (the one its login form builds).</summary>
-        private static IServiceProvider Services(ProgramUnderTest program) =>
-            Field<IAbpApplicationWithInternalServiceProvider>(program.Login, "application").ServiceProvider;
-
         // The claim dialog's grid opens with the layout saved with its layout button.
         [Fact]
         public void The_quote_claim_dialog_opens_with_the_grid_layout_saved_for_it() => ProgramUnderTest.OnGuiThread(() =>
@@ -43,7 +38,7 @@ namespace Fentavan.Tests.Marketing
 
                 InShell(program, shell =>
                 {
-                    using (var dialog = Services(program).GetRequiredService<QuoteClaimDialog>())
+                    using (var dialog = Fentavan.Tests.SplitOrder.SplitOrderImportTests.Services(program).GetRequiredService<QuoteClaimDialog>())
                     {
                         dialog.Show(shell);
                         var view = Field<GridView>(dialog, "gridView3");
@@ -62,7 +57,7 @@ namespace Fentavan.Tests.Marketing
             {
                 InShell(program, shell =>
                 {
-                    var services = Services(program);
+                    var services = Fentavan.Tests.SplitOrder.SplitOrderImportTests.Services(program);
                     // The previous workflow nodes of a sales order, as the server hands them back.
                     var remote = services.GetRequiredService<IRemoteServiceConfigurationProvider>().GetConfigurationOrDefaultAsync("SalesOrder").GetAwaiter().GetResult();
                     var http = services.GetRequiredService<IHttpClientFactory>().CreateClient("SalesOrder");

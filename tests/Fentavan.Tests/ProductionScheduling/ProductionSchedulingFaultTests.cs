@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -19,7 +18,6 @@ using Fentavan.SplitOrder.OrderItemDetails;
 using Fentavan.Tests.CustomMenu;
 using Fentavan.Tests.Shell;
 using Microsoft.Extensions.DependencyInjection;
-using Volo.Abp;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
@@ -32,10 +30,6 @@ namespace Fentavan.Tests.ProductionScheduling
     /// </summary>
     public class ProductionSchedulingFaultTests
     {
-        private static IServiceProvider Services(ProgramUnderTest program) =>
-            ((IAbpApplicationWithInternalServiceProvider)typeof(Fentavan.iShare.Client.LoginForm)
-                .GetField("application", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(program.Login)).ServiceProvider;
-
         /// <summary>
         /// Stores a material calculation queue entry for order O57 whose stock details hold one board only, and the
         /// given item details and edges of the order; runs the calculation of the entry as the calculation job does and
@@ -57,7 +51,7 @@ namespace Fentavan.Tests.ProductionScheduling
             CalculationOrdersMaterialResult result = null;
             InShell(program, shell =>
             {
-                var run = Services(program).GetRequiredService<ICalculationOrdersMaterialService>()
+                var run = Fentavan.Tests.SplitOrder.SplitOrderImportTests.Services(program).GetRequiredService<ICalculationOrdersMaterialService>()
                     .CalculationOrdersMaterialAsync(CalculationNodeType.ImportOrder, CalculationChannel.CR, null, new List<string> { "O57" }, "MC57");
                 ProgramUnderTest.PumpUntil(() => run.IsCompleted);
                 result = run.GetAwaiter().GetResult();

@@ -395,7 +395,7 @@ namespace Fentavan.Tests.SplitOrder
         });
 
         /// <summary>The services of the program's own ABP application (the one its login form builds).</summary>
-        private static IServiceProvider Services(ProgramUnderTest program) =>
+        internal static IServiceProvider Services(ProgramUnderTest program) =>
             Field<Volo.Abp.IAbpApplicationWithInternalServiceProvider>(program.Login, "application").ServiceProvider;
 
         /// <summary>Stores a row in a service's store as the server hands it back (a part with its navigation properties).</summary>
