@@ -344,8 +344,6 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                 //获取shape
                 ShapeGeometry shapeGeometry = new ShapeGeometry();
                 shapeGeometry = new ShapeGeometry(JsonConvert.DeserializeObject<Models.Size3D>(JsonConvert.SerializeObject(dtonew.BoxSize)));
-                //获取Shape后的线条
-                dtonew.LineAll = shapeGeometry.Shapes[0].Lines;
                 bom.ItemList.Add(dtonew);
 
                 XmlDocument xmlDoc = new XmlDocument();
@@ -360,6 +358,9 @@ namespace Fentavan.AssemblyDataAnalysis.Helper
                 XmlElement xmlGroup = Getgroups(j, item, dtonew, xmlDoc, code);
                 //生成物品
                 XmlElement xmlarticlePrinciple = GetArticlePrinciple(dtonew, xmlDoc, code, posZ, itemPos);
+                // Set once the article is built: its recombination clears the line list of every node.
+                //获取Shape后的线条
+                dtonew.LineAll = shapeGeometry.Shapes[0].Lines;
                 xmlgroups.AppendChild(xmlGroup);
                 xmlbasics.AppendChild(xmlarticlePrinciple);
                 bom.PXM_B = xmlDoc.InnerXml;
