@@ -810,6 +810,7 @@ public partial class BarPlan
         }
         binUsedLengths.Permute(order);
         binLengths.Permute(order);
+        binStages.Permute(order);
         binPieces.ReorderLists(order);
         binsByRemaining.Clear();
         for (int i = 0; i < binUsedLengths.GetSize(); i++)

@@ -29,6 +29,26 @@ namespace Fentavan.Tests.Cutting
             Assert.Equal(0, plan.GetBinPieces(plan.GetPieceBin(0)).Get(0));
             Assert.Equal(1, plan.GetBinPieces(plan.GetPieceBin(1)).Get(0));
         }
+
+        [Fact]
+        public void Rolling_back_a_stage_after_sorting_the_bins_keeps_the_older_bins()
+        {
+            // A 1000 bar holding 300, then a stage opening a second bar holding 800: sorting puts
+            // the fuller, newer bar first.
+            var plan = new BarPlan(1000);
+            plan.AddPiece(300);
+            plan.AddPiece(800);
+            plan.ResetPlan();
+            plan.AssignPiece(0, plan.OpenBin(0), false);
+            plan.BeginStage();
+            plan.AssignPiece(1, plan.OpenBin(0), false);
+            plan.SortBins();
+
+            plan.RollBackToStage(0);
+
+            Assert.Equal(0, plan.GetBinPieces(plan.GetPieceBin(0)).Get(0));
+            Assert.Equal(-1, plan.GetPieceBin(1));
+        }
     }
 
     /// <summary>Part 029's result collector: equal cutting patterns grouped into runs.</summary>
