@@ -68,6 +68,9 @@ namespace CuttingNest
 				}
 				_boardList = listBoard.DeepClone();
 				_sawNestConfig = sawNestConfig;
+				_cuttingHeaderInfos = new List<CuttingHeaderInfo>();
+				_UnUsedCutHeaderInfos = new List<CuttingHeaderInfo>();
+				_RenanHeaderInfos = new List<CuttingHeaderInfo>();
 				// Boards are tried from smallest area to largest, and each one consumes parts
 				// before the next board sees listPart.
 				foreach (var board in _boardList.OrderBy(it => Area(it)))
@@ -251,11 +254,11 @@ namespace CuttingNest
 							}
 
 
-							// Header lists are overwritten for each board, so only the last board
-							// that was nested successfully is kept.
-							_cuttingHeaderInfos = cuttingLibrary1.GetCuttingHeaders();
-							_UnUsedCutHeaderInfos = cuttingLibrary1.GetUnplacedHeaders();
-							_RenanHeaderInfos = cuttingLibrary1.GetNestedCuttingHeaders();
+							// Header lists gather every board that was nested successfully, as the
+							// results do.
+							_cuttingHeaderInfos.AddRange(cuttingLibrary1.GetCuttingHeaders());
+							_UnUsedCutHeaderInfos.AddRange(cuttingLibrary1.GetUnplacedHeaders());
+							_RenanHeaderInfos.AddRange(cuttingLibrary1.GetNestedCuttingHeaders());
 
 							var key = cutNestResultList1.FirstOrDefault().Key;
 							var cutResult = cutNestResultList1.FirstOrDefault().Value;
