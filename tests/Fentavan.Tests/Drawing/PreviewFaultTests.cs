@@ -74,5 +74,19 @@ namespace Fentavan.Tests.Drawing
             var leader = Assert.Single(svg.Descendants().OfType<SvgPath>(), p => p.PathData.Count == 3 && p.PathData[0] is SvgMoveToSegment);
             Assert.Equal(70, leader.PathData[0].End.X);
         }
+
+        [Fact]
+        public void A_diagonal_drill_row_runs_toward_its_end_point()
+        {
+            // A top row from (100,100) to (164,164) with a pitch of 32: holes at x 122.6 and 145.3.
+            var svg = Draw(Part(600, 400, new PARTMACHININGITEMS
+            {
+                MDR_VXYT = new[] { new PARTMACHININGITEMSMDR_VXYT { SP = new PARTMACHININGITEMSMDR_VXYTSP { X = 100, Y = 100, Z = 18 }, EP = new PARTMACHININGITEMSMDR_VXYTEP { X = 164, Y = 164, Z = 18 }, OFFSET = 32, DIA = 8, DE = 12, TOOL = new PARTMACHININGITEMSMDR_VXYTTOOL() } },
+            }));
+
+            var holes = svg.Descendants().OfType<SvgCircle>().Where(c => c.Radius.Value == 4).ToList();
+            Assert.Equal(2, holes.Count);
+            Assert.All(holes, h => Assert.InRange(h.CenterX.Value, 100f, 164f));
+        }
     }
 }

@@ -269,13 +269,13 @@ namespace Fentavan.Drawing.Core.Services
         {
             float TempSUPDIAToline = model.DIA;
             float TempDepth = model.DE;
-            // Each hole is recorded as (centre, diameter, type, depth, 0). The row direction is
-            // fixed at 45 degrees from SP. EP only decides, through the sign of its Y offset,
-            // which way along that line the holes go, and how many there are.
+            // Each hole is recorded as (centre, diameter, type, depth, 0). The row runs from SP
+            // toward EP. When EP is not above SP the angle is turned half a circle, because that
+            // branch steps by negative multiples of OFFSET.
             float TempSUPEPyAst = model.EP.Y - model.SP.Y;
             Vector tempSPPoint = new Vector(model.SP.X, model.SP.Y);
             Vector tempEPPoint = new Vector(model.EP.X, model.EP.Y);
-            double TempAngle = 45;
+            double TempAngle = Math.Atan2(TempSUPEPyAst, model.EP.X - model.SP.X) * 180 / Math.PI + (TempSUPEPyAst > 0 ? 0 : 180);
             // This count comes from the straight-line distance, so it is never negative. For
             // example, SP (0,0), EP (64,64) and OFFSET 32 give about 90.5 / 32 = 2.83, so _i runs
             // 1 and 2 and places two holes.
