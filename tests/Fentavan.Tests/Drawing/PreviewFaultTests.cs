@@ -88,5 +88,18 @@ namespace Fentavan.Tests.Drawing
             Assert.Equal(2, holes.Count);
             Assert.All(holes, h => Assert.InRange(h.CenterX.Value, 100f, 164f));
         }
+
+        [Fact]
+        public void A_diagonal_bottom_drill_row_runs_toward_its_end_point()
+        {
+            var svg = Draw(Part(600, 400, new PARTMACHININGITEMS
+            {
+                MDR_VXYB = new[] { new PARTMACHININGITEMSMDR_VXYB { SP = new PARTMACHININGITEMSMDR_VXYBSP { X = 100, Y = 100 }, EP = new PARTMACHININGITEMSMDR_VXYBEP { X = 164, Y = 164 }, OFFSET = 32, DIA = 8, DE = 12, TOOL = new PARTMACHININGITEMSMDR_VXYBTOOL() } },
+            }));
+
+            var holes = svg.Descendants().OfType<SvgCircle>().Where(c => c.Radius.Value == 4).ToList();
+            Assert.Equal(2, holes.Count);
+            Assert.All(holes, h => Assert.InRange(h.CenterX.Value, 100f, 164f));
+        }
     }
 }

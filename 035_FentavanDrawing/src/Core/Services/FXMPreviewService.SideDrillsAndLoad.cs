@@ -37,7 +37,9 @@ namespace Fentavan.Drawing.Core.Services
             Vector vector1 = new Vector(newDrill.SP.X, newDrill.SP.Y);
             Vector vector2 = new Vector(newDrill.EP.X, newDrill.EP.Y);
 
-            var baseAngle = 45;
+            // The row runs from SP toward EP; the right-hand branch steps by negative multiples of
+            // OFFSET, so there the angle is turned half a circle.
+            var baseAngle = Math.Atan2(deltaY, newDrill.EP.X - newDrill.SP.X) * 180 / Math.PI + (deltaY > 0 ? 0 : 180);
             // Number of holes along the line is its length divided by the hole pitch. For example,
             // a length of 96 and an OFFSET of 32 give 3, so the loop places holes at 32, 64 and 96
             // from SP. A fractional remainder adds no extra hole.
@@ -71,8 +73,8 @@ namespace Fentavan.Drawing.Core.Services
             // Right
             else
             {
-                // i counts down, so OFFSET * i is negative and each centre is stepped from SP in
-                // the opposite direction along the 45° line.
+                // i counts down, so OFFSET * i is negative and each centre is stepped from SP
+                // against the turned angle, toward EP.
                 for (int i = -1; i >= -offSet; i--)
                 {
                     // Calculate center of drills
