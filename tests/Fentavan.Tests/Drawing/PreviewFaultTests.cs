@@ -29,10 +29,10 @@ namespace Fentavan.Tests.Drawing
             MACHININGITEMS = items,
         };
 
-        private SvgDocument Draw(PART part)
+        private SvgDocument Draw(PART part, bool checkRemarkConflict = true)
         {
             File.WriteAllText(_file, "<?xml version=\"1.0\"?>\r\n" + XmlSerializerUtil.XmlSerialize(part));
-            return ProcessFileFactory.ConvertFileSVG(_file, new FileParameter { Width = 800, Height = 600, IsIgnoreMark = true });
+            return ProcessFileFactory.ConvertFileSVG(_file, new FileParameter { Width = 800, Height = 600, IsIgnoreMark = true, IsCheckRemarkConflict = checkRemarkConflict });
         }
 
         [Fact]
@@ -73,6 +73,18 @@ namespace Fentavan.Tests.Drawing
             Assert.Contains("(2) Positive Ø8 DE12", svg.Descendants().OfType<SvgText>().Select(t => t.Text));
             var leader = Assert.Single(svg.Descendants().OfType<SvgPath>(), p => p.PathData.Count == 3 && p.PathData[0] is SvgMoveToSegment);
             Assert.Equal(70, leader.PathData[0].End.X);
+        }
+
+        [Fact]
+        public void A_label_placed_without_conflict_checking_points_at_its_hole()
+        {
+            var svg = Draw(Part(600, 400, new PARTMACHININGITEMS
+            {
+                DRILL_VT = new[] { new PARTMACHININGITEMSDRILL_VT { IP = new PARTMACHININGITEMSDRILL_VTIP { X = 100, Y = 100, Z = 18 }, DIA = 8, DE = 12, TOOL = new PARTMACHININGITEMSDRILL_VTTOOL() } },
+            }), checkRemarkConflict: false);
+
+            var leader = Assert.Single(svg.Descendants().OfType<SvgPath>(), p => p.PathData.Count == 3 && p.PathData[0] is SvgMoveToSegment);
+            Assert.Equal(100, leader.PathData[0].End.X);
         }
 
         [Fact]

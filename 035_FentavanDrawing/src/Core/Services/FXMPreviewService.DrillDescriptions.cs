@@ -227,13 +227,6 @@ namespace Fentavan.Drawing.Core.Services {
                                       tuple.Item1.Y - _alpha);
               }
 
-              // With conflict checking off, the first hole's candidate is accepted untested. No
-              // area is cut out, so labels may overlap.
-              if (!_fileParameter.IsCheckRemarkConflict) {
-                flag = true;
-                break;
-              }
-
               // The first candidate tried for this group is kept as the fallback placement.
               if (num4 == 0) {
                 drillDescribe.pos = item3;
@@ -246,6 +239,12 @@ namespace Fentavan.Drawing.Core.Services {
               item.point1 = tuple.Item1;
               item.point2 = tuple.Item2;
               item.point3 = pointers;
+              // With conflict checking off, the first hole's candidate is accepted untested. No
+              // area is cut out, so labels may overlap.
+              if (!_fileParameter.IsCheckRemarkConflict) {
+                flag = true;
+                break;
+              }
               var skPath2 = new SKPath();
               var tr2 = SKRect.Create(pointers.X,
                                       pointers.Y,
