@@ -33,7 +33,7 @@ namespace Fentavan.Drawing.Core.Loaders
             pxmPartProgramsProgramOperation[] topItems = operations.Where(a => a.type == "DRILL_____" && (a.transform.z == this.mfHeight.ToString() || a.transform.z == "2278")).ToArray();
 
             //Get Horizontal Operations
-            var xyz = operations.Except(topItems).Where(a => a.transform.x != "20481" && a.transform.x != "0").Where(IsAwayFromPartEdges).ToArray();
+            var xyz = operations.Except(topItems).Where(a => a.type == "DRILL_____" && a.transform.x != "20481" && a.transform.x != "0").Where(IsAwayFromPartEdges).ToArray();
             //Merge above into Top Operations
             topItems = topItems.Union(xyz).ToArray();
 
