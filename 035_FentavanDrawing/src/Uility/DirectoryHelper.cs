@@ -41,8 +41,8 @@ namespace Fentavan.Drawing.Uility
             //拷贝自定义文件类型
             if (searchPatterns != null && searchPatterns.Length > 0)
             {
-                // Files matching several patterns are copied more than once, and File.Copy without
-                // overwrite throws when the target file already exists.
+                // Files matching several patterns are copied more than once; each copy overwrites
+                // the target file, as CopyDirectory below does.
                 foreach (var pattern in searchPatterns)
                 {
                     var files = Directory.GetFiles(sourcePath, pattern);
@@ -50,7 +50,7 @@ namespace Fentavan.Drawing.Uility
                     {
                         foreach (var file in files)
                         {
-                            File.Copy(file, targetPath + file.Substring(file.LastIndexOf("\\", StringComparison.Ordinal)));
+                            File.Copy(file, targetPath + file.Substring(file.LastIndexOf("\\", StringComparison.Ordinal)), true);
                         }
                     }
                 }
@@ -66,9 +66,8 @@ namespace Fentavan.Drawing.Uility
             {
                 foreach (var file in allFiles)
                 {
-                    // No overwrite: copying into a folder that already holds a file of the same
-                    // name throws IOException.
-                    File.Copy(file, targetPath + file.Substring(file.LastIndexOf("\\", StringComparison.Ordinal)));
+                    // A file of the same name already in the target folder is overwritten.
+                    File.Copy(file, targetPath + file.Substring(file.LastIndexOf("\\", StringComparison.Ordinal)), true);
                 }
             }
         }
@@ -321,8 +320,7 @@ namespace Fentavan.Drawing.Uility
                     FileInfo[] files = dir.GetFiles();
                     for (int i = 0; i < files.Length; i++)
                     {
-                        // Overwrite is true here, unlike Copy, which relies on the target having
-                        // been emptied above.
+                        // Overwrite is true here, as in Copy, though the target was emptied above.
                         File.Copy(files[i].FullName, targetdir.FullName + @"\" + files[i].Name, true);
                     }
 
