@@ -56,10 +56,12 @@ namespace Fentavan.Tests.Nesting
                 Saw2Csv.Convert(saw, csv);
                 var lines = File.ReadAllLines(csv);
                 Assert.Equal(3, lines.Length);
-                var job = Path.GetFileNameWithoutExtension(saw);
-                // Name, material, grain, size, board thickness, quantity, bar code, board size.
-                Assert.Equal(job + "," + job + ",,,Side,MDF,N,400,300,18,1,B001,,1000,500", lines[1]);
-                Assert.Equal(job + "," + job + ",,,Top,MDF,N,500,200,18,1,B002,,1000,500", lines[2]);
+                // Under the header's columns: name, size, board thickness, quantity, bar code and
+                // material, then the board's size and the grain; the columns the file does not
+                // give are empty.
+                Assert.Equal(22, lines[0].Split(',').Length);
+                Assert.Equal("Side,,400,300,18,1,B001,MDF,,,,,,,,,1000,500,,N,,", lines[1]);
+                Assert.Equal("Top,,500,200,18,1,B002,MDF,,,,,,,,,1000,500,,N,,", lines[2]);
             }
             finally
             {

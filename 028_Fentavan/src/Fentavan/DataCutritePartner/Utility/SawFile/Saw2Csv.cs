@@ -28,23 +28,24 @@ namespace Fentavan.DataCutritePartner.Utility.SawFile
                 var board = sawDeserializer.SawFile.BoardList.FirstOrDefault(a => a.BoardName == part.BoardName);
 
                 var currentLine = new List<string>();
-                // The first two fields both hold the input file name without extension, e.g.
-                // "D:\jobs\A1.saw" gives "A1,A1".
-                currentLine.Add(System.IO.Path.GetFileNameWithoutExtension(input));
-                currentLine.Add(currentLine[0]);
-                currentLine.Add(string.Empty);
-                currentLine.Add(string.Empty);
+                // One field for each header column, in the header's order; a column that the saw
+                // file does not give stays empty. The file's name has no column and is not written.
                 currentLine.Add(part.PartName);
-                currentLine.Add(part.BoardName);
-                currentLine.Add(part.Grain);
+                currentLine.Add(string.Empty);
                 currentLine.Add(part.PartWidth.ToString());
                 currentLine.Add(part.PartHeight.ToString());
                 currentLine.Add(board.BoardThiness.ToString());
                 currentLine.Add(part.RequireQty.ToString());
                 currentLine.Add(part.Barcode);
-                currentLine.Add(string.Empty);
+                currentLine.Add(part.BoardName);
+                // 备注1 to 形状路径.
+                currentLine.AddRange(Enumerable.Repeat(string.Empty, 8));
                 currentLine.Add(board.BoardWeight.ToString());
                 currentLine.Add(board.BoardHeight.ToString());
+                currentLine.Add(string.Empty);
+                currentLine.Add(part.Grain);
+                currentLine.Add(string.Empty);
+                currentLine.Add(string.Empty);
                 lines.Add(string.Join(",", currentLine));
             }
 
