@@ -5,11 +5,16 @@ using System.Reflection;
 using Xunit;
 using BolckSize = NestingLibPort.RectUtil.Model.BolckSize;
 using BoardEntity = NestingLibPort.Model.BoardEntity;
+using CutType = Fentavan.DataCutting.OptimizerWrapper.CuttingSchemes.CutType;
+using CuttingScheme = Fentavan.DataCutting.OptimizerWrapper.CuttingSchemes.CuttingScheme;
 using NestingLibPortConfig = NestingLibPort.Util.NestingLibPortConfig;
 using NestPath = NestingLibPort.Data.NestPath;
 using RenderSettings = NestingLibPort.Model.RenderSettings;
 using SawTreeBlockResult = NestingLibPort.Model.SawTreeBlockResult;
 using ScaledNest = DataCutting.Optimize.Nest.ScaledNest;
+using Section = Fentavan.DataCutting.OptimizerWrapper.CuttingSchemes.Section;
+using SectionType = Fentavan.DataCutting.OptimizerWrapper.CuttingSchemes.SectionType;
+using Sheet = Fentavan.DataCutting.OptimizerWrapper.CuttingSchemes.Sheet;
 
 namespace Fentavan.Tests.Nesting
 {
@@ -63,6 +68,42 @@ namespace Fentavan.Tests.Nesting
             Assert.Collection(columnNode.sawTreeBlockResults,
                 piece => Assert.Same(low, piece.bolckSize),
                 piece => Assert.Same(tall, piece.bolckSize));
+        }
+    }
+
+    /// <summary>
+    /// Part 029's board nester (Nesting.Boards.BoardNester, internal): the saw tree it builds from
+    /// a cutting scheme of a 1000x1500 MDF board, which it turns to lie 1500 wide.
+    /// </summary>
+    public class BoardNesterSawTreeTests
+    {
+        [Fact]
+        public void A_turned_schemes_strip_is_turned_with_its_part()
+        {
+            // A strip across the board from 700 down, 800 high, filled by part P1 (the
+            // optimiser's part 0), which is pending for this board.
+            var root = new Section { Width = 1000, Height = 1500, SectionType = SectionType.Free };
+            var strip = new Section { Y = 700, Width = 1000, Height = 800, SectionType = SectionType.NewLine, CutType = CutType.Horizontal };
+            strip.NestedSections.Add(new Section { Y = 700, Width = 1000, Height = 800, SectionType = SectionType.Element, CutType = CutType.Vertical, Label = "0" });
+            root.NestedSections.Add(strip);
+            var scheme = new CuttingScheme { RootSection = root, Sheet = new Sheet { Width = 1000, Height = 1500 } };
+            var part = new NestPath { upi = "P1" };
+            var bin = new NestPath(new BolckSize { Width = 1000, Height = 1500 });
+            var config = new NestingLibPortConfig(4, 0, 1, 0.03, 10, 0, 1, false, false, 0, 0, 0, 0);
+            var board = new BoardEntity { MatName = "MDF", Length = 1000, Width = 1500, Thick = 18, Grain = "None" };
+            var type = typeof(NestPath).Assembly.GetType("Nesting.Boards.BoardNester");
+            var nester = Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { bin, new List<NestPath>(), config, board, new RenderSettings() }, null);
+            ((Dictionary<int, NestPath>)type.GetField("pathsByIndex", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nester)).Add(0, part);
+            ((List<BolckSize>)type.GetField("pendingBlocks", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(nester)).Add(new BolckSize { Width = 800, Height = 1000, path = part });
+
+            var tree = (SawTreeBlockResult)type.GetMethod("BuildSawTree", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(nester, new object[] { scheme, new List<string> { "P1" }, true });
+
+            Assert.Equal((1500m, 1000m), (tree.HorizontalValue, tree.VerticalValue));
+            var stripNode = Assert.Single(tree.sawTreeBlockResults);
+            var leaf = Assert.Single(stripNode.sawTreeBlockResults);
+            Assert.Same(part, leaf.bolckSize.path);
+            Assert.Equal((new PointF(700, 0), 800m, 1000m), (leaf.Postition, leaf.HorizontalValue, leaf.VerticalValue));
+            Assert.Equal((new PointF(700, 0), 800m, 1000m), (stripNode.Postition, stripNode.HorizontalValue, stripNode.VerticalValue));
         }
     }
 

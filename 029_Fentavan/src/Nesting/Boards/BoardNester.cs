@@ -1058,7 +1058,7 @@ namespace Nesting.Boards
 					case SectionType.Remain:
 						{
 							drawInfo.FillBrush = Brushes.Red;
-							RectangleF rectangleF = new RectangleF((float)section.X, (float)section.Y, (float)section.Width, (float)section.Height);
+							RectangleF rectangleF = new RectangleF(drawInfo.LeftX, drawInfo.TopY, drawInfo.BoxWidth, drawInfo.BoxHeight);
 							CutDirectStyle cutDirectStyle = (section.CutType == CutType.Horizontal) ? CutDirectStyle.LeftRight : CutDirectStyle.TopButton;
 							bool flag = this.IsRemnant(rectangleF);
 							if (flag)
@@ -1103,15 +1103,17 @@ namespace Nesting.Boards
 				SawTreeBlockResult currentItem = new SawTreeBlockResult();
 				if (nested.SectionType == SectionType.NewLine || nested.SectionType == SectionType.Element)
 				{
-					currentItem.VerticalValue = nested.Height;
-					currentItem.HorizontalValue = nested.Width;
-					currentItem.Postition = new PointF((float)nested.X, (float)nested.Y);
+					// A portrait scheme's strips, like its parts and offcuts, are turned to match
+					// the root.
+					currentItem.VerticalValue = isAllSWa ? nested.Width : nested.Height;
+					currentItem.HorizontalValue = isAllSWa ? nested.Height : nested.Width;
+					currentItem.Postition = isAllSWa ? new PointF((float)nested.Y, (float)nested.X) : new PointF((float)nested.X, (float)nested.Y);
 					currentItem.cutDirectStyle = ((nested.CutType == CutType.Horizontal) ? CutDirectStyle.LeftRight : CutDirectStyle.TopButton);
 					this.BuildSectionTree(nested, isAllSWa, ref currentItem, isNeedHorver);
 				}
 				else
 				{
-					RectangleF rectangleF = new RectangleF((float)nested.X, (float)nested.Y, (float)nested.Width, (float)nested.Height);
+					RectangleF rectangleF = isAllSWa ? new RectangleF((float)nested.Y, (float)nested.X, (float)nested.Height, (float)nested.Width) : new RectangleF((float)nested.X, (float)nested.Y, (float)nested.Width, (float)nested.Height);
 					CutDirectStyle cutDirectStyle = (nested.CutType == CutType.Horizontal) ? CutDirectStyle.LeftRight : CutDirectStyle.TopButton;
 					if (this.IsRemnant(rectangleF))
 					{
