@@ -12,6 +12,9 @@ using Fentavan.Tests.Shell;
 using Fentavan.Tests.Warehouse;
 using Fentavan.Warehouse.Storehouse;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
+using Volo.Abp;
+using Volo.Abp.Http.Client;
 using Xunit;
 using static Fentavan.Tests.Warehouse.WarehouseScreenTests;
 
@@ -81,6 +84,47 @@ namespace Fentavan.Tests.Package
                     shown.Dispose();
                     Assert.Null(refused);
                     Assert.Contains(packages.GetListAsync(new GetPackagesInput()).GetAwaiter().GetResult().Items, p => p.PackageCode == null && p.OrderId == "O1");
+                });
+            }
+        });
+
+        // A server that stops answering before the booking (its inbound settings are loaded first) gives the failure's
+        // message, and the screen is released for the next try.
+        [Fact]
+        public void A_confirm_whose_settings_cannot_be_loaded_shows_the_failure_and_releases_the_screen() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            using (var program = new ProgramUnderTest())
+            using (var client = ModuleClient.Start<PackageClientTestModule>(program.Server))
+            using (var warehouse = ModuleClient.Start<WarehouseClientTestModule>(program.Server))
+            {
+                warehouse.ServiceProvider.GetRequiredService<IStorehouseAppService>().CreateAsync(new StorehouseCreateDto { Code = "B1", Name = "Finished goods", ProductType = ProductType.FinishedProduct, StorageType = StorageType.Cargogrid, IsEnable = true }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IPackageAppService>().CreateAsync(new PackageCreateDto { OrderId = "O1", ParentOrderId = "O1", PackageCode = "PK-1", SequenceNo = 1, LevelType = PackageType.Direct }).GetAwaiter().GetResult();
+                client.ServiceProvider.GetRequiredService<IPackageStatisticssAppService>().CreateAsync(new PackageStatisticsCreateDto { OrderId = "O1", SalesOrderId = "SO1", TotalPackageQty = 1 }).GetAwaiter().GetResult();
+                InShell(program, shell =>
+                {
+                    var screen = Open<PackageInView>(shell, "Package.Basic.InStorages");
+                    ProgramUnderTest.PumpUntil(() => Field<SearchLookUpEdit>(screen, "lookUpStorehouseName").Properties.DataSource != null);
+                    Field<CheckedComboBoxEdit>(screen, "OrderCheckedComboBoxEdit").EditValue = "包装号";
+                    Enter(screen, "PK-1");
+                    ProgramUnderTest.PumpUntil(() => (Field<GridControl>(screen, "gridControl4").DataSource as IList)?.Count > 0 && !screen.UseWaitCursor);
+                    Field<SearchLookUpEdit>(screen, "lookUpStorehouseName").EditValue = "B1";
+                    // The package service's address is one where nothing listens, until the failure is shown.
+                    var remoteServices = Field<IAbpApplicationWithInternalServiceProvider>(program.Login, "application").ServiceProvider
+                        .GetRequiredService<IOptionsMonitor<AbpRemoteServiceOptions>>().CurrentValue.RemoteServices;
+                    remoteServices["Package"] = new RemoteServiceConfiguration { BaseUrl = "http://127.0.0.1:1/" };
+                    string message = null;
+                    var shown = ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { message = ProgramUnderTest.MessageOf(f); f.Close(); });
+                    try
+                    {
+                        Field<SimpleButton>(screen, "btnConfirm").PerformClick();
+                        ProgramUnderTest.PumpUntil(() => message != null);
+                    }
+                    finally
+                    {
+                        shown.Dispose();
+                        remoteServices.Remove("Package");
+                    }
+                    Assert.False(screen.UseWaitCursor);
                 });
             }
         });

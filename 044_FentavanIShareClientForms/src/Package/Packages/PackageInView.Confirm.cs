@@ -27,256 +27,258 @@ namespace Fentavan.iShare.Client.Forms.Package.Packages
             // The overlay is closed on each exit path, so every early return here pairs a message
             // with CloseOverlayForm.
             var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this);
-            CurrentUserDto userDto = await _applicationConfigurationProvider.GetCurrentUserDtoAsync();
-            var inBoundWithPropertiesDto = new PackageInBoundWithPropertiesDto();
-
-            // Both the order grid and the package grid need a selection before anything else is
-            // checked.
-            if (!(gridView1.GetSelectedRows().Length > 0))
-            {
-                XtraMessageBox.Show(L["Package::PackageInOutBound:NoInBoundData"]);
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-                return;
-            }
-
-            #region 判断入库数据，数据完整性判断
-
-            if (gridView4.GetSelectedRows().Length == 0)
-            {
-                XtraMessageBox.Show(L["Package::PackageInOutBound:NoInBoundData"]);
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-                return;
-            }
-            // The order and package code come from the first selected package row only. Later
-            // selected rows are not checked against them.
-            var orderId = gridView4.GetRowCellValue(gridView4.GetSelectedRows()[0], "OrderId").ToString();
-            var packageCode = gridView4.GetRowCellValue(gridView4.GetSelectedRows()[0], "PackageCode").ToString();
-
-            //加载入库包装设置
-            var setting = await _packageSettingAppService.GetAsync();
-            #region 校验
-
-            //入库销售包装
-            var salesOrderId = gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "SalesOrderId")?.ToString() ?? string.Empty;
-            // In sales order mode a sales package needs a sales order. It is also blocked while
-            // any package of that sales order still has SequenceNo 0. Only the first 999 packages
-            // are fetched for this check.
-            if (setting.InBoundMode == InBoundModeType.SalesOrderId)
-            {
-                if (string.IsNullOrEmpty(salesOrderId))
-                {
-                    XtraMessageBox.Show(L["Package::PackageInOutBound:SalesOrderIsNullNotInBound"]);
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-                    return;
-                }
-                //允许分批入库，选择需要工单的销售包装包装，生产工单包装必须入库之后，才能入库销售包装
-                if ((await _packageAppService.GetPackageWithNavigationPropertiesAsync(new GetPackageWithNavigationPropertiesInput()
-                {
-                    SalesOrderId = salesOrderId,
-                    MaxResultCount = 999
-                })).Where(m => m.Package.SequenceNo == 0).Count() > 0)
-                {
-                    //生产包装全部入库之前不允许打托
-                    XtraMessageBox.Show(L["Package::PackageInOutBound:NotAllPackageBySalesOrder"]);
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-
-                    return;
-                }
-            }
-            switch (setting.InBoundMode)
-            {
-                // In order mode, any package of the order with SequenceNo 0 blocks the booking.
-                case InBoundModeType.OrderId:
-                    //允许分批入库，选择需要工单的销售包装包装，生产工单包装必须入库之后，才能入库销售包装
-                    if ((await _packageAppService.GetPackageListAsync(orderId)).Where(m => m.SequenceNo == 0).Count() > 0)
-                    {
-                        //生产包装全部入库之前不允许打托
-                        XtraMessageBox.Show(L["Package::PackageInOutBound:NotAllPackageByOrder"]);
-                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-
-                        return;
-                    }
-                    break;
-                default:
-                    break;
-
-            }
-            #endregion
-            var packageList = new List<PackageExtendViewModel>();
-            foreach (int i in gridView4.GetSelectedRows())
-            {
-                var selectPackage = gridView4.GetRow(i) as PackageExtendViewModel;
-                if (selectPackage.IsInBound)
-                {
-                    // A package that is already inbound may be booked again only when repeat
-                    // warehousing is enabled and it has since gone outbound. Any single failing
-                    // row stops the whole booking.
-                    if (!setting.IsRepeatableWarehousing || !selectPackage.IsOutBound)
-                    {
-                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-                        XtraMessageBox.Show(L["Package::PackageInOutBound:PackageCodeIsInBoundNotIn"]);
-                        return;
-                    }
-                }
-                var package = gridView4.GetRow(i) as PackageExtendViewModel;
-
-                // A package with no bin or tray code cannot be stored. The code normally comes
-                // from the lookup box through the selection handlers.
-                if (string.IsNullOrEmpty(package.Code))
-                {
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-                    XtraMessageBox.Show(L["Package::PackageInOutBound:NoStoragCcannotStored"]);
-                    return;
-                }
-                // A package without a parent order is refused, and its code is named in the
-                // message.
-                if (string.IsNullOrEmpty(package.ParentOrderId))
-                {
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-                    XtraMessageBox.Show(package.PackageCode + L["ParentOrderId为空,入库失败"]);
-                    return;
-                }
-                packageList.Add(package);
-                #region 新增list集合
-                if (setting.InBoundMode== InBoundModeType.Package && setting.WarehousingCheck!= WarehousingCheckType.NoSetting)
-                {
-                    // The scan list is keyed by package code. Selecting a package that is already
-                    // scanned adds nothing, so the same code is never booked twice from the list.
-                    if (packageInBoundScanList.FirstOrDefault(w => w.PackageCode == selectPackage.PackageCode) == null)
-                    {
-                        PackageInBoundScanViewModel viewModel = new PackageInBoundScanViewModel();
-                        viewModel.PackageCode = selectPackage.PackageCode;
-                        viewModel.IsInBound = true;
-                        viewModel.IsOutBound = false;
-                        viewModel.OrderId = selectPackage.OrderId;
-                        viewModel.ParentOrderId = selectPackage.ParentOrderId;
-                        viewModel.SalesOrderId= salesOrderId;
-                        viewModel.PackageId = selectPackage.Id;
-                        viewModel.InBoundDateTime = DateTime.Now;
-                        viewModel.InBoundHandler = userDto.UserName;
-                        packageInBoundScanList.Add(viewModel);
-                        _logFile.WritePackageLogsFile($"4.写入包装数据确定入库【{ selectPackage.PackageCode }】", true);
-                    }
-                   
-                }
-                #endregion
-            }
-
-            #endregion
-            var packageInOutDtos = new List<PackageInOutBoundDto>();
-            #region 扫描二维码弹窗确定入库
-            //当为仅扫描入库时候，走List.Add 方法
-            if (setting.InBoundMode== InBoundModeType.Package && setting.WarehousingCheck!= WarehousingCheckType.NoSetting && packageInBoundScanList.Count>0)
-            {
-                if (setting.WarehousingCheck == WarehousingCheckType.SalesOrderId)
-                {
-                    //统一入库一个
-                    var salesOrderIds = packageInBoundScanList.Select(w => w.SalesOrderId).Distinct().ToList();
-                    if (salesOrderIds.Count > 1)
-                    {
-                        string data = string.Join<string>(",", salesOrderIds);
-                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
-                        XtraMessageBox.Show(L["销售单号有多个，"] + data);
-                        return;
-                    }
-                }
-
-                // In scan mode the DTOs come from the whole scan list, not only the grid
-                // selection. Every entry goes to the bin or tray currently typed in the lookup
-                // box.
-                packageInBoundScanList.ForEach(c =>
-                {
-                    var packageInOutDto = new PackageInOutBoundDto();
-                    packageInOutDto.PackageCode = c.PackageCode;
-                    if (setting.InBoundBinMode == InBoundBinModeType.Tray)
-                    {
-                        // In tray mode the store house gets a placeholder "-" and the location is
-                        // carried in TrayCode instead.
-                        packageInOutDto.StoreHouseCode = "-";
-                        packageInOutDto.TrayCode = lookUpStorehouseName.Text;
-                    }
-                    else
-                    {
-                        packageInOutDto.StoreHouseCode = lookUpStorehouseName.Text;
-                    }
-                    packageInOutDto.IsInBound = true;
-                    packageInOutDto.IsOutBound = false;
-                    packageInOutDto.OrderId = c.OrderId;
-                    packageInOutDto.ParentOrderId = c.ParentOrderId;
-                    packageInOutDto.SalesOrderId = c.SalesOrderId;
-                    packageInOutDto.PackageId = c.PackageId;
-                    packageInOutDto.InBoundDateTime = DateTime.Now;
-                    packageInOutDto.InBoundHandler = userDto.UserName;
-                    packageInOutDtos.Add(packageInOutDto);
-                    // Every entry assigns the same code, so this field ends up holding the lookup
-                    // box text.
-                    inBoundBinOrTrayCode = lookUpStorehouseName.Text;
-
-                   
-                });
-            }
-            else
-            {
-                // Otherwise each selected row is booked to its own Code. The selection and lookup
-                // handlers copy that Code from the lookup box unless the row's IsScanInBound is 2
-                // or more.
-                packageList.ForEach(c =>
-                {
-                    var packageInOutDto = new PackageInOutBoundDto();
-                    packageInOutDto.PackageCode = c.PackageCode;
-                    if (setting.InBoundBinMode == InBoundBinModeType.Tray)
-                    {
-                        packageInOutDto.StoreHouseCode = "-";
-                        packageInOutDto.TrayCode = c.Code;
-                    }
-                    else
-                    {
-                        packageInOutDto.StoreHouseCode = c.Code;
-                    }
-                    packageInOutDto.IsInBound = true;
-                    packageInOutDto.IsOutBound = false;
-                    packageInOutDto.OrderId = c.OrderId;
-                    packageInOutDto.ParentOrderId = c.ParentOrderId;
-                    packageInOutDto.SalesOrderId = string.IsNullOrEmpty(salesOrderId) ? string.Empty : salesOrderId;
-                    packageInOutDto.PackageId = c.Id;
-                    packageInOutDto.InBoundDateTime = DateTime.Now;
-                    packageInOutDto.InBoundHandler = userDto.UserName;
-                    packageInOutDtos.Add(packageInOutDto);
-                    // Each row overwrites this, so the field keeps the Code of the last package in
-                    // the list.
-                    inBoundBinOrTrayCode = c.Code;
-
-
-                });
-            }
-
-            #endregion
-
-            //控件使用托盘，Tri,else 是货位
-            if (setting.InBoundBinMode == InBoundBinModeType.Tray)
-            {
-                inBoundWithPropertiesDto.InBoundType = "Tray";
-            }
-            else
-            {
-                inBoundWithPropertiesDto.InBoundType = "Bin";
-            }
-
-            inBoundWithPropertiesDto.PackageInOutBound = packageInOutDtos;
-            // The whole booking takes its order and parent order from the first DTO. Mixed orders
-            // are reported under that first one.
-            inBoundWithPropertiesDto.OrderId = packageInOutDtos.FirstOrDefault().OrderId;
-            inBoundWithPropertiesDto.ParentOrderId =
-                packageInOutDtos.FirstOrDefault().ParentOrderId;
-            // The sales package flag is sent only when the setting is on. Otherwise the DTO keeps
-            // its default.
-            if (setting.SalesOrderPackage)
-            {
-                inBoundWithPropertiesDto.IsSalesPackage = true;
-            }
-
+            PackageSettingDto setting;
+            string salesOrderId;
             try
             {
+                CurrentUserDto userDto = await _applicationConfigurationProvider.GetCurrentUserDtoAsync();
+                var inBoundWithPropertiesDto = new PackageInBoundWithPropertiesDto();
+
+                // Both the order grid and the package grid need a selection before anything else is
+                // checked.
+                if (!(gridView1.GetSelectedRows().Length > 0))
+                {
+                    XtraMessageBox.Show(L["Package::PackageInOutBound:NoInBoundData"]);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                    return;
+                }
+
+                #region 判断入库数据，数据完整性判断
+
+                if (gridView4.GetSelectedRows().Length == 0)
+                {
+                    XtraMessageBox.Show(L["Package::PackageInOutBound:NoInBoundData"]);
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                    return;
+                }
+                // The order and package code come from the first selected package row only. Later
+                // selected rows are not checked against them.
+                var orderId = gridView4.GetRowCellValue(gridView4.GetSelectedRows()[0], "OrderId").ToString();
+                var packageCode = gridView4.GetRowCellValue(gridView4.GetSelectedRows()[0], "PackageCode").ToString();
+
+                //加载入库包装设置
+                setting = await _packageSettingAppService.GetAsync();
+                #region 校验
+
+                //入库销售包装
+                salesOrderId = gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], "SalesOrderId")?.ToString() ?? string.Empty;
+                // In sales order mode a sales package needs a sales order. It is also blocked while
+                // any package of that sales order still has SequenceNo 0. Only the first 999 packages
+                // are fetched for this check.
+                if (setting.InBoundMode == InBoundModeType.SalesOrderId)
+                {
+                    if (string.IsNullOrEmpty(salesOrderId))
+                    {
+                        XtraMessageBox.Show(L["Package::PackageInOutBound:SalesOrderIsNullNotInBound"]);
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                        return;
+                    }
+                    //允许分批入库，选择需要工单的销售包装包装，生产工单包装必须入库之后，才能入库销售包装
+                    if ((await _packageAppService.GetPackageWithNavigationPropertiesAsync(new GetPackageWithNavigationPropertiesInput()
+                    {
+                        SalesOrderId = salesOrderId,
+                        MaxResultCount = 999
+                    })).Where(m => m.Package.SequenceNo == 0).Count() > 0)
+                    {
+                        //生产包装全部入库之前不允许打托
+                        XtraMessageBox.Show(L["Package::PackageInOutBound:NotAllPackageBySalesOrder"]);
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+
+                        return;
+                    }
+                }
+                switch (setting.InBoundMode)
+                {
+                    // In order mode, any package of the order with SequenceNo 0 blocks the booking.
+                    case InBoundModeType.OrderId:
+                        //允许分批入库，选择需要工单的销售包装包装，生产工单包装必须入库之后，才能入库销售包装
+                        if ((await _packageAppService.GetPackageListAsync(orderId)).Where(m => m.SequenceNo == 0).Count() > 0)
+                        {
+                            //生产包装全部入库之前不允许打托
+                            XtraMessageBox.Show(L["Package::PackageInOutBound:NotAllPackageByOrder"]);
+                            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+
+                            return;
+                        }
+                        break;
+                    default:
+                        break;
+
+                }
+                #endregion
+                var packageList = new List<PackageExtendViewModel>();
+                foreach (int i in gridView4.GetSelectedRows())
+                {
+                    var selectPackage = gridView4.GetRow(i) as PackageExtendViewModel;
+                    if (selectPackage.IsInBound)
+                    {
+                        // A package that is already inbound may be booked again only when repeat
+                        // warehousing is enabled and it has since gone outbound. Any single failing
+                        // row stops the whole booking.
+                        if (!setting.IsRepeatableWarehousing || !selectPackage.IsOutBound)
+                        {
+                            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                            XtraMessageBox.Show(L["Package::PackageInOutBound:PackageCodeIsInBoundNotIn"]);
+                            return;
+                        }
+                    }
+                    var package = gridView4.GetRow(i) as PackageExtendViewModel;
+
+                    // A package with no bin or tray code cannot be stored. The code normally comes
+                    // from the lookup box through the selection handlers.
+                    if (string.IsNullOrEmpty(package.Code))
+                    {
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                        XtraMessageBox.Show(L["Package::PackageInOutBound:NoStoragCcannotStored"]);
+                        return;
+                    }
+                    // A package without a parent order is refused, and its code is named in the
+                    // message.
+                    if (string.IsNullOrEmpty(package.ParentOrderId))
+                    {
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                        XtraMessageBox.Show(package.PackageCode + L["ParentOrderId为空,入库失败"]);
+                        return;
+                    }
+                    packageList.Add(package);
+                    #region 新增list集合
+                    if (setting.InBoundMode== InBoundModeType.Package && setting.WarehousingCheck!= WarehousingCheckType.NoSetting)
+                    {
+                        // The scan list is keyed by package code. Selecting a package that is already
+                        // scanned adds nothing, so the same code is never booked twice from the list.
+                        if (packageInBoundScanList.FirstOrDefault(w => w.PackageCode == selectPackage.PackageCode) == null)
+                        {
+                            PackageInBoundScanViewModel viewModel = new PackageInBoundScanViewModel();
+                            viewModel.PackageCode = selectPackage.PackageCode;
+                            viewModel.IsInBound = true;
+                            viewModel.IsOutBound = false;
+                            viewModel.OrderId = selectPackage.OrderId;
+                            viewModel.ParentOrderId = selectPackage.ParentOrderId;
+                            viewModel.SalesOrderId= salesOrderId;
+                            viewModel.PackageId = selectPackage.Id;
+                            viewModel.InBoundDateTime = DateTime.Now;
+                            viewModel.InBoundHandler = userDto.UserName;
+                            packageInBoundScanList.Add(viewModel);
+                            _logFile.WritePackageLogsFile($"4.写入包装数据确定入库【{ selectPackage.PackageCode }】", true);
+                        }
+                   
+                    }
+                    #endregion
+                }
+
+                #endregion
+                var packageInOutDtos = new List<PackageInOutBoundDto>();
+                #region 扫描二维码弹窗确定入库
+                //当为仅扫描入库时候，走List.Add 方法
+                if (setting.InBoundMode== InBoundModeType.Package && setting.WarehousingCheck!= WarehousingCheckType.NoSetting && packageInBoundScanList.Count>0)
+                {
+                    if (setting.WarehousingCheck == WarehousingCheckType.SalesOrderId)
+                    {
+                        //统一入库一个
+                        var salesOrderIds = packageInBoundScanList.Select(w => w.SalesOrderId).Distinct().ToList();
+                        if (salesOrderIds.Count > 1)
+                        {
+                            string data = string.Join<string>(",", salesOrderIds);
+                            DevExpress.XtraSplashScreen.SplashScreenManager.CloseOverlayForm(handle);
+                            XtraMessageBox.Show(L["销售单号有多个，"] + data);
+                            return;
+                        }
+                    }
+
+                    // In scan mode the DTOs come from the whole scan list, not only the grid
+                    // selection. Every entry goes to the bin or tray currently typed in the lookup
+                    // box.
+                    packageInBoundScanList.ForEach(c =>
+                    {
+                        var packageInOutDto = new PackageInOutBoundDto();
+                        packageInOutDto.PackageCode = c.PackageCode;
+                        if (setting.InBoundBinMode == InBoundBinModeType.Tray)
+                        {
+                            // In tray mode the store house gets a placeholder "-" and the location is
+                            // carried in TrayCode instead.
+                            packageInOutDto.StoreHouseCode = "-";
+                            packageInOutDto.TrayCode = lookUpStorehouseName.Text;
+                        }
+                        else
+                        {
+                            packageInOutDto.StoreHouseCode = lookUpStorehouseName.Text;
+                        }
+                        packageInOutDto.IsInBound = true;
+                        packageInOutDto.IsOutBound = false;
+                        packageInOutDto.OrderId = c.OrderId;
+                        packageInOutDto.ParentOrderId = c.ParentOrderId;
+                        packageInOutDto.SalesOrderId = c.SalesOrderId;
+                        packageInOutDto.PackageId = c.PackageId;
+                        packageInOutDto.InBoundDateTime = DateTime.Now;
+                        packageInOutDto.InBoundHandler = userDto.UserName;
+                        packageInOutDtos.Add(packageInOutDto);
+                        // Every entry assigns the same code, so this field ends up holding the lookup
+                        // box text.
+                        inBoundBinOrTrayCode = lookUpStorehouseName.Text;
+
+                   
+                    });
+                }
+                else
+                {
+                    // Otherwise each selected row is booked to its own Code. The selection and lookup
+                    // handlers copy that Code from the lookup box unless the row's IsScanInBound is 2
+                    // or more.
+                    packageList.ForEach(c =>
+                    {
+                        var packageInOutDto = new PackageInOutBoundDto();
+                        packageInOutDto.PackageCode = c.PackageCode;
+                        if (setting.InBoundBinMode == InBoundBinModeType.Tray)
+                        {
+                            packageInOutDto.StoreHouseCode = "-";
+                            packageInOutDto.TrayCode = c.Code;
+                        }
+                        else
+                        {
+                            packageInOutDto.StoreHouseCode = c.Code;
+                        }
+                        packageInOutDto.IsInBound = true;
+                        packageInOutDto.IsOutBound = false;
+                        packageInOutDto.OrderId = c.OrderId;
+                        packageInOutDto.ParentOrderId = c.ParentOrderId;
+                        packageInOutDto.SalesOrderId = string.IsNullOrEmpty(salesOrderId) ? string.Empty : salesOrderId;
+                        packageInOutDto.PackageId = c.Id;
+                        packageInOutDto.InBoundDateTime = DateTime.Now;
+                        packageInOutDto.InBoundHandler = userDto.UserName;
+                        packageInOutDtos.Add(packageInOutDto);
+                        // Each row overwrites this, so the field keeps the Code of the last package in
+                        // the list.
+                        inBoundBinOrTrayCode = c.Code;
+
+
+                    });
+                }
+
+                #endregion
+
+                //控件使用托盘，Tri,else 是货位
+                if (setting.InBoundBinMode == InBoundBinModeType.Tray)
+                {
+                    inBoundWithPropertiesDto.InBoundType = "Tray";
+                }
+                else
+                {
+                    inBoundWithPropertiesDto.InBoundType = "Bin";
+                }
+
+                inBoundWithPropertiesDto.PackageInOutBound = packageInOutDtos;
+                // The whole booking takes its order and parent order from the first DTO. Mixed orders
+                // are reported under that first one.
+                inBoundWithPropertiesDto.OrderId = packageInOutDtos.FirstOrDefault().OrderId;
+                inBoundWithPropertiesDto.ParentOrderId =
+                    packageInOutDtos.FirstOrDefault().ParentOrderId;
+                // The sales package flag is sent only when the setting is on. Otherwise the DTO keeps
+                // its default.
+                if (setting.SalesOrderPackage)
+                {
+                    inBoundWithPropertiesDto.IsSalesPackage = true;
+                }
+
                 if (setting.InBoundBinMode == InBoundBinModeType.Tray)
                 {
                     #region Tri校验
