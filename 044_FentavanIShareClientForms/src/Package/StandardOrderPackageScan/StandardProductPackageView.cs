@@ -255,6 +255,8 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
         }
 
 
+        private string serialBuffer = string.Empty;
+
         /// <summary>
         /// DataReceived is raised on a worker thread. BeginInvoke marshals the read and the scan
         /// onto the UI thread, where the controls may be touched.
@@ -263,10 +265,16 @@ namespace Fentavan.iShare.Client.Forms.Package.StandardOrderPackageScan
         {
             this.BeginInvoke(new Action(async () =>
             {
+                // ReadExisting returns only what is buffered right now, so a code that arrives in
+                // several chunks is gathered until its CR or LF before it is scanned.
+                serialBuffer += this.serialPort1.ReadExisting();
+                var end = serialBuffer.LastIndexOfAny(new[] { '\r', '\n' });
+                if (end < 0) return;
+                var code = serialBuffer.Substring(0, end + 1);
+                serialBuffer = serialBuffer.Substring(end + 1);
+                if (string.IsNullOrWhiteSpace(code)) return;
                 this.ScanValue.Text = string.Empty;
-                // ReadExisting returns only what is buffered right now. A code that arrives in
-                // several chunks is scanned as several separate partial values.
-                this.ScanValue.Text = this.serialPort1.ReadExisting();
+                this.ScanValue.Text = code;
                 await ScanAsync(ScanValue.Text.Trim().Replace("\r", "").Replace("\n", "").ToUpper());
                 this.ScanValue.Text = string.Empty;
                 this.ScanValue.Focus();
