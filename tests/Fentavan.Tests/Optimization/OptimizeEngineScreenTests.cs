@@ -99,6 +99,48 @@ namespace Fentavan.Tests.Optimization
             }
         });
 
+        // A folder settings file beside the program that is not whole JSON (here cut off in its middle) leaves the
+        // allocation setting screen with its default folders, so that its save still goes through.
+        [Fact]
+        public void The_allocation_setting_screen_takes_its_default_folders_when_its_folder_file_is_broken() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var file = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OptimizeEngineAllocationSetting.json");
+            var kept = System.IO.File.Exists(file) ? System.IO.File.ReadAllText(file) : null;
+            System.IO.File.WriteAllText(file, "{\"CsvUploadPath\":");
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+                {
+                    var settings = Service<IOptimizationSettingsAppService>(client);
+                    settings.UpdateOptimizationEngineSettingsAsync(new OptimizationEngineSettingsDto { AllocationNumberPrefix = "AS", AssignStartingNumber = 5, PollingSecond = 30 }).GetAwaiter().GetResult();
+
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<OptimizeEngineAllocationSettingView>(shell, "Optimization.OptimizeEngineAllocationSetting");
+                        var prefix = Field<TextEdit>(screen, "AllocationNumberPrefix");
+                        ProgramUnderTest.PumpUntil(() => (prefix.EditValue as string) == "AS" && Field<TextEdit>(screen, "CsvUploadPath").EditValue != null);
+                        prefix.EditValue = "BX";
+                        ClickUntilMessage(screen, "btnSeting");
+                    });
+
+                    Assert.Equal("BX", settings.GetOptimizationEngineSettingsAsync().GetAwaiter().GetResult().AllocationNumberPrefix);
+                    Assert.EndsWith("Csv", JsonConvert.DeserializeObject<AllocationSettingViewModel>(System.IO.File.ReadAllText(file)).CsvUploadPath);
+                }
+            }
+            finally
+            {
+                if (kept == null)
+                {
+                    System.IO.File.Delete(file);
+                }
+                else
+                {
+                    System.IO.File.WriteAllText(file, kept);
+                }
+            }
+        });
+
         // The docking link is kept as one connection string: saving replaces the stored record with the edited one.
         [Fact]
         public void The_docking_setting_screen_shows_the_stored_link_and_saves_the_edited_server() => ProgramUnderTest.OnGuiThread(() =>

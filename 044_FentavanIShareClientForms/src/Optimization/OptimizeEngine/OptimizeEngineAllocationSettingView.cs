@@ -52,8 +52,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
 
         /// <summary>
         /// Fills the labels, loads the server settings into the editors, and sets the four
-        /// allocation folders from the local JSON or the defaults. Exceptions from the JSON step
-        /// are swallowed and leave the folder editors as they are.
+        /// allocation folders from the local JSON or the defaults. An exception from the JSON step
+        /// is shown as a toast and leaves the default folders.
         /// </summary>
         private async void InitBind()
         {
@@ -140,9 +140,15 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                 this.SawUploadPath.EditValue = string.IsNullOrEmpty(allocationSettingViewModel.SawUploadPath) ? sawUploadPath : allocationSettingViewModel.SawUploadPath;
                 this.CsvUploadPath.EditValue = string.IsNullOrEmpty(allocationSettingViewModel.CsvUploadPath) ? csvUploadPath : allocationSettingViewModel.CsvUploadPath;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                // A settings file that cannot be created, read or parsed leaves the default
+                // folders, so that the save below still finds a folder in each editor.
+                ToastNotificationsHelper.ShowNotification(ex.Message, L["iShare::Notification"]);
+                this.SawZipUploadPath.EditValue = sawZipUploadPath;
+                this.CsvBdxZipUploadPath.EditValue = csvBdxZipUploadPath;
+                this.SawUploadPath.EditValue = sawUploadPath;
+                this.CsvUploadPath.EditValue = csvUploadPath;
             }
             #endregion
         }
