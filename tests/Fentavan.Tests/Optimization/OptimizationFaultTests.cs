@@ -70,6 +70,52 @@ namespace Fentavan.Tests.Optimization
             }
         });
 
+        // The internal testing tool's batch packing run a second time on the same folder packs each plan again
+        // in place of the zip of the first run.
+        [Fact]
+        public void The_internal_testing_tool_packs_a_folder_a_second_time_over_the_zips_of_the_first() => ProgramUnderTest.OnGuiThread(() =>
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "tool96-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "P96.saw"), new[] { "HEADER", "BRD2,1,WHITE,2440,1220" });
+            try
+            {
+                using (var program = new ProgramUnderTest())
+                using (var client = ModuleClient.Start<OptimizationClientTestModule>(program.Server))
+                {
+                    InShell(program, shell =>
+                    {
+                        var screen = Open<OptimizeInternalTestingTool>(shell, "Optimization.OptimizeInternalTestingTool");
+                        Field<ButtonEdit>(screen, "buttonEdit1").Text = folder;
+                        Field<SpinEdit>(screen, "spinEdit111").EditValue = 1m;
+                        Field<TextEdit>(screen, "textEdit21").Text = "_t";
+                        foreach (var run in new[] { 1, 2 })
+                        {
+                            var done = false;
+                            using (ProgramUnderTest.WhenShown(ProgramUnderTest.IsMessageBox, f => { done = true; f.Close(); }))
+                            {
+                                Field<SimpleButton>(screen, "simpleButton41").PerformClick();
+                                ProgramUnderTest.PumpUntil(() => done);
+                            }
+                            // The plan's saw file changes between the runs.
+                            File.WriteAllLines(Path.Combine(folder, "P96.saw"), new[] { "HEADER", "BRD2,2,OAK,2800,2070" });
+                        }
+                    });
+                }
+
+                using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(Path.Combine(folder, "P96_t.zip")))
+                using (var reader = new StreamReader(zip.GetInputStream(zip.GetEntry("P96_t.csv"))))
+                {
+                    Assert.Equal("BRD2,2,OAK,2800,2070", reader.ReadToEnd().Trim());
+                }
+                Assert.False(Directory.Exists(Path.Combine(folder, "P96")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        });
+
         // The plan numbers that the split-saw queue sends to be queued on the server.
         private sealed class SentPlanNos : IInterceptor
         {

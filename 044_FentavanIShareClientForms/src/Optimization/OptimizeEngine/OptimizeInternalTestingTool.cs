@@ -237,6 +237,8 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
         private OptimizationEngineSettingsDto optimizationEngineSettingsDto = new OptimizationEngineSettingsDto();
         private static void ZipDirectory(string sourceDir, string zipPath)
         {
+            // A zip of an earlier run is replaced.
+            File.Delete(zipPath);
             ZipFile.CreateFromDirectory(sourceDir, zipPath);
         }
         private  static void DeleteDirectory(string target_dir)
@@ -500,8 +502,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
                     }
 
                     // The zip is written next to the work folder, not inside it, so it does not
-                    // include itself. ZipFile.CreateFromDirectory throws IOException if a zip of
-                    // that name already exists, and that stops the loop for the remaining plans.
+                    // include itself. A zip of that name from an earlier run is replaced.
                     ZipDirectory(newDir, Path.Combine(dirPath, planNo + textEdit21.Text + ".zip"));
                     // The work folder is removed only after zipping. If removal fails, the folder
                     // stays, and an existing folder is reused, so its files are zipped again on
