@@ -18,6 +18,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
         public void AnalysisPicture()
         {
             picturesDatas = new List<object>();
+            // Part IDs number all panel rows in file order. AnalysisSaw keeps the strip rows out
+            // of PNL2List and leaves "PNL2Remove" in sawlines where each other panel row stood.
+            Queue<string> pnl2Rows = new Queue<string>(this.PNL2List);
+            List<string> panelRows = this.sawlines.Where(x => x.StartsWith("PNL2")).Select(x => x == "PNL2Remove" ? pnl2Rows.Dequeue() : x).ToList();
             for (int i = 0; i < this.PTNRList.Count; i++)
             {
                 dynamic picturesData = new System.Dynamic.ExpandoObject();
@@ -84,7 +88,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine.Jobs
                     else
                     {
                         //获取当前PN列表的id号，获取id对应板块的所有信息
-                        string[] PNL = this.PNL2List.ElementAt(Convert.ToInt32(item.Value) - 1).Split(',');//通过id获取所在行的各信息
+                        string[] PNL = panelRows.ElementAt(Convert.ToInt32(item.Value) - 1).Split(',');//通过id获取所在行的各信息
                         //标准件面积为长度*宽度*数量
                         if (PNL[1].Contains("标准件"))
                         {
