@@ -696,7 +696,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services
                 }
                 else
                 {
-                    operationResult.ResultType = OperationResultType.hasUnUsedMat;
+                    operationResult.ResultType = OperationResultType.Success;
                     operationResult.Data = new OptimizeTransomBoardViewModel
                     {
                         ResultNestingEntityDIC = result,
