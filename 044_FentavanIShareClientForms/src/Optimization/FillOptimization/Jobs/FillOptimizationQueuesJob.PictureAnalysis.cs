@@ -13,6 +13,10 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
         public void AnalysisPicture()
         {
             picturesDatas = new List<dynamic>();
+            // Part IDs number all panel rows in file order. AnalysisSaw keeps the strip and standard
+            // part rows out of PNL2List and leaves "PNL2Remove" in sawlines where each other panel row stood.
+            Queue<string> pnl2Rows = new Queue<string>(PNL2List);
+            List<string> panelRows = sawlines.Where(x => x.StartsWith("PNL2")).Select(x => x == "PNL2Remove" ? pnl2Rows.Dequeue() : x).ToList();
             // PTNRList and PTN2List are read at the same position, so both must have the same
             // count and order.
             for (int i = 0; i < PTNRList.Count; i++)
@@ -57,7 +61,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                 pictureData.Picture = (i + 1).ToString();
 
                 // The lookbehind keeps only numbers that do not continue a letter, digit or dot.
-                // Each remaining number is a one-based index into PNL2List.
+                // Each remaining number is a one-based index into the panel rows.
                 foreach (Match match in Regex.Matches(PTNRList.ElementAt(i), @"(?<![A-Za-z0-9.])[0-9.]+"))
                 {
                     var s = PTNRList[i];
@@ -71,7 +75,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.FillOptimization.Jobs
                     if (match.Value.Contains(".")) continue;
                     if (!IsSurroundedByAsterisks(PTNRList[i], match.Index, match.Length))
                     {
-                        var partData = PNL2List.ElementAt(Convert.ToInt32(match.Value) - 1).Split(',');
+                        var partData = panelRows.ElementAt(Convert.ToInt32(match.Value) - 1).Split(',');
                         if (partData[1].Contains("标准件"))
                         {
                             int pieceCount = 1;
