@@ -196,7 +196,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
                 if (Directory.Exists(setting.ImportSawPath))
                 {
                     var files = Directory.GetFiles(setting.ImportSawPath, "*.saw");
-                    WriteSplitSawQueue(setting, files);
+                    await WriteSplitSawQueue(setting, files);
                 }
             }
         }
@@ -205,7 +205,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
         /// import folder. Its name without the extension becomes a plan number for the server-side
         /// queue load.
         /// </summary>
-        private void WriteSplitSawQueue(Fentavan.Optimization.Settings.SplitSawSettingDto splitSawSetting, string[] files)
+        private async Task WriteSplitSawQueue(Fentavan.Optimization.Settings.SplitSawSettingDto splitSawSetting, string[] files)
         {
             List<string> planNos = new List<string>();
             try
@@ -233,9 +233,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
             }
             finally
             {
-                // The call is started with the plan numbers of the files moved in this pass, also
+                // The call is awaited with the plan numbers of the files moved in this pass, also
                 // when a later file fails. An empty folder sends an empty list.
-                _splitSawQueuesAppService.LoadSplitSawQueueAsync(new LoadSplitSawQueueDto() { planNos = planNos });
+                await _splitSawQueuesAppService.LoadSplitSawQueueAsync(new LoadSplitSawQueueDto() { planNos = planNos });
             }
         }
         public async Task BindSplitSawQueue()
