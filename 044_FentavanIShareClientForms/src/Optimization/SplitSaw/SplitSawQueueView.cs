@@ -352,7 +352,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SplitSaw
                             currOptimizeQueueDto.SplitStatusType = Fentavan.Optimization.SplitSawQueues.SplitStatusType.SplitFailed;
                             var input = _objectMapper.Map<SplitSawQueueDto, SplitSawQueueUpdateDto>(currOptimizeQueueDto);
                             await _splitSawQueuesAppService.UpdateAsync(currOptimizeQueueDto.Id, input);
-                            _splitSawService.WriteOptimizeLog(currOptimizeQueueDto, L["Optimization::SplitSawQueue:OptimizeOvertime"]);
+                            await _splitSawService.WriteOptimizeLog(currOptimizeQueueDto, L["Optimization::SplitSawQueue:OptimizeOvertime"]);
                         }
                     }
                 }

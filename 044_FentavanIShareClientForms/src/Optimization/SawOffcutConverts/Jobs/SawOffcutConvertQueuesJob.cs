@@ -254,7 +254,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
             }
             // Runs on both paths; the log entry carries either the success text or the exception
             // message.
-            WriteOptimizeLog(sawOffcutConvertsQueue, exceptionMsg);
+            await WriteOptimizeLog(sawOffcutConvertsQueue, exceptionMsg);
         }
 
         /// <summary>
@@ -397,10 +397,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.SawOffcutConverts.Jobs
         }
 
         /// <summary>
-        /// Because this is async void, Execute does not wait for it, and a failure to create the
-        /// log entry cannot be caught by the caller.
+        /// Execute awaits it, so a failure to create the log entry reaches the caller.
         /// </summary>
-        private async void WriteOptimizeLog(SawOffcutConvertDto sawOffcutConvertDto,string exceptionMsg)
+        private async Task WriteOptimizeLog(SawOffcutConvertDto sawOffcutConvertDto,string exceptionMsg)
         {
             var sawOffcutConvertLogCreateDto = new SawOffcutConvertLogCreateDto();
             sawOffcutConvertLogCreateDto.ConvertStatus = sawOffcutConvertDto.ConvertStatus;

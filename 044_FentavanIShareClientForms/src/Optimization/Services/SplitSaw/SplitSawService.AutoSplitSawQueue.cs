@@ -30,7 +30,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
                 exceptionMsg = ex.Message;
             }
             await _splitSawQueuesAppService.UpdateAsync(splitSawQueue.Id, _objectMapper.Map<SplitSawQueueDto, SplitSawQueueUpdateDto>(splitSawQueue));
-            WriteOptimizeLog(splitSawQueue, exceptionMsg);
+            await WriteOptimizeLog(splitSawQueue, exceptionMsg);
             return splitSawQueue;
         }
 

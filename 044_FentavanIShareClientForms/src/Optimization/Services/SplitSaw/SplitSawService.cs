@@ -363,10 +363,9 @@ namespace Fentavan.iShare.Client.Forms.Optimization.Services.SplitSaw
             return Task.FromResult(result);
         }
         /// <summary>
-        /// async void: the caller cannot await this, and an exception from CreateAsync is not
-        /// returned to the caller.
+        /// Awaited by its callers, so an exception from CreateAsync is returned to them.
         /// </summary>
-        public async void WriteOptimizeLog(
+        public async Task WriteOptimizeLog(
             SplitSawQueueDto splitSawQueue, string exceptionMsg)
         {
             SplitSawHistoryCreateDto splitSawHistoryCreate =
