@@ -143,7 +143,7 @@ namespace Fentavan.iShare.Client.Forms.Optimization.OptimizeEngine
             catch (Exception ex)
             {
                 // A settings file that cannot be created, read or parsed leaves the default
-                // folders, so that the save below still finds a folder in each editor.
+                // folders, so that a later save still finds a folder in each editor.
                 ToastNotificationsHelper.ShowNotification(ex.Message, L["iShare::Notification"]);
                 this.SawZipUploadPath.EditValue = sawZipUploadPath;
                 this.CsvBdxZipUploadPath.EditValue = csvBdxZipUploadPath;
